@@ -1,0 +1,619 @@
+using DevExpress.XtraEditors;
+using EntityServices.Services;
+using EntityServices.Utilities;
+using EntityServices.ViewModels;
+using HeadOffice2_5.Configuration;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Extensions;
+using RT2_5.Models.RpcClasses;
+using RT2_5.Models.Unmapped;
+using RT2_5.Models.Utilities;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+
+namespace HeadOffice2_5
+{
+    public partial class CreateReceivingDoc : XtraForm
+    {
+        private void bgwSaveReceiving_DoWork(object sender, DoWorkEventArgs e)
+        {
+            var gInst = GlobalPM.Instance;
+            var logger = EntityServices.Services.LoggingService.Instance;
+            var exCoreInfo = gInst.ExCoreInfo;
+            var persistenceManager = gInst.PersistenceManager;
+
+            string funcPerfMsg = $"Save Receiving Timing";
+
+            try
+            {
+                GlobalPM.Instance.PersistenceManager.BeginCheckpoint();
+                POInvoice newInvoice = null;
+
+                _eList = new EntityList<Entity>();
+                _eList2 = new EntityList<Entity>();
+
+                ((PurchaseOrderDataRow)_purchaseOrder).ModifiedBy = ((EmployeeDataRow)GlobalPM.Instance.Employee).EmployeeId;
+                ((PurchaseOrderDataRow)_purchaseOrder).ModifyDate = DateTime.Now;
+
+                var webQtyPushParams = new List<WebQtyPushRequestParams>();
+
+                _eList.AddSafe(_purchaseOrder);
+                _receiving = CreateRecevingDoc(_purchaseOrder);
+                ((ReceivingDataRow)_receiving).PrintedNotes = txtPrintedNotes.Text;
+                ((ReceivingDataRow)_receiving).DiscountAmount = DiscountAmount;
+                ((ReceivingDataRow)_receiving).TotalFreight = FreightCost;
+                ((ReceivingDataRow)_receiving).InvoiceNum = _poInvoiceViewModel?.InvoiceNumber ?? string.Empty;
+                ((ReceivingDataRow)_receiving).InvoiceNumModifyDate = new DateTime(2019, 1, 1);
+
+                // The fields set above are written before this check. A failed creation returns
+                // without rolling back the checkpoint.
+                if (_receiving is null || ((Entity)_receiving).IsNullEntity)
+                {
+                    _errorDurringCreation = true;
+                    return;
+                }
+
+                if (_poInvoiceViewModel != null)
+                {
+                    if (_poInvoiceViewModel.IsNew)
+                    {
+                        newInvoice = POInvoice.Create(
+                            GlobalPM.Instance.PersistenceManager,
+                            _poInvoiceViewModel.InvoiceNumber,
+                            _poInvoiceViewModel.InvoiceReceivedOn,
+                            _poInvoiceViewModel.Notes,
+                            EntityServices.Services.LoggingService.Instance,
+                            exCoreInfo
+                        );
+                    }
+                    else
+                    {
+                        newInvoice = EntityServices.Utilities.EntityTools.GetPOInvoiceById(
+                            GlobalPM.Instance.PersistenceManager,
+                            _poInvoiceViewModel.Id,
+                            EntityServices.Services.LoggingService.Instance,
+                            GlobalPM.Instance.GetQueryStrategy(),
+                            GlobalPM.Instance.ExCoreInfo
+                        );
+                    }
+
+                    // The invoice is linked to the receiving and the PO only when it could be
+                    // created or loaded. It goes into _eList2, not _eList.
+                    if (newInvoice != null && !((Entity)newInvoice).IsNullEntity)
+                    {
+                        ((POInvoiceDataRow)newInvoice).ReceivingId = ((ReceivingDataRow)_receiving).Id;
+                        ((POInvoiceDataRow)newInvoice).PurchaseOrderId = ((PurchaseOrderDataRow)_purchaseOrder).Id;
+                        _eList2.Add(newInvoice);
+                    }
+                }
+
+                ((ReceivingDataRow)_receiving).TotalFreight = FreightCost;
+
+                _eList.AddSafe(_receiving);
+
+                Transfer transfer = null;
+
+                var transfersPendingReceivingList = new List<TransfersPendingReceivingViewModel>();
+
+                if (((PurchaseOrderDataRow)_purchaseOrder).ShipToWarehouse)
+                {
+                    using (var tprSvc = new TransfersPendingReceivingService())
+                    {
+                        var searchDTO = new EntityServices.DTO.TransfersPendingReceivingSearchDTO()
+                        {
+                            POId = ((PurchaseOrderDataRow)_purchaseOrder).Id,
+                            ExcludeDestinationInvGroupId = ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId
+                        };
+
+                        var tpRList = tprSvc.SearchBy(GlobalPM.Instance.PersistenceManager, searchDTO, EntityServices.Services.LoggingService.Instance,
+                            GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+
+                        foreach (var tPR in tpRList)
+                        {
+                            var tpR = new TransfersPendingReceivingViewModel(tPR);
+                            transfersPendingReceivingList.Add(tpR);
+                        }
+                    }
+
+                    // One automatic transfer is created for each pending-receiving match whose
+                    // destination is not this PO's destination group. Each transfer carries the
+                    // cost of the whole receiving, not the cost of one line.
+                    foreach (var tpr in transfersPendingReceivingList)
+                    {
+                        transfer = Transfer.Create(GlobalPM.Instance.PersistenceManager,
+                        GlobalPM.Instance.CompanyCode,
+                        $"AUTO-Transfer-{GetAndIncrementNextTransferSequenceNum()}",
+                        tpr.SourceInvGroupId,
+                        tpr.DestinationInvGroupId,
+                        GlobalPM.Instance.Employee,
+                        EntityServices.Services.LoggingService.Instance,
+                        GlobalPM.Instance.LoggingLevel);
+
+                        ((TransferDataRow)transfer).FreightCost = 0M;
+                        ((TransferDataRow)transfer).OrderCost = _receivingDetails.Sum(i => i.QuantityReceived * i.Cost) - DiscountAmount;
+                        ((TransferDataRow)transfer).TotalCosts = ((TransferDataRow)transfer).OrderCost + FreightCost;
+                        ((TransferDataRow)transfer).TransferDateTime = DateTime.Now;
+                        ((TransferDataRow)transfer).POId = ((PurchaseOrderDataRow)_purchaseOrder).Id;
+                        transfer.DestinationInvGroupName = ((InvGroupDataRow)((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroup).DisplayName;
+                        ((TransferDataRow)transfer).TransferTypeId = 1L;
+                        tpr.TransferEntity = transfer;
+
+                        _eList.AddSafe(transfer);
+                    }
+                }
+
+                // Base product ids are added so that their products and store quantities are
+                // loaded along with the received products. Duplicate ids may appear here.
+                List<long> productIds = _receivingDetails?.Select(x => x.ProductId).ToList();
+                List<long> uomBaseProductIds = _receivingDetails?.Where(w => w.UomBaseProductId > 0).Select(s => s.UomBaseProductId ?? 0).ToList();
+                if (uomBaseProductIds?.Count > 0)
+                {
+                    productIds.AddRange(uomBaseProductIds);
+                }
+
+                CompanyQtyResultSet resultSet =
+                   InvStoreQtyUtil.RetrieveCompanyQuantities(
+                       GlobalPM.Instance.PersistenceManager,
+                       GlobalPM.Instance.GetQueryStrategy(),
+                       _companyQtys,
+                       _procCompanyQtyModifyDate,
+                       false,
+                       GlobalPM.Instance.ExCoreInfo);
+
+                // A copy is taken so that the cached company quantities are replaced, not shared
+                // with the result set.
+                _companyQtyDictionary = new Dictionary<long, decimal>(resultSet.Dictionary);
+                _companyQtyMaxModifyDate = resultSet.MaxModifyDate;
+
+                EntityList<Product> productList = new EntityList<Product>();
+                using (var productSvc = new ProductService())
+                {
+                    productList = productSvc.GetByIdList(GlobalPM.Instance.PersistenceManager, productIds.ToList(), EntityServices.Services.LoggingService.Instance,
+                        GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                }
+
+                // receivedPurchaseOrderIDsList is not read after this line.
+                var receivedPurchaseOrderIDsList = ((PurchaseOrderDataRow)_purchaseOrder).PurchaseOrderDetails.Select(x => ((PurchaseOrderDetailDataRow)x).Id).ToList();
+
+                List<PurchaseOrderDetail> purchaseOrderDetailLst = new List<PurchaseOrderDetail>();
+                using (PurchaseOrderService purchaseOrderSvc = new PurchaseOrderService())
+                {
+                    RdbQuery query = new RdbQuery(typeof(PurchaseOrder));
+                    query.AddClause(PurchaseOrderDataRow.IdEntityColumn, EntityQueryOp.EQ, ((PurchaseOrderDataRow)_purchaseOrder).Id);
+                    query.AddSpan(EntityRelations.PurchaseOrder_PurchaseOrderDetail);
+
+                    EntityList<PurchaseOrder> poList = purchaseOrderSvc.ToEntityList(GlobalPM.Instance.PersistenceManager,
+                       EntityServices.Services.LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+
+                    // This list is loaded from storage, but the loop below reads the details from
+                    // _purchaseOrder itself.
+                    purchaseOrderDetailLst = poList.FirstOrDefault()?.PurchaseOrderDetails.ToList();
+                }
+
+                Dictionary<long, InvStoreQty> destStoreQtys = new Dictionary<long, InvStoreQty>();
+                using (EntityServices.Services.InvStoreQtyService invStoreQtySvc = new EntityServices.Services.InvStoreQtyService())
+                {
+                    EntityList<InvStoreQty> tempList = invStoreQtySvc.getByIdListAndInvGroupId(
+                    GlobalPM.Instance.PersistenceManager, productIds.ToList(), ((ReceivingDataRow)_receiving).InvGroupId, EntityServices.Services.LoggingService.Instance,
+                    GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel, 3);
+
+                    // The service may return rows from other groups, so the result is filtered
+                    // again to the receiving's group. Only the first row is kept for each product.
+                    destStoreQtys = tempList.Where(w => w.InvGroupId.Equals(((ReceivingDataRow)_receiving).InvGroupId))
+                    .GroupBy(g => g.ProductId).ToDictionary(x => x.Key, y => y.FirstOrDefault());
+                }
+
+                decimal discountAmount = DiscountAmount;
+                decimal totalQtyReceived = _receivingDetails.Sum(i => i.QuantityReceived);
+                decimal freightCost = FreightCost;
+
+                _pocoList = new List<ReceivingDetailPOCO>();
+                _spreadValues = new List<SpreadValues>();
+
+                foreach (var rd in _receivingDetails?.ToList())
+                {
+                    _pocoList.Add(rd.ToPOCO());
+                }
+
+                // totalReceivingCost uses ordered quantity rather than received quantity. It is
+                // not read after this line.
+                decimal totalReceivingCost = _pocoList.Sum(i => i.Cost * i.OrderQuantity);
+
+                Dictionary<long, InvStoreQty> destinationStoreQtys = new Dictionary<long, InvStoreQty>();
+                var storeQtysList = new List<InvStoreQty>();
+                foreach (var rd in _pocoList?.ToList())
+                {
+                    Product product = productList?.Find(x => ((ProductDataRow)x).Id.Equals(rd.ProductId));
+                    // Resolves to the UOM base product when one is set, so store quantities are
+                    // looked up and created for the base product and not for the pack product.
+                    long productId = ((ProductDataRow)product).UomBaseProductId > 0 ? ((ProductDataRow)product).UomBaseProductId ?? 0 : ((ProductDataRow)product).Id;
+
+                    destStoreQtys.TryGetValue(productId, out var destInvStoreQty);
+
+                    // A product with no store quantity row in the destination group gets one here.
+                    // The new rows are saved at once, before any cost or stock changes, so that
+                    // they have their ids.
+                    if (destInvStoreQty is null || destInvStoreQty.IsNullEntity)
+                    {
+                        destInvStoreQty = CreateNewInvStoreQty(productId, ((ProductDataRow)product).SkuExtended, ((ReceivingDataRow)_receiving).InvGroupId);
+                        if (destInvStoreQty is null || ((Entity)destInvStoreQty).IsNullEntity)
+                        {
+                            _quantitySaveFailed = true;
+                            GlobalPM.Instance.RollbackCheckpoint();
+                            return;
+                        }
+
+                        destStoreQtys.Add(productId, destInvStoreQty);
+
+                    }
+
+                    storeQtysList.Add(destInvStoreQty);
+                }
+
+                // Only new rows are saved here. Existing rows are saved through _eList once their
+                // quantities have been changed.
+                if (storeQtysList.Count(c => c.RowState == DataRowState.Added) > 0)
+                {
+                    GlobalPM.Instance.PersistenceManager.SaveChanges(storeQtysList);
+                }
+
+                destinationStoreQtys = storeQtysList.GroupBy(g => g.ProductId).ToDictionary(x => x.Key, y => y.FirstOrDefault());
+
+                // Works through every receiving line, changing product cost and price, the
+                // purchase order detail and the store quantity for the receiving's inventory
+                // group. A missing store quantity row rolls back the checkpoint, sets
+                // _quantitySaveFailed and returns without saving anything.
+                for (int i = 0; i < _pocoList.Count; ++i)
+                {
+                    ReceivingDetailPOCO rd = _pocoList[i];
+
+                    if (rd.TotalQtyReceived > 0)
+                    {
+                        Product product = productList?.Find(x => ((ProductDataRow)x).Id == rd.ProductId);
+
+                        // Landed unit cost is vendor cost minus this line's discount share plus
+                        // its freight share. For example, 10.00 - 0.40 + 0.25 = 9.85.
+                        decimal newAvgCost = rd.Cost - rd.DiscountSpreadAmount + rd.FreightSpreadAmount;
+                        // priv holds the average cost from before this receiving, for the spread
+                        // report. This line reads product before the null check below, so a
+                        // product missing from productList fails here and is caught by the outer
+                        // catch.
+                        decimal priv = ((ProductDataRow)product).AverageCost;
+
+                        if (product != null && !((Entity)product).IsNullEntity)
+                        {
+                            InvStoreQty storeQty;
+                            DateTime newLastRcvdDate = DateTime.Now;
+                            _companyQtyDictionary.TryGetValue(rd.ProductId, out var currentCompanyQty);
+                            decimal oldAverageCost = ((ProductDataRow)product).AverageCost;
+
+                            // If the company holds no stock, or a negative amount, the landed cost
+                            // becomes the average outright. Blending it with a negative quantity
+                            // would skew the result. For example, holding 0 units and receiving at
+                            // 10.00 with 0.50 freight spread gives an average of 10.50.
+                            if (currentCompanyQty <= 0)
+                            {
+                                ((ProductDataRow)product).AverageCost = newAvgCost;
+                            }
+                            else
+                            {
+                                // The weighted average is only taken when the combined quantity is
+                                // positive. Otherwise the old average cost stays unchanged.
+                                decimal denominator = currentCompanyQty + rd.TotalQtyReceived;
+                                if (denominator > 0)
+                                {
+                                    ((ProductDataRow)product).AverageCost = MathFunctions.WeightedAverageCost(currentCompanyQty, oldAverageCost,
+                                        newAvgCost, rd.TotalQtyReceived, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                                }
+                            }
+
+                            // Spread values are only collected for lines that carry a freight or
+                            // discount share, and they report the average cost after the update.
+                            if (DebugSettings.Default.UseFreightSpread)
+                            {
+                                if (rd.FreightSpreadAmount > 0 || rd.DiscountSpreadAmount > 0)
+                                {
+                                    SpreadValues spreadValues = new SpreadValues(rd.SkuExtended, currentCompanyQty, priv, rd.Cost, rd.DiscountSpreadAmount,
+                                        rd.DiscountSpreadPercent, rd.FreightSpreadAmount, rd.FreightSpreadPercent, rd.QuantityReceived,
+                                        ((ProductDataRow)product).AverageCost);
+                                    _spreadValues.Add(spreadValues);
+                                }
+                            }
+
+                            // The vendor cost is only changed when this PO's vendor is the
+                            // product's primary vendor and the cost differs.
+                            if (((ProductDataRow)product).PrimaryVendorId.Equals(((PurchaseOrderDataRow)_purchaseOrder).VendorId) &&
+                                ((ProductDataRow)product).PrimaryVendorCost != rd.Cost)
+                            {
+                                ((ProductDataRow)product).PrimaryVendorCost = rd.Cost;
+
+                                ProductVendor productVendor =
+                                    EntityServices.Utilities.EntityTools.GetProductVendorById(GlobalPM.Instance.PersistenceManager,
+                                                                     GlobalPM.Instance.GetQueryStrategy(),
+                                                                     rd.ProductVendorId,
+                                                                     EntityServices.Services.LoggingService.Instance,
+                                                                     GlobalPM.Instance.LoggingLevel);
+
+                                ((ProductVendorDataRow)productVendor).Cost = rd.Cost;
+                                _eList.AddSafe(productVendor);
+                            }
+
+                            // An audit is written only when the average actually changed. Lines
+                            // whose cost keeps the average the same leave no audit.
+                            if (((ProductDataRow)product).AverageCost != oldAverageCost)
+                            {
+                                ProductCostChangeAudit audit =
+                                        ProductCostChangeAudit.Create(GlobalPM.Instance.PersistenceManager,
+                                                                      GlobalPM.Instance.CompanyCode,
+                                                                      newAvgCost,
+                                                                      oldAverageCost,
+                                                                      ((ProductDataRow)product).AverageCost,
+                                                                      ((EmployeeDataRow)GlobalPM.Instance.Employee).EmployeeId,
+                                                                      "Receiving PO Cost Update",
+                                                                      rd.ProductId,
+                                                                      rd.ProductVendorId
+                                                                      );
+
+                                ((ProductCostChangeAuditDataRow)audit).ProductVendorId = rd.ProductVendorId;
+                                ((ProductCostChangeAuditDataRow)audit).ReceivingDocId = ((ReceivingDataRow)_receiving).Id;
+
+                                _eList.AddSafe(audit);
+                            }
+
+                            ((ProductDataRow)product).ModifiedBy = ((EmployeeDataRow)GlobalPM.Instance.Employee).EmployeeId;
+                            ((ProductDataRow)product).ModifyDate = DateTime.Now;
+                            ((ProductDataRow)product).LastCost = rd.Cost;
+                            ((ProductDataRow)product).LastRcvd = DateTime.Now;
+                            _eList.AddSafe(product);
+
+                            // A variable-price item updates its minimum price, and any other item
+                            // updates its price. The same check for price changes runs in both
+                            // cases.
+                            if (rd.PriceUpdated)
+                            {
+                                if (rd.IsVariablePrice)
+                                {
+                                    ((ProductDataRow)product).VariableMinPrice = rd.NewPrice;
+                                    ProductUtils.CheckPriceFieldForChanges(persistenceManager, ref _eList, product, "Price", "Catalog Price", "Manual Override", logger, exCoreInfo);
+                                }
+                                else
+                                {
+                                    ((ProductDataRow)product).Price = rd.NewPrice;
+                                    ProductUtils.CheckPriceFieldForChanges(persistenceManager, ref _eList, product, "Price", "Catalog Price", "Manual Override", logger, exCoreInfo);
+                                }
+                            }
+
+                            PurchaseOrderDetail purchaseOrderDetail = ((PurchaseOrderDataRow)_purchaseOrder).PurchaseOrderDetails.FirstOrDefault(o => ((PurchaseOrderDetailDataRow)o).Id.Equals(rd.PurchaseOrderDetailId));
+
+                            // This is the quantity already received on the PO detail before this
+                            // receiving adds to it.
+                            decimal poDetRecdQty = ((PurchaseOrderDetailDataRow)purchaseOrderDetail).QuantityReceived + ((PurchaseOrderDetailDataRow)purchaseOrderDetail).UOMQtyReceived;
+                            decimal totalRcvd = rd.TotalQtyReceived;
+
+                            var receivingDetail = ReceivingDetail.Create(GlobalPM.Instance.PersistenceManager,
+                                                                         GlobalPM.Instance.CompanyCode,
+                                                                         ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId,
+                                                                         ((WorkstationDataRow)GlobalPM.Instance.Workstation).WorkstationId,
+                                                                         ((ReceivingDataRow)_receiving).Id,
+                                                                         rd.QuantityReceived,
+                                                                         rd.ProductVendorId,
+                                                                         purchaseOrderDetail,
+                                                                         string.Empty,
+                                                                         EntityServices.Services.LoggingService.Instance,
+                                                                         GlobalPM.Instance.LoggingLevel);
+
+                            ((ReceivingDetailDataRow)receivingDetail).Description = ((ProductDataRow)product).Description;
+                            ((ReceivingDetailDataRow)receivingDetail).Notes = rd.Notes;
+                            ((ReceivingDetailDataRow)receivingDetail).ModifyDate = DateTime.Now;
+                            ((ReceivingDetailDataRow)receivingDetail).Cost = rd.Cost;
+                            ((ReceivingDetailDataRow)receivingDetail).FreightSpreadAmount = rd.FreightSpreadAmount;
+                            ((ReceivingDetailDataRow)receivingDetail).FreightSpreadPercent = rd.FreightSpreadPercent;
+                            ((ReceivingDetailDataRow)receivingDetail).DiscountSpreadPercent = rd.DiscountSpreadPercent;
+                            ((ReceivingDetailDataRow)receivingDetail).DiscountSpreadAmount = rd.DiscountSpreadAmount;
+                            ((ReceivingDetailDataRow)receivingDetail).UOMQuantity = rd.UOMQuantityReceived;
+
+                            ((PurchaseOrderDetailDataRow)purchaseOrderDetail).QuantityReceived += rd.QuantityReceived;
+                            ((PurchaseOrderDetailDataRow)purchaseOrderDetail).UOMQtyReceived += rd.UOMQuantityReceived;
+                            ((ReceivingDetailDataRow)receivingDetail).Comment = rd.Comment;
+
+                            _eList.AddSafe(purchaseOrderDetail);
+                            _eList.AddSafe(receivingDetail);
+
+                            // Stock is kept against the UOM base product when there is one, so a
+                            // pack product and its base product share one store quantity row.
+                            long id = ((ProductDataRow)product).UomBaseProductId > 0 ? ((ProductDataRow)product).UomBaseProductId ?? 0 : ((ProductDataRow)product).Id;
+
+                            destStoreQtys.TryGetValue(id, out storeQty);
+                            if (storeQty is null || ((Entity)storeQty).IsNullEntity)
+                            {
+                                _quantitySaveFailed = true;
+                                GlobalPM.Instance.RollbackCheckpoint();
+                                return;
+                            }
+
+                            if (((ProductDataRow)product).IsUOM)
+                            {
+                                // UOM quantities are scaled by the base quantity multiplier. A
+                                // multiplier of zero or less counts as 1. For example, receiving 3
+                                // packs with a multiplier of 12 adds 36 to UOMStoreQty.
+                                decimal uomQOH = totalRcvd * (((ProductDataRow)product).UomBaseQtyMultiplier > 0 ? ((ProductDataRow)product).UomBaseQtyMultiplier : 1M);
+                                // uomQOO is not read again after this line.
+                                decimal uomQOO = poDetRecdQty * (((ProductDataRow)product).UomBaseQtyMultiplier > 0 ? ((ProductDataRow)product).UomBaseQtyMultiplier : 1M);
+                                decimal uomQtyReceived = uomQOH;
+
+                                ((ReceivingDetailDataRow)receivingDetail).UOMPreviousOnHand = ((InvStoreQtyDataRow)storeQty).UOMStoreQty;
+
+                                ((ReceivingDetailDataRow)receivingDetail).Notes = rd.Notes;
+
+                                // The first audit records the on-order side using the UOM quantity
+                                // received from the line. The second audit, below, records the
+                                // store quantity side.
+                                InvStoreQtyAudit transaction1 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
+                                                                        ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId,
+                                                                        ((InvStoreQtyDataRow)storeQty).Id,
+                                                                        id,
+                                                                        ((ReceivingDetailDataRow)receivingDetail).ProductVendorId,
+                                                                        rd.SkuExtended,
+                                                                        rd.UOMQuantityReceived,
+                                                                        ((InvStoreQtyDataRow)storeQty).UOMOnOrderQty,
+                                                                        false,
+                                                                        ((ReceivingDetailDataRow)receivingDetail).Cost,
+                                                                        (product != null) ? ((ProductDataRow)product).Price : 0M,
+                                                                        QuantityTypeEnums.OnOrderQty,
+                                                                        QuantityChangedReasonEnums.Receiving);
+
+                                ((InvStoreQtyAuditDataRow)transaction1).ReceivingId = ((ReceivingDataRow)_receiving).Id;
+                                ((InvStoreQtyAuditDataRow)transaction1).POId = ((PurchaseOrderDetailDataRow)((ReceivingDetailDataRow)receivingDetail).PurchaseOrderDetail).PurchaseOrderId;
+                                ((InvStoreQtyAuditDataRow)transaction1).TransactionId = null;
+                                _eList.AddSafe(transaction1);
+
+                                if (uomQtyReceived > 0)
+                                {
+                                    // oldAmt is not read again after this line.
+                                    int oldAmt = Convert.ToInt32(Math.Truncate(((InvStoreQtyDataRow)storeQty).UOMStoreQty));
+                                    InvStoreQtyAudit transaction2 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
+                                                                            ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId,
+                                                                            ((InvStoreQtyDataRow)storeQty).Id,
+                                                                            id,
+                                                                            ((ReceivingDetailDataRow)receivingDetail).ProductVendorId,
+                                                                            rd.SkuExtended,
+                                                                            uomQtyReceived,
+                                                                            ((InvStoreQtyDataRow)storeQty).UOMStoreQty,
+                                                                            true,
+                                                                            ((ReceivingDetailDataRow)receivingDetail).Cost,
+                                                                            (product != null) ? ((ProductDataRow)product).Price : 0M,
+                                                                            QuantityTypeEnums.StoreQty,
+                                                                            QuantityChangedReasonEnums.Receiving);
+
+                                    ((InvStoreQtyAuditDataRow)transaction2).ReceivingId = ((ReceivingDataRow)_receiving).Id;
+                                    ((InvStoreQtyAuditDataRow)transaction2).POId = ((PurchaseOrderDetailDataRow)((ReceivingDetailDataRow)receivingDetail).PurchaseOrderDetail).PurchaseOrderId;
+                                    ((InvStoreQtyAuditDataRow)transaction2).TransactionId = null;
+                                    _eList.AddSafe(transaction2);
+
+                                    ((InvStoreQtyDataRow)storeQty).UOMStoreQty += uomQtyReceived;
+                                    ((InvStoreQtyDataRow)storeQty).UOMOnOrderQty -= uomQtyReceived;
+                                    ((InvStoreQtyDataRow)storeQty).LastRcvd = DateTime.Now;
+
+                                    if (!GlobalPM.Instance.IsApi2Cart_v1_1 && ((CompanyInfoDataRow)GlobalPM.Instance.CompanyInfo).WebOrderAllowed)
+                                    {
+                                        if (((ProductDataRow)product).IsWebItem)
+                                        {
+                                            // At most one web push request is queued for each
+                                            // store quantity row, even when several lines or UOM
+                                            // products share that row.
+                                            WebQtyPushRequestParams qtyPushRequestParam = webQtyPushParams.Find(x => x.InvStoreQtyId == ((InvStoreQtyDataRow)storeQty).Id);
+                                            if (qtyPushRequestParam is null)
+                                            {
+                                                webQtyPushParams.Add(new WebQtyPushRequestParams(((InvStoreQtyDataRow)storeQty).InvGroupId, ((InvStoreQtyDataRow)storeQty).Id, ((InvStoreQtyDataRow)storeQty).ProductId));
+                                            }
+                                        }
+
+                                    }
+                                }
+                                _eList.AddSafe(storeQty);
+                            }
+                            else
+                            {
+                                // Non-UOM stock is whole units only, so the fraction is dropped
+                                // before the store and on-order quantities move. For example, 4.7
+                                // received adds 4. Values beyond the int range make
+                                // Convert.ToInt32 throw.
+                                int recd = Convert.ToInt32(Math.Truncate(totalRcvd));  // discard any fractions
+
+                                ((ReceivingDetailDataRow)receivingDetail).PreviousOnHand = ((InvStoreQtyDataRow)storeQty).StoreQuantity;
+
+                                ((ReceivingDetailDataRow)receivingDetail).Notes = rd.Notes;
+
+                                InvStoreQtyAudit transaction1 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
+                                                                  ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId,
+                                                                  ((InvStoreQtyDataRow)storeQty).Id,
+                                                                  ((ProductDataRow)product).Id,
+                                                                  ((ReceivingDetailDataRow)receivingDetail).ProductVendorId,
+                                                                  rd.SkuExtended,
+                                                                  rd.QuantityReceived,
+                                                                  ((InvStoreQtyDataRow)storeQty).OnOrderQty,
+                                                                  false,
+                                                                  ((ReceivingDetailDataRow)receivingDetail).Cost,
+                                                                  (product != null) ? ((ProductDataRow)product).Price : 0M,
+                                                                  QuantityTypeEnums.OnOrderQty,
+                                                                  QuantityChangedReasonEnums.Receiving);
+
+                                ((InvStoreQtyAuditDataRow)transaction1).ReceivingId = ((ReceivingDataRow)_receiving).Id;
+                                ((InvStoreQtyAuditDataRow)transaction1).POId = ((PurchaseOrderDetailDataRow)((ReceivingDetailDataRow)receivingDetail).PurchaseOrderDetail).PurchaseOrderId;
+                                ((InvStoreQtyAuditDataRow)transaction1).TransactionId = null;
+                                _eList.AddSafe(transaction1);
+
+                                // Store quantity and on-order quantity only change when at least
+                                // one whole unit arrived. The on-order audit is written even when
+                                // nothing arrived.
+                                if (recd > 0)
+                                {
+                                    InvStoreQtyAudit transaction2 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
+                                                                      ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId,
+                                                                      ((InvStoreQtyDataRow)storeQty).Id,
+                                                                      ((ProductDataRow)product).Id,
+                                                                      ((ReceivingDetailDataRow)receivingDetail).ProductVendorId,
+                                                                      rd.SkuExtended,
+                                                                      recd,
+                                                                      ((InvStoreQtyDataRow)storeQty).StoreQuantity,
+                                                                      true,
+                                                                      ((ReceivingDetailDataRow)receivingDetail).Cost,
+                                                                      (product != null) ? ((ProductDataRow)product).Price : 0M,
+                                                                      QuantityTypeEnums.StoreQty,
+                                                                      QuantityChangedReasonEnums.Receiving);
+
+                                    ((InvStoreQtyAuditDataRow)transaction2).ReceivingId = ((ReceivingDataRow)_receiving).Id;
+                                    ((InvStoreQtyAuditDataRow)transaction2).POId = ((PurchaseOrderDetailDataRow)((ReceivingDetailDataRow)receivingDetail).PurchaseOrderDetail).PurchaseOrderId;
+                                    ((InvStoreQtyAuditDataRow)transaction2).TransactionId = null;
+                                    _eList.AddSafe(transaction2);
+
+                                    ((InvStoreQtyDataRow)storeQty).StoreQuantity += recd;
+                                    ((InvStoreQtyDataRow)storeQty).OnOrderQty -= recd;
+                                    ((InvStoreQtyDataRow)storeQty).LastRcvd = DateTime.Now;
+
+                                    if (!GlobalPM.Instance.IsApi2Cart_v1_1 && ((CompanyInfoDataRow)GlobalPM.Instance.CompanyInfo).WebOrderAllowed)
+                                    {
+                                        if (((ProductDataRow)product).IsWebItem)
+                                        {
+                                            WebQtyPushRequestParams qtyPushRequestParam = webQtyPushParams.Find(x => x.InvStoreQtyId == ((InvStoreQtyDataRow)storeQty).Id);
+                                            if (qtyPushRequestParam is null)
+                                            {
+                                                webQtyPushParams.Add(new WebQtyPushRequestParams(((InvStoreQtyDataRow)storeQty).InvGroupId, ((InvStoreQtyDataRow)storeQty).Id, ((InvStoreQtyDataRow)storeQty).ProductId));
+                                            }
+                                        }
+
+                                    }
+                                }
+                                _eList.AddSafe(storeQty);
+                            }
+                        }
+                    }
+
+                    // Queues online-shop quantity updates in a single RPC after every line has
+                    // been processed. The flag is checked again here because the UOM and non-UOM
+                    // branches only add entries when web orders are allowed.
+                    if (!GlobalPM.Instance.IsApi2Cart_v1_1 && webQtyPushParams.Count > 0)
+                    {
+                        //Call to populate the WebQtyPushRequest table
+                        var result = WebQuantityPushRequestRPC.WebQtyPushRequests_CreateRPC(GlobalPM.Instance.PersistenceManager,
+                            webQtyPushParams, GlobalPM.Instance.CompanyCode);
+                    }
+
+                }
+            }
+            catch (Exception ex)
+            {
+                // Errors are logged and not rethrown, and the checkpoint is not rolled back on
+                // this path.
+                EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+            }
+
+            EntityServices.Services.LoggingService.Instance.LogInfo(funcPerfMsg, GlobalPM.Instance.LoggingLevel);
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Data.SqlClient;
+
+namespace HeadOffice2_5.QBDesktopClasses.BAL
+{
+    /// <summary>
+    /// Keeps synced items through Sp_QBItem, with separate Insert and InsertD modes.
+    /// </summary>
+    public class BALQBItem
+    {
+        public System.Data.DataTable Select()
+        {
+            SqlCommand Command = new SqlCommand();
+            Command.CommandText = "Sp_QBItem";
+            Command.Parameters.AddWithValue("@Mode", "Select");
+
+            DAL objDAL = new DAL();
+            return objDAL.Select(Command);
+        }
+
+        public void Insert(QBCls.Models.Item obj)
+        {
+            SqlCommand Command = new SqlCommand();
+            Command.CommandText = "Sp_QBItem";
+            Command.Parameters.AddWithValue("@Mode", "Insert");
+            Command.Parameters.AddWithValue("@QuickBookId", obj.Id);
+            Command.Parameters.AddWithValue("@Name", obj.Name);
+            Command.Parameters.AddWithValue("@ItemType", obj.ItemType);
+            Command.Parameters.AddWithValue("@Active", obj.Active);
+
+            DAL objDAL = new DAL();
+            objDAL.Insert(Command);
+        }
+
+        public void InsertD(QBCls.Models.Item obj)
+        {
+            SqlCommand Command = new SqlCommand();
+            Command.CommandText = "Sp_QBItem";
+            Command.Parameters.AddWithValue("@Mode", "InsertD");
+            Command.Parameters.AddWithValue("@QuickBookDId", obj.Id);
+            Command.Parameters.AddWithValue("@Name", obj.Name);
+            Command.Parameters.AddWithValue("@ItemTypeD", obj.ItemType);
+            Command.Parameters.AddWithValue("@ActiveD", obj.Active);
+
+            DAL objDAL = new DAL();
+            objDAL.Insert(Command);
+        }
+    }
+}

@@ -1,0 +1,1296 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Layout;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.API.Native;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraTab;
+using DevExpress.XtraWaitForm;
+using HeadOffice2_5.BusinessLogic;
+using HeadOffice2_5.DataAccess;
+using HeadOffice2_5.Loyalty;
+using HeadOffice2_5.Setup.Forms;
+using HeadOffice2_5.Tools;
+using HeadOffice2_5.UserControls.Widgets;
+using IdeaBlade.Persistence;
+using RT_Shopify_Integration.Models;
+using RT2_5.Models;
+using HeadOffice2_5.Models;
+using RT_Shopify_Integration.Model;
+using HeadOffice2_5.Reports;
+using DevExpress.Drawing;
+using DevExpress.XtraGrid.Views.Grid;
+using RT_CoreUi;
+using Newtonsoft.Json;
+using HeadOffice2_5.ViewModels;
+using RT_Admin___Headoffice;
+using EntityServices.ViewModels;
+using Newtonsoft.Json.Linq;
+
+namespace HeadOffice2_5.Setup
+{
+    public partial class CompanySetup : DevExpress.XtraEditors.XtraForm
+    {
+        private List<GeneralLookupViewModel> _costDecimalPlaceOptions;
+        private HeadOffice2_5.ViewModels.CompanySetupViewModel _vm;
+        private List<GeneralLookupViewModel> _baseFields;
+        private List<GeneralLookupViewModel> _custumLayoutLevels;
+        private List<GeneralLookupViewModel> _receiptSortFields;
+        private List<GeneralLookupViewModel> _operators;
+        private List<TransactionTypeViewModel> _transactionTypes;
+        private List<DocTrailerTemplateViewModel> _docTrailers;
+        private List<GeneralLookupViewModel> _posTimoutActions;
+        private EntityList<TransactionType> _transactionTypeEntities;
+        private EntityList<DocTrailerTemplate> _docTrailerTemplateEntities;
+        private PriceLevelLabel _priceLevelLabels;
+        private Shift4Setting _shift4Setting;
+        private List<GeneralLookupViewModel> _smsProviders;
+        NextCustomerIdSequence _customerIdSequenceOrig;
+        private DateTime _loadStart;
+        private string _loadLogString;
+
+        public CompanySetup()
+        {
+            InitializeComponent();
+        }
+        List<GeneralLookupViewModel> _defaultPoStatuses;
+
+
+        private FullCatalogSearchConfig _config;
+        private List<GeneralLookupViewModel> _invManagementOptions;
+        private List<GeneralLookupViewModel> _specialOrderActions;
+        private List<GeneralLookupViewModel> _soInvActions;
+        private List<GeneralLookupViewModel> _soWithDepositPref;
+        private List<GeneralLookupViewModel> _soFillActions;
+
+        private void CompanySetup_Load(object sender, EventArgs e)
+        {
+            // _loadLogString collects one timing line per LogAfterTime call, each measured from
+            // _loadStart. It is passed by ref so every step appends to the same string.
+            _loadStart = DateTime.Now;
+            _loadLogString = "Start Time: " + _loadStart.ToString("yyyy-MM-dd HH:mm:ss") + Environment.NewLine;
+            // Instantiate the ViewModel and set it as the DataContext
+            _vm = new ViewModels.CompanySetupViewModel();
+
+            _vm.LogAfterTime(_loadStart, "Instantiate ViewModel", ref _loadLogString);
+            // The Fill calls populate the view-model lists that the binding sources read further
+            // down (InvManagementOptions, SpecialOrderActions, POCostFields). Binding before they
+            // are filled would bind the lists as they stood then.
+            _vm.FillInvManagementOptions();
+            _vm.LogAfterTime(_loadStart, "Set ViewModel", ref _loadLogString);
+            _vm.FillSpecialOrderActions();
+            _vm.LogAfterTime(_loadStart, "Set ViewModel", ref _loadLogString);
+            _vm.FillRecMngtOptions();
+            _vm.LogAfterTime(_loadStart, "Set ViewModel", ref _loadLogString);
+            _vm.FillPoCostField();
+            _vm.LogAfterTime(_loadStart, "Set ViewModel", ref _loadLogString);
+            // The second argument is the price level, 1 to 5. Each control edits one level, and on
+            // save its values are copied to the matching Pl/Pl2..Pl5 properties.
+            companyPriceLevelFormulaControl1.SetupVM(_vm, 1);
+            _vm.LogAfterTime(_loadStart, "Set ViewModel PriceLevel Control 1", ref _loadLogString);
+            companyPriceLevelFormulaControl2.SetupVM(_vm, 2);
+            _vm.LogAfterTime(_loadStart, "Set ViewModel PriceLevel Control 2", ref _loadLogString);
+            companyPriceLevelFormulaControl3.SetupVM(_vm, 3);
+            _vm.LogAfterTime(_loadStart, "Set ViewModel PriceLevel Control 3", ref _loadLogString);
+            companyPriceLevelFormulaControl4.SetupVM(_vm, 4);
+            _vm.LogAfterTime(_loadStart, "Set ViewModel PriceLevel Control 4", ref _loadLogString);
+            companyPriceLevelFormulaControl5.SetupVM(_vm, 5);
+            _vm.LogAfterTime(_loadStart, "Set ViewModel PriceLevel Control 5", ref _loadLogString);
+
+            bsSOFillAction.DataSource = _vm.SOFillActions;
+            bsSOInvActions.DataSource = _vm.SOInvActions;
+            bsSOWithDepositPref.DataSource = _vm.SOWithDepositPrefOptions;
+            _vm.LogAfterTime(_loadStart, "Set BS Data Sources", ref _loadLogString);
+
+            _vm.LogAfterTime(_loadStart, "Get Checkstand", ref _loadLogString);
+            List<CheckstandsViewModel> chkStands = _vm.GetCheckStands();
+            // Binds the check stands only when there is at least one, so an empty result leaves
+            // the grid's previous source.
+            if (chkStands.Count > 0)
+            {
+                gcSpeedMenus.DataSource = chkStands;
+            }
+            _vm.LogAfterTime(_loadStart, "Get BackOffice User", ref _loadLogString);
+            // Load speed menu and minor adjustments
+            _vm.LoadBackOfficeUser();
+
+
+            List<PosTemplateViewModel> sMenus = _vm.GetPosTemplates(_vm.BackOfficeUser.BackOfficeUserId);
+            _vm.LogAfterTime(_loadStart, "Get POS Templates", ref _loadLogString);
+            // A null template list leaves the speed-menu lookup unbound. The saved setting below
+            // is still applied to EditValue when it exists.
+            if (sMenus != null)
+            {
+                lookupSpeedMenus.Properties.DataSource = sMenus;
+                _vm.LogAfterTime(_loadStart, "Assign POS Templates", ref _loadLogString);
+            }
+            _posTimoutActions = _vm.GetPosTimeoutActions();
+            PosTemplate spMenu = _vm.GetPosTemplateSetting(_vm.BackOfficeUser.BackOfficeUserId, _vm.Company);
+            _vm.LogAfterTime(_loadStart, "Get POS Templates Setting", ref _loadLogString);
+            // With no saved template for this user, the lookup stays empty, and saving then stores
+            // 0.
+            if (spMenu != null)
+            {
+                lookupSpeedMenus.EditValue = spMenu.PosTemplateId;
+                _vm.LogAfterTime(_loadStart, "Assign Setting", ref _loadLogString);
+            }
+            // Binds only a non-empty list. An empty one leaves bsPosTimeoutActions unassigned at
+            // this point.
+            if (_vm.POSTimeoutActions.Count > 0)
+                bsPosTimeoutActions.DataSource = _vm.POSTimeoutActions;
+
+            _vm.LoadSpeedMenus();
+
+            // Replaces the check stand list bound above, so after load the grid always shows
+            // SpeedMenus.
+            gcSpeedMenus.DataSource = _vm.SpeedMenus;
+            _vm.LogAfterTime(_loadStart, "Assign Datasource for SpeedMenus", ref _loadLogString);
+            // end speedmenu
+
+            _smsProviders = _vm.GetSmsProviders();
+            bsSmsProviders.DataSource = _smsProviders;
+            int smsProv = _vm.GetSmsSettings();
+            // A provider id of 0 or less means none is configured, and the lookup is left empty.
+            if (smsProv > 0)
+                lookupSmsProvider.EditValue = smsProv;
+            _vm.LogAfterTime(_loadStart, "Get and Assign SMS Providers", ref _loadLogString);
+
+
+            _defaultPoStatuses = _vm.GetPOStatuses();
+            bsDefaultPoStatuses.DataSource = _defaultPoStatuses;
+            _vm.LogAfterTime(_loadStart, "Get PO Status List", ref _loadLogString);
+            // The default PO status is stored in the company's TaxCpst flag. True maps to status
+            // 2, and false or null maps to status 1. Save turns it back with the same rule, so the
+            // lookup must only offer ids 1 and 2.
+            if (_vm.Company != null && _vm.Company.TaxCpst == true)
+                lookupDefaultPoStatus.EditValue = 2;
+            else
+                lookupDefaultPoStatus.EditValue = 1;
+            _vm.LogAfterTime(_loadStart, "Get Company PO Default", ref _loadLogString);
+
+            // A null PosTimeoutActionTypeId leaves the lookup empty, which saves back as 0.
+            if (_vm.Company != null && _vm.Company.PosTimeoutActionTypeId != null)
+                lookupPosTimeoutReceiptAction.EditValue = _vm.Company.PosTimeoutActionTypeId.Value;
+
+            _vm.LogAfterTime(_loadStart, "Get POS Timeout Default", ref _loadLogString);
+
+            // The Shift4 access token field is filled only when settings exist; otherwise it keeps
+            // its designer value.
+            if (_vm.ShFourSettings != null)
+            {
+                _vm.LogAfterTime(_loadStart, "Get SH4 Setting", ref _loadLogString);
+                txtShift4AccessToken.EditValue = _vm.ShFourSettings.AccessToken;
+            }
+
+
+
+
+
+            // trailer
+            // when we are loading trailerTemplates, also grab labels
+
+            (_transactionTypes, _docTrailers, _priceLevelLabels) = _vm.GetDocTrailersAndLabels();
+            _vm.LogAfterTime(_loadStart, "Get Doc Trailer Templates", ref _loadLogString);
+            bsDocTrailerTemplates.DataSource = _docTrailers;
+            bsTransactionTypes.DataSource = _transactionTypes;
+            bsBaseCustFields.DataSource = _baseFields;
+            bsCustomLayoutLevels.DataSource = _custumLayoutLevels;
+            bsReceiptSortFields.DataSource = _receiptSortFields;
+            bsAvailableCustFields.DataSource = _baseFields;
+            // Rebinds the timeout actions to the list from GetPosTimeoutActions, replacing the
+            // POSTimeoutActions binding made above. This later assignment is the one in effect
+            // after load.
+            bsPosTimeoutActions.DataSource = _posTimoutActions;
+            _vm.LogAfterTime(_loadStart, "Assign BS Datasource for DocTrailers", ref _loadLogString);
+
+            _operators = _vm.GetOperators();  // may or may not work for certain charts
+            // The filter operator list offers only the operators with Id 1 and 4 from the full
+            // list.
+            bsFilterOperators.DataSource = _operators.Where(r => r.Id == 1 || r.Id == 4).ToList();
+            _vm.LogAfterTime(_loadStart, "Get Operator List", ref _loadLogString);
+            bsCostDecimalOptions.DataSource = _costDecimalPlaceOptions;
+            bsInvManagementOptions.DataSource = _vm.InvManagementOptions;
+            _vm.LogAfterTime(_loadStart, "Assign BS Datasource for various sources", ref _loadLogString);
+            bsSpecialOrderActions.DataSource = _vm.SpecialOrderActions;
+            bsPoCostField.DataSource = _vm.POCostFields;
+            bsSutractAddRemoveLocations.DataSource = _vm.StoreLocationTakeGiveOptions;
+            bsPoCoverLetters.DataSource = _vm.POCoverLetters;
+
+            // FilterCustByStore is nullable, so null counts as unchecked.
+            if (_vm.Company.FilterCustByStore == true)
+            {
+                this.chkFilterCustomersByStore.Checked = true;
+            }
+            else
+            {
+                this.chkFilterCustomersByStore.Checked = false;
+            }
+
+            // QuickScanActive null or false both give an unchecked box. The cast is reached only
+            // when the value is true.
+            if (_vm.Company.QuickScanActive == true)
+            {
+                chkEnableQuickScan.Checked = (bool)_vm.Company.QuickScanActive;
+            }
+            else
+            {
+                chkEnableQuickScan.Checked = false;
+            }
+
+            spinLoyaltyPointsThreshhold.EditValue = _vm.Company.LoyaltyPtsThreshold;
+            _vm.LogAfterTime(_loadStart, "Assign BS Datasource for more various sources", ref _loadLogString);
+            List<GeneralLookupViewModel> schedWoStatuses = _vm.GetScheduledWorkOrderStatuses();
+            _vm.LogAfterTime(_loadStart, "Assign WO Status Option List", ref _loadLogString);
+
+            // DataContext is set after all lookups have their lists. Validating, Save and Cancel
+            // read it back from here by casting it.
+            DataContext = _vm;
+
+
+            // Once loading finishes, opens on the first tab of both tab controls, hides the three
+            // progress panels and disables the loading page so it cannot be selected again.
+            xtraTabControl1.SelectedTabPageIndex = 0;
+            tabControlSettings.SelectedTabPageIndex = 0;
+            _vm.LogAfterTime(_loadStart, "End Load Function", ref _loadLogString);
+            progressSpeedMenus.Hide();
+            progressInvGroups.Hide();
+            progressPanel1.Hide();
+            tabPageLoading.PageEnabled = false;
+            _vm.LogAfterTime(_loadStart, "End Load Function part 2", ref _loadLogString);
+
+        }
+
+        private void CompanySetup_Validating(object sender, CancelEventArgs e)
+        {
+            // Validates children only when the context is a CompanySetupViewModel. Setting
+            // e.Cancel keeps focus on the form while the view model reports errors.
+            if (DataContext is CompanySetupViewModel)
+            {
+                base.ValidateChildren();
+                var vm = DataContext as CompanySetupViewModel;
+                if (vm.HasErrors)
+                {
+                    e.Cancel = true;
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Please fix all errors before continuing.", "Validation error");
+                }
+            }
+        }
+
+        private async void btnSave_Click(object sender, EventArgs e)
+        {
+            // Shown before validation so the user sees progress for the whole save, including the
+            // awaited SaveChange call.
+            LoadingScreen.LoadingScreen loadingScreen = new LoadingScreen.LoadingScreen();
+            loadingScreen.Show();
+            // we will need two things:
+            // 1. check for validation errors
+            // 2. save with the viewmodel | but there needs to be save settings for the sales related tab page
+            if (this.ValidateChildren())
+            {
+                // DataContext must be a CompanySettingsViewModel here, or this cast throws.
+                var vm = (CompanySettingsViewModel)DataContext;
+                if (!vm.HasErrors)
+                {
+                    // let's revert entited back to the origianl form:
+                    vm.PlPctSource = companyPriceLevelFormulaControl1.CommisionInputSelection;
+                    vm.PlPctBase = companyPriceLevelFormulaControl1.CommissionBaseValue;
+                    vm.PlPctCalc = companyPriceLevelFormulaControl1.PctCalculation;
+
+                    vm.Pl2PctSource = companyPriceLevelFormulaControl2.CommisionInputSelection;
+                    vm.Pl2PctBase = companyPriceLevelFormulaControl2.CommissionBaseValue;
+                    vm.Pl2PctCalc = companyPriceLevelFormulaControl2.PctCalculation;
+
+                    vm.Pl3PctSource = companyPriceLevelFormulaControl3.CommisionInputSelection;
+                    vm.Pl3PctBase = companyPriceLevelFormulaControl3.CommissionBaseValue;
+                    vm.Pl3PctCalc = companyPriceLevelFormulaControl3.PctCalculation;
+
+                    vm.Pl4PctSource = companyPriceLevelFormulaControl4.CommisionInputSelection;
+                    vm.Pl4PctBase = companyPriceLevelFormulaControl4.CommissionBaseValue;
+                    vm.Pl4PctCalc = companyPriceLevelFormulaControl4.PctCalculation;
+
+                    vm.Pl5PctSource = companyPriceLevelFormulaControl5.CommisionInputSelection;
+                    vm.Pl5PctBase = companyPriceLevelFormulaControl5.CommissionBaseValue;
+                    vm.Pl5PctCalc = companyPriceLevelFormulaControl5.PctCalculation;
+
+                    // Convert.ToInt32 turns a null EditValue into 0, so an empty speed-menu lookup
+                    // saves 0 as the user's menu id.
+                    vm.SpeedMenuForUserId = Convert.ToInt32(lookupSpeedMenus.EditValue);
+
+
+
+                    vm.SmsAccountSid = this.txtSmsAccountSid.EditValue?.ToString();
+                    vm.SmsAuthToken = this.txtSmsAuthToken.EditValue?.ToString();
+                    vm.SmsClientId = this.txtSmsClientId.EditValue?.ToString();
+                    vm.SmsClientSecret = this.txtSmsClientSecret.EditValue?.ToString();
+                    vm.SmsFromPhone = this.txtSmsFromPhone.EditValue?.ToString();
+                    vm.QuickScanActive = chkEnableQuickScan.Checked;
+                    // An empty timeout-action lookup saves as 0 for the same reason. Load only
+                    // sets the lookup when PosTimeoutActionTypeId has a value.
+                    vm.PosTimoutActionTypeId = Convert.ToInt32(lookupPosTimeoutReceiptAction.EditValue);
+                    // Reverses the load mapping: status 2 saves TaxCpst as true, and any other
+                    // value, including an empty lookup (Convert gives 0), saves it as false.
+                    vm.TaxCpst = Convert.ToInt32(lookupDefaultPoStatus.EditValue) == 2;
+
+                    vm.FullCatConfig = _config;
+                    vm.GoogleAPIKey = txtGoogleAPIKey.Text.Trim();
+
+                    // Convert.ToDecimal gives 0 for a null EditValue, so a cleared threshold saves
+                    // as zero. This writes to Company directly rather than to a view-model
+                    // property.
+                    vm.Company.LoyaltyPtsThreshold = Convert.ToDecimal(spinLoyaltyPointsThreshhold.EditValue);
+                    // Only the "ReportsOnlyServer" key is treated as a failure here; its value is
+                    // appended to the message. Other keys in the response are not inspected. On
+                    // success the form stays open.
+                    Dictionary<string, string> responseFromServer = await vm.SaveChange();  // makes sure there is no errors
+                    if (responseFromServer.ContainsKey("ReportsOnlyServer"))
+                    {
+                        LogTools.Information("Check your RT2_Tablet_Service and ConnectionService, you probably have duplicate services running the same name");
+                        XtraMessageBox.Show("Problem saving changes!, please close all programs on Report Only Server and try again: (Error: " + responseFromServer["ReportsOnlyServer"] + ")", "Exception");
+                        loadingScreen.Hide();
+                    }
+                }
+                else
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Please fix all errors before continuing.", "Validation error");
+                    loadingScreen.Hide();
+                }
+            }
+            // Hides the loading screen on every path, including the validation-failure and
+            // server-error branches that already hid it. Hiding it twice has no further effect
+            // here.
+            loadingScreen.Hide();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            CancelSave();
+        }
+
+        private void CancelSave()
+        {
+            ((CompanySettingsViewModel)this.DataContext).CancelEdit();
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
+        private void btnUpdateInvGroup_Click(object sender, EventArgs e)
+        {
+            // The dialog edits the focused InvGroup passed to LoadData. The grid is refreshed
+            // after it closes so those changes show, and the min/max spins are reset to 0
+            // afterwards.
+            using (NewEditInvGroup frMinMax = new NewEditInvGroup())
+            {
+                ((NewEditInvGroupViewModel)frMinMax.DataContext).LoadData((InvGroup)gvInvGroups.GetFocusedRow());
+                frMinMax.ShowDialog();
+                gvInvGroups.RefreshData();
+            }
+            spinMax.EditValue = 0;
+            spinMin.EditValue = 0;
+        }
+
+        private async void btnSaveGreyDive_Click(object sender, EventArgs e)
+        {
+            var vm = (CompanySettingsViewModel)DataContext;
+        }
+
+        private void btnUseDefaultLogo_Click(object sender, EventArgs e)
+        {
+            // The first image in imageListLogo is the built-in default logo. It is re-encoded as
+            // PNG bytes before it is stored on the company.
+            System.Drawing.Image imageToStore = imageListLogo.Images[0];
+            var ms = new MemoryStream();
+            imageToStore.Save(ms, ImageFormat.Png);
+            Company cmpTmp = (Company)DataContext;
+            // The preview is read back from CompanyLogoAsImage, so it shows the stored bytes
+            // rather than the source image.
+            cmpTmp.CompanyLogo = ms.ToArray();
+            pictureBoxLogo.Image = cmpTmp.CompanyLogoAsImage;
+        }
+
+        private void btnClearLogo_Click(object sender, EventArgs e)
+        {
+            Company cmpTmp = (Company)DataContext;
+            // A null logo clears the stored logo, and the preview is cleared with it.
+            cmpTmp.CompanyLogo = null;
+            pictureBoxLogo.Image = null;
+        }
+
+        private void pictureBoxLogo_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog
+            {
+                Title = "Select store logo",
+                Filter = "Image Files (*.jpg; *.jpeg; *.gif; *.png) | *.jpg; *.jpeg; *.gif; *.png"
+            };
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                System.Drawing.Image imageToStore = System.Drawing.Image.FromFile(dialog.FileName);
+                Company comp = (Company)DataContext;
+                // Stores the file's raw bytes in whatever format was picked. The preview comes
+                // from CompanyLogoAsImage, not from the image loaded above.
+                comp.CompanyLogo = new System.IO.FileStream(dialog.FileName, System.IO.FileMode.Open).GetBytesFromStream();
+                pictureBoxLogo.Image = comp.CompanyLogoAsImage;
+            }
+        }
+
+        private void btnReceiptLogoUpload_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog
+            {
+                Title = "Select store logo",
+                Filter = "Image Files (*.jpg; *.jpeg; *.gif; *.png) | *.jpg; *.jpeg; *.gif; *.png"
+            };
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                System.Drawing.Image imageToStore = System.Drawing.Image.FromFile(dialog.FileName);
+                Company comp = (Company)DataContext;
+                // Stores the raw file bytes as the receipt logo. The preview shows the thumbnail
+                // property, not the full image.
+                comp.ReceiptLogo = new System.IO.FileStream(dialog.FileName, System.IO.FileMode.Open).GetBytesFromStream();
+                picReceiptLogo.Image = comp.ReceiptLogoAsImageThumb;
+            }
+        }
+
+        private void groupControl4_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void labelControl16_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPageWorkOrders_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void groupControl21_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void gvTransactionTypes_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (e.Value != null)
+            {
+                GridView view = (GridView)sender;
+
+
+            }
+        }
+
+        private void chkFilterCustomersByStore_CheckedChanged(object sender, EventArgs e)
+        {
+
+
+        }
+
+        private void spinBackupSchedHour_EditValueChanged(object sender, EventArgs e)
+        {
+
+
+        }
+
+        private void chkBackupScheduleActive_CheckedChanged(object sender, EventArgs e)
+        {
+
+
+        }
+
+        private void labelControl51_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnResetAssociatedZip_Click(object sender, EventArgs e)
+        {
+            using (new LoadingScreen.LoadingScreen("Generating new zip file..."))
+            {
+                // Runs under a loading screen that is disposed when the using block ends, even if
+                // GenerateZip throws.
+                ResultsDTO result = CompanySetupViewModel.GenerateZip(((Company)DataContext).CompanyId, false);
+                if (result.Success)
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Motions Sensor files generated successfully!", "Successful");
+                }
+                else
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show($"Failed to generate Motion Sensor files: {result.Message}", "Failed");
+                }
+            }
+        }
+
+        private void btnCleanUploadsDir_Click(object sender, EventArgs e)
+        {
+
+            // The same call as reset, but with the flag set to true and no loading screen. Success
+            // and failure show the same messages as reset.
+            ResultsDTO result = CompanySetupViewModel.GenerateZip(((Company)DataContext).CompanyId, true);
+            if (result.Success)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Motions Sensor files generated successfully!", "Successful");
+            }
+            else
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show($"Failed to generate Motion Sensor files: {result.Message}", "Failed");
+            }
+
+        }
+
+        private void chkPOSShowBarcodeSearch_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void labelControl20_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void gvSpeedMenus_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+        {
+            if (e.Value != null)
+            {
+                if (e.Column == colInactive)
+                {
+                    // Inactive rows show "X" and active rows show a blank. Null values keep the
+                    // grid's default text.
+                    if ((bool)e.Value == false)
+                    {
+                        e.DisplayText = " ";
+                    }
+                    else
+                    {
+                        e.DisplayText = "X";
+                    }
+                }
+            }
+        }
+
+        private void lookUpLineFiveValue_EditValueChanged(object sender, EventArgs e)
+        {
+            LookUpEdit edit = (LookUpEdit)sender;
+            // Every line lookup (two to five) copies its value into line one. Line one's
+            // EditValueChanged handler then runs with line one as the sender, so the clearing in
+            // that handler always works relative to line one's position, not the line the user
+            // changed.
+            lookUpLineOneValue.EditValue = edit.EditValue;
+        }
+
+        private void lookUpLineFourValue_EditValueChanged(object sender, EventArgs e)
+        {
+            LookUpEdit edit = (LookUpEdit)sender;
+            lookUpLineOneValue.EditValue = edit.EditValue;
+        }
+
+        private void lookUpLineThreeValue_EditValueChanged(object sender, EventArgs e)
+        {
+            LookUpEdit edit = (LookUpEdit)sender;
+            lookUpLineOneValue.EditValue = edit.EditValue;
+        }
+
+        private void lookUpLineTwoValue_EditValueChanged(object sender, EventArgs e)
+        {
+            LookUpEdit edit = (LookUpEdit)sender;
+            lookUpLineOneValue.EditValue = edit.EditValue;
+        }
+
+        private void lookUpLineOneValue_EditValueChanged(object sender, EventArgs e)
+        {
+            LookUpEdit edit = (LookUpEdit)sender;
+            if ((edit.EditValue is int number && number > 0) || (edit.EditValue is string text && text.Length > 0))
+            {
+                // Clears the editor that sits directly before this lookup in its parent's Controls
+                // order, but only when the new value is a positive int or a non-empty string. The
+                // pairing depends on that order alone, so reordering the line editors in the
+                // layout changes which editor gets cleared. A sender at index 0 would look up
+                // index -1.
+                LookUpEdit edit2 = (LookUpEdit)(((LookUpEdit)sender).Parent.Controls[((LookUpEdit)sender).Parent.Controls.GetChildIndex(((LookUpEdit)sender)) - 1]);
+                edit2.EditValue = null;
+            }
+        }
+
+        private void groupLoyalty_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void lookupSOFillAction_EditValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void lookupSmsProvider_EditValueChanged(object sender, EventArgs e)
+        {
+            // Provider id 3 is the only one that shows the account SID field and label. EditValue
+            // is unboxed straight to int, so the lookup's value must be an int when this fires.
+            if ((int)lookupSmsProvider.EditValue == 3)
+            {
+                txtSmsAccountSid.Visible = true;
+                lblSmsAccountSid.Visible = true;
+            }
+            else
+            {
+                txtSmsAccountSid.Visible = false;
+                lblSmsAccountSid.Visible = false;
+            }
+        }
+
+        private void lookupInventManagement_Editvaluechanged(object sender, EventArgs e)
+        {
+            object value = (sender as LookUpEdit).EditValue;
+            if (value == null)
+            {
+                return;
+            }
+            // The lookup's value member must be a boxed int. A null value returns early, but any
+            // other type fails this cast. Option 2 hides the Cash Advantage spin and its label,
+            // and every other option shows them.
+            int option = (int)value;
+            if (option == 2)
+            {
+                spinCashAdvantage.Visible = false;
+                lblCashAdv.Visible = false;
+            }
+            else
+            {
+                spinCashAdvantage.Visible = true;
+                lblCashAdv.Visible = true;
+            }
+            // The warning appears for every non-null change, whichever option was picked. Only Yes
+            // clears UseMac and CashAdvMigrating and zeroes CashAdvGlobalSel. No leaves those
+            // three values as they were.
+            DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show("Changing this option will reset all of your costing moving forward. \nIt is not recommended that you change this without talking to Cash Advantage support.\nAre you sure you want to continue?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            if (dr == DialogResult.Yes)
+            {
+                _vm.UseMac = _vm.CashAdvMigrating = false;
+                _vm.CashAdvGlobalSel = 0;
+            }
+        }
+
+        private void lookupSpecialOrderEnum_EditValueChanged(object sender, EventArgs e)
+        {
+            object value = (sender as LookUpEdit).EditValue;
+            if (value == null)
+            {
+                return;
+            }
+            int option = (int)value;
+            switch (option)
+            {
+                // Special order action 1 hides the inventory-action lookup and its label. Every
+                // other value, including ones added later, shows them.
+                case 1:
+                    {
+                        labelControl101.Visible = false;
+                        lookupSOInvAction.Visible = false;
+                        break;
+                    }
+                default:
+                    {
+                        labelControl101.Visible = true;
+                        lookupSOInvAction.Visible = true;
+                        break;
+                    }
+
+            }
+        }
+
+        private void tablePanel1_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void lookupSubtractAddRemoveLocation_EditValueChanged(object sender, EventArgs e)
+        {
+            object value = (sender as LookUpEdit).EditValue;
+            if (value == null)
+            {
+                return;
+            }
+            int option = (int)value;
+            // The prompt runs on every non-null change. Any answer other than Yes puts both
+            // TakeFrom and GiveTo back to 1, whichever location option was chosen.
+            DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show("Changing this option may affect your cost on all POs and transfers. \nAre you sure you want to continue?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            if (dr != DialogResult.Yes)
+            {
+                _vm.TakeFrom = 1;
+                _vm.GiveTo = 1;
+            }
+        }
+
+        private void groupControl7_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void xtraTabPage1_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void CompanySetup_Shown(object sender, EventArgs e)
+        {
+        }
+
+        private void CompanySetup_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Runs on every close, whether through Save, Cancel or the window's close box.
+            DataTransferTools.OrphanDirectories();
+        }
+
+        private void chkShowAdvCustTrans_CheckedChanged(object sender, EventArgs e)
+        {
+            // Shown on every change of the box, whether it is being checked or unchecked.
+            XtraMessageBox.Show("This feature should is left unchecked (OFF) for all users.\r\n\r\nEnabling this feature primarily duplicates the receipt information in the Customer Detail Page.  Enabling this can also possibly reduce the performance of your software.\r\n\r\nIf selected, the Customer Detail Page will show transactions directly from Receipt/WorkOrder within the RT2 Database instead of those sent in Transaction JSON from the POS.");
+        }
+
+        private void lblScheduling_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void lookupPosTimeoutReceiptAction_EditValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void groupControl6_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void spinPosTimeoutSeconds_EditValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void gvPages_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            // With no focused page, the items grid keeps the previous page's items.
+            if (gvPages.GetFocusedRow() != null)
+            {
+                CheckstandsViewModel cs = (CheckstandsViewModel)gvPages.GetFocusedRow();
+                gvItems.GridControl.DataSource = cs.Items;
+            }
+        }
+
+        private TablePanel tablePanel1;
+        private GridControl gcLocations;
+        private GridView gvInvGroups;
+        private TextEdit txtCompanyName;
+        private LabelControl labelControl2;
+        private LabelControl labelControl1;
+        private BindingSource bsInvGroups;
+        private GridColumn colName;
+        private TextEdit txtPrintedCompanyName;
+        private LabelControl labelControl7;
+        private SimpleButton btnCancel;
+        private SimpleButton btnSave;
+        private MemoEdit txtMotto;
+        private SimpleButton btnUpdateInvGroup;
+        private SpinEdit spinMax;
+        private SpinEdit spinMin;
+        private LabelControl labelControl5;
+        private LabelControl labelControl3;
+        private XtraTabControl tabControlSettings;
+        private XtraTabPage tabInvGroups;
+        private TablePanel tablePanel2;
+        private StackPanel stackPanel1;
+        private XtraTabPage tabCatalogDefaults;
+        private GroupControl groupControl2;
+        private GroupControl groupControl1;
+        private XtraTabPage tabPageCompanyWideSettings;
+        private CheckEdit chkDisplayProductImages;
+        private LabelControl labelControl18;
+        private SpinEdit spinDefaultCommissionRate;
+        private LookUpEdit lookupBillToNullAction;
+        private LabelControl labelControl19;
+        private BindingSource bsNullActions;
+        private CheckEdit chkPOSShowBarcodeSearch;
+        private CheckEdit chkPOSShowProductLookup;
+        private CheckEdit chkPOSShowProductList;
+        private XtraTabPage tabPageLogo;
+        private PanelControl panelControl2;
+        private SimpleButton btnCloudBasedLogo;
+        private LabelControl labelControl20;
+        private SimpleButton btnUseDefaultLogo;
+        private PictureBox pictureBoxLogo;
+        private LabelControl labelControl21;
+        private SpinEdit spinReturnElligibleDays;
+        private PictureBox picReceiptLogo;
+        private SimpleButton btnReceiptLogoUpload;
+        private LabelControl labelControl22;
+        private SimpleButton btnClearLogo;
+        private TablePanel tablePanel3;
+        private StackPanel stackPanel2;
+        private CheckEdit chkAllowPromotionsOnSalesOrders;
+        private CheckEdit chkReturnEligibleDays;
+        private XtraTabPage tabPageSpeedMenu;
+        private TablePanel tablePanel4;
+        private StackPanel stackPanel3;
+        private SimpleButton btnAddSpeedMenu;
+        private SimpleButton btnUpdateSpeedMenu;
+        private SimpleButton btnDeleteSpeedMenu;
+        private GridControl gcSpeedMenus;
+        private GridView gvSpeedMenus;
+        private BindingSource bsSpeedMenus;
+        private GridColumn colInactive;
+        private GridColumn colDisplayName;
+        private GridView gvPages;
+        private GridColumn colPageName;
+        private GridColumn colCols;
+        private GridColumn colRows;
+        private GridView gvItems;
+        private GridColumn colCol;
+        private GridColumn colRow;
+        private GridColumn colColorARGB;
+        private GridColumn colDescription;
+        private GridColumn colSkuExtended;
+        private GridColumn colFormattedSize;
+        private GridColumn colColor;
+        private LabelControl labelControl23;
+        private LookUpEdit lookupSpeedMenus;
+        private CheckEdit chkDLRequiredOnAgeRestricted;
+        private CheckEdit chkDOBReqOnAgeRestricted;
+        private BackgroundWorker bgwLoadData;
+        private GroupControl groupControl5;
+        private GroupControl groupSalesSettings;
+        private GroupControl groupControl3;
+        private XtraTabPage tabPageWorkOrders;
+        private MemoEdit memoDisclaimer;
+        private LabelControl labelControl25;
+        private LabelControl labelControl24;
+        private SpinEdit spinHourlyLaborRate;
+        private LabelControl labelControl26;
+        private BindingSource bsTransactionTypes;
+        private CompanyPriceLevelFormulaControl companyPriceLevelFormulaControl5;
+        private CompanyPriceLevelFormulaControl companyPriceLevelFormulaControl4;
+        private CompanyPriceLevelFormulaControl companyPriceLevelFormulaControl3;
+        private CompanyPriceLevelFormulaControl companyPriceLevelFormulaControl2;
+        private CompanyPriceLevelFormulaControl companyPriceLevelFormulaControl1;
+        private LabelControl labelControl11;
+        private CheckEdit chkUseSOMinDeposit;
+        private XtraTabPage xtraLabelsPage;
+        private GroupControl groupControl7;
+        private LabelControl labelControl4;
+        private LabelControl labelControl6;
+        private LabelControl labelControl8;
+        private LabelControl labelControl9;
+        private LabelControl labelControl10;
+        private TextEdit txtPl1Label;
+        private TextEdit txtPl2Label;
+        private TextEdit txtPl3Label;
+        private TextEdit txtPl4Label;
+        private TextEdit txtPl5Label;
+        private GroupControl groupControl6;
+        private GridControl gcTransactionTypes;
+        private GridView gvTransactionTypes;
+        private GridColumn colDisplay;
+        private GridColumn colReceiptTitleText;
+        private GroupControl groupControl4;
+        private LabelControl labelControl13;
+        private LabelControl labelControl14;
+        private LabelControl labelControl15;
+        private LabelControl labelControl16;
+        private LabelControl labelControl17;
+        private TextEdit txtTransactionNotes1;
+        private TextEdit txtTransactionNotes2;
+        private TextEdit txtTransactionNotes3;
+        private TextEdit txtTransactionNotes4;
+        private TextEdit txtTransactionNotesLong;
+        private GroupControl groupControl8;
+        private CheckEdit chkConsolidate;
+        private CheckEdit chkShowTotals;
+        private CheckEdit chkShowCustomerSavings;
+        private CheckEdit chkShowCustomerStatus;
+        private CheckEdit chkShowCustomerYear;
+        private CheckEdit chkShowCustomerName;
+        private CheckEdit chkShowImageDisplay;
+        private CheckEdit chkShowActivity;
+        private CheckEdit chkShowTerminalInfo;
+        private CheckEdit chkShowEmployeeId;
+        private CheckEdit chkShowEmployeeFirstName;
+        private CheckEdit chkShowStoreInfo;
+        private CheckEdit chkShowProductImage;
+        private BindingSource bsSmsProviders;
+        private GroupControl groupControl9;
+        private GridControl gcTransactionTypeTrailer;
+        private GridView gvTransactionTypeTrailer;
+        private BindingSource bsDocTrailerTemplates;
+        private GridColumn colDocType;
+        private GridColumn colDocTrailer;
+        private RepositoryItemMemoEdit repositoryItemMemoEdit1;
+        private RepositoryItemMemoExEdit repositoryItemMemoExEdit1;
+        private LabelControl labelControl34;
+        private LabelControl labelControl33;
+        private SpinEdit spinChangeImageInterval;
+        private SpinEdit spinSOMinDeposit;
+        private CheckEdit chkNoRecReturnRecCust;
+        private CheckEdit chkEnableFlashItems;
+        private GroupControl groupControl12;
+        private LookUpEdit lookupCostDecimalPlaces;
+        private BindingSource bsCostDecimalOptions;
+        private LabelControl labelControl36;
+        private GroupControl groupControl13;
+        private LabelControl labelControl37;
+        private GroupControl groupControl14;
+        private BindingSource bsPoCoverLetters;
+        private LookUpEdit lookupPoCoverLetter;
+        private LabelControl labelControl38;
+        private SimpleButton btnPoCoverLetterManage;
+        private CheckEdit chkPrintStoreNameOnReceipt;
+        private CheckEdit chkIncludeDiscountInCost;
+        private CheckEdit chkIncludeFreight;
+        private TextEdit txtNextCustomerSequence;
+        private CheckEdit chkFilterCustomersByStore;
+        private LabelControl lblWorkingEnd;
+        private LabelControl lblWOWorkingStart;
+        private SpinEdit dateScheduleWorkingHoursEnd;
+        private SpinEdit dateScheduleWorkingHoursStart;
+        private CheckEdit chkEpsRequestToken;
+        private CheckEdit chkShowSetPrice;
+        private CheckEdit chkShowDiscPerc;
+        private CheckEdit chkShowDiscByAmt;
+        private CheckEdit chkPrintCashierOnReceipt;
+        private XtraTabPage tabPageLoading;
+        private ProgressPanel progressPanel1;
+        private TablePanel tablePanel5;
+        private StackPanel stackPanel4;
+        private ProgressPanel progressInvGroups;
+        private ProgressPanel progressSpeedMenus;
+        private CheckEdit chkBypassVoidReason;
+        private CheckEdit chkBypassReturnReason;
+        private CheckEdit chkReceivingVerifyQty;
+        private CheckEdit chkZoutShowHourlySales;
+        private CheckEdit chkZoutShowDepartment;
+        private SpinEdit spinZoutDeptLimit;
+        private LookUpEdit lookupCustomLayoutLevel;
+        private BindingSource bsCustomLayoutLevels;
+        private LabelControl labelControl41;
+        private GroupControl groupControl15;
+        private TablePanel tablePanel6;
+        private TextEdit txtLabelLine5;
+        private TextEdit txtLabelLine4;
+        private TextEdit txtLabelLine3;
+        private TextEdit txtLabelLine2;
+        private TextEdit txtLabelLine1;
+        private LabelControl labelControl42;
+        private LabelControl labelControl43;
+        private LabelControl labelControl44;
+        private LabelControl labelControl45;
+        private LabelControl labelControl46;
+        private LookUpEdit lookUpLineFiveValue;
+        private LookUpEdit lookUpLineFourValue;
+        private LookUpEdit lookUpLineThreeValue;
+        private LookUpEdit lookUpLineTwoValue;
+        private LookUpEdit lookUpLineOneValue;
+        private LabelControl labelControl47;
+        private LabelControl labelControl48;
+        private LabelControl labelControl49;
+        private LabelControl labelControl50;
+        private LabelControl labelControl51;
+        private BindingSource bsAvailableCustFields;
+        private GroupControl groupControl16;
+        private TablePanel tablePanel7;
+        private LookUpEdit lookupFieldCCR2;
+        private LookUpEdit lookupFieldCCR1;
+        private TextEdit txtColCRow2Label;
+        private TextEdit txtColCRow1Label;
+        private LabelControl labelControl62;
+        private LabelControl labelControl60;
+        private LookUpEdit lookupFieldCBR2;
+        private LookUpEdit lookupFieldCBR1;
+        private LookUpEdit lookupFieldCAR2;
+        private LookUpEdit lookupFieldCAR1;
+        private TextEdit txtColBRow2Label;
+        private TextEdit txtColBRow1Label;
+        private TextEdit txtColARow2Label;
+        private TextEdit txtColARow1Label;
+        private LabelControl labelControl57;
+        private LabelControl labelControl56;
+        private LabelControl labelControl53;
+        private LabelControl labelControl52;
+        private GroupControl groupControl17;
+        private LabelControl labelControl63;
+        private TextEdit txtProductUDF6;
+        private LabelControl labelControl54;
+        private LabelControl labelControl55;
+        private LabelControl labelControl58;
+        private LabelControl labelControl59;
+        private LabelControl labelControl61;
+        private TextEdit txtProductUDF1;
+        private TextEdit txtProductUDF2;
+        private TextEdit txtProductUDF3;
+        private TextEdit txtProductUDF4;
+        private TextEdit txtProductUDF5;
+        private GroupControl groupControl18;
+        private LabelControl labelControl70;
+        private TextEdit txtCustUDF8;
+        private LabelControl labelControl71;
+        private TextEdit txtCustUDF7;
+        private LabelControl labelControl64;
+        private TextEdit txtCustUDF6;
+        private LabelControl labelControl65;
+        private LabelControl labelControl66;
+        private LabelControl labelControl67;
+        private LabelControl labelControl68;
+        private LabelControl labelControl69;
+        private TextEdit txtCustUDF1;
+        private TextEdit txtCustUDF2;
+        private TextEdit txtCustUDF3;
+        private TextEdit txtCustUDF4;
+        private TextEdit txtCustUDF5;
+        private GroupControl groupControl19;
+        private CheckEdit chkHistoryDefShowVoided;
+        private CheckEdit chkHistoryDefShowReturnStarted;
+        private CheckEdit chkHistoryDefShowOpen;
+        private CheckEdit chkHistoryDefShowHeld;
+        private CheckEdit chkHistoryDefShowComplete;
+        private CheckEdit chkUseNaturalSort;
+        private CheckEdit chkConsolidateCart;
+        private BindingSource bsPosTimeoutActions;
+        private GroupControl groupPosTimeout;
+        private CheckEdit chkUsePosTimeout;
+        private LabelControl labelControl73;
+        private SpinEdit spinPosTimeoutSeconds;
+        private LookUpEdit lookupPosTimeoutReceiptAction;
+        private LabelControl labelControl74;
+        private GroupControl groupControl21;
+        private LabelControl labelControl77;
+        private LabelControl labelControl76;
+        private LabelControl labelControl75;
+        private LabelControl labelControl78;
+        private TextEdit txtDesc1Label;
+        private TextEdit txtDesc2Label;
+        private TextEdit txtDesc3Label;
+        private TextEdit txtDesc4Label;
+        private CheckEdit chkUseIntegratedLoyalty;
+        private GroupControl groupLoyalty;
+        private SpinEdit spinLoyaltyPointDollarValue;
+        private LabelControl labelControl79;
+        private CheckEdit chkEnableQuickScan;
+        private CheckEdit chkShowArChargeOnReceipt;
+        private LookUpEdit lookupDefaultPoStatus;
+        private LabelControl labelControl80;
+        private BindingSource bsDefaultPoStatuses;
+        private CheckEdit chkRequireCustOnSale;
+        private CheckEdit chkReturnRequiresCustomer;
+        private CheckEdit chkWoLabor;
+        private CheckEdit chkWoProductLookupEnable;
+        private CheckEdit chkWoFullCatalogSearch;
+        private CheckEdit chkWoBarcodeEnabled;
+        private LabelControl labelControl83;
+        private LabelControl lblScheduling;
+        private CheckEdit chkWoEnableFlash;
+        private FlowLayoutPanel flowLayoutPanel1;
+        private LookUpEdit lookupReceiptSortField;
+        private BindingSource bsReceiptSortFields;
+        private LabelControl labelControl39;
+        private XtraTabPage xtraTabPage1;
+        private FlowLayoutPanel flowApiSettings;
+        private GroupControl groupMailChimpApi;
+        private LabelControl labelControl27;
+        private TextEdit txtMailChimpApi;
+        private GroupControl groupControl10;
+        private CheckEdit chkUseCashAdvantage;
+        private LabelControl lblCashAdv;
+        private SpinEdit spinCashAdvantage;
+        private RT_CoreUi.Controls.SimpleButton_Primary btnShift4AccessToken_Get;
+        private LabelControl labelControl31;
+        private TextEdit txtShift4AccessToken;
+        private GroupControl groupSmsConfig;
+        private LabelControl labelControl12;
+        private TextEdit txtSmsFromPhone;
+        private LabelControl labelControl32;
+        private LookUpEdit lookupSmsProvider;
+        private LabelControl labelControl29;
+        private TextEdit txtSmsAuthToken;
+        private LabelControl lblSmsAccountSid;
+        private TextEdit txtSmsAccountSid;
+        private GroupControl groupControl11;
+        private TextEdit txtApiBaseUrl;
+        private LabelControl labelControl30;
+        private GroupControl groupControl20;
+        private TextEdit txtAstroPassword;
+        private LabelControl labelControl72;
+        private TextEdit txtAstroUsername;
+        private LabelControl lblAstroApiUsername;
+        private CheckEdit chkUseAstro;
+        private CheckEdit chkUseNaturalSortForSkuExt;
+        private CheckEdit chkUseNaturalSortForSku;
+        private CheckEdit chkQtyIncreaseIncludesDiscounts;
+        private GroupControl groupControl22;
+        private CheckEdit chkFcShowUdf8;
+        private CheckEdit chkFcShowUdf7;
+        private CheckEdit chkFcShowUdf6;
+        private CheckEdit chkFcShowUdf5;
+        private CheckEdit chkFcShowUdf4;
+        private CheckEdit chkFcShowUdf3;
+        private CheckEdit chkFcShowUdf2;
+        private CheckEdit chkFcShowUdf1;
+        private CheckEdit chkFcShowBrand;
+        private CheckEdit chkFcShowPrimaryVendor;
+        private CheckEdit chkFcShowSubCategory;
+        private CheckEdit chkFcCategory;
+        private CheckEdit chkFcShowDepartment;
+        private CheckEdit chkFcShowColor;
+        private CheckEdit chkFcShowSize2;
+        private CheckEdit chkFcShowSize1;
+        private CheckEdit chkFcShowDescription4;
+        private CheckEdit chkFcShowDescription3;
+        private CheckEdit chkFcShowDescription2;
+        private CheckEdit chkFcShowDescription;
+        private CheckEdit chkFcShowSkuExtended;
+        private CheckEdit chkFcShowSku;
+        private SpinEdit spinRestockingFeePercent;
+        private LabelControl labelControl40;
+        private CheckEdit chkShowWOCustDetailTab;
+        private LabelControl labelControl81;
+        private TextEdit txtTaxLabel;
+        private LabelControl labelControl84;
+        private TextEdit txtLastCost;
+        private LabelControl labelControl82;
+        private TextEdit txtCatalogPrice;
+        private LabelControl labelControl86;
+        private TextEdit txtUDF8;
+        private LabelControl labelControl85;
+        private TextEdit txtUDF7;
+        private LabelControl labelControl87;
+        private LookUpEdit lookUpInvManagementOptions;
+        private BindingSource bsInvManagementOptions;
+        private LookUpEdit lookupSpecialOrderEnum;
+        private LabelControl labelControl88;
+        private BindingSource bsSpecialOrderActions;
+        private LookUpEdit lookupPoCostField;
+        private LabelControl labelControl89;
+        private BindingSource bsPoCostField;
+        private CheckEdit chkUseSpecialOrders;
+        private CheckEdit chkShowAdvCustTrans;
+        private LookUpEdit lookupDiscountUIs;
+        private LabelControl labelControl90;
+        private BindingSource bsDiscountUIs;
+        private LookUpEdit lookupSubtractAddRemoveLocation;
+        private LabelControl labelControl91;
+        private BindingSource bsSutractAddRemoveLocations;
+        private LabelControl labelControl92;
+        private RichEditControl txtUserDefinedDetails;
+        private GroupControl groupControl23;
+        private RadioGroup rgTransactionAudits;
+        private LabelControl labelControl93;
+        private SpinEdit spinLoyaltyPointsThreshhold;
+        private LabelControl labelControl95;
+        private LabelControl labelControl94;
+        private XtraTabPage tabPageDataFetchSettings;
+        private GroupControl groupControl24;
+        private TablePanel tablePanel8;
+        private SpinEdit spinCustomerList;
+        private SpinEdit spinProductcatalog;
+        private SpinEdit spinProductList;
+        private SpinEdit spinProductLookup;
+        private LabelControl labelControl99;
+        private LabelControl labelControl98;
+        private LabelControl labelControl97;
+        private LabelControl labelControl96;
+        private GroupControl groupControl25;
+        private TablePanel tablePanel9;
+        private CheckEdit chkEnableUnitOfMeasure;
+        private CheckEdit chkEnableSoShipping;
+        private CheckEdit chkEnableTaxCatgExemptions;
+        private CheckEdit chkEnableNotifications;
+        private CheckEdit chkEnablePriceLevels;
+        private CheckEdit chkEnableStorePrice;
+        private CheckEdit chkEnablePromotions;
+        private CheckEdit chkEnableSpiffs;
+        private CheckEdit chkEnableCommissions;
+        private XtraTabPage tabSearchSettings;
+        private GroupControl groupControl27;
+        private TablePanel tablePanel11;
+        private CheckEdit chkShowProd_UDF8;
+        private CheckEdit chkShowProd_UDF7;
+        private CheckEdit chkShowProd_UDF6;
+        private CheckEdit chkShowProd_UDF5;
+        private CheckEdit chkShowProd_UDF3;
+        private CheckEdit chkShowProd_UDF2;
+        private CheckEdit chkShowProd_UDF1;
+        private GroupControl groupControl26;
+        private TablePanel tablePanel10;
+        private CheckEdit chkShowUDF4;
+        private CheckEdit chkShowUDF8;
+        private CheckEdit chkShowUDF7;
+        private CheckEdit chkShowUDF6;
+        private CheckEdit chkShowUDF5;
+        private CheckEdit chkShowUDF3;
+        private CheckEdit chkShowUDF2;
+        private CheckEdit chkShowUDF1;
+        private CheckEdit chkShowProd_UDF4;
+        private CheckEdit chkShowDesc4;
+        private CheckEdit chkShowDesc3;
+        private CheckEdit chkShowDesc2;
+        private TablePanel tablePanel12;
+        private SpinEdit spinSearchProdMaxResult;
+        private LabelControl labelControl100;
+        private GroupControl groupControl28;
+        private TextEdit txtGoogleAPIKey;
+        private LabelControl labelControl102;
+        private CheckEdit chkUseGoogleAPIKey;
+        private LookUpEdit lookupSOInvAction;
+        private LabelControl labelControl101;
+        private BindingSource bsSOInvActions;
+        private CheckEdit chkShowAddress;
+        private TablePanel tablePanel13;
+        private TextEdit txtSmsClientSecret;
+        private LabelControl labelControl103;
+        private LabelControl labelControl28;
+        private TextEdit txtSmsClientId;
+        private CheckEdit chkHideLoyaltyOnReceipt;
+        private CheckEdit chkHideStoreCredit;
+        private CheckEdit chkConsolidateWOPrintout;
+        private XtraTabControl xtraTabControl1;
+        private XtraTabPage tabpageReceiptLabels;
+        private XtraTabPage tabpageCustomerLabels;
+        private XtraTabPage tabpageProductLabels;
+        private XtraTabPage tabpageWorkOrderLabels;
+        private GroupControl groupControl29;
+        private TablePanel tablePanel14;
+        private TextEdit txtServicedDescription4;
+        private TextEdit txtServicedDescription3;
+        private TextEdit txtServicedDescription2;
+        private LabelControl labelControl107;
+        private LabelControl labelControl106;
+        private LabelControl labelControl105;
+        private TextEdit txtServicedDescription1;
+        private LabelControl labelControl104;
+        private LookUpEdit lookupSOFillAction;
+        private LabelControl labelControl108;
+        private BindingSource bsSOFillAction;
+        private CheckEdit chkModernSoShowAllOpen;
+        private CheckEdit chkSoRequireShipTo;
+        private SimpleButton btnConfigureKioskDisplay;
+        private LabelControl labelControl110;
+        private SpinEdit spinMinLengthCustomerSearch;
+        private LabelControl labelControl109;
+        private SpinEdit spinNewCustomerARLimit;
+        private CheckEdit chkNewCustomerAREnabled;
+        private LookUpEdit lookupSOWithDepositPref;
+        private LabelControl labelControl111;
+        private BindingSource bsSOWithDepositPref;
+        private CheckEdit chkUsePagedCustomerList;
+        private CheckEdit chkUseProductCatalogPaged;
+    }
+}
