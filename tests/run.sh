@@ -1,0 +1,20 @@
+#!/usr/bin/env bash
+# The README's test command: installs what is missing, starts PostgreSQL, builds the solution and
+# runs the tests under Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+need=""
+for p in mono-complete libgdiplus xvfb xauth postgresql; do
+  dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
+done
+if [ -n "$need" ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
+fi
+service postgresql start >/dev/null
+for i in $(seq 1 30); do su postgres -c "pg_isready -q" && break; sleep 1; done
+su postgres -c "psql -qtAc \"SELECT 1 FROM pg_roles WHERE rolname='headoffice'\"" | grep -q 1 ||
+  su postgres -c "psql -qc \"CREATE ROLE headoffice LOGIN SUPERUSER PASSWORD 'headoffice'\""
+export MONO_IOMAP=all
+dotnet build HeadOffice2_5.sln -nologo -v q -clp:NoSummary
+xvfb-run -a dotnet test tests/HeadOffice2_5.Tests/HeadOffice2_5.Tests.csproj --no-build -nologo
