@@ -1,0 +1,1 @@
+-- HeadOffice2_5 PostgreSQL schema: a table per entity (quoted as the entity class and its columns are spelt), a view per view* type, a function per proc* type.

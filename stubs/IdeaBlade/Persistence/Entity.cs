@@ -1,0 +1,95 @@
+// Replacement for IdeaBlade DevForce persistence (written from its callers): the entity, a typed DataRow.
+using System;
+using System.Data;
+
+namespace IdeaBlade.Persistence
+{
+    public abstract class Entity : DataRow
+    {
+        internal bool NullEntity;
+
+        protected Entity(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+
+        public PersistenceManager PersistenceManager => (Table as EntityTable)?.Manager;
+        public bool IsNullEntity => NullEntity;
+
+        public EntityState EntityState
+        {
+            get
+            {
+                switch (RowState)
+                {
+                    case DataRowState.Added: return EntityState.Added;
+                    case DataRowState.Modified: return EntityState.Modified;
+                    case DataRowState.Deleted: return EntityState.Deleted;
+                    case DataRowState.Detached: return EntityState.Detached;
+                    default: return EntityState.Unchanged;
+                }
+            }
+        }
+
+        internal object Value(string column)
+        {
+            if (RowState == DataRowState.Deleted) return this[column, DataRowVersion.Original];
+            return this[column];
+        }
+
+        protected T GetColumnValue<T>(EntityColumn column) => ConvertTo<T>(Value(column.ColumnName));
+
+        internal static T ConvertTo<T>(object v)
+        {
+            if (v == null || v is DBNull) return default(T);
+            if (v is T t) return t;
+            var type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            if (type.IsEnum) return (T)Enum.ToObject(type, v);
+            return (T)Convert.ChangeType(v, type);
+        }
+
+        protected void SetColumnValue(EntityColumn column, object value)
+        {
+            if (IsNullEntity) return;
+            var old = Value(column.ColumnName);
+            var v = value ?? DBNull.Value;
+            if (Equals(old, v)) return;
+            this[column.ColumnName] = v;
+        }
+
+        protected T GetParent<T>(EntityRelation relation) where T : Entity
+            => PersistenceManager?.FindRelated<T>(this, relation, true) ?? NullOf<T>();
+
+        protected EntityList<T> GetChildren<T>(EntityRelation relation) where T : Entity
+        {
+            var pm = PersistenceManager;
+            var list = pm == null ? new EntityList<T>() : pm.FindChildren<T>(this, relation);
+            return list;
+        }
+
+        T NullOf<T>() where T : Entity => (PersistenceManager ?? PersistenceManager.DefaultManager).GetNullEntity<T>();
+    }
+
+    public enum EntityState { Detached = 1, Unchanged = 2, Added = 4, Deleted = 8, Modified = 16, AnyAddedModifiedOrDeleted = Added | Modified | Deleted }
+
+    // One DataTable per entity type inside a manager's cache; it builds the typed rows.
+    internal class EntityTable : DataTable
+    {
+        internal PersistenceManager Manager;
+        internal Type EntityType;
+        internal EntityColumn[] Columns;
+        internal Entity Null;
+
+        internal EntityTable(PersistenceManager manager, Type type) : base(type.Name)
+        {
+            Manager = manager;
+            EntityType = type;
+            Columns = EntityColumn.Of(type);
+            foreach (var c in Columns)
+                if (!base.Columns.Contains(c.ColumnName))
+                    base.Columns.Add(c.ColumnName, Nullable.GetUnderlyingType(c.DataType) ?? c.DataType);
+            var keys = Array.FindAll(Columns, c => c.IsPrimaryKey);
+            if (keys.Length > 0) PrimaryKey = Array.ConvertAll(keys, c => base.Columns[c.ColumnName]);
+        }
+
+        protected override Type GetRowType() => EntityType;
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => (DataRow)Activator.CreateInstance(EntityType, builder);
+    }
+}

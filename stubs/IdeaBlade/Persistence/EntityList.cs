@@ -1,0 +1,21 @@
+// Replacement for IdeaBlade DevForce persistence (written from its callers): a binding list of entities.
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace IdeaBlade.Persistence
+{
+    public class EntityList<T> : BindingList<T> where T : Entity
+    {
+        public EntityList() { }
+        public EntityList(IEnumerable<T> items) { AddRange(items); }
+
+        public void AddRange(IEnumerable<T> items)
+        {
+            var raise = RaiseListChangedEvents;
+            RaiseListChangedEvents = false;
+            foreach (var i in items) Add(i);
+            RaiseListChangedEvents = raise;
+            if (raise) ResetBindings();
+        }
+    }
+}

@@ -1,0 +1,83 @@
+// Replacement for IdeaBlade DevForce persistence (written from its callers): the manager, its entity cache and its PostgreSQL link.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace IdeaBlade.Persistence
+{
+    public partial class PersistenceManager
+    {
+        static PersistenceManager _default;
+        readonly Dictionary<Type, EntityTable> _tables = new Dictionary<Type, EntityTable>();
+        long _tempId;
+
+        public PersistenceManager() : this(true) { }
+        public PersistenceManager(bool shouldConnect) : this(shouldConnect, null) { }
+        public PersistenceManager(bool shouldConnect, string dataSourceExtension)
+        {
+            DataSourceExtension = dataSourceExtension;
+            if (shouldConnect) Connect();
+        }
+
+        public static PersistenceManager DefaultManager
+        {
+            get => _default ?? (_default = new PersistenceManager(true));
+            set => _default = value;
+        }
+
+        public string DataSourceExtension { get; }
+        public QueryStrategy DefaultQueryStrategy { get; set; } = QueryStrategy.Normal;
+
+        internal EntityTable TableOf(Type type)
+        {
+            lock (_tables)
+            {
+                if (!_tables.TryGetValue(type, out var t)) _tables[type] = t = new EntityTable(this, type);
+                return t;
+            }
+        }
+
+        public T CreateEntity<T>() where T : Entity => (T)CreateEntity(typeof(T));
+        public Entity CreateEntity(Type entityType) => (Entity)TableOf(entityType).NewRow();
+
+        public void AddEntity(Entity entity)
+        {
+            var table = TableOf(entity.GetType());
+            foreach (var c in table.Columns.Where(c => c.IsAutoIncrement))
+            {
+                var v = entity[c.ColumnName];
+                if (v is DBNull || Convert.ToInt64(v) == 0)
+                    entity[c.ColumnName] = Convert.ChangeType(--_tempId, ((DataTable)table).Columns[c.ColumnName].DataType);
+            }
+            if (entity.RowState == DataRowState.Detached) table.Rows.Add(entity);
+        }
+
+        public T GetNullEntity<T>() where T : Entity => (T)GetNullEntity(typeof(T));
+        public Entity GetNullEntity(Type entityType)
+        {
+            var table = TableOf(entityType);
+            if (table.Null == null)
+            {
+                table.Null = (Entity)table.NewRow();
+                table.Null.NullEntity = true;
+            }
+            return table.Null;
+        }
+
+        internal T FindRelated<T>(Entity from, EntityRelation relation, bool toParent) where T : Entity
+            => FindByColumns<T>(from, toParent ? relation.ChildColumns : relation.ParentColumns, toParent ? relation.ParentColumns : relation.ChildColumns).FirstOrDefault();
+
+        internal EntityList<T> FindChildren<T>(Entity from, EntityRelation relation) where T : Entity
+            => new EntityList<T>(FindByColumns<T>(from, relation.ParentColumns, relation.ChildColumns));
+
+        IEnumerable<T> FindByColumns<T>(Entity from, EntityColumn[] fromCols, EntityColumn[] toCols) where T : Entity
+        {
+            var values = fromCols.Select(c => from.Value(c.ColumnName)).ToArray();
+            if (values.Any(v => v is DBNull)) return Enumerable.Empty<T>();
+            return FetchRelated<T>(toCols, values);
+        }
+    }
+
+    public enum QueryStrategy { Normal, CacheOnly, DataSourceOnly, DataSourceThenCache }
+}
