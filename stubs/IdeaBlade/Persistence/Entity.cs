@@ -1,6 +1,7 @@
 // Replacement for IdeaBlade DevForce persistence (written from its callers): the entity, a typed DataRow.
 using System;
 using System.Data;
+using System.Linq;
 
 namespace IdeaBlade.Persistence
 {
@@ -27,6 +28,8 @@ namespace IdeaBlade.Persistence
                 }
             }
         }
+
+        public PrimaryKey PrimaryKey => new PrimaryKey(GetType(), Table.PrimaryKey.Select(c => Value(c.ColumnName)).ToArray());
 
         internal object Value(string column)
         {
@@ -67,6 +70,16 @@ namespace IdeaBlade.Persistence
         T NullOf<T>() where T : Entity => (PersistenceManager ?? PersistenceManager.DefaultManager).GetNullEntity<T>();
     }
 
+    public class PrimaryKey
+    {
+        internal PrimaryKey(Type type, object[] values) { EntityType = type; Values = values; }
+        public Type EntityType { get; }
+        public object[] Values { get; }
+        public override bool Equals(object obj) => obj is PrimaryKey k && k.EntityType == EntityType && k.Values.SequenceEqual(Values);
+        public override int GetHashCode() => Values.Aggregate(EntityType.GetHashCode(), (h, v) => h * 31 + (v?.GetHashCode() ?? 0));
+        public override string ToString() => EntityType.Name + ": " + string.Join(", ", Values);
+    }
+
     public enum EntityState { Detached = 1, Unchanged = 2, Added = 4, Deleted = 8, Modified = 16, AnyAddedModifiedOrDeleted = Added | Modified | Deleted }
 
     // One DataTable per entity type inside a manager's cache; it builds the typed rows.
@@ -76,6 +89,7 @@ namespace IdeaBlade.Persistence
         internal Type EntityType;
         internal EntityColumn[] Columns;
         internal Entity Null;
+        internal readonly System.Collections.Generic.Dictionary<string, Entity> ByValues = new System.Collections.Generic.Dictionary<string, Entity>();
 
         internal EntityTable(PersistenceManager manager, Type type) : base(type.Name)
         {

@@ -44,7 +44,12 @@ namespace IdeaBlade.Persistence
         public EntityRelation(string name, EntityColumn[] parentColumns, EntityColumn[] childColumns)
         {
             Name = name; ParentColumns = parentColumns; ChildColumns = childColumns;
+            lock (All) All.Add(this);
         }
+
+        internal static readonly List<EntityRelation> All = new List<EntityRelation>();
+
+        public static ICollection<EntityRelation> GetEntityRelations() { lock (All) return All.ToList(); }
 
         public string Name { get; }
         public EntityColumn[] ParentColumns { get; }

@@ -9,6 +9,15 @@ namespace IdeaBlade.Persistence
         public EntityList() { }
         public EntityList(IEnumerable<T> items) { AddRange(items); }
 
+        public void ReplaceRange(IEnumerable<T> items)
+        {
+            var list = new List<T>(items);
+            RaiseListChangedEvents = false;
+            Clear();
+            RaiseListChangedEvents = true;
+            AddRange(list);
+        }
+
         public void AddRange(IEnumerable<T> items)
         {
             var raise = RaiseListChangedEvents;
