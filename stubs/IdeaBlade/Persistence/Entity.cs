@@ -58,13 +58,12 @@ namespace IdeaBlade.Persistence
         }
 
         protected T GetParent<T>(EntityRelation relation) where T : Entity
-            => PersistenceManager?.FindRelated<T>(this, relation, true) ?? NullOf<T>();
+            => (IsNullEntity ? null : PersistenceManager?.FindRelated<T>(this, relation, true)) ?? NullOf<T>();
 
         protected EntityList<T> GetChildren<T>(EntityRelation relation) where T : Entity
         {
             var pm = PersistenceManager;
-            var list = pm == null ? new EntityList<T>() : pm.FindChildren<T>(this, relation);
-            return list;
+            return pm == null || IsNullEntity ? new EntityList<T>() : pm.FindChildren<T>(this, relation);
         }
 
         T NullOf<T>() where T : Entity => (PersistenceManager ?? PersistenceManager.DefaultManager).GetNullEntity<T>();
@@ -96,9 +95,13 @@ namespace IdeaBlade.Persistence
             Manager = manager;
             EntityType = type;
             Columns = EntityColumn.Of(type);
+            EntityRelation.Register(type.Assembly);
             foreach (var c in Columns)
                 if (!base.Columns.Contains(c.ColumnName))
-                    base.Columns.Add(c.ColumnName, Nullable.GetUnderlyingType(c.DataType) ?? c.DataType);
+                {
+                    var col = base.Columns.Add(c.ColumnName, Nullable.GetUnderlyingType(c.DataType) ?? c.DataType);
+                    if (c.DataType.IsValueType && Nullable.GetUnderlyingType(c.DataType) == null) col.DefaultValue = Activator.CreateInstance(c.DataType);
+                }
             var keys = Array.FindAll(Columns, c => c.IsPrimaryKey);
             if (keys.Length > 0) PrimaryKey = Array.ConvertAll(keys, c => base.Columns[c.ColumnName]);
         }

@@ -49,6 +49,20 @@ namespace IdeaBlade.Persistence
 
         internal static readonly List<EntityRelation> All = new List<EntityRelation>();
 
+        static readonly HashSet<Assembly> Registered = new HashSet<Assembly>();
+
+        // Runs the static initialisers of the types that declare relations, so that saves know them before any caller touches them.
+        internal static void Register(Assembly assembly)
+        {
+            lock (Registered)
+                if (!Registered.Add(assembly)) return;
+            Type[] types;
+            try { types = assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException ex) { types = ex.Types.Where(t => t != null).ToArray(); }
+            foreach (var t in types.Where(t => t.GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Any(f => f.FieldType == typeof(EntityRelation))))
+                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+        }
+
         public static ICollection<EntityRelation> GetEntityRelations() { lock (All) return All.ToList(); }
 
         public string Name { get; }

@@ -70,6 +70,11 @@ namespace IdeaBlade.Persistence
 
         List<Entity> Query(IEntityQuery query, QueryStrategy strategy)
         {
+            lock (_tables) return QueryLocked(query, strategy);
+        }
+
+        List<Entity> QueryLocked(IEntityQuery query, QueryStrategy strategy)
+        {
             var rq = query as RdbQuery;
             List<Entity> fetched = null;
             if (strategy != QueryStrategy.CacheOnly || rq == null)
@@ -187,6 +192,7 @@ namespace IdeaBlade.Persistence
         static object ToColumn(object v, Type type)
         {
             if (v is DBNull || type.IsInstanceOfType(v) || type == typeof(object)) return v;
+            if (type == typeof(string)) return v.ToString();
             try { return Convert.ChangeType(v, type); } catch (Exception) { return v; }
         }
     }
@@ -222,10 +228,10 @@ namespace IdeaBlade.Persistence
         readonly HashSet<string> _navigated = new HashSet<string>();
 
         // Navigation: the database is asked (once per key under the Normal strategy), then the cache answers.
-        IEnumerable<T> FetchRelated<T>(EntityColumn[] toCols, object[] values) where T : Entity
+        IEnumerable<T> FetchRelated<T>(EntityColumn[] toCols, object[] values, bool fromDatabase) where T : Entity
         {
             var key = typeof(T).Name + ":" + string.Join(",", toCols.Select(c => c.ColumnName)) + "=" + string.Join(",", values);
-            if (DefaultQueryStrategy != QueryStrategy.CacheOnly && (DefaultQueryStrategy != QueryStrategy.Normal || _navigated.Add(key)))
+            if (fromDatabase && DefaultQueryStrategy != QueryStrategy.CacheOnly && (DefaultQueryStrategy != QueryStrategy.Normal || _navigated.Add(key)))
             {
                 var q = new RdbQuery(typeof(T));
                 for (var i = 0; i < toCols.Length; i++) q.AddClause(toCols[i], EntityQueryOp.EQ, values[i]);

@@ -75,7 +75,7 @@ namespace IdeaBlade.Persistence
         {
             var values = fromCols.Select(c => from.Value(c.ColumnName)).ToArray();
             if (values.Any(v => v is DBNull)) return Enumerable.Empty<T>();
-            return FetchRelated<T>(toCols, values);
+            return FetchRelated<T>(toCols, values, from.RowState != DataRowState.Added);
         }
     }
 

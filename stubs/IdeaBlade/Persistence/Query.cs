@@ -27,6 +27,7 @@ namespace IdeaBlade.Persistence
         internal string Param(object value)
         {
             var name = "p" + Parameters.Count;
+            if (value is Enum) value = Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()));
             Parameters.Add(new NpgsqlParameter(name, value ?? DBNull.Value));
             return "@" + name;
         }

@@ -21,6 +21,11 @@ namespace IdeaBlade.Persistence
 
         public SaveResult SaveChanges(IEnumerable<Entity> entities, SaveOptions options)
         {
+            lock (_tables) return SaveLocked(entities, options);
+        }
+
+        SaveResult SaveLocked(IEnumerable<Entity> entities, SaveOptions options)
+        {
             var list = entities.Where(e => e != null && !e.IsNullEntity && (e.RowState == DataRowState.Added || e.RowState == DataRowState.Modified || e.RowState == DataRowState.Deleted)).Distinct().ToList();
             if (list.Count == 0) return SaveResult.NoOperation;
             var saving = new EntitySavingEventArgs(list);
@@ -108,7 +113,7 @@ namespace IdeaBlade.Persistence
             foreach (var rel in EntityRelation.All.Where(r => r.ParentColumns.Length == 1 && r.ParentColumns[0].ColumnName == column.ColumnName && r.ParentEntityType == e.GetType()))
             {
                 if (!_tables.TryGetValue(rel.ChildEntityType, out var child)) continue;
-                foreach (var row in child.Rows.Cast<Entity>().Where(r => r.RowState == DataRowState.Added && Equals(r[rel.ChildColumns[0].ColumnName], Clause.Coerce(old, ((DataTable)child).Columns[rel.ChildColumns[0].ColumnName].DataType))).ToList())
+                foreach (var row in child.Rows.Cast<Entity>().Where(r => (r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified) && Equals(r[rel.ChildColumns[0].ColumnName], Clause.Coerce(old, ((DataTable)child).Columns[rel.ChildColumns[0].ColumnName].DataType))).ToList())
                     Set(row, rel.ChildColumns[0].ColumnName, id, undo);
             }
         }
