@@ -1,0 +1,107 @@
+// Stand-in for the DevExpress.XtraEditors editor base: a container that hosts a Windows Forms control and keeps EditValue.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class BaseEdit : BaseControl
+    {
+        object editValue;
+        RepositoryItem properties;
+        protected bool Updating;
+
+        public BaseEdit() { SetStyle(ControlStyles.Selectable, true); }
+
+        protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
+
+        public RepositoryItem Properties
+        {
+            get
+            {
+                if (properties == null) { properties = CreateRepositoryItem(); properties.OwnerEdit = this; }
+                return properties;
+            }
+        }
+
+        public virtual object EditValue { get { return editValue; } set { SetEditValue(value); } }
+        public object OldEditValue { get; private set; }
+        public bool IsModified { get; set; }
+        public string ErrorText { get; set; }
+        public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
+        public virtual bool IsEditorActive { get { return ContainsFocus; } }
+
+        public event EventHandler EditValueChanged { add { Properties.EditValueChanged += value; } remove { Properties.EditValueChanged -= value; } }
+        public event ChangingEventHandler EditValueChanging { add { Properties.EditValueChanging += value; } remove { Properties.EditValueChanging -= value; } }
+        public event CustomDisplayTextEventHandler CustomDisplayText { add { Properties.CustomDisplayText += value; } remove { Properties.CustomDisplayText -= value; } }
+
+        // Changes the value: EditValueChanging may cancel it, EditValueChanged follows it.
+        protected bool SetEditValue(object value)
+        {
+            if (Equals(value, editValue)) return true;
+            var e = new ChangingEventArgs(editValue, value);
+            if (!Properties.RaiseChanging(this, e)) { RefreshDisplay(); return false; }
+            OldEditValue = editValue;
+            editValue = e.NewValue;
+            IsModified = true;
+            RefreshDisplay();
+            Properties.RaiseChanged(this);
+            OnEditValueChanged();
+            return true;
+        }
+
+        protected virtual void OnEditValueChanged() { }
+
+        public virtual string DisplayText { get { return Properties.GetDisplayText(EditValue); } }
+        public override string Text { get { return DisplayText; } set { EditValue = value; } }
+
+        internal void OnPropertiesChanged() { RefreshDisplay(); }
+
+        void RefreshDisplay()
+        {
+            if (Updating) return;
+            Updating = true;
+            try { UpdateDisplay(); } finally { Updating = false; }
+        }
+
+        // Shows EditValue in the hosted control.
+        protected virtual void UpdateDisplay() { Invalidate(); }
+
+        public virtual bool DoValidate() { return Properties.RaiseValidating(this); }
+
+        public virtual void Reset() { EditValue = null; }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            var a = Properties.Appearance;
+            if (a.Options.UseFont) Font = a.Font;
+            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) BackColor = a.BackColor;
+            if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) ForeColor = a.ForeColor;
+            RefreshDisplay();
+        }
+
+        // Lets the hosted control's keys, clicks and focus reach the editor's own handlers.
+        protected void Host(Control inner)
+        {
+            inner.Dock = DockStyle.Fill;
+            Controls.Add(inner);
+            inner.KeyDown += (s, e) => OnKeyDown(e);
+            inner.KeyUp += (s, e) => OnKeyUp(e);
+            inner.KeyPress += (s, e) => OnKeyPress(e);
+            inner.Click += (s, e) => OnClick(e);
+            inner.DoubleClick += (s, e) => OnDoubleClick(e);
+            inner.MouseDown += (s, e) => OnMouseDown(e);
+            inner.MouseUp += (s, e) => OnMouseUp(e);
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (Controls.Count > 0) Controls[0].Focus();
+        }
+    }
+}

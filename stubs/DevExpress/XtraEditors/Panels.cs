@@ -1,0 +1,156 @@
+// Stand-in for the DevExpress.XtraEditors plain controls: LabelControl, SimpleButton, PanelControl, GroupControl, SplitContainerControl, XtraMessageBox.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+
+    public class LabelControl : Label
+    {
+        LabelAutoSizeMode autoSizeMode;
+        public LabelControl()
+        {
+            AutoSize = true;
+            Appearance.Changed += (s, e) => ApplyAppearance();
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new LabelAutoSizeMode AutoSizeMode
+        {
+            get { return autoSizeMode; }
+            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
+        }
+
+        void ApplyAppearance() { Appearance.ApplyTo(this); TextAlign = Appearance.ContentAlignment; }
+        protected override void OnCreateControl() { base.OnCreateControl(); ApplyAppearance(); }
+
+        // A vertically sized label keeps its width and grows to fit its wrapped text.
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (autoSizeMode == LabelAutoSizeMode.Vertical) Height = GetPreferredSize(new Size(Width, 0)).Height;
+        }
+    }
+
+    public class SimpleButtonImageOptions : ImageOptions { }
+
+    public class SimpleButton : Button
+    {
+        public SimpleButton()
+        {
+            Appearance.Changed += (s, e) => ApplyAppearance();
+            ImageOptions = new SimpleButtonImageOptions();
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public SimpleButtonImageOptions ImageOptions { get; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
+
+        void ApplyAppearance()
+        {
+            Appearance.ApplyTo(this);
+            if (!Appearance.BackColor.IsEmpty) UseVisualStyleBackColor = false;
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            ApplyAppearance();
+            if (ImageOptions.Image != null)
+            {
+                Image = ImageOptions.Image;
+                ImageAlign = ContentAlignment.MiddleLeft;
+                TextImageRelation = TextImageRelation.ImageBeforeText;
+            }
+        }
+    }
+
+    public class PanelControl : Panel
+    {
+        BorderStyles borderStyle;
+        public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public new BorderStyles BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+    }
+
+    // A panel with a caption bar along its top.
+    public class GroupControl : PanelControl
+    {
+        const int CaptionHeight = 22;
+        bool showCaption = true;
+
+        public GroupControl() { Padding = new Padding(2, CaptionHeight + 2, 2, 2); base.BorderStyle = BorderStyles.Default; }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public bool ShowCaption
+        {
+            get { return showCaption; }
+            set { showCaption = value; Padding = new Padding(2, value ? CaptionHeight + 2 : 2, 2, 2); Invalidate(); }
+        }
+        public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!showCaption) return;
+            var bar = new Rectangle(0, 0, Width, CaptionHeight);
+            using (var back = new SolidBrush(AppearanceCaption.BackColor.IsEmpty ? SystemColors.ControlLight : AppearanceCaption.BackColor))
+                e.Graphics.FillRectangle(back, bar);
+            TextRenderer.DrawText(e.Graphics, Text, AppearanceCaption.Options.UseFont ? AppearanceCaption.Font : Font, new Rectangle(6, 0, Width - 12, CaptionHeight),
+                AppearanceCaption.ForeColor.IsEmpty ? ForeColor : AppearanceCaption.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+        }
+    }
+
+    public class XtraScrollableControl : ScrollableControl
+    {
+        public XtraScrollableControl() { AutoScroll = true; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class SplitGroupPanel : Panel
+    {
+        public override string Text { get; set; }
+    }
+
+    // Two panels side by side (or one above the other when Horizontal is false) with a splitter between them.
+    public class SplitContainerControl : Control
+    {
+        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
+
+        public SplitContainerControl()
+        {
+            Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            split.Panel1.Controls.Add(Panel1);
+            split.Panel2.Controls.Add(Panel2);
+            Controls.Add(split);
+        }
+
+        public SplitGroupPanel Panel1 { get; }
+        public SplitGroupPanel Panel2 { get; }
+        public bool Horizontal { get { return split.Orientation == Orientation.Vertical; } set { split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
+        public int SplitterPosition
+        {
+            get { return split.SplitterDistance; }
+            set { if (value > 0 && value < (Horizontal ? split.Width : split.Height)) split.SplitterDistance = value; }
+        }
+    }
+
+    public static class XtraMessageBox
+    {
+        public static bool AllowHtmlText { get; set; }
+        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
+    }
+}
