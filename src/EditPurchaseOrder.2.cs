@@ -20,8 +20,6 @@ namespace HeadOffice2_5
 {
     public partial class EditPurchaseOrder : DevExpress.XtraEditors.XtraForm
     {
-        private HeadOffice2_5.ViewModels.EditPurchaseOrderViewModel _vm;
-        private RT2_5.Models.Vendor _selectedVendor;
 
         #region UI Stuff
 

@@ -12,57 +12,6 @@ namespace HeadOffice2_5
 {
     public partial class ProductEdit : DevExpress.XtraEditors.XtraForm
     {
-        DevExpress.XtraGrid.Columns.GridColumn colInvGroupName;
-        DevExpress.XtraGrid.Columns.GridColumn colSku;
-        DevExpress.XtraGrid.Columns.GridColumn colSkuExtended2;
-        DevExpress.XtraGrid.Columns.GridColumn colDescription;
-        DevExpress.XtraGrid.Columns.GridColumn colSize1;
-        DevExpress.XtraGrid.Columns.GridColumn colSize2;
-        DevExpress.XtraGrid.Columns.GridColumn colColor1;
-        DevExpress.XtraGrid.Columns.GridColumn colDepartment1;
-        DevExpress.XtraGrid.Columns.GridColumn colCategory1;
-        DevExpress.XtraGrid.Columns.GridColumn colStoreQuantity;
-        DevExpress.XtraGrid.Columns.GridColumn colStorePrice;
-        DevExpress.XtraGrid.Columns.GridColumn colDefective;
-        DevExpress.XtraGrid.Columns.GridColumn colCatalogPrice;
-        DevExpress.XtraGrid.Columns.GridColumn colLastCost;
-        DevExpress.XtraGrid.Columns.GridColumn colLastPrice;
-        DevExpress.XtraGrid.Columns.GridColumn colLastRcvd;
-        DevExpress.XtraGrid.Columns.GridColumn colLastSold;
-        DevExpress.XtraGrid.Columns.GridColumn colMax;
-        DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit3;
-        /// <summary>
-        /// Only Min edits raise repositoryItemSpinEdit2_EditValueChanged; the Max column's spin
-        /// editor has no change handler.
-        /// </summary>
-        DevExpress.XtraGrid.Columns.GridColumn colMin;
-        DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit2;
-        DevExpress.XtraGrid.Columns.GridColumn colOnOrderQty;
-        DevExpress.XtraGrid.Columns.GridColumn colUseStorePrice;
-        DevExpress.XtraGrid.Columns.GridColumn colBinInfo;
-        DevExpress.XtraGrid.GridControl gcUomProducts;
-        /// <summary>
-        /// Editing passes through gvUomProducts_ShowingEditor, which can cancel it; SkuExtended
-        /// stays read-only regardless.
-        /// </summary>
-        DevExpress.XtraGrid.Views.Grid.GridView gvUomProducts;
-        DevExpress.XtraGrid.Columns.GridColumn colSkuExtended;
-        DevExpress.XtraGrid.Columns.GridColumn colSize11;
-        DevExpress.XtraGrid.Columns.GridColumn colUomBaseQtyMultiplier;
-        /// <summary>
-        /// Shown first with the caption "Linked" and a fixed 75-pixel width.
-        /// </summary>
-        DevExpress.XtraGrid.Columns.GridColumn colSelected;
-        DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        /// <summary>
-        /// Holds only the ProductBaseViewModel schema until rows are assigned.
-        /// </summary>
-        BindingSource bsUomProducts;
-        DevExpress.XtraEditors.ProgressPanel progressPanel1;
-        DevExpress.XtraEditors.SimpleButton btnSave;
-        BindingSource bsMaterials;
-        BindingSource bsVendors;
-        BindingSource bsColors;
 
         /// <summary>
         /// Calls EndInit and ResumeLayout on the tab control, the general tab and its editors, so

@@ -199,12 +199,5 @@ namespace HeadOffice2_5.CustomerForms {
 				display.ShowDialog(); // popup window
 			}
 		}
-
-		protected override void Dispose(bool disposing) {
-			if (disposing && components != null) {
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

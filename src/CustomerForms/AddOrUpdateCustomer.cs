@@ -62,7 +62,6 @@ namespace HeadOffice2_5.CustomerForms
         private DateTime _woHistoryDateEnd;
         private bool _includeVoid;
 
-        private IContainer components = null;
         private XtraTabControl tabControl;
         private XtraTabPage tabPageGeneral;
         private TextEdit txtAccountNumber;

@@ -166,14 +166,5 @@ namespace HeadOffice2_5.ProductCreation
         private void repositoryItemSkuExt_EditValueChanging(object sender, ChangingEventArgs e)
         {
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

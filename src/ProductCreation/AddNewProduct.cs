@@ -187,12 +187,6 @@ namespace HeadOffice2_5.ProductCreation
         }
 
         /// <summary>
-        /// Designer container for components that need disposal. It stays null unless the designer
-        /// code creates it.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
         /// The wizard hosts the step pages declared below: welcome, product settings, properties,
         /// size and colour, review, images, price levels, stores and completion.
         /// </summary>

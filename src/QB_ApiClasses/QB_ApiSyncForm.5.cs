@@ -37,28 +37,6 @@ namespace HeadOffice2_5.QB_ApiClasses
 
         #region fields
 
-        private BackgroundWorker _bgSyncBill;
-        /// <summary>
-        /// The receiving line's item reference depends on the configured ReceivingLink.
-        /// "PurchaseOrderDetailLineID" gives "_PurchaseOrderDetailLineID A-1" for location "A" and
-        /// sub-location "1". "SKU (Generic)" gives an empty string. Any other value gives "A-1".
-        /// Both location lookups must have a value; a null EditValue throws here.
-        /// </summary>
-        private string _qbReceivingItemId { 
-            get {
-                switch (_qbCredential.ReceivingLink)
-                {
-                    case "PurchaseOrderDetailLineID":
-                        return "_" + _qbCredential.ReceivingLink + " " + lueFilterLocation.EditValue.ToString() + "-" + lueFilterLocationSub.EditValue.ToString();
-                    case "SKU (Generic)":
-                        return "";
-                    default:
-                        return lueFilterLocation.EditValue.ToString() + "-" + lueFilterLocationSub.EditValue.ToString();
-                }
-            } 
-        }
-        private string _loggingLevel;
-        private DevExpress.XtraWaitForm.ProgressPanel progressAction;
         System.Collections.Specialized.NameValueCollection retData = new System.Collections.Specialized.NameValueCollection();
         System.Text.StringBuilder ItemInfo = new System.Text.StringBuilder();
         string TxnID, SyncToken;

@@ -200,11 +200,6 @@ namespace HeadOffice2_5.Setup
         {
 
         }
-
-        private void labelControl16_Click(object sender, EventArgs e)
-        {
-
-        }
         /// <summary>
         /// Uploads the chosen image to S3 under the key CompanyCode_LogoImage_extension.
         /// Path.GetExtension keeps the dot, so company ABC with a PNG gives "ABC_LogoImage_.png".

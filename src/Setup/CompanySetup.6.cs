@@ -155,11 +155,6 @@ namespace HeadOffice2_5.Setup
 
 
         }
-
-        private void tabPageWorkOrders_Paint(object sender, PaintEventArgs e)
-        {
-
-        }
         private void memoDisclaimer_EditValueChanged(object sender, EventArgs e)
         {
 

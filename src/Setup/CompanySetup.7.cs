@@ -224,10 +224,6 @@ namespace HeadOffice2_5.Setup
 
         #endregion
 
-        private void lookupSpecialOrderEnum_EditValueChanged(object sender, EventArgs e)
-        {
-        }
-
         /// <summary>
         /// If the parse fails, selectEnJ keeps the enum's zero value, and the switch acts on that
         /// value.

@@ -61,11 +61,6 @@ namespace HeadOffice2_5.Setup
         NextCustomerIdSequence _customerIdSequenceOrig;
         private DateTime _loadStart;
         private string _loadLogString;
-
-        public CompanySetup()
-        {
-            InitializeComponent();
-        }
         List<GeneralLookupViewModel> _defaultPoStatuses;
 
 
@@ -78,6 +73,7 @@ namespace HeadOffice2_5.Setup
 
         private void CompanySetup_Load(object sender, EventArgs e)
         {
+            this.tabPageWorkOrders.PageVisible = GlobalPM.Instance.CompanyInfo.EnableWorkOrder;
             // _loadLogString collects one timing line per LogAfterTime call, each measured from
             // _loadStart. It is passed by ref so every step appends to the same string.
             _loadStart = DateTime.Now;
@@ -289,91 +285,6 @@ namespace HeadOffice2_5.Setup
             }
         }
 
-        private async void btnSave_Click(object sender, EventArgs e)
-        {
-            // Shown before validation so the user sees progress for the whole save, including the
-            // awaited SaveChange call.
-            LoadingScreen.LoadingScreen loadingScreen = new LoadingScreen.LoadingScreen();
-            loadingScreen.Show();
-            // we will need two things:
-            // 1. check for validation errors
-            // 2. save with the viewmodel | but there needs to be save settings for the sales related tab page
-            if (this.ValidateChildren())
-            {
-                // DataContext must be a CompanySettingsViewModel here, or this cast throws.
-                var vm = (CompanySettingsViewModel)DataContext;
-                if (!vm.HasErrors)
-                {
-                    // let's revert entited back to the origianl form:
-                    vm.PlPctSource = companyPriceLevelFormulaControl1.CommisionInputSelection;
-                    vm.PlPctBase = companyPriceLevelFormulaControl1.CommissionBaseValue;
-                    vm.PlPctCalc = companyPriceLevelFormulaControl1.PctCalculation;
-
-                    vm.Pl2PctSource = companyPriceLevelFormulaControl2.CommisionInputSelection;
-                    vm.Pl2PctBase = companyPriceLevelFormulaControl2.CommissionBaseValue;
-                    vm.Pl2PctCalc = companyPriceLevelFormulaControl2.PctCalculation;
-
-                    vm.Pl3PctSource = companyPriceLevelFormulaControl3.CommisionInputSelection;
-                    vm.Pl3PctBase = companyPriceLevelFormulaControl3.CommissionBaseValue;
-                    vm.Pl3PctCalc = companyPriceLevelFormulaControl3.PctCalculation;
-
-                    vm.Pl4PctSource = companyPriceLevelFormulaControl4.CommisionInputSelection;
-                    vm.Pl4PctBase = companyPriceLevelFormulaControl4.CommissionBaseValue;
-                    vm.Pl4PctCalc = companyPriceLevelFormulaControl4.PctCalculation;
-
-                    vm.Pl5PctSource = companyPriceLevelFormulaControl5.CommisionInputSelection;
-                    vm.Pl5PctBase = companyPriceLevelFormulaControl5.CommissionBaseValue;
-                    vm.Pl5PctCalc = companyPriceLevelFormulaControl5.PctCalculation;
-
-                    // Convert.ToInt32 turns a null EditValue into 0, so an empty speed-menu lookup
-                    // saves 0 as the user's menu id.
-                    vm.SpeedMenuForUserId = Convert.ToInt32(lookupSpeedMenus.EditValue);
-
-
-
-                    vm.SmsAccountSid = this.txtSmsAccountSid.EditValue?.ToString();
-                    vm.SmsAuthToken = this.txtSmsAuthToken.EditValue?.ToString();
-                    vm.SmsClientId = this.txtSmsClientId.EditValue?.ToString();
-                    vm.SmsClientSecret = this.txtSmsClientSecret.EditValue?.ToString();
-                    vm.SmsFromPhone = this.txtSmsFromPhone.EditValue?.ToString();
-                    vm.QuickScanActive = chkEnableQuickScan.Checked;
-                    // An empty timeout-action lookup saves as 0 for the same reason. Load only
-                    // sets the lookup when PosTimeoutActionTypeId has a value.
-                    vm.PosTimoutActionTypeId = Convert.ToInt32(lookupPosTimeoutReceiptAction.EditValue);
-                    // Reverses the load mapping: status 2 saves TaxCpst as true, and any other
-                    // value, including an empty lookup (Convert gives 0), saves it as false.
-                    vm.TaxCpst = Convert.ToInt32(lookupDefaultPoStatus.EditValue) == 2;
-
-                    vm.FullCatConfig = _config;
-                    vm.GoogleAPIKey = txtGoogleAPIKey.Text.Trim();
-
-                    // Convert.ToDecimal gives 0 for a null EditValue, so a cleared threshold saves
-                    // as zero. This writes to Company directly rather than to a view-model
-                    // property.
-                    vm.Company.LoyaltyPtsThreshold = Convert.ToDecimal(spinLoyaltyPointsThreshhold.EditValue);
-                    // Only the "ReportsOnlyServer" key is treated as a failure here; its value is
-                    // appended to the message. Other keys in the response are not inspected. On
-                    // success the form stays open.
-                    Dictionary<string, string> responseFromServer = await vm.SaveChange();  // makes sure there is no errors
-                    if (responseFromServer.ContainsKey("ReportsOnlyServer"))
-                    {
-                        LogTools.Information("Check your RT2_Tablet_Service and ConnectionService, you probably have duplicate services running the same name");
-                        XtraMessageBox.Show("Problem saving changes!, please close all programs on Report Only Server and try again: (Error: " + responseFromServer["ReportsOnlyServer"] + ")", "Exception");
-                        loadingScreen.Hide();
-                    }
-                }
-                else
-                {
-                    DevExpress.XtraEditors.XtraMessageBox.Show("Please fix all errors before continuing.", "Validation error");
-                    loadingScreen.Hide();
-                }
-            }
-            // Hides the loading screen on every path, including the validation-failure and
-            // server-error branches that already hid it. Hiding it twice has no further effect
-            // here.
-            loadingScreen.Hide();
-        }
-
         private void btnCancel_Click(object sender, EventArgs e)
         {
             CancelSave();
@@ -386,46 +297,9 @@ namespace HeadOffice2_5.Setup
             this.Close();
         }
 
-        private void btnUpdateInvGroup_Click(object sender, EventArgs e)
-        {
-            // The dialog edits the focused InvGroup passed to LoadData. The grid is refreshed
-            // after it closes so those changes show, and the min/max spins are reset to 0
-            // afterwards.
-            using (NewEditInvGroup frMinMax = new NewEditInvGroup())
-            {
-                ((NewEditInvGroupViewModel)frMinMax.DataContext).LoadData((InvGroup)gvInvGroups.GetFocusedRow());
-                frMinMax.ShowDialog();
-                gvInvGroups.RefreshData();
-            }
-            spinMax.EditValue = 0;
-            spinMin.EditValue = 0;
-        }
-
         private async void btnSaveGreyDive_Click(object sender, EventArgs e)
         {
             var vm = (CompanySettingsViewModel)DataContext;
-        }
-
-        private void btnUseDefaultLogo_Click(object sender, EventArgs e)
-        {
-            // The first image in imageListLogo is the built-in default logo. It is re-encoded as
-            // PNG bytes before it is stored on the company.
-            System.Drawing.Image imageToStore = imageListLogo.Images[0];
-            var ms = new MemoryStream();
-            imageToStore.Save(ms, ImageFormat.Png);
-            Company cmpTmp = (Company)DataContext;
-            // The preview is read back from CompanyLogoAsImage, so it shows the stored bytes
-            // rather than the source image.
-            cmpTmp.CompanyLogo = ms.ToArray();
-            pictureBoxLogo.Image = cmpTmp.CompanyLogoAsImage;
-        }
-
-        private void btnClearLogo_Click(object sender, EventArgs e)
-        {
-            Company cmpTmp = (Company)DataContext;
-            // A null logo clears the stored logo, and the preview is cleared with it.
-            cmpTmp.CompanyLogo = null;
-            pictureBoxLogo.Image = null;
         }
 
         private void pictureBoxLogo_Click(object sender, EventArgs e)
@@ -443,24 +317,6 @@ namespace HeadOffice2_5.Setup
                 // from CompanyLogoAsImage, not from the image loaded above.
                 comp.CompanyLogo = new System.IO.FileStream(dialog.FileName, System.IO.FileMode.Open).GetBytesFromStream();
                 pictureBoxLogo.Image = comp.CompanyLogoAsImage;
-            }
-        }
-
-        private void btnReceiptLogoUpload_Click(object sender, EventArgs e)
-        {
-            OpenFileDialog dialog = new OpenFileDialog
-            {
-                Title = "Select store logo",
-                Filter = "Image Files (*.jpg; *.jpeg; *.gif; *.png) | *.jpg; *.jpeg; *.gif; *.png"
-            };
-            if (dialog.ShowDialog() == DialogResult.OK)
-            {
-                System.Drawing.Image imageToStore = System.Drawing.Image.FromFile(dialog.FileName);
-                Company comp = (Company)DataContext;
-                // Stores the raw file bytes as the receipt logo. The preview shows the thumbnail
-                // property, not the full image.
-                comp.ReceiptLogo = new System.IO.FileStream(dialog.FileName, System.IO.FileMode.Open).GetBytesFromStream();
-                picReceiptLogo.Image = comp.ReceiptLogoAsImageThumb;
             }
         }
 
@@ -633,22 +489,6 @@ namespace HeadOffice2_5.Setup
         private void lookupSOFillAction_EditValueChanged(object sender, EventArgs e)
         {
 
-        }
-
-        private void lookupSmsProvider_EditValueChanged(object sender, EventArgs e)
-        {
-            // Provider id 3 is the only one that shows the account SID field and label. EditValue
-            // is unboxed straight to int, so the lookup's value must be an int when this fires.
-            if ((int)lookupSmsProvider.EditValue == 3)
-            {
-                txtSmsAccountSid.Visible = true;
-                lblSmsAccountSid.Visible = true;
-            }
-            else
-            {
-                txtSmsAccountSid.Visible = false;
-                lblSmsAccountSid.Visible = false;
-            }
         }
 
         private void lookupInventManagement_Editvaluechanged(object sender, EventArgs e)

@@ -12,6 +12,5 @@ namespace HeadOffice2_5.Web.Shopify_Forms {
         /// True only when the location's RTInvGroupId equals the provider's auto-process group id.
         /// </summary>
         bool AutoProcessInvGroup(ShopifyLocation i) => i.RTInvGroupId.Equals(_provider.AutoProcessInvGroupId);
-        void AddLog(string msg) => AddLogForMapFromShopify?.Invoke(msg);
     }
 }
