@@ -27,7 +27,6 @@ using System.Data;
 using CsvHelper;
 using System.Net.Http;
 using Consignor = RT2_5.Models.Consignor;
-using QuickbooksInventory.Processes;
 
 namespace HeadOffice2_5
 {

@@ -19,8 +19,6 @@ using RT_CoreUi.Forms.ProductForms;
 using RT_FTP;
 using RT_Shopify_Integration;
 using RT_Shopify_Integration.ApiResults;
-using Shopify.DTO;
-using Shopify.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,10 +5,10 @@ using EntityServices.Services;
 using HeadOffice2_5.Properties;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using TELVITRA.Models;
-using TELVITRA.Models.Interfaces;
-using TELVITRA.Models.Unmapped;
-using TELVITRA.Models.Utilities;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+using RT2_5.Models.Utilities;
 using RT_CoreUi.Forms;
 using System;
 using System.Collections.Generic;
@@ -27,9 +27,9 @@ using System.Xml;
 using System.Xml.Linq;
 using Amazon;
 using Amazon.S3;
-using TELVITRA.Models.Enums;
+using RT2_5.Models.Enums;
 using RT_CoreUi.AWS;
-using Form = TELVITRA.Models.Unmapped.Form;
+using Form = RT2_5.Models.Unmapped.Form;
 
 namespace HeadOffice2_5
 {
@@ -1363,7 +1363,7 @@ namespace HeadOffice2_5
         {
             // The settings are built from the default manager, not from the PersistenceManager
             // property.
-            return TELVITRA.Models.Utilities.AWSTools.BuildS3Settings(PersistenceManager.DefaultManager, this.CompanyInfo);
+            return RT2_5.Models.Utilities.AWSTools.BuildS3Settings(PersistenceManager.DefaultManager, this.CompanyInfo);
         }
 
         public EntityServices.Models.RtCoreFormParams GetRtCoreFormParams()

@@ -15,7 +15,6 @@ using Newtonsoft.Json;
 using System.Security.AccessControl;
 using System.Linq.Expressions;
 using EntityServices.Services;
-using RT2_5.LINQ;
 using RT_Shopify_Integration;
 using EntityServices.DTO;
 using EntityServices.Interfaces;

@@ -31,7 +31,6 @@ using System.IO;
 using RT_CoreUi.Container;
 using RT2_5.Models.Interfaces;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using IdeaBlade.Caching;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using HeadOffice2_5.Enums;
 

@@ -12,7 +12,6 @@ using DevExpress.XtraRichEdit.Forms;
 using EntityServices.Managers.EF;
 using EntityServices.Models.EF;
 using EntityServices.ViewModels;
-using IdeaBlade.EntityModel;
 using IdeaBlade.Persistence;
 using System;
 using System.Collections.Generic;

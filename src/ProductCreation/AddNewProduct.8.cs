@@ -23,7 +23,6 @@ using HeadOffice2_5.Services.StoreServices;
 using HeadOffice2_5.Services.SubCategoryServices;
 using HeadOffice2_5.Services.VendorServices;
 using IdeaBlade.Util;
-using Retailsvc;
 using RT_CoreUi;
 using RT_Shopify_Integration;
 

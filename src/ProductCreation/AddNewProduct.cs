@@ -23,7 +23,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using Newtonsoft.Json;
 using RT2_5.Models;
-using RT_Utilities;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,11 +1,9 @@
-using BrightPearlApp;
 using ClientManager;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using HeadOffice2_5.AppManager;
 using HeadOffice2_5.ProductCreation;
 using HeadOffice2_5.ViewModels;
-using QBManager;
 using RT2_5.Models;
 using System;
 using System.Collections.Generic;

@@ -15,8 +15,6 @@ using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using HeadOffice2_5.ViewModels.Sandbox;
 using RT2_5.Models;
-using RT2_5.Services;
-using RT2_5.Services.ProductBarcodeService;
 using HeadOffice2_5.ViewModels.Helpers;
 using HeadOffice2_5.Services.ShopifyService;
 using System.Net.Http;

@@ -19,16 +19,10 @@ using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Import_Export_Integration.Square;
 using RT2_5.Models.Utilities;
-using RT.Common;
 using RT2_5.Models.Commerce_Services.Shopify;
 using RT_CoreUi;
 using RT_CoreUi.Forms;
 using RT_CoreUi.Forms.ProductForms;
-using RT_ShopifyGraphQL.Api.Clients;
-using RT_ShopifyGraphQL.Api.Enums;
-using RT_ShopifyGraphQL.Api.Models;
-using RT_ShopifyGraphQL.API.GraphQL.Models;
-using RT_ShopifyGraphQL.API.GraphQL.Services;
 
 namespace HeadOffice2_5.ProductCreation
 {

@@ -11,7 +11,6 @@ using EntityServices.ViewModels;
 using HeadOffice2_5.UserControls.Widgets;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
-using RT.Shopify.Services;
 using RT2_5.Models;
 using System.Collections.Generic;
 using System.ComponentModel;

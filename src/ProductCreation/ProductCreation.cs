@@ -19,7 +19,6 @@ namespace HeadOffice2_5.ProductCreation
 
     using QBCls;
 
-    using RT2_5.EntityModel;
     using RT2_5.Models;
 
     using DateTime = System.DateTime;

@@ -17,11 +17,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using EntityServices.Contracts;
-using GlobalUtilities;
 using HeadOffice2_5.Utility;
 using HeadOffice2_5.ViewModels;
 using QBCls;
-using RT.Framework.Rt2_5.BO;
 using RT_CoreUi;
 using RT_Shopify_Integration;
 

@@ -10,7 +10,6 @@ using QBCls;
 using QBCls.Models;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using RT2_5_ClientManager;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

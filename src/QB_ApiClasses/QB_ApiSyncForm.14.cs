@@ -11,10 +11,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraWaitForm;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using TELVITRA.Models;
-using TELVITRA.Models.Unmapped.QbXml;
+using RT2_5.Models;
+using RT2_5.Models.Unmapped.QbXml;
 using EntityServices.Services;
-using TELVITRA.Models.Utilities;
+using RT2_5.Models.Utilities;
 using EntityServices.Extensions;
 using DevExpress.XtraGrid.Views.Grid;
 using QBCls;
@@ -27,14 +27,14 @@ using HeadOffice2_5.QB_ApiClasses.EditForms;
 using DevExpress.Utils;
 using HeadOffice2_5.QB_ApiClasses.PostingServices;
 using Newtonsoft.Json;
-using TELVITRA.Models.Api.Shopify;
-using TELVITRA.Models.Interfaces;
-using TELVITRA.Models.Api.Shopify.Services;
-using TELVITRA.Models.Api.Shopify.Models;
+using RT2_5.Models.Api.Shopify;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Api.Shopify.Services;
+using RT2_5.Models.Api.Shopify.Models;
 using HeadOffice2_5.QB_ApiClasses.SyncServices;
-using TELVITRA.Models.Services.Evo;
-using TELVITRA.Models.Evo;
-using TELVITRA.Models.Api.Evo.Models;
+using RT2_5.Models.Services.Evo;
+using RT2_5.Models.Evo;
+using RT2_5.Models.Api.Evo.Models;
 
 namespace HeadOffice2_5.QB_ApiClasses
 {
@@ -54,7 +54,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 using (CustomerService service = new CustomerService())
                 {
                     var clause = new RdbQuery(typeof(Customer));
-                    clause.AddSpan(TELVITRA.Models.EntityRelations.Customer_CustomerAddress);
+                    clause.AddSpan(RT2_5.Models.EntityRelations.Customer_CustomerAddress);
                     customerEntities = service.ToEntityList(pm, LoggingService.Instance, clause, QueryStrategy.Normal, _loggingLevel);
                     foreach (Customer customer in customerEntities.ToList<Customer>())
                     {

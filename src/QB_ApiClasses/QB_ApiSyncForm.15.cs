@@ -10,12 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using EntityServices;
 using EntityServices.ViewModels;
 using RT_CoreUi.Utility;
-using RT_Procedures;
-using RT_QB_ApiClasses;
-using RT2_5.Logic;
-using RT2_5.Logic.Shopify;
 using RT2_5.Models;
-using RT2_5.Shopify;
 
 namespace HeadOffice2_5.QB_ApiClasses
 {

@@ -7,8 +7,6 @@ using System.Xml;
 
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
-using IdeaBlade.Validation;
-using IdeaBlade.ExceptionManagement;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;

@@ -33,7 +33,6 @@ using DevExpress.XtraEditors;
 using HeadOffice2_5.QB_ApiClasses.HelperClass;
 using QBConsole.ConsoleHelper;
 using EntityServices.Models.QuickBooks.Request;
-using QBXMLConvertor;
 using RT_Shopify_Integration;
 using EntityServices.Models.QuickBooks.Response;
 

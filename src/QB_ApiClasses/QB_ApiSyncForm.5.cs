@@ -1,5 +1,3 @@
-using QuickBooksAPI_Add_On;
-using QuickBooksAPI_Add_On.Helpers;
 using RT2_5.Models;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -16,7 +14,6 @@ using System.Windows.Forms;
 using IdeaBlade.Util;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using QUAVIREX_ClassLibrary.BusinessHelper;
 using RT_Shopify_Integration;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;

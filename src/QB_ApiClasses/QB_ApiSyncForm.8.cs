@@ -20,7 +20,6 @@ using QBConsole.HelperClass;
 
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using RT2_5.Services;
 using RT_CoreUi.DevExpressControls;
 using EntityServices;
 using EntityServices.ViewModels;

@@ -6,7 +6,6 @@ using EntityServices.Interfaces;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using HeadOffice2_5.InvGroups;
-using RT2_5.Managers;
 using RT2_5.Models.Interfaces;
 
 namespace HeadOffice2_5.Setup

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using EntityServices;
 using EntityServices.Models;
 using IdeaBlade.Persistence;
-using RT2_5.ComponentLibrary.Components;
 using EntityServices.Services;
 using EntityServices.Enums;
 using RT_CoreUi.Utilities;

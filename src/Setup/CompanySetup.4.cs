@@ -2,7 +2,6 @@ using System;
 using DevExpress.XtraEditors;
 using EntityServices.Services;
 using RT2_5.Models.Interfaces;
-using GlobalProperties;
 using RT2_5.Models;
 using System.Linq;
 using DevExpress.Mvvm.Native;

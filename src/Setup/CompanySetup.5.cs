@@ -17,7 +17,6 @@ using RT2_5.Models;
 using RT2_5.Models.EntityManagers;
 using RT2_5.Models.Utilities;
 using RT2_5.Models.Winforms;
-using RT2_5.Popups.Devexpress.SetupMaintenance;
 using System;
 using System.ComponentModel;
 using System.Device.Location;

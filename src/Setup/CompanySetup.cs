@@ -36,7 +36,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using RT_CoreUi;
 using Newtonsoft.Json;
 using HeadOffice2_5.ViewModels;
-using RT_Admin___Headoffice;
 using EntityServices.ViewModels;
 using Newtonsoft.Json.Linq;
 

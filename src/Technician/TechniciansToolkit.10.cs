@@ -18,7 +18,6 @@ using IdeaBlade.Persistence.Rdb;
 using HeadOffice2_5.Forms.Dialogs;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Device.Location;
-using IdeaBlade.Core;
 using EntityServices.ViewModels;
 using DevExpress.XtraRichEdit.Export.OpenXml;
 using DevExpress.XtraReports.UI;

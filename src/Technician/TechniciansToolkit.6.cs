@@ -25,10 +25,6 @@ using HeadOffice2_5.Services.RetailSupport;
 using HeadOffice2_5.Services.Technician;
 using HeadOffice2_5.Services.Uoms;
 using Newtonsoft.Json;
-using Realtime.Shopify.Api;
-using Realtime.Shopify.Api.ApiClasses.Enums;
-using Realtime.Shopify.Api.ApiClasses.ShopifyBase;
-using RT_Configurations.Helpers;
 using RT2_5.Models;
 using RT2_5.Models.Unmapped;
 using RT2_5.Models.DataImports;
@@ -53,7 +49,6 @@ using HeadOffice2_5.Prompts.PurchasingReceiving;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.MetadataBuilder;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.Validation;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -73,8 +68,6 @@ using DevExpress.XtraWaitForm;
 using System.Net.Http.Headers;
 using HeadOffice2_5.Services.PurchOrder.UnitCost;
 using RT_SharedClasses.Services.Interface;
-using RTC_OfficeManager.Shopify;
-using RTC_OfficeManager.Management.Shopify;
 using Amazon.Runtime.Internal.Util;
 using Newtonsoft.Json.Linq;
 using HeadOffice2_5.Prompts.BulRfidComparison;
@@ -84,7 +77,6 @@ using System.IO.Compression;
 using DevExpress.Utils;
 using System.Windows.Input;
 using RT2_5.Models.Response;
-using RTC_Shopify_Integration.ApiConstructModels;
 
 namespace HeadOffice2_5.Technician
 {

@@ -8,7 +8,6 @@ using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using HeadOffice2_5.Helpers;
 using IdeaBlade.Persistence;
-using RT2_5.Common;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT_CoreUi.Forms.ProductForms;

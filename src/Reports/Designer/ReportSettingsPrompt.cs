@@ -3,7 +3,6 @@ using DevExpress.XtraReports.Wizards;
 using HeadOffice2_5.Enums;
 using HeadOffice2_5.Forms;
 using IdeaBlade.Persistence;
-using RT2_5.Framework.Filters;
 using RT2_5.Models;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Cyvazo.SharedData.ShopifyForHeadOffice;
 using DevExpress.XtraBars.Commands;
 using EntityServices;
 using EntityServices.Enums;

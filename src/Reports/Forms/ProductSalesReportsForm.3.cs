@@ -22,7 +22,6 @@ using CsvHelper;
 using CsvHelper.Configuration;
 using DevExpress.Data.PivotGrid;
 using DevExpress.Utils;
-using RT_Common;
 using RT_CoreUi;
 using RT_CoreUi.Forms;
 using RT_CoreUi.Reports.Forms;

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 
-using QBPrintLibrary;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
@@ -30,7 +29,6 @@ using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.LINQ;
 using RT2_5.Models.Properties;
-using RT2_5.Resources;
 using RT_CoreUi.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using System.Windows;

@@ -9,12 +9,12 @@ using EntityServices.Utilities;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using TELVITRA.Models;
+using RT2_5.Models;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Models = TELVITRA.Models;
+using Models = RT2_5.Models;
 using Product = EntityServices.TwentyFourSevenModels.Product;
 
 namespace HeadOffice2_5.Technician.TestForms

@@ -7,7 +7,6 @@ using EntityServices.ViewModels;
 using HeadOffice2_5.Configuration;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using RT2_5.ComponentModel;
 using RT2_5.Models;
 using RT2_5.Models.Base;
 using RT_CoreUi;
