@@ -423,6 +423,28 @@ namespace HeadOffice2_5.Setup
             }
         }
 
+        private void CompanySetup_Load(object sender, EventArgs e)
+        {
+            DateTime overallStartTime = DateTime.Now;
+            DateTime startTime = DateTime.Now;
+            // The work orders tab visibility is set in Load rather than in the constructor.
+            this.tabPageWorkOrders.PageVisible = GlobalPM.Instance.CompanyInfo.EnableWorkOrder;
+            this.LoadTransactionTypes();
+            this._loadLogString += string.Format("{0}---LoadTransactionTypes Total Milliseconds: {1}", Environment.NewLine, DateTime.Now.Subtract(startTime).TotalMilliseconds);
+            startTime = DateTime.Now;
+            this.LoadDocTrailerTemplates();
+            this._loadLogString += string.Format("{0}---LoadDocTrailerTemplates Total Milliseconds: {1}", Environment.NewLine, DateTime.Now.Subtract(startTime).TotalMilliseconds);
+            // The Load event total covers both steps above, measured from overallStartTime.
+            this._loadLogString += string.Format("{0}Load Event Total Milliseconds: {1}", Environment.NewLine, DateTime.Now.Subtract(overallStartTime).TotalMilliseconds);
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            // On a form shown with ShowDialog, setting DialogResult closes it and returns Cancel
+            // to the caller.
+            this.DialogResult = DialogResult.Cancel;
+        }
+
         private void simpleButton3_Click(object sender, EventArgs e)
         {
 
