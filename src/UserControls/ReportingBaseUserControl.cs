@@ -627,6 +627,96 @@ namespace HeadOffice2_5.UserControls
             }
         }
 
+        private void SetReportType_ProductSales(string reportName)
+        {
+            try
+            {
+                using (ProductSalesReportsForm form = new ProductSalesReportsForm(reportName))
+                {
+                    string debugString = $"Attempting to open reports form '{form.Name}' using report name '{reportName}'";
+                    EntityServices.Services.LoggingService.Instance.LogTrace("Reporting", debugString, GlobalPM.Instance.LoggingLevel);
+                    form.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show(ex.Message);
+            }
+        }
+
+        private void SetReportType_ProductSalesComp(string reportName)
+        {
+            try
+            {
+                using (ProductSalesCompReportsForm form = new ProductSalesCompReportsForm(reportName))
+                {
+                    string debugString = $"Attempting to open reports form '{form.Name}' using report name '{reportName}'";
+                    EntityServices.Services.LoggingService.Instance.LogTrace("Reporting", debugString, GlobalPM.Instance.LoggingLevel);
+                    form.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show(ex.Message);
+            }
+        }
+
+        private void SetReportType_CommissionHistoryReport(string reportName)
+        {
+            try
+            {
+                using (CommissionReportsForm form = new CommissionReportsForm(reportName))
+                {
+                    string debugString = $"Attempting to open reports form '{form.Name}' using report name '{reportName}'";
+                    EntityServices.Services.LoggingService.Instance.LogTrace("Reporting", debugString, GlobalPM.Instance.LoggingLevel);
+                    form.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show(ex.Message);
+            }
+        }
+
+        private void SetReportType_PurchasingReport(string reportName)
+        {
+            try
+            {
+                using (PurchaseReportsForms form = new PurchaseReportsForms(reportName))
+                {
+                    string debugString = $"Attempting to open reports form '{form.Name}' using report name '{reportName}'";
+                    EntityServices.Services.LoggingService.Instance.LogTrace("Reporting", debugString, GlobalPM.Instance.LoggingLevel);
+                    form.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show(ex.Message);
+            }
+        }
+
+        private void SetReportType_ReceivingReport(string reportName)
+        {
+            try
+            {
+                using (ReceivingReportsForm form = new ReceivingReportsForm(reportName))
+                {
+                    string debugString = $"Attempting to open reports form '{form.Name}' using report name '{reportName}'";
+                    EntityServices.Services.LoggingService.Instance.LogTrace("Reporting", debugString, GlobalPM.Instance.LoggingLevel);
+                    form.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show(ex.Message);
+            }
+        }
+
         #endregion
 
         #endregion
