@@ -400,7 +400,6 @@ namespace HeadOffice2_5.ProductCreation
             this.lookupProductStatus.Properties.DisplayMember = "DisplayName";
             this.lookupProductStatus.Properties.NullText = "";
             this.lookupProductStatus.Properties.ValueMember = "Id";
-            this.lookupProductStatus.Properties.ButtonClick += new ButtonPressedEventHandler(this.lookupProductStatus_Properties_ButtonClick);
             ((Control) this.lookupProductStatus).Size = new Size(205, 24);
             ((Control) this.lookupProductStatus).TabIndex = 5;
             ((Control) this.lblProductStatus).Location = new Point(20, 173);
