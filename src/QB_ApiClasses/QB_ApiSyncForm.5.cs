@@ -1,5 +1,3 @@
-using QuickBooksAPI_Add_On;
-using QuickBooksAPI_Add_On.Helpers;
 using RT2_5.Models;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -16,7 +14,6 @@ using System.Windows.Forms;
 using IdeaBlade.Util;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using QUAVIREX_ClassLibrary.BusinessHelper;
 using RT_Shopify_Integration;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
@@ -37,28 +34,6 @@ namespace HeadOffice2_5.QB_ApiClasses
 
         #region fields
 
-        private BackgroundWorker _bgSyncBill;
-        /// <summary>
-        /// The receiving line's item reference depends on the configured ReceivingLink.
-        /// "PurchaseOrderDetailLineID" gives "_PurchaseOrderDetailLineID A-1" for location "A" and
-        /// sub-location "1". "SKU (Generic)" gives an empty string. Any other value gives "A-1".
-        /// Both location lookups must have a value; a null EditValue throws here.
-        /// </summary>
-        private string _qbReceivingItemId { 
-            get {
-                switch (_qbCredential.ReceivingLink)
-                {
-                    case "PurchaseOrderDetailLineID":
-                        return "_" + _qbCredential.ReceivingLink + " " + lueFilterLocation.EditValue.ToString() + "-" + lueFilterLocationSub.EditValue.ToString();
-                    case "SKU (Generic)":
-                        return "";
-                    default:
-                        return lueFilterLocation.EditValue.ToString() + "-" + lueFilterLocationSub.EditValue.ToString();
-                }
-            } 
-        }
-        private string _loggingLevel;
-        private DevExpress.XtraWaitForm.ProgressPanel progressAction;
         System.Collections.Specialized.NameValueCollection retData = new System.Collections.Specialized.NameValueCollection();
         System.Text.StringBuilder ItemInfo = new System.Text.StringBuilder();
         string TxnID, SyncToken;
