@@ -1,0 +1,29 @@
+// Generated entity columns of ASPDNSF_Manufacturer (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class ASPDNSF_ManufacturerDataRow : Entity
+    {
+        protected ASPDNSF_ManufacturerDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn ASPDNSF_ManufacturerIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Manufacturer), "ASPDNSF_ManufacturerId", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ASPDNSF_Manufacturer), "CompanyCode", typeof(string));
+        public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(ASPDNSF_Manufacturer), "Name", typeof(string));
+        public static readonly EntityColumn ManufacturerGUIDEntityColumn = new EntityColumn(typeof(ASPDNSF_Manufacturer), "ManufacturerGUID", typeof(Guid));
+        public static readonly EntityColumn ManufacturerIDEntityColumn = new EntityColumn(typeof(ASPDNSF_Manufacturer), "ManufacturerID", typeof(long));
+        public static readonly EntityColumn SENameEntityColumn = new EntityColumn(typeof(ASPDNSF_Manufacturer), "SEName", typeof(string));
+        public virtual long ASPDNSF_ManufacturerId { get => GetColumnValue<long>(ASPDNSF_ManufacturerIdEntityColumn); set => SetColumnValue(ASPDNSF_ManufacturerIdEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
+        public virtual Guid ManufacturerGUID { get => GetColumnValue<Guid>(ManufacturerGUIDEntityColumn); set => SetColumnValue(ManufacturerGUIDEntityColumn, value); }
+        public virtual long ManufacturerID { get => GetColumnValue<long>(ManufacturerIDEntityColumn); set => SetColumnValue(ManufacturerIDEntityColumn, value); }
+        public virtual string SEName { get => GetColumnValue<string>(SENameEntityColumn); set => SetColumnValue(SENameEntityColumn, value); }
+    }
+
+    public partial class ASPDNSF_Manufacturer : ASPDNSF_ManufacturerDataRow
+    {
+        public ASPDNSF_Manufacturer(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

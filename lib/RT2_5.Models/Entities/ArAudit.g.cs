@@ -1,0 +1,25 @@
+// Generated entity columns of ArAudit (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class ArAuditDataRow : Entity
+    {
+        protected ArAuditDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn ArAuditIdEntityColumn = new EntityColumn(typeof(ArAudit), "ArAuditId", typeof(long), true, true);
+        public static readonly EntityColumn ResultingBalanceEntityColumn = new EntityColumn(typeof(ArAudit), "ResultingBalance", typeof(decimal));
+        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(ArAudit), "CustomerCode", typeof(string));
+        public static readonly EntityColumn LocalTimeStampEntityColumn = new EntityColumn(typeof(ArAudit), "LocalTimeStamp", typeof(string));
+        public virtual long ArAuditId { get => GetColumnValue<long>(ArAuditIdEntityColumn); set => SetColumnValue(ArAuditIdEntityColumn, value); }
+        public virtual decimal ResultingBalance { get => GetColumnValue<decimal>(ResultingBalanceEntityColumn); set => SetColumnValue(ResultingBalanceEntityColumn, value); }
+        public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
+        public virtual string LocalTimeStamp { get => GetColumnValue<string>(LocalTimeStampEntityColumn); set => SetColumnValue(LocalTimeStampEntityColumn, value); }
+    }
+
+    public partial class ArAudit : ArAuditDataRow
+    {
+        public ArAudit(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,31 @@
+// Generated entity columns of Comment (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class CommentDataRow : Entity
+    {
+        protected CommentDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn CommentIdEntityColumn = new EntityColumn(typeof(Comment), "CommentId", typeof(long), true, true);
+        public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(Comment), "DisplayName", typeof(string));
+        public static readonly EntityColumn WorkstationNameEntityColumn = new EntityColumn(typeof(Comment), "WorkstationName", typeof(string));
+        public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(Comment), "UserName", typeof(string));
+        public static readonly EntityColumn FreightCostEntityColumn = new EntityColumn(typeof(Comment), "FreightCost", typeof(decimal));
+        public static readonly EntityColumn SelectProductsEnabledEntityColumn = new EntityColumn(typeof(Comment), "SelectProductsEnabled", typeof(bool));
+        public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(Comment), "TransferId", typeof(long));
+        public virtual long CommentId { get => GetColumnValue<long>(CommentIdEntityColumn); set => SetColumnValue(CommentIdEntityColumn, value); }
+        public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
+        public virtual string WorkstationName { get => GetColumnValue<string>(WorkstationNameEntityColumn); set => SetColumnValue(WorkstationNameEntityColumn, value); }
+        public virtual string UserName { get => GetColumnValue<string>(UserNameEntityColumn); set => SetColumnValue(UserNameEntityColumn, value); }
+        public virtual decimal FreightCost { get => GetColumnValue<decimal>(FreightCostEntityColumn); set => SetColumnValue(FreightCostEntityColumn, value); }
+        public virtual bool SelectProductsEnabled { get => GetColumnValue<bool>(SelectProductsEnabledEntityColumn); set => SetColumnValue(SelectProductsEnabledEntityColumn, value); }
+        public virtual long TransferId { get => GetColumnValue<long>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
+    }
+
+    public partial class Comment : CommentDataRow
+    {
+        public Comment(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,84 @@
+// Generated entity columns of Customer (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class CustomerDataRow : Entity
+    {
+        protected CustomerDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Customer), "CustomerId", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Customer), "CompanyCode", typeof(string));
+        public static readonly EntityColumn AREnabledEntityColumn = new EntityColumn(typeof(Customer), "AREnabled", typeof(bool));
+        public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Customer), "Inactive", typeof(bool));
+        public static readonly EntityColumn ARBalanceEntityColumn = new EntityColumn(typeof(Customer), "ARBalance", typeof(decimal));
+        public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(Customer), "FirstName", typeof(string));
+        public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(Customer), "LastName", typeof(string));
+        public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(Customer), "CustomerCompany", typeof(string));
+        public static readonly EntityColumn PrimaryEmailAddrEntityColumn = new EntityColumn(typeof(Customer), "PrimaryEmailAddr", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Customer), "Id", typeof(long));
+        public static readonly EntityColumn TxnIDEntityColumn = new EntityColumn(typeof(Customer), "TxnID", typeof(long));
+        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(Customer), "QuickBookId", typeof(long));
+        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(string));
+        public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(Customer), "Title", typeof(string));
+        public static readonly EntityColumn GivenNameEntityColumn = new EntityColumn(typeof(Customer), "GivenName", typeof(string));
+        public static readonly EntityColumn FamilyNameEntityColumn = new EntityColumn(typeof(Customer), "FamilyName", typeof(string));
+        public static readonly EntityColumn SuffixEntityColumn = new EntityColumn(typeof(Customer), "Suffix", typeof(string));
+        public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(Customer), "CompanyName", typeof(string));
+        public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(Customer), "DisplayName", typeof(string));
+        public static readonly EntityColumn MobileEntityColumn = new EntityColumn(typeof(Customer), "Mobile", typeof(string));
+        public static readonly EntityColumn PrimaryPhoneEntityColumn = new EntityColumn(typeof(Customer), "PrimaryPhone", typeof(string));
+        public static readonly EntityColumn BillAddrEntityColumn = new EntityColumn(typeof(Customer), "BillAddr", typeof(string));
+        public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(Customer), "Balance", typeof(decimal));
+        public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(Customer), "Active", typeof(bool));
+        public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(Customer), "FullName", typeof(string));
+        public static readonly EntityColumn IsFarmerEntityColumn = new EntityColumn(typeof(Customer), "IsFarmer", typeof(bool));
+        public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(Customer), "Phone", typeof(string));
+        public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(Customer), "Email", typeof(string));
+        public static readonly EntityColumn InvGroupIdCreateEntityColumn = new EntityColumn(typeof(Customer), "InvGroupIdCreate", typeof(string));
+        public static readonly EntityColumn StoreCreditEntityColumn = new EntityColumn(typeof(Customer), "StoreCredit", typeof(decimal?));
+        public static readonly EntityColumn RtLoyaltyPointsBalanceEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsBalance", typeof(decimal));
+        public static readonly EntityColumn RtLoyaltyPointsEarnedEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsEarned", typeof(string));
+        public static readonly EntityColumn RtLoyaltyEnabledEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyEnabled", typeof(bool));
+        public virtual long CustomerId { get => GetColumnValue<long>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual bool AREnabled { get => GetColumnValue<bool>(AREnabledEntityColumn); set => SetColumnValue(AREnabledEntityColumn, value); }
+        public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
+        public virtual decimal ARBalance { get => GetColumnValue<decimal>(ARBalanceEntityColumn); set => SetColumnValue(ARBalanceEntityColumn, value); }
+        public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
+        public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
+        public virtual string CustomerCompany { get => GetColumnValue<string>(CustomerCompanyEntityColumn); set => SetColumnValue(CustomerCompanyEntityColumn, value); }
+        public virtual string PrimaryEmailAddr { get => GetColumnValue<string>(PrimaryEmailAddrEntityColumn); set => SetColumnValue(PrimaryEmailAddrEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long TxnID { get => GetColumnValue<long>(TxnIDEntityColumn); set => SetColumnValue(TxnIDEntityColumn, value); }
+        public virtual long QuickBookId { get => GetColumnValue<long>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
+        public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
+        public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
+        public virtual string GivenName { get => GetColumnValue<string>(GivenNameEntityColumn); set => SetColumnValue(GivenNameEntityColumn, value); }
+        public virtual string FamilyName { get => GetColumnValue<string>(FamilyNameEntityColumn); set => SetColumnValue(FamilyNameEntityColumn, value); }
+        public virtual string Suffix { get => GetColumnValue<string>(SuffixEntityColumn); set => SetColumnValue(SuffixEntityColumn, value); }
+        public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
+        public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
+        public virtual string Mobile { get => GetColumnValue<string>(MobileEntityColumn); set => SetColumnValue(MobileEntityColumn, value); }
+        public virtual string PrimaryPhone { get => GetColumnValue<string>(PrimaryPhoneEntityColumn); set => SetColumnValue(PrimaryPhoneEntityColumn, value); }
+        public virtual string BillAddr { get => GetColumnValue<string>(BillAddrEntityColumn); set => SetColumnValue(BillAddrEntityColumn, value); }
+        public virtual decimal Balance { get => GetColumnValue<decimal>(BalanceEntityColumn); set => SetColumnValue(BalanceEntityColumn, value); }
+        public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
+        public virtual string FullName { get => GetColumnValue<string>(FullNameEntityColumn); set => SetColumnValue(FullNameEntityColumn, value); }
+        public virtual bool IsFarmer { get => GetColumnValue<bool>(IsFarmerEntityColumn); set => SetColumnValue(IsFarmerEntityColumn, value); }
+        public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
+        public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
+        public virtual string InvGroupIdCreate { get => GetColumnValue<string>(InvGroupIdCreateEntityColumn); set => SetColumnValue(InvGroupIdCreateEntityColumn, value); }
+        public virtual decimal? StoreCredit { get => GetColumnValue<decimal?>(StoreCreditEntityColumn); set => SetColumnValue(StoreCreditEntityColumn, value); }
+        public virtual decimal RtLoyaltyPointsBalance { get => GetColumnValue<decimal>(RtLoyaltyPointsBalanceEntityColumn); set => SetColumnValue(RtLoyaltyPointsBalanceEntityColumn, value); }
+        public virtual string RtLoyaltyPointsEarned { get => GetColumnValue<string>(RtLoyaltyPointsEarnedEntityColumn); set => SetColumnValue(RtLoyaltyPointsEarnedEntityColumn, value); }
+        public virtual bool RtLoyaltyEnabled { get => GetColumnValue<bool>(RtLoyaltyEnabledEntityColumn); set => SetColumnValue(RtLoyaltyEnabledEntityColumn, value); }
+    }
+
+    public partial class Customer : CustomerDataRow
+    {
+        public Customer(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public EntityList<CustomerAddress> CustomerAddresses => GetChildren<CustomerAddress>(EntityRelations.Customer_CustomerAddress);
+    }
+}

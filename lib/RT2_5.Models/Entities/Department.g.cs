@@ -1,0 +1,31 @@
+// Generated entity columns of Department (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class DepartmentDataRow : Entity
+    {
+        protected DepartmentDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn DepartmentIdEntityColumn = new EntityColumn(typeof(Department), "DepartmentId", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Department), "CompanyCode", typeof(string));
+        public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Department), "Inactive", typeof(bool));
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Department), "Description", typeof(string));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Department), "DepartmentCode", typeof(string));
+        public static readonly EntityColumn ShortNameEntityColumn = new EntityColumn(typeof(Department), "ShortName", typeof(string));
+        public static readonly EntityColumn LoyaltyMultiplierEntityColumn = new EntityColumn(typeof(Department), "LoyaltyMultiplier", typeof(decimal));
+        public virtual long DepartmentId { get => GetColumnValue<long>(DepartmentIdEntityColumn); set => SetColumnValue(DepartmentIdEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
+        public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
+        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual string ShortName { get => GetColumnValue<string>(ShortNameEntityColumn); set => SetColumnValue(ShortNameEntityColumn, value); }
+        public virtual decimal LoyaltyMultiplier { get => GetColumnValue<decimal>(LoyaltyMultiplierEntityColumn); set => SetColumnValue(LoyaltyMultiplierEntityColumn, value); }
+    }
+
+    public partial class Department : DepartmentDataRow
+    {
+        public Department(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

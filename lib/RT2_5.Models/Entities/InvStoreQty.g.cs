@@ -1,0 +1,76 @@
+// Generated entity columns of InvStoreQty (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class InvStoreQtyDataRow : Entity
+    {
+        protected InvStoreQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "InvStoreQtyId", typeof(decimal), true);
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "ProductId", typeof(long?));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "InvGroupId", typeof(long));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(InvStoreQty), "SkuExtended", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvStoreQty), "Id", typeof(long));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQty), "CompanyCode", typeof(string));
+        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "OnOrderQty", typeof(decimal));
+        public static readonly EntityColumn UOMOnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMOnOrderQty", typeof(decimal));
+        public static readonly EntityColumn StorePriceEntityColumn = new EntityColumn(typeof(InvStoreQty), "StorePrice", typeof(decimal));
+        public static readonly EntityColumn UseStorePriceEntityColumn = new EntityColumn(typeof(InvStoreQty), "UseStorePrice", typeof(bool));
+        public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQty), "Min", typeof(decimal));
+        public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQty), "Max", typeof(decimal));
+        public static readonly EntityColumn UOMStoreQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMStoreQty", typeof(decimal));
+        public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(InvStoreQty), "StoreQuantity", typeof(decimal));
+        public static readonly EntityColumn BinInfoEntityColumn = new EntityColumn(typeof(InvStoreQty), "BinInfo", typeof(string));
+        public static readonly EntityColumn UomBaseProductIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "UomBaseProductId", typeof(long));
+        public static readonly EntityColumn UOMAllocatedForSOQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMAllocatedForSOQty", typeof(decimal));
+        public static readonly EntityColumn UOMInboundTransitQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMInboundTransitQty", typeof(decimal));
+        public static readonly EntityColumn AllocatedSalesOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "AllocatedSalesOrderQty", typeof(decimal));
+        public static readonly EntityColumn InboundTransitQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "InboundTransitQty", typeof(decimal));
+        public static readonly EntityColumn UOMQtyRequestedEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMQtyRequested", typeof(decimal));
+        public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(InvStoreQty), "QtyRequested", typeof(decimal));
+        public static readonly EntityColumn IsOrderableEntityColumn = new EntityColumn(typeof(InvStoreQty), "IsOrderable", typeof(bool));
+        public static readonly EntityColumn UOMDefectiveQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMDefectiveQty", typeof(decimal));
+        public static readonly EntityColumn DeffectiveQuantityEntityColumn = new EntityColumn(typeof(InvStoreQty), "DeffectiveQuantity", typeof(decimal));
+        public static readonly EntityColumn IsUOMEntityColumn = new EntityColumn(typeof(InvStoreQty), "IsUOM", typeof(bool));
+        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(InvStoreQty), "Key", typeof(string));
+        public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(InvStoreQty), "PONumber", typeof(string));
+        public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "WebVariantId", typeof(long));
+        public virtual decimal InvStoreQtyId { get => GetColumnValue<decimal>(InvStoreQtyIdEntityColumn); set => SetColumnValue(InvStoreQtyIdEntityColumn, value); }
+        public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual decimal OnOrderQty { get => GetColumnValue<decimal>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
+        public virtual decimal UOMOnOrderQty { get => GetColumnValue<decimal>(UOMOnOrderQtyEntityColumn); set => SetColumnValue(UOMOnOrderQtyEntityColumn, value); }
+        public virtual decimal StorePrice { get => GetColumnValue<decimal>(StorePriceEntityColumn); set => SetColumnValue(StorePriceEntityColumn, value); }
+        public virtual bool UseStorePrice { get => GetColumnValue<bool>(UseStorePriceEntityColumn); set => SetColumnValue(UseStorePriceEntityColumn, value); }
+        public virtual decimal Min { get => GetColumnValue<decimal>(MinEntityColumn); set => SetColumnValue(MinEntityColumn, value); }
+        public virtual decimal Max { get => GetColumnValue<decimal>(MaxEntityColumn); set => SetColumnValue(MaxEntityColumn, value); }
+        public virtual decimal UOMStoreQty { get => GetColumnValue<decimal>(UOMStoreQtyEntityColumn); set => SetColumnValue(UOMStoreQtyEntityColumn, value); }
+        public virtual decimal StoreQuantity { get => GetColumnValue<decimal>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }
+        public virtual string BinInfo { get => GetColumnValue<string>(BinInfoEntityColumn); set => SetColumnValue(BinInfoEntityColumn, value); }
+        public virtual long UomBaseProductId { get => GetColumnValue<long>(UomBaseProductIdEntityColumn); set => SetColumnValue(UomBaseProductIdEntityColumn, value); }
+        public virtual decimal UOMAllocatedForSOQty { get => GetColumnValue<decimal>(UOMAllocatedForSOQtyEntityColumn); set => SetColumnValue(UOMAllocatedForSOQtyEntityColumn, value); }
+        public virtual decimal UOMInboundTransitQty { get => GetColumnValue<decimal>(UOMInboundTransitQtyEntityColumn); set => SetColumnValue(UOMInboundTransitQtyEntityColumn, value); }
+        public virtual decimal AllocatedSalesOrderQty { get => GetColumnValue<decimal>(AllocatedSalesOrderQtyEntityColumn); set => SetColumnValue(AllocatedSalesOrderQtyEntityColumn, value); }
+        public virtual decimal InboundTransitQty { get => GetColumnValue<decimal>(InboundTransitQtyEntityColumn); set => SetColumnValue(InboundTransitQtyEntityColumn, value); }
+        public virtual decimal UOMQtyRequested { get => GetColumnValue<decimal>(UOMQtyRequestedEntityColumn); set => SetColumnValue(UOMQtyRequestedEntityColumn, value); }
+        public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
+        public virtual bool IsOrderable { get => GetColumnValue<bool>(IsOrderableEntityColumn); set => SetColumnValue(IsOrderableEntityColumn, value); }
+        public virtual decimal UOMDefectiveQty { get => GetColumnValue<decimal>(UOMDefectiveQtyEntityColumn); set => SetColumnValue(UOMDefectiveQtyEntityColumn, value); }
+        public virtual decimal DeffectiveQuantity { get => GetColumnValue<decimal>(DeffectiveQuantityEntityColumn); set => SetColumnValue(DeffectiveQuantityEntityColumn, value); }
+        public virtual bool IsUOM { get => GetColumnValue<bool>(IsUOMEntityColumn); set => SetColumnValue(IsUOMEntityColumn, value); }
+        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
+        public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
+        public virtual long WebVariantId { get => GetColumnValue<long>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
+    }
+
+    public partial class InvStoreQty : InvStoreQtyDataRow
+    {
+        public InvStoreQty(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public Product Product => GetParent<Product>(EntityRelations.Product_InvStoreQty);
+    }
+}

@@ -1,0 +1,66 @@
+// Generated entity columns of InvStoreQtyAudit (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class InvStoreQtyAuditDataRow : Entity
+    {
+        protected InvStoreQtyAuditDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn InvStoreQtyAuditIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvStoreQtyAuditId", typeof(long), true, true);
+        public static readonly EntityColumn UOMInitialQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "UOMInitialQty", typeof(decimal));
+        public static readonly EntityColumn UOMQtyChangedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "UOMQtyChanged", typeof(decimal));
+        public static readonly EntityColumn UOMResultingQTYEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "UOMResultingQTY", typeof(string));
+        public static readonly EntityColumn QtyTypeIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QtyTypeId", typeof(decimal));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CompanyCode", typeof(string));
+        public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvStoreQtyId", typeof(long?));
+        public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "AverageCost", typeof(decimal));
+        public static readonly EntityColumn QuantityChangedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QuantityChanged", typeof(decimal));
+        public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CatalogPrice", typeof(decimal));
+        public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "POId", typeof(long?));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "SkuExtended", typeof(string));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Quantity", typeof(decimal));
+        public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ReceivingId", typeof(long?));
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "TransactionId", typeof(long?));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvGroupId", typeof(long));
+        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CreateDate", typeof(DateTime));
+        public static readonly EntityColumn QuantityTypeEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QuantityType", typeof(decimal));
+        public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "TransferId", typeof(long));
+        public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ProductVendorId", typeof(long?));
+        public static readonly EntityColumn WorkOrderIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "WorkOrderId", typeof(long?));
+        public static readonly EntityColumn InitialQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InitialQty", typeof(decimal));
+        public static readonly EntityColumn ResultingQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ResultingQty", typeof(decimal));
+        public static readonly EntityColumn IncrementEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Increment", typeof(string));
+        public virtual long InvStoreQtyAuditId { get => GetColumnValue<long>(InvStoreQtyAuditIdEntityColumn); set => SetColumnValue(InvStoreQtyAuditIdEntityColumn, value); }
+        public virtual decimal UOMInitialQty { get => GetColumnValue<decimal>(UOMInitialQtyEntityColumn); set => SetColumnValue(UOMInitialQtyEntityColumn, value); }
+        public virtual decimal UOMQtyChanged { get => GetColumnValue<decimal>(UOMQtyChangedEntityColumn); set => SetColumnValue(UOMQtyChangedEntityColumn, value); }
+        public virtual string UOMResultingQTY { get => GetColumnValue<string>(UOMResultingQTYEntityColumn); set => SetColumnValue(UOMResultingQTYEntityColumn, value); }
+        public virtual decimal QtyTypeId { get => GetColumnValue<decimal>(QtyTypeIdEntityColumn); set => SetColumnValue(QtyTypeIdEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long? InvStoreQtyId { get => GetColumnValue<long?>(InvStoreQtyIdEntityColumn); set => SetColumnValue(InvStoreQtyIdEntityColumn, value); }
+        public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
+        public virtual decimal QuantityChanged { get => GetColumnValue<decimal>(QuantityChangedEntityColumn); set => SetColumnValue(QuantityChangedEntityColumn, value); }
+        public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
+        public virtual long? POId { get => GetColumnValue<long?>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual long? ReceivingId { get => GetColumnValue<long?>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
+        public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
+        public virtual decimal QuantityType { get => GetColumnValue<decimal>(QuantityTypeEntityColumn); set => SetColumnValue(QuantityTypeEntityColumn, value); }
+        public virtual long TransferId { get => GetColumnValue<long>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
+        public virtual long? ProductVendorId { get => GetColumnValue<long?>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
+        public virtual long? WorkOrderId { get => GetColumnValue<long?>(WorkOrderIdEntityColumn); set => SetColumnValue(WorkOrderIdEntityColumn, value); }
+        public virtual decimal InitialQty { get => GetColumnValue<decimal>(InitialQtyEntityColumn); set => SetColumnValue(InitialQtyEntityColumn, value); }
+        public virtual decimal ResultingQty { get => GetColumnValue<decimal>(ResultingQtyEntityColumn); set => SetColumnValue(ResultingQtyEntityColumn, value); }
+        public virtual string Increment { get => GetColumnValue<string>(IncrementEntityColumn); set => SetColumnValue(IncrementEntityColumn, value); }
+    }
+
+    public partial class InvStoreQtyAudit : InvStoreQtyAuditDataRow
+    {
+        public InvStoreQtyAudit(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public InvStoreQty InvStoreQty => GetParent<InvStoreQty>(EntityRelations.InvStoreQty_InvStoreQtyAudit);
+    }
+}

@@ -1,0 +1,59 @@
+// Generated entity columns of Notification (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class NotificationDataRow : Entity
+    {
+        protected NotificationDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn NotificationIdEntityColumn = new EntityColumn(typeof(Notification), "NotificationId", typeof(long), true, true);
+        public static readonly EntityColumn MarkedForDeletionEntityColumn = new EntityColumn(typeof(Notification), "MarkedForDeletion", typeof(bool));
+        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Notification), "ModifyDate", typeof(DateTime));
+        public static readonly EntityColumn ReceivingInvGroupIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingInvGroupId", typeof(long));
+        public static readonly EntityColumn ReceivingWorkstationIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingWorkstationId", typeof(long));
+        public static readonly EntityColumn ReceivingUserIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingUserId", typeof(long));
+        public static readonly EntityColumn ForSpecificStoreEntityColumn = new EntityColumn(typeof(Notification), "ForSpecificStore", typeof(bool));
+        public static readonly EntityColumn NotificationTitleEntityColumn = new EntityColumn(typeof(Notification), "NotificationTitle", typeof(string));
+        public static readonly EntityColumn NotificationBodyEntityColumn = new EntityColumn(typeof(Notification), "NotificationBody", typeof(string));
+        public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(Notification), "TransferId", typeof(long?));
+        public static readonly EntityColumn AutoPrintDocEntityColumn = new EntityColumn(typeof(Notification), "AutoPrintDoc", typeof(bool));
+        public static readonly EntityColumn HasBeenReadEntityColumn = new EntityColumn(typeof(Notification), "HasBeenRead", typeof(bool));
+        public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingId", typeof(long?));
+        public static readonly EntityColumn SendingInvGroupNameEntityColumn = new EntityColumn(typeof(Notification), "SendingInvGroupName", typeof(string));
+        public static readonly EntityColumn SendingEmployeeEntityColumn = new EntityColumn(typeof(Notification), "SendingEmployee", typeof(string));
+        public static readonly EntityColumn ReceivingInvGroupEntityColumn = new EntityColumn(typeof(Notification), "ReceivingInvGroup", typeof(string));
+        public static readonly EntityColumn ReceivingEmployeeEntityColumn = new EntityColumn(typeof(Notification), "ReceivingEmployee", typeof(string));
+        public static readonly EntityColumn ForSpecificWorkstationEntityColumn = new EntityColumn(typeof(Notification), "ForSpecificWorkstation", typeof(bool));
+        public static readonly EntityColumn ForSpecificUserEntityColumn = new EntityColumn(typeof(Notification), "ForSpecificUser", typeof(bool));
+        public static readonly EntityColumn Api2CartWebOrderIdEntityColumn = new EntityColumn(typeof(Notification), "Api2CartWebOrderId", typeof(long));
+        public virtual long NotificationId { get => GetColumnValue<long>(NotificationIdEntityColumn); set => SetColumnValue(NotificationIdEntityColumn, value); }
+        public virtual bool MarkedForDeletion { get => GetColumnValue<bool>(MarkedForDeletionEntityColumn); set => SetColumnValue(MarkedForDeletionEntityColumn, value); }
+        public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
+        public virtual long ReceivingInvGroupId { get => GetColumnValue<long>(ReceivingInvGroupIdEntityColumn); set => SetColumnValue(ReceivingInvGroupIdEntityColumn, value); }
+        public virtual long ReceivingWorkstationId { get => GetColumnValue<long>(ReceivingWorkstationIdEntityColumn); set => SetColumnValue(ReceivingWorkstationIdEntityColumn, value); }
+        public virtual long ReceivingUserId { get => GetColumnValue<long>(ReceivingUserIdEntityColumn); set => SetColumnValue(ReceivingUserIdEntityColumn, value); }
+        public virtual bool ForSpecificStore { get => GetColumnValue<bool>(ForSpecificStoreEntityColumn); set => SetColumnValue(ForSpecificStoreEntityColumn, value); }
+        public virtual string NotificationTitle { get => GetColumnValue<string>(NotificationTitleEntityColumn); set => SetColumnValue(NotificationTitleEntityColumn, value); }
+        public virtual string NotificationBody { get => GetColumnValue<string>(NotificationBodyEntityColumn); set => SetColumnValue(NotificationBodyEntityColumn, value); }
+        public virtual long? TransferId { get => GetColumnValue<long?>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
+        public virtual bool AutoPrintDoc { get => GetColumnValue<bool>(AutoPrintDocEntityColumn); set => SetColumnValue(AutoPrintDocEntityColumn, value); }
+        public virtual bool HasBeenRead { get => GetColumnValue<bool>(HasBeenReadEntityColumn); set => SetColumnValue(HasBeenReadEntityColumn, value); }
+        public virtual long? ReceivingId { get => GetColumnValue<long?>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
+        public virtual string SendingInvGroupName { get => GetColumnValue<string>(SendingInvGroupNameEntityColumn); set => SetColumnValue(SendingInvGroupNameEntityColumn, value); }
+        public virtual string SendingEmployee { get => GetColumnValue<string>(SendingEmployeeEntityColumn); set => SetColumnValue(SendingEmployeeEntityColumn, value); }
+        public virtual string ReceivingInvGroup { get => GetColumnValue<string>(ReceivingInvGroupEntityColumn); set => SetColumnValue(ReceivingInvGroupEntityColumn, value); }
+        public virtual string ReceivingEmployee { get => GetColumnValue<string>(ReceivingEmployeeEntityColumn); set => SetColumnValue(ReceivingEmployeeEntityColumn, value); }
+        public virtual bool ForSpecificWorkstation { get => GetColumnValue<bool>(ForSpecificWorkstationEntityColumn); set => SetColumnValue(ForSpecificWorkstationEntityColumn, value); }
+        public virtual bool ForSpecificUser { get => GetColumnValue<bool>(ForSpecificUserEntityColumn); set => SetColumnValue(ForSpecificUserEntityColumn, value); }
+        public virtual long Api2CartWebOrderId { get => GetColumnValue<long>(Api2CartWebOrderIdEntityColumn); set => SetColumnValue(Api2CartWebOrderIdEntityColumn, value); }
+    }
+
+    public partial class Notification : NotificationDataRow
+    {
+        public Notification(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public Transfer Transfer => GetParent<Transfer>(EntityRelations.Transfer_Notification);
+        public Receiving Receiving => GetParent<Receiving>(EntityRelations.Receiving_Notification);
+    }
+}

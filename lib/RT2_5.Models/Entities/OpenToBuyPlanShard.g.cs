@@ -1,0 +1,39 @@
+// Generated entity columns of OpenToBuyPlanShard (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class OpenToBuyPlanShardDataRow : Entity
+    {
+        protected OpenToBuyPlanShardDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn OpenToBuyPlanShardIdEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "OpenToBuyPlanShardId", typeof(long), true, true);
+        public static readonly EntityColumn IsNewEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "IsNew", typeof(bool));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "Id", typeof(long));
+        public static readonly EntityColumn MonthEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "Month", typeof(int));
+        public static readonly EntityColumn YearEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "Year", typeof(int));
+        public static readonly EntityColumn PlannedSalesEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedSales", typeof(decimal));
+        public static readonly EntityColumn PlannedMarkdownsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedMarkdowns", typeof(string));
+        public static readonly EntityColumn PlannedBegInvEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedBegInv", typeof(string));
+        public static readonly EntityColumn PlannedEndInvEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedEndInv", typeof(string));
+        public static readonly EntityColumn OTBDollarsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "OTBDollars", typeof(string));
+        public static readonly EntityColumn DepartmentAllotmentsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "DepartmentAllotments", typeof(string));
+        public virtual long OpenToBuyPlanShardId { get => GetColumnValue<long>(OpenToBuyPlanShardIdEntityColumn); set => SetColumnValue(OpenToBuyPlanShardIdEntityColumn, value); }
+        public virtual bool IsNew { get => GetColumnValue<bool>(IsNewEntityColumn); set => SetColumnValue(IsNewEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual int Month { get => GetColumnValue<int>(MonthEntityColumn); set => SetColumnValue(MonthEntityColumn, value); }
+        public virtual int Year { get => GetColumnValue<int>(YearEntityColumn); set => SetColumnValue(YearEntityColumn, value); }
+        public virtual decimal PlannedSales { get => GetColumnValue<decimal>(PlannedSalesEntityColumn); set => SetColumnValue(PlannedSalesEntityColumn, value); }
+        public virtual string PlannedMarkdowns { get => GetColumnValue<string>(PlannedMarkdownsEntityColumn); set => SetColumnValue(PlannedMarkdownsEntityColumn, value); }
+        public virtual string PlannedBegInv { get => GetColumnValue<string>(PlannedBegInvEntityColumn); set => SetColumnValue(PlannedBegInvEntityColumn, value); }
+        public virtual string PlannedEndInv { get => GetColumnValue<string>(PlannedEndInvEntityColumn); set => SetColumnValue(PlannedEndInvEntityColumn, value); }
+        public virtual string OTBDollars { get => GetColumnValue<string>(OTBDollarsEntityColumn); set => SetColumnValue(OTBDollarsEntityColumn, value); }
+        public virtual string DepartmentAllotments { get => GetColumnValue<string>(DepartmentAllotmentsEntityColumn); set => SetColumnValue(DepartmentAllotmentsEntityColumn, value); }
+    }
+
+    public partial class OpenToBuyPlanShard : OpenToBuyPlanShardDataRow
+    {
+        public OpenToBuyPlanShard(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,35 @@
+// Generated entity columns of PriceLevelFormula (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class PriceLevelFormulaDataRow : Entity
+    {
+        protected PriceLevelFormulaDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn PriceLevelFormulaIdEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "PriceLevelFormulaId", typeof(long), true, true);
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "ProductId", typeof(long?));
+        public static readonly EntityColumn PriceLevelEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "PriceLevel", typeof(decimal));
+        public static readonly EntityColumn BaseFieldEnumEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "BaseFieldEnum", typeof(string));
+        public static readonly EntityColumn RoundEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "Round", typeof(bool));
+        public static readonly EntityColumn RoundToNearestEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "RoundToNearest", typeof(decimal));
+        public static readonly EntityColumn PercentModifierEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "PercentModifier", typeof(string));
+        public static readonly EntityColumn OperatorEnumEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "OperatorEnum", typeof(string));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "InvGroupId", typeof(long?));
+        public virtual long PriceLevelFormulaId { get => GetColumnValue<long>(PriceLevelFormulaIdEntityColumn); set => SetColumnValue(PriceLevelFormulaIdEntityColumn, value); }
+        public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual decimal PriceLevel { get => GetColumnValue<decimal>(PriceLevelEntityColumn); set => SetColumnValue(PriceLevelEntityColumn, value); }
+        public virtual string BaseFieldEnum { get => GetColumnValue<string>(BaseFieldEnumEntityColumn); set => SetColumnValue(BaseFieldEnumEntityColumn, value); }
+        public virtual bool Round { get => GetColumnValue<bool>(RoundEntityColumn); set => SetColumnValue(RoundEntityColumn, value); }
+        public virtual decimal RoundToNearest { get => GetColumnValue<decimal>(RoundToNearestEntityColumn); set => SetColumnValue(RoundToNearestEntityColumn, value); }
+        public virtual string PercentModifier { get => GetColumnValue<string>(PercentModifierEntityColumn); set => SetColumnValue(PercentModifierEntityColumn, value); }
+        public virtual string OperatorEnum { get => GetColumnValue<string>(OperatorEnumEntityColumn); set => SetColumnValue(OperatorEnumEntityColumn, value); }
+        public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
+    public partial class PriceLevelFormula : PriceLevelFormulaDataRow
+    {
+        public PriceLevelFormula(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,242 @@
+// Generated entity columns of Product (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class ProductDataRow : Entity
+    {
+        protected ProductDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(Product), "ProductId", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Product), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Product), "Id", typeof(long));
+        public static readonly EntityColumn LabelLayoutIdEntityColumn = new EntityColumn(typeof(Product), "LabelLayoutId", typeof(long));
+        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(Product), "Sku", typeof(string));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(Product), "SkuExtended", typeof(string));
+        public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Product), "Inactive", typeof(bool));
+        public static readonly EntityColumn IsUOMEntityColumn = new EntityColumn(typeof(Product), "IsUOM", typeof(bool));
+        public static readonly EntityColumn PrimaryImageUrlEntityColumn = new EntityColumn(typeof(Product), "PrimaryImageUrl", typeof(string));
+        public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(Product), "AverageCost", typeof(decimal));
+        public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(Product), "Price", typeof(decimal?));
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Product), "Description", typeof(string));
+        public static readonly EntityColumn LastCostEntityColumn = new EntityColumn(typeof(Product), "LastCost", typeof(decimal));
+        public static readonly EntityColumn Size1DescriptionEntityColumn = new EntityColumn(typeof(Product), "Size1Description", typeof(string));
+        public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(Product), "Size1", typeof(string));
+        public static readonly EntityColumn Size2DescriptionEntityColumn = new EntityColumn(typeof(Product), "Size2Description", typeof(string));
+        public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(Product), "Size2", typeof(string));
+        public static readonly EntityColumn MsrpEntityColumn = new EntityColumn(typeof(Product), "Msrp", typeof(decimal));
+        public static readonly EntityColumn MinAdvertisedPriceEntityColumn = new EntityColumn(typeof(Product), "MinAdvertisedPrice", typeof(decimal));
+        public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(Product), "Description2", typeof(string));
+        public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(Product), "Description3", typeof(string));
+        public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(Product), "Description4", typeof(string));
+        public static readonly EntityColumn UDF1EntityColumn = new EntityColumn(typeof(Product), "UDF1", typeof(string));
+        public static readonly EntityColumn UDF2EntityColumn = new EntityColumn(typeof(Product), "UDF2", typeof(string));
+        public static readonly EntityColumn UDF3EntityColumn = new EntityColumn(typeof(Product), "UDF3", typeof(string));
+        public static readonly EntityColumn UDF4EntityColumn = new EntityColumn(typeof(Product), "UDF4", typeof(string));
+        public static readonly EntityColumn UDF5EntityColumn = new EntityColumn(typeof(Product), "UDF5", typeof(string));
+        public static readonly EntityColumn UDF6EntityColumn = new EntityColumn(typeof(Product), "UDF6", typeof(string));
+        public static readonly EntityColumn WholesalePriceEntityColumn = new EntityColumn(typeof(Product), "WholesalePrice", typeof(decimal));
+        public static readonly EntityColumn PreferredMarginEntityColumn = new EntityColumn(typeof(Product), "PreferredMargin", typeof(decimal));
+        public static readonly EntityColumn WeightUnitEntityColumn = new EntityColumn(typeof(Product), "WeightUnit", typeof(string));
+        public static readonly EntityColumn IsAgeRestrictedEntityColumn = new EntityColumn(typeof(Product), "IsAgeRestricted", typeof(bool));
+        public static readonly EntityColumn MinAgeRestrictionEntityColumn = new EntityColumn(typeof(Product), "MinAgeRestriction", typeof(string));
+        public static readonly EntityColumn SupplementalTaxRequiredEntityColumn = new EntityColumn(typeof(Product), "SupplementalTaxRequired", typeof(bool));
+        public static readonly EntityColumn DefaultMinEntityColumn = new EntityColumn(typeof(Product), "DefaultMin", typeof(decimal));
+        public static readonly EntityColumn DefaultMaxEntityColumn = new EntityColumn(typeof(Product), "DefaultMax", typeof(decimal));
+        public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(Product), "Notes", typeof(string));
+        public static readonly EntityColumn NotesInternalEntityColumn = new EntityColumn(typeof(Product), "NotesInternal", typeof(string));
+        public static readonly EntityColumn SpiffAmountEntityColumn = new EntityColumn(typeof(Product), "SpiffAmount", typeof(decimal));
+        public static readonly EntityColumn IsCaseProductEntityColumn = new EntityColumn(typeof(Product), "IsCaseProduct", typeof(bool));
+        public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(Product), "MfgPartNum", typeof(string));
+        public static readonly EntityColumn UomBaseProductIdEntityColumn = new EntityColumn(typeof(Product), "UomBaseProductId", typeof(long?));
+        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(Product), "Key", typeof(string));
+        public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(Product), "InvStoreQtyId", typeof(decimal));
+        public static readonly EntityColumn EnforceSNEntityColumn = new EntityColumn(typeof(Product), "EnforceSN", typeof(bool));
+        public static readonly EntityColumn PrimaryVendorIdEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendorId", typeof(long));
+        public static readonly EntityColumn PrimaryVendorCostEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendorCost", typeof(decimal?));
+        public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendor", typeof(string));
+        public static readonly EntityColumn PrimaryVendorItemNumEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendorItemNum", typeof(string));
+        public static readonly EntityColumn PrimaryVendorAbvNameEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendorAbvName", typeof(string));
+        public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(Product), "TransferDetailId", typeof(long));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(Product), "Quantity", typeof(decimal));
+        public static readonly EntityColumn PrintLabelsEntityColumn = new EntityColumn(typeof(Product), "PrintLabels", typeof(bool));
+        public static readonly EntityColumn UserVisibleEntityColumn = new EntityColumn(typeof(Product), "UserVisible", typeof(bool));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Product), "DepartmentCode", typeof(string));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Product), "CategoryCode", typeof(string));
+        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(Product), "SubCategoryCode", typeof(string));
+        public static readonly EntityColumn SoldAsEntityColumn = new EntityColumn(typeof(Product), "SoldAs", typeof(string));
+        public static readonly EntityColumn SkuGenerationTypeEntityColumn = new EntityColumn(typeof(Product), "SkuGenerationType", typeof(int));
+        public static readonly EntityColumn ProductStatusIdEntityColumn = new EntityColumn(typeof(Product), "ProductStatusId", typeof(long?));
+        public static readonly EntityColumn NonReturnableEntityColumn = new EntityColumn(typeof(Product), "NonReturnable", typeof(bool));
+        public static readonly EntityColumn NondiscountEntityColumn = new EntityColumn(typeof(Product), "Nondiscount", typeof(bool));
+        public static readonly EntityColumn NonCommissionEntityColumn = new EntityColumn(typeof(Product), "NonCommission", typeof(bool));
+        public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(Product), "ModifiedBy", typeof(string));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Product), "CreatedBy", typeof(string));
+        public static readonly EntityColumn BrandIdEntityColumn = new EntityColumn(typeof(Product), "BrandId", typeof(long?));
+        public static readonly EntityColumn ApplyRestockingFeeEntityColumn = new EntityColumn(typeof(Product), "ApplyRestockingFee", typeof(bool));
+        public static readonly EntityColumn AllowPriceLevelsEntityColumn = new EntityColumn(typeof(Product), "AllowPriceLevels", typeof(bool));
+        public static readonly EntityColumn AllowPriceChangeEntityColumn = new EntityColumn(typeof(Product), "AllowPriceChange", typeof(bool));
+        public static readonly EntityColumn DefaultReturnTypeEntityColumn = new EntityColumn(typeof(Product), "DefaultReturnType", typeof(int));
+        public static readonly EntityColumn InitialPriceEntityColumn = new EntityColumn(typeof(Product), "InitialPrice", typeof(decimal));
+        public static readonly EntityColumn IsFoodEntityColumn = new EntityColumn(typeof(Product), "IsFood", typeof(bool));
+        public static readonly EntityColumn IsNonInventoryEntityColumn = new EntityColumn(typeof(Product), "IsNonInventory", typeof(bool));
+        public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(Product), "IsTaxable", typeof(bool));
+        public static readonly EntityColumn IsTobaccoEntityColumn = new EntityColumn(typeof(Product), "IsTobacco", typeof(bool));
+        public static readonly EntityColumn IsWebFeaturedEntityColumn = new EntityColumn(typeof(Product), "IsWebFeatured", typeof(bool));
+        public static readonly EntityColumn IsWebItemEntityColumn = new EntityColumn(typeof(Product), "IsWebItem", typeof(bool));
+        public static readonly EntityColumn IsWebPublishedEntityColumn = new EntityColumn(typeof(Product), "IsWebPublished", typeof(bool));
+        public static readonly EntityColumn ItemDimensionsEntityColumn = new EntityColumn(typeof(Product), "ItemDimensions", typeof(string));
+        public static readonly EntityColumn LastPriceEntityColumn = new EntityColumn(typeof(Product), "LastPrice", typeof(decimal));
+        public static readonly EntityColumn MarginEntityColumn = new EntityColumn(typeof(Product), "Margin", typeof(decimal));
+        public static readonly EntityColumn MarkupCostEntityColumn = new EntityColumn(typeof(Product), "MarkupCost", typeof(decimal));
+        public static readonly EntityColumn MarkupCostMaintainEntityColumn = new EntityColumn(typeof(Product), "MarkupCostMaintain", typeof(decimal));
+        public static readonly EntityColumn MarkupCostPercentEntityColumn = new EntityColumn(typeof(Product), "MarkupCostPercent", typeof(decimal));
+        public static readonly EntityColumn UDF7EntityColumn = new EntityColumn(typeof(Product), "UDF7", typeof(string));
+        public static readonly EntityColumn UDF8EntityColumn = new EntityColumn(typeof(Product), "UDF8", typeof(string));
+        public static readonly EntityColumn ProductStatusNameEntityColumn = new EntityColumn(typeof(Product), "ProductStatusName", typeof(string));
+        public static readonly EntityColumn IsFlashItemEntityColumn = new EntityColumn(typeof(Product), "IsFlashItem", typeof(bool));
+        public static readonly EntityColumn ItemWeightEntityColumn = new EntityColumn(typeof(Product), "ItemWeight", typeof(decimal));
+        public static readonly EntityColumn IsVariablePriceEntityColumn = new EntityColumn(typeof(Product), "IsVariablePrice", typeof(bool));
+        public static readonly EntityColumn VariableMinPriceEntityColumn = new EntityColumn(typeof(Product), "VariableMinPrice", typeof(decimal?));
+        public static readonly EntityColumn VariableMaxPriceEntityColumn = new EntityColumn(typeof(Product), "VariableMaxPrice", typeof(decimal?));
+        public static readonly EntityColumn IsStyleItemEntityColumn = new EntityColumn(typeof(Product), "IsStyleItem", typeof(bool));
+        public static readonly EntityColumn EnableSNEntityColumn = new EntityColumn(typeof(Product), "EnableSN", typeof(bool));
+        public static readonly EntityColumn IsArPaymentEntityColumn = new EntityColumn(typeof(Product), "IsArPayment", typeof(bool));
+        public static readonly EntityColumn IsLaborEntityColumn = new EntityColumn(typeof(Product), "IsLabor", typeof(bool));
+        public static readonly EntityColumn UseAltTaxRateEntityColumn = new EntityColumn(typeof(Product), "UseAltTaxRate", typeof(bool));
+        public static readonly EntityColumn PromoTagEntityColumn = new EntityColumn(typeof(Product), "PromoTag", typeof(string));
+        public static readonly EntityColumn WebVariantGUIDEntityColumn = new EntityColumn(typeof(Product), "WebVariantGUID", typeof(string));
+        public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(Product), "WebVariantId", typeof(long));
+        public static readonly EntityColumn MapNewExistingEntityColumn = new EntityColumn(typeof(Product), "MapNewExisting", typeof(string));
+        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Product), "CreateDate", typeof(DateTime));
+        public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(Product), "Title", typeof(string));
+        public static readonly EntityColumn VariantsEntityColumn = new EntityColumn(typeof(Product), "Variants", typeof(string));
+        public static readonly EntityColumn DepartmentIdEntityColumn = new EntityColumn(typeof(Product), "DepartmentId", typeof(long?));
+        public static readonly EntityColumn CategoryIdEntityColumn = new EntityColumn(typeof(Product), "CategoryId", typeof(long?));
+        public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Product), "SubCategoryId", typeof(long?));
+        public static readonly EntityColumn ProductTypeIdEntityColumn = new EntityColumn(typeof(Product), "ProductTypeId", typeof(long?));
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long LabelLayoutId { get => GetColumnValue<long>(LabelLayoutIdEntityColumn); set => SetColumnValue(LabelLayoutIdEntityColumn, value); }
+        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
+        public virtual bool IsUOM { get => GetColumnValue<bool>(IsUOMEntityColumn); set => SetColumnValue(IsUOMEntityColumn, value); }
+        public virtual string PrimaryImageUrl { get => GetColumnValue<string>(PrimaryImageUrlEntityColumn); set => SetColumnValue(PrimaryImageUrlEntityColumn, value); }
+        public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
+        public virtual decimal? Price { get => GetColumnValue<decimal?>(PriceEntityColumn); set => SetColumnValue(PriceEntityColumn, value); }
+        public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
+        public virtual decimal LastCost { get => GetColumnValue<decimal>(LastCostEntityColumn); set => SetColumnValue(LastCostEntityColumn, value); }
+        public virtual string Size1Description { get => GetColumnValue<string>(Size1DescriptionEntityColumn); set => SetColumnValue(Size1DescriptionEntityColumn, value); }
+        public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
+        public virtual string Size2Description { get => GetColumnValue<string>(Size2DescriptionEntityColumn); set => SetColumnValue(Size2DescriptionEntityColumn, value); }
+        public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
+        public virtual decimal Msrp { get => GetColumnValue<decimal>(MsrpEntityColumn); set => SetColumnValue(MsrpEntityColumn, value); }
+        public virtual decimal MinAdvertisedPrice { get => GetColumnValue<decimal>(MinAdvertisedPriceEntityColumn); set => SetColumnValue(MinAdvertisedPriceEntityColumn, value); }
+        public virtual string Description2 { get => GetColumnValue<string>(Description2EntityColumn); set => SetColumnValue(Description2EntityColumn, value); }
+        public virtual string Description3 { get => GetColumnValue<string>(Description3EntityColumn); set => SetColumnValue(Description3EntityColumn, value); }
+        public virtual string Description4 { get => GetColumnValue<string>(Description4EntityColumn); set => SetColumnValue(Description4EntityColumn, value); }
+        public virtual string UDF1 { get => GetColumnValue<string>(UDF1EntityColumn); set => SetColumnValue(UDF1EntityColumn, value); }
+        public virtual string UDF2 { get => GetColumnValue<string>(UDF2EntityColumn); set => SetColumnValue(UDF2EntityColumn, value); }
+        public virtual string UDF3 { get => GetColumnValue<string>(UDF3EntityColumn); set => SetColumnValue(UDF3EntityColumn, value); }
+        public virtual string UDF4 { get => GetColumnValue<string>(UDF4EntityColumn); set => SetColumnValue(UDF4EntityColumn, value); }
+        public virtual string UDF5 { get => GetColumnValue<string>(UDF5EntityColumn); set => SetColumnValue(UDF5EntityColumn, value); }
+        public virtual string UDF6 { get => GetColumnValue<string>(UDF6EntityColumn); set => SetColumnValue(UDF6EntityColumn, value); }
+        public virtual decimal WholesalePrice { get => GetColumnValue<decimal>(WholesalePriceEntityColumn); set => SetColumnValue(WholesalePriceEntityColumn, value); }
+        public virtual decimal PreferredMargin { get => GetColumnValue<decimal>(PreferredMarginEntityColumn); set => SetColumnValue(PreferredMarginEntityColumn, value); }
+        public virtual string WeightUnit { get => GetColumnValue<string>(WeightUnitEntityColumn); set => SetColumnValue(WeightUnitEntityColumn, value); }
+        public virtual bool IsAgeRestricted { get => GetColumnValue<bool>(IsAgeRestrictedEntityColumn); set => SetColumnValue(IsAgeRestrictedEntityColumn, value); }
+        public virtual string MinAgeRestriction { get => GetColumnValue<string>(MinAgeRestrictionEntityColumn); set => SetColumnValue(MinAgeRestrictionEntityColumn, value); }
+        public virtual bool SupplementalTaxRequired { get => GetColumnValue<bool>(SupplementalTaxRequiredEntityColumn); set => SetColumnValue(SupplementalTaxRequiredEntityColumn, value); }
+        public virtual decimal DefaultMin { get => GetColumnValue<decimal>(DefaultMinEntityColumn); set => SetColumnValue(DefaultMinEntityColumn, value); }
+        public virtual decimal DefaultMax { get => GetColumnValue<decimal>(DefaultMaxEntityColumn); set => SetColumnValue(DefaultMaxEntityColumn, value); }
+        public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
+        public virtual string NotesInternal { get => GetColumnValue<string>(NotesInternalEntityColumn); set => SetColumnValue(NotesInternalEntityColumn, value); }
+        public virtual decimal SpiffAmount { get => GetColumnValue<decimal>(SpiffAmountEntityColumn); set => SetColumnValue(SpiffAmountEntityColumn, value); }
+        public virtual bool IsCaseProduct { get => GetColumnValue<bool>(IsCaseProductEntityColumn); set => SetColumnValue(IsCaseProductEntityColumn, value); }
+        public virtual string MfgPartNum { get => GetColumnValue<string>(MfgPartNumEntityColumn); set => SetColumnValue(MfgPartNumEntityColumn, value); }
+        public virtual long? UomBaseProductId { get => GetColumnValue<long?>(UomBaseProductIdEntityColumn); set => SetColumnValue(UomBaseProductIdEntityColumn, value); }
+        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
+        public virtual decimal InvStoreQtyId { get => GetColumnValue<decimal>(InvStoreQtyIdEntityColumn); set => SetColumnValue(InvStoreQtyIdEntityColumn, value); }
+        public virtual bool EnforceSN { get => GetColumnValue<bool>(EnforceSNEntityColumn); set => SetColumnValue(EnforceSNEntityColumn, value); }
+        public virtual long PrimaryVendorId { get => GetColumnValue<long>(PrimaryVendorIdEntityColumn); set => SetColumnValue(PrimaryVendorIdEntityColumn, value); }
+        public virtual decimal? PrimaryVendorCost { get => GetColumnValue<decimal?>(PrimaryVendorCostEntityColumn); set => SetColumnValue(PrimaryVendorCostEntityColumn, value); }
+        public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
+        public virtual string PrimaryVendorItemNum { get => GetColumnValue<string>(PrimaryVendorItemNumEntityColumn); set => SetColumnValue(PrimaryVendorItemNumEntityColumn, value); }
+        public virtual string PrimaryVendorAbvName { get => GetColumnValue<string>(PrimaryVendorAbvNameEntityColumn); set => SetColumnValue(PrimaryVendorAbvNameEntityColumn, value); }
+        public virtual long TransferDetailId { get => GetColumnValue<long>(TransferDetailIdEntityColumn); set => SetColumnValue(TransferDetailIdEntityColumn, value); }
+        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual bool PrintLabels { get => GetColumnValue<bool>(PrintLabelsEntityColumn); set => SetColumnValue(PrintLabelsEntityColumn, value); }
+        public virtual bool UserVisible { get => GetColumnValue<bool>(UserVisibleEntityColumn); set => SetColumnValue(UserVisibleEntityColumn, value); }
+        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
+        public virtual string SoldAs { get => GetColumnValue<string>(SoldAsEntityColumn); set => SetColumnValue(SoldAsEntityColumn, value); }
+        public virtual int SkuGenerationType { get => GetColumnValue<int>(SkuGenerationTypeEntityColumn); set => SetColumnValue(SkuGenerationTypeEntityColumn, value); }
+        public virtual long? ProductStatusId { get => GetColumnValue<long?>(ProductStatusIdEntityColumn); set => SetColumnValue(ProductStatusIdEntityColumn, value); }
+        public virtual bool NonReturnable { get => GetColumnValue<bool>(NonReturnableEntityColumn); set => SetColumnValue(NonReturnableEntityColumn, value); }
+        public virtual bool Nondiscount { get => GetColumnValue<bool>(NondiscountEntityColumn); set => SetColumnValue(NondiscountEntityColumn, value); }
+        public virtual bool NonCommission { get => GetColumnValue<bool>(NonCommissionEntityColumn); set => SetColumnValue(NonCommissionEntityColumn, value); }
+        public virtual string ModifiedBy { get => GetColumnValue<string>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
+        public virtual string CreatedBy { get => GetColumnValue<string>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public virtual long? BrandId { get => GetColumnValue<long?>(BrandIdEntityColumn); set => SetColumnValue(BrandIdEntityColumn, value); }
+        public virtual bool ApplyRestockingFee { get => GetColumnValue<bool>(ApplyRestockingFeeEntityColumn); set => SetColumnValue(ApplyRestockingFeeEntityColumn, value); }
+        public virtual bool AllowPriceLevels { get => GetColumnValue<bool>(AllowPriceLevelsEntityColumn); set => SetColumnValue(AllowPriceLevelsEntityColumn, value); }
+        public virtual bool AllowPriceChange { get => GetColumnValue<bool>(AllowPriceChangeEntityColumn); set => SetColumnValue(AllowPriceChangeEntityColumn, value); }
+        public virtual int DefaultReturnType { get => GetColumnValue<int>(DefaultReturnTypeEntityColumn); set => SetColumnValue(DefaultReturnTypeEntityColumn, value); }
+        public virtual decimal InitialPrice { get => GetColumnValue<decimal>(InitialPriceEntityColumn); set => SetColumnValue(InitialPriceEntityColumn, value); }
+        public virtual bool IsFood { get => GetColumnValue<bool>(IsFoodEntityColumn); set => SetColumnValue(IsFoodEntityColumn, value); }
+        public virtual bool IsNonInventory { get => GetColumnValue<bool>(IsNonInventoryEntityColumn); set => SetColumnValue(IsNonInventoryEntityColumn, value); }
+        public virtual bool IsTaxable { get => GetColumnValue<bool>(IsTaxableEntityColumn); set => SetColumnValue(IsTaxableEntityColumn, value); }
+        public virtual bool IsTobacco { get => GetColumnValue<bool>(IsTobaccoEntityColumn); set => SetColumnValue(IsTobaccoEntityColumn, value); }
+        public virtual bool IsWebFeatured { get => GetColumnValue<bool>(IsWebFeaturedEntityColumn); set => SetColumnValue(IsWebFeaturedEntityColumn, value); }
+        public virtual bool IsWebItem { get => GetColumnValue<bool>(IsWebItemEntityColumn); set => SetColumnValue(IsWebItemEntityColumn, value); }
+        public virtual bool IsWebPublished { get => GetColumnValue<bool>(IsWebPublishedEntityColumn); set => SetColumnValue(IsWebPublishedEntityColumn, value); }
+        public virtual string ItemDimensions { get => GetColumnValue<string>(ItemDimensionsEntityColumn); set => SetColumnValue(ItemDimensionsEntityColumn, value); }
+        public virtual decimal LastPrice { get => GetColumnValue<decimal>(LastPriceEntityColumn); set => SetColumnValue(LastPriceEntityColumn, value); }
+        public virtual decimal Margin { get => GetColumnValue<decimal>(MarginEntityColumn); set => SetColumnValue(MarginEntityColumn, value); }
+        public virtual decimal MarkupCost { get => GetColumnValue<decimal>(MarkupCostEntityColumn); set => SetColumnValue(MarkupCostEntityColumn, value); }
+        public virtual decimal MarkupCostMaintain { get => GetColumnValue<decimal>(MarkupCostMaintainEntityColumn); set => SetColumnValue(MarkupCostMaintainEntityColumn, value); }
+        public virtual decimal MarkupCostPercent { get => GetColumnValue<decimal>(MarkupCostPercentEntityColumn); set => SetColumnValue(MarkupCostPercentEntityColumn, value); }
+        public virtual string UDF7 { get => GetColumnValue<string>(UDF7EntityColumn); set => SetColumnValue(UDF7EntityColumn, value); }
+        public virtual string UDF8 { get => GetColumnValue<string>(UDF8EntityColumn); set => SetColumnValue(UDF8EntityColumn, value); }
+        public virtual string ProductStatusName { get => GetColumnValue<string>(ProductStatusNameEntityColumn); set => SetColumnValue(ProductStatusNameEntityColumn, value); }
+        public virtual bool IsFlashItem { get => GetColumnValue<bool>(IsFlashItemEntityColumn); set => SetColumnValue(IsFlashItemEntityColumn, value); }
+        public virtual decimal ItemWeight { get => GetColumnValue<decimal>(ItemWeightEntityColumn); set => SetColumnValue(ItemWeightEntityColumn, value); }
+        public virtual bool IsVariablePrice { get => GetColumnValue<bool>(IsVariablePriceEntityColumn); set => SetColumnValue(IsVariablePriceEntityColumn, value); }
+        public virtual decimal? VariableMinPrice { get => GetColumnValue<decimal?>(VariableMinPriceEntityColumn); set => SetColumnValue(VariableMinPriceEntityColumn, value); }
+        public virtual decimal? VariableMaxPrice { get => GetColumnValue<decimal?>(VariableMaxPriceEntityColumn); set => SetColumnValue(VariableMaxPriceEntityColumn, value); }
+        public virtual bool IsStyleItem { get => GetColumnValue<bool>(IsStyleItemEntityColumn); set => SetColumnValue(IsStyleItemEntityColumn, value); }
+        public virtual bool EnableSN { get => GetColumnValue<bool>(EnableSNEntityColumn); set => SetColumnValue(EnableSNEntityColumn, value); }
+        public virtual bool IsArPayment { get => GetColumnValue<bool>(IsArPaymentEntityColumn); set => SetColumnValue(IsArPaymentEntityColumn, value); }
+        public virtual bool IsLabor { get => GetColumnValue<bool>(IsLaborEntityColumn); set => SetColumnValue(IsLaborEntityColumn, value); }
+        public virtual bool UseAltTaxRate { get => GetColumnValue<bool>(UseAltTaxRateEntityColumn); set => SetColumnValue(UseAltTaxRateEntityColumn, value); }
+        public virtual string PromoTag { get => GetColumnValue<string>(PromoTagEntityColumn); set => SetColumnValue(PromoTagEntityColumn, value); }
+        public virtual string WebVariantGUID { get => GetColumnValue<string>(WebVariantGUIDEntityColumn); set => SetColumnValue(WebVariantGUIDEntityColumn, value); }
+        public virtual long WebVariantId { get => GetColumnValue<long>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
+        public virtual string MapNewExisting { get => GetColumnValue<string>(MapNewExistingEntityColumn); set => SetColumnValue(MapNewExistingEntityColumn, value); }
+        public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
+        public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
+        public virtual string Variants { get => GetColumnValue<string>(VariantsEntityColumn); set => SetColumnValue(VariantsEntityColumn, value); }
+        public virtual long? DepartmentId { get => GetColumnValue<long?>(DepartmentIdEntityColumn); set => SetColumnValue(DepartmentIdEntityColumn, value); }
+        public virtual long? CategoryId { get => GetColumnValue<long?>(CategoryIdEntityColumn); set => SetColumnValue(CategoryIdEntityColumn, value); }
+        public virtual long? SubCategoryId { get => GetColumnValue<long?>(SubCategoryIdEntityColumn); set => SetColumnValue(SubCategoryIdEntityColumn, value); }
+        public virtual long? ProductTypeId { get => GetColumnValue<long?>(ProductTypeIdEntityColumn); set => SetColumnValue(ProductTypeIdEntityColumn, value); }
+    }
+
+    public partial class Product : ProductDataRow
+    {
+        public Product(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public EntityList<ProductVendor> ProductVendors => GetChildren<ProductVendor>(EntityRelations.Product_ProductVendor);
+        public EntityList<InvStoreQty> InvStoreQtys => GetChildren<InvStoreQty>(EntityRelations.Product_InvStoreQty);
+        public ProductStatus ProductStatus => GetParent<ProductStatus>(EntityRelations.ProductStatus_Product);
+        public Department Department => GetParent<Department>(EntityRelations.Department_Product);
+        public Category Category => GetParent<Category>(EntityRelations.Category_Product);
+        public SubCategory SubCategory => GetParent<SubCategory>(EntityRelations.SubCategory_Product);
+        public Brand Brand => GetParent<Brand>(EntityRelations.Brand_Product);
+        public ProductType ProductType => GetParent<ProductType>(EntityRelations.ProductType_Product);
+        public EntityList<DefectiveItem> DefectiveItems => GetChildren<DefectiveItem>(EntityRelations.Product_DefectiveItem);
+    }
+}

@@ -1,0 +1,63 @@
+// Generated entity columns of QBCredential (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class QBCredentialDataRow : Entity
+    {
+        protected QBCredentialDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn QBCredentialIdEntityColumn = new EntityColumn(typeof(QBCredential), "QBCredentialId", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QBCredential), "CompanyCode", typeof(string));
+        public static readonly EntityColumn LastSyncInvoiceTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastSyncInvoiceTime", typeof(DateTime));
+        public static readonly EntityColumn ItemIdEntityColumn = new EntityColumn(typeof(QBCredential), "ItemId", typeof(long?));
+        public static readonly EntityColumn ReceivingItemIdEntityColumn = new EntityColumn(typeof(QBCredential), "ReceivingItemId", typeof(long?));
+        public static readonly EntityColumn DiscountIdEntityColumn = new EntityColumn(typeof(QBCredential), "DiscountId", typeof(long?));
+        public static readonly EntityColumn TaxIdEntityColumn = new EntityColumn(typeof(QBCredential), "TaxId", typeof(long?));
+        public static readonly EntityColumn DepositIdEntityColumn = new EntityColumn(typeof(QBCredential), "DepositId", typeof(long?));
+        public static readonly EntityColumn RedirectUrlEntityColumn = new EntityColumn(typeof(QBCredential), "RedirectUrl", typeof(string));
+        public static readonly EntityColumn LastSyncArTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastSyncArTime", typeof(DateTime));
+        public static readonly EntityColumn LastSyncBillTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastSyncBillTime", typeof(DateTime));
+        public static readonly EntityColumn LastPaymentTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastPaymentTime", typeof(DateTime));
+        public static readonly EntityColumn LastBillPaymentTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastBillPaymentTime", typeof(DateTime));
+        public static readonly EntityColumn ReceivingLinkEntityColumn = new EntityColumn(typeof(QBCredential), "ReceivingLink", typeof(string));
+        public static readonly EntityColumn BillSyncInvoiceNumAsRefNumEntityColumn = new EntityColumn(typeof(QBCredential), "BillSyncInvoiceNumAsRefNum", typeof(string));
+        public static readonly EntityColumn CogsAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CogsAccountId", typeof(long));
+        public static readonly EntityColumn InventoryAssetAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "InventoryAssetAccountId", typeof(long));
+        public static readonly EntityColumn SubTotalAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "SubTotalAccountId", typeof(long));
+        public static readonly EntityColumn TaxCollectedAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "TaxCollectedAccountId", typeof(long));
+        public static readonly EntityColumn MerchandiseSalesAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "MerchandiseSalesAccountId", typeof(long));
+        public static readonly EntityColumn TendersAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "TendersAccountId", typeof(long));
+        public static readonly EntityColumn TenderCounterAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "TenderCounterAccountId", typeof(long));
+        public static readonly EntityColumn CashCreditAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CashCreditAccountId", typeof(long));
+        public virtual long QBCredentialId { get => GetColumnValue<long>(QBCredentialIdEntityColumn); set => SetColumnValue(QBCredentialIdEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual DateTime LastSyncInvoiceTime { get => GetColumnValue<DateTime>(LastSyncInvoiceTimeEntityColumn); set => SetColumnValue(LastSyncInvoiceTimeEntityColumn, value); }
+        public virtual long? ItemId { get => GetColumnValue<long?>(ItemIdEntityColumn); set => SetColumnValue(ItemIdEntityColumn, value); }
+        public virtual long? ReceivingItemId { get => GetColumnValue<long?>(ReceivingItemIdEntityColumn); set => SetColumnValue(ReceivingItemIdEntityColumn, value); }
+        public virtual long? DiscountId { get => GetColumnValue<long?>(DiscountIdEntityColumn); set => SetColumnValue(DiscountIdEntityColumn, value); }
+        public virtual long? TaxId { get => GetColumnValue<long?>(TaxIdEntityColumn); set => SetColumnValue(TaxIdEntityColumn, value); }
+        public virtual long? DepositId { get => GetColumnValue<long?>(DepositIdEntityColumn); set => SetColumnValue(DepositIdEntityColumn, value); }
+        public virtual string RedirectUrl { get => GetColumnValue<string>(RedirectUrlEntityColumn); set => SetColumnValue(RedirectUrlEntityColumn, value); }
+        public virtual DateTime LastSyncArTime { get => GetColumnValue<DateTime>(LastSyncArTimeEntityColumn); set => SetColumnValue(LastSyncArTimeEntityColumn, value); }
+        public virtual DateTime LastSyncBillTime { get => GetColumnValue<DateTime>(LastSyncBillTimeEntityColumn); set => SetColumnValue(LastSyncBillTimeEntityColumn, value); }
+        public virtual DateTime LastPaymentTime { get => GetColumnValue<DateTime>(LastPaymentTimeEntityColumn); set => SetColumnValue(LastPaymentTimeEntityColumn, value); }
+        public virtual DateTime LastBillPaymentTime { get => GetColumnValue<DateTime>(LastBillPaymentTimeEntityColumn); set => SetColumnValue(LastBillPaymentTimeEntityColumn, value); }
+        public virtual string ReceivingLink { get => GetColumnValue<string>(ReceivingLinkEntityColumn); set => SetColumnValue(ReceivingLinkEntityColumn, value); }
+        public virtual string BillSyncInvoiceNumAsRefNum { get => GetColumnValue<string>(BillSyncInvoiceNumAsRefNumEntityColumn); set => SetColumnValue(BillSyncInvoiceNumAsRefNumEntityColumn, value); }
+        public virtual long CogsAccountId { get => GetColumnValue<long>(CogsAccountIdEntityColumn); set => SetColumnValue(CogsAccountIdEntityColumn, value); }
+        public virtual long InventoryAssetAccountId { get => GetColumnValue<long>(InventoryAssetAccountIdEntityColumn); set => SetColumnValue(InventoryAssetAccountIdEntityColumn, value); }
+        public virtual long SubTotalAccountId { get => GetColumnValue<long>(SubTotalAccountIdEntityColumn); set => SetColumnValue(SubTotalAccountIdEntityColumn, value); }
+        public virtual long TaxCollectedAccountId { get => GetColumnValue<long>(TaxCollectedAccountIdEntityColumn); set => SetColumnValue(TaxCollectedAccountIdEntityColumn, value); }
+        public virtual long MerchandiseSalesAccountId { get => GetColumnValue<long>(MerchandiseSalesAccountIdEntityColumn); set => SetColumnValue(MerchandiseSalesAccountIdEntityColumn, value); }
+        public virtual long TendersAccountId { get => GetColumnValue<long>(TendersAccountIdEntityColumn); set => SetColumnValue(TendersAccountIdEntityColumn, value); }
+        public virtual long TenderCounterAccountId { get => GetColumnValue<long>(TenderCounterAccountIdEntityColumn); set => SetColumnValue(TenderCounterAccountIdEntityColumn, value); }
+        public virtual long CashCreditAccountId { get => GetColumnValue<long>(CashCreditAccountIdEntityColumn); set => SetColumnValue(CashCreditAccountIdEntityColumn, value); }
+    }
+
+    public partial class QBCredential : QBCredentialDataRow
+    {
+        public QBCredential(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

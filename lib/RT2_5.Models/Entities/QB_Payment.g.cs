@@ -1,0 +1,43 @@
+// Generated entity columns of QB_Payment (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class QB_PaymentDataRow : Entity
+    {
+        protected QB_PaymentDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn QB_PaymentIdEntityColumn = new EntityColumn(typeof(QB_Payment), "QB_PaymentId", typeof(long), true, true);
+        public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(QB_Payment), "Balance", typeof(decimal));
+        public static readonly EntityColumn CreateTimeEntityColumn = new EntityColumn(typeof(QB_Payment), "CreateTime", typeof(DateTime));
+        public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(QB_Payment), "CustomerId", typeof(long));
+        public static readonly EntityColumn DocNumberEntityColumn = new EntityColumn(typeof(QB_Payment), "DocNumber", typeof(string));
+        public static readonly EntityColumn DueDateEntityColumn = new EntityColumn(typeof(QB_Payment), "DueDate", typeof(DateTime));
+        public static readonly EntityColumn LastUpdatedTimeEntityColumn = new EntityColumn(typeof(QB_Payment), "LastUpdatedTime", typeof(DateTime));
+        public static readonly EntityColumn QuickBooksIdEntityColumn = new EntityColumn(typeof(QB_Payment), "QuickBooksId", typeof(long));
+        public static readonly EntityColumn SyncTokenEntityColumn = new EntityColumn(typeof(QB_Payment), "SyncToken", typeof(string));
+        public static readonly EntityColumn TotalAmtEntityColumn = new EntityColumn(typeof(QB_Payment), "TotalAmt", typeof(decimal));
+        public static readonly EntityColumn TxnDateEntityColumn = new EntityColumn(typeof(QB_Payment), "TxnDate", typeof(DateTime));
+        public static readonly EntityColumn MemoEntityColumn = new EntityColumn(typeof(QB_Payment), "Memo", typeof(string));
+        public static readonly EntityColumn RtProcessedEntityColumn = new EntityColumn(typeof(QB_Payment), "RtProcessed", typeof(bool));
+        public virtual long QB_PaymentId { get => GetColumnValue<long>(QB_PaymentIdEntityColumn); set => SetColumnValue(QB_PaymentIdEntityColumn, value); }
+        public virtual decimal Balance { get => GetColumnValue<decimal>(BalanceEntityColumn); set => SetColumnValue(BalanceEntityColumn, value); }
+        public virtual DateTime CreateTime { get => GetColumnValue<DateTime>(CreateTimeEntityColumn); set => SetColumnValue(CreateTimeEntityColumn, value); }
+        public virtual long CustomerId { get => GetColumnValue<long>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
+        public virtual string DocNumber { get => GetColumnValue<string>(DocNumberEntityColumn); set => SetColumnValue(DocNumberEntityColumn, value); }
+        public virtual DateTime DueDate { get => GetColumnValue<DateTime>(DueDateEntityColumn); set => SetColumnValue(DueDateEntityColumn, value); }
+        public virtual DateTime LastUpdatedTime { get => GetColumnValue<DateTime>(LastUpdatedTimeEntityColumn); set => SetColumnValue(LastUpdatedTimeEntityColumn, value); }
+        public virtual long QuickBooksId { get => GetColumnValue<long>(QuickBooksIdEntityColumn); set => SetColumnValue(QuickBooksIdEntityColumn, value); }
+        public virtual string SyncToken { get => GetColumnValue<string>(SyncTokenEntityColumn); set => SetColumnValue(SyncTokenEntityColumn, value); }
+        public virtual decimal TotalAmt { get => GetColumnValue<decimal>(TotalAmtEntityColumn); set => SetColumnValue(TotalAmtEntityColumn, value); }
+        public virtual DateTime TxnDate { get => GetColumnValue<DateTime>(TxnDateEntityColumn); set => SetColumnValue(TxnDateEntityColumn, value); }
+        public virtual string Memo { get => GetColumnValue<string>(MemoEntityColumn); set => SetColumnValue(MemoEntityColumn, value); }
+        public virtual bool RtProcessed { get => GetColumnValue<bool>(RtProcessedEntityColumn); set => SetColumnValue(RtProcessedEntityColumn, value); }
+    }
+
+    public partial class QB_Payment : QB_PaymentDataRow
+    {
+        public QB_Payment(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

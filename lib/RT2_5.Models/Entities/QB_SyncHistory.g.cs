@@ -1,0 +1,45 @@
+// Generated entity columns of QB_SyncHistory (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class QB_SyncHistoryDataRow : Entity
+    {
+        protected QB_SyncHistoryDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn QB_SyncHistoryIdEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "QB_SyncHistoryId", typeof(long), true, true);
+        public static readonly EntityColumn TypeEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Type", typeof(string));
+        public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "PkId", typeof(long));
+        public static readonly EntityColumn TxnIDEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "TxnID", typeof(long));
+        public static readonly EntityColumn SyncTokenEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "SyncToken", typeof(string));
+        public static readonly EntityColumn SyncAmountEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "SyncAmount", typeof(decimal));
+        public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "StoreName", typeof(string));
+        public static readonly EntityColumn CustomerNameEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "CustomerName", typeof(string));
+        public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "VendorName", typeof(string));
+        public static readonly EntityColumn DocNumberEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "DocNumber", typeof(string));
+        public static readonly EntityColumn SyncDateEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "SyncDate", typeof(DateTime));
+        public static readonly EntityColumn OperationEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Operation", typeof(string));
+        public static readonly EntityColumn DateEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Date", typeof(DateTime));
+        public static readonly EntityColumn ErrorEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Error", typeof(string));
+        public virtual long QB_SyncHistoryId { get => GetColumnValue<long>(QB_SyncHistoryIdEntityColumn); set => SetColumnValue(QB_SyncHistoryIdEntityColumn, value); }
+        public virtual string Type { get => GetColumnValue<string>(TypeEntityColumn); set => SetColumnValue(TypeEntityColumn, value); }
+        public virtual long PkId { get => GetColumnValue<long>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
+        public virtual long TxnID { get => GetColumnValue<long>(TxnIDEntityColumn); set => SetColumnValue(TxnIDEntityColumn, value); }
+        public virtual string SyncToken { get => GetColumnValue<string>(SyncTokenEntityColumn); set => SetColumnValue(SyncTokenEntityColumn, value); }
+        public virtual decimal SyncAmount { get => GetColumnValue<decimal>(SyncAmountEntityColumn); set => SetColumnValue(SyncAmountEntityColumn, value); }
+        public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
+        public virtual string CustomerName { get => GetColumnValue<string>(CustomerNameEntityColumn); set => SetColumnValue(CustomerNameEntityColumn, value); }
+        public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
+        public virtual string DocNumber { get => GetColumnValue<string>(DocNumberEntityColumn); set => SetColumnValue(DocNumberEntityColumn, value); }
+        public virtual DateTime SyncDate { get => GetColumnValue<DateTime>(SyncDateEntityColumn); set => SetColumnValue(SyncDateEntityColumn, value); }
+        public virtual string Operation { get => GetColumnValue<string>(OperationEntityColumn); set => SetColumnValue(OperationEntityColumn, value); }
+        public virtual DateTime Date { get => GetColumnValue<DateTime>(DateEntityColumn); set => SetColumnValue(DateEntityColumn, value); }
+        public virtual string Error { get => GetColumnValue<string>(ErrorEntityColumn); set => SetColumnValue(ErrorEntityColumn, value); }
+    }
+
+    public partial class QB_SyncHistory : QB_SyncHistoryDataRow
+    {
+        public QB_SyncHistory(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,45 @@
+// Generated entity columns of QB_UnPaidInvoice (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class QB_UnPaidInvoiceDataRow : Entity
+    {
+        protected QB_UnPaidInvoiceDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn QB_UnPaidInvoiceIdEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "QB_UnPaidInvoiceId", typeof(long), true, true);
+        public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Balance", typeof(decimal));
+        public static readonly EntityColumn CreateTimeEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "CreateTime", typeof(DateTime));
+        public static readonly EntityColumn CustomerIDEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "CustomerID", typeof(long));
+        public static readonly EntityColumn DocNumberEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "DocNumber", typeof(string));
+        public static readonly EntityColumn DueDateEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "DueDate", typeof(DateTime));
+        public static readonly EntityColumn LastUpdatedTimeEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "LastUpdatedTime", typeof(DateTime));
+        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "QuickBookId", typeof(long));
+        public static readonly EntityColumn SyncTokenEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "SyncToken", typeof(string));
+        public static readonly EntityColumn TotalAmtEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "TotalAmt", typeof(decimal));
+        public static readonly EntityColumn TxnDateEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "TxnDate", typeof(DateTime));
+        public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Name", typeof(string));
+        public static readonly EntityColumn ChildNodesEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "ChildNodes", typeof(string));
+        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Key", typeof(string));
+        public virtual long QB_UnPaidInvoiceId { get => GetColumnValue<long>(QB_UnPaidInvoiceIdEntityColumn); set => SetColumnValue(QB_UnPaidInvoiceIdEntityColumn, value); }
+        public virtual decimal Balance { get => GetColumnValue<decimal>(BalanceEntityColumn); set => SetColumnValue(BalanceEntityColumn, value); }
+        public virtual DateTime CreateTime { get => GetColumnValue<DateTime>(CreateTimeEntityColumn); set => SetColumnValue(CreateTimeEntityColumn, value); }
+        public virtual long CustomerID { get => GetColumnValue<long>(CustomerIDEntityColumn); set => SetColumnValue(CustomerIDEntityColumn, value); }
+        public virtual string DocNumber { get => GetColumnValue<string>(DocNumberEntityColumn); set => SetColumnValue(DocNumberEntityColumn, value); }
+        public virtual DateTime DueDate { get => GetColumnValue<DateTime>(DueDateEntityColumn); set => SetColumnValue(DueDateEntityColumn, value); }
+        public virtual DateTime LastUpdatedTime { get => GetColumnValue<DateTime>(LastUpdatedTimeEntityColumn); set => SetColumnValue(LastUpdatedTimeEntityColumn, value); }
+        public virtual long QuickBookId { get => GetColumnValue<long>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
+        public virtual string SyncToken { get => GetColumnValue<string>(SyncTokenEntityColumn); set => SetColumnValue(SyncTokenEntityColumn, value); }
+        public virtual decimal TotalAmt { get => GetColumnValue<decimal>(TotalAmtEntityColumn); set => SetColumnValue(TotalAmtEntityColumn, value); }
+        public virtual DateTime TxnDate { get => GetColumnValue<DateTime>(TxnDateEntityColumn); set => SetColumnValue(TxnDateEntityColumn, value); }
+        public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
+        public virtual string ChildNodes { get => GetColumnValue<string>(ChildNodesEntityColumn); set => SetColumnValue(ChildNodesEntityColumn, value); }
+        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
+    }
+
+    public partial class QB_UnPaidInvoice : QB_UnPaidInvoiceDataRow
+    {
+        public QB_UnPaidInvoice(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,53 @@
+// Generated entity columns of QB_VendorMaster (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class QB_VendorMasterDataRow : Entity
+    {
+        protected QB_VendorMasterDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn QB_VendorMasterIdEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "QB_VendorMasterId", typeof(long), true, true);
+        public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "Active", typeof(bool));
+        public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "Title", typeof(string));
+        public static readonly EntityColumn GivenNameEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "GivenName", typeof(string));
+        public static readonly EntityColumn FamilyNameEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "FamilyName", typeof(string));
+        public static readonly EntityColumn SuffixEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "Suffix", typeof(string));
+        public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "CompanyName", typeof(string));
+        public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "DisplayName", typeof(string));
+        public static readonly EntityColumn MobileEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "Mobile", typeof(string));
+        public static readonly EntityColumn PrimaryPhoneEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "PrimaryPhone", typeof(string));
+        public static readonly EntityColumn PrimaryEmailAddrEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "PrimaryEmailAddr", typeof(string));
+        public static readonly EntityColumn Line1EntityColumn = new EntityColumn(typeof(QB_VendorMaster), "Line1", typeof(string));
+        public static readonly EntityColumn Line2EntityColumn = new EntityColumn(typeof(QB_VendorMaster), "Line2", typeof(string));
+        public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "City", typeof(string));
+        public static readonly EntityColumn CountryEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "Country", typeof(string));
+        public static readonly EntityColumn PostalCodeEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "PostalCode", typeof(string));
+        public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "VendorId", typeof(long?));
+        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "CreateDate", typeof(DateTime));
+        public virtual long QB_VendorMasterId { get => GetColumnValue<long>(QB_VendorMasterIdEntityColumn); set => SetColumnValue(QB_VendorMasterIdEntityColumn, value); }
+        public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
+        public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
+        public virtual string GivenName { get => GetColumnValue<string>(GivenNameEntityColumn); set => SetColumnValue(GivenNameEntityColumn, value); }
+        public virtual string FamilyName { get => GetColumnValue<string>(FamilyNameEntityColumn); set => SetColumnValue(FamilyNameEntityColumn, value); }
+        public virtual string Suffix { get => GetColumnValue<string>(SuffixEntityColumn); set => SetColumnValue(SuffixEntityColumn, value); }
+        public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
+        public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
+        public virtual string Mobile { get => GetColumnValue<string>(MobileEntityColumn); set => SetColumnValue(MobileEntityColumn, value); }
+        public virtual string PrimaryPhone { get => GetColumnValue<string>(PrimaryPhoneEntityColumn); set => SetColumnValue(PrimaryPhoneEntityColumn, value); }
+        public virtual string PrimaryEmailAddr { get => GetColumnValue<string>(PrimaryEmailAddrEntityColumn); set => SetColumnValue(PrimaryEmailAddrEntityColumn, value); }
+        public virtual string Line1 { get => GetColumnValue<string>(Line1EntityColumn); set => SetColumnValue(Line1EntityColumn, value); }
+        public virtual string Line2 { get => GetColumnValue<string>(Line2EntityColumn); set => SetColumnValue(Line2EntityColumn, value); }
+        public virtual string City { get => GetColumnValue<string>(CityEntityColumn); set => SetColumnValue(CityEntityColumn, value); }
+        public virtual string Country { get => GetColumnValue<string>(CountryEntityColumn); set => SetColumnValue(CountryEntityColumn, value); }
+        public virtual string PostalCode { get => GetColumnValue<string>(PostalCodeEntityColumn); set => SetColumnValue(PostalCodeEntityColumn, value); }
+        public virtual long? VendorId { get => GetColumnValue<long?>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
+        public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
+    }
+
+    public partial class QB_VendorMaster : QB_VendorMasterDataRow
+    {
+        public QB_VendorMaster(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,21 @@
+// Generated entity columns of ReceiptTender (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class ReceiptTenderDataRow : Entity
+    {
+        protected ReceiptTenderDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn ReceiptTenderIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptTenderId", typeof(long), true, true);
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "TransactionId", typeof(long?));
+        public virtual long ReceiptTenderId { get => GetColumnValue<long>(ReceiptTenderIdEntityColumn); set => SetColumnValue(ReceiptTenderIdEntityColumn, value); }
+        public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+    }
+
+    public partial class ReceiptTender : ReceiptTenderDataRow
+    {
+        public ReceiptTender(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

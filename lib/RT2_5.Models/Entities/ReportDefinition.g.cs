@@ -1,0 +1,29 @@
+// Generated entity columns of ReportDefinition (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class ReportDefinitionDataRow : Entity
+    {
+        protected ReportDefinitionDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn ReportDefinitionIdEntityColumn = new EntityColumn(typeof(ReportDefinition), "ReportDefinitionId", typeof(long), true, true);
+        public static readonly EntityColumn ReportIdEntityColumn = new EntityColumn(typeof(ReportDefinition), "ReportId", typeof(long));
+        public static readonly EntityColumn ReportNameEntityColumn = new EntityColumn(typeof(ReportDefinition), "ReportName", typeof(string));
+        public static readonly EntityColumn ReportLayoutEntityColumn = new EntityColumn(typeof(ReportDefinition), "ReportLayout", typeof(string));
+        public static readonly EntityColumn ObjectDataSourceEntityColumn = new EntityColumn(typeof(ReportDefinition), "ObjectDataSource", typeof(string));
+        public static readonly EntityColumn IsCustomReportEntityColumn = new EntityColumn(typeof(ReportDefinition), "IsCustomReport", typeof(bool));
+        public virtual long ReportDefinitionId { get => GetColumnValue<long>(ReportDefinitionIdEntityColumn); set => SetColumnValue(ReportDefinitionIdEntityColumn, value); }
+        public virtual long ReportId { get => GetColumnValue<long>(ReportIdEntityColumn); set => SetColumnValue(ReportIdEntityColumn, value); }
+        public virtual string ReportName { get => GetColumnValue<string>(ReportNameEntityColumn); set => SetColumnValue(ReportNameEntityColumn, value); }
+        public virtual string ReportLayout { get => GetColumnValue<string>(ReportLayoutEntityColumn); set => SetColumnValue(ReportLayoutEntityColumn, value); }
+        public virtual string ObjectDataSource { get => GetColumnValue<string>(ObjectDataSourceEntityColumn); set => SetColumnValue(ObjectDataSourceEntityColumn, value); }
+        public virtual bool IsCustomReport { get => GetColumnValue<bool>(IsCustomReportEntityColumn); set => SetColumnValue(IsCustomReportEntityColumn, value); }
+    }
+
+    public partial class ReportDefinition : ReportDefinitionDataRow
+    {
+        public ReportDefinition(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,38 @@
+// Generated entity columns of SecurityGroup (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class SecurityGroupDataRow : Entity
+    {
+        protected SecurityGroupDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn SecurityGroupIdEntityColumn = new EntityColumn(typeof(SecurityGroup), "SecurityGroupId", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SecurityGroup), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SecurityGroup), "Id", typeof(long));
+        public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(SecurityGroup), "Inactive", typeof(bool));
+        public static readonly EntityColumn MaxDiscPercEntityColumn = new EntityColumn(typeof(SecurityGroup), "MaxDiscPerc", typeof(decimal));
+        public static readonly EntityColumn GroupNameEntityColumn = new EntityColumn(typeof(SecurityGroup), "GroupName", typeof(string));
+        public static readonly EntityColumn PriorityEntityColumn = new EntityColumn(typeof(SecurityGroup), "Priority", typeof(string));
+        public static readonly EntityColumn SalesAfterLoginEntityColumn = new EntityColumn(typeof(SecurityGroup), "SalesAfterLogin", typeof(string));
+        public static readonly EntityColumn MaxReturnValueEntityColumn = new EntityColumn(typeof(SecurityGroup), "MaxReturnValue", typeof(decimal));
+        public static readonly EntityColumn PiOnlyEntityColumn = new EntityColumn(typeof(SecurityGroup), "PiOnly", typeof(bool));
+        public virtual long SecurityGroupId { get => GetColumnValue<long>(SecurityGroupIdEntityColumn); set => SetColumnValue(SecurityGroupIdEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
+        public virtual decimal MaxDiscPerc { get => GetColumnValue<decimal>(MaxDiscPercEntityColumn); set => SetColumnValue(MaxDiscPercEntityColumn, value); }
+        public virtual string GroupName { get => GetColumnValue<string>(GroupNameEntityColumn); set => SetColumnValue(GroupNameEntityColumn, value); }
+        public virtual string Priority { get => GetColumnValue<string>(PriorityEntityColumn); set => SetColumnValue(PriorityEntityColumn, value); }
+        public virtual string SalesAfterLogin { get => GetColumnValue<string>(SalesAfterLoginEntityColumn); set => SetColumnValue(SalesAfterLoginEntityColumn, value); }
+        public virtual decimal MaxReturnValue { get => GetColumnValue<decimal>(MaxReturnValueEntityColumn); set => SetColumnValue(MaxReturnValueEntityColumn, value); }
+        public virtual bool PiOnly { get => GetColumnValue<bool>(PiOnlyEntityColumn); set => SetColumnValue(PiOnlyEntityColumn, value); }
+    }
+
+    public partial class SecurityGroup : SecurityGroupDataRow
+    {
+        public SecurityGroup(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public EntityList<SecurityGroupPermission> SecurityGroupPermissions => GetChildren<SecurityGroupPermission>(EntityRelations.SecurityGroup_SecurityGroupPermission);
+    }
+}

@@ -1,0 +1,21 @@
+// Generated entity columns of ShopifyStore (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class ShopifyStoreDataRow : Entity
+    {
+        protected ShopifyStoreDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn ShopifyStoreIdEntityColumn = new EntityColumn(typeof(ShopifyStore), "ShopifyStoreId", typeof(long), true, true);
+        public static readonly EntityColumn ShopifyAdminAccountEntityColumn = new EntityColumn(typeof(ShopifyStore), "ShopifyAdminAccount", typeof(string));
+        public virtual long ShopifyStoreId { get => GetColumnValue<long>(ShopifyStoreIdEntityColumn); set => SetColumnValue(ShopifyStoreIdEntityColumn, value); }
+        public virtual string ShopifyAdminAccount { get => GetColumnValue<string>(ShopifyAdminAccountEntityColumn); set => SetColumnValue(ShopifyAdminAccountEntityColumn, value); }
+    }
+
+    public partial class ShopifyStore : ShopifyStoreDataRow
+    {
+        public ShopifyStore(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,62 @@
+// Generated entity columns of Transaction (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class TransactionDataRow : Entity
+    {
+        protected TransactionDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(Transaction), "TransactionId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Transaction), "Id", typeof(long));
+        public static readonly EntityColumn IsVoidedEntityColumn = new EntityColumn(typeof(Transaction), "IsVoided", typeof(bool));
+        public static readonly EntityColumn TransactionNumberEntityColumn = new EntityColumn(typeof(Transaction), "TransactionNumber", typeof(string));
+        public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Transaction), "WorkstationId", typeof(long));
+        public static readonly EntityColumn CashierEmployeeEntityColumn = new EntityColumn(typeof(Transaction), "CashierEmployee", typeof(string));
+        public static readonly EntityColumn EndDateEntityColumn = new EntityColumn(typeof(Transaction), "EndDate", typeof(DateTime?));
+        public static readonly EntityColumn TransactionTypeIdEntityColumn = new EntityColumn(typeof(Transaction), "TransactionTypeId", typeof(long));
+        public static readonly EntityColumn SubtotalEntityColumn = new EntityColumn(typeof(Transaction), "Subtotal", typeof(decimal));
+        public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(Transaction), "Total", typeof(decimal));
+        public static readonly EntityColumn TotalDiscountsEntityColumn = new EntityColumn(typeof(Transaction), "TotalDiscounts", typeof(string));
+        public static readonly EntityColumn TotalPaymentsEntityColumn = new EntityColumn(typeof(Transaction), "TotalPayments", typeof(string));
+        public static readonly EntityColumn TaxesEntityColumn = new EntityColumn(typeof(Transaction), "Taxes", typeof(string));
+        public static readonly EntityColumn VoidedByEntityColumn = new EntityColumn(typeof(Transaction), "VoidedBy", typeof(string));
+        public static readonly EntityColumn VoidedDateEntityColumn = new EntityColumn(typeof(Transaction), "VoidedDate", typeof(DateTime));
+        public static readonly EntityColumn VoidedReasonEntityColumn = new EntityColumn(typeof(Transaction), "VoidedReason", typeof(string));
+        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Transaction), "CustomerCode", typeof(string));
+        public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "IsTaxExempt", typeof(bool));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long?));
+        public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Transaction), "CustomerId", typeof(long?));
+        public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long?));
+        public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual bool IsVoided { get => GetColumnValue<bool>(IsVoidedEntityColumn); set => SetColumnValue(IsVoidedEntityColumn, value); }
+        public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
+        public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
+        public virtual string CashierEmployee { get => GetColumnValue<string>(CashierEmployeeEntityColumn); set => SetColumnValue(CashierEmployeeEntityColumn, value); }
+        public virtual DateTime? EndDate { get => GetColumnValue<DateTime?>(EndDateEntityColumn); set => SetColumnValue(EndDateEntityColumn, value); }
+        public virtual long TransactionTypeId { get => GetColumnValue<long>(TransactionTypeIdEntityColumn); set => SetColumnValue(TransactionTypeIdEntityColumn, value); }
+        public virtual decimal Subtotal { get => GetColumnValue<decimal>(SubtotalEntityColumn); set => SetColumnValue(SubtotalEntityColumn, value); }
+        public virtual decimal Total { get => GetColumnValue<decimal>(TotalEntityColumn); set => SetColumnValue(TotalEntityColumn, value); }
+        public virtual string TotalDiscounts { get => GetColumnValue<string>(TotalDiscountsEntityColumn); set => SetColumnValue(TotalDiscountsEntityColumn, value); }
+        public virtual string TotalPayments { get => GetColumnValue<string>(TotalPaymentsEntityColumn); set => SetColumnValue(TotalPaymentsEntityColumn, value); }
+        public virtual string Taxes { get => GetColumnValue<string>(TaxesEntityColumn); set => SetColumnValue(TaxesEntityColumn, value); }
+        public virtual string VoidedBy { get => GetColumnValue<string>(VoidedByEntityColumn); set => SetColumnValue(VoidedByEntityColumn, value); }
+        public virtual DateTime VoidedDate { get => GetColumnValue<DateTime>(VoidedDateEntityColumn); set => SetColumnValue(VoidedDateEntityColumn, value); }
+        public virtual string VoidedReason { get => GetColumnValue<string>(VoidedReasonEntityColumn); set => SetColumnValue(VoidedReasonEntityColumn, value); }
+        public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
+        public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
+        public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long? CustomerId { get => GetColumnValue<long?>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
+        public virtual long? CashierId { get => GetColumnValue<long?>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
+    }
+
+    public partial class Transaction : TransactionDataRow
+    {
+        public Transaction(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public InvGroup InvGroup => GetParent<InvGroup>(EntityRelations.InvGroup_Transaction);
+        public Customer Customer => GetParent<Customer>(EntityRelations.Customer_Transaction);
+        public EntityList<TransactionDetail> TransactionDetails => GetChildren<TransactionDetail>(EntityRelations.Transaction_TransactionDetail);
+    }
+}

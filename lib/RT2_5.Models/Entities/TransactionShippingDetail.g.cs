@@ -1,0 +1,21 @@
+// Generated entity columns of TransactionShippingDetail (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class TransactionShippingDetailDataRow : Entity
+    {
+        protected TransactionShippingDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn TransactionShippingDetailIdEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "TransactionShippingDetailId", typeof(long), true, true);
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "TransactionId", typeof(long?));
+        public virtual long TransactionShippingDetailId { get => GetColumnValue<long>(TransactionShippingDetailIdEntityColumn); set => SetColumnValue(TransactionShippingDetailIdEntityColumn, value); }
+        public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+    }
+
+    public partial class TransactionShippingDetail : TransactionShippingDetailDataRow
+    {
+        public TransactionShippingDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

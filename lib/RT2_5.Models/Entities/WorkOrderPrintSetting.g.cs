@@ -1,0 +1,43 @@
+// Generated entity columns of WorkOrderPrintSetting (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class WorkOrderPrintSettingDataRow : Entity
+    {
+        protected WorkOrderPrintSettingDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn WorkOrderPrintSettingIdEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "WorkOrderPrintSettingId", typeof(long), true, true);
+        public static readonly EntityColumn ShowCustomerCompanyEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerCompany", typeof(bool));
+        public static readonly EntityColumn ShowCustomerNameEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerName", typeof(string));
+        public static readonly EntityColumn ShowCustomerEmailEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerEmail", typeof(string));
+        public static readonly EntityColumn ShowCustomerPhoneEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerPhone", typeof(string));
+        public static readonly EntityColumn ShowCustomerUDF1EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF1", typeof(bool));
+        public static readonly EntityColumn ShowCustomerUDF2EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF2", typeof(bool));
+        public static readonly EntityColumn ShowCustomerUDF3EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF3", typeof(bool));
+        public static readonly EntityColumn ShowCustomerUDF4EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF4", typeof(bool));
+        public static readonly EntityColumn ShowCustomerUDF5EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF5", typeof(bool));
+        public static readonly EntityColumn ShowCustomerUDF6EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF6", typeof(bool));
+        public static readonly EntityColumn ShowCustomerUDF7EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF7", typeof(bool));
+        public static readonly EntityColumn ShowCustomerUDF8EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF8", typeof(bool));
+        public virtual long WorkOrderPrintSettingId { get => GetColumnValue<long>(WorkOrderPrintSettingIdEntityColumn); set => SetColumnValue(WorkOrderPrintSettingIdEntityColumn, value); }
+        public virtual bool ShowCustomerCompany { get => GetColumnValue<bool>(ShowCustomerCompanyEntityColumn); set => SetColumnValue(ShowCustomerCompanyEntityColumn, value); }
+        public virtual string ShowCustomerName { get => GetColumnValue<string>(ShowCustomerNameEntityColumn); set => SetColumnValue(ShowCustomerNameEntityColumn, value); }
+        public virtual string ShowCustomerEmail { get => GetColumnValue<string>(ShowCustomerEmailEntityColumn); set => SetColumnValue(ShowCustomerEmailEntityColumn, value); }
+        public virtual string ShowCustomerPhone { get => GetColumnValue<string>(ShowCustomerPhoneEntityColumn); set => SetColumnValue(ShowCustomerPhoneEntityColumn, value); }
+        public virtual bool ShowCustomerUDF1 { get => GetColumnValue<bool>(ShowCustomerUDF1EntityColumn); set => SetColumnValue(ShowCustomerUDF1EntityColumn, value); }
+        public virtual bool ShowCustomerUDF2 { get => GetColumnValue<bool>(ShowCustomerUDF2EntityColumn); set => SetColumnValue(ShowCustomerUDF2EntityColumn, value); }
+        public virtual bool ShowCustomerUDF3 { get => GetColumnValue<bool>(ShowCustomerUDF3EntityColumn); set => SetColumnValue(ShowCustomerUDF3EntityColumn, value); }
+        public virtual bool ShowCustomerUDF4 { get => GetColumnValue<bool>(ShowCustomerUDF4EntityColumn); set => SetColumnValue(ShowCustomerUDF4EntityColumn, value); }
+        public virtual bool ShowCustomerUDF5 { get => GetColumnValue<bool>(ShowCustomerUDF5EntityColumn); set => SetColumnValue(ShowCustomerUDF5EntityColumn, value); }
+        public virtual bool ShowCustomerUDF6 { get => GetColumnValue<bool>(ShowCustomerUDF6EntityColumn); set => SetColumnValue(ShowCustomerUDF6EntityColumn, value); }
+        public virtual bool ShowCustomerUDF7 { get => GetColumnValue<bool>(ShowCustomerUDF7EntityColumn); set => SetColumnValue(ShowCustomerUDF7EntityColumn, value); }
+        public virtual bool ShowCustomerUDF8 { get => GetColumnValue<bool>(ShowCustomerUDF8EntityColumn); set => SetColumnValue(ShowCustomerUDF8EntityColumn, value); }
+    }
+
+    public partial class WorkOrderPrintSetting : WorkOrderPrintSettingDataRow
+    {
+        public WorkOrderPrintSetting(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,26 @@
+// Generated entity columns of Workstation (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class WorkstationDataRow : Entity
+    {
+        protected WorkstationDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Workstation), "WorkstationId", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Workstation), "CompanyCode", typeof(string));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Workstation), "InvGroupId", typeof(long?));
+        public static readonly EntityColumn WorkstationNameEntityColumn = new EntityColumn(typeof(Workstation), "WorkstationName", typeof(string));
+        public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual string WorkstationName { get => GetColumnValue<string>(WorkstationNameEntityColumn); set => SetColumnValue(WorkstationNameEntityColumn, value); }
+    }
+
+    public partial class Workstation : WorkstationDataRow
+    {
+        public Workstation(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public InvGroup InvGroup => GetParent<InvGroup>(EntityRelations.InvGroup_Workstation);
+    }
+}

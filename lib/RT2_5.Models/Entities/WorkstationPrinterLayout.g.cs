@@ -1,0 +1,24 @@
+// Generated entity columns of WorkstationPrinterLayout (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class WorkstationPrinterLayoutDataRow : Entity
+    {
+        protected WorkstationPrinterLayoutDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn WorkstationPrinterLayoutIdEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "WorkstationPrinterLayoutId", typeof(long), true, true);
+        public static readonly EntityColumn PrinterLayoutIdEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "PrinterLayoutId", typeof(long?));
+        public static readonly EntityColumn PrimaryKeyEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "PrimaryKey", typeof(string));
+        public virtual long WorkstationPrinterLayoutId { get => GetColumnValue<long>(WorkstationPrinterLayoutIdEntityColumn); set => SetColumnValue(WorkstationPrinterLayoutIdEntityColumn, value); }
+        public virtual long? PrinterLayoutId { get => GetColumnValue<long?>(PrinterLayoutIdEntityColumn); set => SetColumnValue(PrinterLayoutIdEntityColumn, value); }
+        public virtual string PrimaryKey { get => GetColumnValue<string>(PrimaryKeyEntityColumn); set => SetColumnValue(PrimaryKeyEntityColumn, value); }
+    }
+
+    public partial class WorkstationPrinterLayout : WorkstationPrinterLayoutDataRow
+    {
+        public WorkstationPrinterLayout(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public PrinterLayout PrinterLayout => GetParent<PrinterLayout>(EntityRelations.PrinterLayout_WorkstationPrinterLayout);
+    }
+}

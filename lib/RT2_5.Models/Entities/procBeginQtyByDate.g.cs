@@ -1,0 +1,21 @@
+// Generated entity columns of procBeginQtyByDate (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class procBeginQtyByDateDataRow : Entity
+    {
+        protected procBeginQtyByDateDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn procBeginQtyByDateIdEntityColumn = new EntityColumn(typeof(procBeginQtyByDate), "procBeginQtyByDateId", typeof(long), true);
+        public static readonly EntityColumn QtyStartEntityColumn = new EntityColumn(typeof(procBeginQtyByDate), "QtyStart", typeof(decimal));
+        public virtual long procBeginQtyByDateId { get => GetColumnValue<long>(procBeginQtyByDateIdEntityColumn); set => SetColumnValue(procBeginQtyByDateIdEntityColumn, value); }
+        public virtual decimal QtyStart { get => GetColumnValue<decimal>(QtyStartEntityColumn); set => SetColumnValue(QtyStartEntityColumn, value); }
+    }
+
+    public partial class procBeginQtyByDate : procBeginQtyByDateDataRow
+    {
+        public procBeginQtyByDate(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

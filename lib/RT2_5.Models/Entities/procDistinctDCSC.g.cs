@@ -1,0 +1,29 @@
+// Generated entity columns of procDistinctDCSC (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class procDistinctDCSCDataRow : Entity
+    {
+        protected procDistinctDCSCDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn procDistinctDCSCIdEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "procDistinctDCSCId", typeof(long), true);
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "DepartmentCode", typeof(string));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "CategoryCode", typeof(string));
+        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "SubCategoryCode", typeof(string));
+        public static readonly EntityColumn CombinationCodeEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "CombinationCode", typeof(string));
+        public static readonly EntityColumn CombinationPathEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "CombinationPath", typeof(string));
+        public virtual long procDistinctDCSCId { get => GetColumnValue<long>(procDistinctDCSCIdEntityColumn); set => SetColumnValue(procDistinctDCSCIdEntityColumn, value); }
+        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
+        public virtual string CombinationCode { get => GetColumnValue<string>(CombinationCodeEntityColumn); set => SetColumnValue(CombinationCodeEntityColumn, value); }
+        public virtual string CombinationPath { get => GetColumnValue<string>(CombinationPathEntityColumn); set => SetColumnValue(CombinationPathEntityColumn, value); }
+    }
+
+    public partial class procDistinctDCSC : procDistinctDCSCDataRow
+    {
+        public procDistinctDCSC(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,23 @@
+// Generated entity columns of procGetGeneralLookup (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class procGetGeneralLookupDataRow : Entity
+    {
+        protected procGetGeneralLookupDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn procGetGeneralLookupIdEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "procGetGeneralLookupId", typeof(long), true);
+        public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "PkId", typeof(long));
+        public static readonly EntityColumn TypeEnumEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "TypeEnum", typeof(string));
+        public virtual long procGetGeneralLookupId { get => GetColumnValue<long>(procGetGeneralLookupIdEntityColumn); set => SetColumnValue(procGetGeneralLookupIdEntityColumn, value); }
+        public virtual long PkId { get => GetColumnValue<long>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
+        public virtual string TypeEnum { get => GetColumnValue<string>(TypeEnumEntityColumn); set => SetColumnValue(TypeEnumEntityColumn, value); }
+    }
+
+    public partial class procGetGeneralLookup : procGetGeneralLookupDataRow
+    {
+        public procGetGeneralLookup(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

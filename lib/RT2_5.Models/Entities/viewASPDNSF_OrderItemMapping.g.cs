@@ -1,0 +1,29 @@
+// Generated entity columns of viewASPDNSF_OrderItemMapping (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewASPDNSF_OrderItemMappingDataRow : Entity
+    {
+        protected viewASPDNSF_OrderItemMappingDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewASPDNSF_OrderItemMappingIdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "viewASPDNSF_OrderItemMappingId", typeof(long), true);
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "Quantity", typeof(decimal));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "ProductId", typeof(long?));
+        public static readonly EntityColumn OrderedProductPriceEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "OrderedProductPrice", typeof(decimal?));
+        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "Key", typeof(string));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "InvGroupId", typeof(long));
+        public virtual long viewASPDNSF_OrderItemMappingId { get => GetColumnValue<long>(viewASPDNSF_OrderItemMappingIdEntityColumn); set => SetColumnValue(viewASPDNSF_OrderItemMappingIdEntityColumn, value); }
+        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual decimal? OrderedProductPrice { get => GetColumnValue<decimal?>(OrderedProductPriceEntityColumn); set => SetColumnValue(OrderedProductPriceEntityColumn, value); }
+        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
+    public partial class viewASPDNSF_OrderItemMapping : viewASPDNSF_OrderItemMappingDataRow
+    {
+        public viewASPDNSF_OrderItemMapping(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,23 @@
+// Generated entity columns of viewEmployeePermissions (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewEmployeePermissionsDataRow : Entity
+    {
+        protected viewEmployeePermissionsDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewEmployeePermissionsIdEntityColumn = new EntityColumn(typeof(viewEmployeePermissions), "viewEmployeePermissionsId", typeof(long), true);
+        public static readonly EntityColumn PrimaryKeyEntityColumn = new EntityColumn(typeof(viewEmployeePermissions), "PrimaryKey", typeof(string));
+        public static readonly EntityColumn DisplayEntityColumn = new EntityColumn(typeof(viewEmployeePermissions), "Display", typeof(string));
+        public virtual long viewEmployeePermissionsId { get => GetColumnValue<long>(viewEmployeePermissionsIdEntityColumn); set => SetColumnValue(viewEmployeePermissionsIdEntityColumn, value); }
+        public virtual string PrimaryKey { get => GetColumnValue<string>(PrimaryKeyEntityColumn); set => SetColumnValue(PrimaryKeyEntityColumn, value); }
+        public virtual string Display { get => GetColumnValue<string>(DisplayEntityColumn); set => SetColumnValue(DisplayEntityColumn, value); }
+    }
+
+    public partial class viewEmployeePermissions : viewEmployeePermissionsDataRow
+    {
+        public viewEmployeePermissions(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

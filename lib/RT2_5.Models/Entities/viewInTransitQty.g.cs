@@ -1,0 +1,21 @@
+// Generated entity columns of viewInTransitQty (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewInTransitQtyDataRow : Entity
+    {
+        protected viewInTransitQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewInTransitQtyIdEntityColumn = new EntityColumn(typeof(viewInTransitQty), "viewInTransitQtyId", typeof(long), true);
+        public static readonly EntityColumn TotalInTransitQtyEntityColumn = new EntityColumn(typeof(viewInTransitQty), "TotalInTransitQty", typeof(decimal));
+        public virtual long viewInTransitQtyId { get => GetColumnValue<long>(viewInTransitQtyIdEntityColumn); set => SetColumnValue(viewInTransitQtyIdEntityColumn, value); }
+        public virtual decimal TotalInTransitQty { get => GetColumnValue<decimal>(TotalInTransitQtyEntityColumn); set => SetColumnValue(TotalInTransitQtyEntityColumn, value); }
+    }
+
+    public partial class viewInTransitQty : viewInTransitQtyDataRow
+    {
+        public viewInTransitQty(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,43 @@
+// Generated entity columns of viewOpenToBuy (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewOpenToBuyDataRow : Entity
+    {
+        protected viewOpenToBuyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewOpenToBuyIdEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "viewOpenToBuyId", typeof(long), true);
+        public static readonly EntityColumn PkEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "Pk", typeof(string));
+        public static readonly EntityColumn StoreEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "Store", typeof(string));
+        public static readonly EntityColumn TotalSalesEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "TotalSales", typeof(decimal));
+        public static readonly EntityColumn MonthStringEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "MonthString", typeof(string));
+        public static readonly EntityColumn MonthNumericEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "MonthNumeric", typeof(string));
+        public static readonly EntityColumn YearNumericEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "YearNumeric", typeof(string));
+        public static readonly EntityColumn OnHandQtyEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "OnHandQty", typeof(decimal));
+        public static readonly EntityColumn OnHandCostEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "OnHandCost", typeof(decimal));
+        public static readonly EntityColumn OnHandRetailEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "OnHandRetail", typeof(decimal));
+        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "OnOrderQty", typeof(decimal));
+        public static readonly EntityColumn OnOrderCostEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "OnOrderCost", typeof(decimal));
+        public static readonly EntityColumn OnOrderRetailEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "OnOrderRetail", typeof(decimal));
+        public virtual long viewOpenToBuyId { get => GetColumnValue<long>(viewOpenToBuyIdEntityColumn); set => SetColumnValue(viewOpenToBuyIdEntityColumn, value); }
+        public virtual string Pk { get => GetColumnValue<string>(PkEntityColumn); set => SetColumnValue(PkEntityColumn, value); }
+        public virtual string Store { get => GetColumnValue<string>(StoreEntityColumn); set => SetColumnValue(StoreEntityColumn, value); }
+        public virtual decimal TotalSales { get => GetColumnValue<decimal>(TotalSalesEntityColumn); set => SetColumnValue(TotalSalesEntityColumn, value); }
+        public virtual string MonthString { get => GetColumnValue<string>(MonthStringEntityColumn); set => SetColumnValue(MonthStringEntityColumn, value); }
+        public virtual string MonthNumeric { get => GetColumnValue<string>(MonthNumericEntityColumn); set => SetColumnValue(MonthNumericEntityColumn, value); }
+        public virtual string YearNumeric { get => GetColumnValue<string>(YearNumericEntityColumn); set => SetColumnValue(YearNumericEntityColumn, value); }
+        public virtual decimal OnHandQty { get => GetColumnValue<decimal>(OnHandQtyEntityColumn); set => SetColumnValue(OnHandQtyEntityColumn, value); }
+        public virtual decimal OnHandCost { get => GetColumnValue<decimal>(OnHandCostEntityColumn); set => SetColumnValue(OnHandCostEntityColumn, value); }
+        public virtual decimal OnHandRetail { get => GetColumnValue<decimal>(OnHandRetailEntityColumn); set => SetColumnValue(OnHandRetailEntityColumn, value); }
+        public virtual decimal OnOrderQty { get => GetColumnValue<decimal>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
+        public virtual decimal OnOrderCost { get => GetColumnValue<decimal>(OnOrderCostEntityColumn); set => SetColumnValue(OnOrderCostEntityColumn, value); }
+        public virtual decimal OnOrderRetail { get => GetColumnValue<decimal>(OnOrderRetailEntityColumn); set => SetColumnValue(OnOrderRetailEntityColumn, value); }
+    }
+
+    public partial class viewOpenToBuy : viewOpenToBuyDataRow
+    {
+        public viewOpenToBuy(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,29 @@
+// Generated entity columns of viewPOCountsToCombine (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewPOCountsToCombineDataRow : Entity
+    {
+        protected viewPOCountsToCombineDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewPOCountsToCombineIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "viewPOCountsToCombineId", typeof(long), true);
+        public static readonly EntityColumn DestinationInvGroupIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "DestinationInvGroupId", typeof(long));
+        public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "VendorId", typeof(long));
+        public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "PONumber", typeof(string));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "Quantity", typeof(decimal));
+        public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "POId", typeof(long));
+        public virtual long viewPOCountsToCombineId { get => GetColumnValue<long>(viewPOCountsToCombineIdEntityColumn); set => SetColumnValue(viewPOCountsToCombineIdEntityColumn, value); }
+        public virtual long DestinationInvGroupId { get => GetColumnValue<long>(DestinationInvGroupIdEntityColumn); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value); }
+        public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
+        public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
+        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual long POId { get => GetColumnValue<long>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
+    }
+
+    public partial class viewPOCountsToCombine : viewPOCountsToCombineDataRow
+    {
+        public viewPOCountsToCombine(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

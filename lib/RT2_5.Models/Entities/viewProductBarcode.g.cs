@@ -1,0 +1,23 @@
+// Generated entity columns of viewProductBarcode (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewProductBarcodeDataRow : Entity
+    {
+        protected viewProductBarcodeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewProductBarcodeIdEntityColumn = new EntityColumn(typeof(viewProductBarcode), "viewProductBarcodeId", typeof(long), true);
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductBarcode), "ProductId", typeof(long));
+        public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(viewProductBarcode), "Barcode", typeof(string));
+        public virtual long viewProductBarcodeId { get => GetColumnValue<long>(viewProductBarcodeIdEntityColumn); set => SetColumnValue(viewProductBarcodeIdEntityColumn, value); }
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual string Barcode { get => GetColumnValue<string>(BarcodeEntityColumn); set => SetColumnValue(BarcodeEntityColumn, value); }
+    }
+
+    public partial class viewProductBarcode : viewProductBarcodeDataRow
+    {
+        public viewProductBarcode(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

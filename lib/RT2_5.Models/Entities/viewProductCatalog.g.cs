@@ -1,0 +1,109 @@
+// Generated entity columns of viewProductCatalog (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewProductCatalogDataRow : Entity
+    {
+        protected viewProductCatalogDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewProductCatalogIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "viewProductCatalogId", typeof(long), true);
+        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(viewProductCatalog), "ModifyDate", typeof(DateTime));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IsWebItemEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsWebItem", typeof(bool));
+        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Sku", typeof(string));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SkuExtended", typeof(string));
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Description", typeof(string));
+        public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Description2", typeof(string));
+        public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Description3", typeof(string));
+        public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Description4", typeof(string));
+        public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Size1", typeof(string));
+        public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Size2", typeof(string));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Color", typeof(string));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "DepartmentCode", typeof(string));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "CategoryCode", typeof(string));
+        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SubCategoryCode", typeof(string));
+        public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductCatalog), "PrimaryVendor", typeof(string));
+        public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Inactive", typeof(bool));
+        public static readonly EntityColumn IsFlashItemEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsFlashItem", typeof(bool));
+        public static readonly EntityColumn IsARPaymentEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsARPayment", typeof(bool));
+        public static readonly EntityColumn IsLaborEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsLabor", typeof(bool));
+        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Key", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Id", typeof(long));
+        public static readonly EntityColumn SelectedEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Selected", typeof(bool));
+        public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(viewProductCatalog), "DisplayName", typeof(string));
+        public static readonly EntityColumn Udf1EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Udf1", typeof(string));
+        public static readonly EntityColumn Udf2EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Udf2", typeof(string));
+        public static readonly EntityColumn Udf3EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Udf3", typeof(string));
+        public static readonly EntityColumn Udf4EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Udf4", typeof(string));
+        public static readonly EntityColumn Udf5EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Udf5", typeof(string));
+        public static readonly EntityColumn Udf6EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Udf6", typeof(string));
+        public static readonly EntityColumn Udf7EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Udf7", typeof(string));
+        public static readonly EntityColumn Udf8EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Udf8", typeof(string));
+        public static readonly EntityColumn VariableMinPriceEntityColumn = new EntityColumn(typeof(viewProductCatalog), "VariableMinPrice", typeof(decimal?));
+        public static readonly EntityColumn VariableMaxPriceEntityColumn = new EntityColumn(typeof(viewProductCatalog), "VariableMaxPrice", typeof(decimal?));
+        public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(viewProductCatalog), "CatalogPrice", typeof(decimal?));
+        public static readonly EntityColumn EnforceSNEntityColumn = new EntityColumn(typeof(viewProductCatalog), "EnforceSN", typeof(bool));
+        public static readonly EntityColumn NonReturnableEntityColumn = new EntityColumn(typeof(viewProductCatalog), "NonReturnable", typeof(bool));
+        public static readonly EntityColumn NonCommissionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "NonCommission", typeof(bool));
+        public static readonly EntityColumn IsAgeRestrictedEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsAgeRestricted", typeof(bool));
+        public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsTaxable", typeof(bool));
+        public static readonly EntityColumn IsTobaccoEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsTobacco", typeof(bool));
+        public static readonly EntityColumn Size1DescriptionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Size1Description", typeof(string));
+        public static readonly EntityColumn Size2DescriptionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Size2Description", typeof(string));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "ProductId", typeof(long));
+        public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductCatalog), "AverageCost", typeof(decimal?));
+        public virtual long viewProductCatalogId { get => GetColumnValue<long>(viewProductCatalogIdEntityColumn); set => SetColumnValue(viewProductCatalogIdEntityColumn, value); }
+        public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual bool IsWebItem { get => GetColumnValue<bool>(IsWebItemEntityColumn); set => SetColumnValue(IsWebItemEntityColumn, value); }
+        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
+        public virtual string Description2 { get => GetColumnValue<string>(Description2EntityColumn); set => SetColumnValue(Description2EntityColumn, value); }
+        public virtual string Description3 { get => GetColumnValue<string>(Description3EntityColumn); set => SetColumnValue(Description3EntityColumn, value); }
+        public virtual string Description4 { get => GetColumnValue<string>(Description4EntityColumn); set => SetColumnValue(Description4EntityColumn, value); }
+        public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
+        public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
+        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
+        public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
+        public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
+        public virtual bool IsFlashItem { get => GetColumnValue<bool>(IsFlashItemEntityColumn); set => SetColumnValue(IsFlashItemEntityColumn, value); }
+        public virtual bool IsARPayment { get => GetColumnValue<bool>(IsARPaymentEntityColumn); set => SetColumnValue(IsARPaymentEntityColumn, value); }
+        public virtual bool IsLabor { get => GetColumnValue<bool>(IsLaborEntityColumn); set => SetColumnValue(IsLaborEntityColumn, value); }
+        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual bool Selected { get => GetColumnValue<bool>(SelectedEntityColumn); set => SetColumnValue(SelectedEntityColumn, value); }
+        public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
+        public virtual string Udf1 { get => GetColumnValue<string>(Udf1EntityColumn); set => SetColumnValue(Udf1EntityColumn, value); }
+        public virtual string Udf2 { get => GetColumnValue<string>(Udf2EntityColumn); set => SetColumnValue(Udf2EntityColumn, value); }
+        public virtual string Udf3 { get => GetColumnValue<string>(Udf3EntityColumn); set => SetColumnValue(Udf3EntityColumn, value); }
+        public virtual string Udf4 { get => GetColumnValue<string>(Udf4EntityColumn); set => SetColumnValue(Udf4EntityColumn, value); }
+        public virtual string Udf5 { get => GetColumnValue<string>(Udf5EntityColumn); set => SetColumnValue(Udf5EntityColumn, value); }
+        public virtual string Udf6 { get => GetColumnValue<string>(Udf6EntityColumn); set => SetColumnValue(Udf6EntityColumn, value); }
+        public virtual string Udf7 { get => GetColumnValue<string>(Udf7EntityColumn); set => SetColumnValue(Udf7EntityColumn, value); }
+        public virtual string Udf8 { get => GetColumnValue<string>(Udf8EntityColumn); set => SetColumnValue(Udf8EntityColumn, value); }
+        public virtual decimal? VariableMinPrice { get => GetColumnValue<decimal?>(VariableMinPriceEntityColumn); set => SetColumnValue(VariableMinPriceEntityColumn, value); }
+        public virtual decimal? VariableMaxPrice { get => GetColumnValue<decimal?>(VariableMaxPriceEntityColumn); set => SetColumnValue(VariableMaxPriceEntityColumn, value); }
+        public virtual decimal? CatalogPrice { get => GetColumnValue<decimal?>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
+        public virtual bool EnforceSN { get => GetColumnValue<bool>(EnforceSNEntityColumn); set => SetColumnValue(EnforceSNEntityColumn, value); }
+        public virtual bool NonReturnable { get => GetColumnValue<bool>(NonReturnableEntityColumn); set => SetColumnValue(NonReturnableEntityColumn, value); }
+        public virtual bool NonCommission { get => GetColumnValue<bool>(NonCommissionEntityColumn); set => SetColumnValue(NonCommissionEntityColumn, value); }
+        public virtual bool IsAgeRestricted { get => GetColumnValue<bool>(IsAgeRestrictedEntityColumn); set => SetColumnValue(IsAgeRestrictedEntityColumn, value); }
+        public virtual bool IsTaxable { get => GetColumnValue<bool>(IsTaxableEntityColumn); set => SetColumnValue(IsTaxableEntityColumn, value); }
+        public virtual bool IsTobacco { get => GetColumnValue<bool>(IsTobaccoEntityColumn); set => SetColumnValue(IsTobaccoEntityColumn, value); }
+        public virtual string Size1Description { get => GetColumnValue<string>(Size1DescriptionEntityColumn); set => SetColumnValue(Size1DescriptionEntityColumn, value); }
+        public virtual string Size2Description { get => GetColumnValue<string>(Size2DescriptionEntityColumn); set => SetColumnValue(Size2DescriptionEntityColumn, value); }
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual decimal? AverageCost { get => GetColumnValue<decimal?>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
+    }
+
+    public partial class viewProductCatalog : viewProductCatalogDataRow
+    {
+        public viewProductCatalog(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

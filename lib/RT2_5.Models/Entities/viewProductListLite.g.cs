@@ -1,0 +1,23 @@
+// Generated entity columns of viewProductListLite (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewProductListLiteDataRow : Entity
+    {
+        protected viewProductListLiteDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewProductListLiteIdEntityColumn = new EntityColumn(typeof(viewProductListLite), "viewProductListLiteId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductListLite), "Id", typeof(long));
+        public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(viewProductListLite), "CatalogPrice", typeof(decimal));
+        public virtual long viewProductListLiteId { get => GetColumnValue<long>(viewProductListLiteIdEntityColumn); set => SetColumnValue(viewProductListLiteIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
+    }
+
+    public partial class viewProductListLite : viewProductListLiteDataRow
+    {
+        public viewProductListLite(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,21 @@
+// Generated entity columns of viewProductMinimal (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewProductMinimalDataRow : Entity
+    {
+        protected viewProductMinimalDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewProductMinimalIdEntityColumn = new EntityColumn(typeof(viewProductMinimal), "viewProductMinimalId", typeof(long), true);
+        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewProductMinimal), "Sku", typeof(string));
+        public virtual long viewProductMinimalId { get => GetColumnValue<long>(viewProductMinimalIdEntityColumn); set => SetColumnValue(viewProductMinimalIdEntityColumn, value); }
+        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+    }
+
+    public partial class viewProductMinimal : viewProductMinimalDataRow
+    {
+        public viewProductMinimal(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,47 @@
+// Generated entity columns of viewProductVendorFullDetail (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewProductVendorFullDetailDataRow : Entity
+    {
+        protected viewProductVendorFullDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewProductVendorFullDetailIdEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "viewProductVendorFullDetailId", typeof(long), true);
+        public static readonly EntityColumn ProductCompanyCodeEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductCompanyCode", typeof(string));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductId", typeof(long));
+        public static readonly EntityColumn ProductVendorInactiveEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorInactive", typeof(string));
+        public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductSkuExtended", typeof(string));
+        public static readonly EntityColumn ProductIsNonInventoryEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductIsNonInventory", typeof(string));
+        public static readonly EntityColumn ProductDescriptionEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductDescription", typeof(string));
+        public static readonly EntityColumn ProductVendorCostEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorCost", typeof(decimal));
+        public static readonly EntityColumn ProductVendorByPalletOnlyEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorByPalletOnly", typeof(bool));
+        public static readonly EntityColumn ProductVendorQtyOnPalletEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorQtyOnPallet", typeof(decimal));
+        public static readonly EntityColumn ProductVendorPalletPriceEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorPalletPrice", typeof(decimal));
+        public static readonly EntityColumn ProductCatelogPriceEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductCatelogPrice", typeof(decimal));
+        public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "AverageCost", typeof(decimal));
+        public static readonly EntityColumn ProductVendorVendorItemNumEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorVendorItemNum", typeof(string));
+        public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorId", typeof(long));
+        public virtual long viewProductVendorFullDetailId { get => GetColumnValue<long>(viewProductVendorFullDetailIdEntityColumn); set => SetColumnValue(viewProductVendorFullDetailIdEntityColumn, value); }
+        public virtual string ProductCompanyCode { get => GetColumnValue<string>(ProductCompanyCodeEntityColumn); set => SetColumnValue(ProductCompanyCodeEntityColumn, value); }
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual string ProductVendorInactive { get => GetColumnValue<string>(ProductVendorInactiveEntityColumn); set => SetColumnValue(ProductVendorInactiveEntityColumn, value); }
+        public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
+        public virtual string ProductIsNonInventory { get => GetColumnValue<string>(ProductIsNonInventoryEntityColumn); set => SetColumnValue(ProductIsNonInventoryEntityColumn, value); }
+        public virtual string ProductDescription { get => GetColumnValue<string>(ProductDescriptionEntityColumn); set => SetColumnValue(ProductDescriptionEntityColumn, value); }
+        public virtual decimal ProductVendorCost { get => GetColumnValue<decimal>(ProductVendorCostEntityColumn); set => SetColumnValue(ProductVendorCostEntityColumn, value); }
+        public virtual bool ProductVendorByPalletOnly { get => GetColumnValue<bool>(ProductVendorByPalletOnlyEntityColumn); set => SetColumnValue(ProductVendorByPalletOnlyEntityColumn, value); }
+        public virtual decimal ProductVendorQtyOnPallet { get => GetColumnValue<decimal>(ProductVendorQtyOnPalletEntityColumn); set => SetColumnValue(ProductVendorQtyOnPalletEntityColumn, value); }
+        public virtual decimal ProductVendorPalletPrice { get => GetColumnValue<decimal>(ProductVendorPalletPriceEntityColumn); set => SetColumnValue(ProductVendorPalletPriceEntityColumn, value); }
+        public virtual decimal ProductCatelogPrice { get => GetColumnValue<decimal>(ProductCatelogPriceEntityColumn); set => SetColumnValue(ProductCatelogPriceEntityColumn, value); }
+        public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
+        public virtual string ProductVendorVendorItemNum { get => GetColumnValue<string>(ProductVendorVendorItemNumEntityColumn); set => SetColumnValue(ProductVendorVendorItemNumEntityColumn, value); }
+        public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
+    }
+
+    public partial class viewProductVendorFullDetail : viewProductVendorFullDetailDataRow
+    {
+        public viewProductVendorFullDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

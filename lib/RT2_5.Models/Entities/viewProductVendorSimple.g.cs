@@ -1,0 +1,61 @@
+// Generated entity columns of viewProductVendorSimple (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewProductVendorSimpleDataRow : Entity
+    {
+        protected viewProductVendorSimpleDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewProductVendorSimpleIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "viewProductVendorSimpleId", typeof(long), true);
+        public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "VendorId", typeof(long));
+        public static readonly EntityColumn AllowOnNormPoEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "AllowOnNormPo", typeof(bool));
+        public static readonly EntityColumn ProductInactiveEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductInactive", typeof(string));
+        public static readonly EntityColumn ProductVendorInactiveEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorInactive", typeof(string));
+        public static readonly EntityColumn IsNonInventoryEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "IsNonInventory", typeof(bool));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductId", typeof(long));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "SkuExtended", typeof(string));
+        public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSkuExtended", typeof(string));
+        public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "VendorName", typeof(string));
+        public static readonly EntityColumn ProductVendorCostEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorCost", typeof(decimal));
+        public static readonly EntityColumn ProductSkuEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSku", typeof(string));
+        public static readonly EntityColumn ProductDescriptionEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductDescription", typeof(string));
+        public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "AverageCost", typeof(decimal));
+        public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "CatalogPrice", typeof(decimal));
+        public static readonly EntityColumn ProductSize1EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSize1", typeof(string));
+        public static readonly EntityColumn ProductSize2EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSize2", typeof(string));
+        public static readonly EntityColumn ProductColorEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductColor", typeof(string));
+        public static readonly EntityColumn ProductDeptCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductDeptCode", typeof(string));
+        public static readonly EntityColumn ProductCatCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductCatCode", typeof(string));
+        public static readonly EntityColumn ProductSubCatCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSubCatCode", typeof(string));
+        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Sku", typeof(string));
+        public virtual long viewProductVendorSimpleId { get => GetColumnValue<long>(viewProductVendorSimpleIdEntityColumn); set => SetColumnValue(viewProductVendorSimpleIdEntityColumn, value); }
+        public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
+        public virtual bool AllowOnNormPo { get => GetColumnValue<bool>(AllowOnNormPoEntityColumn); set => SetColumnValue(AllowOnNormPoEntityColumn, value); }
+        public virtual string ProductInactive { get => GetColumnValue<string>(ProductInactiveEntityColumn); set => SetColumnValue(ProductInactiveEntityColumn, value); }
+        public virtual string ProductVendorInactive { get => GetColumnValue<string>(ProductVendorInactiveEntityColumn); set => SetColumnValue(ProductVendorInactiveEntityColumn, value); }
+        public virtual bool IsNonInventory { get => GetColumnValue<bool>(IsNonInventoryEntityColumn); set => SetColumnValue(IsNonInventoryEntityColumn, value); }
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
+        public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
+        public virtual decimal ProductVendorCost { get => GetColumnValue<decimal>(ProductVendorCostEntityColumn); set => SetColumnValue(ProductVendorCostEntityColumn, value); }
+        public virtual string ProductSku { get => GetColumnValue<string>(ProductSkuEntityColumn); set => SetColumnValue(ProductSkuEntityColumn, value); }
+        public virtual string ProductDescription { get => GetColumnValue<string>(ProductDescriptionEntityColumn); set => SetColumnValue(ProductDescriptionEntityColumn, value); }
+        public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
+        public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
+        public virtual string ProductSize1 { get => GetColumnValue<string>(ProductSize1EntityColumn); set => SetColumnValue(ProductSize1EntityColumn, value); }
+        public virtual string ProductSize2 { get => GetColumnValue<string>(ProductSize2EntityColumn); set => SetColumnValue(ProductSize2EntityColumn, value); }
+        public virtual string ProductColor { get => GetColumnValue<string>(ProductColorEntityColumn); set => SetColumnValue(ProductColorEntityColumn, value); }
+        public virtual string ProductDeptCode { get => GetColumnValue<string>(ProductDeptCodeEntityColumn); set => SetColumnValue(ProductDeptCodeEntityColumn, value); }
+        public virtual string ProductCatCode { get => GetColumnValue<string>(ProductCatCodeEntityColumn); set => SetColumnValue(ProductCatCodeEntityColumn, value); }
+        public virtual string ProductSubCatCode { get => GetColumnValue<string>(ProductSubCatCodeEntityColumn); set => SetColumnValue(ProductSubCatCodeEntityColumn, value); }
+        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+    }
+
+    public partial class viewProductVendorSimple : viewProductVendorSimpleDataRow
+    {
+        public viewProductVendorSimple(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,31 @@
+// Generated entity columns of viewPurchaseOrdersFullDetail (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewPurchaseOrdersFullDetailDataRow : Entity
+    {
+        protected viewPurchaseOrdersFullDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewPurchaseOrdersFullDetailIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "viewPurchaseOrdersFullDetailId", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "CompanyCode", typeof(string));
+        public static readonly EntityColumn POOrderStatusEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POOrderStatus", typeof(int));
+        public static readonly EntityColumn PODestInvGroupIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODestInvGroupId", typeof(long));
+        public static readonly EntityColumn POCreatingInvGroupIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POCreatingInvGroupId", typeof(long));
+        public static readonly EntityColumn POBillToInvGroupIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POBillToInvGroupId", typeof(long));
+        public static readonly EntityColumn POCreatingWorkstationIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POCreatingWorkstationId", typeof(long));
+        public virtual long viewPurchaseOrdersFullDetailId { get => GetColumnValue<long>(viewPurchaseOrdersFullDetailIdEntityColumn); set => SetColumnValue(viewPurchaseOrdersFullDetailIdEntityColumn, value); }
+        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual int POOrderStatus { get => GetColumnValue<int>(POOrderStatusEntityColumn); set => SetColumnValue(POOrderStatusEntityColumn, value); }
+        public virtual long PODestInvGroupId { get => GetColumnValue<long>(PODestInvGroupIdEntityColumn); set => SetColumnValue(PODestInvGroupIdEntityColumn, value); }
+        public virtual long POCreatingInvGroupId { get => GetColumnValue<long>(POCreatingInvGroupIdEntityColumn); set => SetColumnValue(POCreatingInvGroupIdEntityColumn, value); }
+        public virtual long POBillToInvGroupId { get => GetColumnValue<long>(POBillToInvGroupIdEntityColumn); set => SetColumnValue(POBillToInvGroupIdEntityColumn, value); }
+        public virtual long POCreatingWorkstationId { get => GetColumnValue<long>(POCreatingWorkstationIdEntityColumn); set => SetColumnValue(POCreatingWorkstationIdEntityColumn, value); }
+    }
+
+    public partial class viewPurchaseOrdersFullDetail : viewPurchaseOrdersFullDetailDataRow
+    {
+        public viewPurchaseOrdersFullDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,33 @@
+// Generated entity columns of viewReceivingFullDetail (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewReceivingFullDetailDataRow : Entity
+    {
+        protected viewReceivingFullDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewReceivingFullDetailIdEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "viewReceivingFullDetailId", typeof(long), true);
+        public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "CompanyName", typeof(string));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "InvGroupId", typeof(long));
+        public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "ReceivingId", typeof(long));
+        public static readonly EntityColumn ReceiveDateTimeEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "ReceiveDateTime", typeof(DateTime));
+        public static readonly EntityColumn IsReversedEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "IsReversed", typeof(bool));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "SkuExtended", typeof(string));
+        public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "ProductSkuExtended", typeof(string));
+        public virtual long viewReceivingFullDetailId { get => GetColumnValue<long>(viewReceivingFullDetailIdEntityColumn); set => SetColumnValue(viewReceivingFullDetailIdEntityColumn, value); }
+        public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long ReceivingId { get => GetColumnValue<long>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
+        public virtual DateTime ReceiveDateTime { get => GetColumnValue<DateTime>(ReceiveDateTimeEntityColumn); set => SetColumnValue(ReceiveDateTimeEntityColumn, value); }
+        public virtual bool IsReversed { get => GetColumnValue<bool>(IsReversedEntityColumn); set => SetColumnValue(IsReversedEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
+    }
+
+    public partial class viewReceivingFullDetail : viewReceivingFullDetailDataRow
+    {
+        public viewReceivingFullDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

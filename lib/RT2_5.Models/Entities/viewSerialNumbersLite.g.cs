@@ -1,0 +1,21 @@
+// Generated entity columns of viewSerialNumbersLite (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewSerialNumbersLiteDataRow : Entity
+    {
+        protected viewSerialNumbersLiteDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewSerialNumbersLiteIdEntityColumn = new EntityColumn(typeof(viewSerialNumbersLite), "viewSerialNumbersLiteId", typeof(long), true);
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewSerialNumbersLite), "SkuExtended", typeof(string));
+        public virtual long viewSerialNumbersLiteId { get => GetColumnValue<long>(viewSerialNumbersLiteIdEntityColumn); set => SetColumnValue(viewSerialNumbersLiteIdEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+    }
+
+    public partial class viewSerialNumbersLite : viewSerialNumbersLiteDataRow
+    {
+        public viewSerialNumbersLite(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,33 @@
+// Generated entity columns of viewTransferShipQty (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewTransferShipQtyDataRow : Entity
+    {
+        protected viewTransferShipQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn viewTransferShipQtyIdEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "viewTransferShipQtyId", typeof(long), true);
+        public static readonly EntityColumn SourceStoreNameEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "SourceStoreName", typeof(string));
+        public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Size1", typeof(string));
+        public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Size2", typeof(string));
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Description", typeof(string));
+        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Sku", typeof(string));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "SkuExtended", typeof(string));
+        public static readonly EntityColumn DestinationStoreNameEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "DestinationStoreName", typeof(string));
+        public virtual long viewTransferShipQtyId { get => GetColumnValue<long>(viewTransferShipQtyIdEntityColumn); set => SetColumnValue(viewTransferShipQtyIdEntityColumn, value); }
+        public virtual string SourceStoreName { get => GetColumnValue<string>(SourceStoreNameEntityColumn); set => SetColumnValue(SourceStoreNameEntityColumn, value); }
+        public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
+        public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
+        public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
+        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual string DestinationStoreName { get => GetColumnValue<string>(DestinationStoreNameEntityColumn); set => SetColumnValue(DestinationStoreNameEntityColumn, value); }
+    }
+
+    public partial class viewTransferShipQty : viewTransferShipQtyDataRow
+    {
+        public viewTransferShipQty(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}
