@@ -2,8 +2,8 @@
 
 -- Entity tables (models part): generated from the entity columns.
 CREATE TABLE "ASPDNSF_Manufacturer" (
-    "ASPDNSF_ManufacturerId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Name" text,
     "ManufacturerGUID" uuid,
     "ManufacturerID" bigint,
@@ -11,31 +11,31 @@ CREATE TABLE "ASPDNSF_Manufacturer" (
 );
 
 CREATE TABLE "ASPDNSF_Order" (
-    "ASPDNSF_OrderId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "TransactionId" bigint,
     "Email" text,
     "CustomerCode" text
 );
 
 CREATE TABLE "ASPDNSF_OrderItem" (
-    "ASPDNSF_OrderItemId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ASPDNSF_OrderId" bigint
 );
 
 CREATE TABLE "ASPDNSF_Product" (
-    "ASPDNSF_ProductId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "WebProductId" bigint,
     "WebProductGUID" uuid,
     "WebName" text,
     "WebSku" text,
     "WebManufacturerId" bigint,
-    "Id" bigint
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "ASPDNSF_ShippingMethod" (
-    "ASPDNSF_ShippingMethodId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "CreatedOn" timestamp,
     "DisplayOrder" integer,
     "ExtensionData" text,
@@ -50,38 +50,38 @@ CREATE TABLE "ASPDNSF_ShippingMethod" (
 );
 
 CREATE TABLE "ASPDNSF_Variant" (
-    "ASPDNSF_VariantId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "WebProductId" bigint,
     "WebVariantId" bigint,
     "WebVariantGUID" uuid
 );
 
 CREATE TABLE "AWSS3" (
-    "AWSS3Id" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "IsDefault" boolean,
     "AccessKey" text,
     "S3BucketName" text
 );
 
 CREATE TABLE "Api2Cart_Order" (
-    "Api2Cart_OrderId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "TransactionId" bigint
 );
 
 CREATE TABLE "Api2Cart_Product" (
-    "Api2Cart_ProductId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Inactive" boolean,
     "WebDescription" text,
     "WebName" text,
     "WebProductGUID" text,
     "WebProductId" bigint,
     "WebSku" text,
-    "Id" bigint,
-    "Sku" text
+    "Sku" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "Api2Cart_Variant" (
-    "Api2Cart_VariantId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "A2CProductId" bigint,
     "Inactive" boolean,
     "ProductId" bigint,
@@ -91,36 +91,34 @@ CREATE TABLE "Api2Cart_Variant" (
     "Size1" text,
     "Size2" text,
     "Ok" text,
-    "Api2Cart_ProductId" bigint
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "AppPermission" (
-    "AppPermissionId" bigserial PRIMARY KEY,
-    "Id" bigint,
+    "Id" bigserial PRIMARY KEY,
     "Display" text
 );
 
 CREATE TABLE "ArAudit" (
-    "ArAuditId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ResultingBalance" numeric(19,4),
     "CustomerCode" text,
     "LocalTimeStamp" text
 );
 
 CREATE TABLE "Brand" (
-    "BrandId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
-    "DisplayName" text,
-    "Id" bigint
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "DisplayName" text
 );
 
 CREATE TABLE "BundleItem" (
-    "BundleItemId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "Category" (
-    "CategoryId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
     "CategoryCode" text,
@@ -128,24 +126,24 @@ CREATE TABLE "Category" (
 );
 
 CREATE TABLE "Color" (
-    "ColorId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Inactive" boolean,
     "A" text,
     "Name" text
 );
 
 CREATE TABLE "ColorTemplate" (
-    "ColorTemplateId" bigserial PRIMARY KEY,
-    "CompanyCode" text
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "ColorTemplateItem" (
-    "ColorTemplateItemId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ColorTemplateId" bigint
 );
 
 CREATE TABLE "Comment" (
-    "CommentId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "DisplayName" text,
     "WorkstationName" text,
     "UserName" text,
@@ -155,7 +153,7 @@ CREATE TABLE "Comment" (
 );
 
 CREATE TABLE "CompanyInfo" (
-    "CompanyCode" text PRIMARY KEY,
+    "CompanyCode" bigserial PRIMARY KEY,
     "AllowPromotionsOnSalesOrders" boolean,
     "AllowRtLoyalty" boolean,
     "AstroAPIUsername" text,
@@ -245,12 +243,12 @@ CREATE TABLE "CompanyInfo" (
     "ZoutShowDepartments" text,
     "ZoutShowHourBreakdown" text,
     "EPSRequestToken" text,
-    "AWSS3Id" bigint
+    "Id" bigint
 );
 
 CREATE TABLE "CompanyLabel" (
-    "CompanyLabelId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Description1Label" text,
     "UDF1Label" text,
     "UDF2Label" text,
@@ -304,12 +302,12 @@ CREATE TABLE "CompanyLabel" (
 );
 
 CREATE TABLE "CompanySettings" (
-    "CompanySettingsId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "Customer" (
-    "CustomerId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "AREnabled" boolean,
     "Inactive" boolean,
     "ARBalance" numeric(19,4),
@@ -317,7 +315,6 @@ CREATE TABLE "Customer" (
     "LastName" text,
     "CustomerCompany" text,
     "PrimaryEmailAddr" text,
-    "Id" bigint,
     "TxnID" bigint,
     "QuickBookId" bigint,
     "CustomerCode" text,
@@ -344,24 +341,23 @@ CREATE TABLE "Customer" (
 );
 
 CREATE TABLE "CustomerAddress" (
-    "CustomerAddressId" bigserial PRIMARY KEY,
-    "CustomerId" bigint
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "CustomerCompany" (
-    "CustomerCompanyId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "ModifyDate" timestamp
 );
 
 CREATE TABLE "CustomerCompanyAddress" (
-    "CustomerCompanyAddressId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "CustomerCompanyId" bigint
 );
 
 CREATE TABLE "CustomerInfoConfiguration" (
-    "CustomerInfoConfigurationId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Line1Label" text,
     "Line2Label" text,
     "Line3Label" text,
@@ -375,18 +371,17 @@ CREATE TABLE "CustomerInfoConfiguration" (
 );
 
 CREATE TABLE "DefectiveItem" (
-    "DefectiveItemId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Processed" boolean,
     "InvGroupId" bigint,
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
-    "SerialNumberId" bigint,
-    "ProductId" bigint
+    "SerialNumberId" bigint
 );
 
 CREATE TABLE "Department" (
-    "DepartmentId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
     "DepartmentCode" text,
@@ -395,42 +390,41 @@ CREATE TABLE "Department" (
 );
 
 CREATE TABLE "DocTrailerTemplate" (
-    "DocTrailerTemplateId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "DocTypeId" bigint,
-    "Id" bigint,
     "DocTrailer" text,
     "TransactionTypeId" bigint,
     "DocTitle" text
 );
 
 CREATE TABLE "EmailConfig" (
-    "EmailConfigId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "EmailTemplate" (
-    "EmailTemplateId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "TypeEnum" text,
     "Subject" text,
     "Body" text,
     "Inactive" boolean,
-    "TemplateName" text
+    "TemplateName" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "Employee" (
-    "EmployeeId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "UserName" text
 );
 
 CREATE TABLE "EmployeeAssignStore" (
-    "EmployeeAssignStoreId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "InvGroupId" bigint,
     "EmployeeId" bigint
 );
 
 CREATE TABLE "FillRequest" (
-    "FillRequestId" bigserial PRIMARY KEY,
-    "Id" bigint,
+    "Id" bigserial PRIMARY KEY,
     "ProductId" bigint,
     "PurchaseOrderDetailId" bigint,
     "IsProcessed" boolean,
@@ -439,20 +433,19 @@ CREATE TABLE "FillRequest" (
 );
 
 CREATE TABLE "FillRequestSo" (
-    "FillRequestSoId" bigserial PRIMARY KEY,
-    "Id" bigint,
+    "Id" bigserial PRIMARY KEY,
     "PurchaseOrderDetailId" bigint,
     "IsProcessed" boolean,
     "UOMQtyRequested" numeric(19,4),
     "QtyRequested" numeric(19,4),
-    "CompanyCode" text,
+    "CompanyCode" bigint,
     "ProductId" bigint,
     "TransactionId" bigint
 );
 
 CREATE TABLE "InvGroup" (
-    "InvGroupId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "LabelName" text,
     "DisplayName" text,
     "StoreAbvName" text,
@@ -464,21 +457,19 @@ CREATE TABLE "InvGroup" (
 );
 
 CREATE TABLE "InvGroupCategoryTaxRule" (
-    "InvGroupCategoryTaxRuleId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "Id" bigint,
     "CategoryCode" text,
     "IsFarmRule" boolean
 );
 
 CREATE TABLE "InvStoreQty" (
-    "InvStoreQtyId" numeric(19,4) PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ProductId" bigint,
     "InvGroupId" bigint,
     "SkuExtended" text,
-    "Id" bigint,
-    "CompanyCode" text,
+    "CompanyCode" bigint,
     "OnOrderQty" numeric(19,4),
     "UOMOnOrderQty" numeric(19,4),
     "StorePrice" numeric(19,4),
@@ -505,13 +496,13 @@ CREATE TABLE "InvStoreQty" (
 );
 
 CREATE TABLE "InvStoreQtyAudit" (
-    "InvStoreQtyAuditId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "UOMInitialQty" numeric(19,4),
     "UOMQtyChanged" numeric(19,4),
     "UOMResultingQTY" text,
     "QtyTypeId" numeric(19,4),
-    "CompanyCode" text,
-    "InvStoreQtyId" bigint,
+    "CompanyCode" bigint,
+    "InvStoreQtyId" numeric(19,4),
     "AverageCost" numeric(19,4),
     "QuantityChanged" numeric(19,4),
     "CatalogPrice" numeric(19,4),
@@ -532,7 +523,7 @@ CREATE TABLE "InvStoreQtyAudit" (
 );
 
 CREATE TABLE "Notification" (
-    "NotificationId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "MarkedForDeletion" boolean,
     "ModifyDate" timestamp,
     "ReceivingInvGroupId" bigint,
@@ -555,11 +546,11 @@ CREATE TABLE "Notification" (
 );
 
 CREATE TABLE "OTBPSDeptAllotment" (
-    "OTBPSDeptAllotmentId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "OctopusInvGroupToLocationMap" (
-    "OctopusInvGroupToLocationMapId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "InvGroupId" bigint,
     "Sku" text,
     "Title" text,
@@ -569,13 +560,12 @@ CREATE TABLE "OctopusInvGroupToLocationMap" (
 );
 
 CREATE TABLE "OpenToBuyPlan" (
-    "OpenToBuyPlanId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "OpenToBuyPlanShard" (
-    "OpenToBuyPlanShardId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "IsNew" boolean,
-    "Id" bigint,
     "Month" integer,
     "Year" integer,
     "PlannedSales" numeric(19,4),
@@ -587,37 +577,34 @@ CREATE TABLE "OpenToBuyPlanShard" (
 );
 
 CREATE TABLE "OrderStatus" (
-    "OrderStatusId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Inactive" boolean,
-    "StatusName" text,
-    "Id" bigint
+    "StatusName" text
 );
 
 CREATE TABLE "OrderType" (
-    "OrderTypeId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Inactive" boolean,
-    "Description" text,
-    "Id" bigint
+    "Description" text
 );
 
 CREATE TABLE "POInvoice" (
-    "POInvoiceId" bigserial PRIMARY KEY,
-    "PurchaseOrderId" bigint
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "PivotDrillDown" (
-    "PivotDrillDownId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "PoleDisplayInactiveImage" (
-    "PoleDisplayInactiveImageId" bigserial PRIMARY KEY,
-    "CompanyCode" text
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "PriceLevelFormula" (
-    "PriceLevelFormulaId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ProductId" bigint,
     "PriceLevel" numeric(19,4),
     "BaseFieldEnum" text,
@@ -625,12 +612,13 @@ CREATE TABLE "PriceLevelFormula" (
     "RoundToNearest" numeric(19,4),
     "PercentModifier" text,
     "OperatorEnum" text,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "PriceLevelLabel" (
-    "PriceLevelLabelId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "PL1Label" text,
     "PL2Label" text,
     "PL3Label" text,
@@ -639,9 +627,8 @@ CREATE TABLE "PriceLevelLabel" (
 );
 
 CREATE TABLE "PrinterLayout" (
-    "PrinterLayoutId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ReportDefinitionId" bigint,
-    "Id" bigint,
     "Name" text,
     "PrinterTypeId" bigint,
     "IsEnabled" boolean,
@@ -659,15 +646,13 @@ CREATE TABLE "PrinterLayout" (
 );
 
 CREATE TABLE "PrinterType" (
-    "PrinterTypeId" bigserial PRIMARY KEY,
-    "Id" bigint,
+    "Id" bigserial PRIMARY KEY,
     "TypeName" text
 );
 
 CREATE TABLE "Product" (
-    "ProductId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
-    "Id" bigint,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "LabelLayoutId" bigint,
     "Sku" text,
     "SkuExtended" text,
@@ -697,7 +682,7 @@ CREATE TABLE "Product" (
     "PreferredMargin" numeric(19,4),
     "WeightUnit" text,
     "IsAgeRestricted" boolean,
-    "MinAgeRestriction" text,
+    "MinAgeRestriction" integer,
     "SupplementalTaxRequired" boolean,
     "DefaultMin" numeric(19,4),
     "DefaultMax" numeric(19,4),
@@ -729,7 +714,7 @@ CREATE TABLE "Product" (
     "Nondiscount" boolean,
     "NonCommission" boolean,
     "ModifiedBy" text,
-    "CreatedBy" text,
+    "CreatedBy" bigint,
     "BrandId" bigint,
     "ApplyRestockingFee" boolean,
     "AllowPriceLevels" boolean,
@@ -768,84 +753,78 @@ CREATE TABLE "Product" (
     "MapNewExisting" text,
     "CreateDate" timestamp,
     "Title" text,
-    "Variants" text,
-    "DepartmentId" bigint,
-    "CategoryId" bigint,
-    "SubCategoryId" bigint,
-    "ProductTypeId" bigint
+    "Variants" text
 );
 
 CREATE TABLE "ProductAttribute" (
-    "ProductAttributeId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "ProductAttributeCombination" (
-    "ProductAttributeCombinationId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Sku" text
 );
 
 CREATE TABLE "ProductBarcode" (
-    "ProductBarcodeId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ProductId" bigint,
     "Barcode" text,
-    "Id" bigint
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "ProductCostChangeAudit" (
-    "ProductCostChangeAuditId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ProductVendorId" bigint,
     "ReceivingDocId" bigint
 );
 
 CREATE TABLE "ProductImage" (
-    "ProductImageId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ProductId" bigint,
     "ImageUrl" text,
     "Inactive" boolean,
     "Name" text,
     "S3Key" text,
     "CreatedBy" text,
-    "Caption" text,
-    "Id" bigint
+    "Caption" text
 );
 
 CREATE TABLE "ProductStatus" (
-    "ProductStatusId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
-    "Name" text,
-    "Id" bigint
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Name" text
 );
 
 CREATE TABLE "ProductType" (
-    "ProductTypeId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "ProductVendor" (
-    "ProductVendorId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "VendorId" bigint,
     "Inactive" boolean,
     "ProductId" bigint,
     "Cost" numeric(19,4),
     "IsPrimaryVendor" boolean,
     "VendorStyleGroup" text,
-    "Id" bigint,
     "ByPalletOnly" boolean,
     "PalletPrice" numeric(19,4),
     "PalletUnit" text,
-    "VendorUPC" text
+    "VendorUPC" text,
+    "VendorItemNum" text,
+    "MinOrderQty" numeric(19,4),
+    "CaseCost" numeric(19,4)
 );
 
 CREATE TABLE "PromoTags" (
-    "PromoTagsId" bigserial PRIMARY KEY,
-    "Id" bigint
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "PurchaseOrder" (
-    "PurchaseOrderId" bigserial PRIMARY KEY,
-    "Id" bigint,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "VendorId" bigint,
     "DestinationInvGroupId" bigint,
     "OrderStatusId" bigint,
@@ -869,7 +848,7 @@ CREATE TABLE "PurchaseOrder" (
     "ShipByDate" timestamp,
     "Terms" text,
     "BillToInvGroupId" bigint,
-    "CreatedBy" text,
+    "CreatedBy" bigint,
     "ShippedOn" timestamp,
     "ShipToWarehouse" text,
     "WarehouseInvGroup" text,
@@ -880,11 +859,12 @@ CREATE TABLE "PurchaseOrder" (
     "POCreatedBy" text,
     "ReferenceNumber" text,
     "SeasonCode" text,
-    "IsPaid" boolean
+    "IsPaid" boolean,
+    "CreatingInvGroupId" bigint
 );
 
 CREATE TABLE "PurchaseOrderDetail" (
-    "PurchaseOrderDetailId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "OrderQuantity" numeric(19,4),
     "UOMOrderQuantity" numeric(19,4),
     "ProductVendorId" bigint,
@@ -894,7 +874,6 @@ CREATE TABLE "PurchaseOrderDetail" (
     "TotalLineCost" numeric(19,4),
     "Notes1" text,
     "Notes2" text,
-    "Id" bigint,
     "ItemNotes" text,
     "PONumber" text,
     "ProductId" bigint,
@@ -904,13 +883,12 @@ CREATE TABLE "PurchaseOrderDetail" (
     "Key" text,
     "ExtCost" numeric(19,4),
     "VendorName" text,
-    "WorkstationId" bigint,
-    "PurchaseOrderId" bigint
+    "WorkstationId" bigint
 );
 
 CREATE TABLE "QBCredential" (
-    "QBCredentialId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "LastSyncInvoiceTime" timestamp,
     "ItemId" bigint,
     "ReceivingItemId" bigint,
@@ -934,9 +912,14 @@ CREATE TABLE "QBCredential" (
     "CashCreditAccountId" bigint
 );
 
+CREATE TABLE "QBD_Config" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint
+);
+
 CREATE TABLE "QB_AccountMaster" (
-    "QB_AccountMasterId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "QuickBookId" bigint,
     "Name" text,
     "AccountType" integer,
@@ -945,9 +928,15 @@ CREATE TABLE "QB_AccountMaster" (
     "PkId" bigint
 );
 
+CREATE TABLE "QB_ClassMaster" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "QuickBookId" text
+);
+
 CREATE TABLE "QB_CustomerMaster" (
-    "QB_CustomerMasterId" bigserial PRIMARY KEY,
-    "QuickBookId" bigint,
+    "Id" bigserial PRIMARY KEY,
+    "QuickBookId" text,
     "ModifyDate" timestamp,
     "CustomerCode" text,
     "CustomerId" bigint,
@@ -974,11 +963,17 @@ CREATE TABLE "QB_CustomerMaster" (
     "Balance" numeric(19,4),
     "Active" boolean,
     "Other" text,
-    "RtCustomerCode" text
+    "RtCustomerCode" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "QB_ErrorLog" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "QB_Payment" (
-    "QB_PaymentId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Balance" numeric(19,4),
     "CreateTime" timestamp,
     "CustomerId" bigint,
@@ -990,11 +985,12 @@ CREATE TABLE "QB_Payment" (
     "TotalAmt" numeric(19,4),
     "TxnDate" timestamp,
     "Memo" text,
-    "RtProcessed" boolean
+    "RtProcessed" boolean,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "QB_SyncHistory" (
-    "QB_SyncHistoryId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Type" text,
     "PkId" bigint,
     "TxnID" bigint,
@@ -1007,11 +1003,18 @@ CREATE TABLE "QB_SyncHistory" (
     "SyncDate" timestamp,
     "Operation" text,
     "Date" timestamp,
-    "Error" text
+    "Error" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "QB_TaxCode" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "QuickBookId" text
 );
 
 CREATE TABLE "QB_UnPaidInvoice" (
-    "QB_UnPaidInvoiceId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Balance" numeric(19,4),
     "CreateTime" timestamp,
     "CustomerID" bigint,
@@ -1024,11 +1027,12 @@ CREATE TABLE "QB_UnPaidInvoice" (
     "TxnDate" timestamp,
     "Name" text,
     "ChildNodes" text,
-    "Key" text
+    "Key" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "QB_VendorMaster" (
-    "QB_VendorMasterId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Active" boolean,
     "Title" text,
     "GivenName" text,
@@ -1045,44 +1049,44 @@ CREATE TABLE "QB_VendorMaster" (
     "Country" text,
     "PostalCode" text,
     "VendorId" bigint,
-    "CreateDate" timestamp
+    "CreateDate" timestamp,
+    "CompanyCode" bigint,
+    "QuickBookId" text
 );
 
 CREATE TABLE "QbExportAccount" (
-    "QbExportAccountId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "RtAccountName" text
 );
 
 CREATE TABLE "QbExportHistory" (
-    "QbExportHistoryId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "QbExportInvGroup" (
-    "QbExportInvGroupId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "ReceiptTender" (
-    "ReceiptTenderId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "TransactionId" bigint
 );
 
 CREATE TABLE "Receiving" (
-    "ReceivingId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "POId" bigint,
     "InvGroupId" bigint,
-    "Id" bigint,
     "ReceivingNum" integer,
     "InvoiceNum" text,
     "InvoiceNumModifyDate" timestamp,
     "TotalFreight" numeric(19,4),
     "DiscountAmount" numeric(19,4),
-    "TotalCost" numeric(19,4),
-    "PurchaseOrderId" bigint
+    "TotalCost" numeric(19,4)
 );
 
 CREATE TABLE "ReceivingDetail" (
-    "ReceivingDetailId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Description" text,
     "Notes" text,
     "FreightSpreadAmount" numeric(19,4),
@@ -1091,16 +1095,13 @@ CREATE TABLE "ReceivingDetail" (
     "ProductVendorId" bigint,
     "UOMQuantity" numeric(19,4),
     "UOMPreviousOnHand" numeric(19,4),
-    "Id" bigint,
     "PreviousOnHand" numeric(19,4),
     "Quantity" numeric(19,4),
-    "InvGroupId" bigint,
-    "PurchaseOrderDetailId" bigint,
-    "ReceivingId" bigint
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "ReceivingPayment" (
-    "ReceivingPaymentId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ReceivingId" bigint,
     "PaymentType" integer,
     "Amount" numeric(19,4),
@@ -1109,7 +1110,7 @@ CREATE TABLE "ReceivingPayment" (
 );
 
 CREATE TABLE "ReportDefinition" (
-    "ReportDefinitionId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ReportId" bigint,
     "ReportName" text,
     "ReportLayout" text,
@@ -1118,12 +1119,12 @@ CREATE TABLE "ReportDefinition" (
 );
 
 CREATE TABLE "ReturnType" (
-    "ReturnTypeId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "SO_CustomerInfoConfig" (
-    "SO_CustomerInfoConfigId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "ColARow1Label" text,
     "ColBRow1Label" text,
     "ColCRow1Label" text,
@@ -1139,7 +1140,7 @@ CREATE TABLE "SO_CustomerInfoConfig" (
 );
 
 CREATE TABLE "SalesArchive" (
-    "SalesArchiveId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "StoreName" text,
     "StoreNumber" integer,
     "ReceiptNum" integer,
@@ -1173,9 +1174,8 @@ CREATE TABLE "SalesArchive" (
 );
 
 CREATE TABLE "SecurityGroup" (
-    "SecurityGroupId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
-    "Id" bigint,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Inactive" boolean,
     "MaxDiscPerc" numeric(19,4),
     "GroupName" text,
@@ -1186,41 +1186,37 @@ CREATE TABLE "SecurityGroup" (
 );
 
 CREATE TABLE "SecurityGroupPermission" (
-    "SecurityGroupPermissionId" bigserial PRIMARY KEY,
-    "Id" bigint,
-    "SecurityGroupId" bigint,
-    "AppPermissionId" bigint
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "SerialNumber" (
-    "SerialNumberId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "IsLostItem" boolean,
     "InvGroupId" bigint
 );
 
 CREATE TABLE "ServicedItem" (
-    "ServicedItemId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "ShippingMethod" (
-    "ShippingMethodId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Name" text,
-    "Id" bigint
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "ShopifyAdminAccount" (
-    "ShopifyAdminAccountId" bigserial PRIMARY KEY,
-    "Id" bigint,
+    "Id" bigserial PRIMARY KEY,
     "AdminApiAccessToken" text
 );
 
 CREATE TABLE "ShopifyStore" (
-    "ShopifyStoreId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ShopifyAdminAccount" text
 );
 
 CREATE TABLE "ShopifyVariant" (
-    "ShopifyVariantId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Sku" text,
     "Title" text,
     "RTShopifyStoreFKId" bigint,
@@ -1235,20 +1231,19 @@ CREATE TABLE "ShopifyVariant" (
 );
 
 CREATE TABLE "SizeTemplate" (
-    "SizeTemplateId" bigserial PRIMARY KEY,
-    "CompanyCode" text
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "SizeTemplateItem" (
-    "SizeTemplateItemId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "SizeTemplateId" bigint
 );
 
 CREATE TABLE "SpeedMenu" (
-    "SpeedMenuId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "DisplayName" text,
-    "Id" bigint,
     "PageName" text,
     "Cols" text,
     "Rows" text,
@@ -1258,7 +1253,7 @@ CREATE TABLE "SpeedMenu" (
 );
 
 CREATE TABLE "SpeedMenuPageItem" (
-    "SpeedMenuPageItemId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Visible" boolean,
     "IsNew" boolean,
     "ProductId" bigint,
@@ -1266,7 +1261,6 @@ CREATE TABLE "SpeedMenuPageItem" (
     "ShowImage" boolean,
     "ShowSize" boolean,
     "VisibleOnMenu" text,
-    "Id" bigint,
     "MarkedForDeletion" text,
     "FontColorARGB" text,
     "TileSize" text,
@@ -1283,7 +1277,7 @@ CREATE TABLE "SpeedMenuPageItem" (
 );
 
 CREATE TABLE "StoreCreditAudit" (
-    "StoreCreditAuditId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "OldValue" numeric(19,4),
     "Amount" numeric(19,4),
     "Increment" text,
@@ -1293,18 +1287,16 @@ CREATE TABLE "StoreCreditAudit" (
 );
 
 CREATE TABLE "SubCategory" (
-    "SubCategoryId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
-    "Id" bigint,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Inactive" boolean
 );
 
 CREATE TABLE "TaxRate" (
-    "TaxRateId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "State" text,
     "ZipCode" text,
-    "Id" bigint,
     "StateRate" numeric(19,4),
     "TaxRegionName" text,
     "RiskLevel" integer,
@@ -1323,15 +1315,14 @@ CREATE TABLE "TaxRate" (
 );
 
 CREATE TABLE "Timecard" (
-    "TimecardId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "InvGroupId" bigint,
     "ClockInDateTime" timestamp
 );
 
 CREATE TABLE "Transaction" (
-    "TransactionId" bigserial PRIMARY KEY,
-    "Id" bigint,
+    "Id" bigserial PRIMARY KEY,
     "IsVoided" boolean,
     "TransactionNumber" text,
     "WorkstationId" bigint,
@@ -1349,12 +1340,11 @@ CREATE TABLE "Transaction" (
     "CustomerCode" text,
     "IsTaxExempt" boolean,
     "InvGroupId" bigint,
-    "CustomerId" bigint,
     "CashierId" bigint
 );
 
 CREATE TABLE "TransactionAddress" (
-    "TransactionAddressId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "IsBillAddress" boolean,
     "IsShipAddress" boolean,
     "Address1" text,
@@ -1367,7 +1357,7 @@ CREATE TABLE "TransactionAddress" (
 );
 
 CREATE TABLE "TransactionCommission" (
-    "TransactionCommissionId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "TransactionDetailId" bigint,
     "CustomerId" bigint,
     "CustomerFirstName" text,
@@ -1376,9 +1366,9 @@ CREATE TABLE "TransactionCommission" (
 );
 
 CREATE TABLE "TransactionDetail" (
-    "TransactionDetailId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "TaxRateId" bigint,
-    "CompanyCode" text,
+    "CompanyCode" bigint,
     "WorkstationId" bigint,
     "LineItemCustomerCode" text,
     "UnitPrice" numeric(19,4),
@@ -1391,7 +1381,6 @@ CREATE TABLE "TransactionDetail" (
     "AltTaxRate" numeric(19,4),
     "DiscountAmount" numeric(19,4),
     "IsSpecialOrder" boolean,
-    "Id" bigint,
     "UOMQty" numeric(19,4),
     "TransactionId" bigint,
     "InvGroupId" bigint,
@@ -1432,45 +1421,43 @@ CREATE TABLE "TransactionDetail" (
     "WholesaleTaxRate" numeric(19,4),
     "IsGiftItem" boolean,
     "PromotionId" bigint,
-    "CouponId" bigint,
-    "SerialNumberId" bigint
+    "CouponId" bigint
 );
 
 CREATE TABLE "TransactionShippingDetail" (
-    "TransactionShippingDetailId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "TransactionId" bigint
 );
 
 CREATE TABLE "TransactionType" (
-    "TransactionTypeId" bigserial PRIMARY KEY,
-    "ReceiptTitleText" text,
-    "Id" bigint
+    "Id" bigserial PRIMARY KEY,
+    "ReceiptTitleText" text
 );
 
 CREATE TABLE "Transfer" (
-    "TransferId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "DestinationInvGroupName" text,
     "FreightCost" numeric(19,4),
     "OrderCost" numeric(19,4),
     "TotalCosts" numeric(19,4),
     "TransferDateTime" timestamp,
     "TransferTypeId" bigint,
-    "Id" bigint,
     "SourceInvGroupId" bigint,
     "DestinationInvGroupId" bigint,
     "IsRequested" boolean,
     "IsShipped" boolean,
     "ShipUser" text,
     "ShipTimeStamp" timestamp,
-    "TransferNum" integer,
-    "Notes" text
+    "TransferNum" text,
+    "Notes" text,
+    "CompanyCode" bigint,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "TransferDetail" (
-    "TransferDetailId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "UOMQtyRequested" numeric(19,4),
     "QtyRequested" numeric(19,4),
-    "Id" bigint,
     "ProductId" bigint,
     "FillRequestIds" text,
     "TransferQuantity" numeric(19,4),
@@ -1478,21 +1465,21 @@ CREATE TABLE "TransferDetail" (
     "QtyShipped" numeric(19,4),
     "UnitCost" numeric(19,4),
     "UOMQtyShipped" numeric(19,4),
+    "CompanyCode" bigint,
     "TransferId" bigint
 );
 
 CREATE TABLE "United_State" (
-    "United_StateId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "Abbreviation" text,
     "Name" text
 );
 
 CREATE TABLE "Vendor" (
-    "VendorId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Inactive" boolean,
     "Name" text,
-    "Id" bigint,
     "Title" text,
     "GivenName" text,
     "FamilyName" text,
@@ -1511,12 +1498,13 @@ CREATE TABLE "Vendor" (
     "Zip" text,
     "Phone" text,
     "Email" text,
-    "ContactName" text
+    "ContactName" text,
+    "AbvName" text
 );
 
 CREATE TABLE "WebStoreProvider" (
-    "WebStoreProviderId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
     "Name" text,
     "NotifyInvGroupId" bigint,
     "NotifyWorkstationId" bigint,
@@ -1528,22 +1516,22 @@ CREATE TABLE "WebStoreProvider" (
 );
 
 CREATE TABLE "WorkOrder" (
-    "WorkOrderId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "TransactionId" bigint,
     "ServicedItemId" bigint
 );
 
 CREATE TABLE "WorkOrderDetail" (
-    "WorkOrderDetailId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "WorkOrderId" bigint
 );
 
 CREATE TABLE "WorkOrderImage" (
-    "WorkOrderImageId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "WorkOrderPrintSetting" (
-    "WorkOrderPrintSettingId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "ShowCustomerCompany" boolean,
     "ShowCustomerName" text,
     "ShowCustomerEmail" text,
@@ -1555,71 +1543,73 @@ CREATE TABLE "WorkOrderPrintSetting" (
     "ShowCustomerUDF5" boolean,
     "ShowCustomerUDF6" boolean,
     "ShowCustomerUDF7" boolean,
-    "ShowCustomerUDF8" boolean
+    "ShowCustomerUDF8" boolean,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "Workstation" (
     "WorkstationId" bigserial PRIMARY KEY,
-    "CompanyCode" text,
+    "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "WorkstationName" text
+    "WorkstationName" text,
+    "Id" bigint
 );
 
 CREATE TABLE "WorkstationPrinterLayout" (
-    "WorkstationPrinterLayoutId" bigserial PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "PrinterLayoutId" bigint,
     "PrimaryKey" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procBeginQtyByDate" (
-    "procBeginQtyByDateId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "QtyStart" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procCurrentYearSalesTotal" (
-    "procCurrentYearSalesTotalId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDashboardSalesMtd" (
-    "procDashboardSalesMtdId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDashboardSalesMtdLY" (
-    "procDashboardSalesMtdLYId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDashboardSalesQtd" (
-    "procDashboardSalesQtdId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDashboardSalesQtdLY" (
-    "procDashboardSalesQtdLYId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDashboardSalesTodayYest" (
-    "procDashboardSalesTodayYestId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDashboardSalesYtd" (
-    "procDashboardSalesYtdId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDashboardSalesYtdLY" (
-    "procDashboardSalesYtdLYId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDistinctDCSC" (
-    "procDistinctDCSCId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "DepartmentCode" text,
     "CategoryCode" text,
     "SubCategoryCode" text,
@@ -1629,19 +1619,19 @@ CREATE TABLE "procDistinctDCSC" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetGeneralLookup" (
-    "procGetGeneralLookupId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "PkId" bigint,
     "TypeEnum" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetNextAvailableSku" (
-    "procGetNextAvailableSkuId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetTransferStyleItem" (
-    "procGetTransferStyleItemId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "SkuExtended" text,
     "ToStoreQty" numeric(19,4)
@@ -1649,97 +1639,97 @@ CREATE TABLE "procGetTransferStyleItem" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procInvQtyAuditsByDept" (
-    "procInvQtyAuditsByDeptId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procNextRMASequence" (
-    "procNextRMASequenceId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "NextId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procNextTransactionNumberGetAndIncrement" (
-    "procNextTransactionNumberGetAndIncrementId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procNonUOMItemUOMQty" (
-    "procNonUOMItemUOMQtyId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductLastRcvdFix" (
-    "procProductLastRcvdFixId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
-    "procProductSalesByVendorInvGroupAndDateId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procQbUnsyncedAr" (
-    "procQbUnsyncedArId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitData" (
-    "procRetailOrbitDataId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitSalesByDateRange" (
-    "procRetailOrbitSalesByDateRangeId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procSearchProducts" (
-    "procSearchProductsId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procStoreSales" (
-    "procStoreSalesId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTopDepartmentsBySales" (
-    "procTopDepartmentsBySalesId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTopProductSales" (
-    "procTopProductSalesId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTotalProductQuantitiesSoldByDateRange" (
-    "procTotalProductQuantitiesSoldByDateRangeId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTotalSalesByDateRange" (
-    "procTotalSalesByDateRangeId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procUOMItemNonUOMQty" (
-    "procUOMItemNonUOMQtyId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 CREATE TABLE "qty" (
-    "qtyId" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewASPDNSF_AutoMapOrderItem" (
-    "viewASPDNSF_AutoMapOrderItemId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewASPDNSF_OrderItemMapping" (
-    "viewASPDNSF_OrderItemMappingId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "Quantity" numeric(19,4),
     "ProductId" bigint,
     "OrderedProductPrice" numeric(19,4),
@@ -1749,23 +1739,23 @@ CREATE TABLE "viewASPDNSF_OrderItemMapping" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewApi2Cart_AutoMapVariant" (
-    "viewApi2Cart_AutoMapVariantId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewBrandProductRefCount" (
-    "viewBrandProductRefCountId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "ProductCount" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCommissionDetail" (
-    "viewCommissionDetailId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCompanyProductSearch" (
-    "viewCompanyProductSearchId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "IsVariablePrice" boolean,
     "VariableMinPrice" numeric(19,4),
@@ -1804,7 +1794,7 @@ CREATE TABLE "viewCompanyProductSearch" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerLite" (
-    "viewCustomerLiteId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "CustomerCode" text,
     "EmployeeId" bigint,
     "Key" text,
@@ -1813,14 +1803,14 @@ CREATE TABLE "viewCustomerLite" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerPriceBook" (
-    "viewCustomerPriceBookId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "CustomerCode" text,
     "ProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerPrimaryDetail" (
-    "viewCustomerPrimaryDetailId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "Inactive" boolean,
     "AREnabled" boolean,
     "CreateDate" timestamp,
@@ -1829,54 +1819,53 @@ CREATE TABLE "viewCustomerPrimaryDetail" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerReportData" (
-    "viewCustomerReportDataId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewDefectiveQtyByVendor" (
-    "viewDefectiveQtyByVendorId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewEmployeePermissions" (
-    "viewEmployeePermissionsId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "PrimaryKey" text,
     "Display" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInTransitQty" (
-    "viewInTransitQtyId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "TotalInTransitQty" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvGroupCategoryTaxExemptions" (
-    "viewInvGroupCategoryTaxExemptionsId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvGroupDetails" (
-    "viewInvGroupDetailsId" bigint PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigint PRIMARY KEY,
+    "CompanyCode" bigint,
     "InvGroupId" bigint,
     "IsWebInventory" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQty" (
-    "viewInvStoreQtyId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "Sku" text,
     "ProductId" bigint,
     "InvGroupId" bigint,
-    "CompanyCode" text,
+    "CompanyCode" bigint,
     "SourceOnHandQty" numeric(19,4),
     "SourceInvGroupId" bigint,
     "QtyRequested" numeric(19,4),
     "QtyToTransfer" numeric(19,4),
     "IsUOM" boolean,
-    "Id" bigint,
     "UOMStoreQty" numeric(19,4),
     "UOMOutboundTransitQty" numeric(19,4),
     "StoreQuantity" numeric(19,4),
@@ -1913,29 +1902,29 @@ CREATE TABLE "viewInvStoreQty" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyAudits" (
-    "viewInvStoreQtyAuditsId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyProductDetail" (
-    "viewInvStoreQtyProductDetailId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInventoryStockLevel" (
-    "viewInventoryStockLevelId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewManageDefectiveItemInfo" (
-    "viewManageDefectiveItemInfoId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "DeffectiveQuantity" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewOpenToBuy" (
-    "viewOpenToBuyId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "Pk" text,
     "Store" text,
     "TotalSales" numeric(19,4),
@@ -1952,7 +1941,7 @@ CREATE TABLE "viewOpenToBuy" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewPOCountsToCombine" (
-    "viewPOCountsToCombineId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "DestinationInvGroupId" bigint,
     "VendorId" bigint,
     "PONumber" text,
@@ -1962,16 +1951,15 @@ CREATE TABLE "viewPOCountsToCombine" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewPriceChangeAuditDetail" (
-    "viewPriceChangeAuditDetailId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "CreateDate" timestamp,
-    "Id" bigint,
     "UomBaseProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewPrimaryVendorMismatch" (
-    "viewPrimaryVendorMismatchId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "IsPrimaryVendor" boolean,
     "PrimaryVendorMismatch" text,
     "ProductId" bigint
@@ -1979,16 +1967,16 @@ CREATE TABLE "viewPrimaryVendorMismatch" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductBarcode" (
-    "viewProductBarcodeId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "Barcode" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductCatalog" (
-    "viewProductCatalogId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "ModifyDate" timestamp,
-    "CompanyCode" text,
+    "CompanyCode" bigint,
     "IsWebItem" boolean,
     "Sku" text,
     "SkuExtended" text,
@@ -2008,7 +1996,6 @@ CREATE TABLE "viewProductCatalog" (
     "IsARPayment" boolean,
     "IsLabor" boolean,
     "Key" text,
-    "Id" bigint,
     "Selected" boolean,
     "DisplayName" text,
     "Udf1" text,
@@ -2036,28 +2023,26 @@ CREATE TABLE "viewProductCatalog" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductDefaultBarcode" (
-    "viewProductDefaultBarcodeId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "Barcode" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductListHO" (
-    "viewProductListHOId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "Inactive" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductListLite" (
-    "viewProductListLiteId" bigint PRIMARY KEY,
-    "Id" bigint,
+    "Id" bigint PRIMARY KEY,
     "CatalogPrice" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductMinMax" (
-    "viewProductMinMaxId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "ModifyDate" timestamp,
-    "Id" bigint,
     "Sku" text,
     "SkuExtended" text,
     "Description" text,
@@ -2070,44 +2055,43 @@ CREATE TABLE "viewProductMinMax" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductMinimal" (
-    "viewProductMinimalId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "Sku" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductOnOrderQty" (
-    "viewProductOnOrderQtyId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "OnOrderQtyCalc" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductPriceChange" (
-    "viewProductPriceChangeId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "ModifyDate" timestamp,
     "Inactive" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductQuickInfo" (
-    "viewProductQuickInfoId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductSales" (
-    "viewProductSalesId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductSkuExtendedList" (
-    "viewProductSkuExtendedListId" bigint PRIMARY KEY,
-    "SkuExtended" text,
-    "Id" bigint
+    "Id" bigint PRIMARY KEY,
+    "SkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductVendorFullDetail" (
-    "viewProductVendorFullDetailId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "ProductCompanyCode" text,
     "ProductId" bigint,
     "ProductVendorInactive" text,
@@ -2126,7 +2110,7 @@ CREATE TABLE "viewProductVendorFullDetail" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
-    "viewProductVendorQtyDetailsByInvGroupId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "VendorId" bigint,
     "ProductStatusId" bigint
@@ -2134,14 +2118,14 @@ CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductVendorQtySimple" (
-    "viewProductVendorQtySimpleId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "VendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductVendorSimple" (
-    "viewProductVendorSimpleId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "VendorId" bigint,
     "AllowOnNormPo" boolean,
     "ProductInactive" text,
@@ -2167,10 +2151,9 @@ CREATE TABLE "viewProductVendorSimple" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductsForBELRELIO" (
-    "viewProductsForBELRELIOId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "Sku" text,
     "SkuExtended" text,
-    "Id" bigint,
     "Description" text,
     "Size1" text,
     "Size2" text,
@@ -2187,20 +2170,19 @@ CREATE TABLE "viewProductsForBELRELIO" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductsForTransfer" (
-    "viewProductsForTransferId" bigint PRIMARY KEY,
-    "Id" bigint,
+    "Id" bigint PRIMARY KEY,
     "ProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewPurchaseOrder" (
-    "viewPurchaseOrderId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewPurchaseOrdersFullDetail" (
-    "viewPurchaseOrdersFullDetailId" bigint PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigint PRIMARY KEY,
+    "CompanyCode" bigint,
     "POOrderStatus" integer,
     "PODestInvGroupId" bigint,
     "POCreatingInvGroupId" bigint,
@@ -2210,23 +2192,22 @@ CREATE TABLE "viewPurchaseOrdersFullDetail" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQbExportSet" (
-    "viewQbExportSetId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksCustomerAr" (
-    "viewQuickBooksCustomerArId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksCustomerArSalesOrder" (
-    "viewQuickBooksCustomerArSalesOrderId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksReceiving" (
-    "viewQuickBooksReceivingId" bigint PRIMARY KEY,
-    "Id" bigint,
+    "Id" bigint PRIMARY KEY,
     "TotalCost" numeric(19,4),
     "StoreName" text,
     "ReceivingNum" integer,
@@ -2235,17 +2216,17 @@ CREATE TABLE "viewQuickBooksReceiving" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksStoreDailySummary" (
-    "viewQuickBooksStoreDailySummaryId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewRMADocsLite" (
-    "viewRMADocsLiteId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewReceivingFullDetail" (
-    "viewReceivingFullDetailId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "CompanyName" text,
     "InvGroupId" bigint,
     "ReceivingId" bigint,
@@ -2257,7 +2238,7 @@ CREATE TABLE "viewReceivingFullDetail" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewRetailOrbitClassMapping" (
-    "viewRetailOrbitClassMappingId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "MappingId" bigint,
     "ClassId" bigint,
     "ClassCode" text,
@@ -2266,36 +2247,35 @@ CREATE TABLE "viewRetailOrbitClassMapping" (
     "CategoryCode" text,
     "SubCategoryCode" text,
     "CombinedPath" text,
-    "Id" bigint,
     "SubCatetgoryCode" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewSerialNumbersLite" (
-    "viewSerialNumbersLiteId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "SkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewSimpleInvGroupQtyList" (
-    "viewSimpleInvGroupQtyListId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "ProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewStoreQtyAudit" (
-    "viewStoreQtyAuditId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewStoreTransactionAmounts" (
-    "viewStoreTransactionAmountsId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewTransactionDetailSpiff" (
-    "viewTransactionDetailSpiffId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "TransactionStartDate" timestamp,
     "TransactionEndDate" timestamp
@@ -2303,15 +2283,15 @@ CREATE TABLE "viewTransactionDetailSpiff" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewTransactionFullDetail" (
-    "viewTransactionFullDetailId" bigint PRIMARY KEY,
-    "CompanyCode" text,
+    "Id" bigint PRIMARY KEY,
+    "CompanyCode" bigint,
     "TransactionTypeId" bigint,
     "UOMUsed" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewTransferDefective" (
-    "viewTransferDefectiveId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "TransferDefectiveId" bigint,
     "DestinationInvGroup" text,
     "OriginatingInvGroup" text,
@@ -2326,13 +2306,13 @@ CREATE TABLE "viewTransferDefective" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewTransferFullDetail" (
-    "viewTransferFullDetailId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "TransferId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewTransferShipQty" (
-    "viewTransferShipQtyId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "SourceStoreName" text,
     "Size1" text,
     "Size2" text,
@@ -2344,19 +2324,19 @@ CREATE TABLE "viewTransferShipQty" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewVendorLookup" (
-    "viewVendorLookupId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "Inactive" boolean,
     "Name" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewVendorProductCounts" (
-    "viewVendorProductCountsId" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewWODMinimal" (
-    "viewWODMinimalId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "WOStartDate" timestamp,
     "WorkOrderStatus" integer,
     "CustomerCode" text,
@@ -2392,7 +2372,7 @@ CREATE TABLE "viewWODMinimal" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewWorkOrderFlattened" (
-    "viewWorkOrderFlattenedId" bigint PRIMARY KEY,
+    "Id" bigint PRIMARY KEY,
     "WorkOrderStatus" integer,
     "WOCustomerFirstName" text,
     "WOCustomerLastName" text,
@@ -2411,6 +2391,6 @@ CREATE TABLE "viewWorkOrderFlattened" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewWorkOrderLite" (
-    "viewWorkOrderLiteId" bigint PRIMARY KEY,
-    "CompanyCode" text
+    "Id" bigint PRIMARY KEY,
+    "CompanyCode" bigint
 );

@@ -1,5 +1,6 @@
 // Generated entity columns of ASPDNSF_ShippingMethod (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class ASPDNSF_ShippingMethodDataRow : Entity
     {
         protected ASPDNSF_ShippingMethodDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ASPDNSF_ShippingMethodIdEntityColumn = new EntityColumn(typeof(ASPDNSF_ShippingMethod), "ASPDNSF_ShippingMethodId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ASPDNSF_ShippingMethod), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ASPDNSF_ShippingMethod), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ASPDNSF_ShippingMethod), "CompanyCode", typeof(long));
         public static readonly EntityColumn CreatedOnEntityColumn = new EntityColumn(typeof(ASPDNSF_ShippingMethod), "CreatedOn", typeof(DateTime));
         public static readonly EntityColumn DisplayOrderEntityColumn = new EntityColumn(typeof(ASPDNSF_ShippingMethod), "DisplayOrder", typeof(int));
         public static readonly EntityColumn ExtensionDataEntityColumn = new EntityColumn(typeof(ASPDNSF_ShippingMethod), "ExtensionData", typeof(string));
@@ -21,8 +22,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn FixedPercentOfTotalEntityColumn = new EntityColumn(typeof(ASPDNSF_ShippingMethod), "FixedPercentOfTotal", typeof(decimal));
         public static readonly EntityColumn FixedRateEntityColumn = new EntityColumn(typeof(ASPDNSF_ShippingMethod), "FixedRate", typeof(decimal));
         public static readonly EntityColumn UpdatedOnEntityColumn = new EntityColumn(typeof(ASPDNSF_ShippingMethod), "UpdatedOn", typeof(DateTime));
-        public virtual long ASPDNSF_ShippingMethodId { get => GetColumnValue<long>(ASPDNSF_ShippingMethodIdEntityColumn); set => SetColumnValue(ASPDNSF_ShippingMethodIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual DateTime CreatedOn { get => GetColumnValue<DateTime>(CreatedOnEntityColumn); set => SetColumnValue(CreatedOnEntityColumn, value); }
         public virtual int DisplayOrder { get => GetColumnValue<int>(DisplayOrderEntityColumn); set => SetColumnValue(DisplayOrderEntityColumn, value); }
         public virtual string ExtensionData { get => GetColumnValue<string>(ExtensionDataEntityColumn); set => SetColumnValue(ExtensionDataEntityColumn, value); }
@@ -39,5 +40,9 @@ namespace RT2_5.Models
     public partial class ASPDNSF_ShippingMethod : ASPDNSF_ShippingMethodDataRow
     {
         public ASPDNSF_ShippingMethod(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static ASPDNSF_ShippingMethod Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<ASPDNSF_ShippingMethod>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }

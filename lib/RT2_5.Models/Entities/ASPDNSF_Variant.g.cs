@@ -1,5 +1,6 @@
 // Generated entity columns of ASPDNSF_Variant (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,11 +9,11 @@ namespace RT2_5.Models
     public abstract partial class ASPDNSF_VariantDataRow : Entity
     {
         protected ASPDNSF_VariantDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ASPDNSF_VariantIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "ASPDNSF_VariantId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "Id", typeof(long), true, true);
         public static readonly EntityColumn WebProductIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "WebProductId", typeof(long));
         public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "WebVariantId", typeof(long));
         public static readonly EntityColumn WebVariantGUIDEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "WebVariantGUID", typeof(Guid));
-        public virtual long ASPDNSF_VariantId { get => GetColumnValue<long>(ASPDNSF_VariantIdEntityColumn); set => SetColumnValue(ASPDNSF_VariantIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long WebProductId { get => GetColumnValue<long>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
         public virtual long WebVariantId { get => GetColumnValue<long>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
         public virtual Guid WebVariantGUID { get => GetColumnValue<Guid>(WebVariantGUIDEntityColumn); set => SetColumnValue(WebVariantGUIDEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of AWSS3 (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,11 +9,11 @@ namespace RT2_5.Models
     public abstract partial class AWSS3DataRow : Entity
     {
         protected AWSS3DataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn AWSS3IdEntityColumn = new EntityColumn(typeof(AWSS3), "AWSS3Id", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(AWSS3), "Id", typeof(long), true, true);
         public static readonly EntityColumn IsDefaultEntityColumn = new EntityColumn(typeof(AWSS3), "IsDefault", typeof(bool));
         public static readonly EntityColumn AccessKeyEntityColumn = new EntityColumn(typeof(AWSS3), "AccessKey", typeof(string));
         public static readonly EntityColumn S3BucketNameEntityColumn = new EntityColumn(typeof(AWSS3), "S3BucketName", typeof(string));
-        public virtual long AWSS3Id { get => GetColumnValue<long>(AWSS3IdEntityColumn); set => SetColumnValue(AWSS3IdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsDefault { get => GetColumnValue<bool>(IsDefaultEntityColumn); set => SetColumnValue(IsDefaultEntityColumn, value); }
         public virtual string AccessKey { get => GetColumnValue<string>(AccessKeyEntityColumn); set => SetColumnValue(AccessKeyEntityColumn, value); }
         public virtual string S3BucketName { get => GetColumnValue<string>(S3BucketNameEntityColumn); set => SetColumnValue(S3BucketNameEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of Api2Cart_Order (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class Api2Cart_OrderDataRow : Entity
     {
         protected Api2Cart_OrderDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn Api2Cart_OrderIdEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "Api2Cart_OrderId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "Id", typeof(long), true, true);
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "TransactionId", typeof(long?));
-        public virtual long Api2Cart_OrderId { get => GetColumnValue<long>(Api2Cart_OrderIdEntityColumn); set => SetColumnValue(Api2Cart_OrderIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
     }
 

@@ -1,5 +1,6 @@
 // Generated entity columns of Api2Cart_Variant (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class Api2Cart_VariantDataRow : Entity
     {
         protected Api2Cart_VariantDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn Api2Cart_VariantIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Api2Cart_VariantId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Id", typeof(long), true, true);
         public static readonly EntityColumn A2CProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "A2CProductId", typeof(long?));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Inactive", typeof(bool));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "ProductId", typeof(long));
@@ -18,8 +19,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Size2", typeof(string));
         public static readonly EntityColumn OkEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Ok", typeof(string));
-        public static readonly EntityColumn Api2Cart_ProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Api2Cart_ProductId", typeof(long?));
-        public virtual long Api2Cart_VariantId { get => GetColumnValue<long>(Api2Cart_VariantIdEntityColumn); set => SetColumnValue(Api2Cart_VariantIdEntityColumn, value); }
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? A2CProductId { get => GetColumnValue<long?>(A2CProductIdEntityColumn); set => SetColumnValue(A2CProductIdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
@@ -29,11 +30,15 @@ namespace RT2_5.Models
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Ok { get => GetColumnValue<string>(OkEntityColumn); set => SetColumnValue(OkEntityColumn, value); }
-        public virtual long? Api2Cart_ProductId { get => GetColumnValue<long?>(Api2Cart_ProductIdEntityColumn); set => SetColumnValue(Api2Cart_ProductIdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class Api2Cart_Variant : Api2Cart_VariantDataRow
     {
         public Api2Cart_Variant(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static Api2Cart_Variant Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Api2Cart_Variant>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of AppPermission (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,8 @@ namespace RT2_5.Models
     public abstract partial class AppPermissionDataRow : Entity
     {
         protected AppPermissionDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn AppPermissionIdEntityColumn = new EntityColumn(typeof(AppPermission), "AppPermissionId", typeof(long), true, true);
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(AppPermission), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(AppPermission), "Id", typeof(long), true, true);
         public static readonly EntityColumn DisplayEntityColumn = new EntityColumn(typeof(AppPermission), "Display", typeof(string));
-        public virtual long AppPermissionId { get => GetColumnValue<long>(AppPermissionIdEntityColumn); set => SetColumnValue(AppPermissionIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Display { get => GetColumnValue<string>(DisplayEntityColumn); set => SetColumnValue(DisplayEntityColumn, value); }
     }

@@ -1,5 +1,6 @@
 // Generated entity columns of ArAudit (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,11 +9,11 @@ namespace RT2_5.Models
     public abstract partial class ArAuditDataRow : Entity
     {
         protected ArAuditDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ArAuditIdEntityColumn = new EntityColumn(typeof(ArAudit), "ArAuditId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ArAudit), "Id", typeof(long), true, true);
         public static readonly EntityColumn ResultingBalanceEntityColumn = new EntityColumn(typeof(ArAudit), "ResultingBalance", typeof(decimal));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(ArAudit), "CustomerCode", typeof(string));
         public static readonly EntityColumn LocalTimeStampEntityColumn = new EntityColumn(typeof(ArAudit), "LocalTimeStamp", typeof(string));
-        public virtual long ArAuditId { get => GetColumnValue<long>(ArAuditIdEntityColumn); set => SetColumnValue(ArAuditIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal ResultingBalance { get => GetColumnValue<decimal>(ResultingBalanceEntityColumn); set => SetColumnValue(ResultingBalanceEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual string LocalTimeStamp { get => GetColumnValue<string>(LocalTimeStampEntityColumn); set => SetColumnValue(LocalTimeStampEntityColumn, value); }

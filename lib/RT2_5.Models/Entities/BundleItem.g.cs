@@ -1,5 +1,6 @@
 // Generated entity columns of BundleItem (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class BundleItemDataRow : Entity
     {
         protected BundleItemDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn BundleItemIdEntityColumn = new EntityColumn(typeof(BundleItem), "BundleItemId", typeof(long), true, true);
-        public virtual long BundleItemId { get => GetColumnValue<long>(BundleItemIdEntityColumn); set => SetColumnValue(BundleItemIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(BundleItem), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class BundleItem : BundleItemDataRow

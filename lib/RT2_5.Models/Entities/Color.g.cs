@@ -1,5 +1,6 @@
 // Generated entity columns of Color (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,11 +9,11 @@ namespace RT2_5.Models
     public abstract partial class ColorDataRow : Entity
     {
         protected ColorDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ColorIdEntityColumn = new EntityColumn(typeof(Color), "ColorId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Color), "Id", typeof(long), true, true);
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Color), "Inactive", typeof(bool));
         public static readonly EntityColumn AEntityColumn = new EntityColumn(typeof(Color), "A", typeof(string));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(Color), "Name", typeof(string));
-        public virtual long ColorId { get => GetColumnValue<long>(ColorIdEntityColumn); set => SetColumnValue(ColorIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual string A { get => GetColumnValue<string>(AEntityColumn); set => SetColumnValue(AEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of ColorTemplate (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,10 @@ namespace RT2_5.Models
     public abstract partial class ColorTemplateDataRow : Entity
     {
         protected ColorTemplateDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ColorTemplateIdEntityColumn = new EntityColumn(typeof(ColorTemplate), "ColorTemplateId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ColorTemplate), "CompanyCode", typeof(string));
-        public virtual long ColorTemplateId { get => GetColumnValue<long>(ColorTemplateIdEntityColumn); set => SetColumnValue(ColorTemplateIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ColorTemplate), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ColorTemplate), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class ColorTemplate : ColorTemplateDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of Comment (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,14 +9,14 @@ namespace RT2_5.Models
     public abstract partial class CommentDataRow : Entity
     {
         protected CommentDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn CommentIdEntityColumn = new EntityColumn(typeof(Comment), "CommentId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Comment), "Id", typeof(long), true, true);
         public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(Comment), "DisplayName", typeof(string));
         public static readonly EntityColumn WorkstationNameEntityColumn = new EntityColumn(typeof(Comment), "WorkstationName", typeof(string));
         public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(Comment), "UserName", typeof(string));
         public static readonly EntityColumn FreightCostEntityColumn = new EntityColumn(typeof(Comment), "FreightCost", typeof(decimal));
         public static readonly EntityColumn SelectProductsEnabledEntityColumn = new EntityColumn(typeof(Comment), "SelectProductsEnabled", typeof(bool));
         public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(Comment), "TransferId", typeof(long));
-        public virtual long CommentId { get => GetColumnValue<long>(CommentIdEntityColumn); set => SetColumnValue(CommentIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
         public virtual string WorkstationName { get => GetColumnValue<string>(WorkstationNameEntityColumn); set => SetColumnValue(WorkstationNameEntityColumn, value); }
         public virtual string UserName { get => GetColumnValue<string>(UserNameEntityColumn); set => SetColumnValue(UserNameEntityColumn, value); }

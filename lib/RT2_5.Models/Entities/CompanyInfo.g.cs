@@ -1,5 +1,6 @@
 // Generated entity columns of CompanyInfo (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class CompanyInfoDataRow : Entity
     {
         protected CompanyInfoDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyCode", typeof(string), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyCode", typeof(long), true, true);
         public static readonly EntityColumn AllowPromotionsOnSalesOrdersEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowPromotionsOnSalesOrders", typeof(bool));
         public static readonly EntityColumn AllowRtLoyaltyEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowRtLoyalty", typeof(bool));
         public static readonly EntityColumn AstroAPIUsernameEntityColumn = new EntityColumn(typeof(CompanyInfo), "AstroAPIUsername", typeof(string));
@@ -98,8 +99,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ZoutShowDepartmentsEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowDepartments", typeof(string));
         public static readonly EntityColumn ZoutShowHourBreakdownEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowHourBreakdown", typeof(string));
         public static readonly EntityColumn EPSRequestTokenEntityColumn = new EntityColumn(typeof(CompanyInfo), "EPSRequestToken", typeof(string));
-        public static readonly EntityColumn AWSS3IdEntityColumn = new EntityColumn(typeof(CompanyInfo), "AWSS3Id", typeof(long?));
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CompanyInfo), "Id", typeof(long?));
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool AllowPromotionsOnSalesOrders { get => GetColumnValue<bool>(AllowPromotionsOnSalesOrdersEntityColumn); set => SetColumnValue(AllowPromotionsOnSalesOrdersEntityColumn, value); }
         public virtual bool AllowRtLoyalty { get => GetColumnValue<bool>(AllowRtLoyaltyEntityColumn); set => SetColumnValue(AllowRtLoyaltyEntityColumn, value); }
         public virtual string AstroAPIUsername { get => GetColumnValue<string>(AstroAPIUsernameEntityColumn); set => SetColumnValue(AstroAPIUsernameEntityColumn, value); }
@@ -189,7 +190,7 @@ namespace RT2_5.Models
         public virtual string ZoutShowDepartments { get => GetColumnValue<string>(ZoutShowDepartmentsEntityColumn); set => SetColumnValue(ZoutShowDepartmentsEntityColumn, value); }
         public virtual string ZoutShowHourBreakdown { get => GetColumnValue<string>(ZoutShowHourBreakdownEntityColumn); set => SetColumnValue(ZoutShowHourBreakdownEntityColumn, value); }
         public virtual string EPSRequestToken { get => GetColumnValue<string>(EPSRequestTokenEntityColumn); set => SetColumnValue(EPSRequestTokenEntityColumn, value); }
-        public virtual long? AWSS3Id { get => GetColumnValue<long?>(AWSS3IdEntityColumn); set => SetColumnValue(AWSS3IdEntityColumn, value); }
+        public virtual long? Id { get => GetColumnValue<long?>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class CompanyInfo : CompanyInfoDataRow

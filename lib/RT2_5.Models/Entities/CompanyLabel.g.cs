@@ -1,5 +1,6 @@
 // Generated entity columns of CompanyLabel (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class CompanyLabelDataRow : Entity
     {
         protected CompanyLabelDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn CompanyLabelIdEntityColumn = new EntityColumn(typeof(CompanyLabel), "CompanyLabelId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CompanyLabel), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CompanyLabel), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CompanyLabel), "CompanyCode", typeof(long));
         public static readonly EntityColumn Description1LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "Description1Label", typeof(string));
         public static readonly EntityColumn UDF1LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "UDF1Label", typeof(string));
         public static readonly EntityColumn UDF2LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "UDF2Label", typeof(string));
@@ -60,8 +61,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn HeaderUdf2LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf2Label", typeof(string));
         public static readonly EntityColumn HeaderUdf1ShowEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf1Show", typeof(string));
         public static readonly EntityColumn HeaderUdf2ShowEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf2Show", typeof(string));
-        public virtual long CompanyLabelId { get => GetColumnValue<long>(CompanyLabelIdEntityColumn); set => SetColumnValue(CompanyLabelIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Description1Label { get => GetColumnValue<string>(Description1LabelEntityColumn); set => SetColumnValue(Description1LabelEntityColumn, value); }
         public virtual string UDF1Label { get => GetColumnValue<string>(UDF1LabelEntityColumn); set => SetColumnValue(UDF1LabelEntityColumn, value); }
         public virtual string UDF2Label { get => GetColumnValue<string>(UDF2LabelEntityColumn); set => SetColumnValue(UDF2LabelEntityColumn, value); }

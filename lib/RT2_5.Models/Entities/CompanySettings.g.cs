@@ -1,5 +1,6 @@
 // Generated entity columns of CompanySettings (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class CompanySettingsDataRow : Entity
     {
         protected CompanySettingsDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn CompanySettingsIdEntityColumn = new EntityColumn(typeof(CompanySettings), "CompanySettingsId", typeof(long), true, true);
-        public virtual long CompanySettingsId { get => GetColumnValue<long>(CompanySettingsIdEntityColumn); set => SetColumnValue(CompanySettingsIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CompanySettings), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class CompanySettings : CompanySettingsDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of CustomerAddress (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,8 @@ namespace RT2_5.Models
     public abstract partial class CustomerAddressDataRow : Entity
     {
         protected CustomerAddressDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn CustomerAddressIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerAddressId", typeof(long), true, true);
-        public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerId", typeof(long?));
-        public virtual long CustomerAddressId { get => GetColumnValue<long>(CustomerAddressIdEntityColumn); set => SetColumnValue(CustomerAddressIdEntityColumn, value); }
-        public virtual long? CustomerId { get => GetColumnValue<long?>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustomerAddress), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class CustomerAddress : CustomerAddressDataRow

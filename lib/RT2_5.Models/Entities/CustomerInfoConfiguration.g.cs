@@ -1,5 +1,6 @@
 // Generated entity columns of CustomerInfoConfiguration (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class CustomerInfoConfigurationDataRow : Entity
     {
         protected CustomerInfoConfigurationDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn CustomerInfoConfigurationIdEntityColumn = new EntityColumn(typeof(CustomerInfoConfiguration), "CustomerInfoConfigurationId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CustomerInfoConfiguration), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustomerInfoConfiguration), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CustomerInfoConfiguration), "CompanyCode", typeof(long));
         public static readonly EntityColumn Line1LabelEntityColumn = new EntityColumn(typeof(CustomerInfoConfiguration), "Line1Label", typeof(string));
         public static readonly EntityColumn Line2LabelEntityColumn = new EntityColumn(typeof(CustomerInfoConfiguration), "Line2Label", typeof(string));
         public static readonly EntityColumn Line3LabelEntityColumn = new EntityColumn(typeof(CustomerInfoConfiguration), "Line3Label", typeof(string));
@@ -20,8 +21,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn Line3BindingEntityColumn = new EntityColumn(typeof(CustomerInfoConfiguration), "Line3Binding", typeof(string));
         public static readonly EntityColumn Line4BindingEntityColumn = new EntityColumn(typeof(CustomerInfoConfiguration), "Line4Binding", typeof(string));
         public static readonly EntityColumn Line5BindingEntityColumn = new EntityColumn(typeof(CustomerInfoConfiguration), "Line5Binding", typeof(string));
-        public virtual long CustomerInfoConfigurationId { get => GetColumnValue<long>(CustomerInfoConfigurationIdEntityColumn); set => SetColumnValue(CustomerInfoConfigurationIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Line1Label { get => GetColumnValue<string>(Line1LabelEntityColumn); set => SetColumnValue(Line1LabelEntityColumn, value); }
         public virtual string Line2Label { get => GetColumnValue<string>(Line2LabelEntityColumn); set => SetColumnValue(Line2LabelEntityColumn, value); }
         public virtual string Line3Label { get => GetColumnValue<string>(Line3LabelEntityColumn); set => SetColumnValue(Line3LabelEntityColumn, value); }

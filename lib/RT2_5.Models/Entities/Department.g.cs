@@ -1,5 +1,6 @@
 // Generated entity columns of Department (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,15 +9,15 @@ namespace RT2_5.Models
     public abstract partial class DepartmentDataRow : Entity
     {
         protected DepartmentDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn DepartmentIdEntityColumn = new EntityColumn(typeof(Department), "DepartmentId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Department), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Department), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Department), "CompanyCode", typeof(long));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Department), "Inactive", typeof(bool));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Department), "Description", typeof(string));
         public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Department), "DepartmentCode", typeof(string));
         public static readonly EntityColumn ShortNameEntityColumn = new EntityColumn(typeof(Department), "ShortName", typeof(string));
         public static readonly EntityColumn LoyaltyMultiplierEntityColumn = new EntityColumn(typeof(Department), "LoyaltyMultiplier", typeof(decimal));
-        public virtual long DepartmentId { get => GetColumnValue<long>(DepartmentIdEntityColumn); set => SetColumnValue(DepartmentIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }

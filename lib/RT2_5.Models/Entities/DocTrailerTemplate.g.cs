@@ -1,5 +1,6 @@
 // Generated entity columns of DocTrailerTemplate (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,15 +9,13 @@ namespace RT2_5.Models
     public abstract partial class DocTrailerTemplateDataRow : Entity
     {
         protected DocTrailerTemplateDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn DocTrailerTemplateIdEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "DocTrailerTemplateId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "Id", typeof(long), true, true);
         public static readonly EntityColumn DocTypeIdEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "DocTypeId", typeof(long));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "Id", typeof(long));
         public static readonly EntityColumn DocTrailerEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "DocTrailer", typeof(string));
         public static readonly EntityColumn TransactionTypeIdEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "TransactionTypeId", typeof(long));
         public static readonly EntityColumn DocTitleEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "DocTitle", typeof(string));
-        public virtual long DocTrailerTemplateId { get => GetColumnValue<long>(DocTrailerTemplateIdEntityColumn); set => SetColumnValue(DocTrailerTemplateIdEntityColumn, value); }
-        public virtual long DocTypeId { get => GetColumnValue<long>(DocTypeIdEntityColumn); set => SetColumnValue(DocTypeIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long DocTypeId { get => GetColumnValue<long>(DocTypeIdEntityColumn); set => SetColumnValue(DocTypeIdEntityColumn, value); }
         public virtual string DocTrailer { get => GetColumnValue<string>(DocTrailerEntityColumn); set => SetColumnValue(DocTrailerEntityColumn, value); }
         public virtual long TransactionTypeId { get => GetColumnValue<long>(TransactionTypeIdEntityColumn); set => SetColumnValue(TransactionTypeIdEntityColumn, value); }
         public virtual string DocTitle { get => GetColumnValue<string>(DocTitleEntityColumn); set => SetColumnValue(DocTitleEntityColumn, value); }

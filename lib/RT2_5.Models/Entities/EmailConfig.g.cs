@@ -1,5 +1,6 @@
 // Generated entity columns of EmailConfig (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class EmailConfigDataRow : Entity
     {
         protected EmailConfigDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn EmailConfigIdEntityColumn = new EntityColumn(typeof(EmailConfig), "EmailConfigId", typeof(long), true, true);
-        public virtual long EmailConfigId { get => GetColumnValue<long>(EmailConfigIdEntityColumn); set => SetColumnValue(EmailConfigIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EmailConfig), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class EmailConfig : EmailConfigDataRow

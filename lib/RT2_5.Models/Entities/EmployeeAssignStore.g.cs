@@ -1,5 +1,6 @@
 // Generated entity columns of EmployeeAssignStore (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,10 @@ namespace RT2_5.Models
     public abstract partial class EmployeeAssignStoreDataRow : Entity
     {
         protected EmployeeAssignStoreDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn EmployeeAssignStoreIdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "EmployeeAssignStoreId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "Id", typeof(long), true, true);
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "InvGroupId", typeof(long));
         public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "EmployeeId", typeof(long?));
-        public virtual long EmployeeAssignStoreId { get => GetColumnValue<long>(EmployeeAssignStoreIdEntityColumn); set => SetColumnValue(EmployeeAssignStoreIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long? EmployeeId { get => GetColumnValue<long?>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
     }

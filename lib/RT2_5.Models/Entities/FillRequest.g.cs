@@ -1,5 +1,6 @@
 // Generated entity columns of FillRequest (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,14 +9,12 @@ namespace RT2_5.Models
     public abstract partial class FillRequestDataRow : Entity
     {
         protected FillRequestDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn FillRequestIdEntityColumn = new EntityColumn(typeof(FillRequest), "FillRequestId", typeof(long), true, true);
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(FillRequest), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(FillRequest), "Id", typeof(long), true, true);
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(FillRequest), "ProductId", typeof(long));
         public static readonly EntityColumn PurchaseOrderDetailIdEntityColumn = new EntityColumn(typeof(FillRequest), "PurchaseOrderDetailId", typeof(long));
         public static readonly EntityColumn IsProcessedEntityColumn = new EntityColumn(typeof(FillRequest), "IsProcessed", typeof(bool));
         public static readonly EntityColumn UOMQtyRequestedEntityColumn = new EntityColumn(typeof(FillRequest), "UOMQtyRequested", typeof(decimal));
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(FillRequest), "QtyRequested", typeof(decimal));
-        public virtual long FillRequestId { get => GetColumnValue<long>(FillRequestIdEntityColumn); set => SetColumnValue(FillRequestIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long PurchaseOrderDetailId { get => GetColumnValue<long>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }

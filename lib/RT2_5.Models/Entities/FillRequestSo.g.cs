@@ -1,5 +1,6 @@
 // Generated entity columns of FillRequestSo (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,22 +9,20 @@ namespace RT2_5.Models
     public abstract partial class FillRequestSoDataRow : Entity
     {
         protected FillRequestSoDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn FillRequestSoIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "FillRequestSoId", typeof(long), true, true);
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(FillRequestSo), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(FillRequestSo), "Id", typeof(long), true, true);
         public static readonly EntityColumn PurchaseOrderDetailIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "PurchaseOrderDetailId", typeof(long?));
         public static readonly EntityColumn IsProcessedEntityColumn = new EntityColumn(typeof(FillRequestSo), "IsProcessed", typeof(bool));
         public static readonly EntityColumn UOMQtyRequestedEntityColumn = new EntityColumn(typeof(FillRequestSo), "UOMQtyRequested", typeof(decimal));
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(FillRequestSo), "QtyRequested", typeof(decimal));
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(FillRequestSo), "CompanyCode", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(FillRequestSo), "CompanyCode", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "ProductId", typeof(long));
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "TransactionId", typeof(long));
-        public virtual long FillRequestSoId { get => GetColumnValue<long>(FillRequestSoIdEntityColumn); set => SetColumnValue(FillRequestSoIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? PurchaseOrderDetailId { get => GetColumnValue<long?>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
         public virtual bool IsProcessed { get => GetColumnValue<bool>(IsProcessedEntityColumn); set => SetColumnValue(IsProcessedEntityColumn, value); }
         public virtual decimal UOMQtyRequested { get => GetColumnValue<decimal>(UOMQtyRequestedEntityColumn); set => SetColumnValue(UOMQtyRequestedEntityColumn, value); }
         public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
     }

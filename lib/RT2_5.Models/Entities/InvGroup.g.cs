@@ -1,5 +1,6 @@
 // Generated entity columns of InvGroup (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class InvGroupDataRow : Entity
     {
         protected InvGroupDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvGroup), "InvGroupId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvGroup), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvGroup), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvGroup), "CompanyCode", typeof(long));
         public static readonly EntityColumn LabelNameEntityColumn = new EntityColumn(typeof(InvGroup), "LabelName", typeof(string));
         public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(InvGroup), "DisplayName", typeof(string));
         public static readonly EntityColumn StoreAbvNameEntityColumn = new EntityColumn(typeof(InvGroup), "StoreAbvName", typeof(string));
@@ -18,8 +19,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(InvGroup), "Address1", typeof(string));
         public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(InvGroup), "Address2", typeof(string));
         public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(InvGroup), "City", typeof(string));
-        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string LabelName { get => GetColumnValue<string>(LabelNameEntityColumn); set => SetColumnValue(LabelNameEntityColumn, value); }
         public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
         public virtual string StoreAbvName { get => GetColumnValue<string>(StoreAbvNameEntityColumn); set => SetColumnValue(StoreAbvNameEntityColumn, value); }
@@ -33,5 +34,6 @@ namespace RT2_5.Models
     public partial class InvGroup : InvGroupDataRow
     {
         public InvGroup(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public long InvGroupId { get => Id; set => Id = value; }
     }
 }

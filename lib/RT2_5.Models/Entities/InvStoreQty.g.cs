@@ -1,5 +1,6 @@
 // Generated entity columns of InvStoreQty (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,12 +9,11 @@ namespace RT2_5.Models
     public abstract partial class InvStoreQtyDataRow : Entity
     {
         protected InvStoreQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "InvStoreQtyId", typeof(decimal), true);
-        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "ProductId", typeof(long?));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvStoreQty), "Id", typeof(long), true, true);
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "ProductId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "InvGroupId", typeof(long));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(InvStoreQty), "SkuExtended", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvStoreQty), "Id", typeof(long));
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQty), "CompanyCode", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQty), "CompanyCode", typeof(long));
         public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "OnOrderQty", typeof(decimal));
         public static readonly EntityColumn UOMOnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMOnOrderQty", typeof(decimal));
         public static readonly EntityColumn StorePriceEntityColumn = new EntityColumn(typeof(InvStoreQty), "StorePrice", typeof(decimal));
@@ -37,12 +37,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(InvStoreQty), "Key", typeof(string));
         public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(InvStoreQty), "PONumber", typeof(string));
         public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "WebVariantId", typeof(long));
-        public virtual decimal InvStoreQtyId { get => GetColumnValue<decimal>(InvStoreQtyIdEntityColumn); set => SetColumnValue(InvStoreQtyIdEntityColumn, value); }
-        public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual decimal OnOrderQty { get => GetColumnValue<decimal>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
         public virtual decimal UOMOnOrderQty { get => GetColumnValue<decimal>(UOMOnOrderQtyEntityColumn); set => SetColumnValue(UOMOnOrderQtyEntityColumn, value); }
         public virtual decimal StorePrice { get => GetColumnValue<decimal>(StorePriceEntityColumn); set => SetColumnValue(StorePriceEntityColumn, value); }
@@ -72,5 +71,10 @@ namespace RT2_5.Models
     {
         public InvStoreQty(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public Product Product => GetParent<Product>(EntityRelations.Product_InvStoreQty);
+        public long InvStoreQtyId { get => Id; set => Id = value; }
+        public static InvStoreQty Create(PersistenceManager manager, long companyCode, long invGroupId, long productId, string skuExtended, decimal storeQuantity, decimal onOrderQty, decimal inboundTransitQty, decimal min, decimal max, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<InvStoreQty>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.ProductId = productId; e.SkuExtended = skuExtended; e.StoreQuantity = storeQuantity; e.OnOrderQty = onOrderQty; e.InboundTransitQty = inboundTransitQty; e.Min = min; e.Max = max; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of InvStoreQtyAudit (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,13 +9,13 @@ namespace RT2_5.Models
     public abstract partial class InvStoreQtyAuditDataRow : Entity
     {
         protected InvStoreQtyAuditDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn InvStoreQtyAuditIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvStoreQtyAuditId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Id", typeof(long), true, true);
         public static readonly EntityColumn UOMInitialQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "UOMInitialQty", typeof(decimal));
         public static readonly EntityColumn UOMQtyChangedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "UOMQtyChanged", typeof(decimal));
         public static readonly EntityColumn UOMResultingQTYEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "UOMResultingQTY", typeof(string));
         public static readonly EntityColumn QtyTypeIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QtyTypeId", typeof(decimal));
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CompanyCode", typeof(string));
-        public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvStoreQtyId", typeof(long?));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CompanyCode", typeof(long));
+        public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvStoreQtyId", typeof(decimal));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "AverageCost", typeof(decimal));
         public static readonly EntityColumn QuantityChangedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QuantityChanged", typeof(decimal));
         public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CatalogPrice", typeof(decimal));
@@ -32,13 +33,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn InitialQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InitialQty", typeof(decimal));
         public static readonly EntityColumn ResultingQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ResultingQty", typeof(decimal));
         public static readonly EntityColumn IncrementEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Increment", typeof(string));
-        public virtual long InvStoreQtyAuditId { get => GetColumnValue<long>(InvStoreQtyAuditIdEntityColumn); set => SetColumnValue(InvStoreQtyAuditIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal UOMInitialQty { get => GetColumnValue<decimal>(UOMInitialQtyEntityColumn); set => SetColumnValue(UOMInitialQtyEntityColumn, value); }
         public virtual decimal UOMQtyChanged { get => GetColumnValue<decimal>(UOMQtyChangedEntityColumn); set => SetColumnValue(UOMQtyChangedEntityColumn, value); }
         public virtual string UOMResultingQTY { get => GetColumnValue<string>(UOMResultingQTYEntityColumn); set => SetColumnValue(UOMResultingQTYEntityColumn, value); }
         public virtual decimal QtyTypeId { get => GetColumnValue<decimal>(QtyTypeIdEntityColumn); set => SetColumnValue(QtyTypeIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
-        public virtual long? InvStoreQtyId { get => GetColumnValue<long?>(InvStoreQtyIdEntityColumn); set => SetColumnValue(InvStoreQtyIdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual decimal InvStoreQtyId { get => GetColumnValue<decimal>(InvStoreQtyIdEntityColumn); set => SetColumnValue(InvStoreQtyIdEntityColumn, value); }
         public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
         public virtual decimal QuantityChanged { get => GetColumnValue<decimal>(QuantityChangedEntityColumn); set => SetColumnValue(QuantityChangedEntityColumn, value); }
         public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of Notification (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class NotificationDataRow : Entity
     {
         protected NotificationDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn NotificationIdEntityColumn = new EntityColumn(typeof(Notification), "NotificationId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Notification), "Id", typeof(long), true, true);
         public static readonly EntityColumn MarkedForDeletionEntityColumn = new EntityColumn(typeof(Notification), "MarkedForDeletion", typeof(bool));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Notification), "ModifyDate", typeof(DateTime));
         public static readonly EntityColumn ReceivingInvGroupIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingInvGroupId", typeof(long));
@@ -28,7 +29,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ForSpecificWorkstationEntityColumn = new EntityColumn(typeof(Notification), "ForSpecificWorkstation", typeof(bool));
         public static readonly EntityColumn ForSpecificUserEntityColumn = new EntityColumn(typeof(Notification), "ForSpecificUser", typeof(bool));
         public static readonly EntityColumn Api2CartWebOrderIdEntityColumn = new EntityColumn(typeof(Notification), "Api2CartWebOrderId", typeof(long));
-        public virtual long NotificationId { get => GetColumnValue<long>(NotificationIdEntityColumn); set => SetColumnValue(NotificationIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool MarkedForDeletion { get => GetColumnValue<bool>(MarkedForDeletionEntityColumn); set => SetColumnValue(MarkedForDeletionEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual long ReceivingInvGroupId { get => GetColumnValue<long>(ReceivingInvGroupIdEntityColumn); set => SetColumnValue(ReceivingInvGroupIdEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of OTBPSDeptAllotment (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class OTBPSDeptAllotmentDataRow : Entity
     {
         protected OTBPSDeptAllotmentDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn OTBPSDeptAllotmentIdEntityColumn = new EntityColumn(typeof(OTBPSDeptAllotment), "OTBPSDeptAllotmentId", typeof(long), true, true);
-        public virtual long OTBPSDeptAllotmentId { get => GetColumnValue<long>(OTBPSDeptAllotmentIdEntityColumn); set => SetColumnValue(OTBPSDeptAllotmentIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(OTBPSDeptAllotment), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class OTBPSDeptAllotment : OTBPSDeptAllotmentDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of OctopusInvGroupToLocationMap (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,14 +9,14 @@ namespace RT2_5.Models
     public abstract partial class OctopusInvGroupToLocationMapDataRow : Entity
     {
         protected OctopusInvGroupToLocationMapDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn OctopusInvGroupToLocationMapIdEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "OctopusInvGroupToLocationMapId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Id", typeof(long), true, true);
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "InvGroupId", typeof(long));
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Sku", typeof(string));
         public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Title", typeof(string));
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Size2", typeof(string));
         public static readonly EntityColumn IsPrimaryVendorEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "IsPrimaryVendor", typeof(bool));
-        public virtual long OctopusInvGroupToLocationMapId { get => GetColumnValue<long>(OctopusInvGroupToLocationMapIdEntityColumn); set => SetColumnValue(OctopusInvGroupToLocationMapIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }

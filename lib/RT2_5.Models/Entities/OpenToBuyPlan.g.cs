@@ -1,5 +1,6 @@
 // Generated entity columns of OpenToBuyPlan (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class OpenToBuyPlanDataRow : Entity
     {
         protected OpenToBuyPlanDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn OpenToBuyPlanIdEntityColumn = new EntityColumn(typeof(OpenToBuyPlan), "OpenToBuyPlanId", typeof(long), true, true);
-        public virtual long OpenToBuyPlanId { get => GetColumnValue<long>(OpenToBuyPlanIdEntityColumn); set => SetColumnValue(OpenToBuyPlanIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(OpenToBuyPlan), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class OpenToBuyPlan : OpenToBuyPlanDataRow

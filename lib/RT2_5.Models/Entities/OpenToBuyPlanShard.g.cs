@@ -1,5 +1,6 @@
 // Generated entity columns of OpenToBuyPlanShard (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,8 @@ namespace RT2_5.Models
     public abstract partial class OpenToBuyPlanShardDataRow : Entity
     {
         protected OpenToBuyPlanShardDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn OpenToBuyPlanShardIdEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "OpenToBuyPlanShardId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "Id", typeof(long), true, true);
         public static readonly EntityColumn IsNewEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "IsNew", typeof(bool));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "Id", typeof(long));
         public static readonly EntityColumn MonthEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "Month", typeof(int));
         public static readonly EntityColumn YearEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "Year", typeof(int));
         public static readonly EntityColumn PlannedSalesEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedSales", typeof(decimal));
@@ -19,9 +19,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn PlannedEndInvEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedEndInv", typeof(string));
         public static readonly EntityColumn OTBDollarsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "OTBDollars", typeof(string));
         public static readonly EntityColumn DepartmentAllotmentsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "DepartmentAllotments", typeof(string));
-        public virtual long OpenToBuyPlanShardId { get => GetColumnValue<long>(OpenToBuyPlanShardIdEntityColumn); set => SetColumnValue(OpenToBuyPlanShardIdEntityColumn, value); }
-        public virtual bool IsNew { get => GetColumnValue<bool>(IsNewEntityColumn); set => SetColumnValue(IsNewEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual bool IsNew { get => GetColumnValue<bool>(IsNewEntityColumn); set => SetColumnValue(IsNewEntityColumn, value); }
         public virtual int Month { get => GetColumnValue<int>(MonthEntityColumn); set => SetColumnValue(MonthEntityColumn, value); }
         public virtual int Year { get => GetColumnValue<int>(YearEntityColumn); set => SetColumnValue(YearEntityColumn, value); }
         public virtual decimal PlannedSales { get => GetColumnValue<decimal>(PlannedSalesEntityColumn); set => SetColumnValue(PlannedSalesEntityColumn, value); }

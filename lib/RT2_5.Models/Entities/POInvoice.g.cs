@@ -1,5 +1,6 @@
 // Generated entity columns of POInvoice (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,8 @@ namespace RT2_5.Models
     public abstract partial class POInvoiceDataRow : Entity
     {
         protected POInvoiceDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn POInvoiceIdEntityColumn = new EntityColumn(typeof(POInvoice), "POInvoiceId", typeof(long), true, true);
-        public static readonly EntityColumn PurchaseOrderIdEntityColumn = new EntityColumn(typeof(POInvoice), "PurchaseOrderId", typeof(long?));
-        public virtual long POInvoiceId { get => GetColumnValue<long>(POInvoiceIdEntityColumn); set => SetColumnValue(POInvoiceIdEntityColumn, value); }
-        public virtual long? PurchaseOrderId { get => GetColumnValue<long?>(PurchaseOrderIdEntityColumn); set => SetColumnValue(PurchaseOrderIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(POInvoice), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class POInvoice : POInvoiceDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of PoleDisplayInactiveImage (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,10 @@ namespace RT2_5.Models
     public abstract partial class PoleDisplayInactiveImageDataRow : Entity
     {
         protected PoleDisplayInactiveImageDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn PoleDisplayInactiveImageIdEntityColumn = new EntityColumn(typeof(PoleDisplayInactiveImage), "PoleDisplayInactiveImageId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PoleDisplayInactiveImage), "CompanyCode", typeof(string));
-        public virtual long PoleDisplayInactiveImageId { get => GetColumnValue<long>(PoleDisplayInactiveImageIdEntityColumn); set => SetColumnValue(PoleDisplayInactiveImageIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PoleDisplayInactiveImage), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PoleDisplayInactiveImage), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class PoleDisplayInactiveImage : PoleDisplayInactiveImageDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of PriceLevelFormula (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class PriceLevelFormulaDataRow : Entity
     {
         protected PriceLevelFormulaDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn PriceLevelFormulaIdEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "PriceLevelFormulaId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "Id", typeof(long), true, true);
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "ProductId", typeof(long?));
         public static readonly EntityColumn PriceLevelEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "PriceLevel", typeof(decimal));
         public static readonly EntityColumn BaseFieldEnumEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "BaseFieldEnum", typeof(string));
@@ -17,7 +18,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn PercentModifierEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "PercentModifier", typeof(string));
         public static readonly EntityColumn OperatorEnumEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "OperatorEnum", typeof(string));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "InvGroupId", typeof(long?));
-        public virtual long PriceLevelFormulaId { get => GetColumnValue<long>(PriceLevelFormulaIdEntityColumn); set => SetColumnValue(PriceLevelFormulaIdEntityColumn, value); }
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual decimal PriceLevel { get => GetColumnValue<decimal>(PriceLevelEntityColumn); set => SetColumnValue(PriceLevelEntityColumn, value); }
         public virtual string BaseFieldEnum { get => GetColumnValue<string>(BaseFieldEnumEntityColumn); set => SetColumnValue(BaseFieldEnumEntityColumn, value); }
@@ -26,10 +28,15 @@ namespace RT2_5.Models
         public virtual string PercentModifier { get => GetColumnValue<string>(PercentModifierEntityColumn); set => SetColumnValue(PercentModifierEntityColumn, value); }
         public virtual string OperatorEnum { get => GetColumnValue<string>(OperatorEnumEntityColumn); set => SetColumnValue(OperatorEnumEntityColumn, value); }
         public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class PriceLevelFormula : PriceLevelFormulaDataRow
     {
         public PriceLevelFormula(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static PriceLevelFormula Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<PriceLevelFormula>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of PriceLevelLabel (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,15 +9,15 @@ namespace RT2_5.Models
     public abstract partial class PriceLevelLabelDataRow : Entity
     {
         protected PriceLevelLabelDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn PriceLevelLabelIdEntityColumn = new EntityColumn(typeof(PriceLevelLabel), "PriceLevelLabelId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PriceLevelLabel), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PriceLevelLabel), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PriceLevelLabel), "CompanyCode", typeof(long));
         public static readonly EntityColumn PL1LabelEntityColumn = new EntityColumn(typeof(PriceLevelLabel), "PL1Label", typeof(string));
         public static readonly EntityColumn PL2LabelEntityColumn = new EntityColumn(typeof(PriceLevelLabel), "PL2Label", typeof(string));
         public static readonly EntityColumn PL3LabelEntityColumn = new EntityColumn(typeof(PriceLevelLabel), "PL3Label", typeof(string));
         public static readonly EntityColumn PL4LabelEntityColumn = new EntityColumn(typeof(PriceLevelLabel), "PL4Label", typeof(string));
         public static readonly EntityColumn PL5LabelEntityColumn = new EntityColumn(typeof(PriceLevelLabel), "PL5Label", typeof(string));
-        public virtual long PriceLevelLabelId { get => GetColumnValue<long>(PriceLevelLabelIdEntityColumn); set => SetColumnValue(PriceLevelLabelIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string PL1Label { get => GetColumnValue<string>(PL1LabelEntityColumn); set => SetColumnValue(PL1LabelEntityColumn, value); }
         public virtual string PL2Label { get => GetColumnValue<string>(PL2LabelEntityColumn); set => SetColumnValue(PL2LabelEntityColumn, value); }
         public virtual string PL3Label { get => GetColumnValue<string>(PL3LabelEntityColumn); set => SetColumnValue(PL3LabelEntityColumn, value); }

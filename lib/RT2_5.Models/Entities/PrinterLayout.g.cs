@@ -1,5 +1,6 @@
 // Generated entity columns of PrinterLayout (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,8 @@ namespace RT2_5.Models
     public abstract partial class PrinterLayoutDataRow : Entity
     {
         protected PrinterLayoutDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn PrinterLayoutIdEntityColumn = new EntityColumn(typeof(PrinterLayout), "PrinterLayoutId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PrinterLayout), "Id", typeof(long), true, true);
         public static readonly EntityColumn ReportDefinitionIdEntityColumn = new EntityColumn(typeof(PrinterLayout), "ReportDefinitionId", typeof(long));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PrinterLayout), "Id", typeof(long));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(PrinterLayout), "Name", typeof(string));
         public static readonly EntityColumn PrinterTypeIdEntityColumn = new EntityColumn(typeof(PrinterLayout), "PrinterTypeId", typeof(long));
         public static readonly EntityColumn IsEnabledEntityColumn = new EntityColumn(typeof(PrinterLayout), "IsEnabled", typeof(bool));
@@ -25,9 +25,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ShowPoNotes1EntityColumn = new EntityColumn(typeof(PrinterLayout), "ShowPoNotes1", typeof(bool));
         public static readonly EntityColumn ShowPoNotes2EntityColumn = new EntityColumn(typeof(PrinterLayout), "ShowPoNotes2", typeof(bool));
         public static readonly EntityColumn IsUserLayoutEntityColumn = new EntityColumn(typeof(PrinterLayout), "IsUserLayout", typeof(bool));
-        public virtual long PrinterLayoutId { get => GetColumnValue<long>(PrinterLayoutIdEntityColumn); set => SetColumnValue(PrinterLayoutIdEntityColumn, value); }
-        public virtual long ReportDefinitionId { get => GetColumnValue<long>(ReportDefinitionIdEntityColumn); set => SetColumnValue(ReportDefinitionIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long ReportDefinitionId { get => GetColumnValue<long>(ReportDefinitionIdEntityColumn); set => SetColumnValue(ReportDefinitionIdEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
         public virtual long PrinterTypeId { get => GetColumnValue<long>(PrinterTypeIdEntityColumn); set => SetColumnValue(PrinterTypeIdEntityColumn, value); }
         public virtual bool IsEnabled { get => GetColumnValue<bool>(IsEnabledEntityColumn); set => SetColumnValue(IsEnabledEntityColumn, value); }
@@ -47,5 +46,9 @@ namespace RT2_5.Models
     public partial class PrinterLayout : PrinterLayoutDataRow
     {
         public PrinterLayout(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static PrinterLayout Create(PersistenceManager manager, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<PrinterLayout>(manager, logger, logging, e => {  });
+        }
     }
 }

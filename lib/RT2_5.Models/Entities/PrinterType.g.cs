@@ -1,5 +1,6 @@
 // Generated entity columns of PrinterType (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,8 @@ namespace RT2_5.Models
     public abstract partial class PrinterTypeDataRow : Entity
     {
         protected PrinterTypeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn PrinterTypeIdEntityColumn = new EntityColumn(typeof(PrinterType), "PrinterTypeId", typeof(long), true, true);
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PrinterType), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PrinterType), "Id", typeof(long), true, true);
         public static readonly EntityColumn TypeNameEntityColumn = new EntityColumn(typeof(PrinterType), "TypeName", typeof(string));
-        public virtual long PrinterTypeId { get => GetColumnValue<long>(PrinterTypeIdEntityColumn); set => SetColumnValue(PrinterTypeIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string TypeName { get => GetColumnValue<string>(TypeNameEntityColumn); set => SetColumnValue(TypeNameEntityColumn, value); }
     }
@@ -19,5 +18,9 @@ namespace RT2_5.Models
     public partial class PrinterType : PrinterTypeDataRow
     {
         public PrinterType(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static PrinterType Create(PersistenceManager manager, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<PrinterType>(manager, logger, logging, e => {  });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of Product (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,8 @@ namespace RT2_5.Models
     public abstract partial class ProductDataRow : Entity
     {
         protected ProductDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(Product), "ProductId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Product), "CompanyCode", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Product), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Product), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Product), "CompanyCode", typeof(long));
         public static readonly EntityColumn LabelLayoutIdEntityColumn = new EntityColumn(typeof(Product), "LabelLayoutId", typeof(long));
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(Product), "Sku", typeof(string));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(Product), "SkuExtended", typeof(string));
@@ -40,7 +40,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PreferredMarginEntityColumn = new EntityColumn(typeof(Product), "PreferredMargin", typeof(decimal));
         public static readonly EntityColumn WeightUnitEntityColumn = new EntityColumn(typeof(Product), "WeightUnit", typeof(string));
         public static readonly EntityColumn IsAgeRestrictedEntityColumn = new EntityColumn(typeof(Product), "IsAgeRestricted", typeof(bool));
-        public static readonly EntityColumn MinAgeRestrictionEntityColumn = new EntityColumn(typeof(Product), "MinAgeRestriction", typeof(string));
+        public static readonly EntityColumn MinAgeRestrictionEntityColumn = new EntityColumn(typeof(Product), "MinAgeRestriction", typeof(int));
         public static readonly EntityColumn SupplementalTaxRequiredEntityColumn = new EntityColumn(typeof(Product), "SupplementalTaxRequired", typeof(bool));
         public static readonly EntityColumn DefaultMinEntityColumn = new EntityColumn(typeof(Product), "DefaultMin", typeof(decimal));
         public static readonly EntityColumn DefaultMaxEntityColumn = new EntityColumn(typeof(Product), "DefaultMax", typeof(decimal));
@@ -67,12 +67,12 @@ namespace RT2_5.Models
         public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(Product), "SubCategoryCode", typeof(string));
         public static readonly EntityColumn SoldAsEntityColumn = new EntityColumn(typeof(Product), "SoldAs", typeof(string));
         public static readonly EntityColumn SkuGenerationTypeEntityColumn = new EntityColumn(typeof(Product), "SkuGenerationType", typeof(int));
-        public static readonly EntityColumn ProductStatusIdEntityColumn = new EntityColumn(typeof(Product), "ProductStatusId", typeof(long?));
+        public static readonly EntityColumn ProductStatusIdEntityColumn = new EntityColumn(typeof(Product), "ProductStatusId", typeof(long));
         public static readonly EntityColumn NonReturnableEntityColumn = new EntityColumn(typeof(Product), "NonReturnable", typeof(bool));
         public static readonly EntityColumn NondiscountEntityColumn = new EntityColumn(typeof(Product), "Nondiscount", typeof(bool));
         public static readonly EntityColumn NonCommissionEntityColumn = new EntityColumn(typeof(Product), "NonCommission", typeof(bool));
         public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(Product), "ModifiedBy", typeof(string));
-        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Product), "CreatedBy", typeof(string));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Product), "CreatedBy", typeof(long));
         public static readonly EntityColumn BrandIdEntityColumn = new EntityColumn(typeof(Product), "BrandId", typeof(long?));
         public static readonly EntityColumn ApplyRestockingFeeEntityColumn = new EntityColumn(typeof(Product), "ApplyRestockingFee", typeof(bool));
         public static readonly EntityColumn AllowPriceLevelsEntityColumn = new EntityColumn(typeof(Product), "AllowPriceLevels", typeof(bool));
@@ -112,13 +112,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Product), "CreateDate", typeof(DateTime));
         public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(Product), "Title", typeof(string));
         public static readonly EntityColumn VariantsEntityColumn = new EntityColumn(typeof(Product), "Variants", typeof(string));
-        public static readonly EntityColumn DepartmentIdEntityColumn = new EntityColumn(typeof(Product), "DepartmentId", typeof(long?));
-        public static readonly EntityColumn CategoryIdEntityColumn = new EntityColumn(typeof(Product), "CategoryId", typeof(long?));
-        public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Product), "SubCategoryId", typeof(long?));
-        public static readonly EntityColumn ProductTypeIdEntityColumn = new EntityColumn(typeof(Product), "ProductTypeId", typeof(long?));
-        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long LabelLayoutId { get => GetColumnValue<long>(LabelLayoutIdEntityColumn); set => SetColumnValue(LabelLayoutIdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
@@ -148,7 +143,7 @@ namespace RT2_5.Models
         public virtual decimal PreferredMargin { get => GetColumnValue<decimal>(PreferredMarginEntityColumn); set => SetColumnValue(PreferredMarginEntityColumn, value); }
         public virtual string WeightUnit { get => GetColumnValue<string>(WeightUnitEntityColumn); set => SetColumnValue(WeightUnitEntityColumn, value); }
         public virtual bool IsAgeRestricted { get => GetColumnValue<bool>(IsAgeRestrictedEntityColumn); set => SetColumnValue(IsAgeRestrictedEntityColumn, value); }
-        public virtual string MinAgeRestriction { get => GetColumnValue<string>(MinAgeRestrictionEntityColumn); set => SetColumnValue(MinAgeRestrictionEntityColumn, value); }
+        public virtual int MinAgeRestriction { get => GetColumnValue<int>(MinAgeRestrictionEntityColumn); set => SetColumnValue(MinAgeRestrictionEntityColumn, value); }
         public virtual bool SupplementalTaxRequired { get => GetColumnValue<bool>(SupplementalTaxRequiredEntityColumn); set => SetColumnValue(SupplementalTaxRequiredEntityColumn, value); }
         public virtual decimal DefaultMin { get => GetColumnValue<decimal>(DefaultMinEntityColumn); set => SetColumnValue(DefaultMinEntityColumn, value); }
         public virtual decimal DefaultMax { get => GetColumnValue<decimal>(DefaultMaxEntityColumn); set => SetColumnValue(DefaultMaxEntityColumn, value); }
@@ -175,12 +170,12 @@ namespace RT2_5.Models
         public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
         public virtual string SoldAs { get => GetColumnValue<string>(SoldAsEntityColumn); set => SetColumnValue(SoldAsEntityColumn, value); }
         public virtual int SkuGenerationType { get => GetColumnValue<int>(SkuGenerationTypeEntityColumn); set => SetColumnValue(SkuGenerationTypeEntityColumn, value); }
-        public virtual long? ProductStatusId { get => GetColumnValue<long?>(ProductStatusIdEntityColumn); set => SetColumnValue(ProductStatusIdEntityColumn, value); }
+        public virtual long ProductStatusId { get => GetColumnValue<long>(ProductStatusIdEntityColumn); set => SetColumnValue(ProductStatusIdEntityColumn, value); }
         public virtual bool NonReturnable { get => GetColumnValue<bool>(NonReturnableEntityColumn); set => SetColumnValue(NonReturnableEntityColumn, value); }
         public virtual bool Nondiscount { get => GetColumnValue<bool>(NondiscountEntityColumn); set => SetColumnValue(NondiscountEntityColumn, value); }
         public virtual bool NonCommission { get => GetColumnValue<bool>(NonCommissionEntityColumn); set => SetColumnValue(NonCommissionEntityColumn, value); }
         public virtual string ModifiedBy { get => GetColumnValue<string>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
-        public virtual string CreatedBy { get => GetColumnValue<string>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual long? BrandId { get => GetColumnValue<long?>(BrandIdEntityColumn); set => SetColumnValue(BrandIdEntityColumn, value); }
         public virtual bool ApplyRestockingFee { get => GetColumnValue<bool>(ApplyRestockingFeeEntityColumn); set => SetColumnValue(ApplyRestockingFeeEntityColumn, value); }
         public virtual bool AllowPriceLevels { get => GetColumnValue<bool>(AllowPriceLevelsEntityColumn); set => SetColumnValue(AllowPriceLevelsEntityColumn, value); }
@@ -220,10 +215,6 @@ namespace RT2_5.Models
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
         public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
         public virtual string Variants { get => GetColumnValue<string>(VariantsEntityColumn); set => SetColumnValue(VariantsEntityColumn, value); }
-        public virtual long? DepartmentId { get => GetColumnValue<long?>(DepartmentIdEntityColumn); set => SetColumnValue(DepartmentIdEntityColumn, value); }
-        public virtual long? CategoryId { get => GetColumnValue<long?>(CategoryIdEntityColumn); set => SetColumnValue(CategoryIdEntityColumn, value); }
-        public virtual long? SubCategoryId { get => GetColumnValue<long?>(SubCategoryIdEntityColumn); set => SetColumnValue(SubCategoryIdEntityColumn, value); }
-        public virtual long? ProductTypeId { get => GetColumnValue<long?>(ProductTypeIdEntityColumn); set => SetColumnValue(ProductTypeIdEntityColumn, value); }
     }
 
     public partial class Product : ProductDataRow
@@ -238,5 +229,10 @@ namespace RT2_5.Models
         public Brand Brand => GetParent<Brand>(EntityRelations.Brand_Product);
         public ProductType ProductType => GetParent<ProductType>(EntityRelations.ProductType_Product);
         public EntityList<DefectiveItem> DefectiveItems => GetChildren<DefectiveItem>(EntityRelations.Product_DefectiveItem);
+        public long ProductId { get => Id; set => Id = value; }
+        public static Product Create(PersistenceManager manager, string description, string sku, string skuExtended, long companyCode, long employeeId, bool isAgeRestricted, int minAgeRestriction, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Product>(manager, logger, logging, e => { e.Description = description; e.Sku = sku; e.SkuExtended = skuExtended; e.CompanyCode = companyCode; e.CreatedBy = employeeId; e.IsAgeRestricted = isAgeRestricted; e.MinAgeRestriction = minAgeRestriction; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of ProductAttribute (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class ProductAttributeDataRow : Entity
     {
         protected ProductAttributeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ProductAttributeIdEntityColumn = new EntityColumn(typeof(ProductAttribute), "ProductAttributeId", typeof(long), true, true);
-        public virtual long ProductAttributeId { get => GetColumnValue<long>(ProductAttributeIdEntityColumn); set => SetColumnValue(ProductAttributeIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ProductAttribute), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class ProductAttribute : ProductAttributeDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of ProductAttributeCombination (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,11 +9,11 @@ namespace RT2_5.Models
     public abstract partial class ProductAttributeCombinationDataRow : Entity
     {
         protected ProductAttributeCombinationDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ProductAttributeCombinationIdEntityColumn = new EntityColumn(typeof(ProductAttributeCombination), "ProductAttributeCombinationId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ProductAttributeCombination), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ProductAttributeCombination), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ProductAttributeCombination), "CompanyCode", typeof(long));
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(ProductAttributeCombination), "Sku", typeof(string));
-        public virtual long ProductAttributeCombinationId { get => GetColumnValue<long>(ProductAttributeCombinationIdEntityColumn); set => SetColumnValue(ProductAttributeCombinationIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
     }
 

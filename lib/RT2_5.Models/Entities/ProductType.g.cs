@@ -1,5 +1,6 @@
 // Generated entity columns of ProductType (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class ProductTypeDataRow : Entity
     {
         protected ProductTypeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ProductTypeIdEntityColumn = new EntityColumn(typeof(ProductType), "ProductTypeId", typeof(long), true, true);
-        public virtual long ProductTypeId { get => GetColumnValue<long>(ProductTypeIdEntityColumn); set => SetColumnValue(ProductTypeIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ProductType), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class ProductType : ProductTypeDataRow

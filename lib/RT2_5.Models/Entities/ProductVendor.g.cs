@@ -1,5 +1,6 @@
 // Generated entity columns of ProductVendor (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,32 +9,36 @@ namespace RT2_5.Models
     public abstract partial class ProductVendorDataRow : Entity
     {
         protected ProductVendorDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(ProductVendor), "ProductVendorId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ProductVendor), "CompanyCode", typeof(string));
-        public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorId", typeof(long?));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ProductVendor), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ProductVendor), "CompanyCode", typeof(long));
+        public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorId", typeof(long));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(ProductVendor), "Inactive", typeof(bool));
-        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(ProductVendor), "ProductId", typeof(long?));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(ProductVendor), "ProductId", typeof(long));
         public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(ProductVendor), "Cost", typeof(decimal));
         public static readonly EntityColumn IsPrimaryVendorEntityColumn = new EntityColumn(typeof(ProductVendor), "IsPrimaryVendor", typeof(bool));
         public static readonly EntityColumn VendorStyleGroupEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorStyleGroup", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ProductVendor), "Id", typeof(long));
         public static readonly EntityColumn ByPalletOnlyEntityColumn = new EntityColumn(typeof(ProductVendor), "ByPalletOnly", typeof(bool));
         public static readonly EntityColumn PalletPriceEntityColumn = new EntityColumn(typeof(ProductVendor), "PalletPrice", typeof(decimal));
         public static readonly EntityColumn PalletUnitEntityColumn = new EntityColumn(typeof(ProductVendor), "PalletUnit", typeof(string));
         public static readonly EntityColumn VendorUPCEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorUPC", typeof(string));
-        public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
-        public virtual long? VendorId { get => GetColumnValue<long?>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
+        public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorItemNum", typeof(string));
+        public static readonly EntityColumn MinOrderQtyEntityColumn = new EntityColumn(typeof(ProductVendor), "MinOrderQty", typeof(decimal));
+        public static readonly EntityColumn CaseCostEntityColumn = new EntityColumn(typeof(ProductVendor), "CaseCost", typeof(decimal));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
-        public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual decimal Cost { get => GetColumnValue<decimal>(CostEntityColumn); set => SetColumnValue(CostEntityColumn, value); }
         public virtual bool IsPrimaryVendor { get => GetColumnValue<bool>(IsPrimaryVendorEntityColumn); set => SetColumnValue(IsPrimaryVendorEntityColumn, value); }
         public virtual string VendorStyleGroup { get => GetColumnValue<string>(VendorStyleGroupEntityColumn); set => SetColumnValue(VendorStyleGroupEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool ByPalletOnly { get => GetColumnValue<bool>(ByPalletOnlyEntityColumn); set => SetColumnValue(ByPalletOnlyEntityColumn, value); }
         public virtual decimal PalletPrice { get => GetColumnValue<decimal>(PalletPriceEntityColumn); set => SetColumnValue(PalletPriceEntityColumn, value); }
         public virtual string PalletUnit { get => GetColumnValue<string>(PalletUnitEntityColumn); set => SetColumnValue(PalletUnitEntityColumn, value); }
         public virtual string VendorUPC { get => GetColumnValue<string>(VendorUPCEntityColumn); set => SetColumnValue(VendorUPCEntityColumn, value); }
+        public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
+        public virtual decimal MinOrderQty { get => GetColumnValue<decimal>(MinOrderQtyEntityColumn); set => SetColumnValue(MinOrderQtyEntityColumn, value); }
+        public virtual decimal CaseCost { get => GetColumnValue<decimal>(CaseCostEntityColumn); set => SetColumnValue(CaseCostEntityColumn, value); }
     }
 
     public partial class ProductVendor : ProductVendorDataRow
@@ -41,5 +46,13 @@ namespace RT2_5.Models
         public ProductVendor(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public Vendor Vendor => GetParent<Vendor>(EntityRelations.Vendor_ProductVendor);
         public Product Product => GetParent<Product>(EntityRelations.Product_ProductVendor);
+        public static ProductVendor Create(PersistenceManager manager, long companyCode, long productId, long vendorId, string vendorItemNum, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<ProductVendor>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.ProductId = productId; e.VendorId = vendorId; e.VendorItemNum = vendorItemNum; });
+        }
+        public static ProductVendor Create(PersistenceManager manager, long companyCode, long productId, long vendorId, string vendorItemNum, decimal cost, bool isPrimaryVendor, bool inactive = false, decimal minOrderQty = 0, decimal caseCost = 0, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<ProductVendor>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.ProductId = productId; e.VendorId = vendorId; e.VendorItemNum = vendorItemNum; e.Cost = cost; e.IsPrimaryVendor = isPrimaryVendor; e.Inactive = inactive; e.MinOrderQty = minOrderQty; e.CaseCost = caseCost; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of PurchaseOrderDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,17 +9,16 @@ namespace RT2_5.Models
     public abstract partial class PurchaseOrderDetailDataRow : Entity
     {
         protected PurchaseOrderDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn PurchaseOrderDetailIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "PurchaseOrderDetailId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Id", typeof(long), true, true);
         public static readonly EntityColumn OrderQuantityEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "OrderQuantity", typeof(decimal));
         public static readonly EntityColumn UOMOrderQuantityEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "UOMOrderQuantity", typeof(decimal));
-        public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ProductVendorId", typeof(long?));
+        public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ProductVendorId", typeof(long));
         public static readonly EntityColumn UnitCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "UnitCost", typeof(decimal));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "SkuExtended", typeof(string));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Description", typeof(string));
         public static readonly EntityColumn TotalLineCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "TotalLineCost", typeof(decimal));
         public static readonly EntityColumn Notes1EntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Notes1", typeof(string));
         public static readonly EntityColumn Notes2EntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Notes2", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Id", typeof(long));
         public static readonly EntityColumn ItemNotesEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ItemNotes", typeof(string));
         public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "PONumber", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ProductId", typeof(long));
@@ -29,18 +29,16 @@ namespace RT2_5.Models
         public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ExtCost", typeof(decimal));
         public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorName", typeof(string));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "WorkstationId", typeof(long));
-        public static readonly EntityColumn PurchaseOrderIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "PurchaseOrderId", typeof(long?));
-        public virtual long PurchaseOrderDetailId { get => GetColumnValue<long>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal OrderQuantity { get => GetColumnValue<decimal>(OrderQuantityEntityColumn); set => SetColumnValue(OrderQuantityEntityColumn, value); }
         public virtual decimal UOMOrderQuantity { get => GetColumnValue<decimal>(UOMOrderQuantityEntityColumn); set => SetColumnValue(UOMOrderQuantityEntityColumn, value); }
-        public virtual long? ProductVendorId { get => GetColumnValue<long?>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
+        public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual decimal UnitCost { get => GetColumnValue<decimal>(UnitCostEntityColumn); set => SetColumnValue(UnitCostEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual decimal TotalLineCost { get => GetColumnValue<decimal>(TotalLineCostEntityColumn); set => SetColumnValue(TotalLineCostEntityColumn, value); }
         public virtual string Notes1 { get => GetColumnValue<string>(Notes1EntityColumn); set => SetColumnValue(Notes1EntityColumn, value); }
         public virtual string Notes2 { get => GetColumnValue<string>(Notes2EntityColumn); set => SetColumnValue(Notes2EntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string ItemNotes { get => GetColumnValue<string>(ItemNotesEntityColumn); set => SetColumnValue(ItemNotesEntityColumn, value); }
         public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
@@ -51,7 +49,6 @@ namespace RT2_5.Models
         public virtual decimal ExtCost { get => GetColumnValue<decimal>(ExtCostEntityColumn); set => SetColumnValue(ExtCostEntityColumn, value); }
         public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
-        public virtual long? PurchaseOrderId { get => GetColumnValue<long?>(PurchaseOrderIdEntityColumn); set => SetColumnValue(PurchaseOrderIdEntityColumn, value); }
     }
 
     public partial class PurchaseOrderDetail : PurchaseOrderDetailDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of QBCredential (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class QBCredentialDataRow : Entity
     {
         protected QBCredentialDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn QBCredentialIdEntityColumn = new EntityColumn(typeof(QBCredential), "QBCredentialId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QBCredential), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QBCredential), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QBCredential), "CompanyCode", typeof(long));
         public static readonly EntityColumn LastSyncInvoiceTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastSyncInvoiceTime", typeof(DateTime));
         public static readonly EntityColumn ItemIdEntityColumn = new EntityColumn(typeof(QBCredential), "ItemId", typeof(long?));
         public static readonly EntityColumn ReceivingItemIdEntityColumn = new EntityColumn(typeof(QBCredential), "ReceivingItemId", typeof(long?));
@@ -31,8 +32,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn TendersAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "TendersAccountId", typeof(long));
         public static readonly EntityColumn TenderCounterAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "TenderCounterAccountId", typeof(long));
         public static readonly EntityColumn CashCreditAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CashCreditAccountId", typeof(long));
-        public virtual long QBCredentialId { get => GetColumnValue<long>(QBCredentialIdEntityColumn); set => SetColumnValue(QBCredentialIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual DateTime LastSyncInvoiceTime { get => GetColumnValue<DateTime>(LastSyncInvoiceTimeEntityColumn); set => SetColumnValue(LastSyncInvoiceTimeEntityColumn, value); }
         public virtual long? ItemId { get => GetColumnValue<long?>(ItemIdEntityColumn); set => SetColumnValue(ItemIdEntityColumn, value); }
         public virtual long? ReceivingItemId { get => GetColumnValue<long?>(ReceivingItemIdEntityColumn); set => SetColumnValue(ReceivingItemIdEntityColumn, value); }
@@ -59,5 +60,9 @@ namespace RT2_5.Models
     public partial class QBCredential : QBCredentialDataRow
     {
         public QBCredential(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static QBCredential Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<QBCredential>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of QB_AccountMaster (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,16 +9,16 @@ namespace RT2_5.Models
     public abstract partial class QB_AccountMasterDataRow : Entity
     {
         protected QB_AccountMasterDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn QB_AccountMasterIdEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "QB_AccountMasterId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "CompanyCode", typeof(long));
         public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "QuickBookId", typeof(long));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "Name", typeof(string));
         public static readonly EntityColumn AccountTypeEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "AccountType", typeof(int));
         public static readonly EntityColumn AccountSubTypeEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "AccountSubType", typeof(int));
         public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "Active", typeof(bool));
         public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "PkId", typeof(long));
-        public virtual long QB_AccountMasterId { get => GetColumnValue<long>(QB_AccountMasterIdEntityColumn); set => SetColumnValue(QB_AccountMasterIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long QuickBookId { get => GetColumnValue<long>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
         public virtual int AccountType { get => GetColumnValue<int>(AccountTypeEntityColumn); set => SetColumnValue(AccountTypeEntityColumn, value); }
@@ -29,5 +30,9 @@ namespace RT2_5.Models
     public partial class QB_AccountMaster : QB_AccountMasterDataRow
     {
         public QB_AccountMaster(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static QB_AccountMaster Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<QB_AccountMaster>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of QB_CustomerMaster (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class QB_CustomerMasterDataRow : Entity
     {
         protected QB_CustomerMasterDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn QB_CustomerMasterIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "QB_CustomerMasterId", typeof(long), true, true);
-        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "QuickBookId", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Id", typeof(long), true, true);
+        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "QuickBookId", typeof(string));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "ModifyDate", typeof(DateTime));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerCode", typeof(string));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerId", typeof(long));
@@ -37,8 +38,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Active", typeof(bool));
         public static readonly EntityColumn OtherEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Other", typeof(string));
         public static readonly EntityColumn RtCustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "RtCustomerCode", typeof(string));
-        public virtual long QB_CustomerMasterId { get => GetColumnValue<long>(QB_CustomerMasterIdEntityColumn); set => SetColumnValue(QB_CustomerMasterIdEntityColumn, value); }
-        public virtual long QuickBookId { get => GetColumnValue<long>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual string QuickBookId { get => GetColumnValue<string>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long CustomerId { get => GetColumnValue<long>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
@@ -66,10 +68,15 @@ namespace RT2_5.Models
         public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
         public virtual string Other { get => GetColumnValue<string>(OtherEntityColumn); set => SetColumnValue(OtherEntityColumn, value); }
         public virtual string RtCustomerCode { get => GetColumnValue<string>(RtCustomerCodeEntityColumn); set => SetColumnValue(RtCustomerCodeEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class QB_CustomerMaster : QB_CustomerMasterDataRow
     {
         public QB_CustomerMaster(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static QB_CustomerMaster Create(PersistenceManager manager, long companyCode, string quickBookId, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<QB_CustomerMaster>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.QuickBookId = quickBookId; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of QB_Payment (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class QB_PaymentDataRow : Entity
     {
         protected QB_PaymentDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn QB_PaymentIdEntityColumn = new EntityColumn(typeof(QB_Payment), "QB_PaymentId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_Payment), "Id", typeof(long), true, true);
         public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(QB_Payment), "Balance", typeof(decimal));
         public static readonly EntityColumn CreateTimeEntityColumn = new EntityColumn(typeof(QB_Payment), "CreateTime", typeof(DateTime));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(QB_Payment), "CustomerId", typeof(long));
@@ -21,7 +22,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn TxnDateEntityColumn = new EntityColumn(typeof(QB_Payment), "TxnDate", typeof(DateTime));
         public static readonly EntityColumn MemoEntityColumn = new EntityColumn(typeof(QB_Payment), "Memo", typeof(string));
         public static readonly EntityColumn RtProcessedEntityColumn = new EntityColumn(typeof(QB_Payment), "RtProcessed", typeof(bool));
-        public virtual long QB_PaymentId { get => GetColumnValue<long>(QB_PaymentIdEntityColumn); set => SetColumnValue(QB_PaymentIdEntityColumn, value); }
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_Payment), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal Balance { get => GetColumnValue<decimal>(BalanceEntityColumn); set => SetColumnValue(BalanceEntityColumn, value); }
         public virtual DateTime CreateTime { get => GetColumnValue<DateTime>(CreateTimeEntityColumn); set => SetColumnValue(CreateTimeEntityColumn, value); }
         public virtual long CustomerId { get => GetColumnValue<long>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
@@ -34,10 +36,15 @@ namespace RT2_5.Models
         public virtual DateTime TxnDate { get => GetColumnValue<DateTime>(TxnDateEntityColumn); set => SetColumnValue(TxnDateEntityColumn, value); }
         public virtual string Memo { get => GetColumnValue<string>(MemoEntityColumn); set => SetColumnValue(MemoEntityColumn, value); }
         public virtual bool RtProcessed { get => GetColumnValue<bool>(RtProcessedEntityColumn); set => SetColumnValue(RtProcessedEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class QB_Payment : QB_PaymentDataRow
     {
         public QB_Payment(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static QB_Payment Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<QB_Payment>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of QB_SyncHistory (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class QB_SyncHistoryDataRow : Entity
     {
         protected QB_SyncHistoryDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn QB_SyncHistoryIdEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "QB_SyncHistoryId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Id", typeof(long), true, true);
         public static readonly EntityColumn TypeEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Type", typeof(string));
         public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "PkId", typeof(long));
         public static readonly EntityColumn TxnIDEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "TxnID", typeof(long));
@@ -22,7 +23,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn OperationEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Operation", typeof(string));
         public static readonly EntityColumn DateEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Date", typeof(DateTime));
         public static readonly EntityColumn ErrorEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Error", typeof(string));
-        public virtual long QB_SyncHistoryId { get => GetColumnValue<long>(QB_SyncHistoryIdEntityColumn); set => SetColumnValue(QB_SyncHistoryIdEntityColumn, value); }
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Type { get => GetColumnValue<string>(TypeEntityColumn); set => SetColumnValue(TypeEntityColumn, value); }
         public virtual long PkId { get => GetColumnValue<long>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
         public virtual long TxnID { get => GetColumnValue<long>(TxnIDEntityColumn); set => SetColumnValue(TxnIDEntityColumn, value); }
@@ -36,10 +38,15 @@ namespace RT2_5.Models
         public virtual string Operation { get => GetColumnValue<string>(OperationEntityColumn); set => SetColumnValue(OperationEntityColumn, value); }
         public virtual DateTime Date { get => GetColumnValue<DateTime>(DateEntityColumn); set => SetColumnValue(DateEntityColumn, value); }
         public virtual string Error { get => GetColumnValue<string>(ErrorEntityColumn); set => SetColumnValue(ErrorEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class QB_SyncHistory : QB_SyncHistoryDataRow
     {
         public QB_SyncHistory(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static QB_SyncHistory Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<QB_SyncHistory>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }

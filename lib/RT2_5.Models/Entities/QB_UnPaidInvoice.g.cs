@@ -1,5 +1,6 @@
 // Generated entity columns of QB_UnPaidInvoice (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class QB_UnPaidInvoiceDataRow : Entity
     {
         protected QB_UnPaidInvoiceDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn QB_UnPaidInvoiceIdEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "QB_UnPaidInvoiceId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Id", typeof(long), true, true);
         public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Balance", typeof(decimal));
         public static readonly EntityColumn CreateTimeEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "CreateTime", typeof(DateTime));
         public static readonly EntityColumn CustomerIDEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "CustomerID", typeof(long));
@@ -22,7 +23,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Name", typeof(string));
         public static readonly EntityColumn ChildNodesEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "ChildNodes", typeof(string));
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Key", typeof(string));
-        public virtual long QB_UnPaidInvoiceId { get => GetColumnValue<long>(QB_UnPaidInvoiceIdEntityColumn); set => SetColumnValue(QB_UnPaidInvoiceIdEntityColumn, value); }
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal Balance { get => GetColumnValue<decimal>(BalanceEntityColumn); set => SetColumnValue(BalanceEntityColumn, value); }
         public virtual DateTime CreateTime { get => GetColumnValue<DateTime>(CreateTimeEntityColumn); set => SetColumnValue(CreateTimeEntityColumn, value); }
         public virtual long CustomerID { get => GetColumnValue<long>(CustomerIDEntityColumn); set => SetColumnValue(CustomerIDEntityColumn, value); }
@@ -36,10 +38,15 @@ namespace RT2_5.Models
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
         public virtual string ChildNodes { get => GetColumnValue<string>(ChildNodesEntityColumn); set => SetColumnValue(ChildNodesEntityColumn, value); }
         public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class QB_UnPaidInvoice : QB_UnPaidInvoiceDataRow
     {
         public QB_UnPaidInvoice(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static QB_UnPaidInvoice Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<QB_UnPaidInvoice>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of QB_VendorMaster (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class QB_VendorMasterDataRow : Entity
     {
         protected QB_VendorMasterDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn QB_VendorMasterIdEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "QB_VendorMasterId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "Id", typeof(long), true, true);
         public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "Active", typeof(bool));
         public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "Title", typeof(string));
         public static readonly EntityColumn GivenNameEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "GivenName", typeof(string));
@@ -26,7 +27,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn PostalCodeEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "PostalCode", typeof(string));
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "VendorId", typeof(long?));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "CreateDate", typeof(DateTime));
-        public virtual long QB_VendorMasterId { get => GetColumnValue<long>(QB_VendorMasterIdEntityColumn); set => SetColumnValue(QB_VendorMasterIdEntityColumn, value); }
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "CompanyCode", typeof(long));
+        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "QuickBookId", typeof(string));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
         public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
         public virtual string GivenName { get => GetColumnValue<string>(GivenNameEntityColumn); set => SetColumnValue(GivenNameEntityColumn, value); }
@@ -44,10 +47,16 @@ namespace RT2_5.Models
         public virtual string PostalCode { get => GetColumnValue<string>(PostalCodeEntityColumn); set => SetColumnValue(PostalCodeEntityColumn, value); }
         public virtual long? VendorId { get => GetColumnValue<long?>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual string QuickBookId { get => GetColumnValue<string>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
     }
 
     public partial class QB_VendorMaster : QB_VendorMasterDataRow
     {
         public QB_VendorMaster(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static QB_VendorMaster Create(PersistenceManager manager, long companyCode, string quickBookId, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<QB_VendorMaster>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.QuickBookId = quickBookId; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of QbExportAccount (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class QbExportAccountDataRow : Entity
     {
         protected QbExportAccountDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn QbExportAccountIdEntityColumn = new EntityColumn(typeof(QbExportAccount), "QbExportAccountId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QbExportAccount), "Id", typeof(long), true, true);
         public static readonly EntityColumn RtAccountNameEntityColumn = new EntityColumn(typeof(QbExportAccount), "RtAccountName", typeof(string));
-        public virtual long QbExportAccountId { get => GetColumnValue<long>(QbExportAccountIdEntityColumn); set => SetColumnValue(QbExportAccountIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string RtAccountName { get => GetColumnValue<string>(RtAccountNameEntityColumn); set => SetColumnValue(RtAccountNameEntityColumn, value); }
     }
 

@@ -1,5 +1,6 @@
 // Generated entity columns of QbExportInvGroup (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class QbExportInvGroupDataRow : Entity
     {
         protected QbExportInvGroupDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn QbExportInvGroupIdEntityColumn = new EntityColumn(typeof(QbExportInvGroup), "QbExportInvGroupId", typeof(long), true, true);
-        public virtual long QbExportInvGroupId { get => GetColumnValue<long>(QbExportInvGroupIdEntityColumn); set => SetColumnValue(QbExportInvGroupIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QbExportInvGroup), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class QbExportInvGroup : QbExportInvGroupDataRow

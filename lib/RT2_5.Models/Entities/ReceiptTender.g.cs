@@ -1,5 +1,6 @@
 // Generated entity columns of ReceiptTender (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class ReceiptTenderDataRow : Entity
     {
         protected ReceiptTenderDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ReceiptTenderIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptTenderId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptTender), "Id", typeof(long), true, true);
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "TransactionId", typeof(long?));
-        public virtual long ReceiptTenderId { get => GetColumnValue<long>(ReceiptTenderIdEntityColumn); set => SetColumnValue(ReceiptTenderIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
     }
 

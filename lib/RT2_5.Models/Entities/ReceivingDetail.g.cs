@@ -1,5 +1,6 @@
 // Generated entity columns of ReceivingDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class ReceivingDetailDataRow : Entity
     {
         protected ReceivingDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ReceivingDetailId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Id", typeof(long), true, true);
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Description", typeof(string));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Notes", typeof(string));
         public static readonly EntityColumn FreightSpreadAmountEntityColumn = new EntityColumn(typeof(ReceivingDetail), "FreightSpreadAmount", typeof(decimal));
@@ -17,13 +18,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ProductVendorId", typeof(long));
         public static readonly EntityColumn UOMQuantityEntityColumn = new EntityColumn(typeof(ReceivingDetail), "UOMQuantity", typeof(decimal));
         public static readonly EntityColumn UOMPreviousOnHandEntityColumn = new EntityColumn(typeof(ReceivingDetail), "UOMPreviousOnHand", typeof(decimal));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Id", typeof(long));
         public static readonly EntityColumn PreviousOnHandEntityColumn = new EntityColumn(typeof(ReceivingDetail), "PreviousOnHand", typeof(decimal));
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Quantity", typeof(decimal));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "InvGroupId", typeof(long));
-        public static readonly EntityColumn PurchaseOrderDetailIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "PurchaseOrderDetailId", typeof(long?));
-        public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ReceivingId", typeof(long?));
-        public virtual long ReceivingDetailId { get => GetColumnValue<long>(ReceivingDetailIdEntityColumn); set => SetColumnValue(ReceivingDetailIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual decimal FreightSpreadAmount { get => GetColumnValue<decimal>(FreightSpreadAmountEntityColumn); set => SetColumnValue(FreightSpreadAmountEntityColumn, value); }
@@ -32,12 +30,9 @@ namespace RT2_5.Models
         public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual decimal UOMQuantity { get => GetColumnValue<decimal>(UOMQuantityEntityColumn); set => SetColumnValue(UOMQuantityEntityColumn, value); }
         public virtual decimal UOMPreviousOnHand { get => GetColumnValue<decimal>(UOMPreviousOnHandEntityColumn); set => SetColumnValue(UOMPreviousOnHandEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal PreviousOnHand { get => GetColumnValue<decimal>(PreviousOnHandEntityColumn); set => SetColumnValue(PreviousOnHandEntityColumn, value); }
         public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
-        public virtual long? PurchaseOrderDetailId { get => GetColumnValue<long?>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
-        public virtual long? ReceivingId { get => GetColumnValue<long?>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
     }
 
     public partial class ReceivingDetail : ReceivingDetailDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of ReportDefinition (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,13 +9,13 @@ namespace RT2_5.Models
     public abstract partial class ReportDefinitionDataRow : Entity
     {
         protected ReportDefinitionDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ReportDefinitionIdEntityColumn = new EntityColumn(typeof(ReportDefinition), "ReportDefinitionId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReportDefinition), "Id", typeof(long), true, true);
         public static readonly EntityColumn ReportIdEntityColumn = new EntityColumn(typeof(ReportDefinition), "ReportId", typeof(long));
         public static readonly EntityColumn ReportNameEntityColumn = new EntityColumn(typeof(ReportDefinition), "ReportName", typeof(string));
         public static readonly EntityColumn ReportLayoutEntityColumn = new EntityColumn(typeof(ReportDefinition), "ReportLayout", typeof(string));
         public static readonly EntityColumn ObjectDataSourceEntityColumn = new EntityColumn(typeof(ReportDefinition), "ObjectDataSource", typeof(string));
         public static readonly EntityColumn IsCustomReportEntityColumn = new EntityColumn(typeof(ReportDefinition), "IsCustomReport", typeof(bool));
-        public virtual long ReportDefinitionId { get => GetColumnValue<long>(ReportDefinitionIdEntityColumn); set => SetColumnValue(ReportDefinitionIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ReportId { get => GetColumnValue<long>(ReportIdEntityColumn); set => SetColumnValue(ReportIdEntityColumn, value); }
         public virtual string ReportName { get => GetColumnValue<string>(ReportNameEntityColumn); set => SetColumnValue(ReportNameEntityColumn, value); }
         public virtual string ReportLayout { get => GetColumnValue<string>(ReportLayoutEntityColumn); set => SetColumnValue(ReportLayoutEntityColumn, value); }

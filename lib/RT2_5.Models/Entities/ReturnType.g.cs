@@ -1,5 +1,6 @@
 // Generated entity columns of ReturnType (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class ReturnTypeDataRow : Entity
     {
         protected ReturnTypeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ReturnTypeIdEntityColumn = new EntityColumn(typeof(ReturnType), "ReturnTypeId", typeof(long), true, true);
-        public virtual long ReturnTypeId { get => GetColumnValue<long>(ReturnTypeIdEntityColumn); set => SetColumnValue(ReturnTypeIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReturnType), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class ReturnType : ReturnTypeDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of SO_CustomerInfoConfig (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class SO_CustomerInfoConfigDataRow : Entity
     {
         protected SO_CustomerInfoConfigDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn SO_CustomerInfoConfigIdEntityColumn = new EntityColumn(typeof(SO_CustomerInfoConfig), "SO_CustomerInfoConfigId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SO_CustomerInfoConfig), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SO_CustomerInfoConfig), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SO_CustomerInfoConfig), "CompanyCode", typeof(long));
         public static readonly EntityColumn ColARow1LabelEntityColumn = new EntityColumn(typeof(SO_CustomerInfoConfig), "ColARow1Label", typeof(string));
         public static readonly EntityColumn ColBRow1LabelEntityColumn = new EntityColumn(typeof(SO_CustomerInfoConfig), "ColBRow1Label", typeof(string));
         public static readonly EntityColumn ColCRow1LabelEntityColumn = new EntityColumn(typeof(SO_CustomerInfoConfig), "ColCRow1Label", typeof(string));
@@ -22,8 +23,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ColARow2ValueEntityColumn = new EntityColumn(typeof(SO_CustomerInfoConfig), "ColARow2Value", typeof(string));
         public static readonly EntityColumn ColBRow2ValueEntityColumn = new EntityColumn(typeof(SO_CustomerInfoConfig), "ColBRow2Value", typeof(string));
         public static readonly EntityColumn ColCRow2ValueEntityColumn = new EntityColumn(typeof(SO_CustomerInfoConfig), "ColCRow2Value", typeof(string));
-        public virtual long SO_CustomerInfoConfigId { get => GetColumnValue<long>(SO_CustomerInfoConfigIdEntityColumn); set => SetColumnValue(SO_CustomerInfoConfigIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string ColARow1Label { get => GetColumnValue<string>(ColARow1LabelEntityColumn); set => SetColumnValue(ColARow1LabelEntityColumn, value); }
         public virtual string ColBRow1Label { get => GetColumnValue<string>(ColBRow1LabelEntityColumn); set => SetColumnValue(ColBRow1LabelEntityColumn, value); }
         public virtual string ColCRow1Label { get => GetColumnValue<string>(ColCRow1LabelEntityColumn); set => SetColumnValue(ColCRow1LabelEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of SalesArchive (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class SalesArchiveDataRow : Entity
     {
         protected SalesArchiveDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn SalesArchiveIdEntityColumn = new EntityColumn(typeof(SalesArchive), "SalesArchiveId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SalesArchive), "Id", typeof(long), true, true);
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(SalesArchive), "StoreName", typeof(string));
         public static readonly EntityColumn StoreNumberEntityColumn = new EntityColumn(typeof(SalesArchive), "StoreNumber", typeof(int));
         public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(SalesArchive), "ReceiptNum", typeof(int));
@@ -39,7 +40,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn Udf6EntityColumn = new EntityColumn(typeof(SalesArchive), "Udf6", typeof(string));
         public static readonly EntityColumn SupplierEntityColumn = new EntityColumn(typeof(SalesArchive), "Supplier", typeof(string));
         public static readonly EntityColumn ReturnReasonEntityColumn = new EntityColumn(typeof(SalesArchive), "ReturnReason", typeof(string));
-        public virtual long SalesArchiveId { get => GetColumnValue<long>(SalesArchiveIdEntityColumn); set => SetColumnValue(SalesArchiveIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
         public virtual int StoreNumber { get => GetColumnValue<int>(StoreNumberEntityColumn); set => SetColumnValue(StoreNumberEntityColumn, value); }
         public virtual int ReceiptNum { get => GetColumnValue<int>(ReceiptNumEntityColumn); set => SetColumnValue(ReceiptNumEntityColumn, value); }
@@ -75,5 +76,9 @@ namespace RT2_5.Models
     public partial class SalesArchive : SalesArchiveDataRow
     {
         public SalesArchive(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static SalesArchive Create(PersistenceManager manager, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<SalesArchive>(manager, logger, logging, e => {  });
+        }
     }
 }

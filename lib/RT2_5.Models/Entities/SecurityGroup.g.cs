@@ -1,5 +1,6 @@
 // Generated entity columns of SecurityGroup (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,8 @@ namespace RT2_5.Models
     public abstract partial class SecurityGroupDataRow : Entity
     {
         protected SecurityGroupDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn SecurityGroupIdEntityColumn = new EntityColumn(typeof(SecurityGroup), "SecurityGroupId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SecurityGroup), "CompanyCode", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SecurityGroup), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SecurityGroup), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SecurityGroup), "CompanyCode", typeof(long));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(SecurityGroup), "Inactive", typeof(bool));
         public static readonly EntityColumn MaxDiscPercEntityColumn = new EntityColumn(typeof(SecurityGroup), "MaxDiscPerc", typeof(decimal));
         public static readonly EntityColumn GroupNameEntityColumn = new EntityColumn(typeof(SecurityGroup), "GroupName", typeof(string));
@@ -18,9 +18,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn SalesAfterLoginEntityColumn = new EntityColumn(typeof(SecurityGroup), "SalesAfterLogin", typeof(string));
         public static readonly EntityColumn MaxReturnValueEntityColumn = new EntityColumn(typeof(SecurityGroup), "MaxReturnValue", typeof(decimal));
         public static readonly EntityColumn PiOnlyEntityColumn = new EntityColumn(typeof(SecurityGroup), "PiOnly", typeof(bool));
-        public virtual long SecurityGroupId { get => GetColumnValue<long>(SecurityGroupIdEntityColumn); set => SetColumnValue(SecurityGroupIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual decimal MaxDiscPerc { get => GetColumnValue<decimal>(MaxDiscPercEntityColumn); set => SetColumnValue(MaxDiscPercEntityColumn, value); }
         public virtual string GroupName { get => GetColumnValue<string>(GroupNameEntityColumn); set => SetColumnValue(GroupNameEntityColumn, value); }

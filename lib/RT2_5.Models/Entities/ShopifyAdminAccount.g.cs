@@ -1,5 +1,6 @@
 // Generated entity columns of ShopifyAdminAccount (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,8 @@ namespace RT2_5.Models
     public abstract partial class ShopifyAdminAccountDataRow : Entity
     {
         protected ShopifyAdminAccountDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ShopifyAdminAccountIdEntityColumn = new EntityColumn(typeof(ShopifyAdminAccount), "ShopifyAdminAccountId", typeof(long), true, true);
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ShopifyAdminAccount), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ShopifyAdminAccount), "Id", typeof(long), true, true);
         public static readonly EntityColumn AdminApiAccessTokenEntityColumn = new EntityColumn(typeof(ShopifyAdminAccount), "AdminApiAccessToken", typeof(string));
-        public virtual long ShopifyAdminAccountId { get => GetColumnValue<long>(ShopifyAdminAccountIdEntityColumn); set => SetColumnValue(ShopifyAdminAccountIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string AdminApiAccessToken { get => GetColumnValue<string>(AdminApiAccessTokenEntityColumn); set => SetColumnValue(AdminApiAccessTokenEntityColumn, value); }
     }

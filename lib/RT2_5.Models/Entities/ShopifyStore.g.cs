@@ -1,5 +1,6 @@
 // Generated entity columns of ShopifyStore (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class ShopifyStoreDataRow : Entity
     {
         protected ShopifyStoreDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ShopifyStoreIdEntityColumn = new EntityColumn(typeof(ShopifyStore), "ShopifyStoreId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ShopifyStore), "Id", typeof(long), true, true);
         public static readonly EntityColumn ShopifyAdminAccountEntityColumn = new EntityColumn(typeof(ShopifyStore), "ShopifyAdminAccount", typeof(string));
-        public virtual long ShopifyStoreId { get => GetColumnValue<long>(ShopifyStoreIdEntityColumn); set => SetColumnValue(ShopifyStoreIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string ShopifyAdminAccount { get => GetColumnValue<string>(ShopifyAdminAccountEntityColumn); set => SetColumnValue(ShopifyAdminAccountEntityColumn, value); }
     }
 

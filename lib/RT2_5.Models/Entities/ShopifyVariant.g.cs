@@ -1,5 +1,6 @@
 // Generated entity columns of ShopifyVariant (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class ShopifyVariantDataRow : Entity
     {
         protected ShopifyVariantDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn ShopifyVariantIdEntityColumn = new EntityColumn(typeof(ShopifyVariant), "ShopifyVariantId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ShopifyVariant), "Id", typeof(long), true, true);
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(ShopifyVariant), "Sku", typeof(string));
         public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(ShopifyVariant), "Title", typeof(string));
         public static readonly EntityColumn RTShopifyStoreFKIdEntityColumn = new EntityColumn(typeof(ShopifyVariant), "RTShopifyStoreFKId", typeof(long));
@@ -20,7 +21,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn TaxableEntityColumn = new EntityColumn(typeof(ShopifyVariant), "Taxable", typeof(bool));
         public static readonly EntityColumn TrackedEntityColumn = new EntityColumn(typeof(ShopifyVariant), "Tracked", typeof(string));
         public static readonly EntityColumn ShopifyInventoryItemIdEntityColumn = new EntityColumn(typeof(ShopifyVariant), "ShopifyInventoryItemId", typeof(long));
-        public virtual long ShopifyVariantId { get => GetColumnValue<long>(ShopifyVariantIdEntityColumn); set => SetColumnValue(ShopifyVariantIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
         public virtual long RTShopifyStoreFKId { get => GetColumnValue<long>(RTShopifyStoreFKIdEntityColumn); set => SetColumnValue(RTShopifyStoreFKIdEntityColumn, value); }
@@ -37,5 +38,10 @@ namespace RT2_5.Models
     public partial class ShopifyVariant : ShopifyVariantDataRow
     {
         public ShopifyVariant(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public long ShopifyVariantId { get => Id; set => Id = value; }
+        public static ShopifyVariant Create(PersistenceManager manager, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<ShopifyVariant>(manager, logger, logging, e => {  });
+        }
     }
 }

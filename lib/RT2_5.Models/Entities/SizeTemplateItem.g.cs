@@ -1,5 +1,6 @@
 // Generated entity columns of SizeTemplateItem (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class SizeTemplateItemDataRow : Entity
     {
         protected SizeTemplateItemDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn SizeTemplateItemIdEntityColumn = new EntityColumn(typeof(SizeTemplateItem), "SizeTemplateItemId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SizeTemplateItem), "Id", typeof(long), true, true);
         public static readonly EntityColumn SizeTemplateIdEntityColumn = new EntityColumn(typeof(SizeTemplateItem), "SizeTemplateId", typeof(long?));
-        public virtual long SizeTemplateItemId { get => GetColumnValue<long>(SizeTemplateItemIdEntityColumn); set => SetColumnValue(SizeTemplateItemIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? SizeTemplateId { get => GetColumnValue<long?>(SizeTemplateIdEntityColumn); set => SetColumnValue(SizeTemplateIdEntityColumn, value); }
     }
 

@@ -1,5 +1,6 @@
 // Generated entity columns of SpeedMenu (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,20 +9,18 @@ namespace RT2_5.Models
     public abstract partial class SpeedMenuDataRow : Entity
     {
         protected SpeedMenuDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn SpeedMenuIdEntityColumn = new EntityColumn(typeof(SpeedMenu), "SpeedMenuId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedMenu), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedMenu), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedMenu), "CompanyCode", typeof(long));
         public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(SpeedMenu), "DisplayName", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedMenu), "Id", typeof(long));
         public static readonly EntityColumn PageNameEntityColumn = new EntityColumn(typeof(SpeedMenu), "PageName", typeof(string));
         public static readonly EntityColumn ColsEntityColumn = new EntityColumn(typeof(SpeedMenu), "Cols", typeof(string));
         public static readonly EntityColumn RowsEntityColumn = new EntityColumn(typeof(SpeedMenu), "Rows", typeof(string));
         public static readonly EntityColumn PageItemsEntityColumn = new EntityColumn(typeof(SpeedMenu), "PageItems", typeof(string));
         public static readonly EntityColumn MarkedForDeletionEntityColumn = new EntityColumn(typeof(SpeedMenu), "MarkedForDeletion", typeof(bool));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(SpeedMenu), "Inactive", typeof(bool));
-        public virtual long SpeedMenuId { get => GetColumnValue<long>(SpeedMenuIdEntityColumn); set => SetColumnValue(SpeedMenuIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
-        public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
         public virtual string PageName { get => GetColumnValue<string>(PageNameEntityColumn); set => SetColumnValue(PageNameEntityColumn, value); }
         public virtual string Cols { get => GetColumnValue<string>(ColsEntityColumn); set => SetColumnValue(ColsEntityColumn, value); }
         public virtual string Rows { get => GetColumnValue<string>(RowsEntityColumn); set => SetColumnValue(RowsEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of SpeedMenuPageItem (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class SpeedMenuPageItemDataRow : Entity
     {
         protected SpeedMenuPageItemDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn SpeedMenuPageItemIdEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "SpeedMenuPageItemId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Id", typeof(long), true, true);
         public static readonly EntityColumn VisibleEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Visible", typeof(bool));
         public static readonly EntityColumn IsNewEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "IsNew", typeof(bool));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ProductId", typeof(long));
@@ -16,7 +17,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn ShowImageEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ShowImage", typeof(bool));
         public static readonly EntityColumn ShowSizeEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ShowSize", typeof(bool));
         public static readonly EntityColumn VisibleOnMenuEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "VisibleOnMenu", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Id", typeof(long));
         public static readonly EntityColumn MarkedForDeletionEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "MarkedForDeletion", typeof(string));
         public static readonly EntityColumn FontColorARGBEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "FontColorARGB", typeof(string));
         public static readonly EntityColumn TileSizeEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "TileSize", typeof(string));
@@ -30,7 +30,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "SkuExtended", typeof(string));
         public static readonly EntityColumn ImageUrlEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ImageUrl", typeof(string));
         public static readonly EntityColumn ItemIndexEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ItemIndex", typeof(int));
-        public virtual long SpeedMenuPageItemId { get => GetColumnValue<long>(SpeedMenuPageItemIdEntityColumn); set => SetColumnValue(SpeedMenuPageItemIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Visible { get => GetColumnValue<bool>(VisibleEntityColumn); set => SetColumnValue(VisibleEntityColumn, value); }
         public virtual bool IsNew { get => GetColumnValue<bool>(IsNewEntityColumn); set => SetColumnValue(IsNewEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
@@ -38,7 +38,6 @@ namespace RT2_5.Models
         public virtual bool ShowImage { get => GetColumnValue<bool>(ShowImageEntityColumn); set => SetColumnValue(ShowImageEntityColumn, value); }
         public virtual bool ShowSize { get => GetColumnValue<bool>(ShowSizeEntityColumn); set => SetColumnValue(ShowSizeEntityColumn, value); }
         public virtual string VisibleOnMenu { get => GetColumnValue<string>(VisibleOnMenuEntityColumn); set => SetColumnValue(VisibleOnMenuEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string MarkedForDeletion { get => GetColumnValue<string>(MarkedForDeletionEntityColumn); set => SetColumnValue(MarkedForDeletionEntityColumn, value); }
         public virtual string FontColorARGB { get => GetColumnValue<string>(FontColorARGBEntityColumn); set => SetColumnValue(FontColorARGBEntityColumn, value); }
         public virtual string TileSize { get => GetColumnValue<string>(TileSizeEntityColumn); set => SetColumnValue(TileSizeEntityColumn, value); }

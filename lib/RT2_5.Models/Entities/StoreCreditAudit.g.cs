@@ -1,5 +1,6 @@
 // Generated entity columns of StoreCreditAudit (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,14 +9,14 @@ namespace RT2_5.Models
     public abstract partial class StoreCreditAuditDataRow : Entity
     {
         protected StoreCreditAuditDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn StoreCreditAuditIdEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "StoreCreditAuditId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "Id", typeof(long), true, true);
         public static readonly EntityColumn OldValueEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "OldValue", typeof(decimal));
         public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "Amount", typeof(decimal));
         public static readonly EntityColumn IncrementEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "Increment", typeof(string));
         public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "TimeStamp", typeof(DateTime));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "CreatedBy", typeof(string));
         public static readonly EntityColumn ChangeTypeEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "ChangeType", typeof(string));
-        public virtual long StoreCreditAuditId { get => GetColumnValue<long>(StoreCreditAuditIdEntityColumn); set => SetColumnValue(StoreCreditAuditIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal OldValue { get => GetColumnValue<decimal>(OldValueEntityColumn); set => SetColumnValue(OldValueEntityColumn, value); }
         public virtual decimal Amount { get => GetColumnValue<decimal>(AmountEntityColumn); set => SetColumnValue(AmountEntityColumn, value); }
         public virtual string Increment { get => GetColumnValue<string>(IncrementEntityColumn); set => SetColumnValue(IncrementEntityColumn, value); }

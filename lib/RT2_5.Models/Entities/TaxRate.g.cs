@@ -1,5 +1,6 @@
 // Generated entity columns of TaxRate (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,11 +9,10 @@ namespace RT2_5.Models
     public abstract partial class TaxRateDataRow : Entity
     {
         protected TaxRateDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn TaxRateIdEntityColumn = new EntityColumn(typeof(TaxRate), "TaxRateId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TaxRate), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxRate), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TaxRate), "CompanyCode", typeof(long));
         public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(TaxRate), "State", typeof(string));
         public static readonly EntityColumn ZipCodeEntityColumn = new EntityColumn(typeof(TaxRate), "ZipCode", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxRate), "Id", typeof(long));
         public static readonly EntityColumn StateRateEntityColumn = new EntityColumn(typeof(TaxRate), "StateRate", typeof(decimal));
         public static readonly EntityColumn TaxRegionNameEntityColumn = new EntityColumn(typeof(TaxRate), "TaxRegionName", typeof(string));
         public static readonly EntityColumn RiskLevelEntityColumn = new EntityColumn(typeof(TaxRate), "RiskLevel", typeof(int));
@@ -28,11 +28,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn AltTaxRateEntityColumn = new EntityColumn(typeof(TaxRate), "AltTaxRate", typeof(decimal));
         public static readonly EntityColumn ShowInTaxSelectionEntityColumn = new EntityColumn(typeof(TaxRate), "ShowInTaxSelection", typeof(bool));
         public static readonly EntityColumn TaxSelectionNameEntityColumn = new EntityColumn(typeof(TaxRate), "TaxSelectionName", typeof(string));
-        public virtual long TaxRateId { get => GetColumnValue<long>(TaxRateIdEntityColumn); set => SetColumnValue(TaxRateIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string State { get => GetColumnValue<string>(StateEntityColumn); set => SetColumnValue(StateEntityColumn, value); }
         public virtual string ZipCode { get => GetColumnValue<string>(ZipCodeEntityColumn); set => SetColumnValue(ZipCodeEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal StateRate { get => GetColumnValue<decimal>(StateRateEntityColumn); set => SetColumnValue(StateRateEntityColumn, value); }
         public virtual string TaxRegionName { get => GetColumnValue<string>(TaxRegionNameEntityColumn); set => SetColumnValue(TaxRegionNameEntityColumn, value); }
         public virtual int RiskLevel { get => GetColumnValue<int>(RiskLevelEntityColumn); set => SetColumnValue(RiskLevelEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of Transaction (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,7 @@ namespace RT2_5.Models
     public abstract partial class TransactionDataRow : Entity
     {
         protected TransactionDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(Transaction), "TransactionId", typeof(long), true, true);
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Transaction), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Transaction), "Id", typeof(long), true, true);
         public static readonly EntityColumn IsVoidedEntityColumn = new EntityColumn(typeof(Transaction), "IsVoided", typeof(bool));
         public static readonly EntityColumn TransactionNumberEntityColumn = new EntityColumn(typeof(Transaction), "TransactionNumber", typeof(string));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Transaction), "WorkstationId", typeof(long));
@@ -26,10 +26,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn VoidedReasonEntityColumn = new EntityColumn(typeof(Transaction), "VoidedReason", typeof(string));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Transaction), "CustomerCode", typeof(string));
         public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "IsTaxExempt", typeof(bool));
-        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long?));
-        public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Transaction), "CustomerId", typeof(long?));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long));
         public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long?));
-        public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsVoided { get => GetColumnValue<bool>(IsVoidedEntityColumn); set => SetColumnValue(IsVoidedEntityColumn, value); }
         public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
@@ -47,8 +45,7 @@ namespace RT2_5.Models
         public virtual string VoidedReason { get => GetColumnValue<string>(VoidedReasonEntityColumn); set => SetColumnValue(VoidedReasonEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
-        public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
-        public virtual long? CustomerId { get => GetColumnValue<long?>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long? CashierId { get => GetColumnValue<long?>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
     }
 

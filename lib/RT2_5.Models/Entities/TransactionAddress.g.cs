@@ -1,5 +1,6 @@
 // Generated entity columns of TransactionAddress (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class TransactionAddressDataRow : Entity
     {
         protected TransactionAddressDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn TransactionAddressIdEntityColumn = new EntityColumn(typeof(TransactionAddress), "TransactionAddressId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransactionAddress), "Id", typeof(long), true, true);
         public static readonly EntityColumn IsBillAddressEntityColumn = new EntityColumn(typeof(TransactionAddress), "IsBillAddress", typeof(bool));
         public static readonly EntityColumn IsShipAddressEntityColumn = new EntityColumn(typeof(TransactionAddress), "IsShipAddress", typeof(bool));
         public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(TransactionAddress), "Address1", typeof(string));
@@ -18,7 +19,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(TransactionAddress), "Zip", typeof(string));
         public static readonly EntityColumn RecipientNameEntityColumn = new EntityColumn(typeof(TransactionAddress), "RecipientName", typeof(string));
         public static readonly EntityColumn CustomerCompanyNameEntityColumn = new EntityColumn(typeof(TransactionAddress), "CustomerCompanyName", typeof(string));
-        public virtual long TransactionAddressId { get => GetColumnValue<long>(TransactionAddressIdEntityColumn); set => SetColumnValue(TransactionAddressIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsBillAddress { get => GetColumnValue<bool>(IsBillAddressEntityColumn); set => SetColumnValue(IsBillAddressEntityColumn, value); }
         public virtual bool IsShipAddress { get => GetColumnValue<bool>(IsShipAddressEntityColumn); set => SetColumnValue(IsShipAddressEntityColumn, value); }
         public virtual string Address1 { get => GetColumnValue<string>(Address1EntityColumn); set => SetColumnValue(Address1EntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of TransactionShippingDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class TransactionShippingDetailDataRow : Entity
     {
         protected TransactionShippingDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn TransactionShippingDetailIdEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "TransactionShippingDetailId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "Id", typeof(long), true, true);
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "TransactionId", typeof(long?));
-        public virtual long TransactionShippingDetailId { get => GetColumnValue<long>(TransactionShippingDetailIdEntityColumn); set => SetColumnValue(TransactionShippingDetailIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
     }
 

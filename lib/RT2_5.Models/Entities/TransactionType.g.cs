@@ -1,5 +1,6 @@
 // Generated entity columns of TransactionType (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,12 +9,10 @@ namespace RT2_5.Models
     public abstract partial class TransactionTypeDataRow : Entity
     {
         protected TransactionTypeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn TransactionTypeIdEntityColumn = new EntityColumn(typeof(TransactionType), "TransactionTypeId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransactionType), "Id", typeof(long), true, true);
         public static readonly EntityColumn ReceiptTitleTextEntityColumn = new EntityColumn(typeof(TransactionType), "ReceiptTitleText", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransactionType), "Id", typeof(long));
-        public virtual long TransactionTypeId { get => GetColumnValue<long>(TransactionTypeIdEntityColumn); set => SetColumnValue(TransactionTypeIdEntityColumn, value); }
-        public virtual string ReceiptTitleText { get => GetColumnValue<string>(ReceiptTitleTextEntityColumn); set => SetColumnValue(ReceiptTitleTextEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual string ReceiptTitleText { get => GetColumnValue<string>(ReceiptTitleTextEntityColumn); set => SetColumnValue(ReceiptTitleTextEntityColumn, value); }
     }
 
     public partial class TransactionType : TransactionTypeDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of TransferDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,9 @@ namespace RT2_5.Models
     public abstract partial class TransferDetailDataRow : Entity
     {
         protected TransferDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferDetailId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransferDetail), "Id", typeof(long), true, true);
         public static readonly EntityColumn UOMQtyRequestedEntityColumn = new EntityColumn(typeof(TransferDetail), "UOMQtyRequested", typeof(decimal));
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(TransferDetail), "QtyRequested", typeof(decimal));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransferDetail), "Id", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(TransferDetail), "ProductId", typeof(long));
         public static readonly EntityColumn FillRequestIdsEntityColumn = new EntityColumn(typeof(TransferDetail), "FillRequestIds", typeof(string));
         public static readonly EntityColumn TransferQuantityEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferQuantity", typeof(decimal));
@@ -19,11 +19,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn QtyShippedEntityColumn = new EntityColumn(typeof(TransferDetail), "QtyShipped", typeof(decimal));
         public static readonly EntityColumn UnitCostEntityColumn = new EntityColumn(typeof(TransferDetail), "UnitCost", typeof(decimal));
         public static readonly EntityColumn UOMQtyShippedEntityColumn = new EntityColumn(typeof(TransferDetail), "UOMQtyShipped", typeof(decimal));
-        public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferId", typeof(long?));
-        public virtual long TransferDetailId { get => GetColumnValue<long>(TransferDetailIdEntityColumn); set => SetColumnValue(TransferDetailIdEntityColumn, value); }
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferDetail), "CompanyCode", typeof(long));
+        public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferId", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal UOMQtyRequested { get => GetColumnValue<decimal>(UOMQtyRequestedEntityColumn); set => SetColumnValue(UOMQtyRequestedEntityColumn, value); }
         public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual string FillRequestIds { get => GetColumnValue<string>(FillRequestIdsEntityColumn); set => SetColumnValue(FillRequestIdsEntityColumn, value); }
         public virtual decimal TransferQuantity { get => GetColumnValue<decimal>(TransferQuantityEntityColumn); set => SetColumnValue(TransferQuantityEntityColumn, value); }
@@ -31,11 +31,16 @@ namespace RT2_5.Models
         public virtual decimal QtyShipped { get => GetColumnValue<decimal>(QtyShippedEntityColumn); set => SetColumnValue(QtyShippedEntityColumn, value); }
         public virtual decimal UnitCost { get => GetColumnValue<decimal>(UnitCostEntityColumn); set => SetColumnValue(UnitCostEntityColumn, value); }
         public virtual decimal UOMQtyShipped { get => GetColumnValue<decimal>(UOMQtyShippedEntityColumn); set => SetColumnValue(UOMQtyShippedEntityColumn, value); }
-        public virtual long? TransferId { get => GetColumnValue<long?>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long TransferId { get => GetColumnValue<long>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
     }
 
     public partial class TransferDetail : TransferDetailDataRow
     {
         public TransferDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static TransferDetail Create(PersistenceManager manager, long companyCode, Transfer transfer, long productId, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<TransferDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.TransferId = transfer.Id; e.ProductId = productId; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of Vendor (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,11 +9,10 @@ namespace RT2_5.Models
     public abstract partial class VendorDataRow : Entity
     {
         protected VendorDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(Vendor), "VendorId", typeof(long?), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Vendor), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Vendor), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Vendor), "CompanyCode", typeof(long));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Vendor), "Inactive", typeof(bool));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(Vendor), "Name", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Vendor), "Id", typeof(long));
         public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(Vendor), "Title", typeof(string));
         public static readonly EntityColumn GivenNameEntityColumn = new EntityColumn(typeof(Vendor), "GivenName", typeof(string));
         public static readonly EntityColumn FamilyNameEntityColumn = new EntityColumn(typeof(Vendor), "FamilyName", typeof(string));
@@ -32,11 +32,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(Vendor), "Phone", typeof(string));
         public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(Vendor), "Email", typeof(string));
         public static readonly EntityColumn ContactNameEntityColumn = new EntityColumn(typeof(Vendor), "ContactName", typeof(string));
-        public virtual long? VendorId { get => GetColumnValue<long?>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public static readonly EntityColumn AbvNameEntityColumn = new EntityColumn(typeof(Vendor), "AbvName", typeof(string));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
         public virtual string GivenName { get => GetColumnValue<string>(GivenNameEntityColumn); set => SetColumnValue(GivenNameEntityColumn, value); }
         public virtual string FamilyName { get => GetColumnValue<string>(FamilyNameEntityColumn); set => SetColumnValue(FamilyNameEntityColumn, value); }
@@ -56,10 +56,16 @@ namespace RT2_5.Models
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
         public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
         public virtual string ContactName { get => GetColumnValue<string>(ContactNameEntityColumn); set => SetColumnValue(ContactNameEntityColumn, value); }
+        public virtual string AbvName { get => GetColumnValue<string>(AbvNameEntityColumn); set => SetColumnValue(AbvNameEntityColumn, value); }
     }
 
     public partial class Vendor : VendorDataRow
     {
         public Vendor(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public long VendorId { get => Id; set => Id = value; }
+        public static Vendor Create(PersistenceManager manager, long companyCode, string name, string abvName, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Vendor>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.Name = name; e.AbvName = abvName; });
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Generated entity columns of WebStoreProvider (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class WebStoreProviderDataRow : Entity
     {
         protected WebStoreProviderDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn WebStoreProviderIdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "WebStoreProviderId", typeof(long), true, true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WebStoreProvider), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WebStoreProvider), "CompanyCode", typeof(long));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(WebStoreProvider), "Name", typeof(string));
         public static readonly EntityColumn NotifyInvGroupIdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "NotifyInvGroupId", typeof(long?));
         public static readonly EntityColumn NotifyWorkstationIdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "NotifyWorkstationId", typeof(long?));
@@ -18,8 +19,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn MerchantIdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "MerchantId", typeof(long));
         public static readonly EntityColumn MinDateToSyncOrdersEntityColumn = new EntityColumn(typeof(WebStoreProvider), "MinDateToSyncOrders", typeof(string));
         public static readonly EntityColumn SelectedEntityColumn = new EntityColumn(typeof(WebStoreProvider), "Selected", typeof(bool));
-        public virtual long WebStoreProviderId { get => GetColumnValue<long>(WebStoreProviderIdEntityColumn); set => SetColumnValue(WebStoreProviderIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
         public virtual long? NotifyInvGroupId { get => GetColumnValue<long?>(NotifyInvGroupIdEntityColumn); set => SetColumnValue(NotifyInvGroupIdEntityColumn, value); }
         public virtual long? NotifyWorkstationId { get => GetColumnValue<long?>(NotifyWorkstationIdEntityColumn); set => SetColumnValue(NotifyWorkstationIdEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of WorkOrderImage (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class WorkOrderImageDataRow : Entity
     {
         protected WorkOrderImageDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn WorkOrderImageIdEntityColumn = new EntityColumn(typeof(WorkOrderImage), "WorkOrderImageId", typeof(long), true, true);
-        public virtual long WorkOrderImageId { get => GetColumnValue<long>(WorkOrderImageIdEntityColumn); set => SetColumnValue(WorkOrderImageIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WorkOrderImage), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class WorkOrderImage : WorkOrderImageDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of WorkOrderPrintSetting (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class WorkOrderPrintSettingDataRow : Entity
     {
         protected WorkOrderPrintSettingDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn WorkOrderPrintSettingIdEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "WorkOrderPrintSettingId", typeof(long), true, true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "Id", typeof(long), true, true);
         public static readonly EntityColumn ShowCustomerCompanyEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerCompany", typeof(bool));
         public static readonly EntityColumn ShowCustomerNameEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerName", typeof(string));
         public static readonly EntityColumn ShowCustomerEmailEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerEmail", typeof(string));
@@ -21,7 +22,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ShowCustomerUDF6EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF6", typeof(bool));
         public static readonly EntityColumn ShowCustomerUDF7EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF7", typeof(bool));
         public static readonly EntityColumn ShowCustomerUDF8EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF8", typeof(bool));
-        public virtual long WorkOrderPrintSettingId { get => GetColumnValue<long>(WorkOrderPrintSettingIdEntityColumn); set => SetColumnValue(WorkOrderPrintSettingIdEntityColumn, value); }
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool ShowCustomerCompany { get => GetColumnValue<bool>(ShowCustomerCompanyEntityColumn); set => SetColumnValue(ShowCustomerCompanyEntityColumn, value); }
         public virtual string ShowCustomerName { get => GetColumnValue<string>(ShowCustomerNameEntityColumn); set => SetColumnValue(ShowCustomerNameEntityColumn, value); }
         public virtual string ShowCustomerEmail { get => GetColumnValue<string>(ShowCustomerEmailEntityColumn); set => SetColumnValue(ShowCustomerEmailEntityColumn, value); }
@@ -34,10 +36,15 @@ namespace RT2_5.Models
         public virtual bool ShowCustomerUDF6 { get => GetColumnValue<bool>(ShowCustomerUDF6EntityColumn); set => SetColumnValue(ShowCustomerUDF6EntityColumn, value); }
         public virtual bool ShowCustomerUDF7 { get => GetColumnValue<bool>(ShowCustomerUDF7EntityColumn); set => SetColumnValue(ShowCustomerUDF7EntityColumn, value); }
         public virtual bool ShowCustomerUDF8 { get => GetColumnValue<bool>(ShowCustomerUDF8EntityColumn); set => SetColumnValue(ShowCustomerUDF8EntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class WorkOrderPrintSetting : WorkOrderPrintSettingDataRow
     {
         public WorkOrderPrintSetting(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static WorkOrderPrintSetting Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<WorkOrderPrintSetting>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }

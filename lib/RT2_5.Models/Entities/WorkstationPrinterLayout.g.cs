@@ -1,5 +1,6 @@
 // Generated entity columns of WorkstationPrinterLayout (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,11 +9,11 @@ namespace RT2_5.Models
     public abstract partial class WorkstationPrinterLayoutDataRow : Entity
     {
         protected WorkstationPrinterLayoutDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn WorkstationPrinterLayoutIdEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "WorkstationPrinterLayoutId", typeof(long), true, true);
-        public static readonly EntityColumn PrinterLayoutIdEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "PrinterLayoutId", typeof(long?));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "Id", typeof(long), true, true);
+        public static readonly EntityColumn PrinterLayoutIdEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "PrinterLayoutId", typeof(long));
         public static readonly EntityColumn PrimaryKeyEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "PrimaryKey", typeof(string));
-        public virtual long WorkstationPrinterLayoutId { get => GetColumnValue<long>(WorkstationPrinterLayoutIdEntityColumn); set => SetColumnValue(WorkstationPrinterLayoutIdEntityColumn, value); }
-        public virtual long? PrinterLayoutId { get => GetColumnValue<long?>(PrinterLayoutIdEntityColumn); set => SetColumnValue(PrinterLayoutIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long PrinterLayoutId { get => GetColumnValue<long>(PrinterLayoutIdEntityColumn); set => SetColumnValue(PrinterLayoutIdEntityColumn, value); }
         public virtual string PrimaryKey { get => GetColumnValue<string>(PrimaryKeyEntityColumn); set => SetColumnValue(PrimaryKeyEntityColumn, value); }
     }
 

@@ -1,5 +1,6 @@
 // Generated entity columns of procBeginQtyByDate (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class procBeginQtyByDateDataRow : Entity
     {
         protected procBeginQtyByDateDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procBeginQtyByDateIdEntityColumn = new EntityColumn(typeof(procBeginQtyByDate), "procBeginQtyByDateId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procBeginQtyByDate), "Id", typeof(long), true);
         public static readonly EntityColumn QtyStartEntityColumn = new EntityColumn(typeof(procBeginQtyByDate), "QtyStart", typeof(decimal));
-        public virtual long procBeginQtyByDateId { get => GetColumnValue<long>(procBeginQtyByDateIdEntityColumn); set => SetColumnValue(procBeginQtyByDateIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal QtyStart { get => GetColumnValue<decimal>(QtyStartEntityColumn); set => SetColumnValue(QtyStartEntityColumn, value); }
     }
 

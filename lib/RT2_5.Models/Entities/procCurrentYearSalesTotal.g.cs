@@ -1,5 +1,6 @@
 // Generated entity columns of procCurrentYearSalesTotal (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procCurrentYearSalesTotalDataRow : Entity
     {
         protected procCurrentYearSalesTotalDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procCurrentYearSalesTotalIdEntityColumn = new EntityColumn(typeof(procCurrentYearSalesTotal), "procCurrentYearSalesTotalId", typeof(long), true);
-        public virtual long procCurrentYearSalesTotalId { get => GetColumnValue<long>(procCurrentYearSalesTotalIdEntityColumn); set => SetColumnValue(procCurrentYearSalesTotalIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procCurrentYearSalesTotal), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procCurrentYearSalesTotal : procCurrentYearSalesTotalDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procDashboardSalesMtd (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procDashboardSalesMtdDataRow : Entity
     {
         protected procDashboardSalesMtdDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procDashboardSalesMtdIdEntityColumn = new EntityColumn(typeof(procDashboardSalesMtd), "procDashboardSalesMtdId", typeof(long), true);
-        public virtual long procDashboardSalesMtdId { get => GetColumnValue<long>(procDashboardSalesMtdIdEntityColumn); set => SetColumnValue(procDashboardSalesMtdIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procDashboardSalesMtd), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procDashboardSalesMtd : procDashboardSalesMtdDataRow

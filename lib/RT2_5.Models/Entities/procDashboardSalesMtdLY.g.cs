@@ -1,5 +1,6 @@
 // Generated entity columns of procDashboardSalesMtdLY (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procDashboardSalesMtdLYDataRow : Entity
     {
         protected procDashboardSalesMtdLYDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procDashboardSalesMtdLYIdEntityColumn = new EntityColumn(typeof(procDashboardSalesMtdLY), "procDashboardSalesMtdLYId", typeof(long), true);
-        public virtual long procDashboardSalesMtdLYId { get => GetColumnValue<long>(procDashboardSalesMtdLYIdEntityColumn); set => SetColumnValue(procDashboardSalesMtdLYIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procDashboardSalesMtdLY), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procDashboardSalesMtdLY : procDashboardSalesMtdLYDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procDashboardSalesQtd (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procDashboardSalesQtdDataRow : Entity
     {
         protected procDashboardSalesQtdDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procDashboardSalesQtdIdEntityColumn = new EntityColumn(typeof(procDashboardSalesQtd), "procDashboardSalesQtdId", typeof(long), true);
-        public virtual long procDashboardSalesQtdId { get => GetColumnValue<long>(procDashboardSalesQtdIdEntityColumn); set => SetColumnValue(procDashboardSalesQtdIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procDashboardSalesQtd), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procDashboardSalesQtd : procDashboardSalesQtdDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procDashboardSalesQtdLY (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procDashboardSalesQtdLYDataRow : Entity
     {
         protected procDashboardSalesQtdLYDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procDashboardSalesQtdLYIdEntityColumn = new EntityColumn(typeof(procDashboardSalesQtdLY), "procDashboardSalesQtdLYId", typeof(long), true);
-        public virtual long procDashboardSalesQtdLYId { get => GetColumnValue<long>(procDashboardSalesQtdLYIdEntityColumn); set => SetColumnValue(procDashboardSalesQtdLYIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procDashboardSalesQtdLY), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procDashboardSalesQtdLY : procDashboardSalesQtdLYDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procDashboardSalesTodayYest (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procDashboardSalesTodayYestDataRow : Entity
     {
         protected procDashboardSalesTodayYestDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procDashboardSalesTodayYestIdEntityColumn = new EntityColumn(typeof(procDashboardSalesTodayYest), "procDashboardSalesTodayYestId", typeof(long), true);
-        public virtual long procDashboardSalesTodayYestId { get => GetColumnValue<long>(procDashboardSalesTodayYestIdEntityColumn); set => SetColumnValue(procDashboardSalesTodayYestIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procDashboardSalesTodayYest), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procDashboardSalesTodayYest : procDashboardSalesTodayYestDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procDashboardSalesYtd (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procDashboardSalesYtdDataRow : Entity
     {
         protected procDashboardSalesYtdDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procDashboardSalesYtdIdEntityColumn = new EntityColumn(typeof(procDashboardSalesYtd), "procDashboardSalesYtdId", typeof(long), true);
-        public virtual long procDashboardSalesYtdId { get => GetColumnValue<long>(procDashboardSalesYtdIdEntityColumn); set => SetColumnValue(procDashboardSalesYtdIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procDashboardSalesYtd), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procDashboardSalesYtd : procDashboardSalesYtdDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procDashboardSalesYtdLY (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procDashboardSalesYtdLYDataRow : Entity
     {
         protected procDashboardSalesYtdLYDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procDashboardSalesYtdLYIdEntityColumn = new EntityColumn(typeof(procDashboardSalesYtdLY), "procDashboardSalesYtdLYId", typeof(long), true);
-        public virtual long procDashboardSalesYtdLYId { get => GetColumnValue<long>(procDashboardSalesYtdLYIdEntityColumn); set => SetColumnValue(procDashboardSalesYtdLYIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procDashboardSalesYtdLY), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procDashboardSalesYtdLY : procDashboardSalesYtdLYDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procDistinctDCSC (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,13 +9,13 @@ namespace RT2_5.Models
     public abstract partial class procDistinctDCSCDataRow : Entity
     {
         protected procDistinctDCSCDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procDistinctDCSCIdEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "procDistinctDCSCId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "Id", typeof(long), true);
         public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "DepartmentCode", typeof(string));
         public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "CategoryCode", typeof(string));
         public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "SubCategoryCode", typeof(string));
         public static readonly EntityColumn CombinationCodeEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "CombinationCode", typeof(string));
         public static readonly EntityColumn CombinationPathEntityColumn = new EntityColumn(typeof(procDistinctDCSC), "CombinationPath", typeof(string));
-        public virtual long procDistinctDCSCId { get => GetColumnValue<long>(procDistinctDCSCIdEntityColumn); set => SetColumnValue(procDistinctDCSCIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
         public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }

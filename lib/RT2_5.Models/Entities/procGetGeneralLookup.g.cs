@@ -1,5 +1,6 @@
 // Generated entity columns of procGetGeneralLookup (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,10 @@ namespace RT2_5.Models
     public abstract partial class procGetGeneralLookupDataRow : Entity
     {
         protected procGetGeneralLookupDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procGetGeneralLookupIdEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "procGetGeneralLookupId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "Id", typeof(long), true);
         public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "PkId", typeof(long));
         public static readonly EntityColumn TypeEnumEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "TypeEnum", typeof(string));
-        public virtual long procGetGeneralLookupId { get => GetColumnValue<long>(procGetGeneralLookupIdEntityColumn); set => SetColumnValue(procGetGeneralLookupIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long PkId { get => GetColumnValue<long>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
         public virtual string TypeEnum { get => GetColumnValue<string>(TypeEnumEntityColumn); set => SetColumnValue(TypeEnumEntityColumn, value); }
     }

@@ -1,5 +1,6 @@
 // Generated entity columns of procGetNextAvailableSku (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procGetNextAvailableSkuDataRow : Entity
     {
         protected procGetNextAvailableSkuDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procGetNextAvailableSkuIdEntityColumn = new EntityColumn(typeof(procGetNextAvailableSku), "procGetNextAvailableSkuId", typeof(long), true);
-        public virtual long procGetNextAvailableSkuId { get => GetColumnValue<long>(procGetNextAvailableSkuIdEntityColumn); set => SetColumnValue(procGetNextAvailableSkuIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procGetNextAvailableSku), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procGetNextAvailableSku : procGetNextAvailableSkuDataRow

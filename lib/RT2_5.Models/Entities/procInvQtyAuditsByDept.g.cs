@@ -1,5 +1,6 @@
 // Generated entity columns of procInvQtyAuditsByDept (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procInvQtyAuditsByDeptDataRow : Entity
     {
         protected procInvQtyAuditsByDeptDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procInvQtyAuditsByDeptIdEntityColumn = new EntityColumn(typeof(procInvQtyAuditsByDept), "procInvQtyAuditsByDeptId", typeof(long), true);
-        public virtual long procInvQtyAuditsByDeptId { get => GetColumnValue<long>(procInvQtyAuditsByDeptIdEntityColumn); set => SetColumnValue(procInvQtyAuditsByDeptIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procInvQtyAuditsByDept), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procInvQtyAuditsByDept : procInvQtyAuditsByDeptDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procNextRMASequence (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class procNextRMASequenceDataRow : Entity
     {
         protected procNextRMASequenceDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procNextRMASequenceIdEntityColumn = new EntityColumn(typeof(procNextRMASequence), "procNextRMASequenceId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procNextRMASequence), "Id", typeof(long), true);
         public static readonly EntityColumn NextIdEntityColumn = new EntityColumn(typeof(procNextRMASequence), "NextId", typeof(long));
-        public virtual long procNextRMASequenceId { get => GetColumnValue<long>(procNextRMASequenceIdEntityColumn); set => SetColumnValue(procNextRMASequenceIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long NextId { get => GetColumnValue<long>(NextIdEntityColumn); set => SetColumnValue(NextIdEntityColumn, value); }
     }
 

@@ -1,5 +1,6 @@
 // Generated entity columns of procNextTransactionNumberGetAndIncrement (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procNextTransactionNumberGetAndIncrementDataRow : Entity
     {
         protected procNextTransactionNumberGetAndIncrementDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procNextTransactionNumberGetAndIncrementIdEntityColumn = new EntityColumn(typeof(procNextTransactionNumberGetAndIncrement), "procNextTransactionNumberGetAndIncrementId", typeof(long), true);
-        public virtual long procNextTransactionNumberGetAndIncrementId { get => GetColumnValue<long>(procNextTransactionNumberGetAndIncrementIdEntityColumn); set => SetColumnValue(procNextTransactionNumberGetAndIncrementIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procNextTransactionNumberGetAndIncrement), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procNextTransactionNumberGetAndIncrement : procNextTransactionNumberGetAndIncrementDataRow

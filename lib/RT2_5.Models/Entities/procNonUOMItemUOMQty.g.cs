@@ -1,5 +1,6 @@
 // Generated entity columns of procNonUOMItemUOMQty (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procNonUOMItemUOMQtyDataRow : Entity
     {
         protected procNonUOMItemUOMQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procNonUOMItemUOMQtyIdEntityColumn = new EntityColumn(typeof(procNonUOMItemUOMQty), "procNonUOMItemUOMQtyId", typeof(long), true);
-        public virtual long procNonUOMItemUOMQtyId { get => GetColumnValue<long>(procNonUOMItemUOMQtyIdEntityColumn); set => SetColumnValue(procNonUOMItemUOMQtyIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procNonUOMItemUOMQty), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procNonUOMItemUOMQty : procNonUOMItemUOMQtyDataRow

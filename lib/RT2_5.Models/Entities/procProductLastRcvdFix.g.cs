@@ -1,5 +1,6 @@
 // Generated entity columns of procProductLastRcvdFix (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procProductLastRcvdFixDataRow : Entity
     {
         protected procProductLastRcvdFixDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procProductLastRcvdFixIdEntityColumn = new EntityColumn(typeof(procProductLastRcvdFix), "procProductLastRcvdFixId", typeof(long), true);
-        public virtual long procProductLastRcvdFixId { get => GetColumnValue<long>(procProductLastRcvdFixIdEntityColumn); set => SetColumnValue(procProductLastRcvdFixIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procProductLastRcvdFix), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procProductLastRcvdFix : procProductLastRcvdFixDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procProductSalesByVendorInvGroupAndDate (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procProductSalesByVendorInvGroupAndDateDataRow : Entity
     {
         protected procProductSalesByVendorInvGroupAndDateDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procProductSalesByVendorInvGroupAndDateIdEntityColumn = new EntityColumn(typeof(procProductSalesByVendorInvGroupAndDate), "procProductSalesByVendorInvGroupAndDateId", typeof(long), true);
-        public virtual long procProductSalesByVendorInvGroupAndDateId { get => GetColumnValue<long>(procProductSalesByVendorInvGroupAndDateIdEntityColumn); set => SetColumnValue(procProductSalesByVendorInvGroupAndDateIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procProductSalesByVendorInvGroupAndDate), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procProductSalesByVendorInvGroupAndDate : procProductSalesByVendorInvGroupAndDateDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procQbUnsyncedAr (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procQbUnsyncedArDataRow : Entity
     {
         protected procQbUnsyncedArDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procQbUnsyncedArIdEntityColumn = new EntityColumn(typeof(procQbUnsyncedAr), "procQbUnsyncedArId", typeof(long), true);
-        public virtual long procQbUnsyncedArId { get => GetColumnValue<long>(procQbUnsyncedArIdEntityColumn); set => SetColumnValue(procQbUnsyncedArIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procQbUnsyncedAr), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procQbUnsyncedAr : procQbUnsyncedArDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procRetailOrbitData (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procRetailOrbitDataDataRow : Entity
     {
         protected procRetailOrbitDataDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procRetailOrbitDataIdEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "procRetailOrbitDataId", typeof(long), true);
-        public virtual long procRetailOrbitDataId { get => GetColumnValue<long>(procRetailOrbitDataIdEntityColumn); set => SetColumnValue(procRetailOrbitDataIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procRetailOrbitData : procRetailOrbitDataDataRow

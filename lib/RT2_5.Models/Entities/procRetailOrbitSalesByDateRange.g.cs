@@ -1,5 +1,6 @@
 // Generated entity columns of procRetailOrbitSalesByDateRange (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procRetailOrbitSalesByDateRangeDataRow : Entity
     {
         protected procRetailOrbitSalesByDateRangeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procRetailOrbitSalesByDateRangeIdEntityColumn = new EntityColumn(typeof(procRetailOrbitSalesByDateRange), "procRetailOrbitSalesByDateRangeId", typeof(long), true);
-        public virtual long procRetailOrbitSalesByDateRangeId { get => GetColumnValue<long>(procRetailOrbitSalesByDateRangeIdEntityColumn); set => SetColumnValue(procRetailOrbitSalesByDateRangeIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procRetailOrbitSalesByDateRange), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procRetailOrbitSalesByDateRange : procRetailOrbitSalesByDateRangeDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procSearchProducts (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procSearchProductsDataRow : Entity
     {
         protected procSearchProductsDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procSearchProductsIdEntityColumn = new EntityColumn(typeof(procSearchProducts), "procSearchProductsId", typeof(long), true);
-        public virtual long procSearchProductsId { get => GetColumnValue<long>(procSearchProductsIdEntityColumn); set => SetColumnValue(procSearchProductsIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procSearchProducts), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procSearchProducts : procSearchProductsDataRow

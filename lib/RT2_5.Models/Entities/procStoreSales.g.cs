@@ -1,5 +1,6 @@
 // Generated entity columns of procStoreSales (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procStoreSalesDataRow : Entity
     {
         protected procStoreSalesDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procStoreSalesIdEntityColumn = new EntityColumn(typeof(procStoreSales), "procStoreSalesId", typeof(long), true);
-        public virtual long procStoreSalesId { get => GetColumnValue<long>(procStoreSalesIdEntityColumn); set => SetColumnValue(procStoreSalesIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procStoreSales), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procStoreSales : procStoreSalesDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of procTopDepartmentsBySales (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procTopDepartmentsBySalesDataRow : Entity
     {
         protected procTopDepartmentsBySalesDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procTopDepartmentsBySalesIdEntityColumn = new EntityColumn(typeof(procTopDepartmentsBySales), "procTopDepartmentsBySalesId", typeof(long), true);
-        public virtual long procTopDepartmentsBySalesId { get => GetColumnValue<long>(procTopDepartmentsBySalesIdEntityColumn); set => SetColumnValue(procTopDepartmentsBySalesIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procTopDepartmentsBySales), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procTopDepartmentsBySales : procTopDepartmentsBySalesDataRow

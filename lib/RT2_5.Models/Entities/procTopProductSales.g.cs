@@ -1,5 +1,6 @@
 // Generated entity columns of procTopProductSales (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procTopProductSalesDataRow : Entity
     {
         protected procTopProductSalesDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procTopProductSalesIdEntityColumn = new EntityColumn(typeof(procTopProductSales), "procTopProductSalesId", typeof(long), true);
-        public virtual long procTopProductSalesId { get => GetColumnValue<long>(procTopProductSalesIdEntityColumn); set => SetColumnValue(procTopProductSalesIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procTopProductSales), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procTopProductSales : procTopProductSalesDataRow

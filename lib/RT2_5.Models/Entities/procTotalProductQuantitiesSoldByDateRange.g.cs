@@ -1,5 +1,6 @@
 // Generated entity columns of procTotalProductQuantitiesSoldByDateRange (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procTotalProductQuantitiesSoldByDateRangeDataRow : Entity
     {
         protected procTotalProductQuantitiesSoldByDateRangeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procTotalProductQuantitiesSoldByDateRangeIdEntityColumn = new EntityColumn(typeof(procTotalProductQuantitiesSoldByDateRange), "procTotalProductQuantitiesSoldByDateRangeId", typeof(long), true);
-        public virtual long procTotalProductQuantitiesSoldByDateRangeId { get => GetColumnValue<long>(procTotalProductQuantitiesSoldByDateRangeIdEntityColumn); set => SetColumnValue(procTotalProductQuantitiesSoldByDateRangeIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procTotalProductQuantitiesSoldByDateRange), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procTotalProductQuantitiesSoldByDateRange : procTotalProductQuantitiesSoldByDateRangeDataRow

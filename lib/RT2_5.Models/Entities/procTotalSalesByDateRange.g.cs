@@ -1,5 +1,6 @@
 // Generated entity columns of procTotalSalesByDateRange (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procTotalSalesByDateRangeDataRow : Entity
     {
         protected procTotalSalesByDateRangeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procTotalSalesByDateRangeIdEntityColumn = new EntityColumn(typeof(procTotalSalesByDateRange), "procTotalSalesByDateRangeId", typeof(long), true);
-        public virtual long procTotalSalesByDateRangeId { get => GetColumnValue<long>(procTotalSalesByDateRangeIdEntityColumn); set => SetColumnValue(procTotalSalesByDateRangeIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procTotalSalesByDateRange), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procTotalSalesByDateRange : procTotalSalesByDateRangeDataRow

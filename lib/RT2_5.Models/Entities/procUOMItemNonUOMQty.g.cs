@@ -1,5 +1,6 @@
 // Generated entity columns of procUOMItemNonUOMQty (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class procUOMItemNonUOMQtyDataRow : Entity
     {
         protected procUOMItemNonUOMQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn procUOMItemNonUOMQtyIdEntityColumn = new EntityColumn(typeof(procUOMItemNonUOMQty), "procUOMItemNonUOMQtyId", typeof(long), true);
-        public virtual long procUOMItemNonUOMQtyId { get => GetColumnValue<long>(procUOMItemNonUOMQtyIdEntityColumn); set => SetColumnValue(procUOMItemNonUOMQtyIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procUOMItemNonUOMQty), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class procUOMItemNonUOMQty : procUOMItemNonUOMQtyDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of qty (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class qtyDataRow : Entity
     {
         protected qtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn qtyIdEntityColumn = new EntityColumn(typeof(qty), "qtyId", typeof(long), true, true);
-        public virtual long qtyId { get => GetColumnValue<long>(qtyIdEntityColumn); set => SetColumnValue(qtyIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(qty), "Id", typeof(long), true, true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class qty : qtyDataRow

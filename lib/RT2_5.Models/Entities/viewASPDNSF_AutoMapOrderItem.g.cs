@@ -1,5 +1,6 @@
 // Generated entity columns of viewASPDNSF_AutoMapOrderItem (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewASPDNSF_AutoMapOrderItemDataRow : Entity
     {
         protected viewASPDNSF_AutoMapOrderItemDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewASPDNSF_AutoMapOrderItemIdEntityColumn = new EntityColumn(typeof(viewASPDNSF_AutoMapOrderItem), "viewASPDNSF_AutoMapOrderItemId", typeof(long), true);
-        public virtual long viewASPDNSF_AutoMapOrderItemId { get => GetColumnValue<long>(viewASPDNSF_AutoMapOrderItemIdEntityColumn); set => SetColumnValue(viewASPDNSF_AutoMapOrderItemIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewASPDNSF_AutoMapOrderItem), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewASPDNSF_AutoMapOrderItem : viewASPDNSF_AutoMapOrderItemDataRow

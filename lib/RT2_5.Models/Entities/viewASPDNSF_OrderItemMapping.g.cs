@@ -1,5 +1,6 @@
 // Generated entity columns of viewASPDNSF_OrderItemMapping (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,13 +9,13 @@ namespace RT2_5.Models
     public abstract partial class viewASPDNSF_OrderItemMappingDataRow : Entity
     {
         protected viewASPDNSF_OrderItemMappingDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewASPDNSF_OrderItemMappingIdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "viewASPDNSF_OrderItemMappingId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "Id", typeof(long), true);
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "Quantity", typeof(decimal));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "ProductId", typeof(long?));
         public static readonly EntityColumn OrderedProductPriceEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "OrderedProductPrice", typeof(decimal?));
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "Key", typeof(string));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "InvGroupId", typeof(long));
-        public virtual long viewASPDNSF_OrderItemMappingId { get => GetColumnValue<long>(viewASPDNSF_OrderItemMappingIdEntityColumn); set => SetColumnValue(viewASPDNSF_OrderItemMappingIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual decimal? OrderedProductPrice { get => GetColumnValue<decimal?>(OrderedProductPriceEntityColumn); set => SetColumnValue(OrderedProductPriceEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewApi2Cart_AutoMapVariant (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewApi2Cart_AutoMapVariantDataRow : Entity
     {
         protected viewApi2Cart_AutoMapVariantDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewApi2Cart_AutoMapVariantIdEntityColumn = new EntityColumn(typeof(viewApi2Cart_AutoMapVariant), "viewApi2Cart_AutoMapVariantId", typeof(long), true);
-        public virtual long viewApi2Cart_AutoMapVariantId { get => GetColumnValue<long>(viewApi2Cart_AutoMapVariantIdEntityColumn); set => SetColumnValue(viewApi2Cart_AutoMapVariantIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewApi2Cart_AutoMapVariant), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewApi2Cart_AutoMapVariant : viewApi2Cart_AutoMapVariantDataRow

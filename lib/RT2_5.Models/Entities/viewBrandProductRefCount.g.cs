@@ -1,5 +1,6 @@
 // Generated entity columns of viewBrandProductRefCount (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class viewBrandProductRefCountDataRow : Entity
     {
         protected viewBrandProductRefCountDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewBrandProductRefCountIdEntityColumn = new EntityColumn(typeof(viewBrandProductRefCount), "viewBrandProductRefCountId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewBrandProductRefCount), "Id", typeof(long), true);
         public static readonly EntityColumn ProductCountEntityColumn = new EntityColumn(typeof(viewBrandProductRefCount), "ProductCount", typeof(int?));
-        public virtual long viewBrandProductRefCountId { get => GetColumnValue<long>(viewBrandProductRefCountIdEntityColumn); set => SetColumnValue(viewBrandProductRefCountIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual int? ProductCount { get => GetColumnValue<int?>(ProductCountEntityColumn); set => SetColumnValue(ProductCountEntityColumn, value); }
     }
 

@@ -1,5 +1,6 @@
 // Generated entity columns of viewCommissionDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewCommissionDetailDataRow : Entity
     {
         protected viewCommissionDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewCommissionDetailIdEntityColumn = new EntityColumn(typeof(viewCommissionDetail), "viewCommissionDetailId", typeof(long), true);
-        public virtual long viewCommissionDetailId { get => GetColumnValue<long>(viewCommissionDetailIdEntityColumn); set => SetColumnValue(viewCommissionDetailIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewCommissionDetail), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewCommissionDetail : viewCommissionDetailDataRow

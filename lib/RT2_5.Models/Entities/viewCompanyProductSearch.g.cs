@@ -1,5 +1,6 @@
 // Generated entity columns of viewCompanyProductSearch (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class viewCompanyProductSearchDataRow : Entity
     {
         protected viewCompanyProductSearchDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewCompanyProductSearchIdEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "viewCompanyProductSearchId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "Id", typeof(long), true);
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "ProductId", typeof(long));
         public static readonly EntityColumn IsVariablePriceEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "IsVariablePrice", typeof(bool));
         public static readonly EntityColumn VariableMinPriceEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "VariableMinPrice", typeof(decimal?));
@@ -43,7 +44,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "Size2", typeof(string));
         public static readonly EntityColumn PromoTagEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "PromoTag", typeof(string));
         public static readonly EntityColumn DeptLoyaltyMultiplierEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "DeptLoyaltyMultiplier", typeof(decimal?));
-        public virtual long viewCompanyProductSearchId { get => GetColumnValue<long>(viewCompanyProductSearchIdEntityColumn); set => SetColumnValue(viewCompanyProductSearchIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual bool IsVariablePrice { get => GetColumnValue<bool>(IsVariablePriceEntityColumn); set => SetColumnValue(IsVariablePriceEntityColumn, value); }
         public virtual decimal? VariableMinPrice { get => GetColumnValue<decimal?>(VariableMinPriceEntityColumn); set => SetColumnValue(VariableMinPriceEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewCustomerLite (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,12 +9,12 @@ namespace RT2_5.Models
     public abstract partial class viewCustomerLiteDataRow : Entity
     {
         protected viewCustomerLiteDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewCustomerLiteIdEntityColumn = new EntityColumn(typeof(viewCustomerLite), "viewCustomerLiteId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewCustomerLite), "Id", typeof(long), true);
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewCustomerLite), "CustomerCode", typeof(string));
         public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(viewCustomerLite), "EmployeeId", typeof(long));
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(viewCustomerLite), "Key", typeof(string));
         public static readonly EntityColumn TotalMillisecondsEntityColumn = new EntityColumn(typeof(viewCustomerLite), "TotalMilliseconds", typeof(string));
-        public virtual long viewCustomerLiteId { get => GetColumnValue<long>(viewCustomerLiteIdEntityColumn); set => SetColumnValue(viewCustomerLiteIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long EmployeeId { get => GetColumnValue<long>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
         public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }

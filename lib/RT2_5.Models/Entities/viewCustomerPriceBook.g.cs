@@ -1,5 +1,6 @@
 // Generated entity columns of viewCustomerPriceBook (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,10 @@ namespace RT2_5.Models
     public abstract partial class viewCustomerPriceBookDataRow : Entity
     {
         protected viewCustomerPriceBookDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewCustomerPriceBookIdEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "viewCustomerPriceBookId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "Id", typeof(long), true);
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "CustomerCode", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "ProductId", typeof(long));
-        public virtual long viewCustomerPriceBookId { get => GetColumnValue<long>(viewCustomerPriceBookIdEntityColumn); set => SetColumnValue(viewCustomerPriceBookIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
     }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewCustomerPrimaryDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,12 +9,12 @@ namespace RT2_5.Models
     public abstract partial class viewCustomerPrimaryDetailDataRow : Entity
     {
         protected viewCustomerPrimaryDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewCustomerPrimaryDetailIdEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "viewCustomerPrimaryDetailId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "Id", typeof(long), true);
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "Inactive", typeof(bool));
         public static readonly EntityColumn AREnabledEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "AREnabled", typeof(bool));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "CreateDate", typeof(DateTime));
         public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "FirstName", typeof(string));
-        public virtual long viewCustomerPrimaryDetailId { get => GetColumnValue<long>(viewCustomerPrimaryDetailIdEntityColumn); set => SetColumnValue(viewCustomerPrimaryDetailIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual bool AREnabled { get => GetColumnValue<bool>(AREnabledEntityColumn); set => SetColumnValue(AREnabledEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }

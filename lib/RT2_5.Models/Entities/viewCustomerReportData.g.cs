@@ -1,5 +1,6 @@
 // Generated entity columns of viewCustomerReportData (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewCustomerReportDataDataRow : Entity
     {
         protected viewCustomerReportDataDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewCustomerReportDataIdEntityColumn = new EntityColumn(typeof(viewCustomerReportData), "viewCustomerReportDataId", typeof(long), true);
-        public virtual long viewCustomerReportDataId { get => GetColumnValue<long>(viewCustomerReportDataIdEntityColumn); set => SetColumnValue(viewCustomerReportDataIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewCustomerReportData), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewCustomerReportData : viewCustomerReportDataDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of viewInTransitQty (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class viewInTransitQtyDataRow : Entity
     {
         protected viewInTransitQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewInTransitQtyIdEntityColumn = new EntityColumn(typeof(viewInTransitQty), "viewInTransitQtyId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewInTransitQty), "Id", typeof(long), true);
         public static readonly EntityColumn TotalInTransitQtyEntityColumn = new EntityColumn(typeof(viewInTransitQty), "TotalInTransitQty", typeof(decimal));
-        public virtual long viewInTransitQtyId { get => GetColumnValue<long>(viewInTransitQtyIdEntityColumn); set => SetColumnValue(viewInTransitQtyIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal TotalInTransitQty { get => GetColumnValue<decimal>(TotalInTransitQtyEntityColumn); set => SetColumnValue(TotalInTransitQtyEntityColumn, value); }
     }
 

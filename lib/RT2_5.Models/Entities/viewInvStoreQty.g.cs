@@ -1,5 +1,6 @@
 // Generated entity columns of viewInvStoreQty (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,17 +9,16 @@ namespace RT2_5.Models
     public abstract partial class viewInvStoreQtyDataRow : Entity
     {
         protected viewInvStoreQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewInvStoreQtyIdEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "viewInvStoreQtyId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Id", typeof(long), true);
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Sku", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "ProductId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "InvGroupId", typeof(long));
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "CompanyCode", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "CompanyCode", typeof(long));
         public static readonly EntityColumn SourceOnHandQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "SourceOnHandQty", typeof(decimal));
         public static readonly EntityColumn SourceInvGroupIdEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "SourceInvGroupId", typeof(long));
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "QtyRequested", typeof(decimal));
         public static readonly EntityColumn QtyToTransferEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "QtyToTransfer", typeof(decimal));
         public static readonly EntityColumn IsUOMEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "IsUOM", typeof(bool));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Id", typeof(long));
         public static readonly EntityColumn UOMStoreQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "UOMStoreQty", typeof(decimal));
         public static readonly EntityColumn UOMOutboundTransitQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "UOMOutboundTransitQty", typeof(decimal));
         public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "StoreQuantity", typeof(decimal?));
@@ -51,17 +51,16 @@ namespace RT2_5.Models
         public static readonly EntityColumn AllocatedSalesOrderQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedSalesOrderQty", typeof(decimal));
         public static readonly EntityColumn AllocatedLayawayQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedLayawayQty", typeof(decimal));
         public static readonly EntityColumn AllocatedWebOrderQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedWebOrderQty", typeof(decimal));
-        public virtual long viewInvStoreQtyId { get => GetColumnValue<long>(viewInvStoreQtyIdEntityColumn); set => SetColumnValue(viewInvStoreQtyIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual decimal SourceOnHandQty { get => GetColumnValue<decimal>(SourceOnHandQtyEntityColumn); set => SetColumnValue(SourceOnHandQtyEntityColumn, value); }
         public virtual long SourceInvGroupId { get => GetColumnValue<long>(SourceInvGroupIdEntityColumn); set => SetColumnValue(SourceInvGroupIdEntityColumn, value); }
         public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
         public virtual decimal QtyToTransfer { get => GetColumnValue<decimal>(QtyToTransferEntityColumn); set => SetColumnValue(QtyToTransferEntityColumn, value); }
         public virtual bool IsUOM { get => GetColumnValue<bool>(IsUOMEntityColumn); set => SetColumnValue(IsUOMEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal UOMStoreQty { get => GetColumnValue<decimal>(UOMStoreQtyEntityColumn); set => SetColumnValue(UOMStoreQtyEntityColumn, value); }
         public virtual decimal UOMOutboundTransitQty { get => GetColumnValue<decimal>(UOMOutboundTransitQtyEntityColumn); set => SetColumnValue(UOMOutboundTransitQtyEntityColumn, value); }
         public virtual decimal? StoreQuantity { get => GetColumnValue<decimal?>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewInvStoreQtyAudits (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewInvStoreQtyAuditsDataRow : Entity
     {
         protected viewInvStoreQtyAuditsDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewInvStoreQtyAuditsIdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "viewInvStoreQtyAuditsId", typeof(long), true);
-        public virtual long viewInvStoreQtyAuditsId { get => GetColumnValue<long>(viewInvStoreQtyAuditsIdEntityColumn); set => SetColumnValue(viewInvStoreQtyAuditsIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewInvStoreQtyAudits : viewInvStoreQtyAuditsDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of viewInvStoreQtyProductDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewInvStoreQtyProductDetailDataRow : Entity
     {
         protected viewInvStoreQtyProductDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewInvStoreQtyProductDetailIdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyProductDetail), "viewInvStoreQtyProductDetailId", typeof(long), true);
-        public virtual long viewInvStoreQtyProductDetailId { get => GetColumnValue<long>(viewInvStoreQtyProductDetailIdEntityColumn); set => SetColumnValue(viewInvStoreQtyProductDetailIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyProductDetail), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewInvStoreQtyProductDetail : viewInvStoreQtyProductDetailDataRow

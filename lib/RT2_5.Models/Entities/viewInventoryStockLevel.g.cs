@@ -1,5 +1,6 @@
 // Generated entity columns of viewInventoryStockLevel (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewInventoryStockLevelDataRow : Entity
     {
         protected viewInventoryStockLevelDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewInventoryStockLevelIdEntityColumn = new EntityColumn(typeof(viewInventoryStockLevel), "viewInventoryStockLevelId", typeof(long), true);
-        public virtual long viewInventoryStockLevelId { get => GetColumnValue<long>(viewInventoryStockLevelIdEntityColumn); set => SetColumnValue(viewInventoryStockLevelIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewInventoryStockLevel), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewInventoryStockLevel : viewInventoryStockLevelDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of viewOpenToBuy (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class viewOpenToBuyDataRow : Entity
     {
         protected viewOpenToBuyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewOpenToBuyIdEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "viewOpenToBuyId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "Id", typeof(long), true);
         public static readonly EntityColumn PkEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "Pk", typeof(string));
         public static readonly EntityColumn StoreEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "Store", typeof(string));
         public static readonly EntityColumn TotalSalesEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "TotalSales", typeof(decimal));
@@ -21,7 +22,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "OnOrderQty", typeof(decimal));
         public static readonly EntityColumn OnOrderCostEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "OnOrderCost", typeof(decimal));
         public static readonly EntityColumn OnOrderRetailEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "OnOrderRetail", typeof(decimal));
-        public virtual long viewOpenToBuyId { get => GetColumnValue<long>(viewOpenToBuyIdEntityColumn); set => SetColumnValue(viewOpenToBuyIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Pk { get => GetColumnValue<string>(PkEntityColumn); set => SetColumnValue(PkEntityColumn, value); }
         public virtual string Store { get => GetColumnValue<string>(StoreEntityColumn); set => SetColumnValue(StoreEntityColumn, value); }
         public virtual decimal TotalSales { get => GetColumnValue<decimal>(TotalSalesEntityColumn); set => SetColumnValue(TotalSalesEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewPOCountsToCombine (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,13 +9,13 @@ namespace RT2_5.Models
     public abstract partial class viewPOCountsToCombineDataRow : Entity
     {
         protected viewPOCountsToCombineDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewPOCountsToCombineIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "viewPOCountsToCombineId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "Id", typeof(long), true);
         public static readonly EntityColumn DestinationInvGroupIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "DestinationInvGroupId", typeof(long));
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "VendorId", typeof(long));
         public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "PONumber", typeof(string));
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "Quantity", typeof(decimal));
         public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "POId", typeof(long));
-        public virtual long viewPOCountsToCombineId { get => GetColumnValue<long>(viewPOCountsToCombineIdEntityColumn); set => SetColumnValue(viewPOCountsToCombineIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long DestinationInvGroupId { get => GetColumnValue<long>(DestinationInvGroupIdEntityColumn); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewPrimaryVendorMismatch (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,11 +9,11 @@ namespace RT2_5.Models
     public abstract partial class viewPrimaryVendorMismatchDataRow : Entity
     {
         protected viewPrimaryVendorMismatchDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewPrimaryVendorMismatchIdEntityColumn = new EntityColumn(typeof(viewPrimaryVendorMismatch), "viewPrimaryVendorMismatchId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewPrimaryVendorMismatch), "Id", typeof(long), true);
         public static readonly EntityColumn IsPrimaryVendorEntityColumn = new EntityColumn(typeof(viewPrimaryVendorMismatch), "IsPrimaryVendor", typeof(bool));
         public static readonly EntityColumn PrimaryVendorMismatchEntityColumn = new EntityColumn(typeof(viewPrimaryVendorMismatch), "PrimaryVendorMismatch", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewPrimaryVendorMismatch), "ProductId", typeof(long));
-        public virtual long viewPrimaryVendorMismatchId { get => GetColumnValue<long>(viewPrimaryVendorMismatchIdEntityColumn); set => SetColumnValue(viewPrimaryVendorMismatchIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsPrimaryVendor { get => GetColumnValue<bool>(IsPrimaryVendorEntityColumn); set => SetColumnValue(IsPrimaryVendorEntityColumn, value); }
         public virtual string PrimaryVendorMismatch { get => GetColumnValue<string>(PrimaryVendorMismatchEntityColumn); set => SetColumnValue(PrimaryVendorMismatchEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductCatalog (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class viewProductCatalogDataRow : Entity
     {
         protected viewProductCatalogDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductCatalogIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "viewProductCatalogId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Id", typeof(long), true);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(viewProductCatalog), "ModifyDate", typeof(DateTime));
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "CompanyCode", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "CompanyCode", typeof(long));
         public static readonly EntityColumn IsWebItemEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsWebItem", typeof(bool));
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Sku", typeof(string));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SkuExtended", typeof(string));
@@ -30,7 +31,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsARPaymentEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsARPayment", typeof(bool));
         public static readonly EntityColumn IsLaborEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsLabor", typeof(bool));
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Key", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Id", typeof(long));
         public static readonly EntityColumn SelectedEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Selected", typeof(bool));
         public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(viewProductCatalog), "DisplayName", typeof(string));
         public static readonly EntityColumn Udf1EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Udf1", typeof(string));
@@ -54,9 +54,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size2DescriptionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Size2Description", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "ProductId", typeof(long));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductCatalog), "AverageCost", typeof(decimal?));
-        public virtual long viewProductCatalogId { get => GetColumnValue<long>(viewProductCatalogIdEntityColumn); set => SetColumnValue(viewProductCatalogIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool IsWebItem { get => GetColumnValue<bool>(IsWebItemEntityColumn); set => SetColumnValue(IsWebItemEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
@@ -76,7 +76,6 @@ namespace RT2_5.Models
         public virtual bool IsARPayment { get => GetColumnValue<bool>(IsARPaymentEntityColumn); set => SetColumnValue(IsARPaymentEntityColumn, value); }
         public virtual bool IsLabor { get => GetColumnValue<bool>(IsLaborEntityColumn); set => SetColumnValue(IsLaborEntityColumn, value); }
         public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Selected { get => GetColumnValue<bool>(SelectedEntityColumn); set => SetColumnValue(SelectedEntityColumn, value); }
         public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
         public virtual string Udf1 { get => GetColumnValue<string>(Udf1EntityColumn); set => SetColumnValue(Udf1EntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductDefaultBarcode (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class viewProductDefaultBarcodeDataRow : Entity
     {
         protected viewProductDefaultBarcodeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductDefaultBarcodeIdEntityColumn = new EntityColumn(typeof(viewProductDefaultBarcode), "viewProductDefaultBarcodeId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductDefaultBarcode), "Id", typeof(long), true);
         public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(viewProductDefaultBarcode), "Barcode", typeof(string));
-        public virtual long viewProductDefaultBarcodeId { get => GetColumnValue<long>(viewProductDefaultBarcodeIdEntityColumn); set => SetColumnValue(viewProductDefaultBarcodeIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Barcode { get => GetColumnValue<string>(BarcodeEntityColumn); set => SetColumnValue(BarcodeEntityColumn, value); }
     }
 

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductListHO (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class viewProductListHODataRow : Entity
     {
         protected viewProductListHODataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductListHOIdEntityColumn = new EntityColumn(typeof(viewProductListHO), "viewProductListHOId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductListHO), "Id", typeof(long), true);
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(viewProductListHO), "Inactive", typeof(bool));
-        public virtual long viewProductListHOId { get => GetColumnValue<long>(viewProductListHOIdEntityColumn); set => SetColumnValue(viewProductListHOIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
     }
 

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductListLite (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewProductListLiteDataRow : Entity
     {
         protected viewProductListLiteDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductListLiteIdEntityColumn = new EntityColumn(typeof(viewProductListLite), "viewProductListLiteId", typeof(long), true);
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductListLite), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductListLite), "Id", typeof(long), true);
         public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(viewProductListLite), "CatalogPrice", typeof(decimal));
-        public virtual long viewProductListLiteId { get => GetColumnValue<long>(viewProductListLiteIdEntityColumn); set => SetColumnValue(viewProductListLiteIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
     }

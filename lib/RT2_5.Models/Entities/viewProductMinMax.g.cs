@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductMinMax (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewProductMinMaxDataRow : Entity
     {
         protected viewProductMinMaxDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductMinMaxIdEntityColumn = new EntityColumn(typeof(viewProductMinMax), "viewProductMinMaxId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductMinMax), "Id", typeof(long), true);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(viewProductMinMax), "ModifyDate", typeof(DateTime));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductMinMax), "Id", typeof(long));
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewProductMinMax), "Sku", typeof(string));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewProductMinMax), "SkuExtended", typeof(string));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(viewProductMinMax), "Description", typeof(string));
@@ -19,9 +19,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn DefaultMinEntityColumn = new EntityColumn(typeof(viewProductMinMax), "DefaultMin", typeof(decimal?));
         public static readonly EntityColumn DefaultMaxEntityColumn = new EntityColumn(typeof(viewProductMinMax), "DefaultMax", typeof(decimal?));
         public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductMinMax), "PrimaryVendor", typeof(string));
-        public virtual long viewProductMinMaxId { get => GetColumnValue<long>(viewProductMinMaxIdEntityColumn); set => SetColumnValue(viewProductMinMaxIdEntityColumn, value); }
-        public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductMinimal (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class viewProductMinimalDataRow : Entity
     {
         protected viewProductMinimalDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductMinimalIdEntityColumn = new EntityColumn(typeof(viewProductMinimal), "viewProductMinimalId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductMinimal), "Id", typeof(long), true);
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewProductMinimal), "Sku", typeof(string));
-        public virtual long viewProductMinimalId { get => GetColumnValue<long>(viewProductMinimalIdEntityColumn); set => SetColumnValue(viewProductMinimalIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
     }
 

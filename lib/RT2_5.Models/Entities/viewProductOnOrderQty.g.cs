@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductOnOrderQty (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,10 @@ namespace RT2_5.Models
     public abstract partial class viewProductOnOrderQtyDataRow : Entity
     {
         protected viewProductOnOrderQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductOnOrderQtyIdEntityColumn = new EntityColumn(typeof(viewProductOnOrderQty), "viewProductOnOrderQtyId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductOnOrderQty), "Id", typeof(long), true);
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductOnOrderQty), "ProductId", typeof(long));
         public static readonly EntityColumn OnOrderQtyCalcEntityColumn = new EntityColumn(typeof(viewProductOnOrderQty), "OnOrderQtyCalc", typeof(decimal?));
-        public virtual long viewProductOnOrderQtyId { get => GetColumnValue<long>(viewProductOnOrderQtyIdEntityColumn); set => SetColumnValue(viewProductOnOrderQtyIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual decimal? OnOrderQtyCalc { get => GetColumnValue<decimal?>(OnOrderQtyCalcEntityColumn); set => SetColumnValue(OnOrderQtyCalcEntityColumn, value); }
     }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductQuickInfo (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewProductQuickInfoDataRow : Entity
     {
         protected viewProductQuickInfoDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductQuickInfoIdEntityColumn = new EntityColumn(typeof(viewProductQuickInfo), "viewProductQuickInfoId", typeof(long), true);
-        public virtual long viewProductQuickInfoId { get => GetColumnValue<long>(viewProductQuickInfoIdEntityColumn); set => SetColumnValue(viewProductQuickInfoIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductQuickInfo), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewProductQuickInfo : viewProductQuickInfoDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductSales (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewProductSalesDataRow : Entity
     {
         protected viewProductSalesDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductSalesIdEntityColumn = new EntityColumn(typeof(viewProductSales), "viewProductSalesId", typeof(long), true);
-        public virtual long viewProductSalesId { get => GetColumnValue<long>(viewProductSalesIdEntityColumn); set => SetColumnValue(viewProductSalesIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductSales), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewProductSales : viewProductSalesDataRow

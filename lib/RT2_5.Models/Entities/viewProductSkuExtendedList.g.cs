@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductSkuExtendedList (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,12 +9,10 @@ namespace RT2_5.Models
     public abstract partial class viewProductSkuExtendedListDataRow : Entity
     {
         protected viewProductSkuExtendedListDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductSkuExtendedListIdEntityColumn = new EntityColumn(typeof(viewProductSkuExtendedList), "viewProductSkuExtendedListId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductSkuExtendedList), "Id", typeof(long), true);
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewProductSkuExtendedList), "SkuExtended", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductSkuExtendedList), "Id", typeof(long));
-        public virtual long viewProductSkuExtendedListId { get => GetColumnValue<long>(viewProductSkuExtendedListIdEntityColumn); set => SetColumnValue(viewProductSkuExtendedListIdEntityColumn, value); }
-        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
     }
 
     public partial class viewProductSkuExtendedList : viewProductSkuExtendedListDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductVendorFullDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class viewProductVendorFullDetailDataRow : Entity
     {
         protected viewProductVendorFullDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductVendorFullDetailIdEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "viewProductVendorFullDetailId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "Id", typeof(long), true);
         public static readonly EntityColumn ProductCompanyCodeEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductCompanyCode", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductId", typeof(long));
         public static readonly EntityColumn ProductVendorInactiveEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorInactive", typeof(string));
@@ -23,7 +24,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "AverageCost", typeof(decimal));
         public static readonly EntityColumn ProductVendorVendorItemNumEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorVendorItemNum", typeof(string));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorId", typeof(long));
-        public virtual long viewProductVendorFullDetailId { get => GetColumnValue<long>(viewProductVendorFullDetailIdEntityColumn); set => SetColumnValue(viewProductVendorFullDetailIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string ProductCompanyCode { get => GetColumnValue<string>(ProductCompanyCodeEntityColumn); set => SetColumnValue(ProductCompanyCodeEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual string ProductVendorInactive { get => GetColumnValue<string>(ProductVendorInactiveEntityColumn); set => SetColumnValue(ProductVendorInactiveEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductVendorQtySimple (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,10 @@ namespace RT2_5.Models
     public abstract partial class viewProductVendorQtySimpleDataRow : Entity
     {
         protected viewProductVendorQtySimpleDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductVendorQtySimpleIdEntityColumn = new EntityColumn(typeof(viewProductVendorQtySimple), "viewProductVendorQtySimpleId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductVendorQtySimple), "Id", typeof(long), true);
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewProductVendorQtySimple), "InvGroupId", typeof(long));
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(viewProductVendorQtySimple), "VendorId", typeof(long));
-        public virtual long viewProductVendorQtySimpleId { get => GetColumnValue<long>(viewProductVendorQtySimpleIdEntityColumn); set => SetColumnValue(viewProductVendorQtySimpleIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
     }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductVendorSimple (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class viewProductVendorSimpleDataRow : Entity
     {
         protected viewProductVendorSimpleDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductVendorSimpleIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "viewProductVendorSimpleId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Id", typeof(long), true);
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "VendorId", typeof(long));
         public static readonly EntityColumn AllowOnNormPoEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "AllowOnNormPo", typeof(bool));
         public static readonly EntityColumn ProductInactiveEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductInactive", typeof(string));
@@ -30,7 +31,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductCatCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductCatCode", typeof(string));
         public static readonly EntityColumn ProductSubCatCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSubCatCode", typeof(string));
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Sku", typeof(string));
-        public virtual long viewProductVendorSimpleId { get => GetColumnValue<long>(viewProductVendorSimpleIdEntityColumn); set => SetColumnValue(viewProductVendorSimpleIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual bool AllowOnNormPo { get => GetColumnValue<bool>(AllowOnNormPoEntityColumn); set => SetColumnValue(AllowOnNormPoEntityColumn, value); }
         public virtual string ProductInactive { get => GetColumnValue<string>(ProductInactiveEntityColumn); set => SetColumnValue(ProductInactiveEntityColumn, value); }

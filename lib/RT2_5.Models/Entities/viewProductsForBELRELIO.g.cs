@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductsForBELRELIO (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,9 @@ namespace RT2_5.Models
     public abstract partial class viewProductsForBELRELIODataRow : Entity
     {
         protected viewProductsForBELRELIODataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductsForBELRELIOIdEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "viewProductsForBELRELIOId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "Id", typeof(long), true);
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "Sku", typeof(string));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "SkuExtended", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "Id", typeof(long));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "Description", typeof(string));
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "Size2", typeof(string));
@@ -24,10 +24,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn PrimaryVendorIdEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "PrimaryVendorId", typeof(long));
         public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "PrimaryVendor", typeof(string));
         public static readonly EntityColumn PrimaryVendorItemNumEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "PrimaryVendorItemNum", typeof(string));
-        public virtual long viewProductsForBELRELIOId { get => GetColumnValue<long>(viewProductsForBELRELIOIdEntityColumn); set => SetColumnValue(viewProductsForBELRELIOIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewProductsForTransfer (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewProductsForTransferDataRow : Entity
     {
         protected viewProductsForTransferDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewProductsForTransferIdEntityColumn = new EntityColumn(typeof(viewProductsForTransfer), "viewProductsForTransferId", typeof(long), true);
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductsForTransfer), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductsForTransfer), "Id", typeof(long), true);
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductsForTransfer), "ProductId", typeof(long));
-        public virtual long viewProductsForTransferId { get => GetColumnValue<long>(viewProductsForTransferIdEntityColumn); set => SetColumnValue(viewProductsForTransferIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
     }

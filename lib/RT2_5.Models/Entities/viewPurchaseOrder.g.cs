@@ -1,5 +1,6 @@
 // Generated entity columns of viewPurchaseOrder (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewPurchaseOrderDataRow : Entity
     {
         protected viewPurchaseOrderDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewPurchaseOrderIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrder), "viewPurchaseOrderId", typeof(long), true);
-        public virtual long viewPurchaseOrderId { get => GetColumnValue<long>(viewPurchaseOrderIdEntityColumn); set => SetColumnValue(viewPurchaseOrderIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewPurchaseOrder), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewPurchaseOrder : viewPurchaseOrderDataRow

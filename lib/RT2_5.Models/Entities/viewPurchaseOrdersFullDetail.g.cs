@@ -1,5 +1,6 @@
 // Generated entity columns of viewPurchaseOrdersFullDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,15 +9,15 @@ namespace RT2_5.Models
     public abstract partial class viewPurchaseOrdersFullDetailDataRow : Entity
     {
         protected viewPurchaseOrdersFullDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewPurchaseOrdersFullDetailIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "viewPurchaseOrdersFullDetailId", typeof(long), true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "CompanyCode", typeof(string));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "CompanyCode", typeof(long));
         public static readonly EntityColumn POOrderStatusEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POOrderStatus", typeof(int));
         public static readonly EntityColumn PODestInvGroupIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODestInvGroupId", typeof(long));
         public static readonly EntityColumn POCreatingInvGroupIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POCreatingInvGroupId", typeof(long));
         public static readonly EntityColumn POBillToInvGroupIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POBillToInvGroupId", typeof(long));
         public static readonly EntityColumn POCreatingWorkstationIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POCreatingWorkstationId", typeof(long));
-        public virtual long viewPurchaseOrdersFullDetailId { get => GetColumnValue<long>(viewPurchaseOrdersFullDetailIdEntityColumn); set => SetColumnValue(viewPurchaseOrdersFullDetailIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual int POOrderStatus { get => GetColumnValue<int>(POOrderStatusEntityColumn); set => SetColumnValue(POOrderStatusEntityColumn, value); }
         public virtual long PODestInvGroupId { get => GetColumnValue<long>(PODestInvGroupIdEntityColumn); set => SetColumnValue(PODestInvGroupIdEntityColumn, value); }
         public virtual long POCreatingInvGroupId { get => GetColumnValue<long>(POCreatingInvGroupIdEntityColumn); set => SetColumnValue(POCreatingInvGroupIdEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewQbExportSet (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewQbExportSetDataRow : Entity
     {
         protected viewQbExportSetDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewQbExportSetIdEntityColumn = new EntityColumn(typeof(viewQbExportSet), "viewQbExportSetId", typeof(long), true);
-        public virtual long viewQbExportSetId { get => GetColumnValue<long>(viewQbExportSetIdEntityColumn); set => SetColumnValue(viewQbExportSetIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQbExportSet), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewQbExportSet : viewQbExportSetDataRow

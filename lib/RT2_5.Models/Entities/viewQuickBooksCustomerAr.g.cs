@@ -1,5 +1,6 @@
 // Generated entity columns of viewQuickBooksCustomerAr (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewQuickBooksCustomerArDataRow : Entity
     {
         protected viewQuickBooksCustomerArDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewQuickBooksCustomerArIdEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerAr), "viewQuickBooksCustomerArId", typeof(long), true);
-        public virtual long viewQuickBooksCustomerArId { get => GetColumnValue<long>(viewQuickBooksCustomerArIdEntityColumn); set => SetColumnValue(viewQuickBooksCustomerArIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerAr), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewQuickBooksCustomerAr : viewQuickBooksCustomerArDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of viewQuickBooksCustomerArSalesOrder (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewQuickBooksCustomerArSalesOrderDataRow : Entity
     {
         protected viewQuickBooksCustomerArSalesOrderDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewQuickBooksCustomerArSalesOrderIdEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "viewQuickBooksCustomerArSalesOrderId", typeof(long), true);
-        public virtual long viewQuickBooksCustomerArSalesOrderId { get => GetColumnValue<long>(viewQuickBooksCustomerArSalesOrderIdEntityColumn); set => SetColumnValue(viewQuickBooksCustomerArSalesOrderIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewQuickBooksCustomerArSalesOrder : viewQuickBooksCustomerArSalesOrderDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of viewQuickBooksReceiving (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,13 +9,11 @@ namespace RT2_5.Models
     public abstract partial class viewQuickBooksReceivingDataRow : Entity
     {
         protected viewQuickBooksReceivingDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewQuickBooksReceivingIdEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "viewQuickBooksReceivingId", typeof(long), true);
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "Id", typeof(long));
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "Id", typeof(long), true);
         public static readonly EntityColumn TotalCostEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "TotalCost", typeof(decimal?));
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "StoreName", typeof(string));
         public static readonly EntityColumn ReceivingNumEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "ReceivingNum", typeof(int));
         public static readonly EntityColumn ReceiveDateTimeEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "ReceiveDateTime", typeof(DateTime));
-        public virtual long viewQuickBooksReceivingId { get => GetColumnValue<long>(viewQuickBooksReceivingIdEntityColumn); set => SetColumnValue(viewQuickBooksReceivingIdEntityColumn, value); }
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal? TotalCost { get => GetColumnValue<decimal?>(TotalCostEntityColumn); set => SetColumnValue(TotalCostEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }

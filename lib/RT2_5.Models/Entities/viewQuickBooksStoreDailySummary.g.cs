@@ -1,5 +1,6 @@
 // Generated entity columns of viewQuickBooksStoreDailySummary (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewQuickBooksStoreDailySummaryDataRow : Entity
     {
         protected viewQuickBooksStoreDailySummaryDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewQuickBooksStoreDailySummaryIdEntityColumn = new EntityColumn(typeof(viewQuickBooksStoreDailySummary), "viewQuickBooksStoreDailySummaryId", typeof(long), true);
-        public virtual long viewQuickBooksStoreDailySummaryId { get => GetColumnValue<long>(viewQuickBooksStoreDailySummaryIdEntityColumn); set => SetColumnValue(viewQuickBooksStoreDailySummaryIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksStoreDailySummary), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewQuickBooksStoreDailySummary : viewQuickBooksStoreDailySummaryDataRow

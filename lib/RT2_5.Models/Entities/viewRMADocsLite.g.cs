@@ -1,5 +1,6 @@
 // Generated entity columns of viewRMADocsLite (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewRMADocsLiteDataRow : Entity
     {
         protected viewRMADocsLiteDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewRMADocsLiteIdEntityColumn = new EntityColumn(typeof(viewRMADocsLite), "viewRMADocsLiteId", typeof(long), true);
-        public virtual long viewRMADocsLiteId { get => GetColumnValue<long>(viewRMADocsLiteIdEntityColumn); set => SetColumnValue(viewRMADocsLiteIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewRMADocsLite), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewRMADocsLite : viewRMADocsLiteDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of viewReceivingFullDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class viewReceivingFullDetailDataRow : Entity
     {
         protected viewReceivingFullDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewReceivingFullDetailIdEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "viewReceivingFullDetailId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "Id", typeof(long), true);
         public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "CompanyName", typeof(string));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "InvGroupId", typeof(long));
         public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "ReceivingId", typeof(long));
@@ -16,7 +17,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsReversedEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "IsReversed", typeof(bool));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "SkuExtended", typeof(string));
         public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "ProductSkuExtended", typeof(string));
-        public virtual long viewReceivingFullDetailId { get => GetColumnValue<long>(viewReceivingFullDetailIdEntityColumn); set => SetColumnValue(viewReceivingFullDetailIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long ReceivingId { get => GetColumnValue<long>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewRetailOrbitClassMapping (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class viewRetailOrbitClassMappingDataRow : Entity
     {
         protected viewRetailOrbitClassMappingDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewRetailOrbitClassMappingIdEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "viewRetailOrbitClassMappingId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "Id", typeof(long), true);
         public static readonly EntityColumn MappingIdEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "MappingId", typeof(long));
         public static readonly EntityColumn ClassIdEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "ClassId", typeof(long));
         public static readonly EntityColumn ClassCodeEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "ClassCode", typeof(string));
@@ -17,9 +18,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "CategoryCode", typeof(string));
         public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "SubCategoryCode", typeof(string));
         public static readonly EntityColumn CombinedPathEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "CombinedPath", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "Id", typeof(long));
         public static readonly EntityColumn SubCatetgoryCodeEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "SubCatetgoryCode", typeof(string));
-        public virtual long viewRetailOrbitClassMappingId { get => GetColumnValue<long>(viewRetailOrbitClassMappingIdEntityColumn); set => SetColumnValue(viewRetailOrbitClassMappingIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long MappingId { get => GetColumnValue<long>(MappingIdEntityColumn); set => SetColumnValue(MappingIdEntityColumn, value); }
         public virtual long ClassId { get => GetColumnValue<long>(ClassIdEntityColumn); set => SetColumnValue(ClassIdEntityColumn, value); }
         public virtual string ClassCode { get => GetColumnValue<string>(ClassCodeEntityColumn); set => SetColumnValue(ClassCodeEntityColumn, value); }
@@ -28,7 +28,6 @@ namespace RT2_5.Models
         public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
         public virtual string CombinedPath { get => GetColumnValue<string>(CombinedPathEntityColumn); set => SetColumnValue(CombinedPathEntityColumn, value); }
-        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string SubCatetgoryCode { get => GetColumnValue<string>(SubCatetgoryCodeEntityColumn); set => SetColumnValue(SubCatetgoryCodeEntityColumn, value); }
     }
 

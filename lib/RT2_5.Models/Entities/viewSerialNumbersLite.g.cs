@@ -1,5 +1,6 @@
 // Generated entity columns of viewSerialNumbersLite (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class viewSerialNumbersLiteDataRow : Entity
     {
         protected viewSerialNumbersLiteDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewSerialNumbersLiteIdEntityColumn = new EntityColumn(typeof(viewSerialNumbersLite), "viewSerialNumbersLiteId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewSerialNumbersLite), "Id", typeof(long), true);
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewSerialNumbersLite), "SkuExtended", typeof(string));
-        public virtual long viewSerialNumbersLiteId { get => GetColumnValue<long>(viewSerialNumbersLiteIdEntityColumn); set => SetColumnValue(viewSerialNumbersLiteIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
     }
 

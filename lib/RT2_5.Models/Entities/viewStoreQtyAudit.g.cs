@@ -1,5 +1,6 @@
 // Generated entity columns of viewStoreQtyAudit (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewStoreQtyAuditDataRow : Entity
     {
         protected viewStoreQtyAuditDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewStoreQtyAuditIdEntityColumn = new EntityColumn(typeof(viewStoreQtyAudit), "viewStoreQtyAuditId", typeof(long), true);
-        public virtual long viewStoreQtyAuditId { get => GetColumnValue<long>(viewStoreQtyAuditIdEntityColumn); set => SetColumnValue(viewStoreQtyAuditIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewStoreQtyAudit), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewStoreQtyAudit : viewStoreQtyAuditDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of viewStoreTransactionAmounts (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewStoreTransactionAmountsDataRow : Entity
     {
         protected viewStoreTransactionAmountsDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewStoreTransactionAmountsIdEntityColumn = new EntityColumn(typeof(viewStoreTransactionAmounts), "viewStoreTransactionAmountsId", typeof(long), true);
-        public virtual long viewStoreTransactionAmountsId { get => GetColumnValue<long>(viewStoreTransactionAmountsIdEntityColumn); set => SetColumnValue(viewStoreTransactionAmountsIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewStoreTransactionAmounts), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewStoreTransactionAmounts : viewStoreTransactionAmountsDataRow

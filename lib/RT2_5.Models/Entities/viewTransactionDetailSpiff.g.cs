@@ -1,5 +1,6 @@
 // Generated entity columns of viewTransactionDetailSpiff (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,11 +9,11 @@ namespace RT2_5.Models
     public abstract partial class viewTransactionDetailSpiffDataRow : Entity
     {
         protected viewTransactionDetailSpiffDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewTransactionDetailSpiffIdEntityColumn = new EntityColumn(typeof(viewTransactionDetailSpiff), "viewTransactionDetailSpiffId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewTransactionDetailSpiff), "Id", typeof(long), true);
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewTransactionDetailSpiff), "InvGroupId", typeof(long));
         public static readonly EntityColumn TransactionStartDateEntityColumn = new EntityColumn(typeof(viewTransactionDetailSpiff), "TransactionStartDate", typeof(DateTime));
         public static readonly EntityColumn TransactionEndDateEntityColumn = new EntityColumn(typeof(viewTransactionDetailSpiff), "TransactionEndDate", typeof(DateTime));
-        public virtual long viewTransactionDetailSpiffId { get => GetColumnValue<long>(viewTransactionDetailSpiffIdEntityColumn); set => SetColumnValue(viewTransactionDetailSpiffIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual DateTime TransactionStartDate { get => GetColumnValue<DateTime>(TransactionStartDateEntityColumn); set => SetColumnValue(TransactionStartDateEntityColumn, value); }
         public virtual DateTime TransactionEndDate { get => GetColumnValue<DateTime>(TransactionEndDateEntityColumn); set => SetColumnValue(TransactionEndDateEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewTransferDefective (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class viewTransferDefectiveDataRow : Entity
     {
         protected viewTransferDefectiveDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewTransferDefectiveIdEntityColumn = new EntityColumn(typeof(viewTransferDefective), "viewTransferDefectiveId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewTransferDefective), "Id", typeof(long), true);
         public static readonly EntityColumn TransferDefectiveIdEntityColumn = new EntityColumn(typeof(viewTransferDefective), "TransferDefectiveId", typeof(long));
         public static readonly EntityColumn DestinationInvGroupEntityColumn = new EntityColumn(typeof(viewTransferDefective), "DestinationInvGroup", typeof(string));
         public static readonly EntityColumn OriginatingInvGroupEntityColumn = new EntityColumn(typeof(viewTransferDefective), "OriginatingInvGroup", typeof(string));
@@ -19,7 +20,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(viewTransferDefective), "ModifyDate", typeof(DateTime));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(viewTransferDefective), "CreateDate", typeof(DateTime));
         public static readonly EntityColumn TransferDefectiveNumberEntityColumn = new EntityColumn(typeof(viewTransferDefective), "TransferDefectiveNumber", typeof(int));
-        public virtual long viewTransferDefectiveId { get => GetColumnValue<long>(viewTransferDefectiveIdEntityColumn); set => SetColumnValue(viewTransferDefectiveIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long TransferDefectiveId { get => GetColumnValue<long>(TransferDefectiveIdEntityColumn); set => SetColumnValue(TransferDefectiveIdEntityColumn, value); }
         public virtual string DestinationInvGroup { get => GetColumnValue<string>(DestinationInvGroupEntityColumn); set => SetColumnValue(DestinationInvGroupEntityColumn, value); }
         public virtual string OriginatingInvGroup { get => GetColumnValue<string>(OriginatingInvGroupEntityColumn); set => SetColumnValue(OriginatingInvGroupEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewTransferFullDetail (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,9 +9,9 @@ namespace RT2_5.Models
     public abstract partial class viewTransferFullDetailDataRow : Entity
     {
         protected viewTransferFullDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewTransferFullDetailIdEntityColumn = new EntityColumn(typeof(viewTransferFullDetail), "viewTransferFullDetailId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewTransferFullDetail), "Id", typeof(long), true);
         public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(viewTransferFullDetail), "TransferId", typeof(long));
-        public virtual long viewTransferFullDetailId { get => GetColumnValue<long>(viewTransferFullDetailIdEntityColumn); set => SetColumnValue(viewTransferFullDetailIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long TransferId { get => GetColumnValue<long>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
     }
 

@@ -1,5 +1,6 @@
 // Generated entity columns of viewTransferShipQty (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class viewTransferShipQtyDataRow : Entity
     {
         protected viewTransferShipQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewTransferShipQtyIdEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "viewTransferShipQtyId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Id", typeof(long), true);
         public static readonly EntityColumn SourceStoreNameEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "SourceStoreName", typeof(string));
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Size2", typeof(string));
@@ -16,7 +17,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Sku", typeof(string));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "SkuExtended", typeof(string));
         public static readonly EntityColumn DestinationStoreNameEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "DestinationStoreName", typeof(string));
-        public virtual long viewTransferShipQtyId { get => GetColumnValue<long>(viewTransferShipQtyIdEntityColumn); set => SetColumnValue(viewTransferShipQtyIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string SourceStoreName { get => GetColumnValue<string>(SourceStoreNameEntityColumn); set => SetColumnValue(SourceStoreNameEntityColumn, value); }
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewVendorProductCounts (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,8 +9,8 @@ namespace RT2_5.Models
     public abstract partial class viewVendorProductCountsDataRow : Entity
     {
         protected viewVendorProductCountsDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewVendorProductCountsIdEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "viewVendorProductCountsId", typeof(long), true);
-        public virtual long viewVendorProductCountsId { get => GetColumnValue<long>(viewVendorProductCountsIdEntityColumn); set => SetColumnValue(viewVendorProductCountsIdEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class viewVendorProductCounts : viewVendorProductCountsDataRow

@@ -1,5 +1,6 @@
 // Generated entity columns of viewWODMinimal (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class viewWODMinimalDataRow : Entity
     {
         protected viewWODMinimalDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewWODMinimalIdEntityColumn = new EntityColumn(typeof(viewWODMinimal), "viewWODMinimalId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewWODMinimal), "Id", typeof(long), true);
         public static readonly EntityColumn WOStartDateEntityColumn = new EntityColumn(typeof(viewWODMinimal), "WOStartDate", typeof(DateTime));
         public static readonly EntityColumn WorkOrderStatusEntityColumn = new EntityColumn(typeof(viewWODMinimal), "WorkOrderStatus", typeof(int));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewWODMinimal), "CustomerCode", typeof(string));
@@ -40,7 +41,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn LineItemCustomerEmailEntityColumn = new EntityColumn(typeof(viewWODMinimal), "LineItemCustomerEmail", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewWODMinimal), "ProductId", typeof(long));
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewWODMinimal), "Quantity", typeof(decimal?));
-        public virtual long viewWODMinimalId { get => GetColumnValue<long>(viewWODMinimalIdEntityColumn); set => SetColumnValue(viewWODMinimalIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual DateTime WOStartDate { get => GetColumnValue<DateTime>(WOStartDateEntityColumn); set => SetColumnValue(WOStartDateEntityColumn, value); }
         public virtual int WorkOrderStatus { get => GetColumnValue<int>(WorkOrderStatusEntityColumn); set => SetColumnValue(WorkOrderStatusEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }

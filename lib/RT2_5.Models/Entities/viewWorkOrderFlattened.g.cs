@@ -1,5 +1,6 @@
 // Generated entity columns of viewWorkOrderFlattened (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,7 @@ namespace RT2_5.Models
     public abstract partial class viewWorkOrderFlattenedDataRow : Entity
     {
         protected viewWorkOrderFlattenedDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewWorkOrderFlattenedIdEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "viewWorkOrderFlattenedId", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Id", typeof(long), true);
         public static readonly EntityColumn WorkOrderStatusEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "WorkOrderStatus", typeof(int));
         public static readonly EntityColumn WOCustomerFirstNameEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "WOCustomerFirstName", typeof(string));
         public static readonly EntityColumn WOCustomerLastNameEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "WOCustomerLastName", typeof(string));
@@ -23,7 +24,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Notes", typeof(string));
         public static readonly EntityColumn UnitPriceEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "UnitPrice", typeof(decimal));
         public static readonly EntityColumn DiscountAmountEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "DiscountAmount", typeof(decimal));
-        public virtual long viewWorkOrderFlattenedId { get => GetColumnValue<long>(viewWorkOrderFlattenedIdEntityColumn); set => SetColumnValue(viewWorkOrderFlattenedIdEntityColumn, value); }
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual int WorkOrderStatus { get => GetColumnValue<int>(WorkOrderStatusEntityColumn); set => SetColumnValue(WorkOrderStatusEntityColumn, value); }
         public virtual string WOCustomerFirstName { get => GetColumnValue<string>(WOCustomerFirstNameEntityColumn); set => SetColumnValue(WOCustomerFirstNameEntityColumn, value); }
         public virtual string WOCustomerLastName { get => GetColumnValue<string>(WOCustomerLastNameEntityColumn); set => SetColumnValue(WOCustomerLastNameEntityColumn, value); }

@@ -1,5 +1,6 @@
 // Generated entity columns of viewWorkOrderLite (DevForce Classic shape).
 using System;
+using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,10 +9,10 @@ namespace RT2_5.Models
     public abstract partial class viewWorkOrderLiteDataRow : Entity
     {
         protected viewWorkOrderLiteDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn viewWorkOrderLiteIdEntityColumn = new EntityColumn(typeof(viewWorkOrderLite), "viewWorkOrderLiteId", typeof(long), true);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewWorkOrderLite), "CompanyCode", typeof(string));
-        public virtual long viewWorkOrderLiteId { get => GetColumnValue<long>(viewWorkOrderLiteIdEntityColumn); set => SetColumnValue(viewWorkOrderLiteIdEntityColumn, value); }
-        public virtual string CompanyCode { get => GetColumnValue<string>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewWorkOrderLite), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewWorkOrderLite), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class viewWorkOrderLite : viewWorkOrderLiteDataRow
