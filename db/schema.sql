@@ -103,7 +103,7 @@ CREATE TABLE "ArAudit" (
     "Id" bigserial PRIMARY KEY,
     "ResultingBalance" numeric(19,4),
     "CustomerCode" text,
-    "LocalTimeStamp" text
+    "LocalTimeStamp" timestamp
 );
 
 CREATE TABLE "Brand" (
@@ -179,7 +179,7 @@ CREATE TABLE "CompanyInfo" (
     "EnableFlashItems" boolean,
     "EnforceReturnElligibleDays" boolean,
     "FilterCustomersByStore" boolean,
-    "HistoryDefShowComplete" boolean,
+    "HistoryDefShowComplete" text,
     "HistoryDefShowHeld" text,
     "HistoryDefShowOpen" text,
     "HistoryDefShowReturnStarted" text,
@@ -230,7 +230,7 @@ CREATE TABLE "CompanyInfo" (
     "TransactionNotes4Label" text,
     "TransactionNotesLongLabel" text,
     "UseAstroLoyalty" boolean,
-    "UseNaturalSortForSku" text,
+    "UseNaturalSortForSku" boolean,
     "UseNaturalSortForSkuExt" boolean,
     "UsePosTimeout" boolean,
     "UseSOMinDeposit" boolean,
@@ -499,10 +499,10 @@ CREATE TABLE "InvStoreQtyAudit" (
     "Id" bigserial PRIMARY KEY,
     "UOMInitialQty" numeric(19,4),
     "UOMQtyChanged" numeric(19,4),
-    "UOMResultingQTY" text,
-    "QtyTypeId" numeric(19,4),
+    "UOMResultingQTY" numeric(19,4),
+    "QtyTypeId" bigint,
     "CompanyCode" bigint,
-    "InvStoreQtyId" numeric(19,4),
+    "InvStoreQtyId" bigint,
     "AverageCost" numeric(19,4),
     "QuantityChanged" numeric(19,4),
     "CatalogPrice" numeric(19,4),
@@ -519,7 +519,12 @@ CREATE TABLE "InvStoreQtyAudit" (
     "WorkOrderId" bigint,
     "InitialQty" numeric(19,4),
     "ResultingQty" numeric(19,4),
-    "Increment" text
+    "Increment" boolean,
+    "WorkstationId" bigint,
+    "ProductId" bigint,
+    "CreatedBy" bigint,
+    "ReasonId" bigint,
+    "DocType" text
 );
 
 CREATE TABLE "Notification" (
@@ -573,7 +578,7 @@ CREATE TABLE "OpenToBuyPlanShard" (
     "PlannedBegInv" text,
     "PlannedEndInv" text,
     "OTBDollars" text,
-    "DepartmentAllotments" text
+    "DepartmentAllotments" numeric(19,4)
 );
 
 CREATE TABLE "OrderStatus" (
@@ -692,17 +697,12 @@ CREATE TABLE "Product" (
     "IsCaseProduct" boolean,
     "MfgPartNum" text,
     "UomBaseProductId" bigint,
-    "Key" text,
-    "InvStoreQtyId" numeric(19,4),
     "EnforceSN" boolean,
     "PrimaryVendorId" bigint,
     "PrimaryVendorCost" numeric(19,4),
     "PrimaryVendor" text,
     "PrimaryVendorItemNum" text,
     "PrimaryVendorAbvName" text,
-    "TransferDetailId" bigint,
-    "Quantity" numeric(19,4),
-    "PrintLabels" boolean,
     "UserVisible" boolean,
     "DepartmentCode" text,
     "CategoryCode" text,
@@ -713,7 +713,7 @@ CREATE TABLE "Product" (
     "NonReturnable" boolean,
     "Nondiscount" boolean,
     "NonCommission" boolean,
-    "ModifiedBy" text,
+    "ModifiedBy" bigint,
     "CreatedBy" bigint,
     "BrandId" bigint,
     "ApplyRestockingFee" boolean,
@@ -750,10 +750,7 @@ CREATE TABLE "Product" (
     "PromoTag" text,
     "WebVariantGUID" text,
     "WebVariantId" bigint,
-    "MapNewExisting" text,
-    "CreateDate" timestamp,
-    "Title" text,
-    "Variants" text
+    "CreateDate" timestamp
 );
 
 CREATE TABLE "ProductAttribute" (
@@ -786,7 +783,7 @@ CREATE TABLE "ProductImage" (
     "Inactive" boolean,
     "Name" text,
     "S3Key" text,
-    "CreatedBy" text,
+    "CreatedBy" bigint,
     "Caption" text
 );
 
@@ -853,10 +850,10 @@ CREATE TABLE "PurchaseOrder" (
     "ShipToWarehouse" text,
     "WarehouseInvGroup" text,
     "BillToInvGroup" text,
-    "LockedTimeStamp" text,
-    "ConfirmationNumber" integer,
+    "LockedTimeStamp" timestamp,
+    "ConfirmationNumber" text,
     "PrintedDate" timestamp,
-    "POCreatedBy" text,
+    "POCreatedBy" bigint,
     "ReferenceNumber" text,
     "SeasonCode" text,
     "IsPaid" boolean,
@@ -1077,7 +1074,7 @@ CREATE TABLE "Receiving" (
     "CompanyCode" bigint,
     "POId" bigint,
     "InvGroupId" bigint,
-    "ReceivingNum" integer,
+    "ReceivingNum" text,
     "InvoiceNum" text,
     "InvoiceNumModifyDate" timestamp,
     "TotalFreight" numeric(19,4),
@@ -1142,8 +1139,8 @@ CREATE TABLE "SO_CustomerInfoConfig" (
 CREATE TABLE "SalesArchive" (
     "Id" bigserial PRIMARY KEY,
     "StoreName" text,
-    "StoreNumber" integer,
-    "ReceiptNum" integer,
+    "StoreNumber" text,
+    "ReceiptNum" text,
     "CustomerId" bigint,
     "CustomerFirstName" text,
     "CustomerLastName" text,
@@ -1179,7 +1176,7 @@ CREATE TABLE "SecurityGroup" (
     "Inactive" boolean,
     "MaxDiscPerc" numeric(19,4),
     "GroupName" text,
-    "Priority" text,
+    "Priority" integer,
     "SalesAfterLogin" text,
     "MaxReturnValue" numeric(19,4),
     "PiOnly" boolean
@@ -1263,13 +1260,13 @@ CREATE TABLE "SpeedMenuPageItem" (
     "VisibleOnMenu" text,
     "MarkedForDeletion" text,
     "FontColorARGB" text,
-    "TileSize" text,
+    "TileSize" integer,
     "Index" integer,
     "ShowColor" boolean,
     "ShowPrice" boolean,
-    "ShowSKU" text,
+    "ShowSKU" boolean,
     "Description" text,
-    "FormattedSize" text,
+    "FormattedSize" integer,
     "Price" numeric(19,4),
     "SkuExtended" text,
     "ImageUrl" text,
@@ -1280,9 +1277,9 @@ CREATE TABLE "StoreCreditAudit" (
     "Id" bigserial PRIMARY KEY,
     "OldValue" numeric(19,4),
     "Amount" numeric(19,4),
-    "Increment" text,
+    "Increment" boolean,
     "TimeStamp" timestamp,
-    "CreatedBy" text,
+    "CreatedBy" bigint,
     "ChangeType" text
 );
 
@@ -1331,10 +1328,10 @@ CREATE TABLE "Transaction" (
     "TransactionTypeId" bigint,
     "Subtotal" numeric(19,4),
     "Total" numeric(19,4),
-    "TotalDiscounts" text,
-    "TotalPayments" text,
+    "TotalDiscounts" numeric(19,4),
+    "TotalPayments" numeric(19,4),
     "Taxes" text,
-    "VoidedBy" text,
+    "VoidedBy" bigint,
     "VoidedDate" timestamp,
     "VoidedReason" text,
     "CustomerCode" text,
@@ -1408,13 +1405,13 @@ CREATE TABLE "TransactionDetail" (
     "FlashDepartment" text,
     "FlashDescription" text,
     "FlashPrice" numeric(19,4),
-    "FlashIsNonCommission" numeric(19,4),
-    "FlashIsNonReturnable" text,
+    "FlashIsNonCommission" boolean,
+    "FlashIsNonReturnable" boolean,
     "FlashSize1" text,
     "FlashSize2" text,
     "FlashColor" text,
     "FlashVendorId" bigint,
-    "FlashIsTaxable" text,
+    "FlashIsTaxable" boolean,
     "CityTaxRate" numeric(19,4),
     "SpecialTaxRate" numeric(19,4),
     "FoodTaxRate" numeric(19,4),
@@ -1533,9 +1530,9 @@ CREATE TABLE "WorkOrderImage" (
 CREATE TABLE "WorkOrderPrintSetting" (
     "Id" bigserial PRIMARY KEY,
     "ShowCustomerCompany" boolean,
-    "ShowCustomerName" text,
-    "ShowCustomerEmail" text,
-    "ShowCustomerPhone" text,
+    "ShowCustomerName" boolean,
+    "ShowCustomerEmail" boolean,
+    "ShowCustomerPhone" boolean,
     "ShowCustomerUDF1" boolean,
     "ShowCustomerUDF2" boolean,
     "ShowCustomerUDF3" boolean,
@@ -2210,7 +2207,7 @@ CREATE TABLE "viewQuickBooksReceiving" (
     "Id" bigint PRIMARY KEY,
     "TotalCost" numeric(19,4),
     "StoreName" text,
-    "ReceivingNum" integer,
+    "ReceivingNum" text,
     "ReceiveDateTime" timestamp
 );
 
@@ -2298,10 +2295,10 @@ CREATE TABLE "viewTransferDefective" (
     "OriginatingName" text,
     "OriginatingPhone" text,
     "TotalQuantity" numeric(19,4),
-    "SentBy" text,
+    "SentBy" bigint,
     "ModifyDate" timestamp,
     "CreateDate" timestamp,
-    "TransferDefectiveNumber" integer
+    "TransferDefectiveNumber" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now

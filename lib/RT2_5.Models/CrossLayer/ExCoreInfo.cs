@@ -15,6 +15,7 @@ namespace RT2_5.Models.Unmapped
         public string ProgramName { get; set; }
         public string CostFormatString { get; set; }
         public string ProductVersion { get; set; }
+        public long CompanyCode => Company?.CompanyCode ?? 0;
         public Dictionary<string, object> ContextProperties { get; } = new Dictionary<string, object>();
 
         public void SetContextProperty(string name, object value) => ContextProperties[name] = value;

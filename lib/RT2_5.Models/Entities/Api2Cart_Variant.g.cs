@@ -10,7 +10,7 @@ namespace RT2_5.Models
     {
         protected Api2Cart_VariantDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Id", typeof(long), true, true);
-        public static readonly EntityColumn A2CProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "A2CProductId", typeof(long?));
+        public static readonly EntityColumn A2CProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "A2CProductId", typeof(long));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Inactive", typeof(bool));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "ProductId", typeof(long));
         public static readonly EntityColumn WebProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "WebProductId", typeof(long));
@@ -21,7 +21,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn OkEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Ok", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long? A2CProductId { get => GetColumnValue<long?>(A2CProductIdEntityColumn); set => SetColumnValue(A2CProductIdEntityColumn, value); }
+        public virtual long A2CProductId { get => GetColumnValue<long>(A2CProductIdEntityColumn); set => SetColumnValue(A2CProductIdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long WebProductId { get => GetColumnValue<long>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }

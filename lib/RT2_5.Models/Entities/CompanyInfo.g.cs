@@ -35,7 +35,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn EnableFlashItemsEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableFlashItems", typeof(bool));
         public static readonly EntityColumn EnforceReturnElligibleDaysEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnforceReturnElligibleDays", typeof(bool));
         public static readonly EntityColumn FilterCustomersByStoreEntityColumn = new EntityColumn(typeof(CompanyInfo), "FilterCustomersByStore", typeof(bool));
-        public static readonly EntityColumn HistoryDefShowCompleteEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowComplete", typeof(bool));
+        public static readonly EntityColumn HistoryDefShowCompleteEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowComplete", typeof(string));
         public static readonly EntityColumn HistoryDefShowHeldEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowHeld", typeof(string));
         public static readonly EntityColumn HistoryDefShowOpenEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowOpen", typeof(string));
         public static readonly EntityColumn HistoryDefShowReturnStartedEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowReturnStarted", typeof(string));
@@ -86,7 +86,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn TransactionNotes4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "TransactionNotes4Label", typeof(string));
         public static readonly EntityColumn TransactionNotesLongLabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "TransactionNotesLongLabel", typeof(string));
         public static readonly EntityColumn UseAstroLoyaltyEntityColumn = new EntityColumn(typeof(CompanyInfo), "UseAstroLoyalty", typeof(bool));
-        public static readonly EntityColumn UseNaturalSortForSkuEntityColumn = new EntityColumn(typeof(CompanyInfo), "UseNaturalSortForSku", typeof(string));
+        public static readonly EntityColumn UseNaturalSortForSkuEntityColumn = new EntityColumn(typeof(CompanyInfo), "UseNaturalSortForSku", typeof(bool));
         public static readonly EntityColumn UseNaturalSortForSkuExtEntityColumn = new EntityColumn(typeof(CompanyInfo), "UseNaturalSortForSkuExt", typeof(bool));
         public static readonly EntityColumn UsePosTimeoutEntityColumn = new EntityColumn(typeof(CompanyInfo), "UsePosTimeout", typeof(bool));
         public static readonly EntityColumn UseSOMinDepositEntityColumn = new EntityColumn(typeof(CompanyInfo), "UseSOMinDeposit", typeof(bool));
@@ -126,7 +126,7 @@ namespace RT2_5.Models
         public virtual bool EnableFlashItems { get => GetColumnValue<bool>(EnableFlashItemsEntityColumn); set => SetColumnValue(EnableFlashItemsEntityColumn, value); }
         public virtual bool EnforceReturnElligibleDays { get => GetColumnValue<bool>(EnforceReturnElligibleDaysEntityColumn); set => SetColumnValue(EnforceReturnElligibleDaysEntityColumn, value); }
         public virtual bool FilterCustomersByStore { get => GetColumnValue<bool>(FilterCustomersByStoreEntityColumn); set => SetColumnValue(FilterCustomersByStoreEntityColumn, value); }
-        public virtual bool HistoryDefShowComplete { get => GetColumnValue<bool>(HistoryDefShowCompleteEntityColumn); set => SetColumnValue(HistoryDefShowCompleteEntityColumn, value); }
+        public virtual string HistoryDefShowComplete { get => GetColumnValue<string>(HistoryDefShowCompleteEntityColumn); set => SetColumnValue(HistoryDefShowCompleteEntityColumn, value); }
         public virtual string HistoryDefShowHeld { get => GetColumnValue<string>(HistoryDefShowHeldEntityColumn); set => SetColumnValue(HistoryDefShowHeldEntityColumn, value); }
         public virtual string HistoryDefShowOpen { get => GetColumnValue<string>(HistoryDefShowOpenEntityColumn); set => SetColumnValue(HistoryDefShowOpenEntityColumn, value); }
         public virtual string HistoryDefShowReturnStarted { get => GetColumnValue<string>(HistoryDefShowReturnStartedEntityColumn); set => SetColumnValue(HistoryDefShowReturnStartedEntityColumn, value); }
@@ -177,7 +177,7 @@ namespace RT2_5.Models
         public virtual string TransactionNotes4Label { get => GetColumnValue<string>(TransactionNotes4LabelEntityColumn); set => SetColumnValue(TransactionNotes4LabelEntityColumn, value); }
         public virtual string TransactionNotesLongLabel { get => GetColumnValue<string>(TransactionNotesLongLabelEntityColumn); set => SetColumnValue(TransactionNotesLongLabelEntityColumn, value); }
         public virtual bool UseAstroLoyalty { get => GetColumnValue<bool>(UseAstroLoyaltyEntityColumn); set => SetColumnValue(UseAstroLoyaltyEntityColumn, value); }
-        public virtual string UseNaturalSortForSku { get => GetColumnValue<string>(UseNaturalSortForSkuEntityColumn); set => SetColumnValue(UseNaturalSortForSkuEntityColumn, value); }
+        public virtual bool UseNaturalSortForSku { get => GetColumnValue<bool>(UseNaturalSortForSkuEntityColumn); set => SetColumnValue(UseNaturalSortForSkuEntityColumn, value); }
         public virtual bool UseNaturalSortForSkuExt { get => GetColumnValue<bool>(UseNaturalSortForSkuExtEntityColumn); set => SetColumnValue(UseNaturalSortForSkuExtEntityColumn, value); }
         public virtual bool UsePosTimeout { get => GetColumnValue<bool>(UsePosTimeoutEntityColumn); set => SetColumnValue(UsePosTimeoutEntityColumn, value); }
         public virtual bool UseSOMinDeposit { get => GetColumnValue<bool>(UseSOMinDepositEntityColumn); set => SetColumnValue(UseSOMinDepositEntityColumn, value); }

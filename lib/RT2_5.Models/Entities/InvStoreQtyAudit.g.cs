@@ -12,10 +12,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Id", typeof(long), true, true);
         public static readonly EntityColumn UOMInitialQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "UOMInitialQty", typeof(decimal));
         public static readonly EntityColumn UOMQtyChangedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "UOMQtyChanged", typeof(decimal));
-        public static readonly EntityColumn UOMResultingQTYEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "UOMResultingQTY", typeof(string));
-        public static readonly EntityColumn QtyTypeIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QtyTypeId", typeof(decimal));
+        public static readonly EntityColumn UOMResultingQTYEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "UOMResultingQTY", typeof(decimal));
+        public static readonly EntityColumn QtyTypeIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QtyTypeId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CompanyCode", typeof(long));
-        public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvStoreQtyId", typeof(decimal));
+        public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvStoreQtyId", typeof(long));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "AverageCost", typeof(decimal));
         public static readonly EntityColumn QuantityChangedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QuantityChanged", typeof(decimal));
         public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CatalogPrice", typeof(decimal));
@@ -32,14 +32,19 @@ namespace RT2_5.Models
         public static readonly EntityColumn WorkOrderIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "WorkOrderId", typeof(long?));
         public static readonly EntityColumn InitialQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InitialQty", typeof(decimal));
         public static readonly EntityColumn ResultingQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ResultingQty", typeof(decimal));
-        public static readonly EntityColumn IncrementEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Increment", typeof(string));
+        public static readonly EntityColumn IncrementEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Increment", typeof(bool));
+        public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "WorkstationId", typeof(long));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ProductId", typeof(long));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CreatedBy", typeof(long));
+        public static readonly EntityColumn ReasonIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ReasonId", typeof(long));
+        public static readonly EntityColumn DocTypeEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "DocType", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal UOMInitialQty { get => GetColumnValue<decimal>(UOMInitialQtyEntityColumn); set => SetColumnValue(UOMInitialQtyEntityColumn, value); }
         public virtual decimal UOMQtyChanged { get => GetColumnValue<decimal>(UOMQtyChangedEntityColumn); set => SetColumnValue(UOMQtyChangedEntityColumn, value); }
-        public virtual string UOMResultingQTY { get => GetColumnValue<string>(UOMResultingQTYEntityColumn); set => SetColumnValue(UOMResultingQTYEntityColumn, value); }
-        public virtual decimal QtyTypeId { get => GetColumnValue<decimal>(QtyTypeIdEntityColumn); set => SetColumnValue(QtyTypeIdEntityColumn, value); }
+        public virtual decimal UOMResultingQTY { get => GetColumnValue<decimal>(UOMResultingQTYEntityColumn); set => SetColumnValue(UOMResultingQTYEntityColumn, value); }
+        public virtual long QtyTypeId { get => GetColumnValue<long>(QtyTypeIdEntityColumn); set => SetColumnValue(QtyTypeIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
-        public virtual decimal InvStoreQtyId { get => GetColumnValue<decimal>(InvStoreQtyIdEntityColumn); set => SetColumnValue(InvStoreQtyIdEntityColumn, value); }
+        public virtual long InvStoreQtyId { get => GetColumnValue<long>(InvStoreQtyIdEntityColumn); set => SetColumnValue(InvStoreQtyIdEntityColumn, value); }
         public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
         public virtual decimal QuantityChanged { get => GetColumnValue<decimal>(QuantityChangedEntityColumn); set => SetColumnValue(QuantityChangedEntityColumn, value); }
         public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
@@ -56,7 +61,12 @@ namespace RT2_5.Models
         public virtual long? WorkOrderId { get => GetColumnValue<long?>(WorkOrderIdEntityColumn); set => SetColumnValue(WorkOrderIdEntityColumn, value); }
         public virtual decimal InitialQty { get => GetColumnValue<decimal>(InitialQtyEntityColumn); set => SetColumnValue(InitialQtyEntityColumn, value); }
         public virtual decimal ResultingQty { get => GetColumnValue<decimal>(ResultingQtyEntityColumn); set => SetColumnValue(ResultingQtyEntityColumn, value); }
-        public virtual string Increment { get => GetColumnValue<string>(IncrementEntityColumn); set => SetColumnValue(IncrementEntityColumn, value); }
+        public virtual bool Increment { get => GetColumnValue<bool>(IncrementEntityColumn); set => SetColumnValue(IncrementEntityColumn, value); }
+        public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public virtual long ReasonId { get => GetColumnValue<long>(ReasonIdEntityColumn); set => SetColumnValue(ReasonIdEntityColumn, value); }
+        public virtual string DocType { get => GetColumnValue<string>(DocTypeEntityColumn); set => SetColumnValue(DocTypeEntityColumn, value); }
     }
 
     public partial class InvStoreQtyAudit : InvStoreQtyAuditDataRow

@@ -18,7 +18,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PlannedBegInvEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedBegInv", typeof(string));
         public static readonly EntityColumn PlannedEndInvEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedEndInv", typeof(string));
         public static readonly EntityColumn OTBDollarsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "OTBDollars", typeof(string));
-        public static readonly EntityColumn DepartmentAllotmentsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "DepartmentAllotments", typeof(string));
+        public static readonly EntityColumn DepartmentAllotmentsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "DepartmentAllotments", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsNew { get => GetColumnValue<bool>(IsNewEntityColumn); set => SetColumnValue(IsNewEntityColumn, value); }
         public virtual int Month { get => GetColumnValue<int>(MonthEntityColumn); set => SetColumnValue(MonthEntityColumn, value); }
@@ -28,7 +28,7 @@ namespace RT2_5.Models
         public virtual string PlannedBegInv { get => GetColumnValue<string>(PlannedBegInvEntityColumn); set => SetColumnValue(PlannedBegInvEntityColumn, value); }
         public virtual string PlannedEndInv { get => GetColumnValue<string>(PlannedEndInvEntityColumn); set => SetColumnValue(PlannedEndInvEntityColumn, value); }
         public virtual string OTBDollars { get => GetColumnValue<string>(OTBDollarsEntityColumn); set => SetColumnValue(OTBDollarsEntityColumn, value); }
-        public virtual string DepartmentAllotments { get => GetColumnValue<string>(DepartmentAllotmentsEntityColumn); set => SetColumnValue(DepartmentAllotmentsEntityColumn, value); }
+        public virtual decimal DepartmentAllotments { get => GetColumnValue<decimal>(DepartmentAllotmentsEntityColumn); set => SetColumnValue(DepartmentAllotmentsEntityColumn, value); }
     }
 
     public partial class OpenToBuyPlanShard : OpenToBuyPlanShardDataRow

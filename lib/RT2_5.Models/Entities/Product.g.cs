@@ -50,17 +50,12 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsCaseProductEntityColumn = new EntityColumn(typeof(Product), "IsCaseProduct", typeof(bool));
         public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(Product), "MfgPartNum", typeof(string));
         public static readonly EntityColumn UomBaseProductIdEntityColumn = new EntityColumn(typeof(Product), "UomBaseProductId", typeof(long?));
-        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(Product), "Key", typeof(string));
-        public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(Product), "InvStoreQtyId", typeof(decimal));
         public static readonly EntityColumn EnforceSNEntityColumn = new EntityColumn(typeof(Product), "EnforceSN", typeof(bool));
         public static readonly EntityColumn PrimaryVendorIdEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendorId", typeof(long));
         public static readonly EntityColumn PrimaryVendorCostEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendorCost", typeof(decimal?));
         public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendor", typeof(string));
         public static readonly EntityColumn PrimaryVendorItemNumEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendorItemNum", typeof(string));
         public static readonly EntityColumn PrimaryVendorAbvNameEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendorAbvName", typeof(string));
-        public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(Product), "TransferDetailId", typeof(long));
-        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(Product), "Quantity", typeof(decimal));
-        public static readonly EntityColumn PrintLabelsEntityColumn = new EntityColumn(typeof(Product), "PrintLabels", typeof(bool));
         public static readonly EntityColumn UserVisibleEntityColumn = new EntityColumn(typeof(Product), "UserVisible", typeof(bool));
         public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Product), "DepartmentCode", typeof(string));
         public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Product), "CategoryCode", typeof(string));
@@ -71,7 +66,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn NonReturnableEntityColumn = new EntityColumn(typeof(Product), "NonReturnable", typeof(bool));
         public static readonly EntityColumn NondiscountEntityColumn = new EntityColumn(typeof(Product), "Nondiscount", typeof(bool));
         public static readonly EntityColumn NonCommissionEntityColumn = new EntityColumn(typeof(Product), "NonCommission", typeof(bool));
-        public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(Product), "ModifiedBy", typeof(string));
+        public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(Product), "ModifiedBy", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Product), "CreatedBy", typeof(long));
         public static readonly EntityColumn BrandIdEntityColumn = new EntityColumn(typeof(Product), "BrandId", typeof(long?));
         public static readonly EntityColumn ApplyRestockingFeeEntityColumn = new EntityColumn(typeof(Product), "ApplyRestockingFee", typeof(bool));
@@ -108,10 +103,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PromoTagEntityColumn = new EntityColumn(typeof(Product), "PromoTag", typeof(string));
         public static readonly EntityColumn WebVariantGUIDEntityColumn = new EntityColumn(typeof(Product), "WebVariantGUID", typeof(string));
         public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(Product), "WebVariantId", typeof(long));
-        public static readonly EntityColumn MapNewExistingEntityColumn = new EntityColumn(typeof(Product), "MapNewExisting", typeof(string));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Product), "CreateDate", typeof(DateTime));
-        public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(Product), "Title", typeof(string));
-        public static readonly EntityColumn VariantsEntityColumn = new EntityColumn(typeof(Product), "Variants", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long LabelLayoutId { get => GetColumnValue<long>(LabelLayoutIdEntityColumn); set => SetColumnValue(LabelLayoutIdEntityColumn, value); }
@@ -153,17 +145,12 @@ namespace RT2_5.Models
         public virtual bool IsCaseProduct { get => GetColumnValue<bool>(IsCaseProductEntityColumn); set => SetColumnValue(IsCaseProductEntityColumn, value); }
         public virtual string MfgPartNum { get => GetColumnValue<string>(MfgPartNumEntityColumn); set => SetColumnValue(MfgPartNumEntityColumn, value); }
         public virtual long? UomBaseProductId { get => GetColumnValue<long?>(UomBaseProductIdEntityColumn); set => SetColumnValue(UomBaseProductIdEntityColumn, value); }
-        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
-        public virtual decimal InvStoreQtyId { get => GetColumnValue<decimal>(InvStoreQtyIdEntityColumn); set => SetColumnValue(InvStoreQtyIdEntityColumn, value); }
         public virtual bool EnforceSN { get => GetColumnValue<bool>(EnforceSNEntityColumn); set => SetColumnValue(EnforceSNEntityColumn, value); }
         public virtual long PrimaryVendorId { get => GetColumnValue<long>(PrimaryVendorIdEntityColumn); set => SetColumnValue(PrimaryVendorIdEntityColumn, value); }
         public virtual decimal? PrimaryVendorCost { get => GetColumnValue<decimal?>(PrimaryVendorCostEntityColumn); set => SetColumnValue(PrimaryVendorCostEntityColumn, value); }
         public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
         public virtual string PrimaryVendorItemNum { get => GetColumnValue<string>(PrimaryVendorItemNumEntityColumn); set => SetColumnValue(PrimaryVendorItemNumEntityColumn, value); }
         public virtual string PrimaryVendorAbvName { get => GetColumnValue<string>(PrimaryVendorAbvNameEntityColumn); set => SetColumnValue(PrimaryVendorAbvNameEntityColumn, value); }
-        public virtual long TransferDetailId { get => GetColumnValue<long>(TransferDetailIdEntityColumn); set => SetColumnValue(TransferDetailIdEntityColumn, value); }
-        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
-        public virtual bool PrintLabels { get => GetColumnValue<bool>(PrintLabelsEntityColumn); set => SetColumnValue(PrintLabelsEntityColumn, value); }
         public virtual bool UserVisible { get => GetColumnValue<bool>(UserVisibleEntityColumn); set => SetColumnValue(UserVisibleEntityColumn, value); }
         public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
         public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
@@ -174,7 +161,7 @@ namespace RT2_5.Models
         public virtual bool NonReturnable { get => GetColumnValue<bool>(NonReturnableEntityColumn); set => SetColumnValue(NonReturnableEntityColumn, value); }
         public virtual bool Nondiscount { get => GetColumnValue<bool>(NondiscountEntityColumn); set => SetColumnValue(NondiscountEntityColumn, value); }
         public virtual bool NonCommission { get => GetColumnValue<bool>(NonCommissionEntityColumn); set => SetColumnValue(NonCommissionEntityColumn, value); }
-        public virtual string ModifiedBy { get => GetColumnValue<string>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
+        public virtual long ModifiedBy { get => GetColumnValue<long>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual long? BrandId { get => GetColumnValue<long?>(BrandIdEntityColumn); set => SetColumnValue(BrandIdEntityColumn, value); }
         public virtual bool ApplyRestockingFee { get => GetColumnValue<bool>(ApplyRestockingFeeEntityColumn); set => SetColumnValue(ApplyRestockingFeeEntityColumn, value); }
@@ -211,10 +198,7 @@ namespace RT2_5.Models
         public virtual string PromoTag { get => GetColumnValue<string>(PromoTagEntityColumn); set => SetColumnValue(PromoTagEntityColumn, value); }
         public virtual string WebVariantGUID { get => GetColumnValue<string>(WebVariantGUIDEntityColumn); set => SetColumnValue(WebVariantGUIDEntityColumn, value); }
         public virtual long WebVariantId { get => GetColumnValue<long>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
-        public virtual string MapNewExisting { get => GetColumnValue<string>(MapNewExistingEntityColumn); set => SetColumnValue(MapNewExistingEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
-        public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
-        public virtual string Variants { get => GetColumnValue<string>(VariantsEntityColumn); set => SetColumnValue(VariantsEntityColumn, value); }
     }
 
     public partial class Product : ProductDataRow

@@ -15,7 +15,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(ProductImage), "Inactive", typeof(bool));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(ProductImage), "Name", typeof(string));
         public static readonly EntityColumn S3KeyEntityColumn = new EntityColumn(typeof(ProductImage), "S3Key", typeof(string));
-        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(ProductImage), "CreatedBy", typeof(string));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(ProductImage), "CreatedBy", typeof(long));
         public static readonly EntityColumn CaptionEntityColumn = new EntityColumn(typeof(ProductImage), "Caption", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
@@ -23,7 +23,7 @@ namespace RT2_5.Models
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
         public virtual string S3Key { get => GetColumnValue<string>(S3KeyEntityColumn); set => SetColumnValue(S3KeyEntityColumn, value); }
-        public virtual string CreatedBy { get => GetColumnValue<string>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual string Caption { get => GetColumnValue<string>(CaptionEntityColumn); set => SetColumnValue(CaptionEntityColumn, value); }
     }
 

@@ -39,10 +39,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn ShipToWarehouseEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ShipToWarehouse", typeof(string));
         public static readonly EntityColumn WarehouseInvGroupEntityColumn = new EntityColumn(typeof(PurchaseOrder), "WarehouseInvGroup", typeof(string));
         public static readonly EntityColumn BillToInvGroupEntityColumn = new EntityColumn(typeof(PurchaseOrder), "BillToInvGroup", typeof(string));
-        public static readonly EntityColumn LockedTimeStampEntityColumn = new EntityColumn(typeof(PurchaseOrder), "LockedTimeStamp", typeof(string));
-        public static readonly EntityColumn ConfirmationNumberEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ConfirmationNumber", typeof(int));
+        public static readonly EntityColumn LockedTimeStampEntityColumn = new EntityColumn(typeof(PurchaseOrder), "LockedTimeStamp", typeof(DateTime));
+        public static readonly EntityColumn ConfirmationNumberEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ConfirmationNumber", typeof(string));
         public static readonly EntityColumn PrintedDateEntityColumn = new EntityColumn(typeof(PurchaseOrder), "PrintedDate", typeof(DateTime));
-        public static readonly EntityColumn POCreatedByEntityColumn = new EntityColumn(typeof(PurchaseOrder), "POCreatedBy", typeof(string));
+        public static readonly EntityColumn POCreatedByEntityColumn = new EntityColumn(typeof(PurchaseOrder), "POCreatedBy", typeof(long));
         public static readonly EntityColumn ReferenceNumberEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ReferenceNumber", typeof(string));
         public static readonly EntityColumn SeasonCodeEntityColumn = new EntityColumn(typeof(PurchaseOrder), "SeasonCode", typeof(string));
         public static readonly EntityColumn IsPaidEntityColumn = new EntityColumn(typeof(PurchaseOrder), "IsPaid", typeof(bool));
@@ -77,10 +77,10 @@ namespace RT2_5.Models
         public virtual string ShipToWarehouse { get => GetColumnValue<string>(ShipToWarehouseEntityColumn); set => SetColumnValue(ShipToWarehouseEntityColumn, value); }
         public virtual string WarehouseInvGroup { get => GetColumnValue<string>(WarehouseInvGroupEntityColumn); set => SetColumnValue(WarehouseInvGroupEntityColumn, value); }
         public virtual string BillToInvGroup { get => GetColumnValue<string>(BillToInvGroupEntityColumn); set => SetColumnValue(BillToInvGroupEntityColumn, value); }
-        public virtual string LockedTimeStamp { get => GetColumnValue<string>(LockedTimeStampEntityColumn); set => SetColumnValue(LockedTimeStampEntityColumn, value); }
-        public virtual int ConfirmationNumber { get => GetColumnValue<int>(ConfirmationNumberEntityColumn); set => SetColumnValue(ConfirmationNumberEntityColumn, value); }
+        public virtual DateTime LockedTimeStamp { get => GetColumnValue<DateTime>(LockedTimeStampEntityColumn); set => SetColumnValue(LockedTimeStampEntityColumn, value); }
+        public virtual string ConfirmationNumber { get => GetColumnValue<string>(ConfirmationNumberEntityColumn); set => SetColumnValue(ConfirmationNumberEntityColumn, value); }
         public virtual DateTime PrintedDate { get => GetColumnValue<DateTime>(PrintedDateEntityColumn); set => SetColumnValue(PrintedDateEntityColumn, value); }
-        public virtual string POCreatedBy { get => GetColumnValue<string>(POCreatedByEntityColumn); set => SetColumnValue(POCreatedByEntityColumn, value); }
+        public virtual long POCreatedBy { get => GetColumnValue<long>(POCreatedByEntityColumn); set => SetColumnValue(POCreatedByEntityColumn, value); }
         public virtual string ReferenceNumber { get => GetColumnValue<string>(ReferenceNumberEntityColumn); set => SetColumnValue(ReferenceNumberEntityColumn, value); }
         public virtual string SeasonCode { get => GetColumnValue<string>(SeasonCodeEntityColumn); set => SetColumnValue(SeasonCodeEntityColumn, value); }
         public virtual bool IsPaid { get => GetColumnValue<bool>(IsPaidEntityColumn); set => SetColumnValue(IsPaidEntityColumn, value); }

@@ -13,7 +13,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Receiving), "CompanyCode", typeof(long));
         public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(Receiving), "POId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Receiving), "InvGroupId", typeof(long));
-        public static readonly EntityColumn ReceivingNumEntityColumn = new EntityColumn(typeof(Receiving), "ReceivingNum", typeof(int));
+        public static readonly EntityColumn ReceivingNumEntityColumn = new EntityColumn(typeof(Receiving), "ReceivingNum", typeof(string));
         public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(Receiving), "InvoiceNum", typeof(string));
         public static readonly EntityColumn InvoiceNumModifyDateEntityColumn = new EntityColumn(typeof(Receiving), "InvoiceNumModifyDate", typeof(DateTime));
         public static readonly EntityColumn TotalFreightEntityColumn = new EntityColumn(typeof(Receiving), "TotalFreight", typeof(decimal));
@@ -23,7 +23,7 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long POId { get => GetColumnValue<long>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
-        public virtual int ReceivingNum { get => GetColumnValue<int>(ReceivingNumEntityColumn); set => SetColumnValue(ReceivingNumEntityColumn, value); }
+        public virtual string ReceivingNum { get => GetColumnValue<string>(ReceivingNumEntityColumn); set => SetColumnValue(ReceivingNumEntityColumn, value); }
         public virtual string InvoiceNum { get => GetColumnValue<string>(InvoiceNumEntityColumn); set => SetColumnValue(InvoiceNumEntityColumn, value); }
         public virtual DateTime InvoiceNumModifyDate { get => GetColumnValue<DateTime>(InvoiceNumModifyDateEntityColumn); set => SetColumnValue(InvoiceNumModifyDateEntityColumn, value); }
         public virtual decimal TotalFreight { get => GetColumnValue<decimal>(TotalFreightEntityColumn); set => SetColumnValue(TotalFreightEntityColumn, value); }

@@ -11,8 +11,8 @@ namespace RT2_5.Models
         protected SalesArchiveDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SalesArchive), "Id", typeof(long), true, true);
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(SalesArchive), "StoreName", typeof(string));
-        public static readonly EntityColumn StoreNumberEntityColumn = new EntityColumn(typeof(SalesArchive), "StoreNumber", typeof(int));
-        public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(SalesArchive), "ReceiptNum", typeof(int));
+        public static readonly EntityColumn StoreNumberEntityColumn = new EntityColumn(typeof(SalesArchive), "StoreNumber", typeof(string));
+        public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(SalesArchive), "ReceiptNum", typeof(string));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(SalesArchive), "CustomerId", typeof(long));
         public static readonly EntityColumn CustomerFirstNameEntityColumn = new EntityColumn(typeof(SalesArchive), "CustomerFirstName", typeof(string));
         public static readonly EntityColumn CustomerLastNameEntityColumn = new EntityColumn(typeof(SalesArchive), "CustomerLastName", typeof(string));
@@ -42,8 +42,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ReturnReasonEntityColumn = new EntityColumn(typeof(SalesArchive), "ReturnReason", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
-        public virtual int StoreNumber { get => GetColumnValue<int>(StoreNumberEntityColumn); set => SetColumnValue(StoreNumberEntityColumn, value); }
-        public virtual int ReceiptNum { get => GetColumnValue<int>(ReceiptNumEntityColumn); set => SetColumnValue(ReceiptNumEntityColumn, value); }
+        public virtual string StoreNumber { get => GetColumnValue<string>(StoreNumberEntityColumn); set => SetColumnValue(StoreNumberEntityColumn, value); }
+        public virtual string ReceiptNum { get => GetColumnValue<string>(ReceiptNumEntityColumn); set => SetColumnValue(ReceiptNumEntityColumn, value); }
         public virtual long CustomerId { get => GetColumnValue<long>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
         public virtual string CustomerFirstName { get => GetColumnValue<string>(CustomerFirstNameEntityColumn); set => SetColumnValue(CustomerFirstNameEntityColumn, value); }
         public virtual string CustomerLastName { get => GetColumnValue<string>(CustomerLastNameEntityColumn); set => SetColumnValue(CustomerLastNameEntityColumn, value); }

@@ -14,7 +14,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(SecurityGroup), "Inactive", typeof(bool));
         public static readonly EntityColumn MaxDiscPercEntityColumn = new EntityColumn(typeof(SecurityGroup), "MaxDiscPerc", typeof(decimal));
         public static readonly EntityColumn GroupNameEntityColumn = new EntityColumn(typeof(SecurityGroup), "GroupName", typeof(string));
-        public static readonly EntityColumn PriorityEntityColumn = new EntityColumn(typeof(SecurityGroup), "Priority", typeof(string));
+        public static readonly EntityColumn PriorityEntityColumn = new EntityColumn(typeof(SecurityGroup), "Priority", typeof(int));
         public static readonly EntityColumn SalesAfterLoginEntityColumn = new EntityColumn(typeof(SecurityGroup), "SalesAfterLogin", typeof(string));
         public static readonly EntityColumn MaxReturnValueEntityColumn = new EntityColumn(typeof(SecurityGroup), "MaxReturnValue", typeof(decimal));
         public static readonly EntityColumn PiOnlyEntityColumn = new EntityColumn(typeof(SecurityGroup), "PiOnly", typeof(bool));
@@ -23,7 +23,7 @@ namespace RT2_5.Models
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual decimal MaxDiscPerc { get => GetColumnValue<decimal>(MaxDiscPercEntityColumn); set => SetColumnValue(MaxDiscPercEntityColumn, value); }
         public virtual string GroupName { get => GetColumnValue<string>(GroupNameEntityColumn); set => SetColumnValue(GroupNameEntityColumn, value); }
-        public virtual string Priority { get => GetColumnValue<string>(PriorityEntityColumn); set => SetColumnValue(PriorityEntityColumn, value); }
+        public virtual int Priority { get => GetColumnValue<int>(PriorityEntityColumn); set => SetColumnValue(PriorityEntityColumn, value); }
         public virtual string SalesAfterLogin { get => GetColumnValue<string>(SalesAfterLoginEntityColumn); set => SetColumnValue(SalesAfterLoginEntityColumn, value); }
         public virtual decimal MaxReturnValue { get => GetColumnValue<decimal>(MaxReturnValueEntityColumn); set => SetColumnValue(MaxReturnValueEntityColumn, value); }
         public virtual bool PiOnly { get => GetColumnValue<bool>(PiOnlyEntityColumn); set => SetColumnValue(PiOnlyEntityColumn, value); }

@@ -19,13 +19,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn VisibleOnMenuEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "VisibleOnMenu", typeof(string));
         public static readonly EntityColumn MarkedForDeletionEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "MarkedForDeletion", typeof(string));
         public static readonly EntityColumn FontColorARGBEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "FontColorARGB", typeof(string));
-        public static readonly EntityColumn TileSizeEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "TileSize", typeof(string));
+        public static readonly EntityColumn TileSizeEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "TileSize", typeof(int));
         public static readonly EntityColumn IndexEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Index", typeof(int));
         public static readonly EntityColumn ShowColorEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ShowColor", typeof(bool));
         public static readonly EntityColumn ShowPriceEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ShowPrice", typeof(bool));
-        public static readonly EntityColumn ShowSKUEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ShowSKU", typeof(string));
+        public static readonly EntityColumn ShowSKUEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ShowSKU", typeof(bool));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Description", typeof(string));
-        public static readonly EntityColumn FormattedSizeEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "FormattedSize", typeof(string));
+        public static readonly EntityColumn FormattedSizeEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "FormattedSize", typeof(int));
         public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Price", typeof(decimal));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "SkuExtended", typeof(string));
         public static readonly EntityColumn ImageUrlEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ImageUrl", typeof(string));
@@ -40,13 +40,13 @@ namespace RT2_5.Models
         public virtual string VisibleOnMenu { get => GetColumnValue<string>(VisibleOnMenuEntityColumn); set => SetColumnValue(VisibleOnMenuEntityColumn, value); }
         public virtual string MarkedForDeletion { get => GetColumnValue<string>(MarkedForDeletionEntityColumn); set => SetColumnValue(MarkedForDeletionEntityColumn, value); }
         public virtual string FontColorARGB { get => GetColumnValue<string>(FontColorARGBEntityColumn); set => SetColumnValue(FontColorARGBEntityColumn, value); }
-        public virtual string TileSize { get => GetColumnValue<string>(TileSizeEntityColumn); set => SetColumnValue(TileSizeEntityColumn, value); }
+        public virtual int TileSize { get => GetColumnValue<int>(TileSizeEntityColumn); set => SetColumnValue(TileSizeEntityColumn, value); }
         public virtual int Index { get => GetColumnValue<int>(IndexEntityColumn); set => SetColumnValue(IndexEntityColumn, value); }
         public virtual bool ShowColor { get => GetColumnValue<bool>(ShowColorEntityColumn); set => SetColumnValue(ShowColorEntityColumn, value); }
         public virtual bool ShowPrice { get => GetColumnValue<bool>(ShowPriceEntityColumn); set => SetColumnValue(ShowPriceEntityColumn, value); }
-        public virtual string ShowSKU { get => GetColumnValue<string>(ShowSKUEntityColumn); set => SetColumnValue(ShowSKUEntityColumn, value); }
+        public virtual bool ShowSKU { get => GetColumnValue<bool>(ShowSKUEntityColumn); set => SetColumnValue(ShowSKUEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
-        public virtual string FormattedSize { get => GetColumnValue<string>(FormattedSizeEntityColumn); set => SetColumnValue(FormattedSizeEntityColumn, value); }
+        public virtual int FormattedSize { get => GetColumnValue<int>(FormattedSizeEntityColumn); set => SetColumnValue(FormattedSizeEntityColumn, value); }
         public virtual decimal Price { get => GetColumnValue<decimal>(PriceEntityColumn); set => SetColumnValue(PriceEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual string ImageUrl { get => GetColumnValue<string>(ImageUrlEntityColumn); set => SetColumnValue(ImageUrlEntityColumn, value); }

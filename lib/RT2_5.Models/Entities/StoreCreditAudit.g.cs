@@ -12,16 +12,16 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "Id", typeof(long), true, true);
         public static readonly EntityColumn OldValueEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "OldValue", typeof(decimal));
         public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "Amount", typeof(decimal));
-        public static readonly EntityColumn IncrementEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "Increment", typeof(string));
+        public static readonly EntityColumn IncrementEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "Increment", typeof(bool));
         public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "TimeStamp", typeof(DateTime));
-        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "CreatedBy", typeof(string));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "CreatedBy", typeof(long));
         public static readonly EntityColumn ChangeTypeEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "ChangeType", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal OldValue { get => GetColumnValue<decimal>(OldValueEntityColumn); set => SetColumnValue(OldValueEntityColumn, value); }
         public virtual decimal Amount { get => GetColumnValue<decimal>(AmountEntityColumn); set => SetColumnValue(AmountEntityColumn, value); }
-        public virtual string Increment { get => GetColumnValue<string>(IncrementEntityColumn); set => SetColumnValue(IncrementEntityColumn, value); }
+        public virtual bool Increment { get => GetColumnValue<bool>(IncrementEntityColumn); set => SetColumnValue(IncrementEntityColumn, value); }
         public virtual DateTime TimeStamp { get => GetColumnValue<DateTime>(TimeStampEntityColumn); set => SetColumnValue(TimeStampEntityColumn, value); }
-        public virtual string CreatedBy { get => GetColumnValue<string>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual string ChangeType { get => GetColumnValue<string>(ChangeTypeEntityColumn); set => SetColumnValue(ChangeTypeEntityColumn, value); }
     }
 

@@ -18,10 +18,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn TransactionTypeIdEntityColumn = new EntityColumn(typeof(Transaction), "TransactionTypeId", typeof(long));
         public static readonly EntityColumn SubtotalEntityColumn = new EntityColumn(typeof(Transaction), "Subtotal", typeof(decimal));
         public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(Transaction), "Total", typeof(decimal));
-        public static readonly EntityColumn TotalDiscountsEntityColumn = new EntityColumn(typeof(Transaction), "TotalDiscounts", typeof(string));
-        public static readonly EntityColumn TotalPaymentsEntityColumn = new EntityColumn(typeof(Transaction), "TotalPayments", typeof(string));
+        public static readonly EntityColumn TotalDiscountsEntityColumn = new EntityColumn(typeof(Transaction), "TotalDiscounts", typeof(decimal));
+        public static readonly EntityColumn TotalPaymentsEntityColumn = new EntityColumn(typeof(Transaction), "TotalPayments", typeof(decimal));
         public static readonly EntityColumn TaxesEntityColumn = new EntityColumn(typeof(Transaction), "Taxes", typeof(string));
-        public static readonly EntityColumn VoidedByEntityColumn = new EntityColumn(typeof(Transaction), "VoidedBy", typeof(string));
+        public static readonly EntityColumn VoidedByEntityColumn = new EntityColumn(typeof(Transaction), "VoidedBy", typeof(long));
         public static readonly EntityColumn VoidedDateEntityColumn = new EntityColumn(typeof(Transaction), "VoidedDate", typeof(DateTime));
         public static readonly EntityColumn VoidedReasonEntityColumn = new EntityColumn(typeof(Transaction), "VoidedReason", typeof(string));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Transaction), "CustomerCode", typeof(string));
@@ -37,10 +37,10 @@ namespace RT2_5.Models
         public virtual long TransactionTypeId { get => GetColumnValue<long>(TransactionTypeIdEntityColumn); set => SetColumnValue(TransactionTypeIdEntityColumn, value); }
         public virtual decimal Subtotal { get => GetColumnValue<decimal>(SubtotalEntityColumn); set => SetColumnValue(SubtotalEntityColumn, value); }
         public virtual decimal Total { get => GetColumnValue<decimal>(TotalEntityColumn); set => SetColumnValue(TotalEntityColumn, value); }
-        public virtual string TotalDiscounts { get => GetColumnValue<string>(TotalDiscountsEntityColumn); set => SetColumnValue(TotalDiscountsEntityColumn, value); }
-        public virtual string TotalPayments { get => GetColumnValue<string>(TotalPaymentsEntityColumn); set => SetColumnValue(TotalPaymentsEntityColumn, value); }
+        public virtual decimal TotalDiscounts { get => GetColumnValue<decimal>(TotalDiscountsEntityColumn); set => SetColumnValue(TotalDiscountsEntityColumn, value); }
+        public virtual decimal TotalPayments { get => GetColumnValue<decimal>(TotalPaymentsEntityColumn); set => SetColumnValue(TotalPaymentsEntityColumn, value); }
         public virtual string Taxes { get => GetColumnValue<string>(TaxesEntityColumn); set => SetColumnValue(TaxesEntityColumn, value); }
-        public virtual string VoidedBy { get => GetColumnValue<string>(VoidedByEntityColumn); set => SetColumnValue(VoidedByEntityColumn, value); }
+        public virtual long VoidedBy { get => GetColumnValue<long>(VoidedByEntityColumn); set => SetColumnValue(VoidedByEntityColumn, value); }
         public virtual DateTime VoidedDate { get => GetColumnValue<DateTime>(VoidedDateEntityColumn); set => SetColumnValue(VoidedDateEntityColumn, value); }
         public virtual string VoidedReason { get => GetColumnValue<string>(VoidedReasonEntityColumn); set => SetColumnValue(VoidedReasonEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }

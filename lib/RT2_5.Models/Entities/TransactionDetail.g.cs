@@ -51,13 +51,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn FlashDepartmentEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashDepartment", typeof(string));
         public static readonly EntityColumn FlashDescriptionEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashDescription", typeof(string));
         public static readonly EntityColumn FlashPriceEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashPrice", typeof(decimal));
-        public static readonly EntityColumn FlashIsNonCommissionEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashIsNonCommission", typeof(decimal));
-        public static readonly EntityColumn FlashIsNonReturnableEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashIsNonReturnable", typeof(string));
+        public static readonly EntityColumn FlashIsNonCommissionEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashIsNonCommission", typeof(bool));
+        public static readonly EntityColumn FlashIsNonReturnableEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashIsNonReturnable", typeof(bool));
         public static readonly EntityColumn FlashSize1EntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashSize1", typeof(string));
         public static readonly EntityColumn FlashSize2EntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashSize2", typeof(string));
         public static readonly EntityColumn FlashColorEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashColor", typeof(string));
         public static readonly EntityColumn FlashVendorIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashVendorId", typeof(long));
-        public static readonly EntityColumn FlashIsTaxableEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashIsTaxable", typeof(string));
+        public static readonly EntityColumn FlashIsTaxableEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashIsTaxable", typeof(bool));
         public static readonly EntityColumn CityTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "CityTaxRate", typeof(decimal));
         public static readonly EntityColumn SpecialTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "SpecialTaxRate", typeof(decimal));
         public static readonly EntityColumn FoodTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "FoodTaxRate", typeof(decimal));
@@ -107,13 +107,13 @@ namespace RT2_5.Models
         public virtual string FlashDepartment { get => GetColumnValue<string>(FlashDepartmentEntityColumn); set => SetColumnValue(FlashDepartmentEntityColumn, value); }
         public virtual string FlashDescription { get => GetColumnValue<string>(FlashDescriptionEntityColumn); set => SetColumnValue(FlashDescriptionEntityColumn, value); }
         public virtual decimal FlashPrice { get => GetColumnValue<decimal>(FlashPriceEntityColumn); set => SetColumnValue(FlashPriceEntityColumn, value); }
-        public virtual decimal FlashIsNonCommission { get => GetColumnValue<decimal>(FlashIsNonCommissionEntityColumn); set => SetColumnValue(FlashIsNonCommissionEntityColumn, value); }
-        public virtual string FlashIsNonReturnable { get => GetColumnValue<string>(FlashIsNonReturnableEntityColumn); set => SetColumnValue(FlashIsNonReturnableEntityColumn, value); }
+        public virtual bool FlashIsNonCommission { get => GetColumnValue<bool>(FlashIsNonCommissionEntityColumn); set => SetColumnValue(FlashIsNonCommissionEntityColumn, value); }
+        public virtual bool FlashIsNonReturnable { get => GetColumnValue<bool>(FlashIsNonReturnableEntityColumn); set => SetColumnValue(FlashIsNonReturnableEntityColumn, value); }
         public virtual string FlashSize1 { get => GetColumnValue<string>(FlashSize1EntityColumn); set => SetColumnValue(FlashSize1EntityColumn, value); }
         public virtual string FlashSize2 { get => GetColumnValue<string>(FlashSize2EntityColumn); set => SetColumnValue(FlashSize2EntityColumn, value); }
         public virtual string FlashColor { get => GetColumnValue<string>(FlashColorEntityColumn); set => SetColumnValue(FlashColorEntityColumn, value); }
         public virtual long FlashVendorId { get => GetColumnValue<long>(FlashVendorIdEntityColumn); set => SetColumnValue(FlashVendorIdEntityColumn, value); }
-        public virtual string FlashIsTaxable { get => GetColumnValue<string>(FlashIsTaxableEntityColumn); set => SetColumnValue(FlashIsTaxableEntityColumn, value); }
+        public virtual bool FlashIsTaxable { get => GetColumnValue<bool>(FlashIsTaxableEntityColumn); set => SetColumnValue(FlashIsTaxableEntityColumn, value); }
         public virtual decimal CityTaxRate { get => GetColumnValue<decimal>(CityTaxRateEntityColumn); set => SetColumnValue(CityTaxRateEntityColumn, value); }
         public virtual decimal SpecialTaxRate { get => GetColumnValue<decimal>(SpecialTaxRateEntityColumn); set => SetColumnValue(SpecialTaxRateEntityColumn, value); }
         public virtual decimal FoodTaxRate { get => GetColumnValue<decimal>(FoodTaxRateEntityColumn); set => SetColumnValue(FoodTaxRateEntityColumn, value); }

@@ -11,9 +11,9 @@ namespace RT2_5.Models
         protected WorkOrderPrintSettingDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "Id", typeof(long), true, true);
         public static readonly EntityColumn ShowCustomerCompanyEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerCompany", typeof(bool));
-        public static readonly EntityColumn ShowCustomerNameEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerName", typeof(string));
-        public static readonly EntityColumn ShowCustomerEmailEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerEmail", typeof(string));
-        public static readonly EntityColumn ShowCustomerPhoneEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerPhone", typeof(string));
+        public static readonly EntityColumn ShowCustomerNameEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerName", typeof(bool));
+        public static readonly EntityColumn ShowCustomerEmailEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerEmail", typeof(bool));
+        public static readonly EntityColumn ShowCustomerPhoneEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerPhone", typeof(bool));
         public static readonly EntityColumn ShowCustomerUDF1EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF1", typeof(bool));
         public static readonly EntityColumn ShowCustomerUDF2EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF2", typeof(bool));
         public static readonly EntityColumn ShowCustomerUDF3EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF3", typeof(bool));
@@ -25,9 +25,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool ShowCustomerCompany { get => GetColumnValue<bool>(ShowCustomerCompanyEntityColumn); set => SetColumnValue(ShowCustomerCompanyEntityColumn, value); }
-        public virtual string ShowCustomerName { get => GetColumnValue<string>(ShowCustomerNameEntityColumn); set => SetColumnValue(ShowCustomerNameEntityColumn, value); }
-        public virtual string ShowCustomerEmail { get => GetColumnValue<string>(ShowCustomerEmailEntityColumn); set => SetColumnValue(ShowCustomerEmailEntityColumn, value); }
-        public virtual string ShowCustomerPhone { get => GetColumnValue<string>(ShowCustomerPhoneEntityColumn); set => SetColumnValue(ShowCustomerPhoneEntityColumn, value); }
+        public virtual bool ShowCustomerName { get => GetColumnValue<bool>(ShowCustomerNameEntityColumn); set => SetColumnValue(ShowCustomerNameEntityColumn, value); }
+        public virtual bool ShowCustomerEmail { get => GetColumnValue<bool>(ShowCustomerEmailEntityColumn); set => SetColumnValue(ShowCustomerEmailEntityColumn, value); }
+        public virtual bool ShowCustomerPhone { get => GetColumnValue<bool>(ShowCustomerPhoneEntityColumn); set => SetColumnValue(ShowCustomerPhoneEntityColumn, value); }
         public virtual bool ShowCustomerUDF1 { get => GetColumnValue<bool>(ShowCustomerUDF1EntityColumn); set => SetColumnValue(ShowCustomerUDF1EntityColumn, value); }
         public virtual bool ShowCustomerUDF2 { get => GetColumnValue<bool>(ShowCustomerUDF2EntityColumn); set => SetColumnValue(ShowCustomerUDF2EntityColumn, value); }
         public virtual bool ShowCustomerUDF3 { get => GetColumnValue<bool>(ShowCustomerUDF3EntityColumn); set => SetColumnValue(ShowCustomerUDF3EntityColumn, value); }
