@@ -65,7 +65,23 @@ CREATE TABLE "AWSS3" (
 
 CREATE TABLE "Api2Cart_Order" (
     "Id" bigserial PRIMARY KEY,
-    "TransactionId" bigint
+    "CustomerEmail" text,
+    "OrderSubTotal" numeric(19,4),
+    "OrderTax" numeric(19,4),
+    "OrderTotal" numeric(19,4),
+    "TransactionId" bigint,
+    "BillingAddress1" text,
+    "BillingAddress2" text,
+    "BillingCity" text,
+    "BillingState" text,
+    "BillingZip" text,
+    "CustomerFirstName" text,
+    "ShippingAddress1" text,
+    "ShippingAddress2" text,
+    "ShippingCity" text,
+    "ShippingState" text,
+    "ShippingZip" text,
+    "OrderShippingCharge" text
 );
 
 CREATE TABLE "Api2Cart_Product" (
@@ -106,14 +122,35 @@ CREATE TABLE "ArAudit" (
     "LocalTimeStamp" timestamp
 );
 
+CREATE TABLE "BOLHistory" (
+    "Id" bigserial PRIMARY KEY,
+    "Type" integer,
+    "Operation" text,
+    "SyncDate" timestamp,
+    "ID" bigint
+);
+
 CREATE TABLE "Brand" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "DisplayName" text
+    "DisplayName" text,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "Bundle" (
+    "Id" bigserial PRIMARY KEY,
+    "BundleName" text,
+    "BundlePrice" numeric(19,4),
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "BundleItem" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "BundleId" bigint,
+    "ProductId" bigint,
+    "ItemPrice" numeric(19,4),
+    "CreatedBy" bigint,
+    "Quantity" numeric(19,4)
 );
 
 CREATE TABLE "Category" (
@@ -128,18 +165,22 @@ CREATE TABLE "Category" (
 CREATE TABLE "Color" (
     "Id" bigserial PRIMARY KEY,
     "Inactive" boolean,
-    "A" text,
-    "Name" text
+    "Name" text,
+    "ShortName" text
 );
 
 CREATE TABLE "ColorTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Name" text
 );
 
 CREATE TABLE "ColorTemplateItem" (
     "Id" bigserial PRIMARY KEY,
-    "ColorTemplateId" bigint
+    "Description" text,
+    "ShortName" text,
+    "ColorTemplateId" bigint,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "Comment" (
@@ -149,7 +190,11 @@ CREATE TABLE "Comment" (
     "UserName" text,
     "FreightCost" numeric(19,4),
     "SelectProductsEnabled" boolean,
-    "TransferId" bigint
+    "TransferId" bigint,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "CompanyInfo" (
@@ -305,6 +350,36 @@ CREATE TABLE "CompanySettings" (
     "Id" bigserial PRIMARY KEY
 );
 
+CREATE TABLE "Coupon" (
+    "Id" bigserial PRIMARY KEY,
+    "IsDollar" boolean,
+    "IsPercent" boolean,
+    "IsActive" boolean,
+    "IsWholeReceiptCoupon" boolean,
+    "IsDeptartmentCoupon" boolean,
+    "Barcode" text,
+    "DepartmentCode" text,
+    "IsCategoryCoupon" boolean,
+    "CategoryCode" text,
+    "MaxDiscountAmount" numeric(19,4),
+    "MaxApplyPerTransaction" integer,
+    "Name" text,
+    "CouponTerms" text,
+    "DollarValue" numeric(19,4),
+    "PercentOff" numeric(19,4),
+    "SkuExtended" text,
+    "ProductId" bigint,
+    "ProductDescription" text,
+    "Sku" text,
+    "IsStyleCoupon" boolean,
+    "CouponImageUrl" text,
+    "StartDate" timestamp,
+    "EndDate" timestamp,
+    "ModifiedBy" bigint,
+    "CreatedBy" bigint,
+    "CompanyCode" bigint
+);
+
 CREATE TABLE "Customer" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -340,6 +415,16 @@ CREATE TABLE "Customer" (
     "RtLoyaltyEnabled" boolean
 );
 
+CREATE TABLE "CustomerARBalance" (
+    "Id" bigserial PRIMARY KEY,
+    "CustomerId" bigint,
+    "ARBalance" numeric(19,4),
+    "ARLimit" integer,
+    "FirstName" text,
+    "CompanyName" text,
+    "LastName" text
+);
+
 CREATE TABLE "CustomerAddress" (
     "Id" bigserial PRIMARY KEY
 );
@@ -370,13 +455,20 @@ CREATE TABLE "CustomerInfoConfiguration" (
     "Line5Binding" text
 );
 
+CREATE TABLE "CustomerLoyaltyBalance" (
+    "Id" bigserial PRIMARY KEY
+);
+
 CREATE TABLE "DefectiveItem" (
     "Id" bigserial PRIMARY KEY,
     "Processed" boolean,
     "InvGroupId" bigint,
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
-    "SerialNumberId" bigint
+    "SerialNumberId" bigint,
+    "CreatedBy" bigint,
+    "ProductId" bigint,
+    "Comment" text
 );
 
 CREATE TABLE "Department" (
@@ -429,7 +521,10 @@ CREATE TABLE "FillRequest" (
     "PurchaseOrderDetailId" bigint,
     "IsProcessed" boolean,
     "UOMQtyRequested" numeric(19,4),
-    "QtyRequested" numeric(19,4)
+    "QtyRequested" numeric(19,4),
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint
 );
 
 CREATE TABLE "FillRequestSo" (
@@ -440,7 +535,9 @@ CREATE TABLE "FillRequestSo" (
     "QtyRequested" numeric(19,4),
     "CompanyCode" bigint,
     "ProductId" bigint,
-    "TransactionId" bigint
+    "TransactionId" bigint,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint
 );
 
 CREATE TABLE "InvGroup" (
@@ -461,7 +558,24 @@ CREATE TABLE "InvGroupCategoryTaxRule" (
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "CategoryCode" text,
-    "IsFarmRule" boolean
+    "IsFarmRule" boolean,
+    "CategoryId" bigint,
+    "UseExemption" boolean,
+    "ExemptUnder" numeric(19,4),
+    "ExemptLocal" boolean,
+    "ExemptState" boolean,
+    "TaxWholeAmount" boolean
+);
+
+CREATE TABLE "InvGroupPromotion" (
+    "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint,
+    "PromotionId" bigint,
+    "IsActive" boolean
+);
+
+CREATE TABLE "InvGroupVendor" (
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "InvStoreQty" (
@@ -527,6 +641,11 @@ CREATE TABLE "InvStoreQtyAudit" (
     "DocType" text
 );
 
+CREATE TABLE "NextCustomerIdSequence" (
+    "Id" bigserial PRIMARY KEY,
+    "CustomerIdSequence" integer
+);
+
 CREATE TABLE "Notification" (
     "Id" bigserial PRIMARY KEY,
     "MarkedForDeletion" boolean,
@@ -547,11 +666,19 @@ CREATE TABLE "Notification" (
     "ReceivingEmployee" text,
     "ForSpecificWorkstation" boolean,
     "ForSpecificUser" boolean,
-    "Api2CartWebOrderId" bigint
+    "Api2CartWebOrderId" bigint,
+    "CreatedBy" bigint,
+    "WorkstationId" bigint,
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "OTBPSDeptAllotment" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "OpenToBuyPlanShardId" bigint,
+    "CreatedBy" bigint,
+    "DepartmentCode" text,
+    "BudgetAmount" numeric(19,4),
+    "PercentOfPlanShard" numeric(19,4)
 );
 
 CREATE TABLE "OctopusInvGroupToLocationMap" (
@@ -565,7 +692,9 @@ CREATE TABLE "OctopusInvGroupToLocationMap" (
 );
 
 CREATE TABLE "OpenToBuyPlan" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "PlanName" text,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "OpenToBuyPlanShard" (
@@ -578,7 +707,29 @@ CREATE TABLE "OpenToBuyPlanShard" (
     "PlannedBegInv" text,
     "PlannedEndInv" text,
     "OTBDollars" text,
-    "DepartmentAllotments" numeric(19,4)
+    "DepartmentAllotments" numeric(19,4),
+    "OpenToBuyPlanId" bigint,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "OpenToBuySnapshot" (
+    "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
+    "OnHandQty" numeric(19,4),
+    "OnHandCost" numeric(19,4),
+    "OnHandRetail" numeric(19,4),
+    "OnOrderQty" numeric(19,4),
+    "OnOrderCost" numeric(19,4),
+    "OnOrderRetail" numeric(19,4),
+    "TotalSales" numeric(19,4),
+    "MonthNumeric" text,
+    "MonthString" text,
+    "YearNumeric" text,
+    "CreateDate" timestamp,
+    "Dicounts" text
 );
 
 CREATE TABLE "OrderStatus" (
@@ -596,7 +747,10 @@ CREATE TABLE "OrderType" (
 );
 
 CREATE TABLE "POInvoice" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "InvoiceNumber" text,
+    "InvoiceReceivedOn" timestamp,
+    "Notes" text
 );
 
 CREATE TABLE "PivotDrillDown" (
@@ -760,7 +914,9 @@ CREATE TABLE "ProductAttribute" (
 CREATE TABLE "ProductAttributeCombination" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "Sku" text
+    "Sku" text,
+    "AttributeId" bigint,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "ProductBarcode" (
@@ -773,7 +929,14 @@ CREATE TABLE "ProductBarcode" (
 CREATE TABLE "ProductCostChangeAudit" (
     "Id" bigserial PRIMARY KEY,
     "ProductVendorId" bigint,
-    "ReceivingDocId" bigint
+    "ReceivingDocId" bigint,
+    "CompanyCode" bigint,
+    "NewCost" numeric(19,4),
+    "PreviousAverageCost" numeric(19,4),
+    "NewAverageCost" numeric(19,4),
+    "CreatedBy" bigint,
+    "Reason" text,
+    "ProductId" bigint
 );
 
 CREATE TABLE "ProductImage" (
@@ -790,7 +953,14 @@ CREATE TABLE "ProductImage" (
 CREATE TABLE "ProductStatus" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "Name" text
+    "Name" text,
+    "Code" text,
+    "AllowSale" boolean,
+    "AllowPurchase" boolean,
+    "AllowReceive" boolean,
+    "AllowTransfer" boolean,
+    "AllowReturn" boolean,
+    "AllowWeb" boolean
 );
 
 CREATE TABLE "ProductType" (
@@ -880,7 +1050,11 @@ CREATE TABLE "PurchaseOrderDetail" (
     "Key" text,
     "ExtCost" numeric(19,4),
     "VendorName" text,
-    "WorkstationId" bigint
+    "WorkstationId" bigint,
+    "CompanyCode" bigint,
+    "CreatedBy" bigint,
+    "PurchaseOrderId" bigint,
+    "VendorItemNum" text
 );
 
 CREATE TABLE "QBCredential" (
@@ -911,6 +1085,13 @@ CREATE TABLE "QBCredential" (
 
 CREATE TABLE "QBD_Config" (
     "Id" bigserial PRIMARY KEY,
+    "LastSyncArTime" timestamp,
+    "LastSyncBillTime" timestamp,
+    "LastSyncInvoiceTime" timestamp,
+    "LastPaymentTime" timestamp,
+    "LastBillPaymentTime" timestamp,
+    "Path" text,
+    "Version" text,
     "CompanyCode" bigint
 );
 
@@ -927,6 +1108,9 @@ CREATE TABLE "QB_AccountMaster" (
 
 CREATE TABLE "QB_ClassMaster" (
     "Id" bigserial PRIMARY KEY,
+    "Name" text,
+    "SubClass" text,
+    "Active" boolean,
     "CompanyCode" bigint,
     "QuickBookId" text
 );
@@ -966,6 +1150,14 @@ CREATE TABLE "QB_CustomerMaster" (
 
 CREATE TABLE "QB_ErrorLog" (
     "Id" bigserial PRIMARY KEY,
+    "PkId" bigint,
+    "Operation" text,
+    "Date" timestamp,
+    "StoreName" text,
+    "CustomerName" text,
+    "VendorName" text,
+    "DocNumber" text,
+    "Error" text,
     "CompanyCode" bigint
 );
 
@@ -998,14 +1190,13 @@ CREATE TABLE "QB_SyncHistory" (
     "VendorName" text,
     "DocNumber" text,
     "SyncDate" timestamp,
-    "Operation" text,
-    "Date" timestamp,
-    "Error" text,
     "CompanyCode" bigint
 );
 
 CREATE TABLE "QB_TaxCode" (
     "Id" bigserial PRIMARY KEY,
+    "Name" text,
+    "Active" boolean,
     "CompanyCode" bigint,
     "QuickBookId" text
 );
@@ -1064,9 +1255,38 @@ CREATE TABLE "QbExportInvGroup" (
     "Id" bigserial PRIMARY KEY
 );
 
+CREATE TABLE "RMA" (
+    "Id" bigserial PRIMARY KEY,
+    "QtySource" numeric(19,4),
+    "NextId" bigint,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "VendorId" bigint,
+    "RMAType" text,
+    "RMASequenceNumber" text,
+    "RMARefNum" text,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "RMAItem" (
+    "Id" bigserial PRIMARY KEY,
+    "RMAId" bigint,
+    "ProductId" bigint,
+    "Quantity" numeric(19,4),
+    "Cost" numeric(19,4),
+    "Comment" text
+);
+
 CREATE TABLE "ReceiptTender" (
     "Id" bigserial PRIMARY KEY,
-    "TransactionId" bigint
+    "TransactionId" bigint,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint,
+    "CreatedBy" bigint,
+    "TenderTypeId" bigint,
+    "TenderType" text,
+    "Amount" numeric(19,4)
 );
 
 CREATE TABLE "Receiving" (
@@ -1079,7 +1299,10 @@ CREATE TABLE "Receiving" (
     "InvoiceNumModifyDate" timestamp,
     "TotalFreight" numeric(19,4),
     "DiscountAmount" numeric(19,4),
-    "TotalCost" numeric(19,4)
+    "TotalCost" numeric(19,4),
+    "CreatedBy" bigint,
+    "WorkstationId" bigint,
+    "VendorId" bigint
 );
 
 CREATE TABLE "ReceivingDetail" (
@@ -1094,7 +1317,11 @@ CREATE TABLE "ReceivingDetail" (
     "UOMPreviousOnHand" numeric(19,4),
     "PreviousOnHand" numeric(19,4),
     "Quantity" numeric(19,4),
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "CompanyCode" bigint,
+    "WorkstationId" bigint,
+    "ReceivingId" bigint,
+    "PurchaseOrderDetailId" bigint
 );
 
 CREATE TABLE "ReceivingPayment" (
@@ -1113,6 +1340,21 @@ CREATE TABLE "ReportDefinition" (
     "ReportLayout" text,
     "ObjectDataSource" text,
     "IsCustomReport" boolean
+);
+
+CREATE TABLE "RetailOrbitClass" (
+    "Id" bigserial PRIMARY KEY,
+    "ClassCode" text,
+    "ClassName" text
+);
+
+CREATE TABLE "RetailOrbitClassMapping" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "RetailOrbitSetting" (
+    "Id" bigserial PRIMARY KEY,
+    "ClientCode" text
 );
 
 CREATE TABLE "ReturnType" (
@@ -1170,30 +1412,75 @@ CREATE TABLE "SalesArchive" (
     "ReturnReason" text
 );
 
+CREATE TABLE "SalesHistoryArchive" (
+    "Id" bigserial PRIMARY KEY,
+    "StoreName" text,
+    "StoreNumber" text,
+    "ReceiptNum" text,
+    "CustomerId" bigint,
+    "CustomerFirstName" text,
+    "CustomerLastName" text,
+    "CustomerName" text,
+    "Sku" text,
+    "SkuExtended" text,
+    "Description" text,
+    "Cost" numeric(19,4),
+    "Price" numeric(19,4),
+    "DiscountApplied" text,
+    "PriceAfterDiscount" numeric(19,4),
+    "Tax" numeric(19,4),
+    "Quantity" numeric(19,4),
+    "Notes" text,
+    "InternalNotes" text,
+    "TransactionDate" timestamp,
+    "IsTaxable" boolean,
+    "IsWholesale" boolean,
+    "Cashier" text,
+    "UDF1" text,
+    "UDF2" text,
+    "UDF3" text,
+    "UDF4" text,
+    "UDF5" text,
+    "UDF6" text,
+    "Supplier" text,
+    "ReturnReason" text
+);
+
 CREATE TABLE "SecurityGroup" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "Inactive" boolean,
     "MaxDiscPerc" numeric(19,4),
     "GroupName" text,
-    "Priority" integer,
+    "Priority" numeric(19,4),
     "SalesAfterLogin" text,
     "MaxReturnValue" numeric(19,4),
     "PiOnly" boolean
 );
 
 CREATE TABLE "SecurityGroupPermission" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "SecurityGroupId" bigint,
+    "AppPermissionId" bigint
 );
 
 CREATE TABLE "SerialNumber" (
     "Id" bigserial PRIMARY KEY,
     "IsLostItem" boolean,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "CompanyCode" bigint,
+    "ProductId" bigint,
+    "SerialNumber" text
 );
 
 CREATE TABLE "ServicedItem" (
     "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "Shift4Setting" (
+    "Id" bigserial PRIMARY KEY,
+    "AccessToken" text
 );
 
 CREATE TABLE "ShippingMethod" (
@@ -1237,6 +1524,27 @@ CREATE TABLE "SizeTemplateItem" (
     "SizeTemplateId" bigint
 );
 
+CREATE TABLE "SmsConfig" (
+    "Id" bigserial PRIMARY KEY,
+    "ClientId" bigint,
+    "ClientSecret" text,
+    "AccountSID" bigint,
+    "FromPhoneNumber" text,
+    "ProviderId" bigint,
+    "AuthToken" text
+);
+
+CREATE TABLE "SmsTextAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "EmployeeId" bigint,
+    "CustomerCode" text,
+    "WorkstationId" bigint,
+    "TransactionId" bigint,
+    "WorkOrderId" bigint,
+    "TextBody" text,
+    "ToPhone" text
+);
+
 CREATE TABLE "SpeedMenu" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -1254,12 +1562,12 @@ CREATE TABLE "SpeedMenuPageItem" (
     "Visible" boolean,
     "IsNew" boolean,
     "ProductId" bigint,
-    "ColorARGB" text,
+    "ColorARGB" integer,
     "ShowImage" boolean,
     "ShowSize" boolean,
     "VisibleOnMenu" text,
     "MarkedForDeletion" text,
-    "FontColorARGB" text,
+    "FontColorARGB" integer,
     "TileSize" integer,
     "Index" integer,
     "ShowColor" boolean,
@@ -1270,7 +1578,9 @@ CREATE TABLE "SpeedMenuPageItem" (
     "Price" numeric(19,4),
     "SkuExtended" text,
     "ImageUrl" text,
-    "ItemIndex" integer
+    "ItemIndex" integer,
+    "SpeedMenuPageId" bigint,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "StoreCreditAudit" (
@@ -1280,13 +1590,19 @@ CREATE TABLE "StoreCreditAudit" (
     "Increment" boolean,
     "TimeStamp" timestamp,
     "CreatedBy" bigint,
-    "ChangeType" text
+    "ChangeType" text,
+    "CompanyCode" bigint,
+    "CustomerCode" text,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint
 );
 
 CREATE TABLE "SubCategory" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "Inactive" boolean
+    "Inactive" boolean,
+    "CategoryCode" text,
+    "SubCategoryCode" text
 );
 
 CREATE TABLE "TaxRate" (
@@ -1311,6 +1627,12 @@ CREATE TABLE "TaxRate" (
     "TaxSelectionName" text
 );
 
+CREATE TABLE "TenderType" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TenderType" text
+);
+
 CREATE TABLE "Timecard" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -1330,14 +1652,17 @@ CREATE TABLE "Transaction" (
     "Total" numeric(19,4),
     "TotalDiscounts" numeric(19,4),
     "TotalPayments" numeric(19,4),
-    "Taxes" text,
+    "Taxes" numeric(19,4),
     "VoidedBy" bigint,
     "VoidedDate" timestamp,
     "VoidedReason" text,
     "CustomerCode" text,
     "IsTaxExempt" boolean,
     "InvGroupId" bigint,
-    "CashierId" bigint
+    "CashierId" bigint,
+    "CompanyCode" bigint,
+    "SalespersonId" bigint,
+    "Status" text
 );
 
 CREATE TABLE "TransactionAddress" (
@@ -1350,7 +1675,9 @@ CREATE TABLE "TransactionAddress" (
     "State" text,
     "Zip" text,
     "RecipientName" text,
-    "CustomerCompanyName" text
+    "CustomerCompanyName" text,
+    "CompanyCode" bigint,
+    "TransactionId" bigint
 );
 
 CREATE TABLE "TransactionCommission" (
@@ -1423,7 +1750,12 @@ CREATE TABLE "TransactionDetail" (
 
 CREATE TABLE "TransactionShippingDetail" (
     "Id" bigserial PRIMARY KEY,
-    "TransactionId" bigint
+    "ShippingCharge" text,
+    "ShippingMethodId" bigint,
+    "TimeStamp" timestamp,
+    "TransactionId" bigint,
+    "CompanyCode" bigint,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "TransactionType" (
@@ -1449,6 +1781,16 @@ CREATE TABLE "Transfer" (
     "Notes" text,
     "CompanyCode" bigint,
     "CreatedBy" bigint
+);
+
+CREATE TABLE "TransferDefective" (
+    "Id" bigserial PRIMARY KEY,
+    "ReceivedBy" bigint,
+    "ReceivedOn" timestamp,
+    "DestinationInvGroup" text,
+    "OriginatingInvGroup" text,
+    "OrigInvGroup" text,
+    "TransferDefectiveItems" text
 );
 
 CREATE TABLE "TransferDetail" (
@@ -1497,6 +1839,14 @@ CREATE TABLE "Vendor" (
     "Email" text,
     "ContactName" text,
     "AbvName" text
+);
+
+CREATE TABLE "WebQtyPushRequest" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "InvStoreQtyId" bigint,
+    "ProductId" bigint
 );
 
 CREATE TABLE "WebStoreProvider" (
@@ -1555,7 +1905,10 @@ CREATE TABLE "Workstation" (
 CREATE TABLE "WorkstationPrinterLayout" (
     "Id" bigserial PRIMARY KEY,
     "PrinterLayoutId" bigint,
-    "PrimaryKey" text
+    "PrimaryKey" text,
+    "CompanyCode" bigint,
+    "WorkstationId" bigint,
+    "CreatedBy" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2235,16 +2588,7 @@ CREATE TABLE "viewReceivingFullDetail" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewRetailOrbitClassMapping" (
-    "Id" bigint PRIMARY KEY,
-    "MappingId" bigint,
-    "ClassId" bigint,
-    "ClassCode" text,
-    "ClassName" text,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
-    "CombinedPath" text,
-    "SubCatetgoryCode" text
+    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now

@@ -26,5 +26,9 @@ namespace RT2_5.Models
     public partial class Category : CategoryDataRow
     {
         public Category(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static Category Create(PersistenceManager manager, long companyCode, string departmentCode, string categoryCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Category>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.DepartmentCode = departmentCode; e.CategoryCode = categoryCode; });
+        }
     }
 }

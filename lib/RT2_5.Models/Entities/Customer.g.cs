@@ -80,5 +80,9 @@ namespace RT2_5.Models
         public Customer(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public EntityList<CustomerAddress> CustomerAddresses => GetChildren<CustomerAddress>(EntityRelations.Customer_CustomerAddress);
         public long CustomerId { get => Id; set => Id = value; }
+        public static Customer Create(PersistenceManager manager, long companyCode, string firstName, string lastName, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Customer>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.FirstName = firstName; e.LastName = lastName; });
+        }
     }
 }

@@ -28,5 +28,13 @@ namespace RT2_5.Models
     public partial class Department : DepartmentDataRow
     {
         public Department(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static Department Create(PersistenceManager manager, string departmentCode, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Department>(manager, logger, logging, e => { e.DepartmentCode = departmentCode; e.CompanyCode = companyCode; });
+        }
+        public static Department Create(PersistenceManager manager, string departmentCode, string description, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Department>(manager, logger, logging, e => { e.DepartmentCode = departmentCode; e.Description = description; e.CompanyCode = companyCode; });
+        }
     }
 }

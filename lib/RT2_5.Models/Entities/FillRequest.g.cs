@@ -15,16 +15,26 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsProcessedEntityColumn = new EntityColumn(typeof(FillRequest), "IsProcessed", typeof(bool));
         public static readonly EntityColumn UOMQtyRequestedEntityColumn = new EntityColumn(typeof(FillRequest), "UOMQtyRequested", typeof(decimal));
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(FillRequest), "QtyRequested", typeof(decimal));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(FillRequest), "CompanyCode", typeof(long));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(FillRequest), "InvGroupId", typeof(long));
+        public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(FillRequest), "WorkstationId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long PurchaseOrderDetailId { get => GetColumnValue<long>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
         public virtual bool IsProcessed { get => GetColumnValue<bool>(IsProcessedEntityColumn); set => SetColumnValue(IsProcessedEntityColumn, value); }
         public virtual decimal UOMQtyRequested { get => GetColumnValue<decimal>(UOMQtyRequestedEntityColumn); set => SetColumnValue(UOMQtyRequestedEntityColumn, value); }
         public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
     }
 
     public partial class FillRequest : FillRequestDataRow
     {
         public FillRequest(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static FillRequest Create(PersistenceManager manager, long companyCode, long invGroupId, long workstationId, long productId, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<FillRequest>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.WorkstationId = workstationId; e.ProductId = productId; });
+        }
     }
 }

@@ -17,6 +17,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(FillRequestSo), "CompanyCode", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "ProductId", typeof(long));
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "TransactionId", typeof(long));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "InvGroupId", typeof(long));
+        public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "WorkstationId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? PurchaseOrderDetailId { get => GetColumnValue<long?>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
         public virtual bool IsProcessed { get => GetColumnValue<bool>(IsProcessedEntityColumn); set => SetColumnValue(IsProcessedEntityColumn, value); }
@@ -25,10 +27,16 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
     }
 
     public partial class FillRequestSo : FillRequestSoDataRow
     {
         public FillRequestSo(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static FillRequestSo Create(PersistenceManager manager, long companyCode, long invGroupId, long workstationId, long productId, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<FillRequestSo>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.WorkstationId = workstationId; e.ProductId = productId; });
+        }
     }
 }

@@ -29,6 +29,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn ForSpecificWorkstationEntityColumn = new EntityColumn(typeof(Notification), "ForSpecificWorkstation", typeof(bool));
         public static readonly EntityColumn ForSpecificUserEntityColumn = new EntityColumn(typeof(Notification), "ForSpecificUser", typeof(bool));
         public static readonly EntityColumn Api2CartWebOrderIdEntityColumn = new EntityColumn(typeof(Notification), "Api2CartWebOrderId", typeof(long));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Notification), "CreatedBy", typeof(long));
+        public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Notification), "WorkstationId", typeof(long));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Notification), "InvGroupId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool MarkedForDeletion { get => GetColumnValue<bool>(MarkedForDeletionEntityColumn); set => SetColumnValue(MarkedForDeletionEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
@@ -49,6 +52,9 @@ namespace RT2_5.Models
         public virtual bool ForSpecificWorkstation { get => GetColumnValue<bool>(ForSpecificWorkstationEntityColumn); set => SetColumnValue(ForSpecificWorkstationEntityColumn, value); }
         public virtual bool ForSpecificUser { get => GetColumnValue<bool>(ForSpecificUserEntityColumn); set => SetColumnValue(ForSpecificUserEntityColumn, value); }
         public virtual long Api2CartWebOrderId { get => GetColumnValue<long>(Api2CartWebOrderIdEntityColumn); set => SetColumnValue(Api2CartWebOrderIdEntityColumn, value); }
+        public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
     public partial class Notification : NotificationDataRow
@@ -56,5 +62,9 @@ namespace RT2_5.Models
         public Notification(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public Transfer Transfer => GetParent<Transfer>(EntityRelations.Transfer_Notification);
         public Receiving Receiving => GetParent<Receiving>(EntityRelations.Receiving_Notification);
+        public static Notification Create(PersistenceManager manager, long employeeId, long workstationId, long invGroupId, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Notification>(manager, logger, logging, e => { e.CreatedBy = employeeId; e.WorkstationId = workstationId; e.InvGroupId = invGroupId; });
+        }
     }
 }

@@ -10,11 +10,19 @@ namespace RT2_5.Models
     {
         protected OpenToBuyPlanDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(OpenToBuyPlan), "Id", typeof(long), true, true);
+        public static readonly EntityColumn PlanNameEntityColumn = new EntityColumn(typeof(OpenToBuyPlan), "PlanName", typeof(string));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(OpenToBuyPlan), "CreatedBy", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual string PlanName { get => GetColumnValue<string>(PlanNameEntityColumn); set => SetColumnValue(PlanNameEntityColumn, value); }
+        public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
     }
 
     public partial class OpenToBuyPlan : OpenToBuyPlanDataRow
     {
         public OpenToBuyPlan(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static OpenToBuyPlan Create(PersistenceManager manager, string planName, long employeeId, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<OpenToBuyPlan>(manager, logger, logging, e => { e.PlanName = planName; e.CreatedBy = employeeId; });
+        }
     }
 }

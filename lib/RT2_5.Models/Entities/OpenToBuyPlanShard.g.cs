@@ -19,6 +19,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn PlannedEndInvEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedEndInv", typeof(string));
         public static readonly EntityColumn OTBDollarsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "OTBDollars", typeof(string));
         public static readonly EntityColumn DepartmentAllotmentsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "DepartmentAllotments", typeof(decimal));
+        public static readonly EntityColumn OpenToBuyPlanIdEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "OpenToBuyPlanId", typeof(long));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "CreatedBy", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsNew { get => GetColumnValue<bool>(IsNewEntityColumn); set => SetColumnValue(IsNewEntityColumn, value); }
         public virtual int Month { get => GetColumnValue<int>(MonthEntityColumn); set => SetColumnValue(MonthEntityColumn, value); }
@@ -29,10 +31,16 @@ namespace RT2_5.Models
         public virtual string PlannedEndInv { get => GetColumnValue<string>(PlannedEndInvEntityColumn); set => SetColumnValue(PlannedEndInvEntityColumn, value); }
         public virtual string OTBDollars { get => GetColumnValue<string>(OTBDollarsEntityColumn); set => SetColumnValue(OTBDollarsEntityColumn, value); }
         public virtual decimal DepartmentAllotments { get => GetColumnValue<decimal>(DepartmentAllotmentsEntityColumn); set => SetColumnValue(DepartmentAllotmentsEntityColumn, value); }
+        public virtual long OpenToBuyPlanId { get => GetColumnValue<long>(OpenToBuyPlanIdEntityColumn); set => SetColumnValue(OpenToBuyPlanIdEntityColumn, value); }
+        public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
     }
 
     public partial class OpenToBuyPlanShard : OpenToBuyPlanShardDataRow
     {
         public OpenToBuyPlanShard(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static OpenToBuyPlanShard Create(PersistenceManager manager, long openToBuyPlanId, long employeeId, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<OpenToBuyPlanShard>(manager, logger, logging, e => { e.OpenToBuyPlanId = openToBuyPlanId; e.CreatedBy = employeeId; });
+        }
     }
 }

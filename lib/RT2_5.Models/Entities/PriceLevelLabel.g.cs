@@ -28,5 +28,9 @@ namespace RT2_5.Models
     public partial class PriceLevelLabel : PriceLevelLabelDataRow
     {
         public PriceLevelLabel(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static PriceLevelLabel Create(PersistenceManager manager, long companyCode, string pl1Label, string pl2Label, string pl3Label, string pl4Label, string pl5Label, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<PriceLevelLabel>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.PL1Label = pl1Label; e.PL2Label = pl2Label; e.PL3Label = pl3Label; e.PL4Label = pl4Label; e.PL5Label = pl5Label; });
+        }
     }
 }

@@ -12,13 +12,31 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ProductStatus), "Id", typeof(long), true, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ProductStatus), "CompanyCode", typeof(long));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(ProductStatus), "Name", typeof(string));
+        public static readonly EntityColumn CodeEntityColumn = new EntityColumn(typeof(ProductStatus), "Code", typeof(string));
+        public static readonly EntityColumn AllowSaleEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowSale", typeof(bool));
+        public static readonly EntityColumn AllowPurchaseEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowPurchase", typeof(bool));
+        public static readonly EntityColumn AllowReceiveEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowReceive", typeof(bool));
+        public static readonly EntityColumn AllowTransferEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowTransfer", typeof(bool));
+        public static readonly EntityColumn AllowReturnEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowReturn", typeof(bool));
+        public static readonly EntityColumn AllowWebEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowWeb", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
+        public virtual string Code { get => GetColumnValue<string>(CodeEntityColumn); set => SetColumnValue(CodeEntityColumn, value); }
+        public virtual bool AllowSale { get => GetColumnValue<bool>(AllowSaleEntityColumn); set => SetColumnValue(AllowSaleEntityColumn, value); }
+        public virtual bool AllowPurchase { get => GetColumnValue<bool>(AllowPurchaseEntityColumn); set => SetColumnValue(AllowPurchaseEntityColumn, value); }
+        public virtual bool AllowReceive { get => GetColumnValue<bool>(AllowReceiveEntityColumn); set => SetColumnValue(AllowReceiveEntityColumn, value); }
+        public virtual bool AllowTransfer { get => GetColumnValue<bool>(AllowTransferEntityColumn); set => SetColumnValue(AllowTransferEntityColumn, value); }
+        public virtual bool AllowReturn { get => GetColumnValue<bool>(AllowReturnEntityColumn); set => SetColumnValue(AllowReturnEntityColumn, value); }
+        public virtual bool AllowWeb { get => GetColumnValue<bool>(AllowWebEntityColumn); set => SetColumnValue(AllowWebEntityColumn, value); }
     }
 
     public partial class ProductStatus : ProductStatusDataRow
     {
         public ProductStatus(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static ProductStatus Create(PersistenceManager manager, long companyCode, string code, string name, bool allowSale, bool allowPurchase, bool allowReceive, bool allowTransfer, bool allowReturn, bool allowWeb, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<ProductStatus>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.Code = code; e.Name = name; e.AllowSale = allowSale; e.AllowPurchase = allowPurchase; e.AllowReceive = allowReceive; e.AllowTransfer = allowTransfer; e.AllowReturn = allowReturn; e.AllowWeb = allowWeb; });
+        }
     }
 }

@@ -29,6 +29,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ExtCost", typeof(decimal));
         public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorName", typeof(string));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "WorkstationId", typeof(long));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "CompanyCode", typeof(long));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "CreatedBy", typeof(long));
+        public static readonly EntityColumn PurchaseOrderIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "PurchaseOrderId", typeof(long));
+        public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorItemNum", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal OrderQuantity { get => GetColumnValue<decimal>(OrderQuantityEntityColumn); set => SetColumnValue(OrderQuantityEntityColumn, value); }
         public virtual decimal UOMOrderQuantity { get => GetColumnValue<decimal>(UOMOrderQuantityEntityColumn); set => SetColumnValue(UOMOrderQuantityEntityColumn, value); }
@@ -49,6 +53,10 @@ namespace RT2_5.Models
         public virtual decimal ExtCost { get => GetColumnValue<decimal>(ExtCostEntityColumn); set => SetColumnValue(ExtCostEntityColumn, value); }
         public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public virtual long PurchaseOrderId { get => GetColumnValue<long>(PurchaseOrderIdEntityColumn); set => SetColumnValue(PurchaseOrderIdEntityColumn, value); }
+        public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
     }
 
     public partial class PurchaseOrderDetail : PurchaseOrderDetailDataRow
@@ -57,5 +65,9 @@ namespace RT2_5.Models
         public EntityList<ReceivingDetail> ReceivingDetails => GetChildren<ReceivingDetail>(EntityRelations.PurchaseOrderDetail_ReceivingDetail);
         public ProductVendor ProductVendor => GetParent<ProductVendor>(EntityRelations.ProductVendor_PurchaseOrderDetail);
         public EntityList<FillRequestSo> FillRequestSos => GetChildren<FillRequestSo>(EntityRelations.PurchaseOrderDetail_FillRequestSo);
+        public static PurchaseOrderDetail Create(PersistenceManager manager, long companyCode, long workstationId, long employeeId, long purchaseOrderId, string vendorItemNum, string description, decimal orderQuantity, decimal unitCost, long productVendorId, string skuExtended, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<PurchaseOrderDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.WorkstationId = workstationId; e.CreatedBy = employeeId; e.PurchaseOrderId = purchaseOrderId; e.VendorItemNum = vendorItemNum; e.Description = description; e.OrderQuantity = orderQuantity; e.UnitCost = unitCost; e.ProductVendorId = productVendorId; e.SkuExtended = skuExtended; });
+        }
     }
 }

@@ -20,9 +20,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "VendorName", typeof(string));
         public static readonly EntityColumn DocNumberEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "DocNumber", typeof(string));
         public static readonly EntityColumn SyncDateEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "SyncDate", typeof(DateTime));
-        public static readonly EntityColumn OperationEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Operation", typeof(string));
-        public static readonly EntityColumn DateEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Date", typeof(DateTime));
-        public static readonly EntityColumn ErrorEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Error", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Type { get => GetColumnValue<string>(TypeEntityColumn); set => SetColumnValue(TypeEntityColumn, value); }
@@ -35,9 +32,6 @@ namespace RT2_5.Models
         public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
         public virtual string DocNumber { get => GetColumnValue<string>(DocNumberEntityColumn); set => SetColumnValue(DocNumberEntityColumn, value); }
         public virtual DateTime SyncDate { get => GetColumnValue<DateTime>(SyncDateEntityColumn); set => SetColumnValue(SyncDateEntityColumn, value); }
-        public virtual string Operation { get => GetColumnValue<string>(OperationEntityColumn); set => SetColumnValue(OperationEntityColumn, value); }
-        public virtual DateTime Date { get => GetColumnValue<DateTime>(DateEntityColumn); set => SetColumnValue(DateEntityColumn, value); }
-        public virtual string Error { get => GetColumnValue<string>(ErrorEntityColumn); set => SetColumnValue(ErrorEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

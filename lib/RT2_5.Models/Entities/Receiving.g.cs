@@ -19,6 +19,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn TotalFreightEntityColumn = new EntityColumn(typeof(Receiving), "TotalFreight", typeof(decimal));
         public static readonly EntityColumn DiscountAmountEntityColumn = new EntityColumn(typeof(Receiving), "DiscountAmount", typeof(decimal));
         public static readonly EntityColumn TotalCostEntityColumn = new EntityColumn(typeof(Receiving), "TotalCost", typeof(decimal));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Receiving), "CreatedBy", typeof(long));
+        public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Receiving), "WorkstationId", typeof(long));
+        public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(Receiving), "VendorId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long POId { get => GetColumnValue<long>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
@@ -29,11 +32,22 @@ namespace RT2_5.Models
         public virtual decimal TotalFreight { get => GetColumnValue<decimal>(TotalFreightEntityColumn); set => SetColumnValue(TotalFreightEntityColumn, value); }
         public virtual decimal DiscountAmount { get => GetColumnValue<decimal>(DiscountAmountEntityColumn); set => SetColumnValue(DiscountAmountEntityColumn, value); }
         public virtual decimal TotalCost { get => GetColumnValue<decimal>(TotalCostEntityColumn); set => SetColumnValue(TotalCostEntityColumn, value); }
+        public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
+        public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
     }
 
     public partial class Receiving : ReceivingDataRow
     {
         public Receiving(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public EntityList<ReceivingDetail> ReceivingDetails => GetChildren<ReceivingDetail>(EntityRelations.Receiving_ReceivingDetail);
+        public static Receiving Create(PersistenceManager manager, long companyCode, long invGroupId, long employeeId, long workstationId, long vendorId, decimal totalFreight, string receivingNum, string invoiceNum, decimal totalCost, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Receiving>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.CreatedBy = employeeId; e.WorkstationId = workstationId; e.VendorId = vendorId; e.TotalFreight = totalFreight; e.ReceivingNum = receivingNum; e.InvoiceNum = invoiceNum; e.TotalCost = totalCost; });
+        }
+        public static Receiving Create(PersistenceManager manager, long companyCode, long invGroupId, long employeeId, long workstationId, PurchaseOrder purchaseOrder, decimal totalCost, decimal totalFreight, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Receiving>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.CreatedBy = employeeId; e.WorkstationId = workstationId; e.POId = purchaseOrder.Id; e.TotalCost = totalCost; e.TotalFreight = totalFreight; });
+        }
     }
 }

@@ -21,6 +21,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn PreviousOnHandEntityColumn = new EntityColumn(typeof(ReceivingDetail), "PreviousOnHand", typeof(decimal));
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Quantity", typeof(decimal));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "InvGroupId", typeof(long));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceivingDetail), "CompanyCode", typeof(long));
+        public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "WorkstationId", typeof(long));
+        public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ReceivingId", typeof(long));
+        public static readonly EntityColumn PurchaseOrderDetailIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "PurchaseOrderDetailId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
@@ -33,10 +37,22 @@ namespace RT2_5.Models
         public virtual decimal PreviousOnHand { get => GetColumnValue<decimal>(PreviousOnHandEntityColumn); set => SetColumnValue(PreviousOnHandEntityColumn, value); }
         public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
+        public virtual long ReceivingId { get => GetColumnValue<long>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
+        public virtual long PurchaseOrderDetailId { get => GetColumnValue<long>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
     }
 
     public partial class ReceivingDetail : ReceivingDetailDataRow
     {
         public ReceivingDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static ReceivingDetail Create(PersistenceManager manager, long companyCode, long invGroupId, long workstationId, long receivingId, long productVendorId, decimal quantity, decimal uomQuantity, decimal cost, string notes, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<ReceivingDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.WorkstationId = workstationId; e.ReceivingId = receivingId; e.ProductVendorId = productVendorId; e.Quantity = quantity; e.UOMQuantity = uomQuantity; e.Cost = cost; e.Notes = notes; });
+        }
+        public static ReceivingDetail Create(PersistenceManager manager, long companyCode, long invGroupId, long workstationId, long receivingId, decimal quantity, long productVendorId, PurchaseOrderDetail purchaseOrderDetail, string notes, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<ReceivingDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.WorkstationId = workstationId; e.ReceivingId = receivingId; e.Quantity = quantity; e.ProductVendorId = productVendorId; e.PurchaseOrderDetailId = purchaseOrderDetail.Id; e.Notes = notes; });
+        }
     }
 }

@@ -42,5 +42,9 @@ namespace RT2_5.Models
     public partial class SO_CustomerInfoConfig : SO_CustomerInfoConfigDataRow
     {
         public SO_CustomerInfoConfig(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static SO_CustomerInfoConfig Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<SO_CustomerInfoConfig>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }

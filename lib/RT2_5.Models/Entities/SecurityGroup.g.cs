@@ -14,7 +14,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(SecurityGroup), "Inactive", typeof(bool));
         public static readonly EntityColumn MaxDiscPercEntityColumn = new EntityColumn(typeof(SecurityGroup), "MaxDiscPerc", typeof(decimal));
         public static readonly EntityColumn GroupNameEntityColumn = new EntityColumn(typeof(SecurityGroup), "GroupName", typeof(string));
-        public static readonly EntityColumn PriorityEntityColumn = new EntityColumn(typeof(SecurityGroup), "Priority", typeof(int));
+        public static readonly EntityColumn PriorityEntityColumn = new EntityColumn(typeof(SecurityGroup), "Priority", typeof(decimal));
         public static readonly EntityColumn SalesAfterLoginEntityColumn = new EntityColumn(typeof(SecurityGroup), "SalesAfterLogin", typeof(string));
         public static readonly EntityColumn MaxReturnValueEntityColumn = new EntityColumn(typeof(SecurityGroup), "MaxReturnValue", typeof(decimal));
         public static readonly EntityColumn PiOnlyEntityColumn = new EntityColumn(typeof(SecurityGroup), "PiOnly", typeof(bool));
@@ -23,7 +23,7 @@ namespace RT2_5.Models
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual decimal MaxDiscPerc { get => GetColumnValue<decimal>(MaxDiscPercEntityColumn); set => SetColumnValue(MaxDiscPercEntityColumn, value); }
         public virtual string GroupName { get => GetColumnValue<string>(GroupNameEntityColumn); set => SetColumnValue(GroupNameEntityColumn, value); }
-        public virtual int Priority { get => GetColumnValue<int>(PriorityEntityColumn); set => SetColumnValue(PriorityEntityColumn, value); }
+        public virtual decimal Priority { get => GetColumnValue<decimal>(PriorityEntityColumn); set => SetColumnValue(PriorityEntityColumn, value); }
         public virtual string SalesAfterLogin { get => GetColumnValue<string>(SalesAfterLoginEntityColumn); set => SetColumnValue(SalesAfterLoginEntityColumn, value); }
         public virtual decimal MaxReturnValue { get => GetColumnValue<decimal>(MaxReturnValueEntityColumn); set => SetColumnValue(MaxReturnValueEntityColumn, value); }
         public virtual bool PiOnly { get => GetColumnValue<bool>(PiOnlyEntityColumn); set => SetColumnValue(PiOnlyEntityColumn, value); }
@@ -33,5 +33,9 @@ namespace RT2_5.Models
     {
         public SecurityGroup(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public EntityList<SecurityGroupPermission> SecurityGroupPermissions => GetChildren<SecurityGroupPermission>(EntityRelations.SecurityGroup_SecurityGroupPermission);
+        public static SecurityGroup Create(PersistenceManager manager, long companyCode, string groupName, decimal maxDiscPerc, decimal priority, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<SecurityGroup>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.GroupName = groupName; e.MaxDiscPerc = maxDiscPerc; e.Priority = priority; });
+        }
     }
 }

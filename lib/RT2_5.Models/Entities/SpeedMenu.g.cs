@@ -32,5 +32,9 @@ namespace RT2_5.Models
     public partial class SpeedMenu : SpeedMenuDataRow
     {
         public SpeedMenu(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static SpeedMenu Create(PersistenceManager manager, long companyCode, string displayName, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<SpeedMenu>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.DisplayName = displayName; });
+        }
     }
 }

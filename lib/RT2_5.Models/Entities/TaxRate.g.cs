@@ -52,5 +52,9 @@ namespace RT2_5.Models
     public partial class TaxRate : TaxRateDataRow
     {
         public TaxRate(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static TaxRate Create(PersistenceManager manager, long companyCode, string state, string zipCode, decimal stateRate, string taxRegionName, decimal estimatedCityRate, decimal estimatedCombinedRate, decimal estimatedCountyRate, decimal estimatedSpecialRate, decimal wholesaleTaxRate, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<TaxRate>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.State = state; e.ZipCode = zipCode; e.StateRate = stateRate; e.TaxRegionName = taxRegionName; e.EstimatedCityRate = estimatedCityRate; e.EstimatedCombinedRate = estimatedCombinedRate; e.EstimatedCountyRate = estimatedCountyRate; e.EstimatedSpecialRate = estimatedSpecialRate; e.WholesaleTaxRate = wholesaleTaxRate; });
+        }
     }
 }

@@ -20,7 +20,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(Transaction), "Total", typeof(decimal));
         public static readonly EntityColumn TotalDiscountsEntityColumn = new EntityColumn(typeof(Transaction), "TotalDiscounts", typeof(decimal));
         public static readonly EntityColumn TotalPaymentsEntityColumn = new EntityColumn(typeof(Transaction), "TotalPayments", typeof(decimal));
-        public static readonly EntityColumn TaxesEntityColumn = new EntityColumn(typeof(Transaction), "Taxes", typeof(string));
+        public static readonly EntityColumn TaxesEntityColumn = new EntityColumn(typeof(Transaction), "Taxes", typeof(decimal));
         public static readonly EntityColumn VoidedByEntityColumn = new EntityColumn(typeof(Transaction), "VoidedBy", typeof(long));
         public static readonly EntityColumn VoidedDateEntityColumn = new EntityColumn(typeof(Transaction), "VoidedDate", typeof(DateTime));
         public static readonly EntityColumn VoidedReasonEntityColumn = new EntityColumn(typeof(Transaction), "VoidedReason", typeof(string));
@@ -28,6 +28,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "IsTaxExempt", typeof(bool));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long));
         public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long?));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transaction), "CompanyCode", typeof(long));
+        public static readonly EntityColumn SalespersonIdEntityColumn = new EntityColumn(typeof(Transaction), "SalespersonId", typeof(long));
+        public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(Transaction), "Status", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsVoided { get => GetColumnValue<bool>(IsVoidedEntityColumn); set => SetColumnValue(IsVoidedEntityColumn, value); }
         public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
@@ -39,7 +42,7 @@ namespace RT2_5.Models
         public virtual decimal Total { get => GetColumnValue<decimal>(TotalEntityColumn); set => SetColumnValue(TotalEntityColumn, value); }
         public virtual decimal TotalDiscounts { get => GetColumnValue<decimal>(TotalDiscountsEntityColumn); set => SetColumnValue(TotalDiscountsEntityColumn, value); }
         public virtual decimal TotalPayments { get => GetColumnValue<decimal>(TotalPaymentsEntityColumn); set => SetColumnValue(TotalPaymentsEntityColumn, value); }
-        public virtual string Taxes { get => GetColumnValue<string>(TaxesEntityColumn); set => SetColumnValue(TaxesEntityColumn, value); }
+        public virtual decimal Taxes { get => GetColumnValue<decimal>(TaxesEntityColumn); set => SetColumnValue(TaxesEntityColumn, value); }
         public virtual long VoidedBy { get => GetColumnValue<long>(VoidedByEntityColumn); set => SetColumnValue(VoidedByEntityColumn, value); }
         public virtual DateTime VoidedDate { get => GetColumnValue<DateTime>(VoidedDateEntityColumn); set => SetColumnValue(VoidedDateEntityColumn, value); }
         public virtual string VoidedReason { get => GetColumnValue<string>(VoidedReasonEntityColumn); set => SetColumnValue(VoidedReasonEntityColumn, value); }
@@ -47,6 +50,9 @@ namespace RT2_5.Models
         public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long? CashierId { get => GetColumnValue<long?>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long SalespersonId { get => GetColumnValue<long>(SalespersonIdEntityColumn); set => SetColumnValue(SalespersonIdEntityColumn, value); }
+        public virtual string Status { get => GetColumnValue<string>(StatusEntityColumn); set => SetColumnValue(StatusEntityColumn, value); }
     }
 
     public partial class Transaction : TransactionDataRow
@@ -55,5 +61,9 @@ namespace RT2_5.Models
         public InvGroup InvGroup => GetParent<InvGroup>(EntityRelations.InvGroup_Transaction);
         public Customer Customer => GetParent<Customer>(EntityRelations.Customer_Transaction);
         public EntityList<TransactionDetail> TransactionDetails => GetChildren<TransactionDetail>(EntityRelations.Transaction_TransactionDetail);
+        public static Transaction Create(PersistenceManager manager, long companyCode, InvGroup invGroup, Workstation workstation, Employee cashier, Employee salesperson, string status, long transactionTypeId, string transactionNumber, decimal subtotal, decimal totalDiscounts, decimal total, decimal taxes, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<Transaction>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroup.InvGroupId; e.WorkstationId = workstation.WorkstationId; e.CashierId = cashier.EmployeeId; e.SalespersonId = salesperson.EmployeeId; e.Status = status; e.TransactionTypeId = transactionTypeId; e.TransactionNumber = transactionNumber; e.Subtotal = subtotal; e.TotalDiscounts = totalDiscounts; e.Total = total; e.Taxes = taxes; });
+        }
     }
 }

@@ -19,6 +19,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(TransactionAddress), "Zip", typeof(string));
         public static readonly EntityColumn RecipientNameEntityColumn = new EntityColumn(typeof(TransactionAddress), "RecipientName", typeof(string));
         public static readonly EntityColumn CustomerCompanyNameEntityColumn = new EntityColumn(typeof(TransactionAddress), "CustomerCompanyName", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransactionAddress), "CompanyCode", typeof(long));
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(TransactionAddress), "TransactionId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsBillAddress { get => GetColumnValue<bool>(IsBillAddressEntityColumn); set => SetColumnValue(IsBillAddressEntityColumn, value); }
         public virtual bool IsShipAddress { get => GetColumnValue<bool>(IsShipAddressEntityColumn); set => SetColumnValue(IsShipAddressEntityColumn, value); }
@@ -29,10 +31,16 @@ namespace RT2_5.Models
         public virtual string Zip { get => GetColumnValue<string>(ZipEntityColumn); set => SetColumnValue(ZipEntityColumn, value); }
         public virtual string RecipientName { get => GetColumnValue<string>(RecipientNameEntityColumn); set => SetColumnValue(RecipientNameEntityColumn, value); }
         public virtual string CustomerCompanyName { get => GetColumnValue<string>(CustomerCompanyNameEntityColumn); set => SetColumnValue(CustomerCompanyNameEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
     }
 
     public partial class TransactionAddress : TransactionAddressDataRow
     {
         public TransactionAddress(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static TransactionAddress Create(PersistenceManager manager, long companyCode, long transactionId, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<TransactionAddress>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.TransactionId = transactionId; });
+        }
     }
 }

@@ -10,25 +10,7 @@ namespace RT2_5.Models
     {
         protected viewRetailOrbitClassMappingDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "Id", typeof(long), true);
-        public static readonly EntityColumn MappingIdEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "MappingId", typeof(long));
-        public static readonly EntityColumn ClassIdEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "ClassId", typeof(long));
-        public static readonly EntityColumn ClassCodeEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "ClassCode", typeof(string));
-        public static readonly EntityColumn ClassNameEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "ClassName", typeof(string));
-        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "DepartmentCode", typeof(string));
-        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "CategoryCode", typeof(string));
-        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "SubCategoryCode", typeof(string));
-        public static readonly EntityColumn CombinedPathEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "CombinedPath", typeof(string));
-        public static readonly EntityColumn SubCatetgoryCodeEntityColumn = new EntityColumn(typeof(viewRetailOrbitClassMapping), "SubCatetgoryCode", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long MappingId { get => GetColumnValue<long>(MappingIdEntityColumn); set => SetColumnValue(MappingIdEntityColumn, value); }
-        public virtual long ClassId { get => GetColumnValue<long>(ClassIdEntityColumn); set => SetColumnValue(ClassIdEntityColumn, value); }
-        public virtual string ClassCode { get => GetColumnValue<string>(ClassCodeEntityColumn); set => SetColumnValue(ClassCodeEntityColumn, value); }
-        public virtual string ClassName { get => GetColumnValue<string>(ClassNameEntityColumn); set => SetColumnValue(ClassNameEntityColumn, value); }
-        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
-        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
-        public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
-        public virtual string CombinedPath { get => GetColumnValue<string>(CombinedPathEntityColumn); set => SetColumnValue(CombinedPathEntityColumn, value); }
-        public virtual string SubCatetgoryCode { get => GetColumnValue<string>(SubCatetgoryCodeEntityColumn); set => SetColumnValue(SubCatetgoryCodeEntityColumn, value); }
     }
 
     public partial class viewRetailOrbitClassMapping : viewRetailOrbitClassMappingDataRow

@@ -1,0 +1,22 @@
+// Generated entity columns of Shift4Setting (DevForce Classic shape).
+using System;
+using RT2_5.Models.Interfaces;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class Shift4SettingDataRow : Entity
+    {
+        protected Shift4SettingDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Shift4Setting), "Id", typeof(long), true, true);
+        public static readonly EntityColumn AccessTokenEntityColumn = new EntityColumn(typeof(Shift4Setting), "AccessToken", typeof(string));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual string AccessToken { get => GetColumnValue<string>(AccessTokenEntityColumn); set => SetColumnValue(AccessTokenEntityColumn, value); }
+    }
+
+    public partial class Shift4Setting : Shift4SettingDataRow
+    {
+        public Shift4Setting(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,28 @@
+// Generated entity columns of TenderType (DevForce Classic shape).
+using System;
+using RT2_5.Models.Interfaces;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class TenderTypeDataRow : Entity
+    {
+        protected TenderTypeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TenderType), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TenderType), "CompanyCode", typeof(long));
+        public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(TenderType), "TenderType", typeof(string));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual string TenderType { get => GetColumnValue<string>(TenderTypeEntityColumn); set => SetColumnValue(TenderTypeEntityColumn, value); }
+    }
+
+    public partial class TenderType : TenderTypeDataRow
+    {
+        public TenderType(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static TenderType Create(PersistenceManager manager, long companyCode, string tenderType, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<TenderType>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.TenderType = tenderType; });
+        }
+    }
+}
