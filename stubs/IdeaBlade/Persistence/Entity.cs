@@ -1,6 +1,7 @@
 // Replacement for IdeaBlade DevForce persistence (written from its callers): the entity, a typed DataRow.
 using System;
 using System.Data;
+using System.Linq;
 
 namespace IdeaBlade.Persistence
 {
@@ -27,6 +28,8 @@ namespace IdeaBlade.Persistence
                 }
             }
         }
+
+        public PrimaryKey PrimaryKey => new PrimaryKey(GetType(), Table.PrimaryKey.Select(c => Value(c.ColumnName)).ToArray());
 
         internal object Value(string column)
         {
@@ -55,16 +58,25 @@ namespace IdeaBlade.Persistence
         }
 
         protected T GetParent<T>(EntityRelation relation) where T : Entity
-            => PersistenceManager?.FindRelated<T>(this, relation, true) ?? NullOf<T>();
+            => (IsNullEntity ? null : PersistenceManager?.FindRelated<T>(this, relation, true)) ?? NullOf<T>();
 
         protected EntityList<T> GetChildren<T>(EntityRelation relation) where T : Entity
         {
             var pm = PersistenceManager;
-            var list = pm == null ? new EntityList<T>() : pm.FindChildren<T>(this, relation);
-            return list;
+            return pm == null || IsNullEntity ? new EntityList<T>() : pm.FindChildren<T>(this, relation);
         }
 
         T NullOf<T>() where T : Entity => (PersistenceManager ?? PersistenceManager.DefaultManager).GetNullEntity<T>();
+    }
+
+    public class PrimaryKey
+    {
+        internal PrimaryKey(Type type, object[] values) { EntityType = type; Values = values; }
+        public Type EntityType { get; }
+        public object[] Values { get; }
+        public override bool Equals(object obj) => obj is PrimaryKey k && k.EntityType == EntityType && k.Values.SequenceEqual(Values);
+        public override int GetHashCode() => Values.Aggregate(EntityType.GetHashCode(), (h, v) => h * 31 + (v?.GetHashCode() ?? 0));
+        public override string ToString() => EntityType.Name + ": " + string.Join(", ", Values);
     }
 
     public enum EntityState { Detached = 1, Unchanged = 2, Added = 4, Deleted = 8, Modified = 16, AnyAddedModifiedOrDeleted = Added | Modified | Deleted }
@@ -76,15 +88,20 @@ namespace IdeaBlade.Persistence
         internal Type EntityType;
         internal EntityColumn[] Columns;
         internal Entity Null;
+        internal readonly System.Collections.Generic.Dictionary<string, Entity> ByValues = new System.Collections.Generic.Dictionary<string, Entity>();
 
         internal EntityTable(PersistenceManager manager, Type type) : base(type.Name)
         {
             Manager = manager;
             EntityType = type;
             Columns = EntityColumn.Of(type);
+            EntityRelation.Register(type.Assembly);
             foreach (var c in Columns)
                 if (!base.Columns.Contains(c.ColumnName))
-                    base.Columns.Add(c.ColumnName, Nullable.GetUnderlyingType(c.DataType) ?? c.DataType);
+                {
+                    var col = base.Columns.Add(c.ColumnName, Nullable.GetUnderlyingType(c.DataType) ?? c.DataType);
+                    if (c.DataType.IsValueType && Nullable.GetUnderlyingType(c.DataType) == null) col.DefaultValue = Activator.CreateInstance(c.DataType);
+                }
             var keys = Array.FindAll(Columns, c => c.IsPrimaryKey);
             if (keys.Length > 0) PrimaryKey = Array.ConvertAll(keys, c => base.Columns[c.ColumnName]);
         }
