@@ -1,1 +1,2737 @@
 -- HeadOffice2_5 PostgreSQL schema: a table per entity (quoted as the entity class and its columns are spelt), a view per view* type, a function per proc* type.
+
+-- Entity tables (models part): generated from the entity columns.
+CREATE TABLE "ASPDNSF_Manufacturer" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Name" text,
+    "ManufacturerGUID" uuid,
+    "ManufacturerID" bigint,
+    "SEName" text
+);
+
+CREATE TABLE "ASPDNSF_Order" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TransactionId" bigint,
+    "Email" text,
+    "CustomerCode" text
+);
+
+CREATE TABLE "ASPDNSF_OrderItem" (
+    "Id" bigserial PRIMARY KEY,
+    "ASPDNSF_OrderId" bigint
+);
+
+CREATE TABLE "ASPDNSF_Product" (
+    "Id" bigserial PRIMARY KEY,
+    "WebProductId" bigint,
+    "WebProductGUID" uuid,
+    "WebName" text,
+    "WebSku" text,
+    "WebManufacturerId" bigint,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "ASPDNSF_ShippingMethod" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "CreatedOn" timestamp,
+    "DisplayOrder" integer,
+    "ExtensionData" text,
+    "Name" text,
+    "ShippingMethodGUID" uuid,
+    "ShippingMethodId" bigint,
+    "ShipRushTemplate" text,
+    "StoreID" bigint,
+    "FixedPercentOfTotal" numeric(19,4),
+    "FixedRate" numeric(19,4),
+    "UpdatedOn" timestamp
+);
+
+CREATE TABLE "ASPDNSF_Variant" (
+    "Id" bigserial PRIMARY KEY,
+    "WebProductId" bigint,
+    "WebVariantId" bigint,
+    "WebVariantGUID" uuid
+);
+
+CREATE TABLE "AWSS3" (
+    "Id" bigserial PRIMARY KEY,
+    "IsDefault" boolean,
+    "AccessKey" text,
+    "S3BucketName" text
+);
+
+CREATE TABLE "Api2Cart_Order" (
+    "Id" bigserial PRIMARY KEY,
+    "CustomerEmail" text,
+    "OrderSubTotal" numeric(19,4),
+    "OrderTax" numeric(19,4),
+    "OrderTotal" numeric(19,4),
+    "TransactionId" bigint,
+    "BillingAddress1" text,
+    "BillingAddress2" text,
+    "BillingCity" text,
+    "BillingState" text,
+    "BillingZip" text,
+    "CustomerFirstName" text,
+    "ShippingAddress1" text,
+    "ShippingAddress2" text,
+    "ShippingCity" text,
+    "ShippingState" text,
+    "ShippingZip" text,
+    "OrderShippingCharge" text
+);
+
+CREATE TABLE "Api2Cart_Product" (
+    "Id" bigserial PRIMARY KEY,
+    "Inactive" boolean,
+    "WebDescription" text,
+    "WebName" text,
+    "WebProductGUID" text,
+    "WebProductId" bigint,
+    "WebSku" text,
+    "Sku" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "Api2Cart_Variant" (
+    "Id" bigserial PRIMARY KEY,
+    "A2CProductId" bigint,
+    "Inactive" boolean,
+    "ProductId" bigint,
+    "WebProductId" bigint,
+    "WebVariantId" bigint,
+    "WebVariantGUID" uuid,
+    "Size1" text,
+    "Size2" text,
+    "Ok" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "AppPermission" (
+    "Id" bigserial PRIMARY KEY,
+    "Display" text
+);
+
+CREATE TABLE "ArAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "ResultingBalance" numeric(19,4),
+    "CustomerCode" text,
+    "LocalTimeStamp" timestamp
+);
+
+CREATE TABLE "BOLHistory" (
+    "Id" bigserial PRIMARY KEY,
+    "Type" integer,
+    "Operation" text,
+    "SyncDate" timestamp,
+    "ID" bigint
+);
+
+CREATE TABLE "Brand" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "DisplayName" text,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "Bundle" (
+    "Id" bigserial PRIMARY KEY,
+    "BundleName" text,
+    "BundlePrice" numeric(19,4),
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "BundleItem" (
+    "Id" bigserial PRIMARY KEY,
+    "BundleId" bigint,
+    "ProductId" bigint,
+    "ItemPrice" numeric(19,4),
+    "CreatedBy" bigint,
+    "Quantity" numeric(19,4)
+);
+
+CREATE TABLE "Category" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Inactive" boolean,
+    "Description" text,
+    "CategoryCode" text,
+    "DepartmentCode" text
+);
+
+CREATE TABLE "Color" (
+    "Id" bigserial PRIMARY KEY,
+    "Inactive" boolean,
+    "Name" text,
+    "ShortName" text
+);
+
+CREATE TABLE "ColorTemplate" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Name" text
+);
+
+CREATE TABLE "ColorTemplateItem" (
+    "Id" bigserial PRIMARY KEY,
+    "Description" text,
+    "ShortName" text,
+    "ColorTemplateId" bigint,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "Comment" (
+    "Id" bigserial PRIMARY KEY,
+    "DisplayName" text,
+    "WorkstationName" text,
+    "UserName" text,
+    "FreightCost" numeric(19,4),
+    "SelectProductsEnabled" boolean,
+    "TransferId" bigint,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "CompanyInfo" (
+    "CompanyCode" bigserial PRIMARY KEY,
+    "AllowPromotionsOnSalesOrders" boolean,
+    "AllowRtLoyalty" boolean,
+    "AstroAPIUsername" text,
+    "AstroAPIPassword" text,
+    "AutoCreatePOFromSO" boolean,
+    "BypassReturnReason" boolean,
+    "BypassVoidReason" boolean,
+    "CashAdvantageEnabled" boolean,
+    "CashAdvantagePerc" numeric(19,4),
+    "CompanyLogoImageUrl" text,
+    "CompanyReceiptLogoUrl" text,
+    "ConsolidateCart" text,
+    "CostDecimalPlaces" numeric(19,4),
+    "CustomLayoutLevel" integer,
+    "DefaultCommissionRate" numeric(19,4),
+    "DefaultCompanyMax" numeric(19,4),
+    "DefaultCompanyMin" numeric(19,4),
+    "DefaultHourlyLaborRate" numeric(19,4),
+    "DefaultNewPoStatus" integer,
+    "DefaultSpeedMenuId" bigint,
+    "DLReqOnAgeRestricted" text,
+    "DOBReqOnAgeRestricted" text,
+    "EnableFlashItems" boolean,
+    "EnforceReturnElligibleDays" boolean,
+    "FilterCustomersByStore" boolean,
+    "HistoryDefShowComplete" text,
+    "HistoryDefShowHeld" text,
+    "HistoryDefShowOpen" text,
+    "HistoryDefShowReturnStarted" text,
+    "HistoryDefShowVoided" text,
+    "IncludeDiscountInCost" boolean,
+    "IncludeFreightInCost" boolean,
+    "InvManagementOption" text,
+    "InvUseNaturalSort" integer,
+    "LoyaltyPointsDollarValue" numeric(19,4),
+    "MailChimpApiKey" text,
+    "NoRecReturnReqCust" text,
+    "PoleDisplayImageInterval" integer,
+    "PoCoverLetterDefId" bigint,
+    "PoCostField" numeric(19,4),
+    "POSShowBarcodeSearch" text,
+    "POSShowProductList" text,
+    "POSShowProductLookup" text,
+    "POSShowQuickScan" text,
+    "PosTimeoutReceiptAction" text,
+    "PosTimeoutSeconds" integer,
+    "PosTimeoutTransferAction" text,
+    "PrintStoreNameOnReceipt" boolean,
+    "PrintUsernameOnReceipt" boolean,
+    "QtyIncreaseIncludesDiscounts" numeric(19,4),
+    "ReceiptSortAscending" text,
+    "ReceiptSortFieldEnum" text,
+    "ReceivingVerifyQty" numeric(19,4),
+    "RestockingFeePercent" numeric(19,4),
+    "ReturnElligibleDays" integer,
+    "ReturnRequiresCustomer" text,
+    "RtLoyaltyPointThreshhold" text,
+    "SaleRequiresCustomer" text,
+    "SchedulerWorkingHoursEnd" text,
+    "SchedulerWorkingHoursStart" text,
+    "ShowArChargeOnReceipt" boolean,
+    "ShowDiscountByAmount" boolean,
+    "ShowDiscountByPercent" boolean,
+    "ShowSetPrice" boolean,
+    "ShowWOCustomerTab" boolean,
+    "SOMinDeposit" numeric(19,4),
+    "SpecialOrderAction" text,
+    "SOFillAction" text,
+    "SOInventoryAction" text,
+    "SOBillToNullAction" text,
+    "TransactionNotes1Label" text,
+    "TransactionNotes2Label" text,
+    "TransactionNotes3Label" text,
+    "TransactionNotes4Label" text,
+    "TransactionNotesLongLabel" text,
+    "UseAstroLoyalty" boolean,
+    "UseNaturalSortForSku" boolean,
+    "UseNaturalSortForSkuExt" boolean,
+    "UsePosTimeout" boolean,
+    "UseSOMinDeposit" boolean,
+    "WoBarcodeEnabled" boolean,
+    "WoLaborEnabled" boolean,
+    "WoProductFlashEnabled" boolean,
+    "WoProductSearchEnabled" boolean,
+    "WorkOrderDisclaimer" text,
+    "ZoutDepartmentLimit" integer,
+    "ZoutShowDepartments" text,
+    "ZoutShowHourBreakdown" text,
+    "EPSRequestToken" text,
+    "Id" bigint
+);
+
+CREATE TABLE "CompanyLabel" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Description1Label" text,
+    "UDF1Label" text,
+    "UDF2Label" text,
+    "UDF3Label" text,
+    "UDF4Label" text,
+    "UDF5Label" text,
+    "UDF6Label" text,
+    "Description2Label" text,
+    "Description3Label" text,
+    "Description4Label" text,
+    "CustUdf1Label" text,
+    "CustUdf2Label" text,
+    "CustUdf3Label" text,
+    "CustUdf4Label" text,
+    "CustUdf5Label" text,
+    "CustUdf6Label" text,
+    "CustUdf7Label" text,
+    "CustUdf8Label" text,
+    "CustSearchShowUDF1" text,
+    "CustSearchShowUDF2" text,
+    "CustSearchShowUDF3" text,
+    "CustSearchShowUDF4" text,
+    "CustSearchShowUDF5" text,
+    "CustSearchShowUDF6" text,
+    "CustSearchShowUDF7" text,
+    "CustSearchShowUDF8" text,
+    "TaxLabel" text,
+    "CatalogPriceLabel" text,
+    "LastCostLabel" text,
+    "UDF7Label" text,
+    "UDF8Label" text,
+    "ServicedItemDesc1Label" text,
+    "ServicedItemDesc2Label" text,
+    "ServicedItemDesc3Label" text,
+    "ServicedItemDesc4Label" text,
+    "ProdSearchShowUDF1" text,
+    "ProdSearchShowUDF2" text,
+    "ProdSearchShowUDF3" text,
+    "ProdSearchShowUDF4" text,
+    "ProdSearchShowUDF5" text,
+    "ProdSearchShowUDF6" text,
+    "ProdSearchShowUDF7" text,
+    "ProdSearchShowUDF8" text,
+    "ProdSearchShowDesc2" text,
+    "ProdSearchShowDesc3" text,
+    "ProdSearchShowDesc4" text,
+    "HeaderUdf1Label" text,
+    "HeaderUdf2Label" text,
+    "HeaderUdf1Show" text,
+    "HeaderUdf2Show" text
+);
+
+CREATE TABLE "CompanySettings" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "Coupon" (
+    "Id" bigserial PRIMARY KEY,
+    "IsDollar" boolean,
+    "IsPercent" boolean,
+    "IsActive" boolean,
+    "IsWholeReceiptCoupon" boolean,
+    "IsDeptartmentCoupon" boolean,
+    "Barcode" text,
+    "DepartmentCode" text,
+    "IsCategoryCoupon" boolean,
+    "CategoryCode" text,
+    "MaxDiscountAmount" numeric(19,4),
+    "MaxApplyPerTransaction" integer,
+    "Name" text,
+    "CouponTerms" text,
+    "DollarValue" numeric(19,4),
+    "PercentOff" numeric(19,4),
+    "SkuExtended" text,
+    "ProductId" bigint,
+    "ProductDescription" text,
+    "Sku" text,
+    "IsStyleCoupon" boolean,
+    "CouponImageUrl" text,
+    "StartDate" timestamp,
+    "EndDate" timestamp,
+    "ModifiedBy" bigint,
+    "CreatedBy" bigint,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "Customer" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "AREnabled" boolean,
+    "Inactive" boolean,
+    "ARBalance" numeric(19,4),
+    "FirstName" text,
+    "LastName" text,
+    "CustomerCompany" text,
+    "PrimaryEmailAddr" text,
+    "TxnID" bigint,
+    "QuickBookId" bigint,
+    "CustomerCode" text,
+    "Title" text,
+    "GivenName" text,
+    "FamilyName" text,
+    "Suffix" text,
+    "CompanyName" text,
+    "DisplayName" text,
+    "Mobile" text,
+    "PrimaryPhone" text,
+    "BillAddr" text,
+    "Balance" numeric(19,4),
+    "Active" boolean,
+    "FullName" text,
+    "IsFarmer" boolean,
+    "Phone" text,
+    "Email" text,
+    "InvGroupIdCreate" text,
+    "StoreCredit" numeric(19,4),
+    "RtLoyaltyPointsBalance" numeric(19,4),
+    "RtLoyaltyPointsEarned" text,
+    "RtLoyaltyEnabled" boolean
+);
+
+CREATE TABLE "CustomerARBalance" (
+    "Id" bigserial PRIMARY KEY,
+    "CustomerId" bigint,
+    "ARBalance" numeric(19,4),
+    "ARLimit" integer,
+    "FirstName" text,
+    "CompanyName" text,
+    "LastName" text
+);
+
+CREATE TABLE "CustomerAddress" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "CustomerCompany" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ModifyDate" timestamp
+);
+
+CREATE TABLE "CustomerCompanyAddress" (
+    "Id" bigserial PRIMARY KEY,
+    "CustomerCompanyId" bigint
+);
+
+CREATE TABLE "CustomerInfoConfiguration" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Line1Label" text,
+    "Line2Label" text,
+    "Line3Label" text,
+    "Line4Label" text,
+    "Line5Label" text,
+    "Line1Binding" text,
+    "Line2Binding" text,
+    "Line3Binding" text,
+    "Line4Binding" text,
+    "Line5Binding" text
+);
+
+CREATE TABLE "CustomerLoyaltyBalance" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "DefectiveItem" (
+    "Id" bigserial PRIMARY KEY,
+    "Processed" boolean,
+    "InvGroupId" bigint,
+    "UOMQty" numeric(19,4),
+    "RMAItemsId" bigint,
+    "SerialNumberId" bigint,
+    "CreatedBy" bigint,
+    "ProductId" bigint,
+    "Comment" text
+);
+
+CREATE TABLE "Department" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Inactive" boolean,
+    "Description" text,
+    "DepartmentCode" text,
+    "ShortName" text,
+    "LoyaltyMultiplier" numeric(19,4)
+);
+
+CREATE TABLE "DocTrailerTemplate" (
+    "Id" bigserial PRIMARY KEY,
+    "DocTypeId" bigint,
+    "DocTrailer" text,
+    "TransactionTypeId" bigint,
+    "DocTitle" text
+);
+
+CREATE TABLE "EmailConfig" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "EmailTemplate" (
+    "Id" bigserial PRIMARY KEY,
+    "TypeEnum" text,
+    "Subject" text,
+    "Body" text,
+    "Inactive" boolean,
+    "TemplateName" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "Employee" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "UserName" text
+);
+
+CREATE TABLE "EmployeeAssignStore" (
+    "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint,
+    "EmployeeId" bigint
+);
+
+CREATE TABLE "FillRequest" (
+    "Id" bigserial PRIMARY KEY,
+    "ProductId" bigint,
+    "PurchaseOrderDetailId" bigint,
+    "IsProcessed" boolean,
+    "UOMQtyRequested" numeric(19,4),
+    "QtyRequested" numeric(19,4),
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint
+);
+
+CREATE TABLE "FillRequestSo" (
+    "Id" bigserial PRIMARY KEY,
+    "PurchaseOrderDetailId" bigint,
+    "IsProcessed" boolean,
+    "UOMQtyRequested" numeric(19,4),
+    "QtyRequested" numeric(19,4),
+    "CompanyCode" bigint,
+    "ProductId" bigint,
+    "TransactionId" bigint,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint
+);
+
+CREATE TABLE "InvGroup" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "LabelName" text,
+    "DisplayName" text,
+    "StoreAbvName" text,
+    "State" text,
+    "Zip" text,
+    "Address1" text,
+    "Address2" text,
+    "City" text
+);
+
+CREATE TABLE "InvGroupCategoryTaxRule" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "CategoryCode" text,
+    "IsFarmRule" boolean,
+    "CategoryId" bigint,
+    "UseExemption" boolean,
+    "ExemptUnder" numeric(19,4),
+    "ExemptLocal" boolean,
+    "ExemptState" boolean,
+    "TaxWholeAmount" boolean
+);
+
+CREATE TABLE "InvGroupPromotion" (
+    "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint,
+    "PromotionId" bigint,
+    "IsActive" boolean
+);
+
+CREATE TABLE "InvGroupVendor" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "InvStoreQty" (
+    "Id" bigserial PRIMARY KEY,
+    "ProductId" bigint,
+    "InvGroupId" bigint,
+    "SkuExtended" text,
+    "CompanyCode" bigint,
+    "OnOrderQty" numeric(19,4),
+    "UOMOnOrderQty" numeric(19,4),
+    "StorePrice" numeric(19,4),
+    "UseStorePrice" boolean,
+    "Min" numeric(19,4),
+    "Max" numeric(19,4),
+    "UOMStoreQty" numeric(19,4),
+    "StoreQuantity" numeric(19,4),
+    "BinInfo" text,
+    "UomBaseProductId" bigint,
+    "UOMAllocatedForSOQty" numeric(19,4),
+    "UOMInboundTransitQty" numeric(19,4),
+    "AllocatedSalesOrderQty" numeric(19,4),
+    "InboundTransitQty" numeric(19,4),
+    "UOMQtyRequested" numeric(19,4),
+    "QtyRequested" numeric(19,4),
+    "IsOrderable" boolean,
+    "UOMDefectiveQty" numeric(19,4),
+    "DeffectiveQuantity" numeric(19,4),
+    "IsUOM" boolean,
+    "Key" text,
+    "PONumber" text,
+    "WebVariantId" bigint
+);
+
+CREATE TABLE "InvStoreQtyAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "UOMInitialQty" numeric(19,4),
+    "UOMQtyChanged" numeric(19,4),
+    "UOMResultingQTY" numeric(19,4),
+    "QtyTypeId" bigint,
+    "CompanyCode" bigint,
+    "InvStoreQtyId" bigint,
+    "AverageCost" numeric(19,4),
+    "QuantityChanged" numeric(19,4),
+    "CatalogPrice" numeric(19,4),
+    "POId" bigint,
+    "SkuExtended" text,
+    "Quantity" numeric(19,4),
+    "ReceivingId" bigint,
+    "TransactionId" bigint,
+    "InvGroupId" bigint,
+    "CreateDate" timestamp,
+    "QuantityType" numeric(19,4),
+    "TransferId" bigint,
+    "ProductVendorId" bigint,
+    "WorkOrderId" bigint,
+    "InitialQty" numeric(19,4),
+    "ResultingQty" numeric(19,4),
+    "Increment" boolean,
+    "WorkstationId" bigint,
+    "ProductId" bigint,
+    "CreatedBy" bigint,
+    "ReasonId" bigint,
+    "DocType" text
+);
+
+CREATE TABLE "NextCustomerIdSequence" (
+    "Id" bigserial PRIMARY KEY,
+    "CustomerIdSequence" integer
+);
+
+CREATE TABLE "Notification" (
+    "Id" bigserial PRIMARY KEY,
+    "MarkedForDeletion" boolean,
+    "ModifyDate" timestamp,
+    "ReceivingInvGroupId" bigint,
+    "ReceivingWorkstationId" bigint,
+    "ReceivingUserId" bigint,
+    "ForSpecificStore" boolean,
+    "NotificationTitle" text,
+    "NotificationBody" text,
+    "TransferId" bigint,
+    "AutoPrintDoc" boolean,
+    "HasBeenRead" boolean,
+    "ReceivingId" bigint,
+    "SendingInvGroupName" text,
+    "SendingEmployee" text,
+    "ReceivingInvGroup" text,
+    "ReceivingEmployee" text,
+    "ForSpecificWorkstation" boolean,
+    "ForSpecificUser" boolean,
+    "Api2CartWebOrderId" bigint,
+    "CreatedBy" bigint,
+    "WorkstationId" bigint,
+    "InvGroupId" bigint
+);
+
+CREATE TABLE "OTBPSDeptAllotment" (
+    "Id" bigserial PRIMARY KEY,
+    "OpenToBuyPlanShardId" bigint,
+    "CreatedBy" bigint,
+    "DepartmentCode" text,
+    "BudgetAmount" numeric(19,4),
+    "PercentOfPlanShard" numeric(19,4)
+);
+
+CREATE TABLE "OctopusInvGroupToLocationMap" (
+    "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint,
+    "Sku" text,
+    "Title" text,
+    "Size1" text,
+    "Size2" text,
+    "IsPrimaryVendor" boolean
+);
+
+CREATE TABLE "OpenToBuyPlan" (
+    "Id" bigserial PRIMARY KEY,
+    "PlanName" text,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "OpenToBuyPlanShard" (
+    "Id" bigserial PRIMARY KEY,
+    "IsNew" boolean,
+    "Month" integer,
+    "Year" integer,
+    "PlannedSales" numeric(19,4),
+    "PlannedMarkdowns" text,
+    "PlannedBegInv" text,
+    "PlannedEndInv" text,
+    "OTBDollars" text,
+    "DepartmentAllotments" numeric(19,4),
+    "OpenToBuyPlanId" bigint,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "OpenToBuySnapshot" (
+    "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
+    "OnHandQty" numeric(19,4),
+    "OnHandCost" numeric(19,4),
+    "OnHandRetail" numeric(19,4),
+    "OnOrderQty" numeric(19,4),
+    "OnOrderCost" numeric(19,4),
+    "OnOrderRetail" numeric(19,4),
+    "TotalSales" numeric(19,4),
+    "MonthNumeric" text,
+    "MonthString" text,
+    "YearNumeric" text,
+    "CreateDate" timestamp,
+    "Dicounts" text
+);
+
+CREATE TABLE "OrderStatus" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Inactive" boolean,
+    "StatusName" text
+);
+
+CREATE TABLE "OrderType" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Inactive" boolean,
+    "Description" text
+);
+
+CREATE TABLE "POInvoice" (
+    "Id" bigserial PRIMARY KEY,
+    "InvoiceNumber" text,
+    "InvoiceReceivedOn" timestamp,
+    "Notes" text
+);
+
+CREATE TABLE "PivotDrillDown" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "PoleDisplayInactiveImage" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "PriceLevelFormula" (
+    "Id" bigserial PRIMARY KEY,
+    "ProductId" bigint,
+    "PriceLevel" numeric(19,4),
+    "BaseFieldEnum" text,
+    "Round" boolean,
+    "RoundToNearest" numeric(19,4),
+    "PercentModifier" text,
+    "OperatorEnum" text,
+    "InvGroupId" bigint,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "PriceLevelLabel" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "PL1Label" text,
+    "PL2Label" text,
+    "PL3Label" text,
+    "PL4Label" text,
+    "PL5Label" text
+);
+
+CREATE TABLE "PrinterLayout" (
+    "Id" bigserial PRIMARY KEY,
+    "ReportDefinitionId" bigint,
+    "Name" text,
+    "PrinterTypeId" bigint,
+    "IsEnabled" boolean,
+    "ShowSkuExt" boolean,
+    "ShowDesc" boolean,
+    "ShowDesc2" boolean,
+    "ShowDesc3" boolean,
+    "ShowDesc4" boolean,
+    "ShowSize1" boolean,
+    "ShowSize2" boolean,
+    "ShowColor" boolean,
+    "ShowPoNotes1" boolean,
+    "ShowPoNotes2" boolean,
+    "IsUserLayout" boolean
+);
+
+CREATE TABLE "PrinterType" (
+    "Id" bigserial PRIMARY KEY,
+    "TypeName" text
+);
+
+CREATE TABLE "Product" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "LabelLayoutId" bigint,
+    "Sku" text,
+    "SkuExtended" text,
+    "Inactive" boolean,
+    "IsUOM" boolean,
+    "PrimaryImageUrl" text,
+    "AverageCost" numeric(19,4),
+    "Price" numeric(19,4),
+    "Description" text,
+    "LastCost" numeric(19,4),
+    "Size1Description" text,
+    "Size1" text,
+    "Size2Description" text,
+    "Size2" text,
+    "Msrp" numeric(19,4),
+    "MinAdvertisedPrice" numeric(19,4),
+    "Description2" text,
+    "Description3" text,
+    "Description4" text,
+    "UDF1" text,
+    "UDF2" text,
+    "UDF3" text,
+    "UDF4" text,
+    "UDF5" text,
+    "UDF6" text,
+    "WholesalePrice" numeric(19,4),
+    "PreferredMargin" numeric(19,4),
+    "WeightUnit" text,
+    "IsAgeRestricted" boolean,
+    "MinAgeRestriction" integer,
+    "SupplementalTaxRequired" boolean,
+    "DefaultMin" numeric(19,4),
+    "DefaultMax" numeric(19,4),
+    "Notes" text,
+    "NotesInternal" text,
+    "SpiffAmount" numeric(19,4),
+    "IsCaseProduct" boolean,
+    "MfgPartNum" text,
+    "UomBaseProductId" bigint,
+    "EnforceSN" boolean,
+    "PrimaryVendorId" bigint,
+    "PrimaryVendorCost" numeric(19,4),
+    "PrimaryVendor" text,
+    "PrimaryVendorItemNum" text,
+    "PrimaryVendorAbvName" text,
+    "UserVisible" boolean,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
+    "SoldAs" text,
+    "SkuGenerationType" integer,
+    "ProductStatusId" bigint,
+    "NonReturnable" boolean,
+    "Nondiscount" boolean,
+    "NonCommission" boolean,
+    "ModifiedBy" bigint,
+    "CreatedBy" bigint,
+    "BrandId" bigint,
+    "ApplyRestockingFee" boolean,
+    "AllowPriceLevels" boolean,
+    "AllowPriceChange" boolean,
+    "DefaultReturnType" integer,
+    "InitialPrice" numeric(19,4),
+    "IsFood" boolean,
+    "IsNonInventory" boolean,
+    "IsTaxable" boolean,
+    "IsTobacco" boolean,
+    "IsWebFeatured" boolean,
+    "IsWebItem" boolean,
+    "IsWebPublished" boolean,
+    "ItemDimensions" text,
+    "LastPrice" numeric(19,4),
+    "Margin" numeric(19,4),
+    "MarkupCost" numeric(19,4),
+    "MarkupCostMaintain" numeric(19,4),
+    "MarkupCostPercent" numeric(19,4),
+    "UDF7" text,
+    "UDF8" text,
+    "ProductStatusName" text,
+    "IsFlashItem" boolean,
+    "ItemWeight" numeric(19,4),
+    "IsVariablePrice" boolean,
+    "VariableMinPrice" numeric(19,4),
+    "VariableMaxPrice" numeric(19,4),
+    "IsStyleItem" boolean,
+    "EnableSN" boolean,
+    "IsArPayment" boolean,
+    "IsLabor" boolean,
+    "UseAltTaxRate" boolean,
+    "PromoTag" text,
+    "WebVariantGUID" text,
+    "WebVariantId" bigint,
+    "CreateDate" timestamp
+);
+
+CREATE TABLE "ProductAttribute" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "ProductAttributeCombination" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Sku" text,
+    "AttributeId" bigint,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "ProductBarcode" (
+    "Id" bigserial PRIMARY KEY,
+    "ProductId" bigint,
+    "Barcode" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "ProductCostChangeAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "ProductVendorId" bigint,
+    "ReceivingDocId" bigint,
+    "CompanyCode" bigint,
+    "NewCost" numeric(19,4),
+    "PreviousAverageCost" numeric(19,4),
+    "NewAverageCost" numeric(19,4),
+    "CreatedBy" bigint,
+    "Reason" text,
+    "ProductId" bigint
+);
+
+CREATE TABLE "ProductImage" (
+    "Id" bigserial PRIMARY KEY,
+    "ProductId" bigint,
+    "ImageUrl" text,
+    "Inactive" boolean,
+    "Name" text,
+    "S3Key" text,
+    "CreatedBy" bigint,
+    "Caption" text
+);
+
+CREATE TABLE "ProductStatus" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Name" text,
+    "Code" text,
+    "AllowSale" boolean,
+    "AllowPurchase" boolean,
+    "AllowReceive" boolean,
+    "AllowTransfer" boolean,
+    "AllowReturn" boolean,
+    "AllowWeb" boolean
+);
+
+CREATE TABLE "ProductType" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "ProductVendor" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "VendorId" bigint,
+    "Inactive" boolean,
+    "ProductId" bigint,
+    "Cost" numeric(19,4),
+    "IsPrimaryVendor" boolean,
+    "VendorStyleGroup" text,
+    "ByPalletOnly" boolean,
+    "PalletPrice" numeric(19,4),
+    "PalletUnit" text,
+    "VendorUPC" text,
+    "VendorItemNum" text,
+    "MinOrderQty" numeric(19,4),
+    "CaseCost" numeric(19,4)
+);
+
+CREATE TABLE "PromoTags" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "PurchaseOrder" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "VendorId" bigint,
+    "DestinationInvGroupId" bigint,
+    "OrderStatusId" bigint,
+    "IsAutoGenerated" boolean,
+    "IsLocked" boolean,
+    "LockedByWorkstationId" bigint,
+    "LockedByEmployeeId" bigint,
+    "LockedByEmployee" text,
+    "LockedByWorkstation" text,
+    "CancelledDate" timestamp,
+    "DestinationInvGroup" text,
+    "CreatingWorkstation" text,
+    "PONumber" text,
+    "SalesOrderNumber" text,
+    "OrderTotal" numeric(19,4),
+    "CreatingWorkstationId" bigint,
+    "InternalNotes" text,
+    "OrderDate" timestamp,
+    "OrderTypeId" bigint,
+    "CancelAfterDate" timestamp,
+    "ShipByDate" timestamp,
+    "Terms" text,
+    "BillToInvGroupId" bigint,
+    "CreatedBy" bigint,
+    "ShippedOn" timestamp,
+    "ShipToWarehouse" text,
+    "WarehouseInvGroup" text,
+    "BillToInvGroup" text,
+    "LockedTimeStamp" timestamp,
+    "ConfirmationNumber" text,
+    "PrintedDate" timestamp,
+    "POCreatedBy" bigint,
+    "ReferenceNumber" text,
+    "SeasonCode" text,
+    "IsPaid" boolean,
+    "CreatingInvGroupId" bigint
+);
+
+CREATE TABLE "PurchaseOrderDetail" (
+    "Id" bigserial PRIMARY KEY,
+    "OrderQuantity" numeric(19,4),
+    "UOMOrderQuantity" numeric(19,4),
+    "ProductVendorId" bigint,
+    "UnitCost" numeric(19,4),
+    "SkuExtended" text,
+    "Description" text,
+    "TotalLineCost" numeric(19,4),
+    "Notes1" text,
+    "Notes2" text,
+    "ItemNotes" text,
+    "PONumber" text,
+    "ProductId" bigint,
+    "QtyRequested" numeric(19,4),
+    "QtyToOrder" numeric(19,4),
+    "VendorId" bigint,
+    "Key" text,
+    "ExtCost" numeric(19,4),
+    "VendorName" text,
+    "WorkstationId" bigint,
+    "CompanyCode" bigint,
+    "CreatedBy" bigint,
+    "PurchaseOrderId" bigint,
+    "VendorItemNum" text
+);
+
+CREATE TABLE "QBCredential" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "LastSyncInvoiceTime" timestamp,
+    "ItemId" bigint,
+    "ReceivingItemId" bigint,
+    "DiscountId" bigint,
+    "TaxId" bigint,
+    "DepositId" bigint,
+    "RedirectUrl" text,
+    "LastSyncArTime" timestamp,
+    "LastSyncBillTime" timestamp,
+    "LastPaymentTime" timestamp,
+    "LastBillPaymentTime" timestamp,
+    "ReceivingLink" text,
+    "BillSyncInvoiceNumAsRefNum" text,
+    "CogsAccountId" bigint,
+    "InventoryAssetAccountId" bigint,
+    "SubTotalAccountId" bigint,
+    "TaxCollectedAccountId" bigint,
+    "MerchandiseSalesAccountId" bigint,
+    "TendersAccountId" bigint,
+    "TenderCounterAccountId" bigint,
+    "CashCreditAccountId" bigint
+);
+
+CREATE TABLE "QBD_Config" (
+    "Id" bigserial PRIMARY KEY,
+    "LastSyncArTime" timestamp,
+    "LastSyncBillTime" timestamp,
+    "LastSyncInvoiceTime" timestamp,
+    "LastPaymentTime" timestamp,
+    "LastBillPaymentTime" timestamp,
+    "Path" text,
+    "Version" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "QB_AccountMaster" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "QuickBookId" bigint,
+    "Name" text,
+    "AccountType" integer,
+    "AccountSubType" integer,
+    "Active" boolean,
+    "PkId" bigint
+);
+
+CREATE TABLE "QB_ClassMaster" (
+    "Id" bigserial PRIMARY KEY,
+    "Name" text,
+    "SubClass" text,
+    "Active" boolean,
+    "CompanyCode" bigint,
+    "QuickBookId" text
+);
+
+CREATE TABLE "QB_CustomerMaster" (
+    "Id" bigserial PRIMARY KEY,
+    "QuickBookId" text,
+    "ModifyDate" timestamp,
+    "CustomerCode" text,
+    "CustomerId" bigint,
+    "Phone" text,
+    "Email" text,
+    "PrimaryZip" text,
+    "FirstName" text,
+    "LastName" text,
+    "CustomerQbDisplayName" text,
+    "Title" text,
+    "GivenName" text,
+    "FamilyName" text,
+    "Suffix" text,
+    "CompanyName" text,
+    "DisplayName" text,
+    "Mobile" text,
+    "PrimaryPhone" text,
+    "PrimaryEmailAddr" text,
+    "Line1" text,
+    "Line2" text,
+    "City" text,
+    "Country" text,
+    "PostalCode" text,
+    "Balance" numeric(19,4),
+    "Active" boolean,
+    "Other" text,
+    "RtCustomerCode" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "QB_ErrorLog" (
+    "Id" bigserial PRIMARY KEY,
+    "PkId" bigint,
+    "Operation" text,
+    "Date" timestamp,
+    "StoreName" text,
+    "CustomerName" text,
+    "VendorName" text,
+    "DocNumber" text,
+    "Error" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "QB_Payment" (
+    "Id" bigserial PRIMARY KEY,
+    "Balance" numeric(19,4),
+    "CreateTime" timestamp,
+    "CustomerId" bigint,
+    "DocNumber" text,
+    "DueDate" timestamp,
+    "LastUpdatedTime" timestamp,
+    "QuickBooksId" bigint,
+    "SyncToken" text,
+    "TotalAmt" numeric(19,4),
+    "TxnDate" timestamp,
+    "Memo" text,
+    "RtProcessed" boolean,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "QB_SyncHistory" (
+    "Id" bigserial PRIMARY KEY,
+    "Type" text,
+    "PkId" bigint,
+    "TxnID" bigint,
+    "SyncToken" text,
+    "SyncAmount" numeric(19,4),
+    "StoreName" text,
+    "CustomerName" text,
+    "VendorName" text,
+    "DocNumber" text,
+    "SyncDate" timestamp,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "QB_TaxCode" (
+    "Id" bigserial PRIMARY KEY,
+    "Name" text,
+    "Active" boolean,
+    "CompanyCode" bigint,
+    "QuickBookId" text
+);
+
+CREATE TABLE "QB_UnPaidInvoice" (
+    "Id" bigserial PRIMARY KEY,
+    "Balance" numeric(19,4),
+    "CreateTime" timestamp,
+    "CustomerID" bigint,
+    "DocNumber" text,
+    "DueDate" timestamp,
+    "LastUpdatedTime" timestamp,
+    "QuickBookId" bigint,
+    "SyncToken" text,
+    "TotalAmt" numeric(19,4),
+    "TxnDate" timestamp,
+    "Name" text,
+    "ChildNodes" text,
+    "Key" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "QB_VendorMaster" (
+    "Id" bigserial PRIMARY KEY,
+    "Active" boolean,
+    "Title" text,
+    "GivenName" text,
+    "FamilyName" text,
+    "Suffix" text,
+    "CompanyName" text,
+    "DisplayName" text,
+    "Mobile" text,
+    "PrimaryPhone" text,
+    "PrimaryEmailAddr" text,
+    "Line1" text,
+    "Line2" text,
+    "City" text,
+    "Country" text,
+    "PostalCode" text,
+    "VendorId" bigint,
+    "CreateDate" timestamp,
+    "CompanyCode" bigint,
+    "QuickBookId" text
+);
+
+CREATE TABLE "QbExportAccount" (
+    "Id" bigserial PRIMARY KEY,
+    "RtAccountName" text
+);
+
+CREATE TABLE "QbExportHistory" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "QbExportInvGroup" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "RMA" (
+    "Id" bigserial PRIMARY KEY,
+    "QtySource" numeric(19,4),
+    "NextId" bigint,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "VendorId" bigint,
+    "RMAType" text,
+    "RMASequenceNumber" text,
+    "RMARefNum" text,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "RMAItem" (
+    "Id" bigserial PRIMARY KEY,
+    "RMAId" bigint,
+    "ProductId" bigint,
+    "Quantity" numeric(19,4),
+    "Cost" numeric(19,4),
+    "Comment" text
+);
+
+CREATE TABLE "ReceiptTender" (
+    "Id" bigserial PRIMARY KEY,
+    "TransactionId" bigint,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint,
+    "CreatedBy" bigint,
+    "TenderTypeId" bigint,
+    "TenderType" text,
+    "Amount" numeric(19,4)
+);
+
+CREATE TABLE "Receiving" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "POId" bigint,
+    "InvGroupId" bigint,
+    "ReceivingNum" text,
+    "InvoiceNum" text,
+    "InvoiceNumModifyDate" timestamp,
+    "TotalFreight" numeric(19,4),
+    "DiscountAmount" numeric(19,4),
+    "TotalCost" numeric(19,4),
+    "CreatedBy" bigint,
+    "WorkstationId" bigint,
+    "VendorId" bigint
+);
+
+CREATE TABLE "ReceivingDetail" (
+    "Id" bigserial PRIMARY KEY,
+    "Description" text,
+    "Notes" text,
+    "FreightSpreadAmount" numeric(19,4),
+    "DiscountSpreadAmount" numeric(19,4),
+    "Cost" numeric(19,4),
+    "ProductVendorId" bigint,
+    "UOMQuantity" numeric(19,4),
+    "UOMPreviousOnHand" numeric(19,4),
+    "PreviousOnHand" numeric(19,4),
+    "Quantity" numeric(19,4),
+    "InvGroupId" bigint,
+    "CompanyCode" bigint,
+    "WorkstationId" bigint,
+    "ReceivingId" bigint,
+    "PurchaseOrderDetailId" bigint
+);
+
+CREATE TABLE "ReceivingPayment" (
+    "Id" bigserial PRIMARY KEY,
+    "ReceivingId" bigint,
+    "PaymentType" integer,
+    "Amount" numeric(19,4),
+    "PaymentTimeStamp" timestamp,
+    "QbProcessed" boolean
+);
+
+CREATE TABLE "ReportDefinition" (
+    "Id" bigserial PRIMARY KEY,
+    "ReportId" bigint,
+    "ReportName" text,
+    "ReportLayout" text,
+    "ObjectDataSource" text,
+    "IsCustomReport" boolean
+);
+
+CREATE TABLE "RetailOrbitClass" (
+    "Id" bigserial PRIMARY KEY,
+    "ClassCode" text,
+    "ClassName" text
+);
+
+CREATE TABLE "RetailOrbitClassMapping" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "RetailOrbitSetting" (
+    "Id" bigserial PRIMARY KEY,
+    "ClientCode" text
+);
+
+CREATE TABLE "ReturnType" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "SO_CustomerInfoConfig" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ColARow1Label" text,
+    "ColBRow1Label" text,
+    "ColCRow1Label" text,
+    "ColARow2Label" text,
+    "ColBRow2Label" text,
+    "ColCRow2Label" text,
+    "ColARow1Value" text,
+    "ColBRow1Value" text,
+    "ColCRow1Value" text,
+    "ColARow2Value" text,
+    "ColBRow2Value" text,
+    "ColCRow2Value" text
+);
+
+CREATE TABLE "SalesArchive" (
+    "Id" bigserial PRIMARY KEY,
+    "StoreName" text,
+    "StoreNumber" text,
+    "ReceiptNum" text,
+    "CustomerId" bigint,
+    "CustomerFirstName" text,
+    "CustomerLastName" text,
+    "CustomerFullName" text,
+    "Sku" text,
+    "SkuExtended" text,
+    "Description" text,
+    "Cost" numeric(19,4),
+    "Price" numeric(19,4),
+    "DiscountApplied" text,
+    "PriceAfterDiscount" numeric(19,4),
+    "Tax" numeric(19,4),
+    "Quantity" numeric(19,4),
+    "Notes" text,
+    "InternalNotes" text,
+    "TransactionDate" timestamp,
+    "IsTaxable" boolean,
+    "IsWholesale" boolean,
+    "Cashier" text,
+    "Udf1" text,
+    "Udf2" text,
+    "Udf3" text,
+    "Udf4" text,
+    "Udf5" text,
+    "Udf6" text,
+    "Supplier" text,
+    "ReturnReason" text
+);
+
+CREATE TABLE "SalesHistoryArchive" (
+    "Id" bigserial PRIMARY KEY,
+    "StoreName" text,
+    "StoreNumber" text,
+    "ReceiptNum" text,
+    "CustomerId" bigint,
+    "CustomerFirstName" text,
+    "CustomerLastName" text,
+    "CustomerName" text,
+    "Sku" text,
+    "SkuExtended" text,
+    "Description" text,
+    "Cost" numeric(19,4),
+    "Price" numeric(19,4),
+    "DiscountApplied" text,
+    "PriceAfterDiscount" numeric(19,4),
+    "Tax" numeric(19,4),
+    "Quantity" numeric(19,4),
+    "Notes" text,
+    "InternalNotes" text,
+    "TransactionDate" timestamp,
+    "IsTaxable" boolean,
+    "IsWholesale" boolean,
+    "Cashier" text,
+    "UDF1" text,
+    "UDF2" text,
+    "UDF3" text,
+    "UDF4" text,
+    "UDF5" text,
+    "UDF6" text,
+    "Supplier" text,
+    "ReturnReason" text
+);
+
+CREATE TABLE "SecurityGroup" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Inactive" boolean,
+    "MaxDiscPerc" numeric(19,4),
+    "GroupName" text,
+    "Priority" numeric(19,4),
+    "SalesAfterLogin" text,
+    "MaxReturnValue" numeric(19,4),
+    "PiOnly" boolean
+);
+
+CREATE TABLE "SecurityGroupPermission" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "SecurityGroupId" bigint,
+    "AppPermissionId" bigint
+);
+
+CREATE TABLE "SerialNumber" (
+    "Id" bigserial PRIMARY KEY,
+    "IsLostItem" boolean,
+    "InvGroupId" bigint,
+    "CompanyCode" bigint,
+    "ProductId" bigint,
+    "SerialNumber" text
+);
+
+CREATE TABLE "ServicedItem" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "Shift4Setting" (
+    "Id" bigserial PRIMARY KEY,
+    "AccessToken" text
+);
+
+CREATE TABLE "ShippingMethod" (
+    "Id" bigserial PRIMARY KEY,
+    "Name" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "ShopifyAdminAccount" (
+    "Id" bigserial PRIMARY KEY,
+    "AdminApiAccessToken" text
+);
+
+CREATE TABLE "ShopifyStore" (
+    "Id" bigserial PRIMARY KEY,
+    "ShopifyAdminAccount" text
+);
+
+CREATE TABLE "ShopifyVariant" (
+    "Id" bigserial PRIMARY KEY,
+    "Sku" text,
+    "Title" text,
+    "RTShopifyStoreFKId" bigint,
+    "RTProductFKId" bigint,
+    "ShopifyProductId" bigint,
+    "RTShopifyProductFKId" bigint,
+    "RTShopifyInventoryItemFKId" bigint,
+    "Barcode" text,
+    "Taxable" boolean,
+    "Tracked" text,
+    "ShopifyInventoryItemId" bigint
+);
+
+CREATE TABLE "SizeTemplate" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "SizeTemplateItem" (
+    "Id" bigserial PRIMARY KEY,
+    "SizeTemplateId" bigint
+);
+
+CREATE TABLE "SmsConfig" (
+    "Id" bigserial PRIMARY KEY,
+    "ClientId" bigint,
+    "ClientSecret" text,
+    "AccountSID" bigint,
+    "FromPhoneNumber" text,
+    "ProviderId" bigint,
+    "AuthToken" text
+);
+
+CREATE TABLE "SmsTextAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "EmployeeId" bigint,
+    "CustomerCode" text,
+    "WorkstationId" bigint,
+    "TransactionId" bigint,
+    "WorkOrderId" bigint,
+    "TextBody" text,
+    "ToPhone" text
+);
+
+CREATE TABLE "SpeedMenu" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "DisplayName" text,
+    "PageName" text,
+    "Cols" text,
+    "Rows" text,
+    "PageItems" text,
+    "MarkedForDeletion" boolean,
+    "Inactive" boolean
+);
+
+CREATE TABLE "SpeedMenuPageItem" (
+    "Id" bigserial PRIMARY KEY,
+    "Visible" boolean,
+    "IsNew" boolean,
+    "ProductId" bigint,
+    "ColorARGB" integer,
+    "ShowImage" boolean,
+    "ShowSize" boolean,
+    "VisibleOnMenu" text,
+    "MarkedForDeletion" text,
+    "FontColorARGB" integer,
+    "TileSize" integer,
+    "Index" integer,
+    "ShowColor" boolean,
+    "ShowPrice" boolean,
+    "ShowSKU" boolean,
+    "Description" text,
+    "FormattedSize" integer,
+    "Price" numeric(19,4),
+    "SkuExtended" text,
+    "ImageUrl" text,
+    "ItemIndex" integer,
+    "SpeedMenuPageId" bigint,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "StoreCreditAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "OldValue" numeric(19,4),
+    "Amount" numeric(19,4),
+    "Increment" boolean,
+    "TimeStamp" timestamp,
+    "CreatedBy" bigint,
+    "ChangeType" text,
+    "CompanyCode" bigint,
+    "CustomerCode" text,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint
+);
+
+CREATE TABLE "SubCategory" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Inactive" boolean,
+    "CategoryCode" text,
+    "SubCategoryCode" text
+);
+
+CREATE TABLE "TaxRate" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "State" text,
+    "ZipCode" text,
+    "StateRate" numeric(19,4),
+    "TaxRegionName" text,
+    "RiskLevel" integer,
+    "EstimatedSpecialRate" numeric(19,4),
+    "EstimatedCountyRate" numeric(19,4),
+    "EstimatedCityRate" numeric(19,4),
+    "EstimatedCombinedRate" numeric(19,4),
+    "FoodTax" numeric(19,4),
+    "TobaccoTax" numeric(19,4),
+    "SupplementalTax" numeric(19,4),
+    "WholesaleTaxRate" numeric(19,4),
+    "VATRate" numeric(19,4),
+    "AltTaxRate" numeric(19,4),
+    "ShowInTaxSelection" boolean,
+    "TaxSelectionName" text
+);
+
+CREATE TABLE "TenderType" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TenderType" text
+);
+
+CREATE TABLE "Timecard" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "ClockInDateTime" timestamp
+);
+
+CREATE TABLE "Transaction" (
+    "Id" bigserial PRIMARY KEY,
+    "IsVoided" boolean,
+    "TransactionNumber" text,
+    "WorkstationId" bigint,
+    "CashierEmployee" text,
+    "EndDate" timestamp,
+    "TransactionTypeId" bigint,
+    "Subtotal" numeric(19,4),
+    "Total" numeric(19,4),
+    "TotalDiscounts" numeric(19,4),
+    "TotalPayments" numeric(19,4),
+    "Taxes" numeric(19,4),
+    "VoidedBy" bigint,
+    "VoidedDate" timestamp,
+    "VoidedReason" text,
+    "CustomerCode" text,
+    "IsTaxExempt" boolean,
+    "InvGroupId" bigint,
+    "CashierId" bigint,
+    "CompanyCode" bigint,
+    "SalespersonId" bigint,
+    "Status" text
+);
+
+CREATE TABLE "TransactionAddress" (
+    "Id" bigserial PRIMARY KEY,
+    "IsBillAddress" boolean,
+    "IsShipAddress" boolean,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text,
+    "RecipientName" text,
+    "CustomerCompanyName" text,
+    "CompanyCode" bigint,
+    "TransactionId" bigint
+);
+
+CREATE TABLE "TransactionCommission" (
+    "Id" bigserial PRIMARY KEY,
+    "TransactionDetailId" bigint,
+    "CustomerId" bigint,
+    "CustomerFirstName" text,
+    "CustomerLastName" text,
+    "CustomerEmailPrimary" text
+);
+
+CREATE TABLE "TransactionDetail" (
+    "Id" bigserial PRIMARY KEY,
+    "TaxRateId" bigint,
+    "CompanyCode" bigint,
+    "WorkstationId" bigint,
+    "LineItemCustomerCode" text,
+    "UnitPrice" numeric(19,4),
+    "Notes" text,
+    "OrigPrice" numeric(19,4),
+    "PrimaryVendor" text,
+    "Tax" numeric(19,4),
+    "StateTaxRate" numeric(19,4),
+    "CountyTaxRate" numeric(19,4),
+    "AltTaxRate" numeric(19,4),
+    "DiscountAmount" numeric(19,4),
+    "IsSpecialOrder" boolean,
+    "UOMQty" numeric(19,4),
+    "TransactionId" bigint,
+    "InvGroupId" bigint,
+    "ProductId" bigint,
+    "IsPriceLevelUsed" boolean,
+    "IsReturned" boolean,
+    "IsFlashItem" boolean,
+    "ManagerOverrideId" bigint,
+    "ManualPriceChange" numeric(19,4),
+    "CustomerPriceBookUsed" numeric(19,4),
+    "Quantity" numeric(19,4),
+    "DiscountReason" text,
+    "DiscPerc" numeric(19,4),
+    "TotalLineItemPrice" numeric(19,4),
+    "TobaccoTaxRate" numeric(19,4),
+    "SupplementalTaxRate" numeric(19,4),
+    "RecordedTaxRate" numeric(19,4),
+    "UOMUsed" text,
+    "VariablePriceUsed" numeric(19,4),
+    "Cost" numeric(19,4),
+    "BundleId" bigint,
+    "BundleGUID" uuid,
+    "SpiffAmount" numeric(19,4),
+    "FlashBarcode" text,
+    "FlashDepartment" text,
+    "FlashDescription" text,
+    "FlashPrice" numeric(19,4),
+    "FlashIsNonCommission" boolean,
+    "FlashIsNonReturnable" boolean,
+    "FlashSize1" text,
+    "FlashSize2" text,
+    "FlashColor" text,
+    "FlashVendorId" bigint,
+    "FlashIsTaxable" boolean,
+    "CityTaxRate" numeric(19,4),
+    "SpecialTaxRate" numeric(19,4),
+    "FoodTaxRate" numeric(19,4),
+    "WholesaleTaxRate" numeric(19,4),
+    "IsGiftItem" boolean,
+    "PromotionId" bigint,
+    "CouponId" bigint
+);
+
+CREATE TABLE "TransactionShippingDetail" (
+    "Id" bigserial PRIMARY KEY,
+    "ShippingCharge" text,
+    "ShippingMethodId" bigint,
+    "TimeStamp" timestamp,
+    "TransactionId" bigint,
+    "CompanyCode" bigint,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "TransactionType" (
+    "Id" bigserial PRIMARY KEY,
+    "ReceiptTitleText" text
+);
+
+CREATE TABLE "Transfer" (
+    "Id" bigserial PRIMARY KEY,
+    "DestinationInvGroupName" text,
+    "FreightCost" numeric(19,4),
+    "OrderCost" numeric(19,4),
+    "TotalCosts" numeric(19,4),
+    "TransferDateTime" timestamp,
+    "TransferTypeId" bigint,
+    "SourceInvGroupId" bigint,
+    "DestinationInvGroupId" bigint,
+    "IsRequested" boolean,
+    "IsShipped" boolean,
+    "ShipUser" text,
+    "ShipTimeStamp" timestamp,
+    "TransferNum" text,
+    "Notes" text,
+    "CompanyCode" bigint,
+    "CreatedBy" bigint
+);
+
+CREATE TABLE "TransferDefective" (
+    "Id" bigserial PRIMARY KEY,
+    "ReceivedBy" bigint,
+    "ReceivedOn" timestamp,
+    "DestinationInvGroup" text,
+    "OriginatingInvGroup" text,
+    "OrigInvGroup" text,
+    "TransferDefectiveItems" text
+);
+
+CREATE TABLE "TransferDetail" (
+    "Id" bigserial PRIMARY KEY,
+    "UOMQtyRequested" numeric(19,4),
+    "QtyRequested" numeric(19,4),
+    "ProductId" bigint,
+    "FillRequestIds" text,
+    "TransferQuantity" numeric(19,4),
+    "UOMTransferQty" numeric(19,4),
+    "QtyShipped" numeric(19,4),
+    "UnitCost" numeric(19,4),
+    "UOMQtyShipped" numeric(19,4),
+    "CompanyCode" bigint,
+    "TransferId" bigint
+);
+
+CREATE TABLE "United_State" (
+    "Id" bigserial PRIMARY KEY,
+    "Abbreviation" text,
+    "Name" text
+);
+
+CREATE TABLE "Vendor" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Inactive" boolean,
+    "Name" text,
+    "Title" text,
+    "GivenName" text,
+    "FamilyName" text,
+    "Suffix" text,
+    "CompanyName" text,
+    "DisplayName" text,
+    "Mobile" text,
+    "PrimaryPhone" text,
+    "PrimaryEmailAddr" text,
+    "BillAddr" text,
+    "Active" boolean,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text,
+    "Phone" text,
+    "Email" text,
+    "ContactName" text,
+    "AbvName" text
+);
+
+CREATE TABLE "WebQtyPushRequest" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "InvStoreQtyId" bigint,
+    "ProductId" bigint
+);
+
+CREATE TABLE "WebStoreProvider" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Name" text,
+    "NotifyInvGroupId" bigint,
+    "NotifyWorkstationId" bigint,
+    "NotifyEmployeeId" bigint,
+    "AccessId" bigint,
+    "MerchantId" bigint,
+    "MinDateToSyncOrders" text,
+    "Selected" boolean
+);
+
+CREATE TABLE "WorkOrder" (
+    "Id" bigserial PRIMARY KEY,
+    "TransactionId" bigint,
+    "ServicedItemId" bigint
+);
+
+CREATE TABLE "WorkOrderDetail" (
+    "Id" bigserial PRIMARY KEY,
+    "WorkOrderId" bigint
+);
+
+CREATE TABLE "WorkOrderImage" (
+    "Id" bigserial PRIMARY KEY
+);
+
+CREATE TABLE "WorkOrderPrintSetting" (
+    "Id" bigserial PRIMARY KEY,
+    "ShowCustomerCompany" boolean,
+    "ShowCustomerName" boolean,
+    "ShowCustomerEmail" boolean,
+    "ShowCustomerPhone" boolean,
+    "ShowCustomerUDF1" boolean,
+    "ShowCustomerUDF2" boolean,
+    "ShowCustomerUDF3" boolean,
+    "ShowCustomerUDF4" boolean,
+    "ShowCustomerUDF5" boolean,
+    "ShowCustomerUDF6" boolean,
+    "ShowCustomerUDF7" boolean,
+    "ShowCustomerUDF8" boolean,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "Workstation" (
+    "WorkstationId" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "WorkstationName" text,
+    "Id" bigint
+);
+
+CREATE TABLE "WorkstationPrinterLayout" (
+    "Id" bigserial PRIMARY KEY,
+    "PrinterLayoutId" bigint,
+    "PrimaryKey" text,
+    "CompanyCode" bigint,
+    "WorkstationId" bigint,
+    "CreatedBy" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procBeginQtyByDate" (
+    "Id" bigint PRIMARY KEY,
+    "QtyStart" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procCurrentYearSalesTotal" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procDashboardSalesMtd" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procDashboardSalesMtdLY" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procDashboardSalesQtd" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procDashboardSalesQtdLY" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procDashboardSalesTodayYest" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procDashboardSalesYtd" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procDashboardSalesYtdLY" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procDistinctDCSC" (
+    "Id" bigint PRIMARY KEY,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
+    "CombinationCode" text,
+    "CombinationPath" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procGetGeneralLookup" (
+    "Id" bigint PRIMARY KEY,
+    "PkId" bigint,
+    "TypeEnum" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procGetNextAvailableSku" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procGetTransferStyleItem" (
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "ToStoreQty" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procInvQtyAuditsByDept" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procNextRMASequence" (
+    "Id" bigint PRIMARY KEY,
+    "NextId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procNextTransactionNumberGetAndIncrement" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procNonUOMItemUOMQty" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procProductLastRcvdFix" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procQbUnsyncedAr" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procRetailOrbitData" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procRetailOrbitSalesByDateRange" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procSearchProducts" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procStoreSales" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procTopDepartmentsBySales" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procTopProductSales" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procTotalProductQuantitiesSoldByDateRange" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procTotalSalesByDateRange" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "procUOMItemNonUOMQty" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "qty" (
+    "Id" bigserial PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewASPDNSF_AutoMapOrderItem" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewASPDNSF_OrderItemMapping" (
+    "Id" bigint PRIMARY KEY,
+    "Quantity" numeric(19,4),
+    "ProductId" bigint,
+    "OrderedProductPrice" numeric(19,4),
+    "Key" text,
+    "InvGroupId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewApi2Cart_AutoMapVariant" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewBrandProductRefCount" (
+    "Id" bigint PRIMARY KEY,
+    "ProductCount" integer
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewCommissionDetail" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewCompanyProductSearch" (
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "IsVariablePrice" boolean,
+    "VariableMinPrice" numeric(19,4),
+    "Price" numeric(19,4),
+    "Description" text,
+    "IsUOM" boolean,
+    "IsFood" boolean,
+    "IsTobacco" boolean,
+    "SupplementalTaxRequired" boolean,
+    "UseAltTaxRate" boolean,
+    "IsFlashItem" boolean,
+    "AverageCost" numeric(19,4),
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "IsTaxable" boolean,
+    "Udf1" text,
+    "Udf2" text,
+    "Udf3" text,
+    "Udf4" text,
+    "Udf5" text,
+    "Udf6" text,
+    "Udf7" text,
+    "Udf8" text,
+    "PrimaryImageUrl" text,
+    "PrimaryVendor" text,
+    "VariableMaxPrice" numeric(19,4),
+    "NonCommission" boolean,
+    "IsAgeRestricted" boolean,
+    "Sku" text,
+    "SkuExtended" text,
+    "Size1" text,
+    "Size2" text,
+    "PromoTag" text,
+    "DeptLoyaltyMultiplier" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewCustomerLite" (
+    "Id" bigint PRIMARY KEY,
+    "CustomerCode" text,
+    "EmployeeId" bigint,
+    "Key" text,
+    "TotalMilliseconds" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewCustomerPriceBook" (
+    "Id" bigint PRIMARY KEY,
+    "CustomerCode" text,
+    "ProductId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewCustomerPrimaryDetail" (
+    "Id" bigint PRIMARY KEY,
+    "Inactive" boolean,
+    "AREnabled" boolean,
+    "CreateDate" timestamp,
+    "FirstName" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewCustomerReportData" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewDefectiveQtyByVendor" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewEmployeePermissions" (
+    "Id" bigint PRIMARY KEY,
+    "PrimaryKey" text,
+    "Display" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewInTransitQty" (
+    "Id" bigint PRIMARY KEY,
+    "TotalInTransitQty" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewInvGroupCategoryTaxExemptions" (
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewInvGroupDetails" (
+    "Id" bigint PRIMARY KEY,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "IsWebInventory" boolean
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewInvStoreQty" (
+    "Id" bigint PRIMARY KEY,
+    "Sku" text,
+    "ProductId" bigint,
+    "InvGroupId" bigint,
+    "CompanyCode" bigint,
+    "SourceOnHandQty" numeric(19,4),
+    "SourceInvGroupId" bigint,
+    "QtyRequested" numeric(19,4),
+    "QtyToTransfer" numeric(19,4),
+    "IsUOM" boolean,
+    "UOMStoreQty" numeric(19,4),
+    "UOMOutboundTransitQty" numeric(19,4),
+    "StoreQuantity" numeric(19,4),
+    "OutboundTransitQty" numeric(19,4),
+    "StoreName" text,
+    "Min" numeric(19,4),
+    "SkuExtended" text,
+    "OnOrderQty" numeric(19,4),
+    "StorePrice" numeric(19,4),
+    "CatalogPrice" numeric(19,4),
+    "LastCost" numeric(19,4),
+    "MinAdvertisedPrice" numeric(19,4),
+    "Size1" text,
+    "Size1Description" text,
+    "Size2" text,
+    "Size2Description" text,
+    "Description" text,
+    "Description2" text,
+    "Description3" text,
+    "Description4" text,
+    "Udf1" text,
+    "Udf2" text,
+    "Udf3" text,
+    "Udf4" text,
+    "Udf5" text,
+    "Udf6" text,
+    "Udf7" text,
+    "Udf8" text,
+    "AllocatedTransferQty" numeric(19,4),
+    "AllocatedSalesOrderQty" numeric(19,4),
+    "AllocatedLayawayQty" numeric(19,4),
+    "AllocatedWebOrderQty" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewInvStoreQtyAudits" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewInvStoreQtyProductDetail" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewInventoryStockLevel" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewManageDefectiveItemInfo" (
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "DeffectiveQuantity" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewOpenToBuy" (
+    "Id" bigint PRIMARY KEY,
+    "Pk" text,
+    "Store" text,
+    "TotalSales" numeric(19,4),
+    "MonthString" text,
+    "MonthNumeric" text,
+    "YearNumeric" text,
+    "OnHandQty" numeric(19,4),
+    "OnHandCost" numeric(19,4),
+    "OnHandRetail" numeric(19,4),
+    "OnOrderQty" numeric(19,4),
+    "OnOrderCost" numeric(19,4),
+    "OnOrderRetail" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewPOCountsToCombine" (
+    "Id" bigint PRIMARY KEY,
+    "DestinationInvGroupId" bigint,
+    "VendorId" bigint,
+    "PONumber" text,
+    "Quantity" numeric(19,4),
+    "POId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewPriceChangeAuditDetail" (
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "CreateDate" timestamp,
+    "UomBaseProductId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewPrimaryVendorMismatch" (
+    "Id" bigint PRIMARY KEY,
+    "IsPrimaryVendor" boolean,
+    "PrimaryVendorMismatch" text,
+    "ProductId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductBarcode" (
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "Barcode" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductCatalog" (
+    "Id" bigint PRIMARY KEY,
+    "ModifyDate" timestamp,
+    "CompanyCode" bigint,
+    "IsWebItem" boolean,
+    "Sku" text,
+    "SkuExtended" text,
+    "Description" text,
+    "Description2" text,
+    "Description3" text,
+    "Description4" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
+    "PrimaryVendor" text,
+    "Inactive" boolean,
+    "IsFlashItem" boolean,
+    "IsARPayment" boolean,
+    "IsLabor" boolean,
+    "Key" text,
+    "Selected" boolean,
+    "DisplayName" text,
+    "Udf1" text,
+    "Udf2" text,
+    "Udf3" text,
+    "Udf4" text,
+    "Udf5" text,
+    "Udf6" text,
+    "Udf7" text,
+    "Udf8" text,
+    "VariableMinPrice" numeric(19,4),
+    "VariableMaxPrice" numeric(19,4),
+    "CatalogPrice" numeric(19,4),
+    "EnforceSN" boolean,
+    "NonReturnable" boolean,
+    "NonCommission" boolean,
+    "IsAgeRestricted" boolean,
+    "IsTaxable" boolean,
+    "IsTobacco" boolean,
+    "Size1Description" text,
+    "Size2Description" text,
+    "ProductId" bigint,
+    "AverageCost" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductDefaultBarcode" (
+    "Id" bigint PRIMARY KEY,
+    "Barcode" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductListHO" (
+    "Id" bigint PRIMARY KEY,
+    "Inactive" boolean
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductListLite" (
+    "Id" bigint PRIMARY KEY,
+    "CatalogPrice" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductMinMax" (
+    "Id" bigint PRIMARY KEY,
+    "ModifyDate" timestamp,
+    "Sku" text,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "DefaultMin" numeric(19,4),
+    "DefaultMax" numeric(19,4),
+    "PrimaryVendor" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductMinimal" (
+    "Id" bigint PRIMARY KEY,
+    "Sku" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductOnOrderQty" (
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "OnOrderQtyCalc" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductPriceChange" (
+    "Id" bigint PRIMARY KEY,
+    "ModifyDate" timestamp,
+    "Inactive" boolean
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductQuickInfo" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductSales" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductSkuExtendedList" (
+    "Id" bigint PRIMARY KEY,
+    "SkuExtended" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductVendorFullDetail" (
+    "Id" bigint PRIMARY KEY,
+    "ProductCompanyCode" text,
+    "ProductId" bigint,
+    "ProductVendorInactive" text,
+    "ProductSkuExtended" text,
+    "ProductIsNonInventory" text,
+    "ProductDescription" text,
+    "ProductVendorCost" numeric(19,4),
+    "ProductVendorByPalletOnly" boolean,
+    "ProductVendorQtyOnPallet" numeric(19,4),
+    "ProductVendorPalletPrice" numeric(19,4),
+    "ProductCatelogPrice" numeric(19,4),
+    "AverageCost" numeric(19,4),
+    "ProductVendorVendorItemNum" text,
+    "ProductVendorId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "VendorId" bigint,
+    "ProductStatusId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductVendorQtySimple" (
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "VendorId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductVendorSimple" (
+    "Id" bigint PRIMARY KEY,
+    "VendorId" bigint,
+    "AllowOnNormPo" boolean,
+    "ProductInactive" text,
+    "ProductVendorInactive" text,
+    "IsNonInventory" boolean,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "ProductSkuExtended" text,
+    "VendorName" text,
+    "ProductVendorCost" numeric(19,4),
+    "ProductSku" text,
+    "ProductDescription" text,
+    "AverageCost" numeric(19,4),
+    "CatalogPrice" numeric(19,4),
+    "ProductSize1" text,
+    "ProductSize2" text,
+    "ProductColor" text,
+    "ProductDeptCode" text,
+    "ProductCatCode" text,
+    "ProductSubCatCode" text,
+    "Sku" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductsForBELRELIO" (
+    "Id" bigint PRIMARY KEY,
+    "Sku" text,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "CompanyQuantity" numeric(19,4),
+    "CreateDate" timestamp,
+    "Price" numeric(19,4),
+    "AverageCost" numeric(19,4),
+    "LastCost" numeric(19,4),
+    "LastPrice" numeric(19,4),
+    "PrimaryVendorId" bigint,
+    "PrimaryVendor" text,
+    "PrimaryVendorItemNum" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewProductsForTransfer" (
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewPurchaseOrder" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewPurchaseOrdersFullDetail" (
+    "Id" bigint PRIMARY KEY,
+    "CompanyCode" bigint,
+    "POOrderStatus" integer,
+    "PODestInvGroupId" bigint,
+    "POCreatingInvGroupId" bigint,
+    "POBillToInvGroupId" bigint,
+    "POCreatingWorkstationId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewQbExportSet" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewQuickBooksCustomerAr" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewQuickBooksCustomerArSalesOrder" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewQuickBooksReceiving" (
+    "Id" bigint PRIMARY KEY,
+    "TotalCost" numeric(19,4),
+    "StoreName" text,
+    "ReceivingNum" text,
+    "ReceiveDateTime" timestamp
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewQuickBooksStoreDailySummary" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewRMADocsLite" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewReceivingFullDetail" (
+    "Id" bigint PRIMARY KEY,
+    "CompanyName" text,
+    "InvGroupId" bigint,
+    "ReceivingId" bigint,
+    "ReceiveDateTime" timestamp,
+    "IsReversed" boolean,
+    "SkuExtended" text,
+    "ProductSkuExtended" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewRetailOrbitClassMapping" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewSerialNumbersLite" (
+    "Id" bigint PRIMARY KEY,
+    "SkuExtended" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewSimpleInvGroupQtyList" (
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "ProductId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewStoreQtyAudit" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewStoreTransactionAmounts" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewTransactionDetailSpiff" (
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "TransactionStartDate" timestamp,
+    "TransactionEndDate" timestamp
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewTransactionFullDetail" (
+    "Id" bigint PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TransactionTypeId" bigint,
+    "UOMUsed" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewTransferDefective" (
+    "Id" bigint PRIMARY KEY,
+    "TransferDefectiveId" bigint,
+    "DestinationInvGroup" text,
+    "OriginatingInvGroup" text,
+    "OriginatingName" text,
+    "OriginatingPhone" text,
+    "TotalQuantity" numeric(19,4),
+    "SentBy" bigint,
+    "ModifyDate" timestamp,
+    "CreateDate" timestamp,
+    "TransferDefectiveNumber" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewTransferFullDetail" (
+    "Id" bigint PRIMARY KEY,
+    "TransferId" bigint
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewTransferShipQty" (
+    "Id" bigint PRIMARY KEY,
+    "SourceStoreName" text,
+    "Size1" text,
+    "Size2" text,
+    "Description" text,
+    "Sku" text,
+    "SkuExtended" text,
+    "DestinationStoreName" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewVendorLookup" (
+    "Id" bigint PRIMARY KEY,
+    "Inactive" boolean,
+    "Name" text
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewVendorProductCounts" (
+    "Id" bigint PRIMARY KEY
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewWODMinimal" (
+    "Id" bigint PRIMARY KEY,
+    "WOStartDate" timestamp,
+    "WorkOrderStatus" integer,
+    "CustomerCode" text,
+    "LineItemCustomerCode" text,
+    "WorkOrderId" bigint,
+    "WorkOrderNum" text,
+    "WOCustomerName" text,
+    "WOCustomerPhone" text,
+    "WOCustomerEmail" text,
+    "WOCustomerCompany" text,
+    "WODueDate" timestamp,
+    "WONotes" text,
+    "Sku" text,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "PrimaryVendor" text,
+    "UnitPrice" numeric(19,4),
+    "WODCreateDate" timestamp,
+    "WODModifyDate" timestamp,
+    "Notes" text,
+    "Price" numeric(19,4),
+    "DiscountAmount" numeric(19,4),
+    "WODStatus" integer,
+    "Technician" text,
+    "LineItemCustomer" text,
+    "LineItemCustomerPhone" text,
+    "LineItemCustomerEmail" text,
+    "ProductId" bigint,
+    "Quantity" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewWorkOrderFlattened" (
+    "Id" bigint PRIMARY KEY,
+    "WorkOrderStatus" integer,
+    "WOCustomerFirstName" text,
+    "WOCustomerLastName" text,
+    "LineItemCustomerFirstName" text,
+    "LineItemCustomerLastName" text,
+    "WorkOrderTechId" bigint,
+    "CreatedDate" timestamp,
+    "WorkOrderNum" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "Notes" text,
+    "UnitPrice" numeric(19,4),
+    "DiscountAmount" numeric(19,4)
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewWorkOrderLite" (
+    "Id" bigint PRIMARY KEY,
+    "CompanyCode" bigint
+);

@@ -1,0 +1,58 @@
+// Generated: the relations between the entity types, parent column to child column.
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public static class EntityRelations
+    {
+        public static readonly EntityRelation ASPDNSF_Order_ASPDNSF_OrderItems = new EntityRelation("ASPDNSF_Order_ASPDNSF_OrderItems", ASPDNSF_OrderDataRow.IdEntityColumn, ASPDNSF_OrderItemDataRow.ASPDNSF_OrderIdEntityColumn);
+        public static readonly EntityRelation AWSS3_CompanyInfo = new EntityRelation("AWSS3_CompanyInfo", AWSS3DataRow.IdEntityColumn, CompanyInfoDataRow.IdEntityColumn);
+        public static readonly EntityRelation Api2Cart_Product_Api2Cart_Variant = new EntityRelation("Api2Cart_Product_Api2Cart_Variant", Api2Cart_ProductDataRow.IdEntityColumn, Api2Cart_VariantDataRow.IdEntityColumn);
+        public static readonly EntityRelation AppPermission_SecurityGroupPermission = new EntityRelation("AppPermission_SecurityGroupPermission", AppPermissionDataRow.IdEntityColumn, SecurityGroupPermissionDataRow.IdEntityColumn);
+        public static readonly EntityRelation Brand_Product = new EntityRelation("Brand_Product", BrandDataRow.IdEntityColumn, ProductDataRow.IdEntityColumn);
+        public static readonly EntityRelation Cashier_Transaction = new EntityRelation("Cashier_Transaction", EmployeeDataRow.IdEntityColumn, TransactionDataRow.CashierIdEntityColumn);
+        public static readonly EntityRelation Category_Product = new EntityRelation("Category_Product", CategoryDataRow.IdEntityColumn, ProductDataRow.IdEntityColumn);
+        public static readonly EntityRelation ColorTemplate_ColorTemplateItem = new EntityRelation("ColorTemplate_ColorTemplateItem", ColorTemplateDataRow.IdEntityColumn, ColorTemplateItemDataRow.ColorTemplateIdEntityColumn);
+        public static readonly EntityRelation CompanyInfo_PurchaseOrder = new EntityRelation("CompanyInfo_PurchaseOrder", CompanyInfoDataRow.CompanyCodeEntityColumn, PurchaseOrderDataRow.CompanyCodeEntityColumn);
+        public static readonly EntityRelation CustomerCompany_CustomerCompanyAddress = new EntityRelation("CustomerCompany_CustomerCompanyAddress", CustomerCompanyDataRow.IdEntityColumn, CustomerCompanyAddressDataRow.CustomerCompanyIdEntityColumn);
+        public static readonly EntityRelation Customer_CustomerAddress = new EntityRelation("Customer_CustomerAddress", CustomerDataRow.IdEntityColumn, CustomerAddressDataRow.IdEntityColumn);
+        public static readonly EntityRelation Customer_Transaction = new EntityRelation("Customer_Transaction", CustomerDataRow.IdEntityColumn, TransactionDataRow.IdEntityColumn);
+        public static readonly EntityRelation Department_Product = new EntityRelation("Department_Product", DepartmentDataRow.IdEntityColumn, ProductDataRow.IdEntityColumn);
+        public static readonly EntityRelation Employee_EmployeeAssignStore = new EntityRelation("Employee_EmployeeAssignStore", EmployeeDataRow.IdEntityColumn, EmployeeAssignStoreDataRow.EmployeeIdEntityColumn);
+        public static readonly EntityRelation InvGroup_Transaction = new EntityRelation("InvGroup_Transaction", InvGroupDataRow.IdEntityColumn, TransactionDataRow.IdEntityColumn);
+        public static readonly EntityRelation InvGroup_Workstation = new EntityRelation("InvGroup_Workstation", InvGroupDataRow.IdEntityColumn, WorkstationDataRow.IdEntityColumn);
+        public static readonly EntityRelation InvStoreQty_InvStoreQtyAudit = new EntityRelation("InvStoreQty_InvStoreQtyAudit", InvStoreQtyDataRow.IdEntityColumn, InvStoreQtyAuditDataRow.IdEntityColumn);
+        public static readonly EntityRelation OrderStatus_PurchaseOrder = new EntityRelation("OrderStatus_PurchaseOrder", OrderStatusDataRow.IdEntityColumn, PurchaseOrderDataRow.IdEntityColumn);
+        public static readonly EntityRelation OrderType_PurchaseOrder = new EntityRelation("OrderType_PurchaseOrder", OrderTypeDataRow.IdEntityColumn, PurchaseOrderDataRow.IdEntityColumn);
+        public static readonly EntityRelation PrinterLayout_WorkstationPrinterLayout = new EntityRelation("PrinterLayout_WorkstationPrinterLayout", PrinterLayoutDataRow.IdEntityColumn, WorkstationPrinterLayoutDataRow.IdEntityColumn);
+        public static readonly EntityRelation ProductStatus_Product = new EntityRelation("ProductStatus_Product", ProductStatusDataRow.IdEntityColumn, ProductDataRow.IdEntityColumn);
+        public static readonly EntityRelation ProductType_Product = new EntityRelation("ProductType_Product", ProductTypeDataRow.IdEntityColumn, ProductDataRow.IdEntityColumn);
+        public static readonly EntityRelation ProductVendor_PurchaseOrderDetail = new EntityRelation("ProductVendor_PurchaseOrderDetail", ProductVendorDataRow.IdEntityColumn, PurchaseOrderDetailDataRow.IdEntityColumn);
+        public static readonly EntityRelation Product_DefectiveItem = new EntityRelation("Product_DefectiveItem", ProductDataRow.IdEntityColumn, DefectiveItemDataRow.IdEntityColumn);
+        public static readonly EntityRelation Product_InvStoreQty = new EntityRelation("Product_InvStoreQty", ProductDataRow.IdEntityColumn, InvStoreQtyDataRow.IdEntityColumn);
+        public static readonly EntityRelation Product_ProductVendor = new EntityRelation("Product_ProductVendor", ProductDataRow.IdEntityColumn, ProductVendorDataRow.IdEntityColumn);
+        public static readonly EntityRelation PurchaseOrderDetail_FillRequestSo = new EntityRelation("PurchaseOrderDetail_FillRequestSo", PurchaseOrderDetailDataRow.IdEntityColumn, FillRequestSoDataRow.IdEntityColumn);
+        public static readonly EntityRelation PurchaseOrderDetail_ReceivingDetail = new EntityRelation("PurchaseOrderDetail_ReceivingDetail", PurchaseOrderDetailDataRow.IdEntityColumn, ReceivingDetailDataRow.IdEntityColumn);
+        public static readonly EntityRelation PurchaseOrder_POInvoice = new EntityRelation("PurchaseOrder_POInvoice", PurchaseOrderDataRow.IdEntityColumn, POInvoiceDataRow.IdEntityColumn);
+        public static readonly EntityRelation PurchaseOrder_PurchaseOrderDetail = new EntityRelation("PurchaseOrder_PurchaseOrderDetail", PurchaseOrderDataRow.IdEntityColumn, PurchaseOrderDetailDataRow.IdEntityColumn);
+        public static readonly EntityRelation PurchaseOrder_Receiving = new EntityRelation("PurchaseOrder_Receiving", PurchaseOrderDataRow.IdEntityColumn, ReceivingDataRow.IdEntityColumn);
+        public static readonly EntityRelation Receiving_Notification = new EntityRelation("Receiving_Notification", ReceivingDataRow.IdEntityColumn, NotificationDataRow.IdEntityColumn);
+        public static readonly EntityRelation Receiving_ReceivingDetail = new EntityRelation("Receiving_ReceivingDetail", ReceivingDataRow.IdEntityColumn, ReceivingDetailDataRow.IdEntityColumn);
+        public static readonly EntityRelation SecurityGroup_SecurityGroupPermission = new EntityRelation("SecurityGroup_SecurityGroupPermission", SecurityGroupDataRow.IdEntityColumn, SecurityGroupPermissionDataRow.IdEntityColumn);
+        public static readonly EntityRelation SerialNumber_TransactionDetail = new EntityRelation("SerialNumber_TransactionDetail", SerialNumberDataRow.IdEntityColumn, TransactionDetailDataRow.IdEntityColumn);
+        public static readonly EntityRelation ServicedItem_WorkOrder = new EntityRelation("ServicedItem_WorkOrder", ServicedItemDataRow.IdEntityColumn, WorkOrderDataRow.ServicedItemIdEntityColumn);
+        public static readonly EntityRelation SizeTemplate_SizeTemplateItem = new EntityRelation("SizeTemplate_SizeTemplateItem", SizeTemplateDataRow.IdEntityColumn, SizeTemplateItemDataRow.SizeTemplateIdEntityColumn);
+        public static readonly EntityRelation SubCategory_Product = new EntityRelation("SubCategory_Product", SubCategoryDataRow.IdEntityColumn, ProductDataRow.IdEntityColumn);
+        public static readonly EntityRelation TaxRate_TransactionDetail = new EntityRelation("TaxRate_TransactionDetail", TaxRateDataRow.IdEntityColumn, TransactionDetailDataRow.IdEntityColumn);
+        public static readonly EntityRelation TransactionDetail_TransactionCommission = new EntityRelation("TransactionDetail_TransactionCommission", TransactionDetailDataRow.IdEntityColumn, TransactionCommissionDataRow.IdEntityColumn);
+        public static readonly EntityRelation Transaction_Api2Cart_Order = new EntityRelation("Transaction_Api2Cart_Order", TransactionDataRow.IdEntityColumn, Api2Cart_OrderDataRow.TransactionIdEntityColumn);
+        public static readonly EntityRelation Transaction_ReceiptTender = new EntityRelation("Transaction_ReceiptTender", TransactionDataRow.IdEntityColumn, ReceiptTenderDataRow.TransactionIdEntityColumn);
+        public static readonly EntityRelation Transaction_TransactionDetail = new EntityRelation("Transaction_TransactionDetail", TransactionDataRow.IdEntityColumn, TransactionDetailDataRow.IdEntityColumn);
+        public static readonly EntityRelation Transaction_TransactionShippingDetail = new EntityRelation("Transaction_TransactionShippingDetail", TransactionDataRow.IdEntityColumn, TransactionShippingDetailDataRow.TransactionIdEntityColumn);
+        public static readonly EntityRelation Transfer_Notification = new EntityRelation("Transfer_Notification", TransferDataRow.IdEntityColumn, NotificationDataRow.IdEntityColumn);
+        public static readonly EntityRelation Transfer_TransferDetail = new EntityRelation("Transfer_TransferDetail", TransferDataRow.IdEntityColumn, TransferDetailDataRow.IdEntityColumn);
+        public static readonly EntityRelation Vendor_ProductVendor = new EntityRelation("Vendor_ProductVendor", VendorDataRow.IdEntityColumn, ProductVendorDataRow.IdEntityColumn);
+        public static readonly EntityRelation Vendor_PurchaseOrder = new EntityRelation("Vendor_PurchaseOrder", VendorDataRow.IdEntityColumn, PurchaseOrderDataRow.IdEntityColumn);
+        public static readonly EntityRelation WorkOrder_WorkOrderDetail = new EntityRelation("WorkOrder_WorkOrderDetail", WorkOrderDataRow.IdEntityColumn, WorkOrderDetailDataRow.WorkOrderIdEntityColumn);
+    }
+}

@@ -1,0 +1,20 @@
+// Generated entity columns of procGetNextAvailableSku (DevForce Classic shape).
+using System;
+using RT2_5.Models.Interfaces;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class procGetNextAvailableSkuDataRow : Entity
+    {
+        protected procGetNextAvailableSkuDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procGetNextAvailableSku), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public partial class procGetNextAvailableSku : procGetNextAvailableSkuDataRow
+    {
+        public procGetNextAvailableSku(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

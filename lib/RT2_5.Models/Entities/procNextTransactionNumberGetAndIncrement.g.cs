@@ -1,0 +1,20 @@
+// Generated entity columns of procNextTransactionNumberGetAndIncrement (DevForce Classic shape).
+using System;
+using RT2_5.Models.Interfaces;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class procNextTransactionNumberGetAndIncrementDataRow : Entity
+    {
+        protected procNextTransactionNumberGetAndIncrementDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procNextTransactionNumberGetAndIncrement), "Id", typeof(long), true);
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public partial class procNextTransactionNumberGetAndIncrement : procNextTransactionNumberGetAndIncrementDataRow
+    {
+        public procNextTransactionNumberGetAndIncrement(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}
