@@ -14,21 +14,6 @@ namespace IdeaBlade.Persistence
         public PersistenceManager PersistenceManager => (Table as EntityTable)?.Manager;
         public bool IsNullEntity => NullEntity;
 
-        public EntityState EntityState
-        {
-            get
-            {
-                switch (RowState)
-                {
-                    case DataRowState.Added: return EntityState.Added;
-                    case DataRowState.Modified: return EntityState.Modified;
-                    case DataRowState.Deleted: return EntityState.Deleted;
-                    case DataRowState.Detached: return EntityState.Detached;
-                    default: return EntityState.Unchanged;
-                }
-            }
-        }
-
         public PrimaryKey PrimaryKey => new PrimaryKey(GetType(), Table.PrimaryKey.Select(c => Value(c.ColumnName)).ToArray());
 
         internal object Value(string column)
@@ -71,15 +56,14 @@ namespace IdeaBlade.Persistence
 
     public class PrimaryKey
     {
+        readonly Type EntityType;
+        readonly object[] Values;
+
         internal PrimaryKey(Type type, object[] values) { EntityType = type; Values = values; }
-        public Type EntityType { get; }
-        public object[] Values { get; }
         public override bool Equals(object obj) => obj is PrimaryKey k && k.EntityType == EntityType && k.Values.SequenceEqual(Values);
         public override int GetHashCode() => Values.Aggregate(EntityType.GetHashCode(), (h, v) => h * 31 + (v?.GetHashCode() ?? 0));
         public override string ToString() => EntityType.Name + ": " + string.Join(", ", Values);
     }
-
-    public enum EntityState { Detached = 1, Unchanged = 2, Added = 4, Deleted = 8, Modified = 16, AnyAddedModifiedOrDeleted = Added | Modified | Deleted }
 
     // One DataTable per entity type inside a manager's cache; it builds the typed rows.
     internal class EntityTable : DataTable

@@ -42,7 +42,6 @@ namespace IdeaBlade.Persistence
 
         public void Disconnect() => IsConnected = false;
 
-        public EntityList<T> GetEntities<T>() where T : Entity => GetEntities<T>(new RdbQuery(typeof(T)), DefaultQueryStrategy);
         public EntityList<T> GetEntities<T>(QueryStrategy strategy) where T : Entity => GetEntities<T>(new RdbQuery(typeof(T)), strategy);
         public EntityList<T> GetEntities<T>(IEntityQuery query) where T : Entity => GetEntities<T>(query, DefaultQueryStrategy);
         public EntityList<T> GetEntities<T>(IEntityQuery query, QueryStrategy strategy) where T : Entity
@@ -57,11 +56,10 @@ namespace IdeaBlade.Persistence
             var context = SynchronizationContext.Current ?? new SynchronizationContext();
             ThreadPool.QueueUserWorkItem(_ =>
             {
-                EntityList<T> result = null;
                 Exception error = null;
-                try { result = GetEntities<T>(query, strategy); }
+                try { GetEntities<T>(query, strategy); }
                 catch (Exception ex) { error = ex; }
-                context.Post(s => GetEntitiesCompleted?.Invoke(this, new GetEntitiesCompletedEventArgs(result?.Cast<Entity>().ToList(), error, userState)), null);
+                context.Post(s => GetEntitiesCompleted?.Invoke(this, new GetEntitiesCompletedEventArgs(error, userState)), null);
             });
         }
 
@@ -79,7 +77,7 @@ namespace IdeaBlade.Persistence
             List<Entity> fetched = null;
             if (strategy != QueryStrategy.CacheOnly || rq == null)
             {
-                var e = new EntityFetchingEventArgs(query);
+                var e = new EntityFetchingEventArgs();
                 Fetching?.Invoke(this, e);
                 if (!e.Cancel) fetched = Fetch(query);
             }
@@ -197,11 +195,7 @@ namespace IdeaBlade.Persistence
         }
     }
 
-    public class EntityFetchingEventArgs : CancelEventArgs
-    {
-        public EntityFetchingEventArgs(IEntityQuery query) { Query = query; }
-        public IEntityQuery Query { get; }
-    }
+    public class EntityFetchingEventArgs : CancelEventArgs { }
 
     public class PersistenceServerErrorEventArgs : EventArgs
     {
@@ -211,8 +205,7 @@ namespace IdeaBlade.Persistence
 
     public class GetEntitiesCompletedEventArgs : AsyncCompletedEventArgs
     {
-        public GetEntitiesCompletedEventArgs(IList<Entity> entities, Exception error, object userState) : base(error, false, userState) { Entities = entities; }
-        public IList<Entity> Entities { get; }
+        public GetEntitiesCompletedEventArgs(Exception error, object userState) : base(error, false, userState) { }
     }
 
     public class PersistenceServerException : Exception

@@ -12,11 +12,9 @@ namespace IdeaBlade.Persistence
         readonly Dictionary<Type, EntityTable> _tables = new Dictionary<Type, EntityTable>();
         long _tempId;
 
-        public PersistenceManager() : this(true) { }
         public PersistenceManager(bool shouldConnect) : this(shouldConnect, null) { }
         public PersistenceManager(bool shouldConnect, string dataSourceExtension)
         {
-            DataSourceExtension = dataSourceExtension;
             if (shouldConnect) Connect();
         }
 
@@ -26,7 +24,6 @@ namespace IdeaBlade.Persistence
             set => _default = value;
         }
 
-        public string DataSourceExtension { get; }
         public QueryStrategy DefaultQueryStrategy { get; set; } = QueryStrategy.Normal;
 
         internal EntityTable TableOf(Type type)
@@ -38,8 +35,7 @@ namespace IdeaBlade.Persistence
             }
         }
 
-        public T CreateEntity<T>() where T : Entity => (T)CreateEntity(typeof(T));
-        public Entity CreateEntity(Type entityType) => (Entity)TableOf(entityType).NewRow();
+        public T CreateEntity<T>() where T : Entity => (T)TableOf(typeof(T)).NewRow();
 
         public void AddEntity(Entity entity)
         {
@@ -53,16 +49,15 @@ namespace IdeaBlade.Persistence
             if (entity.RowState == DataRowState.Detached) table.Rows.Add(entity);
         }
 
-        public T GetNullEntity<T>() where T : Entity => (T)GetNullEntity(typeof(T));
-        public Entity GetNullEntity(Type entityType)
+        public T GetNullEntity<T>() where T : Entity
         {
-            var table = TableOf(entityType);
+            var table = TableOf(typeof(T));
             if (table.Null == null)
             {
                 table.Null = (Entity)table.NewRow();
                 table.Null.NullEntity = true;
             }
-            return table.Null;
+            return (T)table.Null;
         }
 
         internal T FindRelated<T>(Entity from, EntityRelation relation, bool toParent) where T : Entity

@@ -55,14 +55,14 @@ namespace IdeaBlade.Persistence
             catch (Exception ex)
             {
                 for (var i = undo.Count - 1; i >= 0; i--) undo[i]();
-                var failed = new SaveResult(SaveOperation.Reject, list, current == null ? new List<Entity>() : new List<Entity> { current });
+                var failed = new SaveResult(SaveOperation.Reject, current == null ? new List<Entity>() : new List<Entity> { current });
                 failed.Exception = new PersistenceManagerSaveException("Save failed: " + ex.Message, ex, failed);
                 PersistenceServerError?.Invoke(this, new PersistenceServerErrorEventArgs(failed.Exception));
                 throw failed.Exception;
             }
             foreach (var e in list) e.AcceptChanges();
             _checkpoints.Clear();
-            return new SaveResult(SaveOperation.Save, list, new List<Entity>());
+            return new SaveResult(SaveOperation.Save, new List<Entity>());
         }
 
         void Write(NpgsqlConnection c, NpgsqlTransaction tx, Entity e, List<Action> undo)
@@ -189,19 +189,18 @@ namespace IdeaBlade.Persistence
 
     public class SaveResult
     {
-        public static readonly SaveResult NoOperation = new SaveResult(SaveOperation.None, new List<Entity>(), new List<Entity>());
-        public static readonly SaveResult Cancelled = new SaveResult(SaveOperation.None, new List<Entity>(), new List<Entity>()) { IsCancelled = true };
+        public static readonly SaveResult NoOperation = new SaveResult(SaveOperation.None, new List<Entity>());
+        public static readonly SaveResult Cancelled = new SaveResult(SaveOperation.None, new List<Entity>()) { IsCancelled = true };
 
-        internal SaveResult(SaveOperation operation, IList<Entity> saved, IList<Entity> withErrors)
+        internal SaveResult(SaveOperation operation, IList<Entity> withErrors)
         {
-            SaveOperation = operation; SavedEntities = saved; EntitiesWithErrors = withErrors;
+            SaveOperation = operation; EntitiesWithErrors = withErrors;
         }
 
         public SaveOperation SaveOperation { get; }
         public bool Ok => Exception == null && !IsCancelled;
         bool IsCancelled { get; set; }
         public PersistenceManagerSaveException Exception { get; internal set; }
-        public IList<Entity> SavedEntities { get; }
         public IList<Entity> EntitiesWithErrors { get; }
     }
 

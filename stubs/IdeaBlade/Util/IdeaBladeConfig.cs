@@ -11,14 +11,13 @@ namespace IdeaBlade.Util
 
         public List<RdbKey> RdbKeys { get; } = new List<RdbKey>
         {
-            new RdbKey { Name = "Default", Connection = ConfigurationManager.ConnectionStrings["HeadOffice2_5"]?.ConnectionString }
+            new RdbKey { Connection = ConfigurationManager.ConnectionStrings["HeadOffice2_5"]?.ConnectionString }
         };
         public RemotingConfig Remoting { get; } = new RemotingConfig();
     }
 
     public class RdbKey
     {
-        public string Name { get; set; }
         public string Connection { get; set; }
     }
 

@@ -111,14 +111,14 @@ namespace IdeaBlade.Persistence.Rdb
         public Type EntityType => Query.EntityType;
         public int PageSize { get; set; } = 100;
         public bool PagesShouldOverlap { get; set; }
-        public int PageIndex { get; private set; }
+        public int CurrentPage { get; private set; } = 1;
         public bool IsLastPage { get; internal set; }
 
-        public void NextPage() => PageIndex++;
+        public void NextPage() => CurrentPage++;
 
         internal string Sql(SqlBuilder b)
         {
-            var offset = PageIndex * PageSize - (PagesShouldOverlap && PageIndex > 0 ? 1 : 0);
+            var offset = (CurrentPage - 1) * PageSize - (PagesShouldOverlap && CurrentPage > 1 ? 1 : 0);
             return Query.Sql(b, PageSize, offset);
         }
     }
