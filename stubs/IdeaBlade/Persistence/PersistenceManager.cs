@@ -60,8 +60,19 @@ namespace IdeaBlade.Persistence
             return (T)table.Null;
         }
 
+        // A parent by its key is looked up in the cache first, then in the database.
         internal T FindRelated<T>(Entity from, EntityRelation relation, bool toParent) where T : Entity
-            => FindByColumns<T>(from, toParent ? relation.ChildColumns : relation.ParentColumns, toParent ? relation.ParentColumns : relation.ChildColumns).FirstOrDefault();
+        {
+            var table = (DataTable)TableOf(typeof(T));
+            var to = toParent ? relation.ParentColumns : relation.ChildColumns;
+            var fromCols = toParent ? relation.ChildColumns : relation.ParentColumns;
+            if (table.PrimaryKey.Length == to.Length && table.PrimaryKey.All(k => to.Any(c => c.ColumnName == k.ColumnName)))
+            {
+                var key = table.PrimaryKey.Select(k => from.Value(fromCols[Array.FindIndex(to, c => c.ColumnName == k.ColumnName)].ColumnName)).ToArray();
+                if (!key.Any(v => v is DBNull) && table.Rows.Find(key) is T found && found.RowState != DataRowState.Deleted) return found;
+            }
+            return FindByColumns<T>(from, fromCols, to).FirstOrDefault();
+        }
 
         internal EntityList<T> FindChildren<T>(Entity from, EntityRelation relation) where T : Entity
             => new EntityList<T>(FindByColumns<T>(from, relation.ParentColumns, relation.ChildColumns));

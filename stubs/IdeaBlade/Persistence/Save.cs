@@ -24,9 +24,10 @@ namespace IdeaBlade.Persistence
             lock (_tables) return SaveLocked(entities, options);
         }
 
+        // Rows of a type with no key (a function's rows, a dynamic type) are not written.
         SaveResult SaveLocked(IEnumerable<Entity> entities, SaveOptions options)
         {
-            var list = entities.Where(e => e != null && !e.IsNullEntity && (e.RowState == DataRowState.Added || e.RowState == DataRowState.Modified || e.RowState == DataRowState.Deleted)).Distinct().ToList();
+            var list = entities.Where(e => e != null && !e.IsNullEntity && e.Table.PrimaryKey.Length > 0 && (e.RowState == DataRowState.Added || e.RowState == DataRowState.Modified || e.RowState == DataRowState.Deleted)).Distinct().ToList();
             if (list.Count == 0) return SaveResult.NoOperation;
             var saving = new EntitySavingEventArgs(list);
             Saving?.Invoke(this, saving);
@@ -71,7 +72,6 @@ namespace IdeaBlade.Persistence
             var name = SqlBuilder.Quote(table.EntityType.Name);
             var b = new SqlBuilder();
             var keys = table.Columns.Where(k => k.IsPrimaryKey).ToList();
-            if (keys.Count == 0 && e.RowState != DataRowState.Added) throw new InvalidOperationException(name + " has no primary key to save by.");
             string Where() => string.Join(" AND ", keys.Select(k => SqlBuilder.Quote(k.ColumnName) + " = " + b.Param(e[k.ColumnName, DataRowVersion.Original])));
             string sql;
             List<EntityColumn> generated = null;
