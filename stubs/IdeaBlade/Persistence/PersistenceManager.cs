@@ -16,13 +16,11 @@ namespace IdeaBlade.Persistence
         public PersistenceManager(bool shouldConnect, string dataSourceExtension)
         {
             if (shouldConnect) Connect();
+            if (_default == null) _default = this;
         }
 
-        public static PersistenceManager DefaultManager
-        {
-            get => _default ?? (_default = new PersistenceManager(true));
-            set => _default = value;
-        }
+        // The first manager made.
+        public static PersistenceManager DefaultManager => _default ?? new PersistenceManager(true);
 
         public QueryStrategy DefaultQueryStrategy { get; set; } = QueryStrategy.Normal;
 

@@ -155,6 +155,9 @@ namespace IdeaBlade.Persistence
 
     public class SaveOptions
     {
+        // Updates always write every column.
+        public static readonly SaveOptions DataConcurrencyOptimisticUpdateAllFields = new SaveOptions();
+
         public List<Type> PersistenceOrder { get; set; } = new List<Type>();
 
         public List<Type> GetDefaultPersistenceOrder(PersistenceManager manager) => DefaultOrder();
