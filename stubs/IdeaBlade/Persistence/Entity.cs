@@ -1,5 +1,6 @@
 // Replacement for IdeaBlade DevForce persistence (written from its callers): the entity, a typed DataRow.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
@@ -56,13 +57,13 @@ namespace IdeaBlade.Persistence
 
     public class PrimaryKey
     {
-        readonly Type EntityType;
-        readonly object[] Values;
+        readonly Type _type;
+        readonly object[] _values;
 
-        internal PrimaryKey(Type type, object[] values) { EntityType = type; Values = values; }
-        public override bool Equals(object obj) => obj is PrimaryKey k && k.EntityType == EntityType && k.Values.SequenceEqual(Values);
-        public override int GetHashCode() => Values.Aggregate(EntityType.GetHashCode(), (h, v) => h * 31 + (v?.GetHashCode() ?? 0));
-        public override string ToString() => EntityType.Name + ": " + string.Join(", ", Values);
+        internal PrimaryKey(Type type, object[] values) { _type = type; _values = values; }
+        public override bool Equals(object obj) => obj is PrimaryKey k && k._type == _type && k._values.SequenceEqual(_values);
+        public override int GetHashCode() => _values.Aggregate(_type.GetHashCode(), (h, v) => h * 31 + (v?.GetHashCode() ?? 0));
+        public override string ToString() => _type.Name + ": " + string.Join(", ", _values);
     }
 
     // One DataTable per entity type inside a manager's cache; it builds the typed rows.
@@ -72,7 +73,7 @@ namespace IdeaBlade.Persistence
         internal Type EntityType;
         internal EntityColumn[] Columns;
         internal Entity Null;
-        internal readonly System.Collections.Generic.Dictionary<string, Entity> ByValues = new System.Collections.Generic.Dictionary<string, Entity>();
+        internal readonly Dictionary<string, Entity> ByValues = new Dictionary<string, Entity>();
 
         internal EntityTable(PersistenceManager manager, Type type) : base(type.Name)
         {

@@ -81,9 +81,10 @@ namespace IdeaBlade.Persistence
                 Fetching?.Invoke(this, e);
                 if (!e.Cancel) fetched = Fetch(query);
             }
-            if (fetched != null && (rq == null || strategy == QueryStrategy.DataSourceOnly)) return fetched;
-            if (rq == null) return new List<Entity>();
-            IEnumerable<Entity> rows = CachedRows(rq.EntityType).Where(rq.Matches);
+            if (rq == null || fetched != null && strategy == QueryStrategy.DataSourceOnly) return fetched ?? new List<Entity>();
+            // The database's rows, and the cache's pending rows that match; on the cache alone, every cached row that matches.
+            IEnumerable<Entity> rows = fetched == null ? CachedRows(rq.EntityType).Where(rq.Matches)
+                : fetched.Union(CachedRows(rq.EntityType).Where(r => r.RowState != DataRowState.Unchanged && rq.Matches(r)));
             IOrderedEnumerable<Entity> sorted = null;
             foreach (var o in rq.OrderBy)
             {
@@ -211,27 +212,5 @@ namespace IdeaBlade.Persistence
     public class PersistenceServerException : Exception
     {
         public PersistenceServerException(string message, Exception inner = null) : base(message, inner) { }
-    }
-}
-
-namespace IdeaBlade.Persistence
-{
-    public partial class PersistenceManager
-    {
-        readonly HashSet<string> _navigated = new HashSet<string>();
-
-        // Navigation: the database is asked (once per key under the Normal strategy), then the cache answers.
-        IEnumerable<T> FetchRelated<T>(EntityColumn[] toCols, object[] values, bool fromDatabase) where T : Entity
-        {
-            var key = typeof(T).Name + ":" + string.Join(",", toCols.Select(c => c.ColumnName)) + "=" + string.Join(",", values);
-            if (fromDatabase && DefaultQueryStrategy != QueryStrategy.CacheOnly && (DefaultQueryStrategy != QueryStrategy.Normal || _navigated.Add(key)))
-            {
-                var q = new RdbQuery(typeof(T));
-                for (var i = 0; i < toCols.Length; i++) q.AddClause(toCols[i], EntityQueryOp.EQ, values[i]);
-                try { Fetch(q); }
-                catch (PersistenceServerException) { _navigated.Remove(key); }
-            }
-            return CachedRows(typeof(T)).Where(r => toCols.Select((c, i) => Clause.Compare(r.Value(c.ColumnName), values[i]) == 0).All(m => m)).Cast<T>().ToList();
-        }
     }
 }

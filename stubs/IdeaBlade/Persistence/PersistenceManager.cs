@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using IdeaBlade.Persistence.Rdb;
 
 namespace IdeaBlade.Persistence
 {
@@ -10,6 +11,7 @@ namespace IdeaBlade.Persistence
     {
         static PersistenceManager _default;
         readonly Dictionary<Type, EntityTable> _tables = new Dictionary<Type, EntityTable>();
+        readonly HashSet<string> _navigated = new HashSet<string>();
         long _tempId;
 
         public PersistenceManager(bool shouldConnect) : this(shouldConnect, null) { }
@@ -69,17 +71,34 @@ namespace IdeaBlade.Persistence
                 var key = table.PrimaryKey.Select(k => from.Value(fromCols[Array.FindIndex(to, c => c.ColumnName == k.ColumnName)].ColumnName)).ToArray();
                 if (!key.Any(v => v is DBNull) && table.Rows.Find(key) is T found && found.RowState != DataRowState.Deleted) return found;
             }
-            return FindByColumns<T>(from, fromCols, to).FirstOrDefault();
+            return FindByColumns<T>(from, fromCols, to, true).FirstOrDefault();
         }
 
         internal EntityList<T> FindChildren<T>(Entity from, EntityRelation relation) where T : Entity
-            => new EntityList<T>(FindByColumns<T>(from, relation.ParentColumns, relation.ChildColumns));
+            => new EntityList<T>(FindByColumns<T>(from, relation.ParentColumns, relation.ChildColumns, from.RowState != DataRowState.Added));
 
-        IEnumerable<T> FindByColumns<T>(Entity from, EntityColumn[] fromCols, EntityColumn[] toCols) where T : Entity
+        IEnumerable<T> FindByColumns<T>(Entity from, EntityColumn[] fromCols, EntityColumn[] toCols, bool fromDatabase) where T : Entity
         {
             var values = fromCols.Select(c => from.Value(c.ColumnName)).ToArray();
             if (values.Any(v => v is DBNull)) return Enumerable.Empty<T>();
-            return FetchRelated<T>(toCols, values, from.RowState != DataRowState.Added);
+            return FetchRelated<T>(toCols, values, fromDatabase);
+        }
+
+        // Navigation: the database is asked (once per key under the Normal strategy), then the cache answers.
+        IEnumerable<T> FetchRelated<T>(EntityColumn[] toCols, object[] values, bool fromDatabase) where T : Entity
+        {
+            var key = typeof(T).Name + ":" + string.Join(",", toCols.Select(c => c.ColumnName)) + "=" + string.Join(",", values);
+            lock (_tables)
+            {
+                if (fromDatabase && DefaultQueryStrategy != QueryStrategy.CacheOnly && (DefaultQueryStrategy != QueryStrategy.Normal || _navigated.Add(key)))
+                {
+                    var q = new RdbQuery(typeof(T));
+                    for (var i = 0; i < toCols.Length; i++) q.AddClause(toCols[i], EntityQueryOp.EQ, values[i]);
+                    try { Fetch(q); }
+                    catch (PersistenceServerException) { _navigated.Remove(key); }
+                }
+                return CachedRows(typeof(T)).Where(r => toCols.Select((c, i) => Clause.Compare(r.Value(c.ColumnName), values[i]) == 0).All(m => m)).Cast<T>().ToList();
+            }
         }
     }
 

@@ -29,7 +29,7 @@ namespace IdeaBlade.Persistence
         {
             var list = entities.Where(e => e != null && !e.IsNullEntity && e.Table.PrimaryKey.Length > 0 && (e.RowState == DataRowState.Added || e.RowState == DataRowState.Modified || e.RowState == DataRowState.Deleted)).Distinct().ToList();
             if (list.Count == 0) return SaveResult.NoOperation;
-            var saving = new EntitySavingEventArgs(list);
+            var saving = new EntitySavingEventArgs();
             Saving?.Invoke(this, saving);
             if (saving.Cancel) return SaveResult.Cancelled;
 
@@ -213,9 +213,5 @@ namespace IdeaBlade.Persistence
         public SaveResult SaveResult { get; }
     }
 
-    public class EntitySavingEventArgs : CancelEventArgs
-    {
-        public EntitySavingEventArgs(IList<Entity> entities) { Entities = entities; }
-        public IList<Entity> Entities { get; }
-    }
+    public class EntitySavingEventArgs : CancelEventArgs { }
 }
