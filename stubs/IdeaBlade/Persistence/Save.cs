@@ -56,12 +56,17 @@ namespace IdeaBlade.Persistence
             catch (Exception ex)
             {
                 for (var i = undo.Count - 1; i >= 0; i--) undo[i]();
+                if (current != null) current.RowError = ex.Message;
                 var failed = new SaveResult(SaveOperation.Reject, current == null ? new List<Entity>() : new List<Entity> { current });
                 failed.Exception = new PersistenceManagerSaveException("Save failed: " + ex.Message, ex, failed);
                 PersistenceServerError?.Invoke(this, new PersistenceServerErrorEventArgs(failed.Exception));
                 throw failed.Exception;
             }
-            foreach (var e in list) e.AcceptChanges();
+            foreach (var e in list)
+            {
+                e.ClearErrors();
+                e.AcceptChanges();
+            }
             _checkpoints.Clear();
             return new SaveResult(SaveOperation.Save, new List<Entity>());
         }
