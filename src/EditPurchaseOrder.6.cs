@@ -12,7 +12,6 @@ using HeadOffice2_5.ProductCreation;
 using HeadOffice2_5.PurchaseOrderForms;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Messaging;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

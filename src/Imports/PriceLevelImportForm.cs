@@ -7,7 +7,6 @@ using HeadOffice2_5.Imports.Enums;
 using HeadOffice2_5.Imports.Models;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.Util.Validation;
 using RT2_5.Models;
 using RT2_5.Models.Extensions;
 using RT2_5.Models.Interfaces;

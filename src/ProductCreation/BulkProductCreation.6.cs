@@ -27,7 +27,6 @@ using EntityServices.Models;
 using HeadOffice2_5.ViewModels.Sandbox;
 using MethodResult = RT2_5.Models.Unmapped.MethodResult<IdeaBlade.Persistence.Entity>;
 using System.Runtime.CompilerServices;
-using IdeaBlade.Persistence.Model;
 
 namespace HeadOffice2_5.ProductCreation
 {

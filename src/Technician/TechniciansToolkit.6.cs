@@ -47,7 +47,6 @@ using RT_SharedClasses.Services.Data.ExportImport;
 using HeadOffice2_5.Reporting.POS;
 using HeadOffice2_5.Prompts.PurchasingReceiving;
 using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.MetadataBuilder;
 using IdeaBlade.Persistence.Rdb;
 using System;
 using System.Collections.Generic;

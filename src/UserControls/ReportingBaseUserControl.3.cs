@@ -18,7 +18,6 @@ using IdeaBlade.Rdb;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 
-using IbRs = IdeaBlade.Rdb.Structure;
 using DevExpress.XtraTab;
 using EntityServices.Utilities;
 using EntityServices.Services;

@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports;
 using HeadOffice2_5.Functions;
-using IdeaBlade.Persistence.Data;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using EntityServices.ViewModels;

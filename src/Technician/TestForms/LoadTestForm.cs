@@ -8,7 +8,6 @@ using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
-using IdeaBlade.Util.Collections;
 using RT2_5.Models;
 using RT2_5.Models.Framework;
 using RT2_5.Models.Interfaces;
