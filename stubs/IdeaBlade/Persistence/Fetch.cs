@@ -42,7 +42,6 @@ namespace IdeaBlade.Persistence
 
         public void Disconnect() => IsConnected = false;
 
-        public EntityList<T> GetEntities<T>() where T : Entity => GetEntities<T>(new RdbQuery(typeof(T)), DefaultQueryStrategy);
         public EntityList<T> GetEntities<T>(QueryStrategy strategy) where T : Entity => GetEntities<T>(new RdbQuery(typeof(T)), strategy);
         public EntityList<T> GetEntities<T>(IEntityQuery query) where T : Entity => GetEntities<T>(query, DefaultQueryStrategy);
         public EntityList<T> GetEntities<T>(IEntityQuery query, QueryStrategy strategy) where T : Entity
@@ -57,11 +56,10 @@ namespace IdeaBlade.Persistence
             var context = SynchronizationContext.Current ?? new SynchronizationContext();
             ThreadPool.QueueUserWorkItem(_ =>
             {
-                EntityList<T> result = null;
                 Exception error = null;
-                try { result = GetEntities<T>(query, strategy); }
+                try { GetEntities<T>(query, strategy); }
                 catch (Exception ex) { error = ex; }
-                context.Post(s => GetEntitiesCompleted?.Invoke(this, new GetEntitiesCompletedEventArgs(result?.Cast<Entity>().ToList(), error, userState)), null);
+                context.Post(s => GetEntitiesCompleted?.Invoke(this, new GetEntitiesCompletedEventArgs(error, userState)), null);
             });
         }
 
@@ -79,13 +77,14 @@ namespace IdeaBlade.Persistence
             List<Entity> fetched = null;
             if (strategy != QueryStrategy.CacheOnly || rq == null)
             {
-                var e = new EntityFetchingEventArgs(query);
+                var e = new EntityFetchingEventArgs();
                 Fetching?.Invoke(this, e);
                 if (!e.Cancel) fetched = Fetch(query);
             }
-            if (fetched != null && (rq == null || strategy == QueryStrategy.DataSourceOnly)) return fetched;
-            if (rq == null) return new List<Entity>();
-            IEnumerable<Entity> rows = CachedRows(rq.EntityType).Where(rq.Matches);
+            if (rq == null || fetched != null && strategy == QueryStrategy.DataSourceOnly) return fetched ?? new List<Entity>();
+            // The database's rows, and the cache's pending rows that match; on the cache alone, every cached row that matches.
+            IEnumerable<Entity> rows = fetched == null ? CachedRows(rq.EntityType).Where(rq.Matches)
+                : fetched.Union(CachedRows(rq.EntityType).Where(r => r.RowState != DataRowState.Unchanged && rq.Matches(r)));
             IOrderedEnumerable<Entity> sorted = null;
             foreach (var o in rq.OrderBy)
             {
@@ -197,11 +196,7 @@ namespace IdeaBlade.Persistence
         }
     }
 
-    public class EntityFetchingEventArgs : CancelEventArgs
-    {
-        public EntityFetchingEventArgs(IEntityQuery query) { Query = query; }
-        public IEntityQuery Query { get; }
-    }
+    public class EntityFetchingEventArgs : CancelEventArgs { }
 
     public class PersistenceServerErrorEventArgs : EventArgs
     {
@@ -211,34 +206,11 @@ namespace IdeaBlade.Persistence
 
     public class GetEntitiesCompletedEventArgs : AsyncCompletedEventArgs
     {
-        public GetEntitiesCompletedEventArgs(IList<Entity> entities, Exception error, object userState) : base(error, false, userState) { Entities = entities; }
-        public IList<Entity> Entities { get; }
+        public GetEntitiesCompletedEventArgs(Exception error, object userState) : base(error, false, userState) { }
     }
 
     public class PersistenceServerException : Exception
     {
         public PersistenceServerException(string message, Exception inner = null) : base(message, inner) { }
-    }
-}
-
-namespace IdeaBlade.Persistence
-{
-    public partial class PersistenceManager
-    {
-        readonly HashSet<string> _navigated = new HashSet<string>();
-
-        // Navigation: the database is asked (once per key under the Normal strategy), then the cache answers.
-        IEnumerable<T> FetchRelated<T>(EntityColumn[] toCols, object[] values, bool fromDatabase) where T : Entity
-        {
-            var key = typeof(T).Name + ":" + string.Join(",", toCols.Select(c => c.ColumnName)) + "=" + string.Join(",", values);
-            if (fromDatabase && DefaultQueryStrategy != QueryStrategy.CacheOnly && (DefaultQueryStrategy != QueryStrategy.Normal || _navigated.Add(key)))
-            {
-                var q = new RdbQuery(typeof(T));
-                for (var i = 0; i < toCols.Length; i++) q.AddClause(toCols[i], EntityQueryOp.EQ, values[i]);
-                try { Fetch(q); }
-                catch (PersistenceServerException) { _navigated.Remove(key); }
-            }
-            return CachedRows(typeof(T)).Where(r => toCols.Select((c, i) => Clause.Compare(r.Value(c.ColumnName), values[i]) == 0).All(m => m)).Cast<T>().ToList();
-        }
     }
 }

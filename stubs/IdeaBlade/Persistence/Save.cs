@@ -24,11 +24,12 @@ namespace IdeaBlade.Persistence
             lock (_tables) return SaveLocked(entities, options);
         }
 
+        // Rows of a type with no key (a function's rows, a dynamic type) are not written.
         SaveResult SaveLocked(IEnumerable<Entity> entities, SaveOptions options)
         {
-            var list = entities.Where(e => e != null && !e.IsNullEntity && (e.RowState == DataRowState.Added || e.RowState == DataRowState.Modified || e.RowState == DataRowState.Deleted)).Distinct().ToList();
+            var list = entities.Where(e => e != null && !e.IsNullEntity && e.Table.PrimaryKey.Length > 0 && (e.RowState == DataRowState.Added || e.RowState == DataRowState.Modified || e.RowState == DataRowState.Deleted)).Distinct().ToList();
             if (list.Count == 0) return SaveResult.NoOperation;
-            var saving = new EntitySavingEventArgs(list);
+            var saving = new EntitySavingEventArgs();
             Saving?.Invoke(this, saving);
             if (saving.Cancel) return SaveResult.Cancelled;
 
@@ -55,14 +56,19 @@ namespace IdeaBlade.Persistence
             catch (Exception ex)
             {
                 for (var i = undo.Count - 1; i >= 0; i--) undo[i]();
-                var failed = new SaveResult(SaveOperation.Reject, list, current == null ? new List<Entity>() : new List<Entity> { current });
+                if (current != null) current.RowError = ex.Message;
+                var failed = new SaveResult(SaveOperation.Reject, current == null ? new List<Entity>() : new List<Entity> { current });
                 failed.Exception = new PersistenceManagerSaveException("Save failed: " + ex.Message, ex, failed);
                 PersistenceServerError?.Invoke(this, new PersistenceServerErrorEventArgs(failed.Exception));
                 throw failed.Exception;
             }
-            foreach (var e in list) e.AcceptChanges();
+            foreach (var e in list)
+            {
+                e.ClearErrors();
+                e.AcceptChanges();
+            }
             _checkpoints.Clear();
-            return new SaveResult(SaveOperation.Save, list, new List<Entity>());
+            return new SaveResult(SaveOperation.Save, new List<Entity>());
         }
 
         void Write(NpgsqlConnection c, NpgsqlTransaction tx, Entity e, List<Action> undo)
@@ -71,7 +77,6 @@ namespace IdeaBlade.Persistence
             var name = SqlBuilder.Quote(table.EntityType.Name);
             var b = new SqlBuilder();
             var keys = table.Columns.Where(k => k.IsPrimaryKey).ToList();
-            if (keys.Count == 0 && e.RowState != DataRowState.Added) throw new InvalidOperationException(name + " has no primary key to save by.");
             string Where() => string.Join(" AND ", keys.Select(k => SqlBuilder.Quote(k.ColumnName) + " = " + b.Param(e[k.ColumnName, DataRowVersion.Original])));
             string sql;
             List<EntityColumn> generated = null;
@@ -155,6 +160,9 @@ namespace IdeaBlade.Persistence
 
     public class SaveOptions
     {
+        // Updates always write every column.
+        public static readonly SaveOptions DataConcurrencyOptimisticUpdateAllFields = new SaveOptions();
+
         public List<Type> PersistenceOrder { get; set; } = new List<Type>();
 
         public List<Type> GetDefaultPersistenceOrder(PersistenceManager manager) => DefaultOrder();
@@ -189,19 +197,18 @@ namespace IdeaBlade.Persistence
 
     public class SaveResult
     {
-        public static readonly SaveResult NoOperation = new SaveResult(SaveOperation.None, new List<Entity>(), new List<Entity>());
-        public static readonly SaveResult Cancelled = new SaveResult(SaveOperation.None, new List<Entity>(), new List<Entity>()) { IsCancelled = true };
+        public static readonly SaveResult NoOperation = new SaveResult(SaveOperation.None, new List<Entity>());
+        public static readonly SaveResult Cancelled = new SaveResult(SaveOperation.None, new List<Entity>()) { IsCancelled = true };
 
-        internal SaveResult(SaveOperation operation, IList<Entity> saved, IList<Entity> withErrors)
+        internal SaveResult(SaveOperation operation, IList<Entity> withErrors)
         {
-            SaveOperation = operation; SavedEntities = saved; EntitiesWithErrors = withErrors;
+            SaveOperation = operation; EntitiesWithErrors = withErrors;
         }
 
         public SaveOperation SaveOperation { get; }
         public bool Ok => Exception == null && !IsCancelled;
         bool IsCancelled { get; set; }
         public PersistenceManagerSaveException Exception { get; internal set; }
-        public IList<Entity> SavedEntities { get; }
         public IList<Entity> EntitiesWithErrors { get; }
     }
 
@@ -211,9 +218,5 @@ namespace IdeaBlade.Persistence
         public SaveResult SaveResult { get; }
     }
 
-    public class EntitySavingEventArgs : CancelEventArgs
-    {
-        public EntitySavingEventArgs(IList<Entity> entities) { Entities = entities; }
-        public IList<Entity> Entities { get; }
-    }
+    public class EntitySavingEventArgs : CancelEventArgs { }
 }
