@@ -28,6 +28,9 @@ namespace EntityServices.Services
     public partial class EmployeeService : EntityService<Employee> { }
     public partial class FillRequestService : EntityService<FillRequest> { }
     public partial class FillRequestSoService : EntityService<FillRequestSo> { }
+    public partial class InvGroupService : EntityService<InvGroup> { }
+    public partial class InvStoreQtyAuditService : EntityService<InvStoreQtyAudit> { }
+    public partial class InvStoreQtyService : EntityService<InvStoreQty> { }
     public partial class OctopusInvGroupToLocationMapService : EntityService<OctopusInvGroupToLocationMap> { }
     public partial class OrderStatusService : EntityService<OrderStatus> { }
     public partial class OrderTypeService : EntityService<OrderType> { }

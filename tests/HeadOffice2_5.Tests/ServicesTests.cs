@@ -1,0 +1,30 @@
+using System.Linq;
+using EntityServices.Services;
+using IdeaBlade.Persistence;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class ServicesTests
+    {
+        readonly TestDatabase _db;
+
+        public ServicesTests(TestDatabase db) { _db = db; }
+
+        [Fact]
+        public void ServiceQueriesReturnTheRowsOfTheDatabase()
+        {
+            _db.Execute("INSERT INTO \"InvGroup\" (\"CompanyCode\", \"DisplayName\") VALUES (701, 'North'), (701, 'South'), (702, 'Other');");
+            var pm = new PersistenceManager(true);
+            using (var svc = new InvGroupService())
+            {
+                var stores = svc.SearchBy(pm, new { CompanyCode = 701L, Unknown = "ignored" }, LoggingService.Instance, QueryStrategy.DataSourceOnly, "TRACE");
+                Assert.Equal(new[] { "North", "South" }, stores.Select(s => s.DisplayName).OrderBy(n => n));
+                var byIds = svc.GetByIdList(pm, stores.Select(s => s.InvGroupId).ToList(), LoggingService.Instance, QueryStrategy.DataSourceOnly, "TRACE");
+                Assert.Equal(2, byIds.Count);
+                Assert.True(svc.GetById(pm, -1, LoggingService.Instance, QueryStrategy.DataSourceOnly, "TRACE").IsNullEntity);
+            }
+        }
+    }
+}
