@@ -84,12 +84,14 @@ namespace EntityServices.Services
         public EntityList<T> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel, ExCoreInfo exCoreInfo) =>
             SearchBy(pm, criteria, log, strategy, loggingLevel);
 
-        // A proc* type runs its database function with the criteria's set values as named arguments; any other type is
-        // filtered on each set criterion whose name is a column (a list: the column in the list; XStart/XFrom and XEnd/XTo: a range on X).
+        // A proc* type runs its database function with the criteria's set values as named arguments. Any other type is filtered
+        // on each set criterion (null leaves a criterion out): a column's name gives an equality (a list: the column in the list),
+        // XStart/X_start/XFrom and XEnd/X_end/XTo a range on X, StartDate/EndDate a range on the type's date column, ExcludeInactive the active rows.
         public virtual EntityList<T> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel)
         {
             var set = (criteria?.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance) ?? new PropertyInfo[0])
-                .Where(p => p.CanRead && p.GetIndexParameters().Length == 0).Select(p => (p.Name, Value: p.GetValue(criteria))).Where(p => IsSet(p.Value)).ToList();
+                .Where(p => p.CanRead && p.GetIndexParameters().Length == 0).Select(p => (p.Name, p.PropertyType, Value: p.GetValue(criteria)))
+                .Where(p => IsSet(p.PropertyType, p.Value)).ToList();
             if (typeof(T).Name.StartsWith("proc"))
             {
                 var sp = new StoredProcRdbQuery("dbo", typeof(T).Name, typeof(T));
@@ -98,27 +100,33 @@ namespace EntityServices.Services
             }
             var q = new RdbQuery(typeof(T));
             var clauses = 0;
-            foreach (var (name, value) in set)
+            foreach (var (name, _, value) in set)
             {
-                EntityColumn col;
-                EntityQueryOp op;
-                object[] args;
-                if (value is IEnumerable e && !(value is string))
-                {
-                    var items = e.Cast<object>().Distinct().ToArray();
-                    col = Column(name) ?? Column(Strip(name, "List", "IdList", "s")) ?? (name.EndsWith("IdList") ? Column(name.Substring(0, name.Length - 4)) : null);
-                    op = EntityQueryOp.In;
-                    args = items;
-                }
-                else if ((col = Column(Strip(name, "Start", "From", "Begin", "Min"))) != null && col.ColumnName != name) { op = EntityQueryOp.GE; args = new[] { value }; }
-                else if ((col = Column(Strip(name, "End", "To", "Max"))) != null && col.ColumnName != name) { op = EntityQueryOp.LE; args = new[] { value }; }
-                else { col = Column(name); op = EntityQueryOp.EQ; args = new[] { value }; }
+                var (col, op, args) = Criterion(name, value);
                 if (col == null) continue;
                 q.AddClause(col, op, args);
                 if (++clauses > 1) q.AddOperator(EntityBooleanOp.And);
             }
             return ToEntityList(pm, log, q, strategy, loggingLevel);
         }
+
+        static (EntityColumn, EntityQueryOp, object[]) Criterion(string name, object value)
+        {
+            if (value is IEnumerable e && !(value is string))
+                return (Column(name) ?? Column(Strip(name, "List", "s", "es")) ?? Column(Strip(name, "IdList", "Ids") + "Id"), EntityQueryOp.In, e.Cast<object>().Distinct().ToArray());
+            if (name == "ExcludeInactive") return (true.Equals(value) ? Column("Inactive") : null, EntityQueryOp.EQ, new object[] { false });
+            if (name == "StartDate" || name == "DateRangeStart") return (DateColumn, EntityQueryOp.GE, new[] { value });
+            if (name == "EndDate" || name == "DateRangeEnd") return (DateColumn, EntityQueryOp.LE, new[] { value });
+            var from = Strip(name, "_start", "_Start", "Start", "From", "Min");
+            if (from != null && Column(from) != null) return (Column(from), EntityQueryOp.GE, new[] { value });
+            var to = Strip(name, "_end", "_End", "End", "To", "Max");
+            if (to != null && Column(to) != null) return (Column(to), EntityQueryOp.LE, new[] { value });
+            return (Column(name), EntityQueryOp.EQ, new[] { value });
+        }
+
+        static EntityColumn DateColumn =>
+            new[] { "TransactionDate", "Date", "CreateDate", "EndDate", "ModifyDate" }.Select(Column).FirstOrDefault(c => c != null)
+            ?? Columns.FirstOrDefault(c => c.DataType == typeof(DateTime) || c.DataType == typeof(DateTime?));
 
         static string Strip(string name, params string[] suffixes)
         {
@@ -127,19 +135,14 @@ namespace EntityServices.Services
             return null;
         }
 
-        static bool IsSet(object value)
+        // Null never filters; a value of a non-nullable value type filters unless it is its type's default.
+        static bool IsSet(Type type, object value)
         {
-            switch (value)
-            {
-                case null: return false;
-                case string s: return s.Length > 0;
-                case bool b: return b;
-                case DateTime d: return d != default(DateTime);
-                case Enum _: return true;
-                case IEnumerable e: return e.Cast<object>().Any();
-                case IConvertible c when value.GetType().IsPrimitive || value is decimal: return Convert.ToDecimal(c) != 0;
-                default: return false;
-            }
+            if (value == null) return false;
+            if (value is string s) return s.Length > 0;
+            if (value is IEnumerable e) return e.Cast<object>().Any();
+            if (Nullable.GetUnderlyingType(type) != null || !type.IsValueType) return type.IsValueType || value is Enum;
+            return !value.Equals(Activator.CreateInstance(type));
         }
     }
 }
