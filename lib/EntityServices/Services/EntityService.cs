@@ -84,6 +84,96 @@ namespace EntityServices.Services
         public EntityList<T> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel, ExCoreInfo exCoreInfo) =>
             SearchBy(pm, criteria, log, strategy, loggingLevel);
 
+        // Rows whose named columns hold the values (a list: one of them); see EntityTools.Find.
+        protected static EntityList<T> Where(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, string level, params (string, object)[] where) =>
+            Utilities.EntityTools.Find<T>(pm, strategy, log, level, where);
+
+        static string ProductIdColumn => Column("ProductId") != null ? "ProductId" : KeyColumn.ColumnName;
+
+        public EntityList<T> GetByProductIdList<TKey>(PersistenceManager pm, IEnumerable<TKey> productIds, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, (ProductIdColumn, productIds));
+
+        public EntityList<T> GetByProductIdList(PersistenceManager pm, IEnumerable<long> productIds, IEnumerable<long> invGroupIds, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("ProductId", productIds), ("InvGroupId", invGroupIds));
+
+        public EntityList<T> GetByProductIdListInvGroupIdList(PersistenceManager pm, IEnumerable<long> productIds, IEnumerable<long> invGroupIds, ILoggingService log, QueryStrategy strategy, string level) =>
+            GetByProductIdList(pm, productIds, invGroupIds, log, strategy, level);
+
+        public EntityList<T> GetByProductIdListStore(PersistenceManager pm, IEnumerable<long> productIds, long invGroupId, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("ProductId", productIds), ("InvGroupId", invGroupId));
+
+        public EntityList<T> getByIdListAndInvGroupId(PersistenceManager pm, IEnumerable<long> productIds, long invGroupId, ILoggingService log, QueryStrategy strategy, string level) =>
+            GetByProductIdListStore(pm, productIds, invGroupId, log, strategy, level);
+
+        public EntityList<T> GetByProductIdAndVendorList(PersistenceManager pm, long vendorId, IEnumerable<long> productIds, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("VendorId", vendorId), ("ProductId", productIds));
+
+        public EntityList<T> GetByProductIdListVendor(PersistenceManager pm, IEnumerable<long> productIds, long vendorId, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            GetByProductIdAndVendorList(pm, vendorId, productIds, log, strategy, info?.LoggingLevel);
+
+        public EntityList<T> GetByIsPrimaryVendor(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            Where(pm, log, strategy, info?.LoggingLevel, ("IsPrimaryVendor", true));
+
+        public EntityList<T> GetByIdList_SpanProduct(PersistenceManager pm, IEnumerable<long> ids, ILoggingService log, QueryStrategy strategy, string level) =>
+            GetByIdList(pm, ids, log, strategy, level);
+
+        public EntityList<T> GetByCustomerCodeList<TKey>(PersistenceManager pm, IEnumerable<TKey> customerCodes, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            Where(pm, log, strategy, info?.LoggingLevel, ("CustomerCode", customerCodes));
+
+        public EntityList<T> GetByTransactionId(PersistenceManager pm, long transactionId, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("TransactionId", transactionId));
+
+        public EntityList<T> GetByTransactionIdList<TKey>(PersistenceManager pm, ILoggingService log, IEnumerable<TKey> transactionIds, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("TransactionId", transactionIds));
+
+        public EntityList<T> GetByTransferId(PersistenceManager pm, long transferId, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("TransferId", transferId));
+
+        public EntityList<T> GetByTransferDetailIdList(PersistenceManager pm, IEnumerable<long> transferDetailIds, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("TransferDetailId", transferDetailIds));
+
+        public EntityList<T> GetByEmailList(PersistenceManager pm, long companyCode, IEnumerable<string> emails, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("CompanyCode", companyCode), ("Email", emails));
+
+        public EntityList<T> GetBySkuList(PersistenceManager pm, long companyCode, IEnumerable<string> skus, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("CompanyCode", companyCode), ("Sku", skus));
+
+        public EntityList<T> GetBySkuExtendedList(PersistenceManager pm, IEnumerable<string> skus, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("SkuExtended", skus));
+
+        public EntityList<T> GetBySkuExtendedList(PersistenceManager pm, long companyCode, IEnumerable<string> skus, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("CompanyCode", companyCode), ("SkuExtended", skus));
+
+        public EntityList<T> GetBySkuExtendedList(PersistenceManager pm, long companyCode, long vendorId, IEnumerable<string> skus, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("CompanyCode", companyCode), ("VendorId", vendorId), ("SkuExtended", skus));
+
+        public EntityList<T> GetBySkuExtendedList(PersistenceManager pm, IEnumerable<string> skus, long invGroupId, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("SkuExtended", skus), ("InvGroupId", invGroupId));
+
+        public T GetBySkuExtended(PersistenceManager pm, string skuExtended, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("SkuExtended", skuExtended)).FirstOrDefault() ?? pm.GetNullEntity<T>();
+
+        public EntityList<T> GetByReferenceNumberList(PersistenceManager pm, IEnumerable<string> referenceNumbers, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            Where(pm, log, strategy, info?.LoggingLevel, ("ReferenceNumber", referenceNumbers));
+
+        public EntityList<T> GetByWebIdList<TKey>(PersistenceManager pm, IEnumerable<TKey> webIds, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("WebId", webIds));
+
+        public EntityList<T> GetByWebVariantIdList<TKey>(PersistenceManager pm, long companyCode, IEnumerable<TKey> webVariantIds, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("CompanyCode", companyCode), ("WebVariantId", webVariantIds));
+
+        public T GetByTransactionNumber(PersistenceManager pm, string transactionNumber, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("TransactionNumber", transactionNumber)).FirstOrDefault() ?? pm.GetNullEntity<T>();
+
+        // The search with the criteria as the store's: what a screen filters to one inventory group.
+        public EntityList<T> GetByInvGroupId(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level, ExCoreInfo info) =>
+            SearchBy(pm, criteria, log, strategy, level);
+
+        // A proc* fix-up: its database function run without arguments; its rows report what it changed.
+        public EntityList<T> RunFix(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, string level) => SearchBy(pm, null, log, strategy, level);
+
+        public EntityList<T> RunFix_All(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, string level) => RunFix(pm, log, strategy, level);
+
         // A proc* type runs its database function with the criteria's set values as named arguments. Any other type is filtered
         // on each set criterion (null leaves a criterion out): a column's name gives an equality (a list: the column in the list),
         // XStart/X_start/XFrom and XEnd/X_end/XTo a range on X, StartDate/EndDate a range on the type's date column, ExcludeInactive the active rows.

@@ -1,3 +1,4 @@
+using System.Linq;
 using RT2_5.Models;
 
 namespace EntityServices.Services
@@ -156,4 +157,13 @@ namespace EntityServices.Services
     public partial class viewWODMinimalService : EntityService<viewWODMinimal> { }
     public partial class viewWorkOrderLiteService : EntityService<viewWorkOrderLite> { }
     public partial class viewinTransitQtyService : EntityService<viewInTransitQty> { }
+}
+
+namespace EntityServices.Services
+{
+    public partial class Api2Cart_OrderService
+    {
+        public new Api2Cart_Order GetByTransactionId(IdeaBlade.Persistence.PersistenceManager pm, long transactionId, RT2_5.Models.Interfaces.ILoggingService log, IdeaBlade.Persistence.QueryStrategy strategy, string level) =>
+            base.GetByTransactionId(pm, transactionId, log, strategy, level).FirstOrDefault() ?? pm.GetNullEntity<Api2Cart_Order>();
+    }
 }
