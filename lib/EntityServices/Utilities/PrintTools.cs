@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DevExpress.XtraPivotGrid;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.Utilities
+{
+    public static class PrinterTools
+    {
+        // The link the report screens print a grid through: landscape, half-inch margins.
+        public static PrintableComponentLink BuildDefaultPrintableComponentLink(PrintingSystem printingSystem) =>
+            new PrintableComponentLink(printingSystem) { Landscape = true, Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50) };
+
+        public static void ShowPreviewDialog(XtraReport report, ILoggingService log, ExCoreInfo info)
+        {
+            try
+            {
+                report.ShowPreviewDialog();
+            }
+            catch (Exception ex)
+            {
+                log?.LogException(ex, info, true);
+            }
+        }
+    }
+
+    public static class PivotGridTools
+    {
+        // The cell's ratio of two summed fields, e.g. margin over sales; 0 where the second sums to 0.
+        public static decimal CustomSummary_Average(PivotGridCustomSummaryEventArgs e, string numeratorField, string denominatorField, int decimals)
+        {
+            var rows = e.CreateDrillDownDataSource();
+            decimal num = 0, den = 0;
+            foreach (var row in rows)
+            {
+                num += Convert.ToDecimal(row[numeratorField] ?? 0m);
+                den += Convert.ToDecimal(row[denominatorField] ?? 0m);
+            }
+            return den == 0 ? 0 : Math.Round(num / den, decimals);
+        }
+
+        // The field's value when every row of the cell holds the same one, else null.
+        public static object CustomSummary_ShowUnique(PivotGridCustomSummaryEventArgs e, string fieldName)
+        {
+            var values = e.CreateDrillDownDataSource().Select(r => r[fieldName]).Where(v => v != null && !(v is DBNull)).Distinct().Take(2).ToList();
+            return values.Count == 1 ? values[0] : null;
+        }
+    }
+}
