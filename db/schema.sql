@@ -2735,3 +2735,17 @@ CREATE TABLE "viewWorkOrderLite" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint
 );
+
+-- services
+-- procStorePriceMigrate: gives up to BatchSize store quantity rows without a store price their product's price; answers how many it changed.
+CREATE FUNCTION "procStorePriceMigrate"("BatchSize" integer DEFAULT 2000)
+RETURNS TABLE("Id" bigint, "UpdateRowCount" integer) LANGUAGE sql AS $$
+    WITH batch AS (
+        SELECT q."Id", p."Price" FROM "InvStoreQty" q JOIN "Product" p ON p."Id" = q."ProductId"
+        WHERE q."StorePrice" IS NULL AND p."Price" IS NOT NULL
+        ORDER BY q."Id" LIMIT "BatchSize"),
+    done AS (
+        UPDATE "InvStoreQty" q SET "StorePrice" = b."Price", "UseStorePrice" = COALESCE(q."UseStorePrice", false)
+        FROM batch b WHERE q."Id" = b."Id" RETURNING q."Id")
+    SELECT COALESCE(max(done."Id"), 0), count(*)::integer FROM done;
+$$;
