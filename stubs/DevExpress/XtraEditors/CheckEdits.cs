@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
@@ -100,7 +101,35 @@ namespace DevExpress.XtraEditors
     {
         readonly PictureBox picture = new PictureBox();
 
-        public PictureEdit() { Host(picture); }
+        readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, FlowDirection = FlowDirection.RightToLeft };
+
+        // Context buttons sit along the top; hidden ones show while the mouse is over the picture.
+        public PictureEdit()
+        {
+            Host(picture);
+            Controls.Add(buttons);
+            buttons.BringToFront();
+            picture.MouseEnter += (s, e) => ShowButtons(true);
+            picture.MouseLeave += (s, e) => { if (!buttons.ClientRectangle.Contains(buttons.PointToClient(Cursor.Position))) ShowButtons(false); };
+        }
+
+        void ShowButtons(bool hovered)
+        {
+            foreach (Control b in buttons.Controls) b.Visible = hovered || ((ContextItem)b.Tag).Visibility != ContextItemVisibility.Hidden;
+        }
+
+        protected override void OnCreateControl()
+        {
+            foreach (var item in Properties.ContextButtons)
+            {
+                var i = item;
+                var b = new Button { Text = i.Caption, Tag = i, AutoSize = true, Image = i.ImageOptionsCollection.ItemNormal.Image, TextImageRelation = TextImageRelation.ImageBeforeText };
+                b.Click += (s, e) => i.RaiseClick(this);
+                buttons.Controls.Add(b);
+            }
+            ShowButtons(false);
+            base.OnCreateControl();
+        }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPictureEdit(); }
         public new RepositoryItemPictureEdit Properties { get { return (RepositoryItemPictureEdit)base.Properties; } }
 

@@ -204,8 +204,11 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpEditAutoSuggestEventArgs : EventArgs
     {
-        public LookUpEditAutoSuggestEventArgs(string text) { Text = text; }
+        public LookUpEditAutoSuggestEventArgs(string text, System.Threading.CancellationToken token) { Text = text; CancellationToken = token; }
         public string Text { get; }
+        public System.Threading.CancellationToken CancellationToken { get; }
+        public bool Cancel { get; set; }
         public System.Threading.Tasks.Task<System.Collections.ICollection> QuerySuggestions { get; set; }
     }
+    public delegate void LookUpEditAutoSuggestEventHandler(object sender, LookUpEditAutoSuggestEventArgs e);
 }

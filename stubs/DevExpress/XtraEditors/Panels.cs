@@ -154,3 +154,19 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
     }
 }
+
+namespace DevExpress.XtraEditors
+{
+    public class HyperlinkLabelControl : LabelControl
+    {
+        public HyperlinkLabelControl() { Cursor = Cursors.Hand; ForeColor = Color.Blue; }
+        public string ToolTip { get { return tip.GetToolTip(this); } set { tip.SetToolTip(this, value); } }
+        readonly ToolTip tip = new ToolTip();
+        protected override void OnCreateControl() { base.OnCreateControl(); Font = new Font(Font, Font.Style | FontStyle.Underline); }
+    }
+
+    public class ListBoxControl : ListBox
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+}

@@ -126,8 +126,32 @@ namespace DevExpress.XtraEditors
 
     public class LookUpEdit : LookUpEditBase
     {
+        System.Threading.CancellationTokenSource suggesting;
+
+        public LookUpEdit() { Box.TextChanged += (s, e) => { if (!Updating && Box.Focused && Properties.SearchMode == SearchMode.AutoSuggest) Suggest(Box.Text); }; }
+
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEdit(); }
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
+        public event LookUpEditAutoSuggestEventHandler AutoSuggest;
+
+        // Asks the AutoSuggest handlers for rows that match the typed text, then lists them.
+        async void Suggest(string text)
+        {
+            suggesting?.Cancel();
+            suggesting = new System.Threading.CancellationTokenSource();
+            var token = suggesting.Token;
+            var e = new LookUpEditAutoSuggestEventArgs(text, token);
+            AutoSuggest?.Invoke(this, e);
+            if (e.Cancel || e.QuerySuggestions == null) return;
+            System.Collections.ICollection rows;
+            try { rows = await e.QuerySuggestions; }
+            catch (OperationCanceledException) { return; }
+            if (token.IsCancellationRequested || IsDisposed) return;
+            Updating = true;
+            Properties.DataSource = rows;
+            Updating = false;
+            ShowPopup();
+        }
 
         // Lists the rows under the visible columns of Properties.Columns, or by DisplayMember when none is set.
         protected override Control CreatePopupControl()

@@ -284,6 +284,7 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public ContextItemCollection ContextButtons { get; } = new ContextItemCollection();
         protected internal override BaseEdit CreateEditor() { return new PictureEdit(); }
     }
 
