@@ -154,20 +154,3 @@ namespace DevExpress.Utils.Filtering
         public void ResetBindings() { }
     }
 }
-
-namespace DevExpress.Drawing
-{
-    public class DXMargins
-    {
-        public DXMargins(float left, float right, float top, float bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public float Left { get; set; }
-        public float Right { get; set; }
-        public float Top { get; set; }
-        public float Bottom { get; set; }
-    }
-}
-
-namespace DevExpress.Drawing.Printing
-{
-    public enum DXPaperKind { Custom = 0, Letter = 1, Legal = 5, A4 = 9 }
-}
