@@ -36,7 +36,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using RT_CoreUi;
 using Newtonsoft.Json;
 using HeadOffice2_5.ViewModels;
-using RT_Admin___Headoffice;
 using EntityServices.ViewModels;
 using Newtonsoft.Json.Linq;
 
@@ -61,11 +60,6 @@ namespace HeadOffice2_5.Setup
         NextCustomerIdSequence _customerIdSequenceOrig;
         private DateTime _loadStart;
         private string _loadLogString;
-
-        public CompanySetup()
-        {
-            InitializeComponent();
-        }
         List<GeneralLookupViewModel> _defaultPoStatuses;
 
 
@@ -75,203 +69,6 @@ namespace HeadOffice2_5.Setup
         private List<GeneralLookupViewModel> _soInvActions;
         private List<GeneralLookupViewModel> _soWithDepositPref;
         private List<GeneralLookupViewModel> _soFillActions;
-
-        private void CompanySetup_Load(object sender, EventArgs e)
-        {
-            // _loadLogString collects one timing line per LogAfterTime call, each measured from
-            // _loadStart. It is passed by ref so every step appends to the same string.
-            _loadStart = DateTime.Now;
-            _loadLogString = "Start Time: " + _loadStart.ToString("yyyy-MM-dd HH:mm:ss") + Environment.NewLine;
-            // Instantiate the ViewModel and set it as the DataContext
-            _vm = new ViewModels.CompanySetupViewModel();
-
-            _vm.LogAfterTime(_loadStart, "Instantiate ViewModel", ref _loadLogString);
-            // The Fill calls populate the view-model lists that the binding sources read further
-            // down (InvManagementOptions, SpecialOrderActions, POCostFields). Binding before they
-            // are filled would bind the lists as they stood then.
-            _vm.FillInvManagementOptions();
-            _vm.LogAfterTime(_loadStart, "Set ViewModel", ref _loadLogString);
-            _vm.FillSpecialOrderActions();
-            _vm.LogAfterTime(_loadStart, "Set ViewModel", ref _loadLogString);
-            _vm.FillRecMngtOptions();
-            _vm.LogAfterTime(_loadStart, "Set ViewModel", ref _loadLogString);
-            _vm.FillPoCostField();
-            _vm.LogAfterTime(_loadStart, "Set ViewModel", ref _loadLogString);
-            // The second argument is the price level, 1 to 5. Each control edits one level, and on
-            // save its values are copied to the matching Pl/Pl2..Pl5 properties.
-            companyPriceLevelFormulaControl1.SetupVM(_vm, 1);
-            _vm.LogAfterTime(_loadStart, "Set ViewModel PriceLevel Control 1", ref _loadLogString);
-            companyPriceLevelFormulaControl2.SetupVM(_vm, 2);
-            _vm.LogAfterTime(_loadStart, "Set ViewModel PriceLevel Control 2", ref _loadLogString);
-            companyPriceLevelFormulaControl3.SetupVM(_vm, 3);
-            _vm.LogAfterTime(_loadStart, "Set ViewModel PriceLevel Control 3", ref _loadLogString);
-            companyPriceLevelFormulaControl4.SetupVM(_vm, 4);
-            _vm.LogAfterTime(_loadStart, "Set ViewModel PriceLevel Control 4", ref _loadLogString);
-            companyPriceLevelFormulaControl5.SetupVM(_vm, 5);
-            _vm.LogAfterTime(_loadStart, "Set ViewModel PriceLevel Control 5", ref _loadLogString);
-
-            bsSOFillAction.DataSource = _vm.SOFillActions;
-            bsSOInvActions.DataSource = _vm.SOInvActions;
-            bsSOWithDepositPref.DataSource = _vm.SOWithDepositPrefOptions;
-            _vm.LogAfterTime(_loadStart, "Set BS Data Sources", ref _loadLogString);
-
-            _vm.LogAfterTime(_loadStart, "Get Checkstand", ref _loadLogString);
-            List<CheckstandsViewModel> chkStands = _vm.GetCheckStands();
-            // Binds the check stands only when there is at least one, so an empty result leaves
-            // the grid's previous source.
-            if (chkStands.Count > 0)
-            {
-                gcSpeedMenus.DataSource = chkStands;
-            }
-            _vm.LogAfterTime(_loadStart, "Get BackOffice User", ref _loadLogString);
-            // Load speed menu and minor adjustments
-            _vm.LoadBackOfficeUser();
-
-
-            List<PosTemplateViewModel> sMenus = _vm.GetPosTemplates(_vm.BackOfficeUser.BackOfficeUserId);
-            _vm.LogAfterTime(_loadStart, "Get POS Templates", ref _loadLogString);
-            // A null template list leaves the speed-menu lookup unbound. The saved setting below
-            // is still applied to EditValue when it exists.
-            if (sMenus != null)
-            {
-                lookupSpeedMenus.Properties.DataSource = sMenus;
-                _vm.LogAfterTime(_loadStart, "Assign POS Templates", ref _loadLogString);
-            }
-            _posTimoutActions = _vm.GetPosTimeoutActions();
-            PosTemplate spMenu = _vm.GetPosTemplateSetting(_vm.BackOfficeUser.BackOfficeUserId, _vm.Company);
-            _vm.LogAfterTime(_loadStart, "Get POS Templates Setting", ref _loadLogString);
-            // With no saved template for this user, the lookup stays empty, and saving then stores
-            // 0.
-            if (spMenu != null)
-            {
-                lookupSpeedMenus.EditValue = spMenu.PosTemplateId;
-                _vm.LogAfterTime(_loadStart, "Assign Setting", ref _loadLogString);
-            }
-            // Binds only a non-empty list. An empty one leaves bsPosTimeoutActions unassigned at
-            // this point.
-            if (_vm.POSTimeoutActions.Count > 0)
-                bsPosTimeoutActions.DataSource = _vm.POSTimeoutActions;
-
-            _vm.LoadSpeedMenus();
-
-            // Replaces the check stand list bound above, so after load the grid always shows
-            // SpeedMenus.
-            gcSpeedMenus.DataSource = _vm.SpeedMenus;
-            _vm.LogAfterTime(_loadStart, "Assign Datasource for SpeedMenus", ref _loadLogString);
-            // end speedmenu
-
-            _smsProviders = _vm.GetSmsProviders();
-            bsSmsProviders.DataSource = _smsProviders;
-            int smsProv = _vm.GetSmsSettings();
-            // A provider id of 0 or less means none is configured, and the lookup is left empty.
-            if (smsProv > 0)
-                lookupSmsProvider.EditValue = smsProv;
-            _vm.LogAfterTime(_loadStart, "Get and Assign SMS Providers", ref _loadLogString);
-
-
-            _defaultPoStatuses = _vm.GetPOStatuses();
-            bsDefaultPoStatuses.DataSource = _defaultPoStatuses;
-            _vm.LogAfterTime(_loadStart, "Get PO Status List", ref _loadLogString);
-            // The default PO status is stored in the company's TaxCpst flag. True maps to status
-            // 2, and false or null maps to status 1. Save turns it back with the same rule, so the
-            // lookup must only offer ids 1 and 2.
-            if (_vm.Company != null && _vm.Company.TaxCpst == true)
-                lookupDefaultPoStatus.EditValue = 2;
-            else
-                lookupDefaultPoStatus.EditValue = 1;
-            _vm.LogAfterTime(_loadStart, "Get Company PO Default", ref _loadLogString);
-
-            // A null PosTimeoutActionTypeId leaves the lookup empty, which saves back as 0.
-            if (_vm.Company != null && _vm.Company.PosTimeoutActionTypeId != null)
-                lookupPosTimeoutReceiptAction.EditValue = _vm.Company.PosTimeoutActionTypeId.Value;
-
-            _vm.LogAfterTime(_loadStart, "Get POS Timeout Default", ref _loadLogString);
-
-            // The Shift4 access token field is filled only when settings exist; otherwise it keeps
-            // its designer value.
-            if (_vm.ShFourSettings != null)
-            {
-                _vm.LogAfterTime(_loadStart, "Get SH4 Setting", ref _loadLogString);
-                txtShift4AccessToken.EditValue = _vm.ShFourSettings.AccessToken;
-            }
-
-
-
-
-
-            // trailer
-            // when we are loading trailerTemplates, also grab labels
-
-            (_transactionTypes, _docTrailers, _priceLevelLabels) = _vm.GetDocTrailersAndLabels();
-            _vm.LogAfterTime(_loadStart, "Get Doc Trailer Templates", ref _loadLogString);
-            bsDocTrailerTemplates.DataSource = _docTrailers;
-            bsTransactionTypes.DataSource = _transactionTypes;
-            bsBaseCustFields.DataSource = _baseFields;
-            bsCustomLayoutLevels.DataSource = _custumLayoutLevels;
-            bsReceiptSortFields.DataSource = _receiptSortFields;
-            bsAvailableCustFields.DataSource = _baseFields;
-            // Rebinds the timeout actions to the list from GetPosTimeoutActions, replacing the
-            // POSTimeoutActions binding made above. This later assignment is the one in effect
-            // after load.
-            bsPosTimeoutActions.DataSource = _posTimoutActions;
-            _vm.LogAfterTime(_loadStart, "Assign BS Datasource for DocTrailers", ref _loadLogString);
-
-            _operators = _vm.GetOperators();  // may or may not work for certain charts
-            // The filter operator list offers only the operators with Id 1 and 4 from the full
-            // list.
-            bsFilterOperators.DataSource = _operators.Where(r => r.Id == 1 || r.Id == 4).ToList();
-            _vm.LogAfterTime(_loadStart, "Get Operator List", ref _loadLogString);
-            bsCostDecimalOptions.DataSource = _costDecimalPlaceOptions;
-            bsInvManagementOptions.DataSource = _vm.InvManagementOptions;
-            _vm.LogAfterTime(_loadStart, "Assign BS Datasource for various sources", ref _loadLogString);
-            bsSpecialOrderActions.DataSource = _vm.SpecialOrderActions;
-            bsPoCostField.DataSource = _vm.POCostFields;
-            bsSutractAddRemoveLocations.DataSource = _vm.StoreLocationTakeGiveOptions;
-            bsPoCoverLetters.DataSource = _vm.POCoverLetters;
-
-            // FilterCustByStore is nullable, so null counts as unchecked.
-            if (_vm.Company.FilterCustByStore == true)
-            {
-                this.chkFilterCustomersByStore.Checked = true;
-            }
-            else
-            {
-                this.chkFilterCustomersByStore.Checked = false;
-            }
-
-            // QuickScanActive null or false both give an unchecked box. The cast is reached only
-            // when the value is true.
-            if (_vm.Company.QuickScanActive == true)
-            {
-                chkEnableQuickScan.Checked = (bool)_vm.Company.QuickScanActive;
-            }
-            else
-            {
-                chkEnableQuickScan.Checked = false;
-            }
-
-            spinLoyaltyPointsThreshhold.EditValue = _vm.Company.LoyaltyPtsThreshold;
-            _vm.LogAfterTime(_loadStart, "Assign BS Datasource for more various sources", ref _loadLogString);
-            List<GeneralLookupViewModel> schedWoStatuses = _vm.GetScheduledWorkOrderStatuses();
-            _vm.LogAfterTime(_loadStart, "Assign WO Status Option List", ref _loadLogString);
-
-            // DataContext is set after all lookups have their lists. Validating, Save and Cancel
-            // read it back from here by casting it.
-            DataContext = _vm;
-
-
-            // Once loading finishes, opens on the first tab of both tab controls, hides the three
-            // progress panels and disables the loading page so it cannot be selected again.
-            xtraTabControl1.SelectedTabPageIndex = 0;
-            tabControlSettings.SelectedTabPageIndex = 0;
-            _vm.LogAfterTime(_loadStart, "End Load Function", ref _loadLogString);
-            progressSpeedMenus.Hide();
-            progressInvGroups.Hide();
-            progressPanel1.Hide();
-            tabPageLoading.PageEnabled = false;
-            _vm.LogAfterTime(_loadStart, "End Load Function part 2", ref _loadLogString);
-
-        }
 
         private void CompanySetup_Validating(object sender, CancelEventArgs e)
         {
@@ -289,96 +86,6 @@ namespace HeadOffice2_5.Setup
             }
         }
 
-        private async void btnSave_Click(object sender, EventArgs e)
-        {
-            // Shown before validation so the user sees progress for the whole save, including the
-            // awaited SaveChange call.
-            LoadingScreen.LoadingScreen loadingScreen = new LoadingScreen.LoadingScreen();
-            loadingScreen.Show();
-            // we will need two things:
-            // 1. check for validation errors
-            // 2. save with the viewmodel | but there needs to be save settings for the sales related tab page
-            if (this.ValidateChildren())
-            {
-                // DataContext must be a CompanySettingsViewModel here, or this cast throws.
-                var vm = (CompanySettingsViewModel)DataContext;
-                if (!vm.HasErrors)
-                {
-                    // let's revert entited back to the origianl form:
-                    vm.PlPctSource = companyPriceLevelFormulaControl1.CommisionInputSelection;
-                    vm.PlPctBase = companyPriceLevelFormulaControl1.CommissionBaseValue;
-                    vm.PlPctCalc = companyPriceLevelFormulaControl1.PctCalculation;
-
-                    vm.Pl2PctSource = companyPriceLevelFormulaControl2.CommisionInputSelection;
-                    vm.Pl2PctBase = companyPriceLevelFormulaControl2.CommissionBaseValue;
-                    vm.Pl2PctCalc = companyPriceLevelFormulaControl2.PctCalculation;
-
-                    vm.Pl3PctSource = companyPriceLevelFormulaControl3.CommisionInputSelection;
-                    vm.Pl3PctBase = companyPriceLevelFormulaControl3.CommissionBaseValue;
-                    vm.Pl3PctCalc = companyPriceLevelFormulaControl3.PctCalculation;
-
-                    vm.Pl4PctSource = companyPriceLevelFormulaControl4.CommisionInputSelection;
-                    vm.Pl4PctBase = companyPriceLevelFormulaControl4.CommissionBaseValue;
-                    vm.Pl4PctCalc = companyPriceLevelFormulaControl4.PctCalculation;
-
-                    vm.Pl5PctSource = companyPriceLevelFormulaControl5.CommisionInputSelection;
-                    vm.Pl5PctBase = companyPriceLevelFormulaControl5.CommissionBaseValue;
-                    vm.Pl5PctCalc = companyPriceLevelFormulaControl5.PctCalculation;
-
-                    // Convert.ToInt32 turns a null EditValue into 0, so an empty speed-menu lookup
-                    // saves 0 as the user's menu id.
-                    vm.SpeedMenuForUserId = Convert.ToInt32(lookupSpeedMenus.EditValue);
-
-
-
-                    vm.SmsAccountSid = this.txtSmsAccountSid.EditValue?.ToString();
-                    vm.SmsAuthToken = this.txtSmsAuthToken.EditValue?.ToString();
-                    vm.SmsClientId = this.txtSmsClientId.EditValue?.ToString();
-                    vm.SmsClientSecret = this.txtSmsClientSecret.EditValue?.ToString();
-                    vm.SmsFromPhone = this.txtSmsFromPhone.EditValue?.ToString();
-                    vm.QuickScanActive = chkEnableQuickScan.Checked;
-                    // An empty timeout-action lookup saves as 0 for the same reason. Load only
-                    // sets the lookup when PosTimeoutActionTypeId has a value.
-                    vm.PosTimoutActionTypeId = Convert.ToInt32(lookupPosTimeoutReceiptAction.EditValue);
-                    // Reverses the load mapping: status 2 saves TaxCpst as true, and any other
-                    // value, including an empty lookup (Convert gives 0), saves it as false.
-                    vm.TaxCpst = Convert.ToInt32(lookupDefaultPoStatus.EditValue) == 2;
-
-                    vm.FullCatConfig = _config;
-                    vm.GoogleAPIKey = txtGoogleAPIKey.Text.Trim();
-
-                    // Convert.ToDecimal gives 0 for a null EditValue, so a cleared threshold saves
-                    // as zero. This writes to Company directly rather than to a view-model
-                    // property.
-                    vm.Company.LoyaltyPtsThreshold = Convert.ToDecimal(spinLoyaltyPointsThreshhold.EditValue);
-                    // Only the "ReportsOnlyServer" key is treated as a failure here; its value is
-                    // appended to the message. Other keys in the response are not inspected. On
-                    // success the form stays open.
-                    Dictionary<string, string> responseFromServer = await vm.SaveChange();  // makes sure there is no errors
-                    if (responseFromServer.ContainsKey("ReportsOnlyServer"))
-                    {
-                        LogTools.Information("Check your RT2_Tablet_Service and ConnectionService, you probably have duplicate services running the same name");
-                        XtraMessageBox.Show("Problem saving changes!, please close all programs on Report Only Server and try again: (Error: " + responseFromServer["ReportsOnlyServer"] + ")", "Exception");
-                        loadingScreen.Hide();
-                    }
-                }
-                else
-                {
-                    DevExpress.XtraEditors.XtraMessageBox.Show("Please fix all errors before continuing.", "Validation error");
-                    loadingScreen.Hide();
-                }
-            }
-            // Hides the loading screen on every path, including the validation-failure and
-            // server-error branches that already hid it. Hiding it twice has no further effect
-            // here.
-            loadingScreen.Hide();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            CancelSave();
-        }
-
         private void CancelSave()
         {
             ((CompanySettingsViewModel)this.DataContext).CancelEdit();
@@ -386,46 +93,9 @@ namespace HeadOffice2_5.Setup
             this.Close();
         }
 
-        private void btnUpdateInvGroup_Click(object sender, EventArgs e)
-        {
-            // The dialog edits the focused InvGroup passed to LoadData. The grid is refreshed
-            // after it closes so those changes show, and the min/max spins are reset to 0
-            // afterwards.
-            using (NewEditInvGroup frMinMax = new NewEditInvGroup())
-            {
-                ((NewEditInvGroupViewModel)frMinMax.DataContext).LoadData((InvGroup)gvInvGroups.GetFocusedRow());
-                frMinMax.ShowDialog();
-                gvInvGroups.RefreshData();
-            }
-            spinMax.EditValue = 0;
-            spinMin.EditValue = 0;
-        }
-
         private async void btnSaveGreyDive_Click(object sender, EventArgs e)
         {
             var vm = (CompanySettingsViewModel)DataContext;
-        }
-
-        private void btnUseDefaultLogo_Click(object sender, EventArgs e)
-        {
-            // The first image in imageListLogo is the built-in default logo. It is re-encoded as
-            // PNG bytes before it is stored on the company.
-            System.Drawing.Image imageToStore = imageListLogo.Images[0];
-            var ms = new MemoryStream();
-            imageToStore.Save(ms, ImageFormat.Png);
-            Company cmpTmp = (Company)DataContext;
-            // The preview is read back from CompanyLogoAsImage, so it shows the stored bytes
-            // rather than the source image.
-            cmpTmp.CompanyLogo = ms.ToArray();
-            pictureBoxLogo.Image = cmpTmp.CompanyLogoAsImage;
-        }
-
-        private void btnClearLogo_Click(object sender, EventArgs e)
-        {
-            Company cmpTmp = (Company)DataContext;
-            // A null logo clears the stored logo, and the preview is cleared with it.
-            cmpTmp.CompanyLogo = null;
-            pictureBoxLogo.Image = null;
         }
 
         private void pictureBoxLogo_Click(object sender, EventArgs e)
@@ -443,24 +113,6 @@ namespace HeadOffice2_5.Setup
                 // from CompanyLogoAsImage, not from the image loaded above.
                 comp.CompanyLogo = new System.IO.FileStream(dialog.FileName, System.IO.FileMode.Open).GetBytesFromStream();
                 pictureBoxLogo.Image = comp.CompanyLogoAsImage;
-            }
-        }
-
-        private void btnReceiptLogoUpload_Click(object sender, EventArgs e)
-        {
-            OpenFileDialog dialog = new OpenFileDialog
-            {
-                Title = "Select store logo",
-                Filter = "Image Files (*.jpg; *.jpeg; *.gif; *.png) | *.jpg; *.jpeg; *.gif; *.png"
-            };
-            if (dialog.ShowDialog() == DialogResult.OK)
-            {
-                System.Drawing.Image imageToStore = System.Drawing.Image.FromFile(dialog.FileName);
-                Company comp = (Company)DataContext;
-                // Stores the raw file bytes as the receipt logo. The preview shows the thumbnail
-                // property, not the full image.
-                comp.ReceiptLogo = new System.IO.FileStream(dialog.FileName, System.IO.FileMode.Open).GetBytesFromStream();
-                picReceiptLogo.Image = comp.ReceiptLogoAsImageThumb;
             }
         }
 
@@ -633,22 +285,6 @@ namespace HeadOffice2_5.Setup
         private void lookupSOFillAction_EditValueChanged(object sender, EventArgs e)
         {
 
-        }
-
-        private void lookupSmsProvider_EditValueChanged(object sender, EventArgs e)
-        {
-            // Provider id 3 is the only one that shows the account SID field and label. EditValue
-            // is unboxed straight to int, so the lookup's value must be an int when this fires.
-            if ((int)lookupSmsProvider.EditValue == 3)
-            {
-                txtSmsAccountSid.Visible = true;
-                lblSmsAccountSid.Visible = true;
-            }
-            else
-            {
-                txtSmsAccountSid.Visible = false;
-                lblSmsAccountSid.Visible = false;
-            }
         }
 
         private void lookupInventManagement_Editvaluechanged(object sender, EventArgs e)
