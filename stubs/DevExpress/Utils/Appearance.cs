@@ -124,6 +124,9 @@ namespace DevExpress.Utils.Drawing
     {
         public GraphicsCache(Graphics graphics) { Graphics = graphics; }
         public Graphics Graphics { get; }
+        public Brush GetSolidBrush(Color color) { return new SolidBrush(color); }
+        public void FillRectangle(Brush brush, Rectangle bounds) { Graphics.FillRectangle(brush, bounds); }
+        public void DrawRectangle(Pen pen, Rectangle bounds) { Graphics.DrawRectangle(pen, bounds); }
         public void Dispose() { }
     }
 }

@@ -13,7 +13,7 @@ namespace DevExpress.Utils
     public class ToolTipItem : BaseToolTipItem
     {
         public string Text { get; set; } = "";
-        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
     }
     public class ToolTipTitleItem : ToolTipItem { }
 

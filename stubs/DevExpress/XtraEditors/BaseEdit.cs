@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors
         {
             get
             {
-                if (properties == null) { properties = CreateRepositoryItem(); properties.OwnerEdit = this; }
+                if (properties == null) { properties = CreateRepositoryItem(); properties.OwnerEdit = this; properties.Attach(this); }
                 return properties;
             }
         }

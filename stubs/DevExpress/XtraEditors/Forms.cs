@@ -43,7 +43,9 @@ namespace DevExpress.XtraEditors
 
     public class BaseStyleControl : BaseControl
     {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public BaseStyleControl() : this(new AppearanceObject()) { }
+        internal BaseStyleControl(AppearanceObject appearance) { Appearance = appearance; }
+        public AppearanceObject Appearance { get; }
         public Controls.BorderStyles BorderStyle { get; set; }
     }
 }

@@ -49,6 +49,10 @@ namespace DevExpress.XtraEditors
         public SimpleButtonImageOptions ImageOptions { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+
+        // The appearance seen through the style-control base, which a button of this stand-in does not derive from.
+        public static explicit operator BaseStyleControl(SimpleButton button) { return new BaseStyleControl(button.Appearance); }
 
         void ApplyAppearance()
         {

@@ -36,6 +36,7 @@ namespace DevExpress.XtraEditors
         public TileItemContentAlignment TextAlignment { get; set; }
         public Point TextLocation { get; set; }
         public int MaxWidth { get; set; }
+        public int Height { get; set; }
         public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public TileItemAppearances Appearance { get; } = new TileItemAppearances();
         public TileItemElementImageOptions ImageOptions { get; } = new TileItemElementImageOptions();
@@ -71,13 +72,16 @@ namespace DevExpress.XtraEditors
         public SuperToolTip SuperTip { get; set; }
         public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public TileItemElementImageOptions ImageOptions { get; } = new TileItemElementImageOptions();
-        public TileItemAppearances Appearance { get; } = new TileItemAppearances();
+        public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
+        public DefaultBoolean AllowHtmlText { get; set; }
+        public TileItemContentShowMode TextShowMode { get; set; }
         public TileItemElementCollection Elements { get; } = new TileItemElementCollection();
         public TileGroup Group { get; internal set; }
         public TileControl Control { get { return Group?.Control; } }
         public event TileItemClickEventHandler ItemClick;
 
         internal void Changed() { Control?.Rebuild(); }
+        public void PerformItemClick() { if (Control != null) Control.ClickTile(this); else ItemClick?.Invoke(this, new TileItemEventArgs(this)); }
         internal void RaiseClick() { ItemClick?.Invoke(this, new TileItemEventArgs(this)); }
     }
 
@@ -90,6 +94,7 @@ namespace DevExpress.XtraEditors
         public string Text { get; set; }
         public object Tag { get; set; }
         public bool Visible { get; set; } = true;
+        public bool AllowItemHover { get; set; }
         public TileItemCollection Items { get; } = new TileItemCollection();
         public TileControl Control { get; internal set; }
     }
@@ -114,6 +119,7 @@ namespace DevExpress.XtraEditors
         public int MaxId { get; set; }
         public Orientation Orientation { get; set; }
         public int RowCount { get; set; }
+        public int Position { get { return -AutoScrollPosition.X; } set { AutoScrollPosition = new Point(value, 0); } }
         public bool AllowDrag { get; set; }
         public bool AllowDragTilesBetweenGroups { get; set; }
         public TileItemContentShowMode TextShowMode { get; set; }
@@ -146,7 +152,7 @@ namespace DevExpress.XtraEditors
             ResumeLayout();
         }
 
-        void ClickTile(TileItem item)
+        internal void ClickTile(TileItem item)
         {
             if (!item.Enabled) return;
             item.RaiseClick();
@@ -193,7 +199,7 @@ namespace DevExpress.XtraEditors
 
             protected override void OnPaint(PaintEventArgs e)
             {
-                var look = Look(item.Appearance, owner.AppearanceItem);
+                var look = Look(item.AppearanceItem, owner.AppearanceItem);
                 var back = look.BackColor.IsEmpty ? Color.FromArgb(0x2D, 0x7C, 0xD6) : look.BackColor;
                 if (hovered) back = ControlPaint.Light(back, 0.2f);
                 using (var brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, ClientRectangle);

@@ -49,6 +49,12 @@ namespace DevExpress.Utils.Layout
     public class XtraLayoutPanelBase : Panel
     {
         public bool UseSkinIndents { get; set; }
+        public new XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = value == XtraEditors.Controls.BorderStyles.NoBorder || value == XtraEditors.Controls.BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+        XtraEditors.Controls.BorderStyles borderStyle;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }

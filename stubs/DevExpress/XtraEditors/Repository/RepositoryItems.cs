@@ -27,7 +27,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowFocused { get; set; } = true;
         public bool AutoHeight { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
-        public DefaultBoolean UseReadOnlyAppearance { get; set; }
+        public bool UseReadOnlyAppearance { get; set; } = true;
         public DefaultBoolean AllowNullInput { get; set; }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public int EditValueChangedDelay { get; set; }
@@ -36,6 +36,19 @@ namespace DevExpress.XtraEditors.Repository
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event ConvertEditValueEventHandler ParseEditValue;
         public event CancelEventHandler Validating;
+        public event EventHandler Enter;
+        public event EventHandler Leave;
+        public event EventHandler Click;
+        public event MouseEventHandler MouseUp;
+
+        // Lets the handlers set here hear an editor of these settings.
+        internal void Attach(Control editor)
+        {
+            editor.Enter += (s, e) => Enter?.Invoke(s, e);
+            editor.Leave += (s, e) => Leave?.Invoke(s, e);
+            editor.Click += (s, e) => Click?.Invoke(s, e);
+            editor.MouseUp += (s, e) => MouseUp?.Invoke(s, e);
+        }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -169,7 +182,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
         public RepositoryItemDateEdit() { DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "d"; EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "d"; }
-        public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
         protected internal override BaseEdit CreateEditor() { return new DateEdit(); }
@@ -188,6 +201,8 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
         public bool IsFloatValue { get; set; } = true;
+        public DefaultBoolean UseAdvancedMode { get; set; }
+        public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; Mask.MaskType = MaskType.Numeric; } }
         public event SpinEventHandler Spin;
         protected internal override BaseEdit CreateEditor() { return new SpinEdit(); }
         // Keeps a value inside MinValue..MaxValue when a range is set.
@@ -305,6 +320,7 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public int RadioGroupIndex { get; set; } = -1;
+        public CheckStyles CheckStyle { get; set; }
         protected internal override BaseEdit CreateEditor() { return new CheckEdit(); }
 
         internal CheckState StateOf(object value)
