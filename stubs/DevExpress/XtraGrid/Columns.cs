@@ -201,6 +201,7 @@ namespace DevExpress.XtraGrid.Columns
             base.InsertItem(index, item);
             item.Column.SortOrder = ColumnSortOrder.None;
             item.Column.SortOrder = item.SortOrder;
+            if (view.GroupedSorts > 0) view.ApplyGrouping();
         }
 
         protected override void ClearItems() { foreach (var s in this) s.Column.SortOrder = ColumnSortOrder.None; base.ClearItems(); }

@@ -380,6 +380,14 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnColumnPositionChanged() { if (!IsLoading && Shown) Fill(); ColumnPositionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnLoaded() { if (Shown) RefreshData(); }
 
+        internal int GroupedSorts { get; set; }
+
+        internal void ApplyGrouping()
+        {
+            for (int i = 0; i < SortInfo.Count; i++) SortInfo[i].Column.GroupIndex = i < GroupedSorts ? i : -1;
+            OnColumnSortChanged();
+        }
+
         public void ClearSorting() { foreach (var c in Columns) c.SortOrder = ColumnSortOrder.None; RefreshData(); }
 
         // ---- editing ----

@@ -151,7 +151,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
         public Rectangle CustomizationFormBounds { get; set; }
         public Form CustomizationForm { get; private set; }
-        public int GroupCount { get { return Columns.Count(c => c.GroupIndex >= 0); } }
+
+        // The first GroupCount sort columns group the rows (which stay sorted by them; no group rows are drawn).
+        public int GroupCount
+        {
+            get { return Columns.Count(c => c.GroupIndex >= 0); }
+            set { GroupedSorts = value; ApplyGrouping(); }
+        }
 
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;
