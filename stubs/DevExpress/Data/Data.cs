@@ -190,3 +190,14 @@ namespace DevExpress.Data.Filtering
         public override string ToString() { return "(" + string.Join(OperatorType == GroupOperatorType.And ? " And " : " Or ", Operands) + ")"; }
     }
 }
+
+namespace DevExpress.Data.Mask
+{
+    // Named by type only: an editor's mask settings take it as the "MaskManagerType" of a date-time mask.
+    public class DateTimeMaskManager { }
+}
+
+namespace DevExpress.Data.Mask.Internal
+{
+    public class MaskSettings<T> : DevExpress.XtraEditors.Mask.MaskSettings { }
+}

@@ -48,6 +48,7 @@ namespace DevExpress.XtraGrid
     {
         public string Name { get; set; }
         public GridColumn Column { get; set; }
+        public GridColumn ColumnApplyTo { get; set; }
         public bool ApplyToRow { get; set; }
         public bool Enabled { get; set; } = true;
         public object Rule { get; set; }
@@ -111,7 +112,7 @@ namespace DevExpress.XtraGrid.Columns
         public int GroupIndex { get; set; } = -1;
         public ColumnSortMode SortMode { get; set; }
         public UnboundColumnType UnboundType { get; set; }
-        public UnboundColumnType UnboundDataType { get { return UnboundType; } set { UnboundType = value; } }
+        public Type UnboundDataType { get; set; }
         public string UnboundExpression { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();

@@ -30,9 +30,9 @@ namespace DevExpress.XtraGrid
             Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             Grid.BackgroundColor = SystemColors.Window;
             Controls.Add(Grid);
-            Grid.MouseDown += (s, e) => OnMouseDown(Translate(e));
-            Grid.MouseUp += (s, e) => OnMouseUp(Translate(e));
-            Grid.MouseMove += (s, e) => OnMouseMove(Translate(e));
+            Grid.MouseDown += (s, e) => { OnMouseDown(Translate(e)); mainView?.RaiseMouse(0, Translate(e)); };
+            Grid.MouseUp += (s, e) => { OnMouseUp(Translate(e)); mainView?.RaiseMouse(1, Translate(e)); };
+            Grid.MouseMove += (s, e) => { OnMouseMove(Translate(e)); mainView?.RaiseMouse(2, Translate(e)); };
             Grid.Click += (s, e) => OnClick(e);
             Grid.DoubleClick += (s, e) => OnDoubleClick(e);
             Grid.KeyDown += (s, e) => OnKeyDown(e);
@@ -103,9 +103,8 @@ namespace DevExpress.XtraGrid
         public void Print() { }
     }
 
-    public class GridControlNavigator
+    public class GridControlNavigator : Control
     {
-        public Padding Margin { get; set; }
         public string ToolTip { get; set; }
     }
 

@@ -45,6 +45,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void BeginDataUpdate() { BeginUpdate(); }
         public virtual void EndDataUpdate() { EndUpdate(); }
         public void Focus() { GridControl?.Focus(); }
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+        public event MouseEventHandler MouseMove;
+
+        internal void RaiseMouse(int kind, MouseEventArgs e) { (kind == 0 ? MouseDown : kind == 1 ? MouseUp : MouseMove)?.Invoke(this, e); }
         public virtual void ExportToCsv(string filePath) { }
         public virtual void ExportToXlsx(string filePath) { }
     }
@@ -196,7 +201,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return row;
         }
 
-        bool IsUnbound(GridColumn c) { return c.UnboundType != UnboundColumnType.Bound || Prop(c.FieldName) == null && !(c.FieldName ?? "").Contains("."); }
+        bool IsUnbound(GridColumn c) { return c.UnboundType != UnboundColumnType.Bound || c.UnboundDataType != null || Prop(c.FieldName) == null && !(c.FieldName ?? "").Contains("."); }
 
         object GetListValue(int listIndex, GridColumn c)
         {
