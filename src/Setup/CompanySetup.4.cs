@@ -2,7 +2,6 @@ using System;
 using DevExpress.XtraEditors;
 using EntityServices.Services;
 using RT2_5.Models.Interfaces;
-using GlobalProperties;
 using RT2_5.Models;
 using System.Linq;
 using DevExpress.Mvvm.Native;
@@ -197,11 +196,6 @@ namespace HeadOffice2_5.Setup
             }
         }
         private void labelControl13_Click(object sender, EventArgs e)
-        {
-
-        }
-
-        private void labelControl16_Click(object sender, EventArgs e)
         {
 
         }

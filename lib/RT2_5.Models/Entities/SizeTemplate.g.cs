@@ -1,0 +1,22 @@
+// Generated entity columns of SizeTemplate (DevForce Classic shape).
+using System;
+using RT2_5.Models.Interfaces;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class SizeTemplateDataRow : Entity
+    {
+        protected SizeTemplateDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SizeTemplate), "Id", typeof(long), true, true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SizeTemplate), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public partial class SizeTemplate : SizeTemplateDataRow
+    {
+        public SizeTemplate(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}

@@ -1,0 +1,22 @@
+// Generated entity columns of viewWorkOrderLite (DevForce Classic shape).
+using System;
+using RT2_5.Models.Interfaces;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewWorkOrderLiteDataRow : Entity
+    {
+        protected viewWorkOrderLiteDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewWorkOrderLite), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewWorkOrderLite), "CompanyCode", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public partial class viewWorkOrderLite : viewWorkOrderLiteDataRow
+    {
+        public viewWorkOrderLite(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}
