@@ -26,6 +26,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AutoSelectAllInEditor { get; set; } = true;
+        public EditorShowMode EditorShowMode { get; set; }
     }
 
     public class ColumnViewOptionsSelection

@@ -129,6 +129,28 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RelationIndex { get; }
     }
 
+    // Where a drag over a grid view would drop: before or after the row under the pointer (screen coordinates).
+    public class DragOverGridEventArgs : DevExpress.Utils.DragDrop.DragOverEventArgs
+    {
+        public static DragOverGridEventArgs GetDragOverGridEventArgs(DevExpress.Utils.DragDrop.DragOverEventArgs e)
+        {
+            var a = new DragOverGridEventArgs { Source = e.Source, Target = e.Target, Data = e.Data, Location = e.Location, Cursor = Cursors.No };
+            var view = e.Target as GridView;
+            var g = view?.GridControl?.Grid;
+            if (g == null) return a;
+            var pt = g.PointToClient(e.Location);
+            var hit = g.HitTest(pt.X, pt.Y);
+            if (hit.RowIndex < 0) return a;
+            var r = g.GetRowDisplayRectangle(hit.RowIndex, false);
+            bool before = pt.Y < r.Top + r.Height / 2;
+            a.InsertType = before ? DevExpress.Utils.DragDrop.InsertType.Before : DevExpress.Utils.DragDrop.InsertType.After;
+            a.InsertIndicatorLocation = g.PointToScreen(new Point(r.Left, before ? r.Top : r.Bottom));
+            a.Action = DevExpress.Utils.DragDrop.DragDropActions.Move;
+            a.Cursor = Cursors.Default;
+            return a;
+        }
+    }
+
     public class GridView : ColumnView
     {
         readonly Dictionary<int, GridView> details = new Dictionary<int, GridView>();
