@@ -54,7 +54,7 @@ namespace DevExpress.XtraGrid
         public object Rule { get; set; }
     }
 
-    public class GridFormatRuleCollection : Collection<GridFormatRule> { }
+    public class GridFormatRuleCollection : DXCollectionBase<GridFormatRule> { }
 }
 
 namespace DevExpress.XtraGrid.Columns

@@ -46,7 +46,7 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get { return dataSource; }
-            set { if (dataSource == value) return; dataSource = value; DataSourceChanged?.Invoke(this, EventArgs.Empty); (mainView as ColumnView)?.Bind(); }
+            set { if (dataSource == value) { (mainView as ColumnView)?.RefreshData(); return; } dataSource = value; DataSourceChanged?.Invoke(this, EventArgs.Empty); (mainView as ColumnView)?.Bind(); }
         }
 
         public string DataMember
@@ -80,7 +80,7 @@ namespace DevExpress.XtraGrid
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
-        public bool UseDirectXPaint { get; set; }
+        public DevExpress.Utils.DefaultBoolean UseDirectXPaint { get; set; }
         public object MenuManager { get; set; }
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
 

@@ -108,7 +108,7 @@ namespace DevExpress.XtraGrid.Views.Base
             props = list == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(list);
             listened = list as IBindingList;
             if (listened != null) listened.ListChanged += OnListChanged;
-            if (list != null && Columns.Count == 0)
+            if (list != null && Columns.Count == 0 && !IsLoading)
                 foreach (PropertyDescriptor p in props)
                     if (p.IsBrowsable) Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.DisplayName, Visible = true });
             RefreshData();
@@ -121,7 +121,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (pushing) return;
             if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex >= 0) { RefreshRow(GetRowHandle(e.NewIndex)); return; }
-            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+            if (e.ListChangedType != ListChangedType.ItemAdded && e.ListChangedType != ListChangedType.ItemDeleted && e.ListChangedType != ListChangedType.ItemMoved)
                 props = ListBindingHelper.GetListItemProperties(list);
             RefreshData();
         }
@@ -383,7 +383,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnColumnChanged(GridColumn c) { if (!IsLoading && Shown) Fill(); ColumnChanged?.Invoke(this, EventArgs.Empty); }
         internal void OnColumnSortChanged() { if (!IsLoading) RefreshData(); }
         internal void OnColumnPositionChanged() { if (!IsLoading && Shown) Fill(); ColumnPositionChanged?.Invoke(this, EventArgs.Empty); }
-        protected override void OnLoaded() { if (Shown) RefreshData(); }
+        protected override void OnLoaded() { if (Shown) Bind(); }
 
         internal int GroupedSorts { get; set; }
 
