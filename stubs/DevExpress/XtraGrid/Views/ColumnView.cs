@@ -380,7 +380,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void ClearColumnsFilter() { foreach (var c in Columns) c.FilterInfo = new ColumnFilterInfo(); filter = null; RefreshData(); }
         internal void OnColumnFilterChanged() { RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
-        internal void OnColumnChanged(GridColumn c) { if (!IsLoading && Shown) Fill(); ColumnChanged?.Invoke(this, EventArgs.Empty); }
+        internal void OnColumnChanged(GridColumn c) { shown = new List<GridColumn>(); if (!IsLoading && Shown) Fill(); ColumnChanged?.Invoke(this, EventArgs.Empty); }
         internal void OnColumnSortChanged() { if (!IsLoading) RefreshData(); }
         internal void OnColumnPositionChanged() { if (!IsLoading && Shown) Fill(); ColumnPositionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnLoaded() { if (Shown) Bind(); }
@@ -461,7 +461,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     foreach (var c in cols)
                     {
                         bool check = c.ColumnEdit is BaseRepositoryItemCheckEdit || c.ColumnEdit == null && (Nullable.GetUnderlyingType(Prop(c.FieldName)?.PropertyType ?? typeof(object)) ?? Prop(c.FieldName)?.PropertyType) == typeof(bool);
-                        DataGridViewColumn dc = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        var choices = check ? null : Choices(c);
+                        DataGridViewColumn dc = check ? new DataGridViewCheckBoxColumn() : choices != null ? new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                         dc.HeaderText = c.GetCaption();
                         dc.Name = c.Name ?? c.FieldName;
                         dc.Width = c.Width > 0 ? c.Width : 75;
@@ -475,6 +476,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     var c = shown[i]; var dc = g.Columns[i];
                     dc.ReadOnly = !CanEdit(c);
+                    if (dc is DataGridViewComboBoxColumn cb) { cb.Items.Clear(); cb.Items.AddRange(Choices(c).Distinct().ToArray()); }
                     dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                     if (c.AppearanceCell.Options.UseBackColor) dc.DefaultCellStyle.BackColor = c.AppearanceCell.BackColor;
                     if (c.AppearanceCell.Options.UseForeColor) dc.DefaultCellStyle.ForeColor = c.AppearanceCell.ForeColor;
@@ -484,13 +486,25 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (var r in rows)
                 {
                     var values = new object[shown.Count];
-                    for (int i = 0; i < values.Length; i++) values[i] = CellValue(r, shown[i]);
+                    for (int i = 0; i < values.Length; i++)
+                    {
+                        values[i] = CellValue(r, shown[i]);
+                        if (g.Columns[i] is DataGridViewComboBoxColumn cb && !cb.Items.Contains(values[i])) cb.Items.Add(values[i]);
+                    }
                     g.Rows.Add(values);
                 }
                 for (int h = 0; h < rows.Count; h++) StyleRow(h);
                 if (OptionsSelection.MultiSelect) { g.ClearSelection(); foreach (var h in selected) g.Rows[h].Selected = true; }
             }
             finally { filling = false; }
+        }
+
+        // The texts a lookup or combo box column offers; typed or picked text goes back through the editor's ParseText.
+        static List<string> Choices(GridColumn c)
+        {
+            if (c.ColumnEdit is RepositoryItemLookUpEditBase lookup) return lookup.GetRows().Cast<object>().Select(r => lookup.GetDisplayText(RepositoryItemLookUpEditBase.GetMemberValue(r, lookup.ValueMember))).ToList();
+            if (c.ColumnEdit is RepositoryItemComboBox combo) return combo.Items.Select(i => Convert.ToString(i, CultureInfo.CurrentCulture)).ToList();
+            return null;
         }
 
         protected virtual void ConfigureGrid(DataGridView g) { }
