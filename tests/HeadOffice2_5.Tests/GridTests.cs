@@ -1,0 +1,61 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    // The receiving spread-values screen through the grid: its rows in the view's sort order, the focused row handed
+    // back as the list's own object, and the CSV export of what the view shows. The screen is looked up by name, as it
+    // comes into the build only once its model type has landed.
+    public class GridTests
+    {
+        [Fact]
+        public void SpreadValuesScreenShowsSortedRowsAndHandsBackTheFocusedOne()
+        {
+            var formType = Assembly.Load("HeadOffice2_5").GetType("HeadOffice2_5.Prompts.ViewSpreadValues");
+            var rowType = Assembly.Load("RT2_5.Models").GetType("RT2_5.Models.Unmapped.SpreadValues");
+            if (formType == null || rowType == null) return;
+
+            var rows = (IList)Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(rowType));
+            foreach (var (sku, cost) in new[] { ("SH-1", 12.5m), ("HT-2", 4.25m), ("BT-3", 80m) })
+                rows.Add(Activator.CreateInstance(rowType, sku, 1m, 0m, cost, 0m, 0m, 0m, 0m, 2m, cost));
+
+            using (var form = (Form)Activator.CreateInstance(formType, rows, 100m, 10m, 5m))
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = Find(form);
+                var view = (GridView)grid.MainView;
+
+                Assert.Equal(3, view.RowCount);
+                Assert.Equal(new[] { 4.25m, 12.5m, 80m }, Enumerable.Range(0, 3).Select(h => (decimal)view.GetRowCellValue(h, "OrigCost")));
+
+                int focused = -1;
+                view.FocusedRowChanged += (s, e) => focused = e.FocusedRowHandle;
+                view.FocusedRowHandle = 2;
+                Assert.Equal(2, focused);
+                Assert.Same(rows[2], view.GetFocusedRow());
+                Assert.Equal(2, view.GetFocusedDataSourceRowIndex());
+
+                var path = Path.GetTempFileName();
+                view.ExportToCsv(path);
+                var lines = File.ReadAllLines(path);
+                File.Delete(path);
+                Assert.Equal(4, lines.Length);
+                Assert.StartsWith("HT-2,", lines[1]);
+            }
+        }
+
+        static GridControl Find(Control c)
+        {
+            if (c is GridControl g) return g;
+            return c.Controls.Cast<Control>().Select(Find).FirstOrDefault(f => f != null);
+        }
+    }
+}
