@@ -18,18 +18,21 @@ namespace DevExpress.XtraEditors.Controls
     public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
 
     public class ButtonImageOptions : ImageOptions { }
-    public class EditorButtonImageOptions : ButtonImageOptions { }
+    public class EditorButtonImageOptions : ButtonImageOptions
+    {
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
+    }
 
     public class EditorButton
     {
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions,
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ButtonImageOptions imageOptions,
             KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered, AppearanceObject appearancePressed,
             AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
         {
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
-            ImageOptions = imageOptions ?? new EditorButtonImageOptions(); ToolTip = toolTip; Tag = tag; SuperTip = superTip;
+            ImageOptions = imageOptions as EditorButtonImageOptions ?? new EditorButtonImageOptions { Image = imageOptions?.Image }; ToolTip = toolTip; Tag = tag; SuperTip = superTip;
         }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
@@ -89,10 +92,11 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
-        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment,
+            DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
             : this(fieldName, caption, width)
         {
-            FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment;
+            FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; SortOrder = sortOrder; AllowSort = allowSort;
         }
         public string FieldName { get; set; }
         public string Caption { get; set; }
@@ -102,6 +106,7 @@ namespace DevExpress.XtraEditors.Controls
         public string FormatString { get; set; } = "";
         public HorzAlignment Alignment { get; set; }
         public DefaultBoolean AllowSort { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>

@@ -182,6 +182,34 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    // Lists the rows whose display text holds what is typed in the search box above them.
+    public class SearchLookUpEdit : LookUpEditBase
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSearchLookUpEdit(); }
+        public new RepositoryItemSearchLookUpEdit Properties { get { return (RepositoryItemSearchLookUpEdit)base.Properties; } }
+
+        protected override Control CreatePopupControl()
+        {
+            var list = (ListBox)base.CreatePopupControl();
+            var all = list.Items.Cast<object>().ToList();
+            var search = new TextBox { Dock = DockStyle.Top };
+            search.TextChanged += (s, e) =>
+            {
+                list.BeginUpdate();
+                list.Items.Clear();
+                foreach (var row in all.Where(r => r.ToString().IndexOf(search.Text, StringComparison.CurrentCultureIgnoreCase) >= 0)) list.Items.Add(row);
+                list.EndUpdate();
+            };
+            search.KeyDown += (s, e) => { if (e.KeyCode == Keys.Down && list.Items.Count > 0) { list.Focus(); list.SelectedIndex = 0; } };
+            list.Dock = DockStyle.Fill;
+            var panel = new Panel { Size = new Size(Math.Max(Width, list.Width), list.Height + search.Height + 60) };
+            panel.Controls.Add(list);
+            panel.Controls.Add(search);
+            panel.VisibleChanged += (s, e) => { if (panel.Visible) search.Focus(); };
+            return panel;
+        }
+    }
+
     public class DateEdit : PopupBaseEdit
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemDateEdit(); }

@@ -94,7 +94,6 @@ namespace DevExpress.XtraEditors
         public string Text { get; set; }
         public object Tag { get; set; }
         public bool Visible { get; set; } = true;
-        public bool AllowItemHover { get; set; }
         public TileItemCollection Items { get; } = new TileItemCollection();
         public TileControl Control { get; internal set; }
     }
@@ -119,6 +118,7 @@ namespace DevExpress.XtraEditors
         public int MaxId { get; set; }
         public Orientation Orientation { get; set; }
         public int RowCount { get; set; }
+        public bool AllowItemHover { get; set; } = true;
         public int Position { get { return -AutoScrollPosition.X; } set { AutoScrollPosition = new Point(value, 0); } }
         public bool AllowDrag { get; set; }
         public bool AllowDragTilesBetweenGroups { get; set; }
@@ -201,7 +201,7 @@ namespace DevExpress.XtraEditors
             {
                 var look = Look(item.AppearanceItem, owner.AppearanceItem);
                 var back = look.BackColor.IsEmpty ? Color.FromArgb(0x2D, 0x7C, 0xD6) : look.BackColor;
-                if (hovered) back = ControlPaint.Light(back, 0.2f);
+                if (hovered && owner.AllowItemHover) back = ControlPaint.Light(back, 0.2f);
                 using (var brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, ClientRectangle);
                 var fore = look.ForeColor.IsEmpty ? Color.White : look.ForeColor;
                 if (item.ImageOptions.Image != null) e.Graphics.DrawImage(item.ImageOptions.Image, Place(item.ImageOptions.Image.Size, item.ImageOptions.ImageAlignment, Point.Empty));

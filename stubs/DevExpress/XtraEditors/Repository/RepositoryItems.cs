@@ -294,6 +294,12 @@ namespace DevExpress.XtraEditors.Repository
         protected internal override BaseEdit CreateEditor() { return new LookUpEdit(); }
     }
 
+    public class RepositoryItemSearchLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public XtraGrid.Views.Grid.GridView PopupView { get; set; }
+        protected internal override BaseEdit CreateEditor() { return new SearchLookUpEdit(); }
+    }
+
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
