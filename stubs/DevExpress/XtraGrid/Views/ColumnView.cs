@@ -156,7 +156,8 @@ namespace DevExpress.XtraGrid.Views.Base
             selected.RemoveWhere(h => h >= rows.Count);
             int h0 = focusedRow == null ? -1 : rows.FindIndex(r => Equals(list[r], focusedRow));
             Fill();
-            SetFocus(h0 >= 0 ? h0 : rows.Count > 0 ? Math.Max(0, Math.Min(focused, rows.Count - 1)) : GridControl.InvalidRowHandle, true);
+            int h1 = h0 >= 0 ? h0 : rows.Count > 0 ? Math.Max(0, Math.Min(focused, rows.Count - 1)) : GridControl.InvalidRowHandle;
+            SetFocus(h1, !ReferenceEquals(focusedRow, GetRow(h1)));
         }
 
         int CompareRows(int a, int b, List<GridColumn> sorts)
@@ -304,7 +305,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int FocusedRowHandle { get { return focused; } set { SetFocus(value, false); } }
 
-        void SetFocus(int handle, bool refill)
+        // Moves the focus; FocusedRowChanged follows a new handle, or a new row object under the same handle.
+        void SetFocus(int handle, bool rowChanged)
         {
             int old = focused;
             focused = handle;
@@ -316,7 +318,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 catch (InvalidOperationException) { }
                 finally { filling = false; }
             }
-            if (old != handle || refill && old >= 0) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old, handle));
+            if (old != handle || rowChanged) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old, handle));
         }
 
         static int FirstVisibleCell(DataGridView g) { foreach (DataGridViewColumn c in g.Columns) if (c.Visible) return c.Index; return 0; }
