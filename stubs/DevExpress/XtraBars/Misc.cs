@@ -1,0 +1,18 @@
+// Stand-in for smaller DevExpress.XtraBars parts (not the vendor's code) that the program names: the ribbon's
+// application menu (a context menu strip) and the button styles of the Docking2010 button panels.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public class ApplicationMenu : ContextMenuStrip
+    {
+        public ApplicationMenu() { }
+        public ApplicationMenu(IContainer container) : base(container) { }
+    }
+}
+
+namespace DevExpress.XtraBars.Docking2010
+{
+    public enum ButtonStyle { PushButton, CheckButton }
+}

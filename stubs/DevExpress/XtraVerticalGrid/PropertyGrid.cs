@@ -1,0 +1,298 @@
+// Stand-in for DevExpress.XtraVerticalGrid (not the vendor's code): a Windows Forms PropertyGrid that shows and
+// edits SelectedObject; rows are made per property (dotted names for nested ones) and can be hidden or made
+// read-only; the property set passes through CustomPropertyDescriptors first.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraVerticalGrid.Events;
+using DevExpress.XtraVerticalGrid.Rows;
+
+namespace DevExpress.XtraVerticalGrid
+{
+    public enum PropertySort { NoSort, Alphabetical, Categorized, CategorizedAlphabetical }
+    public enum PropertyGridView { Classic, Office }
+    public enum FindPanelVisibility { Default, Always, Never }
+
+    public class PGridOptionsBehavior
+    {
+        public PropertySort PropertySort { get; set; } = PropertySort.Categorized;
+        public bool Editable { get; set; } = true;
+    }
+
+    public class PGridOptionsView
+    {
+        public DefaultBoolean AllowReadOnlyRowAppearance { get; set; }
+        public bool FixRowHeaderPanelWidth { get; set; }
+    }
+
+    public class FindOptions
+    {
+        public FindPanelVisibility Visibility { get; set; }
+    }
+
+    public class DefaultEditorCollection : Dictionary<Type, RepositoryItem> { }
+
+    public class PropertyGridControl : Control
+    {
+        readonly PropertyGrid grid = new PropertyGrid { Dock = DockStyle.Fill, ToolbarVisible = false, HelpVisible = false };
+        readonly Dictionary<string, BaseRow> rows = new Dictionary<string, BaseRow>();
+        object selected;
+        string filter;
+
+        public event CustomPropertyDescriptorsEventHandler CustomPropertyDescriptors;
+        public event CustomRowCreatedEventHandler CustomRowCreated;
+        public event RowChangedEventHandler RowChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event CancelEventHandler ShowingEditor;
+        internal event EventHandler FocusedRowChanged;
+
+        public PropertyGridControl()
+        {
+            Controls.Add(grid);
+            grid.PropertyValueChanged += (s, e) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(FocusedRow, e.ChangedItem.Value));
+            grid.SelectedGridItemChanged += (s, e) =>
+            {
+                var row = FocusedRow;
+                if (row != null) row.Expanded = e.NewSelection.Expanded;
+                if (row is CategoryRow && row.Expanded) RowChanged?.Invoke(this, new RowChangedEventArgs(row, RowChangeTypeEnum.ChildrenExpanded));
+                FocusedRowChanged?.Invoke(this, EventArgs.Empty);
+            };
+        }
+
+        public PGridOptionsBehavior OptionsBehavior { get; } = new PGridOptionsBehavior();
+        public PGridOptionsView OptionsView { get; } = new PGridOptionsView();
+        public FindOptions OptionsFind { get; } = new FindOptions();
+        public PropertyGridView ActiveViewType { get; set; }
+        public DefaultEditorCollection DefaultEditors { get; } = new DefaultEditorCollection();
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+        public int RowHeaderWidth { get; set; }
+
+        // Shows only the rows whose caption holds the text.
+        public string FindFilterText
+        {
+            get => filter;
+            set { filter = value; RowStateChanged(); }
+        }
+
+        public object SelectedObject
+        {
+            get => selected;
+            set { selected = value; RetrieveFields(); }
+        }
+
+        public BaseRow FocusedRow
+        {
+            get
+            {
+                var item = grid.SelectedGridItem;
+                if (item == null) return null;
+                if (item.GridItemType == GridItemType.Category) return rows.TryGetValue("category:" + item.Label, out var c) ? c : null;
+                var path = new List<string>();
+                for (var i = item; i != null && i.PropertyDescriptor != null; i = i.Parent) path.Insert(0, i.PropertyDescriptor.Name);
+                return GetRowByFieldName(string.Join(".", path));
+            }
+        }
+
+        public BaseRow GetRowByFieldName(string fieldName) => fieldName != null && rows.TryGetValue(fieldName, out var row) ? row : null;
+
+        public PropertyDescriptor GetPropertyDescriptor(BaseRow row) => row?.Descriptor;
+
+        // Builds a row for every property (and the properties of expandable ones), letting CustomRowCreated swap it.
+        public void RetrieveFields()
+        {
+            rows.Clear();
+            if (selected != null)
+            {
+                var all = Describe(selected);
+                foreach (var category in all.Cast<PropertyDescriptor>().Select(p => p.Category).Distinct())
+                    rows["category:" + category] = new CategoryRow { Grid = this, Properties = { Caption = category } };
+                AddRows(all, "", selected, 0);
+            }
+            Show();
+        }
+
+        void AddRows(PropertyDescriptorCollection props, string prefix, object owner, int depth)
+        {
+            foreach (PropertyDescriptor pd in props)
+            {
+                if (!pd.IsBrowsable) continue;
+                var name = prefix + pd.Name;
+                BaseRow row = pd.PropertyType == typeof(Image) ? new PGridImageEditorRow()
+                    : IsNumber(pd.PropertyType) ? new PGridNumericEditorRow()
+                    : pd.PropertyType == typeof(string) ? new PGridTextEditorRow() : (BaseRow)new PGridEditorRow();
+                row.Properties.FieldName = name;
+                row.Properties.Caption = pd.DisplayName;
+                var args = new CustomRowCreatedEventArgs(row);
+                CustomRowCreated?.Invoke(this, args);
+                row = args.Row;
+                row.Properties.FieldName = row.Properties.FieldName ?? name;
+                row.Properties.Caption = row.Properties.Caption ?? pd.DisplayName;
+                row.Descriptor = pd;
+                row.Grid = this;
+                rows[name] = row;
+                var value = owner == null ? null : pd.GetValue(owner);
+                if (depth < 3 && value != null && pd.Converter.GetPropertiesSupported())
+                    AddRows(pd.Converter.GetProperties(value) ?? new PropertyDescriptorCollection(null), name + ".", value, depth + 1);
+            }
+        }
+
+        static bool IsNumber(Type t)
+        {
+            t = Nullable.GetUnderlyingType(t) ?? t;
+            return t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(decimal) || t == typeof(double) || t == typeof(float);
+        }
+
+        internal PropertyDescriptorCollection Describe(object source)
+        {
+            var args = new CustomPropertyDescriptorsEventArgs(source, TypeDescriptor.GetProperties(source));
+            CustomPropertyDescriptors?.Invoke(this, args);
+            return args.Properties;
+        }
+
+        void Show()
+        {
+            grid.PropertySort = (System.Windows.Forms.PropertySort)(int)OptionsBehavior.PropertySort;
+            grid.SelectedObject = selected == null ? null : new RowView(this, selected);
+        }
+
+        // Top-level properties as the grid shows them: hidden rows left out, read-only rows and a read-only grid locked.
+        internal PropertyDescriptor[] Shown(object source) => Describe(source).Cast<PropertyDescriptor>()
+            .Where(pd => GetRowByFieldName(pd.Name)?.Visible != false)
+            .Where(pd => string.IsNullOrEmpty(filter) || pd.DisplayName.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)
+            .Select(pd => (PropertyDescriptor)new RowDescriptor(pd, () => !OptionsBehavior.Editable || GetRowByFieldName(pd.Name)?.Properties.ReadOnly == true || Cancelled()))
+            .ToArray();
+
+        bool Cancelled()
+        {
+            var args = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, args);
+            return args.Cancel;
+        }
+
+        internal void RowStateChanged() { if (selected != null && grid.SelectedObject != null) Show(); }
+
+        public void RefreshAllProperties() => RetrieveFields();
+        public void UpdateData() => grid.Refresh();
+        public void CollapseAllRows() => grid.CollapseAllGridItems();
+        public override void Refresh() { base.Refresh(); grid.Refresh(); }
+        internal string FocusedDescription => grid.SelectedGridItem?.PropertyDescriptor?.Description;
+
+        class RowView : CustomTypeDescriptor
+        {
+            readonly PropertyGridControl owner;
+            readonly object source;
+            public RowView(PropertyGridControl owner, object source) : base(TypeDescriptor.GetProvider(source).GetTypeDescriptor(source)) { this.owner = owner; this.source = source; }
+            public override PropertyDescriptorCollection GetProperties() => new PropertyDescriptorCollection(owner.Shown(source));
+            public override PropertyDescriptorCollection GetProperties(Attribute[] attributes) => GetProperties();
+            public override object GetPropertyOwner(PropertyDescriptor pd) => source;
+        }
+
+        class RowDescriptor : PropertyDescriptor
+        {
+            readonly PropertyDescriptor inner;
+            readonly Func<bool> locked;
+            public RowDescriptor(PropertyDescriptor inner, Func<bool> locked) : base(inner) { this.inner = inner; this.locked = locked; }
+            public override Type ComponentType => inner.ComponentType;
+            public override bool IsReadOnly => inner.IsReadOnly || locked();
+            public override Type PropertyType => inner.PropertyType;
+            public override TypeConverter Converter => inner.Converter;
+            public override bool CanResetValue(object component) => false;
+            public override object GetValue(object component) => inner.GetValue(component);
+            public override void ResetValue(object component) { }
+            public override void SetValue(object component, object value) => inner.SetValue(component, value);
+            public override bool ShouldSerializeValue(object component) => false;
+        }
+    }
+
+    public class PropertyDescriptionControl : Label
+    {
+        PropertyGridControl grid;
+        public PropertyGridControl PropertyGrid
+        {
+            get => grid;
+            set { grid = value; if (value != null) value.FocusedRowChanged += (s, e) => Text = value.FocusedDescription; }
+        }
+    }
+}
+
+namespace DevExpress.XtraVerticalGrid.Rows
+{
+    public class RowProperties
+    {
+        bool readOnly;
+        internal BaseRow Row;
+        public bool ReadOnly { get => readOnly; set { readOnly = value; Row?.Grid?.RowStateChanged(); } }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public RepositoryItem RowEdit { get; set; }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+    }
+
+    public class BaseRow
+    {
+        bool visible = true;
+        internal PropertyDescriptor Descriptor;
+        internal PropertyGridControl Grid;
+        public BaseRow() { Properties = new RowProperties { Row = this }; }
+        public RowProperties Properties { get; }
+        public bool Expanded { get; set; }
+        public bool Visible { get => visible; set { visible = value; Grid?.RowStateChanged(); } }
+    }
+
+    public class CategoryRow : BaseRow { }
+    public class EditorRow : BaseRow { }
+    public class PGridEditorRow : EditorRow { }
+    public class PGridNumericEditorRow : PGridEditorRow { }
+    public class PGridTextEditorRow : PGridEditorRow { }
+    public class PGridImageEditorRow : PGridEditorRow { }
+    public class PGridEmptyRow : PGridEditorRow { }
+}
+
+namespace DevExpress.XtraVerticalGrid.Events
+{
+    public enum RowChangeTypeEnum { Value, Expanded, ChildrenExpanded, Visible, Caption }
+
+    public delegate void CustomPropertyDescriptorsEventHandler(object sender, CustomPropertyDescriptorsEventArgs e);
+    public class CustomPropertyDescriptorsEventArgs : EventArgs
+    {
+        public CustomPropertyDescriptorsEventArgs(object source, PropertyDescriptorCollection properties) { Source = source; Properties = properties; }
+        public object Source { get; }
+        public PropertyDescriptorCollection Properties { get; set; }
+    }
+
+    public delegate void CustomRowCreatedEventHandler(object sender, CustomRowCreatedEventArgs e);
+    public class CustomRowCreatedEventArgs : EventArgs
+    {
+        public CustomRowCreatedEventArgs(BaseRow row) { Row = row; }
+        public BaseRow Row { get; set; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void RowChangedEventHandler(object sender, RowChangedEventArgs e);
+    public class RowChangedEventArgs : EventArgs
+    {
+        public RowChangedEventArgs(BaseRow row, RowChangeTypeEnum changeType) { Row = row; ChangeType = changeType; }
+        public BaseRow Row { get; }
+        public RowChangeTypeEnum ChangeType { get; }
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(BaseRow row, object value) { Row = row; Value = value; }
+        public BaseRow Row { get; }
+        public object Value { get; }
+    }
+
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+    public class PopupMenuShowingEventArgs : EventArgs
+    {
+        public BaseRow Row { get; set; }
+    }
+}
