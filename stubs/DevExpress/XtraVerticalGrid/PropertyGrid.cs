@@ -35,7 +35,10 @@ namespace DevExpress.XtraVerticalGrid
         public FindPanelVisibility Visibility { get; set; }
     }
 
-    public class DefaultEditorCollection : Dictionary<Type, RepositoryItem> { }
+    public class DefaultEditorCollection : List<KeyValuePair<Type, RepositoryItem>>
+    {
+        public void Add(Type type, RepositoryItem editor) => Add(new KeyValuePair<Type, RepositoryItem>(type, editor));
+    }
 
     public class PropertyGridControl : Control
     {
@@ -242,6 +245,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public BaseRow() { Properties = new RowProperties { Row = this }; }
         public RowProperties Properties { get; }
         public bool Expanded { get; set; }
+        public int Height { get; set; }
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public bool Visible { get => visible; set { visible = value; Grid?.RowStateChanged(); } }
     }
 
