@@ -158,6 +158,7 @@ namespace DevExpress.XtraBars
         BarItemVisibility visibility;
 
         public event ItemClickEventHandler ItemClick;
+        public event PaintEventHandler Paint;
         public string Name { get; set; }
         public int Id { get; set; }
         public object Tag { get; set; }
@@ -171,7 +172,7 @@ namespace DevExpress.XtraBars
         public bool Enabled { get => enabled; set { enabled = value; Sync(); } }
         public BarItemVisibility Visibility { get => visibility; set { visibility = value; Sync(); } }
 
-        public void PerformClick() => OnClick();
+        public void Refresh() { foreach (var strip in strips) strip.Invalidate(); }
 
         protected virtual void OnClick()
         {
@@ -192,6 +193,7 @@ namespace DevExpress.XtraBars
                 if (large) { strip.ImageScaling = ToolStripItemImageScaling.None; strip.TextImageRelation = TextImageRelation.ImageAboveText; }
             }
             strip.Click += (s, e) => OnClick();
+            strip.Paint += (s, e) => Paint?.Invoke(this, e);
             strips.Add(strip);
             Sync();
             return strip;
