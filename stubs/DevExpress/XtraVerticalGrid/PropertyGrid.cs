@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -73,7 +74,7 @@ namespace DevExpress.XtraVerticalGrid
         public FindOptions OptionsFind { get; } = new FindOptions();
         public PropertyGridView ActiveViewType { get; set; }
         public DefaultEditorCollection DefaultEditors { get; } = new DefaultEditorCollection();
-        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public int RowHeaderWidth { get; set; }
 
         // Shows only the rows whose caption holds the text.
@@ -168,14 +169,22 @@ namespace DevExpress.XtraVerticalGrid
         internal PropertyDescriptor[] Shown(object source) => Describe(source).Cast<PropertyDescriptor>()
             .Where(pd => GetRowByFieldName(pd.Name)?.Visible != false)
             .Where(pd => string.IsNullOrEmpty(filter) || pd.DisplayName.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)
-            .Select(pd => (PropertyDescriptor)new RowDescriptor(pd, () => !OptionsBehavior.Editable || GetRowByFieldName(pd.Name)?.Properties.ReadOnly == true || Cancelled()))
+            .Select(pd => (PropertyDescriptor)new RowDescriptor(pd, this))
             .ToArray();
 
-        bool Cancelled()
+        internal bool Locked(PropertyDescriptor pd)
         {
+            if (!OptionsBehavior.Editable || GetRowByFieldName(pd.Name)?.Properties.ReadOnly == true) return true;
             var args = new CancelEventArgs();
             ShowingEditor?.Invoke(this, args);
             return args.Cancel;
+        }
+
+        internal TypeConverter Converter(PropertyDescriptor pd)
+        {
+            var props = GetRowByFieldName(pd.Name)?.Properties;
+            var spin = (props?.RowEdit ?? DefaultEditors.LastOrDefault(e => e.Key == pd.PropertyType).Value) as RepositoryItemSpinEdit;
+            return props == null || (spin == null && props.DisplayFormat.FormatType == FormatType.None) ? pd.Converter : new RowConverter(pd, props, spin);
         }
 
         internal void RowStateChanged() { if (selected != null && grid.SelectedObject != null) Show(); }
@@ -199,17 +208,45 @@ namespace DevExpress.XtraVerticalGrid
         class RowDescriptor : PropertyDescriptor
         {
             readonly PropertyDescriptor inner;
-            readonly Func<bool> locked;
-            public RowDescriptor(PropertyDescriptor inner, Func<bool> locked) : base(inner) { this.inner = inner; this.locked = locked; }
+            readonly PropertyGridControl owner;
+            public RowDescriptor(PropertyDescriptor inner, PropertyGridControl owner) : base(inner) { this.inner = inner; this.owner = owner; }
             public override Type ComponentType => inner.ComponentType;
-            public override bool IsReadOnly => inner.IsReadOnly || locked();
+            public override bool IsReadOnly => inner.IsReadOnly || owner.Locked(inner);
             public override Type PropertyType => inner.PropertyType;
-            public override TypeConverter Converter => inner.Converter;
+            public override TypeConverter Converter => owner.Converter(inner);
             public override bool CanResetValue(object component) => false;
             public override object GetValue(object component) => inner.GetValue(component);
             public override void ResetValue(object component) { }
             public override void SetValue(object component, object value) => inner.SetValue(component, value);
             public override bool ShouldSerializeValue(object component) => false;
+        }
+    }
+
+    // Shows a value in the row's display format (or its spin editor's) and reads typed text through the spin
+    // editor, so the value stays inside the editor's range; a typed percent sign divides by a hundred.
+    class RowConverter : TypeConverter
+    {
+        readonly PropertyDescriptor pd;
+        readonly RowProperties props;
+        readonly RepositoryItemSpinEdit spin;
+        public RowConverter(PropertyDescriptor pd, RowProperties props, RepositoryItemSpinEdit spin) { this.pd = pd; this.props = props; this.spin = spin; }
+
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) => sourceType == typeof(string) || pd.Converter.CanConvertFrom(context, sourceType);
+
+        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+        {
+            if (value is string text && text.Contains("%") && decimal.TryParse(text.Replace("%", "").Trim(), NumberStyles.Any, culture, out var percent))
+                value = (percent / 100).ToString(culture);
+            if (value is string typed && decimal.TryParse(typed, NumberStyles.Any, culture, out var number))
+                return Convert.ChangeType(spin?.Clamp(number) ?? number, Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType, culture);
+            return pd.Converter.ConvertFrom(context, culture, value);
+        }
+
+        public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
+        {
+            if (destinationType == typeof(string) && value != null && props.DisplayFormat.FormatType != FormatType.None) return props.DisplayFormat.GetDisplayText(value);
+            if (destinationType == typeof(string) && value != null && spin != null) return spin.GetDisplayText(value);
+            return pd.Converter.ConvertTo(context, culture, value, destinationType);
         }
     }
 
