@@ -5,8 +5,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class ApplicationMenu : ContextMenuStrip
+    public class ApplicationMenu : ContextMenuStrip, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ApplicationMenu() { }
         public ApplicationMenu(IContainer container) : base(container) { }
     }

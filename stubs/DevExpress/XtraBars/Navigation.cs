@@ -23,8 +23,10 @@ namespace DevExpress.XtraBars.Navigation
         public void AddRange(NavigationPageBase[] pages) { foreach (var p in pages) Add(p); }
     }
 
-    public class NavigationFrame : Panel
+    public class NavigationFrame : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         NavigationPageBase selected;
         public NavigationPageCollection Pages { get; } = new NavigationPageCollection();
 

@@ -2,6 +2,7 @@
 // SelectedPageChanging (cancellable) and SelectedPageChanged, with hideable pages and headers.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -41,10 +42,12 @@ namespace DevExpress.XtraTab
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly List<XtraTabPage> pages = new List<XtraTabPage>();
-        XtraTabPage current;
+        XtraTabPage current, pending;
         DefaultBoolean showTabHeader = DefaultBoolean.Default;
         TabHeaderLocation headerLocation;
 
@@ -56,7 +59,7 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage
         {
             get => SelectedTab as XtraTabPage;
-            set { if (value != null && base.TabPages.Contains(value)) SelectedTab = value; }
+            set { if (value != null && base.TabPages.Contains(value)) SelectedTab = value; else pending = value; }
         }
 
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
@@ -87,6 +90,7 @@ namespace DevExpress.XtraTab
         {
             base.OnControlAdded(e);
             if (e.Control is XtraTabPage page && !pages.Contains(page)) pages.Add(page);
+            if (e.Control == pending) { pending = null; SelectedTab = (TabPage)e.Control; }
             if (current == null) current = SelectedTabPage;
         }
 

@@ -41,8 +41,10 @@ namespace DevExpress.XtraVerticalGrid
         public void Add(Type type, RepositoryItem editor) => Add(new KeyValuePair<Type, RepositoryItem>(type, editor));
     }
 
-    public class PropertyGridControl : Control
+    public class PropertyGridControl : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly PropertyGrid grid = new PropertyGrid { Dock = DockStyle.Fill, ToolbarVisible = false, HelpVisible = false };
         readonly Dictionary<string, BaseRow> rows = new Dictionary<string, BaseRow>();
         object selected;

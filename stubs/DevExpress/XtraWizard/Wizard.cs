@@ -68,8 +68,10 @@ namespace DevExpress.XtraWizard
         public void AddRange(BaseWizardPage[] pages) { foreach (var p in pages) Add(p); }
     }
 
-    public class WizardControl : ContainerControl
+    public class WizardControl : ContainerControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly Panel header = new Panel { Dock = DockStyle.Top, Height = 56, BackColor = SystemColors.Window };
         readonly Label title = new Label { Dock = DockStyle.Fill, Font = new Font(SystemFonts.DefaultFont.FontFamily, 11f, FontStyle.Bold), Padding = new Padding(12, 6, 0, 0) };
         readonly Label description = new Label { Dock = DockStyle.Bottom, Height = 22, Padding = new Padding(24, 0, 0, 0) };
