@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.Utils.Html;
 
 namespace DevExpress.XtraBars.Alerter
 {
@@ -66,6 +67,7 @@ namespace DevExpress.XtraBars.Alerter
 
         public AlertInfo AlertInfo { get; }
         public bool Pinned { get; set; }
+        public HtmlTemplate HtmlTemplate { get; } = new HtmlTemplate();
 
         internal void Start(int delay) { timer.Interval = Math.Max(1, delay); timer.Start(); }
 
@@ -88,6 +90,7 @@ namespace DevExpress.XtraBars.Alerter
         public AlertFormLocation FormLocation { get; set; } = AlertFormLocation.BottomRight;
         public AlertFormShowingEffect FormShowingEffect { get; set; }
         public ImageCollection HtmlImages { get; set; }
+        public HtmlTemplateCollection HtmlTemplates { get; } = new HtmlTemplateCollection();
         public List<AlertHtmlPopup> HtmlPopupList { get; } = new List<AlertHtmlPopup>();
 
         public void Show(Form owner, AlertInfo info)
