@@ -163,7 +163,8 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public object Tag { get; set; }
         public string Hint { get; set; }
-        public BarItemPaintStyle PaintStyle { get; set; }
+        BarItemPaintStyle paintStyle;
+        public BarItemPaintStyle PaintStyle { get => paintStyle; set { paintStyle = value; Sync(); } }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public StateAppearances ItemAppearance { get; } = new StateAppearances();
         public StateAppearances ItemInMenuAppearance { get; } = new StateAppearances();
@@ -172,7 +173,7 @@ namespace DevExpress.XtraBars
         public bool Enabled { get => enabled; set { enabled = value; Sync(); } }
         public BarItemVisibility Visibility { get => visibility; set { visibility = value; Sync(); } }
 
-        public void Refresh() { foreach (var strip in strips) strip.Invalidate(); }
+        public void Refresh() { Sync(); foreach (var strip in strips) strip.Invalidate(); }
 
         protected virtual void OnClick()
         {
@@ -185,13 +186,7 @@ namespace DevExpress.XtraBars
         {
             var strip = NewStripItem();
             strip.Name = Name;
-            var image = large ? ImageOptions.LargeImage ?? ImageOptions.Image : ImageOptions.Image;
-            if (image != null && PaintStyle != BarItemPaintStyle.Caption)
-            {
-                strip.Image = image;
-                strip.DisplayStyle = PaintStyle == BarItemPaintStyle.CaptionGlyph ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image;
-                if (large) { strip.ImageScaling = ToolStripItemImageScaling.None; strip.TextImageRelation = TextImageRelation.ImageAboveText; }
-            }
+            if (large) { strip.ImageScaling = ToolStripItemImageScaling.None; strip.TextImageRelation = TextImageRelation.ImageAboveText; }
             strip.Click += (s, e) => OnClick();
             strip.Paint += (s, e) => Paint?.Invoke(this, e);
             strips.Add(strip);
@@ -204,6 +199,11 @@ namespace DevExpress.XtraBars
             foreach (var strip in strips)
             {
                 strip.Text = caption;
+                // In a bar, CaptionGlyph shows image and caption, Caption the caption alone, the others the image when there is one.
+                var image = strip.ImageScaling == ToolStripItemImageScaling.None ? ImageOptions.LargeImage ?? ImageOptions.Image : ImageOptions.Image;
+                strip.Image = paintStyle == BarItemPaintStyle.Caption ? null : image;
+                strip.DisplayStyle = strip.Image == null ? ToolStripItemDisplayStyle.Text
+                    : paintStyle == BarItemPaintStyle.CaptionGlyph ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image;
                 strip.ToolTipText = SuperTip?.ToString() ?? Hint;
                 var normal = ItemAppearance.Normal;
                 if (normal.Options.UseBackColor) strip.BackColor = normal.BackColor;
