@@ -97,9 +97,7 @@ namespace DevExpress.XtraBars
     public class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) { Item = item; }
-        public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
         public BarItem Item { get; }
-        public bool BeginGroup { get; set; }
     }
 
     public class Bar : ToolStrip
@@ -107,11 +105,13 @@ namespace DevExpress.XtraBars
         bool shown = true;
         public Bar() { GripStyle = ToolStripGripStyle.Hidden; }
 
+        // Kept apart from Control.Visible, which reads false while the form is not shown yet.
         public new bool Visible
         {
             get => shown;
             set { shown = value; base.Visible = value; (Parent as BarDockControl)?.Fit(); }
         }
+
         public string BarName { get; set; }
         public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
         public int DockCol { get; set; }
@@ -127,11 +127,7 @@ namespace DevExpress.XtraBars
             SuspendLayout();
             Items.Clear();
             MinimumSize = new Size(0, OptionsBar.MinHeight);
-            foreach (var link in LinksPersistInfo)
-            {
-                if (link.BeginGroup && Items.Count > 0) Items.Add(new ToolStripSeparator());
-                Items.Add(link.Item.CreateStripItem(OptionsBar.MinHeight > 40));
-            }
+            foreach (var link in LinksPersistInfo) Items.Add(link.Item.CreateStripItem(OptionsBar.MinHeight > 40));
             ResumeLayout();
         }
     }
@@ -161,8 +157,6 @@ namespace DevExpress.XtraBars
         public event PaintEventHandler Paint;
         public string Name { get; set; }
         public int Id { get; set; }
-        public object Tag { get; set; }
-        public string Hint { get; set; }
         BarItemPaintStyle paintStyle;
         public BarItemPaintStyle PaintStyle { get => paintStyle; set { paintStyle = value; Sync(); } }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
@@ -204,7 +198,7 @@ namespace DevExpress.XtraBars
                 strip.Image = paintStyle == BarItemPaintStyle.Caption ? null : image;
                 strip.DisplayStyle = strip.Image == null ? ToolStripItemDisplayStyle.Text
                     : paintStyle == BarItemPaintStyle.CaptionGlyph ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image;
-                strip.ToolTipText = SuperTip?.ToString() ?? Hint;
+                strip.ToolTipText = SuperTip?.ToString();
                 var normal = ItemAppearance.Normal;
                 if (normal.Options.UseBackColor) strip.BackColor = normal.BackColor;
                 if (normal.Options.UseForeColor) strip.ForeColor = normal.ForeColor;

@@ -45,9 +45,8 @@ namespace DevExpress.XtraBars.Navigation
             }
         }
 
-        public int SelectedPageIndex { get => Pages.IndexOf(SelectedPage); set => SelectedPage = Pages[value]; }
-        public void SelectNextPage() { if (SelectedPageIndex < Pages.Count - 1) SelectedPageIndex++; }
-        public void SelectPrevPage() { if (SelectedPageIndex > 0) SelectedPageIndex--; }
+        public void SelectNextPage() { int i = Pages.IndexOf(SelectedPage); if (i < Pages.Count - 1) SelectedPage = Pages[i + 1]; }
+        public void SelectPrevPage() { int i = Pages.IndexOf(SelectedPage); if (i > 0) SelectedPage = Pages[i - 1]; }
 
         protected override void OnCreateControl()
         {
@@ -63,12 +62,10 @@ namespace DevExpress.XtraBars.Navigation
 
     public class AccordionControlElement : Component
     {
-        public string Name { get; set; }
         public string Text { get; set; }
         public object Tag { get; set; }
         public bool Visible { get; set; } = true;
         public bool Expanded { get; set; }
-        public Control ContentContainer { get; set; }
         public AccordionElementCollection Elements { get; } = new AccordionElementCollection();
     }
 
@@ -92,7 +89,7 @@ namespace DevExpress.XtraBars.Navigation
             Rebuild();
         }
 
-        // Each visible element is a header; an expanded one shows its content and its child elements below it.
+        // Each visible element is a header; an expanded one shows its child elements below it.
         void Rebuild()
         {
             SuspendLayout();
@@ -104,9 +101,7 @@ namespace DevExpress.XtraBars.Navigation
                     var header = new Label { Text = element.Text, AutoSize = true, Margin = new Padding(4 + 12 * depth, 4, 4, 2), Font = new Font(Font, element.Elements.Count > 0 ? FontStyle.Bold : FontStyle.Regular) };
                     header.Click += (s, e) => { element.Expanded = !element.Expanded; Rebuild(); };
                     Controls.Add(header);
-                    if (!element.Expanded) continue;
-                    if (element.ContentContainer != null) Controls.Add(element.ContentContainer);
-                    Add(element.Elements, depth + 1);
+                    if (element.Expanded) Add(element.Elements, depth + 1);
                 }
             }
             Add(Elements, 0);

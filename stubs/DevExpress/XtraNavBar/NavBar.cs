@@ -23,7 +23,6 @@ namespace DevExpress.XtraNavBar
     public class NavBarImageOptions
     {
         public Image SmallImage { get; set; }
-        public Image LargeImage { get; set; }
     }
 
     public class NavBarItem : Component

@@ -61,7 +61,7 @@ namespace DevExpress.XtraVerticalGrid
         public PropertyGridControl()
         {
             Controls.Add(grid);
-            grid.PropertyValueChanged += (s, e) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(FocusedRow, e.ChangedItem.Value));
+            grid.PropertyValueChanged += (s, e) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.ChangedItem.Value));
             grid.SelectedGridItemChanged += (s, e) =>
             {
                 var row = FocusedRow;
@@ -329,14 +329,10 @@ namespace DevExpress.XtraVerticalGrid.Events
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(BaseRow row, object value) { Row = row; Value = value; }
-        public BaseRow Row { get; }
+        public CellValueChangedEventArgs(object value) { Value = value; }
         public object Value { get; }
     }
 
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
-    public class PopupMenuShowingEventArgs : EventArgs
-    {
-        public BaseRow Row { get; set; }
-    }
+    public class PopupMenuShowingEventArgs : EventArgs { }
 }

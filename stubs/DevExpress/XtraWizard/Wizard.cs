@@ -20,7 +20,7 @@ namespace DevExpress.XtraWizard
     {
         public WizardPageChangedEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction) { PrevPage = prevPage; Page = page; Direction = direction; }
         public BaseWizardPage PrevPage { get; }
-        public BaseWizardPage Page { get; set; }
+        public BaseWizardPage Page { get; }
         public Direction Direction { get; }
     }
 
