@@ -62,13 +62,26 @@ namespace DevExpress.XtraVerticalGrid
         {
             Controls.Add(grid);
             grid.PropertyValueChanged += (s, e) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.ChangedItem.Value));
-            grid.SelectedGridItemChanged += (s, e) =>
+            grid.SelectedGridItemChanged += (s, e) => { CheckExpanded(); FocusedRowChanged?.Invoke(this, EventArgs.Empty); };
+            foreach (Control part in grid.Controls) part.Paint += (s, e) => CheckExpanded();
+        }
+
+        IEnumerable<GridItem> Categories()
+        {
+            var root = grid.SelectedGridItem;
+            while (root?.Parent != null) root = root.Parent;
+            return root == null ? Enumerable.Empty<GridItem>() : root.GridItems.Cast<GridItem>().Where(g => g.GridItemType == GridItemType.Category);
+        }
+
+        // A category the user has just opened raises RowChanged once the grid has drawn it.
+        void CheckExpanded()
+        {
+            foreach (var item in Categories().ToList())
             {
-                var row = FocusedRow;
-                if (row != null) row.Expanded = e.NewSelection.Expanded;
-                if (row is CategoryRow && row.Expanded) RowChanged?.Invoke(this, new RowChangedEventArgs(row, RowChangeTypeEnum.ChildrenExpanded));
-                FocusedRowChanged?.Invoke(this, EventArgs.Empty);
-            };
+                if (!rows.TryGetValue("category:" + item.Label, out var row) || row.Expanded == item.Expanded) continue;
+                row.Expanded = item.Expanded;
+                if (row.Expanded && IsHandleCreated) BeginInvoke((Action)(() => RowChanged?.Invoke(this, new RowChangedEventArgs(row, RowChangeTypeEnum.ChildrenExpanded))));
+            }
         }
 
         public PGridOptionsBehavior OptionsBehavior { get; } = new PGridOptionsBehavior();
@@ -161,10 +174,19 @@ namespace DevExpress.XtraVerticalGrid
             return args.Properties;
         }
 
+        // Sets the grid's object anew, which makes it read the properties again; collapsed categories stay collapsed.
         void Show()
         {
+            var collapsed = Categories().Where(g => !g.Expanded).Select(g => g.Label).ToList();
             grid.PropertySort = (System.Windows.Forms.PropertySort)(int)OptionsBehavior.PropertySort;
             grid.SelectedObject = selected == null ? null : new RowView(this, selected);
+            foreach (var item in Categories())
+            {
+                if (collapsed.Contains(item.Label)) item.Expanded = false;
+                if (rows.TryGetValue("category:" + item.Label, out var row)) row.Expanded = item.Expanded;
+            }
+            var hidden = grid.SelectedGridItem?.Parent;
+            if (hidden != null && hidden.GridItemType == GridItemType.Category && !hidden.Expanded) grid.SelectedGridItem = hidden;
         }
 
         // Top-level properties as the grid shows them: hidden rows left out, read-only rows and a read-only grid locked.
@@ -193,7 +215,12 @@ namespace DevExpress.XtraVerticalGrid
 
         public void RefreshAllProperties() => RetrieveFields();
         public void UpdateData() => grid.Refresh();
-        public void CollapseAllRows() => grid.CollapseAllGridItems();
+        public void CollapseAllRows()
+        {
+            grid.CollapseAllGridItems();
+            foreach (var item in Categories()) item.Expanded = false;
+            CheckExpanded();
+        }
         public override void Refresh() { base.Refresh(); grid.Refresh(); }
         internal string FocusedDescription => grid.SelectedGridItem?.PropertyDescriptor?.Description;
 
