@@ -3,6 +3,7 @@ using System;
 using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
+using DevExpress.XtraPivotGrid.Data;
 
 namespace DevExpress.XtraPivotGrid
 {

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using DevExpress.Data.PivotGrid;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
+using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraPivotGrid
@@ -244,6 +245,35 @@ namespace DevExpress.XtraPivotGrid
             pd.SetValue(list[record], value == null || type.IsInstanceOfType(value) ? value : Convert.ChangeType(value, type));
         }
 
+        readonly Dictionary<string, PivotExpression> expressions = new Dictionary<string, PivotExpression>();
+
+        PivotExpression Expression(PivotGridField field)
+        {
+            if (field.Expression == null) return null;
+            if (!expressions.TryGetValue(field.Expression, out var e)) expressions[field.Expression] = e = new PivotExpression(this, field.Expression);
+            return e;
+        }
+
+        // A field's value in one list row: its column's, or its expression's over that row alone.
+        internal object FieldValue(int record, PivotGridField field)
+        {
+            var e = Expression(field);
+            return e == null ? GetListValue(record, field.ColumnName) : e.Eval(new List<int> { record }, record);
+        }
+
+        internal object ReferenceValue(string name, int record)
+        {
+            var f = Fields.FirstOrDefault(x => x.Caption == name) ?? Fields.FirstOrDefault(x => x.FieldName == name || x.Name == name);
+            return f != null ? FieldValue(record, f) : GetListValue(record, name);
+        }
+
+        internal object[] GetUniqueValues(PivotGridField field)
+        {
+            var values = Enumerable.Range(0, list?.Count ?? 0).Select(r => field.Group(FieldValue(r, field))).Where(v => v != null && !(v is DBNull)).Distinct().ToList();
+            values.Sort((a, b) => CompareFieldValues(field, a, b));
+            return values.ToArray();
+        }
+
         internal object GetFieldValue(PivotCell cell, PivotGridField field)
         {
             int i = Array.IndexOf(cell.Row.Fields, field);
@@ -284,7 +314,7 @@ namespace DevExpress.XtraPivotGrid
             return field.SortOrder == PivotSortOrder.Descending ? -r : r;
         }
 
-        static int CompareValues(object a, object b)
+        internal static int CompareValues(object a, object b)
         {
             if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
             if (a.GetType() == b.GetType() && a is IComparable c) return c.CompareTo(b);
@@ -303,7 +333,10 @@ namespace DevExpress.XtraPivotGrid
                 CustomSummary?.Invoke(this, e);
                 return e.CustomValue;
             }
-            var values = cell.Records.Select(r => GetListValue(r, f.ColumnName)).Where(v => v != null && !(v is DBNull)).ToList();
+            var expression = Expression(f);
+            if (expression != null && expression.HasAggregates && (f.DataBinding is ExpressionDataBinding || f.UnboundExpressionMode == UnboundExpressionMode.UseAggregateFunctions))
+                return expression.Eval(cell.Records, -1);
+            var values = cell.Records.Select(r => FieldValue(r, f)).Where(v => v != null && !(v is DBNull)).ToList();
             switch (f.SummaryType)
             {
                 case PivotSummaryType.Count: return values.Count;
@@ -505,6 +538,7 @@ namespace DevExpress.XtraPivotGrid
         public bool ApplyToCell { get; set; } = true;
         public bool ApplyToTotalCell { get; set; } = true;
         public bool ApplyToGrandTotalCell { get; set; } = true;
+        public bool ApplyToCustomTotalCell { get; set; } = true;
     }
 }
 

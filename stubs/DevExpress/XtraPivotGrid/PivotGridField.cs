@@ -15,10 +15,26 @@ namespace DevExpress.XtraPivotGrid
     public enum PivotGroupInterval { Default, Date, DateDay, DateDayOfWeek, DateDayOfYear, DateWeekOfMonth, DateWeekOfYear, DateMonth, DateQuarter, DateYear, Hour, Alphabetical, Numeric, Custom }
     public enum PivotTotalsVisibility { AutomaticTotals, CustomTotals, None }
     public enum PivotGridValueType { Value, Total, GrandTotal, CustomTotal }
+    public enum UnboundExpressionMode { Default, UseSummaryValues, DataSource, UseAggregateFunctions }
 
-    public class DataSourceColumnBinding
+    public abstract class DataBindingBase { }
+
+    public class DataSourceColumnBinding : DataBindingBase
     {
         public string ColumnName { get; set; }
+    }
+
+    public class ExpressionDataBinding : DataBindingBase
+    {
+        public ExpressionDataBinding(string expression) { Expression = expression; }
+        public string Expression { get; set; }
+    }
+
+    public class PivotGridFieldAppearances
+    {
+        public AppearanceObject Value { get; } = new AppearanceObject();
+        public AppearanceObject Header { get; } = new AppearanceObject();
+        public AppearanceObject Cell { get; } = new AppearanceObject();
     }
 
     public class PivotGridFieldOptionsEx
@@ -36,11 +52,13 @@ namespace DevExpress.XtraPivotGrid
         public bool ShowGrandTotal { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool ShowTotals { get; set; } = true;
+        public bool ShowValues { get; set; } = true;
     }
 
     public class PivotGridFieldSortBySummaryInfo
     {
         public PivotSummaryType SummaryType { get; set; }
+        public PivotGridField Field { get; set; }
     }
 
     public class PivotGridField
@@ -55,7 +73,13 @@ namespace DevExpress.XtraPivotGrid
         public string Name { get; set; }
         public string FieldName { get; set; }
         public string UnboundFieldName { get; set; }
-        public DataSourceColumnBinding DataBinding { get; set; }
+        public DataBindingBase DataBinding { get; set; }
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+        public UnboundExpressionMode UnboundExpressionMode { get; set; }
+        public string UnboundExpression { get; set; }
+        public int TopValueCount { get; set; }
+        public bool TopValueShowOthers { get; set; }
+        public PivotGridFieldAppearances Appearance { get; } = new PivotGridFieldAppearances();
         public string Caption { get; set; }
         public PivotArea Area { get { return area; } set { if (area == value) return; area = value; Owner?.OnFieldChanged(this, "Area"); } }
         public int AreaIndex { get { return areaIndex; } set { if (areaIndex == value) return; areaIndex = value; Owner?.OnFieldChanged(this, "AreaIndex"); } }
@@ -80,7 +104,10 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridFieldOptionsEx Options { get; } = new PivotGridFieldOptionsEx();
         public PivotGridFieldSortBySummaryInfo SortBySummaryInfo { get; } = new PivotGridFieldSortBySummaryInfo();
 
-        internal string ColumnName => DataBinding?.ColumnName ?? FieldName;
+        internal string ColumnName => (DataBinding as DataSourceColumnBinding)?.ColumnName ?? FieldName;
+        internal string Expression => (DataBinding as ExpressionDataBinding)?.Expression ?? (string.IsNullOrEmpty(UnboundExpression) ? null : UnboundExpression);
+
+        public object[] GetUniqueValues() => Owner?.GetUniqueValues(this) ?? new object[0];
         internal string HeaderText => Caption ?? FieldName ?? Name;
 
         internal object Group(object value)
