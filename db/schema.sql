@@ -15,7 +15,30 @@ CREATE TABLE "ASPDNSF_Order" (
     "CompanyCode" bigint,
     "TransactionId" bigint,
     "Email" text,
-    "CustomerCode" text
+    "CustomerCode" text,
+    "FirstName" text,
+    "CustomerId" bigint,
+    "Phone" text,
+    "OrderGUID" uuid,
+    "OrderSubtotal" numeric(19,4),
+    "OrderTax" numeric(19,4),
+    "OrderTotal" numeric(19,4),
+    "BillingAddress1" text,
+    "BillingAddress2" text,
+    "BillingCity" text,
+    "BillingState" text,
+    "BillingZip" text,
+    "BillingFirstName" text,
+    "BillingCompany" text,
+    "ShippingAddress1" text,
+    "ShippingAddress2" text,
+    "ShippingCity" text,
+    "ShippingState" text,
+    "ShippingZip" text,
+    "ShippingFirstName" text,
+    "ShippingCompany" text,
+    "OrderShippingCosts" numeric(19,4),
+    "OrderNumber" text
 );
 
 CREATE TABLE "ASPDNSF_OrderItem" (
@@ -30,6 +53,8 @@ CREATE TABLE "ASPDNSF_Product" (
     "WebName" text,
     "WebSku" text,
     "WebManufacturerId" bigint,
+    "Key" text,
+    "Value" numeric(19,4),
     "CompanyCode" bigint
 );
 
@@ -106,7 +131,9 @@ CREATE TABLE "Api2Cart_Variant" (
     "WebVariantGUID" uuid,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "Ok" text,
+    "Api2Cart_ProductId" bigint,
     "CompanyCode" bigint
 );
 
@@ -159,7 +186,40 @@ CREATE TABLE "Category" (
     "Inactive" boolean,
     "Description" text,
     "CategoryCode" text,
-    "DepartmentCode" text
+    "DepartmentCode" text,
+    "BrandCode" text,
+    "Selected" boolean,
+    "Description2" text,
+    "Description3" text,
+    "Description4" text,
+    "UDF1" text,
+    "UDF2" text,
+    "UDF3" text,
+    "UDF4" text,
+    "UDF5" text,
+    "UDF6" text,
+    "Notes" text,
+    "InternalNotes" text,
+    "SubCategoryCode" text,
+    "BrandId" bigint,
+    "Color" text,
+    "ProductStatusId" bigint,
+    "Size1Description" text,
+    "Size1" text,
+    "Size2Description" text,
+    "Size2" text,
+    "IsTaxable" boolean,
+    "IsFood" boolean,
+    "IsTobacco" boolean,
+    "IsNonReturnable" boolean,
+    "NonCommission" boolean,
+    "IsNonDiscount" boolean,
+    "IsNonInventory" boolean,
+    "ApplyRestockingFee" boolean,
+    "EnforceSN" boolean,
+    "Dimensions" text,
+    "IsWebItem" boolean,
+    "IsAgeRestricted" boolean
 );
 
 CREATE TABLE "Color" (
@@ -191,6 +251,7 @@ CREATE TABLE "Comment" (
     "FreightCost" numeric(19,4),
     "SelectProductsEnabled" boolean,
     "TransferId" bigint,
+    "Comment" text,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationId" bigint,
@@ -288,7 +349,7 @@ CREATE TABLE "CompanyInfo" (
     "ZoutShowDepartments" text,
     "ZoutShowHourBreakdown" text,
     "EPSRequestToken" text,
-    "Id" bigint
+    "AWSS3Id" bigint
 );
 
 CREATE TABLE "CompanyLabel" (
@@ -412,7 +473,10 @@ CREATE TABLE "Customer" (
     "StoreCredit" numeric(19,4),
     "RtLoyaltyPointsBalance" numeric(19,4),
     "RtLoyaltyPointsEarned" text,
-    "RtLoyaltyEnabled" boolean
+    "RtLoyaltyEnabled" boolean,
+    "TenderType" integer,
+    "CreditAccountId" bigint,
+    "DebitAccountId" bigint
 );
 
 CREATE TABLE "CustomerARBalance" (
@@ -426,7 +490,8 @@ CREATE TABLE "CustomerARBalance" (
 );
 
 CREATE TABLE "CustomerAddress" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "CustomerId" bigint
 );
 
 CREATE TABLE "CustomerCompany" (
@@ -466,8 +531,8 @@ CREATE TABLE "DefectiveItem" (
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
     "SerialNumberId" bigint,
-    "CreatedBy" bigint,
     "ProductId" bigint,
+    "CreatedBy" bigint,
     "Comment" text
 );
 
@@ -486,7 +551,9 @@ CREATE TABLE "DocTrailerTemplate" (
     "DocTypeId" bigint,
     "DocTrailer" text,
     "TransactionTypeId" bigint,
-    "DocTitle" text
+    "DocTitle" text,
+    "ProductId" bigint,
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "EmailConfig" (
@@ -575,7 +642,9 @@ CREATE TABLE "InvGroupPromotion" (
 );
 
 CREATE TABLE "InvGroupVendor" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "VendorId" bigint,
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "InvStoreQty" (
@@ -606,7 +675,10 @@ CREATE TABLE "InvStoreQty" (
     "IsUOM" boolean,
     "Key" text,
     "PONumber" text,
-    "WebVariantId" bigint
+    "WebVariantId" bigint,
+    "PODProductVendorId" bigint,
+    "ProductVendorId" bigint,
+    "EnforceSN" boolean
 );
 
 CREATE TABLE "InvStoreQtyAudit" (
@@ -634,6 +706,13 @@ CREATE TABLE "InvStoreQtyAudit" (
     "InitialQty" numeric(19,4),
     "ResultingQty" numeric(19,4),
     "Increment" boolean,
+    "ByPalletOnly" boolean,
+    "ChargeAmount" numeric(19,4),
+    "PaymentAmount" numeric(19,4),
+    "InitialBalance" numeric(19,4),
+    "ResultingBalance" numeric(19,4),
+    "Key" text,
+    "Value" numeric(19,4),
     "WorkstationId" bigint,
     "ProductId" bigint,
     "CreatedBy" bigint,
@@ -688,6 +767,7 @@ CREATE TABLE "OctopusInvGroupToLocationMap" (
     "Title" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "IsPrimaryVendor" boolean
 );
 
@@ -748,6 +828,7 @@ CREATE TABLE "OrderType" (
 
 CREATE TABLE "POInvoice" (
     "Id" bigserial PRIMARY KEY,
+    "PurchaseOrderId" bigint,
     "InvoiceNumber" text,
     "InvoiceReceivedOn" timestamp,
     "Notes" text
@@ -857,6 +938,7 @@ CREATE TABLE "Product" (
     "PrimaryVendor" text,
     "PrimaryVendorItemNum" text,
     "PrimaryVendorAbvName" text,
+    "Color" text,
     "UserVisible" boolean,
     "DepartmentCode" text,
     "CategoryCode" text,
@@ -904,7 +986,26 @@ CREATE TABLE "Product" (
     "PromoTag" text,
     "WebVariantGUID" text,
     "WebVariantId" bigint,
-    "CreateDate" timestamp
+    "CreateDate" timestamp,
+    "Message" text,
+    "EnableSNPromptAddItem" boolean,
+    "EnableSNPromptTender" boolean,
+    "EnableSNPromptComplete" boolean,
+    "ReturnRequiresManager" text,
+    "PriceLevel" numeric(19,4),
+    "IsNew" boolean,
+    "ConflictSku" text,
+    "UomBaseQtyMultiplier" numeric(19,4),
+    "CustomerId" bigint,
+    "CustomerEmail" text,
+    "CustomerFirstName" text,
+    "ReceiptNum" text,
+    "CustomerLastName" text,
+    "NextSku" text,
+    "DepartmentId" bigint,
+    "CategoryId" bigint,
+    "SubCategoryId" bigint,
+    "ProductTypeId" bigint
 );
 
 CREATE TABLE "ProductAttribute" (
@@ -980,6 +1081,7 @@ CREATE TABLE "ProductVendor" (
     "PalletPrice" numeric(19,4),
     "PalletUnit" text,
     "VendorUPC" text,
+    "Quantity" numeric(19,4),
     "VendorItemNum" text,
     "MinOrderQty" numeric(19,4),
     "CaseCost" numeric(19,4)
@@ -1008,6 +1110,7 @@ CREATE TABLE "PurchaseOrder" (
     "SalesOrderNumber" text,
     "OrderTotal" numeric(19,4),
     "CreatingWorkstationId" bigint,
+    "Comment" text,
     "InternalNotes" text,
     "OrderDate" timestamp,
     "OrderTypeId" bigint,
@@ -1051,9 +1154,9 @@ CREATE TABLE "PurchaseOrderDetail" (
     "ExtCost" numeric(19,4),
     "VendorName" text,
     "WorkstationId" bigint,
+    "PurchaseOrderId" bigint,
     "CompanyCode" bigint,
     "CreatedBy" bigint,
-    "PurchaseOrderId" bigint,
     "VendorItemNum" text
 );
 
@@ -1080,7 +1183,30 @@ CREATE TABLE "QBCredential" (
     "MerchandiseSalesAccountId" bigint,
     "TendersAccountId" bigint,
     "TenderCounterAccountId" bigint,
-    "CashCreditAccountId" bigint
+    "CashCreditAccountId" bigint,
+    "RealmId" bigint,
+    "ClientId" bigint,
+    "ClientSecretKey" text,
+    "AccessToken" text,
+    "RefreshToken" text,
+    "ApiUrl" text,
+    "CashDebitAccountId" bigint,
+    "EpsCreditAccountId" bigint,
+    "EpsDebitAccountId" bigint,
+    "CheckCreditAccountId" bigint,
+    "CheckDebitAccountId" bigint,
+    "StoreCreditCreditAccountId" bigint,
+    "StoreCreditDebitAccountId" bigint,
+    "GiftCardCreditAccountId" bigint,
+    "GiftCardDebitAccountId" bigint,
+    "ArChargeCreditAccountId" bigint,
+    "ArChargeDebitAccountId" bigint,
+    "CustomTenderCreditAccountId" bigint,
+    "CustomTenderDebitAccountId" bigint,
+    "SyncFinanceCharges" text,
+    "SyncPayments" numeric(19,4),
+    "AccesTokenLastChange" numeric(19,4),
+    "RefreshTokenLastChange" numeric(19,4)
 );
 
 CREATE TABLE "QBD_Config" (
@@ -1121,6 +1247,7 @@ CREATE TABLE "QB_CustomerMaster" (
     "ModifyDate" timestamp,
     "CustomerCode" text,
     "CustomerId" bigint,
+    "CustomerCompany" text,
     "Phone" text,
     "Email" text,
     "PrimaryZip" text,
@@ -1165,6 +1292,7 @@ CREATE TABLE "QB_Payment" (
     "Id" bigserial PRIMARY KEY,
     "Balance" numeric(19,4),
     "CreateTime" timestamp,
+    "Customer" text,
     "CustomerId" bigint,
     "DocNumber" text,
     "DueDate" timestamp,
@@ -1205,6 +1333,7 @@ CREATE TABLE "QB_UnPaidInvoice" (
     "Id" bigserial PRIMARY KEY,
     "Balance" numeric(19,4),
     "CreateTime" timestamp,
+    "Customer" text,
     "CustomerID" bigint,
     "DocNumber" text,
     "DueDate" timestamp,
@@ -1258,10 +1387,11 @@ CREATE TABLE "QbExportInvGroup" (
 CREATE TABLE "RMA" (
     "Id" bigserial PRIMARY KEY,
     "QtySource" numeric(19,4),
+    "Comment" text,
     "NextId" bigint,
+    "VendorId" bigint,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "VendorId" bigint,
     "RMAType" text,
     "RMASequenceNumber" text,
     "RMARefNum" text,
@@ -1300,6 +1430,8 @@ CREATE TABLE "Receiving" (
     "TotalFreight" numeric(19,4),
     "DiscountAmount" numeric(19,4),
     "TotalCost" numeric(19,4),
+    "PrintedNotes" text,
+    "InternalNotes" text,
     "CreatedBy" bigint,
     "WorkstationId" bigint,
     "VendorId" bigint
@@ -1318,10 +1450,16 @@ CREATE TABLE "ReceivingDetail" (
     "PreviousOnHand" numeric(19,4),
     "Quantity" numeric(19,4),
     "InvGroupId" bigint,
-    "CompanyCode" bigint,
-    "WorkstationId" bigint,
+    "IsVariablePrice" boolean,
+    "CalculatedPrice" numeric(19,4),
+    "OrigCalculatedPrice" numeric(19,4),
+    "ProductId" bigint,
+    "VendorItemNum" text,
+    "MfgPartNum" text,
+    "PurchaseOrderDetailId" bigint,
     "ReceivingId" bigint,
-    "PurchaseOrderDetailId" bigint
+    "CompanyCode" bigint,
+    "WorkstationId" bigint
 );
 
 CREATE TABLE "ReceivingPayment" (
@@ -1398,10 +1536,14 @@ CREATE TABLE "SalesArchive" (
     "Quantity" numeric(19,4),
     "Notes" text,
     "InternalNotes" text,
+    "Department" text,
+    "Category" text,
+    "SubCategory" text,
     "TransactionDate" timestamp,
     "IsTaxable" boolean,
     "IsWholesale" boolean,
     "Cashier" text,
+    "TransactionType" integer,
     "Udf1" text,
     "Udf2" text,
     "Udf3" text,
@@ -1432,10 +1574,14 @@ CREATE TABLE "SalesHistoryArchive" (
     "Quantity" numeric(19,4),
     "Notes" text,
     "InternalNotes" text,
+    "Department" text,
+    "Category" text,
+    "SubCategory" text,
     "TransactionDate" timestamp,
     "IsTaxable" boolean,
     "IsWholesale" boolean,
     "Cashier" text,
+    "TransactionType" integer,
     "UDF1" text,
     "UDF2" text,
     "UDF3" text,
@@ -1460,18 +1606,18 @@ CREATE TABLE "SecurityGroup" (
 
 CREATE TABLE "SecurityGroupPermission" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint,
     "SecurityGroupId" bigint,
-    "AppPermissionId" bigint
+    "AppPermissionId" bigint,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "SerialNumber" (
     "Id" bigserial PRIMARY KEY,
     "IsLostItem" boolean,
+    "SerialNumber" text,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
-    "ProductId" bigint,
-    "SerialNumber" text
+    "ProductId" bigint
 );
 
 CREATE TABLE "ServicedItem" (
@@ -1575,6 +1721,7 @@ CREATE TABLE "SpeedMenuPageItem" (
     "ShowSKU" boolean,
     "Description" text,
     "FormattedSize" integer,
+    "Color" text,
     "Price" numeric(19,4),
     "SkuExtended" text,
     "ImageUrl" text,
@@ -1629,8 +1776,8 @@ CREATE TABLE "TaxRate" (
 
 CREATE TABLE "TenderType" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint,
-    "TenderType" text
+    "TenderType" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "Timecard" (
@@ -1659,6 +1806,7 @@ CREATE TABLE "Transaction" (
     "CustomerCode" text,
     "IsTaxExempt" boolean,
     "InvGroupId" bigint,
+    "CustomerId" bigint,
     "CashierId" bigint,
     "CompanyCode" bigint,
     "SalespersonId" bigint,
@@ -1705,6 +1853,7 @@ CREATE TABLE "TransactionDetail" (
     "AltTaxRate" numeric(19,4),
     "DiscountAmount" numeric(19,4),
     "IsSpecialOrder" boolean,
+    "Customer" text,
     "UOMQty" numeric(19,4),
     "TransactionId" bigint,
     "InvGroupId" bigint,
@@ -1745,7 +1894,8 @@ CREATE TABLE "TransactionDetail" (
     "WholesaleTaxRate" numeric(19,4),
     "IsGiftItem" boolean,
     "PromotionId" bigint,
-    "CouponId" bigint
+    "CouponId" bigint,
+    "SerialNumberId" bigint
 );
 
 CREATE TABLE "TransactionShippingDetail" (
@@ -1779,6 +1929,10 @@ CREATE TABLE "Transfer" (
     "ShipTimeStamp" timestamp,
     "TransferNum" text,
     "Notes" text,
+    "IsReceived" boolean,
+    "ReceiveUser" text,
+    "ReceiveTimeStamp" timestamp,
+    "IsCanceled" boolean,
     "CompanyCode" bigint,
     "CreatedBy" bigint
 );
@@ -1804,8 +1958,8 @@ CREATE TABLE "TransferDetail" (
     "QtyShipped" numeric(19,4),
     "UnitCost" numeric(19,4),
     "UOMQtyShipped" numeric(19,4),
-    "CompanyCode" bigint,
-    "TransferId" bigint
+    "TransferId" bigint,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "United_State" (
@@ -1838,6 +1992,11 @@ CREATE TABLE "Vendor" (
     "Phone" text,
     "Email" text,
     "ContactName" text,
+    "PriceLevelEnum" numeric(19,4),
+    "ResultList" text,
+    "ContinueOn" boolean,
+    "Exception" text,
+    "Log" text,
     "AbvName" text
 );
 
@@ -1859,7 +2018,8 @@ CREATE TABLE "WebStoreProvider" (
     "AccessId" bigint,
     "MerchantId" bigint,
     "MinDateToSyncOrders" text,
-    "Selected" boolean
+    "Selected" boolean,
+    "AutoProcessInvGroupId" bigint
 );
 
 CREATE TABLE "WorkOrder" (
@@ -1898,8 +2058,7 @@ CREATE TABLE "Workstation" (
     "WorkstationId" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "WorkstationName" text,
-    "Id" bigint
+    "WorkstationName" text
 );
 
 CREATE TABLE "WorkstationPrinterLayout" (
@@ -1960,8 +2119,11 @@ CREATE TABLE "procDashboardSalesYtdLY" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDistinctDCSC" (
     "Id" bigint PRIMARY KEY,
+    "Department" text,
     "DepartmentCode" text,
+    "Category" text,
     "CategoryCode" text,
+    "SubCategory" text,
     "SubCategoryCode" text,
     "CombinationCode" text,
     "CombinationPath" text
@@ -2119,7 +2281,10 @@ CREATE TABLE "viewCompanyProductSearch" (
     "IsFlashItem" boolean,
     "AverageCost" numeric(19,4),
     "DepartmentCode" text,
+    "Department" text,
+    "Category" text,
     "CategoryCode" text,
+    "SubCategory" text,
     "IsTaxable" boolean,
     "Udf1" text,
     "Udf2" text,
@@ -2138,6 +2303,7 @@ CREATE TABLE "viewCompanyProductSearch" (
     "SkuExtended" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "PromoTag" text,
     "DeptLoyaltyMultiplier" numeric(19,4)
 );
@@ -2155,7 +2321,12 @@ CREATE TABLE "viewCustomerLite" (
 CREATE TABLE "viewCustomerPriceBook" (
     "Id" bigint PRIMARY KEY,
     "CustomerCode" text,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "CustomerEmail" text,
+    "TransactionNumber" text,
+    "TransactionTypeId" bigint,
+    "TotalPayments" numeric(19,4),
+    "AmountDue" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2232,6 +2403,7 @@ CREATE TABLE "viewInvStoreQty" (
     "Size1Description" text,
     "Size2" text,
     "Size2Description" text,
+    "Color" text,
     "Description" text,
     "Description2" text,
     "Description3" text,
@@ -2277,6 +2449,9 @@ CREATE TABLE "viewOpenToBuy" (
     "Id" bigint PRIMARY KEY,
     "Pk" text,
     "Store" text,
+    "Department" text,
+    "Category" text,
+    "SubCategory" text,
     "TotalSales" numeric(19,4),
     "MonthString" text,
     "MonthNumeric" text,
@@ -2368,6 +2543,7 @@ CREATE TABLE "viewProductCatalog" (
     "Size1Description" text,
     "Size2Description" text,
     "ProductId" bigint,
+    "AppPermission" text,
     "AverageCost" numeric(19,4)
 );
 
@@ -2398,6 +2574,7 @@ CREATE TABLE "viewProductMinMax" (
     "Description" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "DefaultMin" numeric(19,4),
     "DefaultMax" numeric(19,4),
     "PrimaryVendor" text
@@ -2496,7 +2673,17 @@ CREATE TABLE "viewProductVendorSimple" (
     "ProductDeptCode" text,
     "ProductCatCode" text,
     "ProductSubCatCode" text,
-    "Sku" text
+    "Sku" text,
+    "Key" text,
+    "Description" text,
+    "Price" numeric(19,4),
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
+    "Margin" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2507,6 +2694,7 @@ CREATE TABLE "viewProductsForBELRELIO" (
     "Description" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "CompanyQuantity" numeric(19,4),
     "CreateDate" timestamp,
     "Price" numeric(19,4),
@@ -2560,6 +2748,7 @@ CREATE TABLE "viewQuickBooksReceiving" (
     "Id" bigint PRIMARY KEY,
     "TotalCost" numeric(19,4),
     "StoreName" text,
+    "Vendor" text,
     "ReceivingNum" text,
     "ReceiveDateTime" timestamp
 );
@@ -2583,7 +2772,9 @@ CREATE TABLE "viewReceivingFullDetail" (
     "ReceiveDateTime" timestamp,
     "IsReversed" boolean,
     "SkuExtended" text,
-    "ProductSkuExtended" text
+    "ProductSkuExtended" text,
+    "Key" text,
+    "Value" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2655,6 +2846,7 @@ CREATE TABLE "viewTransferFullDetail" (
 CREATE TABLE "viewTransferShipQty" (
     "Id" bigint PRIMARY KEY,
     "SourceStoreName" text,
+    "Color" text,
     "Size1" text,
     "Size2" text,
     "Description" text,
@@ -2695,6 +2887,8 @@ CREATE TABLE "viewWODMinimal" (
     "Description" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
+    "Department" text,
     "PrimaryVendor" text,
     "UnitPrice" numeric(19,4),
     "WODCreateDate" timestamp,
@@ -2725,6 +2919,7 @@ CREATE TABLE "viewWorkOrderFlattened" (
     "Description" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "Notes" text,
     "UnitPrice" numeric(19,4),
     "DiscountAmount" numeric(19,4)

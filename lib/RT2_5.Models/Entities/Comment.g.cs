@@ -16,6 +16,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn FreightCostEntityColumn = new EntityColumn(typeof(Comment), "FreightCost", typeof(decimal));
         public static readonly EntityColumn SelectProductsEnabledEntityColumn = new EntityColumn(typeof(Comment), "SelectProductsEnabled", typeof(bool));
         public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(Comment), "TransferId", typeof(long));
+        public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(Comment), "Comment", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Comment), "CompanyCode", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Comment), "InvGroupId", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Comment), "WorkstationId", typeof(long));
@@ -27,6 +28,7 @@ namespace RT2_5.Models
         public virtual decimal FreightCost { get => GetColumnValue<decimal>(FreightCostEntityColumn); set => SetColumnValue(FreightCostEntityColumn, value); }
         public virtual bool SelectProductsEnabled { get => GetColumnValue<bool>(SelectProductsEnabledEntityColumn); set => SetColumnValue(SelectProductsEnabledEntityColumn, value); }
         public virtual long TransferId { get => GetColumnValue<long>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
+        public virtual string Comment { get => GetColumnValue<string>(CommentEntityColumn); set => SetColumnValue(CommentEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }

@@ -99,7 +99,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ZoutShowDepartmentsEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowDepartments", typeof(string));
         public static readonly EntityColumn ZoutShowHourBreakdownEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowHourBreakdown", typeof(string));
         public static readonly EntityColumn EPSRequestTokenEntityColumn = new EntityColumn(typeof(CompanyInfo), "EPSRequestToken", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CompanyInfo), "Id", typeof(long?));
+        public static readonly EntityColumn AWSS3IdEntityColumn = new EntityColumn(typeof(CompanyInfo), "AWSS3Id", typeof(long?));
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool AllowPromotionsOnSalesOrders { get => GetColumnValue<bool>(AllowPromotionsOnSalesOrdersEntityColumn); set => SetColumnValue(AllowPromotionsOnSalesOrdersEntityColumn, value); }
         public virtual bool AllowRtLoyalty { get => GetColumnValue<bool>(AllowRtLoyaltyEntityColumn); set => SetColumnValue(AllowRtLoyaltyEntityColumn, value); }
@@ -190,12 +190,12 @@ namespace RT2_5.Models
         public virtual string ZoutShowDepartments { get => GetColumnValue<string>(ZoutShowDepartmentsEntityColumn); set => SetColumnValue(ZoutShowDepartmentsEntityColumn, value); }
         public virtual string ZoutShowHourBreakdown { get => GetColumnValue<string>(ZoutShowHourBreakdownEntityColumn); set => SetColumnValue(ZoutShowHourBreakdownEntityColumn, value); }
         public virtual string EPSRequestToken { get => GetColumnValue<string>(EPSRequestTokenEntityColumn); set => SetColumnValue(EPSRequestTokenEntityColumn, value); }
-        public virtual long? Id { get => GetColumnValue<long?>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long? AWSS3Id { get => GetColumnValue<long?>(AWSS3IdEntityColumn); set => SetColumnValue(AWSS3IdEntityColumn, value); }
     }
 
     public partial class CompanyInfo : CompanyInfoDataRow
     {
         public CompanyInfo(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public AWSS3 AWSS3 => GetParent<AWSS3>(EntityRelations.AWSS3_CompanyInfo);
+        public AWSS3 AWSS3 { get => GetParent<AWSS3>(EntityRelations.AWSS3_CompanyInfo); set => SetColumnValue(AWSS3IdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 }

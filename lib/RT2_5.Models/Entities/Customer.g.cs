@@ -41,6 +41,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn RtLoyaltyPointsBalanceEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsBalance", typeof(decimal));
         public static readonly EntityColumn RtLoyaltyPointsEarnedEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsEarned", typeof(string));
         public static readonly EntityColumn RtLoyaltyEnabledEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyEnabled", typeof(bool));
+        public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(Customer), "TenderType", typeof(int));
+        public static readonly EntityColumn CreditAccountIdEntityColumn = new EntityColumn(typeof(Customer), "CreditAccountId", typeof(long));
+        public static readonly EntityColumn DebitAccountIdEntityColumn = new EntityColumn(typeof(Customer), "DebitAccountId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool AREnabled { get => GetColumnValue<bool>(AREnabledEntityColumn); set => SetColumnValue(AREnabledEntityColumn, value); }
@@ -73,6 +76,9 @@ namespace RT2_5.Models
         public virtual decimal RtLoyaltyPointsBalance { get => GetColumnValue<decimal>(RtLoyaltyPointsBalanceEntityColumn); set => SetColumnValue(RtLoyaltyPointsBalanceEntityColumn, value); }
         public virtual string RtLoyaltyPointsEarned { get => GetColumnValue<string>(RtLoyaltyPointsEarnedEntityColumn); set => SetColumnValue(RtLoyaltyPointsEarnedEntityColumn, value); }
         public virtual bool RtLoyaltyEnabled { get => GetColumnValue<bool>(RtLoyaltyEnabledEntityColumn); set => SetColumnValue(RtLoyaltyEnabledEntityColumn, value); }
+        public virtual int TenderType { get => GetColumnValue<int>(TenderTypeEntityColumn); set => SetColumnValue(TenderTypeEntityColumn, value); }
+        public virtual long CreditAccountId { get => GetColumnValue<long>(CreditAccountIdEntityColumn); set => SetColumnValue(CreditAccountIdEntityColumn, value); }
+        public virtual long DebitAccountId { get => GetColumnValue<long>(DebitAccountIdEntityColumn); set => SetColumnValue(DebitAccountIdEntityColumn, value); }
     }
 
     public partial class Customer : CustomerDataRow

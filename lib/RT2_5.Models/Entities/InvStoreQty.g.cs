@@ -10,7 +10,7 @@ namespace RT2_5.Models
     {
         protected InvStoreQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvStoreQty), "Id", typeof(long), true, true);
-        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "ProductId", typeof(long));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "ProductId", typeof(long?));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "InvGroupId", typeof(long));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(InvStoreQty), "SkuExtended", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQty), "CompanyCode", typeof(long));
@@ -37,8 +37,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(InvStoreQty), "Key", typeof(string));
         public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(InvStoreQty), "PONumber", typeof(string));
         public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "WebVariantId", typeof(long));
+        public static readonly EntityColumn PODProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "PODProductVendorId", typeof(long));
+        public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "ProductVendorId", typeof(long));
+        public static readonly EntityColumn EnforceSNEntityColumn = new EntityColumn(typeof(InvStoreQty), "EnforceSN", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
@@ -65,12 +68,15 @@ namespace RT2_5.Models
         public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
         public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
         public virtual long WebVariantId { get => GetColumnValue<long>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
+        public virtual long PODProductVendorId { get => GetColumnValue<long>(PODProductVendorIdEntityColumn); set => SetColumnValue(PODProductVendorIdEntityColumn, value); }
+        public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
+        public virtual bool EnforceSN { get => GetColumnValue<bool>(EnforceSNEntityColumn); set => SetColumnValue(EnforceSNEntityColumn, value); }
     }
 
     public partial class InvStoreQty : InvStoreQtyDataRow
     {
         public InvStoreQty(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public Product Product => GetParent<Product>(EntityRelations.Product_InvStoreQty);
+        public Product Product { get => GetParent<Product>(EntityRelations.Product_InvStoreQty); set => SetColumnValue(ProductIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public long InvStoreQtyId { get => Id; set => Id = value; }
         public static InvStoreQty Create(PersistenceManager manager, long companyCode, long invGroupId, long productId, string skuExtended, decimal storeQuantity, decimal onOrderQty, decimal inboundTransitQty, decimal min, decimal max, ILoggingService logger = null, object logging = null)
         {

@@ -27,12 +27,19 @@ namespace RT2_5.Models
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvGroupId", typeof(long));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CreateDate", typeof(DateTime));
         public static readonly EntityColumn QuantityTypeEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QuantityType", typeof(decimal));
-        public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "TransferId", typeof(long));
+        public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "TransferId", typeof(long?));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ProductVendorId", typeof(long?));
         public static readonly EntityColumn WorkOrderIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "WorkOrderId", typeof(long?));
         public static readonly EntityColumn InitialQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InitialQty", typeof(decimal));
         public static readonly EntityColumn ResultingQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ResultingQty", typeof(decimal));
         public static readonly EntityColumn IncrementEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Increment", typeof(bool));
+        public static readonly EntityColumn ByPalletOnlyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ByPalletOnly", typeof(bool));
+        public static readonly EntityColumn ChargeAmountEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ChargeAmount", typeof(decimal));
+        public static readonly EntityColumn PaymentAmountEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "PaymentAmount", typeof(decimal));
+        public static readonly EntityColumn InitialBalanceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InitialBalance", typeof(decimal));
+        public static readonly EntityColumn ResultingBalanceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ResultingBalance", typeof(decimal));
+        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Key", typeof(string));
+        public static readonly EntityColumn ValueEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Value", typeof(decimal));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "WorkstationId", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ProductId", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CreatedBy", typeof(long));
@@ -56,12 +63,19 @@ namespace RT2_5.Models
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
         public virtual decimal QuantityType { get => GetColumnValue<decimal>(QuantityTypeEntityColumn); set => SetColumnValue(QuantityTypeEntityColumn, value); }
-        public virtual long TransferId { get => GetColumnValue<long>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
+        public virtual long? TransferId { get => GetColumnValue<long?>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
         public virtual long? ProductVendorId { get => GetColumnValue<long?>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual long? WorkOrderId { get => GetColumnValue<long?>(WorkOrderIdEntityColumn); set => SetColumnValue(WorkOrderIdEntityColumn, value); }
         public virtual decimal InitialQty { get => GetColumnValue<decimal>(InitialQtyEntityColumn); set => SetColumnValue(InitialQtyEntityColumn, value); }
         public virtual decimal ResultingQty { get => GetColumnValue<decimal>(ResultingQtyEntityColumn); set => SetColumnValue(ResultingQtyEntityColumn, value); }
         public virtual bool Increment { get => GetColumnValue<bool>(IncrementEntityColumn); set => SetColumnValue(IncrementEntityColumn, value); }
+        public virtual bool ByPalletOnly { get => GetColumnValue<bool>(ByPalletOnlyEntityColumn); set => SetColumnValue(ByPalletOnlyEntityColumn, value); }
+        public virtual decimal ChargeAmount { get => GetColumnValue<decimal>(ChargeAmountEntityColumn); set => SetColumnValue(ChargeAmountEntityColumn, value); }
+        public virtual decimal PaymentAmount { get => GetColumnValue<decimal>(PaymentAmountEntityColumn); set => SetColumnValue(PaymentAmountEntityColumn, value); }
+        public virtual decimal InitialBalance { get => GetColumnValue<decimal>(InitialBalanceEntityColumn); set => SetColumnValue(InitialBalanceEntityColumn, value); }
+        public virtual decimal ResultingBalance { get => GetColumnValue<decimal>(ResultingBalanceEntityColumn); set => SetColumnValue(ResultingBalanceEntityColumn, value); }
+        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
+        public virtual decimal Value { get => GetColumnValue<decimal>(ValueEntityColumn); set => SetColumnValue(ValueEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
@@ -72,6 +86,6 @@ namespace RT2_5.Models
     public partial class InvStoreQtyAudit : InvStoreQtyAuditDataRow
     {
         public InvStoreQtyAudit(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public InvStoreQty InvStoreQty => GetParent<InvStoreQty>(EntityRelations.InvStoreQty_InvStoreQtyAudit);
+        public InvStoreQty InvStoreQty { get => GetParent<InvStoreQty>(EntityRelations.InvStoreQty_InvStoreQtyAudit); set => SetColumnValue(InvStoreQtyIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 }

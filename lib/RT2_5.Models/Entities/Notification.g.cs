@@ -60,8 +60,8 @@ namespace RT2_5.Models
     public partial class Notification : NotificationDataRow
     {
         public Notification(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public Transfer Transfer => GetParent<Transfer>(EntityRelations.Transfer_Notification);
-        public Receiving Receiving => GetParent<Receiving>(EntityRelations.Receiving_Notification);
+        public Transfer Transfer { get => GetParent<Transfer>(EntityRelations.Transfer_Notification); set => SetColumnValue(TransferIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Receiving Receiving { get => GetParent<Receiving>(EntityRelations.Receiving_Notification); set => SetColumnValue(ReceivingIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public static Notification Create(PersistenceManager manager, long employeeId, long workstationId, long invGroupId, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Notification>(manager, logger, logging, e => { e.CreatedBy = employeeId; e.WorkstationId = workstationId; e.InvGroupId = invGroupId; });

@@ -15,6 +15,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Title", typeof(string));
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Size2", typeof(string));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Color", typeof(string));
         public static readonly EntityColumn IsPrimaryVendorEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "IsPrimaryVendor", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
@@ -22,6 +23,7 @@ namespace RT2_5.Models
         public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
         public virtual bool IsPrimaryVendor { get => GetColumnValue<bool>(IsPrimaryVendorEntityColumn); set => SetColumnValue(IsPrimaryVendorEntityColumn, value); }
     }
 

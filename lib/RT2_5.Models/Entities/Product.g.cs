@@ -56,13 +56,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendor", typeof(string));
         public static readonly EntityColumn PrimaryVendorItemNumEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendorItemNum", typeof(string));
         public static readonly EntityColumn PrimaryVendorAbvNameEntityColumn = new EntityColumn(typeof(Product), "PrimaryVendorAbvName", typeof(string));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(Product), "Color", typeof(string));
         public static readonly EntityColumn UserVisibleEntityColumn = new EntityColumn(typeof(Product), "UserVisible", typeof(bool));
         public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Product), "DepartmentCode", typeof(string));
         public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Product), "CategoryCode", typeof(string));
         public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(Product), "SubCategoryCode", typeof(string));
         public static readonly EntityColumn SoldAsEntityColumn = new EntityColumn(typeof(Product), "SoldAs", typeof(string));
         public static readonly EntityColumn SkuGenerationTypeEntityColumn = new EntityColumn(typeof(Product), "SkuGenerationType", typeof(int));
-        public static readonly EntityColumn ProductStatusIdEntityColumn = new EntityColumn(typeof(Product), "ProductStatusId", typeof(long));
+        public static readonly EntityColumn ProductStatusIdEntityColumn = new EntityColumn(typeof(Product), "ProductStatusId", typeof(long?));
         public static readonly EntityColumn NonReturnableEntityColumn = new EntityColumn(typeof(Product), "NonReturnable", typeof(bool));
         public static readonly EntityColumn NondiscountEntityColumn = new EntityColumn(typeof(Product), "Nondiscount", typeof(bool));
         public static readonly EntityColumn NonCommissionEntityColumn = new EntityColumn(typeof(Product), "NonCommission", typeof(bool));
@@ -104,6 +105,25 @@ namespace RT2_5.Models
         public static readonly EntityColumn WebVariantGUIDEntityColumn = new EntityColumn(typeof(Product), "WebVariantGUID", typeof(string));
         public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(Product), "WebVariantId", typeof(long));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Product), "CreateDate", typeof(DateTime));
+        public static readonly EntityColumn MessageEntityColumn = new EntityColumn(typeof(Product), "Message", typeof(string));
+        public static readonly EntityColumn EnableSNPromptAddItemEntityColumn = new EntityColumn(typeof(Product), "EnableSNPromptAddItem", typeof(bool));
+        public static readonly EntityColumn EnableSNPromptTenderEntityColumn = new EntityColumn(typeof(Product), "EnableSNPromptTender", typeof(bool));
+        public static readonly EntityColumn EnableSNPromptCompleteEntityColumn = new EntityColumn(typeof(Product), "EnableSNPromptComplete", typeof(bool));
+        public static readonly EntityColumn ReturnRequiresManagerEntityColumn = new EntityColumn(typeof(Product), "ReturnRequiresManager", typeof(string));
+        public static readonly EntityColumn PriceLevelEntityColumn = new EntityColumn(typeof(Product), "PriceLevel", typeof(decimal));
+        public static readonly EntityColumn IsNewEntityColumn = new EntityColumn(typeof(Product), "IsNew", typeof(bool));
+        public static readonly EntityColumn ConflictSkuEntityColumn = new EntityColumn(typeof(Product), "ConflictSku", typeof(string));
+        public static readonly EntityColumn UomBaseQtyMultiplierEntityColumn = new EntityColumn(typeof(Product), "UomBaseQtyMultiplier", typeof(decimal));
+        public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Product), "CustomerId", typeof(long?));
+        public static readonly EntityColumn CustomerEmailEntityColumn = new EntityColumn(typeof(Product), "CustomerEmail", typeof(string));
+        public static readonly EntityColumn CustomerFirstNameEntityColumn = new EntityColumn(typeof(Product), "CustomerFirstName", typeof(string));
+        public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(Product), "ReceiptNum", typeof(string));
+        public static readonly EntityColumn CustomerLastNameEntityColumn = new EntityColumn(typeof(Product), "CustomerLastName", typeof(string));
+        public static readonly EntityColumn NextSkuEntityColumn = new EntityColumn(typeof(Product), "NextSku", typeof(string));
+        public static readonly EntityColumn DepartmentIdEntityColumn = new EntityColumn(typeof(Product), "DepartmentId", typeof(long?));
+        public static readonly EntityColumn CategoryIdEntityColumn = new EntityColumn(typeof(Product), "CategoryId", typeof(long?));
+        public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Product), "SubCategoryId", typeof(long?));
+        public static readonly EntityColumn ProductTypeIdEntityColumn = new EntityColumn(typeof(Product), "ProductTypeId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long LabelLayoutId { get => GetColumnValue<long>(LabelLayoutIdEntityColumn); set => SetColumnValue(LabelLayoutIdEntityColumn, value); }
@@ -151,13 +171,14 @@ namespace RT2_5.Models
         public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
         public virtual string PrimaryVendorItemNum { get => GetColumnValue<string>(PrimaryVendorItemNumEntityColumn); set => SetColumnValue(PrimaryVendorItemNumEntityColumn, value); }
         public virtual string PrimaryVendorAbvName { get => GetColumnValue<string>(PrimaryVendorAbvNameEntityColumn); set => SetColumnValue(PrimaryVendorAbvNameEntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
         public virtual bool UserVisible { get => GetColumnValue<bool>(UserVisibleEntityColumn); set => SetColumnValue(UserVisibleEntityColumn, value); }
         public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
         public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
         public virtual string SoldAs { get => GetColumnValue<string>(SoldAsEntityColumn); set => SetColumnValue(SoldAsEntityColumn, value); }
         public virtual int SkuGenerationType { get => GetColumnValue<int>(SkuGenerationTypeEntityColumn); set => SetColumnValue(SkuGenerationTypeEntityColumn, value); }
-        public virtual long ProductStatusId { get => GetColumnValue<long>(ProductStatusIdEntityColumn); set => SetColumnValue(ProductStatusIdEntityColumn, value); }
+        public virtual long? ProductStatusId { get => GetColumnValue<long?>(ProductStatusIdEntityColumn); set => SetColumnValue(ProductStatusIdEntityColumn, value); }
         public virtual bool NonReturnable { get => GetColumnValue<bool>(NonReturnableEntityColumn); set => SetColumnValue(NonReturnableEntityColumn, value); }
         public virtual bool Nondiscount { get => GetColumnValue<bool>(NondiscountEntityColumn); set => SetColumnValue(NondiscountEntityColumn, value); }
         public virtual bool NonCommission { get => GetColumnValue<bool>(NonCommissionEntityColumn); set => SetColumnValue(NonCommissionEntityColumn, value); }
@@ -199,6 +220,25 @@ namespace RT2_5.Models
         public virtual string WebVariantGUID { get => GetColumnValue<string>(WebVariantGUIDEntityColumn); set => SetColumnValue(WebVariantGUIDEntityColumn, value); }
         public virtual long WebVariantId { get => GetColumnValue<long>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
+        public virtual string Message { get => GetColumnValue<string>(MessageEntityColumn); set => SetColumnValue(MessageEntityColumn, value); }
+        public virtual bool EnableSNPromptAddItem { get => GetColumnValue<bool>(EnableSNPromptAddItemEntityColumn); set => SetColumnValue(EnableSNPromptAddItemEntityColumn, value); }
+        public virtual bool EnableSNPromptTender { get => GetColumnValue<bool>(EnableSNPromptTenderEntityColumn); set => SetColumnValue(EnableSNPromptTenderEntityColumn, value); }
+        public virtual bool EnableSNPromptComplete { get => GetColumnValue<bool>(EnableSNPromptCompleteEntityColumn); set => SetColumnValue(EnableSNPromptCompleteEntityColumn, value); }
+        public virtual string ReturnRequiresManager { get => GetColumnValue<string>(ReturnRequiresManagerEntityColumn); set => SetColumnValue(ReturnRequiresManagerEntityColumn, value); }
+        public virtual decimal PriceLevel { get => GetColumnValue<decimal>(PriceLevelEntityColumn); set => SetColumnValue(PriceLevelEntityColumn, value); }
+        public virtual bool IsNew { get => GetColumnValue<bool>(IsNewEntityColumn); set => SetColumnValue(IsNewEntityColumn, value); }
+        public virtual string ConflictSku { get => GetColumnValue<string>(ConflictSkuEntityColumn); set => SetColumnValue(ConflictSkuEntityColumn, value); }
+        public virtual decimal UomBaseQtyMultiplier { get => GetColumnValue<decimal>(UomBaseQtyMultiplierEntityColumn); set => SetColumnValue(UomBaseQtyMultiplierEntityColumn, value); }
+        public virtual long? CustomerId { get => GetColumnValue<long?>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
+        public virtual string CustomerEmail { get => GetColumnValue<string>(CustomerEmailEntityColumn); set => SetColumnValue(CustomerEmailEntityColumn, value); }
+        public virtual string CustomerFirstName { get => GetColumnValue<string>(CustomerFirstNameEntityColumn); set => SetColumnValue(CustomerFirstNameEntityColumn, value); }
+        public virtual string ReceiptNum { get => GetColumnValue<string>(ReceiptNumEntityColumn); set => SetColumnValue(ReceiptNumEntityColumn, value); }
+        public virtual string CustomerLastName { get => GetColumnValue<string>(CustomerLastNameEntityColumn); set => SetColumnValue(CustomerLastNameEntityColumn, value); }
+        public virtual string NextSku { get => GetColumnValue<string>(NextSkuEntityColumn); set => SetColumnValue(NextSkuEntityColumn, value); }
+        public virtual long? DepartmentId { get => GetColumnValue<long?>(DepartmentIdEntityColumn); set => SetColumnValue(DepartmentIdEntityColumn, value); }
+        public virtual long? CategoryId { get => GetColumnValue<long?>(CategoryIdEntityColumn); set => SetColumnValue(CategoryIdEntityColumn, value); }
+        public virtual long? SubCategoryId { get => GetColumnValue<long?>(SubCategoryIdEntityColumn); set => SetColumnValue(SubCategoryIdEntityColumn, value); }
+        public virtual long? ProductTypeId { get => GetColumnValue<long?>(ProductTypeIdEntityColumn); set => SetColumnValue(ProductTypeIdEntityColumn, value); }
     }
 
     public partial class Product : ProductDataRow
@@ -206,13 +246,14 @@ namespace RT2_5.Models
         public Product(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public EntityList<ProductVendor> ProductVendors => GetChildren<ProductVendor>(EntityRelations.Product_ProductVendor);
         public EntityList<InvStoreQty> InvStoreQtys => GetChildren<InvStoreQty>(EntityRelations.Product_InvStoreQty);
-        public ProductStatus ProductStatus => GetParent<ProductStatus>(EntityRelations.ProductStatus_Product);
-        public Department Department => GetParent<Department>(EntityRelations.Department_Product);
-        public Category Category => GetParent<Category>(EntityRelations.Category_Product);
-        public SubCategory SubCategory => GetParent<SubCategory>(EntityRelations.SubCategory_Product);
-        public Brand Brand => GetParent<Brand>(EntityRelations.Brand_Product);
-        public ProductType ProductType => GetParent<ProductType>(EntityRelations.ProductType_Product);
+        public ProductStatus ProductStatus { get => GetParent<ProductStatus>(EntityRelations.ProductStatus_Product); set => SetColumnValue(ProductStatusIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Department Department { get => GetParent<Department>(EntityRelations.Department_Product); set => SetColumnValue(DepartmentIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Category Category { get => GetParent<Category>(EntityRelations.Category_Product); set => SetColumnValue(CategoryIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public SubCategory SubCategory { get => GetParent<SubCategory>(EntityRelations.SubCategory_Product); set => SetColumnValue(SubCategoryIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Brand Brand { get => GetParent<Brand>(EntityRelations.Brand_Product); set => SetColumnValue(BrandIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public ProductType ProductType { get => GetParent<ProductType>(EntityRelations.ProductType_Product); set => SetColumnValue(ProductTypeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<DefectiveItem> DefectiveItems => GetChildren<DefectiveItem>(EntityRelations.Product_DefectiveItem);
+        public EntityList<ProductBarcode> ProductBarcodes => GetChildren<ProductBarcode>(EntityRelations.Product_ProductBarcode);
         public long ProductId { get => Id; set => Id = value; }
         public static Product Create(PersistenceManager manager, string description, string sku, string skuExtended, long companyCode, long employeeId, bool isAgeRestricted, int minAgeRestriction, ILoggingService logger = null, object logging = null)
         {

@@ -11,9 +11,9 @@ namespace RT2_5.Models
         protected ProductVendorDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ProductVendor), "Id", typeof(long), true, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ProductVendor), "CompanyCode", typeof(long));
-        public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorId", typeof(long));
+        public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorId", typeof(long?));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(ProductVendor), "Inactive", typeof(bool));
-        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(ProductVendor), "ProductId", typeof(long));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(ProductVendor), "ProductId", typeof(long?));
         public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(ProductVendor), "Cost", typeof(decimal));
         public static readonly EntityColumn IsPrimaryVendorEntityColumn = new EntityColumn(typeof(ProductVendor), "IsPrimaryVendor", typeof(bool));
         public static readonly EntityColumn VendorStyleGroupEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorStyleGroup", typeof(string));
@@ -21,14 +21,15 @@ namespace RT2_5.Models
         public static readonly EntityColumn PalletPriceEntityColumn = new EntityColumn(typeof(ProductVendor), "PalletPrice", typeof(decimal));
         public static readonly EntityColumn PalletUnitEntityColumn = new EntityColumn(typeof(ProductVendor), "PalletUnit", typeof(string));
         public static readonly EntityColumn VendorUPCEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorUPC", typeof(string));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ProductVendor), "Quantity", typeof(decimal));
         public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorItemNum", typeof(string));
         public static readonly EntityColumn MinOrderQtyEntityColumn = new EntityColumn(typeof(ProductVendor), "MinOrderQty", typeof(decimal));
         public static readonly EntityColumn CaseCostEntityColumn = new EntityColumn(typeof(ProductVendor), "CaseCost", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
-        public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
+        public virtual long? VendorId { get => GetColumnValue<long?>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
-        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual decimal Cost { get => GetColumnValue<decimal>(CostEntityColumn); set => SetColumnValue(CostEntityColumn, value); }
         public virtual bool IsPrimaryVendor { get => GetColumnValue<bool>(IsPrimaryVendorEntityColumn); set => SetColumnValue(IsPrimaryVendorEntityColumn, value); }
         public virtual string VendorStyleGroup { get => GetColumnValue<string>(VendorStyleGroupEntityColumn); set => SetColumnValue(VendorStyleGroupEntityColumn, value); }
@@ -36,6 +37,7 @@ namespace RT2_5.Models
         public virtual decimal PalletPrice { get => GetColumnValue<decimal>(PalletPriceEntityColumn); set => SetColumnValue(PalletPriceEntityColumn, value); }
         public virtual string PalletUnit { get => GetColumnValue<string>(PalletUnitEntityColumn); set => SetColumnValue(PalletUnitEntityColumn, value); }
         public virtual string VendorUPC { get => GetColumnValue<string>(VendorUPCEntityColumn); set => SetColumnValue(VendorUPCEntityColumn, value); }
+        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
         public virtual decimal MinOrderQty { get => GetColumnValue<decimal>(MinOrderQtyEntityColumn); set => SetColumnValue(MinOrderQtyEntityColumn, value); }
         public virtual decimal CaseCost { get => GetColumnValue<decimal>(CaseCostEntityColumn); set => SetColumnValue(CaseCostEntityColumn, value); }
@@ -44,8 +46,8 @@ namespace RT2_5.Models
     public partial class ProductVendor : ProductVendorDataRow
     {
         public ProductVendor(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public Vendor Vendor => GetParent<Vendor>(EntityRelations.Vendor_ProductVendor);
-        public Product Product => GetParent<Product>(EntityRelations.Product_ProductVendor);
+        public Vendor Vendor { get => GetParent<Vendor>(EntityRelations.Vendor_ProductVendor); set => SetColumnValue(VendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Product Product { get => GetParent<Product>(EntityRelations.Product_ProductVendor); set => SetColumnValue(ProductIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public static ProductVendor Create(PersistenceManager manager, long companyCode, long productId, long vendorId, string vendorItemNum, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<ProductVendor>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.ProductId = productId; e.VendorId = vendorId; e.VendorItemNum = vendorItemNum; });

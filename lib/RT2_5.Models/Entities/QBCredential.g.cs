@@ -32,6 +32,29 @@ namespace RT2_5.Models
         public static readonly EntityColumn TendersAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "TendersAccountId", typeof(long));
         public static readonly EntityColumn TenderCounterAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "TenderCounterAccountId", typeof(long));
         public static readonly EntityColumn CashCreditAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CashCreditAccountId", typeof(long));
+        public static readonly EntityColumn RealmIdEntityColumn = new EntityColumn(typeof(QBCredential), "RealmId", typeof(long));
+        public static readonly EntityColumn ClientIdEntityColumn = new EntityColumn(typeof(QBCredential), "ClientId", typeof(long));
+        public static readonly EntityColumn ClientSecretKeyEntityColumn = new EntityColumn(typeof(QBCredential), "ClientSecretKey", typeof(string));
+        public static readonly EntityColumn AccessTokenEntityColumn = new EntityColumn(typeof(QBCredential), "AccessToken", typeof(string));
+        public static readonly EntityColumn RefreshTokenEntityColumn = new EntityColumn(typeof(QBCredential), "RefreshToken", typeof(string));
+        public static readonly EntityColumn ApiUrlEntityColumn = new EntityColumn(typeof(QBCredential), "ApiUrl", typeof(string));
+        public static readonly EntityColumn CashDebitAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CashDebitAccountId", typeof(long));
+        public static readonly EntityColumn EpsCreditAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "EpsCreditAccountId", typeof(long));
+        public static readonly EntityColumn EpsDebitAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "EpsDebitAccountId", typeof(long));
+        public static readonly EntityColumn CheckCreditAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CheckCreditAccountId", typeof(long));
+        public static readonly EntityColumn CheckDebitAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CheckDebitAccountId", typeof(long));
+        public static readonly EntityColumn StoreCreditCreditAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "StoreCreditCreditAccountId", typeof(long));
+        public static readonly EntityColumn StoreCreditDebitAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "StoreCreditDebitAccountId", typeof(long));
+        public static readonly EntityColumn GiftCardCreditAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "GiftCardCreditAccountId", typeof(long));
+        public static readonly EntityColumn GiftCardDebitAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "GiftCardDebitAccountId", typeof(long));
+        public static readonly EntityColumn ArChargeCreditAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "ArChargeCreditAccountId", typeof(long));
+        public static readonly EntityColumn ArChargeDebitAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "ArChargeDebitAccountId", typeof(long));
+        public static readonly EntityColumn CustomTenderCreditAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CustomTenderCreditAccountId", typeof(long));
+        public static readonly EntityColumn CustomTenderDebitAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CustomTenderDebitAccountId", typeof(long));
+        public static readonly EntityColumn SyncFinanceChargesEntityColumn = new EntityColumn(typeof(QBCredential), "SyncFinanceCharges", typeof(string));
+        public static readonly EntityColumn SyncPaymentsEntityColumn = new EntityColumn(typeof(QBCredential), "SyncPayments", typeof(decimal));
+        public static readonly EntityColumn AccesTokenLastChangeEntityColumn = new EntityColumn(typeof(QBCredential), "AccesTokenLastChange", typeof(decimal));
+        public static readonly EntityColumn RefreshTokenLastChangeEntityColumn = new EntityColumn(typeof(QBCredential), "RefreshTokenLastChange", typeof(decimal?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual DateTime LastSyncInvoiceTime { get => GetColumnValue<DateTime>(LastSyncInvoiceTimeEntityColumn); set => SetColumnValue(LastSyncInvoiceTimeEntityColumn, value); }
@@ -55,6 +78,29 @@ namespace RT2_5.Models
         public virtual long TendersAccountId { get => GetColumnValue<long>(TendersAccountIdEntityColumn); set => SetColumnValue(TendersAccountIdEntityColumn, value); }
         public virtual long TenderCounterAccountId { get => GetColumnValue<long>(TenderCounterAccountIdEntityColumn); set => SetColumnValue(TenderCounterAccountIdEntityColumn, value); }
         public virtual long CashCreditAccountId { get => GetColumnValue<long>(CashCreditAccountIdEntityColumn); set => SetColumnValue(CashCreditAccountIdEntityColumn, value); }
+        public virtual long RealmId { get => GetColumnValue<long>(RealmIdEntityColumn); set => SetColumnValue(RealmIdEntityColumn, value); }
+        public virtual long ClientId { get => GetColumnValue<long>(ClientIdEntityColumn); set => SetColumnValue(ClientIdEntityColumn, value); }
+        public virtual string ClientSecretKey { get => GetColumnValue<string>(ClientSecretKeyEntityColumn); set => SetColumnValue(ClientSecretKeyEntityColumn, value); }
+        public virtual string AccessToken { get => GetColumnValue<string>(AccessTokenEntityColumn); set => SetColumnValue(AccessTokenEntityColumn, value); }
+        public virtual string RefreshToken { get => GetColumnValue<string>(RefreshTokenEntityColumn); set => SetColumnValue(RefreshTokenEntityColumn, value); }
+        public virtual string ApiUrl { get => GetColumnValue<string>(ApiUrlEntityColumn); set => SetColumnValue(ApiUrlEntityColumn, value); }
+        public virtual long CashDebitAccountId { get => GetColumnValue<long>(CashDebitAccountIdEntityColumn); set => SetColumnValue(CashDebitAccountIdEntityColumn, value); }
+        public virtual long EpsCreditAccountId { get => GetColumnValue<long>(EpsCreditAccountIdEntityColumn); set => SetColumnValue(EpsCreditAccountIdEntityColumn, value); }
+        public virtual long EpsDebitAccountId { get => GetColumnValue<long>(EpsDebitAccountIdEntityColumn); set => SetColumnValue(EpsDebitAccountIdEntityColumn, value); }
+        public virtual long CheckCreditAccountId { get => GetColumnValue<long>(CheckCreditAccountIdEntityColumn); set => SetColumnValue(CheckCreditAccountIdEntityColumn, value); }
+        public virtual long CheckDebitAccountId { get => GetColumnValue<long>(CheckDebitAccountIdEntityColumn); set => SetColumnValue(CheckDebitAccountIdEntityColumn, value); }
+        public virtual long StoreCreditCreditAccountId { get => GetColumnValue<long>(StoreCreditCreditAccountIdEntityColumn); set => SetColumnValue(StoreCreditCreditAccountIdEntityColumn, value); }
+        public virtual long StoreCreditDebitAccountId { get => GetColumnValue<long>(StoreCreditDebitAccountIdEntityColumn); set => SetColumnValue(StoreCreditDebitAccountIdEntityColumn, value); }
+        public virtual long GiftCardCreditAccountId { get => GetColumnValue<long>(GiftCardCreditAccountIdEntityColumn); set => SetColumnValue(GiftCardCreditAccountIdEntityColumn, value); }
+        public virtual long GiftCardDebitAccountId { get => GetColumnValue<long>(GiftCardDebitAccountIdEntityColumn); set => SetColumnValue(GiftCardDebitAccountIdEntityColumn, value); }
+        public virtual long ArChargeCreditAccountId { get => GetColumnValue<long>(ArChargeCreditAccountIdEntityColumn); set => SetColumnValue(ArChargeCreditAccountIdEntityColumn, value); }
+        public virtual long ArChargeDebitAccountId { get => GetColumnValue<long>(ArChargeDebitAccountIdEntityColumn); set => SetColumnValue(ArChargeDebitAccountIdEntityColumn, value); }
+        public virtual long CustomTenderCreditAccountId { get => GetColumnValue<long>(CustomTenderCreditAccountIdEntityColumn); set => SetColumnValue(CustomTenderCreditAccountIdEntityColumn, value); }
+        public virtual long CustomTenderDebitAccountId { get => GetColumnValue<long>(CustomTenderDebitAccountIdEntityColumn); set => SetColumnValue(CustomTenderDebitAccountIdEntityColumn, value); }
+        public virtual string SyncFinanceCharges { get => GetColumnValue<string>(SyncFinanceChargesEntityColumn); set => SetColumnValue(SyncFinanceChargesEntityColumn, value); }
+        public virtual decimal SyncPayments { get => GetColumnValue<decimal>(SyncPaymentsEntityColumn); set => SetColumnValue(SyncPaymentsEntityColumn, value); }
+        public virtual decimal AccesTokenLastChange { get => GetColumnValue<decimal>(AccesTokenLastChangeEntityColumn); set => SetColumnValue(AccesTokenLastChangeEntityColumn, value); }
+        public virtual decimal? RefreshTokenLastChange { get => GetColumnValue<decimal?>(RefreshTokenLastChangeEntityColumn); set => SetColumnValue(RefreshTokenLastChangeEntityColumn, value); }
     }
 
     public partial class QBCredential : QBCredentialDataRow

@@ -14,6 +14,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "ModifyDate", typeof(DateTime));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerCode", typeof(string));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerId", typeof(long));
+        public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerCompany", typeof(string));
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Phone", typeof(string));
         public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Email", typeof(string));
         public static readonly EntityColumn PrimaryZipEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "PrimaryZip", typeof(string));
@@ -44,6 +45,7 @@ namespace RT2_5.Models
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long CustomerId { get => GetColumnValue<long>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
+        public virtual string CustomerCompany { get => GetColumnValue<string>(CustomerCompanyEntityColumn); set => SetColumnValue(CustomerCompanyEntityColumn, value); }
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
         public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
         public virtual string PrimaryZip { get => GetColumnValue<string>(PrimaryZipEntityColumn); set => SetColumnValue(PrimaryZipEntityColumn, value); }

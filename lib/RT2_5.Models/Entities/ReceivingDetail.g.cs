@@ -21,10 +21,16 @@ namespace RT2_5.Models
         public static readonly EntityColumn PreviousOnHandEntityColumn = new EntityColumn(typeof(ReceivingDetail), "PreviousOnHand", typeof(decimal));
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Quantity", typeof(decimal));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "InvGroupId", typeof(long));
+        public static readonly EntityColumn IsVariablePriceEntityColumn = new EntityColumn(typeof(ReceivingDetail), "IsVariablePrice", typeof(bool));
+        public static readonly EntityColumn CalculatedPriceEntityColumn = new EntityColumn(typeof(ReceivingDetail), "CalculatedPrice", typeof(decimal));
+        public static readonly EntityColumn OrigCalculatedPriceEntityColumn = new EntityColumn(typeof(ReceivingDetail), "OrigCalculatedPrice", typeof(decimal));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ProductId", typeof(long));
+        public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(ReceivingDetail), "VendorItemNum", typeof(string));
+        public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(ReceivingDetail), "MfgPartNum", typeof(string));
+        public static readonly EntityColumn PurchaseOrderDetailIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "PurchaseOrderDetailId", typeof(long?));
+        public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ReceivingId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceivingDetail), "CompanyCode", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "WorkstationId", typeof(long));
-        public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ReceivingId", typeof(long));
-        public static readonly EntityColumn PurchaseOrderDetailIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "PurchaseOrderDetailId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
@@ -37,10 +43,16 @@ namespace RT2_5.Models
         public virtual decimal PreviousOnHand { get => GetColumnValue<decimal>(PreviousOnHandEntityColumn); set => SetColumnValue(PreviousOnHandEntityColumn, value); }
         public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual bool IsVariablePrice { get => GetColumnValue<bool>(IsVariablePriceEntityColumn); set => SetColumnValue(IsVariablePriceEntityColumn, value); }
+        public virtual decimal CalculatedPrice { get => GetColumnValue<decimal>(CalculatedPriceEntityColumn); set => SetColumnValue(CalculatedPriceEntityColumn, value); }
+        public virtual decimal OrigCalculatedPrice { get => GetColumnValue<decimal>(OrigCalculatedPriceEntityColumn); set => SetColumnValue(OrigCalculatedPriceEntityColumn, value); }
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
+        public virtual string MfgPartNum { get => GetColumnValue<string>(MfgPartNumEntityColumn); set => SetColumnValue(MfgPartNumEntityColumn, value); }
+        public virtual long? PurchaseOrderDetailId { get => GetColumnValue<long?>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
+        public virtual long? ReceivingId { get => GetColumnValue<long?>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
-        public virtual long ReceivingId { get => GetColumnValue<long>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
-        public virtual long PurchaseOrderDetailId { get => GetColumnValue<long>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
     }
 
     public partial class ReceivingDetail : ReceivingDetailDataRow

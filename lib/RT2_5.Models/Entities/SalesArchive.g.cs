@@ -28,10 +28,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(SalesArchive), "Quantity", typeof(decimal));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(SalesArchive), "Notes", typeof(string));
         public static readonly EntityColumn InternalNotesEntityColumn = new EntityColumn(typeof(SalesArchive), "InternalNotes", typeof(string));
+        public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(SalesArchive), "Department", typeof(string));
+        public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(SalesArchive), "Category", typeof(string));
+        public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(SalesArchive), "SubCategory", typeof(string));
         public static readonly EntityColumn TransactionDateEntityColumn = new EntityColumn(typeof(SalesArchive), "TransactionDate", typeof(DateTime));
         public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(SalesArchive), "IsTaxable", typeof(bool));
         public static readonly EntityColumn IsWholesaleEntityColumn = new EntityColumn(typeof(SalesArchive), "IsWholesale", typeof(bool));
         public static readonly EntityColumn CashierEntityColumn = new EntityColumn(typeof(SalesArchive), "Cashier", typeof(string));
+        public static readonly EntityColumn TransactionTypeEntityColumn = new EntityColumn(typeof(SalesArchive), "TransactionType", typeof(int));
         public static readonly EntityColumn Udf1EntityColumn = new EntityColumn(typeof(SalesArchive), "Udf1", typeof(string));
         public static readonly EntityColumn Udf2EntityColumn = new EntityColumn(typeof(SalesArchive), "Udf2", typeof(string));
         public static readonly EntityColumn Udf3EntityColumn = new EntityColumn(typeof(SalesArchive), "Udf3", typeof(string));
@@ -59,10 +63,14 @@ namespace RT2_5.Models
         public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual string InternalNotes { get => GetColumnValue<string>(InternalNotesEntityColumn); set => SetColumnValue(InternalNotesEntityColumn, value); }
+        public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
+        public virtual string Category { get => GetColumnValue<string>(CategoryEntityColumn); set => SetColumnValue(CategoryEntityColumn, value); }
+        public virtual string SubCategory { get => GetColumnValue<string>(SubCategoryEntityColumn); set => SetColumnValue(SubCategoryEntityColumn, value); }
         public virtual DateTime TransactionDate { get => GetColumnValue<DateTime>(TransactionDateEntityColumn); set => SetColumnValue(TransactionDateEntityColumn, value); }
         public virtual bool IsTaxable { get => GetColumnValue<bool>(IsTaxableEntityColumn); set => SetColumnValue(IsTaxableEntityColumn, value); }
         public virtual bool IsWholesale { get => GetColumnValue<bool>(IsWholesaleEntityColumn); set => SetColumnValue(IsWholesaleEntityColumn, value); }
         public virtual string Cashier { get => GetColumnValue<string>(CashierEntityColumn); set => SetColumnValue(CashierEntityColumn, value); }
+        public virtual int TransactionType { get => GetColumnValue<int>(TransactionTypeEntityColumn); set => SetColumnValue(TransactionTypeEntityColumn, value); }
         public virtual string Udf1 { get => GetColumnValue<string>(Udf1EntityColumn); set => SetColumnValue(Udf1EntityColumn, value); }
         public virtual string Udf2 { get => GetColumnValue<string>(Udf2EntityColumn); set => SetColumnValue(Udf2EntityColumn, value); }
         public virtual string Udf3 { get => GetColumnValue<string>(Udf3EntityColumn); set => SetColumnValue(Udf3EntityColumn, value); }

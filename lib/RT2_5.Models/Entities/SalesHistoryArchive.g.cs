@@ -28,10 +28,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "Quantity", typeof(decimal));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "Notes", typeof(string));
         public static readonly EntityColumn InternalNotesEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "InternalNotes", typeof(string));
+        public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "Department", typeof(string));
+        public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "Category", typeof(string));
+        public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "SubCategory", typeof(string));
         public static readonly EntityColumn TransactionDateEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "TransactionDate", typeof(DateTime));
         public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "IsTaxable", typeof(bool));
         public static readonly EntityColumn IsWholesaleEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "IsWholesale", typeof(bool));
         public static readonly EntityColumn CashierEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "Cashier", typeof(string));
+        public static readonly EntityColumn TransactionTypeEntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "TransactionType", typeof(int));
         public static readonly EntityColumn UDF1EntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "UDF1", typeof(string));
         public static readonly EntityColumn UDF2EntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "UDF2", typeof(string));
         public static readonly EntityColumn UDF3EntityColumn = new EntityColumn(typeof(SalesHistoryArchive), "UDF3", typeof(string));
@@ -59,10 +63,14 @@ namespace RT2_5.Models
         public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual string InternalNotes { get => GetColumnValue<string>(InternalNotesEntityColumn); set => SetColumnValue(InternalNotesEntityColumn, value); }
+        public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
+        public virtual string Category { get => GetColumnValue<string>(CategoryEntityColumn); set => SetColumnValue(CategoryEntityColumn, value); }
+        public virtual string SubCategory { get => GetColumnValue<string>(SubCategoryEntityColumn); set => SetColumnValue(SubCategoryEntityColumn, value); }
         public virtual DateTime TransactionDate { get => GetColumnValue<DateTime>(TransactionDateEntityColumn); set => SetColumnValue(TransactionDateEntityColumn, value); }
         public virtual bool IsTaxable { get => GetColumnValue<bool>(IsTaxableEntityColumn); set => SetColumnValue(IsTaxableEntityColumn, value); }
         public virtual bool IsWholesale { get => GetColumnValue<bool>(IsWholesaleEntityColumn); set => SetColumnValue(IsWholesaleEntityColumn, value); }
         public virtual string Cashier { get => GetColumnValue<string>(CashierEntityColumn); set => SetColumnValue(CashierEntityColumn, value); }
+        public virtual int TransactionType { get => GetColumnValue<int>(TransactionTypeEntityColumn); set => SetColumnValue(TransactionTypeEntityColumn, value); }
         public virtual string UDF1 { get => GetColumnValue<string>(UDF1EntityColumn); set => SetColumnValue(UDF1EntityColumn, value); }
         public virtual string UDF2 { get => GetColumnValue<string>(UDF2EntityColumn); set => SetColumnValue(UDF2EntityColumn, value); }
         public virtual string UDF3 { get => GetColumnValue<string>(UDF3EntityColumn); set => SetColumnValue(UDF3EntityColumn, value); }

@@ -26,6 +26,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ShowSKUEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ShowSKU", typeof(bool));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Description", typeof(string));
         public static readonly EntityColumn FormattedSizeEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "FormattedSize", typeof(int));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Color", typeof(string));
         public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Price", typeof(decimal));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "SkuExtended", typeof(string));
         public static readonly EntityColumn ImageUrlEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ImageUrl", typeof(string));
@@ -49,6 +50,7 @@ namespace RT2_5.Models
         public virtual bool ShowSKU { get => GetColumnValue<bool>(ShowSKUEntityColumn); set => SetColumnValue(ShowSKUEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual int FormattedSize { get => GetColumnValue<int>(FormattedSizeEntityColumn); set => SetColumnValue(FormattedSizeEntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
         public virtual decimal Price { get => GetColumnValue<decimal>(PriceEntityColumn); set => SetColumnValue(PriceEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual string ImageUrl { get => GetColumnValue<string>(ImageUrlEntityColumn); set => SetColumnValue(ImageUrlEntityColumn, value); }

@@ -26,7 +26,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn VoidedReasonEntityColumn = new EntityColumn(typeof(Transaction), "VoidedReason", typeof(string));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Transaction), "CustomerCode", typeof(string));
         public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "IsTaxExempt", typeof(bool));
-        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long?));
+        public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Transaction), "CustomerId", typeof(long?));
         public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transaction), "CompanyCode", typeof(long));
         public static readonly EntityColumn SalespersonIdEntityColumn = new EntityColumn(typeof(Transaction), "SalespersonId", typeof(long));
@@ -48,7 +49,8 @@ namespace RT2_5.Models
         public virtual string VoidedReason { get => GetColumnValue<string>(VoidedReasonEntityColumn); set => SetColumnValue(VoidedReasonEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
-        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long? CustomerId { get => GetColumnValue<long?>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
         public virtual long? CashierId { get => GetColumnValue<long?>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long SalespersonId { get => GetColumnValue<long>(SalespersonIdEntityColumn); set => SetColumnValue(SalespersonIdEntityColumn, value); }
@@ -58,9 +60,10 @@ namespace RT2_5.Models
     public partial class Transaction : TransactionDataRow
     {
         public Transaction(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public InvGroup InvGroup => GetParent<InvGroup>(EntityRelations.InvGroup_Transaction);
-        public Customer Customer => GetParent<Customer>(EntityRelations.Customer_Transaction);
+        public InvGroup InvGroup { get => GetParent<InvGroup>(EntityRelations.InvGroup_Transaction); set => SetColumnValue(InvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Customer Customer { get => GetParent<Customer>(EntityRelations.Customer_Transaction); set => SetColumnValue(CustomerIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<TransactionDetail> TransactionDetails => GetChildren<TransactionDetail>(EntityRelations.Transaction_TransactionDetail);
+        public EntityList<ReceiptTender> ReceiptTenders => GetChildren<ReceiptTender>(EntityRelations.Transaction_ReceiptTender);
         public static Transaction Create(PersistenceManager manager, long companyCode, InvGroup invGroup, Workstation workstation, Employee cashier, Employee salesperson, string status, long transactionTypeId, string transactionNumber, decimal subtotal, decimal totalDiscounts, decimal total, decimal taxes, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Transaction>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroup.InvGroupId; e.WorkstationId = workstation.WorkstationId; e.CashierId = cashier.EmployeeId; e.SalespersonId = salesperson.EmployeeId; e.Status = status; e.TransactionTypeId = transactionTypeId; e.TransactionNumber = transactionNumber; e.Subtotal = subtotal; e.TotalDiscounts = totalDiscounts; e.Total = total; e.Taxes = taxes; });

@@ -10,7 +10,7 @@ namespace RT2_5.Models
     {
         protected TransactionDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransactionDetail), "Id", typeof(long), true, true);
-        public static readonly EntityColumn TaxRateIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TaxRateId", typeof(long));
+        public static readonly EntityColumn TaxRateIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TaxRateId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransactionDetail), "CompanyCode", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "WorkstationId", typeof(long));
         public static readonly EntityColumn LineItemCustomerCodeEntityColumn = new EntityColumn(typeof(TransactionDetail), "LineItemCustomerCode", typeof(string));
@@ -24,8 +24,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn AltTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "AltTaxRate", typeof(decimal));
         public static readonly EntityColumn DiscountAmountEntityColumn = new EntityColumn(typeof(TransactionDetail), "DiscountAmount", typeof(decimal));
         public static readonly EntityColumn IsSpecialOrderEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsSpecialOrder", typeof(bool));
+        public static readonly EntityColumn CustomerEntityColumn = new EntityColumn(typeof(TransactionDetail), "Customer", typeof(string));
         public static readonly EntityColumn UOMQtyEntityColumn = new EntityColumn(typeof(TransactionDetail), "UOMQty", typeof(decimal));
-        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TransactionId", typeof(long));
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TransactionId", typeof(long?));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "InvGroupId", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "ProductId", typeof(long));
         public static readonly EntityColumn IsPriceLevelUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsPriceLevelUsed", typeof(bool));
@@ -65,8 +66,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsGiftItemEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsGiftItem", typeof(bool));
         public static readonly EntityColumn PromotionIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "PromotionId", typeof(long));
         public static readonly EntityColumn CouponIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "CouponId", typeof(long));
+        public static readonly EntityColumn SerialNumberIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "SerialNumberId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long TaxRateId { get => GetColumnValue<long>(TaxRateIdEntityColumn); set => SetColumnValue(TaxRateIdEntityColumn, value); }
+        public virtual long? TaxRateId { get => GetColumnValue<long?>(TaxRateIdEntityColumn); set => SetColumnValue(TaxRateIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual string LineItemCustomerCode { get => GetColumnValue<string>(LineItemCustomerCodeEntityColumn); set => SetColumnValue(LineItemCustomerCodeEntityColumn, value); }
@@ -80,8 +82,9 @@ namespace RT2_5.Models
         public virtual decimal AltTaxRate { get => GetColumnValue<decimal>(AltTaxRateEntityColumn); set => SetColumnValue(AltTaxRateEntityColumn, value); }
         public virtual decimal DiscountAmount { get => GetColumnValue<decimal>(DiscountAmountEntityColumn); set => SetColumnValue(DiscountAmountEntityColumn, value); }
         public virtual bool IsSpecialOrder { get => GetColumnValue<bool>(IsSpecialOrderEntityColumn); set => SetColumnValue(IsSpecialOrderEntityColumn, value); }
+        public virtual string Customer { get => GetColumnValue<string>(CustomerEntityColumn); set => SetColumnValue(CustomerEntityColumn, value); }
         public virtual decimal UOMQty { get => GetColumnValue<decimal>(UOMQtyEntityColumn); set => SetColumnValue(UOMQtyEntityColumn, value); }
-        public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+        public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual bool IsPriceLevelUsed { get => GetColumnValue<bool>(IsPriceLevelUsedEntityColumn); set => SetColumnValue(IsPriceLevelUsedEntityColumn, value); }
@@ -121,13 +124,14 @@ namespace RT2_5.Models
         public virtual bool IsGiftItem { get => GetColumnValue<bool>(IsGiftItemEntityColumn); set => SetColumnValue(IsGiftItemEntityColumn, value); }
         public virtual long PromotionId { get => GetColumnValue<long>(PromotionIdEntityColumn); set => SetColumnValue(PromotionIdEntityColumn, value); }
         public virtual long CouponId { get => GetColumnValue<long>(CouponIdEntityColumn); set => SetColumnValue(CouponIdEntityColumn, value); }
+        public virtual long? SerialNumberId { get => GetColumnValue<long?>(SerialNumberIdEntityColumn); set => SetColumnValue(SerialNumberIdEntityColumn, value); }
     }
 
     public partial class TransactionDetail : TransactionDetailDataRow
     {
         public TransactionDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public TaxRate TaxRate => GetParent<TaxRate>(EntityRelations.TaxRate_TransactionDetail);
-        public SerialNumber SerialNumber => GetParent<SerialNumber>(EntityRelations.SerialNumber_TransactionDetail);
+        public TaxRate TaxRate { get => GetParent<TaxRate>(EntityRelations.TaxRate_TransactionDetail); set => SetColumnValue(TaxRateIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public SerialNumber SerialNumber { get => GetParent<SerialNumber>(EntityRelations.SerialNumber_TransactionDetail); set => SetColumnValue(SerialNumberIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<TransactionCommission> TransactionCommissions => GetChildren<TransactionCommission>(EntityRelations.TransactionDetail_TransactionCommission);
         public static TransactionDetail Create(PersistenceManager manager, long companyCode, long invGroupId, long transactionId, ILoggingService logger = null, object logging = null)
         {

@@ -24,6 +24,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn ShipTimeStampEntityColumn = new EntityColumn(typeof(Transfer), "ShipTimeStamp", typeof(DateTime));
         public static readonly EntityColumn TransferNumEntityColumn = new EntityColumn(typeof(Transfer), "TransferNum", typeof(string));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(Transfer), "Notes", typeof(string));
+        public static readonly EntityColumn IsReceivedEntityColumn = new EntityColumn(typeof(Transfer), "IsReceived", typeof(bool));
+        public static readonly EntityColumn ReceiveUserEntityColumn = new EntityColumn(typeof(Transfer), "ReceiveUser", typeof(string));
+        public static readonly EntityColumn ReceiveTimeStampEntityColumn = new EntityColumn(typeof(Transfer), "ReceiveTimeStamp", typeof(DateTime));
+        public static readonly EntityColumn IsCanceledEntityColumn = new EntityColumn(typeof(Transfer), "IsCanceled", typeof(bool));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transfer), "CompanyCode", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Transfer), "CreatedBy", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
@@ -41,6 +45,10 @@ namespace RT2_5.Models
         public virtual DateTime ShipTimeStamp { get => GetColumnValue<DateTime>(ShipTimeStampEntityColumn); set => SetColumnValue(ShipTimeStampEntityColumn, value); }
         public virtual string TransferNum { get => GetColumnValue<string>(TransferNumEntityColumn); set => SetColumnValue(TransferNumEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
+        public virtual bool IsReceived { get => GetColumnValue<bool>(IsReceivedEntityColumn); set => SetColumnValue(IsReceivedEntityColumn, value); }
+        public virtual string ReceiveUser { get => GetColumnValue<string>(ReceiveUserEntityColumn); set => SetColumnValue(ReceiveUserEntityColumn, value); }
+        public virtual DateTime ReceiveTimeStamp { get => GetColumnValue<DateTime>(ReceiveTimeStampEntityColumn); set => SetColumnValue(ReceiveTimeStampEntityColumn, value); }
+        public virtual bool IsCanceled { get => GetColumnValue<bool>(IsCanceledEntityColumn); set => SetColumnValue(IsCanceledEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
     }

@@ -32,6 +32,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(Vendor), "Phone", typeof(string));
         public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(Vendor), "Email", typeof(string));
         public static readonly EntityColumn ContactNameEntityColumn = new EntityColumn(typeof(Vendor), "ContactName", typeof(string));
+        public static readonly EntityColumn PriceLevelEnumEntityColumn = new EntityColumn(typeof(Vendor), "PriceLevelEnum", typeof(decimal));
+        public static readonly EntityColumn ResultListEntityColumn = new EntityColumn(typeof(Vendor), "ResultList", typeof(string));
+        public static readonly EntityColumn ContinueOnEntityColumn = new EntityColumn(typeof(Vendor), "ContinueOn", typeof(bool));
+        public static readonly EntityColumn ExceptionEntityColumn = new EntityColumn(typeof(Vendor), "Exception", typeof(string));
+        public static readonly EntityColumn LogEntityColumn = new EntityColumn(typeof(Vendor), "Log", typeof(string));
         public static readonly EntityColumn AbvNameEntityColumn = new EntityColumn(typeof(Vendor), "AbvName", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
@@ -56,6 +61,11 @@ namespace RT2_5.Models
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
         public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
         public virtual string ContactName { get => GetColumnValue<string>(ContactNameEntityColumn); set => SetColumnValue(ContactNameEntityColumn, value); }
+        public virtual decimal PriceLevelEnum { get => GetColumnValue<decimal>(PriceLevelEnumEntityColumn); set => SetColumnValue(PriceLevelEnumEntityColumn, value); }
+        public virtual string ResultList { get => GetColumnValue<string>(ResultListEntityColumn); set => SetColumnValue(ResultListEntityColumn, value); }
+        public virtual bool ContinueOn { get => GetColumnValue<bool>(ContinueOnEntityColumn); set => SetColumnValue(ContinueOnEntityColumn, value); }
+        public virtual string Exception { get => GetColumnValue<string>(ExceptionEntityColumn); set => SetColumnValue(ExceptionEntityColumn, value); }
+        public virtual string Log { get => GetColumnValue<string>(LogEntityColumn); set => SetColumnValue(LogEntityColumn, value); }
         public virtual string AbvName { get => GetColumnValue<string>(AbvNameEntityColumn); set => SetColumnValue(AbvNameEntityColumn, value); }
     }
 

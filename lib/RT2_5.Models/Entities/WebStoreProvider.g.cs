@@ -19,6 +19,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn MerchantIdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "MerchantId", typeof(long));
         public static readonly EntityColumn MinDateToSyncOrdersEntityColumn = new EntityColumn(typeof(WebStoreProvider), "MinDateToSyncOrders", typeof(string));
         public static readonly EntityColumn SelectedEntityColumn = new EntityColumn(typeof(WebStoreProvider), "Selected", typeof(bool));
+        public static readonly EntityColumn AutoProcessInvGroupIdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "AutoProcessInvGroupId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
@@ -29,6 +30,7 @@ namespace RT2_5.Models
         public virtual long MerchantId { get => GetColumnValue<long>(MerchantIdEntityColumn); set => SetColumnValue(MerchantIdEntityColumn, value); }
         public virtual string MinDateToSyncOrders { get => GetColumnValue<string>(MinDateToSyncOrdersEntityColumn); set => SetColumnValue(MinDateToSyncOrdersEntityColumn, value); }
         public virtual bool Selected { get => GetColumnValue<bool>(SelectedEntityColumn); set => SetColumnValue(SelectedEntityColumn, value); }
+        public virtual long? AutoProcessInvGroupId { get => GetColumnValue<long?>(AutoProcessInvGroupIdEntityColumn); set => SetColumnValue(AutoProcessInvGroupIdEntityColumn, value); }
     }
 
     public partial class WebStoreProvider : WebStoreProviderDataRow

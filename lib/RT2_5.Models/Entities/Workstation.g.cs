@@ -11,19 +11,17 @@ namespace RT2_5.Models
         protected WorkstationDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Workstation), "WorkstationId", typeof(long), true, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Workstation), "CompanyCode", typeof(long));
-        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Workstation), "InvGroupId", typeof(long));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Workstation), "InvGroupId", typeof(long?));
         public static readonly EntityColumn WorkstationNameEntityColumn = new EntityColumn(typeof(Workstation), "WorkstationName", typeof(string));
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Workstation), "Id", typeof(long?));
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
-        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual string WorkstationName { get => GetColumnValue<string>(WorkstationNameEntityColumn); set => SetColumnValue(WorkstationNameEntityColumn, value); }
-        public virtual long? Id { get => GetColumnValue<long?>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
     }
 
     public partial class Workstation : WorkstationDataRow
     {
         public Workstation(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public InvGroup InvGroup => GetParent<InvGroup>(EntityRelations.InvGroup_Workstation);
+        public InvGroup InvGroup { get => GetParent<InvGroup>(EntityRelations.InvGroup_Workstation); set => SetColumnValue(InvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 }

@@ -12,9 +12,19 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "Id", typeof(long), true);
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "CustomerCode", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "ProductId", typeof(long));
+        public static readonly EntityColumn CustomerEmailEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "CustomerEmail", typeof(string));
+        public static readonly EntityColumn TransactionNumberEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "TransactionNumber", typeof(string));
+        public static readonly EntityColumn TransactionTypeIdEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "TransactionTypeId", typeof(long));
+        public static readonly EntityColumn TotalPaymentsEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "TotalPayments", typeof(decimal));
+        public static readonly EntityColumn AmountDueEntityColumn = new EntityColumn(typeof(viewCustomerPriceBook), "AmountDue", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual string CustomerEmail { get => GetColumnValue<string>(CustomerEmailEntityColumn); set => SetColumnValue(CustomerEmailEntityColumn, value); }
+        public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
+        public virtual long TransactionTypeId { get => GetColumnValue<long>(TransactionTypeIdEntityColumn); set => SetColumnValue(TransactionTypeIdEntityColumn, value); }
+        public virtual decimal TotalPayments { get => GetColumnValue<decimal>(TotalPaymentsEntityColumn); set => SetColumnValue(TotalPaymentsEntityColumn, value); }
+        public virtual decimal AmountDue { get => GetColumnValue<decimal>(AmountDueEntityColumn); set => SetColumnValue(AmountDueEntityColumn, value); }
     }
 
     public partial class viewCustomerPriceBook : viewCustomerPriceBookDataRow

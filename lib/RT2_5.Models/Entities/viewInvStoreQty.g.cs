@@ -35,6 +35,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size1DescriptionEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Size1Description", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Size2", typeof(string));
         public static readonly EntityColumn Size2DescriptionEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Size2Description", typeof(string));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Color", typeof(string));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Description", typeof(string));
         public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Description2", typeof(string));
         public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Description3", typeof(string));
@@ -77,6 +78,7 @@ namespace RT2_5.Models
         public virtual string Size1Description { get => GetColumnValue<string>(Size1DescriptionEntityColumn); set => SetColumnValue(Size1DescriptionEntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Size2Description { get => GetColumnValue<string>(Size2DescriptionEntityColumn); set => SetColumnValue(Size2DescriptionEntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual string Description2 { get => GetColumnValue<string>(Description2EntityColumn); set => SetColumnValue(Description2EntityColumn, value); }
         public virtual string Description3 { get => GetColumnValue<string>(Description3EntityColumn); set => SetColumnValue(Description3EntityColumn, value); }

@@ -12,6 +12,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "Id", typeof(long), true);
         public static readonly EntityColumn PkEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "Pk", typeof(string));
         public static readonly EntityColumn StoreEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "Store", typeof(string));
+        public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "Department", typeof(string));
+        public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "Category", typeof(string));
+        public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "SubCategory", typeof(string));
         public static readonly EntityColumn TotalSalesEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "TotalSales", typeof(decimal));
         public static readonly EntityColumn MonthStringEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "MonthString", typeof(string));
         public static readonly EntityColumn MonthNumericEntityColumn = new EntityColumn(typeof(viewOpenToBuy), "MonthNumeric", typeof(string));
@@ -25,6 +28,9 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Pk { get => GetColumnValue<string>(PkEntityColumn); set => SetColumnValue(PkEntityColumn, value); }
         public virtual string Store { get => GetColumnValue<string>(StoreEntityColumn); set => SetColumnValue(StoreEntityColumn, value); }
+        public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
+        public virtual string Category { get => GetColumnValue<string>(CategoryEntityColumn); set => SetColumnValue(CategoryEntityColumn, value); }
+        public virtual string SubCategory { get => GetColumnValue<string>(SubCategoryEntityColumn); set => SetColumnValue(SubCategoryEntityColumn, value); }
         public virtual decimal TotalSales { get => GetColumnValue<decimal>(TotalSalesEntityColumn); set => SetColumnValue(TotalSalesEntityColumn, value); }
         public virtual string MonthString { get => GetColumnValue<string>(MonthStringEntityColumn); set => SetColumnValue(MonthStringEntityColumn, value); }
         public virtual string MonthNumeric { get => GetColumnValue<string>(MonthNumericEntityColumn); set => SetColumnValue(MonthNumericEntityColumn, value); }

@@ -53,6 +53,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size1DescriptionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Size1Description", typeof(string));
         public static readonly EntityColumn Size2DescriptionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Size2Description", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "ProductId", typeof(long));
+        public static readonly EntityColumn AppPermissionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "AppPermission", typeof(string));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductCatalog), "AverageCost", typeof(decimal?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
@@ -98,6 +99,7 @@ namespace RT2_5.Models
         public virtual string Size1Description { get => GetColumnValue<string>(Size1DescriptionEntityColumn); set => SetColumnValue(Size1DescriptionEntityColumn, value); }
         public virtual string Size2Description { get => GetColumnValue<string>(Size2DescriptionEntityColumn); set => SetColumnValue(Size2DescriptionEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual string AppPermission { get => GetColumnValue<string>(AppPermissionEntityColumn); set => SetColumnValue(AppPermissionEntityColumn, value); }
         public virtual decimal? AverageCost { get => GetColumnValue<decimal?>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
     }
 

@@ -31,6 +31,16 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductCatCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductCatCode", typeof(string));
         public static readonly EntityColumn ProductSubCatCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSubCatCode", typeof(string));
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Sku", typeof(string));
+        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Key", typeof(string));
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Description", typeof(string));
+        public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Price", typeof(decimal));
+        public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Size1", typeof(string));
+        public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Size2", typeof(string));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Color", typeof(string));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "DepartmentCode", typeof(string));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "CategoryCode", typeof(string));
+        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "SubCategoryCode", typeof(string));
+        public static readonly EntityColumn MarginEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Margin", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual bool AllowOnNormPo { get => GetColumnValue<bool>(AllowOnNormPoEntityColumn); set => SetColumnValue(AllowOnNormPoEntityColumn, value); }
@@ -53,6 +63,16 @@ namespace RT2_5.Models
         public virtual string ProductCatCode { get => GetColumnValue<string>(ProductCatCodeEntityColumn); set => SetColumnValue(ProductCatCodeEntityColumn, value); }
         public virtual string ProductSubCatCode { get => GetColumnValue<string>(ProductSubCatCodeEntityColumn); set => SetColumnValue(ProductSubCatCodeEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
+        public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
+        public virtual decimal Price { get => GetColumnValue<decimal>(PriceEntityColumn); set => SetColumnValue(PriceEntityColumn, value); }
+        public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
+        public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
+        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
+        public virtual decimal Margin { get => GetColumnValue<decimal>(MarginEntityColumn); set => SetColumnValue(MarginEntityColumn, value); }
     }
 
     public partial class viewProductVendorSimple : viewProductVendorSimpleDataRow

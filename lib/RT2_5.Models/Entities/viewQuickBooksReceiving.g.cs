@@ -12,11 +12,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "Id", typeof(long), true);
         public static readonly EntityColumn TotalCostEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "TotalCost", typeof(decimal?));
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "StoreName", typeof(string));
+        public static readonly EntityColumn VendorEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "Vendor", typeof(string));
         public static readonly EntityColumn ReceivingNumEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "ReceivingNum", typeof(string));
         public static readonly EntityColumn ReceiveDateTimeEntityColumn = new EntityColumn(typeof(viewQuickBooksReceiving), "ReceiveDateTime", typeof(DateTime));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal? TotalCost { get => GetColumnValue<decimal?>(TotalCostEntityColumn); set => SetColumnValue(TotalCostEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
+        public virtual string Vendor { get => GetColumnValue<string>(VendorEntityColumn); set => SetColumnValue(VendorEntityColumn, value); }
         public virtual string ReceivingNum { get => GetColumnValue<string>(ReceivingNumEntityColumn); set => SetColumnValue(ReceivingNumEntityColumn, value); }
         public virtual DateTime ReceiveDateTime { get => GetColumnValue<DateTime>(ReceiveDateTimeEntityColumn); set => SetColumnValue(ReceiveDateTimeEntityColumn, value); }
     }

@@ -11,6 +11,7 @@ namespace RT2_5.Models
         protected viewTransferShipQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Id", typeof(long), true);
         public static readonly EntityColumn SourceStoreNameEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "SourceStoreName", typeof(string));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Color", typeof(string));
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Size2", typeof(string));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Description", typeof(string));
@@ -19,6 +20,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn DestinationStoreNameEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "DestinationStoreName", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string SourceStoreName { get => GetColumnValue<string>(SourceStoreNameEntityColumn); set => SetColumnValue(SourceStoreNameEntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }

@@ -27,6 +27,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(viewWODMinimal), "Description", typeof(string));
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewWODMinimal), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewWODMinimal), "Size2", typeof(string));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewWODMinimal), "Color", typeof(string));
+        public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(viewWODMinimal), "Department", typeof(string));
         public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewWODMinimal), "PrimaryVendor", typeof(string));
         public static readonly EntityColumn UnitPriceEntityColumn = new EntityColumn(typeof(viewWODMinimal), "UnitPrice", typeof(decimal));
         public static readonly EntityColumn WODCreateDateEntityColumn = new EntityColumn(typeof(viewWODMinimal), "WODCreateDate", typeof(DateTime));
@@ -59,6 +61,8 @@ namespace RT2_5.Models
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
+        public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
         public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
         public virtual decimal UnitPrice { get => GetColumnValue<decimal>(UnitPriceEntityColumn); set => SetColumnValue(UnitPriceEntityColumn, value); }
         public virtual DateTime WODCreateDate { get => GetColumnValue<DateTime>(WODCreateDateEntityColumn); set => SetColumnValue(WODCreateDateEntityColumn, value); }

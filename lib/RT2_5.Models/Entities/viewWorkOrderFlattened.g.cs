@@ -21,6 +21,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Description", typeof(string));
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Size2", typeof(string));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Color", typeof(string));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Notes", typeof(string));
         public static readonly EntityColumn UnitPriceEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "UnitPrice", typeof(decimal));
         public static readonly EntityColumn DiscountAmountEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "DiscountAmount", typeof(decimal));
@@ -36,6 +37,7 @@ namespace RT2_5.Models
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual decimal UnitPrice { get => GetColumnValue<decimal>(UnitPriceEntityColumn); set => SetColumnValue(UnitPriceEntityColumn, value); }
         public virtual decimal DiscountAmount { get => GetColumnValue<decimal>(DiscountAmountEntityColumn); set => SetColumnValue(DiscountAmountEntityColumn, value); }

@@ -1,6 +1,7 @@
 // The outcome of a model or service operation: the rows it made, whether to go on, its warning, exception and log.
 using System;
 using System.Collections.Generic;
+using IdeaBlade.Persistence;
 
 namespace RT2_5.Models.Unmapped
 {
@@ -11,6 +12,7 @@ namespace RT2_5.Models.Unmapped
         public bool Warn { get; set; }
         public string WarningMessage { get; set; }
         public Exception Exception { get; set; }
+        public SaveResult SaveResult { get; set; }
         public List<string> Log { get; set; } = new List<string>();
     }
 }
