@@ -678,7 +678,8 @@ CREATE TABLE "InvStoreQty" (
     "WebVariantId" bigint,
     "PODProductVendorId" bigint,
     "ProductVendorId" bigint,
-    "EnforceSN" boolean
+    "EnforceSN" boolean,
+    "ModifyDate" timestamp
 );
 
 CREATE TABLE "InvStoreQtyAudit" (
@@ -843,6 +844,25 @@ CREATE TABLE "PoleDisplayInactiveImage" (
     "CompanyCode" bigint
 );
 
+CREATE TABLE "PriceChangeAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ChangedBy" bigint,
+    "ProductId" bigint,
+    "ModifiedField" text,
+    "FieldModifier" text,
+    "ModifierFieldValue" numeric(19,4),
+    "OriginalModifiedFieldValue" numeric(19,4),
+    "ResultingFieldValue" numeric(19,4),
+    "ValueForFormula" numeric(19,4),
+    "Operator" text,
+    "PercentUsed" boolean,
+    "Rounded" boolean,
+    "RoundedToValue" numeric(19,4),
+    "RoundingDirection" text,
+    "CreateDate" timestamp
+);
+
 CREATE TABLE "PriceLevelFormula" (
     "Id" bigserial PRIMARY KEY,
     "ProductId" bigint,
@@ -1002,6 +1022,7 @@ CREATE TABLE "Product" (
     "ReceiptNum" text,
     "CustomerLastName" text,
     "NextSku" text,
+    "ModifyDate" timestamp,
     "DepartmentId" bigint,
     "CategoryId" bigint,
     "SubCategoryId" bigint,
@@ -2002,6 +2023,7 @@ CREATE TABLE "Vendor" (
 
 CREATE TABLE "WebQtyPushRequest" (
     "Id" bigserial PRIMARY KEY,
+    "CreateDate" timestamp,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "InvStoreQtyId" bigint,
@@ -2031,6 +2053,12 @@ CREATE TABLE "WorkOrder" (
 CREATE TABLE "WorkOrderDetail" (
     "Id" bigserial PRIMARY KEY,
     "WorkOrderId" bigint
+);
+
+CREATE TABLE "WorkOrderDetailStatus" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Name" text
 );
 
 CREATE TABLE "WorkOrderImage" (

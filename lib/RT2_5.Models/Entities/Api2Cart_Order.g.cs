@@ -14,7 +14,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn OrderSubTotalEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "OrderSubTotal", typeof(decimal));
         public static readonly EntityColumn OrderTaxEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "OrderTax", typeof(decimal));
         public static readonly EntityColumn OrderTotalEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "OrderTotal", typeof(decimal));
-        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "TransactionId", typeof(long?));
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "TransactionId", typeof(long));
         public static readonly EntityColumn BillingAddress1EntityColumn = new EntityColumn(typeof(Api2Cart_Order), "BillingAddress1", typeof(string));
         public static readonly EntityColumn BillingAddress2EntityColumn = new EntityColumn(typeof(Api2Cart_Order), "BillingAddress2", typeof(string));
         public static readonly EntityColumn BillingCityEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "BillingCity", typeof(string));
@@ -32,7 +32,7 @@ namespace RT2_5.Models
         public virtual decimal OrderSubTotal { get => GetColumnValue<decimal>(OrderSubTotalEntityColumn); set => SetColumnValue(OrderSubTotalEntityColumn, value); }
         public virtual decimal OrderTax { get => GetColumnValue<decimal>(OrderTaxEntityColumn); set => SetColumnValue(OrderTaxEntityColumn, value); }
         public virtual decimal OrderTotal { get => GetColumnValue<decimal>(OrderTotalEntityColumn); set => SetColumnValue(OrderTotalEntityColumn, value); }
-        public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+        public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
         public virtual string BillingAddress1 { get => GetColumnValue<string>(BillingAddress1EntityColumn); set => SetColumnValue(BillingAddress1EntityColumn, value); }
         public virtual string BillingAddress2 { get => GetColumnValue<string>(BillingAddress2EntityColumn); set => SetColumnValue(BillingAddress2EntityColumn, value); }
         public virtual string BillingCity { get => GetColumnValue<string>(BillingCityEntityColumn); set => SetColumnValue(BillingCityEntityColumn, value); }

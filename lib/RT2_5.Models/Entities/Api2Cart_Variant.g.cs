@@ -20,7 +20,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Size2", typeof(string));
         public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Color", typeof(string));
         public static readonly EntityColumn OkEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Ok", typeof(string));
-        public static readonly EntityColumn Api2Cart_ProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Api2Cart_ProductId", typeof(long?));
+        public static readonly EntityColumn Api2Cart_ProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Api2Cart_ProductId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long A2CProductId { get => GetColumnValue<long>(A2CProductIdEntityColumn); set => SetColumnValue(A2CProductIdEntityColumn, value); }
@@ -33,7 +33,7 @@ namespace RT2_5.Models
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
         public virtual string Ok { get => GetColumnValue<string>(OkEntityColumn); set => SetColumnValue(OkEntityColumn, value); }
-        public virtual long? Api2Cart_ProductId { get => GetColumnValue<long?>(Api2Cart_ProductIdEntityColumn); set => SetColumnValue(Api2Cart_ProductIdEntityColumn, value); }
+        public virtual long Api2Cart_ProductId { get => GetColumnValue<long>(Api2Cart_ProductIdEntityColumn); set => SetColumnValue(Api2Cart_ProductIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -10,11 +10,11 @@ namespace RT2_5.Models
     {
         protected ProductBarcodeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ProductBarcode), "Id", typeof(long), true, true);
-        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(ProductBarcode), "ProductId", typeof(long?));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(ProductBarcode), "ProductId", typeof(long));
         public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(ProductBarcode), "Barcode", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ProductBarcode), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual string Barcode { get => GetColumnValue<string>(BarcodeEntityColumn); set => SetColumnValue(BarcodeEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }

@@ -12,7 +12,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Id", typeof(long), true, true);
         public static readonly EntityColumn OrderQuantityEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "OrderQuantity", typeof(decimal));
         public static readonly EntityColumn UOMOrderQuantityEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "UOMOrderQuantity", typeof(decimal));
-        public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ProductVendorId", typeof(long?));
+        public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ProductVendorId", typeof(long));
         public static readonly EntityColumn UnitCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "UnitCost", typeof(decimal));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "SkuExtended", typeof(string));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Description", typeof(string));
@@ -29,14 +29,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ExtCost", typeof(decimal));
         public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorName", typeof(string));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "WorkstationId", typeof(long));
-        public static readonly EntityColumn PurchaseOrderIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "PurchaseOrderId", typeof(long?));
+        public static readonly EntityColumn PurchaseOrderIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "PurchaseOrderId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "CompanyCode", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "CreatedBy", typeof(long));
         public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorItemNum", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal OrderQuantity { get => GetColumnValue<decimal>(OrderQuantityEntityColumn); set => SetColumnValue(OrderQuantityEntityColumn, value); }
         public virtual decimal UOMOrderQuantity { get => GetColumnValue<decimal>(UOMOrderQuantityEntityColumn); set => SetColumnValue(UOMOrderQuantityEntityColumn, value); }
-        public virtual long? ProductVendorId { get => GetColumnValue<long?>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
+        public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual decimal UnitCost { get => GetColumnValue<decimal>(UnitCostEntityColumn); set => SetColumnValue(UnitCostEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
@@ -53,7 +53,7 @@ namespace RT2_5.Models
         public virtual decimal ExtCost { get => GetColumnValue<decimal>(ExtCostEntityColumn); set => SetColumnValue(ExtCostEntityColumn, value); }
         public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
-        public virtual long? PurchaseOrderId { get => GetColumnValue<long?>(PurchaseOrderIdEntityColumn); set => SetColumnValue(PurchaseOrderIdEntityColumn, value); }
+        public virtual long PurchaseOrderId { get => GetColumnValue<long>(PurchaseOrderIdEntityColumn); set => SetColumnValue(PurchaseOrderIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }

@@ -10,11 +10,11 @@ namespace RT2_5.Models
     {
         protected SecurityGroupPermissionDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SecurityGroupPermission), "Id", typeof(long), true, true);
-        public static readonly EntityColumn SecurityGroupIdEntityColumn = new EntityColumn(typeof(SecurityGroupPermission), "SecurityGroupId", typeof(long?));
+        public static readonly EntityColumn SecurityGroupIdEntityColumn = new EntityColumn(typeof(SecurityGroupPermission), "SecurityGroupId", typeof(long));
         public static readonly EntityColumn AppPermissionIdEntityColumn = new EntityColumn(typeof(SecurityGroupPermission), "AppPermissionId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SecurityGroupPermission), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long? SecurityGroupId { get => GetColumnValue<long?>(SecurityGroupIdEntityColumn); set => SetColumnValue(SecurityGroupIdEntityColumn, value); }
+        public virtual long SecurityGroupId { get => GetColumnValue<long>(SecurityGroupIdEntityColumn); set => SetColumnValue(SecurityGroupIdEntityColumn, value); }
         public virtual long? AppPermissionId { get => GetColumnValue<long?>(AppPermissionIdEntityColumn); set => SetColumnValue(AppPermissionIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }

@@ -26,9 +26,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn VoidedReasonEntityColumn = new EntityColumn(typeof(Transaction), "VoidedReason", typeof(string));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Transaction), "CustomerCode", typeof(string));
         public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "IsTaxExempt", typeof(bool));
-        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long?));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Transaction), "CustomerId", typeof(long?));
-        public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long?));
+        public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transaction), "CompanyCode", typeof(long));
         public static readonly EntityColumn SalespersonIdEntityColumn = new EntityColumn(typeof(Transaction), "SalespersonId", typeof(long));
         public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(Transaction), "Status", typeof(string));
@@ -49,9 +49,9 @@ namespace RT2_5.Models
         public virtual string VoidedReason { get => GetColumnValue<string>(VoidedReasonEntityColumn); set => SetColumnValue(VoidedReasonEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
-        public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long? CustomerId { get => GetColumnValue<long?>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
-        public virtual long? CashierId { get => GetColumnValue<long?>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
+        public virtual long CashierId { get => GetColumnValue<long>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long SalespersonId { get => GetColumnValue<long>(SalespersonIdEntityColumn); set => SetColumnValue(SalespersonIdEntityColumn, value); }
         public virtual string Status { get => GetColumnValue<string>(StatusEntityColumn); set => SetColumnValue(StatusEntityColumn, value); }

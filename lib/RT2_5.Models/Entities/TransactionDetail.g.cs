@@ -10,7 +10,7 @@ namespace RT2_5.Models
     {
         protected TransactionDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransactionDetail), "Id", typeof(long), true, true);
-        public static readonly EntityColumn TaxRateIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TaxRateId", typeof(long?));
+        public static readonly EntityColumn TaxRateIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TaxRateId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransactionDetail), "CompanyCode", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "WorkstationId", typeof(long));
         public static readonly EntityColumn LineItemCustomerCodeEntityColumn = new EntityColumn(typeof(TransactionDetail), "LineItemCustomerCode", typeof(string));
@@ -26,7 +26,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsSpecialOrderEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsSpecialOrder", typeof(bool));
         public static readonly EntityColumn CustomerEntityColumn = new EntityColumn(typeof(TransactionDetail), "Customer", typeof(string));
         public static readonly EntityColumn UOMQtyEntityColumn = new EntityColumn(typeof(TransactionDetail), "UOMQty", typeof(decimal));
-        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TransactionId", typeof(long?));
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TransactionId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "InvGroupId", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "ProductId", typeof(long));
         public static readonly EntityColumn IsPriceLevelUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsPriceLevelUsed", typeof(bool));
@@ -68,7 +68,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CouponIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "CouponId", typeof(long));
         public static readonly EntityColumn SerialNumberIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "SerialNumberId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long? TaxRateId { get => GetColumnValue<long?>(TaxRateIdEntityColumn); set => SetColumnValue(TaxRateIdEntityColumn, value); }
+        public virtual long TaxRateId { get => GetColumnValue<long>(TaxRateIdEntityColumn); set => SetColumnValue(TaxRateIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual string LineItemCustomerCode { get => GetColumnValue<string>(LineItemCustomerCodeEntityColumn); set => SetColumnValue(LineItemCustomerCodeEntityColumn, value); }
@@ -84,7 +84,7 @@ namespace RT2_5.Models
         public virtual bool IsSpecialOrder { get => GetColumnValue<bool>(IsSpecialOrderEntityColumn); set => SetColumnValue(IsSpecialOrderEntityColumn, value); }
         public virtual string Customer { get => GetColumnValue<string>(CustomerEntityColumn); set => SetColumnValue(CustomerEntityColumn, value); }
         public virtual decimal UOMQty { get => GetColumnValue<decimal>(UOMQtyEntityColumn); set => SetColumnValue(UOMQtyEntityColumn, value); }
-        public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+        public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual bool IsPriceLevelUsed { get => GetColumnValue<bool>(IsPriceLevelUsedEntityColumn); set => SetColumnValue(IsPriceLevelUsedEntityColumn, value); }

@@ -10,13 +10,13 @@ namespace RT2_5.Models
     {
         protected WorkstationPrinterLayoutDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "Id", typeof(long), true, true);
-        public static readonly EntityColumn PrinterLayoutIdEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "PrinterLayoutId", typeof(long?));
+        public static readonly EntityColumn PrinterLayoutIdEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "PrinterLayoutId", typeof(long));
         public static readonly EntityColumn PrimaryKeyEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "PrimaryKey", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "CompanyCode", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "WorkstationId", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(WorkstationPrinterLayout), "CreatedBy", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long? PrinterLayoutId { get => GetColumnValue<long?>(PrinterLayoutIdEntityColumn); set => SetColumnValue(PrinterLayoutIdEntityColumn, value); }
+        public virtual long PrinterLayoutId { get => GetColumnValue<long>(PrinterLayoutIdEntityColumn); set => SetColumnValue(PrinterLayoutIdEntityColumn, value); }
         public virtual string PrimaryKey { get => GetColumnValue<string>(PrimaryKeyEntityColumn); set => SetColumnValue(PrimaryKeyEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
