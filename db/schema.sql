@@ -349,6 +349,7 @@ CREATE TABLE "CompanyInfo" (
     "ZoutShowDepartments" text,
     "ZoutShowHourBreakdown" text,
     "EPSRequestToken" text,
+    "WebOrderAllowed" text,
     "AWSS3Id" bigint
 );
 
@@ -408,7 +409,39 @@ CREATE TABLE "CompanyLabel" (
 );
 
 CREATE TABLE "CompanySettings" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "SpecialOrdersEnabled" boolean,
+    "UseCustomerListPaged" boolean,
+    "UseProductCatalogPaged" boolean,
+    "ShowAdvCustTrans" boolean,
+    "DiscountUI" text,
+    "SubractAddRemoveLocation" text,
+    "WOUserDefinedDetails" text,
+    "TransactionAuditOption" text,
+    "PageSizePOSProductLookup" text,
+    "PageSizePOSProductList" text,
+    "PageSizePOSCustomerList" text,
+    "SearchProductsMaxResults" text,
+    "EnableCommissions" boolean,
+    "EnableSpiffs" boolean,
+    "EnablePromotions" boolean,
+    "EnableStorePrice" boolean,
+    "EnablePriceLevels" boolean,
+    "EnableNotifications" boolean,
+    "EnableTaxCatgExemptions" boolean,
+    "EnableSoShipping" boolean,
+    "EnableUnitOfMeasure" boolean,
+    "UseGoogleAddressAPI" boolean,
+    "GoogleAPIKey" text,
+    "HideLoyaltyOnReceipt" boolean,
+    "HideStoreCreditOnReceipt" boolean,
+    "ConsolidateWOPrintout" text,
+    "ModernSORecallAllOpen" text,
+    "SORequireShipTo" text,
+    "NewCustomerArEnabled" boolean,
+    "NewCustomerArLimit" integer,
+    "CustomerSearchMinChar" text,
+    "SOWithDepositPref" text
 );
 
 CREATE TABLE "Coupon" (
@@ -573,7 +606,8 @@ CREATE TABLE "EmailTemplate" (
 CREATE TABLE "Employee" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "UserName" text
+    "UserName" text,
+    "SecurityGroup" text
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -617,7 +651,8 @@ CREATE TABLE "InvGroup" (
     "Zip" text,
     "Address1" text,
     "Address2" text,
-    "City" text
+    "City" text,
+    "DestinationInvGroup" text
 );
 
 CREATE TABLE "InvGroupCategoryTaxRule" (
@@ -679,6 +714,7 @@ CREATE TABLE "InvStoreQty" (
     "PODProductVendorId" bigint,
     "ProductVendorId" bigint,
     "EnforceSN" boolean,
+    "LastRcvd" timestamp,
     "ModifyDate" timestamp
 );
 
@@ -754,11 +790,11 @@ CREATE TABLE "Notification" (
 
 CREATE TABLE "OTBPSDeptAllotment" (
     "Id" bigserial PRIMARY KEY,
-    "OpenToBuyPlanShardId" bigint,
-    "CreatedBy" bigint,
-    "DepartmentCode" text,
     "BudgetAmount" numeric(19,4),
-    "PercentOfPlanShard" numeric(19,4)
+    "PercentOfPlanShard" numeric(19,4),
+    "DepartmentCode" text,
+    "OpenToBuyPlanShardId" bigint,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "OctopusInvGroupToLocationMap" (
@@ -774,7 +810,9 @@ CREATE TABLE "OctopusInvGroupToLocationMap" (
 
 CREATE TABLE "OpenToBuyPlan" (
     "Id" bigserial PRIMARY KEY,
+    "ModifiedBy" bigint,
     "PlanName" text,
+    "TotalBudget" numeric(19,4),
     "CreatedBy" bigint
 );
 
@@ -789,6 +827,7 @@ CREATE TABLE "OpenToBuyPlanShard" (
     "PlannedEndInv" text,
     "OTBDollars" text,
     "DepartmentAllotments" numeric(19,4),
+    "ModifiedBy" bigint,
     "OpenToBuyPlanId" bigint,
     "CreatedBy" bigint
 );
@@ -829,6 +868,7 @@ CREATE TABLE "OrderType" (
 
 CREATE TABLE "POInvoice" (
     "Id" bigserial PRIMARY KEY,
+    "ReceivingId" bigint,
     "PurchaseOrderId" bigint,
     "InvoiceNumber" text,
     "InvoiceReceivedOn" timestamp,
@@ -1023,6 +1063,7 @@ CREATE TABLE "Product" (
     "CustomerLastName" text,
     "NextSku" text,
     "ModifyDate" timestamp,
+    "LastRcvd" timestamp,
     "DepartmentId" bigint,
     "CategoryId" bigint,
     "SubCategoryId" bigint,
@@ -1151,6 +1192,8 @@ CREATE TABLE "PurchaseOrder" (
     "ReferenceNumber" text,
     "SeasonCode" text,
     "IsPaid" boolean,
+    "ModifiedBy" bigint,
+    "ModifyDate" timestamp,
     "CreatingInvGroupId" bigint
 );
 
@@ -1175,6 +1218,8 @@ CREATE TABLE "PurchaseOrderDetail" (
     "ExtCost" numeric(19,4),
     "VendorName" text,
     "WorkstationId" bigint,
+    "QuantityReceived" numeric(19,4),
+    "UOMQtyReceived" numeric(19,4),
     "PurchaseOrderId" bigint,
     "CompanyCode" bigint,
     "CreatedBy" bigint,
@@ -1477,6 +1522,10 @@ CREATE TABLE "ReceivingDetail" (
     "ProductId" bigint,
     "VendorItemNum" text,
     "MfgPartNum" text,
+    "ModifyDate" timestamp,
+    "FreightSpreadPercent" numeric(19,4),
+    "DiscountSpreadPercent" numeric(19,4),
+    "Comment" text,
     "PurchaseOrderDetailId" bigint,
     "ReceivingId" bigint,
     "CompanyCode" bigint,
@@ -1954,6 +2003,7 @@ CREATE TABLE "Transfer" (
     "ReceiveUser" text,
     "ReceiveTimeStamp" timestamp,
     "IsCanceled" boolean,
+    "POId" bigint,
     "CompanyCode" bigint,
     "CreatedBy" bigint
 );

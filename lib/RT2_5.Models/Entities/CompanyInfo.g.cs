@@ -99,6 +99,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ZoutShowDepartmentsEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowDepartments", typeof(string));
         public static readonly EntityColumn ZoutShowHourBreakdownEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowHourBreakdown", typeof(string));
         public static readonly EntityColumn EPSRequestTokenEntityColumn = new EntityColumn(typeof(CompanyInfo), "EPSRequestToken", typeof(string));
+        public static readonly EntityColumn WebOrderAllowedEntityColumn = new EntityColumn(typeof(CompanyInfo), "WebOrderAllowed", typeof(string));
         public static readonly EntityColumn AWSS3IdEntityColumn = new EntityColumn(typeof(CompanyInfo), "AWSS3Id", typeof(long?));
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool AllowPromotionsOnSalesOrders { get => GetColumnValue<bool>(AllowPromotionsOnSalesOrdersEntityColumn); set => SetColumnValue(AllowPromotionsOnSalesOrdersEntityColumn, value); }
@@ -190,6 +191,7 @@ namespace RT2_5.Models
         public virtual string ZoutShowDepartments { get => GetColumnValue<string>(ZoutShowDepartmentsEntityColumn); set => SetColumnValue(ZoutShowDepartmentsEntityColumn, value); }
         public virtual string ZoutShowHourBreakdown { get => GetColumnValue<string>(ZoutShowHourBreakdownEntityColumn); set => SetColumnValue(ZoutShowHourBreakdownEntityColumn, value); }
         public virtual string EPSRequestToken { get => GetColumnValue<string>(EPSRequestTokenEntityColumn); set => SetColumnValue(EPSRequestTokenEntityColumn, value); }
+        public virtual string WebOrderAllowed { get => GetColumnValue<string>(WebOrderAllowedEntityColumn); set => SetColumnValue(WebOrderAllowedEntityColumn, value); }
         public virtual long? AWSS3Id { get => GetColumnValue<long?>(AWSS3IdEntityColumn); set => SetColumnValue(AWSS3IdEntityColumn, value); }
     }
 

@@ -12,9 +12,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Employee), "Id", typeof(long), true, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Employee), "CompanyCode", typeof(long));
         public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(Employee), "UserName", typeof(string));
+        public static readonly EntityColumn SecurityGroupEntityColumn = new EntityColumn(typeof(Employee), "SecurityGroup", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string UserName { get => GetColumnValue<string>(UserNameEntityColumn); set => SetColumnValue(UserNameEntityColumn, value); }
+        public virtual string SecurityGroup { get => GetColumnValue<string>(SecurityGroupEntityColumn); set => SetColumnValue(SecurityGroupEntityColumn, value); }
     }
 
     public partial class Employee : EmployeeDataRow

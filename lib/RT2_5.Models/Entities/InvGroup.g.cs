@@ -19,6 +19,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(InvGroup), "Address1", typeof(string));
         public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(InvGroup), "Address2", typeof(string));
         public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(InvGroup), "City", typeof(string));
+        public static readonly EntityColumn DestinationInvGroupEntityColumn = new EntityColumn(typeof(InvGroup), "DestinationInvGroup", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string LabelName { get => GetColumnValue<string>(LabelNameEntityColumn); set => SetColumnValue(LabelNameEntityColumn, value); }
@@ -29,6 +30,7 @@ namespace RT2_5.Models
         public virtual string Address1 { get => GetColumnValue<string>(Address1EntityColumn); set => SetColumnValue(Address1EntityColumn, value); }
         public virtual string Address2 { get => GetColumnValue<string>(Address2EntityColumn); set => SetColumnValue(Address2EntityColumn, value); }
         public virtual string City { get => GetColumnValue<string>(CityEntityColumn); set => SetColumnValue(CityEntityColumn, value); }
+        public virtual string DestinationInvGroup { get => GetColumnValue<string>(DestinationInvGroupEntityColumn); set => SetColumnValue(DestinationInvGroupEntityColumn, value); }
     }
 
     public partial class InvGroup : InvGroupDataRow

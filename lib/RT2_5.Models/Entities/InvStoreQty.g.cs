@@ -40,6 +40,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PODProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "PODProductVendorId", typeof(long));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "ProductVendorId", typeof(long));
         public static readonly EntityColumn EnforceSNEntityColumn = new EntityColumn(typeof(InvStoreQty), "EnforceSN", typeof(bool));
+        public static readonly EntityColumn LastRcvdEntityColumn = new EntityColumn(typeof(InvStoreQty), "LastRcvd", typeof(DateTime));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvStoreQty), "ModifyDate", typeof(DateTime?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
@@ -72,6 +73,7 @@ namespace RT2_5.Models
         public virtual long PODProductVendorId { get => GetColumnValue<long>(PODProductVendorIdEntityColumn); set => SetColumnValue(PODProductVendorIdEntityColumn, value); }
         public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual bool EnforceSN { get => GetColumnValue<bool>(EnforceSNEntityColumn); set => SetColumnValue(EnforceSNEntityColumn, value); }
+        public virtual DateTime LastRcvd { get => GetColumnValue<DateTime>(LastRcvdEntityColumn); set => SetColumnValue(LastRcvdEntityColumn, value); }
         public virtual DateTime? ModifyDate { get => GetColumnValue<DateTime?>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
     }
 

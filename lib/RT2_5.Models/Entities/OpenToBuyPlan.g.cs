@@ -10,10 +10,14 @@ namespace RT2_5.Models
     {
         protected OpenToBuyPlanDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(OpenToBuyPlan), "Id", typeof(long), true, true);
+        public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(OpenToBuyPlan), "ModifiedBy", typeof(long));
         public static readonly EntityColumn PlanNameEntityColumn = new EntityColumn(typeof(OpenToBuyPlan), "PlanName", typeof(string));
+        public static readonly EntityColumn TotalBudgetEntityColumn = new EntityColumn(typeof(OpenToBuyPlan), "TotalBudget", typeof(decimal));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(OpenToBuyPlan), "CreatedBy", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long ModifiedBy { get => GetColumnValue<long>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
         public virtual string PlanName { get => GetColumnValue<string>(PlanNameEntityColumn); set => SetColumnValue(PlanNameEntityColumn, value); }
+        public virtual decimal TotalBudget { get => GetColumnValue<decimal>(TotalBudgetEntityColumn); set => SetColumnValue(TotalBudgetEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
     }
 

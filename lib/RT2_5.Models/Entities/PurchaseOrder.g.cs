@@ -47,6 +47,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ReferenceNumberEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ReferenceNumber", typeof(string));
         public static readonly EntityColumn SeasonCodeEntityColumn = new EntityColumn(typeof(PurchaseOrder), "SeasonCode", typeof(string));
         public static readonly EntityColumn IsPaidEntityColumn = new EntityColumn(typeof(PurchaseOrder), "IsPaid", typeof(bool));
+        public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ModifiedBy", typeof(long));
+        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ModifyDate", typeof(DateTime));
         public static readonly EntityColumn CreatingInvGroupIdEntityColumn = new EntityColumn(typeof(PurchaseOrder), "CreatingInvGroupId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
@@ -86,6 +88,8 @@ namespace RT2_5.Models
         public virtual string ReferenceNumber { get => GetColumnValue<string>(ReferenceNumberEntityColumn); set => SetColumnValue(ReferenceNumberEntityColumn, value); }
         public virtual string SeasonCode { get => GetColumnValue<string>(SeasonCodeEntityColumn); set => SetColumnValue(SeasonCodeEntityColumn, value); }
         public virtual bool IsPaid { get => GetColumnValue<bool>(IsPaidEntityColumn); set => SetColumnValue(IsPaidEntityColumn, value); }
+        public virtual long ModifiedBy { get => GetColumnValue<long>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
+        public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual long CreatingInvGroupId { get => GetColumnValue<long>(CreatingInvGroupIdEntityColumn); set => SetColumnValue(CreatingInvGroupIdEntityColumn, value); }
     }
 

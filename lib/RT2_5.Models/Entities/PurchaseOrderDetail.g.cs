@@ -29,6 +29,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ExtCost", typeof(decimal));
         public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorName", typeof(string));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "WorkstationId", typeof(long));
+        public static readonly EntityColumn QuantityReceivedEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "QuantityReceived", typeof(decimal));
+        public static readonly EntityColumn UOMQtyReceivedEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "UOMQtyReceived", typeof(decimal));
         public static readonly EntityColumn PurchaseOrderIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "PurchaseOrderId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "CompanyCode", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "CreatedBy", typeof(long));
@@ -53,6 +55,8 @@ namespace RT2_5.Models
         public virtual decimal ExtCost { get => GetColumnValue<decimal>(ExtCostEntityColumn); set => SetColumnValue(ExtCostEntityColumn, value); }
         public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
+        public virtual decimal QuantityReceived { get => GetColumnValue<decimal>(QuantityReceivedEntityColumn); set => SetColumnValue(QuantityReceivedEntityColumn, value); }
+        public virtual decimal UOMQtyReceived { get => GetColumnValue<decimal>(UOMQtyReceivedEntityColumn); set => SetColumnValue(UOMQtyReceivedEntityColumn, value); }
         public virtual long PurchaseOrderId { get => GetColumnValue<long>(PurchaseOrderIdEntityColumn); set => SetColumnValue(PurchaseOrderIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }

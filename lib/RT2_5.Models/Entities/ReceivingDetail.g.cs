@@ -27,6 +27,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ProductId", typeof(long));
         public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(ReceivingDetail), "VendorItemNum", typeof(string));
         public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(ReceivingDetail), "MfgPartNum", typeof(string));
+        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ModifyDate", typeof(DateTime));
+        public static readonly EntityColumn FreightSpreadPercentEntityColumn = new EntityColumn(typeof(ReceivingDetail), "FreightSpreadPercent", typeof(decimal));
+        public static readonly EntityColumn DiscountSpreadPercentEntityColumn = new EntityColumn(typeof(ReceivingDetail), "DiscountSpreadPercent", typeof(decimal));
+        public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Comment", typeof(string));
         public static readonly EntityColumn PurchaseOrderDetailIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "PurchaseOrderDetailId", typeof(long));
         public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ReceivingId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceivingDetail), "CompanyCode", typeof(long));
@@ -49,6 +53,10 @@ namespace RT2_5.Models
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
         public virtual string MfgPartNum { get => GetColumnValue<string>(MfgPartNumEntityColumn); set => SetColumnValue(MfgPartNumEntityColumn, value); }
+        public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
+        public virtual decimal FreightSpreadPercent { get => GetColumnValue<decimal>(FreightSpreadPercentEntityColumn); set => SetColumnValue(FreightSpreadPercentEntityColumn, value); }
+        public virtual decimal DiscountSpreadPercent { get => GetColumnValue<decimal>(DiscountSpreadPercentEntityColumn); set => SetColumnValue(DiscountSpreadPercentEntityColumn, value); }
+        public virtual string Comment { get => GetColumnValue<string>(CommentEntityColumn); set => SetColumnValue(CommentEntityColumn, value); }
         public virtual long PurchaseOrderDetailId { get => GetColumnValue<long>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
         public virtual long ReceivingId { get => GetColumnValue<long>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }

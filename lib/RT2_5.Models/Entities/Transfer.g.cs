@@ -28,6 +28,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ReceiveUserEntityColumn = new EntityColumn(typeof(Transfer), "ReceiveUser", typeof(string));
         public static readonly EntityColumn ReceiveTimeStampEntityColumn = new EntityColumn(typeof(Transfer), "ReceiveTimeStamp", typeof(DateTime));
         public static readonly EntityColumn IsCanceledEntityColumn = new EntityColumn(typeof(Transfer), "IsCanceled", typeof(bool));
+        public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(Transfer), "POId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transfer), "CompanyCode", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Transfer), "CreatedBy", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
@@ -49,6 +50,7 @@ namespace RT2_5.Models
         public virtual string ReceiveUser { get => GetColumnValue<string>(ReceiveUserEntityColumn); set => SetColumnValue(ReceiveUserEntityColumn, value); }
         public virtual DateTime ReceiveTimeStamp { get => GetColumnValue<DateTime>(ReceiveTimeStampEntityColumn); set => SetColumnValue(ReceiveTimeStampEntityColumn, value); }
         public virtual bool IsCanceled { get => GetColumnValue<bool>(IsCanceledEntityColumn); set => SetColumnValue(IsCanceledEntityColumn, value); }
+        public virtual long POId { get => GetColumnValue<long>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
     }
