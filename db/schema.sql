@@ -48,7 +48,7 @@ CREATE TABLE "ASPDNSF_OrderItem" (
 
 CREATE TABLE "ASPDNSF_Product" (
     "Id" bigserial PRIMARY KEY,
-    "WebProductId" bigint,
+    "WebProductId" text,
     "WebProductGUID" uuid,
     "WebName" text,
     "WebSku" text,
@@ -76,16 +76,18 @@ CREATE TABLE "ASPDNSF_ShippingMethod" (
 
 CREATE TABLE "ASPDNSF_Variant" (
     "Id" bigserial PRIMARY KEY,
-    "WebProductId" bigint,
-    "WebVariantId" bigint,
-    "WebVariantGUID" uuid
+    "WebProductId" text,
+    "WebVariantId" text,
+    "WebVariantGUID" text
 );
 
 CREATE TABLE "AWSS3" (
     "Id" bigserial PRIMARY KEY,
     "IsDefault" boolean,
     "AccessKey" text,
-    "S3BucketName" text
+    "S3BucketName" text,
+    "SecretAccessKey" text,
+    "UseTheseCredentials" boolean
 );
 
 CREATE TABLE "Api2Cart_Order" (
@@ -115,7 +117,7 @@ CREATE TABLE "Api2Cart_Product" (
     "WebDescription" text,
     "WebName" text,
     "WebProductGUID" text,
-    "WebProductId" bigint,
+    "WebProductId" text,
     "WebSku" text,
     "Sku" text,
     "CompanyCode" bigint
@@ -126,9 +128,9 @@ CREATE TABLE "Api2Cart_Variant" (
     "A2CProductId" bigint,
     "Inactive" boolean,
     "ProductId" bigint,
-    "WebProductId" bigint,
-    "WebVariantId" bigint,
-    "WebVariantGUID" uuid,
+    "WebProductId" text,
+    "WebVariantId" text,
+    "WebVariantGUID" text,
     "Size1" text,
     "Size2" text,
     "Color" text,
@@ -154,7 +156,7 @@ CREATE TABLE "BOLHistory" (
     "Type" integer,
     "Operation" text,
     "SyncDate" timestamp,
-    "ID" bigint
+    "ID" integer
 );
 
 CREATE TABLE "Brand" (
@@ -404,8 +406,8 @@ CREATE TABLE "CompanyLabel" (
     "ProdSearchShowDesc4" text,
     "HeaderUdf1Label" text,
     "HeaderUdf2Label" text,
-    "HeaderUdf1Show" text,
-    "HeaderUdf2Show" text
+    "HeaderUdf1Show" boolean,
+    "HeaderUdf2Show" boolean
 );
 
 CREATE TABLE "CompanySettings" (
@@ -484,7 +486,7 @@ CREATE TABLE "Customer" (
     "LastName" text,
     "CustomerCompany" text,
     "PrimaryEmailAddr" text,
-    "TxnID" bigint,
+    "TxnID" text,
     "QuickBookId" bigint,
     "CustomerCode" text,
     "Title" text,
@@ -502,7 +504,7 @@ CREATE TABLE "Customer" (
     "IsFarmer" boolean,
     "Phone" text,
     "Email" text,
-    "InvGroupIdCreate" text,
+    "InvGroupIdCreate" bigint,
     "StoreCredit" numeric(19,4),
     "RtLoyaltyPointsBalance" numeric(19,4),
     "RtLoyaltyPointsEarned" text,
@@ -710,7 +712,7 @@ CREATE TABLE "InvStoreQty" (
     "IsUOM" boolean,
     "Key" text,
     "PONumber" text,
-    "WebVariantId" bigint,
+    "WebVariantId" text,
     "PODProductVendorId" bigint,
     "ProductVendorId" bigint,
     "EnforceSN" boolean,
@@ -1045,7 +1047,7 @@ CREATE TABLE "Product" (
     "UseAltTaxRate" boolean,
     "PromoTag" text,
     "WebVariantGUID" text,
-    "WebVariantId" bigint,
+    "WebVariantId" text,
     "CreateDate" timestamp,
     "Message" text,
     "EnableSNPromptAddItem" boolean,
@@ -1295,7 +1297,7 @@ CREATE TABLE "QB_AccountMaster" (
     "AccountType" integer,
     "AccountSubType" integer,
     "Active" boolean,
-    "PkId" bigint
+    "PkId" text
 );
 
 CREATE TABLE "QB_ClassMaster" (
@@ -1343,7 +1345,7 @@ CREATE TABLE "QB_CustomerMaster" (
 
 CREATE TABLE "QB_ErrorLog" (
     "Id" bigserial PRIMARY KEY,
-    "PkId" bigint,
+    "PkId" text,
     "Operation" text,
     "Date" timestamp,
     "StoreName" text,
@@ -1375,8 +1377,8 @@ CREATE TABLE "QB_Payment" (
 CREATE TABLE "QB_SyncHistory" (
     "Id" bigserial PRIMARY KEY,
     "Type" text,
-    "PkId" bigint,
-    "TxnID" bigint,
+    "PkId" text,
+    "TxnID" text,
     "SyncToken" text,
     "SyncAmount" numeric(19,4),
     "StoreName" text,
@@ -1400,7 +1402,7 @@ CREATE TABLE "QB_UnPaidInvoice" (
     "Balance" numeric(19,4),
     "CreateTime" timestamp,
     "Customer" text,
-    "CustomerID" bigint,
+    "CustomerID" integer,
     "DocNumber" text,
     "DueDate" timestamp,
     "LastUpdatedTime" timestamp,
@@ -1543,7 +1545,7 @@ CREATE TABLE "ReceivingPayment" (
 
 CREATE TABLE "ReportDefinition" (
     "Id" bigserial PRIMARY KEY,
-    "ReportId" bigint,
+    "ReportId" integer,
     "ReportName" text,
     "ReportLayout" text,
     "ObjectDataSource" text,
@@ -1669,7 +1671,7 @@ CREATE TABLE "SecurityGroup" (
     "MaxDiscPerc" numeric(19,4),
     "GroupName" text,
     "Priority" numeric(19,4),
-    "SalesAfterLogin" text,
+    "SalesAfterLogin" boolean,
     "MaxReturnValue" numeric(19,4),
     "PiOnly" boolean
 );
@@ -1941,11 +1943,11 @@ CREATE TABLE "TransactionDetail" (
     "TobaccoTaxRate" numeric(19,4),
     "SupplementalTaxRate" numeric(19,4),
     "RecordedTaxRate" numeric(19,4),
-    "UOMUsed" text,
+    "UOMUsed" boolean,
     "VariablePriceUsed" numeric(19,4),
     "Cost" numeric(19,4),
     "BundleId" bigint,
-    "BundleGUID" uuid,
+    "BundleGUID" text,
     "SpiffAmount" numeric(19,4),
     "FlashBarcode" text,
     "FlashDepartment" text,
@@ -1995,12 +1997,12 @@ CREATE TABLE "Transfer" (
     "DestinationInvGroupId" bigint,
     "IsRequested" boolean,
     "IsShipped" boolean,
-    "ShipUser" text,
+    "ShipUser" bigint,
     "ShipTimeStamp" timestamp,
     "TransferNum" text,
     "Notes" text,
     "IsReceived" boolean,
-    "ReceiveUser" text,
+    "ReceiveUser" bigint,
     "ReceiveTimeStamp" timestamp,
     "IsCanceled" boolean,
     "POId" bigint,
@@ -2013,7 +2015,7 @@ CREATE TABLE "TransferDefective" (
     "ReceivedBy" bigint,
     "ReceivedOn" timestamp,
     "DestinationInvGroup" text,
-    "OriginatingInvGroup" text,
+    "OriginatingInvGroup" bigint,
     "OrigInvGroup" text,
     "TransferDefectiveItems" text
 );
@@ -2210,7 +2212,7 @@ CREATE TABLE "procDistinctDCSC" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
-    "PkId" bigint,
+    "PkId" text,
     "TypeEnum" text
 );
 
@@ -2392,7 +2394,7 @@ CREATE TABLE "viewCustomerLite" (
     "CustomerCode" text,
     "EmployeeId" bigint,
     "Key" text,
-    "TotalMilliseconds" text
+    "TotalMilliseconds" double precision
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2904,7 +2906,7 @@ CREATE TABLE "viewTransferDefective" (
     "Id" bigint PRIMARY KEY,
     "TransferDefectiveId" bigint,
     "DestinationInvGroup" text,
-    "OriginatingInvGroup" text,
+    "OriginatingInvGroup" bigint,
     "OriginatingName" text,
     "OriginatingPhone" text,
     "TotalQuantity" numeric(19,4),

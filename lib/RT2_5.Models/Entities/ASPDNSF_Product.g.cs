@@ -10,7 +10,7 @@ namespace RT2_5.Models
     {
         protected ASPDNSF_ProductDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "Id", typeof(long), true, true);
-        public static readonly EntityColumn WebProductIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "WebProductId", typeof(long));
+        public static readonly EntityColumn WebProductIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "WebProductId", typeof(string));
         public static readonly EntityColumn WebProductGUIDEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "WebProductGUID", typeof(Guid));
         public static readonly EntityColumn WebNameEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "WebName", typeof(string));
         public static readonly EntityColumn WebSkuEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "WebSku", typeof(string));
@@ -19,7 +19,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ValueEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "Value", typeof(decimal));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long WebProductId { get => GetColumnValue<long>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
+        public virtual string WebProductId { get => GetColumnValue<string>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
         public virtual Guid WebProductGUID { get => GetColumnValue<Guid>(WebProductGUIDEntityColumn); set => SetColumnValue(WebProductGUIDEntityColumn, value); }
         public virtual string WebName { get => GetColumnValue<string>(WebNameEntityColumn); set => SetColumnValue(WebNameEntityColumn, value); }
         public virtual string WebSku { get => GetColumnValue<string>(WebSkuEntityColumn); set => SetColumnValue(WebSkuEntityColumn, value); }

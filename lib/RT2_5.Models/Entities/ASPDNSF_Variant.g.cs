@@ -10,13 +10,13 @@ namespace RT2_5.Models
     {
         protected ASPDNSF_VariantDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "Id", typeof(long), true, true);
-        public static readonly EntityColumn WebProductIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "WebProductId", typeof(long));
-        public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "WebVariantId", typeof(long));
-        public static readonly EntityColumn WebVariantGUIDEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "WebVariantGUID", typeof(Guid));
+        public static readonly EntityColumn WebProductIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "WebProductId", typeof(string));
+        public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "WebVariantId", typeof(string));
+        public static readonly EntityColumn WebVariantGUIDEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "WebVariantGUID", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long WebProductId { get => GetColumnValue<long>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
-        public virtual long WebVariantId { get => GetColumnValue<long>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
-        public virtual Guid WebVariantGUID { get => GetColumnValue<Guid>(WebVariantGUIDEntityColumn); set => SetColumnValue(WebVariantGUIDEntityColumn, value); }
+        public virtual string WebProductId { get => GetColumnValue<string>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
+        public virtual string WebVariantId { get => GetColumnValue<string>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
+        public virtual string WebVariantGUID { get => GetColumnValue<string>(WebVariantGUIDEntityColumn); set => SetColumnValue(WebVariantGUIDEntityColumn, value); }
     }
 
     public partial class ASPDNSF_Variant : ASPDNSF_VariantDataRow

@@ -13,9 +13,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn A2CProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "A2CProductId", typeof(long));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Inactive", typeof(bool));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "ProductId", typeof(long));
-        public static readonly EntityColumn WebProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "WebProductId", typeof(long));
-        public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "WebVariantId", typeof(long));
-        public static readonly EntityColumn WebVariantGUIDEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "WebVariantGUID", typeof(Guid));
+        public static readonly EntityColumn WebProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "WebProductId", typeof(string));
+        public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "WebVariantId", typeof(string));
+        public static readonly EntityColumn WebVariantGUIDEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "WebVariantGUID", typeof(string));
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Size2", typeof(string));
         public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(Api2Cart_Variant), "Color", typeof(string));
@@ -26,9 +26,9 @@ namespace RT2_5.Models
         public virtual long A2CProductId { get => GetColumnValue<long>(A2CProductIdEntityColumn); set => SetColumnValue(A2CProductIdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
-        public virtual long WebProductId { get => GetColumnValue<long>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
-        public virtual long WebVariantId { get => GetColumnValue<long>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
-        public virtual Guid WebVariantGUID { get => GetColumnValue<Guid>(WebVariantGUIDEntityColumn); set => SetColumnValue(WebVariantGUIDEntityColumn, value); }
+        public virtual string WebProductId { get => GetColumnValue<string>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
+        public virtual string WebVariantId { get => GetColumnValue<string>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
+        public virtual string WebVariantGUID { get => GetColumnValue<string>(WebVariantGUIDEntityColumn); set => SetColumnValue(WebVariantGUIDEntityColumn, value); }
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }

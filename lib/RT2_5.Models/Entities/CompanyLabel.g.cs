@@ -59,8 +59,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProdSearchShowDesc4EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowDesc4", typeof(string));
         public static readonly EntityColumn HeaderUdf1LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf1Label", typeof(string));
         public static readonly EntityColumn HeaderUdf2LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf2Label", typeof(string));
-        public static readonly EntityColumn HeaderUdf1ShowEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf1Show", typeof(string));
-        public static readonly EntityColumn HeaderUdf2ShowEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf2Show", typeof(string));
+        public static readonly EntityColumn HeaderUdf1ShowEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf1Show", typeof(bool));
+        public static readonly EntityColumn HeaderUdf2ShowEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf2Show", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Description1Label { get => GetColumnValue<string>(Description1LabelEntityColumn); set => SetColumnValue(Description1LabelEntityColumn, value); }
@@ -111,8 +111,8 @@ namespace RT2_5.Models
         public virtual string ProdSearchShowDesc4 { get => GetColumnValue<string>(ProdSearchShowDesc4EntityColumn); set => SetColumnValue(ProdSearchShowDesc4EntityColumn, value); }
         public virtual string HeaderUdf1Label { get => GetColumnValue<string>(HeaderUdf1LabelEntityColumn); set => SetColumnValue(HeaderUdf1LabelEntityColumn, value); }
         public virtual string HeaderUdf2Label { get => GetColumnValue<string>(HeaderUdf2LabelEntityColumn); set => SetColumnValue(HeaderUdf2LabelEntityColumn, value); }
-        public virtual string HeaderUdf1Show { get => GetColumnValue<string>(HeaderUdf1ShowEntityColumn); set => SetColumnValue(HeaderUdf1ShowEntityColumn, value); }
-        public virtual string HeaderUdf2Show { get => GetColumnValue<string>(HeaderUdf2ShowEntityColumn); set => SetColumnValue(HeaderUdf2ShowEntityColumn, value); }
+        public virtual bool HeaderUdf1Show { get => GetColumnValue<bool>(HeaderUdf1ShowEntityColumn); set => SetColumnValue(HeaderUdf1ShowEntityColumn, value); }
+        public virtual bool HeaderUdf2Show { get => GetColumnValue<bool>(HeaderUdf2ShowEntityColumn); set => SetColumnValue(HeaderUdf2ShowEntityColumn, value); }
     }
 
     public partial class CompanyLabel : CompanyLabelDataRow

@@ -18,7 +18,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(Customer), "LastName", typeof(string));
         public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(Customer), "CustomerCompany", typeof(string));
         public static readonly EntityColumn PrimaryEmailAddrEntityColumn = new EntityColumn(typeof(Customer), "PrimaryEmailAddr", typeof(string));
-        public static readonly EntityColumn TxnIDEntityColumn = new EntityColumn(typeof(Customer), "TxnID", typeof(long));
+        public static readonly EntityColumn TxnIDEntityColumn = new EntityColumn(typeof(Customer), "TxnID", typeof(string));
         public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(Customer), "QuickBookId", typeof(long));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(string));
         public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(Customer), "Title", typeof(string));
@@ -36,7 +36,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsFarmerEntityColumn = new EntityColumn(typeof(Customer), "IsFarmer", typeof(bool));
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(Customer), "Phone", typeof(string));
         public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(Customer), "Email", typeof(string));
-        public static readonly EntityColumn InvGroupIdCreateEntityColumn = new EntityColumn(typeof(Customer), "InvGroupIdCreate", typeof(string));
+        public static readonly EntityColumn InvGroupIdCreateEntityColumn = new EntityColumn(typeof(Customer), "InvGroupIdCreate", typeof(long));
         public static readonly EntityColumn StoreCreditEntityColumn = new EntityColumn(typeof(Customer), "StoreCredit", typeof(decimal?));
         public static readonly EntityColumn RtLoyaltyPointsBalanceEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsBalance", typeof(decimal));
         public static readonly EntityColumn RtLoyaltyPointsEarnedEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsEarned", typeof(string));
@@ -53,7 +53,7 @@ namespace RT2_5.Models
         public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
         public virtual string CustomerCompany { get => GetColumnValue<string>(CustomerCompanyEntityColumn); set => SetColumnValue(CustomerCompanyEntityColumn, value); }
         public virtual string PrimaryEmailAddr { get => GetColumnValue<string>(PrimaryEmailAddrEntityColumn); set => SetColumnValue(PrimaryEmailAddrEntityColumn, value); }
-        public virtual long TxnID { get => GetColumnValue<long>(TxnIDEntityColumn); set => SetColumnValue(TxnIDEntityColumn, value); }
+        public virtual string TxnID { get => GetColumnValue<string>(TxnIDEntityColumn); set => SetColumnValue(TxnIDEntityColumn, value); }
         public virtual long QuickBookId { get => GetColumnValue<long>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
@@ -71,7 +71,7 @@ namespace RT2_5.Models
         public virtual bool IsFarmer { get => GetColumnValue<bool>(IsFarmerEntityColumn); set => SetColumnValue(IsFarmerEntityColumn, value); }
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
         public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
-        public virtual string InvGroupIdCreate { get => GetColumnValue<string>(InvGroupIdCreateEntityColumn); set => SetColumnValue(InvGroupIdCreateEntityColumn, value); }
+        public virtual long InvGroupIdCreate { get => GetColumnValue<long>(InvGroupIdCreateEntityColumn); set => SetColumnValue(InvGroupIdCreateEntityColumn, value); }
         public virtual decimal? StoreCredit { get => GetColumnValue<decimal?>(StoreCreditEntityColumn); set => SetColumnValue(StoreCreditEntityColumn, value); }
         public virtual decimal RtLoyaltyPointsBalance { get => GetColumnValue<decimal>(RtLoyaltyPointsBalanceEntityColumn); set => SetColumnValue(RtLoyaltyPointsBalanceEntityColumn, value); }
         public virtual string RtLoyaltyPointsEarned { get => GetColumnValue<string>(RtLoyaltyPointsEarnedEntityColumn); set => SetColumnValue(RtLoyaltyPointsEarnedEntityColumn, value); }

@@ -36,7 +36,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsUOMEntityColumn = new EntityColumn(typeof(InvStoreQty), "IsUOM", typeof(bool));
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(InvStoreQty), "Key", typeof(string));
         public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(InvStoreQty), "PONumber", typeof(string));
-        public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "WebVariantId", typeof(long));
+        public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "WebVariantId", typeof(string));
         public static readonly EntityColumn PODProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "PODProductVendorId", typeof(long));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "ProductVendorId", typeof(long));
         public static readonly EntityColumn EnforceSNEntityColumn = new EntityColumn(typeof(InvStoreQty), "EnforceSN", typeof(bool));
@@ -69,7 +69,7 @@ namespace RT2_5.Models
         public virtual bool IsUOM { get => GetColumnValue<bool>(IsUOMEntityColumn); set => SetColumnValue(IsUOMEntityColumn, value); }
         public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
         public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
-        public virtual long WebVariantId { get => GetColumnValue<long>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
+        public virtual string WebVariantId { get => GetColumnValue<string>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
         public virtual long PODProductVendorId { get => GetColumnValue<long>(PODProductVendorIdEntityColumn); set => SetColumnValue(PODProductVendorIdEntityColumn, value); }
         public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual bool EnforceSN { get => GetColumnValue<bool>(EnforceSNEntityColumn); set => SetColumnValue(EnforceSNEntityColumn, value); }

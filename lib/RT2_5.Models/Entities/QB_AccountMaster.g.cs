@@ -16,7 +16,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn AccountTypeEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "AccountType", typeof(int));
         public static readonly EntityColumn AccountSubTypeEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "AccountSubType", typeof(int));
         public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "Active", typeof(bool));
-        public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "PkId", typeof(long));
+        public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(QB_AccountMaster), "PkId", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long QuickBookId { get => GetColumnValue<long>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
@@ -24,7 +24,7 @@ namespace RT2_5.Models
         public virtual int AccountType { get => GetColumnValue<int>(AccountTypeEntityColumn); set => SetColumnValue(AccountTypeEntityColumn, value); }
         public virtual int AccountSubType { get => GetColumnValue<int>(AccountSubTypeEntityColumn); set => SetColumnValue(AccountSubTypeEntityColumn, value); }
         public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
-        public virtual long PkId { get => GetColumnValue<long>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
+        public virtual string PkId { get => GetColumnValue<string>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
     }
 
     public partial class QB_AccountMaster : QB_AccountMasterDataRow

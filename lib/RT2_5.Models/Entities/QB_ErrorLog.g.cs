@@ -10,7 +10,7 @@ namespace RT2_5.Models
     {
         protected QB_ErrorLogDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_ErrorLog), "Id", typeof(long), true, true);
-        public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(QB_ErrorLog), "PkId", typeof(long));
+        public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(QB_ErrorLog), "PkId", typeof(string));
         public static readonly EntityColumn OperationEntityColumn = new EntityColumn(typeof(QB_ErrorLog), "Operation", typeof(string));
         public static readonly EntityColumn DateEntityColumn = new EntityColumn(typeof(QB_ErrorLog), "Date", typeof(DateTime));
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(QB_ErrorLog), "StoreName", typeof(string));
@@ -20,7 +20,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ErrorEntityColumn = new EntityColumn(typeof(QB_ErrorLog), "Error", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_ErrorLog), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long PkId { get => GetColumnValue<long>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
+        public virtual string PkId { get => GetColumnValue<string>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
         public virtual string Operation { get => GetColumnValue<string>(OperationEntityColumn); set => SetColumnValue(OperationEntityColumn, value); }
         public virtual DateTime Date { get => GetColumnValue<DateTime>(DateEntityColumn); set => SetColumnValue(DateEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }

@@ -13,7 +13,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Balance", typeof(decimal));
         public static readonly EntityColumn CreateTimeEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "CreateTime", typeof(DateTime));
         public static readonly EntityColumn CustomerEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Customer", typeof(string));
-        public static readonly EntityColumn CustomerIDEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "CustomerID", typeof(long));
+        public static readonly EntityColumn CustomerIDEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "CustomerID", typeof(int?));
         public static readonly EntityColumn DocNumberEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "DocNumber", typeof(string));
         public static readonly EntityColumn DueDateEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "DueDate", typeof(DateTime));
         public static readonly EntityColumn LastUpdatedTimeEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "LastUpdatedTime", typeof(DateTime));
@@ -29,7 +29,7 @@ namespace RT2_5.Models
         public virtual decimal Balance { get => GetColumnValue<decimal>(BalanceEntityColumn); set => SetColumnValue(BalanceEntityColumn, value); }
         public virtual DateTime CreateTime { get => GetColumnValue<DateTime>(CreateTimeEntityColumn); set => SetColumnValue(CreateTimeEntityColumn, value); }
         public virtual string Customer { get => GetColumnValue<string>(CustomerEntityColumn); set => SetColumnValue(CustomerEntityColumn, value); }
-        public virtual long CustomerID { get => GetColumnValue<long>(CustomerIDEntityColumn); set => SetColumnValue(CustomerIDEntityColumn, value); }
+        public virtual int? CustomerID { get => GetColumnValue<int?>(CustomerIDEntityColumn); set => SetColumnValue(CustomerIDEntityColumn, value); }
         public virtual string DocNumber { get => GetColumnValue<string>(DocNumberEntityColumn); set => SetColumnValue(DocNumberEntityColumn, value); }
         public virtual DateTime DueDate { get => GetColumnValue<DateTime>(DueDateEntityColumn); set => SetColumnValue(DueDateEntityColumn, value); }
         public virtual DateTime LastUpdatedTime { get => GetColumnValue<DateTime>(LastUpdatedTimeEntityColumn); set => SetColumnValue(LastUpdatedTimeEntityColumn, value); }

@@ -15,7 +15,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn MaxDiscPercEntityColumn = new EntityColumn(typeof(SecurityGroup), "MaxDiscPerc", typeof(decimal));
         public static readonly EntityColumn GroupNameEntityColumn = new EntityColumn(typeof(SecurityGroup), "GroupName", typeof(string));
         public static readonly EntityColumn PriorityEntityColumn = new EntityColumn(typeof(SecurityGroup), "Priority", typeof(decimal));
-        public static readonly EntityColumn SalesAfterLoginEntityColumn = new EntityColumn(typeof(SecurityGroup), "SalesAfterLogin", typeof(string));
+        public static readonly EntityColumn SalesAfterLoginEntityColumn = new EntityColumn(typeof(SecurityGroup), "SalesAfterLogin", typeof(bool));
         public static readonly EntityColumn MaxReturnValueEntityColumn = new EntityColumn(typeof(SecurityGroup), "MaxReturnValue", typeof(decimal));
         public static readonly EntityColumn PiOnlyEntityColumn = new EntityColumn(typeof(SecurityGroup), "PiOnly", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
@@ -24,7 +24,7 @@ namespace RT2_5.Models
         public virtual decimal MaxDiscPerc { get => GetColumnValue<decimal>(MaxDiscPercEntityColumn); set => SetColumnValue(MaxDiscPercEntityColumn, value); }
         public virtual string GroupName { get => GetColumnValue<string>(GroupNameEntityColumn); set => SetColumnValue(GroupNameEntityColumn, value); }
         public virtual decimal Priority { get => GetColumnValue<decimal>(PriorityEntityColumn); set => SetColumnValue(PriorityEntityColumn, value); }
-        public virtual string SalesAfterLogin { get => GetColumnValue<string>(SalesAfterLoginEntityColumn); set => SetColumnValue(SalesAfterLoginEntityColumn, value); }
+        public virtual bool SalesAfterLogin { get => GetColumnValue<bool>(SalesAfterLoginEntityColumn); set => SetColumnValue(SalesAfterLoginEntityColumn, value); }
         public virtual decimal MaxReturnValue { get => GetColumnValue<decimal>(MaxReturnValueEntityColumn); set => SetColumnValue(MaxReturnValueEntityColumn, value); }
         public virtual bool PiOnly { get => GetColumnValue<bool>(PiOnlyEntityColumn); set => SetColumnValue(PiOnlyEntityColumn, value); }
     }

@@ -32,7 +32,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsPriceLevelUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsPriceLevelUsed", typeof(bool));
         public static readonly EntityColumn IsReturnedEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsReturned", typeof(bool));
         public static readonly EntityColumn IsFlashItemEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsFlashItem", typeof(bool));
-        public static readonly EntityColumn ManagerOverrideIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "ManagerOverrideId", typeof(long));
+        public static readonly EntityColumn ManagerOverrideIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "ManagerOverrideId", typeof(long?));
         public static readonly EntityColumn ManualPriceChangeEntityColumn = new EntityColumn(typeof(TransactionDetail), "ManualPriceChange", typeof(decimal));
         public static readonly EntityColumn CustomerPriceBookUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "CustomerPriceBookUsed", typeof(decimal));
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(TransactionDetail), "Quantity", typeof(decimal));
@@ -42,11 +42,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn TobaccoTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "TobaccoTaxRate", typeof(decimal));
         public static readonly EntityColumn SupplementalTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "SupplementalTaxRate", typeof(decimal));
         public static readonly EntityColumn RecordedTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "RecordedTaxRate", typeof(decimal));
-        public static readonly EntityColumn UOMUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "UOMUsed", typeof(string));
+        public static readonly EntityColumn UOMUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "UOMUsed", typeof(bool));
         public static readonly EntityColumn VariablePriceUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "VariablePriceUsed", typeof(decimal));
         public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(TransactionDetail), "Cost", typeof(decimal));
-        public static readonly EntityColumn BundleIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "BundleId", typeof(long));
-        public static readonly EntityColumn BundleGUIDEntityColumn = new EntityColumn(typeof(TransactionDetail), "BundleGUID", typeof(Guid));
+        public static readonly EntityColumn BundleIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "BundleId", typeof(long?));
+        public static readonly EntityColumn BundleGUIDEntityColumn = new EntityColumn(typeof(TransactionDetail), "BundleGUID", typeof(string));
         public static readonly EntityColumn SpiffAmountEntityColumn = new EntityColumn(typeof(TransactionDetail), "SpiffAmount", typeof(decimal));
         public static readonly EntityColumn FlashBarcodeEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashBarcode", typeof(string));
         public static readonly EntityColumn FlashDepartmentEntityColumn = new EntityColumn(typeof(TransactionDetail), "FlashDepartment", typeof(string));
@@ -65,7 +65,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn WholesaleTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "WholesaleTaxRate", typeof(decimal));
         public static readonly EntityColumn IsGiftItemEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsGiftItem", typeof(bool));
         public static readonly EntityColumn PromotionIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "PromotionId", typeof(long));
-        public static readonly EntityColumn CouponIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "CouponId", typeof(long));
+        public static readonly EntityColumn CouponIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "CouponId", typeof(long?));
         public static readonly EntityColumn SerialNumberIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "SerialNumberId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long TaxRateId { get => GetColumnValue<long>(TaxRateIdEntityColumn); set => SetColumnValue(TaxRateIdEntityColumn, value); }
@@ -90,7 +90,7 @@ namespace RT2_5.Models
         public virtual bool IsPriceLevelUsed { get => GetColumnValue<bool>(IsPriceLevelUsedEntityColumn); set => SetColumnValue(IsPriceLevelUsedEntityColumn, value); }
         public virtual bool IsReturned { get => GetColumnValue<bool>(IsReturnedEntityColumn); set => SetColumnValue(IsReturnedEntityColumn, value); }
         public virtual bool IsFlashItem { get => GetColumnValue<bool>(IsFlashItemEntityColumn); set => SetColumnValue(IsFlashItemEntityColumn, value); }
-        public virtual long ManagerOverrideId { get => GetColumnValue<long>(ManagerOverrideIdEntityColumn); set => SetColumnValue(ManagerOverrideIdEntityColumn, value); }
+        public virtual long? ManagerOverrideId { get => GetColumnValue<long?>(ManagerOverrideIdEntityColumn); set => SetColumnValue(ManagerOverrideIdEntityColumn, value); }
         public virtual decimal ManualPriceChange { get => GetColumnValue<decimal>(ManualPriceChangeEntityColumn); set => SetColumnValue(ManualPriceChangeEntityColumn, value); }
         public virtual decimal CustomerPriceBookUsed { get => GetColumnValue<decimal>(CustomerPriceBookUsedEntityColumn); set => SetColumnValue(CustomerPriceBookUsedEntityColumn, value); }
         public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
@@ -100,11 +100,11 @@ namespace RT2_5.Models
         public virtual decimal TobaccoTaxRate { get => GetColumnValue<decimal>(TobaccoTaxRateEntityColumn); set => SetColumnValue(TobaccoTaxRateEntityColumn, value); }
         public virtual decimal SupplementalTaxRate { get => GetColumnValue<decimal>(SupplementalTaxRateEntityColumn); set => SetColumnValue(SupplementalTaxRateEntityColumn, value); }
         public virtual decimal RecordedTaxRate { get => GetColumnValue<decimal>(RecordedTaxRateEntityColumn); set => SetColumnValue(RecordedTaxRateEntityColumn, value); }
-        public virtual string UOMUsed { get => GetColumnValue<string>(UOMUsedEntityColumn); set => SetColumnValue(UOMUsedEntityColumn, value); }
+        public virtual bool UOMUsed { get => GetColumnValue<bool>(UOMUsedEntityColumn); set => SetColumnValue(UOMUsedEntityColumn, value); }
         public virtual decimal VariablePriceUsed { get => GetColumnValue<decimal>(VariablePriceUsedEntityColumn); set => SetColumnValue(VariablePriceUsedEntityColumn, value); }
         public virtual decimal Cost { get => GetColumnValue<decimal>(CostEntityColumn); set => SetColumnValue(CostEntityColumn, value); }
-        public virtual long BundleId { get => GetColumnValue<long>(BundleIdEntityColumn); set => SetColumnValue(BundleIdEntityColumn, value); }
-        public virtual Guid BundleGUID { get => GetColumnValue<Guid>(BundleGUIDEntityColumn); set => SetColumnValue(BundleGUIDEntityColumn, value); }
+        public virtual long? BundleId { get => GetColumnValue<long?>(BundleIdEntityColumn); set => SetColumnValue(BundleIdEntityColumn, value); }
+        public virtual string BundleGUID { get => GetColumnValue<string>(BundleGUIDEntityColumn); set => SetColumnValue(BundleGUIDEntityColumn, value); }
         public virtual decimal SpiffAmount { get => GetColumnValue<decimal>(SpiffAmountEntityColumn); set => SetColumnValue(SpiffAmountEntityColumn, value); }
         public virtual string FlashBarcode { get => GetColumnValue<string>(FlashBarcodeEntityColumn); set => SetColumnValue(FlashBarcodeEntityColumn, value); }
         public virtual string FlashDepartment { get => GetColumnValue<string>(FlashDepartmentEntityColumn); set => SetColumnValue(FlashDepartmentEntityColumn, value); }
@@ -123,7 +123,7 @@ namespace RT2_5.Models
         public virtual decimal WholesaleTaxRate { get => GetColumnValue<decimal>(WholesaleTaxRateEntityColumn); set => SetColumnValue(WholesaleTaxRateEntityColumn, value); }
         public virtual bool IsGiftItem { get => GetColumnValue<bool>(IsGiftItemEntityColumn); set => SetColumnValue(IsGiftItemEntityColumn, value); }
         public virtual long PromotionId { get => GetColumnValue<long>(PromotionIdEntityColumn); set => SetColumnValue(PromotionIdEntityColumn, value); }
-        public virtual long CouponId { get => GetColumnValue<long>(CouponIdEntityColumn); set => SetColumnValue(CouponIdEntityColumn, value); }
+        public virtual long? CouponId { get => GetColumnValue<long?>(CouponIdEntityColumn); set => SetColumnValue(CouponIdEntityColumn, value); }
         public virtual long? SerialNumberId { get => GetColumnValue<long?>(SerialNumberIdEntityColumn); set => SetColumnValue(SerialNumberIdEntityColumn, value); }
     }
 

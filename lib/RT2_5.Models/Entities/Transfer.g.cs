@@ -20,15 +20,15 @@ namespace RT2_5.Models
         public static readonly EntityColumn DestinationInvGroupIdEntityColumn = new EntityColumn(typeof(Transfer), "DestinationInvGroupId", typeof(long));
         public static readonly EntityColumn IsRequestedEntityColumn = new EntityColumn(typeof(Transfer), "IsRequested", typeof(bool));
         public static readonly EntityColumn IsShippedEntityColumn = new EntityColumn(typeof(Transfer), "IsShipped", typeof(bool));
-        public static readonly EntityColumn ShipUserEntityColumn = new EntityColumn(typeof(Transfer), "ShipUser", typeof(string));
+        public static readonly EntityColumn ShipUserEntityColumn = new EntityColumn(typeof(Transfer), "ShipUser", typeof(long?));
         public static readonly EntityColumn ShipTimeStampEntityColumn = new EntityColumn(typeof(Transfer), "ShipTimeStamp", typeof(DateTime));
         public static readonly EntityColumn TransferNumEntityColumn = new EntityColumn(typeof(Transfer), "TransferNum", typeof(string));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(Transfer), "Notes", typeof(string));
         public static readonly EntityColumn IsReceivedEntityColumn = new EntityColumn(typeof(Transfer), "IsReceived", typeof(bool));
-        public static readonly EntityColumn ReceiveUserEntityColumn = new EntityColumn(typeof(Transfer), "ReceiveUser", typeof(string));
+        public static readonly EntityColumn ReceiveUserEntityColumn = new EntityColumn(typeof(Transfer), "ReceiveUser", typeof(long?));
         public static readonly EntityColumn ReceiveTimeStampEntityColumn = new EntityColumn(typeof(Transfer), "ReceiveTimeStamp", typeof(DateTime));
         public static readonly EntityColumn IsCanceledEntityColumn = new EntityColumn(typeof(Transfer), "IsCanceled", typeof(bool));
-        public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(Transfer), "POId", typeof(long));
+        public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(Transfer), "POId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transfer), "CompanyCode", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Transfer), "CreatedBy", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
@@ -42,15 +42,15 @@ namespace RT2_5.Models
         public virtual long DestinationInvGroupId { get => GetColumnValue<long>(DestinationInvGroupIdEntityColumn); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value); }
         public virtual bool IsRequested { get => GetColumnValue<bool>(IsRequestedEntityColumn); set => SetColumnValue(IsRequestedEntityColumn, value); }
         public virtual bool IsShipped { get => GetColumnValue<bool>(IsShippedEntityColumn); set => SetColumnValue(IsShippedEntityColumn, value); }
-        public virtual string ShipUser { get => GetColumnValue<string>(ShipUserEntityColumn); set => SetColumnValue(ShipUserEntityColumn, value); }
+        public virtual long? ShipUser { get => GetColumnValue<long?>(ShipUserEntityColumn); set => SetColumnValue(ShipUserEntityColumn, value); }
         public virtual DateTime ShipTimeStamp { get => GetColumnValue<DateTime>(ShipTimeStampEntityColumn); set => SetColumnValue(ShipTimeStampEntityColumn, value); }
         public virtual string TransferNum { get => GetColumnValue<string>(TransferNumEntityColumn); set => SetColumnValue(TransferNumEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual bool IsReceived { get => GetColumnValue<bool>(IsReceivedEntityColumn); set => SetColumnValue(IsReceivedEntityColumn, value); }
-        public virtual string ReceiveUser { get => GetColumnValue<string>(ReceiveUserEntityColumn); set => SetColumnValue(ReceiveUserEntityColumn, value); }
+        public virtual long? ReceiveUser { get => GetColumnValue<long?>(ReceiveUserEntityColumn); set => SetColumnValue(ReceiveUserEntityColumn, value); }
         public virtual DateTime ReceiveTimeStamp { get => GetColumnValue<DateTime>(ReceiveTimeStampEntityColumn); set => SetColumnValue(ReceiveTimeStampEntityColumn, value); }
         public virtual bool IsCanceled { get => GetColumnValue<bool>(IsCanceledEntityColumn); set => SetColumnValue(IsCanceledEntityColumn, value); }
-        public virtual long POId { get => GetColumnValue<long>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
+        public virtual long? POId { get => GetColumnValue<long?>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
     }

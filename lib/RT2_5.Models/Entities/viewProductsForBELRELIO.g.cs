@@ -22,7 +22,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "AverageCost", typeof(decimal));
         public static readonly EntityColumn LastCostEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "LastCost", typeof(decimal));
         public static readonly EntityColumn LastPriceEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "LastPrice", typeof(decimal));
-        public static readonly EntityColumn PrimaryVendorIdEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "PrimaryVendorId", typeof(long));
+        public static readonly EntityColumn PrimaryVendorIdEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "PrimaryVendorId", typeof(long?));
         public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "PrimaryVendor", typeof(string));
         public static readonly EntityColumn PrimaryVendorItemNumEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "PrimaryVendorItemNum", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
@@ -38,7 +38,7 @@ namespace RT2_5.Models
         public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
         public virtual decimal LastCost { get => GetColumnValue<decimal>(LastCostEntityColumn); set => SetColumnValue(LastCostEntityColumn, value); }
         public virtual decimal LastPrice { get => GetColumnValue<decimal>(LastPriceEntityColumn); set => SetColumnValue(LastPriceEntityColumn, value); }
-        public virtual long PrimaryVendorId { get => GetColumnValue<long>(PrimaryVendorIdEntityColumn); set => SetColumnValue(PrimaryVendorIdEntityColumn, value); }
+        public virtual long? PrimaryVendorId { get => GetColumnValue<long?>(PrimaryVendorIdEntityColumn); set => SetColumnValue(PrimaryVendorIdEntityColumn, value); }
         public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
         public virtual string PrimaryVendorItemNum { get => GetColumnValue<string>(PrimaryVendorItemNumEntityColumn); set => SetColumnValue(PrimaryVendorItemNumEntityColumn, value); }
     }

@@ -12,7 +12,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewTransferDefective), "Id", typeof(long), true);
         public static readonly EntityColumn TransferDefectiveIdEntityColumn = new EntityColumn(typeof(viewTransferDefective), "TransferDefectiveId", typeof(long));
         public static readonly EntityColumn DestinationInvGroupEntityColumn = new EntityColumn(typeof(viewTransferDefective), "DestinationInvGroup", typeof(string));
-        public static readonly EntityColumn OriginatingInvGroupEntityColumn = new EntityColumn(typeof(viewTransferDefective), "OriginatingInvGroup", typeof(string));
+        public static readonly EntityColumn OriginatingInvGroupEntityColumn = new EntityColumn(typeof(viewTransferDefective), "OriginatingInvGroup", typeof(long));
         public static readonly EntityColumn OriginatingNameEntityColumn = new EntityColumn(typeof(viewTransferDefective), "OriginatingName", typeof(string));
         public static readonly EntityColumn OriginatingPhoneEntityColumn = new EntityColumn(typeof(viewTransferDefective), "OriginatingPhone", typeof(string));
         public static readonly EntityColumn TotalQuantityEntityColumn = new EntityColumn(typeof(viewTransferDefective), "TotalQuantity", typeof(decimal?));
@@ -23,7 +23,7 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long TransferDefectiveId { get => GetColumnValue<long>(TransferDefectiveIdEntityColumn); set => SetColumnValue(TransferDefectiveIdEntityColumn, value); }
         public virtual string DestinationInvGroup { get => GetColumnValue<string>(DestinationInvGroupEntityColumn); set => SetColumnValue(DestinationInvGroupEntityColumn, value); }
-        public virtual string OriginatingInvGroup { get => GetColumnValue<string>(OriginatingInvGroupEntityColumn); set => SetColumnValue(OriginatingInvGroupEntityColumn, value); }
+        public virtual long OriginatingInvGroup { get => GetColumnValue<long>(OriginatingInvGroupEntityColumn); set => SetColumnValue(OriginatingInvGroupEntityColumn, value); }
         public virtual string OriginatingName { get => GetColumnValue<string>(OriginatingNameEntityColumn); set => SetColumnValue(OriginatingNameEntityColumn, value); }
         public virtual string OriginatingPhone { get => GetColumnValue<string>(OriginatingPhoneEntityColumn); set => SetColumnValue(OriginatingPhoneEntityColumn, value); }
         public virtual decimal? TotalQuantity { get => GetColumnValue<decimal?>(TotalQuantityEntityColumn); set => SetColumnValue(TotalQuantityEntityColumn, value); }
