@@ -86,8 +86,8 @@ CREATE TABLE "AWSS3" (
     "IsDefault" boolean,
     "AccessKey" text,
     "S3BucketName" text,
-    "SecretAccessKey" text,
-    "UseTheseCredentials" boolean
+    "UseTheseCredentials" boolean,
+    "SecretAccessKey" text
 );
 
 CREATE TABLE "Api2Cart_Order" (
@@ -352,6 +352,12 @@ CREATE TABLE "CompanyInfo" (
     "ZoutShowHourBreakdown" text,
     "EPSRequestToken" text,
     "WebOrderAllowed" text,
+    "CompanyName" text,
+    "ClientId" text,
+    "EnableAccounting" boolean,
+    "EnableWorkOrder" boolean,
+    "LogoFile" text,
+    "EnableScheduling" boolean,
     "AWSS3Id" bigint
 );
 
@@ -407,7 +413,8 @@ CREATE TABLE "CompanyLabel" (
     "HeaderUdf1Label" text,
     "HeaderUdf2Label" text,
     "HeaderUdf1Show" boolean,
-    "HeaderUdf2Show" boolean
+    "HeaderUdf2Show" boolean,
+    "CustSearchShowAddress" text
 );
 
 CREATE TABLE "CompanySettings" (
@@ -419,7 +426,7 @@ CREATE TABLE "CompanySettings" (
     "DiscountUI" text,
     "SubractAddRemoveLocation" text,
     "WOUserDefinedDetails" text,
-    "TransactionAuditOption" text,
+    "TransactionAuditOption" integer,
     "PageSizePOSProductLookup" text,
     "PageSizePOSProductList" text,
     "PageSizePOSCustomerList" text,
@@ -443,7 +450,11 @@ CREATE TABLE "CompanySettings" (
     "NewCustomerArEnabled" boolean,
     "NewCustomerArLimit" integer,
     "CustomerSearchMinChar" text,
-    "SOWithDepositPref" text
+    "SOWithDepositPref" text,
+    "UseModernProductCreate" boolean,
+    "CompanyLogoImageId" bigint,
+    "ReceiptLogoImageId" bigint,
+    "PageSizePOSProductCatalog" text
 );
 
 CREATE TABLE "Coupon" (
@@ -609,7 +620,9 @@ CREATE TABLE "Employee" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "UserName" text,
-    "SecurityGroup" text
+    "SecurityGroup" text,
+    "CurrentWorkstationId" bigint,
+    "FirstName" text
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -654,7 +667,14 @@ CREATE TABLE "InvGroup" (
     "Address1" text,
     "Address2" text,
     "City" text,
-    "DestinationInvGroup" text
+    "DestinationInvGroup" text,
+    "TransferVerifyQty" numeric(19,4),
+    "RecDisplayName" text,
+    "TaxAfterDiscount" numeric(19,4),
+    "HideLineDiscount" boolean,
+    "HideTotalDiscount" boolean,
+    "ConsolidateReceiptItems" text,
+    "IsWebInventory" boolean
 );
 
 CREATE TABLE "InvGroupCategoryTaxRule" (
@@ -779,12 +799,11 @@ CREATE TABLE "Notification" (
     "HasBeenRead" boolean,
     "ReceivingId" bigint,
     "SendingInvGroupName" text,
-    "SendingEmployee" text,
-    "ReceivingInvGroup" text,
-    "ReceivingEmployee" text,
     "ForSpecificWorkstation" boolean,
     "ForSpecificUser" boolean,
     "Api2CartWebOrderId" bigint,
+    "SendingEmployeeId" bigint,
+    "ReceivingEmployeeId" bigint,
     "CreatedBy" bigint,
     "WorkstationId" bigint,
     "InvGroupId" bigint
@@ -1066,6 +1085,7 @@ CREATE TABLE "Product" (
     "NextSku" text,
     "ModifyDate" timestamp,
     "LastRcvd" timestamp,
+    "Length" text,
     "DepartmentId" bigint,
     "CategoryId" bigint,
     "SubCategoryId" bigint,
@@ -1119,6 +1139,11 @@ CREATE TABLE "ProductStatus" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "Name" text,
+    "AllowOnNormPo" boolean,
+    "AllowOnServiceOrder" boolean,
+    "AllowOnTransfer" boolean,
+    "AllowOnSalesOrder" boolean,
+    "AllowOnSales" boolean,
     "Code" text,
     "AllowSale" boolean,
     "AllowPurchase" boolean,
@@ -1165,11 +1190,7 @@ CREATE TABLE "PurchaseOrder" (
     "IsLocked" boolean,
     "LockedByWorkstationId" bigint,
     "LockedByEmployeeId" bigint,
-    "LockedByEmployee" text,
-    "LockedByWorkstation" text,
     "CancelledDate" timestamp,
-    "DestinationInvGroup" text,
-    "CreatingWorkstation" text,
     "PONumber" text,
     "SalesOrderNumber" text,
     "OrderTotal" numeric(19,4),
@@ -1185,8 +1206,6 @@ CREATE TABLE "PurchaseOrder" (
     "CreatedBy" bigint,
     "ShippedOn" timestamp,
     "ShipToWarehouse" text,
-    "WarehouseInvGroup" text,
-    "BillToInvGroup" text,
     "LockedTimeStamp" timestamp,
     "ConfirmationNumber" text,
     "PrintedDate" timestamp,
@@ -1196,6 +1215,8 @@ CREATE TABLE "PurchaseOrder" (
     "IsPaid" boolean,
     "ModifiedBy" bigint,
     "ModifyDate" timestamp,
+    "Models" text,
+    "WarehouseInvGroupId" bigint,
     "CreatingInvGroupId" bigint
 );
 
@@ -1864,7 +1885,6 @@ CREATE TABLE "Transaction" (
     "IsVoided" boolean,
     "TransactionNumber" text,
     "WorkstationId" bigint,
-    "CashierEmployee" text,
     "EndDate" timestamp,
     "TransactionTypeId" bigint,
     "Subtotal" numeric(19,4),
@@ -1878,6 +1898,7 @@ CREATE TABLE "Transaction" (
     "CustomerCode" text,
     "IsTaxExempt" boolean,
     "InvGroupId" bigint,
+    "Length" text,
     "CustomerId" bigint,
     "CashierId" bigint,
     "CompanyCode" bigint,
@@ -2014,10 +2035,10 @@ CREATE TABLE "TransferDefective" (
     "Id" bigserial PRIMARY KEY,
     "ReceivedBy" bigint,
     "ReceivedOn" timestamp,
-    "DestinationInvGroup" text,
     "OriginatingInvGroup" bigint,
-    "OrigInvGroup" text,
-    "TransferDefectiveItems" text
+    "TransferDefectiveItems" text,
+    "DestinationInvGroupId" bigint,
+    "OrigInvGroupId" bigint
 );
 
 CREATE TABLE "TransferDetail" (
@@ -2070,7 +2091,8 @@ CREATE TABLE "Vendor" (
     "ContinueOn" boolean,
     "Exception" text,
     "Log" text,
-    "AbvName" text
+    "AbvName" text,
+    "BillingTerms" text
 );
 
 CREATE TABLE "WebQtyPushRequest" (
@@ -2138,7 +2160,13 @@ CREATE TABLE "Workstation" (
     "WorkstationId" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "WorkstationName" text
+    "WorkstationName" text,
+    "LoggingLevel" integer,
+    "SalesReceiptLayoutId" bigint,
+    "SalesOrderReceiptLayoutId" bigint,
+    "EstimateLayoutId" bigint,
+    "AllowHeadOffice" boolean,
+    "PrinterLayout" text
 );
 
 CREATE TABLE "WorkstationPrinterLayout" (

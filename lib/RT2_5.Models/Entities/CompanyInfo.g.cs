@@ -100,6 +100,12 @@ namespace RT2_5.Models
         public static readonly EntityColumn ZoutShowHourBreakdownEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowHourBreakdown", typeof(string));
         public static readonly EntityColumn EPSRequestTokenEntityColumn = new EntityColumn(typeof(CompanyInfo), "EPSRequestToken", typeof(string));
         public static readonly EntityColumn WebOrderAllowedEntityColumn = new EntityColumn(typeof(CompanyInfo), "WebOrderAllowed", typeof(string));
+        public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyName", typeof(string));
+        public static readonly EntityColumn ClientIdEntityColumn = new EntityColumn(typeof(CompanyInfo), "ClientId", typeof(string));
+        public static readonly EntityColumn EnableAccountingEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableAccounting", typeof(bool));
+        public static readonly EntityColumn EnableWorkOrderEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableWorkOrder", typeof(bool));
+        public static readonly EntityColumn LogoFileEntityColumn = new EntityColumn(typeof(CompanyInfo), "LogoFile", typeof(string));
+        public static readonly EntityColumn EnableSchedulingEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableScheduling", typeof(bool));
         public static readonly EntityColumn AWSS3IdEntityColumn = new EntityColumn(typeof(CompanyInfo), "AWSS3Id", typeof(long?));
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool AllowPromotionsOnSalesOrders { get => GetColumnValue<bool>(AllowPromotionsOnSalesOrdersEntityColumn); set => SetColumnValue(AllowPromotionsOnSalesOrdersEntityColumn, value); }
@@ -192,6 +198,12 @@ namespace RT2_5.Models
         public virtual string ZoutShowHourBreakdown { get => GetColumnValue<string>(ZoutShowHourBreakdownEntityColumn); set => SetColumnValue(ZoutShowHourBreakdownEntityColumn, value); }
         public virtual string EPSRequestToken { get => GetColumnValue<string>(EPSRequestTokenEntityColumn); set => SetColumnValue(EPSRequestTokenEntityColumn, value); }
         public virtual string WebOrderAllowed { get => GetColumnValue<string>(WebOrderAllowedEntityColumn); set => SetColumnValue(WebOrderAllowedEntityColumn, value); }
+        public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
+        public virtual string ClientId { get => GetColumnValue<string>(ClientIdEntityColumn); set => SetColumnValue(ClientIdEntityColumn, value); }
+        public virtual bool EnableAccounting { get => GetColumnValue<bool>(EnableAccountingEntityColumn); set => SetColumnValue(EnableAccountingEntityColumn, value); }
+        public virtual bool EnableWorkOrder { get => GetColumnValue<bool>(EnableWorkOrderEntityColumn); set => SetColumnValue(EnableWorkOrderEntityColumn, value); }
+        public virtual string LogoFile { get => GetColumnValue<string>(LogoFileEntityColumn); set => SetColumnValue(LogoFileEntityColumn, value); }
+        public virtual bool EnableScheduling { get => GetColumnValue<bool>(EnableSchedulingEntityColumn); set => SetColumnValue(EnableSchedulingEntityColumn, value); }
         public virtual long? AWSS3Id { get => GetColumnValue<long?>(AWSS3IdEntityColumn); set => SetColumnValue(AWSS3IdEntityColumn, value); }
     }
 

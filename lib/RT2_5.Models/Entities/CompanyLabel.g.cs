@@ -61,6 +61,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn HeaderUdf2LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf2Label", typeof(string));
         public static readonly EntityColumn HeaderUdf1ShowEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf1Show", typeof(bool));
         public static readonly EntityColumn HeaderUdf2ShowEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf2Show", typeof(bool));
+        public static readonly EntityColumn CustSearchShowAddressEntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowAddress", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Description1Label { get => GetColumnValue<string>(Description1LabelEntityColumn); set => SetColumnValue(Description1LabelEntityColumn, value); }
@@ -113,6 +114,7 @@ namespace RT2_5.Models
         public virtual string HeaderUdf2Label { get => GetColumnValue<string>(HeaderUdf2LabelEntityColumn); set => SetColumnValue(HeaderUdf2LabelEntityColumn, value); }
         public virtual bool HeaderUdf1Show { get => GetColumnValue<bool>(HeaderUdf1ShowEntityColumn); set => SetColumnValue(HeaderUdf1ShowEntityColumn, value); }
         public virtual bool HeaderUdf2Show { get => GetColumnValue<bool>(HeaderUdf2ShowEntityColumn); set => SetColumnValue(HeaderUdf2ShowEntityColumn, value); }
+        public virtual string CustSearchShowAddress { get => GetColumnValue<string>(CustSearchShowAddressEntityColumn); set => SetColumnValue(CustSearchShowAddressEntityColumn, value); }
     }
 
     public partial class CompanyLabel : CompanyLabelDataRow

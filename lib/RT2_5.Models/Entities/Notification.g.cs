@@ -23,12 +23,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn HasBeenReadEntityColumn = new EntityColumn(typeof(Notification), "HasBeenRead", typeof(bool));
         public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingId", typeof(long?));
         public static readonly EntityColumn SendingInvGroupNameEntityColumn = new EntityColumn(typeof(Notification), "SendingInvGroupName", typeof(string));
-        public static readonly EntityColumn SendingEmployeeEntityColumn = new EntityColumn(typeof(Notification), "SendingEmployee", typeof(string));
-        public static readonly EntityColumn ReceivingInvGroupEntityColumn = new EntityColumn(typeof(Notification), "ReceivingInvGroup", typeof(string));
-        public static readonly EntityColumn ReceivingEmployeeEntityColumn = new EntityColumn(typeof(Notification), "ReceivingEmployee", typeof(string));
         public static readonly EntityColumn ForSpecificWorkstationEntityColumn = new EntityColumn(typeof(Notification), "ForSpecificWorkstation", typeof(bool));
         public static readonly EntityColumn ForSpecificUserEntityColumn = new EntityColumn(typeof(Notification), "ForSpecificUser", typeof(bool));
         public static readonly EntityColumn Api2CartWebOrderIdEntityColumn = new EntityColumn(typeof(Notification), "Api2CartWebOrderId", typeof(long));
+        public static readonly EntityColumn SendingEmployeeIdEntityColumn = new EntityColumn(typeof(Notification), "SendingEmployeeId", typeof(long?));
+        public static readonly EntityColumn ReceivingEmployeeIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingEmployeeId", typeof(long?));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Notification), "CreatedBy", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Notification), "WorkstationId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Notification), "InvGroupId", typeof(long));
@@ -46,12 +45,11 @@ namespace RT2_5.Models
         public virtual bool HasBeenRead { get => GetColumnValue<bool>(HasBeenReadEntityColumn); set => SetColumnValue(HasBeenReadEntityColumn, value); }
         public virtual long? ReceivingId { get => GetColumnValue<long?>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
         public virtual string SendingInvGroupName { get => GetColumnValue<string>(SendingInvGroupNameEntityColumn); set => SetColumnValue(SendingInvGroupNameEntityColumn, value); }
-        public virtual string SendingEmployee { get => GetColumnValue<string>(SendingEmployeeEntityColumn); set => SetColumnValue(SendingEmployeeEntityColumn, value); }
-        public virtual string ReceivingInvGroup { get => GetColumnValue<string>(ReceivingInvGroupEntityColumn); set => SetColumnValue(ReceivingInvGroupEntityColumn, value); }
-        public virtual string ReceivingEmployee { get => GetColumnValue<string>(ReceivingEmployeeEntityColumn); set => SetColumnValue(ReceivingEmployeeEntityColumn, value); }
         public virtual bool ForSpecificWorkstation { get => GetColumnValue<bool>(ForSpecificWorkstationEntityColumn); set => SetColumnValue(ForSpecificWorkstationEntityColumn, value); }
         public virtual bool ForSpecificUser { get => GetColumnValue<bool>(ForSpecificUserEntityColumn); set => SetColumnValue(ForSpecificUserEntityColumn, value); }
         public virtual long Api2CartWebOrderId { get => GetColumnValue<long>(Api2CartWebOrderIdEntityColumn); set => SetColumnValue(Api2CartWebOrderIdEntityColumn, value); }
+        public virtual long? SendingEmployeeId { get => GetColumnValue<long?>(SendingEmployeeIdEntityColumn); set => SetColumnValue(SendingEmployeeIdEntityColumn, value); }
+        public virtual long? ReceivingEmployeeId { get => GetColumnValue<long?>(ReceivingEmployeeIdEntityColumn); set => SetColumnValue(ReceivingEmployeeIdEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
@@ -62,6 +60,9 @@ namespace RT2_5.Models
         public Notification(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public Transfer Transfer { get => GetParent<Transfer>(EntityRelations.Transfer_Notification); set => SetColumnValue(TransferIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Receiving Receiving { get => GetParent<Receiving>(EntityRelations.Receiving_Notification); set => SetColumnValue(ReceivingIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Employee SendingEmployee { get => GetParent<Employee>(EntityRelations.Notification_SendingEmployee); set => SetColumnValue(SendingEmployeeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Employee ReceivingEmployee { get => GetParent<Employee>(EntityRelations.Notification_ReceivingEmployee); set => SetColumnValue(ReceivingEmployeeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public InvGroup ReceivingInvGroup { get => GetParent<InvGroup>(EntityRelations.Notification_ReceivingInvGroup); set => SetColumnValue(ReceivingInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public static Notification Create(PersistenceManager manager, long employeeId, long workstationId, long invGroupId, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Notification>(manager, logger, logging, e => { e.CreatedBy = employeeId; e.WorkstationId = workstationId; e.InvGroupId = invGroupId; });

@@ -122,6 +122,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn NextSkuEntityColumn = new EntityColumn(typeof(Product), "NextSku", typeof(string));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Product), "ModifyDate", typeof(DateTime?));
         public static readonly EntityColumn LastRcvdEntityColumn = new EntityColumn(typeof(Product), "LastRcvd", typeof(DateTime));
+        public static readonly EntityColumn LengthEntityColumn = new EntityColumn(typeof(Product), "Length", typeof(string));
         public static readonly EntityColumn DepartmentIdEntityColumn = new EntityColumn(typeof(Product), "DepartmentId", typeof(long?));
         public static readonly EntityColumn CategoryIdEntityColumn = new EntityColumn(typeof(Product), "CategoryId", typeof(long?));
         public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Product), "SubCategoryId", typeof(long?));
@@ -239,6 +240,7 @@ namespace RT2_5.Models
         public virtual string NextSku { get => GetColumnValue<string>(NextSkuEntityColumn); set => SetColumnValue(NextSkuEntityColumn, value); }
         public virtual DateTime? ModifyDate { get => GetColumnValue<DateTime?>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual DateTime LastRcvd { get => GetColumnValue<DateTime>(LastRcvdEntityColumn); set => SetColumnValue(LastRcvdEntityColumn, value); }
+        public virtual string Length { get => GetColumnValue<string>(LengthEntityColumn); set => SetColumnValue(LengthEntityColumn, value); }
         public virtual long? DepartmentId { get => GetColumnValue<long?>(DepartmentIdEntityColumn); set => SetColumnValue(DepartmentIdEntityColumn, value); }
         public virtual long? CategoryId { get => GetColumnValue<long?>(CategoryIdEntityColumn); set => SetColumnValue(CategoryIdEntityColumn, value); }
         public virtual long? SubCategoryId { get => GetColumnValue<long?>(SubCategoryIdEntityColumn); set => SetColumnValue(SubCategoryIdEntityColumn, value); }

@@ -12,6 +12,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ProductStatus), "Id", typeof(long), true, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ProductStatus), "CompanyCode", typeof(long));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(ProductStatus), "Name", typeof(string));
+        public static readonly EntityColumn AllowOnNormPoEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowOnNormPo", typeof(bool));
+        public static readonly EntityColumn AllowOnServiceOrderEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowOnServiceOrder", typeof(bool));
+        public static readonly EntityColumn AllowOnTransferEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowOnTransfer", typeof(bool));
+        public static readonly EntityColumn AllowOnSalesOrderEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowOnSalesOrder", typeof(bool));
+        public static readonly EntityColumn AllowOnSalesEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowOnSales", typeof(bool));
         public static readonly EntityColumn CodeEntityColumn = new EntityColumn(typeof(ProductStatus), "Code", typeof(string));
         public static readonly EntityColumn AllowSaleEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowSale", typeof(bool));
         public static readonly EntityColumn AllowPurchaseEntityColumn = new EntityColumn(typeof(ProductStatus), "AllowPurchase", typeof(bool));
@@ -22,6 +27,11 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
+        public virtual bool AllowOnNormPo { get => GetColumnValue<bool>(AllowOnNormPoEntityColumn); set => SetColumnValue(AllowOnNormPoEntityColumn, value); }
+        public virtual bool AllowOnServiceOrder { get => GetColumnValue<bool>(AllowOnServiceOrderEntityColumn); set => SetColumnValue(AllowOnServiceOrderEntityColumn, value); }
+        public virtual bool AllowOnTransfer { get => GetColumnValue<bool>(AllowOnTransferEntityColumn); set => SetColumnValue(AllowOnTransferEntityColumn, value); }
+        public virtual bool AllowOnSalesOrder { get => GetColumnValue<bool>(AllowOnSalesOrderEntityColumn); set => SetColumnValue(AllowOnSalesOrderEntityColumn, value); }
+        public virtual bool AllowOnSales { get => GetColumnValue<bool>(AllowOnSalesEntityColumn); set => SetColumnValue(AllowOnSalesEntityColumn, value); }
         public virtual string Code { get => GetColumnValue<string>(CodeEntityColumn); set => SetColumnValue(CodeEntityColumn, value); }
         public virtual bool AllowSale { get => GetColumnValue<bool>(AllowSaleEntityColumn); set => SetColumnValue(AllowSaleEntityColumn, value); }
         public virtual bool AllowPurchase { get => GetColumnValue<bool>(AllowPurchaseEntityColumn); set => SetColumnValue(AllowPurchaseEntityColumn, value); }

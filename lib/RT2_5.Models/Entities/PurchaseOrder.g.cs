@@ -18,11 +18,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsLockedEntityColumn = new EntityColumn(typeof(PurchaseOrder), "IsLocked", typeof(bool));
         public static readonly EntityColumn LockedByWorkstationIdEntityColumn = new EntityColumn(typeof(PurchaseOrder), "LockedByWorkstationId", typeof(long));
         public static readonly EntityColumn LockedByEmployeeIdEntityColumn = new EntityColumn(typeof(PurchaseOrder), "LockedByEmployeeId", typeof(long?));
-        public static readonly EntityColumn LockedByEmployeeEntityColumn = new EntityColumn(typeof(PurchaseOrder), "LockedByEmployee", typeof(string));
-        public static readonly EntityColumn LockedByWorkstationEntityColumn = new EntityColumn(typeof(PurchaseOrder), "LockedByWorkstation", typeof(string));
         public static readonly EntityColumn CancelledDateEntityColumn = new EntityColumn(typeof(PurchaseOrder), "CancelledDate", typeof(DateTime?));
-        public static readonly EntityColumn DestinationInvGroupEntityColumn = new EntityColumn(typeof(PurchaseOrder), "DestinationInvGroup", typeof(string));
-        public static readonly EntityColumn CreatingWorkstationEntityColumn = new EntityColumn(typeof(PurchaseOrder), "CreatingWorkstation", typeof(string));
         public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(PurchaseOrder), "PONumber", typeof(string));
         public static readonly EntityColumn SalesOrderNumberEntityColumn = new EntityColumn(typeof(PurchaseOrder), "SalesOrderNumber", typeof(string));
         public static readonly EntityColumn OrderTotalEntityColumn = new EntityColumn(typeof(PurchaseOrder), "OrderTotal", typeof(decimal));
@@ -38,8 +34,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(PurchaseOrder), "CreatedBy", typeof(long));
         public static readonly EntityColumn ShippedOnEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ShippedOn", typeof(DateTime?));
         public static readonly EntityColumn ShipToWarehouseEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ShipToWarehouse", typeof(string));
-        public static readonly EntityColumn WarehouseInvGroupEntityColumn = new EntityColumn(typeof(PurchaseOrder), "WarehouseInvGroup", typeof(string));
-        public static readonly EntityColumn BillToInvGroupEntityColumn = new EntityColumn(typeof(PurchaseOrder), "BillToInvGroup", typeof(string));
         public static readonly EntityColumn LockedTimeStampEntityColumn = new EntityColumn(typeof(PurchaseOrder), "LockedTimeStamp", typeof(DateTime?));
         public static readonly EntityColumn ConfirmationNumberEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ConfirmationNumber", typeof(string));
         public static readonly EntityColumn PrintedDateEntityColumn = new EntityColumn(typeof(PurchaseOrder), "PrintedDate", typeof(DateTime?));
@@ -49,6 +43,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsPaidEntityColumn = new EntityColumn(typeof(PurchaseOrder), "IsPaid", typeof(bool));
         public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ModifiedBy", typeof(long));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ModifyDate", typeof(DateTime));
+        public static readonly EntityColumn ModelsEntityColumn = new EntityColumn(typeof(PurchaseOrder), "Models", typeof(string));
+        public static readonly EntityColumn WarehouseInvGroupIdEntityColumn = new EntityColumn(typeof(PurchaseOrder), "WarehouseInvGroupId", typeof(long?));
         public static readonly EntityColumn CreatingInvGroupIdEntityColumn = new EntityColumn(typeof(PurchaseOrder), "CreatingInvGroupId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
@@ -59,11 +55,7 @@ namespace RT2_5.Models
         public virtual bool IsLocked { get => GetColumnValue<bool>(IsLockedEntityColumn); set => SetColumnValue(IsLockedEntityColumn, value); }
         public virtual long LockedByWorkstationId { get => GetColumnValue<long>(LockedByWorkstationIdEntityColumn); set => SetColumnValue(LockedByWorkstationIdEntityColumn, value); }
         public virtual long? LockedByEmployeeId { get => GetColumnValue<long?>(LockedByEmployeeIdEntityColumn); set => SetColumnValue(LockedByEmployeeIdEntityColumn, value); }
-        public virtual string LockedByEmployee { get => GetColumnValue<string>(LockedByEmployeeEntityColumn); set => SetColumnValue(LockedByEmployeeEntityColumn, value); }
-        public virtual string LockedByWorkstation { get => GetColumnValue<string>(LockedByWorkstationEntityColumn); set => SetColumnValue(LockedByWorkstationEntityColumn, value); }
         public virtual DateTime? CancelledDate { get => GetColumnValue<DateTime?>(CancelledDateEntityColumn); set => SetColumnValue(CancelledDateEntityColumn, value); }
-        public virtual string DestinationInvGroup { get => GetColumnValue<string>(DestinationInvGroupEntityColumn); set => SetColumnValue(DestinationInvGroupEntityColumn, value); }
-        public virtual string CreatingWorkstation { get => GetColumnValue<string>(CreatingWorkstationEntityColumn); set => SetColumnValue(CreatingWorkstationEntityColumn, value); }
         public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
         public virtual string SalesOrderNumber { get => GetColumnValue<string>(SalesOrderNumberEntityColumn); set => SetColumnValue(SalesOrderNumberEntityColumn, value); }
         public virtual decimal OrderTotal { get => GetColumnValue<decimal>(OrderTotalEntityColumn); set => SetColumnValue(OrderTotalEntityColumn, value); }
@@ -79,8 +71,6 @@ namespace RT2_5.Models
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual DateTime? ShippedOn { get => GetColumnValue<DateTime?>(ShippedOnEntityColumn); set => SetColumnValue(ShippedOnEntityColumn, value); }
         public virtual string ShipToWarehouse { get => GetColumnValue<string>(ShipToWarehouseEntityColumn); set => SetColumnValue(ShipToWarehouseEntityColumn, value); }
-        public virtual string WarehouseInvGroup { get => GetColumnValue<string>(WarehouseInvGroupEntityColumn); set => SetColumnValue(WarehouseInvGroupEntityColumn, value); }
-        public virtual string BillToInvGroup { get => GetColumnValue<string>(BillToInvGroupEntityColumn); set => SetColumnValue(BillToInvGroupEntityColumn, value); }
         public virtual DateTime? LockedTimeStamp { get => GetColumnValue<DateTime?>(LockedTimeStampEntityColumn); set => SetColumnValue(LockedTimeStampEntityColumn, value); }
         public virtual string ConfirmationNumber { get => GetColumnValue<string>(ConfirmationNumberEntityColumn); set => SetColumnValue(ConfirmationNumberEntityColumn, value); }
         public virtual DateTime? PrintedDate { get => GetColumnValue<DateTime?>(PrintedDateEntityColumn); set => SetColumnValue(PrintedDateEntityColumn, value); }
@@ -90,6 +80,8 @@ namespace RT2_5.Models
         public virtual bool IsPaid { get => GetColumnValue<bool>(IsPaidEntityColumn); set => SetColumnValue(IsPaidEntityColumn, value); }
         public virtual long ModifiedBy { get => GetColumnValue<long>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
+        public virtual string Models { get => GetColumnValue<string>(ModelsEntityColumn); set => SetColumnValue(ModelsEntityColumn, value); }
+        public virtual long? WarehouseInvGroupId { get => GetColumnValue<long?>(WarehouseInvGroupIdEntityColumn); set => SetColumnValue(WarehouseInvGroupIdEntityColumn, value); }
         public virtual long CreatingInvGroupId { get => GetColumnValue<long>(CreatingInvGroupIdEntityColumn); set => SetColumnValue(CreatingInvGroupIdEntityColumn, value); }
     }
 
@@ -103,6 +95,12 @@ namespace RT2_5.Models
         public OrderType OrderType { get => GetParent<OrderType>(EntityRelations.OrderType_PurchaseOrder); set => SetColumnValue(OrderTypeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<POInvoice> POInvoices => GetChildren<POInvoice>(EntityRelations.PurchaseOrder_POInvoice);
         public EntityList<Receiving> Receiving => GetChildren<Receiving>(EntityRelations.PurchaseOrder_Receiving);
+        public InvGroup DestinationInvGroup { get => GetParent<InvGroup>(EntityRelations.PurchaseOrder_DestinationInvGroup); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public InvGroup BillToInvGroup { get => GetParent<InvGroup>(EntityRelations.PurchaseOrder_BillToInvGroup); set => SetColumnValue(BillToInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public InvGroup WarehouseInvGroup { get => GetParent<InvGroup>(EntityRelations.PurchaseOrder_WarehouseInvGroup); set => SetColumnValue(WarehouseInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Workstation CreatingWorkstation { get => GetParent<Workstation>(EntityRelations.PurchaseOrder_CreatingWorkstation); set => SetColumnValue(CreatingWorkstationIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.WorkstationId); }
+        public Employee LockedByEmployee { get => GetParent<Employee>(EntityRelations.PurchaseOrder_LockedByEmployee); set => SetColumnValue(LockedByEmployeeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Workstation LockedByWorkstation { get => GetParent<Workstation>(EntityRelations.PurchaseOrder_LockedByWorkstation); set => SetColumnValue(LockedByWorkstationIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.WorkstationId); }
         public static PurchaseOrder Create(PersistenceManager manager, long companyCode, long creatingInvGroupId, long destinationInvGroupId, Employee employee, long vendorId, string poNumber, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<PurchaseOrder>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.CreatingInvGroupId = creatingInvGroupId; e.DestinationInvGroupId = destinationInvGroupId; e.CreatedBy = employee.EmployeeId; e.VendorId = vendorId; e.PONumber = poNumber; });

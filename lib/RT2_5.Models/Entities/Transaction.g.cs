@@ -13,7 +13,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsVoidedEntityColumn = new EntityColumn(typeof(Transaction), "IsVoided", typeof(bool));
         public static readonly EntityColumn TransactionNumberEntityColumn = new EntityColumn(typeof(Transaction), "TransactionNumber", typeof(string));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Transaction), "WorkstationId", typeof(long));
-        public static readonly EntityColumn CashierEmployeeEntityColumn = new EntityColumn(typeof(Transaction), "CashierEmployee", typeof(string));
         public static readonly EntityColumn EndDateEntityColumn = new EntityColumn(typeof(Transaction), "EndDate", typeof(DateTime?));
         public static readonly EntityColumn TransactionTypeIdEntityColumn = new EntityColumn(typeof(Transaction), "TransactionTypeId", typeof(long));
         public static readonly EntityColumn SubtotalEntityColumn = new EntityColumn(typeof(Transaction), "Subtotal", typeof(decimal));
@@ -27,8 +26,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Transaction), "CustomerCode", typeof(string));
         public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "IsTaxExempt", typeof(bool));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long));
+        public static readonly EntityColumn LengthEntityColumn = new EntityColumn(typeof(Transaction), "Length", typeof(string));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Transaction), "CustomerId", typeof(long?));
-        public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long));
+        public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transaction), "CompanyCode", typeof(long));
         public static readonly EntityColumn SalespersonIdEntityColumn = new EntityColumn(typeof(Transaction), "SalespersonId", typeof(long));
         public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(Transaction), "Status", typeof(string));
@@ -36,7 +36,6 @@ namespace RT2_5.Models
         public virtual bool IsVoided { get => GetColumnValue<bool>(IsVoidedEntityColumn); set => SetColumnValue(IsVoidedEntityColumn, value); }
         public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
-        public virtual string CashierEmployee { get => GetColumnValue<string>(CashierEmployeeEntityColumn); set => SetColumnValue(CashierEmployeeEntityColumn, value); }
         public virtual DateTime? EndDate { get => GetColumnValue<DateTime?>(EndDateEntityColumn); set => SetColumnValue(EndDateEntityColumn, value); }
         public virtual long TransactionTypeId { get => GetColumnValue<long>(TransactionTypeIdEntityColumn); set => SetColumnValue(TransactionTypeIdEntityColumn, value); }
         public virtual decimal Subtotal { get => GetColumnValue<decimal>(SubtotalEntityColumn); set => SetColumnValue(SubtotalEntityColumn, value); }
@@ -50,8 +49,9 @@ namespace RT2_5.Models
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual string Length { get => GetColumnValue<string>(LengthEntityColumn); set => SetColumnValue(LengthEntityColumn, value); }
         public virtual long? CustomerId { get => GetColumnValue<long?>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
-        public virtual long CashierId { get => GetColumnValue<long>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
+        public virtual long? CashierId { get => GetColumnValue<long?>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long SalespersonId { get => GetColumnValue<long>(SalespersonIdEntityColumn); set => SetColumnValue(SalespersonIdEntityColumn, value); }
         public virtual string Status { get => GetColumnValue<string>(StatusEntityColumn); set => SetColumnValue(StatusEntityColumn, value); }
@@ -64,6 +64,7 @@ namespace RT2_5.Models
         public Customer Customer { get => GetParent<Customer>(EntityRelations.Customer_Transaction); set => SetColumnValue(CustomerIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<TransactionDetail> TransactionDetails => GetChildren<TransactionDetail>(EntityRelations.Transaction_TransactionDetail);
         public EntityList<ReceiptTender> ReceiptTenders => GetChildren<ReceiptTender>(EntityRelations.Transaction_ReceiptTender);
+        public Employee CashierEmployee { get => GetParent<Employee>(EntityRelations.Cashier_Transaction); set => SetColumnValue(CashierIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public static Transaction Create(PersistenceManager manager, long companyCode, InvGroup invGroup, Workstation workstation, Employee cashier, Employee salesperson, string status, long transactionTypeId, string transactionNumber, decimal subtotal, decimal totalDiscounts, decimal total, decimal taxes, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Transaction>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroup.InvGroupId; e.WorkstationId = workstation.WorkstationId; e.CashierId = cashier.EmployeeId; e.SalespersonId = salesperson.EmployeeId; e.Status = status; e.TransactionTypeId = transactionTypeId; e.TransactionNumber = transactionNumber; e.Subtotal = subtotal; e.TotalDiscounts = totalDiscounts; e.Total = total; e.Taxes = taxes; });

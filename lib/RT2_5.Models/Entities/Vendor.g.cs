@@ -38,6 +38,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ExceptionEntityColumn = new EntityColumn(typeof(Vendor), "Exception", typeof(string));
         public static readonly EntityColumn LogEntityColumn = new EntityColumn(typeof(Vendor), "Log", typeof(string));
         public static readonly EntityColumn AbvNameEntityColumn = new EntityColumn(typeof(Vendor), "AbvName", typeof(string));
+        public static readonly EntityColumn BillingTermsEntityColumn = new EntityColumn(typeof(Vendor), "BillingTerms", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
@@ -67,6 +68,7 @@ namespace RT2_5.Models
         public virtual string Exception { get => GetColumnValue<string>(ExceptionEntityColumn); set => SetColumnValue(ExceptionEntityColumn, value); }
         public virtual string Log { get => GetColumnValue<string>(LogEntityColumn); set => SetColumnValue(LogEntityColumn, value); }
         public virtual string AbvName { get => GetColumnValue<string>(AbvNameEntityColumn); set => SetColumnValue(AbvNameEntityColumn, value); }
+        public virtual string BillingTerms { get => GetColumnValue<string>(BillingTermsEntityColumn); set => SetColumnValue(BillingTermsEntityColumn, value); }
     }
 
     public partial class Vendor : VendorDataRow
