@@ -43,8 +43,6 @@ using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Interfaces.Fedex;
 using RT2_5.Models.Interfaces.Ups;
-using Rt.CoreUi.Utilities;
-using Rt.Model.UtilityClasses;
 using RT_CoreUi.Helpers.FedexHelpers;
 using RT_CoreUi.Helpers.UpsHelpers;
 using CustomerType = RT2_5.Models.CustomerType;
@@ -53,7 +51,6 @@ using EntityServices.DataAccess;
 using EntityServices.Exceptions.CustomExceptions;
 using EntityServices.Interfaces;
 using EntityServices.Services.WorkOrders;
-using GQ;
 using HeadOffice2_5.OutSourceReporting;
 using HeadOffice2_5.QuickBooks;
 using IdeaBlade.Persistence.Rdb;
@@ -69,15 +66,12 @@ using RT_CoreUi.Forms.WorkOrderForms;
 using RT_CoreUi.Helpers.ShopifyHelpers;
 using RT_FTP.Services;
 using RT_Shopify_Integration.QueryParameters;
-using Rt600.GlobalUtilities;
-using Rt600.Ui.Reports;
 using RT_CoreUi.Forms.ReportForms;
 using RT_CoreUi.Forms.OutboundTransferLeadForms;
 using System.Security.Principal;
 using DevExpress.XtraReports.UI;
 using HeadOffice2_5.Operations.ReportCard;
 using HeadOffice2_5.Operations.ReportCard.Classes;
-using IdeaBlade.CoreBlade;
 using QBCls;
 using QBDCls;
 using System.Security.Policy;
@@ -198,13 +192,6 @@ namespace HeadOffice2_5.CustomerForms {
 			{
 				display.ShowDialog(); // popup window
 			}
-		}
-
-		protected override void Dispose(bool disposing) {
-			if (disposing && components != null) {
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 	}
 }

@@ -23,7 +23,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using Newtonsoft.Json;
 using RT2_5.Models;
-using RT_Utilities;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -185,12 +184,6 @@ namespace HeadOffice2_5.ProductCreation
                 XtraMessageBox.Show(ex.Message);
             }
         }
-
-        /// <summary>
-        /// Designer container for components that need disposal. It stays null unless the designer
-        /// code creates it.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// The wizard hosts the step pages declared below: welcome, product settings, properties,
