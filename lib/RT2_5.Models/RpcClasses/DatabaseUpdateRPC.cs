@@ -10,7 +10,7 @@ namespace RT2_5.Models.RpcClasses
     {
         public static RPCResult CheckDefaultWebOrderDetailStatuses_RPC(PersistenceManager manager, List<string> requiredStatuses, long companyCode)
         {
-            return RPCResult.Run(manager, pm =>
+            return RPCResult.Run(pm =>
             {
                 var query = new RdbQuery(typeof(WorkOrderDetailStatus));
                 query.AddClause(WorkOrderDetailStatusDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);

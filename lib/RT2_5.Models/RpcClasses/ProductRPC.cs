@@ -12,7 +12,7 @@ namespace RT2_5.Models.RpcClasses
     {
         public static RPCResult ProcessPriceChangesRPC(PersistenceManager manager, IEnumerable<PriceChangeAuditPreview> changes)
         {
-            return RPCResult.Run(manager, pm =>
+            return RPCResult.Run(pm =>
             {
                 var list = changes.ToList();
                 var products = Products(pm, list.Select(c => c.ProductId)).ToDictionary(p => p.Id);
@@ -29,7 +29,7 @@ namespace RT2_5.Models.RpcClasses
 
         public static RPCResult CheckPrimaryVendorCost_RPC(PersistenceManager manager)
         {
-            return RPCResult.Run(manager, pm =>
+            return RPCResult.Run(pm =>
             {
                 var query = new RdbQuery(typeof(ProductVendor));
                 query.AddClause(ProductVendorDataRow.IsPrimaryVendorEntityColumn, EntityQueryOp.EQ, true);

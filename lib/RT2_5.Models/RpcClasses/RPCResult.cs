@@ -10,13 +10,13 @@ namespace RT2_5.Models.RpcClasses
         public int ResultCount { get; set; }
         public Exception RPCException { get; set; }
 
-        // runs the work on a manager of its own over the caller's data source, as the server would, then saves it
-        internal static RPCResult Run(PersistenceManager caller, Func<PersistenceManager, int> work)
+        // runs the work on a manager of its own, as the server would, then saves it
+        internal static RPCResult Run(Func<PersistenceManager, int> work)
         {
             var result = new RPCResult();
             try
             {
-                var manager = new PersistenceManager(true, caller.DataSourceExtension);
+                var manager = new PersistenceManager(true);
                 result.ResultCount = work(manager);
                 var save = manager.SaveChanges();
                 if (!save.Ok)

@@ -9,7 +9,7 @@ namespace RT2_5.Models.RpcClasses
     {
         public static RPCResult WebQtyPushRequests_CreateRPC(PersistenceManager manager, IEnumerable<WebQtyPushRequestParams> requests, long companyCode)
         {
-            return RPCResult.Run(manager, pm =>
+            return RPCResult.Run(pm =>
             {
                 int count = 0;
                 foreach (var r in requests)
