@@ -779,6 +779,12 @@ CREATE TABLE "InvStoreQtyAudit" (
     "DocType" text
 );
 
+CREATE TABLE "Material" (
+    "Id" bigserial PRIMARY KEY,
+    "Material" text,
+    "ShortName" text
+);
+
 CREATE TABLE "NextCustomerIdSequence" (
     "Id" bigserial PRIMARY KEY,
     "CustomerIdSequence" integer
@@ -1109,6 +1115,14 @@ CREATE TABLE "ProductBarcode" (
     "ProductId" bigint,
     "Barcode" text,
     "CompanyCode" bigint
+);
+
+CREATE TABLE "ProductCaseDef" (
+    "Id" bigserial PRIMARY KEY,
+    "CaseQty" numeric(19,4),
+    "CompanyCode" bigint,
+    "CaseProductId" bigint,
+    "UnitProductId" bigint
 );
 
 CREATE TABLE "ProductCostChangeAudit" (
