@@ -78,7 +78,10 @@ CREATE TABLE "ASPDNSF_Variant" (
     "Id" bigserial PRIMARY KEY,
     "WebProductId" text,
     "WebVariantId" text,
-    "WebVariantGUID" text
+    "WebVariantGUID" text,
+    "CompanyCode" bigint,
+    "ASPDNSF_ProductId" bigint,
+    "ProductId" bigint
 );
 
 CREATE TABLE "AWSS3" (
@@ -1480,7 +1483,13 @@ CREATE TABLE "QbExportAccount" (
 );
 
 CREATE TABLE "QbExportHistory" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "QbExportSetId" bigint,
+    "CreatedBy" bigint,
+    "BatchId" bigint,
+    "DateRangeStart" timestamp,
+    "DateRangeEnd" timestamp
 );
 
 CREATE TABLE "QbExportInvGroup" (
@@ -1795,7 +1804,8 @@ CREATE TABLE "SmsTextAudit" (
     "TransactionId" bigint,
     "WorkOrderId" bigint,
     "TextBody" text,
-    "ToPhone" text
+    "ToPhone" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "SpeedMenu" (

@@ -17,6 +17,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn WorkOrderIdEntityColumn = new EntityColumn(typeof(SmsTextAudit), "WorkOrderId", typeof(long));
         public static readonly EntityColumn TextBodyEntityColumn = new EntityColumn(typeof(SmsTextAudit), "TextBody", typeof(string));
         public static readonly EntityColumn ToPhoneEntityColumn = new EntityColumn(typeof(SmsTextAudit), "ToPhone", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SmsTextAudit), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long EmployeeId { get => GetColumnValue<long>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
@@ -25,10 +26,15 @@ namespace RT2_5.Models
         public virtual long WorkOrderId { get => GetColumnValue<long>(WorkOrderIdEntityColumn); set => SetColumnValue(WorkOrderIdEntityColumn, value); }
         public virtual string TextBody { get => GetColumnValue<string>(TextBodyEntityColumn); set => SetColumnValue(TextBodyEntityColumn, value); }
         public virtual string ToPhone { get => GetColumnValue<string>(ToPhoneEntityColumn); set => SetColumnValue(ToPhoneEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class SmsTextAudit : SmsTextAuditDataRow
     {
         public SmsTextAudit(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static SmsTextAudit Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<SmsTextAudit>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+        }
     }
 }
