@@ -122,7 +122,6 @@ CREATE TABLE "Api2Cart_Product" (
     "WebProductGUID" text,
     "WebProductId" text,
     "WebSku" text,
-    "Sku" text,
     "CompanyCode" bigint
 );
 
@@ -597,8 +596,8 @@ CREATE TABLE "Department" (
 
 CREATE TABLE "DocTrailerTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "DocTypeId" bigint,
     "DocTrailer" text,
+    "DocTypeId" bigint,
     "TransactionTypeId" bigint,
     "DocTitle" text,
     "ProductId" bigint,
@@ -727,6 +726,7 @@ CREATE TABLE "InvStoreQty" (
     "UOMInboundTransitQty" numeric(19,4),
     "AllocatedSalesOrderQty" numeric(19,4),
     "InboundTransitQty" numeric(19,4),
+    "OutboundTransitQty" numeric(19,4),
     "UOMQtyRequested" numeric(19,4),
     "QtyRequested" numeric(19,4),
     "IsOrderable" boolean,
@@ -735,12 +735,14 @@ CREATE TABLE "InvStoreQty" (
     "IsUOM" boolean,
     "Key" text,
     "PONumber" text,
+    "AllocatedWebOrderQty" numeric(19,4),
+    "UOMAllocatedForWebOrder" integer,
     "WebVariantId" text,
+    "ModifyDate" timestamp,
     "PODProductVendorId" bigint,
     "ProductVendorId" bigint,
     "EnforceSN" boolean,
-    "LastRcvd" timestamp,
-    "ModifyDate" timestamp
+    "LastRcvd" timestamp
 );
 
 CREATE TABLE "InvStoreQtyAudit" (
@@ -830,6 +832,7 @@ CREATE TABLE "OTBPSDeptAllotment" (
 CREATE TABLE "OctopusInvGroupToLocationMap" (
     "Id" bigserial PRIMARY KEY,
     "InvGroupId" bigint,
+    "OctopusLocationId" bigint,
     "Sku" text,
     "Title" text,
     "Size1" text,
@@ -911,7 +914,8 @@ CREATE TABLE "PivotDrillDown" (
 
 CREATE TABLE "PoleDisplayInactiveImage" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Inactive" boolean
 );
 
 CREATE TABLE "PriceChangeAudit" (
@@ -937,11 +941,11 @@ CREATE TABLE "PriceLevelFormula" (
     "Id" bigserial PRIMARY KEY,
     "ProductId" bigint,
     "PriceLevel" numeric(19,4),
-    "BaseFieldEnum" text,
+    "BaseFieldEnum" numeric(19,4),
     "Round" boolean,
     "RoundToNearest" numeric(19,4),
     "PercentModifier" text,
-    "OperatorEnum" text,
+    "OperatorEnum" numeric(19,4),
     "InvGroupId" bigint,
     "CompanyCode" bigint
 );
@@ -977,7 +981,8 @@ CREATE TABLE "PrinterLayout" (
 
 CREATE TABLE "PrinterType" (
     "Id" bigserial PRIMARY KEY,
-    "TypeName" text
+    "TypeName" text,
+    "IsEnabled" boolean
 );
 
 CREATE TABLE "Product" (
@@ -1022,9 +1027,14 @@ CREATE TABLE "Product" (
     "IsCaseProduct" boolean,
     "MfgPartNum" text,
     "UomBaseProductId" bigint,
-    "EnforceSN" boolean,
+    "UomBaseQtyMultiplier" numeric(19,4),
     "PrimaryVendorId" bigint,
     "PrimaryVendorCost" numeric(19,4),
+    "ModifiedBy" bigint,
+    "ModifyDate" timestamp,
+    "IsWebItem" boolean,
+    "LastRcvd" timestamp,
+    "EnforceSN" boolean,
     "PrimaryVendor" text,
     "PrimaryVendorItemNum" text,
     "PrimaryVendorAbvName" text,
@@ -1039,7 +1049,6 @@ CREATE TABLE "Product" (
     "NonReturnable" boolean,
     "Nondiscount" boolean,
     "NonCommission" boolean,
-    "ModifiedBy" bigint,
     "CreatedBy" bigint,
     "BrandId" bigint,
     "ApplyRestockingFee" boolean,
@@ -1052,7 +1061,6 @@ CREATE TABLE "Product" (
     "IsTaxable" boolean,
     "IsTobacco" boolean,
     "IsWebFeatured" boolean,
-    "IsWebItem" boolean,
     "IsWebPublished" boolean,
     "ItemDimensions" text,
     "LastPrice" numeric(19,4),
@@ -1085,15 +1093,12 @@ CREATE TABLE "Product" (
     "PriceLevel" numeric(19,4),
     "IsNew" boolean,
     "ConflictSku" text,
-    "UomBaseQtyMultiplier" numeric(19,4),
     "CustomerId" bigint,
     "CustomerEmail" text,
     "CustomerFirstName" text,
     "ReceiptNum" text,
     "CustomerLastName" text,
     "NextSku" text,
-    "ModifyDate" timestamp,
-    "LastRcvd" timestamp,
     "Length" text,
     "DepartmentId" bigint,
     "CategoryId" bigint,
@@ -1232,7 +1237,6 @@ CREATE TABLE "PurchaseOrder" (
     "IsPaid" boolean,
     "ModifiedBy" bigint,
     "ModifyDate" timestamp,
-    "Models" text,
     "WarehouseInvGroupId" bigint,
     "CreatingInvGroupId" bigint
 );
@@ -1280,7 +1284,6 @@ CREATE TABLE "QBCredential" (
     "LastSyncBillTime" timestamp,
     "LastPaymentTime" timestamp,
     "LastBillPaymentTime" timestamp,
-    "ReceivingLink" text,
     "BillSyncInvoiceNumAsRefNum" text,
     "CogsAccountId" bigint,
     "InventoryAssetAccountId" bigint,
@@ -1351,6 +1354,7 @@ CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
     "QuickBookId" text,
     "ModifyDate" timestamp,
+    "RtCustomerCode" text,
     "CustomerCode" text,
     "CustomerId" bigint,
     "CustomerCompany" text,
@@ -1377,7 +1381,6 @@ CREATE TABLE "QB_CustomerMaster" (
     "Balance" numeric(19,4),
     "Active" boolean,
     "Other" text,
-    "RtCustomerCode" text,
     "CompanyCode" bigint
 );
 
@@ -1590,10 +1593,11 @@ CREATE TABLE "ReceivingPayment" (
 CREATE TABLE "ReportDefinition" (
     "Id" bigserial PRIMARY KEY,
     "ReportId" integer,
-    "ReportName" text,
+    "IsCustomReport" boolean,
     "ReportLayout" text,
-    "ObjectDataSource" text,
-    "IsCustomReport" boolean
+    "ReportName" text,
+    "ReportType" integer,
+    "ObjectDataSource" text
 );
 
 CREATE TABLE "RetailOrbitClass" (
@@ -2477,7 +2481,9 @@ CREATE TABLE "viewCustomerReportData" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewDefectiveQtyByVendor" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "VendorId" bigint,
+    "VendorName" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2791,6 +2797,12 @@ CREATE TABLE "viewProductVendorSimple" (
     "ProductVendorInactive" text,
     "IsNonInventory" boolean,
     "ProductId" bigint,
+    "StoreQuantity" numeric(19,4),
+    "UOMStoreQty" numeric(19,4),
+    "Min" numeric(19,4),
+    "Max" numeric(19,4),
+    "OnOrderQty" numeric(19,4),
+    "TotalSoldInRange" numeric(19,4),
     "SkuExtended" text,
     "ProductSkuExtended" text,
     "VendorName" text,
@@ -2857,7 +2869,9 @@ CREATE TABLE "viewPurchaseOrdersFullDetail" (
     "PODestInvGroupId" bigint,
     "POCreatingInvGroupId" bigint,
     "POBillToInvGroupId" bigint,
-    "POCreatingWorkstationId" bigint
+    "POCreatingWorkstationId" bigint,
+    "PODId" bigint,
+    "ProductSkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now

@@ -16,7 +16,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn WebProductGUIDEntityColumn = new EntityColumn(typeof(Api2Cart_Product), "WebProductGUID", typeof(string));
         public static readonly EntityColumn WebProductIdEntityColumn = new EntityColumn(typeof(Api2Cart_Product), "WebProductId", typeof(string));
         public static readonly EntityColumn WebSkuEntityColumn = new EntityColumn(typeof(Api2Cart_Product), "WebSku", typeof(string));
-        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(Api2Cart_Product), "Sku", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Api2Cart_Product), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
@@ -25,7 +24,6 @@ namespace RT2_5.Models
         public virtual string WebProductGUID { get => GetColumnValue<string>(WebProductGUIDEntityColumn); set => SetColumnValue(WebProductGUIDEntityColumn, value); }
         public virtual string WebProductId { get => GetColumnValue<string>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
         public virtual string WebSku { get => GetColumnValue<string>(WebSkuEntityColumn); set => SetColumnValue(WebSkuEntityColumn, value); }
-        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

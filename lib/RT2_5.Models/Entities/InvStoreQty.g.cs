@@ -28,6 +28,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn UOMInboundTransitQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMInboundTransitQty", typeof(decimal));
         public static readonly EntityColumn AllocatedSalesOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "AllocatedSalesOrderQty", typeof(decimal));
         public static readonly EntityColumn InboundTransitQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "InboundTransitQty", typeof(decimal));
+        public static readonly EntityColumn OutboundTransitQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "OutboundTransitQty", typeof(decimal));
         public static readonly EntityColumn UOMQtyRequestedEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMQtyRequested", typeof(decimal));
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(InvStoreQty), "QtyRequested", typeof(decimal));
         public static readonly EntityColumn IsOrderableEntityColumn = new EntityColumn(typeof(InvStoreQty), "IsOrderable", typeof(bool));
@@ -36,12 +37,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsUOMEntityColumn = new EntityColumn(typeof(InvStoreQty), "IsUOM", typeof(bool));
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(InvStoreQty), "Key", typeof(string));
         public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(InvStoreQty), "PONumber", typeof(string));
+        public static readonly EntityColumn AllocatedWebOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "AllocatedWebOrderQty", typeof(decimal));
+        public static readonly EntityColumn UOMAllocatedForWebOrderEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMAllocatedForWebOrder", typeof(int));
         public static readonly EntityColumn WebVariantIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "WebVariantId", typeof(string));
+        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvStoreQty), "ModifyDate", typeof(DateTime?));
         public static readonly EntityColumn PODProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "PODProductVendorId", typeof(long));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "ProductVendorId", typeof(long));
         public static readonly EntityColumn EnforceSNEntityColumn = new EntityColumn(typeof(InvStoreQty), "EnforceSN", typeof(bool));
         public static readonly EntityColumn LastRcvdEntityColumn = new EntityColumn(typeof(InvStoreQty), "LastRcvd", typeof(DateTime));
-        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvStoreQty), "ModifyDate", typeof(DateTime?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
@@ -61,6 +64,7 @@ namespace RT2_5.Models
         public virtual decimal UOMInboundTransitQty { get => GetColumnValue<decimal>(UOMInboundTransitQtyEntityColumn); set => SetColumnValue(UOMInboundTransitQtyEntityColumn, value); }
         public virtual decimal AllocatedSalesOrderQty { get => GetColumnValue<decimal>(AllocatedSalesOrderQtyEntityColumn); set => SetColumnValue(AllocatedSalesOrderQtyEntityColumn, value); }
         public virtual decimal InboundTransitQty { get => GetColumnValue<decimal>(InboundTransitQtyEntityColumn); set => SetColumnValue(InboundTransitQtyEntityColumn, value); }
+        public virtual decimal OutboundTransitQty { get => GetColumnValue<decimal>(OutboundTransitQtyEntityColumn); set => SetColumnValue(OutboundTransitQtyEntityColumn, value); }
         public virtual decimal UOMQtyRequested { get => GetColumnValue<decimal>(UOMQtyRequestedEntityColumn); set => SetColumnValue(UOMQtyRequestedEntityColumn, value); }
         public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
         public virtual bool IsOrderable { get => GetColumnValue<bool>(IsOrderableEntityColumn); set => SetColumnValue(IsOrderableEntityColumn, value); }
@@ -69,12 +73,14 @@ namespace RT2_5.Models
         public virtual bool IsUOM { get => GetColumnValue<bool>(IsUOMEntityColumn); set => SetColumnValue(IsUOMEntityColumn, value); }
         public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
         public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
+        public virtual decimal AllocatedWebOrderQty { get => GetColumnValue<decimal>(AllocatedWebOrderQtyEntityColumn); set => SetColumnValue(AllocatedWebOrderQtyEntityColumn, value); }
+        public virtual int UOMAllocatedForWebOrder { get => GetColumnValue<int>(UOMAllocatedForWebOrderEntityColumn); set => SetColumnValue(UOMAllocatedForWebOrderEntityColumn, value); }
         public virtual string WebVariantId { get => GetColumnValue<string>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
+        public virtual DateTime? ModifyDate { get => GetColumnValue<DateTime?>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual long PODProductVendorId { get => GetColumnValue<long>(PODProductVendorIdEntityColumn); set => SetColumnValue(PODProductVendorIdEntityColumn, value); }
         public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual bool EnforceSN { get => GetColumnValue<bool>(EnforceSNEntityColumn); set => SetColumnValue(EnforceSNEntityColumn, value); }
         public virtual DateTime LastRcvd { get => GetColumnValue<DateTime>(LastRcvdEntityColumn); set => SetColumnValue(LastRcvdEntityColumn, value); }
-        public virtual DateTime? ModifyDate { get => GetColumnValue<DateTime?>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public partial class InvStoreQty : InvStoreQtyDataRow

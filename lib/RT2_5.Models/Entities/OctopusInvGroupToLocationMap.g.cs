@@ -11,6 +11,7 @@ namespace RT2_5.Models
         protected OctopusInvGroupToLocationMapDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Id", typeof(long), true, true);
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "InvGroupId", typeof(long));
+        public static readonly EntityColumn OctopusLocationIdEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "OctopusLocationId", typeof(long));
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Sku", typeof(string));
         public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Title", typeof(string));
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "Size1", typeof(string));
@@ -19,6 +20,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsPrimaryVendorEntityColumn = new EntityColumn(typeof(OctopusInvGroupToLocationMap), "IsPrimaryVendor", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long OctopusLocationId { get => GetColumnValue<long>(OctopusLocationIdEntityColumn); set => SetColumnValue(OctopusLocationIdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }

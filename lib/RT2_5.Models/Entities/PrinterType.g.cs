@@ -11,8 +11,10 @@ namespace RT2_5.Models
         protected PrinterTypeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PrinterType), "Id", typeof(long), true, true);
         public static readonly EntityColumn TypeNameEntityColumn = new EntityColumn(typeof(PrinterType), "TypeName", typeof(string));
+        public static readonly EntityColumn IsEnabledEntityColumn = new EntityColumn(typeof(PrinterType), "IsEnabled", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string TypeName { get => GetColumnValue<string>(TypeNameEntityColumn); set => SetColumnValue(TypeNameEntityColumn, value); }
+        public virtual bool IsEnabled { get => GetColumnValue<bool>(IsEnabledEntityColumn); set => SetColumnValue(IsEnabledEntityColumn, value); }
     }
 
     public partial class PrinterType : PrinterTypeDataRow

@@ -43,7 +43,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsPaidEntityColumn = new EntityColumn(typeof(PurchaseOrder), "IsPaid", typeof(bool));
         public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ModifiedBy", typeof(long));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ModifyDate", typeof(DateTime));
-        public static readonly EntityColumn ModelsEntityColumn = new EntityColumn(typeof(PurchaseOrder), "Models", typeof(string));
         public static readonly EntityColumn WarehouseInvGroupIdEntityColumn = new EntityColumn(typeof(PurchaseOrder), "WarehouseInvGroupId", typeof(long?));
         public static readonly EntityColumn CreatingInvGroupIdEntityColumn = new EntityColumn(typeof(PurchaseOrder), "CreatingInvGroupId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
@@ -80,7 +79,6 @@ namespace RT2_5.Models
         public virtual bool IsPaid { get => GetColumnValue<bool>(IsPaidEntityColumn); set => SetColumnValue(IsPaidEntityColumn, value); }
         public virtual long ModifiedBy { get => GetColumnValue<long>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
-        public virtual string Models { get => GetColumnValue<string>(ModelsEntityColumn); set => SetColumnValue(ModelsEntityColumn, value); }
         public virtual long? WarehouseInvGroupId { get => GetColumnValue<long?>(WarehouseInvGroupIdEntityColumn); set => SetColumnValue(WarehouseInvGroupIdEntityColumn, value); }
         public virtual long CreatingInvGroupId { get => GetColumnValue<long>(CreatingInvGroupIdEntityColumn); set => SetColumnValue(CreatingInvGroupIdEntityColumn, value); }
     }

@@ -22,7 +22,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn LastSyncBillTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastSyncBillTime", typeof(DateTime));
         public static readonly EntityColumn LastPaymentTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastPaymentTime", typeof(DateTime));
         public static readonly EntityColumn LastBillPaymentTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastBillPaymentTime", typeof(DateTime));
-        public static readonly EntityColumn ReceivingLinkEntityColumn = new EntityColumn(typeof(QBCredential), "ReceivingLink", typeof(string));
         public static readonly EntityColumn BillSyncInvoiceNumAsRefNumEntityColumn = new EntityColumn(typeof(QBCredential), "BillSyncInvoiceNumAsRefNum", typeof(string));
         public static readonly EntityColumn CogsAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CogsAccountId", typeof(long));
         public static readonly EntityColumn InventoryAssetAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "InventoryAssetAccountId", typeof(long));
@@ -68,7 +67,6 @@ namespace RT2_5.Models
         public virtual DateTime LastSyncBillTime { get => GetColumnValue<DateTime>(LastSyncBillTimeEntityColumn); set => SetColumnValue(LastSyncBillTimeEntityColumn, value); }
         public virtual DateTime LastPaymentTime { get => GetColumnValue<DateTime>(LastPaymentTimeEntityColumn); set => SetColumnValue(LastPaymentTimeEntityColumn, value); }
         public virtual DateTime LastBillPaymentTime { get => GetColumnValue<DateTime>(LastBillPaymentTimeEntityColumn); set => SetColumnValue(LastBillPaymentTimeEntityColumn, value); }
-        public virtual string ReceivingLink { get => GetColumnValue<string>(ReceivingLinkEntityColumn); set => SetColumnValue(ReceivingLinkEntityColumn, value); }
         public virtual string BillSyncInvoiceNumAsRefNum { get => GetColumnValue<string>(BillSyncInvoiceNumAsRefNumEntityColumn); set => SetColumnValue(BillSyncInvoiceNumAsRefNumEntityColumn, value); }
         public virtual long CogsAccountId { get => GetColumnValue<long>(CogsAccountIdEntityColumn); set => SetColumnValue(CogsAccountIdEntityColumn, value); }
         public virtual long InventoryAssetAccountId { get => GetColumnValue<long>(InventoryAssetAccountIdEntityColumn); set => SetColumnValue(InventoryAssetAccountIdEntityColumn, value); }

@@ -12,6 +12,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Id", typeof(long), true, true);
         public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "QuickBookId", typeof(string));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "ModifyDate", typeof(DateTime));
+        public static readonly EntityColumn RtCustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "RtCustomerCode", typeof(string));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerCode", typeof(string));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerId", typeof(long));
         public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerCompany", typeof(string));
@@ -38,11 +39,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Balance", typeof(decimal));
         public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Active", typeof(bool));
         public static readonly EntityColumn OtherEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Other", typeof(string));
-        public static readonly EntityColumn RtCustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "RtCustomerCode", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string QuickBookId { get => GetColumnValue<string>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
+        public virtual string RtCustomerCode { get => GetColumnValue<string>(RtCustomerCodeEntityColumn); set => SetColumnValue(RtCustomerCodeEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long CustomerId { get => GetColumnValue<long>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
         public virtual string CustomerCompany { get => GetColumnValue<string>(CustomerCompanyEntityColumn); set => SetColumnValue(CustomerCompanyEntityColumn, value); }
@@ -69,7 +70,6 @@ namespace RT2_5.Models
         public virtual decimal Balance { get => GetColumnValue<decimal>(BalanceEntityColumn); set => SetColumnValue(BalanceEntityColumn, value); }
         public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
         public virtual string Other { get => GetColumnValue<string>(OtherEntityColumn); set => SetColumnValue(OtherEntityColumn, value); }
-        public virtual string RtCustomerCode { get => GetColumnValue<string>(RtCustomerCodeEntityColumn); set => SetColumnValue(RtCustomerCodeEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

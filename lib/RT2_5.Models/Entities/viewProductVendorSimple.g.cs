@@ -16,6 +16,12 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductVendorInactiveEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorInactive", typeof(string));
         public static readonly EntityColumn IsNonInventoryEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "IsNonInventory", typeof(bool));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductId", typeof(long));
+        public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "StoreQuantity", typeof(decimal));
+        public static readonly EntityColumn UOMStoreQtyEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "UOMStoreQty", typeof(decimal));
+        public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Min", typeof(decimal));
+        public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Max", typeof(decimal));
+        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "OnOrderQty", typeof(decimal?));
+        public static readonly EntityColumn TotalSoldInRangeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "TotalSoldInRange", typeof(decimal));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "SkuExtended", typeof(string));
         public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSkuExtended", typeof(string));
         public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "VendorName", typeof(string));
@@ -48,6 +54,12 @@ namespace RT2_5.Models
         public virtual string ProductVendorInactive { get => GetColumnValue<string>(ProductVendorInactiveEntityColumn); set => SetColumnValue(ProductVendorInactiveEntityColumn, value); }
         public virtual bool IsNonInventory { get => GetColumnValue<bool>(IsNonInventoryEntityColumn); set => SetColumnValue(IsNonInventoryEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual decimal StoreQuantity { get => GetColumnValue<decimal>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }
+        public virtual decimal UOMStoreQty { get => GetColumnValue<decimal>(UOMStoreQtyEntityColumn); set => SetColumnValue(UOMStoreQtyEntityColumn, value); }
+        public virtual decimal Min { get => GetColumnValue<decimal>(MinEntityColumn); set => SetColumnValue(MinEntityColumn, value); }
+        public virtual decimal Max { get => GetColumnValue<decimal>(MaxEntityColumn); set => SetColumnValue(MaxEntityColumn, value); }
+        public virtual decimal? OnOrderQty { get => GetColumnValue<decimal?>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
+        public virtual decimal TotalSoldInRange { get => GetColumnValue<decimal>(TotalSoldInRangeEntityColumn); set => SetColumnValue(TotalSoldInRangeEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
         public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }

@@ -16,6 +16,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn POCreatingInvGroupIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POCreatingInvGroupId", typeof(long));
         public static readonly EntityColumn POBillToInvGroupIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POBillToInvGroupId", typeof(long));
         public static readonly EntityColumn POCreatingWorkstationIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POCreatingWorkstationId", typeof(long));
+        public static readonly EntityColumn PODIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODId", typeof(long));
+        public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductSkuExtended", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual int POOrderStatus { get => GetColumnValue<int>(POOrderStatusEntityColumn); set => SetColumnValue(POOrderStatusEntityColumn, value); }
@@ -23,6 +25,8 @@ namespace RT2_5.Models
         public virtual long POCreatingInvGroupId { get => GetColumnValue<long>(POCreatingInvGroupIdEntityColumn); set => SetColumnValue(POCreatingInvGroupIdEntityColumn, value); }
         public virtual long POBillToInvGroupId { get => GetColumnValue<long>(POBillToInvGroupIdEntityColumn); set => SetColumnValue(POBillToInvGroupIdEntityColumn, value); }
         public virtual long POCreatingWorkstationId { get => GetColumnValue<long>(POCreatingWorkstationIdEntityColumn); set => SetColumnValue(POCreatingWorkstationIdEntityColumn, value); }
+        public virtual long PODId { get => GetColumnValue<long>(PODIdEntityColumn); set => SetColumnValue(PODIdEntityColumn, value); }
+        public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
     }
 
     public partial class viewPurchaseOrdersFullDetail : viewPurchaseOrdersFullDetailDataRow
