@@ -1,8 +1,14 @@
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using EntityServices.ViewModels;
+using Newtonsoft.Json;
+using RT_Shopify_Integration.GraphQL;
+using RT_Shopify_Integration.GraphQL.Models;
+using RT_Shopify_Integration.GraphQL.Models.Input;
+using RT_Shopify_Integration.GraphQL.Models.Response;
 using Xunit;
 
 namespace HeadOffice2_5.Tests
@@ -37,6 +43,41 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(id, back.Id);
                 Assert.Equal("ACME SUPPLY", back.DisplayName);
                 Assert.Equal("Find Vendor", QBCls.QBVendor.Check_Vendor("ACME SUPPLY", id, cred));
+            }
+            finally { server.Stop(); }
+        }
+
+        [Fact]
+        public void ProductPushedToShopifyIsListedByTheShop()
+        {
+            var port = FreePort();
+            var server = new ShopifyServer.Server(port);
+            server.Start();
+            try
+            {
+                var client = new ShopifyClient($"http://127.0.0.1:{port}", "shpat_test");
+                var create = new GraphQLRequest
+                {
+                    Query = "mutation productCreate($product: ProductCreateInput!) { productCreate(product: $product) { product { id title } userErrors { field message } } }",
+                    Variables = new { product = new { title = "Trail Shoe", vendor = "ACME", productOptions = new[] { new { name = "Size", values = new[] { new { name = "9" } } } } } }
+                };
+                var created = JsonConvert.DeserializeObject<GraphQLResponse<ProductCreateResponse>>(DataService.RunGQLMutationAsync(create, client).Result);
+                var productId = created.Data.ProductCreate.Product.Id;
+
+                var variants = new GraphQLRequest
+                {
+                    Query = Mutations.productVariantsBulkCreate,
+                    Variables = new { productId, variants = new[] { new ProductVariantsBulkInput { barcode = "200001", price = 59.99m, optionValues = new List<VariantOptionValueInput> { new VariantOptionValueInput { optionName = "Size", name = "10" } } } } }
+                };
+                var bulk = JsonConvert.DeserializeObject<ProductVariantsBulkCreateResponse>(DataService.RunGQLMutationAsync(variants, client).Result);
+                Assert.Empty(bulk.Data.ProductVariantsBulkCreate.UserErrors);
+
+                var listed = JsonConvert.DeserializeObject<ShopifyApiResponse>(DataService.RunGQLQueryAsync(
+                    "{ products(first: 250, query: \"status:active\") { nodes { id title variants(first: 100) { nodes { id barcode } } } } }", client, null, null).Result);
+                var product = Assert.Single(listed.Data.Products.Nodes);
+                Assert.Equal(productId, product.Id);
+                Assert.Equal("Trail Shoe", product.Title);
+                Assert.Contains(product.Variants.Nodes, v => v.Barcode == "200001");
             }
             finally { server.Stop(); }
         }
