@@ -88,6 +88,23 @@ namespace QBCls
         public static List<Account> GetAccounts(Account filter, QBCredentialViewModel c) => QBService.Query<Account>(null, c);
     }
 
+    public static class QBClasses
+    {
+        public static List<Classes> GetClass(Classes filter, QBCredentialViewModel c) =>
+            QBService.Query("Class", null, c).Select(o => o.ToObject<Classes>()).ToList();
+    }
+
+    public static class QBCreditMemo
+    {
+        public static string Create_CreditMemo(NameValueCollection data, ref string txnId, ref string syncToken, QBCredentialViewModel c) =>
+            QBService.Done(() =>
+            {
+                var o = QBService.Header(data, "CustomerRef", "CustomerRefID");
+                o["Line"] = QBService.ItemLines(data["ItemsInfo"], "SalesItemLineDetail", true);
+                return QBService.Save("CreditMemo", o, c);
+            }, ref txnId, ref syncToken);
+    }
+
     public static class QBTaxCode
     {
         public static List<TaxCode> GetItem(TaxCode filter, QBCredentialViewModel c) => QBService.Query<TaxCode>(null, c);

@@ -15,7 +15,7 @@ namespace QuickBooksServer
 {
     public class Server
     {
-        static readonly string[] Names = { "Vendor", "Customer", "Invoice", "Payment", "Bill", "VendorCredit", "JournalEntry", "Item", "Account", "TaxCode", "Class" };
+        static readonly string[] Names = { "Vendor", "Customer", "Invoice", "Payment", "Bill", "VendorCredit", "CreditMemo", "JournalEntry", "Item", "Account", "TaxCode", "Class" };
         readonly Dictionary<string, List<JObject>> _store = new Dictionary<string, List<JObject>>();
         readonly HttpListener _listener = new HttpListener();
         int _nextId;
@@ -127,7 +127,7 @@ namespace QuickBooksServer
                 if (line["Id"] == null) line["Id"] = (++lineId).ToString();
             if (row["Line"] is JArray lines && row["TotalAmt"] == null)
                 row["TotalAmt"] = lines.OfType<JObject>().Where(l => (string)l["DetailType"] != "DiscountLineDetail" && (string)l["DetailType"] != "JournalEntryLineDetail").Sum(l => (decimal?)l["Amount"] ?? 0);
-            if ((kind == "Invoice" || kind == "Bill") && row["Balance"] == null) row["Balance"] = row["TotalAmt"];
+            if ((kind == "Invoice" || kind == "Bill" || kind == "CreditMemo") && row["Balance"] == null) row["Balance"] = row["TotalAmt"];
             return row;
         }
 

@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RT2_5.Models.Unmapped;
+using HeadOffice2_5.ViewModels;
 using RT2_5.Models.Interfaces;
 
 namespace RT_Shopify_Integration.GraphQL.Models
@@ -62,23 +63,15 @@ namespace RT_Shopify_Integration.GraphQL.Models
                 var json = JObject.Parse(await PostAsync(new GraphQLRequest { Query = Queries.Orders, Variables = new { first = pageSize, after } }).ConfigureAwait(false));
                 var conn = json.SelectToken("data.orders");
                 if (conn == null) break;
-                orders.AddRange(conn["nodes"].ToObject<List<ShopifyOrderViewModel>>());
+                foreach (JObject n in conn["nodes"])
+                {
+                    foreach (var p in n.Properties().Where(p => p.Value is JObject).ToList()) p.Value = new JArray(p.Value["shopMoney"] ?? p.Value);
+                    orders.Add(n.ToObject<ShopifyOrderViewModel>());
+                }
                 after = (bool?)conn.SelectToken("pageInfo.hasNextPage") == true ? (string)conn.SelectToken("pageInfo.endCursor") : null;
             } while (after != null);
             return orders;
         }
-    }
-
-    public class ShopifyOrderViewModel
-    {
-        public string Id { get; set; }
-        public string Name { get; set; }
-        public DateTime CreatedAt { get; set; }
-        public DateTime? UpdatedAt { get; set; }
-        public string DisplayFinancialStatus { get; set; }
-        public string DisplayFulfillmentStatus { get; set; }
-        public decimal TotalPrice { get; set; }
-        public bool MappedLocally { get; set; }
     }
 }
 

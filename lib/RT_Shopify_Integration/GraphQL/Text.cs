@@ -49,7 +49,15 @@ namespace RT_Shopify_Integration.GraphQL
 
         public const string Orders = @"query orders($first: Int, $after: String) {
   orders(first: $first, after: $after, sortKey: CREATED_AT, reverse: true) {
-    nodes { id name createdAt updatedAt displayFinancialStatus displayFulfillmentStatus totalPrice }
+    nodes {
+      id name createdAt updatedAt displayFinancialStatus displayFulfillmentStatus email phone taxesIncluded
+      customer { id displayName }
+      subtotalPriceSet { shopMoney { amount currencyCode } }
+      totalDiscountSet: totalDiscountsSet { shopMoney { amount currencyCode } }
+      totalPriceSet { shopMoney { amount currencyCode } }
+      totalShippingPriceSet { shopMoney { amount currencyCode } }
+      totalTaxSet { shopMoney { amount currencyCode } }
+    }
     pageInfo { hasNextPage endCursor }
   }
 }";
