@@ -18,7 +18,6 @@ using RT_CoreUi.Forms.Orders;
 using RT_CoreUi.Forms.ProductForms;
 using RT_FTP;
 using RT_Shopify_Integration;
-using RT_Shopify_Integration.ApiResults;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -20,7 +20,6 @@ using IdeaBlade.Persistence.Rdb;
 using QBCls;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using RT_Shopify_Integration.Services;
 using System;
 using System.Data;
 using System.Drawing;

@@ -64,8 +64,6 @@ using RT2_5.Models.RemotableObjects.Shopify;
 using RT_CoreUi.Forms.InvoiceForms;
 using RT_CoreUi.Forms.WorkOrderForms;
 using RT_CoreUi.Helpers.ShopifyHelpers;
-using RT_FTP.Services;
-using RT_Shopify_Integration.QueryParameters;
 using RT_CoreUi.Forms.ReportForms;
 using RT_CoreUi.Forms.OutboundTransferLeadForms;
 using System.Security.Principal;

@@ -1,4 +1,3 @@
-using ClientManager;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using HeadOffice2_5.AppManager;

@@ -12,6 +12,7 @@ using HeadOffice2_5.UserControls.Widgets;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT_Shopify_Integration.GraphQL.Models;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using ClientManager;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

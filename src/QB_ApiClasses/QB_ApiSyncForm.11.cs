@@ -20,6 +20,7 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using QBCls.Models;
 using RT2_5.Models;
+using Customer = RT2_5.Models.Customer;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
 using System;

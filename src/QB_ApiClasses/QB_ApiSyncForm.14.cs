@@ -12,6 +12,7 @@ using DevExpress.XtraWaitForm;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
+using Customer = RT2_5.Models.Customer;
 using RT2_5.Models.Unmapped.QbXml;
 using EntityServices.Services;
 using RT2_5.Models.Utilities;

@@ -31,8 +31,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
-using RT_Shopify_Integration.DTO;
-using RT_Shopify_Integration.Processors;
 using QBConsole.HelperClass;
 using QBConsole.QBModule;
 using QBConsole.BAL;

@@ -17,7 +17,6 @@ using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Enums;
 using RT2_5.Models.Unmapped;
-using RT_Shopify_Integration.Services;
 
 namespace HeadOffice2_5.Transfers
 {

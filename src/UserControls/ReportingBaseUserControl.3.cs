@@ -28,7 +28,6 @@ using System.Web.UI.WebControls.WebParts;
 using static DevExpress.XtraRichEdit.API.Native.Unit;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using RT_Shopify_Integration.Services;
 using System.Device.Location;
 using static RT2_5.Models.Entities.EntitiesManage;
 using RT2_5.Models.DTOs;

@@ -15,7 +15,6 @@ using EntityServices.Utilities;
 using EntityServices.Services;
 using RT2_5.Models;
 using QBCls;
-using QBCls.Customers.QueryTrans;
 using QBDCls;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using AspDotNetStorefrontImportResultGetProductProduct = RT_Shopify_Integration.ASPDNSF.ImportResult.GetProduct.Product;
+using AspDotNetStorefrontImportResultGetProductProduct = EntityServices.WSI.AspDotNetStorefrontImportResultGetProductProduct;
 
 using System;
 using System.Collections.Generic;
@@ -27,7 +27,6 @@ using EntityServices.Extensions;
 using EntityServices.XmlModels.Printing;
 using DevExpress.XtraPrinting;
 using RT_Shopify_Integration;
-using RT_Shopify_Integration.ASPDNSF;
 
 
 namespace HeadOffice2_5.Web.ASPDNSF_Forms

@@ -25,12 +25,9 @@ using RT_Shopify_Integration.GraphQL.Models.Input;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors.Controls;
 using RT_CoreUi;
-using RT_Shopify_Integration.GraphQL.Models.Nodes;
 using DevExpress.XtraGrid.Views.Base;
 using System.Security.Cryptography.X509Certificates;
 using HeadOffice2_5.Forms.Mapping;
-using RT_Shopify_Integration.GraphQL.Models.Query;
-using RT_Shopify_Integration.GraphQL.Models.Options;
 using RT_Shopify_Integration.GraphQL.Models.Response;
 
 namespace HeadOffice2_5.Web.Shopify_Forms

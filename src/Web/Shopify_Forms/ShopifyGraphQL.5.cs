@@ -16,7 +16,6 @@ using RT2_5.Models;
 using RT_Shopify_Integration.GraphQL;
 using RT_Shopify_Integration.GraphQL.Models;
 using RT_Shopify_Integration.GraphQL.Models.Input;
-using RT_Shopify_Integration.GraphQL.Models.Nodes;
 using RT_Shopify_Integration.GraphQL.Models.Response;
 using System;
 using System.Collections.Generic;

@@ -23,7 +23,6 @@ using RT_Shopify_Integration;
 using RT_Shopify_Integration.GraphQL.Models;
 using RT_Shopify_Integration.GraphQL.Models.Response;
 using RT_Shopify_Integration.GraphQL.Models.Response.Data;
-using RT_Shopify_Integration.Models.Enum;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using System;

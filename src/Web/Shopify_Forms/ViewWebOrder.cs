@@ -1,7 +1,6 @@
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT_Shopify_Integration.API;
 using RT_Shopify_Integration.API.Models;
 using System;
 using System.Collections.Generic;
