@@ -61,3 +61,54 @@ namespace EntityServices.Utilities
             First<PriceLevelFormula>(pm, strategy, log, info?.LoggingLevel, ("CompanyCode", companyCode), ("PriceLevel", (decimal)priceLevel), ("ProductId", productId));
     }
 }
+
+namespace EntityServices.Utilities
+{
+    public static partial class EntityTools
+    {
+        // A new audit row (added to the manager, not saved) for a change of a store quantity: what it was, by how much and to what it changed, and why.
+        public static InvStoreQtyAudit CreateQuantityAuditRecord(PersistenceManager pm, long companyCode, long invGroupId, long invStoreQtyId, long productId, long workstationId,
+            long employeeId, long? productVendorId, decimal quantity, decimal initialQty, bool increment, long qtyTypeId, long reasonId, string docType, decimal? averageCost,
+            decimal? catalogPrice, ILoggingService log, string level) =>
+            NewAudit(pm, companyCode, invGroupId, invStoreQtyId, productId, workstationId, employeeId, productVendorId, increment, qtyTypeId, reasonId, docType, averageCost, catalogPrice, a =>
+            {
+                a.InitialQty = initialQty;
+                a.QuantityChanged = quantity;
+                a.Quantity = quantity;
+                a.ResultingQty = increment ? initialQty + quantity : initialQty - quantity;
+            });
+
+        public static InvStoreQtyAudit CreateUOMQuantityAuditRecord(PersistenceManager pm, long companyCode, long invGroupId, long invStoreQtyId, long productId, long workstationId,
+            long employeeId, long? productVendorId, decimal uomQuantity, decimal uomInitialQty, bool increment, long qtyTypeId, long reasonId, string docType, decimal? averageCost,
+            decimal? catalogPrice, ILoggingService log, string level) =>
+            NewAudit(pm, companyCode, invGroupId, invStoreQtyId, productId, workstationId, employeeId, productVendorId, increment, qtyTypeId, reasonId, docType, averageCost, catalogPrice, a =>
+            {
+                a.UOMInitialQty = uomInitialQty;
+                a.UOMQtyChanged = uomQuantity;
+                a.UOMResultingQTY = increment ? uomInitialQty + uomQuantity : uomInitialQty - uomQuantity;
+            });
+
+        static InvStoreQtyAudit NewAudit(PersistenceManager pm, long companyCode, long invGroupId, long invStoreQtyId, long productId, long workstationId, long employeeId,
+            long? productVendorId, bool increment, long qtyTypeId, long reasonId, string docType, decimal? averageCost, decimal? catalogPrice, System.Action<InvStoreQtyAudit> quantities)
+        {
+            var a = pm.CreateEntity<InvStoreQtyAudit>();
+            a.CompanyCode = companyCode;
+            a.InvGroupId = invGroupId;
+            a.InvStoreQtyId = invStoreQtyId;
+            a.ProductId = productId;
+            a.WorkstationId = workstationId;
+            a.CreatedBy = employeeId;
+            a.ProductVendorId = productVendorId;
+            a.Increment = increment;
+            a.QtyTypeId = qtyTypeId;
+            a.ReasonId = reasonId;
+            a.DocType = docType;
+            a.AverageCost = averageCost ?? 0;
+            a.CatalogPrice = catalogPrice ?? 0;
+            a.CreateDate = System.DateTime.Now;
+            quantities(a);
+            pm.AddEntity(a);
+            return a;
+        }
+    }
+}
