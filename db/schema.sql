@@ -3090,3 +3090,24 @@ RETURNS TABLE("Id" bigint, "UpdateRowCount" integer) LANGUAGE sql AS $$
         FROM batch b WHERE q."Id" = b."Id" RETURNING q."Id")
     SELECT COALESCE(max(done."Id"), 0), count(*)::integer FROM done;
 $$;
+
+-- procNextAvailableSku: the company's next SKU number that no product of it uses, from the "NextId" counter that the program's SKU sequence keeps
+-- (its Value is the last number taken); take = true takes it, else it is only looked at.
+CREATE TABLE IF NOT EXISTS "NextId" ("Name" varchar(50) NOT NULL, "Scope" varchar(60) NOT NULL, "Value" bigint NOT NULL, PRIMARY KEY ("Name", "Scope"));
+CREATE FUNCTION "procNextAvailableSku"(company_code bigint, take boolean DEFAULT false)
+RETURNS TABLE("Id" bigint, "NextSku" text) LANGUAGE plpgsql AS $$
+DECLARE
+    scope text := 'Company:' || company_code;
+    v bigint;
+BEGIN
+    LOOP
+        SELECT n."Value" + 1 INTO v FROM "NextId" n WHERE n."Name" = 'SKU' AND n."Scope" = scope;
+        v := COALESCE(v, 1001);
+        IF take OR EXISTS (SELECT 1 FROM "Product" p WHERE p."CompanyCode" = company_code AND p."Sku" = v::text) THEN
+            INSERT INTO "NextId" ("Name", "Scope", "Value") VALUES ('SKU', scope, v)
+            ON CONFLICT ("Name", "Scope") DO UPDATE SET "Value" = EXCLUDED."Value";
+        END IF;
+        EXIT WHEN NOT EXISTS (SELECT 1 FROM "Product" p WHERE p."CompanyCode" = company_code AND p."Sku" = v::text);
+    END LOOP;
+    RETURN QUERY SELECT v, v::text;
+END $$;

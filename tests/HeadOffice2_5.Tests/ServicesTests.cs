@@ -1,5 +1,6 @@
 using System.Linq;
 using EntityServices.Services;
+using EntityServices.Utilities;
 using IdeaBlade.Persistence;
 using Xunit;
 
@@ -25,6 +26,16 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(2, byIds.Count);
                 Assert.True(svc.GetById(pm, -1, LoggingService.Instance, QueryStrategy.DataSourceOnly, "TRACE").IsNullEntity);
             }
+        }
+
+        [Fact]
+        public void NextSkuSkipsSkusInUseAndAdvancesWhenTaken()
+        {
+            _db.Execute("INSERT INTO \"Product\" (\"CompanyCode\", \"Sku\") VALUES (703, '1001'), (703, '1002');");
+            var pm = new PersistenceManager(true);
+            Assert.Equal("1003", EntityTools.GetNextAvailableSkuWithRetry(pm, 703, QueryStrategy.DataSourceOnly, false, LoggingService.Instance, null));
+            Assert.Equal("1003", EntityTools.GetNextAvailableSkuWithRetry(pm, 703, QueryStrategy.DataSourceOnly, true, LoggingService.Instance, null));
+            Assert.Equal("1004", EntityTools.GetNextAvailableSkuWithRetry(pm, 703, QueryStrategy.DataSourceOnly, false, LoggingService.Instance, null));
         }
     }
 }

@@ -112,3 +112,29 @@ namespace EntityServices.Utilities
         }
     }
 }
+
+namespace EntityServices.Utilities
+{
+    public static partial class EntityTools
+    {
+        // The company's next SKU that no product uses (database function procNextAvailableSku); increment takes it. Tried three times.
+        public static string GetNextAvailableSkuWithRetry(PersistenceManager pm, long companyCode, QueryStrategy strategy, bool increment, ILoggingService log, ExCoreInfo info)
+        {
+            var type = CreateType(typeof(string), "procNextAvailableSkuResult");
+            for (var attempt = 1; ; attempt++)
+            {
+                try
+                {
+                    var q = new IdeaBlade.Persistence.Rdb.StoredProcRdbQuery("dbo", "procNextAvailableSku", type);
+                    q.Parameters.Add(new IdeaBlade.Rdb.RdbParameter("@company_code", System.Data.DbType.Int64) { Value = companyCode });
+                    q.Parameters.Add(new IdeaBlade.Rdb.RdbParameter("@take", System.Data.DbType.Boolean) { Value = increment });
+                    return pm.GetEntities<DynamicEntity>(q, QueryStrategy.DataSourceOnly).Select(r => r["NextSku"]?.ToString()).FirstOrDefault() ?? string.Empty;
+                }
+                catch (System.Exception ex) when (attempt < 3)
+                {
+                    log?.LogTrace($"Next SKU, attempt {attempt} failed: {ex.Message}", info?.LoggingLevel);
+                }
+            }
+        }
+    }
+}
