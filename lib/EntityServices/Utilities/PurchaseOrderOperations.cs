@@ -1,0 +1,52 @@
+using System;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.Utilities
+{
+    // A purchase order's lock (who edits or receives it, where and why), its document trailer and its e-mail text.
+    public static class PurchaseOrderOperations
+    {
+        static PurchaseOrder SetLock(PersistenceManager pm, PurchaseOrder po, bool locked, long? employeeId, long workstationId, string reason, ILoggingService log, string level)
+        {
+            if (po == null || po.IsNullEntity) return po;
+            try
+            {
+                po.IsLocked = locked;
+                po.LockedByEmployeeId = employeeId;
+                po.LockedByWorkstationId = workstationId;
+                po.LockedTimeStamp = locked ? DateTime.Now : (DateTime?)null;
+                if (po.Table.Columns.Contains("LockReason")) po["LockReason"] = (object)reason ?? DBNull.Value;
+                pm.SaveChanges(new Entity[] { po });
+                log?.LogInfo($"Purchase order {po.Id} {(locked ? "locked: " + reason : "unlocked")}", level);
+            }
+            catch (Exception ex)
+            {
+                log?.LogException(ex, level);
+            }
+            return po;
+        }
+
+        public static PurchaseOrder LockPurchaseOrder(PersistenceManager pm, PurchaseOrder po, string reason, long employeeId, long workstationId, ILoggingService log, string level) =>
+            SetLock(pm, po, true, employeeId, workstationId, reason, log, level);
+
+        // The lock passes to this employee and workstation for the reason given.
+        public static void ToggleLockReason(PersistenceManager pm, long workstationId, long employeeId, PurchaseOrder po, string reason, ILoggingService log, string level) =>
+            SetLock(pm, po, true, employeeId, workstationId, reason, log, level);
+
+        public static void UnLockPurchaseOrder(PersistenceManager pm, PurchaseOrder po, ILoggingService log, string level) =>
+            SetLock(pm, po, false, null, 0, null, log, level);
+
+        // The trailer printed under a purchase order: the store's template, else the one for every store (no store).
+        public static string GetPOTrailer(PersistenceManager pm, long companyCode, long invGroupId, QueryStrategy strategy, ILoggingService log, string level)
+        {
+            var templates = EntityTools.Find<DocTrailerTemplate>(pm, strategy, log, level, ("InvGroupId", new[] { invGroupId, 0L }));
+            return (templates.FirstOrDefault(t => t.InvGroupId == invGroupId) ?? templates.FirstOrDefault())?.DocTrailer ?? string.Empty;
+        }
+
+        public static string ReplaceKeywords(string text, object purchaseOrder, ExCoreInfo info) => StringTools.ReplaceKeywords(text, purchaseOrder, null, info);
+    }
+}
