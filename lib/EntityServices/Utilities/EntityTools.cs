@@ -16,26 +16,32 @@ namespace EntityServices.Utilities
     public static partial class EntityTools
     {
         // Rows of T whose named columns equal the values (a list value: the column is in the list); an empty list matches nothing.
+        public static EntityList<T> Query<T>(PersistenceManager pm, QueryStrategy strategy, params (string Column, object Value)[] where) where T : Entity
+        {
+            var q = new RdbQuery(typeof(T));
+            var n = 0;
+            foreach (var (name, value) in where)
+            {
+                var col = (EntityColumn)typeof(T).GetField(name + "EntityColumn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.FlattenHierarchy)?.GetValue(null)
+                    ?? throw new ArgumentException(typeof(T).Name + " has no column " + name);
+                if (value is IEnumerable list && !(value is string))
+                {
+                    var items = list.Cast<object>().Distinct().ToArray();
+                    if (items.Length == 0) return new EntityList<T>();
+                    q.AddClause(col, EntityQueryOp.In, items);
+                }
+                else q.AddClause(col, EntityQueryOp.EQ, value);
+                if (++n > 1) q.AddOperator(EntityBooleanOp.And);
+            }
+            return pm.GetEntities<T>(q, strategy);
+        }
+
+        // The same, with a failure logged and read as no rows.
         public static EntityList<T> Find<T>(PersistenceManager pm, QueryStrategy strategy, ILoggingService log, string level, params (string Column, object Value)[] where) where T : Entity
         {
             try
             {
-                var q = new RdbQuery(typeof(T));
-                var n = 0;
-                foreach (var (name, value) in where)
-                {
-                    var col = (EntityColumn)typeof(T).GetField(name + "EntityColumn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.FlattenHierarchy)?.GetValue(null)
-                        ?? throw new ArgumentException(typeof(T).Name + " has no column " + name);
-                    if (value is IEnumerable list && !(value is string))
-                    {
-                        var items = list.Cast<object>().Distinct().ToArray();
-                        if (items.Length == 0) return new EntityList<T>();
-                        q.AddClause(col, EntityQueryOp.In, items);
-                    }
-                    else q.AddClause(col, EntityQueryOp.EQ, value);
-                    if (++n > 1) q.AddOperator(EntityBooleanOp.And);
-                }
-                return pm.GetEntities<T>(q, strategy);
+                return Query<T>(pm, strategy, where);
             }
             catch (Exception ex)
             {
