@@ -134,7 +134,7 @@ namespace DevExpress.XtraWizard
             }
             page.BringToFront();
             int index = Pages.IndexOf(page);
-            back.Enabled = index > 0 && !(page is CompletionWizardPage);
+            back.Enabled = index > 0;
             next.Text = index == Pages.Count - 1 ? "Finish" : "Next >";
             ShowTitle();
         }
@@ -143,8 +143,11 @@ namespace DevExpress.XtraWizard
         {
             var page = SelectedPage;
             title.Text = page?.Text;
-            description.Text = (page as WizardPage)?.DescriptionText;
-            header.Visible = page is WizardPage;
+            description.Text = page is WizardPage inner ? inner.DescriptionText
+                : page is WelcomeWizardPage welcome ? welcome.IntroductionText : (page as CompletionWizardPage)?.FinishText;
+            var size = TextRenderer.MeasureText(description.Text ?? "", description.Font, new Size(Math.Max(100, Width - 40), 0), TextFormatFlags.WordBreak);
+            description.Height = Math.Max(22, size.Height + 6);
+            header.Height = 34 + description.Height;
         }
 
         void Next()
