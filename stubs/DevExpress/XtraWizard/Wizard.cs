@@ -86,7 +86,7 @@ namespace DevExpress.XtraWizard
         public event WizardCommandButtonClickEventHandler NextClick;
         public event WizardCommandButtonClickEventHandler PrevClick;
         public event CancelEventHandler FinishClick;
-        public event EventHandler CancelClick;
+        public event CancelEventHandler CancelClick;
 
         public WizardControl()
         {
@@ -97,7 +97,7 @@ namespace DevExpress.XtraWizard
             Controls.Add(buttons);
             back.Click += (s, e) => Back();
             next.Click += (s, e) => Next();
-            cancel.Click += (s, e) => CancelClick?.Invoke(this, EventArgs.Empty);
+            cancel.Click += (s, e) => Cancel();
         }
 
         public WizardPageCollection Pages { get; } = new WizardPageCollection();
@@ -166,6 +166,13 @@ namespace DevExpress.XtraWizard
             if (!args.Handled && SelectedPage == page) SelectedPage = Pages[index + 1];
         }
 
+        void Cancel()
+        {
+            var args = new CancelEventArgs();
+            CancelClick?.Invoke(this, args);
+            if (!args.Cancel && FindForm() is Form form && form.Modal) form.DialogResult = DialogResult.Cancel;
+        }
+
         void Back()
         {
             var page = SelectedPage;
@@ -179,6 +186,11 @@ namespace DevExpress.XtraWizard
         {
             base.OnCreateControl();
             if (selected == null && Pages.Count > 0) Show(Pages[0]);
+            if (FindForm() is Form form)
+            {
+                if (UseAcceptButton) form.AcceptButton = next;
+                if (UseCancelButton) form.CancelButton = cancel;
+            }
         }
     }
 }
