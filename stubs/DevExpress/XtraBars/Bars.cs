@@ -58,6 +58,7 @@ namespace DevExpress.XtraBars
                 {
                     bar.Build();
                     bar.Dock = vertical ? DockStyle.Left : DockStyle.Top;
+                    bar.LayoutStyle = vertical ? ToolStripLayoutStyle.VerticalStackWithOverflow : ToolStripLayoutStyle.HorizontalStackWithOverflow;
                     dock.Controls.Add(bar);
                 }
                 dock.ResumeLayout();
