@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraWizard;
 using EntityServices.Services;
 using HeadOffice2_5.Prompts;

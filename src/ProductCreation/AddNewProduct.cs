@@ -1,7 +1,6 @@
 using CsvHelper;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils.Extensions;
-using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -11,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraWizard;
 using EntityServices.Services;
 using EntityServices.ViewModels;

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraRichEdit.Fields;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;

@@ -16,7 +16,6 @@ using HeadOffice2_5.ProductCreation.Van;
 using RT2_5.Models;
 using System.Windows.Forms;
 using QBD_Tools.Managers.RT;
-using DevExpress.XtraRichEdit.Commands;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Log;
 using System.Windows;

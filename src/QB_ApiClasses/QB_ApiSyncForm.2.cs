@@ -30,7 +30,6 @@ using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
-using DevExpress.XtraLayout;
 using QBConsole.HelperClass;
 using QBConsole.QBModule;
 using QBConsole.BAL;

@@ -15,7 +15,6 @@ namespace HeadOffice2_5.Setup
     using System.ComponentModel;
     using DevExpress.Data;
     using DevExpress.XtraBars.Ribbon;
-    using DevExpress.XtraBars.Ribbon.ViewInfo;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using EntityServices.DTO;

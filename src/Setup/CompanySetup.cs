@@ -15,7 +15,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using DevExpress.XtraWaitForm;

@@ -19,7 +19,6 @@ using HeadOffice2_5.Forms.Dialogs;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Device.Location;
 using EntityServices.ViewModels;
-using DevExpress.XtraRichEdit.Export.OpenXml;
 using DevExpress.XtraReports.UI;
 using RT2_5.Models.Interfaces;
 using EntityServices.Utilities;

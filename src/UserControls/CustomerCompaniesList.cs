@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
 using EntityServices.Services;
 using EntityServices.ViewModels;
 using RT2_5.Models;

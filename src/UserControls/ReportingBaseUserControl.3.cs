@@ -24,7 +24,6 @@ using EntityServices.Services;
 using HeadOffice2_5.Services.Fluent;
 using System.ComponentModel;
 using System.Web.UI.WebControls.WebParts;
-using static DevExpress.XtraRichEdit.API.Native.Unit;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Device.Location;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraRichEdit.Layout;
 using EntityServices;
 using EntityServices.Services;
 using EntityServices.Utilities;

@@ -1,4 +1,3 @@
-using DevExpress.XtraBars.Commands;
 using EntityServices;
 using EntityServices.Enums;
 using EntityServices.Services;

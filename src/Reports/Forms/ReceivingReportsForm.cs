@@ -2,8 +2,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils.DragDrop;
 using DevExpress.Utils.Layout;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Wizard;
 using DevExpress.XtraEditors;
