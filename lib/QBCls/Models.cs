@@ -1,11 +1,18 @@
 // QuickBooks Online entities as the program reads them; JSON names as the QuickBooks Online API sends them.
 using System;
 using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace QBCls.Models
 {
-    public class ReferenceType { public string value { get; set; } public string name { get; set; } }
-    public class ModificationMetaData { public DateTime? CreateTime { get; set; } public DateTime? LastUpdatedTime { get; set; } }
+    public class ReferenceType
+    {
+        public string value { get; set; }
+        public string name { get; set; }
+        public static implicit operator string(ReferenceType r) => r?.name ?? r?.value;
+    }
+
+    public class ModificationMetaData { public DateTime CreateTime { get; set; } public DateTime? LastUpdatedTime { get; set; } }
     public class TelephoneNumber { public string FreeFormNumber { get; set; } }
     public class EmailAddress { public string Address { get; set; } }
     public class PhysicalAddress
@@ -48,7 +55,7 @@ namespace QBCls.Models
     public class Item : QBEntity
     {
         public string Name { get; set; }
-        public string Type { get; set; }
+        [JsonProperty("Type")] public string ItemType { get; set; }
         public bool Active { get; set; } = true;
     }
 
@@ -63,7 +70,7 @@ namespace QBCls.Models
     public class Classes : QBEntity
     {
         public string Name { get; set; }
-        public bool SubClass { get; set; }
+        public string SubClass { get; set; }
         public bool Active { get; set; } = true;
     }
 
@@ -73,23 +80,25 @@ namespace QBCls.Models
         public bool Active { get; set; } = true;
     }
 
-    public class Invoice : QBEntity
+    // Amounts and dates stay as the API writes them; the program parses them.
+    public abstract class QBTransaction : QBEntity
     {
         public string DocNumber { get; set; }
-        public DateTime? TxnDate { get; set; }
-        public DateTime? DueDate { get; set; }
+        public string TxnDate { get; set; }
+        public string DueDate { get; set; }
         public ReferenceType CustomerRef { get; set; }
-        public decimal TotalAmt { get; set; }
-        public decimal Balance { get; set; }
+        public string CustomerID => CustomerRef?.value;
+        public string TotalAmt { get; set; }
+        public string Balance { get; set; }
     }
 
-    public class Payment : QBEntity
+    public class Invoice : QBTransaction { }
+
+    public class Payment : QBTransaction
     {
-        public DateTime? TxnDate { get; set; }
-        public ReferenceType CustomerRef { get; set; }
-        public decimal TotalAmt { get; set; }
-        public string PaymentRefNum { get; set; }
-        public string PrivateNote { get; set; }
+        [JsonProperty("PaymentRefNum")] public new string DocNumber { get; set; }
+        [JsonProperty("PrivateNote")] public string Memo { get; set; }
+        [JsonProperty("UnappliedAmt")] public new string Balance { get; set; }
     }
 
     public class QBCredentials

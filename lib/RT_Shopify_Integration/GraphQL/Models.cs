@@ -38,6 +38,15 @@ namespace RT_Shopify_Integration.GraphQL.Models
         public Connection<ProductVariant> Variants { get; set; }
     }
 
+    // A local variant whose Shopify inventory item is to be set to a quantity.
+    public class RT_Shopify_QuantityLink
+    {
+        public long ProductId { get; set; }
+        public long RT_ShopifyVariantFk_Id { get; set; }
+        public long ShopifyInventoryItemId { get; set; }
+        public int Quantity { get; set; }
+    }
+
     public class ShopifyApiResponse
     {
         public ProductsData Data { get; set; }
