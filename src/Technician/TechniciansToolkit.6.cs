@@ -40,7 +40,6 @@ using RT2_5.Models.ViewEntities;
 using HeadOffice2_5.Reporting.POS;
 using HeadOffice2_5.Prompts.PurchasingReceiving;
 using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.MetadataBuilder;
 using IdeaBlade.Persistence.Rdb;
 using System;
 using System.Collections.Generic;
