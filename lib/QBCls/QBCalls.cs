@@ -69,12 +69,13 @@ namespace QBCls
         public static string Update_Customer(NameValueCollection data, ref string customerId, QBCredentialViewModel c)
         {
             string token = null;
-            return QBService.Done(() =>
+            var r = QBService.Done(() =>
             {
                 var o = QBService.Party(data);
                 if (o["SyncToken"] == null) o["SyncToken"] = QBService.Read("Customer", o["Id"].ToString(), c)["SyncToken"];
                 return QBService.Save("Customer", o, c);
             }, ref customerId, ref token);
+            return r == "Done" ? "Find Customer" : r;
         }
     }
 
