@@ -20,22 +20,22 @@ namespace EntityServices.Reports
     // Web order documents; a reprint is marked as one. (The store's name comes with the order rows.)
     public class WebOrderPickTicketLetterReport : TitledReport
     {
-        public WebOrderPickTicketLetterReport(bool printStoreName, bool reprint) : base("Pick Ticket") { WebOrderLines.Add(this, printStoreName, reprint); }
+        public WebOrderPickTicketLetterReport(bool printStoreName, bool reprint) : base("Pick Ticket") { WebOrderLines.Add(this, reprint); }
     }
 
     public class WebOrderPackingSlip : TitledReport
     {
-        public WebOrderPackingSlip(bool printStoreName, bool reprint) : base("Packing Slip") { WebOrderLines.Add(this, printStoreName, reprint); }
+        public WebOrderPackingSlip(bool printStoreName, bool reprint) : base("Packing Slip") { WebOrderLines.Add(this, reprint); }
     }
 
     public class WebOrderReceiptLetterReport : TitledReport
     {
-        public WebOrderReceiptLetterReport(bool reprint) : base("Receipt") { WebOrderLines.Add(this, false, reprint); }
+        public WebOrderReceiptLetterReport(bool reprint) : base("Receipt") { WebOrderLines.Add(this, reprint); }
     }
 
     static class WebOrderLines
     {
-        public static void Add(XtraReport report, bool printStoreName, bool reprint)
+        public static void Add(XtraReport report, bool reprint)
         {
             if (reprint) report.Bands[0].Controls.Add(new XRControl { Name = "lblReprint", Text = "REPRINT" });
         }
