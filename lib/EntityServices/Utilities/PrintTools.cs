@@ -28,6 +28,32 @@ namespace EntityServices.Utilities
         }
     }
 
+    public static class GridControlUtilities
+    {
+        // A preview of the grid as shown, the header's lines over it and who printed it when under it.
+        public static void PrintGrid(DevExpress.XtraGrid.GridControl grid, string header, DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel, string userName, ILoggingService log, ExCoreInfo info)
+        {
+            try
+            {
+                var headerFooter = new PageHeaderFooter();
+                headerFooter.Header.Content.AddRange((header ?? string.Empty).Split(new[] { Environment.NewLine, "\n" }, StringSplitOptions.None));
+                headerFooter.Footer.Content.Add($"Printed by {userName} on {DateTime.Now:g}");
+                using (var ps = new PrintingSystem())
+                {
+                    var link = PrinterTools.BuildDefaultPrintableComponentLink(ps);
+                    link.Component = grid;
+                    link.PageHeaderFooter = headerFooter;
+                    link.CreateDocument();
+                    link.ShowPreviewDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                log?.LogException(ex, info, true);
+            }
+        }
+    }
+
     public static class PivotGridTools
     {
         // The cell's ratio of two summed fields, e.g. margin over sales; 0 where the second sums to 0.
