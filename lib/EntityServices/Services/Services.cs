@@ -1,4 +1,6 @@
 using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models.Interfaces;
 using RT2_5.Models;
 
 namespace EntityServices.Services
@@ -165,5 +167,18 @@ namespace EntityServices.Services
     {
         public new Api2Cart_Order GetByTransactionId(IdeaBlade.Persistence.PersistenceManager pm, long transactionId, RT2_5.Models.Interfaces.ILoggingService log, IdeaBlade.Persistence.QueryStrategy strategy, string level) =>
             base.GetByTransactionId(pm, transactionId, log, strategy, level).FirstOrDefault() ?? pm.GetNullEntity<Api2Cart_Order>();
+    }
+}
+
+namespace EntityServices.Services
+{
+    public partial class PrinterLayoutService
+    {
+        // The layouts of the printer type of that name.
+        public EntityList<PrinterLayout> GetByPrinterTypeName(PersistenceManager pm, string printerTypeName, ILoggingService log, QueryStrategy strategy, string level)
+        {
+            var types = Utilities.EntityTools.Find<PrinterType>(pm, strategy, log, level, ("TypeName", printerTypeName)).Select(t => t.Id).ToList();
+            return Where(pm, log, strategy, level, ("PrinterTypeId", types));
+        }
     }
 }
