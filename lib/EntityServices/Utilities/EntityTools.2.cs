@@ -138,3 +138,61 @@ namespace EntityServices.Utilities
         }
     }
 }
+
+namespace EntityServices.Utilities
+{
+    public static partial class EntityTools
+    {
+        // The id of the company's product that already uses the code as a barcode or extended SKU, else 0.
+        public static long GetProductIdByBarcode(PersistenceManager pm, QueryStrategy strategy, long companyCode, string code, ILoggingService log, ExCoreInfo info)
+        {
+            var barcode = Find<ProductBarcode>(pm, strategy, log, info?.LoggingLevel, ("CompanyCode", companyCode), ("Barcode", code)).FirstOrDefault();
+            if (barcode != null) return barcode.ProductId;
+            return Find<Product>(pm, strategy, log, info?.LoggingLevel, ("CompanyCode", companyCode), ("SkuExtended", code)).FirstOrDefault()?.Id ?? 0;
+        }
+
+        // The product's quantity on hand at the store.
+        public static int GetTotalProductCountById(PersistenceManager pm, QueryStrategy strategy, long productId, long invGroupId, ILoggingService log, string level) =>
+            (int)Find<InvStoreQty>(pm, strategy, log, level, ("ProductId", productId), ("InvGroupId", invGroupId)).Sum(q => q.IsUOM ? q.UOMStoreQty : q.StoreQuantity);
+
+        public static viewInvStoreQty GetViewInvStoreQtyPD(PersistenceManager pm, QueryStrategy strategy, long productId, long invGroupId, ILoggingService log, string level) =>
+            First<viewInvStoreQty>(pm, strategy, log, level, ("ProductId", productId), ("InvGroupId", invGroupId));
+
+        public static EntityList<viewProductMinimal> GetViewProductMinimalBySkuAndOptions_Exact(PersistenceManager pm, QueryStrategy strategy, string sku, string color, string size1, string size2,
+            ILoggingService log, ExCoreInfo info) =>
+            Find<viewProductMinimal>(pm, strategy, log, info?.LoggingLevel, ("Sku", sku), ("Color", color), ("Size1", size1), ("Size2", size2));
+
+        // Every row of the query, read a page of pageSize rows at a time.
+        public static EntityList<viewProductListLite> GetViewProductListLitePaged(PersistenceManager pm, IdeaBlade.Persistence.Rdb.RdbQuery query, QueryStrategy strategy, int pageSize,
+            ILoggingService log, string level)
+        {
+            var all = new EntityList<viewProductListLite>();
+            try
+            {
+                var paged = new IdeaBlade.Persistence.Rdb.PagedRdbQuery(query) { PageSize = pageSize };
+                while (true)
+                {
+                    var page = pm.GetEntities<viewProductListLite>(paged, strategy);
+                    all.AddRange(page);
+                    if (paged.IsLastPage || page.Count == 0) break;
+                    paged.NextPage();
+                }
+            }
+            catch (System.Exception ex)
+            {
+                log?.LogException(ex, level);
+            }
+            return all;
+        }
+
+        public static RetailOrbitSetting GetRetailOrbitSettings(PersistenceManager pm, long companyCode, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            First<RetailOrbitSetting>(pm, strategy, log, info?.LoggingLevel, ("CompanyCode", companyCode));
+
+        // The first enabled layout of the purchase order printer.
+        public static PrinterLayout GetPrinterLayout_PurchaseOrderPrinter(PersistenceManager pm, QueryStrategy strategy, ILoggingService log, ExCoreInfo info)
+        {
+            var types = Find<PrinterType>(pm, strategy, log, info?.LoggingLevel, ("TypeName", "Purchase Order Printer")).Select(t => t.Id).ToList();
+            return Find<PrinterLayout>(pm, strategy, log, info?.LoggingLevel, ("PrinterTypeId", types)).FirstOrDefault(l => l.IsEnabled) ?? pm.GetNullEntity<PrinterLayout>();
+        }
+    }
+}
