@@ -31,6 +31,39 @@ namespace EntityServices.Utilities
             }
         }
 
+        // New defective items (added to the manager, not saved) for the store's defective quantities that no unprocessed item stands for yet:
+        // one a unit, or one holding the units of measure.
+        public static EntityList<DefectiveItem> BuildDefectiveItemsForDefectiveQuantities(PersistenceManager pm, long invGroupId, ILoggingService log, ExCoreInfo info)
+        {
+            var made = new EntityList<DefectiveItem>();
+            var level = info?.LoggingLevel;
+            var quantities = EntityTools.Query<InvStoreQty>(pm, QueryStrategy.DataSourceThenCache, ("InvGroupId", invGroupId))
+                .Where(q => q.IsUOM ? q.UOMDefectiveQty > 0 : q.DeffectiveQuantity > 0).ToList();
+            var existing = EntityTools.Query<DefectiveItem>(pm, QueryStrategy.DataSourceThenCache, ("InvGroupId", invGroupId), ("Processed", false))
+                .GroupBy(d => d.ProductId).ToDictionary(g => g.Key, g => g.ToList());
+            foreach (var q in quantities)
+            {
+                existing.TryGetValue(q.ProductId, out var items);
+                items = items ?? new List<DefectiveItem>();
+                if (q.IsUOM)
+                {
+                    var missing = q.UOMDefectiveQty - items.Sum(d => d.UOMQty);
+                    if (missing > 0) made.Add(NewDefective(pm, q, missing, info));
+                }
+                else
+                    for (var n = items.Count; n < q.DeffectiveQuantity; n++) made.Add(NewDefective(pm, q, 0, info));
+            }
+            log?.LogInfo($"Defective items to make at store {invGroupId}: {made.Count}", level);
+            return made;
+        }
+
+        static DefectiveItem NewDefective(PersistenceManager pm, InvStoreQty q, decimal uomQty, ExCoreInfo info)
+        {
+            var d = DefectiveItem.Create(pm, info?.Employee?.EmployeeId ?? 0, q.InvGroupId, q.ProductId, "Made from the store's defective quantity");
+            d.UOMQty = uomQty;
+            return d;
+        }
+
         public static void ConfrimDefaultProductStatus(PersistenceManager pm, long companyCode, long employeeId, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
             Ensure(pm, strategy, log, info, () =>
             {
