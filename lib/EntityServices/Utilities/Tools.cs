@@ -85,3 +85,19 @@ namespace EntityServices.Utilities
         public static void AppendLog(ref string log, string line) => log = string.IsNullOrEmpty(log) ? line : log + Environment.NewLine + line;
     }
 }
+
+namespace EntityServices.Utilities
+{
+    public static class DateUtility
+    {
+        // Dates at or before this one mean "never" (no row changed yet).
+        public static DateTime MinCompareDate { get; } = new DateTime(1900, 1, 1);
+
+        // The Sunday that starts the date's week.
+        public static DateTime StartOfWeek(DateTime date) => date.Date.AddDays(-(int)date.DayOfWeek);
+
+        public static DateTime StartOfMonth => new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+
+        public static DateTime StartOfYear => new DateTime(DateTime.Today.Year, 1, 1);
+    }
+}
