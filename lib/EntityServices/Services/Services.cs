@@ -39,6 +39,7 @@ namespace EntityServices.Services
     public partial class OrderTypeService : EntityService<OrderType> { }
     public partial class PrinterLayoutService : EntityService<PrinterLayout> { }
     public partial class PrinterTypeService : EntityService<PrinterType> { }
+    public partial class ProductCaseDefService : EntityService<ProductCaseDef> { }
     public partial class ProductAttributeCombinationService : EntityService<ProductAttributeCombination> { }
     public partial class ProductAttributeService : EntityService<ProductAttribute> { }
     public partial class ProductImageService : EntityService<ProductImage> { }
@@ -180,5 +181,15 @@ namespace EntityServices.Services
             var types = Utilities.EntityTools.Find<PrinterType>(pm, strategy, log, level, ("TypeName", printerTypeName)).Select(t => t.Id).ToList();
             return Where(pm, log, strategy, level, ("PrinterTypeId", types));
         }
+    }
+}
+
+namespace EntityServices.Services
+{
+    public partial class viewProductQuickInfoService
+    {
+        // The case definition whose case product this is.
+        public ProductCaseDef GetByCaseProductId(PersistenceManager pm, long caseProductId, ILoggingService log, QueryStrategy strategy, string level) =>
+            Utilities.EntityTools.First<ProductCaseDef>(pm, strategy, log, level, ("CaseProductId", caseProductId));
     }
 }
