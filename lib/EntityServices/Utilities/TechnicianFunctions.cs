@@ -64,6 +64,16 @@ namespace EntityServices.Utilities
             return d;
         }
 
+        // Logs the program's installed ClickOnce versions (folders under the user's Apps\2.0 cache whose names start with the prefix), newest first.
+        public static void CheckOldClickonceVersions2(ILoggingService log, ExCoreInfo info, string prefix)
+        {
+            var root = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Apps", "2.0");
+            var found = System.IO.Directory.Exists(root)
+                ? new System.IO.DirectoryInfo(root).GetDirectories(prefix + "*", System.IO.SearchOption.AllDirectories).OrderByDescending(d => d.LastWriteTimeUtc).ToList()
+                : new List<System.IO.DirectoryInfo>();
+            log?.LogInfo($"ClickOnce versions of {prefix}: {found.Count}" + string.Concat(found.Select(d => $"{Environment.NewLine}{d.LastWriteTime:g} {d.FullName}")), info?.LoggingLevel);
+        }
+
         public static void ConfrimDefaultProductStatus(PersistenceManager pm, long companyCode, long employeeId, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
             Ensure(pm, strategy, log, info, () =>
             {
