@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using EntityServices.Services;
 using EntityServices.Utilities;
@@ -25,6 +26,34 @@ namespace HeadOffice2_5.Tests
                 var byIds = svc.GetByIdList(pm, stores.Select(s => s.InvGroupId).ToList(), LoggingService.Instance, QueryStrategy.DataSourceOnly, "TRACE");
                 Assert.Equal(2, byIds.Count);
                 Assert.True(svc.GetById(pm, -1, LoggingService.Instance, QueryStrategy.DataSourceOnly, "TRACE").IsNullEntity);
+            }
+        }
+
+        [Fact]
+        public void StartupIsRefusedByTheLicenceServer()
+        {
+            var dir = new System.IO.DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (dir != null && !System.IO.File.Exists(System.IO.Path.Combine(dir.FullName, "HeadOffice2_5.sln"))) dir = dir.Parent;
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var uri = $"http://127.0.0.1:{((System.Net.IPEndPoint)listener.LocalEndpoint).Port}/";
+            listener.Stop();
+            var exe = System.IO.Path.Combine(dir.FullName, "stubs", "LicenseServer", "bin", "Debug", "net48", "LicenseServer.exe");
+            using (var server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", $"\"{exe}\" {uri}") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                try
+                {
+                    server.StandardOutput.ReadLine();
+                    var result = StartupValidation.RunStartupProcess(uri, System.IO.Path.GetTempPath(), "", "", true, false, LoggingService.Instance, null, QueryStrategy.Normal).Result;
+                    Assert.False(result.Continue);
+                    Assert.True(result.ShowMessage);
+                    Assert.Null(result.License);
+                    Assert.Contains("refused", result.MessageToShow);
+                }
+                finally
+                {
+                    server.Kill();
+                }
             }
         }
 
