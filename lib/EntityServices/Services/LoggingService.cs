@@ -22,7 +22,7 @@ namespace EntityServices.Services
         readonly object _lock = new object();
         readonly ConcurrentDictionary<string, int> _exceptions = new ConcurrentDictionary<string, int>();
 
-        public string LogFolder { get; set; } = ReadLogFolder();
+        readonly string _folder = ReadLogFolder();
 
         static string ReadLogFolder()
         {
@@ -50,8 +50,8 @@ namespace EntityServices.Services
             {
                 try
                 {
-                    Directory.CreateDirectory(LogFolder);
-                    File.AppendAllText(Path.Combine(LogFolder, $"Log_{DateTime.Now:yyyyMMdd}.txt"), $"{DateTime.Now:yyyy-MM-dd HH:mm:ss.fff} {level} {text}{Environment.NewLine}");
+                    Directory.CreateDirectory(_folder);
+                    File.AppendAllText(Path.Combine(_folder, $"Log_{DateTime.Now:yyyyMMdd}.txt"), $"{DateTime.Now:yyyy-MM-dd HH:mm:ss.fff} {level} {text}{Environment.NewLine}");
                 }
                 catch (Exception) { }
             }
@@ -63,7 +63,8 @@ namespace EntityServices.Services
             _exceptions.AddOrUpdate(ex.GetType().Name, 1, (k, n) => n + 1);
             var where = exCoreInfo == null ? "" : $" [{exCoreInfo.ProgramName} company {exCoreInfo.CompanyCode} store {exCoreInfo.InvGroup?.DisplayName} workstation {exCoreInfo.Workstation?.WorkstationName} employee {exCoreInfo.Employee?.EmployeeId}]";
             Write("ERROR", $"{message}{where}{Environment.NewLine}{ex}");
-            if (showMsgBox && Environment.UserInteractive)
+            // Shown only inside the program's message loop: before it runs (start-up) and outside it (tests) the log alone keeps it.
+            if (showMsgBox && Application.MessageLoop)
                 MessageBox.Show(message ?? ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
