@@ -169,6 +169,8 @@ namespace EntityServices.Services
         public EntityList<T> GetByInvGroupId(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level, ExCoreInfo info) =>
             SearchBy(pm, criteria, log, strategy, level);
 
+        public EntityList<T> SearchBy(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, string level) => SearchBy(pm, null, log, strategy, level);
+
         // A proc* fix-up: its database function run without arguments; its rows report what it changed.
         public EntityList<T> RunFix(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, string level) => SearchBy(pm, null, log, strategy, level);
 

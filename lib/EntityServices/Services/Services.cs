@@ -193,3 +193,12 @@ namespace EntityServices.Services
             Utilities.EntityTools.First<ProductCaseDef>(pm, strategy, log, level, ("CaseProductId", caseProductId));
     }
 }
+
+namespace EntityServices.Services
+{
+    public partial class procSearchProductsService
+    {
+        public EntityList<procSearchProducts> SearchBy(PersistenceManager pm, string searchValue, int maxResults, ILoggingService log, QueryStrategy strategy, string level) =>
+            SearchBy(pm, new { SearchValue = searchValue, MaxResults = maxResults }, log, strategy, level);
+    }
+}
