@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -62,15 +63,27 @@ namespace EntityServices.Utilities
             return result;
         }
 
-        // Each product's quantity summed over the company's stores.
-        public static CompanyQuantities RetrieveCompanyQuantities(PersistenceManager pm, QueryStrategy strategy, Dictionary<long, decimal> current, DateTime maxModifyDate, bool reloadAll, ExCoreInfo info)
+        // Each product's quantity summed over the company's stores: all of them when asked or when nothing is known yet, else the known sums
+        // with the products of the rows changed since the last read summed again.
+        public static CompanyQuantities RetrieveCompanyQuantities(PersistenceManager pm, QueryStrategy strategy, Dictionary<long, decimal> known, DateTime modifiedSince, bool reloadAll, ExCoreInfo info)
         {
-            var rows = EntityTools.Find<InvStoreQty>(pm, strategy, null, info?.LoggingLevel, ("CompanyCode", info?.CompanyCode ?? 0));
-            return new CompanyQuantities
+            var full = reloadAll || known == null || known.Count == 0;
+            var result = new CompanyQuantities { Dictionary = full ? new Dictionary<long, decimal>() : new Dictionary<long, decimal>(known), MaxModifyDate = modifiedSince };
+            var q = new RdbQuery(typeof(InvStoreQty));
+            q.AddClause(InvStoreQtyDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, info?.CompanyCode ?? 0);
+            if (!full)
             {
-                Dictionary = rows.GroupBy(q => q.ProductId).ToDictionary(g => g.Key, g => g.Sum(q => q.StoreQuantity)),
-                MaxModifyDate = DateTime.Now
-            };
+                q.AddClause(InvStoreQtyDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, modifiedSince);
+                q.AddOperator(EntityBooleanOp.And);
+            }
+            var changed = pm.GetEntities<InvStoreQty>(q, strategy).ToList();
+            var rows = full || changed.Count == 0 ? changed
+                : EntityTools.Query<InvStoreQty>(pm, strategy, ("ProductId", changed.Select(c => c.ProductId).ToList())).ToList();
+            foreach (var product in rows.GroupBy(r => r.ProductId))
+                result.Dictionary[product.Key] = product.Sum(r => r.StoreQuantity);
+            foreach (var c in changed.Where(c => c.ModifyDate > result.MaxModifyDate))
+                result.MaxModifyDate = c.ModifyDate.Value;
+            return result;
         }
     }
 }
