@@ -274,6 +274,20 @@ namespace DevExpress.XtraPivotGrid
             return values.ToArray();
         }
 
+        // The values the field shows now (after its top-N cut), or all its values when it is in no row or column area.
+        internal List<object> GetVisibleValues(PivotGridField field)
+        {
+            var headers = Result == null ? null : Result.Rows.Concat(Result.Columns).Where(h => h.ValueType == PivotGridValueType.Value && Array.IndexOf(h.Fields, field) >= 0).ToList();
+            if (headers == null || headers.Count == 0) return GetUniqueValues(field).ToList();
+            return headers.Select(h => h.Values[Array.IndexOf(h.Fields, field)]).Where(v => v != null && !PivotResult.OthersValue.Equals(v)).Distinct().ToList();
+        }
+
+        internal object SummaryOf(PivotGridField dataField, List<int> records)
+        {
+            var all = new PivotHeader { Values = new object[0], Fields = new PivotGridField[0], ValueType = PivotGridValueType.GrandTotal };
+            return Summarize(new PivotCell { Row = all, Column = all, DataField = dataField, Records = records });
+        }
+
         internal object GetFieldValue(PivotCell cell, PivotGridField field)
         {
             int i = Array.IndexOf(cell.Row.Fields, field);
@@ -327,6 +341,7 @@ namespace DevExpress.XtraPivotGrid
         object Summarize(PivotCell cell)
         {
             var f = cell.DataField;
+            if (cell.Records.Count == 0) return null;
             if (f.SummaryType == PivotSummaryType.Custom)
             {
                 var e = new PivotGridCustomSummaryEventArgs(this, cell);

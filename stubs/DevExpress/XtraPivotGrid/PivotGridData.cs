@@ -93,7 +93,14 @@ namespace DevExpress.XtraPivotGrid.Data
                 list.Add(r);
             }
             var keys = groups.Keys.ToList();
-            keys.Sort((a, b) => pivot.CompareFieldValues(field, a, b));
+            var byData = field.SortBySummaryInfo.Field;
+            if (byData != null)
+            {
+                var sums = keys.ToDictionary(k => k, k => pivot.SummaryOf(byData, groups[k]));
+                keys = keys.OrderBy(k => sums[k], Comparer<object>.Create(PivotGridControl.CompareValues)).ToList();
+                if (field.SortOrder == PivotSortOrder.Descending) keys.Reverse();
+            }
+            else keys.Sort((a, b) => pivot.CompareFieldValues(field, a, b));
             if (field.TopValueCount > 0 && keys.Count > field.TopValueCount)
             {
                 var others = keys.Skip(field.TopValueCount).SelectMany(k => groups[k]).ToList();

@@ -59,6 +59,7 @@ namespace DevExpress.XtraPivotGrid
     {
         public PivotSummaryType SummaryType { get; set; }
         public PivotGridField Field { get; set; }
+        public List<object> Conditions { get; } = new List<object>();
     }
 
     public class PivotGridField
@@ -108,6 +109,7 @@ namespace DevExpress.XtraPivotGrid
         internal string Expression => (DataBinding as ExpressionDataBinding)?.Expression ?? (string.IsNullOrEmpty(UnboundExpression) ? null : UnboundExpression);
 
         public object[] GetUniqueValues() => Owner?.GetUniqueValues(this) ?? new object[0];
+        public List<object> GetVisibleValues() => Owner?.GetVisibleValues(this) ?? new List<object>();
         internal string HeaderText => Caption ?? FieldName ?? Name;
 
         internal object Group(object value)
