@@ -10,7 +10,9 @@ using System.Windows.Forms;
 using DevExpress.Data.PivotGrid;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
+using DevExpress.XtraPivotGrid.Customization;
 using DevExpress.XtraPivotGrid.Data;
+using DevExpress.XtraPivotGrid.Localization;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraPivotGrid
@@ -203,11 +205,7 @@ namespace DevExpress.XtraPivotGrid
         public void FieldsCustomization()
         {
             if (CustomizationForm != null) { CustomizationForm.Activate(); return; }
-            var box = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
-            foreach (var f in Fields.Where(f => f.Options.ShowInCustomizationForm)) box.Items.Add(f, f.Visible);
-            box.ItemCheck += (s, e) => { ((PivotGridField)box.Items[e.Index]).Visible = e.NewValue == CheckState.Checked; BeginRefresh(); };
-            CustomizationForm = new Form { Text = "PivotGrid Field List", Size = new Size(260, 400), FormBorderStyle = FormBorderStyle.SizableToolWindow, Owner = FindForm() };
-            CustomizationForm.Controls.Add(box);
+            CustomizationForm = new CustomizationForm(this) { Owner = FindForm() };
             CustomizationForm.FormClosed += (s, e) => { CustomizationForm = null; HideCustomizationForm?.Invoke(this, EventArgs.Empty); };
             CustomizationForm.Show();
             ShowCustomizationForm?.Invoke(this, EventArgs.Empty);
@@ -450,10 +448,10 @@ namespace DevExpress.XtraPivotGrid
 
         string HeaderText(PivotHeader h, int level)
         {
-            if (h.ValueType == PivotGridValueType.GrandTotal) return level == 0 ? "Grand Total" : "";
+            if (h.ValueType == PivotGridValueType.GrandTotal) return level == 0 ? PivotGridLocalizer.GrandTotal : "";
             if (level >= h.Values.Length) return "";
             string text = ValueText(h.Fields[level], h.Values[level], PivotGridValueType.Value);
-            return h.ValueType == PivotGridValueType.Total && level == h.Values.Length - 1 ? text + " Total" : text;
+            return h.ValueType == PivotGridValueType.Total && level == h.Values.Length - 1 ? text + " " + PivotGridLocalizer.Total : text;
         }
 
         // The shown table as text: a header line, then one line per row header.
@@ -498,7 +496,7 @@ namespace DevExpress.XtraPivotGrid
             BeginInvoke((Action)(() => { if (refreshPending) RefreshData(); }));
         }
 
-        void BeginRefresh() { if (IsHandleCreated) BeginInvoke((Action)RefreshData); else RefreshData(); }
+        internal void BeginRefresh() { if (IsHandleCreated) BeginInvoke((Action)RefreshData); else RefreshData(); }
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -560,4 +558,30 @@ namespace DevExpress.XtraPivotGrid
 namespace DevExpress.XtraPivotGrid.ViewInfo
 {
     public class PivotGridViewInfo { }
+}
+
+namespace DevExpress.XtraPivotGrid.Customization
+{
+    // The field list: checking a field shows it, unchecking hides it.
+    internal class CustomizationForm : Form
+    {
+        public CustomizationForm(PivotGridControl pivot)
+        {
+            Text = "PivotGrid Field List";
+            Size = new Size(260, 400);
+            FormBorderStyle = FormBorderStyle.SizableToolWindow;
+            var box = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+            foreach (var f in pivot.Fields.Where(f => f.Options.ShowInCustomizationForm)) box.Items.Add(f, f.Visible);
+            box.ItemCheck += (s, e) => { ((PivotGridField)box.Items[e.Index]).Visible = e.NewValue == CheckState.Checked; pivot.BeginRefresh(); };
+            Controls.Add(box);
+        }
+    }
+}
+
+namespace DevExpress.XtraPivotGrid.Localization
+{
+    internal static class PivotGridLocalizer
+    {
+        public const string GrandTotal = "Grand Total", Total = "Total", Others = "Others";
+    }
 }

@@ -61,7 +61,7 @@ namespace DevExpress.XtraPivotGrid.Data
     // Groups the list rows by row and column fields and summarises the data fields, as the control shows them.
     internal class PivotResult
     {
-        public const string OthersValue = "Others";
+        public const string OthersValue = DevExpress.XtraPivotGrid.Localization.PivotGridLocalizer.Others;
         public List<PivotGridField> RowFields, ColumnFields, DataFields;
         public List<PivotHeader> Rows, Columns;
         public PivotCell[,] Cells;

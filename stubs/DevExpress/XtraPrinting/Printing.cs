@@ -12,6 +12,9 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.Drawing;
 using DevExpress.Drawing.Printing;
+using DevExpress.XtraPrinting.Native;
+using DevExpress.XtraPrinting.Preview;
+using DevExpress.XtraPrintingLinks;
 
 namespace DevExpress.Drawing
 {
@@ -80,17 +83,14 @@ namespace DevExpress.XtraPrinting
         public void ExportToPdf(Stream stream) => ExportToCsv(stream);
         public void ExportToXlsx(Stream stream) => ExportToCsv(stream);
 
-        internal string Csv() =>
-            string.Concat(Lines.Select(l => string.Join(",", l.Select(c => c == null ? "" : c.IndexOfAny(new[] { ',', '"', '\n', '\r' }) >= 0 ? "\"" + c.Replace("\"", "\"\"") + "\"" : c)) + "\r\n"));
+        internal string Csv() => CsvText.Write(Lines);
 
         public void ShowPreviewDialog() => Preview(true);
         public void ShowPreview() => Preview(false);
 
         internal void Preview(bool modal)
         {
-            var box = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9), Text = Csv() };
-            var form = new Form { Text = "Print Preview", Size = new Size(900, 650), StartPosition = FormStartPosition.CenterScreen };
-            form.Controls.Add(box);
+            var form = new PrintPreviewForm(Csv());
             if (modal) using (form) form.ShowDialog(); else form.Show();
         }
 
@@ -153,23 +153,7 @@ namespace DevExpress.XtraPrinting
         public PrintableComponentLink(PrintingSystem ps) { PrintingSystem = ps; }
         public IComponent Component { get; set; }
 
-        // A pivot grid gives its shown table; another control gives the cells of the first DataGridView inside it.
-        protected override IEnumerable<string[]> Render()
-        {
-            if (Component is DevExpress.XtraPivotGrid.PivotGridControl pivot) return pivot.ShownText();
-            var grid = Component as DataGridView ?? FindGrid(Component as Control);
-            if (grid == null) return new[] { new[] { (Component as Control)?.Text ?? Component?.ToString() ?? "" } };
-            var columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
-            return new[] { columns.Select(c => c.HeaderText).ToArray() }
-                .Concat(grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => columns.Select(c => r.Cells[c.Index].FormattedValue?.ToString()).ToArray()));
-        }
-
-        static DataGridView FindGrid(Control c)
-        {
-            if (c == null) return null;
-            foreach (Control child in c.Controls) { var g = child as DataGridView ?? FindGrid(child); if (g != null) return g; }
-            return null;
-        }
+        protected override IEnumerable<string[]> Render() => ComponentText.Lines(Component);
     }
 
     public class PrintTool : IDisposable
@@ -182,5 +166,54 @@ namespace DevExpress.XtraPrinting
         public void Print() => PrintingSystem.Print();
         public void Print(string printerName) => PrintingSystem.Print(printerName);
         public void Dispose() { }
+    }
+}
+
+namespace DevExpress.XtraPrinting.Native
+{
+    internal static class CsvText
+    {
+        public static string Write(IEnumerable<string[]> lines) =>
+            string.Concat(lines.Select(l => string.Join(",", l.Select(Cell)) + "\r\n"));
+
+        static string Cell(string c) => c == null ? "" : c.IndexOfAny(new[] { ',', '"', '\n', '\r' }) >= 0 ? "\"" + c.Replace("\"", "\"\"") + "\"" : c;
+    }
+}
+
+namespace DevExpress.XtraPrinting.Preview
+{
+    internal class PrintPreviewForm : Form
+    {
+        public PrintPreviewForm(string text)
+        {
+            Text = "Print Preview";
+            Size = new Size(900, 650);
+            StartPosition = FormStartPosition.CenterScreen;
+            Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9), Text = text });
+        }
+    }
+}
+
+namespace DevExpress.XtraPrintingLinks
+{
+    // A pivot grid gives its shown table; another control gives the cells of the first DataGridView inside it.
+    internal static class ComponentText
+    {
+        public static IEnumerable<string[]> Lines(IComponent component)
+        {
+            if (component is DevExpress.XtraPivotGrid.PivotGridControl pivot) return pivot.ShownText();
+            var grid = component as DataGridView ?? FindGrid(component as Control);
+            if (grid == null) return new[] { new[] { (component as Control)?.Text ?? component?.ToString() ?? "" } };
+            var columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            return new[] { columns.Select(c => c.HeaderText).ToArray() }
+                .Concat(grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => columns.Select(c => r.Cells[c.Index].FormattedValue?.ToString()).ToArray()));
+        }
+
+        static DataGridView FindGrid(Control c)
+        {
+            if (c == null) return null;
+            foreach (Control child in c.Controls) { var g = child as DataGridView ?? FindGrid(child); if (g != null) return g; }
+            return null;
+        }
     }
 }
