@@ -98,7 +98,8 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridOptionsMenu OptionsMenu { get; } = new PivotGridOptionsMenu();
         public Form CustomizationForm { get; private set; }
         internal ViewInfo.PivotGridViewInfo ViewInfo { get; } = new ViewInfo.PivotGridViewInfo();
-        internal PivotResult Result { get; private set; }
+        PivotResult result;
+        internal PivotResult Result { get { if (refreshPending && !initializing) RefreshData(); return result; } }
 
         public event PivotGridCustomSummaryEventHandler CustomSummary;
         public event PivotGridCustomFieldSortEventHandler CustomFieldSort;
@@ -178,7 +179,7 @@ namespace DevExpress.XtraPivotGrid
                     CustomCellValue(this, e);
                     cell.Value = e.Value;
                 }
-            Result = r;
+            result = r;
             ShowResult();
         }
 
@@ -304,6 +305,8 @@ namespace DevExpress.XtraPivotGrid
 
         internal void OnFieldChanged(PivotGridField field, string what)
         {
+            if (initializing) return;
+            if (what != "Width") BeginRefresh();
             var e = new PivotFieldEventArgs(field);
             switch (what)
             {
@@ -488,15 +491,15 @@ namespace DevExpress.XtraPivotGrid
 
         PivotCell GridCell(int column, int row) => Result?.Cell(column - Result.RowFields.Count, row);
 
-        void OnListChanged(object sender, ListChangedEventArgs e)
-        {
-            if (!IsHandleCreated) { RefreshData(); return; }
-            if (refreshPending) return;
-            refreshPending = true;
-            BeginInvoke((Action)(() => { if (refreshPending) RefreshData(); }));
-        }
+        void OnListChanged(object sender, ListChangedEventArgs e) => BeginRefresh();
 
-        internal void BeginRefresh() { if (IsHandleCreated) BeginInvoke((Action)RefreshData); else RefreshData(); }
+        // Recomputes once on the next message, or when the result is next read.
+        internal void BeginRefresh()
+        {
+            if (initializing || refreshPending) return;
+            refreshPending = true;
+            if (IsHandleCreated) BeginInvoke((Action)(() => { if (refreshPending) RefreshData(); }));
+        }
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
