@@ -32,7 +32,7 @@ namespace DevExpress.XtraPivotGrid
         public bool ShowColumnGrandTotalHeader { get; set; } = true;
         public bool ShowRowTotals { get; set; } = true;
         public bool ShowColumnTotals { get; set; } = true;
-        public PivotRowTotalsLocation RowTotalsLocation { get; set; }
+        public PivotRowTotalsLocation RowTotalsLocation { get; set; } = PivotRowTotalsLocation.Far;
     }
 
     public class PivotGridOptionsDataField { public int RowHeaderWidth { get; set; } }
@@ -144,10 +144,10 @@ namespace DevExpress.XtraPivotGrid
             {
                 RowFields = GetFieldsByArea(PivotArea.RowArea),
                 ColumnFields = GetFieldsByArea(PivotArea.ColumnArea),
-                DataFields = GetFieldsByArea(PivotArea.DataArea)
+                DataFields = GetFieldsByArea(PivotArea.DataArea).Where(f => f.Options.ShowValues).ToList()
             };
-            r.Rows = PivotResult.Headers(this, r.RowFields, records, OptionsView.ShowRowTotals, OptionsView.ShowRowGrandTotals && r.RowFields.Count > 0);
-            r.Columns = PivotResult.Headers(this, r.ColumnFields, records, OptionsView.ShowColumnTotals, OptionsView.ShowColumnGrandTotals && r.ColumnFields.Count > 0);
+            r.Rows = PivotResult.Headers(this, r.RowFields, records, OptionsView.ShowRowTotals, OptionsView.ShowRowGrandTotals && r.RowFields.Count > 0, OptionsView.RowTotalsLocation != PivotRowTotalsLocation.Far);
+            r.Columns = PivotResult.Headers(this, r.ColumnFields, records, OptionsView.ShowColumnTotals, OptionsView.ShowColumnGrandTotals && r.ColumnFields.Count > 0, false);
             int nd = r.DataFields.Count;
             r.Cells = new PivotCell[r.Rows.Count, r.Columns.Count * nd];
             var inColumn = new Dictionary<int, List<int>>();

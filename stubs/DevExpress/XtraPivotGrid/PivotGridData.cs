@@ -68,17 +68,17 @@ namespace DevExpress.XtraPivotGrid.Data
 
         public PivotCell Cell(int x, int y) => y >= 0 && y < Rows.Count && x >= 0 && x < Cells.GetLength(1) ? Cells[y, x] : null;
 
-        public static List<PivotHeader> Headers(PivotGridControl pivot, List<PivotGridField> fields, IEnumerable<int> records, bool totals, bool grand)
+        public static List<PivotHeader> Headers(PivotGridControl pivot, List<PivotGridField> fields, IEnumerable<int> records, bool totals, bool grand, bool totalsFirst)
         {
             var result = new List<PivotHeader>();
             var all = records.ToList();
-            Build(pivot, fields.ToArray(), new object[0], all, totals, result);
+            Build(pivot, fields.ToArray(), new object[0], all, totals, totalsFirst, result);
             if (grand || fields.Count == 0)
                 result.Add(new PivotHeader { Values = new object[0], Fields = fields.ToArray(), ValueType = PivotGridValueType.GrandTotal, Records = all });
             return result;
         }
 
-        static void Build(PivotGridControl pivot, PivotGridField[] fields, object[] prefix, List<int> records, bool totals, List<PivotHeader> result)
+        static void Build(PivotGridControl pivot, PivotGridField[] fields, object[] prefix, List<int> records, bool totals, bool totalsFirst, List<PivotHeader> result)
         {
             int level = prefix.Length;
             if (level == fields.Length) return;
@@ -112,11 +112,13 @@ namespace DevExpress.XtraPivotGrid.Data
             foreach (var g in ordered)
             {
                 var values = prefix.Concat(new[] { g.Key }).ToArray();
-                bool leaf = values.Length == fields.Length;
-                if (!pivot.IsCollapsed(fields, values))
-                    Build(pivot, fields, values, g.Value, totals, result);
-                if (leaf || pivot.IsCollapsed(fields, values) || (totals && field.Options.ShowTotals && field.TotalsVisibility != PivotTotalsVisibility.None))
-                    result.Add(new PivotHeader { Values = values, Fields = fields, ValueType = leaf || pivot.IsCollapsed(fields, values) ? PivotGridValueType.Value : PivotGridValueType.Total, Records = g.Value });
+                bool leaf = values.Length == fields.Length, collapsed = pivot.IsCollapsed(fields, values);
+                var header = leaf || collapsed || (totals && field.Options.ShowTotals && field.TotalsVisibility != PivotTotalsVisibility.None)
+                    ? new PivotHeader { Values = values, Fields = fields, ValueType = leaf || collapsed ? PivotGridValueType.Value : PivotGridValueType.Total, Records = g.Value }
+                    : null;
+                if (header != null && totalsFirst) result.Add(header);
+                if (!collapsed) Build(pivot, fields, values, g.Value, totals, totalsFirst, result);
+                if (header != null && !totalsFirst) result.Add(header);
             }
         }
     }
