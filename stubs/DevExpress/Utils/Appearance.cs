@@ -45,7 +45,7 @@ namespace DevExpress.Utils
 
     public class AppearanceObject
     {
-        public static Font DefaultFont { get; set; } = SystemFonts.DefaultFont;
+        public static Font DefaultFont { get; set; } = new Font("Segoe UI", 8.25F);
         Font font;
         Color backColor, foreColor;
         public event EventHandler Changed;

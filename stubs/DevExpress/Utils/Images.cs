@@ -11,8 +11,10 @@ namespace DevExpress.Utils
     [Serializable]
     public class ImageCollectionStreamer { }
 
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionStreamer ImageStream { get; set; }

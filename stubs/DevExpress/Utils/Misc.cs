@@ -129,8 +129,10 @@ namespace DevExpress.Utils.Filtering
     }
 
     // Asks the client's columns for their field names and announces one filter field for each.
-    public class FilteringUIContext : Component
+    public class FilteringUIContext : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public FilteringUIContext() { }
         public FilteringUIContext(IContainer container) { container?.Add(this); }
         public object Client { get; set; }

@@ -19,7 +19,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
-        public XtraForm() { IconOptions = new FormIconOptions(this); }
+        public XtraForm() { IconOptions = new FormIconOptions(this); Font = AppearanceObject.DefaultFont; }
         public FormIconOptions IconOptions { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -27,12 +27,15 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        public XtraUserControl() { Font = AppearanceObject.DefaultFont; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public class BaseControl : Control
+    public class BaseControl : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         static readonly ToolTipController defaultController = new ToolTipController();
         public BaseControl() { MouseHover += (s, e) => (ToolTipController ?? defaultController).ShowFor(this, ToolTip, SuperTip); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();

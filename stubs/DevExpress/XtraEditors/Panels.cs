@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress.XtraEditors plain controls: LabelControl, SimpleButton, PanelControl, GroupControl, SplitContainerControl, XtraMessageBox.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -60,21 +61,34 @@ namespace DevExpress.XtraEditors
             if (!Appearance.BackColor.IsEmpty) UseVisualStyleBackColor = false;
         }
 
-        protected override void OnCreateControl()
+        protected override void OnCreateControl() { base.OnCreateControl(); ApplyAppearance(); }
+
+        bool pressed;
+        protected override void OnMouseDown(MouseEventArgs e) { pressed = true; Invalidate(); base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { pressed = false; Invalidate(); base.OnMouseUp(e); }
+
+        // Drawn here, so that the caption shows at any height: face, border, image on the left, caption centred.
+        protected override void OnPaint(PaintEventArgs e)
         {
-            base.OnCreateControl();
-            ApplyAppearance();
-            if (ImageOptions.Image != null)
+            using (var back = new SolidBrush(BackColor)) e.Graphics.FillRectangle(back, ClientRectangle);
+            ControlPaint.DrawBorder3D(e.Graphics, ClientRectangle, pressed ? Border3DStyle.Sunken : Border3DStyle.Raised);
+            var text = ClientRectangle;
+            var image = ImageOptions.Image ?? Image;
+            if (image != null)
             {
-                Image = ImageOptions.Image;
-                ImageAlign = ContentAlignment.MiddleLeft;
-                TextImageRelation = TextImageRelation.ImageBeforeText;
+                e.Graphics.DrawImage(image, 4, (Height - image.Height) / 2, image.Width, image.Height);
+                text = new Rectangle(image.Width + 6, 0, Width - image.Width - 8, Height);
             }
+            TextRenderer.DrawText(e.Graphics, Text, Font, text, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | (Appearance.TextOptions.WordWrap == WordWrap.Wrap ? TextFormatFlags.WordBreak : 0));
+            if (Focused && ShowFocusCues) ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(ClientRectangle, -3, -3));
         }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         BorderStyles borderStyle;
         public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -126,8 +140,10 @@ namespace DevExpress.XtraEditors
     }
 
     // Two panels side by side (or one above the other when Horizontal is false) with a splitter between them.
-    public class SplitContainerControl : Control
+    public class SplitContainerControl : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
 
         public SplitContainerControl()
@@ -169,8 +185,10 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl() { base.OnCreateControl(); Font = new Font(Font, Font.Style | FontStyle.Underline); }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 }

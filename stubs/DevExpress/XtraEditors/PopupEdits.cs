@@ -68,7 +68,8 @@ namespace DevExpress.XtraEditors
         // A list drop-down that closes on a click or Enter with the chosen item.
         protected ListBox CreateList(IEnumerable<object> items, object selected, Func<object, object> valueOf)
         {
-            var list = new ListBox { IntegralHeight = false, Height = Math.Min(Math.Max(items.Count(), 1), 7) * 16 + 4, BorderStyle = System.Windows.Forms.BorderStyle.None };
+            var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None, Font = Font };
+            list.Height = Math.Min(Math.Max(items.Count(), 1), 7) * list.ItemHeight + 4;
             foreach (var i in items) list.Items.Add(i);
             if (selected != null) list.SelectedItem = selected;
             list.MouseClick += (s, e) => { if (list.SelectedItem != null) ClosePopup(valueOf(list.SelectedItem)); };

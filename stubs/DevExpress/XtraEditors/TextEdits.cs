@@ -93,8 +93,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!b.Visible) continue;
                 var eb = b;
-                var btn = new Button { Text = b.ImageOptions.Image == null ? b.Glyph : "", Image = b.ImageOptions.Image, Width = b.Width > 0 ? b.Width : 20, Dock = DockStyle.Right, Margin = Padding.Empty, Enabled = b.Enabled, TabStop = false, FlatStyle = FlatStyle.Flat };
-                btn.Height = Height;
+                var btn = new GlyphButton(b) { Width = b.Width > 0 ? b.Width : 20, Height = Height, Margin = Padding.Empty, Enabled = b.Enabled };
                 btn.Click += (s, e) => PerformClick(eb);
                 buttons.Controls.Add(btn);
             }
@@ -118,6 +117,24 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual void OnButtonPressed(EditorButton button) { }
+
+        // An editor button drawn as a small push button with its image or glyph in the middle.
+        sealed class GlyphButton : Control
+        {
+            readonly EditorButton button;
+            bool pressed;
+            public GlyphButton(EditorButton button) { this.button = button; SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true); }
+            protected override void OnMouseDown(MouseEventArgs e) { pressed = true; Invalidate(); base.OnMouseDown(e); }
+            protected override void OnMouseUp(MouseEventArgs e) { pressed = false; Invalidate(); base.OnMouseUp(e); }
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                ControlPaint.DrawButton(e.Graphics, ClientRectangle, pressed ? ButtonState.Pushed : Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                var image = button.ImageOptions.Image;
+                if (image != null) e.Graphics.DrawImage(image, (Width - image.Width) / 2, (Height - image.Height) / 2, image.Width, image.Height);
+                else TextRenderer.DrawText(e.Graphics, button.Glyph, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+            }
+        }
     }
 
     public class SpinEdit : ButtonEdit

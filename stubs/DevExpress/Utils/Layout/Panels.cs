@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.Utils.Layout: TablePanel lays its children out on rows and columns, StackPanel in a line.
 using System;
+using System.ComponentModel;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -46,8 +47,10 @@ namespace DevExpress.Utils.Layout
     public class TablePanelColumnCollection : XtraCollection<TablePanelColumn> { }
     public class TablePanelRowCollection : XtraCollection<TablePanelRow> { }
 
-    public class XtraLayoutPanelBase : Panel
+    public class XtraLayoutPanelBase : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool UseSkinIndents { get; set; }
         public new XtraEditors.Controls.BorderStyles BorderStyle
         {
@@ -73,17 +76,40 @@ namespace DevExpress.Utils.Layout
             get { var r = DisplayRectangle; return new Rectangle(r.X + Padding.Left, r.Y + Padding.Top, r.Width - Padding.Horizontal, r.Height - Padding.Vertical); }
         }
 
-        // Places a control in a box: stretched where it is docked to fill or anchored on both sides, else by its anchor.
-        protected static void Place(Control c, Rectangle box, AnchorStyles a)
+        // The size each child was given by its caller, which layout passes measure by and never overwrite.
+        readonly Dictionary<Control, Size> desired = new Dictionary<Control, Size>();
+        bool arranging;
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            desired[e.Control] = e.Control.Size;
+            e.Control.Resize += (s, a) => { if (!arranging) desired[(Control)s] = ((Control)s).Size; };
+            base.OnControlAdded(e);
+        }
+
+        protected override void OnControlRemoved(ControlEventArgs e) { desired.Remove(e.Control); base.OnControlRemoved(e); }
+
+        protected Size Desired(Control c) { return desired.TryGetValue(c, out var size) ? size : c.Size; }
+
+        // A child counts as shown while this panel is not on screen yet, since Visible reads false until then.
+        protected bool Shown(Control c) { return c.Visible || !Visible; }
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); PerformLayout(); }
+
+        // Places a control in a box, less its margins: stretched across, and down too unless it is an editor or a label
+        // (which keep their height, centred); a control anchored on one side only keeps its width on that side.
+        protected void Place(Control c, Rectangle box, bool stretchAcross = true)
         {
             box = new Rectangle(box.X + c.Margin.Left, box.Y + c.Margin.Top, Math.Max(0, box.Width - c.Margin.Horizontal), Math.Max(0, box.Height - c.Margin.Vertical));
-            bool fill = c.Dock == DockStyle.Fill;
-            bool l = (a & AnchorStyles.Left) != 0, r = (a & AnchorStyles.Right) != 0, t = (a & AnchorStyles.Top) != 0, b = (a & AnchorStyles.Bottom) != 0;
-            int w = fill || (l && r) ? box.Width : Math.Min(c.Width, box.Width);
-            int h = fill || (t && b) ? box.Height : Math.Min(c.Height, box.Height);
-            int x = fill || l ? box.X : r ? box.Right - w : box.X + (box.Width - w) / 2;
-            int y = fill || t ? box.Y : b ? box.Bottom - h : box.Y + (box.Height - h) / 2;
-            c.Bounds = new Rectangle(x, y, w, h);
+            var size = Desired(c);
+            var a = c.Anchor;
+            bool oneSide = c.Dock != DockStyle.Fill && ((a & AnchorStyles.Left) == 0 || (a & AnchorStyles.Right) == 0) && a != (AnchorStyles.Top | AnchorStyles.Left);
+            bool keepHeight = c.Dock != DockStyle.Fill && (c is XtraEditors.BaseEdit || c is Label || c is ButtonBase);
+            int w = stretchAcross && !oneSide ? box.Width : Math.Min(size.Width, box.Width);
+            int h = keepHeight ? Math.Min(size.Height, box.Height) : box.Height;
+            int x = oneSide && (a & AnchorStyles.Right) != 0 ? box.Right - w : oneSide && (a & AnchorStyles.Left) == 0 ? box.X + (box.Width - w) / 2 : box.X;
+            arranging = true;
+            c.Bounds = new Rectangle(x, box.Y + (box.Height - h) / 2, w, h);
+            arranging = false;
         }
     }
 
@@ -96,6 +122,14 @@ namespace DevExpress.Utils.Layout
         {
             Columns.CollectionChanged += (s, e) => PerformLayout();
             Rows.CollectionChanged += (s, e) => PerformLayout();
+        }
+
+        // Absolute sizes follow the form's font scaling, as the controls in them do.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            foreach (var c in Columns) if (c.Style == TablePanelEntityStyle.Absolute) c.Width *= factor.Width;
+            foreach (var r in Rows) if (r.Style == TablePanelEntityStyle.Absolute) r.Height *= factor.Height;
         }
 
         public TablePanelColumnCollection Columns { get; } = new TablePanelColumnCollection();
@@ -112,7 +146,7 @@ namespace DevExpress.Utils.Layout
         protected override void OnControlRemoved(ControlEventArgs e) { cells.Remove(e.Control); base.OnControlRemoved(e); }
 
         // Sizes: absolute as given, auto-size to the largest single-span control, relative shares of what is left.
-        static int[] Sizes(IList<TablePanelEntity> entities, int total, Func<Cell, int> index, Func<Cell, int> span, Func<Control, int> measure, IEnumerable<KeyValuePair<Control, Cell>> placed)
+        int[] Sizes(IList<TablePanelEntity> entities, int total, Func<Cell, int> index, Func<Cell, int> span, Func<Control, int> measure, IEnumerable<KeyValuePair<Control, Cell>> placed)
         {
             var sizes = new int[entities.Count];
             float relative = 0;
@@ -121,9 +155,11 @@ namespace DevExpress.Utils.Layout
                 var e = entities[i];
                 if (!e.Visible) continue;
                 float size = e is TablePanelColumn col ? col.Width : ((TablePanelRow)e).Height;
-                if (e.Style == TablePanelEntityStyle.Absolute) sizes[i] = (int)size;
+                int fit = placed.Where(p => Shown(p.Key) && index(p.Value) == i && span(p.Value) == 1).Select(p => measure(p.Key)).DefaultIfEmpty(0).Max();
+                // An absolute size still makes room for what it holds, so that no control is cut off.
+                if (e.Style == TablePanelEntityStyle.Absolute) sizes[i] = Math.Max((int)size, fit);
                 else if (e.Style == TablePanelEntityStyle.Relative) relative += size;
-                else sizes[i] = placed.Where(p => p.Key.Visible && index(p.Value) == i && span(p.Value) == 1).Select(p => measure(p.Key)).DefaultIfEmpty((int)size).Max();
+                else sizes[i] = fit > 0 ? fit : (int)size;
             }
             int rest = Math.Max(0, total - sizes.Sum());
             for (int i = 0; i < entities.Count; i++)
@@ -140,15 +176,15 @@ namespace DevExpress.Utils.Layout
             if (Columns.Count == 0 || Rows.Count == 0) return;
             var area = Inner;
             var placed = Controls.Cast<Control>().Select(c => new KeyValuePair<Control, Cell>(c, CellOf(c))).ToList();
-            var widths = Sizes(Columns.Cast<TablePanelEntity>().ToList(), area.Width, c => c.Column, c => c.ColumnSpan, c => c.Width + c.Margin.Horizontal, placed);
-            var heights = Sizes(Rows.Cast<TablePanelEntity>().ToList(), area.Height, c => c.Row, c => c.RowSpan, c => c.Height + c.Margin.Vertical, placed);
+            var widths = Sizes(Columns.Cast<TablePanelEntity>().ToList(), area.Width, c => c.Column, c => c.ColumnSpan, c => Desired(c).Width + c.Margin.Horizontal, placed);
+            var heights = Sizes(Rows.Cast<TablePanelEntity>().ToList(), area.Height, c => c.Row, c => c.RowSpan, c => Desired(c).Height + c.Margin.Vertical, placed);
             foreach (var p in placed)
             {
                 var cell = p.Value;
                 int col = Math.Min(cell.Column, widths.Length - 1), row = Math.Min(cell.Row, heights.Length - 1);
                 int x = area.X + widths.Take(col).Sum(), y = area.Y + heights.Take(row).Sum();
                 int w = widths.Skip(col).Take(cell.ColumnSpan).Sum(), h = heights.Skip(row).Take(cell.RowSpan).Sum();
-                Place(p.Key, new Rectangle(x, y, w, h), p.Key.Anchor);
+                Place(p.Key, new Rectangle(x, y, w, h));
             }
         }
     }
@@ -167,13 +203,12 @@ namespace DevExpress.Utils.Layout
             int pos = 0;
             foreach (Control c in Controls)
             {
-                if (!c.Visible) continue;
-                int length = vertical ? c.Height + c.Margin.Vertical : c.Width + c.Margin.Horizontal;
+                if (!Shown(c)) continue;
+                var size = Desired(c);
+                int length = vertical ? size.Height + c.Margin.Vertical : size.Width + c.Margin.Horizontal;
                 int start = reverse ? (vertical ? area.Bottom : area.Right) - pos - length : (vertical ? area.Top : area.Left) + pos;
-                var box = vertical ? new Rectangle(area.X, start, area.Width, length) : new Rectangle(start, area.Y, length, area.Height);
-                var anchor = vertical ? (c.Anchor & (AnchorStyles.Left | AnchorStyles.Right)) | AnchorStyles.Top : c.Anchor & (AnchorStyles.Top | AnchorStyles.Bottom);
-                if (anchor == AnchorStyles.Top) anchor |= AnchorStyles.Left;
-                Place(c, box, anchor);
+                if (vertical) Place(c, new Rectangle(area.X, start, Math.Min(area.Width, size.Width + c.Margin.Horizontal), length), false);
+                else Place(c, new Rectangle(start, area.Y, length, area.Height), false);
                 pos += length;
             }
         }
