@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraWaitForm;
 using EntityServices;

@@ -18,7 +18,6 @@ using RT2_5.Models;
 using HeadOffice2_5.ViewModels.Helpers;
 using HeadOffice2_5.Services.ShopifyService;
 using System.Net.Http;
-using DevExpress.XtraPivotGrid.Conditions;
 using HeadOffice2_5.ViewHelpers;
 
 namespace HeadOffice2_5.ProductCreation

@@ -21,7 +21,6 @@ using RT2_5.Models.Log;
 using System.Windows;
 using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraPrinting.Native;
-using DevExpress.Drawing.Internal;
 using DevExpress.XtraBars.Alerter;
 using static QBD_Tools.Managers.RT.QBDInit;
 using static RT2_5.Models.ModelFunctions.ModelFunctions;

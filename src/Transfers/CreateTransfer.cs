@@ -17,7 +17,6 @@ using EntityServices.ViewModels;
 using EntityServices.Utilities;
 using RT2_5.Models.Interfaces;
 using EntityServices.Models;
-using DevExpress.XtraPrinting.LayoutAdapters;
 using DevExpress.XtraGrid.Columns;
 using HeadOffice2_5.ViewModels;
 using DevExpress.XtraGrid.Views.Base;

@@ -12,7 +12,6 @@ using DevExpress.XtraPrinting;
 using RT2_5;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 using EntityServices.Utils;

@@ -21,7 +21,6 @@ using IdeaBlade.Util;
 using RT2_5.Models;
 using EntityServices.Services;
 using System.IO;
-using DevExpress.XtraReports.Parameters;
 using RT2_5.Models.Dto;
 using DevExpress.XtraPrintingLinks;
 

@@ -23,7 +23,6 @@ using HeadOffice2_5.Functions;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using EntityServices.ViewModels;
-using DevExpress.XtraPrinting.Drawing;
 using HeadOffice2_5.Editors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Card.ViewInfo;

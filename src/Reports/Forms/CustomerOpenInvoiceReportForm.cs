@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using DevExpress.XtraPivotGrid;
+using DevExpress.Data.PivotGrid;
 using EntityServices.Services;
 using RT2_5.Models;
 using EntityServices.Utilities;

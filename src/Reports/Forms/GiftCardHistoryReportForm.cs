@@ -15,7 +15,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Design = DevExpress.XtraReports.Design;
 using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.Data;
@@ -25,7 +24,6 @@ using RT_CoreUi.RT_CoreEvents;
 using RT_CoreUi.Interfaces;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models;
-using DevExpress.Drawing.Internal;
 
 namespace HeadOffice2_5.Reports.Forms
 {

@@ -3,7 +3,6 @@ using DevExpress.Skins;
 using DevExpress.Utils.DragDrop;
 using DevExpress.Utils.Layout;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Wizard;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
