@@ -178,7 +178,8 @@ namespace EntityServices.Services
 
         // A proc* type runs its database function with the criteria's set values as named arguments. Any other type is filtered
         // on each set criterion (null leaves a criterion out): a column's name gives an equality (a list: the column in the list),
-        // XStart/X_start/XFrom and XEnd/X_end/XTo a range on X, StartDate/EndDate a range on the type's date column, ExcludeInactive the active rows.
+        // XStart/X_start/XFrom and XEnd/X_end/XTo a range on X, StartDate/EndDate a range on the type's date column, ExcludeInactive the active rows,
+        // ResultsMax/TopCount/MaxResults the number of rows.
         public virtual EntityList<T> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel)
         {
             var set = (criteria?.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance) ?? new PropertyInfo[0])
@@ -194,6 +195,11 @@ namespace EntityServices.Services
             var clauses = 0;
             foreach (var (name, _, value) in set)
             {
+                if (name == "ResultsMax" || name == "TopCount" || name == "MaxResults")
+                {
+                    q.Top = Convert.ToInt32(value);
+                    continue;
+                }
                 var (col, op, args) = Criterion(name, value);
                 if (col == null) continue;
                 q.AddClause(col, op, args);
