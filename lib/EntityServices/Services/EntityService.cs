@@ -183,7 +183,7 @@ namespace EntityServices.Services
         public virtual EntityList<T> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel)
         {
             var set = (criteria?.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance) ?? new PropertyInfo[0])
-                .Where(p => p.CanRead && p.GetIndexParameters().Length == 0).Select(p => (p.Name, p.PropertyType, Value: p.GetValue(criteria)))
+                .Where(p => p.CanRead && p.GetIndexParameters().Length == 0).Select(p => (p.Name, p.PropertyType, Value: ValueOf(p, criteria)))
                 .Where(p => IsSet(p.PropertyType, p.Value)).ToList();
             if (typeof(T).Name.StartsWith("proc"))
             {
@@ -206,6 +206,12 @@ namespace EntityServices.Services
                 if (++clauses > 1) q.AddOperator(EntityBooleanOp.And);
             }
             return ToEntityList(pm, log, q, strategy, loggingLevel);
+        }
+
+        static object ValueOf(PropertyInfo p, object criteria)
+        {
+            try { return p.GetValue(criteria); }
+            catch (TargetInvocationException) { return null; }
         }
 
         static (EntityColumn, EntityQueryOp, object[]) Criterion(string name, object value)
