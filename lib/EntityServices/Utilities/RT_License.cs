@@ -25,13 +25,17 @@ namespace EntityServices.Utilities
         // The newest licence file of the folder that holds plain JSON, or null.
         public static RT_License ReadNewest(string licenseDir)
         {
-            if (string.IsNullOrWhiteSpace(licenseDir) || !Directory.Exists(licenseDir)) return null;
-            foreach (var f in new DirectoryInfo(licenseDir).GetFiles("*.rtlx").OrderByDescending(f => f.LastWriteTimeUtc))
+            try
             {
-                try { return FromJSON(File.ReadAllText(f.FullName)); }
-                catch (Exception) { }
+                if (string.IsNullOrWhiteSpace(licenseDir) || !Directory.Exists(licenseDir)) return null;
+                return new DirectoryInfo(licenseDir).GetFiles("*.rtlx").OrderByDescending(f => f.LastWriteTimeUtc)
+                    .Select(f => { try { return FromJSON(File.ReadAllText(f.FullName)); } catch (Exception) { return null; } })
+                    .FirstOrDefault(l => l != null);
             }
-            return null;
+            catch (Exception)
+            {
+                return null;
+            }
         }
     }
 }
