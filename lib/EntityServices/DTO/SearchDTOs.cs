@@ -1,0 +1,989 @@
+// Search criteria that the screens hand to the services' SearchBy: a null member does not filter.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.DTO
+{
+    public class ASPDNSF_ProductSearchDTO
+    {
+        public ASPDNSF_ProductSearchDTO()
+        {
+        }
+    }
+
+    public class ASPDNSF_ShippingMethodSearchDTO
+    {
+        public ASPDNSF_ShippingMethodSearchDTO()
+        {
+        }
+    }
+
+    public class ASPDNSF_VariantSearchDTO
+    {
+        public ASPDNSF_VariantSearchDTO()
+        {
+        }
+        public bool? ExcludeInactive { get; set; }
+    }
+
+    public class Api2Cart_OrderSearchDTO
+    {
+        public Api2Cart_OrderSearchDTO()
+        {
+        }
+        public bool? OnlyUnassigned { get; set; }
+    }
+
+    public class Api2Cart_ProductSearchDTO
+    {
+        public Api2Cart_ProductSearchDTO()
+        {
+        }
+        public string WebSku { get; set; }
+    }
+
+    public class Api2Cart_VariantSearchDTO
+    {
+        public Api2Cart_VariantSearchDTO()
+        {
+        }
+        public long? WebProductId { get; set; }
+        public long? WebVariantId { get; set; }
+        public bool? ExcludeInactive { get; set; }
+    }
+
+    public class ArAuditSearchDTO
+    {
+        public DateTime? CreateDate_start { get; set; }
+    }
+
+    public class CategorySearchDTO
+    {
+        public CategorySearchDTO()
+        {
+        }
+    }
+
+    public class CustomerSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public long? CustomerCode { get; set; }
+        public string Email { get; set; }
+    }
+
+    public class DepartmentSearchDTO
+    {
+        public DepartmentSearchDTO()
+        {
+        }
+    }
+
+    public class DocTrailerTemplateSearchDTO
+    {
+        public DocTrailerTemplateSearchDTO()
+        {
+        }
+        public long? InvGroupId { get; set; }
+        public bool? OnlyNullInvGroupId { get; set; }
+    }
+
+    public class EmailConfigSearchDTO
+    {
+        public EmailConfigSearchDTO()
+        {
+        }
+        public long? InvGroupId { get; set; }
+    }
+
+    public class EmailTemplateSearchDTO
+    {
+        public EmailTemplateSearchDTO()
+        {
+        }
+        public int? TypeEnum { get; set; }
+    }
+
+    public class FullCatalogSearchConfigSearchDTO
+    {
+        public FullCatalogSearchConfigSearchDTO()
+        {
+        }
+    }
+
+    public class InvGroupDTO
+    {
+        public long? CompanyCode { get; set; }
+        public string DisplayName { get; set; }
+        public string Zip { get; set; }
+    }
+
+    public class InvStoreQtyAuditSearchDTO
+    {
+        public InvStoreQtyAuditSearchDTO()
+        {
+        }
+        public DateTime? CreateDate_GE { get; set; }
+        public long? InvStoreQtyId { get; set; }
+        public long? QtyTypeId { get; set; }
+        public string QuantityType { get; set; }
+    }
+
+    public class InvStoreQtySearchDTO
+    {
+        public InvStoreQtySearchDTO()
+        {
+        }
+    }
+
+    public class ProductSearchDTO
+    {
+        public ProductSearchDTO()
+        {
+        }
+        public long? CompanyCode { get; set; }
+        public string Sku { get; set; }
+        public bool? ExcludeInactive { get; set; }
+        public long? BrandId { get; set; }
+        public string SkuExtended { get; set; }
+    }
+
+    public class ProductVendorSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public long? ProductId { get; set; }
+        public bool? IsPrimaryVendor { get; set; }
+        public bool? ExcludeInactive { get; set; }
+    }
+
+    public class PurchaseOrderSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public string PONumber { get; set; }
+    }
+
+    public class QBD_ConfigSearchDTO
+    {
+        public QBD_ConfigSearchDTO()
+        {
+        }
+    }
+
+    public class QB_AccountMasterSearchDTO
+    {
+        public QB_AccountMasterSearchDTO()
+        {
+        }
+    }
+
+    public class QB_ClassMasterSearchDTO
+    {
+        public QB_ClassMasterSearchDTO()
+        {
+        }
+    }
+
+    public class QB_CustomerMasterSearchDTO
+    {
+        public QB_CustomerMasterSearchDTO()
+        {
+        }
+        public string DisplayName { get; set; }
+    }
+
+    public class QB_ItemMasterSearchDTO
+    {
+        public QB_ItemMasterSearchDTO()
+        {
+        }
+    }
+
+    public class QB_PaymentSearchDTO
+    {
+        public QB_PaymentSearchDTO()
+        {
+        }
+    }
+
+    public class QB_SyncHistorySearchDTO
+    {
+        public QB_SyncHistorySearchDTO()
+        {
+        }
+        public string Type { get; set; }
+        public string PkId { get; set; }
+    }
+
+    public class QB_TaxCodeSearchDTO
+    {
+        public QB_TaxCodeSearchDTO()
+        {
+        }
+    }
+
+    public class QB_UnPaidInvoiceSearchDTO
+    {
+        public QB_UnPaidInvoiceSearchDTO()
+        {
+        }
+    }
+
+    public class QB_VendorMasterSearchDTO
+    {
+        public QB_VendorMasterSearchDTO()
+        {
+        }
+    }
+
+    public class QbCredentialSearchDTO
+    {
+        public QbCredentialSearchDTO()
+        {
+        }
+    }
+
+    public class QbExportAccountSearchDTO
+    {
+        public QbExportAccountSearchDTO()
+        {
+        }
+        public long? QbExportSetId { get; set; }
+    }
+
+    public class QbExportHistorySearchDTO
+    {
+        public QbExportHistorySearchDTO()
+        {
+        }
+        public long? QbExportSetId { get; set; }
+    }
+
+    public class QbExportInvGroupSearchDTO
+    {
+        public QbExportInvGroupSearchDTO()
+        {
+        }
+        public long? QbExportSetId { get; set; }
+        public bool? ExcludeInactive { get; set; }
+    }
+
+    public class QbExportSetSearchDTO
+    {
+        public QbExportSetSearchDTO()
+        {
+        }
+    }
+
+    public class ReceivingPaymentSearchDTO
+    {
+        public long? ReceivingId { get; set; }
+    }
+
+    public class ReportDefinitionSearchDTO
+    {
+        public ReportDefinitionSearchDTO()
+        {
+        }
+        public int? ReportType { get; set; }
+    }
+
+    public class ResultsDTO
+    {
+
+    }
+
+    public class RtImageSearchDTO
+    {
+        public bool? Inactive { get; set; }
+    }
+
+    public class SalesArchiveSearchDTO
+    {
+        public DateTime? TransactionDate_End { get; set; }
+        public DateTime? TransactionDate_Start { get; set; }
+        public string CustomerId { get; set; }
+    }
+
+    public class SerialNumberSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public long? InvGroupId { get; set; }
+        public bool? IsSold { get; set; }
+        public bool? IsDefective { get; set; }
+        public bool? IsLostItem { get; set; }
+    }
+
+    public class Shift4SettingSearchDTO
+    {
+        public Shift4SettingSearchDTO()
+        {
+        }
+    }
+
+    public class ShippingMethodSearchDTO
+    {
+        public string DisplayName { get; set; }
+        public long? CompanyCode { get; set; }
+    }
+
+    public class SmsConfigSearchDTO
+    {
+        public SmsConfigSearchDTO()
+        {
+        }
+    }
+
+    public class SpeedMenuSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public bool? Inactive { get; set; }
+    }
+
+    public class SubCategorySearchDTO
+    {
+        public SubCategorySearchDTO()
+        {
+        }
+    }
+
+    public class TaxRateSearchDTO
+    {
+        public TaxRateSearchDTO()
+        {
+        }
+    }
+
+    public class TenderTypeSearchDTO
+    {
+        public TenderTypeSearchDTO()
+        {
+        }
+        public bool? IsCustomTender { get; set; }
+    }
+
+    public class TransactionAddressSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public long? TransactionId { get; set; }
+    }
+
+    public class TransactionSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public DateTime? CreateDate_start { get; set; }
+    }
+
+    public class TransactionShippingDetailSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public long? TransactionId { get; set; }
+    }
+
+    public class TransactionTypeSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public bool? ExcludeNonReceipt { get; set; }
+        public bool? ExcludeWebOrders { get; set; }
+        public bool? ExcludeWorkOrders { get; set; }
+    }
+
+    public class TransfersPendingReceivingSearchDTO
+    {
+        public long? POId { get; set; }
+        public long? ExcludeDestinationInvGroupId { get; set; }
+    }
+
+    public class VendorSearchDTO
+    {
+        public VendorSearchDTO()
+        {
+        }
+        public long? CompanyCode { get; set; }
+        public string DisplayName { get; set; }
+        public string CompanyName { get; set; }
+        public bool? ExcludeInactive { get; set; }
+    }
+
+    public class ViewInvStoreQtySearchDTO
+    {
+        public ViewInvStoreQtySearchDTO()
+        {
+        }
+        public bool? AllowOnTransfer { get; set; }
+        public bool? OnlyPositiveFillToMinQty { get; set; }
+        public bool? OnlyPositiveFillToMaxQty { get; set; }
+    }
+
+    public class ViewStoreQtyAuditSearchDTO
+    {
+        public ViewStoreQtyAuditSearchDTO()
+        {
+        }
+        public string SkuExtended { get; set; }
+    }
+
+    public class WebQtyPushRequestSearchDTO
+    {
+        public WebQtyPushRequestSearchDTO()
+        {
+        }
+        public long? InvGroupId { get; set; }
+        public bool? IsProcessed { get; set; }
+    }
+
+    public class WebStoreProviderSearchDTO
+    {
+        public WebStoreProviderSearchDTO()
+        {
+        }
+        public bool? Selected { get; set; }
+        public string DisplayName { get; set; }
+    }
+
+    public class WorkstationPrinterLayoutSearchDTO
+    {
+        public long? WorkstationId { get; set; }
+        public bool? IsEnabled { get; set; }
+    }
+
+    public class WorkstationSearchDTO
+    {
+        public WorkstationSearchDTO()
+        {
+        }
+        public bool? IsWebModule { get; set; }
+    }
+
+    public class ZoutSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+    }
+
+    public class procBeginQtyByDateSearchDTO
+    {
+        public procBeginQtyByDateSearchDTO()
+        {
+        }
+    }
+
+    public class procCheckNewNotificationsSearchDTO
+    {
+        public long? UserId { get; set; }
+        public long? InvGroupId { get; set; }
+        public long? WorkstationId { get; set; }
+    }
+
+    public class procCurrentYearSalesTotalSearchDTO
+    {
+        public string TransactionStatus { get; set; }
+    }
+
+    public class procDashboardSalesCompSearchDTO
+    {
+        public procDashboardSalesCompSearchDTO()
+        {
+        }
+    }
+
+    public class procFixBlankTransactionNumbersSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+    }
+
+    public class procGetGeneralLookupSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public bool? ExcludeInactive { get; set; }
+        public bool? IncludeBrand { get; set; }
+        public bool? IncludeCatg { get; set; }
+        public bool? IncludeColor { get; set; }
+        public bool? IncludeDept { get; set; }
+        public bool? IncludeInvGroup { get; set; }
+        public bool? IncludeProductType { get; set; }
+        public bool? IncludeReturnReason { get; set; }
+        public bool? IncludeSubCatg { get; set; }
+        public bool? IncludeVend { get; set; }
+        public bool? IncludePromoTags { get; set; }
+        public bool? IncludeLabelLayouts { get; set; }
+    }
+
+    public class procGetStylesByInvGroupIdSearchDTO
+    {
+        public procGetStylesByInvGroupIdSearchDTO()
+        {
+        }
+    }
+
+    public class procGetTransferStyleItemsSearchDTO
+    {
+        public procGetTransferStyleItemsSearchDTO()
+        {
+        }
+    }
+
+    public class procGiftCardHistorySearchDTO
+    {
+        public procGiftCardHistorySearchDTO()
+        {
+        }
+    }
+
+    public class procInvQtyAuditsByDeptSearchDTO
+    {
+        public procInvQtyAuditsByDeptSearchDTO()
+        {
+        }
+    }
+
+    public class procNextRMASequenceSearchDTO
+    {
+        public long? WorkstationId { get; set; }
+    }
+
+    public class procNextTransactionNumberGetSearchDTO
+    {
+        public procNextTransactionNumberGetSearchDTO()
+        {
+        }
+    }
+
+    public class procProductSalesByVendorInvGroupAndDateSearchDTO
+    {
+        public procProductSalesByVendorInvGroupAndDateSearchDTO()
+        {
+        }
+    }
+
+    public class procProductSearchResultSearchDTO
+    {
+        public long? InvGroupId { get; set; }
+        public long? ProductId { get; set; }
+    }
+
+    public class procQbUnsyncedArSearchDTO
+    {
+        public procQbUnsyncedArSearchDTO()
+        {
+        }
+    }
+
+    public class procRetailOrbitDataSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+    }
+
+    public class procStockSizeDataSearchDTO
+    {
+        public DateTime? DateStart { get; set; }
+        public DateTime? DateEnd { get; set; }
+        public string InvGroupIdString { get; set; }
+        public string VendorIdString { get; set; }
+    }
+
+    public class procStoreMarkdownReportDataSearchDTO
+    {
+        public procStoreMarkdownReportDataSearchDTO()
+        {
+        }
+    }
+
+    public class procStoreSalesSearchDTO
+    {
+        public procStoreSalesSearchDTO()
+        {
+        }
+        public object CompanyCode { get; set; }
+        public object StartDate { get; set; }
+        public object EndDate { get; set; }
+        public object TransactionStatus { get; set; }
+    }
+
+    public class procTopDepartmentsBySalesSearchDTO
+    {
+        public procTopDepartmentsBySalesSearchDTO()
+        {
+        }
+    }
+
+    public class procTopProductSalesSearchDTO
+    {
+        public procTopProductSalesSearchDTO()
+        {
+        }
+    }
+
+    public class procTotalProductQuantitiesSoldByDateRangeSearchDTO
+    {
+        public procTotalProductQuantitiesSoldByDateRangeSearchDTO()
+        {
+        }
+    }
+
+    public class procTotalSalesByDateRangeSearchDTO
+    {
+        public procTotalSalesByDateRangeSearchDTO()
+        {
+        }
+    }
+
+    public class procTransDiscGrpByStoreDeptSearchDTO
+    {
+        public procTransDiscGrpByStoreDeptSearchDTO()
+        {
+        }
+    }
+
+    public class viewASPDNSF_AutoMapOrderItemSearchDTO
+    {
+        public viewASPDNSF_AutoMapOrderItemSearchDTO()
+        {
+        }
+        public string OrderGUID { get; set; }
+        public bool? ProductIdNullOnly { get; set; }
+    }
+
+    public class viewASPDNSF_OrderItemMappingSearchDTO
+    {
+        public viewASPDNSF_OrderItemMappingSearchDTO()
+        {
+        }
+        public string OrderGUID { get; set; }
+    }
+
+    public class viewApi2Cart_AutoMapVariantSearchDTO
+    {
+        public viewApi2Cart_AutoMapVariantSearchDTO()
+        {
+        }
+        public long? WebProductId { get; set; }
+    }
+
+    public class viewArAuditSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public DateTime? CreateDate_start { get; set; }
+        public DateTime? CreateDate_end { get; set; }
+        public long? CustomerCode { get; set; }
+    }
+
+    public class viewCombinePODataSearchDTO
+    {
+        public long? DestinationInvGroupId { get; set; }
+        public long? VendorId { get; set; }
+        public bool? IncludeFromSO { get; set; }
+        public bool? IncludeManualCreation { get; set; }
+        public bool? IncludeAutoPO { get; set; }
+    }
+
+    public class viewCommissionDetailSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public DateTime? TimeStamp_Start { get; set; }
+        public DateTime? TimeStamp_End { get; set; }
+        public List<string> TransactionStatusList { get; set; }
+    }
+
+    public class viewCustomerAddressSearchDTO
+    {
+        public viewCustomerAddressSearchDTO()
+        {
+        }
+        public string CustomerCode { get; set; }
+        public bool? ExcludeInactive { get; set; }
+    }
+
+    public class viewCustomerReportDataSearchDTO
+    {
+        public bool? PositiveStoreCreditOnly { get; set; }
+    }
+
+    public class viewDefectiveQtyVendorSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public long? InvGroupId { get; set; }
+        public int? MinQuantity { get; set; }
+        public long? VendorId { get; set; }
+    }
+
+    public class viewDepartmentProductCountSearchDTO
+    {
+        public long? DepartmentCode { get; set; }
+    }
+
+    public class viewEmployeeUsernameSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+    }
+
+    public class viewGetOnHandQtySearchDTO
+    {
+
+    }
+
+    public class viewInvGroupDetailsSearchDTO
+    {
+        public viewInvGroupDetailsSearchDTO()
+        {
+        }
+        public string DisplayName { get; set; }
+        public string Zip { get; set; }
+    }
+
+    public class viewInvStoreQtyAuditSearchDTO
+    {
+        public viewInvStoreQtyAuditSearchDTO()
+        {
+        }
+        public long? InvGroupId { get; set; }
+        public DateTime? CreateDate_start { get; set; }
+        public DateTime? CreateDate_end { get; set; }
+        public int? QtyTypeId { get; set; }
+        public bool? Increment { get; set; }
+    }
+
+    public class viewPOCountsToCombineSearchDTO
+    {
+
+    }
+
+    public class viewProductBarcodeSearchDTO
+    {
+        public viewProductBarcodeSearchDTO()
+        {
+        }
+        public bool? Inactive { get; set; }
+    }
+
+    public class viewProductCatalogSearchDTO
+    {
+        public bool? IsWebItem { get; set; }
+        public bool? ExcludeInactive { get; set; }
+    }
+
+    public class viewProductListLiteSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+    }
+
+    public class viewProductMinimalSearchDTO
+    {
+        public long? ExcludeId { get; set; }
+        public bool? ExcludeCaseProducts { get; set; }
+    }
+
+    public class viewProductOnOrderQtySearchDTO
+    {
+        public long? InvGroupId { get; set; }
+    }
+
+    public class viewProductOrderedByDateSearchDTO
+    {
+        public viewProductOrderedByDateSearchDTO()
+        {
+        }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+    }
+
+    public class viewProductQuickInfoSearchDTO
+    {
+
+    }
+
+    public class viewProductSalesSearchDTO
+    {
+        public viewProductSalesSearchDTO()
+        {
+        }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public List<string> TransactionStatusList { get; set; }
+    }
+
+    public class viewProductSizeColorCombinationsSearchDTO
+    {
+        public viewProductSizeColorCombinationsSearchDTO()
+        {
+        }
+    }
+
+    public class viewProductVendorFullDetailSearchDTO
+    {
+        public viewProductVendorFullDetailSearchDTO()
+        {
+        }
+        public long? VendorId { get; set; }
+        public bool? ExcludeInactive { get; set; }
+    }
+
+    public class viewProductVendorSimpleSearchDTO
+    {
+        public viewProductVendorSimpleSearchDTO()
+        {
+        }
+    }
+
+    public class viewPurchaseOrderFullDetailSearchDTO
+    {
+        public viewPurchaseOrderFullDetailSearchDTO()
+        {
+        }
+        public viewPurchaseOrderFullDetailSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+    }
+
+    public class viewQuickBooksCustomerArSearchDTO
+    {
+        public viewQuickBooksCustomerArSearchDTO()
+        {
+        }
+        public DateTime? DateRangeStart { get; set; }
+        public DateTime? DateRangeEnd { get; set; }
+    }
+
+    public class viewQuickBooksCustomerArVoidsSearchDTO
+    {
+        public viewQuickBooksCustomerArVoidsSearchDTO()
+        {
+        }
+        public DateTime? DateRangeStart { get; set; }
+        public DateTime? DateRangeEnd { get; set; }
+    }
+
+    public class viewQuickBooksReceivingSearchDTO
+    {
+        public viewQuickBooksReceivingSearchDTO()
+        {
+        }
+        public DateTime? DateRangeStart { get; set; }
+        public DateTime? DateRangeEnd { get; set; }
+    }
+
+    public class viewQuickBooksStoreDailySummarySearchDTO
+    {
+        public viewQuickBooksStoreDailySummarySearchDTO()
+        {
+        }
+        public DateTime? DateRangeStart { get; set; }
+        public DateTime? DateRangeEnd { get; set; }
+    }
+
+    public class viewQuickBooksTenderSearchDTO
+    {
+        public viewQuickBooksTenderSearchDTO()
+        {
+        }
+        public DateTime? DateRangeStart { get; set; }
+        public DateTime? DateRangeEnd { get; set; }
+    }
+
+    public class viewQuickBooksUnpaidInvoiceSearchDTO
+    {
+        public viewQuickBooksUnpaidInvoiceSearchDTO()
+        {
+        }
+        public string CustomerCode { get; set; }
+        public bool? ExcludeFullyPaid { get; set; }
+    }
+
+    public class viewRMADocsLiteSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+    }
+
+    public class viewReceivingCostsByDaySearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+    }
+
+    public class viewReceivingFullDetailSearchDTO
+    {
+        public viewReceivingFullDetailSearchDTO()
+        {
+        }
+        public long? CompanyCode { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+    }
+
+    public class viewSerialNumberAuditSearchDTO
+    {
+        public viewSerialNumberAuditSearchDTO()
+        {
+        }
+        public DateTime? ActionTimeStamp_start { get; set; }
+        public DateTime? ActionTimeStamp_end { get; set; }
+        public string ActionType_list { get; set; }
+        public long? InvGroupId { get; set; }
+        public long? ProductId { get; set; }
+        public string SkuExtended { get; set; }
+        public string SerialNumber { get; set; }
+    }
+
+    public class viewSerialNumbersLiteSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public long? InvGroupId { get; set; }
+        public bool? IsSold { get; set; }
+        public bool? IsDefective { get; set; }
+        public bool? IsLostItem { get; set; }
+    }
+
+    public class viewStoreTransactionAmountsSearchDTO
+    {
+        public viewStoreTransactionAmountsSearchDTO()
+        {
+        }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public string TransactionStatus { get; set; }
+    }
+
+    public class viewSuggestedOrderSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+        public bool? ExcludeInactive { get; set; }
+    }
+
+    public class viewTransactionFullDetailSearchDTO
+    {
+        public viewTransactionFullDetailSearchDTO()
+        {
+        }
+        public DateTime? FilterDate_start { get; set; }
+        public DateTime? FilterDate_end { get; set; }
+        public long? WorkstationId { get; set; }
+        public List<string> TransactionStatuses { get; set; }
+        public long? InvGroupId { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public List<long> TransactionTypeIds { get; set; }
+    }
+
+    public class viewUomSubItemQtySearchDTO
+    {
+        public long? InvGroupId { get; set; }
+    }
+
+    public class viewVendorLookupSearchDTO
+    {
+
+    }
+
+    public class viewWorkstationNameSearchDTO
+    {
+        public long? CompanyCode { get; set; }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ASPDNSF_OrderViewModel : BaseViewModel
+    {
+        public string Email { get => Get<string>(); set => Set(value); }
+        public string FirstName { get => Get<string>(); set => Set(value); }
+        public string LastName { get => Get<string>(); set => Set(value); }
+        public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string Phone { get => Get<string>(); set => Set(value); }
+        public string CustomerCode { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string OrderGUID { get => Get<string>(); set => Set(value); }
+        public object OrderItems { get => Get<object>(); set => Set(value); }
+        public long? TransactionId { get => Get<long?>(); set => Set(value); }
+        public string OrderSubtotal { get => Get<string>(); set => Set(value); }
+        public decimal OrderTax { get => Get<decimal>(); set => Set(value); }
+        public decimal? OrderTotal { get => Get<decimal?>(); set => Set(value); }
+        public string BillingAddress1 { get => Get<string>(); set => Set(value); }
+        public string BillingAddress2 { get => Get<string>(); set => Set(value); }
+        public string BillingCity { get => Get<string>(); set => Set(value); }
+        public string BillingState { get => Get<string>(); set => Set(value); }
+        public string BillingZip { get => Get<string>(); set => Set(value); }
+        public string BillingFirstName { get => Get<string>(); set => Set(value); }
+        public string BillingLastName { get => Get<string>(); set => Set(value); }
+        public string BillingCompany { get => Get<string>(); set => Set(value); }
+        public string ShippingAddress1 { get => Get<string>(); set => Set(value); }
+        public string ShippingAddress2 { get => Get<string>(); set => Set(value); }
+        public string ShippingCity { get => Get<string>(); set => Set(value); }
+        public string ShippingState { get => Get<string>(); set => Set(value); }
+        public string ShippingZip { get => Get<string>(); set => Set(value); }
+        public string ShippingFirstName { get => Get<string>(); set => Set(value); }
+        public string ShippingLastName { get => Get<string>(); set => Set(value); }
+        public string ShippingCompany { get => Get<string>(); set => Set(value); }
+        public decimal? OrderShippingCosts { get => Get<decimal?>(); set => Set(value); }
+        public object OrderNumber { get => Get<object>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ASPDNSF_ProductViewModel : BaseViewModel
+    {
+        public ASPDNSF_ProductViewModel(ASPDNSF_Product aSPDNSFProduct)
+        {
+            WebManufacturerId = aSPDNSFProduct.WebManufacturerId;
+        }
+        public string WebProductId { get => Get<string>(); set => Set(value); }
+        public long WebManufacturerId { get => Get<long>(); set => Set(value); }
+        public string PrimaryVendor { get => Get<string>(); set => Set(value); }
+    }
+}

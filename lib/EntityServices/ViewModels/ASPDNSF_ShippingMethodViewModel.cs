@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ASPDNSF_ShippingMethodViewModel : BaseViewModel
+    {
+        public ASPDNSF_ShippingMethodViewModel(ASPDNSF_ShippingMethod aSPDNSFShippingMethod)
+        {
+            ShippingMethodGUID = aSPDNSFShippingMethod.ShippingMethodGUID;
+        }
+        public Guid ShippingMethodGUID { get => Get<Guid>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ASPDNSF_VariantViewModel : BaseViewModel
+    {
+        public ASPDNSF_VariantViewModel(ASPDNSF_Variant aSPDNSFVariant)
+        {
+            WebProductId = aSPDNSFVariant.WebProductId;
+            WebVariantId = aSPDNSFVariant.WebVariantId;
+        }
+        public string ProductSkuExtended { get => Get<string>(); set => Set(value); }
+        public string ProductSku { get => Get<string>(); set => Set(value); }
+        public long WebProductId { get => Get<long>(); set => Set(value); }
+        public long WebVariantId { get => Get<long>(); set => Set(value); }
+    }
+}

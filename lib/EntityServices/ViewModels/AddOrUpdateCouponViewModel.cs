@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class AddOrUpdateCouponViewModel : BaseViewModel
+    {
+        public string Terms { get => Get<string>(); set => Set(value); }
+        public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }
+        public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
+        public object CouponPercentValue { get => Get<object>(); set => Set(value); }
+        public object CouponDollarAmount { get => Get<object>(); set => Set(value); }
+        public int MaxAllowedOnTransaction { get => Get<int>(); set => Set(value); }
+        public decimal MaxDisountAmount { get => Get<decimal>(); set => Set(value); }
+        public string Barcode { get => Get<string>(); set => Set(value); }
+        public bool IsDepartment { get => Get<bool>(); set => Set(value); }
+        public bool IsCategory { get => Get<bool>(); set => Set(value); }
+        public bool IsWholeReceiptCoupon { get => Get<bool>(); set => Set(value); }
+        public bool IsStyleSpecific { get => Get<bool>(); set => Set(value); }
+        public bool IsProductSpecific { get => Get<bool>(); set => Set(value); }
+        public bool IsDollar { get => Get<bool>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
+        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public bool IsUpdate { get => Get<bool>(); set => Set(value); }
+        public string ProductDescription { get => Get<string>(); set => Set(value); }
+        public string CouponImageUrl { get => Get<string>(); set => Set(value); }
+        public long? ProductId { get => Get<long?>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public SelectProductCatalogViewModel SelectedProduct { get => Get<SelectProductCatalogViewModel>(); set => Set(value); }
+        public object Departments { get => Get<object>(); set => Set(value); }
+        public object Categories { get => Get<object>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class AddressViewModel : BaseViewModel
+    {
+        public AddressViewModel(TransactionAddress transactionAddress)
+        {
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ArAuditViewModel : BaseViewModel
+    {
+        public int Id { get => Get<int>(); set => Set(value); }
+        public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
+        public long WorkstationId { get => Get<long>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
+        public long EmployeeId { get => Get<long>(); set => Set(value); }
+        public string EmployeeUsername { get => Get<string>(); set => Set(value); }
+        public string CustomerCode { get => Get<string>(); set => Set(value); }
+        public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string FirstName { get => Get<string>(); set => Set(value); }
+        public string LastName { get => Get<string>(); set => Set(value); }
+        public string Phone { get => Get<string>(); set => Set(value); }
+        public string Email { get => Get<string>(); set => Set(value); }
+        public int TransactionId { get => Get<int>(); set => Set(value); }
+        public string TransactionNumber { get => Get<string>(); set => Set(value); }
+        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
+        public DateTime ModifyDate { get => Get<DateTime>(); set => Set(value); }
+        public decimal InitialBalance { get => Get<decimal>(); set => Set(value); }
+        public int ChargeAmount { get => Get<int>(); set => Set(value); }
+        public int PaymentAmount { get => Get<int>(); set => Set(value); }
+        public decimal ResultingBalance { get => Get<decimal>(); set => Set(value); }
+        public DateTime LocalTimeStamp { get => Get<DateTime>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace EntityServices.ViewModels
+{
+    // Base of the view models: change notification for the screens' bindings, values kept by property name.
+    public class BaseViewModel : INotifyPropertyChanged
+    {
+        private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public void NotifyPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        protected bool SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return false;
+            field = value;
+            NotifyPropertyChanged(propertyName);
+            return true;
+        }
+
+        protected T Get<T>([CallerMemberName] string propertyName = null)
+        {
+            return _values.TryGetValue(propertyName, out var v) ? (T)v : default(T);
+        }
+
+        protected void Set<T>(T value, [CallerMemberName] string propertyName = null)
+        {
+            if (_values.TryGetValue(propertyName, out var v) && EqualityComparer<T>.Default.Equals((T)v, value)) return;
+            _values[propertyName] = value;
+            NotifyPropertyChanged(propertyName);
+        }
+
+        public virtual void CleanUp()
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class BrandViewModel : BaseViewModel
+    {
+        public BrandViewModel(Brand brand)
+        {
+            DisplayName = brand.DisplayName;
+        }
+        public BrandViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+        }
+        public object BrandCode { get => Get<object>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+    }
+}

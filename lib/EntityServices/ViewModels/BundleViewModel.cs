@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class BundleViewModel : BaseViewModel
+    {
+        public BundleViewModel(Bundle bundle)
+        {
+            BundleName = bundle.BundleName;
+        }
+        public string BundleName { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class CategoryViewModel : BaseViewModel
+    {
+        public CategoryViewModel(Category category)
+        {
+            DepartmentCode = category.DepartmentCode;
+            CategoryCode = category.CategoryCode;
+            Description = category.Description;
+        }
+        public CategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+        }
+        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+    }
+}

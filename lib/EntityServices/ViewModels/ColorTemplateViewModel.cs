@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ColorTemplateViewModel : BaseViewModel
+    {
+        public ColorTemplateViewModel(ColorTemplate colorTemplate)
+        {
+            Id = colorTemplate.Id;
+        }
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ColorViewModel : BaseViewModel
+    {
+        public ColorViewModel(Color color)
+        {
+            Name = color.Name;
+            Id = color.Id;
+            ShortName = color.ShortName;
+        }
+        public ColorViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+            Id = procGetGeneralLookup.Id;
+        }
+        public string Name { get => Get<string>(); set => Set(value); }
+        public object Id { get => Get<object>(); set => Set(value); }
+        public string ShortName { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class CombinePOViewModel : BaseViewModel
+    {
+        public bool Selected { get => Get<bool>(); set => Set(value); }
+        public string POComment { get => Get<string>(); set => Set(value); }
+    }
+}

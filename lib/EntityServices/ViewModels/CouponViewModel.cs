@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class CouponViewModel : BaseViewModel
+    {
+        public bool IsDollar { get => Get<bool>(); set => Set(value); }
+        public bool IsPercent { get => Get<bool>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class CreateDestroyProductRMAViewModel : BaseViewModel
+    {
+        public object Defective { get => Get<object>(); set => Set(value); }
+        public string RMASequenceNumber { get => Get<string>(); set => Set(value); }
+    }
+}

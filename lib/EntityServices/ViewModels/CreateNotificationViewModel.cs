@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class CreateNotificationViewModel : BaseViewModel
+    {
+        public string NotificationVM { get => Get<string>(); set => Set(value); }
+        public object InvGroups { get => Get<object>(); set => Set(value); }
+        public object Workstations { get => Get<object>(); set => Set(value); }
+        public object Employees { get => Get<object>(); set => Set(value); }
+        public object Priorities { get => Get<object>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class CreatePurchaseOrderViewModel : BaseViewModel
+    {
+        public CreatePurchaseOrderViewModel(InvGroup invGroup, Vendor vendor, Workstation workstation, OrderType orderType)
+        {
+            WorkstationId = workstation.WorkstationId;
+        }
+        public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
+        public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
+        public string ProductsToOrder { get => Get<string>(); set => Set(value); }
+        public long WorkstationId { get => Get<long>(); set => Set(value); }
+        public string InternalNotes { get => Get<string>(); set => Set(value); }
+        public long OrderTypeId { get => Get<long>(); set => Set(value); }
+        public DateTime? CancelAfter { get => Get<DateTime?>(); set => Set(value); }
+        public DateTime? ShipBy { get => Get<DateTime?>(); set => Set(value); }
+        public string Terms { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class CreateStockRMAViewModel : BaseViewModel
+    {
+        public object Details { get => Get<object>(); set => Set(value); }
+        public string RMARefNum { get => Get<string>(); set => Set(value); }
+        public string Comment { get => Get<string>(); set => Set(value); }
+        public string RMASequenceNumber { get => Get<string>(); set => Set(value); }
+        public long? VendorId { get => Get<long?>(); set => Set(value); }
+        public string Vendor { get => Get<string>(); set => Set(value); }
+        public string VendorName { get => Get<string>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+    }
+}

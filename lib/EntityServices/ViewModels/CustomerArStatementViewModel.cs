@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class CustomerArStatementViewModel : BaseViewModel
+    {
+        public CustomerArStatementViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
+        {
+            AREnabled = viewCustomerPrimaryDetail.AREnabled;
+            FirstName = viewCustomerPrimaryDetail.FirstName;
+        }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
+        public bool AREnabled { get => Get<bool>(); set => Set(value); }
+        public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string FirstName { get => Get<string>(); set => Set(value); }
+        public string LastName { get => Get<string>(); set => Set(value); }
+        public string Phone { get => Get<string>(); set => Set(value); }
+        public string Email { get => Get<string>(); set => Set(value); }
+        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
+    }
+}

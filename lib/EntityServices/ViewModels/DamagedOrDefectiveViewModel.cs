@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class DamagedOrDefectiveViewModel : BaseViewModel
+    {
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public decimal Cost { get => Get<decimal>(); set => Set(value); }
+        public decimal Quantity_int { get => Get<decimal>(); set => Set(value); }
+        public string Comment { get => Get<string>(); set => Set(value); }
+    }
+}

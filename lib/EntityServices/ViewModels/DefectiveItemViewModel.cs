@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class DefectiveItemViewModel : BaseViewModel
+    {
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public Color Color { get => Get<Color>(); set => Set(value); }
+        public decimal Cost { get => Get<decimal>(); set => Set(value); }
+        public string SerialNumber { get => Get<string>(); set => Set(value); }
+        public long? SerialNumberId { get => Get<long?>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class DepartmentSalesViewModel : BaseViewModel
+    {
+        public DepartmentSalesViewModel(procTopDepartmentsBySales procTopDepartmentsBySales)
+        {
+        }
+        public decimal ExtPrice { get => Get<decimal>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class DepartmentViewModel : BaseViewModel
+    {
+        public DepartmentViewModel(Department department)
+        {
+            Description = department.Description;
+            Inactive = department.Inactive;
+            LoyaltyMultiplier = department.LoyaltyMultiplier;
+            ShortName = department.ShortName;
+        }
+        public DepartmentViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+        }
+        public object[] DepartmentCode { get => Get<object[]>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public decimal LoyaltyMultiplier { get => Get<decimal>(); set => Set(value); }
+        public string ShortName { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class EmailTemplateImageViewModel : BaseViewModel
+    {
+        public string Caption { get => Get<string>(); set => Set(value); }
+        public string S3Key { get => Get<string>(); set => Set(value); }
+        public string Tag { get => Get<string>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
+    }
+}

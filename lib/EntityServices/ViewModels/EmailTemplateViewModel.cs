@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class EmailTemplateViewModel : BaseViewModel
+    {
+        public EmailTemplateViewModel(EmailTemplate emailTemplate)
+        {
+            Subject = emailTemplate.Subject;
+            Body = emailTemplate.Body;
+            TypeEnum = emailTemplate.TypeEnum;
+            Id = emailTemplate.Id;
+            Inactive = emailTemplate.Inactive;
+            TemplateName = emailTemplate.TemplateName;
+        }
+        public string Subject { get => Get<string>(); set => Set(value); }
+        public string Body { get => Get<string>(); set => Set(value); }
+        public string TypeEnum { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public string TemplateName { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class FlattenedWorkOrderViewModel : BaseViewModel
+    {
+        public FlattenedWorkOrderViewModel(viewWorkOrderFlattened viewWorkOrderFlattened)
+        {
+        }
+        public int Quantity { get => Get<int>(); set => Set(value); }
+        public decimal TotalLineItemPrice { get => Get<decimal>(); set => Set(value); }
+    }
+}

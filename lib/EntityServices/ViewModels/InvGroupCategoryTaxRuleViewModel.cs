@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class InvGroupCategoryTaxRuleViewModel : BaseViewModel
+    {
+        public InvGroupCategoryTaxRuleViewModel(InvGroupCategoryTaxRule invGroupCategoryTaxRule)
+        {
+            CategoryCode = invGroupCategoryTaxRule.CategoryCode;
+            InvGroupId = invGroupCategoryTaxRule.InvGroupId;
+            IsFarmRule = invGroupCategoryTaxRule.IsFarmRule;
+        }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public bool IsFarmRule { get => Get<bool>(); set => Set(value); }
+        public string ValuesChanged { get => Get<string>(); set => Set(value); }
+        public string InvGroup { get => Get<string>(); set => Set(value); }
+        public string Category { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class InvStoreQtyAuditViewModel : BaseViewModel
+    {
+        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
+        public string QuantityType { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class InvStoreQtyViewModel : BaseViewModel
+    {
+        public InvStoreQtyViewModel(viewInvStoreQty viewInvStoreQty)
+        {
+            InvGroupId = viewInvStoreQty.InvGroupId;
+            Id = viewInvStoreQty.Id;
+            StorePrice = viewInvStoreQty.StorePrice;
+            Min = viewInvStoreQty.Min;
+            ProductId = viewInvStoreQty.ProductId;
+            SkuExtended = viewInvStoreQty.SkuExtended;
+            UOMStoreQty = viewInvStoreQty.UOMStoreQty;
+            Sku = viewInvStoreQty.Sku;
+            CatalogPrice = viewInvStoreQty.CatalogPrice;
+            MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
+            LastCost = viewInvStoreQty.LastCost;
+        }
+        public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
+        {
+            Id = viewInventoryStockLevel.Id;
+        }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public decimal StorePrice { get => Get<decimal>(); set => Set(value); }
+        public bool UseStorePrice { get => Get<bool>(); set => Set(value); }
+        public decimal Min { get => Get<decimal>(); set => Set(value); }
+        public decimal Max { get => Get<decimal>(); set => Set(value); }
+        public string BinInfo { get => Get<string>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public int StoreQuantity { get => Get<int>(); set => Set(value); }
+        public string InvGroupName { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public bool IsOrderable { get => Get<bool>(); set => Set(value); }
+        public int FillToMinQty { get => Get<int>(); set => Set(value); }
+        public int FillToMaxQty { get => Get<int>(); set => Set(value); }
+        public string StoreQuantity_Decimal { get => Get<string>(); set => Set(value); }
+        public decimal UOMStoreQty { get => Get<decimal>(); set => Set(value); }
+        public int OnOrderQty { get => Get<int>(); set => Set(value); }
+        public string Department { get => Get<string>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal MinAdvertisedPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
+        public decimal LastCost { get => Get<decimal>(); set => Set(value); }
+        public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
+    }
+}

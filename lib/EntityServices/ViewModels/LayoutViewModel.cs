@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class LayoutViewModel : BaseViewModel
+    {
+        public string LayoutName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string LayoutEntity { get => Get<string>(); set => Set(value); }
+        public bool IsUserLayout { get => Get<bool>(); set => Set(value); }
+        public string ReportDisplayName { get => Get<string>(); set => Set(value); }
+    }
+}

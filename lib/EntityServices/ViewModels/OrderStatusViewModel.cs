@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class OrderStatusViewModel : BaseViewModel
+    {
+        public OrderStatusViewModel(OrderStatus orderStatus)
+        {
+            Id = orderStatus.Id;
+        }
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

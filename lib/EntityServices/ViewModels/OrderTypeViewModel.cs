@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class OrderTypeViewModel : BaseViewModel
+    {
+        public OrderTypeViewModel(OrderType orderType)
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class POInvoiceViewModel : BaseViewModel
+    {
+        public POInvoiceViewModel(POInvoice pOInvoice)
+        {
+            Notes = pOInvoice.Notes;
+            InvoiceNumber = pOInvoice.InvoiceNumber;
+            InvoiceReceivedOn = pOInvoice.InvoiceReceivedOn;
+            Id = pOInvoice.Id;
+        }
+        public string Notes { get => Get<string>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
+        public string InvoiceNumber { get => Get<string>(); set => Set(value); }
+        public DateTime InvoiceReceivedOn { get => Get<DateTime>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class PriceBookEntryViewModel : BaseViewModel
+    {
+        public bool Remove { get => Get<bool>(); set => Set(value); }
+        public bool UsePercentCalc { get => Get<bool>(); set => Set(value); }
+        public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal CustomerPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal PercentOffCatalog { get => Get<decimal>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class PriceLevelFormulaViewModel : BaseViewModel
+    {
+        public string PriceLevelEnum { get => Get<string>(); set => Set(value); }
+        public string BaseField { get => Get<string>(); set => Set(value); }
+        public string Operator { get => Get<string>(); set => Set(value); }
+        public decimal Percent { get => Get<decimal>(); set => Set(value); }
+        public bool Round { get => Get<bool>(); set => Set(value); }
+        public decimal RoundTo { get => Get<decimal>(); set => Set(value); }
+        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
+        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public bool DeleteMe { get => Get<bool>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class PrinterTypeViewModel : BaseViewModel
+    {
+        public PrinterTypeViewModel(PrinterType printerType)
+        {
+            Id = printerType.Id;
+            TypeName = printerType.TypeName;
+        }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string TypeName { get => Get<string>(); set => Set(value); }
+        public bool IsEnabled { get => Get<bool>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductAttributeCombinationViewModel : BaseViewModel
+    {
+        public ProductAttributeCombinationViewModel(ProductAttributeCombination productAttributeCombination)
+        {
+            Sku = productAttributeCombination.Sku;
+            AttributeId = productAttributeCombination.AttributeId;
+        }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public long AttributeId { get => Get<long>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductBarcodeViewModel : BaseViewModel
+    {
+        public ProductBarcodeViewModel(ProductBarcode productBarcode)
+        {
+            Id = productBarcode.Id;
+            Barcode = productBarcode.Barcode;
+        }
+        public object Id { get => Get<object>(); set => Set(value); }
+        public string Barcode { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductStatusViewModel : BaseViewModel
+    {
+        public ProductStatusViewModel(ProductStatus productStatus)
+        {
+        }
+        public object[] Id { get => Get<object[]>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductTypeViewModel : BaseViewModel
+    {
+        public ProductTypeViewModel(ProductType productType)
+        {
+            Id = productType.Id;
+        }
+        public ProductTypeViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+            Id = procGetGeneralLookup.Id;
+        }
+        public string TypeName { get => Get<string>(); set => Set(value); }
+        public object Id { get => Get<object>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class QB_AccountMasterViewModel : BaseViewModel
+    {
+        public QB_AccountMasterViewModel(QB_AccountMaster qBAccountMaster)
+        {
+            QuickBookId = qBAccountMaster.QuickBookId;
+        }
+        public long QuickBookId { get => Get<long>(); set => Set(value); }
+    }
+}

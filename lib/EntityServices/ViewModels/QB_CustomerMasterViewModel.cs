@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class QB_CustomerMasterViewModel : BaseViewModel
+    {
+        public QB_CustomerMasterViewModel(QB_CustomerMaster qBCustomerMaster)
+        {
+            DisplayName = qBCustomerMaster.DisplayName;
+            PrimaryEmailAddr = qBCustomerMaster.PrimaryEmailAddr;
+            Other = qBCustomerMaster.Other;
+            RtCustomerCode = qBCustomerMaster.RtCustomerCode;
+            GivenName = qBCustomerMaster.GivenName;
+            FamilyName = qBCustomerMaster.FamilyName;
+            CompanyName = qBCustomerMaster.CompanyName;
+            PrimaryPhone = qBCustomerMaster.PrimaryPhone;
+            PostalCode = qBCustomerMaster.PostalCode;
+        }
+        public int? QuickBookId { get => Get<int?>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+        public string PrimaryEmailAddr { get => Get<string>(); set => Set(value); }
+        public string Other { get => Get<string>(); set => Set(value); }
+        public object RtCustomerCode { get => Get<object>(); set => Set(value); }
+        public string GivenName { get => Get<string>(); set => Set(value); }
+        public string FamilyName { get => Get<string>(); set => Set(value); }
+        public string CompanyName { get => Get<string>(); set => Set(value); }
+        public string PrimaryPhone { get => Get<string>(); set => Set(value); }
+        public string PostalCode { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class QB_VendorMasterViewModel : BaseViewModel
+    {
+        public QB_VendorMasterViewModel(QB_VendorMaster qBVendorMaster)
+        {
+            QuickBookId = qBVendorMaster.QuickBookId;
+        }
+        public string QuickBookId { get => Get<string>(); set => Set(value); }
+        public string DisplayNameCompare { get => Get<string>(); set => Set(value); }
+        public string CustomerDId { get => Get<string>(); set => Set(value); }
+        public string CompanyNameCompare { get => Get<string>(); set => Set(value); }
+        public string GivenNameCompare { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class QbExportHistoryViewModel : BaseViewModel
+    {
+        public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }
+        public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
+        public int BatchId { get => Get<int>(); set => Set(value); }
+    }
+}

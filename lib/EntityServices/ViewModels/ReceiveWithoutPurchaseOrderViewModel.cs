@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ReceiveWithoutPurchaseOrderViewModel : BaseViewModel
+    {
+        public string EmployeeName { get => Get<string>(); set => Set(value); }
+        public string InvGroupName { get => Get<string>(); set => Set(value); }
+        public string ReceivingNum { get => Get<string>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
+        public object ProductsToOrder { get => Get<object>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public decimal TotalCost { get => Get<decimal>(); set => Set(value); }
+        public decimal TotalFreight { get => Get<decimal>(); set => Set(value); }
+        public string InvoiceNum { get => Get<string>(); set => Set(value); }
+        public decimal Discount { get => Get<decimal>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ReceivingDetailViewModel : BaseViewModel
+    {
+        public int OrderQuantity { get => Get<int>(); set => Set(value); }
+        public decimal QuantityReceived { get => Get<decimal>(); set => Set(value); }
+        public decimal PreviousReceived { get => Get<decimal>(); set => Set(value); }
+        public decimal Cost { get => Get<decimal>(); set => Set(value); }
+        public bool EnforceSN { get => Get<bool>(); set => Set(value); }
+        public decimal CostAfterFreightAndDiscount { get => Get<decimal>(); set => Set(value); }
+        public bool PrintLabels { get => Get<bool>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public decimal FreightSpreadAmount { get => Get<decimal>(); set => Set(value); }
+        public decimal DiscountSpreadAmount { get => Get<decimal>(); set => Set(value); }
+        public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
+        public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
+        public object OrderCaseQty { get => Get<object>(); set => Set(value); }
+        public string OrderQuantity_Int { get => Get<string>(); set => Set(value); }
+        public int PreviousReceived_Int { get => Get<int>(); set => Set(value); }
+        public decimal QuantityReceived_Pallet { get => Get<decimal>(); set => Set(value); }
+        public long VendorItemNum { get => Get<long>(); set => Set(value); }
+        public long MfgPartNum { get => Get<long>(); set => Set(value); }
+        public int UomBaseProductId { get => Get<int>(); set => Set(value); }
+    }
+}

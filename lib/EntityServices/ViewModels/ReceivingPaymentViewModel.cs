@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ReceivingPaymentViewModel : BaseViewModel
+    {
+        public ReceivingPaymentViewModel(ReceivingPayment receivingPayment)
+        {
+            Amount = receivingPayment.Amount;
+        }
+        public decimal Amount { get => Get<decimal>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class RetailOrbitDataViewModel : BaseViewModel
+    {
+        public string ClassCode { get => Get<string>(); set => Set(value); }
+        public string YearMonth { get => Get<string>(); set => Set(value); }
+        public decimal InventoryAdjustment { get => Get<decimal>(); set => Set(value); }
+        public string LocationCode { get => Get<string>(); set => Set(value); }
+        public decimal MarkdownAmount { get => Get<decimal>(); set => Set(value); }
+        public decimal OnOrderCost { get => Get<decimal>(); set => Set(value); }
+        public decimal OnOrderRetail { get => Get<decimal>(); set => Set(value); }
+        public decimal ReceivedCost { get => Get<decimal>(); set => Set(value); }
+        public decimal ReceivedRetail { get => Get<decimal>(); set => Set(value); }
+        public string ClientCode { get => Get<string>(); set => Set(value); }
+        public decimal InventoryOnHand { get => Get<decimal>(); set => Set(value); }
+        public string RecordType { get => Get<string>(); set => Set(value); }
+        public decimal TransferredIn { get => Get<decimal>(); set => Set(value); }
+        public decimal TransferredOut { get => Get<decimal>(); set => Set(value); }
+        public decimal VendorReturnCost { get => Get<decimal>(); set => Set(value); }
+        public decimal VendorReturnRetail { get => Get<decimal>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class RtCustomerMappingViewModel : BaseViewModel
+    {
+        public string CustomerId { get => Get<string>(); set => Set(value); }
+        public string CustomerCompany { get => Get<string>(); set => Set(value); }
+        public string Phone { get => Get<string>(); set => Set(value); }
+        public string Email { get => Get<string>(); set => Set(value); }
+        public string PrimaryZip { get => Get<string>(); set => Set(value); }
+        public string FirstName { get => Get<string>(); set => Set(value); }
+        public string LastName { get => Get<string>(); set => Set(value); }
+        public string CustomerQbDisplayName { get => Get<string>(); set => Set(value); }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class RtImageViewModel : BaseViewModel
+    {
+        public string ImageName { get => Get<string>(); set => Set(value); }
+        public bool EntityIsValid { get => Get<bool>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string Entity { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class SelectProductsToTransferViewModel : BaseViewModel
+    {
+        public int SelectedQuantity { get => Get<int>(); set => Set(value); }
+        public int DestinationQuantity { get => Get<int>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public int StoreQuantity { get => Get<int>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class SerialNumberReceiveViewModel : BaseViewModel
+    {
+        public string SerialNumber { get => Get<string>(); set => Set(value); }
+        public string SerialNumberEntity { get => Get<string>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class SizeTemplateViewModel : BaseViewModel
+    {
+        public SizeTemplateViewModel(SizeTemplate sizeTemplate)
+        {
+            Id = sizeTemplate.Id;
+        }
+        public object SizeTemplateItems { get => Get<object>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

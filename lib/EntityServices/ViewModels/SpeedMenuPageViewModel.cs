@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class SpeedMenuPageViewModel : BaseViewModel
+    {
+        public ObservableCollection<SpeedMenuPageItemViewModel> PageItems { get => Get<ObservableCollection<SpeedMenuPageItemViewModel>>(); set => Set(value); }
+        public object PageName { get => Get<object>(); set => Set(value); }
+        public string PageGuid { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class SpeedMenuViewModel : BaseViewModel
+    {
+        public object DisplayName { get => Get<object>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

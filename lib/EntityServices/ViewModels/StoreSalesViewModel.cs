@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class StoreSalesViewModel : BaseViewModel
+    {
+        public StoreSalesViewModel(procStoreSales procStoreSales)
+        {
+        }
+        public decimal SalesBeforeTax { get => Get<decimal>(); set => Set(value); }
+    }
+}

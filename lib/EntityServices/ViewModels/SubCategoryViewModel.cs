@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class SubCategoryViewModel : BaseViewModel
+    {
+        public SubCategoryViewModel(SubCategory subCategory)
+        {
+            CategoryCode = subCategory.CategoryCode;
+            Id = subCategory.Id;
+        }
+        public SubCategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+            Id = procGetGeneralLookup.Id;
+        }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class TenderTotalsViewModel : BaseViewModel
+    {
+        public long CreditAccountId { get => Get<long>(); set => Set(value); }
+        public string CreditAccountName { get => Get<string>(); set => Set(value); }
+        public long DebitAccountId { get => Get<long>(); set => Set(value); }
+        public string DebitAccountName { get => Get<string>(); set => Set(value); }
+        public decimal Amount { get => Get<decimal>(); set => Set(value); }
+    }
+}

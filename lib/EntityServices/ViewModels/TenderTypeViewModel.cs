@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class TenderTypeViewModel : BaseViewModel
+    {
+        public TenderTypeViewModel(TenderType tenderType)
+        {
+            TenderType = tenderType.TenderType;
+            Id = tenderType.Id;
+        }
+        public string TenderType { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsCustomTender { get => Get<bool>(); set => Set(value); }
+        public long UseCheckNumber { get => Get<long>(); set => Set(value); }
+        public string Accepted { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class TransactionViewModel : BaseViewModel
+    {
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string CustomerEmail { get => Get<string>(); set => Set(value); }
+        public string TransactionNumber { get => Get<string>(); set => Set(value); }
+        public long TransactionTypeId { get => Get<long>(); set => Set(value); }
+        public decimal TotalPayments { get => Get<decimal>(); set => Set(value); }
+        public string AmountDue { get => Get<string>(); set => Set(value); }
+        public decimal Total { get => Get<decimal>(); set => Set(value); }
+        public string CashAdvantageAmt { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class TransactionWebOrderViewModel : BaseViewModel
+    {
+        public string CreatedByUsername { get => Get<string>(); set => Set(value); }
+        public object[] Id { get => Get<object[]>(); set => Set(value); }
+        public long WebOrderNumber { get => Get<long>(); set => Set(value); }
+        public string WebShipCustomer { get => Get<string>(); set => Set(value); }
+        public string WebShipAddress1 { get => Get<string>(); set => Set(value); }
+        public string WebShipAddress2 { get => Get<string>(); set => Set(value); }
+        public string WebShipCity { get => Get<string>(); set => Set(value); }
+        public string WebShipState { get => Get<string>(); set => Set(value); }
+        public string WebShipZip { get => Get<string>(); set => Set(value); }
+        public string WebShipPhone { get => Get<string>(); set => Set(value); }
+        public string SelectedShippingMethod { get => Get<string>(); set => Set(value); }
+        public long TransactionTypeId { get => Get<long>(); set => Set(value); }
+        public string AmountDue { get => Get<string>(); set => Set(value); }
+        public decimal Total { get => Get<decimal>(); set => Set(value); }
+    }
+}

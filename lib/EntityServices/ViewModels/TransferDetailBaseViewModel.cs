@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class TransferDetailBaseViewModel : BaseViewModel
+    {
+        public string EnforceSN { get => Get<string>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public bool IsUOM { get => Get<bool>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public decimal UOMQuantityRequested { get => Get<decimal>(); set => Set(value); }
+        public long TransferDetailId { get => Get<long>(); set => Set(value); }
+        public string QtyScanned { get => Get<string>(); set => Set(value); }
+        public int QuantityRequested { get => Get<int>(); set => Set(value); }
+        public int QuantityShipped { get => Get<int>(); set => Set(value); }
+        public string UOMQuantityShipped { get => Get<string>(); set => Set(value); }
+        public int UOMQty { get => Get<int>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class TransfersPendingReceivingViewModel : BaseViewModel
+    {
+        public long SourceInvGroupId { get => Get<long>(); set => Set(value); }
+        public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
+        public Transfer TransferEntity { get => Get<Transfer>(); set => Set(value); }
+    }
+}

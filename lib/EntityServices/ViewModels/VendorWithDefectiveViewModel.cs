@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class VendorWithDefectiveViewModel : BaseViewModel
+    {
+        public long VendorId { get => Get<long>(); set => Set(value); }
+        public string VendorName { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ViewWorkstationNameViewModel : BaseViewModel
+    {
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public long WorkstationId { get => Get<long>(); set => Set(value); }
+    }
+}

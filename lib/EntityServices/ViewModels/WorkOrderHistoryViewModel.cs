@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class WorkOrderHistoryViewModel : BaseViewModel
+    {
+        public WorkOrderHistoryViewModel(viewWODMinimal viewWODMinimal)
+        {
+            WorkOrderId = viewWODMinimal.WorkOrderId;
+        }
+        public long WorkOrderId { get => Get<long>(); set => Set(value); }
+        public decimal SubTotal { get => Get<decimal>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class ZoutViewModel : BaseViewModel
+    {
+        public bool UseCashAdvantage { get => Get<bool>(); set => Set(value); }
+        public string EmployeeUsername { get => Get<string>(); set => Set(value); }
+        public DateTime? StartTime { get => Get<DateTime?>(); set => Set(value); }
+        public DateTime? EndTime { get => Get<DateTime?>(); set => Set(value); }
+        public long WorkstationId { get => Get<long>(); set => Set(value); }
+    }
+}

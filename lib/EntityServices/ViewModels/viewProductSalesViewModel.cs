@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class viewProductSalesViewModel : BaseViewModel
+    {
+        public viewProductSalesViewModel(viewProductSales viewProductSales)
+        {
+        }
+        public long? CustomerCode { get => Get<long?>(); set => Set(value); }
+    }
+}

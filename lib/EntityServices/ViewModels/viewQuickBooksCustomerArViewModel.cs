@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class viewQuickBooksCustomerArViewModel : BaseViewModel
+    {
+        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerAr viewQuickBooksCustomerAr)
+        {
+        }
+        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArSalesOrder viewQuickBooksCustomerArSalesOrder)
+        {
+        }
+        public long TransactionNumber { get => Get<long>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
+        public string CustomerFullName { get => Get<string>(); set => Set(value); }
+        public int? ArCharges { get => Get<int?>(); set => Set(value); }
+        public DateTime? EndDate { get => Get<DateTime?>(); set => Set(value); }
+        public string CustomerQbDisplayName { get => Get<string>(); set => Set(value); }
+        public int ArPayments { get => Get<int>(); set => Set(value); }
+        public string TransactionType { get => Get<string>(); set => Set(value); }
+        public string ArInvoiceBlob { get => Get<string>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
+        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
+        public string CustomerLastName { get => Get<string>(); set => Set(value); }
+        public string CustomerEmail { get => Get<string>(); set => Set(value); }
+        public string CustomerPhone { get => Get<string>(); set => Set(value); }
+        public string CustomerCompany { get => Get<string>(); set => Set(value); }
+        public string CustomerAddress1 { get => Get<string>(); set => Set(value); }
+        public string CustomerAddress2 { get => Get<string>(); set => Set(value); }
+        public string CustomerCity { get => Get<string>(); set => Set(value); }
+        public string CustomerState { get => Get<string>(); set => Set(value); }
+        public string CustomerZip { get => Get<string>(); set => Set(value); }
+        public long? RtCustomerCode { get => Get<long?>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+
+namespace EntityServices.ViewModels
+{
+    public class viewQuickBooksReceivingViewModel : BaseViewModel
+    {
+        public viewQuickBooksReceivingViewModel(viewQuickBooksReceiving viewQuickBooksReceiving)
+        {
+            TotalCost = viewQuickBooksReceiving.TotalCost;
+            ReceivingNum = viewQuickBooksReceiving.ReceivingNum;
+            ReceiveDateTime = viewQuickBooksReceiving.ReceiveDateTime;
+            StoreName = viewQuickBooksReceiving.StoreName;
+        }
+        public decimal? TotalCost { get => Get<decimal?>(); set => Set(value); }
+        public object[] Id { get => Get<object[]>(); set => Set(value); }
+        public string Vendor { get => Get<string>(); set => Set(value); }
+        public string InvoiceNum { get => Get<string>(); set => Set(value); }
+        public string ReceivingNum { get => Get<string>(); set => Set(value); }
+        public DateTime? ReceiveDateTime { get => Get<DateTime?>(); set => Set(value); }
+        public int? TotalFreight { get => Get<int?>(); set => Set(value); }
+        public int? ReceivedQty { get => Get<int?>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
+    }
+}
