@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.DTO
 {
@@ -13,6 +14,11 @@ namespace EntityServices.DTO
         public ASPDNSF_ProductSearchDTO()
         {
         }
+        public ASPDNSF_ProductSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class ASPDNSF_ShippingMethodSearchDTO
@@ -20,6 +26,11 @@ namespace EntityServices.DTO
         public ASPDNSF_ShippingMethodSearchDTO()
         {
         }
+        public ASPDNSF_ShippingMethodSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class ASPDNSF_VariantSearchDTO
@@ -27,7 +38,12 @@ namespace EntityServices.DTO
         public ASPDNSF_VariantSearchDTO()
         {
         }
+        public ASPDNSF_VariantSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public bool? ExcludeInactive { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class Api2Cart_OrderSearchDTO
@@ -35,7 +51,12 @@ namespace EntityServices.DTO
         public Api2Cart_OrderSearchDTO()
         {
         }
+        public Api2Cart_OrderSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public bool? OnlyUnassigned { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class Api2Cart_ProductSearchDTO
@@ -43,7 +64,12 @@ namespace EntityServices.DTO
         public Api2Cart_ProductSearchDTO()
         {
         }
+        public Api2Cart_ProductSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public string WebSku { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class Api2Cart_VariantSearchDTO
@@ -51,9 +77,14 @@ namespace EntityServices.DTO
         public Api2Cart_VariantSearchDTO()
         {
         }
+        public Api2Cart_VariantSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public long? WebProductId { get; set; }
         public long? WebVariantId { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class ArAuditSearchDTO
@@ -87,8 +118,13 @@ namespace EntityServices.DTO
         public DocTrailerTemplateSearchDTO()
         {
         }
+        public DocTrailerTemplateSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public long? InvGroupId { get; set; }
         public bool? OnlyNullInvGroupId { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class EmailConfigSearchDTO
@@ -96,7 +132,12 @@ namespace EntityServices.DTO
         public EmailConfigSearchDTO()
         {
         }
+        public EmailConfigSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public long? InvGroupId { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class EmailTemplateSearchDTO
@@ -104,7 +145,12 @@ namespace EntityServices.DTO
         public EmailTemplateSearchDTO()
         {
         }
+        public EmailTemplateSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public int? TypeEnum { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class FullCatalogSearchConfigSearchDTO
@@ -112,6 +158,11 @@ namespace EntityServices.DTO
         public FullCatalogSearchConfigSearchDTO()
         {
         }
+        public FullCatalogSearchConfigSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class InvGroupDTO
@@ -126,10 +177,16 @@ namespace EntityServices.DTO
         public InvStoreQtyAuditSearchDTO()
         {
         }
+        public InvStoreQtyAuditSearchDTO(long invGroupId, int invStoreQtyId)
+        {
+            InvGroupId = invGroupId;
+            InvStoreQtyId = invStoreQtyId;
+        }
         public DateTime? CreateDate_GE { get; set; }
         public long? InvStoreQtyId { get; set; }
         public long? QtyTypeId { get; set; }
         public string QuantityType { get; set; }
+        public long? InvGroupId { get; set; }
     }
 
     public class InvStoreQtySearchDTO
@@ -144,11 +201,18 @@ namespace EntityServices.DTO
         public ProductSearchDTO()
         {
         }
+        public ProductSearchDTO(int resultsMax, int resultsPerPage)
+        {
+            ResultsMax = resultsMax;
+            ResultsPerPage = resultsPerPage;
+        }
         public long? CompanyCode { get; set; }
         public string Sku { get; set; }
         public bool? ExcludeInactive { get; set; }
         public long? BrandId { get; set; }
         public string SkuExtended { get; set; }
+        public int? ResultsMax { get; set; }
+        public int? ResultsPerPage { get; set; }
     }
 
     public class ProductVendorSearchDTO
@@ -170,6 +234,11 @@ namespace EntityServices.DTO
         public QBD_ConfigSearchDTO()
         {
         }
+        public QBD_ConfigSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class QB_AccountMasterSearchDTO
@@ -177,6 +246,11 @@ namespace EntityServices.DTO
         public QB_AccountMasterSearchDTO()
         {
         }
+        public QB_AccountMasterSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class QB_ClassMasterSearchDTO
@@ -184,6 +258,11 @@ namespace EntityServices.DTO
         public QB_ClassMasterSearchDTO()
         {
         }
+        public QB_ClassMasterSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class QB_CustomerMasterSearchDTO
@@ -191,7 +270,12 @@ namespace EntityServices.DTO
         public QB_CustomerMasterSearchDTO()
         {
         }
+        public QB_CustomerMasterSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public string DisplayName { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class QB_ItemMasterSearchDTO
@@ -199,6 +283,11 @@ namespace EntityServices.DTO
         public QB_ItemMasterSearchDTO()
         {
         }
+        public QB_ItemMasterSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class QB_PaymentSearchDTO
@@ -206,6 +295,11 @@ namespace EntityServices.DTO
         public QB_PaymentSearchDTO()
         {
         }
+        public QB_PaymentSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class QB_SyncHistorySearchDTO
@@ -213,8 +307,13 @@ namespace EntityServices.DTO
         public QB_SyncHistorySearchDTO()
         {
         }
+        public QB_SyncHistorySearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public string Type { get; set; }
         public string PkId { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class QB_TaxCodeSearchDTO
@@ -222,6 +321,11 @@ namespace EntityServices.DTO
         public QB_TaxCodeSearchDTO()
         {
         }
+        public QB_TaxCodeSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class QB_UnPaidInvoiceSearchDTO
@@ -229,6 +333,11 @@ namespace EntityServices.DTO
         public QB_UnPaidInvoiceSearchDTO()
         {
         }
+        public QB_UnPaidInvoiceSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class QB_VendorMasterSearchDTO
@@ -236,6 +345,11 @@ namespace EntityServices.DTO
         public QB_VendorMasterSearchDTO()
         {
         }
+        public QB_VendorMasterSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class QbCredentialSearchDTO
@@ -243,6 +357,11 @@ namespace EntityServices.DTO
         public QbCredentialSearchDTO()
         {
         }
+        public QbCredentialSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class QbExportAccountSearchDTO
@@ -250,7 +369,12 @@ namespace EntityServices.DTO
         public QbExportAccountSearchDTO()
         {
         }
+        public QbExportAccountSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public long? QbExportSetId { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class QbExportHistorySearchDTO
@@ -258,7 +382,12 @@ namespace EntityServices.DTO
         public QbExportHistorySearchDTO()
         {
         }
+        public QbExportHistorySearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public long? QbExportSetId { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class QbExportInvGroupSearchDTO
@@ -266,8 +395,13 @@ namespace EntityServices.DTO
         public QbExportInvGroupSearchDTO()
         {
         }
+        public QbExportInvGroupSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public long? QbExportSetId { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class QbExportSetSearchDTO
@@ -275,6 +409,11 @@ namespace EntityServices.DTO
         public QbExportSetSearchDTO()
         {
         }
+        public QbExportSetSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class ReceivingPaymentSearchDTO
@@ -321,6 +460,11 @@ namespace EntityServices.DTO
         public Shift4SettingSearchDTO()
         {
         }
+        public Shift4SettingSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class ShippingMethodSearchDTO
@@ -334,6 +478,11 @@ namespace EntityServices.DTO
         public SmsConfigSearchDTO()
         {
         }
+        public SmsConfigSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long? CompanyCode { get; set; }
     }
 
     public class SpeedMenuSearchDTO
@@ -354,6 +503,13 @@ namespace EntityServices.DTO
         public TaxRateSearchDTO()
         {
         }
+        public TaxRateSearchDTO(string state, string zip)
+        {
+            State = state;
+            Zip = zip;
+        }
+        public string State { get; set; }
+        public string Zip { get; set; }
     }
 
     public class TenderTypeSearchDTO
@@ -361,7 +517,12 @@ namespace EntityServices.DTO
         public TenderTypeSearchDTO()
         {
         }
+        public TenderTypeSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public bool? IsCustomTender { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class TransactionAddressSearchDTO
@@ -401,10 +562,15 @@ namespace EntityServices.DTO
         public VendorSearchDTO()
         {
         }
+        public VendorSearchDTO(string vendor)
+        {
+            Vendor = vendor;
+        }
         public long? CompanyCode { get; set; }
         public string DisplayName { get; set; }
         public string CompanyName { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public string Vendor { get; set; }
     }
 
     public class ViewInvStoreQtySearchDTO
@@ -412,9 +578,16 @@ namespace EntityServices.DTO
         public ViewInvStoreQtySearchDTO()
         {
         }
+        public ViewInvStoreQtySearchDTO(long companyCode, List<long> invIdList)
+        {
+            CompanyCode = companyCode;
+            InvIdList = invIdList;
+        }
         public bool? AllowOnTransfer { get; set; }
         public bool? OnlyPositiveFillToMinQty { get; set; }
         public bool? OnlyPositiveFillToMaxQty { get; set; }
+        public long? CompanyCode { get; set; }
+        public List<long> InvIdList { get; set; }
     }
 
     public class ViewStoreQtyAuditSearchDTO
@@ -430,8 +603,13 @@ namespace EntityServices.DTO
         public WebQtyPushRequestSearchDTO()
         {
         }
+        public WebQtyPushRequestSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public long? InvGroupId { get; set; }
         public bool? IsProcessed { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class WebStoreProviderSearchDTO
@@ -439,8 +617,13 @@ namespace EntityServices.DTO
         public WebStoreProviderSearchDTO()
         {
         }
+        public WebStoreProviderSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public bool? Selected { get; set; }
         public string DisplayName { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class WorkstationPrinterLayoutSearchDTO
@@ -488,6 +671,11 @@ namespace EntityServices.DTO
         public procDashboardSalesCompSearchDTO()
         {
         }
+        public procDashboardSalesCompSearchDTO(long testVal)
+        {
+            TestVal = testVal;
+        }
+        public long? TestVal { get; set; }
     }
 
     public class procFixBlankTransactionNumbersSearchDTO
@@ -517,6 +705,11 @@ namespace EntityServices.DTO
         public procGetStylesByInvGroupIdSearchDTO()
         {
         }
+        public procGetStylesByInvGroupIdSearchDTO(long fromInvGroupId)
+        {
+            FromInvGroupId = fromInvGroupId;
+        }
+        public long? FromInvGroupId { get; set; }
     }
 
     public class procGetTransferStyleItemsSearchDTO
@@ -524,6 +717,17 @@ namespace EntityServices.DTO
         public procGetTransferStyleItemsSearchDTO()
         {
         }
+        public procGetTransferStyleItemsSearchDTO(long companyCode, string sku, long fromInvGroupId, long toInvGroupId)
+        {
+            CompanyCode = companyCode;
+            Sku = sku;
+            FromInvGroupId = fromInvGroupId;
+            ToInvGroupId = toInvGroupId;
+        }
+        public long? CompanyCode { get; set; }
+        public string Sku { get; set; }
+        public long? FromInvGroupId { get; set; }
+        public long? ToInvGroupId { get; set; }
     }
 
     public class procGiftCardHistorySearchDTO
@@ -531,6 +735,15 @@ namespace EntityServices.DTO
         public procGiftCardHistorySearchDTO()
         {
         }
+        public procGiftCardHistorySearchDTO(long companyCode, DateTime getStartDate, DateTime getEndDate)
+        {
+            CompanyCode = companyCode;
+            GetStartDate = getStartDate;
+            GetEndDate = getEndDate;
+        }
+        public long? CompanyCode { get; set; }
+        public DateTime? GetStartDate { get; set; }
+        public DateTime? GetEndDate { get; set; }
     }
 
     public class procInvQtyAuditsByDeptSearchDTO
@@ -550,6 +763,11 @@ namespace EntityServices.DTO
         public procNextTransactionNumberGetSearchDTO()
         {
         }
+        public procNextTransactionNumberGetSearchDTO(long workstationId)
+        {
+            WorkstationId = workstationId;
+        }
+        public long? WorkstationId { get; set; }
     }
 
     public class procProductSalesByVendorInvGroupAndDateSearchDTO
@@ -557,6 +775,19 @@ namespace EntityServices.DTO
         public procProductSalesByVendorInvGroupAndDateSearchDTO()
         {
         }
+        public procProductSalesByVendorInvGroupAndDateSearchDTO(long companyCode, long invGroupId, long vendorId, DateTime startDate, DateTime endDate)
+        {
+            CompanyCode = companyCode;
+            InvGroupId = invGroupId;
+            VendorId = vendorId;
+            StartDate = startDate;
+            EndDate = endDate;
+        }
+        public long? CompanyCode { get; set; }
+        public long? InvGroupId { get; set; }
+        public long? VendorId { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
     }
 
     public class procProductSearchResultSearchDTO
@@ -570,6 +801,13 @@ namespace EntityServices.DTO
         public procQbUnsyncedArSearchDTO()
         {
         }
+        public procQbUnsyncedArSearchDTO(DateTime getStartDate_Unsynced, DateTime getEndDate_Unsynced)
+        {
+            GetStartDate_Unsynced = getStartDate_Unsynced;
+            GetEndDate_Unsynced = getEndDate_Unsynced;
+        }
+        public DateTime? GetStartDate_Unsynced { get; set; }
+        public DateTime? GetEndDate_Unsynced { get; set; }
     }
 
     public class procRetailOrbitDataSearchDTO
@@ -590,6 +828,15 @@ namespace EntityServices.DTO
         public procStoreMarkdownReportDataSearchDTO()
         {
         }
+        public procStoreMarkdownReportDataSearchDTO(long companyCode, DateTime getStartDate, DateTime getEndDate)
+        {
+            CompanyCode = companyCode;
+            GetStartDate = getStartDate;
+            GetEndDate = getEndDate;
+        }
+        public long? CompanyCode { get; set; }
+        public DateTime? GetStartDate { get; set; }
+        public DateTime? GetEndDate { get; set; }
     }
 
     public class procStoreSalesSearchDTO
@@ -643,8 +890,13 @@ namespace EntityServices.DTO
         public viewASPDNSF_AutoMapOrderItemSearchDTO()
         {
         }
+        public viewASPDNSF_AutoMapOrderItemSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public string OrderGUID { get; set; }
         public bool? ProductIdNullOnly { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewASPDNSF_OrderItemMappingSearchDTO
@@ -652,7 +904,12 @@ namespace EntityServices.DTO
         public viewASPDNSF_OrderItemMappingSearchDTO()
         {
         }
+        public viewASPDNSF_OrderItemMappingSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public string OrderGUID { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewApi2Cart_AutoMapVariantSearchDTO
@@ -660,7 +917,12 @@ namespace EntityServices.DTO
         public viewApi2Cart_AutoMapVariantSearchDTO()
         {
         }
+        public viewApi2Cart_AutoMapVariantSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public long? WebProductId { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewArAuditSearchDTO
@@ -693,8 +955,13 @@ namespace EntityServices.DTO
         public viewCustomerAddressSearchDTO()
         {
         }
+        public viewCustomerAddressSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public string CustomerCode { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewCustomerReportDataSearchDTO
@@ -730,8 +997,13 @@ namespace EntityServices.DTO
         public viewInvGroupDetailsSearchDTO()
         {
         }
+        public viewInvGroupDetailsSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public string DisplayName { get; set; }
         public string Zip { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewInvStoreQtyAuditSearchDTO
@@ -739,11 +1011,16 @@ namespace EntityServices.DTO
         public viewInvStoreQtyAuditSearchDTO()
         {
         }
+        public viewInvStoreQtyAuditSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public long? InvGroupId { get; set; }
         public DateTime? CreateDate_start { get; set; }
         public DateTime? CreateDate_end { get; set; }
         public int? QtyTypeId { get; set; }
         public bool? Increment { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewPOCountsToCombineSearchDTO
@@ -786,8 +1063,13 @@ namespace EntityServices.DTO
         public viewProductOrderedByDateSearchDTO()
         {
         }
+        public viewProductOrderedByDateSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewProductQuickInfoSearchDTO
@@ -800,9 +1082,14 @@ namespace EntityServices.DTO
         public viewProductSalesSearchDTO()
         {
         }
+        public viewProductSalesSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public List<string> TransactionStatusList { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewProductSizeColorCombinationsSearchDTO
@@ -810,6 +1097,13 @@ namespace EntityServices.DTO
         public viewProductSizeColorCombinationsSearchDTO()
         {
         }
+        public viewProductSizeColorCombinationsSearchDTO(long companyCode, string sku)
+        {
+            CompanyCode = companyCode;
+            Sku = sku;
+        }
+        public long? CompanyCode { get; set; }
+        public string Sku { get; set; }
     }
 
     public class viewProductVendorFullDetailSearchDTO
@@ -826,6 +1120,9 @@ namespace EntityServices.DTO
         public viewProductVendorSimpleSearchDTO()
         {
         }
+        public viewProductVendorSimpleSearchDTO(viewProductVendorSimple viewProductVendorSimple)
+        {
+        }
     }
 
     public class viewPurchaseOrderFullDetailSearchDTO
@@ -833,13 +1130,14 @@ namespace EntityServices.DTO
         public viewPurchaseOrderFullDetailSearchDTO()
         {
         }
-        public viewPurchaseOrderFullDetailSearchDTO(long companyCode)
+        public viewPurchaseOrderFullDetailSearchDTO(long id)
         {
-            CompanyCode = companyCode;
+            Id = id;
         }
         public long? CompanyCode { get; set; }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public long? Id { get; set; }
     }
 
     public class viewQuickBooksCustomerArSearchDTO
@@ -847,8 +1145,13 @@ namespace EntityServices.DTO
         public viewQuickBooksCustomerArSearchDTO()
         {
         }
+        public viewQuickBooksCustomerArSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public DateTime? DateRangeStart { get; set; }
         public DateTime? DateRangeEnd { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewQuickBooksCustomerArVoidsSearchDTO
@@ -856,8 +1159,13 @@ namespace EntityServices.DTO
         public viewQuickBooksCustomerArVoidsSearchDTO()
         {
         }
+        public viewQuickBooksCustomerArVoidsSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public DateTime? DateRangeStart { get; set; }
         public DateTime? DateRangeEnd { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewQuickBooksReceivingSearchDTO
@@ -865,8 +1173,13 @@ namespace EntityServices.DTO
         public viewQuickBooksReceivingSearchDTO()
         {
         }
+        public viewQuickBooksReceivingSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public DateTime? DateRangeStart { get; set; }
         public DateTime? DateRangeEnd { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewQuickBooksStoreDailySummarySearchDTO
@@ -874,8 +1187,13 @@ namespace EntityServices.DTO
         public viewQuickBooksStoreDailySummarySearchDTO()
         {
         }
+        public viewQuickBooksStoreDailySummarySearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public DateTime? DateRangeStart { get; set; }
         public DateTime? DateRangeEnd { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewQuickBooksTenderSearchDTO
@@ -883,8 +1201,13 @@ namespace EntityServices.DTO
         public viewQuickBooksTenderSearchDTO()
         {
         }
+        public viewQuickBooksTenderSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public DateTime? DateRangeStart { get; set; }
         public DateTime? DateRangeEnd { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewQuickBooksUnpaidInvoiceSearchDTO
@@ -892,8 +1215,13 @@ namespace EntityServices.DTO
         public viewQuickBooksUnpaidInvoiceSearchDTO()
         {
         }
+        public viewQuickBooksUnpaidInvoiceSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public string CustomerCode { get; set; }
         public bool? ExcludeFullyPaid { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewRMADocsLiteSearchDTO
@@ -923,6 +1251,10 @@ namespace EntityServices.DTO
         public viewSerialNumberAuditSearchDTO()
         {
         }
+        public viewSerialNumberAuditSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public DateTime? ActionTimeStamp_start { get; set; }
         public DateTime? ActionTimeStamp_end { get; set; }
         public string ActionType_list { get; set; }
@@ -930,6 +1262,7 @@ namespace EntityServices.DTO
         public long? ProductId { get; set; }
         public string SkuExtended { get; set; }
         public string SerialNumber { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewSerialNumbersLiteSearchDTO
@@ -946,9 +1279,14 @@ namespace EntityServices.DTO
         public viewStoreTransactionAmountsSearchDTO()
         {
         }
+        public viewStoreTransactionAmountsSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public string TransactionStatus { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewSuggestedOrderSearchDTO
@@ -962,6 +1300,10 @@ namespace EntityServices.DTO
         public viewTransactionFullDetailSearchDTO()
         {
         }
+        public viewTransactionFullDetailSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public DateTime? FilterDate_start { get; set; }
         public DateTime? FilterDate_end { get; set; }
         public long? WorkstationId { get; set; }
@@ -970,6 +1312,7 @@ namespace EntityServices.DTO
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public List<long> TransactionTypeIds { get; set; }
+        public long? CompanyCode { get; set; }
     }
 
     public class viewUomSubItemQtySearchDTO

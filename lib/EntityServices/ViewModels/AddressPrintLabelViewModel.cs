@@ -4,11 +4,16 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class AddressPrintLabelViewModel : BaseViewModel
     {
-
+        public AddressPrintLabelViewModel(CustomerAddress customerAddress, string customer)
+        {
+            Customer = customer;
+        }
+        public string Customer { get => Get<string>(); set => Set(value); }
     }
 }

@@ -4,11 +4,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class ArAuditViewModel : BaseViewModel
     {
+        public ArAuditViewModel(ArAudit arAudit)
+        {
+            CustomerCode = arAudit.CustomerCode;
+            ResultingBalance = arAudit.ResultingBalance;
+            LocalTimeStamp = arAudit.LocalTimeStamp;
+        }
         public int Id { get => Get<int>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }

@@ -4,11 +4,17 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class CreateStockRMAViewModel : BaseViewModel
     {
+        public CreateStockRMAViewModel(Vendor vendor, long invGroupId)
+        {
+            VendorId = vendor.VendorId;
+            InvGroupId = invGroupId;
+        }
         public object Details { get => Get<object>(); set => Set(value); }
         public string RMARefNum { get => Get<string>(); set => Set(value); }
         public string Comment { get => Get<string>(); set => Set(value); }

@@ -4,11 +4,16 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class CustomerAddressViewModel : BaseViewModel
     {
-
+        public CustomerAddressViewModel(CustomerAddress customerAddress, string fullName)
+        {
+            FullName = fullName;
+        }
+        public string FullName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -4,11 +4,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class DefectiveItemViewModel : BaseViewModel
     {
+        public DefectiveItemViewModel(DefectiveItem defectiveItem)
+        {
+            ProductId = defectiveItem.ProductId;
+            SerialNumberId = defectiveItem.SerialNumberId;
+            Id = defectiveItem.Id;
+        }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }

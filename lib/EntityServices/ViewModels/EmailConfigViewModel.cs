@@ -4,11 +4,14 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class EmailConfigViewModel : BaseViewModel
     {
-
+        public EmailConfigViewModel(EmailConfig emailConfig)
+        {
+        }
     }
 }

@@ -4,11 +4,20 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class FieldNamesViewModel : BaseViewModel
     {
-
+        public FieldNamesViewModel(string field, string caption, string fieldName)
+        {
+            Field = field;
+            Caption = caption;
+            FieldName = fieldName;
+        }
+        public string Field { get => Get<string>(); set => Set(value); }
+        public string Caption { get => Get<string>(); set => Set(value); }
+        public string FieldName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
@@ -15,11 +16,17 @@ namespace EntityServices.ViewModels
             InvGroupId = invGroupCategoryTaxRule.InvGroupId;
             IsFarmRule = invGroupCategoryTaxRule.IsFarmRule;
         }
+        public InvGroupCategoryTaxRuleViewModel(long compCode, viewInvGroupCategoryTaxExemptions viewInvGroupCategoryTaxExemptions)
+        {
+            CompCode = compCode;
+            InvGroupId = viewInvGroupCategoryTaxExemptions.InvGroupId;
+        }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public bool IsFarmRule { get => Get<bool>(); set => Set(value); }
         public string ValuesChanged { get => Get<string>(); set => Set(value); }
         public string InvGroup { get => Get<string>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
+        public long CompCode { get => Get<long>(); set => Set(value); }
     }
 }

@@ -4,11 +4,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class InvStoreQtyAuditViewModel : BaseViewModel
     {
+        public InvStoreQtyAuditViewModel(InvStoreQtyAudit invStoreQtyAudit)
+        {
+            InvStoreQtyId = invStoreQtyAudit.InvStoreQtyId;
+            InvGroupId = invStoreQtyAudit.InvGroupId;
+            CreateDate = invStoreQtyAudit.CreateDate;
+        }
         public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }

@@ -4,16 +4,22 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class PriceBookEntryViewModel : BaseViewModel
     {
+        public PriceBookEntryViewModel(viewCustomerPriceBook viewCustomerPriceBook, decimal m)
+        {
+            M = m;
+        }
         public bool Remove { get => Get<bool>(); set => Set(value); }
         public bool UsePercentCalc { get => Get<bool>(); set => Set(value); }
         public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public decimal CustomerPrice { get => Get<decimal>(); set => Set(value); }
         public decimal PercentOffCatalog { get => Get<decimal>(); set => Set(value); }
+        public decimal M { get => Get<decimal>(); set => Set(value); }
     }
 }

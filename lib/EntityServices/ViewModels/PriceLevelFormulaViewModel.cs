@@ -4,11 +4,19 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class PriceLevelFormulaViewModel : BaseViewModel
     {
+        public PriceLevelFormulaViewModel(PriceLevelFormula priceLevelFormula, long productId, decimal averageCost, decimal catalogPrice)
+        {
+            Round = priceLevelFormula.Round;
+            ProductId = productId;
+            AverageCost = averageCost;
+            CatalogPrice = catalogPrice;
+        }
         public string PriceLevelEnum { get => Get<string>(); set => Set(value); }
         public string BaseField { get => Get<string>(); set => Set(value); }
         public string Operator { get => Get<string>(); set => Set(value); }
@@ -18,5 +26,6 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public bool DeleteMe { get => Get<bool>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
     }
 }

@@ -4,11 +4,17 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class ProductAddToVendorViewModel : BaseViewModel
     {
+        public ProductAddToVendorViewModel(SelectProductCatalogViewModel product)
+        {
+            Product = product;
+        }
         public bool Selected { get => Get<bool>(); set => Set(value); }
+        public SelectProductCatalogViewModel Product { get => Get<SelectProductCatalogViewModel>(); set => Set(value); }
     }
 }

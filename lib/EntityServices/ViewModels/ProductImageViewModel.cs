@@ -4,14 +4,20 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class ProductImageViewModel : BaseViewModel
     {
+        public ProductImageViewModel(string fileNamePath)
+        {
+            FileNamePath = fileNamePath;
+        }
         public string FilePath { get => Get<string>(); set => Set(value); }
         public string ProductImage { get => Get<string>(); set => Set(value); }
         public string S3Key { get => Get<string>(); set => Set(value); }
         public string ImageUrl { get => Get<string>(); set => Set(value); }
+        public string FileNamePath { get => Get<string>(); set => Set(value); }
     }
 }

@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
@@ -13,7 +14,15 @@ namespace EntityServices.ViewModels
         {
             ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
         }
+        public ProductVendorViewModel(viewProductVendorFullDetail viewProductVendorFullDetail, long invGroupId, string displayName)
+        {
+            ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
+            InvGroupId = invGroupId;
+            DisplayName = displayName;
+        }
         public object ProductVendorId { get => Get<object>(); set => Set(value); }
         public string Vendor { get => Get<string>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
@@ -82,6 +83,96 @@ namespace EntityServices.ViewModels
             MarkupCostMaintain = product.MarkupCostMaintain;
             MarkupCostPercent = product.MarkupCostPercent;
             MfgPartNum = product.MfgPartNum;
+        }
+        public ProductViewModel(ProductViewModel other)
+        {
+            ProductId = other.ProductId;
+            SkuExtended = other.SkuExtended;
+            Size1 = other.Size1;
+            Size2 = other.Size2;
+            Color = other.Color;
+            PrimaryVendor = other.PrimaryVendor;
+            PrimaryVendorId = other.PrimaryVendorId;
+            VendorCost = other.VendorCost;
+            PrimaryVendorItemNum = other.PrimaryVendorItemNum;
+            Selected = other.Selected;
+            SoldAs = other.SoldAs;
+            SubCategoryCode = other.SubCategoryCode;
+            CategoryCode = other.CategoryCode;
+            DepartmentCode = other.DepartmentCode;
+            Description = other.Description;
+            Description2 = other.Description2;
+            Description3 = other.Description3;
+            Description4 = other.Description4;
+            UDF1 = other.UDF1;
+            UDF2 = other.UDF2;
+            UDF3 = other.UDF3;
+            UDF4 = other.UDF4;
+            UDF5 = other.UDF5;
+            UDF6 = other.UDF6;
+            Dimensions = other.Dimensions;
+            WeightUnit = other.WeightUnit;
+            BrandId = other.BrandId;
+            Size1Description = other.Size1Description;
+            Size2Description = other.Size2Description;
+            CatalogPrice = other.CatalogPrice;
+            MinAdvertisedPrice = other.MinAdvertisedPrice;
+            WholesalePrice = other.WholesalePrice;
+            AverageCost = other.AverageCost;
+            LastCost = other.LastCost;
+            Sku = other.Sku;
+            UDF7 = other.UDF7;
+            UDF8 = other.UDF8;
+            Price = other.Price;
+            MSRP = other.MSRP;
+            VariableMaxPrice = other.VariableMaxPrice;
+            VariableMinPrice = other.VariableMinPrice;
+            IsVariablePrice = other.IsVariablePrice;
+            AllowPriceChange = other.AllowPriceChange;
+            AllowPriceLevels = other.AllowPriceLevels;
+            IsStyleItem = other.IsStyleItem;
+            IsNonDiscount = other.IsNonDiscount;
+            IsNonInventory = other.IsNonInventory;
+            IsNonReturnable = other.IsNonReturnable;
+            IsFood = other.IsFood;
+            IsTaxable = other.IsTaxable;
+            IsTobacco = other.IsTobacco;
+            IsUOM = other.IsUOM;
+            IsWebItem = other.IsWebItem;
+            IsCaseProduct = other.IsCaseProduct;
+            IsAgeRestricted = other.IsAgeRestricted;
+            MinAgeRestriction = other.MinAgeRestriction;
+            EnableSN = other.EnableSN;
+            EnforceSN = other.EnforceSN;
+            ProductStatusId = other.ProductStatusId;
+            Inactive = other.Inactive;
+            Orig_VendorCost = other.Orig_VendorCost;
+            Department = other.Department;
+            Category = other.Category;
+            SubCategory = other.SubCategory;
+            Brand = other.Brand;
+            ApplyRestockingFee = other.ApplyRestockingFee;
+            NonCommission = other.NonCommission;
+            PrimaryImage = other.PrimaryImage;
+            SkuGenerationType = other.SkuGenerationType;
+            SpiffAmount = other.SpiffAmount;
+            InternalNotes = other.InternalNotes;
+            Notes = other.Notes;
+            PreferredMargin = other.PreferredMargin;
+            DefaultMin = other.DefaultMin;
+            DefaultMax = other.DefaultMax;
+            DefaultReturnType = other.DefaultReturnType;
+            InitialPrice = other.InitialPrice;
+            IsWebFeatured = other.IsWebFeatured;
+            IsWebPublished = other.IsWebPublished;
+            ItemDimensions = other.ItemDimensions;
+            LabelLayoutId = other.LabelLayoutId;
+            LastPrice = other.LastPrice;
+            Margin = other.Margin;
+            MarkupCost = other.MarkupCost;
+            MarkupCostMaintain = other.MarkupCostMaintain;
+            MarkupCostPercent = other.MarkupCostPercent;
+            MfgPartNum = other.MfgPartNum;
         }
         public ProductViewModel(viewProductCatalog viewProductCatalog)
         {

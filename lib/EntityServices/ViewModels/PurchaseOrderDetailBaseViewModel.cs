@@ -4,11 +4,16 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class PurchaseOrderDetailBaseViewModel : BaseViewModel
     {
-
+        public PurchaseOrderDetailBaseViewModel(PurchaseOrderDetail purchaseOrderDetail, string costFormatString)
+        {
+            CostFormatString = costFormatString;
+        }
+        public string CostFormatString { get => Get<string>(); set => Set(value); }
     }
 }

@@ -4,11 +4,16 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class QB_ClassMasterViewModel : BaseViewModel
     {
+        public QB_ClassMasterViewModel(QB_ClassMaster qBClassMaster)
+        {
+            QuickBookId = qBClassMaster.QuickBookId;
+        }
         public string QuickBookId { get => Get<string>(); set => Set(value); }
     }
 }

@@ -4,11 +4,16 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class QB_TaxCodeViewModel : BaseViewModel
     {
+        public QB_TaxCodeViewModel(QB_TaxCode qBTaxCode)
+        {
+            QuickBookId = qBTaxCode.QuickBookId;
+        }
         public string QuickBookId { get => Get<string>(); set => Set(value); }
     }
 }

@@ -4,11 +4,15 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class QbExportHistoryViewModel : BaseViewModel
     {
+        public QbExportHistoryViewModel(QbExportHistory qbExportHistory)
+        {
+        }
         public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }
         public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
         public int BatchId { get => Get<int>(); set => Set(value); }

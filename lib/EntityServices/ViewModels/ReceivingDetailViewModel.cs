@@ -4,11 +4,20 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class ReceivingDetailViewModel : BaseViewModel
     {
+        public ReceivingDetailViewModel(ReceivingDetail receivingDetail, string costFormatString, PrinterLayout printerLayout, bool employeeHasPermission)
+        {
+            Cost = receivingDetail.Cost;
+            FreightSpreadAmount = receivingDetail.FreightSpreadAmount;
+            DiscountSpreadAmount = receivingDetail.DiscountSpreadAmount;
+            CostFormatString = costFormatString;
+            EmployeeHasPermission = employeeHasPermission;
+        }
         public int OrderQuantity { get => Get<int>(); set => Set(value); }
         public decimal QuantityReceived { get => Get<decimal>(); set => Set(value); }
         public decimal PreviousReceived { get => Get<decimal>(); set => Set(value); }
@@ -28,5 +37,7 @@ namespace EntityServices.ViewModels
         public long VendorItemNum { get => Get<long>(); set => Set(value); }
         public long MfgPartNum { get => Get<long>(); set => Set(value); }
         public int UomBaseProductId { get => Get<int>(); set => Set(value); }
+        public string CostFormatString { get => Get<string>(); set => Set(value); }
+        public bool EmployeeHasPermission { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -4,11 +4,19 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class RetailOrbitDataViewModel : BaseViewModel
     {
+        public RetailOrbitDataViewModel(string clientCode, long companyCode, procRetailOrbitData procRetailOrbitData, int onOrderPrice)
+        {
+            ClientCode = clientCode;
+            CompanyCode = companyCode;
+            Id = procRetailOrbitData.Id;
+            OnOrderPrice = onOrderPrice;
+        }
         public string ClassCode { get => Get<string>(); set => Set(value); }
         public string YearMonth { get => Get<string>(); set => Set(value); }
         public decimal InventoryAdjustment { get => Get<decimal>(); set => Set(value); }
@@ -26,5 +34,7 @@ namespace EntityServices.ViewModels
         public decimal VendorReturnCost { get => Get<decimal>(); set => Set(value); }
         public decimal VendorReturnRetail { get => Get<decimal>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public int OnOrderPrice { get => Get<int>(); set => Set(value); }
     }
 }

@@ -4,11 +4,17 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class SecurityGroupPermissionViewModel : BaseViewModel
     {
+        public SecurityGroupPermissionViewModel(SecurityGroupPermission securityGroupPermission, bool isNew)
+        {
+            Id = securityGroupPermission.Id;
+            IsNew = isNew;
+        }
         public string Permission { get => Get<string>(); set => Set(value); }
         public bool IsNew { get => Get<bool>(); set => Set(value); }
         public object Id { get => Get<object>(); set => Set(value); }

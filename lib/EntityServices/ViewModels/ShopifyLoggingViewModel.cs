@@ -4,11 +4,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class ShopifyLoggingViewModel : BaseViewModel
     {
-
+        public ShopifyLoggingViewModel(int orderLogs, string entry)
+        {
+            OrderLogs = orderLogs;
+            Entry = entry;
+        }
+        public int OrderLogs { get => Get<int>(); set => Set(value); }
+        public string Entry { get => Get<string>(); set => Set(value); }
     }
 }

@@ -4,11 +4,27 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class SpeedMenuPageItemViewModel : BaseViewModel
     {
+        public SpeedMenuPageItemViewModel(SpeedMenuPageItem speedMenuPageItem)
+        {
+            Description = speedMenuPageItem.Description;
+            TileSize = speedMenuPageItem.TileSize;
+            ShowSKU = speedMenuPageItem.ShowSKU;
+            ColorARGB = speedMenuPageItem.ColorARGB;
+            SkuExtended = speedMenuPageItem.SkuExtended;
+            ShowSize = speedMenuPageItem.ShowSize;
+            ShowColor = speedMenuPageItem.ShowColor;
+            ShowPrice = speedMenuPageItem.ShowPrice;
+            Price = speedMenuPageItem.Price;
+            ShowImage = speedMenuPageItem.ShowImage;
+            ImageUrl = speedMenuPageItem.ImageUrl;
+            ProductId = speedMenuPageItem.ProductId;
+        }
         public string Description { get => Get<string>(); set => Set(value); }
         public bool VisibleOnMenu { get => Get<bool>(); set => Set(value); }
         public Guid Guid { get => Get<Guid>(); set => Set(value); }

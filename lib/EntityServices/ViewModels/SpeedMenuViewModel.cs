@@ -4,11 +4,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class SpeedMenuViewModel : BaseViewModel
     {
+        public SpeedMenuViewModel(SpeedMenu speedMenu)
+        {
+            DisplayName = speedMenu.DisplayName;
+            Inactive = speedMenu.Inactive;
+            Id = speedMenu.Id;
+        }
         public object DisplayName { get => Get<object>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }

@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
@@ -12,6 +13,19 @@ namespace EntityServices.ViewModels
         public StoreSalesViewModel(procStoreSales procStoreSales)
         {
         }
+        public StoreSalesViewModel(string storeCode, decimal beforeTax, decimal tax, decimal total, int transactions)
+        {
+            StoreCode = storeCode;
+            BeforeTax = beforeTax;
+            Tax = tax;
+            Total = total;
+            Transactions = transactions;
+        }
         public decimal SalesBeforeTax { get => Get<decimal>(); set => Set(value); }
+        public string StoreCode { get => Get<string>(); set => Set(value); }
+        public decimal BeforeTax { get => Get<decimal>(); set => Set(value); }
+        public decimal Tax { get => Get<decimal>(); set => Set(value); }
+        public decimal Total { get => Get<decimal>(); set => Set(value); }
+        public int Transactions { get => Get<int>(); set => Set(value); }
     }
 }

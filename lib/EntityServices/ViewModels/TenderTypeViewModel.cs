@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
@@ -14,10 +15,15 @@ namespace EntityServices.ViewModels
             TenderType = tenderType.TenderType;
             Id = tenderType.Id;
         }
+        public TenderTypeViewModel(long tt)
+        {
+            Tt = tt;
+        }
         public string TenderType { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public bool IsCustomTender { get => Get<bool>(); set => Set(value); }
         public long UseCheckNumber { get => Get<long>(); set => Set(value); }
         public string Accepted { get => Get<string>(); set => Set(value); }
+        public long Tt { get => Get<long>(); set => Set(value); }
     }
 }

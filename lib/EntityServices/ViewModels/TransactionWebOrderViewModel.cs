@@ -4,11 +4,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class TransactionWebOrderViewModel : BaseViewModel
     {
+        public TransactionWebOrderViewModel(Transaction transaction, PrinterLayout printerLayout, bool isReceipt)
+        {
+            TransactionTypeId = transaction.TransactionTypeId;
+            Total = transaction.Total;
+            IsReceipt = isReceipt;
+        }
         public string CreatedByUsername { get => Get<string>(); set => Set(value); }
         public object[] Id { get => Get<object[]>(); set => Set(value); }
         public long WebOrderNumber { get => Get<long>(); set => Set(value); }
@@ -23,5 +30,6 @@ namespace EntityServices.ViewModels
         public long TransactionTypeId { get => Get<long>(); set => Set(value); }
         public string AmountDue { get => Get<string>(); set => Set(value); }
         public decimal Total { get => Get<decimal>(); set => Set(value); }
+        public bool IsReceipt { get => Get<bool>(); set => Set(value); }
     }
 }

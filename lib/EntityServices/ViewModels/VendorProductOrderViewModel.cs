@@ -4,11 +4,83 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class VendorProductOrderViewModel : BaseViewModel
     {
+        public VendorProductOrderViewModel(ProductVendor productVendor, long invGroupId, string invGroupName, bool canSeeCost)
+        {
+            ProductId = productVendor.ProductId;
+            Cost = productVendor.Cost;
+            ByPalletOnly = productVendor.ByPalletOnly;
+            PalletPrice = productVendor.PalletPrice;
+            VendorItemNum = productVendor.VendorItemNum;
+            InvGroupId = invGroupId;
+            InvGroupName = invGroupName;
+            CanSeeCost = canSeeCost;
+        }
+        public VendorProductOrderViewModel(VendorProductOrderViewModel other)
+        {
+            IsVariablePrice = other.IsVariablePrice;
+            CalculatedPrice = other.CalculatedPrice;
+            OrigCalculatedPrice = other.OrigCalculatedPrice;
+            ProductId = other.ProductId;
+            Quantity = other.Quantity;
+            Cost = other.Cost;
+            ByPalletOnly = other.ByPalletOnly;
+            QtyOnPallet = other.QtyOnPallet;
+            PalletPrice = other.PalletPrice;
+            IsUOM = other.IsUOM;
+            LocationName = other.LocationName;
+            CaseQty = other.CaseQty;
+            DeleteMe = other.DeleteMe;
+            UOMAvailableQty = other.UOMAvailableQty;
+            OnOrderQty = other.OnOrderQty;
+            TotalSoldInRange = other.TotalSoldInRange;
+            SelectTimeStamp = other.SelectTimeStamp;
+            Min = other.Min;
+            Max = other.Max;
+            Sku = other.Sku;
+            PurchaseOrderDetailId = other.PurchaseOrderDetailId;
+            SkuExtended = other.SkuExtended;
+            Description = other.Description;
+            Quantity_Int = other.Quantity_Int;
+            UOMQuantity = other.UOMQuantity;
+            Notes1 = other.Notes1;
+            Notes2 = other.Notes2;
+            UomBaseProductId = other.UomBaseProductId;
+            UomBaseQtyMultiplier = other.UomBaseQtyMultiplier;
+            ProductVendorId = other.ProductVendorId;
+            Notes = other.Notes;
+            AverageCost = other.AverageCost;
+            AvailableQty = other.AvailableQty;
+            ExtCost = other.ExtCost;
+            IsNonInventory = other.IsNonInventory;
+            CatalogPrice = other.CatalogPrice;
+            VarMinPrice = other.VarMinPrice;
+            PrintLabels = other.PrintLabels;
+            VendorItemNum = other.VendorItemNum;
+            Size1 = other.Size1;
+            Size2 = other.Size2;
+            Color = other.Color;
+            InvGroupId = other.InvGroupId;
+            InvGroupName = other.InvGroupName;
+            CanSeeCost = other.CanSeeCost;
+        }
+        public VendorProductOrderViewModel(viewProductVendorSimple viewProductVendorSimple, int storeQty, int min, int max)
+        {
+            ProductId = viewProductVendorSimple.ProductId;
+            Sku = viewProductVendorSimple.Sku;
+            SkuExtended = viewProductVendorSimple.SkuExtended;
+            AverageCost = viewProductVendorSimple.AverageCost;
+            IsNonInventory = viewProductVendorSimple.IsNonInventory;
+            CatalogPrice = viewProductVendorSimple.CatalogPrice;
+            StoreQty = storeQty;
+            Min = min;
+            Max = max;
+        }
         public bool IsVariablePrice { get => Get<bool>(); set => Set(value); }
         public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public decimal OrigCalculatedPrice { get => Get<decimal>(); set => Set(value); }
@@ -26,8 +98,8 @@ namespace EntityServices.ViewModels
         public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
         public int TotalSoldInRange { get => Get<int>(); set => Set(value); }
         public DateTime? SelectTimeStamp { get => Get<DateTime?>(); set => Set(value); }
-        public string Min { get => Get<string>(); set => Set(value); }
-        public string Max { get => Get<string>(); set => Set(value); }
+        public int Min { get => Get<int>(); set => Set(value); }
+        public int Max { get => Get<int>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
         public object PurchaseOrderDetailId { get => Get<object>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
@@ -51,5 +123,9 @@ namespace EntityServices.ViewModels
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string InvGroupName { get => Get<string>(); set => Set(value); }
+        public bool CanSeeCost { get => Get<bool>(); set => Set(value); }
+        public int StoreQty { get => Get<int>(); set => Set(value); }
     }
 }

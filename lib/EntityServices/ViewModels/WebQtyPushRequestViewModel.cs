@@ -4,11 +4,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class WebQtyPushRequestViewModel : BaseViewModel
     {
+        public WebQtyPushRequestViewModel(WebQtyPushRequest webQtyPushRequest)
+        {
+            ProductId = webQtyPushRequest.ProductId;
+            InvGroupId = webQtyPushRequest.InvGroupId;
+            InvStoreQtyId = webQtyPushRequest.InvStoreQtyId;
+        }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public long InvStoreQtyId { get => Get<long>(); set => Set(value); }

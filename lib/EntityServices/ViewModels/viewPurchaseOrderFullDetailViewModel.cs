@@ -4,12 +4,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class viewPurchaseOrderFullDetailViewModel : BaseViewModel
     {
+        public viewPurchaseOrderFullDetailViewModel(viewPurchaseOrdersFullDetail viewPurchaseOrdersFullDetail, string costFormatString)
+        {
+            CostFormatString = costFormatString;
+        }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
+        public string CostFormatString { get => Get<string>(); set => Set(value); }
     }
 }
