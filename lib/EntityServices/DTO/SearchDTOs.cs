@@ -177,7 +177,7 @@ namespace EntityServices.DTO
         public InvStoreQtyAuditSearchDTO()
         {
         }
-        public InvStoreQtyAuditSearchDTO(long invGroupId, int invStoreQtyId)
+        public InvStoreQtyAuditSearchDTO(long invGroupId, long? invStoreQtyId)
         {
             InvGroupId = invGroupId;
             InvStoreQtyId = invStoreQtyId;
@@ -528,7 +528,7 @@ namespace EntityServices.DTO
     public class TransactionAddressSearchDTO
     {
         public long? CompanyCode { get; set; }
-        public long? TransactionId { get; set; }
+        public object[] TransactionId { get; set; }
     }
 
     public class TransactionSearchDTO
@@ -643,6 +643,7 @@ namespace EntityServices.DTO
     public class ZoutSearchDTO
     {
         public long? CompanyCode { get; set; }
+        public List<long> InvGroupIds { get; set; }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
     }
@@ -930,7 +931,7 @@ namespace EntityServices.DTO
         public long? CompanyCode { get; set; }
         public DateTime? CreateDate_start { get; set; }
         public DateTime? CreateDate_end { get; set; }
-        public long? CustomerCode { get; set; }
+        public string CustomerCode { get; set; }
     }
 
     public class viewCombinePODataSearchDTO
@@ -979,7 +980,7 @@ namespace EntityServices.DTO
 
     public class viewDepartmentProductCountSearchDTO
     {
-        public long? DepartmentCode { get; set; }
+        public string DepartmentCode { get; set; }
     }
 
     public class viewEmployeeUsernameSearchDTO
@@ -1120,9 +1121,11 @@ namespace EntityServices.DTO
         public viewProductVendorSimpleSearchDTO()
         {
         }
-        public viewProductVendorSimpleSearchDTO(viewProductVendorSimple viewProductVendorSimple)
+        public viewProductVendorSimpleSearchDTO(long id)
         {
+            Id = id;
         }
+        public long? Id { get; set; }
     }
 
     public class viewPurchaseOrderFullDetailSearchDTO
@@ -1292,6 +1295,7 @@ namespace EntityServices.DTO
     public class viewSuggestedOrderSearchDTO
     {
         public long? CompanyCode { get; set; }
+        public List<string> StoreNames { get; set; }
         public bool? ExcludeInactive { get; set; }
     }
 

@@ -16,6 +16,7 @@ namespace EntityServices.ViewModels
         }
         public string WebProductId { get => Get<string>(); set => Set(value); }
         public long WebManufacturerId { get => Get<long>(); set => Set(value); }
+        public List<ASPDNSF_VariantViewModel> ASPDNSF_Variants { get; set; } = new List<ASPDNSF_VariantViewModel>();
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
     }
 }

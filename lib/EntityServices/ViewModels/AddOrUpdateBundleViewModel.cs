@@ -10,6 +10,9 @@ namespace EntityServices.ViewModels
 {
     public class AddOrUpdateBundleViewModel : BaseViewModel
     {
+        public AddOrUpdateBundleViewModel()
+        {
+        }
         public AddOrUpdateBundleViewModel(Bundle bundle)
         {
             BundleName = bundle.BundleName;

@@ -11,7 +11,7 @@ namespace EntityServices.ViewModels
     public class Api2Cart_ProductViewModel : BaseViewModel
     {
         public long Id { get => Get<long>(); set => Set(value); }
-        public long WebProductId { get => Get<long>(); set => Set(value); }
+        public long? WebProductId { get => Get<long?>(); set => Set(value); }
         public string WebSku { get => Get<string>(); set => Set(value); }
         public object Variants { get => Get<object>(); set => Set(value); }
         public string WebName { get => Get<string>(); set => Set(value); }

@@ -10,9 +10,11 @@ namespace EntityServices.ViewModels
 {
     public class ArAuditViewModel : BaseViewModel
     {
+        public ArAuditViewModel()
+        {
+        }
         public ArAuditViewModel(ArAudit arAudit)
         {
-            CustomerCode = arAudit.CustomerCode;
             ResultingBalance = arAudit.ResultingBalance;
             LocalTimeStamp = arAudit.LocalTimeStamp;
         }
@@ -24,13 +26,13 @@ namespace EntityServices.ViewModels
         public string WorkstationName { get => Get<string>(); set => Set(value); }
         public long EmployeeId { get => Get<long>(); set => Set(value); }
         public string EmployeeUsername { get => Get<string>(); set => Set(value); }
-        public string CustomerCode { get => Get<string>(); set => Set(value); }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }
         public string Phone { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
-        public int TransactionId { get => Get<int>(); set => Set(value); }
+        public int? TransactionId { get => Get<int?>(); set => Set(value); }
         public string TransactionNumber { get => Get<string>(); set => Set(value); }
         public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
         public DateTime ModifyDate { get => Get<DateTime>(); set => Set(value); }

@@ -10,6 +10,9 @@ namespace EntityServices.ViewModels
 {
     public class BrandViewModel : BaseViewModel
     {
+        public BrandViewModel()
+        {
+        }
         public BrandViewModel(Brand brand)
         {
             DisplayName = brand.DisplayName;
@@ -17,7 +20,7 @@ namespace EntityServices.ViewModels
         public BrandViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
         }
-        public object BrandCode { get => Get<object>(); set => Set(value); }
+        public long? BrandCode { get => Get<long?>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -12,21 +12,58 @@ namespace EntityServices.ViewModels
     {
         public CatalogStyleViewModel(Product product)
         {
+            Id = product.Id;
             Sku = product.Sku;
-            PrimaryVendor = product.PrimaryVendor;
             SkuExtended = product.SkuExtended;
+            Description = product.Description;
+            Description2 = product.Description2;
+            Description3 = product.Description3;
+            Description4 = product.Description4;
+            Size1 = product.Size1;
+            Size2 = product.Size2;
             CategoryCode = product.CategoryCode;
+            UDF1 = product.UDF1;
+            UDF2 = product.UDF2;
+            UDF3 = product.UDF3;
+            UDF4 = product.UDF4;
+            UDF5 = product.UDF5;
+            UDF6 = product.UDF6;
+            UDF7 = product.UDF7;
+            UDF8 = product.UDF8;
+            WeightUnit = product.WeightUnit;
+            Inactive = product.Inactive;
+            PrimaryVendor = product.PrimaryVendor;
+            PrimaryVendorId = product.PrimaryVendorId;
         }
         public bool HasChanges { get => Get<bool>(); set => Set(value); }
-        public object[] Id { get => Get<object[]>(); set => Set(value); }
-        public bool Selected { get => Get<bool>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public string Description2 { get => Get<string>(); set => Set(value); }
+        public string Description3 { get => Get<string>(); set => Set(value); }
+        public string Description4 { get => Get<string>(); set => Set(value); }
+        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Color { get => Get<string>(); set => Set(value); }
+        public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public string UDF1 { get => Get<string>(); set => Set(value); }
+        public string UDF2 { get => Get<string>(); set => Set(value); }
+        public string UDF3 { get => Get<string>(); set => Set(value); }
+        public string UDF4 { get => Get<string>(); set => Set(value); }
+        public string UDF5 { get => Get<string>(); set => Set(value); }
+        public string UDF6 { get => Get<string>(); set => Set(value); }
+        public string UDF7 { get => Get<string>(); set => Set(value); }
+        public string UDF8 { get => Get<string>(); set => Set(value); }
+        public string WeightUnit { get => Get<string>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
         public bool SkuExtHasChanged { get => Get<bool>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
+        public long PrimaryVendorId { get => Get<long>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
-        public string CategoryCode { get => Get<string>(); set => Set(value); }
     }
 }

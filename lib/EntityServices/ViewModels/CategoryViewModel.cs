@@ -10,6 +10,9 @@ namespace EntityServices.ViewModels
 {
     public class CategoryViewModel : BaseViewModel
     {
+        public CategoryViewModel()
+        {
+        }
         public CategoryViewModel(Category category)
         {
             DepartmentCode = category.DepartmentCode;
@@ -19,7 +22,7 @@ namespace EntityServices.ViewModels
         public CategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
         }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public object DepartmentCode { get => Get<object>(); set => Set(value); }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
     }

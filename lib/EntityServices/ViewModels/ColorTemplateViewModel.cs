@@ -10,10 +10,14 @@ namespace EntityServices.ViewModels
 {
     public class ColorTemplateViewModel : BaseViewModel
     {
+        public ColorTemplateViewModel()
+        {
+        }
         public ColorTemplateViewModel(ColorTemplate colorTemplate)
         {
             Id = colorTemplate.Id;
         }
+        public List<ColorTemplateItemViewModel> ColorTemplateItems { get; set; } = new List<ColorTemplateItemViewModel>();
         public long Id { get => Get<long>(); set => Set(value); }
     }
 }

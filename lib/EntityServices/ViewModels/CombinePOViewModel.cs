@@ -12,5 +12,7 @@ namespace EntityServices.ViewModels
     {
         public bool Selected { get => Get<bool>(); set => Set(value); }
         public string POComment { get => Get<string>(); set => Set(value); }
+        public string POInternalNotes { get => Get<string>(); set => Set(value); }
+        public long POId { get => Get<long>(); set => Set(value); }
     }
 }

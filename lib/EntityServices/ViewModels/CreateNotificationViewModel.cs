@@ -15,5 +15,8 @@ namespace EntityServices.ViewModels
         public object Workstations { get => Get<object>(); set => Set(value); }
         public object Employees { get => Get<object>(); set => Set(value); }
         public object Priorities { get => Get<object>(); set => Set(value); }
+        public List<InvGroup> InvGroupEntities { get; set; } = new List<InvGroup>();
+        public List<Workstation> WorkstationEntities { get; set; } = new List<Workstation>();
+        public List<Employee> EmployeeEntities { get; set; } = new List<Employee>();
     }
 }

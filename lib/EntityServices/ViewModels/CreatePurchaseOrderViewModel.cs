@@ -18,6 +18,7 @@ namespace EntityServices.ViewModels
         public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
         public string ProductsToOrder { get => Get<string>(); set => Set(value); }
         public long WorkstationId { get => Get<long>(); set => Set(value); }
+        public string Comments { get => Get<string>(); set => Set(value); }
         public string InternalNotes { get => Get<string>(); set => Set(value); }
         public long OrderTypeId { get => Get<long>(); set => Set(value); }
         public DateTime? CancelAfter { get => Get<DateTime?>(); set => Set(value); }

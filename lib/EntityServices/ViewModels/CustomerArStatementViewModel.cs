@@ -16,6 +16,7 @@ namespace EntityServices.ViewModels
             FirstName = viewCustomerPrimaryDetail.FirstName;
         }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
+        public List<ArAuditViewModel> ArAudits { get; set; } = new List<ArAuditViewModel>();
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }

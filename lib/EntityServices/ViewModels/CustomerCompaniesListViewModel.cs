@@ -11,5 +11,6 @@ namespace EntityServices.ViewModels
     public class CustomerCompaniesListViewModel : BaseViewModel
     {
         public object CustomerCompanies { get => Get<object>(); set => Set(value); }
+        public List<CustomerCompany> CustomerCompanyEntities { get; set; } = new List<CustomerCompany>();
     }
 }

@@ -12,12 +12,11 @@ namespace EntityServices.ViewModels
     {
         public CustomerViewModel(viewCustomerLite viewCustomerLite)
         {
-            CustomerCode = viewCustomerLite.CustomerCode;
         }
         public long CustomerId { get => Get<long>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }
-        public string CustomerCode { get => Get<string>(); set => Set(value); }
+        public long? CustomerCode { get => Get<long?>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }
     }

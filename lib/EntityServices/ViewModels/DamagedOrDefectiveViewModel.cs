@@ -17,5 +17,6 @@ namespace EntityServices.ViewModels
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public decimal Quantity_int { get => Get<decimal>(); set => Set(value); }
         public string Comment { get => Get<string>(); set => Set(value); }
+        public List<DefectiveItemViewModel> DefectiveItems { get; set; } = new List<DefectiveItemViewModel>();
     }
 }

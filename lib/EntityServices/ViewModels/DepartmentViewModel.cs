@@ -10,8 +10,12 @@ namespace EntityServices.ViewModels
 {
     public class DepartmentViewModel : BaseViewModel
     {
+        public DepartmentViewModel()
+        {
+        }
         public DepartmentViewModel(Department department)
         {
+            DepartmentCode = department.DepartmentCode;
             Description = department.Description;
             Inactive = department.Inactive;
             LoyaltyMultiplier = department.LoyaltyMultiplier;
@@ -20,7 +24,7 @@ namespace EntityServices.ViewModels
         public DepartmentViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
         }
-        public object[] DepartmentCode { get => Get<object[]>(); set => Set(value); }
+        public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public decimal LoyaltyMultiplier { get => Get<decimal>(); set => Set(value); }

@@ -15,6 +15,7 @@ namespace EntityServices.ViewModels
         public object ProductsToOrder { get => Get<object>(); set => Set(value); }
         public string DestinationInvGroupName { get => Get<string>(); set => Set(value); }
         public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
+        public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
         public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
         public string PurchaseOrderNum { get => Get<string>(); set => Set(value); }
         public string Comment { get => Get<string>(); set => Set(value); }

@@ -10,9 +10,12 @@ namespace EntityServices.ViewModels
 {
     public class EmailTemplateImageViewModel : BaseViewModel
     {
+        public int Id { get => Get<int>(); set => Set(value); }
         public string Caption { get => Get<string>(); set => Set(value); }
+        public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public string ImageUrl { get => Get<string>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
         public string S3Key { get => Get<string>(); set => Set(value); }
         public string Tag { get => Get<string>(); set => Set(value); }
-        public string Name { get => Get<string>(); set => Set(value); }
     }
 }

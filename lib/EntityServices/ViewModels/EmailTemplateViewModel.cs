@@ -25,5 +25,6 @@ namespace EntityServices.ViewModels
         public long Id { get => Get<long>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public string TemplateName { get => Get<string>(); set => Set(value); }
+        public List<EmailTemplateImageViewModel> EmailTemplateImages { get; set; } = new List<EmailTemplateImageViewModel>();
     }
 }

@@ -10,9 +10,23 @@ namespace EntityServices.ViewModels
 {
     public class FillRequestSoViewModel : BaseViewModel
     {
+        public FillRequestSoViewModel(FillRequestSoViewModel other, decimal qtyRequested)
+        {
+            StoreName = other.StoreName;
+            InvGroupId = other.InvGroupId;
+            ProductId = other.ProductId;
+            Id = other.Id;
+            QtyRequested = other.QtyRequested;
+            FillRequestIds = other.FillRequestIds;
+            IsUOM = other.IsUOM;
+            QtyRequested = qtyRequested;
+        }
         public string StoreName { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public decimal QtyRequested { get => Get<decimal>(); set => Set(value); }
+        public List<long> FillRequestIds { get; set; } = new List<long>();
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -10,8 +10,21 @@ namespace EntityServices.ViewModels
 {
     public class FillRequestViewModel : BaseViewModel
     {
+        public FillRequestViewModel(FillRequestViewModel other, decimal qtyRequested)
+        {
+            StoreName = other.StoreName;
+            InvGroupId = other.InvGroupId;
+            ProductId = other.ProductId;
+            FillRequestIds = other.FillRequestIds;
+            QtyRequested = other.QtyRequested;
+            Id = other.Id;
+            QtyRequested = qtyRequested;
+        }
         public string StoreName { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
+        public List<long> FillRequestIds { get; set; } = new List<long>();
+        public decimal QtyRequested { get => Get<decimal>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

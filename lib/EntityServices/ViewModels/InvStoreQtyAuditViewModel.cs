@@ -16,9 +16,9 @@ namespace EntityServices.ViewModels
             InvGroupId = invStoreQtyAudit.InvGroupId;
             CreateDate = invStoreQtyAudit.CreateDate;
         }
-        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
+        public long? InvStoreQtyId { get => Get<long?>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
-        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
+        public DateTime? CreateDate { get => Get<DateTime?>(); set => Set(value); }
         public string QuantityType { get => Get<string>(); set => Set(value); }
     }
 }

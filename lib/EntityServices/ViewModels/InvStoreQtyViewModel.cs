@@ -10,6 +10,19 @@ namespace EntityServices.ViewModels
 {
     public class InvStoreQtyViewModel : BaseViewModel
     {
+        public InvStoreQtyViewModel(Product product, long invGroupId, string invg)
+        {
+            Id = product.Id;
+            ProductId = product.ProductId;
+            SkuExtended = product.SkuExtended;
+            Sku = product.Sku;
+            MinAdvertisedPrice = product.MinAdvertisedPrice;
+            AverageCost = product.AverageCost;
+            LastCost = product.LastCost;
+            WholesalePrice = product.WholesalePrice;
+            InvGroupId = invGroupId;
+            Invg = invg;
+        }
         public InvStoreQtyViewModel(viewInvStoreQty viewInvStoreQty)
         {
             InvGroupId = viewInvStoreQty.InvGroupId;
@@ -38,11 +51,11 @@ namespace EntityServices.ViewModels
         public bool Selected { get => Get<bool>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public int StoreQuantity { get => Get<int>(); set => Set(value); }
+        public int FillToMinQty { get => Get<int>(); set => Set(value); }
+        public int FillToMaxQty { get => Get<int>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public bool IsOrderable { get => Get<bool>(); set => Set(value); }
-        public int FillToMinQty { get => Get<int>(); set => Set(value); }
-        public int FillToMaxQty { get => Get<int>(); set => Set(value); }
         public string StoreQuantity_Decimal { get => Get<string>(); set => Set(value); }
         public decimal UOMStoreQty { get => Get<decimal>(); set => Set(value); }
         public int OnOrderQty { get => Get<int>(); set => Set(value); }
@@ -53,5 +66,6 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
+        public string Invg { get => Get<string>(); set => Set(value); }
     }
 }

@@ -12,6 +12,8 @@ namespace EntityServices.ViewModels
     {
         public decimal NeededQty { get => Get<decimal>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public decimal QtySurplus { get => Get<decimal>(); set => Set(value); }
+        public bool EnoughQtyOnHand { get => Get<bool>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
         public long? ProductId { get => Get<long?>(); set => Set(value); }
         public decimal StoreQuantity { get => Get<decimal>(); set => Set(value); }

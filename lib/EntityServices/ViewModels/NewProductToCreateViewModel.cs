@@ -15,6 +15,7 @@ namespace EntityServices.ViewModels
         public bool Selected { get => Get<bool>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public long ProductStatusId { get => Get<long>(); set => Set(value); }
+        public string SoldAs { get => Get<string>(); set => Set(value); }
         public string SubCategoryId { get => Get<string>(); set => Set(value); }
         public string CategoryId { get => Get<string>(); set => Set(value); }
         public string DepartmentId { get => Get<string>(); set => Set(value); }
@@ -57,6 +58,13 @@ namespace EntityServices.ViewModels
         public bool IsVariablePrice { get => Get<bool>(); set => Set(value); }
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
         public decimal Weight { get => Get<decimal>(); set => Set(value); }
+        public bool IsAgeRestricted { get => Get<bool>(); set => Set(value); }
+        public int MinAgeRequirement { get => Get<int>(); set => Set(value); }
+        public bool AllowPriceChange { get => Get<bool>(); set => Set(value); }
+        public bool ApplyRestockingFee { get => Get<bool>(); set => Set(value); }
+        public decimal? VariableMinPrice { get => Get<decimal?>(); set => Set(value); }
+        public decimal? VariableMaxPrice { get => Get<decimal?>(); set => Set(value); }
+        public List<ProductAttributeCombinationViewModel> SkuProductAttributeCombinations { get; set; } = new List<ProductAttributeCombinationViewModel>();
         public string SubCategory { get => Get<string>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
@@ -64,17 +72,11 @@ namespace EntityServices.ViewModels
         public string VendorName { get => Get<string>(); set => Set(value); }
         public bool AllowPriceLevels { get => Get<bool>(); set => Set(value); }
         public bool IsWebItem { get => Get<bool>(); set => Set(value); }
-        public int MinAgeRequirement { get => Get<int>(); set => Set(value); }
         public bool IsStyleItem { get => Get<bool>(); set => Set(value); }
-        public bool IsAgeRestricted { get => Get<bool>(); set => Set(value); }
         public bool IsTobacco { get => Get<bool>(); set => Set(value); }
         public bool IsFood { get => Get<bool>(); set => Set(value); }
         public bool UseAlternateTaxRate { get => Get<bool>(); set => Set(value); }
         public bool IsFlashItem { get => Get<bool>(); set => Set(value); }
-        public bool AllowPriceChange { get => Get<bool>(); set => Set(value); }
-        public bool ApplyRestockingFee { get => Get<bool>(); set => Set(value); }
-        public decimal? VariableMinPrice { get => Get<decimal?>(); set => Set(value); }
-        public decimal? VariableMaxPrice { get => Get<decimal?>(); set => Set(value); }
         public string UDF7 { get => Get<string>(); set => Set(value); }
         public string UDF8 { get => Get<string>(); set => Set(value); }
     }

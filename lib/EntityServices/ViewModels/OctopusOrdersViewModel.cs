@@ -10,6 +10,6 @@ namespace EntityServices.ViewModels
 {
     public class OctopusOrdersViewModel : BaseViewModel
     {
-
+        public List<OctopusOrderViewModel> Orders { get; set; } = new List<OctopusOrderViewModel>();
     }
 }

@@ -13,7 +13,9 @@ namespace EntityServices.ViewModels
         public OrderStatusViewModel(OrderStatus orderStatus)
         {
             Id = orderStatus.Id;
+            StatusName = orderStatus.StatusName;
         }
         public long Id { get => Get<long>(); set => Set(value); }
+        public string StatusName { get => Get<string>(); set => Set(value); }
     }
 }

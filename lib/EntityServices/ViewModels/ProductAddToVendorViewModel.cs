@@ -15,6 +15,10 @@ namespace EntityServices.ViewModels
             Product = product;
         }
         public bool Selected { get => Get<bool>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public string VendorItemNum { get => Get<string>(); set => Set(value); }
+        public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public SelectProductCatalogViewModel Product { get => Get<SelectProductCatalogViewModel>(); set => Set(value); }
     }
 }

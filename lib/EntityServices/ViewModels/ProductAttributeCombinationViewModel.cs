@@ -12,10 +12,10 @@ namespace EntityServices.ViewModels
     {
         public ProductAttributeCombinationViewModel(ProductAttributeCombination productAttributeCombination)
         {
-            Sku = productAttributeCombination.Sku;
             AttributeId = productAttributeCombination.AttributeId;
+            Sku = productAttributeCombination.Sku;
         }
-        public string Sku { get => Get<string>(); set => Set(value); }
         public long AttributeId { get => Get<long>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
     }
 }

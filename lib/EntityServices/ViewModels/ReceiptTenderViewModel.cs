@@ -12,6 +12,8 @@ namespace EntityServices.ViewModels
     {
         public ReceiptTenderViewModel(ReceiptTender receiptTender)
         {
+            Amount = receiptTender.Amount;
         }
+        public decimal Amount { get => Get<decimal>(); set => Set(value); }
     }
 }

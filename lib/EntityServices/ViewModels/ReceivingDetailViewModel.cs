@@ -18,9 +18,9 @@ namespace EntityServices.ViewModels
             CostFormatString = costFormatString;
             EmployeeHasPermission = employeeHasPermission;
         }
-        public int OrderQuantity { get => Get<int>(); set => Set(value); }
+        public decimal OrderQuantity { get => Get<decimal>(); set => Set(value); }
         public decimal QuantityReceived { get => Get<decimal>(); set => Set(value); }
-        public decimal PreviousReceived { get => Get<decimal>(); set => Set(value); }
+        public int PreviousReceived { get => Get<int>(); set => Set(value); }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public bool EnforceSN { get => Get<bool>(); set => Set(value); }
         public decimal CostAfterFreightAndDiscount { get => Get<decimal>(); set => Set(value); }
@@ -31,11 +31,12 @@ namespace EntityServices.ViewModels
         public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
         public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
         public object OrderCaseQty { get => Get<object>(); set => Set(value); }
-        public string OrderQuantity_Int { get => Get<string>(); set => Set(value); }
+        public int OrderQuantity_Int { get => Get<int>(); set => Set(value); }
         public int PreviousReceived_Int { get => Get<int>(); set => Set(value); }
         public decimal QuantityReceived_Pallet { get => Get<decimal>(); set => Set(value); }
         public long VendorItemNum { get => Get<long>(); set => Set(value); }
         public long MfgPartNum { get => Get<long>(); set => Set(value); }
+        public int CaseCost { get => Get<int>(); set => Set(value); }
         public int UomBaseProductId { get => Get<int>(); set => Set(value); }
         public string CostFormatString { get => Get<string>(); set => Set(value); }
         public bool EmployeeHasPermission { get => Get<bool>(); set => Set(value); }

@@ -34,6 +34,11 @@ namespace EntityServices.ViewModels
         public decimal VendorReturnCost { get => Get<decimal>(); set => Set(value); }
         public decimal VendorReturnRetail { get => Get<decimal>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public string ClassName { get => Get<string>(); set => Set(value); }
+        public string LocationName { get => Get<string>(); set => Set(value); }
+        public decimal OnHandCost { get => Get<decimal>(); set => Set(value); }
+        public string OnHandRetail { get => Get<string>(); set => Set(value); }
+        public decimal Sales { get => Get<decimal>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
         public int OnOrderPrice { get => Get<int>(); set => Set(value); }
     }

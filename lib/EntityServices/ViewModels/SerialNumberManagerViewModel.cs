@@ -13,9 +13,10 @@ namespace EntityServices.ViewModels
         public long ProductId { get => Get<long>(); set => Set(value); }
         public object SerialNumbers { get => Get<object>(); set => Set(value); }
         public bool GetByProductIdList { get => Get<bool>(); set => Set(value); }
-        public List<long> ProductIds { get => Get<List<long>>(); set => Set(value); }
+        public List<long> ProductIds { get; set; } = new List<long>();
         public bool GetByProductId { get => Get<bool>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
+        public List<InvGroupViewModel> StoreNames { get; set; } = new List<InvGroupViewModel>();
     }
 }

@@ -19,6 +19,7 @@ namespace EntityServices.ViewModels
         public string Size2 { get => Get<string>(); set => Set(value); }
         public bool IsTaxable { get => Get<bool>(); set => Set(value); }
         public bool IsNonInventory { get => Get<bool>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
     }
 }

@@ -23,6 +23,7 @@ namespace EntityServices.ViewModels
             Price = speedMenuPageItem.Price;
             ShowImage = speedMenuPageItem.ShowImage;
             ImageUrl = speedMenuPageItem.ImageUrl;
+            Index = speedMenuPageItem.Index;
             ProductId = speedMenuPageItem.ProductId;
         }
         public string Description { get => Get<string>(); set => Set(value); }
@@ -43,6 +44,8 @@ namespace EntityServices.ViewModels
         public decimal Price { get => Get<decimal>(); set => Set(value); }
         public bool ShowImage { get => Get<bool>(); set => Set(value); }
         public string ImageUrl { get => Get<string>(); set => Set(value); }
+        public int Index { get => Get<int>(); set => Set(value); }
+        public bool MarkedForDeletion { get => Get<bool>(); set => Set(value); }
         public object ProductId { get => Get<object>(); set => Set(value); }
     }
 }

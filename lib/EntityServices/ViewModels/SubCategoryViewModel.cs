@@ -10,17 +10,18 @@ namespace EntityServices.ViewModels
 {
     public class SubCategoryViewModel : BaseViewModel
     {
+        public SubCategoryViewModel()
+        {
+        }
         public SubCategoryViewModel(SubCategory subCategory)
         {
             CategoryCode = subCategory.CategoryCode;
-            Id = subCategory.Id;
         }
         public SubCategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
-            Id = procGetGeneralLookup.Id;
         }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
+        public string Id { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
     }

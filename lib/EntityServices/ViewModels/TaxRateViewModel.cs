@@ -12,33 +12,35 @@ namespace EntityServices.ViewModels
     {
         public TaxRateViewModel(TaxRate taxRate)
         {
-            State = taxRate.State;
-            ZipCode = taxRate.ZipCode;
-            StateRate = taxRate.StateRate;
             EstimatedCityRate = taxRate.EstimatedCityRate;
             EstimatedCountyRate = taxRate.EstimatedCountyRate;
             EstimatedSpecialRate = taxRate.EstimatedSpecialRate;
+            RiskLevel = taxRate.RiskLevel;
+            State = taxRate.State;
+            StateRate = taxRate.StateRate;
+            AltTaxRate = taxRate.AltTaxRate;
+            ZipCode = taxRate.ZipCode;
             EstimatedCombinedRate = taxRate.EstimatedCombinedRate;
             FoodTax = taxRate.FoodTax;
             TobaccoTax = taxRate.TobaccoTax;
             SupplementalTax = taxRate.SupplementalTax;
             WholesaleTaxRate = taxRate.WholesaleTaxRate;
             VATRate = taxRate.VATRate;
-            AltTaxRate = taxRate.AltTaxRate;
         }
         public object[] Id { get => Get<object[]>(); set => Set(value); }
-        public string State { get => Get<string>(); set => Set(value); }
-        public string ZipCode { get => Get<string>(); set => Set(value); }
-        public decimal StateRate { get => Get<decimal>(); set => Set(value); }
         public decimal EstimatedCityRate { get => Get<decimal>(); set => Set(value); }
         public decimal EstimatedCountyRate { get => Get<decimal>(); set => Set(value); }
         public decimal EstimatedSpecialRate { get => Get<decimal>(); set => Set(value); }
+        public int RiskLevel { get => Get<int>(); set => Set(value); }
+        public string State { get => Get<string>(); set => Set(value); }
+        public decimal StateRate { get => Get<decimal>(); set => Set(value); }
+        public decimal AltTaxRate { get => Get<decimal>(); set => Set(value); }
+        public string ZipCode { get => Get<string>(); set => Set(value); }
         public decimal EstimatedCombinedRate { get => Get<decimal>(); set => Set(value); }
         public decimal FoodTax { get => Get<decimal>(); set => Set(value); }
         public decimal TobaccoTax { get => Get<decimal>(); set => Set(value); }
         public decimal SupplementalTax { get => Get<decimal>(); set => Set(value); }
         public decimal WholesaleTaxRate { get => Get<decimal>(); set => Set(value); }
         public decimal VATRate { get => Get<decimal>(); set => Set(value); }
-        public decimal AltTaxRate { get => Get<decimal>(); set => Set(value); }
     }
 }

@@ -10,9 +10,9 @@ namespace EntityServices.ViewModels
 {
     public class TenderTotalsViewModel : BaseViewModel
     {
-        public long CreditAccountId { get => Get<long>(); set => Set(value); }
+        public string CreditAccountId { get => Get<string>(); set => Set(value); }
         public string CreditAccountName { get => Get<string>(); set => Set(value); }
-        public long DebitAccountId { get => Get<long>(); set => Set(value); }
+        public string DebitAccountId { get => Get<string>(); set => Set(value); }
         public string DebitAccountName { get => Get<string>(); set => Set(value); }
         public decimal Amount { get => Get<decimal>(); set => Set(value); }
     }

@@ -13,6 +13,7 @@ namespace EntityServices.ViewModels
         public TransactionWebOrderViewModel(Transaction transaction, PrinterLayout printerLayout, bool isReceipt)
         {
             TransactionTypeId = transaction.TransactionTypeId;
+            TotalPayments = transaction.TotalPayments;
             Total = transaction.Total;
             IsReceipt = isReceipt;
         }
@@ -28,7 +29,9 @@ namespace EntityServices.ViewModels
         public string WebShipPhone { get => Get<string>(); set => Set(value); }
         public string SelectedShippingMethod { get => Get<string>(); set => Set(value); }
         public long TransactionTypeId { get => Get<long>(); set => Set(value); }
-        public string AmountDue { get => Get<string>(); set => Set(value); }
+        public decimal TotalPayments { get => Get<decimal>(); set => Set(value); }
+        public List<ReceiptTenderViewModel> ReceiptTenders { get; set; } = new List<ReceiptTenderViewModel>();
+        public decimal AmountDue { get => Get<decimal>(); set => Set(value); }
         public decimal Total { get => Get<decimal>(); set => Set(value); }
         public bool IsReceipt { get => Get<bool>(); set => Set(value); }
     }

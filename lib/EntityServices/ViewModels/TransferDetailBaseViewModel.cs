@@ -16,10 +16,10 @@ namespace EntityServices.ViewModels
         public decimal Quantity { get => Get<decimal>(); set => Set(value); }
         public decimal UOMQuantityRequested { get => Get<decimal>(); set => Set(value); }
         public long TransferDetailId { get => Get<long>(); set => Set(value); }
-        public string QtyScanned { get => Get<string>(); set => Set(value); }
+        public decimal QtyScanned { get => Get<decimal>(); set => Set(value); }
         public int QuantityRequested { get => Get<int>(); set => Set(value); }
         public int QuantityShipped { get => Get<int>(); set => Set(value); }
-        public string UOMQuantityShipped { get => Get<string>(); set => Set(value); }
-        public int UOMQty { get => Get<int>(); set => Set(value); }
+        public int UOMQuantityShipped { get => Get<int>(); set => Set(value); }
+        public string UOMQty { get => Get<string>(); set => Set(value); }
     }
 }

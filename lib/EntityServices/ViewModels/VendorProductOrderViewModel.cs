@@ -33,19 +33,20 @@ namespace EntityServices.ViewModels
             QtyOnPallet = other.QtyOnPallet;
             PalletPrice = other.PalletPrice;
             IsUOM = other.IsUOM;
+            IsNonInventory = other.IsNonInventory;
+            Description = other.Description;
             LocationName = other.LocationName;
             CaseQty = other.CaseQty;
             DeleteMe = other.DeleteMe;
+            SelectTimeStamp = other.SelectTimeStamp;
             UOMAvailableQty = other.UOMAvailableQty;
             OnOrderQty = other.OnOrderQty;
             TotalSoldInRange = other.TotalSoldInRange;
-            SelectTimeStamp = other.SelectTimeStamp;
             Min = other.Min;
             Max = other.Max;
             Sku = other.Sku;
             PurchaseOrderDetailId = other.PurchaseOrderDetailId;
             SkuExtended = other.SkuExtended;
-            Description = other.Description;
             Quantity_Int = other.Quantity_Int;
             UOMQuantity = other.UOMQuantity;
             Notes1 = other.Notes1;
@@ -57,7 +58,6 @@ namespace EntityServices.ViewModels
             AverageCost = other.AverageCost;
             AvailableQty = other.AvailableQty;
             ExtCost = other.ExtCost;
-            IsNonInventory = other.IsNonInventory;
             CatalogPrice = other.CatalogPrice;
             VarMinPrice = other.VarMinPrice;
             PrintLabels = other.PrintLabels;
@@ -72,10 +72,10 @@ namespace EntityServices.ViewModels
         public VendorProductOrderViewModel(viewProductVendorSimple viewProductVendorSimple, int storeQty, int min, int max)
         {
             ProductId = viewProductVendorSimple.ProductId;
+            IsNonInventory = viewProductVendorSimple.IsNonInventory;
             Sku = viewProductVendorSimple.Sku;
             SkuExtended = viewProductVendorSimple.SkuExtended;
             AverageCost = viewProductVendorSimple.AverageCost;
-            IsNonInventory = viewProductVendorSimple.IsNonInventory;
             CatalogPrice = viewProductVendorSimple.CatalogPrice;
             StoreQty = storeQty;
             Min = min;
@@ -91,19 +91,20 @@ namespace EntityServices.ViewModels
         public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
         public decimal PalletPrice { get => Get<decimal>(); set => Set(value); }
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
+        public bool IsNonInventory { get => Get<bool>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
         public string LocationName { get => Get<string>(); set => Set(value); }
-        public int CaseQty { get => Get<int>(); set => Set(value); }
+        public decimal CaseQty { get => Get<decimal>(); set => Set(value); }
         public bool DeleteMe { get => Get<bool>(); set => Set(value); }
+        public DateTime? SelectTimeStamp { get => Get<DateTime?>(); set => Set(value); }
         public int UOMAvailableQty { get => Get<int>(); set => Set(value); }
         public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
         public int TotalSoldInRange { get => Get<int>(); set => Set(value); }
-        public DateTime? SelectTimeStamp { get => Get<DateTime?>(); set => Set(value); }
-        public int Min { get => Get<int>(); set => Set(value); }
-        public int Max { get => Get<int>(); set => Set(value); }
+        public decimal Min { get => Get<decimal>(); set => Set(value); }
+        public decimal Max { get => Get<decimal>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
         public object PurchaseOrderDetailId { get => Get<object>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public string Description { get => Get<string>(); set => Set(value); }
         public int Quantity_Int { get => Get<int>(); set => Set(value); }
         public decimal UOMQuantity { get => Get<decimal>(); set => Set(value); }
         public string Notes1 { get => Get<string>(); set => Set(value); }
@@ -115,7 +116,6 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal AvailableQty { get => Get<decimal>(); set => Set(value); }
         public decimal ExtCost { get => Get<decimal>(); set => Set(value); }
-        public bool IsNonInventory { get => Get<bool>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public decimal VarMinPrice { get => Get<decimal>(); set => Set(value); }
         public bool PrintLabels { get => Get<bool>(); set => Set(value); }

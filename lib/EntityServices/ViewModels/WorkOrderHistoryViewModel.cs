@@ -15,6 +15,7 @@ namespace EntityServices.ViewModels
             WorkOrderId = viewWODMinimal.WorkOrderId;
         }
         public long WorkOrderId { get => Get<long>(); set => Set(value); }
+        public List<WorkOrderMinimalViewModel> WorkOrderDetails { get; set; } = new List<WorkOrderMinimalViewModel>();
         public decimal SubTotal { get => Get<decimal>(); set => Set(value); }
     }
 }

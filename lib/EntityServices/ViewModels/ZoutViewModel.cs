@@ -14,6 +14,8 @@ namespace EntityServices.ViewModels
         public string EmployeeUsername { get => Get<string>(); set => Set(value); }
         public DateTime? StartTime { get => Get<DateTime?>(); set => Set(value); }
         public DateTime? EndTime { get => Get<DateTime?>(); set => Set(value); }
-        public long WorkstationId { get => Get<long>(); set => Set(value); }
+        public long? WorkstationId { get => Get<long?>(); set => Set(value); }
+        public List<DepartmentSalesViewModel> DepartmentSales { get; set; } = new List<DepartmentSalesViewModel>();
+        public List<HourlySalesViewModel> HourlySales { get; set; } = new List<HourlySalesViewModel>();
     }
 }

@@ -10,6 +10,12 @@ namespace EntityServices.ViewModels
 {
     public class procStockSizeDataGroupViewModel : BaseViewModel
     {
-
+        public procStockSizeDataGroupViewModel(procStockSizeDataViewModel reportItem, List<procStockSizeDataViewModel> bandData)
+        {
+            ReportItem = reportItem;
+            BandData = bandData;
+        }
+        public procStockSizeDataViewModel ReportItem { get => Get<procStockSizeDataViewModel>(); set => Set(value); }
+        public List<procStockSizeDataViewModel> BandData { get; set; } = new List<procStockSizeDataViewModel>();
     }
 }

@@ -11,5 +11,7 @@ namespace EntityServices.ViewModels
     public class procStockSizeDataViewModel : BaseViewModel
     {
         public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
     }
 }

@@ -10,6 +10,9 @@ namespace EntityServices.ViewModels
 {
     public class viewInTransitQtyViewModel : BaseViewModel
     {
+        public viewInTransitQtyViewModel()
+        {
+        }
         public viewInTransitQtyViewModel(viewInTransitQty viewInTransitQty)
         {
         }

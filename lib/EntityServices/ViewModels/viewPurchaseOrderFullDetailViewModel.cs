@@ -16,6 +16,7 @@ namespace EntityServices.ViewModels
         }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
+        public string QuantityRemaining { get => Get<string>(); set => Set(value); }
         public string CostFormatString { get => Get<string>(); set => Set(value); }
     }
 }
