@@ -443,7 +443,7 @@ namespace EntityServices.DTO
     {
         public DateTime? TransactionDate_End { get; set; }
         public DateTime? TransactionDate_Start { get; set; }
-        public string CustomerId { get; set; }
+        public long? CustomerId { get; set; }
     }
 
     public class SerialNumberSearchDTO

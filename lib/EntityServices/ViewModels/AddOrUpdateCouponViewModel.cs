@@ -13,8 +13,8 @@ namespace EntityServices.ViewModels
         public string Terms { get => Get<string>(); set => Set(value); }
         public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }
         public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
-        public object CouponPercentValue { get => Get<object>(); set => Set(value); }
-        public object CouponDollarAmount { get => Get<object>(); set => Set(value); }
+        public decimal CouponPercentValue { get => Get<decimal>(); set => Set(value); }
+        public decimal CouponDollarAmount { get => Get<decimal>(); set => Set(value); }
         public int MaxAllowedOnTransaction { get => Get<int>(); set => Set(value); }
         public decimal MaxDisountAmount { get => Get<decimal>(); set => Set(value); }
         public string Barcode { get => Get<string>(); set => Set(value); }

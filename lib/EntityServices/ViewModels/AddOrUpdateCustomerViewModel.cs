@@ -12,7 +12,7 @@ namespace EntityServices.ViewModels
     {
         public object PriceBookEntries { get => Get<object>(); set => Set(value); }
         public bool UsePriceBook { get => Get<bool>(); set => Set(value); }
-        public object AREnabled { get => Get<object>(); set => Set(value); }
+        public bool AREnabled { get => Get<bool>(); set => Set(value); }
         public object ARLimit { get => Get<object>(); set => Set(value); }
         public object Addresses { get => Get<object>(); set => Set(value); }
         public object FirstName { get => Get<object>(); set => Set(value); }
@@ -26,9 +26,9 @@ namespace EntityServices.ViewModels
         public object Mobile { get => Get<object>(); set => Set(value); }
         public object Fax { get => Get<object>(); set => Set(value); }
         public object AccountNumber { get => Get<object>(); set => Set(value); }
-        public object ARBalance { get => Get<object>(); set => Set(value); }
+        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public object StoreCredit { get => Get<object>(); set => Set(value); }
-        public object GlobalDiscPerc { get => Get<object>(); set => Set(value); }
+        public int GlobalDiscPerc { get => Get<int>(); set => Set(value); }
         public object CashEnabled { get => Get<object>(); set => Set(value); }
         public object CheckEnabled { get => Get<object>(); set => Set(value); }
         public object CreditCardEnabled { get => Get<object>(); set => Set(value); }
@@ -39,7 +39,7 @@ namespace EntityServices.ViewModels
         public object IsFarmer { get => Get<object>(); set => Set(value); }
         public object IsWholesaler { get => Get<object>(); set => Set(value); }
         public object IsWebCustomer { get => Get<object>(); set => Set(value); }
-        public object PriceLevel { get => Get<object>(); set => Set(value); }
+        public int PriceLevel { get => Get<int>(); set => Set(value); }
         public object TaxCertificateNum { get => Get<object>(); set => Set(value); }
         public object UDF1 { get => Get<object>(); set => Set(value); }
         public object UDF2 { get => Get<object>(); set => Set(value); }

@@ -15,10 +15,11 @@ namespace EntityServices.ViewModels
         }
         public ArAuditViewModel(ArAudit arAudit)
         {
+            Id = arAudit.Id;
             ResultingBalance = arAudit.ResultingBalance;
             LocalTimeStamp = arAudit.LocalTimeStamp;
         }
-        public int Id { get => Get<int>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string StoreName { get => Get<string>(); set => Set(value); }

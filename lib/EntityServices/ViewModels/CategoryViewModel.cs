@@ -21,8 +21,9 @@ namespace EntityServices.ViewModels
         }
         public CategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
+            CategoryCode = procGetGeneralLookup.PkId.ToString();
         }
-        public object DepartmentCode { get => Get<object>(); set => Set(value); }
+        public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
     }

@@ -21,10 +21,10 @@ namespace EntityServices.ViewModels
         }
         public ColorViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
-            Id = procGetGeneralLookup.Id;
+            Id = procGetGeneralLookup.PkId;
         }
         public string Name { get => Get<string>(); set => Set(value); }
-        public object Id { get => Get<object>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public string ShortName { get => Get<string>(); set => Set(value); }
     }
 }

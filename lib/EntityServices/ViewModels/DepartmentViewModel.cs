@@ -23,6 +23,7 @@ namespace EntityServices.ViewModels
         }
         public DepartmentViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
+            DepartmentCode = procGetGeneralLookup.PkId.ToString();
         }
         public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }

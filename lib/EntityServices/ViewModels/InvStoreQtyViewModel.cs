@@ -32,6 +32,7 @@ namespace EntityServices.ViewModels
             ProductId = viewInvStoreQty.ProductId;
             SkuExtended = viewInvStoreQty.SkuExtended;
             UOMStoreQty = viewInvStoreQty.UOMStoreQty;
+            OnOrderQty = viewInvStoreQty.OnOrderQty;
             Sku = viewInvStoreQty.Sku;
             CatalogPrice = viewInvStoreQty.CatalogPrice;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
@@ -58,7 +59,7 @@ namespace EntityServices.ViewModels
         public bool IsOrderable { get => Get<bool>(); set => Set(value); }
         public string StoreQuantity_Decimal { get => Get<string>(); set => Set(value); }
         public decimal UOMStoreQty { get => Get<decimal>(); set => Set(value); }
-        public int OnOrderQty { get => Get<int>(); set => Set(value); }
+        public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }

@@ -15,7 +15,7 @@ namespace EntityServices.ViewModels
             Id = productBarcode.Id;
             Barcode = productBarcode.Barcode;
         }
-        public object Id { get => Get<object>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public string Barcode { get => Get<string>(); set => Set(value); }
     }
 }

@@ -16,9 +16,9 @@ namespace EntityServices.ViewModels
         }
         public ProductTypeViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
-            Id = procGetGeneralLookup.Id;
+            Id = procGetGeneralLookup.PkId;
         }
         public string TypeName { get => Get<string>(); set => Set(value); }
-        public object Id { get => Get<object>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

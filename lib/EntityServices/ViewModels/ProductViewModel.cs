@@ -78,8 +78,8 @@ namespace EntityServices.ViewModels
             UDF8 = product.UDF8;
             WeightUnit = product.WeightUnit;
             WholesalePrice = product.WholesalePrice;
-            VariableMaxPrice = product.VariableMaxPrice ?? default(decimal);
-            VariableMinPrice = product.VariableMinPrice ?? default(decimal);
+            VariableMaxPrice = product.VariableMaxPrice;
+            VariableMinPrice = product.VariableMinPrice;
             IsVariablePrice = product.IsVariablePrice;
             IsStyleItem = product.IsStyleItem;
             IsUOM = product.IsUOM;
@@ -205,8 +205,8 @@ namespace EntityServices.ViewModels
             IsTobacco = viewProductCatalog.IsTobacco;
             IsWebItem = viewProductCatalog.IsWebItem;
             CatalogPrice = viewProductCatalog.CatalogPrice ?? default(decimal);
-            VariableMaxPrice = viewProductCatalog.VariableMaxPrice ?? default(decimal);
-            VariableMinPrice = viewProductCatalog.VariableMinPrice ?? default(decimal);
+            VariableMaxPrice = viewProductCatalog.VariableMaxPrice;
+            VariableMinPrice = viewProductCatalog.VariableMinPrice;
             Inactive = viewProductCatalog.Inactive;
         }
         public ProductViewModel(viewProductPriceChange viewProductPriceChange)
@@ -238,7 +238,7 @@ namespace EntityServices.ViewModels
         public short SkuGenerationType { get => Get<short>(); set => Set(value); }
         public string Size1Description { get => Get<string>(); set => Set(value); }
         public string Size2Description { get => Get<string>(); set => Set(value); }
-        public object ProductStatusId { get => Get<object>(); set => Set(value); }
+        public long? ProductStatusId { get => Get<long?>(); set => Set(value); }
         public string InternalNotes { get => Get<string>(); set => Set(value); }
         public string Notes { get => Get<string>(); set => Set(value); }
         public decimal? Price { get => Get<decimal?>(); set => Set(value); }
@@ -286,8 +286,8 @@ namespace EntityServices.ViewModels
         public string WeightUnit { get => Get<string>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
-        public decimal VariableMaxPrice { get => Get<decimal>(); set => Set(value); }
-        public decimal VariableMinPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal? VariableMaxPrice { get => Get<decimal?>(); set => Set(value); }
+        public decimal? VariableMinPrice { get => Get<decimal?>(); set => Set(value); }
         public bool IsVariablePrice { get => Get<bool>(); set => Set(value); }
         public bool IsStyleItem { get => Get<bool>(); set => Set(value); }
         public bool IsUOM { get => Get<bool>(); set => Set(value); }

@@ -26,7 +26,7 @@ namespace EntityServices.ViewModels
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public string PrimaryEmailAddr { get => Get<string>(); set => Set(value); }
         public string Other { get => Get<string>(); set => Set(value); }
-        public object RtCustomerCode { get => Get<object>(); set => Set(value); }
+        public string RtCustomerCode { get => Get<string>(); set => Set(value); }
         public string GivenName { get => Get<string>(); set => Set(value); }
         public string FamilyName { get => Get<string>(); set => Set(value); }
         public string CompanyName { get => Get<string>(); set => Set(value); }

@@ -14,7 +14,7 @@ namespace EntityServices.ViewModels
         public string InvGroupName { get => Get<string>(); set => Set(value); }
         public string ReceivingNum { get => Get<string>(); set => Set(value); }
         public string WorkstationName { get => Get<string>(); set => Set(value); }
-        public object ProductsToOrder { get => Get<object>(); set => Set(value); }
+        public ObservableCollection<VendorProductOrderViewModel> ProductsToOrder { get; set; } = new ObservableCollection<VendorProductOrderViewModel>();
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public decimal TotalCost { get => Get<decimal>(); set => Set(value); }
         public decimal TotalFreight { get => Get<decimal>(); set => Set(value); }

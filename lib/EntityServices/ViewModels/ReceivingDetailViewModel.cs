@@ -30,7 +30,7 @@ namespace EntityServices.ViewModels
         public decimal DiscountSpreadAmount { get => Get<decimal>(); set => Set(value); }
         public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
         public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
-        public object OrderCaseQty { get => Get<object>(); set => Set(value); }
+        public int OrderCaseQty { get => Get<int>(); set => Set(value); }
         public int OrderQuantity_Int { get => Get<int>(); set => Set(value); }
         public int PreviousReceived_Int { get => Get<int>(); set => Set(value); }
         public decimal QuantityReceived_Pallet { get => Get<decimal>(); set => Set(value); }

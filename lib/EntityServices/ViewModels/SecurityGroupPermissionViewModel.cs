@@ -17,6 +17,6 @@ namespace EntityServices.ViewModels
         }
         public string Permission { get => Get<string>(); set => Set(value); }
         public bool IsNew { get => Get<bool>(); set => Set(value); }
-        public object Id { get => Get<object>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

@@ -11,7 +11,7 @@ namespace EntityServices.ViewModels
     public class SpeedMenuPageViewModel : BaseViewModel
     {
         public ObservableCollection<SpeedMenuPageItemViewModel> PageItems { get; set; } = new ObservableCollection<SpeedMenuPageItemViewModel>();
-        public object PageName { get => Get<object>(); set => Set(value); }
+        public string PageName { get => Get<string>(); set => Set(value); }
         public int Cols { get => Get<int>(); set => Set(value); }
         public int Rows { get => Get<int>(); set => Set(value); }
         public string PageGuid { get => Get<string>(); set => Set(value); }

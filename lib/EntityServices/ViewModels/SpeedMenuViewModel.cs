@@ -16,7 +16,7 @@ namespace EntityServices.ViewModels
             Inactive = speedMenu.Inactive;
             Id = speedMenu.Id;
         }
-        public object DisplayName { get => Get<object>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
     }

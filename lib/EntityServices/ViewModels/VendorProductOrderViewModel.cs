@@ -27,6 +27,7 @@ namespace EntityServices.ViewModels
             CalculatedPrice = other.CalculatedPrice;
             OrigCalculatedPrice = other.OrigCalculatedPrice;
             ProductId = other.ProductId;
+            SkuExtended = other.SkuExtended;
             Quantity = other.Quantity;
             Cost = other.Cost;
             ByPalletOnly = other.ByPalletOnly;
@@ -46,7 +47,6 @@ namespace EntityServices.ViewModels
             Max = other.Max;
             Sku = other.Sku;
             PurchaseOrderDetailId = other.PurchaseOrderDetailId;
-            SkuExtended = other.SkuExtended;
             Quantity_Int = other.Quantity_Int;
             UOMQuantity = other.UOMQuantity;
             Notes1 = other.Notes1;
@@ -58,9 +58,13 @@ namespace EntityServices.ViewModels
             AverageCost = other.AverageCost;
             AvailableQty = other.AvailableQty;
             ExtCost = other.ExtCost;
+            EnforceSN = other.EnforceSN;
             CatalogPrice = other.CatalogPrice;
             VarMinPrice = other.VarMinPrice;
             PrintLabels = other.PrintLabels;
+            FreightSpreadAmount = other.FreightSpreadAmount;
+            DiscountSpreadAmount = other.DiscountSpreadAmount;
+            CalculatedPriceChanged = other.CalculatedPriceChanged;
             VendorItemNum = other.VendorItemNum;
             Size1 = other.Size1;
             Size2 = other.Size2;
@@ -72,9 +76,9 @@ namespace EntityServices.ViewModels
         public VendorProductOrderViewModel(viewProductVendorSimple viewProductVendorSimple, int storeQty, int min, int max)
         {
             ProductId = viewProductVendorSimple.ProductId;
+            SkuExtended = viewProductVendorSimple.SkuExtended;
             IsNonInventory = viewProductVendorSimple.IsNonInventory;
             Sku = viewProductVendorSimple.Sku;
-            SkuExtended = viewProductVendorSimple.SkuExtended;
             AverageCost = viewProductVendorSimple.AverageCost;
             CatalogPrice = viewProductVendorSimple.CatalogPrice;
             StoreQty = storeQty;
@@ -85,6 +89,7 @@ namespace EntityServices.ViewModels
         public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public decimal OrigCalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
         public decimal Quantity { get => Get<decimal>(); set => Set(value); }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
@@ -103,8 +108,7 @@ namespace EntityServices.ViewModels
         public decimal Min { get => Get<decimal>(); set => Set(value); }
         public decimal Max { get => Get<decimal>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
-        public object PurchaseOrderDetailId { get => Get<object>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public long PurchaseOrderDetailId { get => Get<long>(); set => Set(value); }
         public int Quantity_Int { get => Get<int>(); set => Set(value); }
         public decimal UOMQuantity { get => Get<decimal>(); set => Set(value); }
         public string Notes1 { get => Get<string>(); set => Set(value); }
@@ -116,9 +120,13 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal AvailableQty { get => Get<decimal>(); set => Set(value); }
         public decimal ExtCost { get => Get<decimal>(); set => Set(value); }
+        public string EnforceSN { get => Get<string>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public decimal VarMinPrice { get => Get<decimal>(); set => Set(value); }
         public bool PrintLabels { get => Get<bool>(); set => Set(value); }
+        public decimal FreightSpreadAmount { get => Get<decimal>(); set => Set(value); }
+        public decimal DiscountSpreadAmount { get => Get<decimal>(); set => Set(value); }
+        public bool CalculatedPriceChanged { get => Get<bool>(); set => Set(value); }
         public string VendorItemNum { get => Get<string>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
