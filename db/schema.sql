@@ -15,7 +15,30 @@ CREATE TABLE "ASPDNSF_Order" (
     "CompanyCode" bigint,
     "TransactionId" bigint,
     "Email" text,
-    "CustomerCode" text
+    "CustomerCode" text,
+    "FirstName" text,
+    "CustomerId" bigint,
+    "Phone" text,
+    "OrderGUID" uuid,
+    "OrderSubtotal" numeric(19,4),
+    "OrderTax" numeric(19,4),
+    "OrderTotal" numeric(19,4),
+    "BillingAddress1" text,
+    "BillingAddress2" text,
+    "BillingCity" text,
+    "BillingState" text,
+    "BillingZip" text,
+    "BillingFirstName" text,
+    "BillingCompany" text,
+    "ShippingAddress1" text,
+    "ShippingAddress2" text,
+    "ShippingCity" text,
+    "ShippingState" text,
+    "ShippingZip" text,
+    "ShippingFirstName" text,
+    "ShippingCompany" text,
+    "OrderShippingCosts" numeric(19,4),
+    "OrderNumber" text
 );
 
 CREATE TABLE "ASPDNSF_OrderItem" (
@@ -25,11 +48,13 @@ CREATE TABLE "ASPDNSF_OrderItem" (
 
 CREATE TABLE "ASPDNSF_Product" (
     "Id" bigserial PRIMARY KEY,
-    "WebProductId" bigint,
+    "WebProductId" text,
     "WebProductGUID" uuid,
     "WebName" text,
     "WebSku" text,
     "WebManufacturerId" bigint,
+    "Key" text,
+    "Value" numeric(19,4),
     "CompanyCode" bigint
 );
 
@@ -51,16 +76,21 @@ CREATE TABLE "ASPDNSF_ShippingMethod" (
 
 CREATE TABLE "ASPDNSF_Variant" (
     "Id" bigserial PRIMARY KEY,
-    "WebProductId" bigint,
-    "WebVariantId" bigint,
-    "WebVariantGUID" uuid
+    "WebProductId" text,
+    "WebVariantId" text,
+    "WebVariantGUID" text,
+    "CompanyCode" bigint,
+    "ASPDNSF_ProductId" bigint,
+    "ProductId" bigint
 );
 
 CREATE TABLE "AWSS3" (
     "Id" bigserial PRIMARY KEY,
     "IsDefault" boolean,
     "AccessKey" text,
-    "S3BucketName" text
+    "S3BucketName" text,
+    "UseTheseCredentials" boolean,
+    "SecretAccessKey" text
 );
 
 CREATE TABLE "Api2Cart_Order" (
@@ -90,9 +120,8 @@ CREATE TABLE "Api2Cart_Product" (
     "WebDescription" text,
     "WebName" text,
     "WebProductGUID" text,
-    "WebProductId" bigint,
+    "WebProductId" text,
     "WebSku" text,
-    "Sku" text,
     "CompanyCode" bigint
 );
 
@@ -101,12 +130,14 @@ CREATE TABLE "Api2Cart_Variant" (
     "A2CProductId" bigint,
     "Inactive" boolean,
     "ProductId" bigint,
-    "WebProductId" bigint,
-    "WebVariantId" bigint,
-    "WebVariantGUID" uuid,
+    "WebProductId" text,
+    "WebVariantId" text,
+    "WebVariantGUID" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "Ok" text,
+    "Api2Cart_ProductId" bigint,
     "CompanyCode" bigint
 );
 
@@ -127,7 +158,7 @@ CREATE TABLE "BOLHistory" (
     "Type" integer,
     "Operation" text,
     "SyncDate" timestamp,
-    "ID" bigint
+    "ID" integer
 );
 
 CREATE TABLE "Brand" (
@@ -159,7 +190,40 @@ CREATE TABLE "Category" (
     "Inactive" boolean,
     "Description" text,
     "CategoryCode" text,
-    "DepartmentCode" text
+    "DepartmentCode" text,
+    "BrandCode" text,
+    "Selected" boolean,
+    "Description2" text,
+    "Description3" text,
+    "Description4" text,
+    "UDF1" text,
+    "UDF2" text,
+    "UDF3" text,
+    "UDF4" text,
+    "UDF5" text,
+    "UDF6" text,
+    "Notes" text,
+    "InternalNotes" text,
+    "SubCategoryCode" text,
+    "BrandId" bigint,
+    "Color" text,
+    "ProductStatusId" bigint,
+    "Size1Description" text,
+    "Size1" text,
+    "Size2Description" text,
+    "Size2" text,
+    "IsTaxable" boolean,
+    "IsFood" boolean,
+    "IsTobacco" boolean,
+    "IsNonReturnable" boolean,
+    "NonCommission" boolean,
+    "IsNonDiscount" boolean,
+    "IsNonInventory" boolean,
+    "ApplyRestockingFee" boolean,
+    "EnforceSN" boolean,
+    "Dimensions" text,
+    "IsWebItem" boolean,
+    "IsAgeRestricted" boolean
 );
 
 CREATE TABLE "Color" (
@@ -191,6 +255,7 @@ CREATE TABLE "Comment" (
     "FreightCost" numeric(19,4),
     "SelectProductsEnabled" boolean,
     "TransferId" bigint,
+    "Comment" text,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationId" bigint,
@@ -288,7 +353,14 @@ CREATE TABLE "CompanyInfo" (
     "ZoutShowDepartments" text,
     "ZoutShowHourBreakdown" text,
     "EPSRequestToken" text,
-    "Id" bigint
+    "WebOrderAllowed" text,
+    "CompanyName" text,
+    "ClientId" text,
+    "EnableAccounting" boolean,
+    "EnableWorkOrder" boolean,
+    "LogoFile" text,
+    "EnableScheduling" boolean,
+    "AWSS3Id" bigint
 );
 
 CREATE TABLE "CompanyLabel" (
@@ -342,12 +414,49 @@ CREATE TABLE "CompanyLabel" (
     "ProdSearchShowDesc4" text,
     "HeaderUdf1Label" text,
     "HeaderUdf2Label" text,
-    "HeaderUdf1Show" text,
-    "HeaderUdf2Show" text
+    "HeaderUdf1Show" boolean,
+    "HeaderUdf2Show" boolean,
+    "CustSearchShowAddress" text
 );
 
 CREATE TABLE "CompanySettings" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "SpecialOrdersEnabled" boolean,
+    "UseCustomerListPaged" boolean,
+    "UseProductCatalogPaged" boolean,
+    "ShowAdvCustTrans" boolean,
+    "DiscountUI" text,
+    "SubractAddRemoveLocation" text,
+    "WOUserDefinedDetails" text,
+    "TransactionAuditOption" integer,
+    "PageSizePOSProductLookup" text,
+    "PageSizePOSProductList" text,
+    "PageSizePOSCustomerList" text,
+    "SearchProductsMaxResults" text,
+    "EnableCommissions" boolean,
+    "EnableSpiffs" boolean,
+    "EnablePromotions" boolean,
+    "EnableStorePrice" boolean,
+    "EnablePriceLevels" boolean,
+    "EnableNotifications" boolean,
+    "EnableTaxCatgExemptions" boolean,
+    "EnableSoShipping" boolean,
+    "EnableUnitOfMeasure" boolean,
+    "UseGoogleAddressAPI" boolean,
+    "GoogleAPIKey" text,
+    "HideLoyaltyOnReceipt" boolean,
+    "HideStoreCreditOnReceipt" boolean,
+    "ConsolidateWOPrintout" text,
+    "ModernSORecallAllOpen" text,
+    "SORequireShipTo" text,
+    "NewCustomerArEnabled" boolean,
+    "NewCustomerArLimit" integer,
+    "CustomerSearchMinChar" text,
+    "SOWithDepositPref" text,
+    "UseModernProductCreate" boolean,
+    "CompanyLogoImageId" bigint,
+    "ReceiptLogoImageId" bigint,
+    "PageSizePOSProductCatalog" text
 );
 
 CREATE TABLE "Coupon" (
@@ -390,7 +499,7 @@ CREATE TABLE "Customer" (
     "LastName" text,
     "CustomerCompany" text,
     "PrimaryEmailAddr" text,
-    "TxnID" bigint,
+    "TxnID" text,
     "QuickBookId" bigint,
     "CustomerCode" text,
     "Title" text,
@@ -408,11 +517,14 @@ CREATE TABLE "Customer" (
     "IsFarmer" boolean,
     "Phone" text,
     "Email" text,
-    "InvGroupIdCreate" text,
+    "InvGroupIdCreate" bigint,
     "StoreCredit" numeric(19,4),
     "RtLoyaltyPointsBalance" numeric(19,4),
     "RtLoyaltyPointsEarned" text,
-    "RtLoyaltyEnabled" boolean
+    "RtLoyaltyEnabled" boolean,
+    "TenderType" integer,
+    "CreditAccountId" bigint,
+    "DebitAccountId" bigint
 );
 
 CREATE TABLE "CustomerARBalance" (
@@ -426,7 +538,8 @@ CREATE TABLE "CustomerARBalance" (
 );
 
 CREATE TABLE "CustomerAddress" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "CustomerId" bigint
 );
 
 CREATE TABLE "CustomerCompany" (
@@ -466,8 +579,8 @@ CREATE TABLE "DefectiveItem" (
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
     "SerialNumberId" bigint,
-    "CreatedBy" bigint,
     "ProductId" bigint,
+    "CreatedBy" bigint,
     "Comment" text
 );
 
@@ -483,10 +596,12 @@ CREATE TABLE "Department" (
 
 CREATE TABLE "DocTrailerTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "DocTypeId" bigint,
     "DocTrailer" text,
+    "DocTypeId" bigint,
     "TransactionTypeId" bigint,
-    "DocTitle" text
+    "DocTitle" text,
+    "ProductId" bigint,
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "EmailConfig" (
@@ -506,7 +621,10 @@ CREATE TABLE "EmailTemplate" (
 CREATE TABLE "Employee" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "UserName" text
+    "UserName" text,
+    "SecurityGroup" text,
+    "CurrentWorkstationId" bigint,
+    "FirstName" text
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -550,7 +668,15 @@ CREATE TABLE "InvGroup" (
     "Zip" text,
     "Address1" text,
     "Address2" text,
-    "City" text
+    "City" text,
+    "DestinationInvGroup" text,
+    "TransferVerifyQty" numeric(19,4),
+    "RecDisplayName" text,
+    "TaxAfterDiscount" numeric(19,4),
+    "HideLineDiscount" boolean,
+    "HideTotalDiscount" boolean,
+    "ConsolidateReceiptItems" text,
+    "IsWebInventory" boolean
 );
 
 CREATE TABLE "InvGroupCategoryTaxRule" (
@@ -575,7 +701,9 @@ CREATE TABLE "InvGroupPromotion" (
 );
 
 CREATE TABLE "InvGroupVendor" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "VendorId" bigint,
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "InvStoreQty" (
@@ -598,6 +726,7 @@ CREATE TABLE "InvStoreQty" (
     "UOMInboundTransitQty" numeric(19,4),
     "AllocatedSalesOrderQty" numeric(19,4),
     "InboundTransitQty" numeric(19,4),
+    "OutboundTransitQty" numeric(19,4),
     "UOMQtyRequested" numeric(19,4),
     "QtyRequested" numeric(19,4),
     "IsOrderable" boolean,
@@ -606,7 +735,14 @@ CREATE TABLE "InvStoreQty" (
     "IsUOM" boolean,
     "Key" text,
     "PONumber" text,
-    "WebVariantId" bigint
+    "AllocatedWebOrderQty" numeric(19,4),
+    "UOMAllocatedForWebOrder" integer,
+    "WebVariantId" text,
+    "ModifyDate" timestamp,
+    "PODProductVendorId" bigint,
+    "ProductVendorId" bigint,
+    "EnforceSN" boolean,
+    "LastRcvd" timestamp
 );
 
 CREATE TABLE "InvStoreQtyAudit" (
@@ -634,11 +770,24 @@ CREATE TABLE "InvStoreQtyAudit" (
     "InitialQty" numeric(19,4),
     "ResultingQty" numeric(19,4),
     "Increment" boolean,
+    "ByPalletOnly" boolean,
+    "ChargeAmount" numeric(19,4),
+    "PaymentAmount" numeric(19,4),
+    "InitialBalance" numeric(19,4),
+    "ResultingBalance" numeric(19,4),
+    "Key" text,
+    "Value" numeric(19,4),
     "WorkstationId" bigint,
     "ProductId" bigint,
     "CreatedBy" bigint,
     "ReasonId" bigint,
     "DocType" text
+);
+
+CREATE TABLE "Material" (
+    "Id" bigserial PRIMARY KEY,
+    "Material" text,
+    "ShortName" text
 );
 
 CREATE TABLE "NextCustomerIdSequence" (
@@ -661,12 +810,11 @@ CREATE TABLE "Notification" (
     "HasBeenRead" boolean,
     "ReceivingId" bigint,
     "SendingInvGroupName" text,
-    "SendingEmployee" text,
-    "ReceivingInvGroup" text,
-    "ReceivingEmployee" text,
     "ForSpecificWorkstation" boolean,
     "ForSpecificUser" boolean,
     "Api2CartWebOrderId" bigint,
+    "SendingEmployeeId" bigint,
+    "ReceivingEmployeeId" bigint,
     "CreatedBy" bigint,
     "WorkstationId" bigint,
     "InvGroupId" bigint
@@ -674,26 +822,30 @@ CREATE TABLE "Notification" (
 
 CREATE TABLE "OTBPSDeptAllotment" (
     "Id" bigserial PRIMARY KEY,
-    "OpenToBuyPlanShardId" bigint,
-    "CreatedBy" bigint,
-    "DepartmentCode" text,
     "BudgetAmount" numeric(19,4),
-    "PercentOfPlanShard" numeric(19,4)
+    "PercentOfPlanShard" numeric(19,4),
+    "DepartmentCode" text,
+    "OpenToBuyPlanShardId" bigint,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "OctopusInvGroupToLocationMap" (
     "Id" bigserial PRIMARY KEY,
     "InvGroupId" bigint,
+    "OctopusLocationId" bigint,
     "Sku" text,
     "Title" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "IsPrimaryVendor" boolean
 );
 
 CREATE TABLE "OpenToBuyPlan" (
     "Id" bigserial PRIMARY KEY,
+    "ModifiedBy" bigint,
     "PlanName" text,
+    "TotalBudget" numeric(19,4),
     "CreatedBy" bigint
 );
 
@@ -708,6 +860,7 @@ CREATE TABLE "OpenToBuyPlanShard" (
     "PlannedEndInv" text,
     "OTBDollars" text,
     "DepartmentAllotments" numeric(19,4),
+    "ModifiedBy" bigint,
     "OpenToBuyPlanId" bigint,
     "CreatedBy" bigint
 );
@@ -748,6 +901,8 @@ CREATE TABLE "OrderType" (
 
 CREATE TABLE "POInvoice" (
     "Id" bigserial PRIMARY KEY,
+    "ReceivingId" bigint,
+    "PurchaseOrderId" bigint,
     "InvoiceNumber" text,
     "InvoiceReceivedOn" timestamp,
     "Notes" text
@@ -759,18 +914,38 @@ CREATE TABLE "PivotDrillDown" (
 
 CREATE TABLE "PoleDisplayInactiveImage" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Inactive" boolean
+);
+
+CREATE TABLE "PriceChangeAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ChangedBy" bigint,
+    "ProductId" bigint,
+    "ModifiedField" text,
+    "FieldModifier" text,
+    "ModifierFieldValue" numeric(19,4),
+    "OriginalModifiedFieldValue" numeric(19,4),
+    "ResultingFieldValue" numeric(19,4),
+    "ValueForFormula" numeric(19,4),
+    "Operator" text,
+    "PercentUsed" boolean,
+    "Rounded" boolean,
+    "RoundedToValue" numeric(19,4),
+    "RoundingDirection" text,
+    "CreateDate" timestamp
 );
 
 CREATE TABLE "PriceLevelFormula" (
     "Id" bigserial PRIMARY KEY,
     "ProductId" bigint,
     "PriceLevel" numeric(19,4),
-    "BaseFieldEnum" text,
+    "BaseFieldEnum" numeric(19,4),
     "Round" boolean,
     "RoundToNearest" numeric(19,4),
     "PercentModifier" text,
-    "OperatorEnum" text,
+    "OperatorEnum" numeric(19,4),
     "InvGroupId" bigint,
     "CompanyCode" bigint
 );
@@ -806,7 +981,8 @@ CREATE TABLE "PrinterLayout" (
 
 CREATE TABLE "PrinterType" (
     "Id" bigserial PRIMARY KEY,
-    "TypeName" text
+    "TypeName" text,
+    "IsEnabled" boolean
 );
 
 CREATE TABLE "Product" (
@@ -851,12 +1027,18 @@ CREATE TABLE "Product" (
     "IsCaseProduct" boolean,
     "MfgPartNum" text,
     "UomBaseProductId" bigint,
-    "EnforceSN" boolean,
+    "UomBaseQtyMultiplier" numeric(19,4),
     "PrimaryVendorId" bigint,
     "PrimaryVendorCost" numeric(19,4),
+    "ModifiedBy" bigint,
+    "ModifyDate" timestamp,
+    "IsWebItem" boolean,
+    "LastRcvd" timestamp,
+    "EnforceSN" boolean,
     "PrimaryVendor" text,
     "PrimaryVendorItemNum" text,
     "PrimaryVendorAbvName" text,
+    "Color" text,
     "UserVisible" boolean,
     "DepartmentCode" text,
     "CategoryCode" text,
@@ -867,7 +1049,6 @@ CREATE TABLE "Product" (
     "NonReturnable" boolean,
     "Nondiscount" boolean,
     "NonCommission" boolean,
-    "ModifiedBy" bigint,
     "CreatedBy" bigint,
     "BrandId" bigint,
     "ApplyRestockingFee" boolean,
@@ -880,7 +1061,6 @@ CREATE TABLE "Product" (
     "IsTaxable" boolean,
     "IsTobacco" boolean,
     "IsWebFeatured" boolean,
-    "IsWebItem" boolean,
     "IsWebPublished" boolean,
     "ItemDimensions" text,
     "LastPrice" numeric(19,4),
@@ -903,8 +1083,27 @@ CREATE TABLE "Product" (
     "UseAltTaxRate" boolean,
     "PromoTag" text,
     "WebVariantGUID" text,
-    "WebVariantId" bigint,
-    "CreateDate" timestamp
+    "WebVariantId" text,
+    "CreateDate" timestamp,
+    "Message" text,
+    "EnableSNPromptAddItem" boolean,
+    "EnableSNPromptTender" boolean,
+    "EnableSNPromptComplete" boolean,
+    "ReturnRequiresManager" text,
+    "PriceLevel" numeric(19,4),
+    "IsNew" boolean,
+    "ConflictSku" text,
+    "CustomerId" bigint,
+    "CustomerEmail" text,
+    "CustomerFirstName" text,
+    "ReceiptNum" text,
+    "CustomerLastName" text,
+    "NextSku" text,
+    "Length" text,
+    "DepartmentId" bigint,
+    "CategoryId" bigint,
+    "SubCategoryId" bigint,
+    "ProductTypeId" bigint
 );
 
 CREATE TABLE "ProductAttribute" (
@@ -924,6 +1123,14 @@ CREATE TABLE "ProductBarcode" (
     "ProductId" bigint,
     "Barcode" text,
     "CompanyCode" bigint
+);
+
+CREATE TABLE "ProductCaseDef" (
+    "Id" bigserial PRIMARY KEY,
+    "CaseQty" numeric(19,4),
+    "CompanyCode" bigint,
+    "CaseProductId" bigint,
+    "UnitProductId" bigint
 );
 
 CREATE TABLE "ProductCostChangeAudit" (
@@ -954,6 +1161,11 @@ CREATE TABLE "ProductStatus" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "Name" text,
+    "AllowOnNormPo" boolean,
+    "AllowOnServiceOrder" boolean,
+    "AllowOnTransfer" boolean,
+    "AllowOnSalesOrder" boolean,
+    "AllowOnSales" boolean,
     "Code" text,
     "AllowSale" boolean,
     "AllowPurchase" boolean,
@@ -980,6 +1192,7 @@ CREATE TABLE "ProductVendor" (
     "PalletPrice" numeric(19,4),
     "PalletUnit" text,
     "VendorUPC" text,
+    "Quantity" numeric(19,4),
     "VendorItemNum" text,
     "MinOrderQty" numeric(19,4),
     "CaseCost" numeric(19,4)
@@ -999,15 +1212,12 @@ CREATE TABLE "PurchaseOrder" (
     "IsLocked" boolean,
     "LockedByWorkstationId" bigint,
     "LockedByEmployeeId" bigint,
-    "LockedByEmployee" text,
-    "LockedByWorkstation" text,
     "CancelledDate" timestamp,
-    "DestinationInvGroup" text,
-    "CreatingWorkstation" text,
     "PONumber" text,
     "SalesOrderNumber" text,
     "OrderTotal" numeric(19,4),
     "CreatingWorkstationId" bigint,
+    "Comment" text,
     "InternalNotes" text,
     "OrderDate" timestamp,
     "OrderTypeId" bigint,
@@ -1018,8 +1228,6 @@ CREATE TABLE "PurchaseOrder" (
     "CreatedBy" bigint,
     "ShippedOn" timestamp,
     "ShipToWarehouse" text,
-    "WarehouseInvGroup" text,
-    "BillToInvGroup" text,
     "LockedTimeStamp" timestamp,
     "ConfirmationNumber" text,
     "PrintedDate" timestamp,
@@ -1027,6 +1235,9 @@ CREATE TABLE "PurchaseOrder" (
     "ReferenceNumber" text,
     "SeasonCode" text,
     "IsPaid" boolean,
+    "ModifiedBy" bigint,
+    "ModifyDate" timestamp,
+    "WarehouseInvGroupId" bigint,
     "CreatingInvGroupId" bigint
 );
 
@@ -1051,9 +1262,11 @@ CREATE TABLE "PurchaseOrderDetail" (
     "ExtCost" numeric(19,4),
     "VendorName" text,
     "WorkstationId" bigint,
+    "QuantityReceived" numeric(19,4),
+    "UOMQtyReceived" numeric(19,4),
+    "PurchaseOrderId" bigint,
     "CompanyCode" bigint,
     "CreatedBy" bigint,
-    "PurchaseOrderId" bigint,
     "VendorItemNum" text
 );
 
@@ -1071,7 +1284,6 @@ CREATE TABLE "QBCredential" (
     "LastSyncBillTime" timestamp,
     "LastPaymentTime" timestamp,
     "LastBillPaymentTime" timestamp,
-    "ReceivingLink" text,
     "BillSyncInvoiceNumAsRefNum" text,
     "CogsAccountId" bigint,
     "InventoryAssetAccountId" bigint,
@@ -1080,7 +1292,30 @@ CREATE TABLE "QBCredential" (
     "MerchandiseSalesAccountId" bigint,
     "TendersAccountId" bigint,
     "TenderCounterAccountId" bigint,
-    "CashCreditAccountId" bigint
+    "CashCreditAccountId" bigint,
+    "RealmId" bigint,
+    "ClientId" bigint,
+    "ClientSecretKey" text,
+    "AccessToken" text,
+    "RefreshToken" text,
+    "ApiUrl" text,
+    "CashDebitAccountId" bigint,
+    "EpsCreditAccountId" bigint,
+    "EpsDebitAccountId" bigint,
+    "CheckCreditAccountId" bigint,
+    "CheckDebitAccountId" bigint,
+    "StoreCreditCreditAccountId" bigint,
+    "StoreCreditDebitAccountId" bigint,
+    "GiftCardCreditAccountId" bigint,
+    "GiftCardDebitAccountId" bigint,
+    "ArChargeCreditAccountId" bigint,
+    "ArChargeDebitAccountId" bigint,
+    "CustomTenderCreditAccountId" bigint,
+    "CustomTenderDebitAccountId" bigint,
+    "SyncFinanceCharges" text,
+    "SyncPayments" numeric(19,4),
+    "AccesTokenLastChange" numeric(19,4),
+    "RefreshTokenLastChange" numeric(19,4)
 );
 
 CREATE TABLE "QBD_Config" (
@@ -1103,7 +1338,7 @@ CREATE TABLE "QB_AccountMaster" (
     "AccountType" integer,
     "AccountSubType" integer,
     "Active" boolean,
-    "PkId" bigint
+    "PkId" text
 );
 
 CREATE TABLE "QB_ClassMaster" (
@@ -1119,8 +1354,10 @@ CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
     "QuickBookId" text,
     "ModifyDate" timestamp,
+    "RtCustomerCode" text,
     "CustomerCode" text,
     "CustomerId" bigint,
+    "CustomerCompany" text,
     "Phone" text,
     "Email" text,
     "PrimaryZip" text,
@@ -1144,13 +1381,12 @@ CREATE TABLE "QB_CustomerMaster" (
     "Balance" numeric(19,4),
     "Active" boolean,
     "Other" text,
-    "RtCustomerCode" text,
     "CompanyCode" bigint
 );
 
 CREATE TABLE "QB_ErrorLog" (
     "Id" bigserial PRIMARY KEY,
-    "PkId" bigint,
+    "PkId" text,
     "Operation" text,
     "Date" timestamp,
     "StoreName" text,
@@ -1165,6 +1401,7 @@ CREATE TABLE "QB_Payment" (
     "Id" bigserial PRIMARY KEY,
     "Balance" numeric(19,4),
     "CreateTime" timestamp,
+    "Customer" text,
     "CustomerId" bigint,
     "DocNumber" text,
     "DueDate" timestamp,
@@ -1181,8 +1418,8 @@ CREATE TABLE "QB_Payment" (
 CREATE TABLE "QB_SyncHistory" (
     "Id" bigserial PRIMARY KEY,
     "Type" text,
-    "PkId" bigint,
-    "TxnID" bigint,
+    "PkId" text,
+    "TxnID" text,
     "SyncToken" text,
     "SyncAmount" numeric(19,4),
     "StoreName" text,
@@ -1205,7 +1442,8 @@ CREATE TABLE "QB_UnPaidInvoice" (
     "Id" bigserial PRIMARY KEY,
     "Balance" numeric(19,4),
     "CreateTime" timestamp,
-    "CustomerID" bigint,
+    "Customer" text,
+    "CustomerID" integer,
     "DocNumber" text,
     "DueDate" timestamp,
     "LastUpdatedTime" timestamp,
@@ -1248,7 +1486,13 @@ CREATE TABLE "QbExportAccount" (
 );
 
 CREATE TABLE "QbExportHistory" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "QbExportSetId" bigint,
+    "CreatedBy" bigint,
+    "BatchId" bigint,
+    "DateRangeStart" timestamp,
+    "DateRangeEnd" timestamp
 );
 
 CREATE TABLE "QbExportInvGroup" (
@@ -1258,10 +1502,11 @@ CREATE TABLE "QbExportInvGroup" (
 CREATE TABLE "RMA" (
     "Id" bigserial PRIMARY KEY,
     "QtySource" numeric(19,4),
+    "Comment" text,
     "NextId" bigint,
+    "VendorId" bigint,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "VendorId" bigint,
     "RMAType" text,
     "RMASequenceNumber" text,
     "RMARefNum" text,
@@ -1300,6 +1545,8 @@ CREATE TABLE "Receiving" (
     "TotalFreight" numeric(19,4),
     "DiscountAmount" numeric(19,4),
     "TotalCost" numeric(19,4),
+    "PrintedNotes" text,
+    "InternalNotes" text,
     "CreatedBy" bigint,
     "WorkstationId" bigint,
     "VendorId" bigint
@@ -1318,10 +1565,20 @@ CREATE TABLE "ReceivingDetail" (
     "PreviousOnHand" numeric(19,4),
     "Quantity" numeric(19,4),
     "InvGroupId" bigint,
-    "CompanyCode" bigint,
-    "WorkstationId" bigint,
+    "IsVariablePrice" boolean,
+    "CalculatedPrice" numeric(19,4),
+    "OrigCalculatedPrice" numeric(19,4),
+    "ProductId" bigint,
+    "VendorItemNum" text,
+    "MfgPartNum" text,
+    "ModifyDate" timestamp,
+    "FreightSpreadPercent" numeric(19,4),
+    "DiscountSpreadPercent" numeric(19,4),
+    "Comment" text,
+    "PurchaseOrderDetailId" bigint,
     "ReceivingId" bigint,
-    "PurchaseOrderDetailId" bigint
+    "CompanyCode" bigint,
+    "WorkstationId" bigint
 );
 
 CREATE TABLE "ReceivingPayment" (
@@ -1335,11 +1592,12 @@ CREATE TABLE "ReceivingPayment" (
 
 CREATE TABLE "ReportDefinition" (
     "Id" bigserial PRIMARY KEY,
-    "ReportId" bigint,
-    "ReportName" text,
+    "ReportId" integer,
+    "IsCustomReport" boolean,
     "ReportLayout" text,
-    "ObjectDataSource" text,
-    "IsCustomReport" boolean
+    "ReportName" text,
+    "ReportType" integer,
+    "ObjectDataSource" text
 );
 
 CREATE TABLE "RetailOrbitClass" (
@@ -1398,10 +1656,14 @@ CREATE TABLE "SalesArchive" (
     "Quantity" numeric(19,4),
     "Notes" text,
     "InternalNotes" text,
+    "Department" text,
+    "Category" text,
+    "SubCategory" text,
     "TransactionDate" timestamp,
     "IsTaxable" boolean,
     "IsWholesale" boolean,
     "Cashier" text,
+    "TransactionType" integer,
     "Udf1" text,
     "Udf2" text,
     "Udf3" text,
@@ -1432,10 +1694,14 @@ CREATE TABLE "SalesHistoryArchive" (
     "Quantity" numeric(19,4),
     "Notes" text,
     "InternalNotes" text,
+    "Department" text,
+    "Category" text,
+    "SubCategory" text,
     "TransactionDate" timestamp,
     "IsTaxable" boolean,
     "IsWholesale" boolean,
     "Cashier" text,
+    "TransactionType" integer,
     "UDF1" text,
     "UDF2" text,
     "UDF3" text,
@@ -1453,25 +1719,25 @@ CREATE TABLE "SecurityGroup" (
     "MaxDiscPerc" numeric(19,4),
     "GroupName" text,
     "Priority" numeric(19,4),
-    "SalesAfterLogin" text,
+    "SalesAfterLogin" boolean,
     "MaxReturnValue" numeric(19,4),
     "PiOnly" boolean
 );
 
 CREATE TABLE "SecurityGroupPermission" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint,
     "SecurityGroupId" bigint,
-    "AppPermissionId" bigint
+    "AppPermissionId" bigint,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "SerialNumber" (
     "Id" bigserial PRIMARY KEY,
     "IsLostItem" boolean,
+    "SerialNumber" text,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
-    "ProductId" bigint,
-    "SerialNumber" text
+    "ProductId" bigint
 );
 
 CREATE TABLE "ServicedItem" (
@@ -1542,7 +1808,8 @@ CREATE TABLE "SmsTextAudit" (
     "TransactionId" bigint,
     "WorkOrderId" bigint,
     "TextBody" text,
-    "ToPhone" text
+    "ToPhone" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "SpeedMenu" (
@@ -1575,6 +1842,7 @@ CREATE TABLE "SpeedMenuPageItem" (
     "ShowSKU" boolean,
     "Description" text,
     "FormattedSize" integer,
+    "Color" text,
     "Price" numeric(19,4),
     "SkuExtended" text,
     "ImageUrl" text,
@@ -1629,8 +1897,8 @@ CREATE TABLE "TaxRate" (
 
 CREATE TABLE "TenderType" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint,
-    "TenderType" text
+    "TenderType" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "Timecard" (
@@ -1645,7 +1913,6 @@ CREATE TABLE "Transaction" (
     "IsVoided" boolean,
     "TransactionNumber" text,
     "WorkstationId" bigint,
-    "CashierEmployee" text,
     "EndDate" timestamp,
     "TransactionTypeId" bigint,
     "Subtotal" numeric(19,4),
@@ -1659,6 +1926,8 @@ CREATE TABLE "Transaction" (
     "CustomerCode" text,
     "IsTaxExempt" boolean,
     "InvGroupId" bigint,
+    "Length" text,
+    "CustomerId" bigint,
     "CashierId" bigint,
     "CompanyCode" bigint,
     "SalespersonId" bigint,
@@ -1705,6 +1974,7 @@ CREATE TABLE "TransactionDetail" (
     "AltTaxRate" numeric(19,4),
     "DiscountAmount" numeric(19,4),
     "IsSpecialOrder" boolean,
+    "Customer" text,
     "UOMQty" numeric(19,4),
     "TransactionId" bigint,
     "InvGroupId" bigint,
@@ -1722,11 +1992,11 @@ CREATE TABLE "TransactionDetail" (
     "TobaccoTaxRate" numeric(19,4),
     "SupplementalTaxRate" numeric(19,4),
     "RecordedTaxRate" numeric(19,4),
-    "UOMUsed" text,
+    "UOMUsed" boolean,
     "VariablePriceUsed" numeric(19,4),
     "Cost" numeric(19,4),
     "BundleId" bigint,
-    "BundleGUID" uuid,
+    "BundleGUID" text,
     "SpiffAmount" numeric(19,4),
     "FlashBarcode" text,
     "FlashDepartment" text,
@@ -1745,7 +2015,8 @@ CREATE TABLE "TransactionDetail" (
     "WholesaleTaxRate" numeric(19,4),
     "IsGiftItem" boolean,
     "PromotionId" bigint,
-    "CouponId" bigint
+    "CouponId" bigint,
+    "SerialNumberId" bigint
 );
 
 CREATE TABLE "TransactionShippingDetail" (
@@ -1775,10 +2046,15 @@ CREATE TABLE "Transfer" (
     "DestinationInvGroupId" bigint,
     "IsRequested" boolean,
     "IsShipped" boolean,
-    "ShipUser" text,
+    "ShipUser" bigint,
     "ShipTimeStamp" timestamp,
     "TransferNum" text,
     "Notes" text,
+    "IsReceived" boolean,
+    "ReceiveUser" bigint,
+    "ReceiveTimeStamp" timestamp,
+    "IsCanceled" boolean,
+    "POId" bigint,
     "CompanyCode" bigint,
     "CreatedBy" bigint
 );
@@ -1787,10 +2063,10 @@ CREATE TABLE "TransferDefective" (
     "Id" bigserial PRIMARY KEY,
     "ReceivedBy" bigint,
     "ReceivedOn" timestamp,
-    "DestinationInvGroup" text,
-    "OriginatingInvGroup" text,
-    "OrigInvGroup" text,
-    "TransferDefectiveItems" text
+    "OriginatingInvGroup" bigint,
+    "TransferDefectiveItems" text,
+    "DestinationInvGroupId" bigint,
+    "OrigInvGroupId" bigint
 );
 
 CREATE TABLE "TransferDetail" (
@@ -1804,8 +2080,8 @@ CREATE TABLE "TransferDetail" (
     "QtyShipped" numeric(19,4),
     "UnitCost" numeric(19,4),
     "UOMQtyShipped" numeric(19,4),
-    "CompanyCode" bigint,
-    "TransferId" bigint
+    "TransferId" bigint,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "United_State" (
@@ -1838,11 +2114,18 @@ CREATE TABLE "Vendor" (
     "Phone" text,
     "Email" text,
     "ContactName" text,
-    "AbvName" text
+    "PriceLevelEnum" numeric(19,4),
+    "ResultList" text,
+    "ContinueOn" boolean,
+    "Exception" text,
+    "Log" text,
+    "AbvName" text,
+    "BillingTerms" text
 );
 
 CREATE TABLE "WebQtyPushRequest" (
     "Id" bigserial PRIMARY KEY,
+    "CreateDate" timestamp,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "InvStoreQtyId" bigint,
@@ -1859,7 +2142,8 @@ CREATE TABLE "WebStoreProvider" (
     "AccessId" bigint,
     "MerchantId" bigint,
     "MinDateToSyncOrders" text,
-    "Selected" boolean
+    "Selected" boolean,
+    "AutoProcessInvGroupId" bigint
 );
 
 CREATE TABLE "WorkOrder" (
@@ -1871,6 +2155,12 @@ CREATE TABLE "WorkOrder" (
 CREATE TABLE "WorkOrderDetail" (
     "Id" bigserial PRIMARY KEY,
     "WorkOrderId" bigint
+);
+
+CREATE TABLE "WorkOrderDetailStatus" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Name" text
 );
 
 CREATE TABLE "WorkOrderImage" (
@@ -1899,7 +2189,12 @@ CREATE TABLE "Workstation" (
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationName" text,
-    "Id" bigint
+    "LoggingLevel" integer,
+    "SalesReceiptLayoutId" bigint,
+    "SalesOrderReceiptLayoutId" bigint,
+    "EstimateLayoutId" bigint,
+    "AllowHeadOffice" boolean,
+    "PrinterLayout" text
 );
 
 CREATE TABLE "WorkstationPrinterLayout" (
@@ -1960,8 +2255,11 @@ CREATE TABLE "procDashboardSalesYtdLY" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDistinctDCSC" (
     "Id" bigint PRIMARY KEY,
+    "Department" text,
     "DepartmentCode" text,
+    "Category" text,
     "CategoryCode" text,
+    "SubCategory" text,
     "SubCategoryCode" text,
     "CombinationCode" text,
     "CombinationPath" text
@@ -1970,7 +2268,7 @@ CREATE TABLE "procDistinctDCSC" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
-    "PkId" bigint,
+    "PkId" text,
     "TypeEnum" text
 );
 
@@ -2119,7 +2417,10 @@ CREATE TABLE "viewCompanyProductSearch" (
     "IsFlashItem" boolean,
     "AverageCost" numeric(19,4),
     "DepartmentCode" text,
+    "Department" text,
+    "Category" text,
     "CategoryCode" text,
+    "SubCategory" text,
     "IsTaxable" boolean,
     "Udf1" text,
     "Udf2" text,
@@ -2138,6 +2439,7 @@ CREATE TABLE "viewCompanyProductSearch" (
     "SkuExtended" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "PromoTag" text,
     "DeptLoyaltyMultiplier" numeric(19,4)
 );
@@ -2148,14 +2450,19 @@ CREATE TABLE "viewCustomerLite" (
     "CustomerCode" text,
     "EmployeeId" bigint,
     "Key" text,
-    "TotalMilliseconds" text
+    "TotalMilliseconds" double precision
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerPriceBook" (
     "Id" bigint PRIMARY KEY,
     "CustomerCode" text,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "CustomerEmail" text,
+    "TransactionNumber" text,
+    "TransactionTypeId" bigint,
+    "TotalPayments" numeric(19,4),
+    "AmountDue" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2174,7 +2481,9 @@ CREATE TABLE "viewCustomerReportData" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewDefectiveQtyByVendor" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "VendorId" bigint,
+    "VendorName" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2232,6 +2541,7 @@ CREATE TABLE "viewInvStoreQty" (
     "Size1Description" text,
     "Size2" text,
     "Size2Description" text,
+    "Color" text,
     "Description" text,
     "Description2" text,
     "Description3" text,
@@ -2277,6 +2587,9 @@ CREATE TABLE "viewOpenToBuy" (
     "Id" bigint PRIMARY KEY,
     "Pk" text,
     "Store" text,
+    "Department" text,
+    "Category" text,
+    "SubCategory" text,
     "TotalSales" numeric(19,4),
     "MonthString" text,
     "MonthNumeric" text,
@@ -2368,6 +2681,7 @@ CREATE TABLE "viewProductCatalog" (
     "Size1Description" text,
     "Size2Description" text,
     "ProductId" bigint,
+    "AppPermission" text,
     "AverageCost" numeric(19,4)
 );
 
@@ -2398,6 +2712,7 @@ CREATE TABLE "viewProductMinMax" (
     "Description" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "DefaultMin" numeric(19,4),
     "DefaultMax" numeric(19,4),
     "PrimaryVendor" text
@@ -2482,6 +2797,12 @@ CREATE TABLE "viewProductVendorSimple" (
     "ProductVendorInactive" text,
     "IsNonInventory" boolean,
     "ProductId" bigint,
+    "StoreQuantity" numeric(19,4),
+    "UOMStoreQty" numeric(19,4),
+    "Min" numeric(19,4),
+    "Max" numeric(19,4),
+    "OnOrderQty" numeric(19,4),
+    "TotalSoldInRange" numeric(19,4),
     "SkuExtended" text,
     "ProductSkuExtended" text,
     "VendorName" text,
@@ -2496,7 +2817,17 @@ CREATE TABLE "viewProductVendorSimple" (
     "ProductDeptCode" text,
     "ProductCatCode" text,
     "ProductSubCatCode" text,
-    "Sku" text
+    "Sku" text,
+    "Key" text,
+    "Description" text,
+    "Price" numeric(19,4),
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
+    "Margin" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2507,6 +2838,7 @@ CREATE TABLE "viewProductsForBELRELIO" (
     "Description" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "CompanyQuantity" numeric(19,4),
     "CreateDate" timestamp,
     "Price" numeric(19,4),
@@ -2537,7 +2869,9 @@ CREATE TABLE "viewPurchaseOrdersFullDetail" (
     "PODestInvGroupId" bigint,
     "POCreatingInvGroupId" bigint,
     "POBillToInvGroupId" bigint,
-    "POCreatingWorkstationId" bigint
+    "POCreatingWorkstationId" bigint,
+    "PODId" bigint,
+    "ProductSkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2560,6 +2894,7 @@ CREATE TABLE "viewQuickBooksReceiving" (
     "Id" bigint PRIMARY KEY,
     "TotalCost" numeric(19,4),
     "StoreName" text,
+    "Vendor" text,
     "ReceivingNum" text,
     "ReceiveDateTime" timestamp
 );
@@ -2583,7 +2918,9 @@ CREATE TABLE "viewReceivingFullDetail" (
     "ReceiveDateTime" timestamp,
     "IsReversed" boolean,
     "SkuExtended" text,
-    "ProductSkuExtended" text
+    "ProductSkuExtended" text,
+    "Key" text,
+    "Value" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2635,7 +2972,7 @@ CREATE TABLE "viewTransferDefective" (
     "Id" bigint PRIMARY KEY,
     "TransferDefectiveId" bigint,
     "DestinationInvGroup" text,
-    "OriginatingInvGroup" text,
+    "OriginatingInvGroup" bigint,
     "OriginatingName" text,
     "OriginatingPhone" text,
     "TotalQuantity" numeric(19,4),
@@ -2655,6 +2992,7 @@ CREATE TABLE "viewTransferFullDetail" (
 CREATE TABLE "viewTransferShipQty" (
     "Id" bigint PRIMARY KEY,
     "SourceStoreName" text,
+    "Color" text,
     "Size1" text,
     "Size2" text,
     "Description" text,
@@ -2695,6 +3033,8 @@ CREATE TABLE "viewWODMinimal" (
     "Description" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
+    "Department" text,
     "PrimaryVendor" text,
     "UnitPrice" numeric(19,4),
     "WODCreateDate" timestamp,
@@ -2725,6 +3065,7 @@ CREATE TABLE "viewWorkOrderFlattened" (
     "Description" text,
     "Size1" text,
     "Size2" text,
+    "Color" text,
     "Notes" text,
     "UnitPrice" numeric(19,4),
     "DiscountAmount" numeric(19,4)

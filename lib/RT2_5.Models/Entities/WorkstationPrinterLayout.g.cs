@@ -26,7 +26,7 @@ namespace RT2_5.Models
     public partial class WorkstationPrinterLayout : WorkstationPrinterLayoutDataRow
     {
         public WorkstationPrinterLayout(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public PrinterLayout PrinterLayout => GetParent<PrinterLayout>(EntityRelations.PrinterLayout_WorkstationPrinterLayout);
+        public PrinterLayout PrinterLayout { get => GetParent<PrinterLayout>(EntityRelations.PrinterLayout_WorkstationPrinterLayout); set => SetColumnValue(PrinterLayoutIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public static WorkstationPrinterLayout Create(PersistenceManager manager, long companyCode, long workstationId, long employeeId, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<WorkstationPrinterLayout>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.WorkstationId = workstationId; e.CreatedBy = employeeId; });

@@ -14,21 +14,25 @@ namespace DevExpress.XtraEditors.Controls
     public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch, AutoSuggest }
     public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
+    [Flags] public enum CheckStyles { Standard = 0, Radio = 1, UserDefined = 2, SvgCheckBox = 4, SvgRadio = 8, SvgToggle = 16, SvgStar = 32 }
     public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
 
-    public class EditorButtonImageOptions : ImageOptions { }
     public class ButtonImageOptions : ImageOptions { }
+    public class EditorButtonImageOptions : ButtonImageOptions
+    {
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
+    }
 
     public class EditorButton
     {
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions,
-            KeyShortcut shortcut, SerializableAppearanceObject appearance, SerializableAppearanceObject appearanceHovered, SerializableAppearanceObject appearancePressed,
-            SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ButtonImageOptions imageOptions,
+            KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered, AppearanceObject appearancePressed,
+            AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
         {
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
-            ImageOptions = imageOptions ?? new EditorButtonImageOptions(); ToolTip = toolTip; Tag = tag; SuperTip = superTip;
+            ImageOptions = imageOptions as EditorButtonImageOptions ?? new EditorButtonImageOptions { Image = imageOptions?.Image }; ToolTip = toolTip; Tag = tag; SuperTip = superTip;
         }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
@@ -88,10 +92,11 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
-        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment,
+            DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
             : this(fieldName, caption, width)
         {
-            FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment;
+            FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; SortOrder = sortOrder; AllowSort = allowSort;
         }
         public string FieldName { get; set; }
         public string Caption { get; set; }
@@ -101,6 +106,7 @@ namespace DevExpress.XtraEditors.Controls
         public string FormatString { get; set; } = "";
         public HorzAlignment Alignment { get; set; }
         public DefaultBoolean AllowSort { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
@@ -204,8 +210,11 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpEditAutoSuggestEventArgs : EventArgs
     {
-        public LookUpEditAutoSuggestEventArgs(string text) { Text = text; }
+        public LookUpEditAutoSuggestEventArgs(string text, System.Threading.CancellationToken token) { Text = text; CancellationToken = token; }
         public string Text { get; }
+        public System.Threading.CancellationToken CancellationToken { get; }
+        public bool Cancel { get; set; }
         public System.Threading.Tasks.Task<System.Collections.ICollection> QuerySuggestions { get; set; }
     }
+    public delegate void LookUpEditAutoSuggestEventHandler(object sender, LookUpEditAutoSuggestEventArgs e);
 }
