@@ -81,8 +81,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? WebProductId { get; set; }
-        public long? WebVariantId { get; set; }
+        public string WebProductId { get; set; }
+        public string WebVariantId { get; set; }
         public bool? ExcludeInactive { get; set; }
         public long? CompanyCode { get; set; }
     }

@@ -40,6 +40,6 @@ namespace EntityServices.ViewModels
         public string ShippingLastName { get => Get<string>(); set => Set(value); }
         public string ShippingCompany { get => Get<string>(); set => Set(value); }
         public decimal? OrderShippingCosts { get => Get<decimal?>(); set => Set(value); }
-        public object OrderNumber { get => Get<object>(); set => Set(value); }
+        public string OrderNumber { get => Get<string>(); set => Set(value); }
     }
 }

@@ -12,6 +12,7 @@ namespace EntityServices.ViewModels
     {
         public ASPDNSF_ProductViewModel(ASPDNSF_Product aSPDNSFProduct)
         {
+            WebProductId = aSPDNSFProduct.WebProductId;
             WebManufacturerId = aSPDNSFProduct.WebManufacturerId;
         }
         public string WebProductId { get => Get<string>(); set => Set(value); }

@@ -17,7 +17,7 @@ namespace EntityServices.ViewModels
         }
         public string ProductSkuExtended { get => Get<string>(); set => Set(value); }
         public string ProductSku { get => Get<string>(); set => Set(value); }
-        public long WebProductId { get => Get<long>(); set => Set(value); }
-        public long WebVariantId { get => Get<long>(); set => Set(value); }
+        public string WebProductId { get => Get<string>(); set => Set(value); }
+        public string WebVariantId { get => Get<string>(); set => Set(value); }
     }
 }

@@ -10,9 +10,20 @@ namespace EntityServices.ViewModels
 {
     public class AddOrUpdateCouponViewModel : BaseViewModel
     {
+        public AddOrUpdateCouponViewModel(CouponViewModel coupon, EntityServices.Services.LoggingService loggingService, string loggingLevel)
+        {
+            Coupon = coupon;
+            LoggingService = loggingService;
+        }
+        public AddOrUpdateCouponViewModel(EntityServices.Services.LoggingService loggingService, string loggingLevel)
+        {
+            LoggingService = loggingService;
+        }
+        public string CouponImageUrl { get => Get<string>(); set => Set(value); }
         public string Terms { get => Get<string>(); set => Set(value); }
         public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }
         public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
         public decimal CouponPercentValue { get => Get<decimal>(); set => Set(value); }
         public decimal CouponDollarAmount { get => Get<decimal>(); set => Set(value); }
         public int MaxAllowedOnTransaction { get => Get<int>(); set => Set(value); }
@@ -24,12 +35,10 @@ namespace EntityServices.ViewModels
         public bool IsStyleSpecific { get => Get<bool>(); set => Set(value); }
         public bool IsProductSpecific { get => Get<bool>(); set => Set(value); }
         public bool IsDollar { get => Get<bool>(); set => Set(value); }
-        public string Name { get => Get<string>(); set => Set(value); }
         public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public bool IsUpdate { get => Get<bool>(); set => Set(value); }
         public string ProductDescription { get => Get<string>(); set => Set(value); }
-        public string CouponImageUrl { get => Get<string>(); set => Set(value); }
         public long? ProductId { get => Get<long?>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
@@ -37,5 +46,7 @@ namespace EntityServices.ViewModels
         public SelectProductCatalogViewModel SelectedProduct { get => Get<SelectProductCatalogViewModel>(); set => Set(value); }
         public object Departments { get => Get<object>(); set => Set(value); }
         public object Categories { get => Get<object>(); set => Set(value); }
+        public CouponViewModel Coupon { get => Get<CouponViewModel>(); set => Set(value); }
+        public EntityServices.Services.LoggingService LoggingService { get => Get<EntityServices.Services.LoggingService>(); set => Set(value); }
     }
 }

@@ -13,7 +13,7 @@ namespace EntityServices.ViewModels
         public object PriceBookEntries { get => Get<object>(); set => Set(value); }
         public bool UsePriceBook { get => Get<bool>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
-        public object ARLimit { get => Get<object>(); set => Set(value); }
+        public int ARLimit { get => Get<int>(); set => Set(value); }
         public object Addresses { get => Get<object>(); set => Set(value); }
         public object FirstName { get => Get<object>(); set => Set(value); }
         public object CustomerCompany { get => Get<object>(); set => Set(value); }

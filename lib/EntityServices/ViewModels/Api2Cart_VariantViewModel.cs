@@ -10,14 +10,14 @@ namespace EntityServices.ViewModels
 {
     public class Api2Cart_VariantViewModel : BaseViewModel
     {
-        public Api2Cart_VariantViewModel(Api2Cart_Variant api2CartVariant, long id, long webProductId, long companyCode)
+        public Api2Cart_VariantViewModel(Product product, long id, string webProductId, long companyCode)
         {
             Id = id;
             WebProductId = webProductId;
             CompanyCode = companyCode;
         }
         public long Id { get => Get<long>(); set => Set(value); }
-        public long WebProductId { get => Get<long>(); set => Set(value); }
+        public string WebProductId { get => Get<string>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
     }
 }

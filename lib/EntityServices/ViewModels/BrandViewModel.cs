@@ -19,7 +19,7 @@ namespace EntityServices.ViewModels
         }
         public BrandViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
-            BrandCode = procGetGeneralLookup.PkId;
+            BrandCode = Convert.ToInt64(procGetGeneralLookup.PkId);
         }
         public long? BrandCode { get => Get<long?>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }

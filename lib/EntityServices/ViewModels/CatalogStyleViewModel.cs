@@ -21,6 +21,8 @@ namespace EntityServices.ViewModels
             Description4 = product.Description4;
             Size1 = product.Size1;
             Size2 = product.Size2;
+            Color = product.Color;
+            DepartmentCode = product.DepartmentCode;
             CategoryCode = product.CategoryCode;
             UDF1 = product.UDF1;
             UDF2 = product.UDF2;
@@ -47,7 +49,7 @@ namespace EntityServices.ViewModels
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
-        public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
+        public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public string UDF1 { get => Get<string>(); set => Set(value); }
         public string UDF2 { get => Get<string>(); set => Set(value); }
@@ -62,7 +64,7 @@ namespace EntityServices.ViewModels
         public bool Selected { get => Get<bool>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
         public bool SkuExtHasChanged { get => Get<bool>(); set => Set(value); }
-        public long PrimaryVendorId { get => Get<long>(); set => Set(value); }
+        public long? PrimaryVendorId { get => Get<long?>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
     }

@@ -21,7 +21,7 @@ namespace EntityServices.ViewModels
         }
         public CategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
-            CategoryCode = procGetGeneralLookup.PkId.ToString();
+            CategoryCode = procGetGeneralLookup.PkId;
         }
         public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string CategoryCode { get => Get<string>(); set => Set(value); }

@@ -21,7 +21,7 @@ namespace EntityServices.ViewModels
         }
         public ColorViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
-            Id = procGetGeneralLookup.PkId;
+            Id = Convert.ToInt64(procGetGeneralLookup.PkId);
         }
         public string Name { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }

@@ -16,7 +16,7 @@ namespace EntityServices.ViewModels
         public long CustomerId { get => Get<long>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }
-        public long? CustomerCode { get => Get<long?>(); set => Set(value); }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }
     }

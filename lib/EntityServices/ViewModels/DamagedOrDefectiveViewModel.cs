@@ -10,6 +10,9 @@ namespace EntityServices.ViewModels
 {
     public class DamagedOrDefectiveViewModel : BaseViewModel
     {
+        public DamagedOrDefectiveViewModel(viewManageDefectiveItemInfo viewManageDefectiveItemInfo)
+        {
+        }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public long InvStoreQtyId { get => Get<long>(); set => Set(value); }

@@ -17,18 +17,18 @@ namespace EntityServices.ViewModels
         {
             DepartmentCode = department.DepartmentCode;
             Description = department.Description;
-            Inactive = department.Inactive;
-            LoyaltyMultiplier = department.LoyaltyMultiplier;
             ShortName = department.ShortName;
+            LoyaltyMultiplier = department.LoyaltyMultiplier;
+            Inactive = department.Inactive;
         }
         public DepartmentViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
-            DepartmentCode = procGetGeneralLookup.PkId.ToString();
+            DepartmentCode = procGetGeneralLookup.PkId;
         }
         public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public decimal LoyaltyMultiplier { get => Get<decimal>(); set => Set(value); }
         public string ShortName { get => Get<string>(); set => Set(value); }
+        public decimal LoyaltyMultiplier { get => Get<decimal>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -28,6 +28,7 @@ namespace EntityServices.ViewModels
         public string SeasonCode { get => Get<string>(); set => Set(value); }
         public string ReferenceNumber { get => Get<string>(); set => Set(value); }
         public object Invoices { get => Get<object>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
         public string DropShipAddress1 { get => Get<string>(); set => Set(value); }
         public string DropShipCityStateZip { get => Get<string>(); set => Set(value); }
         public bool ShipToWarehouse { get => Get<bool>(); set => Set(value); }

@@ -10,8 +10,14 @@ namespace EntityServices.ViewModels
 {
     public class EmailConfigViewModel : BaseViewModel
     {
-        public EmailConfigViewModel(EmailConfig emailConfig)
+        public EmailConfigViewModel(EmailConfig emailConfig, string substring)
         {
+            Substring = substring;
         }
+        public EmailConfigViewModel(string substring)
+        {
+            Substring = substring;
+        }
+        public string Substring { get => Get<string>(); set => Set(value); }
     }
 }

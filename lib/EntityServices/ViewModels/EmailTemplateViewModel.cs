@@ -15,16 +15,17 @@ namespace EntityServices.ViewModels
             Subject = emailTemplate.Subject;
             Body = emailTemplate.Body;
             TypeEnum = emailTemplate.TypeEnum;
-            Id = emailTemplate.Id;
             Inactive = emailTemplate.Inactive;
             TemplateName = emailTemplate.TemplateName;
+            Id = emailTemplate.Id;
         }
         public string Subject { get => Get<string>(); set => Set(value); }
         public string Body { get => Get<string>(); set => Set(value); }
         public string TypeEnum { get => Get<string>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
+        public bool AllowEditBody { get => Get<bool>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public string TemplateName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public List<EmailTemplateImageViewModel> EmailTemplateImages { get; set; } = new List<EmailTemplateImageViewModel>();
     }
 }

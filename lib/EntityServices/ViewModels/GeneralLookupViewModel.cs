@@ -10,14 +10,25 @@ namespace EntityServices.ViewModels
 {
     public class GeneralLookupViewModel : BaseViewModel
     {
-        public GeneralLookupViewModel(int logEntries, string workOrderNum)
+        public GeneralLookupViewModel(long logEntries, string displayName)
         {
             LogEntries = logEntries;
-            WorkOrderNum = workOrderNum;
+            DisplayName = displayName;
         }
-        public GeneralLookupViewModel(long id, string display, bool expandAll)
+        public GeneralLookupViewModel(long id, string i, bool expandAll)
         {
             Id = id;
+            I = i;
+            ExpandAll = expandAll;
+        }
+        public GeneralLookupViewModel(string workOrderId, string workOrderNum)
+        {
+            WorkOrderId = workOrderId;
+            WorkOrderNum = workOrderNum;
+        }
+        public GeneralLookupViewModel(string pkId, string display, bool expandAll)
+        {
+            PkId = pkId;
             Display = display;
             ExpandAll = expandAll;
         }
@@ -25,8 +36,12 @@ namespace EntityServices.ViewModels
         public long Id { get => Get<long>(); set => Set(value); }
         public string IdString { get => Get<string>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
-        public int LogEntries { get => Get<int>(); set => Set(value); }
-        public string WorkOrderNum { get => Get<string>(); set => Set(value); }
+        public long LogEntries { get => Get<long>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+        public string I { get => Get<string>(); set => Set(value); }
         public bool ExpandAll { get => Get<bool>(); set => Set(value); }
+        public string WorkOrderId { get => Get<string>(); set => Set(value); }
+        public string WorkOrderNum { get => Get<string>(); set => Set(value); }
+        public string PkId { get => Get<string>(); set => Set(value); }
     }
 }

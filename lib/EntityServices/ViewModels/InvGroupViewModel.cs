@@ -10,15 +10,6 @@ namespace EntityServices.ViewModels
 {
     public class InvGroupViewModel : BaseViewModel
     {
-        public InvGroupViewModel(InvGroup invGroup)
-        {
-            InvGroupId = invGroup.InvGroupId;
-            Address1 = invGroup.Address1;
-            Address2 = invGroup.Address2;
-            City = invGroup.City;
-            State = invGroup.State;
-            Zip = invGroup.Zip;
-        }
         public InvGroupViewModel(InvGroup invGroup, ILoggingService logger, string loggingLevel)
         {
             InvGroupId = invGroup.InvGroupId;
@@ -27,6 +18,20 @@ namespace EntityServices.ViewModels
             City = invGroup.City;
             State = invGroup.State;
             Zip = invGroup.Zip;
+        }
+        public InvGroupViewModel(procGetGeneralLookup procGetGeneralLookup, EntityServices.Services.LoggingService loggingService, string loggingLevel)
+        {
+            InvGroupId = Convert.ToInt64(procGetGeneralLookup.PkId);
+            LoggingService = loggingService;
+        }
+        public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails)
+        {
+            InvGroupId = viewInvGroupDetails.InvGroupId;
+        }
+        public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails, EntityServices.Services.LoggingService loggingService, string loggingLevel)
+        {
+            InvGroupId = viewInvGroupDetails.InvGroupId;
+            LoggingService = loggingService;
         }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string Address { get => Get<string>(); set => Set(value); }
@@ -39,5 +44,6 @@ namespace EntityServices.ViewModels
         public string Zip { get => Get<string>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
         public string AbbreviatedName { get => Get<string>(); set => Set(value); }
+        public EntityServices.Services.LoggingService LoggingService { get => Get<EntityServices.Services.LoggingService>(); set => Set(value); }
     }
 }

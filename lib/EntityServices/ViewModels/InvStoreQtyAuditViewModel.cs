@@ -10,13 +10,10 @@ namespace EntityServices.ViewModels
 {
     public class InvStoreQtyAuditViewModel : BaseViewModel
     {
-        public InvStoreQtyAuditViewModel(InvStoreQtyAudit invStoreQtyAudit)
+        public InvStoreQtyAuditViewModel(viewStoreQtyAudit viewStoreQtyAudit)
         {
-            InvStoreQtyId = invStoreQtyAudit.InvStoreQtyId;
-            InvGroupId = invStoreQtyAudit.InvGroupId;
-            CreateDate = invStoreQtyAudit.CreateDate;
         }
-        public long? InvStoreQtyId { get => Get<long?>(); set => Set(value); }
+        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public DateTime? CreateDate { get => Get<DateTime?>(); set => Set(value); }
         public string QuantityType { get => Get<string>(); set => Set(value); }

@@ -10,6 +10,12 @@ namespace EntityServices.ViewModels
 {
     public class NeededStoreQtyViewModel : BaseViewModel
     {
+        public NeededStoreQtyViewModel(viewInvStoreQty viewInvStoreQty)
+        {
+            InvGroupId = viewInvStoreQty.InvGroupId;
+            ProductId = viewInvStoreQty.ProductId;
+            StoreQuantity = viewInvStoreQty.StoreQuantity ?? default(decimal);
+        }
         public decimal NeededQty { get => Get<decimal>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public decimal QtySurplus { get => Get<decimal>(); set => Set(value); }

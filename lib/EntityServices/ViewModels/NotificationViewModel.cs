@@ -10,6 +10,10 @@ namespace EntityServices.ViewModels
 {
     public class NotificationViewModel : BaseViewModel
     {
-
+        public bool ForSpecificStore { get => Get<bool>(); set => Set(value); }
+        public bool ForSpecificUser { get => Get<bool>(); set => Set(value); }
+        public bool ForSpecificWorkstation { get => Get<bool>(); set => Set(value); }
+        public string NotificationTitle { get => Get<string>(); set => Set(value); }
+        public string NotificationBody { get => Get<string>(); set => Set(value); }
     }
 }

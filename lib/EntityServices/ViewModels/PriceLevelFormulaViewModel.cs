@@ -18,8 +18,8 @@ namespace EntityServices.ViewModels
             CatalogPrice = catalogPrice;
         }
         public string PriceLevelEnum { get => Get<string>(); set => Set(value); }
-        public string BaseField { get => Get<string>(); set => Set(value); }
-        public string Operator { get => Get<string>(); set => Set(value); }
+        public EntityServices.Enums.BaseFieldEnum BaseField { get => Get<EntityServices.Enums.BaseFieldEnum>(); set => Set(value); }
+        public EntityServices.Enums.OperatorEnum Operator { get => Get<EntityServices.Enums.OperatorEnum>(); set => Set(value); }
         public decimal Percent { get => Get<decimal>(); set => Set(value); }
         public bool Round { get => Get<bool>(); set => Set(value); }
         public decimal RoundTo { get => Get<decimal>(); set => Set(value); }

@@ -27,7 +27,11 @@ namespace EntityServices.ViewModels
             ShowPoNotes1 = printerLayout.ShowPoNotes1;
             ShowPoNotes2 = printerLayout.ShowPoNotes2;
         }
-        public long Id { get => Get<long>(); set => Set(value); }
+        public PrinterLayoutViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+            Id = Convert.ToInt64(procGetGeneralLookup.PkId);
+        }
+        public long? Id { get => Get<long?>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
         public long PrinterTypeId { get => Get<long>(); set => Set(value); }
         public bool IsEnabled { get => Get<bool>(); set => Set(value); }

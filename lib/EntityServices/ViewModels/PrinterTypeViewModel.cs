@@ -14,6 +14,7 @@ namespace EntityServices.ViewModels
         {
             Id = printerType.Id;
             TypeName = printerType.TypeName;
+            IsEnabled = printerType.IsEnabled;
         }
         public long Id { get => Get<long>(); set => Set(value); }
         public string TypeName { get => Get<string>(); set => Set(value); }

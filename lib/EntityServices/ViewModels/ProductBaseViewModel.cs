@@ -13,6 +13,7 @@ namespace EntityServices.ViewModels
         public ProductBaseViewModel(Product product)
         {
             ProductId = product.ProductId;
+            UomBaseQtyMultiplier = product.UomBaseQtyMultiplier;
             Description = product.Description;
             Description2 = product.Description2;
             Description3 = product.Description3;
@@ -31,6 +32,7 @@ namespace EntityServices.ViewModels
             Size1Description = product.Size1Description;
             Size2 = product.Size2;
             Size2Description = product.Size2Description;
+            Color = product.Color;
             AverageCost = product.AverageCost;
             WholesalePrice = product.WholesalePrice;
             MinAdvertisedPrice = product.MinAdvertisedPrice;
@@ -59,6 +61,7 @@ namespace EntityServices.ViewModels
             ApplyRestockingFee = product.ApplyRestockingFee;
             EnforceSN = product.EnforceSN;
             SoldAs = product.SoldAs;
+            ProductTypeId = product.ProductTypeId ?? default(long);
             PrimaryVendor = product.PrimaryVendor;
             PrimaryVendorId = product.PrimaryVendorId;
             IsVariablePrice = product.IsVariablePrice;
@@ -72,7 +75,7 @@ namespace EntityServices.ViewModels
         }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
-        public string UomBaseQtyMultiplier { get => Get<string>(); set => Set(value); }
+        public decimal UomBaseQtyMultiplier { get => Get<decimal>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public string Description2 { get => Get<string>(); set => Set(value); }
         public string Description3 { get => Get<string>(); set => Set(value); }

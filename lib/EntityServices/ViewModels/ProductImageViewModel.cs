@@ -10,6 +10,11 @@ namespace EntityServices.ViewModels
 {
     public class ProductImageViewModel : BaseViewModel
     {
+        public ProductImageViewModel(ProductImage productImage)
+        {
+            S3Key = productImage.S3Key;
+            ImageUrl = productImage.ImageUrl;
+        }
         public ProductImageViewModel(string fileNamePath)
         {
             FileNamePath = fileNamePath;

@@ -30,7 +30,7 @@ namespace EntityServices.ViewModels
         public string UDF6 { get => Get<string>(); set => Set(value); }
         public string Udf7 { get => Get<string>(); set => Set(value); }
         public string UDF8 { get => Get<string>(); set => Set(value); }
-        public decimal StoreQty { get => Get<decimal>(); set => Set(value); }
+        public decimal? StoreQty { get => Get<decimal?>(); set => Set(value); }
         public int Quantity { get => Get<int>(); set => Set(value); }
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }

@@ -12,8 +12,9 @@ namespace EntityServices.ViewModels
     {
         public ProductStatusViewModel(ProductStatus productStatus)
         {
+            Id = productStatus.Id;
         }
-        public object[] Id { get => Get<object[]>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -16,7 +16,7 @@ namespace EntityServices.ViewModels
         }
         public ProductTypeViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
-            Id = procGetGeneralLookup.PkId;
+            Id = Convert.ToInt64(procGetGeneralLookup.PkId);
         }
         public string TypeName { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }

@@ -20,8 +20,8 @@ namespace EntityServices.ViewModels
             InvGroupId = invGroupId;
             DisplayName = displayName;
         }
-        public object ProductVendorId { get => Get<object>(); set => Set(value); }
-        public string Vendor { get => Get<string>(); set => Set(value); }
+        public long ProductVendorId { get => Get<long>(); set => Set(value); }
+        public Vendor Vendor { get => Get<Vendor>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
     }

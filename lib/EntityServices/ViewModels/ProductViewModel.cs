@@ -19,6 +19,7 @@ namespace EntityServices.ViewModels
             SkuExtended = product.SkuExtended;
             Size1 = product.Size1;
             Size2 = product.Size2;
+            Color = product.Color;
             PrimaryVendor = product.PrimaryVendor;
             PrimaryVendorId = product.PrimaryVendorId;
             PrimaryVendorItemNum = product.PrimaryVendorItemNum;
@@ -219,7 +220,7 @@ namespace EntityServices.ViewModels
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
-        public long PrimaryVendorId { get => Get<long>(); set => Set(value); }
+        public long? PrimaryVendorId { get => Get<long?>(); set => Set(value); }
         public decimal? VendorCost { get => Get<decimal?>(); set => Set(value); }
         public string PrimaryVendorItemNum { get => Get<string>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
@@ -241,7 +242,7 @@ namespace EntityServices.ViewModels
         public long? ProductStatusId { get => Get<long?>(); set => Set(value); }
         public string InternalNotes { get => Get<string>(); set => Set(value); }
         public string Notes { get => Get<string>(); set => Set(value); }
-        public decimal? Price { get => Get<decimal?>(); set => Set(value); }
+        public decimal Price { get => Get<decimal>(); set => Set(value); }
         public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
         public bool IsNonReturnable { get => Get<bool>(); set => Set(value); }
         public bool IsNonDiscount { get => Get<bool>(); set => Set(value); }
@@ -265,7 +266,7 @@ namespace EntityServices.ViewModels
         public bool IsWebItem { get => Get<bool>(); set => Set(value); }
         public bool IsWebPublished { get => Get<bool>(); set => Set(value); }
         public string ItemDimensions { get => Get<string>(); set => Set(value); }
-        public long LabelLayoutId { get => Get<long>(); set => Set(value); }
+        public long? LabelLayoutId { get => Get<long?>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal? LastPrice { get => Get<decimal?>(); set => Set(value); }
         public decimal Margin { get => Get<decimal>(); set => Set(value); }

@@ -10,8 +10,6 @@ namespace EntityServices.ViewModels
 {
     public class QBCredentialViewModel : BaseViewModel
     {
-        public QBCredentialViewModel(QBCredential qBCredential)
-        {
-        }
+
     }
 }

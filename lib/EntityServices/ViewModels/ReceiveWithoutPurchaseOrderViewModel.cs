@@ -14,11 +14,11 @@ namespace EntityServices.ViewModels
         public string InvGroupName { get => Get<string>(); set => Set(value); }
         public string ReceivingNum { get => Get<string>(); set => Set(value); }
         public string WorkstationName { get => Get<string>(); set => Set(value); }
+        public string InvoiceNum { get => Get<string>(); set => Set(value); }
+        public decimal Discount { get => Get<decimal>(); set => Set(value); }
+        public decimal TotalFreight { get => Get<decimal>(); set => Set(value); }
         public ObservableCollection<VendorProductOrderViewModel> ProductsToOrder { get; set; } = new ObservableCollection<VendorProductOrderViewModel>();
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public decimal TotalCost { get => Get<decimal>(); set => Set(value); }
-        public decimal TotalFreight { get => Get<decimal>(); set => Set(value); }
-        public string InvoiceNum { get => Get<string>(); set => Set(value); }
-        public decimal Discount { get => Get<decimal>(); set => Set(value); }
     }
 }

@@ -13,8 +13,11 @@ namespace EntityServices.ViewModels
         public ReceivingDetailViewModel(ReceivingDetail receivingDetail, string costFormatString, PrinterLayout printerLayout, bool employeeHasPermission)
         {
             Cost = receivingDetail.Cost;
+            ProductId = receivingDetail.ProductId;
             FreightSpreadAmount = receivingDetail.FreightSpreadAmount;
             DiscountSpreadAmount = receivingDetail.DiscountSpreadAmount;
+            VendorItemNum = receivingDetail.VendorItemNum;
+            MfgPartNum = receivingDetail.MfgPartNum;
             CostFormatString = costFormatString;
             EmployeeHasPermission = employeeHasPermission;
         }
@@ -34,8 +37,8 @@ namespace EntityServices.ViewModels
         public int OrderQuantity_Int { get => Get<int>(); set => Set(value); }
         public int PreviousReceived_Int { get => Get<int>(); set => Set(value); }
         public decimal QuantityReceived_Pallet { get => Get<decimal>(); set => Set(value); }
-        public long VendorItemNum { get => Get<long>(); set => Set(value); }
-        public long MfgPartNum { get => Get<long>(); set => Set(value); }
+        public string VendorItemNum { get => Get<string>(); set => Set(value); }
+        public string MfgPartNum { get => Get<string>(); set => Set(value); }
         public int CaseCost { get => Get<int>(); set => Set(value); }
         public int UomBaseProductId { get => Get<int>(); set => Set(value); }
         public string CostFormatString { get => Get<string>(); set => Set(value); }

@@ -10,26 +10,16 @@ namespace EntityServices.ViewModels
 {
     public class SpeedMenuPageItemViewModel : BaseViewModel
     {
-        public SpeedMenuPageItemViewModel(SpeedMenuPageItem speedMenuPageItem)
+        public SpeedMenuPageItemViewModel(int index)
         {
-            Description = speedMenuPageItem.Description;
-            TileSize = speedMenuPageItem.TileSize;
-            ShowSKU = speedMenuPageItem.ShowSKU;
-            ColorARGB = speedMenuPageItem.ColorARGB;
-            SkuExtended = speedMenuPageItem.SkuExtended;
-            ShowSize = speedMenuPageItem.ShowSize;
-            ShowColor = speedMenuPageItem.ShowColor;
-            ShowPrice = speedMenuPageItem.ShowPrice;
-            Price = speedMenuPageItem.Price;
-            ShowImage = speedMenuPageItem.ShowImage;
-            ImageUrl = speedMenuPageItem.ImageUrl;
-            Index = speedMenuPageItem.Index;
-            ProductId = speedMenuPageItem.ProductId;
+            Index = index;
         }
         public string Description { get => Get<string>(); set => Set(value); }
         public bool VisibleOnMenu { get => Get<bool>(); set => Set(value); }
         public Guid Guid { get => Get<Guid>(); set => Set(value); }
         public int TileSize { get => Get<int>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
+        public bool MarkedForDeletion { get => Get<bool>(); set => Set(value); }
         public bool ShowSKU { get => Get<bool>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
@@ -45,7 +35,6 @@ namespace EntityServices.ViewModels
         public bool ShowImage { get => Get<bool>(); set => Set(value); }
         public string ImageUrl { get => Get<string>(); set => Set(value); }
         public int Index { get => Get<int>(); set => Set(value); }
-        public bool MarkedForDeletion { get => Get<bool>(); set => Set(value); }
         public object ProductId { get => Get<object>(); set => Set(value); }
     }
 }

@@ -19,7 +19,7 @@ namespace EntityServices.ViewModels
         }
         public SubCategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
-            Id = procGetGeneralLookup.PkId.ToString();
+            Id = procGetGeneralLookup.PkId;
         }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public string Id { get => Get<string>(); set => Set(value); }

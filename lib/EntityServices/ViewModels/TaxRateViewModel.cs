@@ -27,6 +27,24 @@ namespace EntityServices.ViewModels
             WholesaleTaxRate = taxRate.WholesaleTaxRate;
             VATRate = taxRate.VATRate;
         }
+        public TaxRateViewModel(TaxRate taxRate, EntityServices.Services.LoggingService loggingService, string loggingLevel)
+        {
+            EstimatedCityRate = taxRate.EstimatedCityRate;
+            EstimatedCountyRate = taxRate.EstimatedCountyRate;
+            EstimatedSpecialRate = taxRate.EstimatedSpecialRate;
+            RiskLevel = taxRate.RiskLevel;
+            State = taxRate.State;
+            StateRate = taxRate.StateRate;
+            AltTaxRate = taxRate.AltTaxRate;
+            ZipCode = taxRate.ZipCode;
+            EstimatedCombinedRate = taxRate.EstimatedCombinedRate;
+            FoodTax = taxRate.FoodTax;
+            TobaccoTax = taxRate.TobaccoTax;
+            SupplementalTax = taxRate.SupplementalTax;
+            WholesaleTaxRate = taxRate.WholesaleTaxRate;
+            VATRate = taxRate.VATRate;
+            LoggingService = loggingService;
+        }
         public object[] Id { get => Get<object[]>(); set => Set(value); }
         public decimal EstimatedCityRate { get => Get<decimal>(); set => Set(value); }
         public decimal EstimatedCountyRate { get => Get<decimal>(); set => Set(value); }
@@ -42,5 +60,6 @@ namespace EntityServices.ViewModels
         public decimal SupplementalTax { get => Get<decimal>(); set => Set(value); }
         public decimal WholesaleTaxRate { get => Get<decimal>(); set => Set(value); }
         public decimal VATRate { get => Get<decimal>(); set => Set(value); }
+        public EntityServices.Services.LoggingService LoggingService { get => Get<EntityServices.Services.LoggingService>(); set => Set(value); }
     }
 }

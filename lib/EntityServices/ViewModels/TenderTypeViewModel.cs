@@ -15,15 +15,15 @@ namespace EntityServices.ViewModels
             TenderType = tenderType.TenderType;
             Id = tenderType.Id;
         }
-        public TenderTypeViewModel(long tt)
+        public TenderTypeViewModel(long companyCode)
         {
-            Tt = tt;
+            CompanyCode = companyCode;
         }
         public string TenderType { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
-        public bool IsCustomTender { get => Get<bool>(); set => Set(value); }
-        public long UseCheckNumber { get => Get<long>(); set => Set(value); }
         public string Accepted { get => Get<string>(); set => Set(value); }
-        public long Tt { get => Get<long>(); set => Set(value); }
+        public long UseCheckNumber { get => Get<long>(); set => Set(value); }
+        public bool IsCustomTender { get => Get<bool>(); set => Set(value); }
+        public long CompanyCode { get => Get<long>(); set => Set(value); }
     }
 }

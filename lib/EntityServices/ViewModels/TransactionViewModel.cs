@@ -10,7 +10,7 @@ namespace EntityServices.ViewModels
 {
     public class TransactionViewModel : BaseViewModel
     {
-        public long? Id { get => Get<long?>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public string CustomerEmail { get => Get<string>(); set => Set(value); }
         public string TransactionNumber { get => Get<string>(); set => Set(value); }
         public long TransactionTypeId { get => Get<long>(); set => Set(value); }

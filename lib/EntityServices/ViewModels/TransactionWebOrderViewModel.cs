@@ -12,13 +12,15 @@ namespace EntityServices.ViewModels
     {
         public TransactionWebOrderViewModel(Transaction transaction, PrinterLayout printerLayout, bool isReceipt)
         {
+            Id = transaction.Id;
             TransactionTypeId = transaction.TransactionTypeId;
             TotalPayments = transaction.TotalPayments;
             Total = transaction.Total;
+            Id = printerLayout.Id;
             IsReceipt = isReceipt;
         }
         public string CreatedByUsername { get => Get<string>(); set => Set(value); }
-        public object[] Id { get => Get<object[]>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public long WebOrderNumber { get => Get<long>(); set => Set(value); }
         public string WebShipCustomer { get => Get<string>(); set => Set(value); }
         public string WebShipAddress1 { get => Get<string>(); set => Set(value); }

@@ -13,6 +13,7 @@ namespace EntityServices.ViewModels
         public VendorProductOrderViewModel(ProductVendor productVendor, long invGroupId, string invGroupName, bool canSeeCost)
         {
             ProductId = productVendor.ProductId;
+            Quantity = productVendor.Quantity;
             Cost = productVendor.Cost;
             ByPalletOnly = productVendor.ByPalletOnly;
             PalletPrice = productVendor.PalletPrice;
@@ -73,14 +74,21 @@ namespace EntityServices.ViewModels
             InvGroupName = other.InvGroupName;
             CanSeeCost = other.CanSeeCost;
         }
-        public VendorProductOrderViewModel(viewProductVendorSimple viewProductVendorSimple, int storeQty, int min, int max)
+        public VendorProductOrderViewModel(viewProductVendorSimple viewProductVendorSimple, decimal storeQty, decimal min, decimal max)
         {
             ProductId = viewProductVendorSimple.ProductId;
             SkuExtended = viewProductVendorSimple.SkuExtended;
             IsNonInventory = viewProductVendorSimple.IsNonInventory;
+            Description = viewProductVendorSimple.Description;
+            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? default(decimal);
+            Min = viewProductVendorSimple.Min;
+            Max = viewProductVendorSimple.Max;
             Sku = viewProductVendorSimple.Sku;
             AverageCost = viewProductVendorSimple.AverageCost;
             CatalogPrice = viewProductVendorSimple.CatalogPrice;
+            Size1 = viewProductVendorSimple.Size1;
+            Size2 = viewProductVendorSimple.Size2;
+            Color = viewProductVendorSimple.Color;
             StoreQty = storeQty;
             Min = min;
             Max = max;
@@ -102,7 +110,7 @@ namespace EntityServices.ViewModels
         public decimal CaseQty { get => Get<decimal>(); set => Set(value); }
         public bool DeleteMe { get => Get<bool>(); set => Set(value); }
         public DateTime? SelectTimeStamp { get => Get<DateTime?>(); set => Set(value); }
-        public int UOMAvailableQty { get => Get<int>(); set => Set(value); }
+        public decimal UOMAvailableQty { get => Get<decimal>(); set => Set(value); }
         public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
         public int TotalSoldInRange { get => Get<int>(); set => Set(value); }
         public decimal Min { get => Get<decimal>(); set => Set(value); }
@@ -134,6 +142,6 @@ namespace EntityServices.ViewModels
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
         public bool CanSeeCost { get => Get<bool>(); set => Set(value); }
-        public int StoreQty { get => Get<int>(); set => Set(value); }
+        public decimal StoreQty { get => Get<decimal>(); set => Set(value); }
     }
 }

@@ -18,7 +18,7 @@ namespace EntityServices.ViewModels
         }
         public VendorViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
-            Id = procGetGeneralLookup.PkId;
+            Id = Convert.ToInt64(procGetGeneralLookup.PkId);
         }
         public long Id { get => Get<long>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }

@@ -16,7 +16,7 @@ namespace EntityServices.ViewModels
         public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArSalesOrder viewQuickBooksCustomerArSalesOrder)
         {
         }
-        public long TransactionNumber { get => Get<long>(); set => Set(value); }
+        public string TransactionNumber { get => Get<string>(); set => Set(value); }
         public string StoreName { get => Get<string>(); set => Set(value); }
         public string CustomerFullName { get => Get<string>(); set => Set(value); }
         public int? ArCharges { get => Get<int?>(); set => Set(value); }

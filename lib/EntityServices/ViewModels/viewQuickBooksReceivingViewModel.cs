@@ -13,6 +13,7 @@ namespace EntityServices.ViewModels
         public viewQuickBooksReceivingViewModel(viewQuickBooksReceiving viewQuickBooksReceiving)
         {
             TotalCost = viewQuickBooksReceiving.TotalCost;
+            Vendor = viewQuickBooksReceiving.Vendor;
             ReceivingNum = viewQuickBooksReceiving.ReceivingNum;
             ReceiveDateTime = viewQuickBooksReceiving.ReceiveDateTime;
             StoreName = viewQuickBooksReceiving.StoreName;
