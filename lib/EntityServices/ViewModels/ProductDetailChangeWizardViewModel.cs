@@ -10,7 +10,6 @@ namespace EntityServices.ViewModels
 {
     public class ProductDetailChangeWizardViewModel : BaseViewModel
     {
-        public HeadOffice2_5.ViewModels.ProductGroupEditViewModel ProductGroupEdit { get => Get<HeadOffice2_5.ViewModels.ProductGroupEditViewModel>(); set => Set(value); }
         public string SelectedDepartment { get => Get<string>(); set => Set(value); }
         public object Departments { get => Get<object>(); set => Set(value); }
         public List<Category> CategoryEntities { get; set; } = new List<Category>();
