@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class ASPDNSF_ProductViewModel : BaseViewModel
+    {
+        public ASPDNSF_ProductViewModel(ASPDNSF_Product aSPDNSFProduct)
+        {
+            WebProductId = aSPDNSFProduct.WebProductId;
+            WebManufacturerId = aSPDNSFProduct.WebManufacturerId;
+        }
+        public string WebProductId { get => Get<string>(); set => Set(value); }
+        public long WebManufacturerId { get => Get<long>(); set => Set(value); }
+        public List<ASPDNSF_VariantViewModel> ASPDNSF_Variants { get; set; } = new List<ASPDNSF_VariantViewModel>();
+        public string PrimaryVendor { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class BrandViewModel : BaseViewModel
+    {
+        public BrandViewModel()
+        {
+        }
+        public BrandViewModel(Brand brand)
+        {
+            DisplayName = brand.DisplayName;
+        }
+        public BrandViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+            BrandCode = Convert.ToInt64(procGetGeneralLookup.PkId);
+        }
+        public long? BrandCode { get => Get<long?>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+    }
+}

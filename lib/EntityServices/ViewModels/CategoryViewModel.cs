@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class CategoryViewModel : BaseViewModel
+    {
+        public CategoryViewModel()
+        {
+        }
+        public CategoryViewModel(Category category)
+        {
+            DepartmentCode = category.DepartmentCode;
+            CategoryCode = category.CategoryCode;
+            Description = category.Description;
+        }
+        public CategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+            CategoryCode = procGetGeneralLookup.PkId;
+        }
+        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class ColorTemplateViewModel : BaseViewModel
+    {
+        public ColorTemplateViewModel()
+        {
+        }
+        public ColorTemplateViewModel(ColorTemplate colorTemplate)
+        {
+            Id = colorTemplate.Id;
+        }
+        public List<ColorTemplateItemViewModel> ColorTemplateItems { get; set; } = new List<ColorTemplateItemViewModel>();
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class EmailConfigViewModel : BaseViewModel
+    {
+        public EmailConfigViewModel(EmailConfig emailConfig, string substring)
+        {
+            Substring = substring;
+        }
+        public EmailConfigViewModel(string substring)
+        {
+            Substring = substring;
+        }
+        public string Substring { get => Get<string>(); set => Set(value); }
+    }
+}

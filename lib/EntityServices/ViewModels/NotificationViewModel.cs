@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class NotificationViewModel : BaseViewModel
+    {
+        public bool ForSpecificStore { get => Get<bool>(); set => Set(value); }
+        public bool ForSpecificUser { get => Get<bool>(); set => Set(value); }
+        public bool ForSpecificWorkstation { get => Get<bool>(); set => Set(value); }
+        public string NotificationTitle { get => Get<string>(); set => Set(value); }
+        public string NotificationBody { get => Get<string>(); set => Set(value); }
+    }
+}

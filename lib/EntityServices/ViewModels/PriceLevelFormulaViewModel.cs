@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class PriceLevelFormulaViewModel : BaseViewModel
+    {
+        public PriceLevelFormulaViewModel(PriceLevelFormula priceLevelFormula, long productId, decimal averageCost, decimal catalogPrice)
+        {
+            Round = priceLevelFormula.Round;
+            ProductId = productId;
+            AverageCost = averageCost;
+            CatalogPrice = catalogPrice;
+        }
+        public string PriceLevelEnum { get => Get<string>(); set => Set(value); }
+        public EntityServices.Enums.BaseFieldEnum BaseField { get => Get<EntityServices.Enums.BaseFieldEnum>(); set => Set(value); }
+        public EntityServices.Enums.OperatorEnum Operator { get => Get<EntityServices.Enums.OperatorEnum>(); set => Set(value); }
+        public decimal Percent { get => Get<decimal>(); set => Set(value); }
+        public bool Round { get => Get<bool>(); set => Set(value); }
+        public decimal RoundTo { get => Get<decimal>(); set => Set(value); }
+        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
+        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public bool DeleteMe { get => Get<bool>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+    }
+}

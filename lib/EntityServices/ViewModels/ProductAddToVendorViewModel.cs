@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductAddToVendorViewModel : BaseViewModel
+    {
+        public ProductAddToVendorViewModel(SelectProductCatalogViewModel product)
+        {
+            Product = product;
+        }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public string VendorItemNum { get => Get<string>(); set => Set(value); }
+        public decimal Cost { get => Get<decimal>(); set => Set(value); }
+        public SelectProductCatalogViewModel Product { get => Get<SelectProductCatalogViewModel>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductAttributeCombinationViewModel : BaseViewModel
+    {
+        public ProductAttributeCombinationViewModel(ProductAttributeCombination productAttributeCombination)
+        {
+            AttributeId = productAttributeCombination.AttributeId;
+            Sku = productAttributeCombination.Sku;
+        }
+        public long AttributeId { get => Get<long>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductAttributeViewModel : BaseViewModel
+    {
+        public ProductAttributeViewModel(ProductAttribute productAttribute)
+        {
+        }
+        public ProductAttributeViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductStatusViewModel : BaseViewModel
+    {
+        public ProductStatusViewModel(ProductStatus productStatus)
+        {
+            Id = productStatus.Id;
+        }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductTypeViewModel : BaseViewModel
+    {
+        public ProductTypeViewModel(ProductType productType)
+        {
+            Id = productType.Id;
+        }
+        public ProductTypeViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+            Id = Convert.ToInt64(procGetGeneralLookup.PkId);
+        }
+        public string TypeName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

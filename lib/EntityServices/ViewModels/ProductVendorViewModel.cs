@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductVendorViewModel : BaseViewModel
+    {
+        public ProductVendorViewModel(viewProductVendorFullDetail viewProductVendorFullDetail)
+        {
+            ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
+        }
+        public ProductVendorViewModel(viewProductVendorFullDetail viewProductVendorFullDetail, long invGroupId, string displayName)
+        {
+            ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
+            InvGroupId = invGroupId;
+            DisplayName = displayName;
+        }
+        public long ProductVendorId { get => Get<long>(); set => Set(value); }
+        public Vendor Vendor { get => Get<Vendor>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+    }
+}

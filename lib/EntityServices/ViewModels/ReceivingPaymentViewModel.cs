@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class ReceivingPaymentViewModel : BaseViewModel
+    {
+        public ReceivingPaymentViewModel(ReceivingPayment receivingPayment)
+        {
+            Amount = receivingPayment.Amount;
+        }
+        public decimal Amount { get => Get<decimal>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class SelectProductCatalogViewModel : BaseViewModel
+    {
+        public long? ProductId { get => Get<long?>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class SizeTemplateViewModel : BaseViewModel
+    {
+        public SizeTemplateViewModel()
+        {
+        }
+        public SizeTemplateViewModel(SizeTemplate sizeTemplate)
+        {
+            Id = sizeTemplate.Id;
+        }
+        public object SizeTemplateItems { get => Get<object>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class SpeedMenuPageViewModel : BaseViewModel
+    {
+        public ObservableCollection<SpeedMenuPageItemViewModel> PageItems { get; set; } = new ObservableCollection<SpeedMenuPageItemViewModel>();
+        public string PageName { get => Get<string>(); set => Set(value); }
+        public int Cols { get => Get<int>(); set => Set(value); }
+        public int Rows { get => Get<int>(); set => Set(value); }
+        public string PageGuid { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class SpeedMenuViewModel : BaseViewModel
+    {
+        public SpeedMenuViewModel(SpeedMenu speedMenu)
+        {
+            DisplayName = speedMenu.DisplayName;
+            Inactive = speedMenu.Inactive;
+            Id = speedMenu.Id;
+        }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+    }
+}

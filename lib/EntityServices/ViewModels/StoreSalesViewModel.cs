@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class StoreSalesViewModel : BaseViewModel
+    {
+        public StoreSalesViewModel(procStoreSales procStoreSales)
+        {
+        }
+        public StoreSalesViewModel(string storeCode, decimal beforeTax, decimal tax, decimal total, int transactions)
+        {
+            StoreCode = storeCode;
+            BeforeTax = beforeTax;
+            Tax = tax;
+            Total = total;
+            Transactions = transactions;
+        }
+        public decimal SalesBeforeTax { get => Get<decimal>(); set => Set(value); }
+        public string StoreCode { get => Get<string>(); set => Set(value); }
+        public decimal BeforeTax { get => Get<decimal>(); set => Set(value); }
+        public decimal Tax { get => Get<decimal>(); set => Set(value); }
+        public decimal Total { get => Get<decimal>(); set => Set(value); }
+        public int Transactions { get => Get<int>(); set => Set(value); }
+    }
+}

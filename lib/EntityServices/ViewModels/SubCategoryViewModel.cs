@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class SubCategoryViewModel : BaseViewModel
+    {
+        public SubCategoryViewModel()
+        {
+        }
+        public SubCategoryViewModel(SubCategory subCategory)
+        {
+            CategoryCode = subCategory.CategoryCode;
+        }
+        public SubCategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
+        {
+            Id = procGetGeneralLookup.PkId;
+        }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public string Id { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
+    }
+}

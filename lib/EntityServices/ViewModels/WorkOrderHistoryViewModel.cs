@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class WorkOrderHistoryViewModel : BaseViewModel
+    {
+        public WorkOrderHistoryViewModel(viewWODMinimal viewWODMinimal)
+        {
+            WorkOrderId = viewWODMinimal.WorkOrderId;
+        }
+        public long WorkOrderId { get => Get<long>(); set => Set(value); }
+        public List<WorkOrderMinimalViewModel> WorkOrderDetails { get; set; } = new List<WorkOrderMinimalViewModel>();
+        public decimal SubTotal { get => Get<decimal>(); set => Set(value); }
+    }
+}

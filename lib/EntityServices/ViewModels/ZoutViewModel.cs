@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class ZoutViewModel : BaseViewModel
+    {
+        public bool UseCashAdvantage { get => Get<bool>(); set => Set(value); }
+        public string EmployeeUsername { get => Get<string>(); set => Set(value); }
+        public DateTime? StartTime { get => Get<DateTime?>(); set => Set(value); }
+        public DateTime? EndTime { get => Get<DateTime?>(); set => Set(value); }
+        public long? WorkstationId { get => Get<long?>(); set => Set(value); }
+        public List<DepartmentSalesViewModel> DepartmentSales { get; set; } = new List<DepartmentSalesViewModel>();
+        public List<HourlySalesViewModel> HourlySales { get; set; } = new List<HourlySalesViewModel>();
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+
+namespace EntityServices.ViewModels
+{
+    public class procStockSizeDataViewModel : BaseViewModel
+    {
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+    }
+}
