@@ -1,0 +1,99 @@
+// RT_CoreUi's S3 image tools, through the AWSSDK client that the caller hands in: upload, download, pre-signed links, images from URLs.
+using Amazon.S3;
+using Amazon.S3.Model;
+using EntityServices.Services;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Unmapped;
+using System;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Threading.Tasks;
+
+namespace RT_CoreUi.AWS
+{
+    public class S3Image
+    {
+        public string s3ImageKey { get; set; }
+        public string imagePublicUrl { get; set; }
+    }
+
+    public static class AWSImageTools
+    {
+        // Puts the file under s3Key, readable by all; returns its public URL.
+        public static async Task<string> UploadImageOnly(string imagePath, string s3Key, IAmazonS3 s3Client, string bucketName, LoggingService loggingService, ExCoreInfo exCoreInfo)
+        {
+            try
+            {
+                await s3Client.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = s3Key, FilePath = imagePath, CannedACL = S3CannedACL.PublicRead });
+                return PublicUrl(s3Client, bucketName, s3Key);
+            }
+            catch (Exception ex)
+            {
+                loggingService?.LogException(ex, exCoreInfo, false);
+                throw;
+            }
+        }
+
+        // Uploads the file and makes the product's image record for it (not yet saved); null when the upload fails.
+        public static async Task<ProductImage> UploadItem(PersistenceManager pm, long productId, string file_location, string s3Key, IAmazonS3 awsClient, string bucketName,
+            LoggingService loggingService, string loggingLevel)
+        {
+            try
+            {
+                await awsClient.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = s3Key, FilePath = file_location, CannedACL = S3CannedACL.PublicRead });
+            }
+            catch (Exception ex)
+            {
+                loggingService?.LogException(ex, loggingLevel);
+                return null;
+            }
+            var image = ProductImage.Create(pm, loggingService, loggingLevel);
+            image.ProductId = productId;
+            image.S3Key = s3Key;
+            image.Name = Path.GetFileName(file_location);
+            image.ImageUrl = PublicUrl(awsClient, bucketName, s3Key);
+            return image;
+        }
+
+        // Saves the object into the destination folder; returns the file's path, or null when it could not be read.
+        public static async Task<string> DownloadItem(S3Image s3Image, string destination, IAmazonS3 s3Client, string bucketName)
+        {
+            var path = Path.Combine(destination, Path.GetFileName(s3Image.s3ImageKey.Replace('\\', '/')));
+            try
+            {
+                using (var response = await s3Client.GetObjectAsync(bucketName, s3Image.s3ImageKey))
+                using (var file = File.Create(path))
+                    await response.ResponseStream.CopyToAsync(file);
+                return path;
+            }
+            catch (AmazonS3Exception)
+            {
+                return null;
+            }
+        }
+
+        public static string GeneratePreSignedURL(string bucketName, string s3Key, IAmazonS3 s3Client)
+        {
+            return s3Client.GetPreSignedURL(new GetPreSignedUrlRequest { BucketName = bucketName, Key = s3Key, Verb = HttpVerb.GET, Expires = DateTime.UtcNow.AddDays(7) });
+        }
+
+        public static Image GetImageFromUrl(string url)
+        {
+            if (string.IsNullOrWhiteSpace(url)) return null;
+            if (File.Exists(url)) using (var stream = File.OpenRead(url)) return new Bitmap(Image.FromStream(stream));
+            using (var client = new WebClient())
+            using (var stream = new MemoryStream(client.DownloadData(url)))
+                return new Bitmap(Image.FromStream(stream));
+        }
+
+        static string PublicUrl(IAmazonS3 client, string bucketName, string s3Key)
+        {
+            var service = client.Config.ServiceURL;
+            return string.IsNullOrEmpty(service)
+                ? $"https://{bucketName}.s3.amazonaws.com/{Uri.EscapeUriString(s3Key)}"
+                : $"{service.TrimEnd('/')}/{bucketName}/{Uri.EscapeUriString(s3Key)}";
+        }
+    }
+}
