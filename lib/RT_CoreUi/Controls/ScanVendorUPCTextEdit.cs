@@ -47,7 +47,7 @@ namespace RT_CoreUi.Controls
             Text = "";
         }
 
-        public Dictionary<long, bool> Scan(string code)
+        Dictionary<long, bool> Scan(string code)
         {
             var results = new Dictionary<long, bool>();
             var vendorQuery = new RdbQuery(typeof(ProductVendor));

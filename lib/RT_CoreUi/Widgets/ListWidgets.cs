@@ -17,7 +17,7 @@ namespace RT_CoreUi.Widgets
     public class CheckListWidget<T> : XtraUserControl where T : class
     {
         readonly GroupControl group = new GroupControl { Dock = DockStyle.Fill };
-        readonly CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+        readonly CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false, FormattingEnabled = true };
         readonly CheckBox all = new CheckBox { Text = "All", Dock = DockStyle.Top };
         readonly System.Func<T, string> text;
         readonly System.Func<T, bool> getSelected;

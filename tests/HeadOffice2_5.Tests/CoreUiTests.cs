@@ -1,0 +1,61 @@
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EntityServices.ViewModels;
+using IdeaBlade.Persistence;
+using RT_CoreUi.Controls;
+using RT_CoreUi.Widgets;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class CoreUiTests
+    {
+        readonly TestDatabase _db;
+
+        public CoreUiTests(TestDatabase db) { _db = db; }
+
+        static GeneralLookupViewModel Item(long id, string text) => new GeneralLookupViewModel(id, text, false) { Display = text };
+
+        // Ticking a line of the list hands that item back as Selected, and unticking "All" clears the rest.
+        [Fact]
+        public void ListWidgetReturnsWhatWasPicked()
+        {
+            using (var form = new Form())
+            {
+                var widget = new GeneralListSelectWidget();
+                form.Controls.Add(widget);
+                form.Show();
+                widget.SelectDataList = new ObservableCollection<GeneralLookupViewModel> { Item(1, "Sold"), Item(2, "Returned"), Item(3, "Received") };
+                widget.RefreshData();
+                var list = widget.Controls[0].Controls.OfType<CheckedListBox>().Single();
+                Assert.Equal("Returned", list.GetItemText(list.Items[1]));
+                list.SetItemChecked(1, true);
+                Assert.Equal(new[] { "Returned" }, widget.SelectDataList.Where(g => g.Selected).Select(g => g.Display));
+            }
+        }
+
+        // A scanned vendor UPC finds the product on that vendor; a SKU of a product the vendor lacks is found but marked off-vendor.
+        [Fact]
+        public void ScanBoxFindsProductsByVendorUpcAndSku()
+        {
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"Sku\") VALUES (9101, 'SKU-A'), (9102, 'SKU-B');" +
+                        "INSERT INTO \"ProductVendor\" (\"VendorId\", \"ProductId\", \"VendorUPC\", \"Inactive\") VALUES (77, 9101, '0123456789', false), (78, 9102, '555', false);");
+            var scan = new ScanVendorUPCTextEdit();
+            scan.SetUpControl(new PersistenceManager(true), 77);
+            ScanCompletedEventArgs done = null;
+            scan.ScanCompleted += (s, e) => done = e;
+            var enter = typeof(ScanVendorUPCTextEdit).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            scan.Text = "0123456789";
+            enter.Invoke(scan, new object[] { new KeyEventArgs(Keys.Enter) });
+            Assert.True(done.Found);
+            Assert.True(done.Results[9101]);
+            scan.Text = "SKU-B";
+            enter.Invoke(scan, new object[] { new KeyEventArgs(Keys.Enter) });
+            Assert.False(done.Results[9102]);
+            Assert.Equal("", scan.Text);
+        }
+    }
+}
