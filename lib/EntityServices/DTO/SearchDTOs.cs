@@ -6,6 +6,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.DTO
 {
@@ -528,7 +529,7 @@ namespace EntityServices.DTO
     public class TransactionAddressSearchDTO
     {
         public long? CompanyCode { get; set; }
-        public object[] TransactionId { get; set; }
+        public long? TransactionId { get; set; }
     }
 
     public class TransactionSearchDTO
@@ -845,9 +846,9 @@ namespace EntityServices.DTO
         public procStoreSalesSearchDTO()
         {
         }
-        public object CompanyCode { get; set; }
-        public object StartDate { get; set; }
-        public object EndDate { get; set; }
+        public long? CompanyCode { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
         public object TransactionStatus { get; set; }
     }
 
@@ -931,7 +932,7 @@ namespace EntityServices.DTO
         public long? CompanyCode { get; set; }
         public DateTime? CreateDate_start { get; set; }
         public DateTime? CreateDate_end { get; set; }
-        public string CustomerCode { get; set; }
+        public long? CustomerCode { get; set; }
     }
 
     public class viewCombinePODataSearchDTO

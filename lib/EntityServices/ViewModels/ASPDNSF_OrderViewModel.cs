@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -18,7 +19,7 @@ namespace EntityServices.ViewModels
         public string CustomerCode { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string OrderGUID { get => Get<string>(); set => Set(value); }
-        public object OrderItems { get => Get<object>(); set => Set(value); }
+        public List<ASPDNSF_OrderItemViewModel> OrderItems { get; set; } = new List<ASPDNSF_OrderItemViewModel>();
         public long? TransactionId { get => Get<long?>(); set => Set(value); }
         public string OrderSubtotal { get => Get<string>(); set => Set(value); }
         public decimal OrderTax { get => Get<decimal>(); set => Set(value); }

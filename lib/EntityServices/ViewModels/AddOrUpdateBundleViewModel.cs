@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -21,7 +22,7 @@ namespace EntityServices.ViewModels
         public string BundleName { get => Get<string>(); set => Set(value); }
         public decimal BundlePrice { get => Get<decimal>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public object BundleItems { get => Get<object>(); set => Set(value); }
+        public List<BundleItemViewModel> BundleItems { get; set; } = new List<BundleItemViewModel>();
         public bool IsNew { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -44,8 +45,8 @@ namespace EntityServices.ViewModels
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public SelectProductCatalogViewModel SelectedProduct { get => Get<SelectProductCatalogViewModel>(); set => Set(value); }
-        public object Departments { get => Get<object>(); set => Set(value); }
-        public object Categories { get => Get<object>(); set => Set(value); }
+        public List<DepartmentViewModel> Departments { get; set; } = new List<DepartmentViewModel>();
+        public List<CategoryViewModel> Categories { get; set; } = new List<CategoryViewModel>();
         public CouponViewModel Coupon { get => Get<CouponViewModel>(); set => Set(value); }
         public EntityServices.Services.LoggingService LoggingService { get => Get<EntityServices.Services.LoggingService>(); set => Set(value); }
     }

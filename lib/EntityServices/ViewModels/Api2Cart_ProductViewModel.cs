@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -13,7 +14,7 @@ namespace EntityServices.ViewModels
         public long Id { get => Get<long>(); set => Set(value); }
         public long? WebProductId { get => Get<long?>(); set => Set(value); }
         public string WebSku { get => Get<string>(); set => Set(value); }
-        public object Variants { get => Get<object>(); set => Set(value); }
+        public List<Api2Cart_VariantViewModel> Variants { get; set; } = new List<Api2Cart_VariantViewModel>();
         public string WebName { get => Get<string>(); set => Set(value); }
         public string WebDescription { get => Get<string>(); set => Set(value); }
     }

@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -12,10 +13,17 @@ namespace EntityServices.ViewModels
     {
         public Api2Cart_VariantViewModel(Product product, long id, string webProductId, long companyCode)
         {
+            WebVariantGUID = product.WebVariantGUID;
+            WebVariantId = product.WebVariantId;
+            ProductId = product.ProductId;
             Id = id;
             WebProductId = webProductId;
             CompanyCode = companyCode;
         }
+        public string WebVariantGUID { get => Get<string>(); set => Set(value); }
+        public string WebVariantId { get => Get<string>(); set => Set(value); }
+        public bool MapNewExisting { get => Get<bool>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string WebProductId { get => Get<string>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }

@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {

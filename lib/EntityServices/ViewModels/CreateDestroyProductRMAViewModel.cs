@@ -5,12 +5,13 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class CreateDestroyProductRMAViewModel : BaseViewModel
     {
-        public object Defective { get => Get<object>(); set => Set(value); }
+        public string Defective { get => Get<string>(); set => Set(value); }
         public string RMASequenceNumber { get => Get<string>(); set => Set(value); }
     }
 }

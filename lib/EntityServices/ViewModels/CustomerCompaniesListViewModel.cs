@@ -5,12 +5,13 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class CustomerCompaniesListViewModel : BaseViewModel
     {
-        public object CustomerCompanies { get => Get<object>(); set => Set(value); }
+        public List<CustomerCompanyViewModel> CustomerCompanies { get; set; } = new List<CustomerCompanyViewModel>();
         public List<CustomerCompany> CustomerCompanyEntities { get; set; } = new List<CustomerCompany>();
     }
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -12,7 +13,7 @@ namespace EntityServices.ViewModels
     {
         public long VendorId { get => Get<long>(); set => Set(value); }
         public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
-        public object ProductsToOrder { get => Get<object>(); set => Set(value); }
+        public string ProductsToOrder { get => Get<string>(); set => Set(value); }
         public string DestinationInvGroupName { get => Get<string>(); set => Set(value); }
         public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
         public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
@@ -27,7 +28,7 @@ namespace EntityServices.ViewModels
         public string Terms { get => Get<string>(); set => Set(value); }
         public string SeasonCode { get => Get<string>(); set => Set(value); }
         public string ReferenceNumber { get => Get<string>(); set => Set(value); }
-        public object Invoices { get => Get<object>(); set => Set(value); }
+        public List<InvoiceViewModel> Invoices { get; set; } = new List<InvoiceViewModel>();
         public string WorkstationName { get => Get<string>(); set => Set(value); }
         public string DropShipAddress1 { get => Get<string>(); set => Set(value); }
         public string DropShipCityStateZip { get => Get<string>(); set => Set(value); }

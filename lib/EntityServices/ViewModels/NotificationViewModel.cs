@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -15,5 +16,12 @@ namespace EntityServices.ViewModels
         public bool ForSpecificWorkstation { get => Get<bool>(); set => Set(value); }
         public string NotificationTitle { get => Get<string>(); set => Set(value); }
         public string NotificationBody { get => Get<string>(); set => Set(value); }
+        public long ReceivingInvGroupId { get => Get<long>(); set => Set(value); }
+        public string ReceivingInvGroupName { get => Get<string>(); set => Set(value); }
+        public long ReceivingWorkstationId { get => Get<long>(); set => Set(value); }
+        public string ReceivingWorkstationName { get => Get<string>(); set => Set(value); }
+        public long ReceivingUserId { get => Get<long>(); set => Set(value); }
+        public string ReceivingUserName { get => Get<string>(); set => Set(value); }
+        public int Priority { get => Get<int>(); set => Set(value); }
     }
 }

@@ -5,11 +5,12 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class OnHandQuantitiesFilterableViewModel : BaseViewModel
     {
-        public object Styles { get => Get<object>(); set => Set(value); }
+        public List<StyleViewModel> Styles { get; set; } = new List<StyleViewModel>();
     }
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -22,6 +23,7 @@ namespace EntityServices.ViewModels
         }
         public long ProductVendorId { get => Get<long>(); set => Set(value); }
         public Vendor Vendor { get => Get<Vendor>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
     }

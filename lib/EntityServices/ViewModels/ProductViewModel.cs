@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -86,6 +87,7 @@ namespace EntityServices.ViewModels
             IsUOM = product.IsUOM;
             IsCaseProduct = product.IsCaseProduct;
             EnableSN = product.EnableSN;
+            IsNew = product.IsNew;
             Inactive = product.Inactive;
         }
         public ProductViewModel(ProductViewModel other)
@@ -170,6 +172,7 @@ namespace EntityServices.ViewModels
             IsUOM = other.IsUOM;
             IsCaseProduct = other.IsCaseProduct;
             EnableSN = other.EnableSN;
+            IsNew = other.IsNew;
             Inactive = other.Inactive;
             OrigInactiveStatus = other.OrigInactiveStatus;
             Orig_VendorCost = other.Orig_VendorCost;
@@ -294,6 +297,7 @@ namespace EntityServices.ViewModels
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
         public bool IsCaseProduct { get => Get<bool>(); set => Set(value); }
         public bool EnableSN { get => Get<bool>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
         public decimal? Orig_VendorCost { get => Get<decimal?>(); set => Set(value); }

@@ -5,11 +5,12 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class QB_ConnectionXmlViewModel : BaseViewModel
     {
-        public object Name { get => Get<object>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
     }
 }

@@ -5,13 +5,14 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class SerialNumberManagerViewModel : BaseViewModel
     {
         public long ProductId { get => Get<long>(); set => Set(value); }
-        public object SerialNumbers { get => Get<object>(); set => Set(value); }
+        public List<SerialNumberViewModel> SerialNumbers { get; set; } = new List<SerialNumberViewModel>();
         public bool GetByProductIdList { get => Get<bool>(); set => Set(value); }
         public List<long> ProductIds { get; set; } = new List<long>();
         public bool GetByProductId { get => Get<bool>(); set => Set(value); }

@@ -5,11 +5,16 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class SerialNumberViewModel : BaseViewModel
     {
         public string StoreName { get => Get<string>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public string SerialNumber { get => Get<string>(); set => Set(value); }
+        public DateTime? CreateDate { get => Get<DateTime?>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -17,7 +18,7 @@ namespace EntityServices.ViewModels
         {
             Id = sizeTemplate.Id;
         }
-        public object SizeTemplateItems { get => Get<object>(); set => Set(value); }
+        public List<SizeTemplateItemViewModel> SizeTemplateItems { get; set; } = new List<SizeTemplateItemViewModel>();
         public long Id { get => Get<long>(); set => Set(value); }
     }
 }

@@ -5,14 +5,15 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class VendorCostAdjustmentWizardViewModel : BaseViewModel
     {
-        public object Vendors { get => Get<object>(); set => Set(value); }
-        public string SelectedVendor { get => Get<string>(); set => Set(value); }
-        public object ProductVendors { get => Get<object>(); set => Set(value); }
+        public List<VendorViewModel> Vendors { get; set; } = new List<VendorViewModel>();
+        public VendorViewModel SelectedVendor { get => Get<VendorViewModel>(); set => Set(value); }
+        public List<ProductVendorViewModel> ProductVendors { get; set; } = new List<ProductVendorViewModel>();
         public object ReviewChanges { get => Get<object>(); set => Set(value); }
         public decimal StartingCosts { get => Get<decimal>(); set => Set(value); }
     }

@@ -5,6 +5,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -16,7 +17,7 @@ namespace EntityServices.ViewModels
         public string StoreName { get => Get<string>(); set => Set(value); }
         public DateTime? EndDate { get => Get<DateTime?>(); set => Set(value); }
         public sbyte TendersCollected { get => Get<sbyte>(); set => Set(value); }
-        public object PkId { get => Get<object>(); set => Set(value); }
+        public long PkId { get => Get<long>(); set => Set(value); }
         public string WorkstationName { get => Get<string>(); set => Set(value); }
         public int? ShippingCharge { get => Get<int?>(); set => Set(value); }
         public int? TotalDiscounts { get => Get<int?>(); set => Set(value); }

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.Models
+{
+    public class CustomUpdateCheckInfo
+    {
+        public string NewestVersion { get; set; }
+        public bool IsUpdateAvailable { get; set; }
+    }
+}

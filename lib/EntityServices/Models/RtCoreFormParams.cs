@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.Models
+{
+    public class RtCoreFormParams
+    {
+        public decimal DefaultMin { get; set; }
+        public decimal DefaultMax { get; set; }
+        public IdeaBlade.Persistence.QueryStrategy QueryStrategy { get; set; }
+        public ExCoreInfo ExCoreInfo { get; set; }
+        public EntityServices.Services.LoggingService LoggingService { get; set; }
+        public long InvGroupId { get; set; }
+        public System.Drawing.Icon Logo { get; set; }
+    }
+}
