@@ -11,6 +11,6 @@ namespace EntityServices.ViewModels
 {
     public class ASPDNSF_OrderItemViewModel : BaseViewModel
     {
-
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

@@ -11,9 +11,6 @@ namespace EntityServices.ViewModels
 {
     public class AddOrUpdateBundleViewModel : BaseViewModel
     {
-        public AddOrUpdateBundleViewModel()
-        {
-        }
         public AddOrUpdateBundleViewModel(Bundle bundle)
         {
             BundleName = bundle.BundleName;

@@ -15,7 +15,7 @@ namespace EntityServices.ViewModels
         public long? ProductId { get => Get<long?>(); set => Set(value); }
         public int Quantity { get => Get<int>(); set => Set(value); }
         public decimal Price { get => Get<decimal>(); set => Set(value); }
-        public string TaxValue { get => Get<string>(); set => Set(value); }
+        public int TaxValue { get => Get<int>(); set => Set(value); }
         public ILoggingService Model { get => Get<ILoggingService>(); set => Set(value); }
     }
 }

@@ -16,6 +16,12 @@ namespace EntityServices.ViewModels
             WebVariantGUID = product.WebVariantGUID;
             WebVariantId = product.WebVariantId;
             ProductId = product.ProductId;
+            Id = product.Id;
+            Size1 = product.Size1;
+            Size2 = product.Size2;
+            Color = product.Color;
+            Inactive = product.Inactive;
+            CompanyCode = product.CompanyCode;
             Id = id;
             WebProductId = webProductId;
             CompanyCode = companyCode;
@@ -25,7 +31,12 @@ namespace EntityServices.ViewModels
         public bool MapNewExisting { get => Get<bool>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Color { get => Get<string>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
         public string WebProductId { get => Get<string>(); set => Set(value); }
+        public long A2CProductId { get => Get<long>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
     }
 }

@@ -11,9 +11,6 @@ namespace EntityServices.ViewModels
 {
     public class ArAuditViewModel : BaseViewModel
     {
-        public ArAuditViewModel()
-        {
-        }
         public ArAuditViewModel(ArAudit arAudit)
         {
             Id = arAudit.Id;

@@ -11,9 +11,6 @@ namespace EntityServices.ViewModels
 {
     public class BrandViewModel : BaseViewModel
     {
-        public BrandViewModel()
-        {
-        }
         public BrandViewModel(Brand brand)
         {
             DisplayName = brand.DisplayName;

@@ -14,7 +14,9 @@ namespace EntityServices.ViewModels
         public BundleViewModel(Bundle bundle)
         {
             BundleName = bundle.BundleName;
+            BundlePrice = bundle.BundlePrice;
         }
         public string BundleName { get => Get<string>(); set => Set(value); }
+        public decimal BundlePrice { get => Get<decimal>(); set => Set(value); }
     }
 }

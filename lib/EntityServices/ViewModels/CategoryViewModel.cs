@@ -11,9 +11,6 @@ namespace EntityServices.ViewModels
 {
     public class CategoryViewModel : BaseViewModel
     {
-        public CategoryViewModel()
-        {
-        }
         public CategoryViewModel(Category category)
         {
             DepartmentCode = category.DepartmentCode;

@@ -11,7 +11,18 @@ namespace EntityServices.ViewModels
 {
     public class ColorTemplateItemViewModel : BaseViewModel
     {
+        public ColorTemplateItemViewModel()
+        {
+        }
+        public ColorTemplateItemViewModel(string name, string shortName, bool selected)
+        {
+            Name = name;
+            ShortName = shortName;
+            Selected = selected;
+        }
         public string Description { get => Get<string>(); set => Set(value); }
         public string ShortName { get => Get<string>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
     }
 }

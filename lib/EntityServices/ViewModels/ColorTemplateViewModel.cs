@@ -11,14 +11,13 @@ namespace EntityServices.ViewModels
 {
     public class ColorTemplateViewModel : BaseViewModel
     {
-        public ColorTemplateViewModel()
-        {
-        }
         public ColorTemplateViewModel(ColorTemplate colorTemplate)
         {
             Id = colorTemplate.Id;
+            Name = colorTemplate.Name;
         }
         public List<ColorTemplateItemViewModel> ColorTemplateItems { get; set; } = new List<ColorTemplateItemViewModel>();
         public long Id { get => Get<long>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
     }
 }

@@ -13,6 +13,10 @@ namespace EntityServices.ViewModels
     {
         public CommentViewModel(Comment comment)
         {
+            Comment = comment.Comment;
+            WorkstationName = comment.WorkstationName;
         }
+        public string Comment { get => Get<string>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -11,9 +11,6 @@ namespace EntityServices.ViewModels
 {
     public class DepartmentViewModel : BaseViewModel
     {
-        public DepartmentViewModel()
-        {
-        }
         public DepartmentViewModel(Department department)
         {
             DepartmentCode = department.DepartmentCode;

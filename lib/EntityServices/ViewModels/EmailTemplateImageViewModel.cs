@@ -11,6 +11,15 @@ namespace EntityServices.ViewModels
 {
     public class EmailTemplateImageViewModel : BaseViewModel
     {
+        public EmailTemplateImageViewModel()
+        {
+        }
+        public EmailTemplateImageViewModel(long companyCode, int id, string url)
+        {
+            CompanyCode = companyCode;
+            Id = id;
+            Url = url;
+        }
         public int Id { get => Get<int>(); set => Set(value); }
         public string Caption { get => Get<string>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
@@ -18,5 +27,6 @@ namespace EntityServices.ViewModels
         public string Name { get => Get<string>(); set => Set(value); }
         public string S3Key { get => Get<string>(); set => Set(value); }
         public string Tag { get => Get<string>(); set => Set(value); }
+        public string Url { get => Get<string>(); set => Set(value); }
     }
 }

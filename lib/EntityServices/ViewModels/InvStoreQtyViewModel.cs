@@ -21,6 +21,10 @@ namespace EntityServices.ViewModels
             AverageCost = product.AverageCost;
             LastCost = product.LastCost;
             WholesalePrice = product.WholesalePrice;
+            Size1 = product.Size1;
+            Description = product.Description;
+            Size2 = product.Size2;
+            Color = product.Color;
             InvGroupId = invGroupId;
             Invg = invg;
         }
@@ -38,6 +42,10 @@ namespace EntityServices.ViewModels
             CatalogPrice = viewInvStoreQty.CatalogPrice;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
             LastCost = viewInvStoreQty.LastCost;
+            Size1 = viewInvStoreQty.Size1;
+            Description = viewInvStoreQty.Description;
+            Size2 = viewInvStoreQty.Size2;
+            Color = viewInvStoreQty.Color;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
@@ -68,6 +76,10 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Color { get => Get<string>(); set => Set(value); }
         public string Invg { get => Get<string>(); set => Set(value); }
     }
 }

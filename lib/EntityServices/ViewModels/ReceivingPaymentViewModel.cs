@@ -14,7 +14,9 @@ namespace EntityServices.ViewModels
         public ReceivingPaymentViewModel(ReceivingPayment receivingPayment)
         {
             Amount = receivingPayment.Amount;
+            PaymentTimeStamp = receivingPayment.PaymentTimeStamp;
         }
         public decimal Amount { get => Get<decimal>(); set => Set(value); }
+        public DateTime PaymentTimeStamp { get => Get<DateTime>(); set => Set(value); }
     }
 }

@@ -11,9 +11,6 @@ namespace EntityServices.ViewModels
 {
     public class SubCategoryViewModel : BaseViewModel
     {
-        public SubCategoryViewModel()
-        {
-        }
         public SubCategoryViewModel(SubCategory subCategory)
         {
             CategoryCode = subCategory.CategoryCode;

@@ -27,6 +27,9 @@ namespace EntityServices.ViewModels
             SupplementalTax = taxRate.SupplementalTax;
             WholesaleTaxRate = taxRate.WholesaleTaxRate;
             VATRate = taxRate.VATRate;
+            TaxRegionName = taxRate.TaxRegionName;
+            ShowInTaxSelection = taxRate.ShowInTaxSelection;
+            TaxSelectionName = taxRate.TaxSelectionName;
         }
         public TaxRateViewModel(TaxRate taxRate, EntityServices.Services.LoggingService loggingService, string loggingLevel)
         {
@@ -44,6 +47,9 @@ namespace EntityServices.ViewModels
             SupplementalTax = taxRate.SupplementalTax;
             WholesaleTaxRate = taxRate.WholesaleTaxRate;
             VATRate = taxRate.VATRate;
+            TaxRegionName = taxRate.TaxRegionName;
+            ShowInTaxSelection = taxRate.ShowInTaxSelection;
+            TaxSelectionName = taxRate.TaxSelectionName;
             LoggingService = loggingService;
         }
         public object[] Id { get => Get<object[]>(); set => Set(value); }
@@ -61,6 +67,9 @@ namespace EntityServices.ViewModels
         public decimal SupplementalTax { get => Get<decimal>(); set => Set(value); }
         public decimal WholesaleTaxRate { get => Get<decimal>(); set => Set(value); }
         public decimal VATRate { get => Get<decimal>(); set => Set(value); }
+        public string TaxRegionName { get => Get<string>(); set => Set(value); }
+        public bool ShowInTaxSelection { get => Get<bool>(); set => Set(value); }
+        public string TaxSelectionName { get => Get<string>(); set => Set(value); }
         public EntityServices.Services.LoggingService LoggingService { get => Get<EntityServices.Services.LoggingService>(); set => Set(value); }
     }
 }

@@ -25,5 +25,6 @@ namespace EntityServices.ViewModels
         public string Name { get => Get<string>(); set => Set(value); }
         public string AbvName { get => Get<string>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
+        public string Display { get => Get<string>(); set => Set(value); }
     }
 }

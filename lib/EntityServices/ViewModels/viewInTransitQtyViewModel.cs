@@ -11,9 +11,6 @@ namespace EntityServices.ViewModels
 {
     public class viewInTransitQtyViewModel : BaseViewModel
     {
-        public viewInTransitQtyViewModel()
-        {
-        }
         public viewInTransitQtyViewModel(viewInTransitQty viewInTransitQty)
         {
         }
