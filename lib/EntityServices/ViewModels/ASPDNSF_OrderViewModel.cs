@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -19,7 +20,7 @@ namespace EntityServices.ViewModels
         public string CustomerCode { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string OrderGUID { get => Get<string>(); set => Set(value); }
-        public List<ASPDNSF_OrderItemViewModel> OrderItems { get; set; } = new List<ASPDNSF_OrderItemViewModel>();
+        public List<ASPDNSF_OrderItemViewModel> OrderItems { get => GetList<List<ASPDNSF_OrderItemViewModel>>(); set => Set(value); }
         public long? TransactionId { get => Get<long?>(); set => Set(value); }
         public string OrderSubtotal { get => Get<string>(); set => Set(value); }
         public decimal OrderTax { get => Get<decimal>(); set => Set(value); }

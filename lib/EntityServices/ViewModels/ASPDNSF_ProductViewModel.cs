@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -18,7 +19,7 @@ namespace EntityServices.ViewModels
         }
         public string WebProductId { get => Get<string>(); set => Set(value); }
         public long WebManufacturerId { get => Get<long>(); set => Set(value); }
-        public List<ASPDNSF_VariantViewModel> ASPDNSF_Variants { get; set; } = new List<ASPDNSF_VariantViewModel>();
+        public List<ASPDNSF_VariantViewModel> ASPDNSF_Variants { get => GetList<List<ASPDNSF_VariantViewModel>>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,15 +12,58 @@ namespace EntityServices.ViewModels
 {
     public class AddOrUpdateBundleViewModel : BaseViewModel
     {
+        public AddOrUpdateBundleViewModel()
+        {
+            IsNew = true;
+        }
         public AddOrUpdateBundleViewModel(Bundle bundle)
         {
+            _bundle = bundle;
             BundleName = bundle.BundleName;
             BundlePrice = bundle.BundlePrice;
+            var pm = bundle.PersistenceManager ?? PersistenceManager.DefaultManager;
+            foreach (var item in BundleItemViewModel.ItemsOf(bundle))
+            {
+                var query = new RdbQuery(typeof(Product));
+                query.AddClause(ProductDataRow.IdEntityColumn, EntityQueryOp.EQ, item.ProductId);
+                BundleItems.Add(new BundleItemViewModel(item, pm.GetEntity<Product>(query)));
+            }
         }
         public string BundleName { get => Get<string>(); set => Set(value); }
         public decimal BundlePrice { get => Get<decimal>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public List<BundleItemViewModel> BundleItems { get; set; } = new List<BundleItemViewModel>();
+        public List<BundleItemViewModel> BundleItems { get => GetList<List<BundleItemViewModel>>(); set => Set(value); }
         public bool IsNew { get => Get<bool>(); set => Set(value); }
+        private Bundle _bundle;
+
+        public Bundle GetBundle()
+        {
+            return _bundle;
+        }
+
+        public bool CanSave()
+        {
+            return !string.IsNullOrWhiteSpace(BundleName) && BundleItems.Any(i => i.Quantity > 0);
+        }
+
+        public void AddProductToBundle(ProductViewModel product)
+        {
+            var item = BundleItems.FirstOrDefault(i => i.ProductId == product.ProductId);
+            if (item != null)
+            {
+                item.Quantity += 1;
+                return;
+            }
+            BundleItems.Add(new BundleItemViewModel
+            {
+                IsNew = true,
+                ProductId = product.ProductId,
+                SkuExtended = product.SkuExtended,
+                Description = product.Description,
+                CatalogPrice = product.CatalogPrice,
+                ItemPrice = product.CatalogPrice,
+                Quantity = 1
+            });
+        }
     }
 }

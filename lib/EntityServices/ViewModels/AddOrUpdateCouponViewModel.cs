@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,14 +12,12 @@ namespace EntityServices.ViewModels
 {
     public class AddOrUpdateCouponViewModel : BaseViewModel
     {
-        public AddOrUpdateCouponViewModel(CouponViewModel coupon, EntityServices.Services.LoggingService loggingService, string loggingLevel)
+        public AddOrUpdateCouponViewModel(CouponViewModel couponViewModel, EntityServices.Services.LoggingService logger, string loggingLevel)
         {
-            Coupon = coupon;
-            LoggingService = loggingService;
+            IsDollar = couponViewModel.IsDollar;
         }
-        public AddOrUpdateCouponViewModel(EntityServices.Services.LoggingService loggingService, string loggingLevel)
+        public AddOrUpdateCouponViewModel(EntityServices.Services.LoggingService logger, string loggingLevel)
         {
-            LoggingService = loggingService;
         }
         public string CouponImageUrl { get => Get<string>(); set => Set(value); }
         public string Terms { get => Get<string>(); set => Set(value); }
@@ -45,9 +44,7 @@ namespace EntityServices.ViewModels
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public SelectProductCatalogViewModel SelectedProduct { get => Get<SelectProductCatalogViewModel>(); set => Set(value); }
-        public List<DepartmentViewModel> Departments { get; set; } = new List<DepartmentViewModel>();
-        public List<CategoryViewModel> Categories { get; set; } = new List<CategoryViewModel>();
-        public CouponViewModel Coupon { get => Get<CouponViewModel>(); set => Set(value); }
-        public EntityServices.Services.LoggingService LoggingService { get => Get<EntityServices.Services.LoggingService>(); set => Set(value); }
+        public List<DepartmentViewModel> Departments { get => GetList<List<DepartmentViewModel>>(); set => Set(value); }
+        public List<CategoryViewModel> Categories { get => GetList<List<CategoryViewModel>>(); set => Set(value); }
     }
 }

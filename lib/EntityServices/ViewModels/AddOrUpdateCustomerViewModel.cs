@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,11 +12,11 @@ namespace EntityServices.ViewModels
 {
     public class AddOrUpdateCustomerViewModel : BaseViewModel
     {
-        public List<PriceBookEntryViewModel> PriceBookEntries { get; set; } = new List<PriceBookEntryViewModel>();
+        public List<PriceBookEntryViewModel> PriceBookEntries { get => GetList<List<PriceBookEntryViewModel>>(); set => Set(value); }
         public bool UsePriceBook { get => Get<bool>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
         public int ARLimit { get => Get<int>(); set => Set(value); }
-        public List<AddressViewModel> Addresses { get; set; } = new List<AddressViewModel>();
+        public List<AddressViewModel> Addresses { get => GetList<List<AddressViewModel>>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }

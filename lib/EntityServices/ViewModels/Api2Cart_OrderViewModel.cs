@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,26 +12,26 @@ namespace EntityServices.ViewModels
 {
     public class Api2Cart_OrderViewModel : BaseViewModel
     {
-        public List<Api2Cart_OrderItemViewModel> OrderItems { get; set; } = new List<Api2Cart_OrderItemViewModel>();
+        public List<Api2Cart_OrderItemViewModel> OrderItems { get => GetList<List<Api2Cart_OrderItemViewModel>>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string CustomerCode { get => Get<string>(); set => Set(value); }
         public string WebId { get => Get<string>(); set => Set(value); }
-        public string BillingZip { get => Get<string>(); set => Set(value); }
-        public decimal OrderSubTotal { get => Get<decimal>(); set => Set(value); }
-        public string ShippingAddress1 { get => Get<string>(); set => Set(value); }
-        public string BillingAddress2 { get => Get<string>(); set => Set(value); }
-        public string BillingCity { get => Get<string>(); set => Set(value); }
-        public string ShippingAddress2 { get => Get<string>(); set => Set(value); }
-        public string BillingState { get => Get<string>(); set => Set(value); }
-        public string ShippingState { get => Get<string>(); set => Set(value); }
-        public string BillingAddress1 { get => Get<string>(); set => Set(value); }
-        public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
-        public string ShippingZip { get => Get<string>(); set => Set(value); }
-        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
-        public string OrderShippingCharge { get => Get<string>(); set => Set(value); }
-        public long TransactionId { get => Get<long>(); set => Set(value); }
-        public string ShippingCity { get => Get<string>(); set => Set(value); }
         public string CustomerEmail { get => Get<string>(); set => Set(value); }
+        public string BillingAddress2 { get => Get<string>(); set => Set(value); }
+        public long TransactionId { get => Get<long>(); set => Set(value); }
+        public string BillingAddress1 { get => Get<string>(); set => Set(value); }
+        public decimal OrderSubTotal { get => Get<decimal>(); set => Set(value); }
+        public string BillingCity { get => Get<string>(); set => Set(value); }
+        public string ShippingAddress1 { get => Get<string>(); set => Set(value); }
+        public string ShippingZip { get => Get<string>(); set => Set(value); }
+        public string ShippingCity { get => Get<string>(); set => Set(value); }
+        public string OrderShippingCharge { get => Get<string>(); set => Set(value); }
+        public string ShippingAddress2 { get => Get<string>(); set => Set(value); }
+        public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
+        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
+        public string ShippingState { get => Get<string>(); set => Set(value); }
         public decimal OrderTax { get => Get<decimal>(); set => Set(value); }
+        public string BillingState { get => Get<string>(); set => Set(value); }
+        public string BillingZip { get => Get<string>(); set => Set(value); }
     }
 }

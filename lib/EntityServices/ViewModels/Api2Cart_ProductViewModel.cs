@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -14,11 +15,11 @@ namespace EntityServices.ViewModels
         public long Id { get => Get<long>(); set => Set(value); }
         public long? WebProductId { get => Get<long?>(); set => Set(value); }
         public string WebSku { get => Get<string>(); set => Set(value); }
-        public List<Api2Cart_VariantViewModel> Variants { get; set; } = new List<Api2Cart_VariantViewModel>();
+        public List<Api2Cart_VariantViewModel> Variants { get => GetList<List<Api2Cart_VariantViewModel>>(); set => Set(value); }
         public string WebName { get => Get<string>(); set => Set(value); }
         public string WebDescription { get => Get<string>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public string WebProductGUID { get => Get<string>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public string WebProductGUID { get => Get<string>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
     }
 }

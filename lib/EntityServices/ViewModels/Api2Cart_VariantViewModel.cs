@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -20,8 +21,8 @@ namespace EntityServices.ViewModels
             Size1 = product.Size1;
             Size2 = product.Size2;
             Color = product.Color;
-            Inactive = product.Inactive;
             CompanyCode = product.CompanyCode;
+            Inactive = product.Inactive;
             Id = id;
             WebProductId = webProductId;
             CompanyCode = companyCode;
@@ -34,9 +35,9 @@ namespace EntityServices.ViewModels
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public string WebProductId { get => Get<string>(); set => Set(value); }
-        public long A2CProductId { get => Get<long>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public long A2CProductId { get => Get<long>(); set => Set(value); }
+        public string WebProductId { get => Get<string>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
     }
 }

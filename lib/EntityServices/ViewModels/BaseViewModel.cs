@@ -29,6 +29,12 @@ namespace EntityServices.ViewModels
             return _values.TryGetValue(propertyName, out var v) ? (T)v : default(T);
         }
 
+        protected T GetList<T>([CallerMemberName] string propertyName = null) where T : new()
+        {
+            if (!_values.TryGetValue(propertyName, out var v) || v == null) _values[propertyName] = v = new T();
+            return (T)v;
+        }
+
         protected void Set<T>(T value, [CallerMemberName] string propertyName = null)
         {
             if (_values.TryGetValue(propertyName, out var v) && EqualityComparer<T>.Default.Equals((T)v, value)) return;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -19,5 +20,29 @@ namespace EntityServices.ViewModels
         public long BundleId { get => Get<long>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public decimal ExtPrice { get => Get<decimal>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public BundleItemViewModel()
+        {
+        }
+
+        public BundleItemViewModel(BundleItem item, Product product)
+        {
+            Id = item.Id;
+            BundleId = item.BundleId;
+            ProductId = item.ProductId;
+            ItemPrice = item.ItemPrice;
+            Quantity = item.Quantity;
+            SkuExtended = product.SkuExtended;
+            Description = product.Description;
+            CatalogPrice = product.Price;
+        }
+
+        public static EntityList<BundleItem> ItemsOf(Bundle bundle)
+        {
+            var query = new RdbQuery(typeof(BundleItem));
+            query.AddClause(BundleItemDataRow.BundleIdEntityColumn, EntityQueryOp.EQ, bundle.Id);
+            return (bundle.PersistenceManager ?? PersistenceManager.DefaultManager).GetEntities<BundleItem>(query);
+        }
     }
 }

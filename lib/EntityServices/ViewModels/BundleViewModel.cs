@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,12 +12,20 @@ namespace EntityServices.ViewModels
 {
     public class BundleViewModel : BaseViewModel
     {
+        private Bundle _bundle;
         public BundleViewModel(Bundle bundle)
         {
+            _bundle = bundle;
             BundleName = bundle.BundleName;
             BundlePrice = bundle.BundlePrice;
+            TotalItemsInBundle = BundleItemViewModel.ItemsOf(bundle).Sum(i => i.Quantity);
         }
         public string BundleName { get => Get<string>(); set => Set(value); }
         public decimal BundlePrice { get => Get<decimal>(); set => Set(value); }
+        public decimal TotalItemsInBundle { get => Get<decimal>(); set => Set(value); }
+        public Bundle GetBundleEntity()
+        {
+            return _bundle;
+        }
     }
 }

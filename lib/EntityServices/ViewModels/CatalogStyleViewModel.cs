@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -37,6 +38,7 @@ namespace EntityServices.ViewModels
             Inactive = product.Inactive;
             PrimaryVendor = product.PrimaryVendor;
             PrimaryVendorId = product.PrimaryVendorId;
+            _origSkuExtended = SkuExtended;
         }
         public bool HasChanges { get => Get<bool>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
@@ -64,9 +66,16 @@ namespace EntityServices.ViewModels
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
-        public bool SkuExtHasChanged { get => Get<bool>(); set => Set(value); }
         public long? PrimaryVendorId { get => Get<long?>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
+        private string _origSkuExtended;
+
+        public bool SkuExtHasChanged => SkuExtended != _origSkuExtended;
+
+        public void ResetSkuExtToOrig()
+        {
+            SkuExtended = _origSkuExtended;
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,12 +12,15 @@ namespace EntityServices.ViewModels
 {
     public class ColorTemplateViewModel : BaseViewModel
     {
+        public ColorTemplateViewModel()
+        {
+        }
         public ColorTemplateViewModel(ColorTemplate colorTemplate)
         {
             Id = colorTemplate.Id;
             Name = colorTemplate.Name;
         }
-        public List<ColorTemplateItemViewModel> ColorTemplateItems { get; set; } = new List<ColorTemplateItemViewModel>();
+        public List<ColorTemplateItemViewModel> ColorTemplateItems { get => GetList<List<ColorTemplateItemViewModel>>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
     }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -13,10 +14,10 @@ namespace EntityServices.ViewModels
     {
         public CommentViewModel(Comment comment)
         {
-            Comment = comment.Comment;
             WorkstationName = comment.WorkstationName;
+            Comment = comment.Comment;
         }
-        public string Comment { get => Get<string>(); set => Set(value); }
         public string WorkstationName { get => Get<string>(); set => Set(value); }
+        public string Comment { get => Get<string>(); set => Set(value); }
     }
 }

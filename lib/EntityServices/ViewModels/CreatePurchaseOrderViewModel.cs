@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -14,6 +15,7 @@ namespace EntityServices.ViewModels
         public CreatePurchaseOrderViewModel(InvGroup invGroup, Vendor vendor, Workstation workstation, OrderType orderType)
         {
             WorkstationId = workstation.WorkstationId;
+            OrderTypeId = orderType.Id;
         }
         public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
         public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -17,7 +18,7 @@ namespace EntityServices.ViewModels
             FirstName = viewCustomerPrimaryDetail.FirstName;
         }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
-        public List<ArAuditViewModel> ArAudits { get; set; } = new List<ArAuditViewModel>();
+        public List<ArAuditViewModel> ArAudits { get => GetList<List<ArAuditViewModel>>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }

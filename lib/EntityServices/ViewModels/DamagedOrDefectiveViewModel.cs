@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -21,6 +22,6 @@ namespace EntityServices.ViewModels
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public decimal Quantity_int { get => Get<decimal>(); set => Set(value); }
         public string Comment { get => Get<string>(); set => Set(value); }
-        public List<DefectiveItemViewModel> DefectiveItems { get; set; } = new List<DefectiveItemViewModel>();
+        public List<DefectiveItemViewModel> DefectiveItems { get => GetList<List<DefectiveItemViewModel>>(); set => Set(value); }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -28,7 +29,7 @@ namespace EntityServices.ViewModels
         public string Terms { get => Get<string>(); set => Set(value); }
         public string SeasonCode { get => Get<string>(); set => Set(value); }
         public string ReferenceNumber { get => Get<string>(); set => Set(value); }
-        public List<InvoiceViewModel> Invoices { get; set; } = new List<InvoiceViewModel>();
+        public List<InvoiceViewModel> Invoices { get => GetList<List<InvoiceViewModel>>(); set => Set(value); }
         public string WorkstationName { get => Get<string>(); set => Set(value); }
         public string DropShipAddress1 { get => Get<string>(); set => Set(value); }
         public string DropShipCityStateZip { get => Get<string>(); set => Set(value); }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -27,6 +28,6 @@ namespace EntityServices.ViewModels
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public string TemplateName { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
-        public List<EmailTemplateImageViewModel> EmailTemplateImages { get; set; } = new List<EmailTemplateImageViewModel>();
+        public List<EmailTemplateImageViewModel> EmailTemplateImages { get => GetList<List<EmailTemplateImageViewModel>>(); set => Set(value); }
     }
 }

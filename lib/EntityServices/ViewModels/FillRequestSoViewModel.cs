@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -27,7 +28,7 @@ namespace EntityServices.ViewModels
         public long ProductId { get => Get<long>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public decimal QtyRequested { get => Get<decimal>(); set => Set(value); }
-        public List<long> FillRequestIds { get; set; } = new List<long>();
+        public List<long> FillRequestIds { get => GetList<List<long>>(); set => Set(value); }
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
     }
 }

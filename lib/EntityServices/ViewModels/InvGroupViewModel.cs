@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -20,19 +21,17 @@ namespace EntityServices.ViewModels
             State = invGroup.State;
             Zip = invGroup.Zip;
         }
-        public InvGroupViewModel(procGetGeneralLookup procGetGeneralLookup, EntityServices.Services.LoggingService loggingService, string loggingLevel)
+        public InvGroupViewModel(procGetGeneralLookup procGetGeneralLookup, EntityServices.Services.LoggingService logger, string loggingLevel)
         {
             InvGroupId = Convert.ToInt64(procGetGeneralLookup.PkId);
-            LoggingService = loggingService;
         }
         public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails)
         {
             InvGroupId = viewInvGroupDetails.InvGroupId;
         }
-        public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails, EntityServices.Services.LoggingService loggingService, string loggingLevel)
+        public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails, EntityServices.Services.LoggingService logger, string loggingLevel)
         {
             InvGroupId = viewInvGroupDetails.InvGroupId;
-            LoggingService = loggingService;
         }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string Address { get => Get<string>(); set => Set(value); }
@@ -45,6 +44,5 @@ namespace EntityServices.ViewModels
         public string Zip { get => Get<string>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
         public string AbbreviatedName { get => Get<string>(); set => Set(value); }
-        public EntityServices.Services.LoggingService LoggingService { get => Get<EntityServices.Services.LoggingService>(); set => Set(value); }
     }
 }

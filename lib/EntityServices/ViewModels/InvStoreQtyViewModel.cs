@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -21,9 +22,9 @@ namespace EntityServices.ViewModels
             AverageCost = product.AverageCost;
             LastCost = product.LastCost;
             WholesalePrice = product.WholesalePrice;
-            Size1 = product.Size1;
             Description = product.Description;
             Size2 = product.Size2;
+            Size1 = product.Size1;
             Color = product.Color;
             InvGroupId = invGroupId;
             Invg = invg;
@@ -42,9 +43,9 @@ namespace EntityServices.ViewModels
             CatalogPrice = viewInvStoreQty.CatalogPrice;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
             LastCost = viewInvStoreQty.LastCost;
-            Size1 = viewInvStoreQty.Size1;
             Description = viewInvStoreQty.Description;
             Size2 = viewInvStoreQty.Size2;
+            Size1 = viewInvStoreQty.Size1;
             Color = viewInvStoreQty.Color;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
@@ -76,9 +77,9 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public string Invg { get => Get<string>(); set => Set(value); }
     }

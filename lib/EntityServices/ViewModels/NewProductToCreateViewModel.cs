@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -65,7 +66,7 @@ namespace EntityServices.ViewModels
         public bool ApplyRestockingFee { get => Get<bool>(); set => Set(value); }
         public decimal? VariableMinPrice { get => Get<decimal?>(); set => Set(value); }
         public decimal? VariableMaxPrice { get => Get<decimal?>(); set => Set(value); }
-        public List<ProductAttributeCombinationViewModel> SkuProductAttributeCombinations { get; set; } = new List<ProductAttributeCombinationViewModel>();
+        public List<ProductAttributeCombinationViewModel> SkuProductAttributeCombinations { get => GetList<List<ProductAttributeCombinationViewModel>>(); set => Set(value); }
         public string SubCategory { get => Get<string>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,6 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class OnHandQuantitiesFilterableViewModel : BaseViewModel
     {
-        public List<StyleViewModel> Styles { get; set; } = new List<StyleViewModel>();
+        public List<StyleViewModel> Styles { get => GetList<List<StyleViewModel>>(); set => Set(value); }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,8 +12,10 @@ namespace EntityServices.ViewModels
 {
     public class POInvoiceViewModel : BaseViewModel
     {
+        private POInvoice _invoice;
         public POInvoiceViewModel(POInvoice pOInvoice)
         {
+            _invoice = pOInvoice;
             Notes = pOInvoice.Notes;
             InvoiceNumber = pOInvoice.InvoiceNumber;
             InvoiceReceivedOn = pOInvoice.InvoiceReceivedOn;
@@ -23,5 +26,9 @@ namespace EntityServices.ViewModels
         public string InvoiceNumber { get => Get<string>(); set => Set(value); }
         public DateTime InvoiceReceivedOn { get => Get<DateTime>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public POInvoice GetEntity()
+        {
+            return _invoice;
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -70,15 +71,15 @@ namespace EntityServices.ViewModels
             VariableMaxPrice = product.VariableMaxPrice ?? default(decimal);
             IsWebItem = product.IsWebItem;
             PreferredMargin = product.PreferredMargin;
-            DefaultReturnType = product.DefaultReturnType;
+            ItemWeight = product.ItemWeight;
+            ProductType = product.ProductType;
             LastPrice = product.LastPrice;
             LastCost = product.LastCost;
-            ProductType = product.ProductType;
+            DefaultReturnType = product.DefaultReturnType;
             Price = product.Price;
-            ItemWeight = product.ItemWeight;
-            IsWebPublished = product.IsWebPublished;
             PrimaryVendorItemNum = product.PrimaryVendorItemNum;
             IsWebFeatured = product.IsWebFeatured;
+            IsWebPublished = product.IsWebPublished;
         }
         public ProductBaseViewModel(viewProductMinimal viewProductMinimal)
         {
@@ -156,14 +157,14 @@ namespace EntityServices.ViewModels
         public decimal VariableMaxPrice { get => Get<decimal>(); set => Set(value); }
         public bool IsWebItem { get => Get<bool>(); set => Set(value); }
         public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
-        public int DefaultReturnType { get => Get<int>(); set => Set(value); }
+        public decimal ItemWeight { get => Get<decimal>(); set => Set(value); }
+        public ProductType ProductType { get => Get<ProductType>(); set => Set(value); }
         public decimal LastPrice { get => Get<decimal>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
-        public ProductType ProductType { get => Get<ProductType>(); set => Set(value); }
+        public int DefaultReturnType { get => Get<int>(); set => Set(value); }
         public decimal Price { get => Get<decimal>(); set => Set(value); }
-        public decimal ItemWeight { get => Get<decimal>(); set => Set(value); }
-        public bool IsWebPublished { get => Get<bool>(); set => Set(value); }
         public string PrimaryVendorItemNum { get => Get<string>(); set => Set(value); }
         public bool IsWebFeatured { get => Get<bool>(); set => Set(value); }
+        public bool IsWebPublished { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,6 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class ProductViewModel : BaseViewModel
     {
+        public ProductViewModel()
+        {
+        }
         public ProductViewModel(Product product)
         {
             ProductId = product.ProductId;
@@ -303,5 +307,81 @@ namespace EntityServices.ViewModels
         public string SubCategory { get => Get<string>(); set => Set(value); }
         public string Brand { get => Get<string>(); set => Set(value); }
         public string PrimaryImage { get => Get<string>(); set => Set(value); }
+        public void Update(Product product)
+        {
+            ProductId = product.ProductId;
+            SkuExtended = product.SkuExtended;
+            Size1 = product.Size1;
+            Size2 = product.Size2;
+            Color = product.Color;
+            PrimaryVendor = product.PrimaryVendor;
+            PrimaryVendorId = product.PrimaryVendorId;
+            PrimaryVendorItemNum = product.PrimaryVendorItemNum;
+            Description = product.Description;
+            Sku = product.Sku;
+            IsAgeRestricted = product.IsAgeRestricted;
+            MinAgeRestriction = product.MinAgeRestriction;
+            Description2 = product.Description2;
+            Description3 = product.Description3;
+            Description4 = product.Description4;
+            DepartmentCode = product.DepartmentCode;
+            CategoryCode = product.CategoryCode;
+            SubCategoryCode = product.SubCategoryCode;
+            SpiffAmount = product.SpiffAmount;
+            SoldAs = product.SoldAs;
+            Size1Description = product.Size1Description;
+            Size2Description = product.Size2Description;
+            ProductStatusId = product.ProductStatusId;
+            Notes = product.Notes;
+            Price = product.Price;
+            PreferredMargin = product.PreferredMargin;
+            NonCommission = product.NonCommission;
+            DefaultMin = product.DefaultMin;
+            DefaultMax = product.DefaultMax;
+            BrandId = product.BrandId;
+            AverageCost = product.AverageCost;
+            ApplyRestockingFee = product.ApplyRestockingFee;
+            AllowPriceLevels = product.AllowPriceLevels;
+            AllowPriceChange = product.AllowPriceChange;
+            DefaultReturnType = product.DefaultReturnType;
+            EnforceSN = product.EnforceSN;
+            InitialPrice = product.InitialPrice;
+            IsFood = product.IsFood;
+            IsNonInventory = product.IsNonInventory;
+            IsTaxable = product.IsTaxable;
+            IsTobacco = product.IsTobacco;
+            IsWebFeatured = product.IsWebFeatured;
+            IsWebItem = product.IsWebItem;
+            IsWebPublished = product.IsWebPublished;
+            ItemDimensions = product.ItemDimensions;
+            LabelLayoutId = product.LabelLayoutId;
+            LastCost = product.LastCost;
+            LastPrice = product.LastPrice;
+            Margin = product.Margin;
+            MarkupCost = product.MarkupCost;
+            MarkupCostMaintain = product.MarkupCostMaintain;
+            MarkupCostPercent = product.MarkupCostPercent;
+            MfgPartNum = product.MfgPartNum;
+            MinAdvertisedPrice = product.MinAdvertisedPrice;
+            UDF1 = product.UDF1;
+            UDF2 = product.UDF2;
+            UDF3 = product.UDF3;
+            UDF4 = product.UDF4;
+            UDF5 = product.UDF5;
+            UDF6 = product.UDF6;
+            UDF7 = product.UDF7;
+            UDF8 = product.UDF8;
+            WeightUnit = product.WeightUnit;
+            WholesalePrice = product.WholesalePrice;
+            VariableMaxPrice = product.VariableMaxPrice;
+            VariableMinPrice = product.VariableMinPrice;
+            IsVariablePrice = product.IsVariablePrice;
+            IsStyleItem = product.IsStyleItem;
+            IsUOM = product.IsUOM;
+            IsCaseProduct = product.IsCaseProduct;
+            EnableSN = product.EnableSN;
+            IsNew = product.IsNew;
+            Inactive = product.Inactive;
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -18,7 +19,7 @@ namespace EntityServices.ViewModels
         public string InvoiceNum { get => Get<string>(); set => Set(value); }
         public decimal Discount { get => Get<decimal>(); set => Set(value); }
         public decimal TotalFreight { get => Get<decimal>(); set => Set(value); }
-        public ObservableCollection<VendorProductOrderViewModel> ProductsToOrder { get; set; } = new ObservableCollection<VendorProductOrderViewModel>();
+        public ObservableCollection<VendorProductOrderViewModel> ProductsToOrder { get => GetList<ObservableCollection<VendorProductOrderViewModel>>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public decimal TotalCost { get => Get<decimal>(); set => Set(value); }
     }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -22,9 +23,9 @@ namespace EntityServices.ViewModels
             CostFormatString = costFormatString;
             EmployeeHasPermission = employeeHasPermission;
         }
-        public int OrderQuantity { get => Get<int>(); set => Set(value); }
+        public decimal OrderQuantity { get => Get<decimal>(); set => Set(value); }
         public decimal QuantityReceived { get => Get<decimal>(); set => Set(value); }
-        public decimal PreviousReceived { get => Get<decimal>(); set => Set(value); }
+        public int PreviousReceived { get => Get<int>(); set => Set(value); }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public bool EnforceSN { get => Get<bool>(); set => Set(value); }
         public decimal CostAfterFreightAndDiscount { get => Get<decimal>(); set => Set(value); }

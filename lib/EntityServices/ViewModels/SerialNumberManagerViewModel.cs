@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -12,12 +13,12 @@ namespace EntityServices.ViewModels
     public class SerialNumberManagerViewModel : BaseViewModel
     {
         public long ProductId { get => Get<long>(); set => Set(value); }
-        public List<SerialNumberViewModel> SerialNumbers { get; set; } = new List<SerialNumberViewModel>();
+        public List<SerialNumberViewModel> SerialNumbers { get => GetList<List<SerialNumberViewModel>>(); set => Set(value); }
         public bool GetByProductIdList { get => Get<bool>(); set => Set(value); }
-        public List<long> ProductIds { get; set; } = new List<long>();
+        public List<long> ProductIds { get => GetList<List<long>>(); set => Set(value); }
         public bool GetByProductId { get => Get<bool>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
-        public List<InvGroupViewModel> StoreNames { get; set; } = new List<InvGroupViewModel>();
+        public List<InvGroupViewModel> StoreNames { get => GetList<List<InvGroupViewModel>>(); set => Set(value); }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,7 +12,7 @@ namespace EntityServices.ViewModels
 {
     public class SpeedMenuPageViewModel : BaseViewModel
     {
-        public ObservableCollection<SpeedMenuPageItemViewModel> PageItems { get; set; } = new ObservableCollection<SpeedMenuPageItemViewModel>();
+        public ObservableCollection<SpeedMenuPageItemViewModel> PageItems { get => GetList<ObservableCollection<SpeedMenuPageItemViewModel>>(); set => Set(value); }
         public string PageName { get => Get<string>(); set => Set(value); }
         public int Cols { get => Get<int>(); set => Set(value); }
         public int Rows { get => Get<int>(); set => Set(value); }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -16,15 +17,15 @@ namespace EntityServices.ViewModels
             DisplayName = speedMenu.DisplayName;
             Inactive = speedMenu.Inactive;
             Id = speedMenu.Id;
-            Rows = speedMenu.Rows;
             PageName = speedMenu.PageName;
+            Rows = speedMenu.Rows;
             Cols = speedMenu.Cols;
         }
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
-        public string Rows { get => Get<string>(); set => Set(value); }
         public string PageName { get => Get<string>(); set => Set(value); }
+        public string Rows { get => Get<string>(); set => Set(value); }
         public string Cols { get => Get<string>(); set => Set(value); }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -27,11 +28,11 @@ namespace EntityServices.ViewModels
             SupplementalTax = taxRate.SupplementalTax;
             WholesaleTaxRate = taxRate.WholesaleTaxRate;
             VATRate = taxRate.VATRate;
-            TaxRegionName = taxRate.TaxRegionName;
             ShowInTaxSelection = taxRate.ShowInTaxSelection;
+            TaxRegionName = taxRate.TaxRegionName;
             TaxSelectionName = taxRate.TaxSelectionName;
         }
-        public TaxRateViewModel(TaxRate taxRate, EntityServices.Services.LoggingService loggingService, string loggingLevel)
+        public TaxRateViewModel(TaxRate taxRate, EntityServices.Services.LoggingService logger, string loggingLevel)
         {
             EstimatedCityRate = taxRate.EstimatedCityRate;
             EstimatedCountyRate = taxRate.EstimatedCountyRate;
@@ -47,10 +48,9 @@ namespace EntityServices.ViewModels
             SupplementalTax = taxRate.SupplementalTax;
             WholesaleTaxRate = taxRate.WholesaleTaxRate;
             VATRate = taxRate.VATRate;
-            TaxRegionName = taxRate.TaxRegionName;
             ShowInTaxSelection = taxRate.ShowInTaxSelection;
+            TaxRegionName = taxRate.TaxRegionName;
             TaxSelectionName = taxRate.TaxSelectionName;
-            LoggingService = loggingService;
         }
         public object[] Id { get => Get<object[]>(); set => Set(value); }
         public decimal EstimatedCityRate { get => Get<decimal>(); set => Set(value); }
@@ -67,9 +67,8 @@ namespace EntityServices.ViewModels
         public decimal SupplementalTax { get => Get<decimal>(); set => Set(value); }
         public decimal WholesaleTaxRate { get => Get<decimal>(); set => Set(value); }
         public decimal VATRate { get => Get<decimal>(); set => Set(value); }
-        public string TaxRegionName { get => Get<string>(); set => Set(value); }
         public bool ShowInTaxSelection { get => Get<bool>(); set => Set(value); }
+        public string TaxRegionName { get => Get<string>(); set => Set(value); }
         public string TaxSelectionName { get => Get<string>(); set => Set(value); }
-        public EntityServices.Services.LoggingService LoggingService { get => Get<EntityServices.Services.LoggingService>(); set => Set(value); }
     }
 }

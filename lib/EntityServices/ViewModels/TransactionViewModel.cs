@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -15,7 +16,7 @@ namespace EntityServices.ViewModels
         public string CustomerEmail { get => Get<string>(); set => Set(value); }
         public string TransactionNumber { get => Get<string>(); set => Set(value); }
         public long TransactionTypeId { get => Get<long>(); set => Set(value); }
-        public List<ReceiptTenderViewModel> ReceiptTenders { get; set; } = new List<ReceiptTenderViewModel>();
+        public List<ReceiptTenderViewModel> ReceiptTenders { get => GetList<List<ReceiptTenderViewModel>>(); set => Set(value); }
         public decimal TotalPayments { get => Get<decimal>(); set => Set(value); }
         public decimal AmountDue { get => Get<decimal>(); set => Set(value); }
         public decimal Total { get => Get<decimal>(); set => Set(value); }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,9 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class VendorCostAdjustmentWizardViewModel : BaseViewModel
     {
-        public List<VendorViewModel> Vendors { get; set; } = new List<VendorViewModel>();
+        public List<VendorViewModel> Vendors { get => GetList<List<VendorViewModel>>(); set => Set(value); }
         public VendorViewModel SelectedVendor { get => Get<VendorViewModel>(); set => Set(value); }
-        public List<ProductVendorViewModel> ProductVendors { get; set; } = new List<ProductVendorViewModel>();
+        public List<ProductVendorViewModel> ProductVendors { get => GetList<List<ProductVendorViewModel>>(); set => Set(value); }
         public object ReviewChanges { get => Get<object>(); set => Set(value); }
         public decimal StartingCosts { get => Get<decimal>(); set => Set(value); }
     }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -19,6 +20,7 @@ namespace EntityServices.ViewModels
             ByPalletOnly = productVendor.ByPalletOnly;
             PalletPrice = productVendor.PalletPrice;
             VendorItemNum = productVendor.VendorItemNum;
+            ProductVendorId = productVendor.Id;
             InvGroupId = invGroupId;
             InvGroupName = invGroupName;
             CanSeeCost = canSeeCost;

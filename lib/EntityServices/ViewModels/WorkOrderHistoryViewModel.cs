@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -16,7 +17,7 @@ namespace EntityServices.ViewModels
             WorkOrderId = viewWODMinimal.WorkOrderId;
         }
         public long WorkOrderId { get => Get<long>(); set => Set(value); }
-        public List<WorkOrderMinimalViewModel> WorkOrderDetails { get; set; } = new List<WorkOrderMinimalViewModel>();
+        public List<WorkOrderMinimalViewModel> WorkOrderDetails { get => GetList<List<WorkOrderMinimalViewModel>>(); set => Set(value); }
         public decimal SubTotal { get => Get<decimal>(); set => Set(value); }
     }
 }

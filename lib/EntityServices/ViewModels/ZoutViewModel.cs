@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -16,7 +17,7 @@ namespace EntityServices.ViewModels
         public DateTime? StartTime { get => Get<DateTime?>(); set => Set(value); }
         public DateTime? EndTime { get => Get<DateTime?>(); set => Set(value); }
         public long? WorkstationId { get => Get<long?>(); set => Set(value); }
-        public List<DepartmentSalesViewModel> DepartmentSales { get; set; } = new List<DepartmentSalesViewModel>();
-        public List<HourlySalesViewModel> HourlySales { get; set; } = new List<HourlySalesViewModel>();
+        public List<DepartmentSalesViewModel> DepartmentSales { get => GetList<List<DepartmentSalesViewModel>>(); set => Set(value); }
+        public List<HourlySalesViewModel> HourlySales { get => GetList<List<HourlySalesViewModel>>(); set => Set(value); }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -11,12 +12,10 @@ namespace EntityServices.ViewModels
 {
     public class procStockSizeDataGroupViewModel : BaseViewModel
     {
-        public procStockSizeDataGroupViewModel(procStockSizeDataViewModel reportItem, List<procStockSizeDataViewModel> bandData)
+        public procStockSizeDataGroupViewModel(procStockSizeDataViewModel procStockSizeDataViewModel, List<procStockSizeDataViewModel> bandData)
         {
-            ReportItem = reportItem;
             BandData = bandData;
         }
-        public procStockSizeDataViewModel ReportItem { get => Get<procStockSizeDataViewModel>(); set => Set(value); }
-        public List<procStockSizeDataViewModel> BandData { get; set; } = new List<procStockSizeDataViewModel>();
+        public List<procStockSizeDataViewModel> BandData { get => GetList<List<procStockSizeDataViewModel>>(); set => Set(value); }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -23,7 +24,7 @@ namespace EntityServices.ViewModels
         public int? TotalDiscounts { get => Get<int?>(); set => Set(value); }
         public int? Tax { get => Get<int?>(); set => Set(value); }
         public decimal? TransactionTotal { get => Get<decimal?>(); set => Set(value); }
-        public List<TenderTotalsViewModel> TendersBreakdown { get; set; } = new List<TenderTotalsViewModel>();
+        public List<TenderTotalsViewModel> TendersBreakdown { get => GetList<List<TenderTotalsViewModel>>(); set => Set(value); }
         public int? CostOfGoodsSold { get => Get<int?>(); set => Set(value); }
         public int? TransactionSubTotal { get => Get<int?>(); set => Set(value); }
     }
