@@ -46,5 +46,14 @@ namespace EntityServices.ViewModels
         public SelectProductCatalogViewModel SelectedProduct { get => Get<SelectProductCatalogViewModel>(); set => Set(value); }
         public List<DepartmentViewModel> Departments { get => GetList<List<DepartmentViewModel>>(); set => Set(value); }
         public List<CategoryViewModel> Categories { get => GetList<List<CategoryViewModel>>(); set => Set(value); }
+        public void LoadDepartments()
+        {
+            Departments = PersistenceManager.DefaultManager.GetEntities<Department>(QueryStrategy.Normal).Select(d => new DepartmentViewModel(d)).ToList();
+        }
+
+        public void LoadCategories()
+        {
+            Categories = PersistenceManager.DefaultManager.GetEntities<Category>(QueryStrategy.Normal).Select(c => new CategoryViewModel(c)).ToList();
+        }
     }
 }

@@ -22,10 +22,10 @@ namespace EntityServices.ViewModels
             AverageCost = product.AverageCost;
             LastCost = product.LastCost;
             WholesalePrice = product.WholesalePrice;
-            Description = product.Description;
             Size2 = product.Size2;
-            Size1 = product.Size1;
             Color = product.Color;
+            Description = product.Description;
+            Size1 = product.Size1;
             InvGroupId = invGroupId;
             Invg = invg;
         }
@@ -43,10 +43,10 @@ namespace EntityServices.ViewModels
             CatalogPrice = viewInvStoreQty.CatalogPrice;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
             LastCost = viewInvStoreQty.LastCost;
-            Description = viewInvStoreQty.Description;
             Size2 = viewInvStoreQty.Size2;
-            Size1 = viewInvStoreQty.Size1;
             Color = viewInvStoreQty.Color;
+            Description = viewInvStoreQty.Description;
+            Size1 = viewInvStoreQty.Size1;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
@@ -77,10 +77,10 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
-        public string Description { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
         public string Invg { get => Get<string>(); set => Set(value); }
     }
 }

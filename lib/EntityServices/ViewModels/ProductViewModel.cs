@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class ProductViewModel : BaseViewModel
     {
-        public ProductViewModel()
-        {
-        }
         public ProductViewModel(Product product)
         {
             ProductId = product.ProductId;
@@ -88,7 +85,6 @@ namespace EntityServices.ViewModels
             IsUOM = product.IsUOM;
             IsCaseProduct = product.IsCaseProduct;
             EnableSN = product.EnableSN;
-            IsNew = product.IsNew;
             Inactive = product.Inactive;
         }
         public ProductViewModel(ProductViewModel other)
@@ -173,7 +169,6 @@ namespace EntityServices.ViewModels
             IsUOM = other.IsUOM;
             IsCaseProduct = other.IsCaseProduct;
             EnableSN = other.EnableSN;
-            IsNew = other.IsNew;
             Inactive = other.Inactive;
             OrigInactiveStatus = other.OrigInactiveStatus;
             Orig_VendorCost = other.Orig_VendorCost;
@@ -298,7 +293,6 @@ namespace EntityServices.ViewModels
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
         public bool IsCaseProduct { get => Get<bool>(); set => Set(value); }
         public bool EnableSN { get => Get<bool>(); set => Set(value); }
-        public bool IsNew { get => Get<bool>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
         public decimal? Orig_VendorCost { get => Get<decimal?>(); set => Set(value); }
@@ -380,7 +374,6 @@ namespace EntityServices.ViewModels
             IsUOM = product.IsUOM;
             IsCaseProduct = product.IsCaseProduct;
             EnableSN = product.EnableSN;
-            IsNew = product.IsNew;
             Inactive = product.Inactive;
         }
     }
