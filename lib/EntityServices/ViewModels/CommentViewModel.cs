@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -12,6 +14,10 @@ namespace EntityServices.ViewModels
     {
         public CommentViewModel(Comment comment)
         {
+            WorkstationName = comment.WorkstationName;
+            Comment = comment.Comment;
         }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
+        public string Comment { get => Get<string>(); set => Set(value); }
     }
 }

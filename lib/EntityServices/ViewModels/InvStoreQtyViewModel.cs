@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -20,6 +22,10 @@ namespace EntityServices.ViewModels
             AverageCost = product.AverageCost;
             LastCost = product.LastCost;
             WholesalePrice = product.WholesalePrice;
+            Size2 = product.Size2;
+            Color = product.Color;
+            Description = product.Description;
+            Size1 = product.Size1;
             InvGroupId = invGroupId;
             Invg = invg;
         }
@@ -37,6 +43,10 @@ namespace EntityServices.ViewModels
             CatalogPrice = viewInvStoreQty.CatalogPrice;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
             LastCost = viewInvStoreQty.LastCost;
+            Size2 = viewInvStoreQty.Size2;
+            Color = viewInvStoreQty.Color;
+            Description = viewInvStoreQty.Description;
+            Size1 = viewInvStoreQty.Size1;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
@@ -67,6 +77,10 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Color { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
         public string Invg { get => Get<string>(); set => Set(value); }
     }
 }

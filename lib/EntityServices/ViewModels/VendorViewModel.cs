@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -24,5 +26,6 @@ namespace EntityServices.ViewModels
         public string Name { get => Get<string>(); set => Set(value); }
         public string AbvName { get => Get<string>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
+        public string Display { get => Get<string>(); set => Set(value); }
     }
 }
