@@ -2,9 +2,11 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using EntityServices.Models;
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using RT_CoreUi.Controls;
+using RT_CoreUi.Events;
 using RT_CoreUi.Widgets;
 using Xunit;
 
@@ -44,7 +46,7 @@ namespace HeadOffice2_5.Tests
             _db.Execute("INSERT INTO \"Product\" (\"Id\", \"Sku\") VALUES (9101, 'SKU-A'), (9102, 'SKU-B');" +
                         "INSERT INTO \"ProductVendor\" (\"VendorId\", \"ProductId\", \"VendorUPC\", \"Inactive\") VALUES (77, 9101, '0123456789', false), (78, 9102, '555', false);");
             var scan = new ScanVendorUPCTextEdit();
-            scan.SetUpControl(new PersistenceManager(true), 77);
+            scan.SetUpControl(new PersistenceManager(true), new RtCoreFormParams { QueryStrategy = QueryStrategy.DataSourceOnly }, 77);
             ScanCompletedEventArgs done = null;
             scan.ScanCompleted += (s, e) => done = e;
             var enter = typeof(ScanVendorUPCTextEdit).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);

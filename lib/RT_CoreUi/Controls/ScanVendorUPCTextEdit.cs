@@ -1,14 +1,16 @@
 // RT_CoreUi's scan box: a TextEdit that, on Enter, looks the scanned code up as a vendor UPC, vendor item number, barcode or SKU.
 using DevExpress.XtraEditors;
+using EntityServices.Models;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
+using RT_CoreUi.Events;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace RT_CoreUi.Controls
+namespace RT_CoreUi.Events
 {
     public class ScanCompletedEventArgs : EventArgs
     {
@@ -23,17 +25,22 @@ namespace RT_CoreUi.Controls
         public Dictionary<long, bool> Results { get; }
         public bool Found => Results.Count > 0;
     }
+}
 
+namespace RT_CoreUi.Controls
+{
     public class ScanVendorUPCTextEdit : TextEdit
     {
         PersistenceManager pm;
+        QueryStrategy strategy;
         long vendorId;
 
         public event EventHandler<ScanCompletedEventArgs> ScanCompleted;
 
-        public void SetUpControl(PersistenceManager persistenceManager, long vendorIdToScanFor)
+        public void SetUpControl(PersistenceManager persistenceManager, RtCoreFormParams formParams, long vendorIdToScanFor)
         {
             pm = persistenceManager;
+            strategy = formParams.QueryStrategy;
             vendorId = vendorIdToScanFor;
         }
 
@@ -54,7 +61,7 @@ namespace RT_CoreUi.Controls
             vendorQuery.AddClause(ProductVendorDataRow.VendorUPCEntityColumn, EntityQueryOp.EQ, code);
             vendorQuery.AddClause(ProductVendorDataRow.VendorItemNumEntityColumn, EntityQueryOp.EQ, code);
             vendorQuery.AddOperator(EntityBooleanOp.Or);
-            var onVendor = pm.GetEntities<ProductVendor>(vendorQuery).Where(pv => !pv.Inactive).ToList();
+            var onVendor = pm.GetEntities<ProductVendor>(vendorQuery, strategy).Where(pv => !pv.Inactive).ToList();
             foreach (var pv in onVendor.Where(pv => pv.VendorId == vendorId)) results[pv.ProductId] = true;
             if (results.Count > 0) return results;
 
@@ -63,8 +70,8 @@ namespace RT_CoreUi.Controls
             var skuQuery = new RdbQuery(typeof(Product));
             skuQuery.AddClause(ProductDataRow.SkuEntityColumn, EntityQueryOp.EQ, code);
             var ids = onVendor.Select(pv => pv.ProductId)
-                .Concat(pm.GetEntities<ProductBarcode>(barcodeQuery).Select(b => b.ProductId))
-                .Concat(pm.GetEntities<Product>(skuQuery).Select(p => p.Id));
+                .Concat(pm.GetEntities<ProductBarcode>(barcodeQuery, strategy).Select(b => b.ProductId))
+                .Concat(pm.GetEntities<Product>(skuQuery, strategy).Select(p => p.Id));
             foreach (var id in ids.Distinct()) results[id] = IsOnVendor(id);
             return results;
         }
@@ -74,7 +81,7 @@ namespace RT_CoreUi.Controls
             var q = new RdbQuery(typeof(ProductVendor));
             q.AddClause(ProductVendorDataRow.ProductIdEntityColumn, EntityQueryOp.EQ, productId);
             q.AddClause(ProductVendorDataRow.VendorIdEntityColumn, EntityQueryOp.EQ, vendorId);
-            return pm.GetEntities<ProductVendor>(q).Any(pv => !pv.Inactive);
+            return pm.GetEntities<ProductVendor>(q, strategy).Any(pv => !pv.Inactive);
         }
     }
 }
