@@ -43,8 +43,8 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void ScanBoxFindsProductsByVendorUpcAndSku()
         {
-            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"Sku\") VALUES (9101, 'SKU-A'), (9102, 'SKU-B');" +
-                        "INSERT INTO \"ProductVendor\" (\"VendorId\", \"ProductId\", \"VendorUPC\", \"Inactive\") VALUES (77, 9101, '0123456789', false), (78, 9102, '555', false);");
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"Sku\") VALUES (7701, 'SKU-A'), (7702, 'SKU-B');" +
+                        "INSERT INTO \"ProductVendor\" (\"VendorId\", \"ProductId\", \"VendorUPC\", \"Inactive\") VALUES (77, 7701, '0123456789', false), (78, 7702, '555', false);");
             var scan = new ScanVendorUPCTextEdit();
             scan.SetUpControl(new PersistenceManager(true), new RtCoreFormParams { QueryStrategy = QueryStrategy.DataSourceOnly }, 77);
             ScanCompletedEventArgs done = null;
@@ -53,10 +53,10 @@ namespace HeadOffice2_5.Tests
             scan.Text = "0123456789";
             enter.Invoke(scan, new object[] { new KeyEventArgs(Keys.Enter) });
             Assert.True(done.Found);
-            Assert.True(done.Results[9101]);
+            Assert.True(done.Results[7701]);
             scan.Text = "SKU-B";
             enter.Invoke(scan, new object[] { new KeyEventArgs(Keys.Enter) });
-            Assert.False(done.Results[9102]);
+            Assert.False(done.Results[7702]);
             Assert.Equal("", scan.Text);
         }
     }
