@@ -1,5 +1,6 @@
-// RT_CoreUi's small entity editors: a brand's name, a vendor's name and contact details; OK saves and hands the entity back.
+// RT_CoreUi's brand and vendor editors: a brand's name, a vendor's name and contact details; Save saves and hands the entity back.
 using DevExpress.XtraEditors;
+using RT_CoreUi.Forms;
 using EntityServices.Models;
 using EntityServices.Services;
 using IdeaBlade.Persistence;
@@ -10,58 +11,6 @@ using System.Windows.Forms;
 
 namespace RT_CoreUi.Forms.ProductForms
 {
-    public abstract class EntityEditForm : RtDialogForm
-    {
-        readonly TableLayoutPanel fields = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(6) };
-        protected readonly PersistenceManager Pm;
-        readonly LoggingService loggingService;
-        readonly ExCoreInfo exCoreInfo;
-
-        protected EntityEditForm(string title, PersistenceManager pm, LoggingService loggingService, ExCoreInfo exCoreInfo)
-        {
-            Text = title;
-            Pm = pm;
-            this.loggingService = loggingService;
-            this.exCoreInfo = exCoreInfo;
-            fields.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 110));
-            fields.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            Controls.Add(fields);
-            fields.BringToFront();
-            OkButton.Text = "Save";
-            OkButton.DialogResult = DialogResult.None;
-            OkButton.Click += (s, e) => Save();
-        }
-
-        protected TextEdit Field(string caption, string value)
-        {
-            var edit = new TextEdit { Dock = DockStyle.Fill, Text = value ?? "" };
-            fields.Controls.Add(new LabelControl { Text = caption, Anchor = AnchorStyles.Left });
-            fields.Controls.Add(edit);
-            return edit;
-        }
-
-        // Writes the fields into the entity and returns it; null (with a message) when they are not complete.
-        protected abstract Entity Apply();
-
-        void Save()
-        {
-            Entity entity = null;
-            try
-            {
-                entity = Apply();
-                if (entity == null) return;
-                Pm.SaveChanges(new[] { entity });
-                DialogResult = DialogResult.OK;
-            }
-            catch (Exception ex)
-            {
-                entity?.RejectChanges();
-                loggingService?.LogException(ex, exCoreInfo, false);
-                XtraMessageBox.Show("Could not save: " + ex.Message);
-            }
-        }
-    }
-
     public class AddOrUpdateBrand : EntityEditForm
     {
         readonly RtCoreFormParams formParams;
