@@ -1,6 +1,5 @@
 // RT_CoreUi's brand and vendor editors: a brand's name, a vendor's name and contact details; Save saves and hands the entity back.
 using DevExpress.XtraEditors;
-using RT_CoreUi.Forms;
 using EntityServices.Models;
 using EntityServices.Services;
 using IdeaBlade.Persistence;
