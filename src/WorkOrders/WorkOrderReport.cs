@@ -21,7 +21,6 @@ using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.CompiledQueries;
 using RT_CoreUi.Messaging;
-using static RT_CoreUi.RT_CoreEvents;
 using System.Linq;
 using DevExpress.XtraGrid.Columns;
 using RT_CoreUi;
