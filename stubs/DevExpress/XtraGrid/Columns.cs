@@ -35,8 +35,7 @@ namespace DevExpress.XtraGrid
     public class GridGroupSummaryItem : GridSummaryItem
     {
         public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
     }
 
     public class GridSummaryItemCollection : Collection<GridSummaryItem>
@@ -78,17 +77,11 @@ namespace DevExpress.XtraGrid.Columns
     public class ColumnFilterInfo
     {
         public ColumnFilterInfo() { }
-        public ColumnFilterInfo(string filterString) : this(ColumnFilterType.Custom, null, filterString, null) { }
         public ColumnFilterInfo(ColumnFilterType type, object value, string filterString, string displayText)
         {
-            Type = type; Value = value; FilterString = filterString ?? ""; DisplayText = displayText ?? FilterString;
-            Criteria = CriteriaOperator.Parse(FilterString);
+            Criteria = CriteriaOperator.Parse(filterString);
         }
 
-        public ColumnFilterType Type { get; }
-        public object Value { get; }
-        public string FilterString { get; } = "";
-        public string DisplayText { get; } = "";
         internal CriteriaOperator Criteria { get; }
     }
 
@@ -109,7 +102,7 @@ namespace DevExpress.XtraGrid.Columns
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
         public FixedStyle Fixed { get; set; }
-        public int GroupIndex { get; set; } = -1;
+        internal int GroupIndex { get; set; } = -1;
         public ColumnSortMode SortMode { get; set; }
         public UnboundColumnType UnboundType { get; set; }
         public Type UnboundDataType { get; set; }
@@ -120,7 +113,7 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public GridSummaryItemCollection Summary { get; } = new GridSummaryItemCollection();
-        public int AbsoluteIndex { get { return View?.Columns.IndexOf(this) ?? -1; } }
+        internal int AbsoluteIndex { get { return View?.Columns.IndexOf(this) ?? -1; } }
 
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; View?.OnColumnChanged(this); } }
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; View?.OnColumnChanged(this); } }
@@ -159,9 +152,7 @@ namespace DevExpress.XtraGrid.Columns
             set { filterInfo = value ?? new ColumnFilterInfo(); View?.OnColumnFilterChanged(); }
         }
 
-        public string GetCaption() { return !string.IsNullOrEmpty(Caption) ? Caption : fieldName; }
-        public string GetTextCaption() { return GetCaption(); }
-        public void BestFit() { }
+        internal string GetCaption() { return !string.IsNullOrEmpty(Caption) ? Caption : fieldName; }
         public override string ToString() { return GetCaption(); }
     }
 
@@ -171,12 +162,8 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnCollection(ColumnView view) { this.view = view; }
 
         public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
-        public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)); }
-        public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
+        internal GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)); }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
 
         protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); view.OnColumnPositionChanged(); }
         protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view.OnColumnPositionChanged(); }

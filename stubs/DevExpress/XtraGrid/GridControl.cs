@@ -13,8 +13,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         object dataSource;
         string dataMember = "";
@@ -46,7 +44,7 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get { return dataSource; }
-            set { if (dataSource == value) { (mainView as ColumnView)?.RefreshData(); return; } dataSource = value; DataSourceChanged?.Invoke(this, EventArgs.Empty); (mainView as ColumnView)?.Bind(); }
+            set { if (dataSource == value) { (mainView as ColumnView)?.RefreshData(); return; } dataSource = value; (mainView as ColumnView)?.Bind(); }
         }
 
         public string DataMember
@@ -54,8 +52,6 @@ namespace DevExpress.XtraGrid
             get { return dataMember; }
             set { dataMember = value ?? ""; (mainView as ColumnView)?.Bind(); }
         }
-
-        public event EventHandler DataSourceChanged;
 
         public BaseView MainView
         {
@@ -71,14 +67,10 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView DefaultView { get { return mainView; } }
-        public BaseView FocusedView { get { return mainView; } set { } }
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
-        public List<BaseView> Views { get { return ViewCollection; } }
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public DevExpress.Utils.DefaultBoolean UseDirectXPaint { get; set; }
         public object MenuManager { get; set; }
@@ -92,15 +84,7 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { }
         public void EndInit() { (mainView as ColumnView)?.Bind(); }
 
-        public void RefreshDataSource() { (mainView as ColumnView)?.RefreshData(); }
-        public void ForceInitialize() { (mainView as ColumnView)?.Bind(); }
-
         public void ExportToCsv(string filePath) { (mainView as ColumnView)?.ExportToCsv(filePath); }
-        public void ExportToXlsx(string filePath) { (mainView as ColumnView)?.ExportToXlsx(filePath); }
-        public void ExportToXls(string filePath) { (mainView as ColumnView)?.ExportToXlsx(filePath); }
-        public void ShowPrintPreview() { }
-        public void ShowRibbonPrintPreview() { }
-        public void Print() { }
     }
 
     public class GridControlNavigator : Control

@@ -42,11 +42,8 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
-    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
     public delegate void CustomColumnSortEventHandler(object sender, CustomColumnSortEventArgs e);
-    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
-    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
     public delegate void ColumnEventHandler(object sender, ColumnEventArgs e);
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
@@ -55,13 +52,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
         public int PrevFocusedRowHandle { get; }
         public int FocusedRowHandle { get; }
-    }
-
-    public class FocusedColumnChangedEventArgs : EventArgs
-    {
-        public FocusedColumnChangedEventArgs(GridColumn prevFocusedColumn, GridColumn focusedColumn) { PrevFocusedColumn = prevFocusedColumn; FocusedColumn = focusedColumn; }
-        public GridColumn PrevFocusedColumn { get; }
-        public GridColumn FocusedColumn { get; }
     }
 
     public class ColumnEventArgs : EventArgs
@@ -80,55 +70,27 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnSortEventArgs : EventArgs
     {
-        public CustomColumnSortEventArgs(GridColumn column, object value1, object value2, int listSourceRowIndex1, int listSourceRowIndex2, ColumnSortOrder sortOrder)
+        public CustomColumnSortEventArgs(GridColumn column, object value1, object value2, ColumnSortOrder sortOrder)
         {
-            Column = column; Value1 = value1; Value2 = value2; ListSourceRowIndex1 = listSourceRowIndex1; ListSourceRowIndex2 = listSourceRowIndex2; SortOrder = sortOrder;
+            Column = column; Value1 = value1; Value2 = value2; SortOrder = sortOrder;
         }
         public GridColumn Column { get; }
         public object Value1 { get; }
         public object Value2 { get; }
-        public int ListSourceRowIndex1 { get; }
-        public int ListSourceRowIndex2 { get; }
         public ColumnSortOrder SortOrder { get; }
         public int Result { get; set; }
         public bool Handled { get; set; }
     }
 
-    public class CustomColumnDataEventArgs : EventArgs
-    {
-        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, object value, bool isGetData)
-        {
-            Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; Value = value; IsGetData = isGetData;
-        }
-        public GridColumn Column { get; }
-        public int ListSourceRowIndex { get; }
-        public object Row { get; }
-        public object Value { get; set; }
-        public bool IsGetData { get; }
-        public bool IsSetData { get { return !IsGetData; } }
-    }
-
+    // Named by a handler that nothing wires: the column's value and the text shown for it.
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex) { Column = column; Value = value; DisplayText = displayText; ListSourceRowIndex = listSourceRowIndex; }
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText) { Column = column; Value = value; DisplayText = displayText; }
         public GridColumn Column { get; }
         public object Value { get; }
         public string DisplayText { get; set; }
-        public int ListSourceRowIndex { get; }
     }
 
-    public class RowCellCustomDrawEventArgs : EventArgs
-    {
-        public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, Rectangle bounds, AppearanceObject appearance, object cellValue, string displayText)
-        {
-            RowHandle = rowHandle; Column = column; Bounds = bounds; Appearance = appearance; CellValue = cellValue; DisplayText = displayText;
-        }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public Rectangle Bounds { get; }
-        public AppearanceObject Appearance { get; }
-        public object CellValue { get; }
-        public string DisplayText { get; set; }
-        public bool Handled { get; set; }
-    }
+    // Named by the card view's paint events, which the stand-in does not raise (it draws through a DataGridView).
+    public class RowCellCustomDrawEventArgs : EventArgs { }
 }

@@ -26,8 +26,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Tag { get; set; }
         public string ViewCaption { get; set; }
         public int DetailHeight { get; set; }
-        public BaseView ParentView { get; internal set; }
-        public bool IsLoading { get; private set; }
+        internal bool IsLoading { get; private set; }
 
         public GridControl GridControl
         {
@@ -51,7 +50,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void RaiseMouse(int kind, MouseEventArgs e) { (kind == 0 ? MouseDown : kind == 1 ? MouseUp : MouseMove)?.Invoke(this, e); }
         public virtual void ExportToCsv(string filePath) { }
-        public virtual void ExportToXlsx(string filePath) { }
     }
 
     public class ColumnView : BaseView
@@ -78,18 +76,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
         public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
-        public bool IsEditing { get { return GridControl != null && GridControl.Grid.IsCurrentCellInEditMode; } }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event CustomColumnSortEventHandler CustomColumnSort;
-        public event CustomColumnDataEventHandler CustomUnboundColumnData;
-        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event EventHandler ColumnFilterChanged;
         public event EventHandler ColumnPositionChanged;
         public event ColumnEventHandler ColumnWidthChanged;
@@ -167,7 +161,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 int r;
                 if (c.SortMode == ColumnSortMode.Custom && CustomColumnSort != null)
                 {
-                    var e = new CustomColumnSortEventArgs(c, GetListValue(a, c), GetListValue(b, c), a, b, c.SortOrder);
+                    var e = new CustomColumnSortEventArgs(c, GetListValue(a, c), GetListValue(b, c), c.SortOrder);
                     CustomColumnSort(this, e);
                     r = e.Handled ? e.Result : BinaryOperator.Compare(e.Value1, e.Value2, out _);
                 }
@@ -207,16 +201,12 @@ namespace DevExpress.XtraGrid.Views.Base
         object GetListValue(int listIndex, GridColumn c)
         {
             if (list == null || listIndex < 0 || listIndex >= list.Count) return null;
-            if (!IsUnbound(c)) return Walk(list[listIndex], c.FieldName);
-            if (CustomUnboundColumnData == null) return null;
-            var e = new CustomColumnDataEventArgs(c, listIndex, list[listIndex], null, true);
-            CustomUnboundColumnData(this, e);
-            return e.Value;
+            return IsUnbound(c) ? null : Walk(list[listIndex], c.FieldName);
         }
 
         void SetListValue(int listIndex, GridColumn c, object value)
         {
-            if (IsUnbound(c)) { CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(c, listIndex, list[listIndex], value, false)); return; }
+            if (IsUnbound(c)) return;
             var p = Prop(c.FieldName);
             var row = list[listIndex];
             if (p == null) { int dot = c.FieldName.LastIndexOf('.'); row = Walk(row, c.FieldName.Substring(0, dot)); p = row == null ? null : TypeDescriptor.GetProperties(row).Find(c.FieldName.Substring(dot + 1), true); }
@@ -235,45 +225,30 @@ namespace DevExpress.XtraGrid.Views.Base
             return Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
         }
 
-        string DisplayText(int listIndex, GridColumn c) { return GetDisplayText(c, GetListValue(listIndex, c), listIndex); }
-
-        string GetDisplayText(GridColumn c, object value, int listIndex)
+        string DisplayText(int listIndex, GridColumn c)
         {
-            string text;
-            if (c.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(c.DisplayFormat.FormatString)) text = c.DisplayFormat.GetDisplayText(value);
-            else if (c.ColumnEdit != null) text = c.ColumnEdit.GetDisplayText(value);
-            else text = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
-            if (CustomColumnDisplayText == null) return text;
-            var e = new CustomColumnDisplayTextEventArgs(c, value, text, listIndex);
-            CustomColumnDisplayText(this, e);
-            return e.DisplayText;
+            var value = GetListValue(listIndex, c);
+            if (c.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(c.DisplayFormat.FormatString)) return c.DisplayFormat.GetDisplayText(value);
+            if (c.ColumnEdit != null) return c.ColumnEdit.GetDisplayText(value);
+            return value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
         }
 
         // ---- rows ----
 
         public int RowCount { get { return rows.Count; } }
         public int DataRowCount { get { return rows.Count; } }
-        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
+        internal bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
         public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle] : -1; }
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(focused); }
         public int GetRowHandle(int dataSourceIndex) { int h = rows.IndexOf(dataSourceIndex); return h >= 0 ? h : GridControl.InvalidRowHandle; }
         public int GetVisibleRowHandle(int rowVisibleIndex) { return IsValidRowHandle(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle; }
-        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
         public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? list[rows[rowHandle]] : null; }
         public object GetFocusedRow() { return GetRow(focused); }
-        public System.Data.DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as System.Data.DataRowView)?.Row; }
-        public System.Data.DataRow GetFocusedDataRow() { return GetDataRow(focused); }
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetListValue(GetDataSourceRowIndex(rowHandle), column); }
         public object GetRowCellValue(int rowHandle, string fieldName) { var c = Columns.ColumnByFieldName(fieldName); return c != null ? GetRowCellValue(rowHandle, c) : IsValidRowHandle(rowHandle) ? Walk(GetRow(rowHandle), fieldName) : null; }
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focused, column); }
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focused, fieldName); }
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) { int i = GetDataSourceRowIndex(rowHandle); return i < 0 ? "" : DisplayText(i, column); }
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns.ColumnByFieldName(fieldName); return c == null ? "" : GetRowCellDisplayText(rowHandle, c); }
-        public string GetFocusedDisplayText() { return focusedColumn == null ? "" : GetRowCellDisplayText(focused, focusedColumn); }
+        public string GetFocusedDisplayText() { int i = GetFocusedDataSourceRowIndex(); return focusedColumn == null || i < 0 ? "" : DisplayText(i, focusedColumn); }
 
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        internal void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             int i = GetDataSourceRowIndex(rowHandle);
             if (i < 0 || column == null) return;
@@ -284,9 +259,6 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetListValue(i, column)));
         }
 
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focused, column, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focused, fieldName, value); }
 
         public void AddNewRow()
         {
@@ -298,8 +270,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (h >= 0) FocusedRowHandle = h;
         }
 
-        public void DeleteRow(int rowHandle) { int i = GetDataSourceRowIndex(rowHandle); if (i >= 0) { list.RemoveAt(i); RefreshData(); } }
-        public void DeleteSelectedRows() { foreach (var i in GetSelectedRows().Select(GetDataSourceRowIndex).Where(i => i >= 0).OrderByDescending(i => i).ToList()) list.RemoveAt(i); RefreshData(); }
 
         // ---- focus and selection ----
 
@@ -328,11 +298,10 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return focusedColumn; }
             set
             {
-                var old = focusedColumn; focusedColumn = value;
+                focusedColumn = value;
                 var g = Shown ? GridControl.Grid : null;
                 int ci = value == null ? -1 : shown.IndexOf(value);
                 if (g != null && ci >= 0 && IsValidRowHandle(focused) && g.CurrentCell?.ColumnIndex != ci) { filling = true; try { g.CurrentCell = g.Rows[focused].Cells[ci]; } finally { filling = false; } }
-                if (old != value) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(old, value));
             }
         }
 
@@ -342,12 +311,9 @@ namespace DevExpress.XtraGrid.Views.Base
             return selected.OrderBy(h => h).ToArray();
         }
 
-        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
         public bool IsRowSelected(int rowHandle) { return OptionsSelection.MultiSelect ? selected.Contains(rowHandle) : rowHandle == focused && IsValidRowHandle(rowHandle); }
         public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selected.Add(rowHandle)) SyncSelection(); }
         public void UnselectRow(int rowHandle) { if (selected.Remove(rowHandle)) SyncSelection(); }
-        public void ClearSelection() { selected.Clear(); SyncSelection(); }
-        public void SelectAll() { for (int h = 0; h < rows.Count; h++) selected.Add(h); SyncSelection(); }
 
         void SyncSelection()
         {
@@ -380,7 +346,6 @@ namespace DevExpress.XtraGrid.Views.Base
             set { findText = value ?? ""; RefreshData(); }
         }
 
-        public void ClearColumnsFilter() { foreach (var c in Columns) c.FilterInfo = new ColumnFilterInfo(); filter = null; RefreshData(); }
         internal void OnColumnFilterChanged() { RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         internal void OnColumnChanged(GridColumn c) { shown = new List<GridColumn>(); if (!IsLoading && Shown) Fill(); ColumnChanged?.Invoke(this, EventArgs.Empty); }
         internal void OnColumnSortChanged() { if (!IsLoading) RefreshData(); }
@@ -403,8 +368,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void CloseEditor() { if (Shown && GridControl.Grid.IsCurrentCellInEditMode) GridControl.Grid.EndEdit(); }
         public bool PostEditor() { if (Shown && GridControl.Grid.IsCurrentCellInEditMode) return GridControl.Grid.EndEdit(); return true; }
         public bool UpdateCurrentRow() { PostEditor(); (list as ICancelAddNew)?.EndNew(GetFocusedDataSourceRowIndex()); return true; }
-        public void HideEditor() { if (Shown) GridControl.Grid.CancelEdit(); }
-        public void CancelUpdateCurrentRow() { HideEditor(); }
 
         public void RefreshRow(int rowHandle)
         {
@@ -414,11 +377,9 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { filling = false; }
         }
 
-        public void LayoutChanged() { if (Shown) Fill(); }
-        public void PopulateColumns() { Columns.Clear(); Bind(); }
         public void BestFitColumns() { if (Shown) GridControl.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
 
-        public IEnumerable<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenBy(c => c.AbsoluteIndex); } }
+        internal IEnumerable<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenBy(c => c.AbsoluteIndex); } }
 
         // ---- export ----
 
@@ -430,8 +391,6 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (var r in rows) sb.AppendLine(string.Join(",", cols.Select(c => Csv(DisplayText(r, c)))));
             File.WriteAllText(filePath, sb.ToString(), Encoding.UTF8);
         }
-
-        public override void ExportToXlsx(string filePath) { ExportToCsv(filePath); }
 
         static string Csv(string s) { return s.IndexOfAny(new[] { ',', '"', '\n', '\r' }) >= 0 ? "\"" + s.Replace("\"", "\"\"") + "\"" : s; }
 

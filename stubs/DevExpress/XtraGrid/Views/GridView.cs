@@ -115,9 +115,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class PopupMenuShowingEventArgs : EventArgs
     {
-        public PopupMenuShowingEventArgs(GridMenuType menuType, GridHitInfo hitInfo, Point point) { MenuType = menuType; HitInfo = hitInfo; Point = point; }
+        public PopupMenuShowingEventArgs(GridMenuType menuType, Point point) { MenuType = menuType; Point = point; }
         public GridMenuType MenuType { get; }
-        public GridHitInfo HitInfo { get; }
         public Point Point { get; }
         public bool Allow { get; set; } = true;
     }
@@ -197,12 +196,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             set { var g = GridControl?.Grid; if (g != null && value >= 0 && value < g.RowCount) g.FirstDisplayedScrollingRowIndex = value; }
         }
 
-        public void MakeRowVisible(int rowHandle) { if (GridRow(rowHandle) != null && !GridRow(rowHandle).Displayed) TopRowIndex = rowHandle; }
         public void MakeColumnVisible(GridColumn column) { int i = ShownColumns.IndexOf(column); if (i >= 0 && GridControl.Grid.Columns[i].Visible) GridControl.Grid.FirstDisplayedScrollingColumnIndex = i; }
         public int GetDataRowHandleByGroupRowHandle(int groupRowHandle) { return groupRowHandle; }
-        public bool IsGroupRow(int rowHandle) { return false; }
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
 
         // ---- master-detail: a detail view is a copy of the level's template bound to the row's relation list ----
 
@@ -213,7 +209,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             (expand ? MasterRowExpanded : MasterRowCollapsed)?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0));
         }
 
-        public bool GetMasterRowExpanded(int rowHandle) { return expanded.Contains(rowHandle); }
         public void CollapseAllDetails() { foreach (var h in expanded.ToList()) SetMasterRowExpanded(h, false); }
 
         public BaseView GetDetailView(int rowHandle, int relationIndex)
@@ -223,7 +218,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var node = GridControl?.LevelTree.Nodes.ElementAtOrDefault(relationIndex);
             if (!(node?.LevelTemplate is GridView template) || GetRow(rowHandle) == null) return null;
             var relation = TypeDescriptor.GetProperties(GetRow(rowHandle)).Find(node.RelationName ?? "", true);
-            var detail = new GridView { Name = template.Name, ParentView = this };
+            var detail = new GridView { Name = template.Name };
             foreach (var c in template.Columns) detail.Columns.Add(new GridColumn { FieldName = c.FieldName, Caption = c.Caption, Name = c.Name, VisibleIndex = c.VisibleIndex, Width = c.Width });
             detail.DetailSource = relation?.GetValue(GetRow(rowHandle));
             detail.Bind();
@@ -249,14 +244,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void HideCustomization() { CustomizationForm?.Close(); }
-        public void ColumnsCustomization() { ShowCustomization(); }
-        public void DestroyCustomization() { HideCustomization(); }
 
         // ---- hit testing ----
 
         public GridHitInfo CalcHitInfo(Point pt)
         {
-            var hi = new GridHitInfo { View = this, HitPoint = pt };
+            var hi = new GridHitInfo { View = this };
             var g = GridControl?.Grid;
             if (g == null) return hi;
             var t = g.HitTest(pt.X - g.Left, pt.Y - g.Top);
@@ -346,8 +339,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var pt = new Point(e.X + g.Left, e.Y + g.Top);
                 var hi = CalcHitInfo(pt);
                 if (hi.InRow) FocusedRowHandle = hi.RowHandle;
-                var type = hi.InRow ? GridMenuType.Row : hi.InColumn ? GridMenuType.Column : GridMenuType.User;
-                var pe = new PopupMenuShowingEventArgs(type, hi, pt);
+                var type = hi.InRow ? GridMenuType.Row : hi.HitTest == GridHitTest.Column ? GridMenuType.Column : GridMenuType.User;
+                var pe = new PopupMenuShowingEventArgs(type, pt);
                 PopupMenuShowing?.Invoke(this, pe);
                 if (pe.Allow && GridControl.ContextMenuStrip != null && g.ContextMenuStrip == null) GridControl.ContextMenuStrip.Show(GridControl, pt);
             };
@@ -362,16 +355,11 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridHitInfo
     {
         public GridView View { get; internal set; }
-        public Point HitPoint { get; internal set; }
         public GridHitTest HitTest { get; internal set; }
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
-        public bool InRow { get { return HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator; } }
-        public bool InDataRow { get { return InRow && RowHandle >= 0; } }
-        public bool InColumn { get { return HitTest == GridHitTest.Column; } }
-        public bool InColumnPanel { get { return InColumn; } }
-        public bool InGroupRow { get { return false; } }
+        internal bool InRow { get { return HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator; } }
         public bool IsValid { get { return View != null; } }
     }
 
