@@ -18,6 +18,7 @@ namespace DevExpress.XtraGrid
         string dataMember = "";
         BaseView mainView;
         internal readonly DataGridView Grid = new DataGridView();
+        internal readonly Label Footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleRight, BorderStyle = BorderStyle.FixedSingle };
 
         public GridControl()
         {
@@ -28,6 +29,7 @@ namespace DevExpress.XtraGrid
             Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             Grid.BackgroundColor = SystemColors.Window;
             Controls.Add(Grid);
+            Controls.Add(Footer);
             Grid.MouseDown += (s, e) => { OnMouseDown(Translate(e)); mainView?.RaiseMouse(0, Translate(e)); };
             Grid.MouseUp += (s, e) => { OnMouseUp(Translate(e)); mainView?.RaiseMouse(1, Translate(e)); };
             Grid.MouseMove += (s, e) => { OnMouseMove(Translate(e)); mainView?.RaiseMouse(2, Translate(e)); };

@@ -373,8 +373,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!Shown || !IsValidRowHandle(rowHandle) || rowHandle >= GridControl.Grid.RowCount) return;
             filling = true;
-            try { var r = GridControl.Grid.Rows[rowHandle]; for (int c = 0; c < shown.Count; c++) if (!(r.Cells[c].IsInEditMode)) r.Cells[c].Value = CellValue(rows[rowHandle], shown[c]); StyleRow(rowHandle); }
+            try { var r = GridControl.Grid.Rows[rowHandle]; for (int c = 0; c < shown.Count; c++) if (!(r.Cells[c].IsInEditMode)) r.Cells[c].Value = CellValue(rows[rowHandle], shown[c], GridControl.Grid.Columns[c]); StyleRow(rowHandle); }
             finally { filling = false; }
+            RowsShown();
         }
 
         public void BestFitColumns() { if (Shown) GridControl.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
@@ -398,10 +399,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         bool Shown { get { return GridControl != null && GridControl.MainView == this; } }
 
-        object CellValue(int listIndex, GridColumn c)
+        // What a DataGridView cell holds: a bool for a check box column, else the text the view shows.
+        object CellValue(int listIndex, GridColumn c, DataGridViewColumn dc)
         {
-            var v = GetListValue(listIndex, c);
-            return c.ColumnEdit is BaseRepositoryItemCheckEdit || v is bool && c.ColumnEdit == null ? (object)(v is bool b && b) : DisplayText(listIndex, c);
+            if (dc is DataGridViewCheckBoxColumn) return GetListValue(listIndex, c) is bool b && b;
+            return DisplayText(listIndex, c);
         }
 
         // Lays the visible columns into the DataGridView and fills it with the rows' values.
@@ -449,7 +451,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     var values = new object[shown.Count];
                     for (int i = 0; i < values.Length; i++)
                     {
-                        values[i] = CellValue(r, shown[i]);
+                        values[i] = CellValue(r, shown[i], g.Columns[i]);
                         if (g.Columns[i] is DataGridViewComboBoxColumn cb && !cb.Items.Contains(values[i])) cb.Items.Add(values[i]);
                     }
                     g.Rows.Add(values);
@@ -458,6 +460,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (OptionsSelection.MultiSelect) { g.ClearSelection(); foreach (var h in selected) g.Rows[h].Selected = true; }
             }
             finally { filling = false; }
+            RowsShown();
         }
 
         // The texts a lookup or combo box column offers; typed or picked text goes back through the editor's ParseText.
@@ -469,6 +472,10 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         protected virtual void ConfigureGrid(DataGridView g) { }
+        protected virtual void RowsShown() { }
+
+        // A field's values in the rows the view shows, in their order.
+        internal IEnumerable<object> FieldValues(string field) { return rows.Select(r => ValueOf(r, field)); }
         protected virtual void StyleRow(int rowHandle) { }
         internal DataGridViewRow GridRow(int rowHandle) { return Shown && rowHandle >= 0 && rowHandle < GridControl.Grid.RowCount ? GridControl.Grid.Rows[rowHandle] : null; }
         internal IList<GridColumn> ShownColumns { get { return shown; } }

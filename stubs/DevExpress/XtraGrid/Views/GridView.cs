@@ -323,6 +323,32 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        // The footer line: each visible column's summaries over the rows shown, as their display formats write them.
+        protected override void RowsShown()
+        {
+            var items = VisibleColumns.SelectMany(c => c.Summary.Select(s => new { c, s })).ToList();
+            var footer = GridControl.Footer;
+            footer.Visible = OptionsView.ShowFooter && items.Count > 0;
+            if (!footer.Visible) return;
+            footer.Text = string.Join("    ", items.Select(i =>
+            {
+                var values = FieldValues(string.IsNullOrEmpty(i.s.FieldName) ? i.c.FieldName : i.s.FieldName).Where(v => v != null && !(v is DBNull)).ToList();
+                var numbers = values.Where(v => v is IConvertible && !(v is string) && !(v is DateTime) && !(v is bool)).Select(v => Convert.ToDecimal(v)).ToList();
+                object value;
+                switch (i.s.SummaryType)
+                {
+                    case DevExpress.Data.SummaryItemType.Count: value = values.Count; break;
+                    case DevExpress.Data.SummaryItemType.Sum: value = numbers.Sum(); break;
+                    case DevExpress.Data.SummaryItemType.Min: value = numbers.Count > 0 ? numbers.Min() : (object)null; break;
+                    case DevExpress.Data.SummaryItemType.Max: value = numbers.Count > 0 ? numbers.Max() : (object)null; break;
+                    case DevExpress.Data.SummaryItemType.Average: value = numbers.Count > 0 ? numbers.Average() : (object)null; break;
+                    default: return "";
+                }
+                var format = string.IsNullOrEmpty(i.s.DisplayFormat) ? "{0}" : i.s.DisplayFormat.Contains("{0") ? i.s.DisplayFormat : "{0:" + i.s.DisplayFormat + "}";
+                return string.Format(System.Globalization.CultureInfo.CurrentCulture, format, value);
+            }));
+        }
+
         protected override void HookMore(DataGridView g)
         {
             g.CellBeginEdit += (s, e) =>
