@@ -1,32 +1,26 @@
-using System;
-using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using HeadOffice2_5.Prompts;
+using RT2_5.Models.Unmapped;
 using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
     // The receiving spread-values screen through the grid: its rows in the view's sort order, the focused row handed
-    // back as the list's own object, and the CSV export of what the view shows. The screen is looked up by name, as it
-    // comes into the build only once its model type has landed.
+    // back as the list's own object, and the CSV export of what the view shows.
     public class GridTests
     {
         [Fact]
         public void SpreadValuesScreenShowsSortedRowsAndHandsBackTheFocusedOne()
         {
-            var formType = Assembly.Load("HeadOffice2_5").GetType("HeadOffice2_5.Prompts.ViewSpreadValues");
-            var rowType = Assembly.Load("RT2_5.Models").GetType("RT2_5.Models.Unmapped.SpreadValues");
-            if (formType == null || rowType == null) return;
+            var rows = new[] { ("SH-1", 12.5m), ("HT-2", 4.25m), ("BT-3", 80m) }
+                .Select(r => new SpreadValues(r.Item1, 1m, 0m, r.Item2, 0m, 0m, 0m, 0m, 2m, r.Item2)).ToList();
 
-            var rows = (IList)Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(rowType));
-            foreach (var (sku, cost) in new[] { ("SH-1", 12.5m), ("HT-2", 4.25m), ("BT-3", 80m) })
-                rows.Add(Activator.CreateInstance(rowType, sku, 1m, 0m, cost, 0m, 0m, 0m, 0m, 2m, cost));
-
-            using (var form = (Form)Activator.CreateInstance(formType, rows, 100m, 10m, 5m))
+            using (var form = new ViewSpreadValues(rows, 100m, 10m, 5m))
             {
                 form.Show();
                 Application.DoEvents();
