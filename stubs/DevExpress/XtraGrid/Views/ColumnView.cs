@@ -148,6 +148,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             }
             selected.RemoveWhere(h => h >= rows.Count);
+            if (CheckSelect && !string.IsNullOrEmpty(SelectorField))
+            {
+                selected.Clear();
+                for (int h = 0; h < rows.Count; h++) if (Walk(list[rows[h]], SelectorField) is bool on && on) selected.Add(h);
+            }
             int h0 = focusedRow == null ? -1 : rows.FindIndex(r => Equals(list[r], focusedRow));
             Fill();
             int h1 = h0 >= 0 ? h0 : rows.Count > 0 ? Math.Max(0, Math.Min(focused, rows.Count - 1)) : GridControl.InvalidRowHandle;
@@ -320,7 +325,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Shown)
             {
                 filling = true;
-                try { foreach (DataGridViewRow r in GridControl.Grid.Rows) r.Selected = selected.Contains(r.Index); }
+                try { foreach (DataGridViewRow r in GridControl.Grid.Rows) if (CheckSelect) r.Cells[shown.Count].Value = selected.Contains(r.Index); else r.Selected = selected.Contains(r.Index); }
                 finally { filling = false; }
             }
             SelectionChanged?.Invoke(this, EventArgs.Empty);
@@ -418,7 +423,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (g.IsCurrentCellInEditMode) g.CancelEdit();
                 var cols = VisibleColumns.ToList();
                 g.Rows.Clear();
-                if (!cols.SequenceEqual(shown) || g.ColumnCount != cols.Count)
+                if (!cols.SequenceEqual(shown) || g.ColumnCount != cols.Count + (CheckSelect ? 1 : 0))
                 {
                     g.Columns.Clear();
                     foreach (var c in cols)
@@ -434,6 +439,8 @@ namespace DevExpress.XtraGrid.Views.Base
                         g.Columns.Add(dc);
                     }
                     shown = cols;
+                    if (CheckSelect) g.Columns.Add(new DataGridViewCheckBoxColumn { Name = "__select", HeaderText = "", Width = 30, SortMode = DataGridViewColumnSortMode.NotSortable });
+                    if (CheckSelect) g.Columns["__select"].DisplayIndex = 0;
                 }
                 for (int i = 0; i < shown.Count; i++)
                 {
@@ -448,8 +455,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 ConfigureGrid(g);
                 foreach (var r in rows)
                 {
-                    var values = new object[shown.Count];
-                    for (int i = 0; i < values.Length; i++)
+                    var values = new object[g.ColumnCount];
+                    if (CheckSelect) values[shown.Count] = selected.Contains(g.RowCount);
+                    for (int i = 0; i < shown.Count; i++)
                     {
                         values[i] = CellValue(r, shown[i], g.Columns[i]);
                         if (g.Columns[i] is DataGridViewComboBoxColumn cb && !cb.Items.Contains(values[i])) cb.Items.Add(values[i]);
@@ -457,7 +465,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     g.Rows.Add(values);
                 }
                 for (int h = 0; h < rows.Count; h++) StyleRow(h);
-                if (OptionsSelection.MultiSelect) { g.ClearSelection(); foreach (var h in selected) g.Rows[h].Selected = true; }
+                if (OptionsSelection.MultiSelect && !CheckSelect) { g.ClearSelection(); foreach (var h in selected) g.Rows[h].Selected = true; }
             }
             finally { filling = false; }
             RowsShown();
@@ -472,6 +480,18 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         protected virtual void ConfigureGrid(DataGridView g) { }
+
+        // Rows picked by check boxes: the selection follows the boxes, and the selector field when one is named.
+        protected virtual bool CheckSelect { get { return false; } }
+        protected virtual string SelectorField { get { return null; } }
+
+        void Check(int rowHandle, bool on)
+        {
+            if (on) selected.Add(rowHandle); else selected.Remove(rowHandle);
+            var p = string.IsNullOrEmpty(SelectorField) ? null : Prop(SelectorField);
+            if (p != null && !p.IsReadOnly) { pushing = true; try { p.SetValue(list[rows[rowHandle]], on); } finally { pushing = false; } RefreshRow(rowHandle); }
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+        }
         protected virtual void RowsShown() { }
 
         // A field's values in the rows the view shows, in their order.
@@ -497,7 +517,7 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             g.SelectionChanged += (s, e) =>
             {
-                if (filling || GridControl?.MainView != this || !OptionsSelection.MultiSelect) return;
+                if (filling || GridControl?.MainView != this || !OptionsSelection.MultiSelect || CheckSelect) return;
                 selected.Clear();
                 foreach (DataGridViewRow r in g.SelectedRows) selected.Add(r.Index);
                 foreach (DataGridViewCell c in g.SelectedCells) selected.Add(c.RowIndex);
@@ -505,7 +525,7 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             g.CellBeginEdit += (s, e) =>
             {
-                if (GridControl?.MainView != this) return;
+                if (GridControl?.MainView != this || e.ColumnIndex >= shown.Count) return;
                 var ce = new CancelEventArgs();
                 ShowingEditor?.Invoke(this, ce);
                 e.Cancel = ce.Cancel;
@@ -522,7 +542,9 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             g.CellValueChanged += (s, e) =>
             {
-                if (filling || GridControl?.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || e.ColumnIndex >= shown.Count || !IsValidRowHandle(e.RowIndex)) return;
+                if (filling || GridControl?.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || !IsValidRowHandle(e.RowIndex)) return;
+                if (e.ColumnIndex == shown.Count && CheckSelect) { Check(e.RowIndex, g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is bool on && on); return; }
+                if (e.ColumnIndex >= shown.Count) return;
                 var c = shown[e.ColumnIndex];
                 object v = g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                 if (v is string t && c.ColumnEdit != null) v = c.ColumnEdit.ParseText(t);

@@ -277,6 +277,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- the DataGridView ----
 
+        protected override bool CheckSelect { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
+        protected override string SelectorField { get { return OptionsSelection.CheckBoxSelectorField; } }
+
         protected override bool AllowSort(GridColumn c) { return OptionsCustomization.AllowSort && base.AllowSort(c); }
 
         protected override void ConfigureGrid(DataGridView g)
