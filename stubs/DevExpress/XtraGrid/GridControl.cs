@@ -61,7 +61,9 @@ namespace DevExpress.XtraGrid
             set
             {
                 if (mainView == value) return;
+                var old = mainView as ColumnView;
                 mainView = value;
+                old?.Bind();
                 if (value == null) return;
                 value.GridControl = this;
                 if (!ViewCollection.Contains(value)) ViewCollection.Add(value);

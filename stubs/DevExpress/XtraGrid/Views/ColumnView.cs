@@ -95,8 +95,9 @@ namespace DevExpress.XtraGrid.Views.Base
         // Takes the grid control's DataSource up again: the list, its properties, and the columns if the view has none.
         internal void Bind()
         {
-            if (DetailSource == null && !Shown) return;
             if (listened != null) listened.ListChanged -= OnListChanged;
+            listened = null;
+            if (DetailSource == null && !Shown) return;
             var ds = DetailSource ?? GridControl.DataSource;
             list = ds == null ? null : ListBindingHelper.GetList(ds, DetailSource != null ? "" : GridControl.DataMember) as IList;
             props = list == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(list);
