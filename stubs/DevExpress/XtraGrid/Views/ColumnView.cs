@@ -435,6 +435,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         dc.HeaderText = c.GetCaption();
                         dc.Name = c.Name ?? c.FieldName;
                         dc.Width = c.Width > 0 ? c.Width : 75;
+                        dc.FillWeight = Math.Max(1, dc.Width / 10f);
                         dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                         dc.Frozen = false;
                         g.Columns.Add(dc);
