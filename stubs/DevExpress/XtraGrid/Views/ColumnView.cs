@@ -265,7 +265,6 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetListValue(i, column)));
         }
 
-
         public void AddNewRow()
         {
             if (list == null) return;
@@ -275,7 +274,6 @@ namespace DevExpress.XtraGrid.Views.Base
             int h = GetRowHandle(list.IndexOf(row));
             if (h >= 0) FocusedRowHandle = h;
         }
-
 
         // ---- focus and selection ----
 
@@ -307,7 +305,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 focusedColumn = value;
                 var g = Shown ? GridControl.Grid : null;
                 int ci = value == null ? -1 : shown.IndexOf(value);
-                if (g != null && ci >= 0 && IsValidRowHandle(focused) && g.CurrentCell?.ColumnIndex != ci) { filling = true; try { g.CurrentCell = g.Rows[focused].Cells[ci]; } finally { filling = false; } }
+                if (g != null && ci >= 0 && IsValidRowHandle(focused) && g.CurrentCell?.ColumnIndex != ci) { filling = true; try { g.CurrentCell = g.Rows[focused].Cells[ci]; } catch (InvalidOperationException) { } finally { filling = false; } }
             }
         }
 
@@ -318,8 +316,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public bool IsRowSelected(int rowHandle) { return OptionsSelection.MultiSelect ? selected.Contains(rowHandle) : rowHandle == focused && IsValidRowHandle(rowHandle); }
-        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selected.Add(rowHandle)) SyncSelection(); }
-        public void UnselectRow(int rowHandle) { if (selected.Remove(rowHandle)) SyncSelection(); }
+        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && !selected.Contains(rowHandle)) { if (CheckSelect) Check(rowHandle, true); else selected.Add(rowHandle); SyncSelection(); } }
+        public void UnselectRow(int rowHandle) { if (selected.Contains(rowHandle)) { if (CheckSelect) Check(rowHandle, false); else selected.Remove(rowHandle); SyncSelection(); } }
 
         void SyncSelection()
         {
@@ -353,9 +351,10 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal void OnColumnFilterChanged() { RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
-        internal void OnColumnChanged(GridColumn c) { shown = new List<GridColumn>(); if (!IsLoading && Shown) Fill(); ColumnChanged?.Invoke(this, EventArgs.Empty); }
+        // Column changes made while the view loads (between BeginInit and EndInit) neither redraw nor raise events.
+        internal void OnColumnChanged(GridColumn c) { shown = new List<GridColumn>(); if (IsLoading) return; if (Shown) Fill(); ColumnChanged?.Invoke(this, EventArgs.Empty); }
         internal void OnColumnSortChanged() { if (!IsLoading) RefreshData(); }
-        internal void OnColumnPositionChanged() { if (!IsLoading && Shown) Fill(); ColumnPositionChanged?.Invoke(this, EventArgs.Empty); }
+        internal void OnColumnPositionChanged() { if (IsLoading) return; if (Shown) Fill(); ColumnPositionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnLoaded() { if (Shown) Bind(); }
 
         internal int GroupedSorts { get; set; }
