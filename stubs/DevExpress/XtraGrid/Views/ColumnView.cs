@@ -268,11 +268,19 @@ namespace DevExpress.XtraGrid.Views.Base
         public void AddNewRow()
         {
             if (list == null) return;
-            object row = list is IBindingList b && b.AllowNew ? b.AddNew() : null;
-            if (row is ICancelAddNew c) c.EndNew(list.IndexOf(row));
+            var row = list is IBindingList b && b.AllowNew ? NewRow() : null;
             RefreshData();
             int h = GetRowHandle(list.IndexOf(row));
             if (h >= 0) FocusedRowHandle = h;
+        }
+
+        // Adds a row through the data source and commits it (a DataView's row joins its table on EndEdit).
+        object NewRow()
+        {
+            var row = ((IBindingList)list).AddNew();
+            (row as IEditableObject)?.EndEdit();
+            (list as ICancelAddNew)?.EndNew(list.IndexOf(row));
+            return row;
         }
 
         // ---- focus and selection ----
@@ -453,6 +461,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (c.AppearanceCell.Options.UseForeColor) dc.DefaultCellStyle.ForeColor = c.AppearanceCell.ForeColor;
                 }
                 g.MultiSelect = OptionsSelection.MultiSelect;
+                g.AllowUserToAddRows = false;
                 ConfigureGrid(g);
                 foreach (var r in rows)
                 {
@@ -467,6 +476,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 for (int h = 0; h < rows.Count; h++) StyleRow(h);
                 if (OptionsSelection.MultiSelect && !CheckSelect) { g.ClearSelection(); foreach (var h in selected) g.Rows[h].Selected = true; }
+                g.AllowUserToAddRows = AllowNewRow && list is IBindingList nb && nb.AllowNew && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
             }
             finally { filling = false; }
             RowsShown();
@@ -481,6 +491,16 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         protected virtual void ConfigureGrid(DataGridView g) { }
+        protected virtual bool AllowNewRow { get { return false; } }
+
+        // A person typing into the grid's new-item row: the data source makes the row, which takes the next handle.
+        void AddTypedRow()
+        {
+            pushing = true;
+            try { rows.Add(list.IndexOf(NewRow())); }
+            finally { pushing = false; }
+            SetFocus(rows.Count - 1, false);
+        }
 
         // Rows picked by check boxes: the selection follows the boxes, and the selector field when one is named.
         protected virtual bool CheckSelect { get { return false; } }
@@ -514,7 +534,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (filling || GridControl?.MainView != this || g.CurrentCell == null) return;
                 int ci = g.CurrentCell.ColumnIndex;
                 if (ci >= 0 && ci < shown.Count) FocusedColumn = shown[ci];
-                SetFocus(g.CurrentCell.RowIndex, false);
+                if (g.CurrentCell.RowIndex < rows.Count) SetFocus(g.CurrentCell.RowIndex, false);
             };
             g.SelectionChanged += (s, e) =>
             {
@@ -543,7 +563,9 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             g.CellValueChanged += (s, e) =>
             {
-                if (filling || GridControl?.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || !IsValidRowHandle(e.RowIndex)) return;
+                if (filling || GridControl?.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                if (e.RowIndex == rows.Count && g.AllowUserToAddRows && list is IBindingList) AddTypedRow();
+                if (!IsValidRowHandle(e.RowIndex)) return;
                 if (e.ColumnIndex == shown.Count && CheckSelect) { Check(e.RowIndex, g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is bool on && on); return; }
                 if (e.ColumnIndex >= shown.Count) return;
                 var c = shown[e.ColumnIndex];
@@ -554,6 +576,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException || ex is NotSupportedException) { RefreshRow(e.RowIndex); }
             };
             g.DataError += (s, e) => e.ThrowException = false;
+            g.UserAddedRow += (s, e) => { if (GridControl?.MainView == this && list is IBindingList && e.Row.Index - 1 == rows.Count) AddTypedRow(); };
             g.ColumnHeaderMouseClick += (s, e) =>
             {
                 if (GridControl?.MainView != this || e.Button != MouseButtons.Left || e.ColumnIndex >= shown.Count || !AllowSort(shown[e.ColumnIndex])) return;

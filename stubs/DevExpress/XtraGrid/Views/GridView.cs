@@ -277,6 +277,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- the DataGridView ----
 
+        protected override bool AllowNewRow { get { return OptionsView.NewItemRowPosition != NewItemRowPosition.None; } }
         protected override bool CheckSelect { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
         protected override string SelectorField { get { return OptionsSelection.CheckBoxSelectorField; } }
 
