@@ -61,24 +61,24 @@ namespace DevExpress.XtraPivotGrid.Data
     // Groups the list rows by row and column fields and summarises the data fields, as the control shows them.
     internal class PivotResult
     {
-        public const string OthersValue = "Others";
+        public const string OthersValue = DevExpress.XtraPivotGrid.Localization.PivotGridLocalizer.Others;
         public List<PivotGridField> RowFields, ColumnFields, DataFields;
         public List<PivotHeader> Rows, Columns;
         public PivotCell[,] Cells;
 
         public PivotCell Cell(int x, int y) => y >= 0 && y < Rows.Count && x >= 0 && x < Cells.GetLength(1) ? Cells[y, x] : null;
 
-        public static List<PivotHeader> Headers(PivotGridControl pivot, List<PivotGridField> fields, IEnumerable<int> records, bool totals, bool grand)
+        public static List<PivotHeader> Headers(PivotGridControl pivot, List<PivotGridField> fields, IEnumerable<int> records, bool totals, bool grand, bool totalsFirst)
         {
             var result = new List<PivotHeader>();
             var all = records.ToList();
-            Build(pivot, fields.ToArray(), new object[0], all, totals, result);
+            Build(pivot, fields.ToArray(), new object[0], all, totals, totalsFirst, result);
             if (grand || fields.Count == 0)
                 result.Add(new PivotHeader { Values = new object[0], Fields = fields.ToArray(), ValueType = PivotGridValueType.GrandTotal, Records = all });
             return result;
         }
 
-        static void Build(PivotGridControl pivot, PivotGridField[] fields, object[] prefix, List<int> records, bool totals, List<PivotHeader> result)
+        static void Build(PivotGridControl pivot, PivotGridField[] fields, object[] prefix, List<int> records, bool totals, bool totalsFirst, List<PivotHeader> result)
         {
             int level = prefix.Length;
             if (level == fields.Length) return;
@@ -93,7 +93,14 @@ namespace DevExpress.XtraPivotGrid.Data
                 list.Add(r);
             }
             var keys = groups.Keys.ToList();
-            keys.Sort((a, b) => pivot.CompareFieldValues(field, a, b));
+            var byData = field.SortBySummaryInfo.Field;
+            if (byData != null)
+            {
+                var sums = keys.ToDictionary(k => k, k => pivot.SummaryOf(byData, groups[k]));
+                keys = keys.OrderBy(k => sums[k], Comparer<object>.Create(PivotGridControl.CompareValues)).ToList();
+                if (field.SortOrder == PivotSortOrder.Descending) keys.Reverse();
+            }
+            else keys.Sort((a, b) => pivot.CompareFieldValues(field, a, b));
             if (field.TopValueCount > 0 && keys.Count > field.TopValueCount)
             {
                 var others = keys.Skip(field.TopValueCount).SelectMany(k => groups[k]).ToList();
@@ -105,11 +112,13 @@ namespace DevExpress.XtraPivotGrid.Data
             foreach (var g in ordered)
             {
                 var values = prefix.Concat(new[] { g.Key }).ToArray();
-                bool leaf = values.Length == fields.Length;
-                if (!pivot.IsCollapsed(fields, values))
-                    Build(pivot, fields, values, g.Value, totals, result);
-                if (leaf || pivot.IsCollapsed(fields, values) || (totals && field.Options.ShowTotals && field.TotalsVisibility != PivotTotalsVisibility.None))
-                    result.Add(new PivotHeader { Values = values, Fields = fields, ValueType = leaf || pivot.IsCollapsed(fields, values) ? PivotGridValueType.Value : PivotGridValueType.Total, Records = g.Value });
+                bool leaf = values.Length == fields.Length, collapsed = pivot.IsCollapsed(fields, values);
+                var header = leaf || collapsed || (totals && field.Options.ShowTotals && field.TotalsVisibility != PivotTotalsVisibility.None)
+                    ? new PivotHeader { Values = values, Fields = fields, ValueType = leaf || collapsed ? PivotGridValueType.Value : PivotGridValueType.Total, Records = g.Value }
+                    : null;
+                if (header != null && totalsFirst) result.Add(header);
+                if (!collapsed) Build(pivot, fields, values, g.Value, totals, totalsFirst, result);
+                if (header != null && !totalsFirst) result.Add(header);
             }
         }
     }
