@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraEditors.Controls
 {
@@ -15,7 +16,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     [Flags] public enum CheckStyles { Standard = 0, Radio = 1, UserDefined = 2, SvgCheckBox = 4, SvgRadio = 8, SvgToggle = 16, SvgStar = 32 }
-    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
 
     public class ButtonImageOptions : ImageOptions { }
     public class EditorButtonImageOptions : ButtonImageOptions

@@ -10,6 +10,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
+    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
+
     public abstract class PopupBaseEdit : ButtonEdit
     {
         ToolStripDropDown dropDown;
