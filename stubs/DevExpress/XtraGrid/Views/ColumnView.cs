@@ -332,7 +332,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Shown)
             {
                 filling = true;
-                try { foreach (DataGridViewRow r in GridControl.Grid.Rows) if (CheckSelect) r.Cells[shown.Count].Value = selected.Contains(r.Index); else r.Selected = selected.Contains(r.Index); }
+                try { if (CheckSelect) GridControl.Grid.InvalidateColumn(shown.Count); else foreach (DataGridViewRow r in GridControl.Grid.Rows) r.Selected = selected.Contains(r.Index); }
                 finally { filling = false; }
             }
             SelectionChanged?.Invoke(this, EventArgs.Empty);
@@ -385,9 +385,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void RefreshRow(int rowHandle)
         {
             if (!Shown || !IsValidRowHandle(rowHandle) || rowHandle >= GridControl.Grid.RowCount) return;
-            filling = true;
-            try { var r = GridControl.Grid.Rows[rowHandle]; for (int c = 0; c < shown.Count; c++) if (!(r.Cells[c].IsInEditMode)) r.Cells[c].Value = CellValue(rows[rowHandle], shown[c], GridControl.Grid.Columns[c]); StyleRow(rowHandle); }
-            finally { filling = false; }
+            GridControl.Grid.InvalidateRow(rowHandle);
             RowsShown();
         }
 
@@ -419,7 +417,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return DisplayText(listIndex, c);
         }
 
-        // Lays the visible columns into the DataGridView and fills it with the rows' values.
+        // Lays the visible columns into the DataGridView, which then asks for each cell it draws (virtual mode).
         void Fill()
         {
             if (IsLoading || !Shown) return;
@@ -448,33 +446,23 @@ namespace DevExpress.XtraGrid.Views.Base
                         g.Columns.Add(dc);
                     }
                     shown = cols;
-                    if (CheckSelect) g.Columns.Add(new DataGridViewCheckBoxColumn { Name = "__select", HeaderText = "", Width = 30, SortMode = DataGridViewColumnSortMode.NotSortable });
+                    if (CheckSelect) g.Columns.Add(new DataGridViewCheckBoxColumn { Name = "__select", HeaderText = "", Width = 30, FillWeight = 3, SortMode = DataGridViewColumnSortMode.NotSortable });
                     if (CheckSelect) g.Columns["__select"].DisplayIndex = 0;
                 }
                 for (int i = 0; i < shown.Count; i++)
                 {
                     var c = shown[i]; var dc = g.Columns[i];
                     dc.ReadOnly = !CanEdit(c);
-                    if (dc is DataGridViewComboBoxColumn cb) { cb.Items.Clear(); cb.Items.AddRange(Choices(c).Distinct().ToArray()); }
+                    if (dc is DataGridViewComboBoxColumn cb) { cb.Items.Clear(); cb.Items.AddRange(Choices(c).Concat(new[] { "" }).Distinct().ToArray()); }
                     dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                     if (c.AppearanceCell.Options.UseBackColor) dc.DefaultCellStyle.BackColor = c.AppearanceCell.BackColor;
                     if (c.AppearanceCell.Options.UseForeColor) dc.DefaultCellStyle.ForeColor = c.AppearanceCell.ForeColor;
                 }
                 g.MultiSelect = OptionsSelection.MultiSelect;
                 g.AllowUserToAddRows = false;
+                g.VirtualMode = true;
                 ConfigureGrid(g);
-                foreach (var r in rows)
-                {
-                    var values = new object[g.ColumnCount];
-                    if (CheckSelect) values[shown.Count] = selected.Contains(g.RowCount);
-                    for (int i = 0; i < shown.Count; i++)
-                    {
-                        values[i] = CellValue(r, shown[i], g.Columns[i]);
-                        if (g.Columns[i] is DataGridViewComboBoxColumn cb && !cb.Items.Contains(values[i])) cb.Items.Add(values[i]);
-                    }
-                    g.Rows.Add(values);
-                }
-                for (int h = 0; h < rows.Count; h++) StyleRow(h);
+                g.RowCount = rows.Count;
                 if (OptionsSelection.MultiSelect && !CheckSelect) { g.ClearSelection(); foreach (var h in selected) g.Rows[h].Selected = true; }
                 g.AllowUserToAddRows = AllowNewRow && list is IBindingList nb && nb.AllowNew && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
             }
@@ -517,8 +505,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // A field's values in the rows the view shows, in their order.
         internal IEnumerable<object> FieldValues(string field) { return rows.Select(r => ValueOf(r, field)); }
-        protected virtual void StyleRow(int rowHandle) { }
-        internal DataGridViewRow GridRow(int rowHandle) { return Shown && rowHandle >= 0 && rowHandle < GridControl.Grid.RowCount ? GridControl.Grid.Rows[rowHandle] : null; }
+        protected virtual void StyleCell(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
         internal IList<GridColumn> ShownColumns { get { return shown; } }
 
         protected virtual bool CanEdit(GridColumn c) { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly; }
@@ -561,15 +548,24 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!ve.Valid) { e.Cancel = true; g.Rows[e.RowIndex].ErrorText = ve.ErrorText; }
                 else g.Rows[e.RowIndex].ErrorText = "";
             };
-            g.CellValueChanged += (s, e) =>
+            g.CellValueNeeded += (s, e) =>
             {
-                if (filling || GridControl?.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                if (GridControl?.MainView != this || !IsValidRowHandle(e.RowIndex)) return;
+                e.Value = e.ColumnIndex < shown.Count ? CellValue(rows[e.RowIndex], shown[e.ColumnIndex], g.Columns[e.ColumnIndex]) : selected.Contains(e.RowIndex);
+            };
+            g.CellFormatting += (s, e) =>
+            {
+                if (GridControl?.MainView == this && IsValidRowHandle(e.RowIndex) && e.ColumnIndex >= 0 && e.ColumnIndex < shown.Count) StyleCell(e.RowIndex, shown[e.ColumnIndex], e.CellStyle);
+            };
+            g.CellValuePushed += (s, e) =>
+            {
+                if (GridControl?.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0) return;
                 if (e.RowIndex == rows.Count && g.AllowUserToAddRows && list is IBindingList) AddTypedRow();
                 if (!IsValidRowHandle(e.RowIndex)) return;
-                if (e.ColumnIndex == shown.Count && CheckSelect) { Check(e.RowIndex, g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is bool on && on); return; }
+                if (e.ColumnIndex == shown.Count && CheckSelect) { Check(e.RowIndex, e.Value is bool on && on); return; }
                 if (e.ColumnIndex >= shown.Count) return;
                 var c = shown[e.ColumnIndex];
-                object v = g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                object v = e.Value;
                 if (v is string t && c.ColumnEdit != null) v = c.ColumnEdit.ParseText(t);
                 CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, v));
                 try { SetRowCellValue(e.RowIndex, c, v); }

@@ -307,24 +307,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        // Gives a row and its cells the colours that RowStyle, RowCellStyle and the format rules set.
-        protected override void StyleRow(int rowHandle)
+        // Gives a cell, as it is drawn, the colours that RowStyle and RowCellStyle set.
+        protected override void StyleCell(int rowHandle, GridColumn column, DataGridViewCellStyle style)
         {
-            var r = GridRow(rowHandle);
-            if (r == null || RowStyle == null && RowCellStyle == null) return;
-            var row = new AppearanceObject();
-            RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, row));
-            for (int i = 0; i < ShownColumns.Count; i++)
-            {
-                var c = ShownColumns[i];
-                var a = new AppearanceObject();
-                a.Assign(row);
-                RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowHandle, c, a, GetRowCellValue(rowHandle, c)));
-                var st = r.Cells[i].Style;
-                if (!a.BackColor.IsEmpty) st.BackColor = a.BackColor;
-                if (!a.ForeColor.IsEmpty) st.ForeColor = a.ForeColor;
-                if (a.Options.UseFont) st.Font = a.Font;
-            }
+            if (RowStyle == null && RowCellStyle == null) return;
+            var a = new AppearanceObject();
+            RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, a));
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowHandle, column, a, GetRowCellValue(rowHandle, column)));
+            if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor;
+            if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
+            if (a.Options.UseFont) style.Font = a.Font;
         }
 
         // The footer line: each visible column's summaries over the rows shown, as their display formats write them.
