@@ -6,25 +6,17 @@ using DevExpress.Utils;
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
-
     public class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public string SkinName { get; set; } = "Basic";
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public DefaultBoolean TouchUIMode { get; set; }
         public UserLookAndFeel ActiveLookAndFeel { get { return UseDefaultLookAndFeel && this != Default ? Default : this; } }
-        public string ActiveSkinName { get { return ActiveLookAndFeel.SkinName; } }
-        public event EventHandler StyleChanged;
 
         public void SetSkinStyle(string skinName)
         {
             SkinName = skinName;
-            Style = LookAndFeelStyle.Skin;
-            StyleChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 
@@ -109,7 +101,6 @@ namespace DevExpress.UserSkins
 {
     public static class BonusSkins
     {
-        public static bool Registered { get; private set; }
-        public static void Register() { Registered = true; }
+        public static void Register() { }
     }
 }

@@ -20,7 +20,7 @@ namespace DevExpress.Utils
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
 
-        public StringFormat GetStringFormat()
+        internal StringFormat GetStringFormat()
         {
             var f = new StringFormat();
             f.Alignment = HAlignment == HorzAlignment.Center ? StringAlignment.Center : HAlignment == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near;
@@ -36,10 +36,8 @@ namespace DevExpress.Utils
     {
         public bool UseBackColor { get; set; }
         public bool UseForeColor { get; set; }
-        public bool UseBorderColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
         public bool HighPriority { get; set; }
     }
 
@@ -50,17 +48,15 @@ namespace DevExpress.Utils
         Color backColor, foreColor;
         public event EventHandler Changed;
         public Color BackColor { get { return backColor; } set { backColor = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public Color BackColor2 { get; set; }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public Color BorderColor { get; set; }
-        public LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
         public Font Font { get { return font ?? DefaultFont; } set { font = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 
         public Brush GetBackBrush(GraphicsCache cache) { return new SolidBrush(BackColor.IsEmpty ? SystemColors.Window : BackColor); }
-        public Brush GetForeBrush(GraphicsCache cache) { return new SolidBrush(ForeColor.IsEmpty ? SystemColors.WindowText : ForeColor); }
+        Brush GetForeBrush(GraphicsCache cache) { return new SolidBrush(ForeColor.IsEmpty ? SystemColors.WindowText : ForeColor); }
 
         public void DrawString(GraphicsCache cache, string text, Rectangle bounds)
         {
@@ -71,8 +67,8 @@ namespace DevExpress.Utils
 
         public void Assign(AppearanceObject source)
         {
-            backColor = source.backColor; BackColor2 = source.BackColor2; foreColor = source.foreColor; BorderColor = source.BorderColor;
-            font = source.font; Image = source.Image; GradientMode = source.GradientMode;
+            backColor = source.backColor; foreColor = source.foreColor; BorderColor = source.BorderColor;
+            font = source.font; Image = source.Image;
             Options.UseBackColor = source.Options.UseBackColor; Options.UseForeColor = source.Options.UseForeColor;
             Options.UseFont = source.Options.UseFont; Options.UseTextOptions = source.Options.UseTextOptions;
             TextOptions.HAlignment = source.TextOptions.HAlignment; TextOptions.VAlignment = source.TextOptions.VAlignment;

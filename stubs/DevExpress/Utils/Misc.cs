@@ -137,7 +137,6 @@ namespace DevExpress.Utils.Filtering
         public FilteringUIContext(IContainer container) { container?.Add(this); }
         public object Client { get; set; }
         public Control Control { get; set; }
-        public event EventHandler<FilteringUIFieldRetrievingEventArgs> FieldRetrieving;
         public event EventHandler<FilteringUIFieldRetrievedEventArgs> FieldRetrieved;
 
         public void RetrieveFields()
@@ -147,9 +146,7 @@ namespace DevExpress.Utils.Filtering
             foreach (var column in columns)
             {
                 string name = Convert.ToString(TypeDescriptor.GetProperties(column).Find("Name", false)?.GetValue(column));
-                var retrieving = new FilteringUIFieldRetrievingEventArgs(name);
-                FieldRetrieving?.Invoke(this, retrieving);
-                if (!retrieving.Cancel) FieldRetrieved?.Invoke(this, new FilteringUIFieldRetrievedEventArgs(name, null));
+                FieldRetrieved?.Invoke(this, new FilteringUIFieldRetrievedEventArgs(name, null));
             }
         }
 

@@ -28,11 +28,8 @@ namespace DevExpress.XtraEditors
         }
 
         public virtual object EditValue { get { return editValue; } set { SetEditValue(value); } }
-        public object OldEditValue { get; private set; }
-        public bool IsModified { get; set; }
         public string ErrorText { get; set; }
         public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
-        public virtual bool IsEditorActive { get { return ContainsFocus; } }
 
         public event EventHandler EditValueChanged { add { Properties.EditValueChanged += value; } remove { Properties.EditValueChanged -= value; } }
         public event ChangingEventHandler EditValueChanging { add { Properties.EditValueChanging += value; } remove { Properties.EditValueChanging -= value; } }
@@ -44,9 +41,7 @@ namespace DevExpress.XtraEditors
             if (Equals(value, editValue)) return true;
             var e = new ChangingEventArgs(editValue, value);
             if (!Properties.RaiseChanging(this, e)) { RefreshDisplay(); return false; }
-            OldEditValue = editValue;
             editValue = e.NewValue;
-            IsModified = true;
             RefreshDisplay();
             Properties.RaiseChanged(this);
             OnEditValueChanged();
@@ -69,8 +64,6 @@ namespace DevExpress.XtraEditors
 
         // Shows EditValue in the hosted control.
         protected virtual void UpdateDisplay() { Invalidate(); }
-
-        public virtual bool DoValidate() { return Properties.RaiseValidating(this); }
 
         public virtual void Reset() { EditValue = null; }
 

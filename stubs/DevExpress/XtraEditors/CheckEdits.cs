@@ -25,7 +25,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
         public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
         public event EventHandler CheckedChanged { add { Properties.CheckedChanged += value; } remove { Properties.CheckedChanged -= value; } }
-        public event EventHandler CheckStateChanged;
 
         public bool Checked { get { return CheckState == CheckState.Checked; } set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; } }
         public CheckState CheckState { get { return Properties.StateOf(EditValue); } set { EditValue = Properties.ValueOf(value); } }
@@ -38,7 +37,6 @@ namespace DevExpress.XtraEditors
                 foreach (var other in Parent.Controls.OfType<CheckEdit>())
                     if (other != this && other.Properties.RadioGroupIndex == Properties.RadioGroupIndex) other.Checked = false;
             Properties.RaiseCheckedChanged(this);
-            CheckStateChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void UpdateDisplay()

@@ -31,7 +31,7 @@ namespace DevExpress.XtraEditors.Controls
             KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered, AppearanceObject appearancePressed,
             AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
         {
-            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
+            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible;
             ImageOptions = imageOptions as EditorButtonImageOptions ?? new EditorButtonImageOptions { Image = imageOptions?.Image }; ToolTip = toolTip; Tag = tag; SuperTip = superTip;
         }
         public ButtonPredefines Kind { get; set; }
@@ -39,8 +39,6 @@ namespace DevExpress.XtraEditors.Controls
         public int Width { get; set; } = -1;
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public bool IsLeft { get; set; }
-        public bool IsDefaultButton { get; set; }
         public string ToolTip { get; set; } = "";
         public object Tag { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -137,7 +135,7 @@ namespace DevExpress.XtraEditors.Controls
     public class RadioGroupItemCollection : Collection<RadioGroupItem>
     {
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) Add(i); }
-        public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i; return -1; }
+        internal int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i; return -1; }
     }
 
     public class TrackBarLabel

@@ -26,8 +26,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
         public event CloseUpEventHandler CloseUp { add { Properties.CloseUp += value; } remove { Properties.CloseUp -= value; } }
         public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
-        public event System.ComponentModel.CancelEventHandler QueryPopUp { add { Properties.QueryPopUp += value; } remove { Properties.QueryPopUp -= value; } }
-        public bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
+        bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
 
         protected override void OnButtonPressed(EditorButton button)
         {
@@ -37,9 +36,10 @@ namespace DevExpress.XtraEditors
         // The control the drop-down shows; it calls ClosePopup with the chosen value.
         protected abstract Control CreatePopupControl();
 
-        public void ShowPopup()
+        internal void ShowPopup()
         {
-            if (Properties.ReadOnly || IsPopupOpen || !Properties.RaiseQueryPopUp(this)) return;
+            if (Properties.ReadOnly || IsPopupOpen) return;
+            Properties.RaiseBeforePopup(this);
             var content = CreatePopupControl();
             if (Properties.AppearanceDropDown.Options.UseFont) content.Font = Properties.AppearanceDropDown.Font;
             if (!Properties.PopupFormSize.IsEmpty) content.Size = Properties.PopupFormSize;
@@ -53,8 +53,8 @@ namespace DevExpress.XtraEditors
             Properties.RaisePopup(this);
         }
 
-        public void ClosePopup(object value) { FinishPopup(value, true, PopupCloseMode.Normal); }
-        public void CancelPopup() { FinishPopup(null, false, PopupCloseMode.Cancel); }
+        protected void ClosePopup(object value) { FinishPopup(value, true, PopupCloseMode.Normal); }
+        protected void CancelPopup() { FinishPopup(null, false, PopupCloseMode.Cancel); }
 
         void FinishPopup(object value, bool accept, PopupCloseMode mode)
         {
@@ -106,7 +106,7 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEditBase(); }
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
-        public object GetSelectedDataRow() { return Properties.GetRowByKeyValue(EditValue); }
+        internal object GetSelectedDataRow() { return Properties.GetRowByKeyValue(EditValue); }
 
         protected override Control CreatePopupControl()
         {

@@ -35,8 +35,6 @@ namespace DevExpress.XtraEditors
 
         public override string Text { get { return Box.Text; } set { Box.Text = value ?? ""; Commit(); } }
         public int SelectionStart { get { return Box.SelectionStart; } set { Box.SelectionStart = value; } }
-        public int SelectionLength { get { return Box.SelectionLength; } set { Box.SelectionLength = value; } }
-        public string SelectedText { get { return Box.SelectedText; } set { Box.SelectedText = value; } }
         public void SelectAll() { Box.SelectAll(); }
         public void DeselectAll() { Box.DeselectAll(); }
 

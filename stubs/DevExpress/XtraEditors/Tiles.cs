@@ -53,8 +53,7 @@ namespace DevExpress.XtraEditors
 
     public class TileItemDragEventArgs : TileItemEventArgs
     {
-        public TileItemDragEventArgs(TileItem item, TileGroup targetGroup) : base(item) { TargetGroup = targetGroup; }
-        public TileGroup TargetGroup { get; }
+        public TileItemDragEventArgs(TileItem item) : base(item) { }
     }
     public delegate void TileItemDragEventHandler(object sender, TileItemDragEventArgs e);
 
@@ -114,7 +113,6 @@ namespace DevExpress.XtraEditors
 
         public TileGroupCollection Groups { get; } = new TileGroupCollection();
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
-        public AppearanceObject AppearanceText { get; } = new AppearanceObject();
         public int MaxId { get; set; }
         public Orientation Orientation { get; set; }
         public int RowCount { get; set; }
@@ -170,7 +168,7 @@ namespace DevExpress.XtraEditors
             var to = target.Group;
             from.Items.Remove(item);
             to.Items.Insert(to.Items.IndexOf(target), item);
-            EndItemDragging?.Invoke(this, new TileItemDragEventArgs(item, to));
+            EndItemDragging?.Invoke(this, new TileItemDragEventArgs(item));
         }
 
         sealed class TileBox : Control

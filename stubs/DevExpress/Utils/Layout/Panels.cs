@@ -140,8 +140,6 @@ namespace DevExpress.Utils.Layout
         public void SetColumn(Control control, int column) { CellOf(control).Column = column; PerformLayout(); }
         public void SetRowSpan(Control control, int span) { CellOf(control).RowSpan = Math.Max(1, span); PerformLayout(); }
         public void SetColumnSpan(Control control, int span) { CellOf(control).ColumnSpan = Math.Max(1, span); PerformLayout(); }
-        public int GetRow(Control control) { return CellOf(control).Row; }
-        public int GetColumn(Control control) { return CellOf(control).Column; }
 
         protected override void OnControlRemoved(ControlEventArgs e) { cells.Remove(e.Control); base.OnControlRemoved(e); }
 

@@ -16,7 +16,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public string Name { get; set; }
         public object Tag { get; set; }
-        public BaseEdit OwnerEdit { get; internal set; }
+        internal BaseEdit OwnerEdit { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
@@ -152,15 +152,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool PopupSizeable { get; set; } = true;
         public event CloseUpEventHandler CloseUp;
         public event EventHandler Popup;
-        public event CancelEventHandler QueryPopUp;
         public event EventHandler BeforePopup;
-        internal bool RaiseQueryPopUp(object sender)
-        {
-            BeforePopup?.Invoke(sender, EventArgs.Empty);
-            var e = new CancelEventArgs();
-            QueryPopUp?.Invoke(sender, e);
-            return !e.Cancel;
-        }
+        internal void RaiseBeforePopup(object sender) { BeforePopup?.Invoke(sender, EventArgs.Empty); }
         internal void RaisePopup(object sender) { Popup?.Invoke(sender, EventArgs.Empty); }
         internal CloseUpEventArgs RaiseCloseUp(object sender, object value, bool accept, PopupCloseMode mode)
         {
@@ -257,7 +250,7 @@ namespace DevExpress.XtraEditors.Repository
             return p?.GetValue(row);
         }
 
-        public object GetRowByKeyValue(object keyValue)
+        internal object GetRowByKeyValue(object keyValue)
         {
             if (keyValue == null || keyValue is DBNull) return null;
             foreach (var row in GetRows())
@@ -270,9 +263,7 @@ namespace DevExpress.XtraEditors.Repository
 
         static bool IsNumber(object v) { return v is int || v is long || v is short || v is decimal || v is double || v is float || v is byte; }
 
-        public object GetDisplayValueByKeyValue(object keyValue) { return GetMemberValue(GetRowByKeyValue(keyValue), DisplayMember); }
-
-        public object GetKeyValueByDisplayText(string text)
+        internal object GetKeyValueByDisplayText(string text)
         {
             foreach (var row in GetRows())
                 if (Convert.ToString(GetMemberValue(row, DisplayMember)) == text) return GetMemberValue(row, ValueMember);
