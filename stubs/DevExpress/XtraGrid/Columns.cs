@@ -131,6 +131,9 @@ namespace DevExpress.XtraGrid.Columns
             set { if (value == visibleIndex) return; visibleIndex = value < 0 ? -1 : value; View?.OnColumnPositionChanged(); }
         }
 
+        // A person dragged the column: the grid already shows it there.
+        internal void MovedTo(int index) { visibleIndex = index; }
+
         public ColumnSortOrder SortOrder
         {
             get { return sortOrder; }

@@ -581,6 +581,20 @@ namespace DevExpress.XtraGrid.Views.Base
                 if ((ModifierKeys & Keys.Shift) == 0) foreach (var o in Columns) if (o != c && o.GroupIndex < 0) o.SortOrder = ColumnSortOrder.None;
                 c.SortOrder = order;
             };
+            g.ColumnDisplayIndexChanged += (s, e) =>
+            {
+                if (filling || GridControl?.MainView != this || e.Column.Index >= shown.Count) return;
+                var cols = shown;
+                Action moved = () =>
+                {
+                    if (cols != shown) return;
+                    var order = shown.Select((c, i) => new { c, d = g.Columns[i].DisplayIndex }).OrderBy(x => x.d).ToList();
+                    for (int i = 0; i < order.Count; i++) order[i].c.MovedTo(i);
+                    ColumnPositionChanged?.Invoke(this, EventArgs.Empty);
+                };
+                // The grid renumbers the other columns after this event; read the order once it has.
+                if (g.IsHandleCreated) g.BeginInvoke(moved); else moved();
+            };
             g.ColumnWidthChanged += (s, e) =>
             {
                 if (filling || GridControl?.MainView != this || e.Column.Index >= shown.Count) return;
