@@ -157,6 +157,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int h0 = focusedRow == null ? -1 : rows.FindIndex(r => Equals(list[r], focusedRow));
             Fill();
             int h1 = h0 >= 0 ? h0 : rows.Count > 0 ? Math.Max(0, Math.Min(focused, rows.Count - 1)) : GridControl.InvalidRowHandle;
+            if (OptionsSelection.MultiSelect && !CheckSelect && selected.Count == 0 && IsValidRowHandle(h1)) selected.Add(h1);
             SetFocus(h1, !ReferenceEquals(focusedRow, GetRow(h1)));
         }
 
@@ -285,7 +286,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- focus and selection ----
 
-        public int FocusedRowHandle { get { return focused; } set { SetFocus(value, false); } }
+        // In a multi-select view the row focused from code becomes the one selected row, as a click makes it.
+        public int FocusedRowHandle
+        {
+            get { return focused; }
+            set
+            {
+                SetFocus(value, false);
+                if (OptionsSelection.MultiSelect && !CheckSelect && IsValidRowHandle(value) && !(selected.Count == 1 && selected.Contains(value))) { selected.Clear(); selected.Add(value); SyncSelection(); }
+            }
+        }
 
         // Moves the focus; FocusedRowChanged follows a new handle, or a new row object under the same handle.
         void SetFocus(int handle, bool rowChanged)
