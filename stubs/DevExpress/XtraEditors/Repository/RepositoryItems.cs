@@ -224,7 +224,19 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
         object dataSource;
-        public object DataSource { get { return dataSource; } set { dataSource = value; OwnerEdit?.OnPropertiesChanged(); } }
+        // The editor shows its value's text again when the rows behind it change.
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                if (dataSource is IBindingList old) old.ListChanged -= RowsChanged;
+                dataSource = value;
+                if (value is IBindingList list) list.ListChanged += RowsChanged;
+                OwnerEdit?.OnPropertiesChanged();
+            }
+        }
+        void RowsChanged(object sender, ListChangedEventArgs e) { OwnerEdit?.OnPropertiesChanged(); }
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";
         public SearchMode SearchMode { get; set; }
