@@ -158,11 +158,20 @@ namespace DevExpress.XtraEditors
         public SplitGroupPanel Panel1 { get; }
         public SplitGroupPanel Panel2 { get; }
         public bool Horizontal { get { return split.Orientation == Orientation.Vertical; } set { split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
+        // A position set before the control has its size waits until it fits.
+        int pending = -1;
         public int SplitterPosition
         {
-            get { return split.SplitterDistance; }
-            set { if (value > 0 && value < (Horizontal ? split.Width : split.Height)) split.SplitterDistance = value; }
+            get { return pending >= 0 ? pending : split.SplitterDistance; }
+            set { pending = value; ApplyPosition(); }
         }
+
+        void ApplyPosition()
+        {
+            if (pending > 0 && pending < (Horizontal ? split.Width : split.Height) - split.SplitterWidth) { split.SplitterDistance = pending; pending = -1; }
+        }
+
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); ApplyPosition(); }
     }
 
     public static class XtraMessageBox
