@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -72,8 +73,11 @@ namespace DevExpress.XtraEditors
             base.OnCreateControl();
             var a = Properties.Appearance;
             if (a.Options.UseFont) Font = a.Font;
-            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) BackColor = a.BackColor;
-            if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) ForeColor = a.ForeColor;
+            foreach (Control c in new Control[] { this }.Concat(Controls.Cast<Control>().Take(1)))
+            {
+                if (a.Options.UseBackColor && !a.BackColor.IsEmpty) c.BackColor = a.BackColor;
+                if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) c.ForeColor = a.ForeColor;
+            }
             RefreshDisplay();
         }
 
