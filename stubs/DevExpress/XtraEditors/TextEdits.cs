@@ -12,6 +12,8 @@ namespace DevExpress.XtraEditors
     {
         protected readonly TextBox Box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         bool typing;
+        // In buffered mode the typed text becomes the value once typing pauses for EditValueChangedDelay, or on leaving.
+        readonly Timer buffer = new Timer();
 
         public TextEdit()
         {
@@ -21,11 +23,17 @@ namespace DevExpress.XtraEditors
                 if (!Updating)
                 {
                     typing = true;
-                    try { if (Properties.EditValueChangedFiringMode == EditValueChangedFiringMode.Default) Commit(); } finally { typing = false; }
+                    try
+                    {
+                        if (Properties.EditValueChangedFiringMode == EditValueChangedFiringMode.Default) Commit();
+                        else if (Properties.EditValueChangedDelay > 0) { buffer.Interval = Properties.EditValueChangedDelay; buffer.Stop(); buffer.Start(); }
+                    }
+                    finally { typing = false; }
                 }
                 OnTextChanged(e);
             };
-            Box.Leave += (s, e) => { Commit(); UpdateDisplay(); };
+            buffer.Tick += (s, e) => { buffer.Stop(); typing = true; try { Commit(); } finally { typing = false; } };
+            Box.Leave += (s, e) => { buffer.Stop(); Commit(); UpdateDisplay(); };
             Box.Enter += (s, e) => { if (!Box.ReadOnly) { Updating = true; Box.Text = EditText; Updating = false; } };
             Size = new Size(100, 20);
         }
