@@ -11,7 +11,9 @@ using Xunit;
 namespace HeadOffice2_5.Tests
 {
     // The receiving spread-values screen through the grid: its rows in the view's sort order, the focused row handed
-    // back as the list's own object, and the CSV export of what the view shows.
+    // back as the list's own object, and the CSV export of what the view shows. Mono's Windows Forms is not safe across
+    // threads, so the screen is built but not shown, and the class runs in the "ui" collection, apart from the others.
+    [Collection("ui")]
     public class GridTests
     {
         [Fact]
@@ -22,8 +24,6 @@ namespace HeadOffice2_5.Tests
 
             using (var form = new ViewSpreadValues(rows, 100m, 10m, 5m))
             {
-                form.Show();
-                Application.DoEvents();
                 var grid = Find(form);
                 var view = (GridView)grid.MainView;
 
