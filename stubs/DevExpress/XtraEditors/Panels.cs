@@ -85,7 +85,9 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PanelControl : Panel, ISupportInitialize
+    public class XtraPanel : Panel { }
+
+    public class PanelControl : XtraPanel, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
@@ -109,6 +111,7 @@ namespace DevExpress.XtraEditors
 
         public GroupControl() { Padding = new Padding(2, CaptionHeight + 2, 2, 2); base.BorderStyle = BorderStyles.Default; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public ButtonsPanelControl.GroupBoxButtonCollection CustomHeaderButtons { get; } = new ButtonsPanelControl.GroupBoxButtonCollection();
         public bool ShowCaption
         {
             get { return showCaption; }
@@ -199,5 +202,49 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+}
+
+namespace DevExpress.XtraEditors.ButtonPanel
+{
+    public interface IBaseButton
+    {
+        string Caption { get; }
+    }
+}
+
+namespace DevExpress.XtraEditors.ButtonsPanelControl
+{
+    public class ButtonImageOptions : ImageOptions { }
+
+    public class GroupBoxButton : ButtonPanel.IBaseButton
+    {
+        public GroupBoxButton(string caption, bool useCaption, ButtonImageOptions imageOptions, XtraBars.Docking2010.ButtonStyle style, string toolTip, int width,
+            bool enabled, SuperToolTip superTip, bool visible, bool isChecked, bool isLeft, object tag, int groupIndex)
+        {
+            Caption = caption; ImageOptions = imageOptions; Style = style; ToolTip = toolTip; Enabled = enabled; Visible = visible; Checked = isChecked; Tag = tag;
+        }
+        public string Caption { get; set; }
+        public ButtonImageOptions ImageOptions { get; set; }
+        public XtraBars.Docking2010.ButtonStyle Style { get; set; }
+        public string ToolTip { get; set; }
+        public bool Enabled { get; set; }
+        public bool Visible { get; set; }
+        public bool Checked { get; set; }
+        public object Tag { get; set; }
+    }
+
+    public class GroupBoxButtonCollection : System.Collections.ObjectModel.Collection<ButtonPanel.IBaseButton>
+    {
+        public void AddRange(ButtonPanel.IBaseButton[] buttons) { foreach (var b in buttons) Add(b); }
+    }
+}
+
+namespace DevExpress.XtraEditors.Container
+{
+    // The base of controls that keep repository items for their in-place editors.
+    public class EditorContainer : Control
+    {
+        public Repository.RepositoryItemCollection RepositoryItems { get; } = new Repository.RepositoryItemCollection();
     }
 }

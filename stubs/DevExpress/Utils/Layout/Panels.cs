@@ -47,7 +47,7 @@ namespace DevExpress.Utils.Layout
     public class TablePanelColumnCollection : XtraCollection<TablePanelColumn> { }
     public class TablePanelRowCollection : XtraCollection<TablePanelRow> { }
 
-    public class XtraLayoutPanelBase : Panel, ISupportInitialize
+    public class XtraLayoutPanelBase : XtraEditors.XtraPanel, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
