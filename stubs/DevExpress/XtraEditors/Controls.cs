@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraEditors.Controls
 {
@@ -15,7 +16,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     [Flags] public enum CheckStyles { Standard = 0, Radio = 1, UserDefined = 2, SvgCheckBox = 4, SvgRadio = 8, SvgToggle = 16, SvgStar = 32 }
-    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
 
     public class ButtonImageOptions : ImageOptions { }
     public class EditorButtonImageOptions : ButtonImageOptions
@@ -31,7 +31,7 @@ namespace DevExpress.XtraEditors.Controls
             KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered, AppearanceObject appearancePressed,
             AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
         {
-            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
+            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible;
             ImageOptions = imageOptions as EditorButtonImageOptions ?? new EditorButtonImageOptions { Image = imageOptions?.Image }; ToolTip = toolTip; Tag = tag; SuperTip = superTip;
         }
         public ButtonPredefines Kind { get; set; }
@@ -39,8 +39,6 @@ namespace DevExpress.XtraEditors.Controls
         public int Width { get; set; } = -1;
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public bool IsLeft { get; set; }
-        public bool IsDefaultButton { get; set; }
         public string ToolTip { get; set; } = "";
         public object Tag { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -137,7 +135,7 @@ namespace DevExpress.XtraEditors.Controls
     public class RadioGroupItemCollection : Collection<RadioGroupItem>
     {
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) Add(i); }
-        public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i; return -1; }
+        internal int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i; return -1; }
     }
 
     public class TrackBarLabel

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class NotificationViewModel : BaseViewModel
+    {
+        public bool ForSpecificStore { get => Get<bool>(); set => Set(value); }
+        public bool ForSpecificUser { get => Get<bool>(); set => Set(value); }
+        public bool ForSpecificWorkstation { get => Get<bool>(); set => Set(value); }
+        public string NotificationTitle { get => Get<string>(); set => Set(value); }
+        public string NotificationBody { get => Get<string>(); set => Set(value); }
+        public long ReceivingInvGroupId { get => Get<long>(); set => Set(value); }
+        public string ReceivingInvGroupName { get => Get<string>(); set => Set(value); }
+        public long ReceivingWorkstationId { get => Get<long>(); set => Set(value); }
+        public string ReceivingWorkstationName { get => Get<string>(); set => Set(value); }
+        public long ReceivingUserId { get => Get<long>(); set => Set(value); }
+        public string ReceivingUserName { get => Get<string>(); set => Set(value); }
+        public int Priority { get => Get<int>(); set => Set(value); }
+    }
+}

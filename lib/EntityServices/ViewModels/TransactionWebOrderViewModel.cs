@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class TransactionWebOrderViewModel : BaseViewModel
+    {
+        public TransactionWebOrderViewModel(Transaction transaction, PrinterLayout printerLayout, bool isReceipt)
+        {
+            Id = transaction.Id;
+            TransactionTypeId = transaction.TransactionTypeId;
+            TotalPayments = transaction.TotalPayments;
+            Total = transaction.Total;
+            Id = printerLayout.Id;
+            IsReceipt = isReceipt;
+        }
+        public string CreatedByUsername { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public long WebOrderNumber { get => Get<long>(); set => Set(value); }
+        public string WebShipCustomer { get => Get<string>(); set => Set(value); }
+        public string WebShipAddress1 { get => Get<string>(); set => Set(value); }
+        public string WebShipAddress2 { get => Get<string>(); set => Set(value); }
+        public string WebShipCity { get => Get<string>(); set => Set(value); }
+        public string WebShipState { get => Get<string>(); set => Set(value); }
+        public string WebShipZip { get => Get<string>(); set => Set(value); }
+        public string WebShipPhone { get => Get<string>(); set => Set(value); }
+        public string SelectedShippingMethod { get => Get<string>(); set => Set(value); }
+        public long TransactionTypeId { get => Get<long>(); set => Set(value); }
+        public decimal TotalPayments { get => Get<decimal>(); set => Set(value); }
+        public List<ReceiptTenderViewModel> ReceiptTenders { get => GetList<List<ReceiptTenderViewModel>>(); set => Set(value); }
+        public decimal AmountDue { get => Get<decimal>(); set => Set(value); }
+        public decimal Total { get => Get<decimal>(); set => Set(value); }
+        public bool IsReceipt { get => Get<bool>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class procStockSizeDataGroupViewModel : BaseViewModel
+    {
+        public procStockSizeDataGroupViewModel(procStockSizeDataViewModel procStockSizeDataViewModel, List<procStockSizeDataViewModel> bandData)
+        {
+            BandData = bandData;
+        }
+        public List<procStockSizeDataViewModel> BandData { get => GetList<List<procStockSizeDataViewModel>>(); set => Set(value); }
+    }
+}
