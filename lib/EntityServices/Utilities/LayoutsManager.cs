@@ -11,7 +11,7 @@ using RT2_5.Models.Unmapped;
 
 namespace EntityServices.Utilities
 {
-    // Each employee's grid layouts (which columns show, in what order, how wide, how sorted and grouped), kept as JSON
+    // Each employee's grid layouts (which columns show, in what order, how wide and how sorted), kept as JSON
     // in the user's application data, one file a grid: Layouts/<company>/<employee>/<grid>.json.
     public static class LayoutsManager
     {
@@ -22,7 +22,6 @@ namespace EntityServices.Utilities
             public int VisibleIndex { get; set; }
             public int Width { get; set; }
             public ColumnSortOrder SortOrder { get; set; }
-            public int GroupIndex { get; set; }
         }
 
         static string PathOf(ExCoreInfo info, string name) =>
@@ -35,7 +34,7 @@ namespace EntityServices.Utilities
             {
                 var columns = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => new ColumnLayout
                 {
-                    FieldName = c.FieldName, Visible = c.Visible, VisibleIndex = c.VisibleIndex, Width = c.Width, SortOrder = c.SortOrder, GroupIndex = c.GroupIndex
+                    FieldName = c.FieldName, Visible = c.Visible, VisibleIndex = c.VisibleIndex, Width = c.Width, SortOrder = c.SortOrder
                 }).ToList();
                 var path = PathOf(info, string.IsNullOrWhiteSpace(name) ? view.Name : name);
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
@@ -59,13 +58,12 @@ namespace EntityServices.Utilities
                     view.BeginUpdate();
                     foreach (var s in saved.OrderBy(s => s.VisibleIndex))
                     {
-                        var c = view.Columns.ColumnByFieldName(s.FieldName);
+                        var c = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().FirstOrDefault(x => x.FieldName == s.FieldName);
                         if (c == null) continue;
                         c.Visible = s.Visible;
                         if (s.Visible) c.VisibleIndex = s.VisibleIndex;
                         if (s.Width > 0) c.Width = s.Width;
                         c.SortOrder = s.SortOrder;
-                        c.GroupIndex = s.GroupIndex;
                     }
                     view.EndUpdate();
                 }
