@@ -42,7 +42,7 @@ namespace EntityServices.Services
         public EntityList<T> ToEntityList(PersistenceManager pm, ILoggingService log, IEntityQuery query, QueryStrategy strategy, ExCoreInfo exCoreInfo) =>
             ToEntityList(pm, log, query, strategy, exCoreInfo?.LoggingLevel);
 
-        public EntityList<T> ToEntityListPaged(PersistenceManager pm, ILoggingService log, PagedRdbQuery query, QueryStrategy strategy, string loggingLevel) =>
+        public EntityList<T> ToEntityListPaged(PersistenceManager pm, ILoggingService log, IEntityQuery query, QueryStrategy strategy, string loggingLevel) =>
             ToEntityList(pm, log, query, strategy, loggingLevel);
 
         // Rows whose column holds one of the values (all rows of none when the list is empty).
@@ -99,8 +99,8 @@ namespace EntityServices.Services
         public EntityList<T> GetByProductIdListInvGroupIdList(PersistenceManager pm, IEnumerable<long> productIds, IEnumerable<long> invGroupIds, ILoggingService log, QueryStrategy strategy, string level) =>
             GetByProductIdList(pm, productIds, invGroupIds, log, strategy, level);
 
-        public EntityList<T> GetByProductIdListStore(PersistenceManager pm, IEnumerable<long> productIds, long invGroupId, ILoggingService log, QueryStrategy strategy, string level) =>
-            Where(pm, log, strategy, level, ("ProductId", productIds), ("InvGroupId", invGroupId));
+        public EntityList<T> GetByProductIdListStore(PersistenceManager pm, IEnumerable<long> productIds, long invGroupId, ILoggingService loggingService, QueryStrategy queryStrategy, string loggingLevel) =>
+            Where(pm, loggingService, queryStrategy, loggingLevel, ("ProductId", productIds), ("InvGroupId", invGroupId));
 
         public EntityList<T> getByIdListAndInvGroupId(PersistenceManager pm, IEnumerable<long> productIds, long invGroupId, ILoggingService log, QueryStrategy strategy, string level) =>
             GetByProductIdListStore(pm, productIds, invGroupId, log, strategy, level);
@@ -125,6 +125,14 @@ namespace EntityServices.Services
 
         public EntityList<T> GetByTransactionIdList<TKey>(PersistenceManager pm, ILoggingService log, IEnumerable<TKey> transactionIds, QueryStrategy strategy, string level) =>
             Where(pm, log, strategy, level, ("TransactionId", transactionIds));
+
+        // The rows of the transactions; with details, the transactions' detail rows are read into the manager with them.
+        public EntityList<T> GetByTransactionIdList<TKey>(PersistenceManager pm, IEnumerable<TKey> transactionIds, bool withDetails, ILoggingService log, QueryStrategy strategy, ExCoreInfo info)
+        {
+            var rows = Where(pm, log, strategy, info?.LoggingLevel, ("TransactionId", transactionIds));
+            if (withDetails) Utilities.EntityTools.Find<RT2_5.Models.TransactionDetail>(pm, strategy, log, info?.LoggingLevel, ("TransactionId", transactionIds));
+            return rows;
+        }
 
         public EntityList<T> GetByTransferId(PersistenceManager pm, long transferId, ILoggingService log, QueryStrategy strategy, string level) =>
             Where(pm, log, strategy, level, ("TransferId", transferId));
@@ -170,6 +178,9 @@ namespace EntityServices.Services
             SearchBy(pm, criteria, log, strategy, level);
 
         public EntityList<T> SearchBy(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, string level) => SearchBy(pm, null, log, strategy, level);
+
+        public EntityList<TEntity> SearchBy<TEntity>(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) where TEntity : T =>
+            new EntityList<TEntity>(SearchBy(pm, criteria, log, strategy, level).OfType<TEntity>());
 
         // A proc* fix-up: its database function run without arguments; its rows report what it changed.
         public EntityList<T> RunFix(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, string level) => SearchBy(pm, null, log, strategy, level);

@@ -5,6 +5,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 using RT2_5.Models.Interfaces;
@@ -57,22 +58,29 @@ namespace EntityServices.Services
             }
         }
 
-        public void LogException(Exception ex, ExCoreInfo exCoreInfo, bool showMsgBox = true, string message = null)
+        void ILoggingService.LogException(Exception ex, ExCoreInfo exCoreInfo, bool showMsgBox, string message) => LogException(ex, exCoreInfo, showMsgBox, message);
+
+        // Logs the exception with where it happened (the caller's member, file and line, and the company, store, workstation and employee)
+        // and answers the text written; the message box shows only when asked, not silenced, and inside the program's message loop
+        // (before it runs and outside it, in tests, the log alone keeps it). There is no distributed log here: the local one is the log.
+        public string LogException(Exception ex, ExCoreInfo exCoreInfo, bool showMsgBox = true, [CallerMemberName] string methodName = "", [CallerFilePath] string filePath = "",
+            [CallerLineNumber] int lineNumber = 0, bool displayUser = true, bool isSilent = false, bool showTrace = true, bool logToDistributedLog = false)
         {
-            if (ex == null) return;
+            if (ex == null) return null;
             _exceptions.AddOrUpdate(ex.GetType().Name, 1, (k, n) => n + 1);
             var where = exCoreInfo == null ? "" : $" [{exCoreInfo.ProgramName} company {exCoreInfo.CompanyCode} store {exCoreInfo.InvGroup?.DisplayName} workstation {exCoreInfo.Workstation?.WorkstationName} employee {exCoreInfo.Employee?.EmployeeId}]";
-            Write("ERROR", $"{message}{where}{Environment.NewLine}{ex}");
-            // Shown only inside the program's message loop: before it runs (start-up) and outside it (tests) the log alone keeps it.
-            if (showMsgBox && Application.MessageLoop)
-                MessageBox.Show(message ?? ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            var text = $"{methodName} ({Path.GetFileName(filePath ?? "")}:{lineNumber}){where}{Environment.NewLine}{(showTrace ? ex.ToString() : ex.GetType().Name + ": " + ex.Message)}";
+            Write("ERROR", text);
+            if (showMsgBox && displayUser && !isSilent && Application.MessageLoop)
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return text;
         }
 
         public void LogException(Exception ex, string loggingLevel) => LogException(ex, null, false);
 
         public void LogException(Exception ex, string loggingLevel, string companyName, string workstationName, string userName, bool sendAlert,
-            string subject, string body, string apiKey, string listId = "") =>
-            LogException(ex, null, false, $"{subject} [company {companyName} workstation {workstationName} user {userName}] {body}".Trim());
+            string subject, string body, string apiKey, string listId = "", [CallerMemberName] string methodName = "") =>
+            LogException(ex, null, false, $"{methodName} {subject} [company {companyName} workstation {workstationName} user {userName}] {body}".Trim());
         public void LogTrace(string message, string loggingLevel) => LogTrace(message, null, loggingLevel);
 
         public void LogTrace(string message, string detail, string loggingLevel)
@@ -89,6 +97,10 @@ namespace EntityServices.Services
         {
             if (Writes("INFO", loggingLevel)) Write("INFO", message);
         }
+
+        public void LogInfo(string source, string message, string loggingLevel) => LogInfo(source + ": " + message, loggingLevel);
+
+        public void LogInfo(string source, string method, long elapsedMilliseconds, string loggingLevel) => LogInfo($"{source}.{method}: {elapsedMilliseconds} ms", loggingLevel);
 
         public void LogWarning(string message, string loggingLevel) => LogWarning(null, message, loggingLevel);
 

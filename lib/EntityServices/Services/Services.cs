@@ -186,7 +186,7 @@ namespace EntityServices.Services
 
 namespace EntityServices.Services
 {
-    public partial class viewProductQuickInfoService
+    public partial class ProductCaseDefService
     {
         // The case definition whose case product this is.
         public ProductCaseDef GetByCaseProductId(PersistenceManager pm, long caseProductId, ILoggingService log, QueryStrategy strategy, string level) =>
