@@ -22,15 +22,6 @@ namespace EntityServices.Utilities
         }
     }
 
-    public static class DecimalTools
-    {
-        public static decimal Truncate(decimal value, int places)
-        {
-            var factor = (decimal)Math.Pow(10, places);
-            return Math.Truncate(value * factor) / factor;
-        }
-    }
-
     public static class StringTools
     {
         public static string AlphaNumOnly(string text) => text == null ? null : new string(text.Where(char.IsLetterOrDigit).ToArray());
