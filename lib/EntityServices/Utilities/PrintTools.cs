@@ -56,6 +56,25 @@ namespace EntityServices.Utilities
 
     public static class PivotGridTools
     {
+        // The layout's fields applied to the pivot; its header, else the one given.
+        public static string RestoreLayout(PivotGridControl pivot, EntityServices.ViewModels.LayoutViewModel layout, string defaultHeader, ILoggingService log, string level) =>
+            LayoutsManager.LoadLayout(pivot, layout?.LayoutEntity, log, null) ?? defaultHeader;
+
+        // The pivot's fields written into the layout, which the layout bar keeps: no row of the database changes.
+        public static IdeaBlade.Persistence.EntityList<IdeaBlade.Persistence.Entity> SaveLayout(IdeaBlade.Persistence.PersistenceManager pm, PivotGridControl pivot,
+            EntityServices.ViewModels.LayoutViewModel layout, long companyCode, long employeeId, string reportName, IdeaBlade.Persistence.QueryStrategy strategy, ILoggingService log, string level)
+        {
+            LayoutsManager.SaveLayout_Json(pm, pivot, layout, companyCode, employeeId, reportName, strategy, log, null);
+            return new IdeaBlade.Persistence.EntityList<IdeaBlade.Persistence.Entity>();
+        }
+
+        public static void PrintGrid(PivotGridControl pivot, PageHeaderFooter headerFooter, PrintableComponentLink link, DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel,
+            EntityServices.Models.PrintGridOptions options, ILoggingService log, ExCoreInfo info) =>
+            LayoutsManager.PrintGrid(pivot, headerFooter, link, lookAndFeel, options, log, info);
+
+        public static void RestoreCollapsedState(PivotGridControl pivot, EntityServices.ViewModels.LayoutViewModel layout, ILoggingService log, string level) =>
+            LayoutsManager.RestoreCollapsedState(pivot, layout, log, level);
+
         // The cell's ratio of two summed fields, e.g. margin over sales; 0 where the second sums to 0.
         public static decimal CustomSummary_Average(PivotGridCustomSummaryEventArgs e, string numeratorField, string denominatorField, int decimals)
         {
