@@ -80,3 +80,12 @@ namespace EntityServices.Reports.Labels
         public LabelReport1By1_25() : base("Product Label 1 x 1.25", DXPaperKind.Custom) { PageWidth = 125; PageHeight = 100; }
     }
 }
+
+namespace EntityServices.Reports
+{
+    // A purchase order: its number over its detail lines.
+    public class PurchaseOrderPrintout : TitledReport
+    {
+        public PurchaseOrderPrintout(string poNumber, object details) : base("Purchase Order " + poNumber) { DataSource = details; }
+    }
+}

@@ -47,6 +47,27 @@ namespace EntityServices.Utilities
             return (templates.FirstOrDefault(t => t.InvGroupId == invGroupId) ?? templates.FirstOrDefault())?.DocTrailer ?? string.Empty;
         }
 
+        // Prints the purchase order (its lines in the order given, else as stored) on the printer named, else the default one; answers whether it printed.
+        public static bool PrintPurchaseOrder_SortOrder(PersistenceManager pm, Workstation workstation, QueryStrategy strategy, PurchaseOrder po, System.Collections.IEnumerable orderedDetails,
+            ILoggingService log, ExCoreInfo info, PrinterLayout layout, string printerName, int copies)
+        {
+            try
+            {
+                using (var report = new Reports.PurchaseOrderPrintout(po.PONumber, orderedDetails ?? po.PurchaseOrderDetails))
+                    for (var i = 0; i < Math.Max(1, copies); i++) report.Print(string.IsNullOrWhiteSpace(printerName) ? null : printerName);
+                log?.LogInfo($"Purchase order {po.PONumber} printed at {workstation?.WorkstationName} with layout {layout?.Name}", info?.LoggingLevel);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                log?.LogException(ex, info, true);
+                return false;
+            }
+        }
+
+        public static bool PrintPurchaseOrder(PersistenceManager pm, Workstation workstation, QueryStrategy strategy, PurchaseOrder po, ILoggingService log, ExCoreInfo info, PrinterLayout layout) =>
+            PrintPurchaseOrder_SortOrder(pm, workstation, strategy, po, null, log, info, layout, null, 1);
+
         public static string ReplaceKeywords(string text, object purchaseOrder, ExCoreInfo info) => StringTools.ReplaceKeywords(text, purchaseOrder, null, info);
     }
 }
