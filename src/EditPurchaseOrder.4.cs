@@ -9,8 +9,6 @@ using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using RT2_5.Models.Extensions;
-using DevExpress.Utils.Extensions;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;

@@ -1,5 +1,4 @@
 using DevExpress.Utils;
-using DevExpress.Utils.CommonDialogs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using IdeaBlade.Persistence;

@@ -1,4 +1,3 @@
-using DevExpress.XtraSplashForm;
 using EntityServices;
 using EntityServices.DTO;
 using EntityServices.DTO.CacheStorage;

@@ -1,6 +1,5 @@
 using Amazon.S3;
 using Amazon;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using EntityServices.Services;
 using EntityServices.ViewModels;

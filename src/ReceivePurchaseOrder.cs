@@ -20,8 +20,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Utils.Menu;
-using DevExpress.XtraExport.Implementation;
 using DevExpress.XtraPrinting;
 using RT2_5.Models;
 using RT_CoreUi.ReportPrintouts;

@@ -7,7 +7,6 @@ using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using RT2_5.Models.Interfaces;
 using EntityServices.Services;

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTab;
 using HeadOffice2_5.Prompts;
 using RT_CoreUi.Forms;
-using DevExpress.XtraEditors.DXErrorProvider;
 using HeadOffice2_5.Wrappers;
 using EntityServices.ViewModels;
 using EntityServices.Utilities;

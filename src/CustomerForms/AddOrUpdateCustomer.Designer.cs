@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using RT_CoreUi.Util;

@@ -7,7 +7,6 @@ using Amazon;
 using Amazon.S3;
 using Amazon.S3.Model;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using EntityServices.Services;

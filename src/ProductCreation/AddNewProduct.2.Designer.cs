@@ -9,15 +9,12 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Container;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraPivotGrid;
 
 namespace HeadOffice2_5.ProductCreation

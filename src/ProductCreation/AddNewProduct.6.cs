@@ -7,7 +7,6 @@ namespace HeadOffice2_5.ProductCreation
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using EntityServices.Models;

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Tab;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 

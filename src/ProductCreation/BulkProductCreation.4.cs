@@ -16,7 +16,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using HeadOffice2_5.Properties;
 using DevExpress.XtraReports.UI;

@@ -24,7 +24,6 @@ using RT_CoreUi.Forms;
 using System.ComponentModel.Design;
 using HeadOffice2_5.Products;
 using EntityServices.Models;
-using DevExpress.Data.Async.Helpers;
 using DevExpress.XtraReports.UI;
 using QBCls;
 using RT2_5.Models.QuickBooks.ModelDTO;

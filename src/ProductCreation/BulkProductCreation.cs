@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.DXErrorProvider;
 using HeadOffice2_5.ViewModels;
 using EntityServices.ViewModels;
 using EntityServices.Services;
@@ -27,7 +26,6 @@ using RT2_5.Models.Interfaces;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraWaitForm;
 using IdeaBlade.Persistence;
-using DevExpress.XtraEditors.Filtering;
 
 
 

@@ -19,7 +19,6 @@ using QBD_Tools.Managers.RT;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Log;
 using System.Windows;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraBars.Alerter;
 using static QBD_Tools.Managers.RT.QBDInit;

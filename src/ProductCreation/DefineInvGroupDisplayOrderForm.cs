@@ -2,7 +2,6 @@ namespace HeadOffice2_5.ProductCreation
 {
     using DevExpress.Utils;
     using DevExpress.Utils.Layout;
-    using DevExpress.Utils.Menu;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;

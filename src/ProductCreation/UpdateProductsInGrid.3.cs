@@ -1,8 +1,5 @@
-using DevExpress.Utils.Extensions;
-using DevExpress.Utils.Serializing.Helpers;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,4 +1,3 @@
-using DevExpress.Data.Helpers;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

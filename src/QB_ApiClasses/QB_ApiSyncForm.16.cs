@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using EntityServices.ViewModels;
 using System.Drawing.Imaging;
-using DevExpress.Utils.Svg;
 using HeadOffice2_5.HOHelpers;
 using EntityServices.Services;
 using EntityServices.QbServices;

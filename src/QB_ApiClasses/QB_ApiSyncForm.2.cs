@@ -18,7 +18,6 @@ using EntityServices.ViewModels;
 using EntityServices.Readers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Base;
 using RT_CoreUi;

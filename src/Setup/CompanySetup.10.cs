@@ -14,7 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.Customization;
-using DevExpress.Printing.Core.PdfExport.Metafile;
 using DevExpress.XtraPrinting.Preview;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

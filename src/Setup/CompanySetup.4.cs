@@ -4,7 +4,6 @@ using EntityServices.Services;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models;
 using System.Linq;
-using DevExpress.Mvvm.Native;
 using System.Collections.Generic;
 using IdeaBlade.Persistence;
 using System.ComponentModel;

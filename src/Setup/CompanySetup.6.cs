@@ -1,7 +1,6 @@
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using EntityServices.AwsClasses;
 using EntityServices.DTO;
 using EntityServices.Enums;

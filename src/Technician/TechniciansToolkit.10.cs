@@ -16,7 +16,6 @@ using System.IO;
 using EntityServices;
 using IdeaBlade.Persistence.Rdb;
 using HeadOffice2_5.Forms.Dialogs;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Device.Location;
 using EntityServices.ViewModels;
 using DevExpress.XtraReports.UI;

@@ -1,11 +1,9 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.Handler;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using EntityServices.Enums;
@@ -31,7 +29,6 @@ using QBCls;
 using QBDCls;
 using System.Diagnostics.Eventing.Reader;
 using static HeadOffice2_5.Reporting.Orders.PurchaseOrderDetails_Grid;
-using DevExpress.Utils.Gesture;
 using static System.Windows.Forms.LinkLabel;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
@@ -39,7 +36,6 @@ using EntityServices.Helpers;
 using HeadOffice2_5.Properties;
 using StringComparer = System.StringComparer;
 
-using DevExpress.Images;
 using RT_FTP;
 
 namespace HeadOffice2_5.Technician

@@ -21,7 +21,6 @@ using EntityServices.DTO;
 using EntityServices.Objects;
 using RT_FTP;
 using System.IO;
-using DevExpress.XtraExport;
 using RT2_5.Models.Sp_Models;
 
 namespace HeadOffice2_5.Technician

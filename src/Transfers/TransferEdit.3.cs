@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraEditors.SearchLookUp;
 using DevExpress.XtraEditors.Repository;
 using IdeaBlade.Persistence;
 using RT2_5.Models;

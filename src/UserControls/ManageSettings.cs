@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using EntityServices.ErrorHandling;

@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraReports.Design.PrintingSystem;
 using DevExpress.XtraReports.UI;
 using EntityServices;
 using EntityServices.Services;

@@ -23,7 +23,6 @@ using System.Linq;
 using System.Windows.Forms;
 using EntityServices.Projections;
 using System.Data;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using System.Drawing.Printing;
 

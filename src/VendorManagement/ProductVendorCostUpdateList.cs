@@ -9,7 +9,6 @@ using EntityServices.Interfaces;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using EntityServices;
 using HeadOffice2_5.Imports.Models;
 using RT2_5.Models;

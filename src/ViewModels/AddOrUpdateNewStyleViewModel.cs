@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 using EntityServices;
 using EntityServices.Services;
 using EntityServices.Utilities;

@@ -9,7 +9,6 @@ using System;
 using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using EntityServices.DTO;
 using RT_CoreUi.DataManagement;

@@ -8,7 +8,6 @@ using RT2_5.Models;
 using System;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using EntityServices.DTO;
 using RT_CoreUi.DataManagement;

@@ -14,7 +14,6 @@ using EntityServices.Services;
 using RT2_5.Models.Enums;
 using RT2_5.Models.InventoryExtendedMethods;
 using EntityServices.Utilities;
-using DevExpress.Utils.Drawing.Helpers;
 using DevExpress.XtraReports.UI;
 using IdeaBlade.Persistence;
 using RT2_5.Models.SalesArchiveExtendedMethods;

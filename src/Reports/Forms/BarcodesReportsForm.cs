@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 
 using DevExpress.LookAndFeel;
-using DevExpress.LookAndFeel.Helpers;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.Utils.Layout;
@@ -28,7 +27,6 @@ using RT2_5.Models;
 using static EntityServices.Utilities.LayoutsManager;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Utils.CodedUISupport;
 
 namespace HeadOffice2_5.Reports.Forms {
     public partial class BarcodesReportsForm : XtraForm {

@@ -1,6 +1,5 @@
 using DevExpress.Data.PivotGrid;
 using DevExpress.LookAndFeel;
-using DevExpress.Printing.Core;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.Utils.Layout;

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using EntityServices.Linq.Extensions;
-using DevExpress.Mvvm.Native;
 using System.Transactions;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

@@ -1,5 +1,4 @@
 using DevExpress.Data.PivotGrid;
-using DevExpress.Printing;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -9,7 +9,6 @@ using RT_Shopify_Integration.GraphQL.Models;
 using RT2_5.Models.Interfaces;
 using System.Net.WebSockets;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Utils.About;
 using Newtonsoft.Json;
 
 namespace HeadOffice2_5.Web.Shopify_Forms

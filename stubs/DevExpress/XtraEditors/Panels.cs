@@ -243,7 +243,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 namespace DevExpress.XtraEditors.Container
 {
     // The base of controls that keep repository items for their in-place editors.
-    public class EditorContainer : Control
+    public class EditorContainer : UserControl
     {
         public Repository.RepositoryItemCollection RepositoryItems { get; } = new Repository.RepositoryItemCollection();
     }

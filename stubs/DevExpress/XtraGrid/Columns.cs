@@ -155,7 +155,7 @@ namespace DevExpress.XtraGrid.Columns
             set { filterInfo = value ?? new ColumnFilterInfo(); View?.OnColumnFilterChanged(); }
         }
 
-        internal string GetCaption() { return !string.IsNullOrEmpty(Caption) ? Caption : fieldName; }
+        public string GetCaption() { return !string.IsNullOrEmpty(Caption) ? Caption : fieldName; }
         public override string ToString() { return GetCaption(); }
     }
 

@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : UserControl, ISupportInitialize
+    public class GridControl : DevExpress.XtraEditors.Container.EditorContainer, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
 
@@ -73,7 +73,6 @@ namespace DevExpress.XtraGrid
 
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
         public bool ShowOnlyPredefinedDetails { get; set; }
         public DevExpress.Utils.DefaultBoolean UseDirectXPaint { get; set; }
