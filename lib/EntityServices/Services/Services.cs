@@ -1,4 +1,6 @@
 using System.Linq;
+using IdeaBlade.Persistence;
+using RT2_5.Models.Interfaces;
 using RT2_5.Models;
 
 namespace EntityServices.Services
@@ -37,6 +39,7 @@ namespace EntityServices.Services
     public partial class OrderTypeService : EntityService<OrderType> { }
     public partial class PrinterLayoutService : EntityService<PrinterLayout> { }
     public partial class PrinterTypeService : EntityService<PrinterType> { }
+    public partial class ProductCaseDefService : EntityService<ProductCaseDef> { }
     public partial class ProductAttributeCombinationService : EntityService<ProductAttributeCombination> { }
     public partial class ProductAttributeService : EntityService<ProductAttribute> { }
     public partial class ProductImageService : EntityService<ProductImage> { }
@@ -165,5 +168,37 @@ namespace EntityServices.Services
     {
         public new Api2Cart_Order GetByTransactionId(IdeaBlade.Persistence.PersistenceManager pm, long transactionId, RT2_5.Models.Interfaces.ILoggingService log, IdeaBlade.Persistence.QueryStrategy strategy, string level) =>
             base.GetByTransactionId(pm, transactionId, log, strategy, level).FirstOrDefault() ?? pm.GetNullEntity<Api2Cart_Order>();
+    }
+}
+
+namespace EntityServices.Services
+{
+    public partial class PrinterLayoutService
+    {
+        // The layouts of the printer type of that name.
+        public EntityList<PrinterLayout> GetByPrinterTypeName(PersistenceManager pm, string printerTypeName, ILoggingService log, QueryStrategy strategy, string level)
+        {
+            var types = Utilities.EntityTools.Find<PrinterType>(pm, strategy, log, level, ("TypeName", printerTypeName)).Select(t => t.Id).ToList();
+            return Where(pm, log, strategy, level, ("PrinterTypeId", types));
+        }
+    }
+}
+
+namespace EntityServices.Services
+{
+    public partial class viewProductQuickInfoService
+    {
+        // The case definition whose case product this is.
+        public ProductCaseDef GetByCaseProductId(PersistenceManager pm, long caseProductId, ILoggingService log, QueryStrategy strategy, string level) =>
+            Utilities.EntityTools.First<ProductCaseDef>(pm, strategy, log, level, ("CaseProductId", caseProductId));
+    }
+}
+
+namespace EntityServices.Services
+{
+    public partial class procSearchProductsService
+    {
+        public EntityList<procSearchProducts> SearchBy(PersistenceManager pm, string searchValue, int maxResults, ILoggingService log, QueryStrategy strategy, string level) =>
+            SearchBy(pm, new { SearchValue = searchValue, MaxResults = maxResults }, log, strategy, level);
     }
 }
