@@ -78,7 +78,7 @@ namespace HeadOffice2_5
         private ViewInTransitQuantities _ucViewInTransitQuantities;
         private VendorList _ucVendorList;
         private ProductModificationOptions _ucProductModificationOptions;
-        private Notifications _ucNotifications;
+        private UserControls.Notifications _ucNotifications;
         private PromotionManager _ucPromotionManager;
         private ManageCoupons _ucCouponManager;
         private Dashboard _ucDashboard;
@@ -824,7 +824,7 @@ namespace HeadOffice2_5
         {
             if (_ucNotifications == null || _ucNotifications.IsDisposed)
             {
-                _ucNotifications = new Notifications(this.IconOptions.Icon);
+                _ucNotifications = new UserControls.Notifications(this.IconOptions.Icon);
                 _ucNotifications.SendMessage += MainMessagePump;
             }
 

@@ -6,6 +6,7 @@ using IdeaBlade.Persistence.Rdb;
 using System;
 using System.Device.Location;
 using System.Windows.Forms;
+using EventHandlers = HeadOffice2_5;
 
 namespace HeadOffice2_5.UserControls
 {
