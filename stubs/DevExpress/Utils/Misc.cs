@@ -129,13 +129,14 @@ namespace DevExpress.Utils.Filtering
     }
 
     // Asks the client's columns for their field names and announces one filter field for each.
-    public class FilteringUIContext : Component
+    public class FilteringUIContext : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public FilteringUIContext() { }
         public FilteringUIContext(IContainer container) { container?.Add(this); }
         public object Client { get; set; }
         public Control Control { get; set; }
-        public event EventHandler<FilteringUIFieldRetrievingEventArgs> FieldRetrieving;
         public event EventHandler<FilteringUIFieldRetrievedEventArgs> FieldRetrieved;
 
         public void RetrieveFields()
@@ -145,9 +146,7 @@ namespace DevExpress.Utils.Filtering
             foreach (var column in columns)
             {
                 string name = Convert.ToString(TypeDescriptor.GetProperties(column).Find("Name", false)?.GetValue(column));
-                var retrieving = new FilteringUIFieldRetrievingEventArgs(name);
-                FieldRetrieving?.Invoke(this, retrieving);
-                if (!retrieving.Cancel) FieldRetrieved?.Invoke(this, new FilteringUIFieldRetrievedEventArgs(name, null));
+                FieldRetrieved?.Invoke(this, new FilteringUIFieldRetrievedEventArgs(name, null));
             }
         }
 

@@ -12,6 +12,8 @@ namespace DevExpress.XtraEditors
     {
         protected readonly TextBox Box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         bool typing;
+        // In buffered mode the typed text becomes the value once typing pauses for EditValueChangedDelay, or on leaving.
+        readonly Timer buffer = new Timer();
 
         public TextEdit()
         {
@@ -21,22 +23,28 @@ namespace DevExpress.XtraEditors
                 if (!Updating)
                 {
                     typing = true;
-                    try { if (Properties.EditValueChangedFiringMode == EditValueChangedFiringMode.Default) Commit(); } finally { typing = false; }
+                    try
+                    {
+                        if (Properties.EditValueChangedFiringMode == EditValueChangedFiringMode.Default) Commit();
+                        else if (Properties.EditValueChangedDelay > 0) { buffer.Interval = Properties.EditValueChangedDelay; buffer.Stop(); buffer.Start(); }
+                    }
+                    finally { typing = false; }
                 }
                 OnTextChanged(e);
             };
-            Box.Leave += (s, e) => { Commit(); UpdateDisplay(); };
+            buffer.Tick += (s, e) => { buffer.Stop(); typing = true; try { Commit(); } finally { typing = false; } };
+            Box.Leave += (s, e) => { buffer.Stop(); Commit(); UpdateDisplay(); };
             Box.Enter += (s, e) => { if (!Box.ReadOnly) { Updating = true; Box.Text = EditText; Updating = false; } };
             Size = new Size(100, 20);
         }
+
+        protected override void Dispose(bool disposing) { if (disposing) buffer.Dispose(); base.Dispose(disposing); }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
         public override string Text { get { return Box.Text; } set { Box.Text = value ?? ""; Commit(); } }
         public int SelectionStart { get { return Box.SelectionStart; } set { Box.SelectionStart = value; } }
-        public int SelectionLength { get { return Box.SelectionLength; } set { Box.SelectionLength = value; } }
-        public string SelectedText { get { return Box.SelectedText; } set { Box.SelectedText = value; } }
         public void SelectAll() { Box.SelectAll(); }
         public void DeselectAll() { Box.DeselectAll(); }
 
@@ -93,8 +101,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!b.Visible) continue;
                 var eb = b;
-                var btn = new Button { Text = b.ImageOptions.Image == null ? b.Glyph : "", Image = b.ImageOptions.Image, Width = b.Width > 0 ? b.Width : 20, Dock = DockStyle.Right, Margin = Padding.Empty, Enabled = b.Enabled, TabStop = false, FlatStyle = FlatStyle.Flat };
-                btn.Height = Height;
+                var btn = new GlyphButton(b) { Width = b.Width > 0 ? b.Width : 20, Height = Height, Margin = Padding.Empty, Enabled = b.Enabled };
                 btn.Click += (s, e) => PerformClick(eb);
                 buttons.Controls.Add(btn);
             }
@@ -118,6 +125,24 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual void OnButtonPressed(EditorButton button) { }
+
+        // An editor button drawn as a small push button with its image or glyph in the middle.
+        sealed class GlyphButton : Control
+        {
+            readonly EditorButton button;
+            bool pressed;
+            public GlyphButton(EditorButton button) { this.button = button; SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true); }
+            protected override void OnMouseDown(MouseEventArgs e) { pressed = true; Invalidate(); base.OnMouseDown(e); }
+            protected override void OnMouseUp(MouseEventArgs e) { pressed = false; Invalidate(); base.OnMouseUp(e); }
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                ControlPaint.DrawButton(e.Graphics, ClientRectangle, pressed ? ButtonState.Pushed : Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                var image = button.ImageOptions.Image;
+                if (image != null) e.Graphics.DrawImage(image, (Width - image.Width) / 2, (Height - image.Height) / 2, image.Width, image.Height);
+                else TextRenderer.DrawText(e.Graphics, button.Glyph, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+            }
+        }
     }
 
     public class SpinEdit : ButtonEdit

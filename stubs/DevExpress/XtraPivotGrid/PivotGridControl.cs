@@ -10,7 +10,9 @@ using System.Windows.Forms;
 using DevExpress.Data.PivotGrid;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
+using DevExpress.XtraPivotGrid.Customization;
 using DevExpress.XtraPivotGrid.Data;
+using DevExpress.XtraPivotGrid.Localization;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraPivotGrid
@@ -30,7 +32,7 @@ namespace DevExpress.XtraPivotGrid
         public bool ShowColumnGrandTotalHeader { get; set; } = true;
         public bool ShowRowTotals { get; set; } = true;
         public bool ShowColumnTotals { get; set; } = true;
-        public PivotRowTotalsLocation RowTotalsLocation { get; set; }
+        public PivotRowTotalsLocation RowTotalsLocation { get; set; } = PivotRowTotalsLocation.Far;
     }
 
     public class PivotGridOptionsDataField { public int RowHeaderWidth { get; set; } }
@@ -96,7 +98,8 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridOptionsMenu OptionsMenu { get; } = new PivotGridOptionsMenu();
         public Form CustomizationForm { get; private set; }
         internal ViewInfo.PivotGridViewInfo ViewInfo { get; } = new ViewInfo.PivotGridViewInfo();
-        internal PivotResult Result { get; private set; }
+        PivotResult result;
+        internal PivotResult Result { get { if (refreshPending && !initializing) RefreshData(); return result; } }
 
         public event PivotGridCustomSummaryEventHandler CustomSummary;
         public event PivotGridCustomFieldSortEventHandler CustomFieldSort;
@@ -141,10 +144,10 @@ namespace DevExpress.XtraPivotGrid
             {
                 RowFields = GetFieldsByArea(PivotArea.RowArea),
                 ColumnFields = GetFieldsByArea(PivotArea.ColumnArea),
-                DataFields = GetFieldsByArea(PivotArea.DataArea)
+                DataFields = GetFieldsByArea(PivotArea.DataArea).Where(f => f.Options.ShowValues).ToList()
             };
-            r.Rows = PivotResult.Headers(this, r.RowFields, records, OptionsView.ShowRowTotals, OptionsView.ShowRowGrandTotals && r.RowFields.Count > 0);
-            r.Columns = PivotResult.Headers(this, r.ColumnFields, records, OptionsView.ShowColumnTotals, OptionsView.ShowColumnGrandTotals && r.ColumnFields.Count > 0);
+            r.Rows = PivotResult.Headers(this, r.RowFields, records, OptionsView.ShowRowTotals, OptionsView.ShowRowGrandTotals && r.RowFields.Count > 0, OptionsView.RowTotalsLocation != PivotRowTotalsLocation.Far);
+            r.Columns = PivotResult.Headers(this, r.ColumnFields, records, OptionsView.ShowColumnTotals, OptionsView.ShowColumnGrandTotals && r.ColumnFields.Count > 0, false);
             int nd = r.DataFields.Count;
             r.Cells = new PivotCell[r.Rows.Count, r.Columns.Count * nd];
             var inColumn = new Dictionary<int, List<int>>();
@@ -176,7 +179,7 @@ namespace DevExpress.XtraPivotGrid
                     CustomCellValue(this, e);
                     cell.Value = e.Value;
                 }
-            Result = r;
+            result = r;
             ShowResult();
         }
 
@@ -203,11 +206,7 @@ namespace DevExpress.XtraPivotGrid
         public void FieldsCustomization()
         {
             if (CustomizationForm != null) { CustomizationForm.Activate(); return; }
-            var box = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
-            foreach (var f in Fields.Where(f => f.Options.ShowInCustomizationForm)) box.Items.Add(f, f.Visible);
-            box.ItemCheck += (s, e) => { ((PivotGridField)box.Items[e.Index]).Visible = e.NewValue == CheckState.Checked; BeginRefresh(); };
-            CustomizationForm = new Form { Text = "PivotGrid Field List", Size = new Size(260, 400), FormBorderStyle = FormBorderStyle.SizableToolWindow, Owner = FindForm() };
-            CustomizationForm.Controls.Add(box);
+            CustomizationForm = new CustomizationForm(this) { Owner = FindForm() };
             CustomizationForm.FormClosed += (s, e) => { CustomizationForm = null; HideCustomizationForm?.Invoke(this, EventArgs.Empty); };
             CustomizationForm.Show();
             ShowCustomizationForm?.Invoke(this, EventArgs.Empty);
@@ -274,6 +273,20 @@ namespace DevExpress.XtraPivotGrid
             return values.ToArray();
         }
 
+        // The values the field shows now (after its top-N cut), or all its values when it is in no row or column area.
+        internal List<object> GetVisibleValues(PivotGridField field)
+        {
+            var headers = Result == null ? null : Result.Rows.Concat(Result.Columns).Where(h => h.ValueType == PivotGridValueType.Value && Array.IndexOf(h.Fields, field) >= 0).ToList();
+            if (headers == null || headers.Count == 0) return GetUniqueValues(field).ToList();
+            return headers.Select(h => h.Values[Array.IndexOf(h.Fields, field)]).Where(v => v != null && !PivotResult.OthersValue.Equals(v)).Distinct().ToList();
+        }
+
+        internal object SummaryOf(PivotGridField dataField, List<int> records)
+        {
+            var all = new PivotHeader { Values = new object[0], Fields = new PivotGridField[0], ValueType = PivotGridValueType.GrandTotal };
+            return Summarize(new PivotCell { Row = all, Column = all, DataField = dataField, Records = records });
+        }
+
         internal object GetFieldValue(PivotCell cell, PivotGridField field)
         {
             int i = Array.IndexOf(cell.Row.Fields, field);
@@ -292,6 +305,8 @@ namespace DevExpress.XtraPivotGrid
 
         internal void OnFieldChanged(PivotGridField field, string what)
         {
+            if (initializing) return;
+            if (what != "Width") BeginRefresh();
             var e = new PivotFieldEventArgs(field);
             switch (what)
             {
@@ -327,6 +342,7 @@ namespace DevExpress.XtraPivotGrid
         object Summarize(PivotCell cell)
         {
             var f = cell.DataField;
+            if (cell.Records.Count == 0) return null;
             if (f.SummaryType == PivotSummaryType.Custom)
             {
                 var e = new PivotGridCustomSummaryEventArgs(this, cell);
@@ -435,10 +451,10 @@ namespace DevExpress.XtraPivotGrid
 
         string HeaderText(PivotHeader h, int level)
         {
-            if (h.ValueType == PivotGridValueType.GrandTotal) return level == 0 ? "Grand Total" : "";
+            if (h.ValueType == PivotGridValueType.GrandTotal) return level == 0 ? PivotGridLocalizer.GrandTotal : "";
             if (level >= h.Values.Length) return "";
             string text = ValueText(h.Fields[level], h.Values[level], PivotGridValueType.Value);
-            return h.ValueType == PivotGridValueType.Total && level == h.Values.Length - 1 ? text + " Total" : text;
+            return h.ValueType == PivotGridValueType.Total && level == h.Values.Length - 1 ? text + " " + PivotGridLocalizer.Total : text;
         }
 
         // The shown table as text: a header line, then one line per row header.
@@ -475,15 +491,15 @@ namespace DevExpress.XtraPivotGrid
 
         PivotCell GridCell(int column, int row) => Result?.Cell(column - Result.RowFields.Count, row);
 
-        void OnListChanged(object sender, ListChangedEventArgs e)
-        {
-            if (!IsHandleCreated) { RefreshData(); return; }
-            if (refreshPending) return;
-            refreshPending = true;
-            BeginInvoke((Action)(() => { if (refreshPending) RefreshData(); }));
-        }
+        void OnListChanged(object sender, ListChangedEventArgs e) => BeginRefresh();
 
-        void BeginRefresh() { if (IsHandleCreated) BeginInvoke((Action)RefreshData); else RefreshData(); }
+        // Recomputes once on the next message, or when the result is next read.
+        internal void BeginRefresh()
+        {
+            if (initializing || refreshPending) return;
+            refreshPending = true;
+            if (IsHandleCreated) BeginInvoke((Action)(() => { if (refreshPending) RefreshData(); }));
+        }
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -545,4 +561,30 @@ namespace DevExpress.XtraPivotGrid
 namespace DevExpress.XtraPivotGrid.ViewInfo
 {
     public class PivotGridViewInfo { }
+}
+
+namespace DevExpress.XtraPivotGrid.Customization
+{
+    // The field list: checking a field shows it, unchecking hides it.
+    internal class CustomizationForm : Form
+    {
+        public CustomizationForm(PivotGridControl pivot)
+        {
+            Text = "PivotGrid Field List";
+            Size = new Size(260, 400);
+            FormBorderStyle = FormBorderStyle.SizableToolWindow;
+            var box = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+            foreach (var f in pivot.Fields.Where(f => f.Options.ShowInCustomizationForm)) box.Items.Add(f, f.Visible);
+            box.ItemCheck += (s, e) => { ((PivotGridField)box.Items[e.Index]).Visible = e.NewValue == CheckState.Checked; pivot.BeginRefresh(); };
+            Controls.Add(box);
+        }
+    }
+}
+
+namespace DevExpress.XtraPivotGrid.Localization
+{
+    internal static class PivotGridLocalizer
+    {
+        public const string GrandTotal = "Grand Total", Total = "Total", Others = "Others";
+    }
 }

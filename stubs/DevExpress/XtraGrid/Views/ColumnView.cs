@@ -26,8 +26,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Tag { get; set; }
         public string ViewCaption { get; set; }
         public int DetailHeight { get; set; }
-        public BaseView ParentView { get; internal set; }
-        public bool IsLoading { get; private set; }
+        internal bool IsLoading { get; private set; }
 
         public GridControl GridControl
         {
@@ -51,7 +50,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void RaiseMouse(int kind, MouseEventArgs e) { (kind == 0 ? MouseDown : kind == 1 ? MouseUp : MouseMove)?.Invoke(this, e); }
         public virtual void ExportToCsv(string filePath) { }
-        public virtual void ExportToXlsx(string filePath) { }
     }
 
     public class ColumnView : BaseView
@@ -78,18 +76,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
         public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
-        public bool IsEditing { get { return GridControl != null && GridControl.Grid.IsCurrentCellInEditMode; } }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event CustomColumnSortEventHandler CustomColumnSort;
-        public event CustomColumnDataEventHandler CustomUnboundColumnData;
-        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event EventHandler ColumnFilterChanged;
         public event EventHandler ColumnPositionChanged;
         public event ColumnEventHandler ColumnWidthChanged;
@@ -101,8 +95,9 @@ namespace DevExpress.XtraGrid.Views.Base
         // Takes the grid control's DataSource up again: the list, its properties, and the columns if the view has none.
         internal void Bind()
         {
-            if (DetailSource == null && !Shown) return;
             if (listened != null) listened.ListChanged -= OnListChanged;
+            listened = null;
+            if (DetailSource == null && !Shown) return;
             var ds = DetailSource ?? GridControl.DataSource;
             list = ds == null ? null : ListBindingHelper.GetList(ds, DetailSource != null ? "" : GridControl.DataMember) as IList;
             props = list == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(list);
@@ -154,9 +149,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             }
             selected.RemoveWhere(h => h >= rows.Count);
+            if (CheckSelect && !string.IsNullOrEmpty(SelectorField))
+            {
+                selected.Clear();
+                for (int h = 0; h < rows.Count; h++) if (Walk(list[rows[h]], SelectorField) is bool on && on) selected.Add(h);
+            }
             int h0 = focusedRow == null ? -1 : rows.FindIndex(r => Equals(list[r], focusedRow));
             Fill();
             int h1 = h0 >= 0 ? h0 : rows.Count > 0 ? Math.Max(0, Math.Min(focused, rows.Count - 1)) : GridControl.InvalidRowHandle;
+            if (OptionsSelection.MultiSelect && !CheckSelect && selected.Count == 0 && IsValidRowHandle(h1)) selected.Add(h1);
             SetFocus(h1, !ReferenceEquals(focusedRow, GetRow(h1)));
         }
 
@@ -167,7 +168,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 int r;
                 if (c.SortMode == ColumnSortMode.Custom && CustomColumnSort != null)
                 {
-                    var e = new CustomColumnSortEventArgs(c, GetListValue(a, c), GetListValue(b, c), a, b, c.SortOrder);
+                    var e = new CustomColumnSortEventArgs(c, GetListValue(a, c), GetListValue(b, c), c.SortOrder);
                     CustomColumnSort(this, e);
                     r = e.Handled ? e.Result : BinaryOperator.Compare(e.Value1, e.Value2, out _);
                 }
@@ -207,16 +208,12 @@ namespace DevExpress.XtraGrid.Views.Base
         object GetListValue(int listIndex, GridColumn c)
         {
             if (list == null || listIndex < 0 || listIndex >= list.Count) return null;
-            if (!IsUnbound(c)) return Walk(list[listIndex], c.FieldName);
-            if (CustomUnboundColumnData == null) return null;
-            var e = new CustomColumnDataEventArgs(c, listIndex, list[listIndex], null, true);
-            CustomUnboundColumnData(this, e);
-            return e.Value;
+            return IsUnbound(c) ? null : Walk(list[listIndex], c.FieldName);
         }
 
         void SetListValue(int listIndex, GridColumn c, object value)
         {
-            if (IsUnbound(c)) { CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(c, listIndex, list[listIndex], value, false)); return; }
+            if (IsUnbound(c)) return;
             var p = Prop(c.FieldName);
             var row = list[listIndex];
             if (p == null) { int dot = c.FieldName.LastIndexOf('.'); row = Walk(row, c.FieldName.Substring(0, dot)); p = row == null ? null : TypeDescriptor.GetProperties(row).Find(c.FieldName.Substring(dot + 1), true); }
@@ -235,45 +232,30 @@ namespace DevExpress.XtraGrid.Views.Base
             return Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
         }
 
-        string DisplayText(int listIndex, GridColumn c) { return GetDisplayText(c, GetListValue(listIndex, c), listIndex); }
-
-        string GetDisplayText(GridColumn c, object value, int listIndex)
+        string DisplayText(int listIndex, GridColumn c)
         {
-            string text;
-            if (c.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(c.DisplayFormat.FormatString)) text = c.DisplayFormat.GetDisplayText(value);
-            else if (c.ColumnEdit != null) text = c.ColumnEdit.GetDisplayText(value);
-            else text = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
-            if (CustomColumnDisplayText == null) return text;
-            var e = new CustomColumnDisplayTextEventArgs(c, value, text, listIndex);
-            CustomColumnDisplayText(this, e);
-            return e.DisplayText;
+            var value = GetListValue(listIndex, c);
+            if (c.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(c.DisplayFormat.FormatString)) return c.DisplayFormat.GetDisplayText(value);
+            if (c.ColumnEdit != null) return c.ColumnEdit.GetDisplayText(value);
+            return value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
         }
 
         // ---- rows ----
 
         public int RowCount { get { return rows.Count; } }
         public int DataRowCount { get { return rows.Count; } }
-        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
+        internal bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
         public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle] : -1; }
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(focused); }
         public int GetRowHandle(int dataSourceIndex) { int h = rows.IndexOf(dataSourceIndex); return h >= 0 ? h : GridControl.InvalidRowHandle; }
         public int GetVisibleRowHandle(int rowVisibleIndex) { return IsValidRowHandle(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle; }
-        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
         public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? list[rows[rowHandle]] : null; }
         public object GetFocusedRow() { return GetRow(focused); }
-        public System.Data.DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as System.Data.DataRowView)?.Row; }
-        public System.Data.DataRow GetFocusedDataRow() { return GetDataRow(focused); }
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetListValue(GetDataSourceRowIndex(rowHandle), column); }
         public object GetRowCellValue(int rowHandle, string fieldName) { var c = Columns.ColumnByFieldName(fieldName); return c != null ? GetRowCellValue(rowHandle, c) : IsValidRowHandle(rowHandle) ? Walk(GetRow(rowHandle), fieldName) : null; }
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focused, column); }
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focused, fieldName); }
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) { int i = GetDataSourceRowIndex(rowHandle); return i < 0 ? "" : DisplayText(i, column); }
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns.ColumnByFieldName(fieldName); return c == null ? "" : GetRowCellDisplayText(rowHandle, c); }
-        public string GetFocusedDisplayText() { return focusedColumn == null ? "" : GetRowCellDisplayText(focused, focusedColumn); }
+        public string GetFocusedDisplayText() { int i = GetFocusedDataSourceRowIndex(); return focusedColumn == null || i < 0 ? "" : DisplayText(i, focusedColumn); }
 
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        internal void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             int i = GetDataSourceRowIndex(rowHandle);
             if (i < 0 || column == null) return;
@@ -284,26 +266,36 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetListValue(i, column)));
         }
 
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focused, column, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focused, fieldName, value); }
-
         public void AddNewRow()
         {
             if (list == null) return;
-            object row = list is IBindingList b && b.AllowNew ? b.AddNew() : null;
-            if (row is ICancelAddNew c) c.EndNew(list.IndexOf(row));
+            var row = list is IBindingList b && b.AllowNew ? NewRow() : null;
             RefreshData();
             int h = GetRowHandle(list.IndexOf(row));
             if (h >= 0) FocusedRowHandle = h;
         }
 
-        public void DeleteRow(int rowHandle) { int i = GetDataSourceRowIndex(rowHandle); if (i >= 0) { list.RemoveAt(i); RefreshData(); } }
-        public void DeleteSelectedRows() { foreach (var i in GetSelectedRows().Select(GetDataSourceRowIndex).Where(i => i >= 0).OrderByDescending(i => i).ToList()) list.RemoveAt(i); RefreshData(); }
+        // Adds a row through the data source and commits it (a DataView's row joins its table on EndEdit).
+        object NewRow()
+        {
+            var row = ((IBindingList)list).AddNew();
+            (row as IEditableObject)?.EndEdit();
+            (list as ICancelAddNew)?.EndNew(list.IndexOf(row));
+            return row;
+        }
 
         // ---- focus and selection ----
 
-        public int FocusedRowHandle { get { return focused; } set { SetFocus(value, false); } }
+        // In a multi-select view the row focused from code becomes the one selected row, as a click makes it.
+        public int FocusedRowHandle
+        {
+            get { return focused; }
+            set
+            {
+                SetFocus(value, false);
+                if (OptionsSelection.MultiSelect && !CheckSelect && IsValidRowHandle(value) && !(selected.Count == 1 && selected.Contains(value))) { selected.Clear(); selected.Add(value); SyncSelection(); }
+            }
+        }
 
         // Moves the focus; FocusedRowChanged follows a new handle, or a new row object under the same handle.
         void SetFocus(int handle, bool rowChanged)
@@ -328,11 +320,10 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return focusedColumn; }
             set
             {
-                var old = focusedColumn; focusedColumn = value;
+                focusedColumn = value;
                 var g = Shown ? GridControl.Grid : null;
                 int ci = value == null ? -1 : shown.IndexOf(value);
-                if (g != null && ci >= 0 && IsValidRowHandle(focused) && g.CurrentCell?.ColumnIndex != ci) { filling = true; try { g.CurrentCell = g.Rows[focused].Cells[ci]; } finally { filling = false; } }
-                if (old != value) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(old, value));
+                if (g != null && ci >= 0 && IsValidRowHandle(focused) && g.CurrentCell?.ColumnIndex != ci) { filling = true; try { g.CurrentCell = g.Rows[focused].Cells[ci]; } catch (InvalidOperationException) { } finally { filling = false; } }
             }
         }
 
@@ -342,19 +333,16 @@ namespace DevExpress.XtraGrid.Views.Base
             return selected.OrderBy(h => h).ToArray();
         }
 
-        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
         public bool IsRowSelected(int rowHandle) { return OptionsSelection.MultiSelect ? selected.Contains(rowHandle) : rowHandle == focused && IsValidRowHandle(rowHandle); }
-        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selected.Add(rowHandle)) SyncSelection(); }
-        public void UnselectRow(int rowHandle) { if (selected.Remove(rowHandle)) SyncSelection(); }
-        public void ClearSelection() { selected.Clear(); SyncSelection(); }
-        public void SelectAll() { for (int h = 0; h < rows.Count; h++) selected.Add(h); SyncSelection(); }
+        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && !selected.Contains(rowHandle)) { if (CheckSelect) Check(rowHandle, true); else selected.Add(rowHandle); SyncSelection(); } }
+        public void UnselectRow(int rowHandle) { if (selected.Contains(rowHandle)) { if (CheckSelect) Check(rowHandle, false); else selected.Remove(rowHandle); SyncSelection(); } }
 
         void SyncSelection()
         {
             if (Shown)
             {
                 filling = true;
-                try { foreach (DataGridViewRow r in GridControl.Grid.Rows) r.Selected = selected.Contains(r.Index); }
+                try { if (CheckSelect) GridControl.Grid.InvalidateColumn(shown.Count); else foreach (DataGridViewRow r in GridControl.Grid.Rows) r.Selected = selected.Contains(r.Index); }
                 finally { filling = false; }
             }
             SelectionChanged?.Invoke(this, EventArgs.Empty);
@@ -380,11 +368,11 @@ namespace DevExpress.XtraGrid.Views.Base
             set { findText = value ?? ""; RefreshData(); }
         }
 
-        public void ClearColumnsFilter() { foreach (var c in Columns) c.FilterInfo = new ColumnFilterInfo(); filter = null; RefreshData(); }
         internal void OnColumnFilterChanged() { RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
-        internal void OnColumnChanged(GridColumn c) { shown = new List<GridColumn>(); if (!IsLoading && Shown) Fill(); ColumnChanged?.Invoke(this, EventArgs.Empty); }
+        // Column changes made while the view loads (between BeginInit and EndInit) neither redraw nor raise events.
+        internal void OnColumnChanged(GridColumn c) { shown = new List<GridColumn>(); if (IsLoading) return; if (Shown) Fill(); ColumnChanged?.Invoke(this, EventArgs.Empty); }
         internal void OnColumnSortChanged() { if (!IsLoading) RefreshData(); }
-        internal void OnColumnPositionChanged() { if (!IsLoading && Shown) Fill(); ColumnPositionChanged?.Invoke(this, EventArgs.Empty); }
+        internal void OnColumnPositionChanged() { if (IsLoading) return; if (Shown) Fill(); ColumnPositionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnLoaded() { if (Shown) Bind(); }
 
         internal int GroupedSorts { get; set; }
@@ -403,22 +391,17 @@ namespace DevExpress.XtraGrid.Views.Base
         public void CloseEditor() { if (Shown && GridControl.Grid.IsCurrentCellInEditMode) GridControl.Grid.EndEdit(); }
         public bool PostEditor() { if (Shown && GridControl.Grid.IsCurrentCellInEditMode) return GridControl.Grid.EndEdit(); return true; }
         public bool UpdateCurrentRow() { PostEditor(); (list as ICancelAddNew)?.EndNew(GetFocusedDataSourceRowIndex()); return true; }
-        public void HideEditor() { if (Shown) GridControl.Grid.CancelEdit(); }
-        public void CancelUpdateCurrentRow() { HideEditor(); }
 
         public void RefreshRow(int rowHandle)
         {
             if (!Shown || !IsValidRowHandle(rowHandle) || rowHandle >= GridControl.Grid.RowCount) return;
-            filling = true;
-            try { var r = GridControl.Grid.Rows[rowHandle]; for (int c = 0; c < shown.Count; c++) if (!(r.Cells[c].IsInEditMode)) r.Cells[c].Value = CellValue(rows[rowHandle], shown[c]); StyleRow(rowHandle); }
-            finally { filling = false; }
+            GridControl.Grid.InvalidateRow(rowHandle);
+            RowsShown();
         }
 
-        public void LayoutChanged() { if (Shown) Fill(); }
-        public void PopulateColumns() { Columns.Clear(); Bind(); }
         public void BestFitColumns() { if (Shown) GridControl.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
 
-        public IEnumerable<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenBy(c => c.AbsoluteIndex); } }
+        internal IEnumerable<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenBy(c => c.AbsoluteIndex); } }
 
         // ---- export ----
 
@@ -431,21 +414,20 @@ namespace DevExpress.XtraGrid.Views.Base
             File.WriteAllText(filePath, sb.ToString(), Encoding.UTF8);
         }
 
-        public override void ExportToXlsx(string filePath) { ExportToCsv(filePath); }
-
         static string Csv(string s) { return s.IndexOfAny(new[] { ',', '"', '\n', '\r' }) >= 0 ? "\"" + s.Replace("\"", "\"\"") + "\"" : s; }
 
         // ---- the DataGridView ----
 
         bool Shown { get { return GridControl != null && GridControl.MainView == this; } }
 
-        object CellValue(int listIndex, GridColumn c)
+        // What a DataGridView cell holds: a bool for a check box column, else the text the view shows.
+        object CellValue(int listIndex, GridColumn c, DataGridViewColumn dc)
         {
-            var v = GetListValue(listIndex, c);
-            return c.ColumnEdit is BaseRepositoryItemCheckEdit || v is bool && c.ColumnEdit == null ? (object)(v is bool b && b) : DisplayText(listIndex, c);
+            if (dc is DataGridViewCheckBoxColumn) return GetListValue(listIndex, c) is bool b && b;
+            return DisplayText(listIndex, c);
         }
 
-        // Lays the visible columns into the DataGridView and fills it with the rows' values.
+        // Lays the visible columns into the DataGridView, which then asks for each cell it draws (virtual mode).
         void Fill()
         {
             if (IsLoading || !Shown) return;
@@ -457,7 +439,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (g.IsCurrentCellInEditMode) g.CancelEdit();
                 var cols = VisibleColumns.ToList();
                 g.Rows.Clear();
-                if (!cols.SequenceEqual(shown) || g.ColumnCount != cols.Count)
+                if (!cols.SequenceEqual(shown) || g.ColumnCount != cols.Count + (CheckSelect ? 1 : 0))
                 {
                     g.Columns.Clear();
                     foreach (var c in cols)
@@ -468,37 +450,34 @@ namespace DevExpress.XtraGrid.Views.Base
                         dc.HeaderText = c.GetCaption();
                         dc.Name = c.Name ?? c.FieldName;
                         dc.Width = c.Width > 0 ? c.Width : 75;
+                        dc.FillWeight = Math.Max(1, dc.Width / 10f);
                         dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                         dc.Frozen = false;
                         g.Columns.Add(dc);
                     }
                     shown = cols;
+                    if (CheckSelect) g.Columns.Add(new DataGridViewCheckBoxColumn { Name = "__select", HeaderText = "", Width = 30, FillWeight = 3, SortMode = DataGridViewColumnSortMode.NotSortable });
+                    if (CheckSelect) g.Columns["__select"].DisplayIndex = 0;
                 }
                 for (int i = 0; i < shown.Count; i++)
                 {
                     var c = shown[i]; var dc = g.Columns[i];
                     dc.ReadOnly = !CanEdit(c);
-                    if (dc is DataGridViewComboBoxColumn cb) { cb.Items.Clear(); cb.Items.AddRange(Choices(c).Distinct().ToArray()); }
+                    if (dc is DataGridViewComboBoxColumn cb) { cb.Items.Clear(); cb.Items.AddRange(Choices(c).Concat(new[] { "" }).Distinct().ToArray()); }
                     dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                     if (c.AppearanceCell.Options.UseBackColor) dc.DefaultCellStyle.BackColor = c.AppearanceCell.BackColor;
                     if (c.AppearanceCell.Options.UseForeColor) dc.DefaultCellStyle.ForeColor = c.AppearanceCell.ForeColor;
                 }
                 g.MultiSelect = OptionsSelection.MultiSelect;
+                g.AllowUserToAddRows = false;
+                g.VirtualMode = true;
                 ConfigureGrid(g);
-                foreach (var r in rows)
-                {
-                    var values = new object[shown.Count];
-                    for (int i = 0; i < values.Length; i++)
-                    {
-                        values[i] = CellValue(r, shown[i]);
-                        if (g.Columns[i] is DataGridViewComboBoxColumn cb && !cb.Items.Contains(values[i])) cb.Items.Add(values[i]);
-                    }
-                    g.Rows.Add(values);
-                }
-                for (int h = 0; h < rows.Count; h++) StyleRow(h);
-                if (OptionsSelection.MultiSelect) { g.ClearSelection(); foreach (var h in selected) g.Rows[h].Selected = true; }
+                g.RowCount = rows.Count;
+                if (OptionsSelection.MultiSelect && !CheckSelect) { g.ClearSelection(); foreach (var h in selected) g.Rows[h].Selected = true; }
+                g.AllowUserToAddRows = AllowNewRow && list is IBindingList nb && nb.AllowNew && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
             }
             finally { filling = false; }
+            RowsShown();
         }
 
         // The texts a lookup or combo box column offers; typed or picked text goes back through the editor's ParseText.
@@ -510,8 +489,33 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         protected virtual void ConfigureGrid(DataGridView g) { }
-        protected virtual void StyleRow(int rowHandle) { }
-        internal DataGridViewRow GridRow(int rowHandle) { return Shown && rowHandle >= 0 && rowHandle < GridControl.Grid.RowCount ? GridControl.Grid.Rows[rowHandle] : null; }
+        protected virtual bool AllowNewRow { get { return false; } }
+
+        // A person typing into the grid's new-item row: the data source makes the row, which takes the next handle.
+        void AddTypedRow()
+        {
+            pushing = true;
+            try { rows.Add(list.IndexOf(NewRow())); }
+            finally { pushing = false; }
+            SetFocus(rows.Count - 1, false);
+        }
+
+        // Rows picked by check boxes: the selection follows the boxes, and the selector field when one is named.
+        protected virtual bool CheckSelect { get { return false; } }
+        protected virtual string SelectorField { get { return null; } }
+
+        void Check(int rowHandle, bool on)
+        {
+            if (on) selected.Add(rowHandle); else selected.Remove(rowHandle);
+            var p = string.IsNullOrEmpty(SelectorField) ? null : Prop(SelectorField);
+            if (p != null && !p.IsReadOnly) { pushing = true; try { p.SetValue(list[rows[rowHandle]], on); } finally { pushing = false; } RefreshRow(rowHandle); }
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+        protected virtual void RowsShown() { }
+
+        // A field's values in the rows the view shows, in their order.
+        internal IEnumerable<object> FieldValues(string field) { return rows.Select(r => ValueOf(r, field)); }
+        protected virtual void StyleCell(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
         internal IList<GridColumn> ShownColumns { get { return shown; } }
 
         protected virtual bool CanEdit(GridColumn c) { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly; }
@@ -527,11 +531,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (filling || GridControl?.MainView != this || g.CurrentCell == null) return;
                 int ci = g.CurrentCell.ColumnIndex;
                 if (ci >= 0 && ci < shown.Count) FocusedColumn = shown[ci];
-                SetFocus(g.CurrentCell.RowIndex, false);
+                if (g.CurrentCell.RowIndex < rows.Count) SetFocus(g.CurrentCell.RowIndex, false);
             };
             g.SelectionChanged += (s, e) =>
             {
-                if (filling || GridControl?.MainView != this || !OptionsSelection.MultiSelect) return;
+                if (filling || GridControl?.MainView != this || !OptionsSelection.MultiSelect || CheckSelect) return;
                 selected.Clear();
                 foreach (DataGridViewRow r in g.SelectedRows) selected.Add(r.Index);
                 foreach (DataGridViewCell c in g.SelectedCells) selected.Add(c.RowIndex);
@@ -539,7 +543,7 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             g.CellBeginEdit += (s, e) =>
             {
-                if (GridControl?.MainView != this) return;
+                if (GridControl?.MainView != this || e.ColumnIndex >= shown.Count) return;
                 var ce = new CancelEventArgs();
                 ShowingEditor?.Invoke(this, ce);
                 e.Cancel = ce.Cancel;
@@ -554,17 +558,31 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!ve.Valid) { e.Cancel = true; g.Rows[e.RowIndex].ErrorText = ve.ErrorText; }
                 else g.Rows[e.RowIndex].ErrorText = "";
             };
-            g.CellValueChanged += (s, e) =>
+            g.CellValueNeeded += (s, e) =>
             {
-                if (filling || GridControl?.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || e.ColumnIndex >= shown.Count || !IsValidRowHandle(e.RowIndex)) return;
+                if (GridControl?.MainView != this || !IsValidRowHandle(e.RowIndex)) return;
+                e.Value = e.ColumnIndex < shown.Count ? CellValue(rows[e.RowIndex], shown[e.ColumnIndex], g.Columns[e.ColumnIndex]) : selected.Contains(e.RowIndex);
+            };
+            g.CellFormatting += (s, e) =>
+            {
+                if (GridControl?.MainView == this && IsValidRowHandle(e.RowIndex) && e.ColumnIndex >= 0 && e.ColumnIndex < shown.Count) StyleCell(e.RowIndex, shown[e.ColumnIndex], e.CellStyle);
+            };
+            g.CellValuePushed += (s, e) =>
+            {
+                if (GridControl?.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                if (e.RowIndex == rows.Count && g.AllowUserToAddRows && list is IBindingList) AddTypedRow();
+                if (!IsValidRowHandle(e.RowIndex)) return;
+                if (e.ColumnIndex == shown.Count && CheckSelect) { Check(e.RowIndex, e.Value is bool on && on); return; }
+                if (e.ColumnIndex >= shown.Count) return;
                 var c = shown[e.ColumnIndex];
-                object v = g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                object v = e.Value;
                 if (v is string t && c.ColumnEdit != null) v = c.ColumnEdit.ParseText(t);
                 CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, v));
                 try { SetRowCellValue(e.RowIndex, c, v); }
                 catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException || ex is NotSupportedException) { RefreshRow(e.RowIndex); }
             };
             g.DataError += (s, e) => e.ThrowException = false;
+            g.UserAddedRow += (s, e) => { if (GridControl?.MainView == this && list is IBindingList && e.Row.Index - 1 == rows.Count) AddTypedRow(); };
             g.ColumnHeaderMouseClick += (s, e) =>
             {
                 if (GridControl?.MainView != this || e.Button != MouseButtons.Left || e.ColumnIndex >= shown.Count || !AllowSort(shown[e.ColumnIndex])) return;
@@ -572,6 +590,20 @@ namespace DevExpress.XtraGrid.Views.Base
                 var order = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
                 if ((ModifierKeys & Keys.Shift) == 0) foreach (var o in Columns) if (o != c && o.GroupIndex < 0) o.SortOrder = ColumnSortOrder.None;
                 c.SortOrder = order;
+            };
+            g.ColumnDisplayIndexChanged += (s, e) =>
+            {
+                if (filling || GridControl?.MainView != this || e.Column.Index >= shown.Count) return;
+                var cols = shown;
+                Action moved = () =>
+                {
+                    if (cols != shown) return;
+                    var order = shown.Select((c, i) => new { c, d = g.Columns[i].DisplayIndex }).OrderBy(x => x.d).ToList();
+                    for (int i = 0; i < order.Count; i++) order[i].c.MovedTo(i);
+                    ColumnPositionChanged?.Invoke(this, EventArgs.Empty);
+                };
+                // The grid renumbers the other columns after this event; read the order once it has.
+                if (g.IsHandleCreated) g.BeginInvoke(moved); else moved();
             };
             g.ColumnWidthChanged += (s, e) =>
             {

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class CreateStockRMAViewModel : BaseViewModel
+    {
+        public CreateStockRMAViewModel(Vendor vendor, long invGroupId)
+        {
+            VendorId = vendor.VendorId;
+            InvGroupId = invGroupId;
+        }
+        public object Details { get => Get<object>(); set => Set(value); }
+        public string RMARefNum { get => Get<string>(); set => Set(value); }
+        public string Comment { get => Get<string>(); set => Set(value); }
+        public string RMASequenceNumber { get => Get<string>(); set => Set(value); }
+        public long? VendorId { get => Get<long?>(); set => Set(value); }
+        public string Vendor { get => Get<string>(); set => Set(value); }
+        public string VendorName { get => Get<string>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class EmailConfigViewModel : BaseViewModel
+    {
+        public EmailConfigViewModel(EmailConfig emailConfig, string substring)
+        {
+            Substring = substring;
+        }
+        public EmailConfigViewModel(string substring)
+        {
+            Substring = substring;
+        }
+        public string Substring { get => Get<string>(); set => Set(value); }
+    }
+}

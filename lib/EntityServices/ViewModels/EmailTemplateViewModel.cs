@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class EmailTemplateViewModel : BaseViewModel
+    {
+        public EmailTemplateViewModel(EmailTemplate emailTemplate)
+        {
+            Subject = emailTemplate.Subject;
+            Body = emailTemplate.Body;
+            TypeEnum = emailTemplate.TypeEnum;
+            Inactive = emailTemplate.Inactive;
+            TemplateName = emailTemplate.TemplateName;
+            Id = emailTemplate.Id;
+        }
+        public string Subject { get => Get<string>(); set => Set(value); }
+        public string Body { get => Get<string>(); set => Set(value); }
+        public string TypeEnum { get => Get<string>(); set => Set(value); }
+        public bool AllowEditBody { get => Get<bool>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public string TemplateName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public List<EmailTemplateImageViewModel> EmailTemplateImages { get => GetList<List<EmailTemplateImageViewModel>>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class InvGroupCategoryTaxRuleViewModel : BaseViewModel
+    {
+        public InvGroupCategoryTaxRuleViewModel(InvGroupCategoryTaxRule invGroupCategoryTaxRule)
+        {
+            CategoryCode = invGroupCategoryTaxRule.CategoryCode;
+            InvGroupId = invGroupCategoryTaxRule.InvGroupId;
+            IsFarmRule = invGroupCategoryTaxRule.IsFarmRule;
+        }
+        public InvGroupCategoryTaxRuleViewModel(long compCode, viewInvGroupCategoryTaxExemptions viewInvGroupCategoryTaxExemptions)
+        {
+            CompCode = compCode;
+            InvGroupId = viewInvGroupCategoryTaxExemptions.InvGroupId;
+        }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public bool IsFarmRule { get => Get<bool>(); set => Set(value); }
+        public string ValuesChanged { get => Get<string>(); set => Set(value); }
+        public string InvGroup { get => Get<string>(); set => Set(value); }
+        public string Category { get => Get<string>(); set => Set(value); }
+        public long CompCode { get => Get<long>(); set => Set(value); }
+    }
+}

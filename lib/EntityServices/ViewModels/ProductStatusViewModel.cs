@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class ProductStatusViewModel : BaseViewModel
+    {
+        public ProductStatusViewModel(ProductStatus productStatus)
+        {
+            Id = productStatus.Id;
+            AllowOnSales = productStatus.AllowOnSales;
+            AllowOnSalesOrder = productStatus.AllowOnSalesOrder;
+            AllowOnTransfer = productStatus.AllowOnTransfer;
+        }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+        public bool AllowOnSales { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnSalesOrder { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnTransfer { get => Get<bool>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class QbExportHistoryViewModel : BaseViewModel
+    {
+        public QbExportHistoryViewModel(QbExportHistory qbExportHistory)
+        {
+        }
+        public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }
+        public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
+        public int BatchId { get => Get<int>(); set => Set(value); }
+    }
+}
