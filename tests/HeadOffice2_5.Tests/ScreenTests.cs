@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using System.Linq;
+using HeadOffice2_5.UserControls;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class ScreenTests
+    {
+        readonly TestDatabase _db;
+
+        public ScreenTests(TestDatabase db) { _db = db; }
+
+        // Behind the licence check, as the start-up code leaves it: a PersistenceManager on the
+        // database, the company and the workstation. A wrong password logs no one in; the right one
+        // logs the employee in at this workstation and asks MainView for the successful-login screen.
+        [Fact]
+        public void LoginControlLogsInTheEmployeeWhosePasswordMatches()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (77, 'Test Co');" +
+                        "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"WorkstationName\") VALUES (5, 77, 'FRONT');" +
+                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES (77, 'clerk', 'secret', 'Ann');");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 77);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 5);
+
+            var screens = new List<ScreenChangeEnum>();
+            using (var login = new LoginControl(g.CompanyCode.ToString()))
+            {
+                login.SendMessage += (screen, payload) => screens.Add(screen);
+                Assert.False(login.Login("clerk", "wrong"));
+                Assert.False(g.IsLoggedIn);
+                Assert.True(login.Login("clerk", "secret"));
+            }
+
+            Assert.True(g.IsLoggedIn);
+            Assert.Equal("clerk", g.Employee.UserName);
+            Assert.Equal(new[] { ScreenChangeEnum.SuccessfulLogin }, screens);
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single();
+            Assert.Equal(5L, saved.CurrentWorkstationId);
+        }
+    }
+}
