@@ -53,8 +53,6 @@ CREATE TABLE "ASPDNSF_Product" (
     "WebName" text,
     "WebSku" text,
     "WebManufacturerId" bigint,
-    "Key" text,
-    "Value" numeric(19,4),
     "CompanyCode" bigint
 );
 
@@ -498,21 +496,7 @@ CREATE TABLE "Customer" (
     "FirstName" text,
     "LastName" text,
     "CustomerCompany" text,
-    "PrimaryEmailAddr" text,
-    "TxnID" text,
-    "QuickBookId" bigint,
     "CustomerCode" text,
-    "Title" text,
-    "GivenName" text,
-    "FamilyName" text,
-    "Suffix" text,
-    "CompanyName" text,
-    "DisplayName" text,
-    "Mobile" text,
-    "PrimaryPhone" text,
-    "BillAddr" text,
-    "Balance" numeric(19,4),
-    "Active" boolean,
     "FullName" text,
     "IsFarmer" boolean,
     "Phone" text,
@@ -521,10 +505,7 @@ CREATE TABLE "Customer" (
     "StoreCredit" numeric(19,4),
     "RtLoyaltyPointsBalance" numeric(19,4),
     "RtLoyaltyPointsEarned" text,
-    "RtLoyaltyEnabled" boolean,
-    "TenderType" integer,
-    "CreditAccountId" bigint,
-    "DebitAccountId" bigint
+    "RtLoyaltyEnabled" boolean
 );
 
 CREATE TABLE "CustomerARBalance" (
@@ -733,7 +714,6 @@ CREATE TABLE "InvStoreQty" (
     "UOMDefectiveQty" numeric(19,4),
     "DeffectiveQuantity" numeric(19,4),
     "IsUOM" boolean,
-    "Key" text,
     "PONumber" text,
     "AllocatedWebOrderQty" numeric(19,4),
     "UOMAllocatedForWebOrder" integer,
@@ -775,8 +755,6 @@ CREATE TABLE "InvStoreQtyAudit" (
     "PaymentAmount" numeric(19,4),
     "InitialBalance" numeric(19,4),
     "ResultingBalance" numeric(19,4),
-    "Key" text,
-    "Value" numeric(19,4),
     "WorkstationId" bigint,
     "ProductId" bigint,
     "CreatedBy" bigint,
@@ -1099,7 +1077,6 @@ CREATE TABLE "Product" (
     "ReceiptNum" text,
     "CustomerLastName" text,
     "NextSku" text,
-    "Length" text,
     "DepartmentId" bigint,
     "CategoryId" bigint,
     "SubCategoryId" bigint,
@@ -1258,7 +1235,6 @@ CREATE TABLE "PurchaseOrderDetail" (
     "QtyRequested" numeric(19,4),
     "QtyToOrder" numeric(19,4),
     "VendorId" bigint,
-    "Key" text,
     "ExtCost" numeric(19,4),
     "VendorName" text,
     "WorkstationId" bigint,
@@ -1453,7 +1429,6 @@ CREATE TABLE "QB_UnPaidInvoice" (
     "TxnDate" timestamp,
     "Name" text,
     "ChildNodes" text,
-    "Key" text,
     "CompanyCode" bigint
 );
 
@@ -1920,13 +1895,9 @@ CREATE TABLE "Transaction" (
     "TotalDiscounts" numeric(19,4),
     "TotalPayments" numeric(19,4),
     "Taxes" numeric(19,4),
-    "VoidedBy" bigint,
-    "VoidedDate" timestamp,
-    "VoidedReason" text,
     "CustomerCode" text,
     "IsTaxExempt" boolean,
     "InvGroupId" bigint,
-    "Length" text,
     "CustomerId" bigint,
     "CashierId" bigint,
     "CompanyCode" bigint,
@@ -2095,17 +2066,6 @@ CREATE TABLE "Vendor" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Name" text,
-    "Title" text,
-    "GivenName" text,
-    "FamilyName" text,
-    "Suffix" text,
-    "CompanyName" text,
-    "DisplayName" text,
-    "Mobile" text,
-    "PrimaryPhone" text,
-    "PrimaryEmailAddr" text,
-    "BillAddr" text,
-    "Active" boolean,
     "Address1" text,
     "Address2" text,
     "City" text,
@@ -2114,11 +2074,6 @@ CREATE TABLE "Vendor" (
     "Phone" text,
     "Email" text,
     "ContactName" text,
-    "PriceLevelEnum" numeric(19,4),
-    "ResultList" text,
-    "ContinueOn" boolean,
-    "Exception" text,
-    "Log" text,
     "AbvName" text,
     "BillingTerms" text
 );
@@ -2919,8 +2874,7 @@ CREATE TABLE "viewReceivingFullDetail" (
     "IsReversed" boolean,
     "SkuExtended" text,
     "ProductSkuExtended" text,
-    "Key" text,
-    "Value" numeric(19,4)
+    "Key" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now

@@ -15,8 +15,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn WebNameEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "WebName", typeof(string));
         public static readonly EntityColumn WebSkuEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "WebSku", typeof(string));
         public static readonly EntityColumn WebManufacturerIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "WebManufacturerId", typeof(long));
-        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "Key", typeof(string));
-        public static readonly EntityColumn ValueEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "Value", typeof(decimal));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ASPDNSF_Product), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string WebProductId { get => GetColumnValue<string>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
@@ -24,8 +22,6 @@ namespace RT2_5.Models
         public virtual string WebName { get => GetColumnValue<string>(WebNameEntityColumn); set => SetColumnValue(WebNameEntityColumn, value); }
         public virtual string WebSku { get => GetColumnValue<string>(WebSkuEntityColumn); set => SetColumnValue(WebSkuEntityColumn, value); }
         public virtual long WebManufacturerId { get => GetColumnValue<long>(WebManufacturerIdEntityColumn); set => SetColumnValue(WebManufacturerIdEntityColumn, value); }
-        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
-        public virtual decimal Value { get => GetColumnValue<decimal>(ValueEntityColumn); set => SetColumnValue(ValueEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -17,21 +17,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(Customer), "FirstName", typeof(string));
         public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(Customer), "LastName", typeof(string));
         public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(Customer), "CustomerCompany", typeof(string));
-        public static readonly EntityColumn PrimaryEmailAddrEntityColumn = new EntityColumn(typeof(Customer), "PrimaryEmailAddr", typeof(string));
-        public static readonly EntityColumn TxnIDEntityColumn = new EntityColumn(typeof(Customer), "TxnID", typeof(string));
-        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(Customer), "QuickBookId", typeof(long));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(string));
-        public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(Customer), "Title", typeof(string));
-        public static readonly EntityColumn GivenNameEntityColumn = new EntityColumn(typeof(Customer), "GivenName", typeof(string));
-        public static readonly EntityColumn FamilyNameEntityColumn = new EntityColumn(typeof(Customer), "FamilyName", typeof(string));
-        public static readonly EntityColumn SuffixEntityColumn = new EntityColumn(typeof(Customer), "Suffix", typeof(string));
-        public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(Customer), "CompanyName", typeof(string));
-        public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(Customer), "DisplayName", typeof(string));
-        public static readonly EntityColumn MobileEntityColumn = new EntityColumn(typeof(Customer), "Mobile", typeof(string));
-        public static readonly EntityColumn PrimaryPhoneEntityColumn = new EntityColumn(typeof(Customer), "PrimaryPhone", typeof(string));
-        public static readonly EntityColumn BillAddrEntityColumn = new EntityColumn(typeof(Customer), "BillAddr", typeof(string));
-        public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(Customer), "Balance", typeof(decimal));
-        public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(Customer), "Active", typeof(bool));
         public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(Customer), "FullName", typeof(string));
         public static readonly EntityColumn IsFarmerEntityColumn = new EntityColumn(typeof(Customer), "IsFarmer", typeof(bool));
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(Customer), "Phone", typeof(string));
@@ -41,9 +27,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn RtLoyaltyPointsBalanceEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsBalance", typeof(decimal));
         public static readonly EntityColumn RtLoyaltyPointsEarnedEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsEarned", typeof(string));
         public static readonly EntityColumn RtLoyaltyEnabledEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyEnabled", typeof(bool));
-        public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(Customer), "TenderType", typeof(int));
-        public static readonly EntityColumn CreditAccountIdEntityColumn = new EntityColumn(typeof(Customer), "CreditAccountId", typeof(long));
-        public static readonly EntityColumn DebitAccountIdEntityColumn = new EntityColumn(typeof(Customer), "DebitAccountId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool AREnabled { get => GetColumnValue<bool>(AREnabledEntityColumn); set => SetColumnValue(AREnabledEntityColumn, value); }
@@ -52,21 +35,7 @@ namespace RT2_5.Models
         public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
         public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
         public virtual string CustomerCompany { get => GetColumnValue<string>(CustomerCompanyEntityColumn); set => SetColumnValue(CustomerCompanyEntityColumn, value); }
-        public virtual string PrimaryEmailAddr { get => GetColumnValue<string>(PrimaryEmailAddrEntityColumn); set => SetColumnValue(PrimaryEmailAddrEntityColumn, value); }
-        public virtual string TxnID { get => GetColumnValue<string>(TxnIDEntityColumn); set => SetColumnValue(TxnIDEntityColumn, value); }
-        public virtual long QuickBookId { get => GetColumnValue<long>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
-        public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
-        public virtual string GivenName { get => GetColumnValue<string>(GivenNameEntityColumn); set => SetColumnValue(GivenNameEntityColumn, value); }
-        public virtual string FamilyName { get => GetColumnValue<string>(FamilyNameEntityColumn); set => SetColumnValue(FamilyNameEntityColumn, value); }
-        public virtual string Suffix { get => GetColumnValue<string>(SuffixEntityColumn); set => SetColumnValue(SuffixEntityColumn, value); }
-        public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
-        public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
-        public virtual string Mobile { get => GetColumnValue<string>(MobileEntityColumn); set => SetColumnValue(MobileEntityColumn, value); }
-        public virtual string PrimaryPhone { get => GetColumnValue<string>(PrimaryPhoneEntityColumn); set => SetColumnValue(PrimaryPhoneEntityColumn, value); }
-        public virtual string BillAddr { get => GetColumnValue<string>(BillAddrEntityColumn); set => SetColumnValue(BillAddrEntityColumn, value); }
-        public virtual decimal Balance { get => GetColumnValue<decimal>(BalanceEntityColumn); set => SetColumnValue(BalanceEntityColumn, value); }
-        public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
         public virtual string FullName { get => GetColumnValue<string>(FullNameEntityColumn); set => SetColumnValue(FullNameEntityColumn, value); }
         public virtual bool IsFarmer { get => GetColumnValue<bool>(IsFarmerEntityColumn); set => SetColumnValue(IsFarmerEntityColumn, value); }
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
@@ -76,9 +45,6 @@ namespace RT2_5.Models
         public virtual decimal RtLoyaltyPointsBalance { get => GetColumnValue<decimal>(RtLoyaltyPointsBalanceEntityColumn); set => SetColumnValue(RtLoyaltyPointsBalanceEntityColumn, value); }
         public virtual string RtLoyaltyPointsEarned { get => GetColumnValue<string>(RtLoyaltyPointsEarnedEntityColumn); set => SetColumnValue(RtLoyaltyPointsEarnedEntityColumn, value); }
         public virtual bool RtLoyaltyEnabled { get => GetColumnValue<bool>(RtLoyaltyEnabledEntityColumn); set => SetColumnValue(RtLoyaltyEnabledEntityColumn, value); }
-        public virtual int TenderType { get => GetColumnValue<int>(TenderTypeEntityColumn); set => SetColumnValue(TenderTypeEntityColumn, value); }
-        public virtual long CreditAccountId { get => GetColumnValue<long>(CreditAccountIdEntityColumn); set => SetColumnValue(CreditAccountIdEntityColumn, value); }
-        public virtual long DebitAccountId { get => GetColumnValue<long>(DebitAccountIdEntityColumn); set => SetColumnValue(DebitAccountIdEntityColumn, value); }
     }
 
     public partial class Customer : CustomerDataRow

@@ -35,7 +35,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn UOMDefectiveQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMDefectiveQty", typeof(decimal));
         public static readonly EntityColumn DeffectiveQuantityEntityColumn = new EntityColumn(typeof(InvStoreQty), "DeffectiveQuantity", typeof(decimal));
         public static readonly EntityColumn IsUOMEntityColumn = new EntityColumn(typeof(InvStoreQty), "IsUOM", typeof(bool));
-        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(InvStoreQty), "Key", typeof(string));
         public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(InvStoreQty), "PONumber", typeof(string));
         public static readonly EntityColumn AllocatedWebOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "AllocatedWebOrderQty", typeof(decimal));
         public static readonly EntityColumn UOMAllocatedForWebOrderEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMAllocatedForWebOrder", typeof(int));
@@ -71,7 +70,6 @@ namespace RT2_5.Models
         public virtual decimal UOMDefectiveQty { get => GetColumnValue<decimal>(UOMDefectiveQtyEntityColumn); set => SetColumnValue(UOMDefectiveQtyEntityColumn, value); }
         public virtual decimal DeffectiveQuantity { get => GetColumnValue<decimal>(DeffectiveQuantityEntityColumn); set => SetColumnValue(DeffectiveQuantityEntityColumn, value); }
         public virtual bool IsUOM { get => GetColumnValue<bool>(IsUOMEntityColumn); set => SetColumnValue(IsUOMEntityColumn, value); }
-        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
         public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
         public virtual decimal AllocatedWebOrderQty { get => GetColumnValue<decimal>(AllocatedWebOrderQtyEntityColumn); set => SetColumnValue(AllocatedWebOrderQtyEntityColumn, value); }
         public virtual int UOMAllocatedForWebOrder { get => GetColumnValue<int>(UOMAllocatedForWebOrderEntityColumn); set => SetColumnValue(UOMAllocatedForWebOrderEntityColumn, value); }

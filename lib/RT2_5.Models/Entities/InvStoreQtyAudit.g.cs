@@ -38,8 +38,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn PaymentAmountEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "PaymentAmount", typeof(decimal));
         public static readonly EntityColumn InitialBalanceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InitialBalance", typeof(decimal));
         public static readonly EntityColumn ResultingBalanceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ResultingBalance", typeof(decimal));
-        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Key", typeof(string));
-        public static readonly EntityColumn ValueEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Value", typeof(decimal));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "WorkstationId", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ProductId", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CreatedBy", typeof(long));
@@ -74,8 +72,6 @@ namespace RT2_5.Models
         public virtual decimal PaymentAmount { get => GetColumnValue<decimal>(PaymentAmountEntityColumn); set => SetColumnValue(PaymentAmountEntityColumn, value); }
         public virtual decimal InitialBalance { get => GetColumnValue<decimal>(InitialBalanceEntityColumn); set => SetColumnValue(InitialBalanceEntityColumn, value); }
         public virtual decimal ResultingBalance { get => GetColumnValue<decimal>(ResultingBalanceEntityColumn); set => SetColumnValue(ResultingBalanceEntityColumn, value); }
-        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
-        public virtual decimal Value { get => GetColumnValue<decimal>(ValueEntityColumn); set => SetColumnValue(ValueEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }

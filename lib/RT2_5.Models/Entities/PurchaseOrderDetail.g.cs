@@ -25,7 +25,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "QtyRequested", typeof(decimal));
         public static readonly EntityColumn QtyToOrderEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "QtyToOrder", typeof(decimal));
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorId", typeof(long));
-        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Key", typeof(string));
         public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ExtCost", typeof(decimal));
         public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorName", typeof(string));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "WorkstationId", typeof(long));
@@ -51,7 +50,6 @@ namespace RT2_5.Models
         public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
         public virtual decimal QtyToOrder { get => GetColumnValue<decimal>(QtyToOrderEntityColumn); set => SetColumnValue(QtyToOrderEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
-        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
         public virtual decimal ExtCost { get => GetColumnValue<decimal>(ExtCostEntityColumn); set => SetColumnValue(ExtCostEntityColumn, value); }
         public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }

@@ -23,7 +23,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn TxnDateEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "TxnDate", typeof(DateTime));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Name", typeof(string));
         public static readonly EntityColumn ChildNodesEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "ChildNodes", typeof(string));
-        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "Key", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_UnPaidInvoice), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal Balance { get => GetColumnValue<decimal>(BalanceEntityColumn); set => SetColumnValue(BalanceEntityColumn, value); }
@@ -39,7 +38,6 @@ namespace RT2_5.Models
         public virtual DateTime TxnDate { get => GetColumnValue<DateTime>(TxnDateEntityColumn); set => SetColumnValue(TxnDateEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
         public virtual string ChildNodes { get => GetColumnValue<string>(ChildNodesEntityColumn); set => SetColumnValue(ChildNodesEntityColumn, value); }
-        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

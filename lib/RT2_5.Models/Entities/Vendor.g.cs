@@ -13,17 +13,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Vendor), "CompanyCode", typeof(long));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Vendor), "Inactive", typeof(bool));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(Vendor), "Name", typeof(string));
-        public static readonly EntityColumn TitleEntityColumn = new EntityColumn(typeof(Vendor), "Title", typeof(string));
-        public static readonly EntityColumn GivenNameEntityColumn = new EntityColumn(typeof(Vendor), "GivenName", typeof(string));
-        public static readonly EntityColumn FamilyNameEntityColumn = new EntityColumn(typeof(Vendor), "FamilyName", typeof(string));
-        public static readonly EntityColumn SuffixEntityColumn = new EntityColumn(typeof(Vendor), "Suffix", typeof(string));
-        public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(Vendor), "CompanyName", typeof(string));
-        public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(Vendor), "DisplayName", typeof(string));
-        public static readonly EntityColumn MobileEntityColumn = new EntityColumn(typeof(Vendor), "Mobile", typeof(string));
-        public static readonly EntityColumn PrimaryPhoneEntityColumn = new EntityColumn(typeof(Vendor), "PrimaryPhone", typeof(string));
-        public static readonly EntityColumn PrimaryEmailAddrEntityColumn = new EntityColumn(typeof(Vendor), "PrimaryEmailAddr", typeof(string));
-        public static readonly EntityColumn BillAddrEntityColumn = new EntityColumn(typeof(Vendor), "BillAddr", typeof(string));
-        public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(Vendor), "Active", typeof(bool));
         public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(Vendor), "Address1", typeof(string));
         public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(Vendor), "Address2", typeof(string));
         public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(Vendor), "City", typeof(string));
@@ -32,28 +21,12 @@ namespace RT2_5.Models
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(Vendor), "Phone", typeof(string));
         public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(Vendor), "Email", typeof(string));
         public static readonly EntityColumn ContactNameEntityColumn = new EntityColumn(typeof(Vendor), "ContactName", typeof(string));
-        public static readonly EntityColumn PriceLevelEnumEntityColumn = new EntityColumn(typeof(Vendor), "PriceLevelEnum", typeof(decimal));
-        public static readonly EntityColumn ResultListEntityColumn = new EntityColumn(typeof(Vendor), "ResultList", typeof(string));
-        public static readonly EntityColumn ContinueOnEntityColumn = new EntityColumn(typeof(Vendor), "ContinueOn", typeof(bool));
-        public static readonly EntityColumn ExceptionEntityColumn = new EntityColumn(typeof(Vendor), "Exception", typeof(string));
-        public static readonly EntityColumn LogEntityColumn = new EntityColumn(typeof(Vendor), "Log", typeof(string));
         public static readonly EntityColumn AbvNameEntityColumn = new EntityColumn(typeof(Vendor), "AbvName", typeof(string));
         public static readonly EntityColumn BillingTermsEntityColumn = new EntityColumn(typeof(Vendor), "BillingTerms", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
-        public virtual string Title { get => GetColumnValue<string>(TitleEntityColumn); set => SetColumnValue(TitleEntityColumn, value); }
-        public virtual string GivenName { get => GetColumnValue<string>(GivenNameEntityColumn); set => SetColumnValue(GivenNameEntityColumn, value); }
-        public virtual string FamilyName { get => GetColumnValue<string>(FamilyNameEntityColumn); set => SetColumnValue(FamilyNameEntityColumn, value); }
-        public virtual string Suffix { get => GetColumnValue<string>(SuffixEntityColumn); set => SetColumnValue(SuffixEntityColumn, value); }
-        public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
-        public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
-        public virtual string Mobile { get => GetColumnValue<string>(MobileEntityColumn); set => SetColumnValue(MobileEntityColumn, value); }
-        public virtual string PrimaryPhone { get => GetColumnValue<string>(PrimaryPhoneEntityColumn); set => SetColumnValue(PrimaryPhoneEntityColumn, value); }
-        public virtual string PrimaryEmailAddr { get => GetColumnValue<string>(PrimaryEmailAddrEntityColumn); set => SetColumnValue(PrimaryEmailAddrEntityColumn, value); }
-        public virtual string BillAddr { get => GetColumnValue<string>(BillAddrEntityColumn); set => SetColumnValue(BillAddrEntityColumn, value); }
-        public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
         public virtual string Address1 { get => GetColumnValue<string>(Address1EntityColumn); set => SetColumnValue(Address1EntityColumn, value); }
         public virtual string Address2 { get => GetColumnValue<string>(Address2EntityColumn); set => SetColumnValue(Address2EntityColumn, value); }
         public virtual string City { get => GetColumnValue<string>(CityEntityColumn); set => SetColumnValue(CityEntityColumn, value); }
@@ -62,11 +35,6 @@ namespace RT2_5.Models
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
         public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
         public virtual string ContactName { get => GetColumnValue<string>(ContactNameEntityColumn); set => SetColumnValue(ContactNameEntityColumn, value); }
-        public virtual decimal PriceLevelEnum { get => GetColumnValue<decimal>(PriceLevelEnumEntityColumn); set => SetColumnValue(PriceLevelEnumEntityColumn, value); }
-        public virtual string ResultList { get => GetColumnValue<string>(ResultListEntityColumn); set => SetColumnValue(ResultListEntityColumn, value); }
-        public virtual bool ContinueOn { get => GetColumnValue<bool>(ContinueOnEntityColumn); set => SetColumnValue(ContinueOnEntityColumn, value); }
-        public virtual string Exception { get => GetColumnValue<string>(ExceptionEntityColumn); set => SetColumnValue(ExceptionEntityColumn, value); }
-        public virtual string Log { get => GetColumnValue<string>(LogEntityColumn); set => SetColumnValue(LogEntityColumn, value); }
         public virtual string AbvName { get => GetColumnValue<string>(AbvNameEntityColumn); set => SetColumnValue(AbvNameEntityColumn, value); }
         public virtual string BillingTerms { get => GetColumnValue<string>(BillingTermsEntityColumn); set => SetColumnValue(BillingTermsEntityColumn, value); }
     }
