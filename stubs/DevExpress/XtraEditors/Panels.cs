@@ -49,6 +49,10 @@ namespace DevExpress.XtraEditors
         public SimpleButtonImageOptions ImageOptions { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+
+        // The appearance seen through the style-control base, which a button of this stand-in does not derive from.
+        public static explicit operator BaseStyleControl(SimpleButton button) { return new BaseStyleControl(button.Appearance); }
 
         void ApplyAppearance()
         {
@@ -152,5 +156,21 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public class HyperlinkLabelControl : LabelControl
+    {
+        public HyperlinkLabelControl() { Cursor = Cursors.Hand; ForeColor = Color.Blue; }
+        public string ToolTip { get { return tip.GetToolTip(this); } set { tip.SetToolTip(this, value); } }
+        readonly ToolTip tip = new ToolTip();
+        protected override void OnCreateControl() { base.OnCreateControl(); Font = new Font(Font, Font.Style | FontStyle.Underline); }
+    }
+
+    public class ListBoxControl : ListBox
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 }

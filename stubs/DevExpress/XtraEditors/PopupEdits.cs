@@ -126,8 +126,32 @@ namespace DevExpress.XtraEditors
 
     public class LookUpEdit : LookUpEditBase
     {
+        System.Threading.CancellationTokenSource suggesting;
+
+        public LookUpEdit() { Box.TextChanged += (s, e) => { if (!Updating && Box.Focused && Properties.SearchMode == SearchMode.AutoSuggest) Suggest(Box.Text); }; }
+
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEdit(); }
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
+        public event LookUpEditAutoSuggestEventHandler AutoSuggest;
+
+        // Asks the AutoSuggest handlers for rows that match the typed text, then lists them.
+        async void Suggest(string text)
+        {
+            suggesting?.Cancel();
+            suggesting = new System.Threading.CancellationTokenSource();
+            var token = suggesting.Token;
+            var e = new LookUpEditAutoSuggestEventArgs(text, token);
+            AutoSuggest?.Invoke(this, e);
+            if (e.Cancel || e.QuerySuggestions == null) return;
+            System.Collections.ICollection rows;
+            try { rows = await e.QuerySuggestions; }
+            catch (OperationCanceledException) { return; }
+            if (token.IsCancellationRequested || IsDisposed) return;
+            Updating = true;
+            Properties.DataSource = rows;
+            Updating = false;
+            ShowPopup();
+        }
 
         // Lists the rows under the visible columns of Properties.Columns, or by DisplayMember when none is set.
         protected override Control CreatePopupControl()
@@ -155,6 +179,34 @@ namespace DevExpress.XtraEditors
         {
             var v = RepositoryItemLookUpEditBase.GetMemberValue(row, c.FieldName);
             return c.FormatType != Utils.FormatType.None && v is IFormattable f ? f.ToString(c.FormatString, CultureInfo.CurrentCulture) : Convert.ToString(v);
+        }
+    }
+
+    // Lists the rows whose display text holds what is typed in the search box above them.
+    public class SearchLookUpEdit : LookUpEditBase
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSearchLookUpEdit(); }
+        public new RepositoryItemSearchLookUpEdit Properties { get { return (RepositoryItemSearchLookUpEdit)base.Properties; } }
+
+        protected override Control CreatePopupControl()
+        {
+            var list = (ListBox)base.CreatePopupControl();
+            var all = list.Items.Cast<object>().ToList();
+            var search = new TextBox { Dock = DockStyle.Top };
+            search.TextChanged += (s, e) =>
+            {
+                list.BeginUpdate();
+                list.Items.Clear();
+                foreach (var row in all.Where(r => r.ToString().IndexOf(search.Text, StringComparison.CurrentCultureIgnoreCase) >= 0)) list.Items.Add(row);
+                list.EndUpdate();
+            };
+            search.KeyDown += (s, e) => { if (e.KeyCode == Keys.Down && list.Items.Count > 0) { list.Focus(); list.SelectedIndex = 0; } };
+            list.Dock = DockStyle.Fill;
+            var panel = new Panel { Size = new Size(Math.Max(Width, list.Width), list.Height + search.Height + 60) };
+            panel.Controls.Add(list);
+            panel.Controls.Add(search);
+            panel.VisibleChanged += (s, e) => { if (panel.Visible) search.Focus(); };
+            return panel;
         }
     }
 
