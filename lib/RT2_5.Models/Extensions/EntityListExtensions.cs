@@ -1,7 +1,7 @@
 // List helpers that the screens use on the entity lists they gather for saving.
 using System.Collections.Generic;
 
-namespace RT2_5.Models
+namespace RT2_5.Models.Extensions
 {
     public static class EntityListExtensions
     {
