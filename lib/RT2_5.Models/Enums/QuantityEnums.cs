@@ -1,11 +1,11 @@
-// Which stock quantity an audit row changed, and why.
+// Which stock quantity an audit row changed (1 units on hand, 2 allocated to sales orders, 3 on order), and why.
 namespace RT2_5.Models
 {
     public enum QuantityTypeEnums
     {
         Units = 1, StoreQty = 1, Store = 1, StockQuantity = 1, ProductQuantityType = 1,
-        OnOrder = 2, OnOrderQty = 2,
-        SalesAllocatedAmount = 3, SALES_ORDER = 3
+        SalesAllocatedAmount = 2, SALES_ORDER = 2,
+        OnOrder = 3, OnOrderQty = 3
     }
 
     public enum QuantityChangedReasonEnums
