@@ -886,10 +886,6 @@ CREATE TABLE "POInvoice" (
     "Notes" text
 );
 
-CREATE TABLE "PivotDrillDown" (
-    "Id" bigserial PRIMARY KEY
-);
-
 CREATE TABLE "PoleDisplayInactiveImage" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
