@@ -151,14 +151,6 @@ CREATE TABLE "ArAudit" (
     "LocalTimeStamp" timestamp
 );
 
-CREATE TABLE "BOLHistory" (
-    "Id" bigserial PRIMARY KEY,
-    "Type" integer,
-    "Operation" text,
-    "SyncDate" timestamp,
-    "ID" integer
-);
-
 CREATE TABLE "Brand" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -505,17 +497,8 @@ CREATE TABLE "Customer" (
     "StoreCredit" numeric(19,4),
     "RtLoyaltyPointsBalance" numeric(19,4),
     "RtLoyaltyPointsEarned" text,
-    "RtLoyaltyEnabled" boolean
-);
-
-CREATE TABLE "CustomerARBalance" (
-    "Id" bigserial PRIMARY KEY,
-    "CustomerId" bigint,
-    "ARBalance" numeric(19,4),
-    "ARLimit" integer,
-    "FirstName" text,
-    "CompanyName" text,
-    "LastName" text
+    "RtLoyaltyEnabled" boolean,
+    "ARLimit" numeric(19,4)
 );
 
 CREATE TABLE "CustomerAddress" (
@@ -547,10 +530,6 @@ CREATE TABLE "CustomerInfoConfiguration" (
     "Line3Binding" text,
     "Line4Binding" text,
     "Line5Binding" text
-);
-
-CREATE TABLE "CustomerLoyaltyBalance" (
-    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "DefectiveItem" (
@@ -1139,13 +1118,8 @@ CREATE TABLE "ProductStatus" (
     "AllowOnTransfer" boolean,
     "AllowOnSalesOrder" boolean,
     "AllowOnSales" boolean,
-    "Code" text,
-    "AllowSale" boolean,
-    "AllowPurchase" boolean,
-    "AllowReceive" boolean,
-    "AllowTransfer" boolean,
-    "AllowReturn" boolean,
-    "AllowWeb" boolean
+    "Description" text,
+    "AllowOnSalesPo" boolean
 );
 
 CREATE TABLE "ProductType" (
@@ -1641,44 +1615,6 @@ CREATE TABLE "SalesArchive" (
     "Udf4" text,
     "Udf5" text,
     "Udf6" text,
-    "Supplier" text,
-    "ReturnReason" text
-);
-
-CREATE TABLE "SalesHistoryArchive" (
-    "Id" bigserial PRIMARY KEY,
-    "StoreName" text,
-    "StoreNumber" text,
-    "ReceiptNum" text,
-    "CustomerId" bigint,
-    "CustomerFirstName" text,
-    "CustomerLastName" text,
-    "CustomerName" text,
-    "Sku" text,
-    "SkuExtended" text,
-    "Description" text,
-    "Cost" numeric(19,4),
-    "Price" numeric(19,4),
-    "DiscountApplied" text,
-    "PriceAfterDiscount" numeric(19,4),
-    "Tax" numeric(19,4),
-    "Quantity" numeric(19,4),
-    "Notes" text,
-    "InternalNotes" text,
-    "Department" text,
-    "Category" text,
-    "SubCategory" text,
-    "TransactionDate" timestamp,
-    "IsTaxable" boolean,
-    "IsWholesale" boolean,
-    "Cashier" text,
-    "TransactionType" integer,
-    "UDF1" text,
-    "UDF2" text,
-    "UDF3" text,
-    "UDF4" text,
-    "UDF5" text,
-    "UDF6" text,
     "Supplier" text,
     "ReturnReason" text
 );
