@@ -1,6 +1,4 @@
 // Generated entity columns of Api2Cart_Order (DevForce Classic shape).
-using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 

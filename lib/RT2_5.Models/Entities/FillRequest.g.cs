@@ -1,8 +1,7 @@
 // Generated entity columns of FillRequest (DevForce Classic shape).
-using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
+using RT2_5.Models.Interfaces;
 
 namespace RT2_5.Models
 {

@@ -1,6 +1,5 @@
 // Generated entity columns of Timecard (DevForce Classic shape).
 using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 

@@ -1,6 +1,4 @@
 // Generated entity columns of viewProductListHO (DevForce Classic shape).
-using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
