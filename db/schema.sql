@@ -109,7 +109,11 @@ CREATE TABLE "Api2Cart_Order" (
     "ShippingCity" text,
     "ShippingState" text,
     "ShippingZip" text,
-    "OrderShippingCharge" text
+    "OrderShippingCharge" text,
+    "CustomerLastName" text,
+    "WebId" bigint,
+    "ShippingPhone" text,
+    "TrackingCompany" text
 );
 
 CREATE TABLE "Api2Cart_Product" (
@@ -148,7 +152,8 @@ CREATE TABLE "ArAudit" (
     "Id" bigserial PRIMARY KEY,
     "ResultingBalance" numeric(19,4),
     "CustomerCode" text,
-    "LocalTimeStamp" timestamp
+    "LocalTimeStamp" timestamp,
+    "CreateDate" timestamp
 );
 
 CREATE TABLE "Brand" (
@@ -179,8 +184,8 @@ CREATE TABLE "Category" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
-    "CategoryCode" text,
-    "DepartmentCode" text,
+    "CategoryCode" bigint,
+    "DepartmentCode" bigint,
     "BrandCode" text,
     "Selected" boolean,
     "Description2" text,
@@ -194,7 +199,7 @@ CREATE TABLE "Category" (
     "UDF6" text,
     "Notes" text,
     "InternalNotes" text,
-    "SubCategoryCode" text,
+    "SubCategoryCode" bigint,
     "BrandId" bigint,
     "Color" text,
     "ProductStatusId" bigint,
@@ -213,7 +218,8 @@ CREATE TABLE "Category" (
     "EnforceSN" boolean,
     "Dimensions" text,
     "IsWebItem" boolean,
-    "IsAgeRestricted" boolean
+    "IsAgeRestricted" boolean,
+    "DepartmentId" bigint
 );
 
 CREATE TABLE "Color" (
@@ -269,8 +275,8 @@ CREATE TABLE "CompanyInfo" (
     "CostDecimalPlaces" numeric(19,4),
     "CustomLayoutLevel" integer,
     "DefaultCommissionRate" numeric(19,4),
-    "DefaultCompanyMax" numeric(19,4),
-    "DefaultCompanyMin" numeric(19,4),
+    "DefaultCompanyMax" integer,
+    "DefaultCompanyMin" integer,
     "DefaultHourlyLaborRate" numeric(19,4),
     "DefaultNewPoStatus" integer,
     "DefaultSpeedMenuId" bigint,
@@ -306,7 +312,7 @@ CREATE TABLE "CompanyInfo" (
     "QtyIncreaseIncludesDiscounts" numeric(19,4),
     "ReceiptSortAscending" text,
     "ReceiptSortFieldEnum" text,
-    "ReceivingVerifyQty" numeric(19,4),
+    "ReceivingVerifyQty" integer,
     "RestockingFeePercent" numeric(19,4),
     "ReturnElligibleDays" integer,
     "ReturnRequiresCustomer" text,
@@ -350,6 +356,14 @@ CREATE TABLE "CompanyInfo" (
     "EnableWorkOrder" boolean,
     "LogoFile" text,
     "EnableScheduling" boolean,
+    "PayrocApiBaseUrl" text,
+    "WoProductLookupEnabled" boolean,
+    "Motto" text,
+    "AllowCreateInv" boolean,
+    "AllowMultiPO" boolean,
+    "AllowMultiVendor" boolean,
+    "AllowPI" boolean,
+    "DisplayProductImages" text,
     "AWSS3Id" bigint
 );
 
@@ -446,7 +460,29 @@ CREATE TABLE "CompanySettings" (
     "UseModernProductCreate" boolean,
     "CompanyLogoImageId" bigint,
     "ReceiptLogoImageId" bigint,
-    "PageSizePOSProductCatalog" text
+    "PageSizePOSProductCatalog" text,
+    "ShowARBalanceOnReceipt" boolean,
+    "KioskCustomerSelfAddEnabled" boolean,
+    "KioskShowDesc1" text,
+    "KioskShowDesc2" text,
+    "KioskShowDesc3" text,
+    "KioskShowDesc4" text,
+    "KioskShowUDF1" text,
+    "KioskShowUDF2" text,
+    "KioskShowUDF3" text,
+    "KioskShowUDF4" text,
+    "KioskShowUDF5" text,
+    "KioskShowUDF6" text,
+    "KioskShowUDF7" text,
+    "KioskShowUDF8" text,
+    "BarcodeCheckDigitRetry" text,
+    "CustomerRequiresFirstOrLast" text,
+    "HideBarcodeOnReceipt" boolean,
+    "EnableTimecardPrintout" boolean,
+    "ModernSoCompleteWarnPickedUp" text,
+    "CartLayoutLevel" integer,
+    "AllowShowPOSDashboard" boolean,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "Coupon" (
@@ -457,9 +493,9 @@ CREATE TABLE "Coupon" (
     "IsWholeReceiptCoupon" boolean,
     "IsDeptartmentCoupon" boolean,
     "Barcode" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "IsCategoryCoupon" boolean,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "MaxDiscountAmount" numeric(19,4),
     "MaxApplyPerTransaction" integer,
     "Name" text,
@@ -490,6 +526,7 @@ CREATE TABLE "Customer" (
     "CustomerCompany" text,
     "CustomerCode" text,
     "FullName" text,
+    "CustomerId" text,
     "IsFarmer" boolean,
     "Phone" text,
     "Email" text,
@@ -498,11 +535,15 @@ CREATE TABLE "Customer" (
     "RtLoyaltyPointsBalance" numeric(19,4),
     "RtLoyaltyPointsEarned" text,
     "RtLoyaltyEnabled" boolean,
+    "WebId" bigint,
     "ARLimit" numeric(19,4)
 );
 
 CREATE TABLE "CustomerAddress" (
     "Id" bigserial PRIMARY KEY,
+    "CustomerCode" text,
+    "Address1" text,
+    "IsPrimary" boolean,
     "CustomerId" bigint
 );
 
@@ -539,6 +580,7 @@ CREATE TABLE "DefectiveItem" (
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
     "SerialNumberId" bigint,
+    "SerialNumber" text,
     "ProductId" bigint,
     "CreatedBy" bigint,
     "Comment" text
@@ -549,7 +591,7 @@ CREATE TABLE "Department" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "ShortName" text,
     "LoyaltyMultiplier" numeric(19,4)
 );
@@ -584,7 +626,9 @@ CREATE TABLE "Employee" (
     "UserName" text,
     "SecurityGroup" text,
     "CurrentWorkstationId" bigint,
-    "FirstName" text
+    "FirstName" text,
+    "LastName" text,
+    "IsTechnician" boolean
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -614,6 +658,7 @@ CREATE TABLE "FillRequestSo" (
     "CompanyCode" bigint,
     "ProductId" bigint,
     "TransactionId" bigint,
+    "TransferDetailId" bigint,
     "InvGroupId" bigint,
     "WorkstationId" bigint
 );
@@ -630,20 +675,22 @@ CREATE TABLE "InvGroup" (
     "Address2" text,
     "City" text,
     "DestinationInvGroup" text,
-    "TransferVerifyQty" numeric(19,4),
+    "TransferVerifyQty" integer,
     "RecDisplayName" text,
     "TaxAfterDiscount" numeric(19,4),
     "HideLineDiscount" boolean,
     "HideTotalDiscount" boolean,
     "ConsolidateReceiptItems" text,
-    "IsWebInventory" boolean
+    "IsWebInventory" boolean,
+    "IsWarehouse" boolean,
+    "Phone" text
 );
 
 CREATE TABLE "InvGroupCategoryTaxRule" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "IsFarmRule" boolean,
     "CategoryId" bigint,
     "UseExemption" boolean,
@@ -672,29 +719,29 @@ CREATE TABLE "InvStoreQty" (
     "InvGroupId" bigint,
     "SkuExtended" text,
     "CompanyCode" bigint,
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "UOMOnOrderQty" numeric(19,4),
     "StorePrice" numeric(19,4),
     "UseStorePrice" boolean,
     "Min" numeric(19,4),
     "Max" numeric(19,4),
     "UOMStoreQty" numeric(19,4),
-    "StoreQuantity" numeric(19,4),
+    "StoreQuantity" integer,
     "BinInfo" text,
     "UomBaseProductId" bigint,
     "UOMAllocatedForSOQty" numeric(19,4),
     "UOMInboundTransitQty" numeric(19,4),
-    "AllocatedSalesOrderQty" numeric(19,4),
-    "InboundTransitQty" numeric(19,4),
-    "OutboundTransitQty" numeric(19,4),
+    "AllocatedSalesOrderQty" integer,
+    "InboundTransitQty" integer,
+    "OutboundTransitQty" integer,
     "UOMQtyRequested" numeric(19,4),
     "QtyRequested" numeric(19,4),
     "IsOrderable" boolean,
     "UOMDefectiveQty" numeric(19,4),
-    "DeffectiveQuantity" numeric(19,4),
+    "DeffectiveQuantity" integer,
     "IsUOM" boolean,
     "PONumber" text,
-    "AllocatedWebOrderQty" numeric(19,4),
+    "AllocatedWebOrderQty" integer,
     "UOMAllocatedForWebOrder" integer,
     "WebVariantId" text,
     "ModifyDate" timestamp,
@@ -717,7 +764,7 @@ CREATE TABLE "InvStoreQtyAudit" (
     "CatalogPrice" numeric(19,4),
     "POId" bigint,
     "SkuExtended" text,
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
     "ReceivingId" bigint,
     "TransactionId" bigint,
     "InvGroupId" bigint,
@@ -772,6 +819,7 @@ CREATE TABLE "Notification" (
     "Api2CartWebOrderId" bigint,
     "SendingEmployeeId" bigint,
     "ReceivingEmployeeId" bigint,
+    "SendingWorkstationId" bigint,
     "CreatedBy" bigint,
     "WorkstationId" bigint,
     "InvGroupId" bigint
@@ -825,21 +873,21 @@ CREATE TABLE "OpenToBuyPlanShard" (
 CREATE TABLE "OpenToBuySnapshot" (
     "Id" bigserial PRIMARY KEY,
     "InvGroupId" bigint,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
-    "OnHandQty" numeric(19,4),
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "OnHandQty" integer,
     "OnHandCost" numeric(19,4),
     "OnHandRetail" numeric(19,4),
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "OnOrderCost" numeric(19,4),
     "OnOrderRetail" numeric(19,4),
     "TotalSales" numeric(19,4),
-    "MonthNumeric" text,
+    "MonthNumeric" integer,
     "MonthString" text,
-    "YearNumeric" text,
+    "YearNumeric" integer,
     "CreateDate" timestamp,
-    "Dicounts" text
+    "Dicounts" numeric(19,4)
 );
 
 CREATE TABLE "OrderStatus" (
@@ -868,11 +916,14 @@ CREATE TABLE "POInvoice" (
 CREATE TABLE "PoleDisplayInactiveImage" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "Inactive" boolean
+    "Inactive" boolean,
+    "ImageUrl" text,
+    "AWSS3Key" text
 );
 
 CREATE TABLE "PriceChangeAudit" (
     "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint,
     "CompanyCode" bigint,
     "ChangedBy" bigint,
     "ProductId" bigint,
@@ -897,7 +948,7 @@ CREATE TABLE "PriceLevelFormula" (
     "BaseFieldEnum" numeric(19,4),
     "Round" boolean,
     "RoundToNearest" numeric(19,4),
-    "PercentModifier" text,
+    "PercentModifier" numeric(19,4),
     "OperatorEnum" numeric(19,4),
     "InvGroupId" bigint,
     "CompanyCode" bigint
@@ -972,8 +1023,8 @@ CREATE TABLE "Product" (
     "IsAgeRestricted" boolean,
     "MinAgeRestriction" integer,
     "SupplementalTaxRequired" boolean,
-    "DefaultMin" numeric(19,4),
-    "DefaultMax" numeric(19,4),
+    "DefaultMin" integer,
+    "DefaultMax" integer,
     "Notes" text,
     "NotesInternal" text,
     "SpiffAmount" numeric(19,4),
@@ -993,9 +1044,9 @@ CREATE TABLE "Product" (
     "PrimaryVendorAbvName" text,
     "Color" text,
     "UserVisible" boolean,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
     "SoldAs" text,
     "SkuGenerationType" integer,
     "ProductStatusId" bigint,
@@ -1052,6 +1103,7 @@ CREATE TABLE "Product" (
     "ReceiptNum" text,
     "CustomerLastName" text,
     "NextSku" text,
+    "WebUPC" text,
     "DepartmentId" bigint,
     "CategoryId" bigint,
     "SubCategoryId" bigint,
@@ -1139,14 +1191,18 @@ CREATE TABLE "ProductVendor" (
     "PalletPrice" numeric(19,4),
     "PalletUnit" text,
     "VendorUPC" text,
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
+    "QtyOnPallet" numeric(19,4),
+    "VendorName" text,
+    "ProductSkuExtended" text,
     "VendorItemNum" text,
     "MinOrderQty" numeric(19,4),
     "CaseCost" numeric(19,4)
 );
 
 CREATE TABLE "PromoTags" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "DisplayName" text
 );
 
 CREATE TABLE "PurchaseOrder" (
@@ -1174,7 +1230,7 @@ CREATE TABLE "PurchaseOrder" (
     "BillToInvGroupId" bigint,
     "CreatedBy" bigint,
     "ShippedOn" timestamp,
-    "ShipToWarehouse" text,
+    "ShipToWarehouse" boolean,
     "LockedTimeStamp" timestamp,
     "ConfirmationNumber" text,
     "PrintedDate" timestamp,
@@ -1184,6 +1240,7 @@ CREATE TABLE "PurchaseOrder" (
     "IsPaid" boolean,
     "ModifiedBy" bigint,
     "ModifyDate" timestamp,
+    "CreateDate" timestamp,
     "WarehouseInvGroupId" bigint,
     "CreatingInvGroupId" bigint
 );
@@ -1261,7 +1318,8 @@ CREATE TABLE "QBCredential" (
     "SyncFinanceCharges" text,
     "SyncPayments" numeric(19,4),
     "AccesTokenLastChange" numeric(19,4),
-    "RefreshTokenLastChange" numeric(19,4)
+    "RefreshTokenLastChange" numeric(19,4),
+    "LastUnpaidInvoiceTime" timestamp
 );
 
 CREATE TABLE "QBD_Config" (
@@ -1273,7 +1331,9 @@ CREATE TABLE "QBD_Config" (
     "LastBillPaymentTime" timestamp,
     "Path" text,
     "Version" text,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Year" integer,
+    "CreateDate" timestamp
 );
 
 CREATE TABLE "QB_AccountMaster" (
@@ -1366,7 +1426,7 @@ CREATE TABLE "QB_SyncHistory" (
     "Type" text,
     "PkId" text,
     "TxnID" text,
-    "SyncToken" text,
+    "SyncToken" integer,
     "SyncAmount" numeric(19,4),
     "StoreName" text,
     "CustomerName" text,
@@ -1427,7 +1487,9 @@ CREATE TABLE "QB_VendorMaster" (
 
 CREATE TABLE "QbExportAccount" (
     "Id" bigserial PRIMARY KEY,
-    "RtAccountName" text
+    "RtAccountName" text,
+    "QbAccountName" text,
+    "QbAccountNum" text
 );
 
 CREATE TABLE "QbExportHistory" (
@@ -1441,7 +1503,8 @@ CREATE TABLE "QbExportHistory" (
 );
 
 CREATE TABLE "QbExportInvGroup" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "RMA" (
@@ -1492,9 +1555,14 @@ CREATE TABLE "Receiving" (
     "TotalCost" numeric(19,4),
     "PrintedNotes" text,
     "InternalNotes" text,
+    "EmployeeId" bigint,
+    "IsReversed" boolean,
+    "PONum" text,
+    "POWorkstationId" bigint,
+    "ReceiveDateTime" timestamp,
+    "VendorId" bigint,
     "CreatedBy" bigint,
-    "WorkstationId" bigint,
-    "VendorId" bigint
+    "WorkstationId" bigint
 );
 
 CREATE TABLE "ReceivingDetail" (
@@ -1552,12 +1620,17 @@ CREATE TABLE "RetailOrbitClass" (
 );
 
 CREATE TABLE "RetailOrbitClassMapping" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCatetgoryCode" text,
+    "CombinedPath" text
 );
 
 CREATE TABLE "RetailOrbitSetting" (
     "Id" bigserial PRIMARY KEY,
-    "ClientCode" text
+    "ClientCode" text,
+    "ClientGuid" uuid
 );
 
 CREATE TABLE "ReturnType" (
@@ -1598,7 +1671,7 @@ CREATE TABLE "SalesArchive" (
     "DiscountApplied" text,
     "PriceAfterDiscount" numeric(19,4),
     "Tax" numeric(19,4),
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
     "Notes" text,
     "InternalNotes" text,
     "Department" text,
@@ -1633,6 +1706,7 @@ CREATE TABLE "SecurityGroup" (
 
 CREATE TABLE "SecurityGroupPermission" (
     "Id" bigserial PRIMARY KEY,
+    "PermissionId" bigint,
     "SecurityGroupId" bigint,
     "AppPermissionId" bigint,
     "CompanyCode" bigint
@@ -1731,6 +1805,11 @@ CREATE TABLE "SpeedMenu" (
     "Inactive" boolean
 );
 
+CREATE TABLE "SpeedMenuPage" (
+    "Id" bigserial PRIMARY KEY,
+    "SpeedMenuId" bigint
+);
+
 CREATE TABLE "SpeedMenuPageItem" (
     "Id" bigserial PRIMARY KEY,
     "Visible" boolean,
@@ -1766,6 +1845,7 @@ CREATE TABLE "StoreCreditAudit" (
     "TimeStamp" timestamp,
     "CreatedBy" bigint,
     "ChangeType" text,
+    "CustomerId" text,
     "CompanyCode" bigint,
     "CustomerCode" text,
     "InvGroupId" bigint,
@@ -1776,8 +1856,9 @@ CREATE TABLE "SubCategory" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "Inactive" boolean,
-    "CategoryCode" text,
-    "SubCategoryCode" text
+    "Description" text,
+    "CategoryId" bigint,
+    "CategoryCode" bigint
 );
 
 CREATE TABLE "TaxRate" (
@@ -1805,6 +1886,9 @@ CREATE TABLE "TaxRate" (
 CREATE TABLE "TenderType" (
     "Id" bigserial PRIMARY KEY,
     "TenderType" text,
+    "IsCustomTender" boolean,
+    "UseCheckNumber" boolean,
+    "Accepted" text,
     "CompanyCode" bigint
 );
 
@@ -1830,6 +1914,20 @@ CREATE TABLE "Transaction" (
     "CustomerCode" text,
     "IsTaxExempt" boolean,
     "InvGroupId" bigint,
+    "VoidedBy" bigint,
+    "VoidedDate" timestamp,
+    "VoidedReason" text,
+    "Notes1" text,
+    "Notes2" text,
+    "Notes3" text,
+    "Notes4" text,
+    "NotesLong" text,
+    "CustomerTIN" text,
+    "TransactionStatus" integer,
+    "EmployeeId" bigint,
+    "StartDate" timestamp,
+    "IsWholesale" boolean,
+    "OutOfStateTaxExempt" text,
     "CustomerId" bigint,
     "CashierId" bigint,
     "CompanyCode" bigint,
@@ -1919,6 +2017,10 @@ CREATE TABLE "TransactionDetail" (
     "IsGiftItem" boolean,
     "PromotionId" bigint,
     "CouponId" bigint,
+    "ReturnReason" text,
+    "ReturnTypeId" bigint,
+    "IsArPayment" boolean,
+    "CatalogPrice" numeric(19,4),
     "SerialNumberId" bigint
 );
 
@@ -1978,7 +2080,7 @@ CREATE TABLE "TransferDetail" (
     "QtyRequested" numeric(19,4),
     "ProductId" bigint,
     "FillRequestIds" text,
-    "TransferQuantity" numeric(19,4),
+    "TransferQuantity" integer,
     "UOMTransferQty" numeric(19,4),
     "QtyShipped" numeric(19,4),
     "UnitCost" numeric(19,4),
@@ -2036,6 +2138,7 @@ CREATE TABLE "WebStoreProvider" (
 CREATE TABLE "WorkOrder" (
     "Id" bigserial PRIMARY KEY,
     "TransactionId" bigint,
+    "CustomerCode" text,
     "ServicedItemId" bigint
 );
 
@@ -2051,7 +2154,9 @@ CREATE TABLE "WorkOrderDetailStatus" (
 );
 
 CREATE TABLE "WorkOrderImage" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "ImageUrl" text,
+    "S3Key" text
 );
 
 CREATE TABLE "WorkOrderPrintSetting" (
@@ -2068,6 +2173,7 @@ CREATE TABLE "WorkOrderPrintSetting" (
     "ShowCustomerUDF6" boolean,
     "ShowCustomerUDF7" boolean,
     "ShowCustomerUDF8" boolean,
+    "InvGroupId" bigint,
     "CompanyCode" bigint
 );
 
@@ -2101,7 +2207,11 @@ CREATE TABLE "procBeginQtyByDate" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procCurrentYearSalesTotal" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "TotalToday" text,
+    "TotalWtd" text,
+    "TotalMtd" text,
+    "TotalYtd" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2143,11 +2253,11 @@ CREATE TABLE "procDashboardSalesYtdLY" (
 CREATE TABLE "procDistinctDCSC" (
     "Id" bigint PRIMARY KEY,
     "Department" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
-    "SubCategoryCode" text,
+    "SubCategoryCode" bigint,
     "CombinationCode" text,
     "CombinationPath" text
 );
@@ -2156,12 +2266,15 @@ CREATE TABLE "procDistinctDCSC" (
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
     "PkId" text,
-    "TypeEnum" text
+    "TypeEnum" text,
+    "Inactive" boolean,
+    "Display" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetNextAvailableSku" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "NextSku" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2169,12 +2282,19 @@ CREATE TABLE "procGetTransferStyleItem" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "SkuExtended" text,
-    "ToStoreQty" numeric(19,4)
+    "ToStoreQty" integer,
+    "Description" text,
+    "Sku" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "FromStoreQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procInvQtyAuditsByDept" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2185,7 +2305,8 @@ CREATE TABLE "procNextRMASequence" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procNextTransactionNumberGetAndIncrement" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "TransactionNumber" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2195,12 +2316,14 @@ CREATE TABLE "procNonUOMItemUOMQty" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductLastRcvdFix" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "UpdateCount" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2210,12 +2333,27 @@ CREATE TABLE "procQbUnsyncedAr" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitData" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "DepartmentCode" bigint,
+    "InvGroupId" bigint,
+    "OnOrderPrice" numeric(19,4),
+    "ClassCode" text,
+    "InventoryAdjustment" text,
+    "InvGroupName" text,
+    "TotalDiscounts" numeric(19,4),
+    "OnOrderCost" numeric(19,4),
+    "VendorReturnRetail" numeric(19,4),
+    "VendorReturnCost" numeric(19,4),
+    "TransferIn" text,
+    "TransferOut" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitSalesByDateRange" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2245,7 +2383,8 @@ CREATE TABLE "procTotalProductQuantitiesSoldByDateRange" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTotalSalesByDateRange" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "Total" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2265,16 +2404,18 @@ CREATE TABLE "viewASPDNSF_AutoMapOrderItem" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewASPDNSF_OrderItemMapping" (
     "Id" bigint PRIMARY KEY,
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
     "ProductId" bigint,
     "OrderedProductPrice" numeric(19,4),
     "Key" text,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "SkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewApi2Cart_AutoMapVariant" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2303,10 +2444,10 @@ CREATE TABLE "viewCompanyProductSearch" (
     "UseAltTaxRate" boolean,
     "IsFlashItem" boolean,
     "AverageCost" numeric(19,4),
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Department" text,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
     "IsTaxable" boolean,
     "Udf1" text,
@@ -2337,7 +2478,13 @@ CREATE TABLE "viewCustomerLite" (
     "CustomerCode" text,
     "EmployeeId" bigint,
     "Key" text,
-    "TotalMilliseconds" double precision
+    "TotalMilliseconds" double precision,
+    "CustomerId" text,
+    "CustomerFirstName" text,
+    "CustomerLastName" text,
+    "Email" text,
+    "FirstName" text,
+    "LastName" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2358,19 +2505,44 @@ CREATE TABLE "viewCustomerPrimaryDetail" (
     "Inactive" boolean,
     "AREnabled" boolean,
     "CreateDate" timestamp,
-    "FirstName" text
+    "FirstName" text,
+    "LastName" text,
+    "CustomerId" text,
+    "Email" text,
+    "Phone" text,
+    "CompanyName" text,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text,
+    "CustomerCode" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerReportData" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewDefectiveQtyByVendor" (
     "Id" bigint PRIMARY KEY,
     "VendorId" bigint,
-    "VendorName" text
+    "VendorName" text,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "DeffectiveQuantity" integer,
+    "Cost" numeric(19,4),
+    "VendorItemNum" text,
+    "VendorUPC" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2383,7 +2555,7 @@ CREATE TABLE "viewEmployeePermissions" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInTransitQty" (
     "Id" bigint PRIMARY KEY,
-    "TotalInTransitQty" numeric(19,4)
+    "TotalInTransitQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2397,7 +2569,8 @@ CREATE TABLE "viewInvGroupDetails" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "IsWebInventory" boolean
+    "IsWebInventory" boolean,
+    "InvGroupName" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2407,19 +2580,19 @@ CREATE TABLE "viewInvStoreQty" (
     "ProductId" bigint,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
-    "SourceOnHandQty" numeric(19,4),
+    "SourceOnHandQty" integer,
     "SourceInvGroupId" bigint,
     "QtyRequested" numeric(19,4),
     "QtyToTransfer" numeric(19,4),
     "IsUOM" boolean,
     "UOMStoreQty" numeric(19,4),
     "UOMOutboundTransitQty" numeric(19,4),
-    "StoreQuantity" numeric(19,4),
-    "OutboundTransitQty" numeric(19,4),
+    "StoreQuantity" integer,
+    "OutboundTransitQty" integer,
     "StoreName" text,
-    "Min" numeric(19,4),
+    "Min" integer,
     "SkuExtended" text,
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "StorePrice" numeric(19,4),
     "CatalogPrice" numeric(19,4),
     "LastCost" numeric(19,4),
@@ -2441,20 +2614,29 @@ CREATE TABLE "viewInvStoreQty" (
     "Udf6" text,
     "Udf7" text,
     "Udf8" text,
-    "AllocatedTransferQty" numeric(19,4),
-    "AllocatedSalesOrderQty" numeric(19,4),
-    "AllocatedLayawayQty" numeric(19,4),
-    "AllocatedWebOrderQty" numeric(19,4)
+    "AllocatedTransferQty" integer,
+    "AllocatedSalesOrderQty" integer,
+    "AllocatedLayawayQty" integer,
+    "AllocatedWebOrderQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyAudits" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "TransactionId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyProductDetail" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "DefectiveQty" integer,
+    "AverageCost" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2466,25 +2648,31 @@ CREATE TABLE "viewInventoryStockLevel" (
 CREATE TABLE "viewManageDefectiveItemInfo" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
-    "DeffectiveQuantity" numeric(19,4)
+    "DeffectiveQuantity" integer,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "AverageCost" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewOpenToBuy" (
     "Id" bigint PRIMARY KEY,
-    "Pk" text,
+    "Pk" bigint,
     "Store" text,
     "Department" text,
     "Category" text,
     "SubCategory" text,
     "TotalSales" numeric(19,4),
     "MonthString" text,
-    "MonthNumeric" text,
-    "YearNumeric" text,
-    "OnHandQty" numeric(19,4),
+    "MonthNumeric" integer,
+    "YearNumeric" integer,
+    "OnHandQty" integer,
     "OnHandCost" numeric(19,4),
     "OnHandRetail" numeric(19,4),
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "OnOrderCost" numeric(19,4),
     "OnOrderRetail" numeric(19,4)
 );
@@ -2495,8 +2683,11 @@ CREATE TABLE "viewPOCountsToCombine" (
     "DestinationInvGroupId" bigint,
     "VendorId" bigint,
     "PONumber" text,
-    "Quantity" numeric(19,4),
-    "POId" bigint
+    "Quantity" integer,
+    "POId" bigint,
+    "VendorName" text,
+    "StoreName" text,
+    "VendorPOs" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2512,14 +2703,18 @@ CREATE TABLE "viewPrimaryVendorMismatch" (
     "Id" bigint PRIMARY KEY,
     "IsPrimaryVendor" boolean,
     "PrimaryVendorMismatch" text,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "VendorId" bigint,
+    "VendorName" text,
+    "VendorStyleGroup" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductBarcode" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
-    "Barcode" text
+    "Barcode" text,
+    "SkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2537,9 +2732,9 @@ CREATE TABLE "viewProductCatalog" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
     "PrimaryVendor" text,
     "Inactive" boolean,
     "IsFlashItem" boolean,
@@ -2569,7 +2764,40 @@ CREATE TABLE "viewProductCatalog" (
     "Size2Description" text,
     "ProductId" bigint,
     "AppPermission" text,
-    "AverageCost" numeric(19,4)
+    "AverageCost" numeric(19,4),
+    "Notes" text,
+    "IsUOM" boolean,
+    "Brand" text,
+    "BrandId" bigint,
+    "DepartmentName" text,
+    "CategoryName" text,
+    "SubCategoryName" text,
+    "Msrp" numeric(19,4),
+    "WholesalePrice" numeric(19,4),
+    "MinAdvertisedPrice" numeric(19,4),
+    "NotesInternal" text,
+    "ItemDimensions" text,
+    "WeightUnit" text,
+    "PromoTag" text,
+    "SupplementalTaxRequired" boolean,
+    "MinAgeRestriction" text,
+    "IsStyleItem" boolean,
+    "IsFood" boolean,
+    "Nondiscount" boolean,
+    "IsNonInventory" boolean,
+    "ProductStatusId" bigint,
+    "ProductStatusName" text,
+    "AllowPriceChange" boolean,
+    "AllowPriceLevels" boolean,
+    "SpiffAmount" numeric(19,4),
+    "Margin" numeric(19,4),
+    "MfgPartNum" text,
+    "ApplyRestockingFee" boolean,
+    "SoldAs" text,
+    "DefaultMin" integer,
+    "DefaultMax" integer,
+    "IsVariablePrice" boolean,
+    "PrimaryVendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2587,7 +2815,9 @@ CREATE TABLE "viewProductListHO" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductListLite" (
     "Id" bigint PRIMARY KEY,
-    "CatalogPrice" numeric(19,4)
+    "CatalogPrice" numeric(19,4),
+    "SkuExtended" text,
+    "IsUOM" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2600,8 +2830,8 @@ CREATE TABLE "viewProductMinMax" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DefaultMin" numeric(19,4),
-    "DefaultMax" numeric(19,4),
+    "DefaultMin" integer,
+    "DefaultMax" integer,
     "PrimaryVendor" text
 );
 
@@ -2615,7 +2845,8 @@ CREATE TABLE "viewProductMinimal" (
 CREATE TABLE "viewProductOnOrderQty" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
-    "OnOrderQtyCalc" numeric(19,4)
+    "OnOrderQtyCalc" numeric(19,4),
+    "InvGroupId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2627,7 +2858,18 @@ CREATE TABLE "viewProductPriceChange" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductQuickInfo" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "IsUOM" boolean,
+    "Udf1" text,
+    "Color" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "CatalogPrice" numeric(19,4),
+    "PrimaryImageUrl" text,
+    "Sku" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2665,14 +2907,46 @@ CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "VendorId" bigint,
-    "ProductStatusId" bigint
+    "ProductStatusId" bigint,
+    "IsUOM" boolean,
+    "UOMOnOrderQty" numeric(19,4),
+    "Min" integer,
+    "UOMStoreQty" numeric(19,4),
+    "StoreQuantity" integer,
+    "OnOrderQty" integer,
+    "Max" integer,
+    "ProductId" bigint,
+    "Description" text,
+    "Description2" text,
+    "Description3" text,
+    "Description4" text,
+    "Size1" text,
+    "Size2" text,
+    "Sku" text,
+    "SkuExtended" text,
+    "Udf3" text,
+    "Udf4" text,
+    "Udf5" text,
+    "Udf6" text,
+    "Udf1" text,
+    "Udf2" text,
+    "Cost" numeric(19,4),
+    "VendorStyleGroup" text,
+    "BrandName" text,
+    "Color" text,
+    "ProductVendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductVendorQtySimple" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
-    "VendorId" bigint
+    "VendorId" bigint,
+    "ProductId" bigint,
+    "InvStoreQtyId" bigint,
+    "StoreQuantity" integer,
+    "UOMStoreQty" numeric(19,4),
+    "IsUOM" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2684,11 +2958,11 @@ CREATE TABLE "viewProductVendorSimple" (
     "ProductVendorInactive" text,
     "IsNonInventory" boolean,
     "ProductId" bigint,
-    "StoreQuantity" numeric(19,4),
+    "StoreQuantity" integer,
     "UOMStoreQty" numeric(19,4),
-    "Min" numeric(19,4),
-    "Max" numeric(19,4),
-    "OnOrderQty" numeric(19,4),
+    "Min" integer,
+    "Max" integer,
+    "OnOrderQty" integer,
     "TotalSoldInRange" numeric(19,4),
     "SkuExtended" text,
     "ProductSkuExtended" text,
@@ -2711,10 +2985,12 @@ CREATE TABLE "viewProductVendorSimple" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
-    "Margin" numeric(19,4)
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "Margin" numeric(19,4),
+    "ProductVendorId" bigint,
+    "ProductVendorIsPrimaryVendor" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2726,7 +3002,7 @@ CREATE TABLE "viewProductsForBELRELIO" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "CompanyQuantity" numeric(19,4),
+    "CompanyQuantity" integer,
     "CreateDate" timestamp,
     "Price" numeric(19,4),
     "AverageCost" numeric(19,4),
@@ -2758,7 +3034,8 @@ CREATE TABLE "viewPurchaseOrdersFullDetail" (
     "POBillToInvGroupId" bigint,
     "POCreatingWorkstationId" bigint,
     "PODId" bigint,
-    "ProductSkuExtended" text
+    "ProductSkuExtended" text,
+    "PODQtyReceivied" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2788,7 +3065,10 @@ CREATE TABLE "viewQuickBooksReceiving" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksStoreDailySummary" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "StoreName" text,
+    "PkId" text,
+    "EndDate" timestamp
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2811,7 +3091,18 @@ CREATE TABLE "viewReceivingFullDetail" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewRetailOrbitClassMapping" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "MappingId" bigint,
+    "ClassId" bigint,
+    "ClassCode" text,
+    "ClassName" text,
+    "Department" text,
+    "DepartmentCode" bigint,
+    "Category" text,
+    "CategoryCode" bigint,
+    "SubCategory" text,
+    "SubCategoryCode" bigint,
+    "CombinedPath" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2824,7 +3115,12 @@ CREATE TABLE "viewSerialNumbersLite" (
 CREATE TABLE "viewSimpleInvGroupQtyList" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "StoreQuantity" integer,
+    "UOMStoreQty" numeric(19,4),
+    "Min" integer,
+    "Max" integer,
+    "OnOrderQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2834,7 +3130,13 @@ CREATE TABLE "viewStoreQtyAudit" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewStoreTransactionAmounts" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "TransactionId" bigint,
+    "ProductAverageCost" numeric(19,4),
+    "TotalLineItemPrice" numeric(19,4),
+    "Tax" numeric(19,4),
+    "Quantity" integer,
+    "UOMQty" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2850,19 +3152,25 @@ CREATE TABLE "viewTransactionFullDetail" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint,
     "TransactionTypeId" bigint,
-    "UOMUsed" text
+    "UOMUsed" text,
+    "IsAllocated" boolean,
+    "TransactionId" bigint,
+    "Quantity" integer,
+    "UOMQty" numeric(19,4),
+    "Department" text,
+    "EndDate" timestamp
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewTransferDefective" (
     "Id" bigint PRIMARY KEY,
     "TransferDefectiveId" bigint,
-    "DestinationInvGroup" text,
+    "DestinationInvGroup" bigint,
     "OriginatingInvGroup" bigint,
     "OriginatingName" text,
     "OriginatingPhone" text,
-    "TotalQuantity" numeric(19,4),
-    "SentBy" bigint,
+    "TotalQuantity" integer,
+    "SentBy" text,
     "ModifyDate" timestamp,
     "CreateDate" timestamp,
     "TransferDefectiveNumber" text
@@ -2884,19 +3192,34 @@ CREATE TABLE "viewTransferShipQty" (
     "Description" text,
     "Sku" text,
     "SkuExtended" text,
-    "DestinationStoreName" text
+    "DestinationStoreName" text,
+    "SourceInvGroupId" bigint,
+    "ProductId" bigint,
+    "DestinationInvGroupId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewVendorLookup" (
     "Id" bigint PRIMARY KEY,
     "Inactive" boolean,
-    "Name" text
+    "Name" text,
+    "VendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewVendorProductCounts" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "VendorId" bigint,
+    "Name" text,
+    "ContactName" text,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text,
+    "ProductCount" integer,
+    "POCount" integer,
+    "ReceivingCount" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2934,7 +3257,7 @@ CREATE TABLE "viewWODMinimal" (
     "LineItemCustomerPhone" text,
     "LineItemCustomerEmail" text,
     "ProductId" bigint,
-    "Quantity" numeric(19,4)
+    "Quantity" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2954,11 +3277,14 @@ CREATE TABLE "viewWorkOrderFlattened" (
     "Color" text,
     "Notes" text,
     "UnitPrice" numeric(19,4),
-    "DiscountAmount" numeric(19,4)
+    "DiscountAmount" numeric(19,4),
+    "Quantity" integer,
+    "TotalLineItemPrice" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewWorkOrderLite" (
     "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "TransactionId" bigint
 );

@@ -24,12 +24,12 @@ namespace RT2_5.Models
         public virtual string WebProductId { get => GetColumnValue<string>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
         public virtual string WebSku { get => GetColumnValue<string>(WebSkuEntityColumn); set => SetColumnValue(WebSkuEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public EntityList<Api2Cart_Variant> Api2Cart_Variants => GetChildren<Api2Cart_Variant>(EntityRelations.Api2Cart_Product_Api2Cart_Variant);
     }
 
     public partial class Api2Cart_Product : Api2Cart_ProductDataRow
     {
         public Api2Cart_Product(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public EntityList<Api2Cart_Variant> Api2Cart_Variants => GetChildren<Api2Cart_Variant>(EntityRelations.Api2Cart_Product_Api2Cart_Variant);
         public static Api2Cart_Product Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Api2Cart_Product>(manager, logger, logging, e => { e.CompanyCode = companyCode; });

@@ -14,6 +14,7 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
+        public EntityList<ColorTemplateItem> ColorTemplateItems => GetChildren<ColorTemplateItem>(EntityRelations.ColorTemplate_ColorTemplateItem);
     }
 
     public partial class ColorTemplate : ColorTemplateDataRow

@@ -23,8 +23,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn CostDecimalPlacesEntityColumn = new EntityColumn(typeof(CompanyInfo), "CostDecimalPlaces", typeof(decimal));
         public static readonly EntityColumn CustomLayoutLevelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustomLayoutLevel", typeof(int));
         public static readonly EntityColumn DefaultCommissionRateEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultCommissionRate", typeof(decimal));
-        public static readonly EntityColumn DefaultCompanyMaxEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultCompanyMax", typeof(decimal));
-        public static readonly EntityColumn DefaultCompanyMinEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultCompanyMin", typeof(decimal));
+        public static readonly EntityColumn DefaultCompanyMaxEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultCompanyMax", typeof(int));
+        public static readonly EntityColumn DefaultCompanyMinEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultCompanyMin", typeof(int));
         public static readonly EntityColumn DefaultHourlyLaborRateEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultHourlyLaborRate", typeof(decimal));
         public static readonly EntityColumn DefaultNewPoStatusEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultNewPoStatus", typeof(int));
         public static readonly EntityColumn DefaultSpeedMenuIdEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultSpeedMenuId", typeof(long));
@@ -60,7 +60,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn QtyIncreaseIncludesDiscountsEntityColumn = new EntityColumn(typeof(CompanyInfo), "QtyIncreaseIncludesDiscounts", typeof(decimal));
         public static readonly EntityColumn ReceiptSortAscendingEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortAscending", typeof(string));
         public static readonly EntityColumn ReceiptSortFieldEnumEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortFieldEnum", typeof(string));
-        public static readonly EntityColumn ReceivingVerifyQtyEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceivingVerifyQty", typeof(decimal));
+        public static readonly EntityColumn ReceivingVerifyQtyEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceivingVerifyQty", typeof(int));
         public static readonly EntityColumn RestockingFeePercentEntityColumn = new EntityColumn(typeof(CompanyInfo), "RestockingFeePercent", typeof(decimal));
         public static readonly EntityColumn ReturnElligibleDaysEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReturnElligibleDays", typeof(int));
         public static readonly EntityColumn ReturnRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReturnRequiresCustomer", typeof(string));
@@ -104,6 +104,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn EnableWorkOrderEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableWorkOrder", typeof(bool));
         public static readonly EntityColumn LogoFileEntityColumn = new EntityColumn(typeof(CompanyInfo), "LogoFile", typeof(string));
         public static readonly EntityColumn EnableSchedulingEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableScheduling", typeof(bool));
+        public static readonly EntityColumn PayrocApiBaseUrlEntityColumn = new EntityColumn(typeof(CompanyInfo), "PayrocApiBaseUrl", typeof(string));
+        public static readonly EntityColumn WoProductLookupEnabledEntityColumn = new EntityColumn(typeof(CompanyInfo), "WoProductLookupEnabled", typeof(bool));
+        public static readonly EntityColumn MottoEntityColumn = new EntityColumn(typeof(CompanyInfo), "Motto", typeof(string));
+        public static readonly EntityColumn AllowCreateInvEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowCreateInv", typeof(bool));
+        public static readonly EntityColumn AllowMultiPOEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowMultiPO", typeof(bool));
+        public static readonly EntityColumn AllowMultiVendorEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowMultiVendor", typeof(bool));
+        public static readonly EntityColumn AllowPIEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowPI", typeof(bool));
+        public static readonly EntityColumn DisplayProductImagesEntityColumn = new EntityColumn(typeof(CompanyInfo), "DisplayProductImages", typeof(string));
         public static readonly EntityColumn AWSS3IdEntityColumn = new EntityColumn(typeof(CompanyInfo), "AWSS3Id", typeof(long?));
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool AllowPromotionsOnSalesOrders { get => GetColumnValue<bool>(AllowPromotionsOnSalesOrdersEntityColumn); set => SetColumnValue(AllowPromotionsOnSalesOrdersEntityColumn, value); }
@@ -121,8 +129,8 @@ namespace RT2_5.Models
         public virtual decimal CostDecimalPlaces { get => GetColumnValue<decimal>(CostDecimalPlacesEntityColumn); set => SetColumnValue(CostDecimalPlacesEntityColumn, value); }
         public virtual int CustomLayoutLevel { get => GetColumnValue<int>(CustomLayoutLevelEntityColumn); set => SetColumnValue(CustomLayoutLevelEntityColumn, value); }
         public virtual decimal DefaultCommissionRate { get => GetColumnValue<decimal>(DefaultCommissionRateEntityColumn); set => SetColumnValue(DefaultCommissionRateEntityColumn, value); }
-        public virtual decimal DefaultCompanyMax { get => GetColumnValue<decimal>(DefaultCompanyMaxEntityColumn); set => SetColumnValue(DefaultCompanyMaxEntityColumn, value); }
-        public virtual decimal DefaultCompanyMin { get => GetColumnValue<decimal>(DefaultCompanyMinEntityColumn); set => SetColumnValue(DefaultCompanyMinEntityColumn, value); }
+        public virtual int DefaultCompanyMax { get => GetColumnValue<int>(DefaultCompanyMaxEntityColumn); set => SetColumnValue(DefaultCompanyMaxEntityColumn, value); }
+        public virtual int DefaultCompanyMin { get => GetColumnValue<int>(DefaultCompanyMinEntityColumn); set => SetColumnValue(DefaultCompanyMinEntityColumn, value); }
         public virtual decimal DefaultHourlyLaborRate { get => GetColumnValue<decimal>(DefaultHourlyLaborRateEntityColumn); set => SetColumnValue(DefaultHourlyLaborRateEntityColumn, value); }
         public virtual int DefaultNewPoStatus { get => GetColumnValue<int>(DefaultNewPoStatusEntityColumn); set => SetColumnValue(DefaultNewPoStatusEntityColumn, value); }
         public virtual long DefaultSpeedMenuId { get => GetColumnValue<long>(DefaultSpeedMenuIdEntityColumn); set => SetColumnValue(DefaultSpeedMenuIdEntityColumn, value); }
@@ -158,7 +166,7 @@ namespace RT2_5.Models
         public virtual decimal QtyIncreaseIncludesDiscounts { get => GetColumnValue<decimal>(QtyIncreaseIncludesDiscountsEntityColumn); set => SetColumnValue(QtyIncreaseIncludesDiscountsEntityColumn, value); }
         public virtual string ReceiptSortAscending { get => GetColumnValue<string>(ReceiptSortAscendingEntityColumn); set => SetColumnValue(ReceiptSortAscendingEntityColumn, value); }
         public virtual string ReceiptSortFieldEnum { get => GetColumnValue<string>(ReceiptSortFieldEnumEntityColumn); set => SetColumnValue(ReceiptSortFieldEnumEntityColumn, value); }
-        public virtual decimal ReceivingVerifyQty { get => GetColumnValue<decimal>(ReceivingVerifyQtyEntityColumn); set => SetColumnValue(ReceivingVerifyQtyEntityColumn, value); }
+        public virtual int ReceivingVerifyQty { get => GetColumnValue<int>(ReceivingVerifyQtyEntityColumn); set => SetColumnValue(ReceivingVerifyQtyEntityColumn, value); }
         public virtual decimal RestockingFeePercent { get => GetColumnValue<decimal>(RestockingFeePercentEntityColumn); set => SetColumnValue(RestockingFeePercentEntityColumn, value); }
         public virtual int ReturnElligibleDays { get => GetColumnValue<int>(ReturnElligibleDaysEntityColumn); set => SetColumnValue(ReturnElligibleDaysEntityColumn, value); }
         public virtual string ReturnRequiresCustomer { get => GetColumnValue<string>(ReturnRequiresCustomerEntityColumn); set => SetColumnValue(ReturnRequiresCustomerEntityColumn, value); }
@@ -202,12 +210,23 @@ namespace RT2_5.Models
         public virtual bool EnableWorkOrder { get => GetColumnValue<bool>(EnableWorkOrderEntityColumn); set => SetColumnValue(EnableWorkOrderEntityColumn, value); }
         public virtual string LogoFile { get => GetColumnValue<string>(LogoFileEntityColumn); set => SetColumnValue(LogoFileEntityColumn, value); }
         public virtual bool EnableScheduling { get => GetColumnValue<bool>(EnableSchedulingEntityColumn); set => SetColumnValue(EnableSchedulingEntityColumn, value); }
+        public virtual string PayrocApiBaseUrl { get => GetColumnValue<string>(PayrocApiBaseUrlEntityColumn); set => SetColumnValue(PayrocApiBaseUrlEntityColumn, value); }
+        public virtual bool WoProductLookupEnabled { get => GetColumnValue<bool>(WoProductLookupEnabledEntityColumn); set => SetColumnValue(WoProductLookupEnabledEntityColumn, value); }
+        public virtual string Motto { get => GetColumnValue<string>(MottoEntityColumn); set => SetColumnValue(MottoEntityColumn, value); }
+        public virtual bool AllowCreateInv { get => GetColumnValue<bool>(AllowCreateInvEntityColumn); set => SetColumnValue(AllowCreateInvEntityColumn, value); }
+        public virtual bool AllowMultiPO { get => GetColumnValue<bool>(AllowMultiPOEntityColumn); set => SetColumnValue(AllowMultiPOEntityColumn, value); }
+        public virtual bool AllowMultiVendor { get => GetColumnValue<bool>(AllowMultiVendorEntityColumn); set => SetColumnValue(AllowMultiVendorEntityColumn, value); }
+        public virtual bool AllowPI { get => GetColumnValue<bool>(AllowPIEntityColumn); set => SetColumnValue(AllowPIEntityColumn, value); }
+        public virtual string DisplayProductImages { get => GetColumnValue<string>(DisplayProductImagesEntityColumn); set => SetColumnValue(DisplayProductImagesEntityColumn, value); }
         public virtual long? AWSS3Id { get => GetColumnValue<long?>(AWSS3IdEntityColumn); set => SetColumnValue(AWSS3IdEntityColumn, value); }
+        public AWSS3 AWSS3 { get => GetParent<AWSS3>(EntityRelations.AWSS3_CompanyInfo); set => SetColumnValue(AWSS3IdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public EntityList<CompanyLabel> CompanyLabels => GetChildren<CompanyLabel>(EntityRelations.CompanyInfo_CompanyLabel);
+        public EntityList<CompanySettings> CompanySettingses => GetChildren<CompanySettings>(EntityRelations.CompanyInfo_CompanySettings);
+        public EntityList<InvGroup> InvGroups => GetChildren<InvGroup>(EntityRelations.CompanyInfo_InvGroup);
     }
 
     public partial class CompanyInfo : CompanyInfoDataRow
     {
         public CompanyInfo(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public AWSS3 AWSS3 { get => GetParent<AWSS3>(EntityRelations.AWSS3_CompanyInfo); set => SetColumnValue(AWSS3IdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 }

@@ -13,17 +13,21 @@ namespace RT2_5.Models
         public static readonly EntityColumn SecurityGroupEntityColumn = new EntityColumn(typeof(Employee), "SecurityGroup", typeof(string));
         public static readonly EntityColumn CurrentWorkstationIdEntityColumn = new EntityColumn(typeof(Employee), "CurrentWorkstationId", typeof(long));
         public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(Employee), "FirstName", typeof(string));
+        public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(Employee), "LastName", typeof(string));
+        public static readonly EntityColumn IsTechnicianEntityColumn = new EntityColumn(typeof(Employee), "IsTechnician", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string UserName { get => GetColumnValue<string>(UserNameEntityColumn); set => SetColumnValue(UserNameEntityColumn, value); }
         public virtual string SecurityGroup { get => GetColumnValue<string>(SecurityGroupEntityColumn); set => SetColumnValue(SecurityGroupEntityColumn, value); }
         public virtual long CurrentWorkstationId { get => GetColumnValue<long>(CurrentWorkstationIdEntityColumn); set => SetColumnValue(CurrentWorkstationIdEntityColumn, value); }
         public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
+        public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
+        public virtual bool IsTechnician { get => GetColumnValue<bool>(IsTechnicianEntityColumn); set => SetColumnValue(IsTechnicianEntityColumn, value); }
+        public long EmployeeId { get => Id; set => Id = value; }
     }
 
     public partial class Employee : EmployeeDataRow
     {
         public Employee(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public long EmployeeId { get => Id; set => Id = value; }
     }
 }

@@ -16,6 +16,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(FillRequestSo), "CompanyCode", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "ProductId", typeof(long));
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "TransactionId", typeof(long));
+        public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "TransferDetailId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "InvGroupId", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "WorkstationId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
@@ -26,6 +27,7 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+        public virtual long TransferDetailId { get => GetColumnValue<long>(TransferDetailIdEntityColumn); set => SetColumnValue(TransferDetailIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
     }

@@ -13,12 +13,12 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? VendorId { get => GetColumnValue<long?>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public Vendor Vendor { get => GetParent<Vendor>(EntityRelations.Vendor_InvGroupVendor); set => SetColumnValue(VendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public InvGroup InvGroup { get => GetParent<InvGroup>(EntityRelations.InvGroup_InvGroupVendor); set => SetColumnValue(InvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class InvGroupVendor : InvGroupVendorDataRow
     {
         public InvGroupVendor(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public Vendor Vendor { get => GetParent<Vendor>(EntityRelations.Vendor_InvGroupVendor); set => SetColumnValue(VendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
-        public InvGroup InvGroup { get => GetParent<InvGroup>(EntityRelations.InvGroup_InvGroupVendor); set => SetColumnValue(InvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 }

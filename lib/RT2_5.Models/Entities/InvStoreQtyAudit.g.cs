@@ -20,7 +20,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CatalogPrice", typeof(decimal));
         public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "POId", typeof(long?));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "SkuExtended", typeof(string));
-        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Quantity", typeof(decimal));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Quantity", typeof(int));
         public static readonly EntityColumn ReceivingIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ReceivingId", typeof(long?));
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "TransactionId", typeof(long?));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvGroupId", typeof(long));
@@ -54,7 +54,7 @@ namespace RT2_5.Models
         public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
         public virtual long? POId { get => GetColumnValue<long?>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
-        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual int Quantity { get => GetColumnValue<int>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual long? ReceivingId { get => GetColumnValue<long?>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
         public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
@@ -76,11 +76,11 @@ namespace RT2_5.Models
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual long ReasonId { get => GetColumnValue<long>(ReasonIdEntityColumn); set => SetColumnValue(ReasonIdEntityColumn, value); }
         public virtual string DocType { get => GetColumnValue<string>(DocTypeEntityColumn); set => SetColumnValue(DocTypeEntityColumn, value); }
+        public InvStoreQty InvStoreQty { get => GetParent<InvStoreQty>(EntityRelations.InvStoreQty_InvStoreQtyAudit); set => SetColumnValue(InvStoreQtyIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class InvStoreQtyAudit : InvStoreQtyAuditDataRow
     {
         public InvStoreQtyAudit(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public InvStoreQty InvStoreQty { get => GetParent<InvStoreQty>(EntityRelations.InvStoreQty_InvStoreQtyAudit); set => SetColumnValue(InvStoreQtyIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 }

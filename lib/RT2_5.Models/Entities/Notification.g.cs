@@ -28,6 +28,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn Api2CartWebOrderIdEntityColumn = new EntityColumn(typeof(Notification), "Api2CartWebOrderId", typeof(long));
         public static readonly EntityColumn SendingEmployeeIdEntityColumn = new EntityColumn(typeof(Notification), "SendingEmployeeId", typeof(long?));
         public static readonly EntityColumn ReceivingEmployeeIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingEmployeeId", typeof(long?));
+        public static readonly EntityColumn SendingWorkstationIdEntityColumn = new EntityColumn(typeof(Notification), "SendingWorkstationId", typeof(long?));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Notification), "CreatedBy", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Notification), "WorkstationId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Notification), "InvGroupId", typeof(long));
@@ -50,19 +51,22 @@ namespace RT2_5.Models
         public virtual long Api2CartWebOrderId { get => GetColumnValue<long>(Api2CartWebOrderIdEntityColumn); set => SetColumnValue(Api2CartWebOrderIdEntityColumn, value); }
         public virtual long? SendingEmployeeId { get => GetColumnValue<long?>(SendingEmployeeIdEntityColumn); set => SetColumnValue(SendingEmployeeIdEntityColumn, value); }
         public virtual long? ReceivingEmployeeId { get => GetColumnValue<long?>(ReceivingEmployeeIdEntityColumn); set => SetColumnValue(ReceivingEmployeeIdEntityColumn, value); }
+        public virtual long? SendingWorkstationId { get => GetColumnValue<long?>(SendingWorkstationIdEntityColumn); set => SetColumnValue(SendingWorkstationIdEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
-    }
-
-    public partial class Notification : NotificationDataRow
-    {
-        public Notification(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public Transfer Transfer { get => GetParent<Transfer>(EntityRelations.Transfer_Notification); set => SetColumnValue(TransferIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Receiving Receiving { get => GetParent<Receiving>(EntityRelations.Receiving_Notification); set => SetColumnValue(ReceivingIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Employee SendingEmployee { get => GetParent<Employee>(EntityRelations.Notification_SendingEmployee); set => SetColumnValue(SendingEmployeeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Employee ReceivingEmployee { get => GetParent<Employee>(EntityRelations.Notification_ReceivingEmployee); set => SetColumnValue(ReceivingEmployeeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public InvGroup ReceivingInvGroup { get => GetParent<InvGroup>(EntityRelations.Notification_ReceivingInvGroup); set => SetColumnValue(ReceivingInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Workstation SendingWorkstation { get => GetParent<Workstation>(EntityRelations.Notification_SendingWorkstation); set => SetColumnValue(SendingWorkstationIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.WorkstationId); }
+        public Workstation ReceivingWorkstation { get => GetParent<Workstation>(EntityRelations.Notification_ReceivingWorkstation); set => SetColumnValue(ReceivingWorkstationIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.WorkstationId); }
+    }
+
+    public partial class Notification : NotificationDataRow
+    {
+        public Notification(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static Notification Create(PersistenceManager manager, long employeeId, long workstationId, long invGroupId, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Notification>(manager, logger, logging, e => { e.CreatedBy = employeeId; e.WorkstationId = workstationId; e.InvGroupId = invGroupId; });

@@ -18,6 +18,7 @@ namespace RT2_5.Models
         public virtual string PlanName { get => GetColumnValue<string>(PlanNameEntityColumn); set => SetColumnValue(PlanNameEntityColumn, value); }
         public virtual decimal TotalBudget { get => GetColumnValue<decimal>(TotalBudgetEntityColumn); set => SetColumnValue(TotalBudgetEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public EntityList<OpenToBuyPlanShard> OpenToBuyPlanShards => GetChildren<OpenToBuyPlanShard>(EntityRelations.OpenToBuyPlan_OpenToBuyPlanShard);
     }
 
     public partial class OpenToBuyPlan : OpenToBuyPlanDataRow

@@ -9,6 +9,7 @@ namespace RT2_5.Models
     {
         protected PriceChangeAuditDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PriceChangeAudit), "Id", typeof(long), true, true);
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(PriceChangeAudit), "InvGroupId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PriceChangeAudit), "CompanyCode", typeof(long));
         public static readonly EntityColumn ChangedByEntityColumn = new EntityColumn(typeof(PriceChangeAudit), "ChangedBy", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(PriceChangeAudit), "ProductId", typeof(long));
@@ -25,6 +26,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn RoundingDirectionEntityColumn = new EntityColumn(typeof(PriceChangeAudit), "RoundingDirection", typeof(string));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(PriceChangeAudit), "CreateDate", typeof(DateTime));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long ChangedBy { get => GetColumnValue<long>(ChangedByEntityColumn); set => SetColumnValue(ChangedByEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }

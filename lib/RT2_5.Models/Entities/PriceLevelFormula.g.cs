@@ -14,7 +14,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn BaseFieldEnumEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "BaseFieldEnum", typeof(decimal));
         public static readonly EntityColumn RoundEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "Round", typeof(bool));
         public static readonly EntityColumn RoundToNearestEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "RoundToNearest", typeof(decimal));
-        public static readonly EntityColumn PercentModifierEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "PercentModifier", typeof(string));
+        public static readonly EntityColumn PercentModifierEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "PercentModifier", typeof(decimal));
         public static readonly EntityColumn OperatorEnumEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "OperatorEnum", typeof(decimal));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "InvGroupId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "CompanyCode", typeof(long));
@@ -24,7 +24,7 @@ namespace RT2_5.Models
         public virtual decimal BaseFieldEnum { get => GetColumnValue<decimal>(BaseFieldEnumEntityColumn); set => SetColumnValue(BaseFieldEnumEntityColumn, value); }
         public virtual bool Round { get => GetColumnValue<bool>(RoundEntityColumn); set => SetColumnValue(RoundEntityColumn, value); }
         public virtual decimal RoundToNearest { get => GetColumnValue<decimal>(RoundToNearestEntityColumn); set => SetColumnValue(RoundToNearestEntityColumn, value); }
-        public virtual string PercentModifier { get => GetColumnValue<string>(PercentModifierEntityColumn); set => SetColumnValue(PercentModifierEntityColumn, value); }
+        public virtual decimal PercentModifier { get => GetColumnValue<decimal>(PercentModifierEntityColumn); set => SetColumnValue(PercentModifierEntityColumn, value); }
         public virtual decimal OperatorEnum { get => GetColumnValue<decimal>(OperatorEnumEntityColumn); set => SetColumnValue(OperatorEnumEntityColumn, value); }
         public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }

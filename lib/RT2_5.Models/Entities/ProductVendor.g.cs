@@ -20,7 +20,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn PalletPriceEntityColumn = new EntityColumn(typeof(ProductVendor), "PalletPrice", typeof(decimal));
         public static readonly EntityColumn PalletUnitEntityColumn = new EntityColumn(typeof(ProductVendor), "PalletUnit", typeof(string));
         public static readonly EntityColumn VendorUPCEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorUPC", typeof(string));
-        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ProductVendor), "Quantity", typeof(decimal));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ProductVendor), "Quantity", typeof(int));
+        public static readonly EntityColumn QtyOnPalletEntityColumn = new EntityColumn(typeof(ProductVendor), "QtyOnPallet", typeof(decimal));
+        public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorName", typeof(string));
+        public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(ProductVendor), "ProductSkuExtended", typeof(string));
         public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(ProductVendor), "VendorItemNum", typeof(string));
         public static readonly EntityColumn MinOrderQtyEntityColumn = new EntityColumn(typeof(ProductVendor), "MinOrderQty", typeof(decimal));
         public static readonly EntityColumn CaseCostEntityColumn = new EntityColumn(typeof(ProductVendor), "CaseCost", typeof(decimal));
@@ -36,17 +39,20 @@ namespace RT2_5.Models
         public virtual decimal PalletPrice { get => GetColumnValue<decimal>(PalletPriceEntityColumn); set => SetColumnValue(PalletPriceEntityColumn, value); }
         public virtual string PalletUnit { get => GetColumnValue<string>(PalletUnitEntityColumn); set => SetColumnValue(PalletUnitEntityColumn, value); }
         public virtual string VendorUPC { get => GetColumnValue<string>(VendorUPCEntityColumn); set => SetColumnValue(VendorUPCEntityColumn, value); }
-        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual int Quantity { get => GetColumnValue<int>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual decimal QtyOnPallet { get => GetColumnValue<decimal>(QtyOnPalletEntityColumn); set => SetColumnValue(QtyOnPalletEntityColumn, value); }
+        public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
+        public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
         public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
         public virtual decimal MinOrderQty { get => GetColumnValue<decimal>(MinOrderQtyEntityColumn); set => SetColumnValue(MinOrderQtyEntityColumn, value); }
         public virtual decimal CaseCost { get => GetColumnValue<decimal>(CaseCostEntityColumn); set => SetColumnValue(CaseCostEntityColumn, value); }
+        public Vendor Vendor { get => GetParent<Vendor>(EntityRelations.Vendor_ProductVendor); set => SetColumnValue(VendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Product Product { get => GetParent<Product>(EntityRelations.Product_ProductVendor); set => SetColumnValue(ProductIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class ProductVendor : ProductVendorDataRow
     {
         public ProductVendor(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public Vendor Vendor { get => GetParent<Vendor>(EntityRelations.Vendor_ProductVendor); set => SetColumnValue(VendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
-        public Product Product { get => GetParent<Product>(EntityRelations.Product_ProductVendor); set => SetColumnValue(ProductIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public static ProductVendor Create(PersistenceManager manager, long companyCode, long productId, long vendorId, string vendorItemNum, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<ProductVendor>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.ProductId = productId; e.VendorId = vendorId; e.VendorItemNum = vendorItemNum; });

@@ -33,7 +33,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn BillToInvGroupIdEntityColumn = new EntityColumn(typeof(PurchaseOrder), "BillToInvGroupId", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(PurchaseOrder), "CreatedBy", typeof(long));
         public static readonly EntityColumn ShippedOnEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ShippedOn", typeof(DateTime?));
-        public static readonly EntityColumn ShipToWarehouseEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ShipToWarehouse", typeof(string));
+        public static readonly EntityColumn ShipToWarehouseEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ShipToWarehouse", typeof(bool));
         public static readonly EntityColumn LockedTimeStampEntityColumn = new EntityColumn(typeof(PurchaseOrder), "LockedTimeStamp", typeof(DateTime?));
         public static readonly EntityColumn ConfirmationNumberEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ConfirmationNumber", typeof(string));
         public static readonly EntityColumn PrintedDateEntityColumn = new EntityColumn(typeof(PurchaseOrder), "PrintedDate", typeof(DateTime?));
@@ -43,6 +43,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsPaidEntityColumn = new EntityColumn(typeof(PurchaseOrder), "IsPaid", typeof(bool));
         public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ModifiedBy", typeof(long));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ModifyDate", typeof(DateTime));
+        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(PurchaseOrder), "CreateDate", typeof(DateTime));
         public static readonly EntityColumn WarehouseInvGroupIdEntityColumn = new EntityColumn(typeof(PurchaseOrder), "WarehouseInvGroupId", typeof(long?));
         public static readonly EntityColumn CreatingInvGroupIdEntityColumn = new EntityColumn(typeof(PurchaseOrder), "CreatingInvGroupId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
@@ -69,7 +70,7 @@ namespace RT2_5.Models
         public virtual long BillToInvGroupId { get => GetColumnValue<long>(BillToInvGroupIdEntityColumn); set => SetColumnValue(BillToInvGroupIdEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual DateTime? ShippedOn { get => GetColumnValue<DateTime?>(ShippedOnEntityColumn); set => SetColumnValue(ShippedOnEntityColumn, value); }
-        public virtual string ShipToWarehouse { get => GetColumnValue<string>(ShipToWarehouseEntityColumn); set => SetColumnValue(ShipToWarehouseEntityColumn, value); }
+        public virtual bool ShipToWarehouse { get => GetColumnValue<bool>(ShipToWarehouseEntityColumn); set => SetColumnValue(ShipToWarehouseEntityColumn, value); }
         public virtual DateTime? LockedTimeStamp { get => GetColumnValue<DateTime?>(LockedTimeStampEntityColumn); set => SetColumnValue(LockedTimeStampEntityColumn, value); }
         public virtual string ConfirmationNumber { get => GetColumnValue<string>(ConfirmationNumberEntityColumn); set => SetColumnValue(ConfirmationNumberEntityColumn, value); }
         public virtual DateTime? PrintedDate { get => GetColumnValue<DateTime?>(PrintedDateEntityColumn); set => SetColumnValue(PrintedDateEntityColumn, value); }
@@ -79,13 +80,9 @@ namespace RT2_5.Models
         public virtual bool IsPaid { get => GetColumnValue<bool>(IsPaidEntityColumn); set => SetColumnValue(IsPaidEntityColumn, value); }
         public virtual long ModifiedBy { get => GetColumnValue<long>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
+        public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
         public virtual long? WarehouseInvGroupId { get => GetColumnValue<long?>(WarehouseInvGroupIdEntityColumn); set => SetColumnValue(WarehouseInvGroupIdEntityColumn, value); }
         public virtual long CreatingInvGroupId { get => GetColumnValue<long>(CreatingInvGroupIdEntityColumn); set => SetColumnValue(CreatingInvGroupIdEntityColumn, value); }
-    }
-
-    public partial class PurchaseOrder : PurchaseOrderDataRow
-    {
-        public PurchaseOrder(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public EntityList<PurchaseOrderDetail> PurchaseOrderDetails => GetChildren<PurchaseOrderDetail>(EntityRelations.PurchaseOrder_PurchaseOrderDetail);
         public Vendor Vendor { get => GetParent<Vendor>(EntityRelations.Vendor_PurchaseOrder); set => SetColumnValue(VendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public CompanyInfo CompanyInfo { get => GetParent<CompanyInfo>(EntityRelations.CompanyInfo_PurchaseOrder); set => SetColumnValue(CompanyCodeEntityColumn, value == null || value.IsNullEntity ? null : (object)value.CompanyCode); }
@@ -99,6 +96,12 @@ namespace RT2_5.Models
         public Workstation CreatingWorkstation { get => GetParent<Workstation>(EntityRelations.PurchaseOrder_CreatingWorkstation); set => SetColumnValue(CreatingWorkstationIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.WorkstationId); }
         public Employee LockedByEmployee { get => GetParent<Employee>(EntityRelations.PurchaseOrder_LockedByEmployee); set => SetColumnValue(LockedByEmployeeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Workstation LockedByWorkstation { get => GetParent<Workstation>(EntityRelations.PurchaseOrder_LockedByWorkstation); set => SetColumnValue(LockedByWorkstationIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.WorkstationId); }
+        public EntityList<InvStoreQtyAudit> InvStoreQtyAudits => GetChildren<InvStoreQtyAudit>(EntityRelations.PurchaseOrder_InvStoreQtyAudit);
+    }
+
+    public partial class PurchaseOrder : PurchaseOrderDataRow
+    {
+        public PurchaseOrder(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static PurchaseOrder Create(PersistenceManager manager, long companyCode, long creatingInvGroupId, long destinationInvGroupId, Employee employee, long vendorId, string poNumber, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<PurchaseOrder>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.CreatingInvGroupId = creatingInvGroupId; e.DestinationInvGroupId = destinationInvGroupId; e.CreatedBy = employee.EmployeeId; e.VendorId = vendorId; e.PONumber = poNumber; });

@@ -58,14 +58,14 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
+        public EntityList<ReceivingDetail> ReceivingDetails => GetChildren<ReceivingDetail>(EntityRelations.PurchaseOrderDetail_ReceivingDetail);
+        public ProductVendor ProductVendor { get => GetParent<ProductVendor>(EntityRelations.ProductVendor_PurchaseOrderDetail); set => SetColumnValue(ProductVendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public EntityList<FillRequestSo> FillRequestSos => GetChildren<FillRequestSo>(EntityRelations.PurchaseOrderDetail_FillRequestSo);
     }
 
     public partial class PurchaseOrderDetail : PurchaseOrderDetailDataRow
     {
         public PurchaseOrderDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public EntityList<ReceivingDetail> ReceivingDetails => GetChildren<ReceivingDetail>(EntityRelations.PurchaseOrderDetail_ReceivingDetail);
-        public ProductVendor ProductVendor { get => GetParent<ProductVendor>(EntityRelations.ProductVendor_PurchaseOrderDetail); set => SetColumnValue(ProductVendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
-        public EntityList<FillRequestSo> FillRequestSos => GetChildren<FillRequestSo>(EntityRelations.PurchaseOrderDetail_FillRequestSo);
         public static PurchaseOrderDetail Create(PersistenceManager manager, long companyCode, long workstationId, long employeeId, long purchaseOrderId, string vendorItemNum, string description, decimal orderQuantity, decimal unitCost, long productVendorId, string skuExtended, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<PurchaseOrderDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.WorkstationId = workstationId; e.CreatedBy = employeeId; e.PurchaseOrderId = purchaseOrderId; e.VendorItemNum = vendorItemNum; e.Description = description; e.OrderQuantity = orderQuantity; e.UnitCost = unitCost; e.ProductVendorId = productVendorId; e.SkuExtended = skuExtended; });

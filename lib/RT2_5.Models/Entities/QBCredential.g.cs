@@ -54,6 +54,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn SyncPaymentsEntityColumn = new EntityColumn(typeof(QBCredential), "SyncPayments", typeof(decimal));
         public static readonly EntityColumn AccesTokenLastChangeEntityColumn = new EntityColumn(typeof(QBCredential), "AccesTokenLastChange", typeof(decimal));
         public static readonly EntityColumn RefreshTokenLastChangeEntityColumn = new EntityColumn(typeof(QBCredential), "RefreshTokenLastChange", typeof(decimal?));
+        public static readonly EntityColumn LastUnpaidInvoiceTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastUnpaidInvoiceTime", typeof(DateTime));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual DateTime LastSyncInvoiceTime { get => GetColumnValue<DateTime>(LastSyncInvoiceTimeEntityColumn); set => SetColumnValue(LastSyncInvoiceTimeEntityColumn, value); }
@@ -99,6 +100,7 @@ namespace RT2_5.Models
         public virtual decimal SyncPayments { get => GetColumnValue<decimal>(SyncPaymentsEntityColumn); set => SetColumnValue(SyncPaymentsEntityColumn, value); }
         public virtual decimal AccesTokenLastChange { get => GetColumnValue<decimal>(AccesTokenLastChangeEntityColumn); set => SetColumnValue(AccesTokenLastChangeEntityColumn, value); }
         public virtual decimal? RefreshTokenLastChange { get => GetColumnValue<decimal?>(RefreshTokenLastChangeEntityColumn); set => SetColumnValue(RefreshTokenLastChangeEntityColumn, value); }
+        public virtual DateTime LastUnpaidInvoiceTime { get => GetColumnValue<DateTime>(LastUnpaidInvoiceTimeEntityColumn); set => SetColumnValue(LastUnpaidInvoiceTimeEntityColumn, value); }
     }
 
     public partial class QBCredential : QBCredentialDataRow

@@ -8,7 +8,9 @@ namespace RT2_5.Models
     {
         protected QbExportInvGroupDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QbExportInvGroup), "Id", typeof(long), true, true);
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(QbExportInvGroup), "InvGroupId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
     public partial class QbExportInvGroup : QbExportInvGroupDataRow

@@ -30,12 +30,12 @@ namespace RT2_5.Models
         public virtual string RMASequenceNumber { get => GetColumnValue<string>(RMASequenceNumberEntityColumn); set => SetColumnValue(RMASequenceNumberEntityColumn, value); }
         public virtual string RMARefNum { get => GetColumnValue<string>(RMARefNumEntityColumn); set => SetColumnValue(RMARefNumEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public Vendor Vendor { get => GetParent<Vendor>(EntityRelations.Vendor_RMA); set => SetColumnValue(VendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class RMA : RMADataRow
     {
         public RMA(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public Vendor Vendor { get => GetParent<Vendor>(EntityRelations.Vendor_RMA); set => SetColumnValue(VendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public static RMA Create(PersistenceManager manager, long companyCode, long invGroupId, long? vendorId, string rmaType, string rmaSequenceNumber, string rmaRefNum, long employeeId, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<RMA>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.VendorId = vendorId; e.RMAType = rmaType; e.RMASequenceNumber = rmaSequenceNumber; e.RMARefNum = rmaRefNum; e.CreatedBy = employeeId; });

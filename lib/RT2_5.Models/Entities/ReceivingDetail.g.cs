@@ -61,6 +61,8 @@ namespace RT2_5.Models
         public virtual long ReceivingId { get => GetColumnValue<long>(ReceivingIdEntityColumn); set => SetColumnValue(ReceivingIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
+        public ProductVendor ProductVendor { get => GetParent<ProductVendor>(EntityRelations.ProductVendor_ReceivingDetail); set => SetColumnValue(ProductVendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public PurchaseOrderDetail PurchaseOrderDetail { get => GetParent<PurchaseOrderDetail>(EntityRelations.PurchaseOrderDetail_ReceivingDetail); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class ReceivingDetail : ReceivingDetailDataRow

@@ -25,7 +25,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn DiscountAppliedEntityColumn = new EntityColumn(typeof(SalesArchive), "DiscountApplied", typeof(string));
         public static readonly EntityColumn PriceAfterDiscountEntityColumn = new EntityColumn(typeof(SalesArchive), "PriceAfterDiscount", typeof(decimal));
         public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(SalesArchive), "Tax", typeof(decimal));
-        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(SalesArchive), "Quantity", typeof(decimal));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(SalesArchive), "Quantity", typeof(int));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(SalesArchive), "Notes", typeof(string));
         public static readonly EntityColumn InternalNotesEntityColumn = new EntityColumn(typeof(SalesArchive), "InternalNotes", typeof(string));
         public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(SalesArchive), "Department", typeof(string));
@@ -60,7 +60,7 @@ namespace RT2_5.Models
         public virtual string DiscountApplied { get => GetColumnValue<string>(DiscountAppliedEntityColumn); set => SetColumnValue(DiscountAppliedEntityColumn, value); }
         public virtual decimal PriceAfterDiscount { get => GetColumnValue<decimal>(PriceAfterDiscountEntityColumn); set => SetColumnValue(PriceAfterDiscountEntityColumn, value); }
         public virtual decimal Tax { get => GetColumnValue<decimal>(TaxEntityColumn); set => SetColumnValue(TaxEntityColumn, value); }
-        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual int Quantity { get => GetColumnValue<int>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual string InternalNotes { get => GetColumnValue<string>(InternalNotesEntityColumn); set => SetColumnValue(InternalNotesEntityColumn, value); }
         public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }

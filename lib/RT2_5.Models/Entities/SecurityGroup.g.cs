@@ -26,12 +26,12 @@ namespace RT2_5.Models
         public virtual bool SalesAfterLogin { get => GetColumnValue<bool>(SalesAfterLoginEntityColumn); set => SetColumnValue(SalesAfterLoginEntityColumn, value); }
         public virtual decimal MaxReturnValue { get => GetColumnValue<decimal>(MaxReturnValueEntityColumn); set => SetColumnValue(MaxReturnValueEntityColumn, value); }
         public virtual bool PiOnly { get => GetColumnValue<bool>(PiOnlyEntityColumn); set => SetColumnValue(PiOnlyEntityColumn, value); }
+        public EntityList<SecurityGroupPermission> SecurityGroupPermissions => GetChildren<SecurityGroupPermission>(EntityRelations.SecurityGroup_SecurityGroupPermission);
     }
 
     public partial class SecurityGroup : SecurityGroupDataRow
     {
         public SecurityGroup(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public EntityList<SecurityGroupPermission> SecurityGroupPermissions => GetChildren<SecurityGroupPermission>(EntityRelations.SecurityGroup_SecurityGroupPermission);
         public static SecurityGroup Create(PersistenceManager manager, long companyCode, string groupName, decimal maxDiscPerc, decimal priority, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<SecurityGroup>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.GroupName = groupName; e.MaxDiscPerc = maxDiscPerc; e.Priority = priority; });

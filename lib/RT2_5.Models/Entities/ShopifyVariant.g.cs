@@ -32,12 +32,12 @@ namespace RT2_5.Models
         public virtual bool Taxable { get => GetColumnValue<bool>(TaxableEntityColumn); set => SetColumnValue(TaxableEntityColumn, value); }
         public virtual string Tracked { get => GetColumnValue<string>(TrackedEntityColumn); set => SetColumnValue(TrackedEntityColumn, value); }
         public virtual long ShopifyInventoryItemId { get => GetColumnValue<long>(ShopifyInventoryItemIdEntityColumn); set => SetColumnValue(ShopifyInventoryItemIdEntityColumn, value); }
+        public long ShopifyVariantId { get => Id; set => Id = value; }
     }
 
     public partial class ShopifyVariant : ShopifyVariantDataRow
     {
         public ShopifyVariant(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public long ShopifyVariantId { get => Id; set => Id = value; }
         public static ShopifyVariant Create(PersistenceManager manager, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<ShopifyVariant>(manager, logger, logging, e => {  });

@@ -26,6 +26,7 @@ namespace RT2_5.Models
         public virtual string PageItems { get => GetColumnValue<string>(PageItemsEntityColumn); set => SetColumnValue(PageItemsEntityColumn, value); }
         public virtual bool MarkedForDeletion { get => GetColumnValue<bool>(MarkedForDeletionEntityColumn); set => SetColumnValue(MarkedForDeletionEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
+        public EntityList<SpeedMenuPage> SpeedMenuPages => GetChildren<SpeedMenuPage>(EntityRelations.SpeedMenu_SpeedMenuPage);
     }
 
     public partial class SpeedMenu : SpeedMenuDataRow

@@ -16,6 +16,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "TimeStamp", typeof(DateTime));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "CreatedBy", typeof(long));
         public static readonly EntityColumn ChangeTypeEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "ChangeType", typeof(string));
+        public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "CustomerId", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "CompanyCode", typeof(long));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "CustomerCode", typeof(string));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(StoreCreditAudit), "InvGroupId", typeof(long));
@@ -27,6 +28,7 @@ namespace RT2_5.Models
         public virtual DateTime TimeStamp { get => GetColumnValue<DateTime>(TimeStampEntityColumn); set => SetColumnValue(TimeStampEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual string ChangeType { get => GetColumnValue<string>(ChangeTypeEntityColumn); set => SetColumnValue(ChangeTypeEntityColumn, value); }
+        public virtual string CustomerId { get => GetColumnValue<string>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }

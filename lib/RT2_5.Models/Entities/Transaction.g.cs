@@ -23,6 +23,20 @@ namespace RT2_5.Models
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Transaction), "CustomerCode", typeof(string));
         public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "IsTaxExempt", typeof(bool));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long));
+        public static readonly EntityColumn VoidedByEntityColumn = new EntityColumn(typeof(Transaction), "VoidedBy", typeof(long));
+        public static readonly EntityColumn VoidedDateEntityColumn = new EntityColumn(typeof(Transaction), "VoidedDate", typeof(DateTime));
+        public static readonly EntityColumn VoidedReasonEntityColumn = new EntityColumn(typeof(Transaction), "VoidedReason", typeof(string));
+        public static readonly EntityColumn Notes1EntityColumn = new EntityColumn(typeof(Transaction), "Notes1", typeof(string));
+        public static readonly EntityColumn Notes2EntityColumn = new EntityColumn(typeof(Transaction), "Notes2", typeof(string));
+        public static readonly EntityColumn Notes3EntityColumn = new EntityColumn(typeof(Transaction), "Notes3", typeof(string));
+        public static readonly EntityColumn Notes4EntityColumn = new EntityColumn(typeof(Transaction), "Notes4", typeof(string));
+        public static readonly EntityColumn NotesLongEntityColumn = new EntityColumn(typeof(Transaction), "NotesLong", typeof(string));
+        public static readonly EntityColumn CustomerTINEntityColumn = new EntityColumn(typeof(Transaction), "CustomerTIN", typeof(string));
+        public static readonly EntityColumn TransactionStatusEntityColumn = new EntityColumn(typeof(Transaction), "TransactionStatus", typeof(int));
+        public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Transaction), "EmployeeId", typeof(long));
+        public static readonly EntityColumn StartDateEntityColumn = new EntityColumn(typeof(Transaction), "StartDate", typeof(DateTime));
+        public static readonly EntityColumn IsWholesaleEntityColumn = new EntityColumn(typeof(Transaction), "IsWholesale", typeof(bool));
+        public static readonly EntityColumn OutOfStateTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "OutOfStateTaxExempt", typeof(string));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Transaction), "CustomerId", typeof(long?));
         public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transaction), "CompanyCode", typeof(long));
@@ -42,21 +56,36 @@ namespace RT2_5.Models
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long VoidedBy { get => GetColumnValue<long>(VoidedByEntityColumn); set => SetColumnValue(VoidedByEntityColumn, value); }
+        public virtual DateTime VoidedDate { get => GetColumnValue<DateTime>(VoidedDateEntityColumn); set => SetColumnValue(VoidedDateEntityColumn, value); }
+        public virtual string VoidedReason { get => GetColumnValue<string>(VoidedReasonEntityColumn); set => SetColumnValue(VoidedReasonEntityColumn, value); }
+        public virtual string Notes1 { get => GetColumnValue<string>(Notes1EntityColumn); set => SetColumnValue(Notes1EntityColumn, value); }
+        public virtual string Notes2 { get => GetColumnValue<string>(Notes2EntityColumn); set => SetColumnValue(Notes2EntityColumn, value); }
+        public virtual string Notes3 { get => GetColumnValue<string>(Notes3EntityColumn); set => SetColumnValue(Notes3EntityColumn, value); }
+        public virtual string Notes4 { get => GetColumnValue<string>(Notes4EntityColumn); set => SetColumnValue(Notes4EntityColumn, value); }
+        public virtual string NotesLong { get => GetColumnValue<string>(NotesLongEntityColumn); set => SetColumnValue(NotesLongEntityColumn, value); }
+        public virtual string CustomerTIN { get => GetColumnValue<string>(CustomerTINEntityColumn); set => SetColumnValue(CustomerTINEntityColumn, value); }
+        public virtual int TransactionStatus { get => GetColumnValue<int>(TransactionStatusEntityColumn); set => SetColumnValue(TransactionStatusEntityColumn, value); }
+        public virtual long EmployeeId { get => GetColumnValue<long>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
+        public virtual DateTime StartDate { get => GetColumnValue<DateTime>(StartDateEntityColumn); set => SetColumnValue(StartDateEntityColumn, value); }
+        public virtual bool IsWholesale { get => GetColumnValue<bool>(IsWholesaleEntityColumn); set => SetColumnValue(IsWholesaleEntityColumn, value); }
+        public virtual string OutOfStateTaxExempt { get => GetColumnValue<string>(OutOfStateTaxExemptEntityColumn); set => SetColumnValue(OutOfStateTaxExemptEntityColumn, value); }
         public virtual long? CustomerId { get => GetColumnValue<long?>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
         public virtual long? CashierId { get => GetColumnValue<long?>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long SalespersonId { get => GetColumnValue<long>(SalespersonIdEntityColumn); set => SetColumnValue(SalespersonIdEntityColumn, value); }
         public virtual string Status { get => GetColumnValue<string>(StatusEntityColumn); set => SetColumnValue(StatusEntityColumn, value); }
-    }
-
-    public partial class Transaction : TransactionDataRow
-    {
-        public Transaction(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public InvGroup InvGroup { get => GetParent<InvGroup>(EntityRelations.InvGroup_Transaction); set => SetColumnValue(InvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Customer Customer { get => GetParent<Customer>(EntityRelations.Customer_Transaction); set => SetColumnValue(CustomerIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<TransactionDetail> TransactionDetails => GetChildren<TransactionDetail>(EntityRelations.Transaction_TransactionDetail);
         public EntityList<ReceiptTender> ReceiptTenders => GetChildren<ReceiptTender>(EntityRelations.Transaction_ReceiptTender);
         public Employee CashierEmployee { get => GetParent<Employee>(EntityRelations.Cashier_Transaction); set => SetColumnValue(CashierIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Employee Cashier { get => GetParent<Employee>(EntityRelations.Cashier_Transaction); set => SetColumnValue(CashierIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+    }
+
+    public partial class Transaction : TransactionDataRow
+    {
+        public Transaction(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static Transaction Create(PersistenceManager manager, long companyCode, InvGroup invGroup, Workstation workstation, Employee cashier, Employee salesperson, string status, long transactionTypeId, string transactionNumber, decimal subtotal, decimal totalDiscounts, decimal total, decimal taxes, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Transaction>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroup.InvGroupId; e.WorkstationId = workstation.WorkstationId; e.CashierId = cashier.EmployeeId; e.SalespersonId = salesperson.EmployeeId; e.Status = status; e.TransactionTypeId = transactionTypeId; e.TransactionNumber = transactionNumber; e.Subtotal = subtotal; e.TotalDiscounts = totalDiscounts; e.Total = total; e.Taxes = taxes; });

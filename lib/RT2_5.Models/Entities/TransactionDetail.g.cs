@@ -65,6 +65,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsGiftItemEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsGiftItem", typeof(bool));
         public static readonly EntityColumn PromotionIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "PromotionId", typeof(long));
         public static readonly EntityColumn CouponIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "CouponId", typeof(long?));
+        public static readonly EntityColumn ReturnReasonEntityColumn = new EntityColumn(typeof(TransactionDetail), "ReturnReason", typeof(string));
+        public static readonly EntityColumn ReturnTypeIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "ReturnTypeId", typeof(long));
+        public static readonly EntityColumn IsArPaymentEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsArPayment", typeof(bool));
+        public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(TransactionDetail), "CatalogPrice", typeof(decimal));
         public static readonly EntityColumn SerialNumberIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "SerialNumberId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long TaxRateId { get => GetColumnValue<long>(TaxRateIdEntityColumn); set => SetColumnValue(TaxRateIdEntityColumn, value); }
@@ -123,15 +127,20 @@ namespace RT2_5.Models
         public virtual bool IsGiftItem { get => GetColumnValue<bool>(IsGiftItemEntityColumn); set => SetColumnValue(IsGiftItemEntityColumn, value); }
         public virtual long PromotionId { get => GetColumnValue<long>(PromotionIdEntityColumn); set => SetColumnValue(PromotionIdEntityColumn, value); }
         public virtual long? CouponId { get => GetColumnValue<long?>(CouponIdEntityColumn); set => SetColumnValue(CouponIdEntityColumn, value); }
+        public virtual string ReturnReason { get => GetColumnValue<string>(ReturnReasonEntityColumn); set => SetColumnValue(ReturnReasonEntityColumn, value); }
+        public virtual long ReturnTypeId { get => GetColumnValue<long>(ReturnTypeIdEntityColumn); set => SetColumnValue(ReturnTypeIdEntityColumn, value); }
+        public virtual bool IsArPayment { get => GetColumnValue<bool>(IsArPaymentEntityColumn); set => SetColumnValue(IsArPaymentEntityColumn, value); }
+        public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
         public virtual long? SerialNumberId { get => GetColumnValue<long?>(SerialNumberIdEntityColumn); set => SetColumnValue(SerialNumberIdEntityColumn, value); }
+        public TaxRate TaxRate { get => GetParent<TaxRate>(EntityRelations.TaxRate_TransactionDetail); set => SetColumnValue(TaxRateIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public SerialNumber SerialNumber { get => GetParent<SerialNumber>(EntityRelations.SerialNumber_TransactionDetail); set => SetColumnValue(SerialNumberIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public EntityList<TransactionCommission> TransactionCommissions => GetChildren<TransactionCommission>(EntityRelations.TransactionDetail_TransactionCommission);
+        public Transaction Transaction { get => GetParent<Transaction>(EntityRelations.Transaction_TransactionDetail); set => SetColumnValue(TransactionIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class TransactionDetail : TransactionDetailDataRow
     {
         public TransactionDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public TaxRate TaxRate { get => GetParent<TaxRate>(EntityRelations.TaxRate_TransactionDetail); set => SetColumnValue(TaxRateIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
-        public SerialNumber SerialNumber { get => GetParent<SerialNumber>(EntityRelations.SerialNumber_TransactionDetail); set => SetColumnValue(SerialNumberIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
-        public EntityList<TransactionCommission> TransactionCommissions => GetChildren<TransactionCommission>(EntityRelations.TransactionDetail_TransactionCommission);
         public static TransactionDetail Create(PersistenceManager manager, long companyCode, long invGroupId, long transactionId, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<TransactionDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.TransactionId = transactionId; });

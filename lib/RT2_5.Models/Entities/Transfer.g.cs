@@ -53,12 +53,12 @@ namespace RT2_5.Models
         public virtual long? POId { get => GetColumnValue<long?>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public EntityList<TransferDetail> TransferDetails => GetChildren<TransferDetail>(EntityRelations.Transfer_TransferDetail);
     }
 
     public partial class Transfer : TransferDataRow
     {
         public Transfer(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public EntityList<TransferDetail> TransferDetails => GetChildren<TransferDetail>(EntityRelations.Transfer_TransferDetail);
         public static Transfer Create(PersistenceManager manager, long companyCode, string transferNum, long sourceInvGroupId, long destinationInvGroupId, Employee employee, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Transfer>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.TransferNum = transferNum; e.SourceInvGroupId = sourceInvGroupId; e.DestinationInvGroupId = destinationInvGroupId; e.CreatedBy = employee.EmployeeId; });

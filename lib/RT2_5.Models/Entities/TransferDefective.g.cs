@@ -22,12 +22,12 @@ namespace RT2_5.Models
         public virtual string TransferDefectiveItems { get => GetColumnValue<string>(TransferDefectiveItemsEntityColumn); set => SetColumnValue(TransferDefectiveItemsEntityColumn, value); }
         public virtual long? DestinationInvGroupId { get => GetColumnValue<long?>(DestinationInvGroupIdEntityColumn); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value); }
         public virtual long? OrigInvGroupId { get => GetColumnValue<long?>(OrigInvGroupIdEntityColumn); set => SetColumnValue(OrigInvGroupIdEntityColumn, value); }
+        public InvGroup DestinationInvGroup { get => GetParent<InvGroup>(EntityRelations.TransferDefective_DestinationInvGroup); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public InvGroup OrigInvGroup { get => GetParent<InvGroup>(EntityRelations.TransferDefective_OrigInvGroup); set => SetColumnValue(OrigInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class TransferDefective : TransferDefectiveDataRow
     {
         public TransferDefective(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public InvGroup DestinationInvGroup { get => GetParent<InvGroup>(EntityRelations.TransferDefective_DestinationInvGroup); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
-        public InvGroup OrigInvGroup { get => GetParent<InvGroup>(EntityRelations.TransferDefective_OrigInvGroup); set => SetColumnValue(OrigInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 }

@@ -13,7 +13,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(TransferDetail), "QtyRequested", typeof(decimal));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(TransferDetail), "ProductId", typeof(long));
         public static readonly EntityColumn FillRequestIdsEntityColumn = new EntityColumn(typeof(TransferDetail), "FillRequestIds", typeof(string));
-        public static readonly EntityColumn TransferQuantityEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferQuantity", typeof(decimal));
+        public static readonly EntityColumn TransferQuantityEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferQuantity", typeof(int));
         public static readonly EntityColumn UOMTransferQtyEntityColumn = new EntityColumn(typeof(TransferDetail), "UOMTransferQty", typeof(decimal));
         public static readonly EntityColumn QtyShippedEntityColumn = new EntityColumn(typeof(TransferDetail), "QtyShipped", typeof(decimal));
         public static readonly EntityColumn UnitCostEntityColumn = new EntityColumn(typeof(TransferDetail), "UnitCost", typeof(decimal));
@@ -25,7 +25,7 @@ namespace RT2_5.Models
         public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual string FillRequestIds { get => GetColumnValue<string>(FillRequestIdsEntityColumn); set => SetColumnValue(FillRequestIdsEntityColumn, value); }
-        public virtual decimal TransferQuantity { get => GetColumnValue<decimal>(TransferQuantityEntityColumn); set => SetColumnValue(TransferQuantityEntityColumn, value); }
+        public virtual int TransferQuantity { get => GetColumnValue<int>(TransferQuantityEntityColumn); set => SetColumnValue(TransferQuantityEntityColumn, value); }
         public virtual decimal UOMTransferQty { get => GetColumnValue<decimal>(UOMTransferQtyEntityColumn); set => SetColumnValue(UOMTransferQtyEntityColumn, value); }
         public virtual decimal QtyShipped { get => GetColumnValue<decimal>(QtyShippedEntityColumn); set => SetColumnValue(QtyShippedEntityColumn, value); }
         public virtual decimal UnitCost { get => GetColumnValue<decimal>(UnitCostEntityColumn); set => SetColumnValue(UnitCostEntityColumn, value); }

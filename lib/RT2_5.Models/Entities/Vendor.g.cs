@@ -36,12 +36,13 @@ namespace RT2_5.Models
         public virtual string ContactName { get => GetColumnValue<string>(ContactNameEntityColumn); set => SetColumnValue(ContactNameEntityColumn, value); }
         public virtual string AbvName { get => GetColumnValue<string>(AbvNameEntityColumn); set => SetColumnValue(AbvNameEntityColumn, value); }
         public virtual string BillingTerms { get => GetColumnValue<string>(BillingTermsEntityColumn); set => SetColumnValue(BillingTermsEntityColumn, value); }
+        public EntityList<ProductVendor> ProductVendors => GetChildren<ProductVendor>(EntityRelations.Vendor_ProductVendor);
+        public long VendorId { get => Id; set => Id = value; }
     }
 
     public partial class Vendor : VendorDataRow
     {
         public Vendor(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public long VendorId { get => Id; set => Id = value; }
         public static Vendor Create(PersistenceManager manager, long companyCode, string name, string abvName, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Vendor>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.Name = name; e.AbvName = abvName; });

@@ -27,11 +27,11 @@ namespace RT2_5.Models
         public virtual long? EstimateLayoutId { get => GetColumnValue<long?>(EstimateLayoutIdEntityColumn); set => SetColumnValue(EstimateLayoutIdEntityColumn, value); }
         public virtual bool AllowHeadOffice { get => GetColumnValue<bool>(AllowHeadOfficeEntityColumn); set => SetColumnValue(AllowHeadOfficeEntityColumn, value); }
         public virtual string PrinterLayout { get => GetColumnValue<string>(PrinterLayoutEntityColumn); set => SetColumnValue(PrinterLayoutEntityColumn, value); }
+        public InvGroup InvGroup { get => GetParent<InvGroup>(EntityRelations.InvGroup_Workstation); set => SetColumnValue(InvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class Workstation : WorkstationDataRow
     {
         public Workstation(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public InvGroup InvGroup { get => GetParent<InvGroup>(EntityRelations.InvGroup_Workstation); set => SetColumnValue(InvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 }

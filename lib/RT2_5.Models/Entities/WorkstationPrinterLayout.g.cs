@@ -20,12 +20,12 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public PrinterLayout PrinterLayout { get => GetParent<PrinterLayout>(EntityRelations.PrinterLayout_WorkstationPrinterLayout); set => SetColumnValue(PrinterLayoutIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class WorkstationPrinterLayout : WorkstationPrinterLayoutDataRow
     {
         public WorkstationPrinterLayout(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public PrinterLayout PrinterLayout { get => GetParent<PrinterLayout>(EntityRelations.PrinterLayout_WorkstationPrinterLayout); set => SetColumnValue(PrinterLayoutIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public static WorkstationPrinterLayout Create(PersistenceManager manager, long companyCode, long workstationId, long employeeId, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<WorkstationPrinterLayout>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.WorkstationId = workstationId; e.CreatedBy = employeeId; });

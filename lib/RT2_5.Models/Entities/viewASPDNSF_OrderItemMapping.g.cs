@@ -8,17 +8,19 @@ namespace RT2_5.Models
     {
         protected viewASPDNSF_OrderItemMappingDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "Id", typeof(long), true);
-        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "Quantity", typeof(decimal));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "Quantity", typeof(int));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "ProductId", typeof(long?));
         public static readonly EntityColumn OrderedProductPriceEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "OrderedProductPrice", typeof(decimal?));
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "Key", typeof(string));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "InvGroupId", typeof(long));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "SkuExtended", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual int Quantity { get => GetColumnValue<int>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual decimal? OrderedProductPrice { get => GetColumnValue<decimal?>(OrderedProductPriceEntityColumn); set => SetColumnValue(OrderedProductPriceEntityColumn, value); }
         public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
     }
 
     public partial class viewASPDNSF_OrderItemMapping : viewASPDNSF_OrderItemMappingDataRow

@@ -13,11 +13,33 @@ namespace RT2_5.Models
         public static readonly EntityColumn AREnabledEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "AREnabled", typeof(bool));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "CreateDate", typeof(DateTime));
         public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "FirstName", typeof(string));
+        public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "LastName", typeof(string));
+        public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "CustomerId", typeof(string));
+        public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "Email", typeof(string));
+        public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "Phone", typeof(string));
+        public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "CompanyName", typeof(string));
+        public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "Address1", typeof(string));
+        public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "Address2", typeof(string));
+        public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "City", typeof(string));
+        public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "State", typeof(string));
+        public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "Zip", typeof(string));
+        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "CustomerCode", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual bool AREnabled { get => GetColumnValue<bool>(AREnabledEntityColumn); set => SetColumnValue(AREnabledEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
         public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
+        public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
+        public virtual string CustomerId { get => GetColumnValue<string>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
+        public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
+        public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
+        public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
+        public virtual string Address1 { get => GetColumnValue<string>(Address1EntityColumn); set => SetColumnValue(Address1EntityColumn, value); }
+        public virtual string Address2 { get => GetColumnValue<string>(Address2EntityColumn); set => SetColumnValue(Address2EntityColumn, value); }
+        public virtual string City { get => GetColumnValue<string>(CityEntityColumn); set => SetColumnValue(CityEntityColumn, value); }
+        public virtual string State { get => GetColumnValue<string>(StateEntityColumn); set => SetColumnValue(StateEntityColumn, value); }
+        public virtual string Zip { get => GetColumnValue<string>(ZipEntityColumn); set => SetColumnValue(ZipEntityColumn, value); }
+        public virtual long? CustomerCode { get => GetColumnValue<long?>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 
     public partial class viewCustomerPrimaryDetail : viewCustomerPrimaryDetailDataRow

@@ -8,9 +8,9 @@ namespace RT2_5.Models
     {
         protected viewInTransitQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewInTransitQty), "Id", typeof(long), true);
-        public static readonly EntityColumn TotalInTransitQtyEntityColumn = new EntityColumn(typeof(viewInTransitQty), "TotalInTransitQty", typeof(decimal));
+        public static readonly EntityColumn TotalInTransitQtyEntityColumn = new EntityColumn(typeof(viewInTransitQty), "TotalInTransitQty", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual decimal TotalInTransitQty { get => GetColumnValue<decimal>(TotalInTransitQtyEntityColumn); set => SetColumnValue(TotalInTransitQtyEntityColumn, value); }
+        public virtual int TotalInTransitQty { get => GetColumnValue<int>(TotalInTransitQtyEntityColumn); set => SetColumnValue(TotalInTransitQtyEntityColumn, value); }
     }
 
     public partial class viewInTransitQty : viewInTransitQtyDataRow

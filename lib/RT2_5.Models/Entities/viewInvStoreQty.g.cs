@@ -12,19 +12,19 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "ProductId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "InvGroupId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "CompanyCode", typeof(long));
-        public static readonly EntityColumn SourceOnHandQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "SourceOnHandQty", typeof(decimal));
+        public static readonly EntityColumn SourceOnHandQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "SourceOnHandQty", typeof(int));
         public static readonly EntityColumn SourceInvGroupIdEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "SourceInvGroupId", typeof(long));
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "QtyRequested", typeof(decimal));
         public static readonly EntityColumn QtyToTransferEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "QtyToTransfer", typeof(decimal));
         public static readonly EntityColumn IsUOMEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "IsUOM", typeof(bool));
         public static readonly EntityColumn UOMStoreQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "UOMStoreQty", typeof(decimal));
         public static readonly EntityColumn UOMOutboundTransitQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "UOMOutboundTransitQty", typeof(decimal));
-        public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "StoreQuantity", typeof(decimal?));
-        public static readonly EntityColumn OutboundTransitQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "OutboundTransitQty", typeof(decimal));
+        public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "StoreQuantity", typeof(int));
+        public static readonly EntityColumn OutboundTransitQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "OutboundTransitQty", typeof(int));
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "StoreName", typeof(string));
-        public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Min", typeof(decimal));
+        public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Min", typeof(int));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "SkuExtended", typeof(string));
-        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "OnOrderQty", typeof(decimal));
+        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "OnOrderQty", typeof(int));
         public static readonly EntityColumn StorePriceEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "StorePrice", typeof(decimal));
         public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "CatalogPrice", typeof(decimal));
         public static readonly EntityColumn LastCostEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "LastCost", typeof(decimal));
@@ -46,28 +46,28 @@ namespace RT2_5.Models
         public static readonly EntityColumn Udf6EntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Udf6", typeof(string));
         public static readonly EntityColumn Udf7EntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Udf7", typeof(string));
         public static readonly EntityColumn Udf8EntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Udf8", typeof(string));
-        public static readonly EntityColumn AllocatedTransferQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedTransferQty", typeof(decimal));
-        public static readonly EntityColumn AllocatedSalesOrderQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedSalesOrderQty", typeof(decimal));
-        public static readonly EntityColumn AllocatedLayawayQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedLayawayQty", typeof(decimal));
-        public static readonly EntityColumn AllocatedWebOrderQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedWebOrderQty", typeof(decimal));
+        public static readonly EntityColumn AllocatedTransferQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedTransferQty", typeof(int));
+        public static readonly EntityColumn AllocatedSalesOrderQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedSalesOrderQty", typeof(int));
+        public static readonly EntityColumn AllocatedLayawayQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedLayawayQty", typeof(int));
+        public static readonly EntityColumn AllocatedWebOrderQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedWebOrderQty", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
-        public virtual decimal SourceOnHandQty { get => GetColumnValue<decimal>(SourceOnHandQtyEntityColumn); set => SetColumnValue(SourceOnHandQtyEntityColumn, value); }
+        public virtual int SourceOnHandQty { get => GetColumnValue<int>(SourceOnHandQtyEntityColumn); set => SetColumnValue(SourceOnHandQtyEntityColumn, value); }
         public virtual long SourceInvGroupId { get => GetColumnValue<long>(SourceInvGroupIdEntityColumn); set => SetColumnValue(SourceInvGroupIdEntityColumn, value); }
         public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
         public virtual decimal QtyToTransfer { get => GetColumnValue<decimal>(QtyToTransferEntityColumn); set => SetColumnValue(QtyToTransferEntityColumn, value); }
         public virtual bool IsUOM { get => GetColumnValue<bool>(IsUOMEntityColumn); set => SetColumnValue(IsUOMEntityColumn, value); }
         public virtual decimal UOMStoreQty { get => GetColumnValue<decimal>(UOMStoreQtyEntityColumn); set => SetColumnValue(UOMStoreQtyEntityColumn, value); }
         public virtual decimal UOMOutboundTransitQty { get => GetColumnValue<decimal>(UOMOutboundTransitQtyEntityColumn); set => SetColumnValue(UOMOutboundTransitQtyEntityColumn, value); }
-        public virtual decimal? StoreQuantity { get => GetColumnValue<decimal?>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }
-        public virtual decimal OutboundTransitQty { get => GetColumnValue<decimal>(OutboundTransitQtyEntityColumn); set => SetColumnValue(OutboundTransitQtyEntityColumn, value); }
+        public virtual int StoreQuantity { get => GetColumnValue<int>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }
+        public virtual int OutboundTransitQty { get => GetColumnValue<int>(OutboundTransitQtyEntityColumn); set => SetColumnValue(OutboundTransitQtyEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
-        public virtual decimal Min { get => GetColumnValue<decimal>(MinEntityColumn); set => SetColumnValue(MinEntityColumn, value); }
+        public virtual int Min { get => GetColumnValue<int>(MinEntityColumn); set => SetColumnValue(MinEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
-        public virtual decimal OnOrderQty { get => GetColumnValue<decimal>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
+        public virtual int OnOrderQty { get => GetColumnValue<int>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
         public virtual decimal StorePrice { get => GetColumnValue<decimal>(StorePriceEntityColumn); set => SetColumnValue(StorePriceEntityColumn, value); }
         public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
         public virtual decimal LastCost { get => GetColumnValue<decimal>(LastCostEntityColumn); set => SetColumnValue(LastCostEntityColumn, value); }
@@ -89,10 +89,10 @@ namespace RT2_5.Models
         public virtual string Udf6 { get => GetColumnValue<string>(Udf6EntityColumn); set => SetColumnValue(Udf6EntityColumn, value); }
         public virtual string Udf7 { get => GetColumnValue<string>(Udf7EntityColumn); set => SetColumnValue(Udf7EntityColumn, value); }
         public virtual string Udf8 { get => GetColumnValue<string>(Udf8EntityColumn); set => SetColumnValue(Udf8EntityColumn, value); }
-        public virtual decimal AllocatedTransferQty { get => GetColumnValue<decimal>(AllocatedTransferQtyEntityColumn); set => SetColumnValue(AllocatedTransferQtyEntityColumn, value); }
-        public virtual decimal AllocatedSalesOrderQty { get => GetColumnValue<decimal>(AllocatedSalesOrderQtyEntityColumn); set => SetColumnValue(AllocatedSalesOrderQtyEntityColumn, value); }
-        public virtual decimal AllocatedLayawayQty { get => GetColumnValue<decimal>(AllocatedLayawayQtyEntityColumn); set => SetColumnValue(AllocatedLayawayQtyEntityColumn, value); }
-        public virtual decimal AllocatedWebOrderQty { get => GetColumnValue<decimal>(AllocatedWebOrderQtyEntityColumn); set => SetColumnValue(AllocatedWebOrderQtyEntityColumn, value); }
+        public virtual int AllocatedTransferQty { get => GetColumnValue<int>(AllocatedTransferQtyEntityColumn); set => SetColumnValue(AllocatedTransferQtyEntityColumn, value); }
+        public virtual int AllocatedSalesOrderQty { get => GetColumnValue<int>(AllocatedSalesOrderQtyEntityColumn); set => SetColumnValue(AllocatedSalesOrderQtyEntityColumn, value); }
+        public virtual int AllocatedLayawayQty { get => GetColumnValue<int>(AllocatedLayawayQtyEntityColumn); set => SetColumnValue(AllocatedLayawayQtyEntityColumn, value); }
+        public virtual int AllocatedWebOrderQty { get => GetColumnValue<int>(AllocatedWebOrderQtyEntityColumn); set => SetColumnValue(AllocatedWebOrderQtyEntityColumn, value); }
     }
 
     public partial class viewInvStoreQty : viewInvStoreQtyDataRow

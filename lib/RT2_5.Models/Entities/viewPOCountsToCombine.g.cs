@@ -11,14 +11,20 @@ namespace RT2_5.Models
         public static readonly EntityColumn DestinationInvGroupIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "DestinationInvGroupId", typeof(long));
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "VendorId", typeof(long));
         public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "PONumber", typeof(string));
-        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "Quantity", typeof(decimal));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "Quantity", typeof(int));
         public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "POId", typeof(long?));
+        public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "VendorName", typeof(string));
+        public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "StoreName", typeof(string));
+        public static readonly EntityColumn VendorPOsEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "VendorPOs", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long DestinationInvGroupId { get => GetColumnValue<long>(DestinationInvGroupIdEntityColumn); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
-        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual int Quantity { get => GetColumnValue<int>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual long? POId { get => GetColumnValue<long?>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
+        public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
+        public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
+        public virtual string VendorPOs { get => GetColumnValue<string>(VendorPOsEntityColumn); set => SetColumnValue(VendorPOsEntityColumn, value); }
     }
 
     public partial class viewPOCountsToCombine : viewPOCountsToCombineDataRow

@@ -21,9 +21,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewProductCatalog), "Size2", typeof(string));
         public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Color", typeof(string));
-        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "DepartmentCode", typeof(string));
-        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "CategoryCode", typeof(string));
-        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SubCategoryCode", typeof(string));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "DepartmentCode", typeof(long));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "CategoryCode", typeof(long));
+        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SubCategoryCode", typeof(long));
         public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductCatalog), "PrimaryVendor", typeof(string));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Inactive", typeof(bool));
         public static readonly EntityColumn IsFlashItemEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsFlashItem", typeof(bool));
@@ -54,6 +54,39 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "ProductId", typeof(long));
         public static readonly EntityColumn AppPermissionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "AppPermission", typeof(string));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductCatalog), "AverageCost", typeof(decimal?));
+        public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Notes", typeof(string));
+        public static readonly EntityColumn IsUOMEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsUOM", typeof(bool));
+        public static readonly EntityColumn BrandEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Brand", typeof(string));
+        public static readonly EntityColumn BrandIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "BrandId", typeof(long));
+        public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(viewProductCatalog), "DepartmentName", typeof(string));
+        public static readonly EntityColumn CategoryNameEntityColumn = new EntityColumn(typeof(viewProductCatalog), "CategoryName", typeof(string));
+        public static readonly EntityColumn SubCategoryNameEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SubCategoryName", typeof(string));
+        public static readonly EntityColumn MsrpEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Msrp", typeof(decimal));
+        public static readonly EntityColumn WholesalePriceEntityColumn = new EntityColumn(typeof(viewProductCatalog), "WholesalePrice", typeof(decimal));
+        public static readonly EntityColumn MinAdvertisedPriceEntityColumn = new EntityColumn(typeof(viewProductCatalog), "MinAdvertisedPrice", typeof(decimal));
+        public static readonly EntityColumn NotesInternalEntityColumn = new EntityColumn(typeof(viewProductCatalog), "NotesInternal", typeof(string));
+        public static readonly EntityColumn ItemDimensionsEntityColumn = new EntityColumn(typeof(viewProductCatalog), "ItemDimensions", typeof(string));
+        public static readonly EntityColumn WeightUnitEntityColumn = new EntityColumn(typeof(viewProductCatalog), "WeightUnit", typeof(string));
+        public static readonly EntityColumn PromoTagEntityColumn = new EntityColumn(typeof(viewProductCatalog), "PromoTag", typeof(string));
+        public static readonly EntityColumn SupplementalTaxRequiredEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SupplementalTaxRequired", typeof(bool));
+        public static readonly EntityColumn MinAgeRestrictionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "MinAgeRestriction", typeof(string));
+        public static readonly EntityColumn IsStyleItemEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsStyleItem", typeof(bool));
+        public static readonly EntityColumn IsFoodEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsFood", typeof(bool));
+        public static readonly EntityColumn NondiscountEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Nondiscount", typeof(bool));
+        public static readonly EntityColumn IsNonInventoryEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsNonInventory", typeof(bool));
+        public static readonly EntityColumn ProductStatusIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "ProductStatusId", typeof(long));
+        public static readonly EntityColumn ProductStatusNameEntityColumn = new EntityColumn(typeof(viewProductCatalog), "ProductStatusName", typeof(string));
+        public static readonly EntityColumn AllowPriceChangeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "AllowPriceChange", typeof(bool));
+        public static readonly EntityColumn AllowPriceLevelsEntityColumn = new EntityColumn(typeof(viewProductCatalog), "AllowPriceLevels", typeof(bool));
+        public static readonly EntityColumn SpiffAmountEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SpiffAmount", typeof(decimal));
+        public static readonly EntityColumn MarginEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Margin", typeof(decimal));
+        public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(viewProductCatalog), "MfgPartNum", typeof(string));
+        public static readonly EntityColumn ApplyRestockingFeeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "ApplyRestockingFee", typeof(bool));
+        public static readonly EntityColumn SoldAsEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SoldAs", typeof(string));
+        public static readonly EntityColumn DefaultMinEntityColumn = new EntityColumn(typeof(viewProductCatalog), "DefaultMin", typeof(int));
+        public static readonly EntityColumn DefaultMaxEntityColumn = new EntityColumn(typeof(viewProductCatalog), "DefaultMax", typeof(int));
+        public static readonly EntityColumn IsVariablePriceEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsVariablePrice", typeof(bool));
+        public static readonly EntityColumn PrimaryVendorIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "PrimaryVendorId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
@@ -67,9 +100,9 @@ namespace RT2_5.Models
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
-        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
-        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
-        public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
+        public virtual long DepartmentCode { get => GetColumnValue<long>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual long CategoryCode { get => GetColumnValue<long>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual long SubCategoryCode { get => GetColumnValue<long>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
         public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual bool IsFlashItem { get => GetColumnValue<bool>(IsFlashItemEntityColumn); set => SetColumnValue(IsFlashItemEntityColumn, value); }
@@ -100,6 +133,39 @@ namespace RT2_5.Models
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual string AppPermission { get => GetColumnValue<string>(AppPermissionEntityColumn); set => SetColumnValue(AppPermissionEntityColumn, value); }
         public virtual decimal? AverageCost { get => GetColumnValue<decimal?>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
+        public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
+        public virtual bool IsUOM { get => GetColumnValue<bool>(IsUOMEntityColumn); set => SetColumnValue(IsUOMEntityColumn, value); }
+        public virtual string Brand { get => GetColumnValue<string>(BrandEntityColumn); set => SetColumnValue(BrandEntityColumn, value); }
+        public virtual long BrandId { get => GetColumnValue<long>(BrandIdEntityColumn); set => SetColumnValue(BrandIdEntityColumn, value); }
+        public virtual string DepartmentName { get => GetColumnValue<string>(DepartmentNameEntityColumn); set => SetColumnValue(DepartmentNameEntityColumn, value); }
+        public virtual string CategoryName { get => GetColumnValue<string>(CategoryNameEntityColumn); set => SetColumnValue(CategoryNameEntityColumn, value); }
+        public virtual string SubCategoryName { get => GetColumnValue<string>(SubCategoryNameEntityColumn); set => SetColumnValue(SubCategoryNameEntityColumn, value); }
+        public virtual decimal Msrp { get => GetColumnValue<decimal>(MsrpEntityColumn); set => SetColumnValue(MsrpEntityColumn, value); }
+        public virtual decimal WholesalePrice { get => GetColumnValue<decimal>(WholesalePriceEntityColumn); set => SetColumnValue(WholesalePriceEntityColumn, value); }
+        public virtual decimal MinAdvertisedPrice { get => GetColumnValue<decimal>(MinAdvertisedPriceEntityColumn); set => SetColumnValue(MinAdvertisedPriceEntityColumn, value); }
+        public virtual string NotesInternal { get => GetColumnValue<string>(NotesInternalEntityColumn); set => SetColumnValue(NotesInternalEntityColumn, value); }
+        public virtual string ItemDimensions { get => GetColumnValue<string>(ItemDimensionsEntityColumn); set => SetColumnValue(ItemDimensionsEntityColumn, value); }
+        public virtual string WeightUnit { get => GetColumnValue<string>(WeightUnitEntityColumn); set => SetColumnValue(WeightUnitEntityColumn, value); }
+        public virtual string PromoTag { get => GetColumnValue<string>(PromoTagEntityColumn); set => SetColumnValue(PromoTagEntityColumn, value); }
+        public virtual bool SupplementalTaxRequired { get => GetColumnValue<bool>(SupplementalTaxRequiredEntityColumn); set => SetColumnValue(SupplementalTaxRequiredEntityColumn, value); }
+        public virtual string MinAgeRestriction { get => GetColumnValue<string>(MinAgeRestrictionEntityColumn); set => SetColumnValue(MinAgeRestrictionEntityColumn, value); }
+        public virtual bool IsStyleItem { get => GetColumnValue<bool>(IsStyleItemEntityColumn); set => SetColumnValue(IsStyleItemEntityColumn, value); }
+        public virtual bool IsFood { get => GetColumnValue<bool>(IsFoodEntityColumn); set => SetColumnValue(IsFoodEntityColumn, value); }
+        public virtual bool Nondiscount { get => GetColumnValue<bool>(NondiscountEntityColumn); set => SetColumnValue(NondiscountEntityColumn, value); }
+        public virtual bool IsNonInventory { get => GetColumnValue<bool>(IsNonInventoryEntityColumn); set => SetColumnValue(IsNonInventoryEntityColumn, value); }
+        public virtual long ProductStatusId { get => GetColumnValue<long>(ProductStatusIdEntityColumn); set => SetColumnValue(ProductStatusIdEntityColumn, value); }
+        public virtual string ProductStatusName { get => GetColumnValue<string>(ProductStatusNameEntityColumn); set => SetColumnValue(ProductStatusNameEntityColumn, value); }
+        public virtual bool AllowPriceChange { get => GetColumnValue<bool>(AllowPriceChangeEntityColumn); set => SetColumnValue(AllowPriceChangeEntityColumn, value); }
+        public virtual bool AllowPriceLevels { get => GetColumnValue<bool>(AllowPriceLevelsEntityColumn); set => SetColumnValue(AllowPriceLevelsEntityColumn, value); }
+        public virtual decimal SpiffAmount { get => GetColumnValue<decimal>(SpiffAmountEntityColumn); set => SetColumnValue(SpiffAmountEntityColumn, value); }
+        public virtual decimal Margin { get => GetColumnValue<decimal>(MarginEntityColumn); set => SetColumnValue(MarginEntityColumn, value); }
+        public virtual string MfgPartNum { get => GetColumnValue<string>(MfgPartNumEntityColumn); set => SetColumnValue(MfgPartNumEntityColumn, value); }
+        public virtual bool ApplyRestockingFee { get => GetColumnValue<bool>(ApplyRestockingFeeEntityColumn); set => SetColumnValue(ApplyRestockingFeeEntityColumn, value); }
+        public virtual string SoldAs { get => GetColumnValue<string>(SoldAsEntityColumn); set => SetColumnValue(SoldAsEntityColumn, value); }
+        public virtual int DefaultMin { get => GetColumnValue<int>(DefaultMinEntityColumn); set => SetColumnValue(DefaultMinEntityColumn, value); }
+        public virtual int DefaultMax { get => GetColumnValue<int>(DefaultMaxEntityColumn); set => SetColumnValue(DefaultMaxEntityColumn, value); }
+        public virtual bool IsVariablePrice { get => GetColumnValue<bool>(IsVariablePriceEntityColumn); set => SetColumnValue(IsVariablePriceEntityColumn, value); }
+        public virtual long? PrimaryVendorId { get => GetColumnValue<long?>(PrimaryVendorIdEntityColumn); set => SetColumnValue(PrimaryVendorIdEntityColumn, value); }
     }
 
     public partial class viewProductCatalog : viewProductCatalogDataRow

@@ -16,8 +16,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewProductMinMax), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewProductMinMax), "Size2", typeof(string));
         public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewProductMinMax), "Color", typeof(string));
-        public static readonly EntityColumn DefaultMinEntityColumn = new EntityColumn(typeof(viewProductMinMax), "DefaultMin", typeof(decimal?));
-        public static readonly EntityColumn DefaultMaxEntityColumn = new EntityColumn(typeof(viewProductMinMax), "DefaultMax", typeof(decimal?));
+        public static readonly EntityColumn DefaultMinEntityColumn = new EntityColumn(typeof(viewProductMinMax), "DefaultMin", typeof(int?));
+        public static readonly EntityColumn DefaultMaxEntityColumn = new EntityColumn(typeof(viewProductMinMax), "DefaultMax", typeof(int?));
         public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductMinMax), "PrimaryVendor", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
@@ -27,8 +27,8 @@ namespace RT2_5.Models
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
-        public virtual decimal? DefaultMin { get => GetColumnValue<decimal?>(DefaultMinEntityColumn); set => SetColumnValue(DefaultMinEntityColumn, value); }
-        public virtual decimal? DefaultMax { get => GetColumnValue<decimal?>(DefaultMaxEntityColumn); set => SetColumnValue(DefaultMaxEntityColumn, value); }
+        public virtual int? DefaultMin { get => GetColumnValue<int?>(DefaultMinEntityColumn); set => SetColumnValue(DefaultMinEntityColumn, value); }
+        public virtual int? DefaultMax { get => GetColumnValue<int?>(DefaultMaxEntityColumn); set => SetColumnValue(DefaultMaxEntityColumn, value); }
         public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
     }
 

@@ -14,11 +14,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductVendorInactiveEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorInactive", typeof(string));
         public static readonly EntityColumn IsNonInventoryEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "IsNonInventory", typeof(bool));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductId", typeof(long));
-        public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "StoreQuantity", typeof(decimal));
+        public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "StoreQuantity", typeof(int));
         public static readonly EntityColumn UOMStoreQtyEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "UOMStoreQty", typeof(decimal));
-        public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Min", typeof(decimal));
-        public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Max", typeof(decimal));
-        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "OnOrderQty", typeof(decimal?));
+        public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Min", typeof(int));
+        public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Max", typeof(int));
+        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "OnOrderQty", typeof(int?));
         public static readonly EntityColumn TotalSoldInRangeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "TotalSoldInRange", typeof(decimal));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "SkuExtended", typeof(string));
         public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSkuExtended", typeof(string));
@@ -41,10 +41,12 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Size2", typeof(string));
         public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Color", typeof(string));
-        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "DepartmentCode", typeof(string));
-        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "CategoryCode", typeof(string));
-        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "SubCategoryCode", typeof(string));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "DepartmentCode", typeof(long));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "CategoryCode", typeof(long));
+        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "SubCategoryCode", typeof(long));
         public static readonly EntityColumn MarginEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Margin", typeof(decimal));
+        public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorId", typeof(long));
+        public static readonly EntityColumn ProductVendorIsPrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorIsPrimaryVendor", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual bool AllowOnNormPo { get => GetColumnValue<bool>(AllowOnNormPoEntityColumn); set => SetColumnValue(AllowOnNormPoEntityColumn, value); }
@@ -52,11 +54,11 @@ namespace RT2_5.Models
         public virtual string ProductVendorInactive { get => GetColumnValue<string>(ProductVendorInactiveEntityColumn); set => SetColumnValue(ProductVendorInactiveEntityColumn, value); }
         public virtual bool IsNonInventory { get => GetColumnValue<bool>(IsNonInventoryEntityColumn); set => SetColumnValue(IsNonInventoryEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
-        public virtual decimal StoreQuantity { get => GetColumnValue<decimal>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }
+        public virtual int StoreQuantity { get => GetColumnValue<int>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }
         public virtual decimal UOMStoreQty { get => GetColumnValue<decimal>(UOMStoreQtyEntityColumn); set => SetColumnValue(UOMStoreQtyEntityColumn, value); }
-        public virtual decimal Min { get => GetColumnValue<decimal>(MinEntityColumn); set => SetColumnValue(MinEntityColumn, value); }
-        public virtual decimal Max { get => GetColumnValue<decimal>(MaxEntityColumn); set => SetColumnValue(MaxEntityColumn, value); }
-        public virtual decimal? OnOrderQty { get => GetColumnValue<decimal?>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
+        public virtual int Min { get => GetColumnValue<int>(MinEntityColumn); set => SetColumnValue(MinEntityColumn, value); }
+        public virtual int Max { get => GetColumnValue<int>(MaxEntityColumn); set => SetColumnValue(MaxEntityColumn, value); }
+        public virtual int? OnOrderQty { get => GetColumnValue<int?>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
         public virtual decimal TotalSoldInRange { get => GetColumnValue<decimal>(TotalSoldInRangeEntityColumn); set => SetColumnValue(TotalSoldInRangeEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
@@ -79,10 +81,12 @@ namespace RT2_5.Models
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
-        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
-        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
-        public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
+        public virtual long DepartmentCode { get => GetColumnValue<long>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual long CategoryCode { get => GetColumnValue<long>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual long SubCategoryCode { get => GetColumnValue<long>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
         public virtual decimal Margin { get => GetColumnValue<decimal>(MarginEntityColumn); set => SetColumnValue(MarginEntityColumn, value); }
+        public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
+        public virtual string ProductVendorIsPrimaryVendor { get => GetColumnValue<string>(ProductVendorIsPrimaryVendorEntityColumn); set => SetColumnValue(ProductVendorIsPrimaryVendorEntityColumn, value); }
     }
 
     public partial class viewProductVendorSimple : viewProductVendorSimpleDataRow

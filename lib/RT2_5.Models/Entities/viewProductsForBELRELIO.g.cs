@@ -15,7 +15,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "Size1", typeof(string));
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "Size2", typeof(string));
         public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "Color", typeof(string));
-        public static readonly EntityColumn CompanyQuantityEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "CompanyQuantity", typeof(decimal?));
+        public static readonly EntityColumn CompanyQuantityEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "CompanyQuantity", typeof(int?));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "CreateDate", typeof(DateTime));
         public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "Price", typeof(decimal));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductsForBELRELIO), "AverageCost", typeof(decimal));
@@ -31,7 +31,7 @@ namespace RT2_5.Models
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
-        public virtual decimal? CompanyQuantity { get => GetColumnValue<decimal?>(CompanyQuantityEntityColumn); set => SetColumnValue(CompanyQuantityEntityColumn, value); }
+        public virtual int? CompanyQuantity { get => GetColumnValue<int?>(CompanyQuantityEntityColumn); set => SetColumnValue(CompanyQuantityEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
         public virtual decimal Price { get => GetColumnValue<decimal>(PriceEntityColumn); set => SetColumnValue(PriceEntityColumn, value); }
         public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }

@@ -1,4 +1,5 @@
 // Generated entity columns of viewTransactionFullDetail (DevForce Classic shape).
+using System;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -11,10 +12,22 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "CompanyCode", typeof(long));
         public static readonly EntityColumn TransactionTypeIdEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "TransactionTypeId", typeof(long));
         public static readonly EntityColumn UOMUsedEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "UOMUsed", typeof(string));
+        public static readonly EntityColumn IsAllocatedEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "IsAllocated", typeof(bool));
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "TransactionId", typeof(long));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "Quantity", typeof(int));
+        public static readonly EntityColumn UOMQtyEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "UOMQty", typeof(decimal));
+        public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "Department", typeof(string));
+        public static readonly EntityColumn EndDateEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "EndDate", typeof(DateTime));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long TransactionTypeId { get => GetColumnValue<long>(TransactionTypeIdEntityColumn); set => SetColumnValue(TransactionTypeIdEntityColumn, value); }
         public virtual string UOMUsed { get => GetColumnValue<string>(UOMUsedEntityColumn); set => SetColumnValue(UOMUsedEntityColumn, value); }
+        public virtual bool IsAllocated { get => GetColumnValue<bool>(IsAllocatedEntityColumn); set => SetColumnValue(IsAllocatedEntityColumn, value); }
+        public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+        public virtual int Quantity { get => GetColumnValue<int>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual decimal UOMQty { get => GetColumnValue<decimal>(UOMQtyEntityColumn); set => SetColumnValue(UOMQtyEntityColumn, value); }
+        public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
+        public virtual DateTime EndDate { get => GetColumnValue<DateTime>(EndDateEntityColumn); set => SetColumnValue(EndDateEntityColumn, value); }
     }
 
     public partial class viewTransactionFullDetail : viewTransactionFullDetailDataRow

@@ -16,6 +16,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "Sku", typeof(string));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "SkuExtended", typeof(string));
         public static readonly EntityColumn DestinationStoreNameEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "DestinationStoreName", typeof(string));
+        public static readonly EntityColumn SourceInvGroupIdEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "SourceInvGroupId", typeof(long));
+        public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "ProductId", typeof(long));
+        public static readonly EntityColumn DestinationInvGroupIdEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "DestinationInvGroupId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string SourceStoreName { get => GetColumnValue<string>(SourceStoreNameEntityColumn); set => SetColumnValue(SourceStoreNameEntityColumn, value); }
         public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
@@ -25,6 +28,9 @@ namespace RT2_5.Models
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual string DestinationStoreName { get => GetColumnValue<string>(DestinationStoreNameEntityColumn); set => SetColumnValue(DestinationStoreNameEntityColumn, value); }
+        public virtual long SourceInvGroupId { get => GetColumnValue<long>(SourceInvGroupIdEntityColumn); set => SetColumnValue(SourceInvGroupIdEntityColumn, value); }
+        public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual long DestinationInvGroupId { get => GetColumnValue<long>(DestinationInvGroupIdEntityColumn); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value); }
     }
 
     public partial class viewTransferShipQty : viewTransferShipQtyDataRow

@@ -41,7 +41,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn LineItemCustomerPhoneEntityColumn = new EntityColumn(typeof(viewWODMinimal), "LineItemCustomerPhone", typeof(string));
         public static readonly EntityColumn LineItemCustomerEmailEntityColumn = new EntityColumn(typeof(viewWODMinimal), "LineItemCustomerEmail", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewWODMinimal), "ProductId", typeof(long));
-        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewWODMinimal), "Quantity", typeof(decimal?));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewWODMinimal), "Quantity", typeof(int?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual DateTime WOStartDate { get => GetColumnValue<DateTime>(WOStartDateEntityColumn); set => SetColumnValue(WOStartDateEntityColumn, value); }
         public virtual int WorkOrderStatus { get => GetColumnValue<int>(WorkOrderStatusEntityColumn); set => SetColumnValue(WorkOrderStatusEntityColumn, value); }
@@ -75,7 +75,7 @@ namespace RT2_5.Models
         public virtual string LineItemCustomerPhone { get => GetColumnValue<string>(LineItemCustomerPhoneEntityColumn); set => SetColumnValue(LineItemCustomerPhoneEntityColumn, value); }
         public virtual string LineItemCustomerEmail { get => GetColumnValue<string>(LineItemCustomerEmailEntityColumn); set => SetColumnValue(LineItemCustomerEmailEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
-        public virtual decimal? Quantity { get => GetColumnValue<decimal?>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual int? Quantity { get => GetColumnValue<int?>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
     }
 
     public partial class viewWODMinimal : viewWODMinimalDataRow
