@@ -33,25 +33,25 @@ namespace RT2_5.Models
         public static readonly EntityColumn EnableFlashItemsEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableFlashItems", typeof(bool));
         public static readonly EntityColumn EnforceReturnElligibleDaysEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnforceReturnElligibleDays", typeof(bool));
         public static readonly EntityColumn FilterCustomersByStoreEntityColumn = new EntityColumn(typeof(CompanyInfo), "FilterCustomersByStore", typeof(bool));
-        public static readonly EntityColumn HistoryDefShowCompleteEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowComplete", typeof(string));
-        public static readonly EntityColumn HistoryDefShowHeldEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowHeld", typeof(string));
-        public static readonly EntityColumn HistoryDefShowOpenEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowOpen", typeof(string));
-        public static readonly EntityColumn HistoryDefShowReturnStartedEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowReturnStarted", typeof(string));
-        public static readonly EntityColumn HistoryDefShowVoidedEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowVoided", typeof(string));
+        public static readonly EntityColumn HistoryDefShowCompleteEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowComplete", typeof(bool));
+        public static readonly EntityColumn HistoryDefShowHeldEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowHeld", typeof(bool));
+        public static readonly EntityColumn HistoryDefShowOpenEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowOpen", typeof(bool));
+        public static readonly EntityColumn HistoryDefShowReturnStartedEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowReturnStarted", typeof(bool));
+        public static readonly EntityColumn HistoryDefShowVoidedEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowVoided", typeof(bool));
         public static readonly EntityColumn IncludeDiscountInCostEntityColumn = new EntityColumn(typeof(CompanyInfo), "IncludeDiscountInCost", typeof(bool));
         public static readonly EntityColumn IncludeFreightInCostEntityColumn = new EntityColumn(typeof(CompanyInfo), "IncludeFreightInCost", typeof(bool));
         public static readonly EntityColumn InvManagementOptionEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvManagementOption", typeof(string));
-        public static readonly EntityColumn InvUseNaturalSortEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUseNaturalSort", typeof(int));
+        public static readonly EntityColumn InvUseNaturalSortEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUseNaturalSort", typeof(bool));
         public static readonly EntityColumn LoyaltyPointsDollarValueEntityColumn = new EntityColumn(typeof(CompanyInfo), "LoyaltyPointsDollarValue", typeof(decimal));
         public static readonly EntityColumn MailChimpApiKeyEntityColumn = new EntityColumn(typeof(CompanyInfo), "MailChimpApiKey", typeof(string));
         public static readonly EntityColumn NoRecReturnReqCustEntityColumn = new EntityColumn(typeof(CompanyInfo), "NoRecReturnReqCust", typeof(string));
         public static readonly EntityColumn PoleDisplayImageIntervalEntityColumn = new EntityColumn(typeof(CompanyInfo), "PoleDisplayImageInterval", typeof(int));
         public static readonly EntityColumn PoCoverLetterDefIdEntityColumn = new EntityColumn(typeof(CompanyInfo), "PoCoverLetterDefId", typeof(long));
         public static readonly EntityColumn PoCostFieldEntityColumn = new EntityColumn(typeof(CompanyInfo), "PoCostField", typeof(decimal));
-        public static readonly EntityColumn POSShowBarcodeSearchEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowBarcodeSearch", typeof(string));
-        public static readonly EntityColumn POSShowProductListEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowProductList", typeof(string));
-        public static readonly EntityColumn POSShowProductLookupEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowProductLookup", typeof(string));
-        public static readonly EntityColumn POSShowQuickScanEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowQuickScan", typeof(string));
+        public static readonly EntityColumn POSShowBarcodeSearchEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowBarcodeSearch", typeof(bool));
+        public static readonly EntityColumn POSShowProductListEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowProductList", typeof(bool));
+        public static readonly EntityColumn POSShowProductLookupEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowProductLookup", typeof(bool));
+        public static readonly EntityColumn POSShowQuickScanEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowQuickScan", typeof(bool));
         public static readonly EntityColumn PosTimeoutReceiptActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "PosTimeoutReceiptAction", typeof(string));
         public static readonly EntityColumn PosTimeoutSecondsEntityColumn = new EntityColumn(typeof(CompanyInfo), "PosTimeoutSeconds", typeof(int));
         public static readonly EntityColumn PosTimeoutTransferActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "PosTimeoutTransferAction", typeof(string));
@@ -59,7 +59,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PrintUsernameOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfo), "PrintUsernameOnReceipt", typeof(bool));
         public static readonly EntityColumn QtyIncreaseIncludesDiscountsEntityColumn = new EntityColumn(typeof(CompanyInfo), "QtyIncreaseIncludesDiscounts", typeof(decimal));
         public static readonly EntityColumn ReceiptSortAscendingEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortAscending", typeof(string));
-        public static readonly EntityColumn ReceiptSortFieldEnumEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortFieldEnum", typeof(string));
+        public static readonly EntityColumn ReceiptSortFieldEnumEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortFieldEnum", typeof(int));
         public static readonly EntityColumn ReceivingVerifyQtyEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceivingVerifyQty", typeof(int));
         public static readonly EntityColumn RestockingFeePercentEntityColumn = new EntityColumn(typeof(CompanyInfo), "RestockingFeePercent", typeof(decimal));
         public static readonly EntityColumn ReturnElligibleDaysEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReturnElligibleDays", typeof(int));
@@ -94,15 +94,15 @@ namespace RT2_5.Models
         public static readonly EntityColumn WoProductSearchEnabledEntityColumn = new EntityColumn(typeof(CompanyInfo), "WoProductSearchEnabled", typeof(bool));
         public static readonly EntityColumn WorkOrderDisclaimerEntityColumn = new EntityColumn(typeof(CompanyInfo), "WorkOrderDisclaimer", typeof(string));
         public static readonly EntityColumn ZoutDepartmentLimitEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutDepartmentLimit", typeof(int));
-        public static readonly EntityColumn ZoutShowDepartmentsEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowDepartments", typeof(string));
-        public static readonly EntityColumn ZoutShowHourBreakdownEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowHourBreakdown", typeof(string));
+        public static readonly EntityColumn ZoutShowDepartmentsEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowDepartments", typeof(bool));
+        public static readonly EntityColumn ZoutShowHourBreakdownEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowHourBreakdown", typeof(bool));
         public static readonly EntityColumn EPSRequestTokenEntityColumn = new EntityColumn(typeof(CompanyInfo), "EPSRequestToken", typeof(string));
-        public static readonly EntityColumn WebOrderAllowedEntityColumn = new EntityColumn(typeof(CompanyInfo), "WebOrderAllowed", typeof(string));
+        public static readonly EntityColumn WebOrderAllowedEntityColumn = new EntityColumn(typeof(CompanyInfo), "WebOrderAllowed", typeof(bool));
         public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyName", typeof(string));
         public static readonly EntityColumn ClientIdEntityColumn = new EntityColumn(typeof(CompanyInfo), "ClientId", typeof(string));
         public static readonly EntityColumn EnableAccountingEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableAccounting", typeof(bool));
         public static readonly EntityColumn EnableWorkOrderEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableWorkOrder", typeof(bool));
-        public static readonly EntityColumn LogoFileEntityColumn = new EntityColumn(typeof(CompanyInfo), "LogoFile", typeof(string));
+        public static readonly EntityColumn LogoFileEntityColumn = new EntityColumn(typeof(CompanyInfo), "LogoFile", typeof(byte[]));
         public static readonly EntityColumn EnableSchedulingEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableScheduling", typeof(bool));
         public static readonly EntityColumn PayrocApiBaseUrlEntityColumn = new EntityColumn(typeof(CompanyInfo), "PayrocApiBaseUrl", typeof(string));
         public static readonly EntityColumn WoProductLookupEnabledEntityColumn = new EntityColumn(typeof(CompanyInfo), "WoProductLookupEnabled", typeof(bool));
@@ -139,25 +139,25 @@ namespace RT2_5.Models
         public virtual bool EnableFlashItems { get => GetColumnValue<bool>(EnableFlashItemsEntityColumn); set => SetColumnValue(EnableFlashItemsEntityColumn, value); }
         public virtual bool EnforceReturnElligibleDays { get => GetColumnValue<bool>(EnforceReturnElligibleDaysEntityColumn); set => SetColumnValue(EnforceReturnElligibleDaysEntityColumn, value); }
         public virtual bool FilterCustomersByStore { get => GetColumnValue<bool>(FilterCustomersByStoreEntityColumn); set => SetColumnValue(FilterCustomersByStoreEntityColumn, value); }
-        public virtual string HistoryDefShowComplete { get => GetColumnValue<string>(HistoryDefShowCompleteEntityColumn); set => SetColumnValue(HistoryDefShowCompleteEntityColumn, value); }
-        public virtual string HistoryDefShowHeld { get => GetColumnValue<string>(HistoryDefShowHeldEntityColumn); set => SetColumnValue(HistoryDefShowHeldEntityColumn, value); }
-        public virtual string HistoryDefShowOpen { get => GetColumnValue<string>(HistoryDefShowOpenEntityColumn); set => SetColumnValue(HistoryDefShowOpenEntityColumn, value); }
-        public virtual string HistoryDefShowReturnStarted { get => GetColumnValue<string>(HistoryDefShowReturnStartedEntityColumn); set => SetColumnValue(HistoryDefShowReturnStartedEntityColumn, value); }
-        public virtual string HistoryDefShowVoided { get => GetColumnValue<string>(HistoryDefShowVoidedEntityColumn); set => SetColumnValue(HistoryDefShowVoidedEntityColumn, value); }
+        public virtual bool HistoryDefShowComplete { get => GetColumnValue<bool>(HistoryDefShowCompleteEntityColumn); set => SetColumnValue(HistoryDefShowCompleteEntityColumn, value); }
+        public virtual bool HistoryDefShowHeld { get => GetColumnValue<bool>(HistoryDefShowHeldEntityColumn); set => SetColumnValue(HistoryDefShowHeldEntityColumn, value); }
+        public virtual bool HistoryDefShowOpen { get => GetColumnValue<bool>(HistoryDefShowOpenEntityColumn); set => SetColumnValue(HistoryDefShowOpenEntityColumn, value); }
+        public virtual bool HistoryDefShowReturnStarted { get => GetColumnValue<bool>(HistoryDefShowReturnStartedEntityColumn); set => SetColumnValue(HistoryDefShowReturnStartedEntityColumn, value); }
+        public virtual bool HistoryDefShowVoided { get => GetColumnValue<bool>(HistoryDefShowVoidedEntityColumn); set => SetColumnValue(HistoryDefShowVoidedEntityColumn, value); }
         public virtual bool IncludeDiscountInCost { get => GetColumnValue<bool>(IncludeDiscountInCostEntityColumn); set => SetColumnValue(IncludeDiscountInCostEntityColumn, value); }
         public virtual bool IncludeFreightInCost { get => GetColumnValue<bool>(IncludeFreightInCostEntityColumn); set => SetColumnValue(IncludeFreightInCostEntityColumn, value); }
         public virtual string InvManagementOption { get => GetColumnValue<string>(InvManagementOptionEntityColumn); set => SetColumnValue(InvManagementOptionEntityColumn, value); }
-        public virtual int InvUseNaturalSort { get => GetColumnValue<int>(InvUseNaturalSortEntityColumn); set => SetColumnValue(InvUseNaturalSortEntityColumn, value); }
+        public virtual bool InvUseNaturalSort { get => GetColumnValue<bool>(InvUseNaturalSortEntityColumn); set => SetColumnValue(InvUseNaturalSortEntityColumn, value); }
         public virtual decimal LoyaltyPointsDollarValue { get => GetColumnValue<decimal>(LoyaltyPointsDollarValueEntityColumn); set => SetColumnValue(LoyaltyPointsDollarValueEntityColumn, value); }
         public virtual string MailChimpApiKey { get => GetColumnValue<string>(MailChimpApiKeyEntityColumn); set => SetColumnValue(MailChimpApiKeyEntityColumn, value); }
         public virtual string NoRecReturnReqCust { get => GetColumnValue<string>(NoRecReturnReqCustEntityColumn); set => SetColumnValue(NoRecReturnReqCustEntityColumn, value); }
         public virtual int PoleDisplayImageInterval { get => GetColumnValue<int>(PoleDisplayImageIntervalEntityColumn); set => SetColumnValue(PoleDisplayImageIntervalEntityColumn, value); }
         public virtual long PoCoverLetterDefId { get => GetColumnValue<long>(PoCoverLetterDefIdEntityColumn); set => SetColumnValue(PoCoverLetterDefIdEntityColumn, value); }
         public virtual decimal PoCostField { get => GetColumnValue<decimal>(PoCostFieldEntityColumn); set => SetColumnValue(PoCostFieldEntityColumn, value); }
-        public virtual string POSShowBarcodeSearch { get => GetColumnValue<string>(POSShowBarcodeSearchEntityColumn); set => SetColumnValue(POSShowBarcodeSearchEntityColumn, value); }
-        public virtual string POSShowProductList { get => GetColumnValue<string>(POSShowProductListEntityColumn); set => SetColumnValue(POSShowProductListEntityColumn, value); }
-        public virtual string POSShowProductLookup { get => GetColumnValue<string>(POSShowProductLookupEntityColumn); set => SetColumnValue(POSShowProductLookupEntityColumn, value); }
-        public virtual string POSShowQuickScan { get => GetColumnValue<string>(POSShowQuickScanEntityColumn); set => SetColumnValue(POSShowQuickScanEntityColumn, value); }
+        public virtual bool POSShowBarcodeSearch { get => GetColumnValue<bool>(POSShowBarcodeSearchEntityColumn); set => SetColumnValue(POSShowBarcodeSearchEntityColumn, value); }
+        public virtual bool POSShowProductList { get => GetColumnValue<bool>(POSShowProductListEntityColumn); set => SetColumnValue(POSShowProductListEntityColumn, value); }
+        public virtual bool POSShowProductLookup { get => GetColumnValue<bool>(POSShowProductLookupEntityColumn); set => SetColumnValue(POSShowProductLookupEntityColumn, value); }
+        public virtual bool POSShowQuickScan { get => GetColumnValue<bool>(POSShowQuickScanEntityColumn); set => SetColumnValue(POSShowQuickScanEntityColumn, value); }
         public virtual string PosTimeoutReceiptAction { get => GetColumnValue<string>(PosTimeoutReceiptActionEntityColumn); set => SetColumnValue(PosTimeoutReceiptActionEntityColumn, value); }
         public virtual int PosTimeoutSeconds { get => GetColumnValue<int>(PosTimeoutSecondsEntityColumn); set => SetColumnValue(PosTimeoutSecondsEntityColumn, value); }
         public virtual string PosTimeoutTransferAction { get => GetColumnValue<string>(PosTimeoutTransferActionEntityColumn); set => SetColumnValue(PosTimeoutTransferActionEntityColumn, value); }
@@ -165,7 +165,7 @@ namespace RT2_5.Models
         public virtual bool PrintUsernameOnReceipt { get => GetColumnValue<bool>(PrintUsernameOnReceiptEntityColumn); set => SetColumnValue(PrintUsernameOnReceiptEntityColumn, value); }
         public virtual decimal QtyIncreaseIncludesDiscounts { get => GetColumnValue<decimal>(QtyIncreaseIncludesDiscountsEntityColumn); set => SetColumnValue(QtyIncreaseIncludesDiscountsEntityColumn, value); }
         public virtual string ReceiptSortAscending { get => GetColumnValue<string>(ReceiptSortAscendingEntityColumn); set => SetColumnValue(ReceiptSortAscendingEntityColumn, value); }
-        public virtual string ReceiptSortFieldEnum { get => GetColumnValue<string>(ReceiptSortFieldEnumEntityColumn); set => SetColumnValue(ReceiptSortFieldEnumEntityColumn, value); }
+        public virtual int ReceiptSortFieldEnum { get => GetColumnValue<int>(ReceiptSortFieldEnumEntityColumn); set => SetColumnValue(ReceiptSortFieldEnumEntityColumn, value); }
         public virtual int ReceivingVerifyQty { get => GetColumnValue<int>(ReceivingVerifyQtyEntityColumn); set => SetColumnValue(ReceivingVerifyQtyEntityColumn, value); }
         public virtual decimal RestockingFeePercent { get => GetColumnValue<decimal>(RestockingFeePercentEntityColumn); set => SetColumnValue(RestockingFeePercentEntityColumn, value); }
         public virtual int ReturnElligibleDays { get => GetColumnValue<int>(ReturnElligibleDaysEntityColumn); set => SetColumnValue(ReturnElligibleDaysEntityColumn, value); }
@@ -200,15 +200,15 @@ namespace RT2_5.Models
         public virtual bool WoProductSearchEnabled { get => GetColumnValue<bool>(WoProductSearchEnabledEntityColumn); set => SetColumnValue(WoProductSearchEnabledEntityColumn, value); }
         public virtual string WorkOrderDisclaimer { get => GetColumnValue<string>(WorkOrderDisclaimerEntityColumn); set => SetColumnValue(WorkOrderDisclaimerEntityColumn, value); }
         public virtual int ZoutDepartmentLimit { get => GetColumnValue<int>(ZoutDepartmentLimitEntityColumn); set => SetColumnValue(ZoutDepartmentLimitEntityColumn, value); }
-        public virtual string ZoutShowDepartments { get => GetColumnValue<string>(ZoutShowDepartmentsEntityColumn); set => SetColumnValue(ZoutShowDepartmentsEntityColumn, value); }
-        public virtual string ZoutShowHourBreakdown { get => GetColumnValue<string>(ZoutShowHourBreakdownEntityColumn); set => SetColumnValue(ZoutShowHourBreakdownEntityColumn, value); }
+        public virtual bool ZoutShowDepartments { get => GetColumnValue<bool>(ZoutShowDepartmentsEntityColumn); set => SetColumnValue(ZoutShowDepartmentsEntityColumn, value); }
+        public virtual bool ZoutShowHourBreakdown { get => GetColumnValue<bool>(ZoutShowHourBreakdownEntityColumn); set => SetColumnValue(ZoutShowHourBreakdownEntityColumn, value); }
         public virtual string EPSRequestToken { get => GetColumnValue<string>(EPSRequestTokenEntityColumn); set => SetColumnValue(EPSRequestTokenEntityColumn, value); }
-        public virtual string WebOrderAllowed { get => GetColumnValue<string>(WebOrderAllowedEntityColumn); set => SetColumnValue(WebOrderAllowedEntityColumn, value); }
+        public virtual bool WebOrderAllowed { get => GetColumnValue<bool>(WebOrderAllowedEntityColumn); set => SetColumnValue(WebOrderAllowedEntityColumn, value); }
         public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
         public virtual string ClientId { get => GetColumnValue<string>(ClientIdEntityColumn); set => SetColumnValue(ClientIdEntityColumn, value); }
         public virtual bool EnableAccounting { get => GetColumnValue<bool>(EnableAccountingEntityColumn); set => SetColumnValue(EnableAccountingEntityColumn, value); }
         public virtual bool EnableWorkOrder { get => GetColumnValue<bool>(EnableWorkOrderEntityColumn); set => SetColumnValue(EnableWorkOrderEntityColumn, value); }
-        public virtual string LogoFile { get => GetColumnValue<string>(LogoFileEntityColumn); set => SetColumnValue(LogoFileEntityColumn, value); }
+        public virtual byte[] LogoFile { get => GetColumnValue<byte[]>(LogoFileEntityColumn); set => SetColumnValue(LogoFileEntityColumn, value); }
         public virtual bool EnableScheduling { get => GetColumnValue<bool>(EnableSchedulingEntityColumn); set => SetColumnValue(EnableSchedulingEntityColumn, value); }
         public virtual string PayrocApiBaseUrl { get => GetColumnValue<string>(PayrocApiBaseUrlEntityColumn); set => SetColumnValue(PayrocApiBaseUrlEntityColumn, value); }
         public virtual bool WoProductLookupEnabled { get => GetColumnValue<bool>(WoProductLookupEnabledEntityColumn); set => SetColumnValue(WoProductLookupEnabledEntityColumn, value); }

@@ -27,14 +27,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn CustUdf6LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "CustUdf6Label", typeof(string));
         public static readonly EntityColumn CustUdf7LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "CustUdf7Label", typeof(string));
         public static readonly EntityColumn CustUdf8LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "CustUdf8Label", typeof(string));
-        public static readonly EntityColumn CustSearchShowUDF1EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF1", typeof(string));
-        public static readonly EntityColumn CustSearchShowUDF2EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF2", typeof(string));
-        public static readonly EntityColumn CustSearchShowUDF3EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF3", typeof(string));
-        public static readonly EntityColumn CustSearchShowUDF4EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF4", typeof(string));
-        public static readonly EntityColumn CustSearchShowUDF5EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF5", typeof(string));
-        public static readonly EntityColumn CustSearchShowUDF6EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF6", typeof(string));
-        public static readonly EntityColumn CustSearchShowUDF7EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF7", typeof(string));
-        public static readonly EntityColumn CustSearchShowUDF8EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF8", typeof(string));
+        public static readonly EntityColumn CustSearchShowUDF1EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF1", typeof(bool));
+        public static readonly EntityColumn CustSearchShowUDF2EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF2", typeof(bool));
+        public static readonly EntityColumn CustSearchShowUDF3EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF3", typeof(bool));
+        public static readonly EntityColumn CustSearchShowUDF4EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF4", typeof(bool));
+        public static readonly EntityColumn CustSearchShowUDF5EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF5", typeof(bool));
+        public static readonly EntityColumn CustSearchShowUDF6EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF6", typeof(bool));
+        public static readonly EntityColumn CustSearchShowUDF7EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF7", typeof(bool));
+        public static readonly EntityColumn CustSearchShowUDF8EntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowUDF8", typeof(bool));
         public static readonly EntityColumn TaxLabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "TaxLabel", typeof(string));
         public static readonly EntityColumn CatalogPriceLabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "CatalogPriceLabel", typeof(string));
         public static readonly EntityColumn LastCostLabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "LastCostLabel", typeof(string));
@@ -44,22 +44,22 @@ namespace RT2_5.Models
         public static readonly EntityColumn ServicedItemDesc2LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "ServicedItemDesc2Label", typeof(string));
         public static readonly EntityColumn ServicedItemDesc3LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "ServicedItemDesc3Label", typeof(string));
         public static readonly EntityColumn ServicedItemDesc4LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "ServicedItemDesc4Label", typeof(string));
-        public static readonly EntityColumn ProdSearchShowUDF1EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF1", typeof(string));
-        public static readonly EntityColumn ProdSearchShowUDF2EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF2", typeof(string));
-        public static readonly EntityColumn ProdSearchShowUDF3EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF3", typeof(string));
-        public static readonly EntityColumn ProdSearchShowUDF4EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF4", typeof(string));
-        public static readonly EntityColumn ProdSearchShowUDF5EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF5", typeof(string));
-        public static readonly EntityColumn ProdSearchShowUDF6EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF6", typeof(string));
-        public static readonly EntityColumn ProdSearchShowUDF7EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF7", typeof(string));
-        public static readonly EntityColumn ProdSearchShowUDF8EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF8", typeof(string));
-        public static readonly EntityColumn ProdSearchShowDesc2EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowDesc2", typeof(string));
-        public static readonly EntityColumn ProdSearchShowDesc3EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowDesc3", typeof(string));
-        public static readonly EntityColumn ProdSearchShowDesc4EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowDesc4", typeof(string));
+        public static readonly EntityColumn ProdSearchShowUDF1EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF1", typeof(bool));
+        public static readonly EntityColumn ProdSearchShowUDF2EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF2", typeof(bool));
+        public static readonly EntityColumn ProdSearchShowUDF3EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF3", typeof(bool));
+        public static readonly EntityColumn ProdSearchShowUDF4EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF4", typeof(bool));
+        public static readonly EntityColumn ProdSearchShowUDF5EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF5", typeof(bool));
+        public static readonly EntityColumn ProdSearchShowUDF6EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF6", typeof(bool));
+        public static readonly EntityColumn ProdSearchShowUDF7EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF7", typeof(bool));
+        public static readonly EntityColumn ProdSearchShowUDF8EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowUDF8", typeof(bool));
+        public static readonly EntityColumn ProdSearchShowDesc2EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowDesc2", typeof(bool));
+        public static readonly EntityColumn ProdSearchShowDesc3EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowDesc3", typeof(bool));
+        public static readonly EntityColumn ProdSearchShowDesc4EntityColumn = new EntityColumn(typeof(CompanyLabel), "ProdSearchShowDesc4", typeof(bool));
         public static readonly EntityColumn HeaderUdf1LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf1Label", typeof(string));
         public static readonly EntityColumn HeaderUdf2LabelEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf2Label", typeof(string));
         public static readonly EntityColumn HeaderUdf1ShowEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf1Show", typeof(bool));
         public static readonly EntityColumn HeaderUdf2ShowEntityColumn = new EntityColumn(typeof(CompanyLabel), "HeaderUdf2Show", typeof(bool));
-        public static readonly EntityColumn CustSearchShowAddressEntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowAddress", typeof(string));
+        public static readonly EntityColumn CustSearchShowAddressEntityColumn = new EntityColumn(typeof(CompanyLabel), "CustSearchShowAddress", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Description1Label { get => GetColumnValue<string>(Description1LabelEntityColumn); set => SetColumnValue(Description1LabelEntityColumn, value); }
@@ -80,14 +80,14 @@ namespace RT2_5.Models
         public virtual string CustUdf6Label { get => GetColumnValue<string>(CustUdf6LabelEntityColumn); set => SetColumnValue(CustUdf6LabelEntityColumn, value); }
         public virtual string CustUdf7Label { get => GetColumnValue<string>(CustUdf7LabelEntityColumn); set => SetColumnValue(CustUdf7LabelEntityColumn, value); }
         public virtual string CustUdf8Label { get => GetColumnValue<string>(CustUdf8LabelEntityColumn); set => SetColumnValue(CustUdf8LabelEntityColumn, value); }
-        public virtual string CustSearchShowUDF1 { get => GetColumnValue<string>(CustSearchShowUDF1EntityColumn); set => SetColumnValue(CustSearchShowUDF1EntityColumn, value); }
-        public virtual string CustSearchShowUDF2 { get => GetColumnValue<string>(CustSearchShowUDF2EntityColumn); set => SetColumnValue(CustSearchShowUDF2EntityColumn, value); }
-        public virtual string CustSearchShowUDF3 { get => GetColumnValue<string>(CustSearchShowUDF3EntityColumn); set => SetColumnValue(CustSearchShowUDF3EntityColumn, value); }
-        public virtual string CustSearchShowUDF4 { get => GetColumnValue<string>(CustSearchShowUDF4EntityColumn); set => SetColumnValue(CustSearchShowUDF4EntityColumn, value); }
-        public virtual string CustSearchShowUDF5 { get => GetColumnValue<string>(CustSearchShowUDF5EntityColumn); set => SetColumnValue(CustSearchShowUDF5EntityColumn, value); }
-        public virtual string CustSearchShowUDF6 { get => GetColumnValue<string>(CustSearchShowUDF6EntityColumn); set => SetColumnValue(CustSearchShowUDF6EntityColumn, value); }
-        public virtual string CustSearchShowUDF7 { get => GetColumnValue<string>(CustSearchShowUDF7EntityColumn); set => SetColumnValue(CustSearchShowUDF7EntityColumn, value); }
-        public virtual string CustSearchShowUDF8 { get => GetColumnValue<string>(CustSearchShowUDF8EntityColumn); set => SetColumnValue(CustSearchShowUDF8EntityColumn, value); }
+        public virtual bool CustSearchShowUDF1 { get => GetColumnValue<bool>(CustSearchShowUDF1EntityColumn); set => SetColumnValue(CustSearchShowUDF1EntityColumn, value); }
+        public virtual bool CustSearchShowUDF2 { get => GetColumnValue<bool>(CustSearchShowUDF2EntityColumn); set => SetColumnValue(CustSearchShowUDF2EntityColumn, value); }
+        public virtual bool CustSearchShowUDF3 { get => GetColumnValue<bool>(CustSearchShowUDF3EntityColumn); set => SetColumnValue(CustSearchShowUDF3EntityColumn, value); }
+        public virtual bool CustSearchShowUDF4 { get => GetColumnValue<bool>(CustSearchShowUDF4EntityColumn); set => SetColumnValue(CustSearchShowUDF4EntityColumn, value); }
+        public virtual bool CustSearchShowUDF5 { get => GetColumnValue<bool>(CustSearchShowUDF5EntityColumn); set => SetColumnValue(CustSearchShowUDF5EntityColumn, value); }
+        public virtual bool CustSearchShowUDF6 { get => GetColumnValue<bool>(CustSearchShowUDF6EntityColumn); set => SetColumnValue(CustSearchShowUDF6EntityColumn, value); }
+        public virtual bool CustSearchShowUDF7 { get => GetColumnValue<bool>(CustSearchShowUDF7EntityColumn); set => SetColumnValue(CustSearchShowUDF7EntityColumn, value); }
+        public virtual bool CustSearchShowUDF8 { get => GetColumnValue<bool>(CustSearchShowUDF8EntityColumn); set => SetColumnValue(CustSearchShowUDF8EntityColumn, value); }
         public virtual string TaxLabel { get => GetColumnValue<string>(TaxLabelEntityColumn); set => SetColumnValue(TaxLabelEntityColumn, value); }
         public virtual string CatalogPriceLabel { get => GetColumnValue<string>(CatalogPriceLabelEntityColumn); set => SetColumnValue(CatalogPriceLabelEntityColumn, value); }
         public virtual string LastCostLabel { get => GetColumnValue<string>(LastCostLabelEntityColumn); set => SetColumnValue(LastCostLabelEntityColumn, value); }
@@ -97,22 +97,22 @@ namespace RT2_5.Models
         public virtual string ServicedItemDesc2Label { get => GetColumnValue<string>(ServicedItemDesc2LabelEntityColumn); set => SetColumnValue(ServicedItemDesc2LabelEntityColumn, value); }
         public virtual string ServicedItemDesc3Label { get => GetColumnValue<string>(ServicedItemDesc3LabelEntityColumn); set => SetColumnValue(ServicedItemDesc3LabelEntityColumn, value); }
         public virtual string ServicedItemDesc4Label { get => GetColumnValue<string>(ServicedItemDesc4LabelEntityColumn); set => SetColumnValue(ServicedItemDesc4LabelEntityColumn, value); }
-        public virtual string ProdSearchShowUDF1 { get => GetColumnValue<string>(ProdSearchShowUDF1EntityColumn); set => SetColumnValue(ProdSearchShowUDF1EntityColumn, value); }
-        public virtual string ProdSearchShowUDF2 { get => GetColumnValue<string>(ProdSearchShowUDF2EntityColumn); set => SetColumnValue(ProdSearchShowUDF2EntityColumn, value); }
-        public virtual string ProdSearchShowUDF3 { get => GetColumnValue<string>(ProdSearchShowUDF3EntityColumn); set => SetColumnValue(ProdSearchShowUDF3EntityColumn, value); }
-        public virtual string ProdSearchShowUDF4 { get => GetColumnValue<string>(ProdSearchShowUDF4EntityColumn); set => SetColumnValue(ProdSearchShowUDF4EntityColumn, value); }
-        public virtual string ProdSearchShowUDF5 { get => GetColumnValue<string>(ProdSearchShowUDF5EntityColumn); set => SetColumnValue(ProdSearchShowUDF5EntityColumn, value); }
-        public virtual string ProdSearchShowUDF6 { get => GetColumnValue<string>(ProdSearchShowUDF6EntityColumn); set => SetColumnValue(ProdSearchShowUDF6EntityColumn, value); }
-        public virtual string ProdSearchShowUDF7 { get => GetColumnValue<string>(ProdSearchShowUDF7EntityColumn); set => SetColumnValue(ProdSearchShowUDF7EntityColumn, value); }
-        public virtual string ProdSearchShowUDF8 { get => GetColumnValue<string>(ProdSearchShowUDF8EntityColumn); set => SetColumnValue(ProdSearchShowUDF8EntityColumn, value); }
-        public virtual string ProdSearchShowDesc2 { get => GetColumnValue<string>(ProdSearchShowDesc2EntityColumn); set => SetColumnValue(ProdSearchShowDesc2EntityColumn, value); }
-        public virtual string ProdSearchShowDesc3 { get => GetColumnValue<string>(ProdSearchShowDesc3EntityColumn); set => SetColumnValue(ProdSearchShowDesc3EntityColumn, value); }
-        public virtual string ProdSearchShowDesc4 { get => GetColumnValue<string>(ProdSearchShowDesc4EntityColumn); set => SetColumnValue(ProdSearchShowDesc4EntityColumn, value); }
+        public virtual bool ProdSearchShowUDF1 { get => GetColumnValue<bool>(ProdSearchShowUDF1EntityColumn); set => SetColumnValue(ProdSearchShowUDF1EntityColumn, value); }
+        public virtual bool ProdSearchShowUDF2 { get => GetColumnValue<bool>(ProdSearchShowUDF2EntityColumn); set => SetColumnValue(ProdSearchShowUDF2EntityColumn, value); }
+        public virtual bool ProdSearchShowUDF3 { get => GetColumnValue<bool>(ProdSearchShowUDF3EntityColumn); set => SetColumnValue(ProdSearchShowUDF3EntityColumn, value); }
+        public virtual bool ProdSearchShowUDF4 { get => GetColumnValue<bool>(ProdSearchShowUDF4EntityColumn); set => SetColumnValue(ProdSearchShowUDF4EntityColumn, value); }
+        public virtual bool ProdSearchShowUDF5 { get => GetColumnValue<bool>(ProdSearchShowUDF5EntityColumn); set => SetColumnValue(ProdSearchShowUDF5EntityColumn, value); }
+        public virtual bool ProdSearchShowUDF6 { get => GetColumnValue<bool>(ProdSearchShowUDF6EntityColumn); set => SetColumnValue(ProdSearchShowUDF6EntityColumn, value); }
+        public virtual bool ProdSearchShowUDF7 { get => GetColumnValue<bool>(ProdSearchShowUDF7EntityColumn); set => SetColumnValue(ProdSearchShowUDF7EntityColumn, value); }
+        public virtual bool ProdSearchShowUDF8 { get => GetColumnValue<bool>(ProdSearchShowUDF8EntityColumn); set => SetColumnValue(ProdSearchShowUDF8EntityColumn, value); }
+        public virtual bool ProdSearchShowDesc2 { get => GetColumnValue<bool>(ProdSearchShowDesc2EntityColumn); set => SetColumnValue(ProdSearchShowDesc2EntityColumn, value); }
+        public virtual bool ProdSearchShowDesc3 { get => GetColumnValue<bool>(ProdSearchShowDesc3EntityColumn); set => SetColumnValue(ProdSearchShowDesc3EntityColumn, value); }
+        public virtual bool ProdSearchShowDesc4 { get => GetColumnValue<bool>(ProdSearchShowDesc4EntityColumn); set => SetColumnValue(ProdSearchShowDesc4EntityColumn, value); }
         public virtual string HeaderUdf1Label { get => GetColumnValue<string>(HeaderUdf1LabelEntityColumn); set => SetColumnValue(HeaderUdf1LabelEntityColumn, value); }
         public virtual string HeaderUdf2Label { get => GetColumnValue<string>(HeaderUdf2LabelEntityColumn); set => SetColumnValue(HeaderUdf2LabelEntityColumn, value); }
         public virtual bool HeaderUdf1Show { get => GetColumnValue<bool>(HeaderUdf1ShowEntityColumn); set => SetColumnValue(HeaderUdf1ShowEntityColumn, value); }
         public virtual bool HeaderUdf2Show { get => GetColumnValue<bool>(HeaderUdf2ShowEntityColumn); set => SetColumnValue(HeaderUdf2ShowEntityColumn, value); }
-        public virtual string CustSearchShowAddress { get => GetColumnValue<string>(CustSearchShowAddressEntityColumn); set => SetColumnValue(CustSearchShowAddressEntityColumn, value); }
+        public virtual bool CustSearchShowAddress { get => GetColumnValue<bool>(CustSearchShowAddressEntityColumn); set => SetColumnValue(CustSearchShowAddressEntityColumn, value); }
     }
 
     public partial class CompanyLabel : CompanyLabelDataRow

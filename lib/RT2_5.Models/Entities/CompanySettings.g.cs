@@ -10,7 +10,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CompanySettings), "Id", typeof(long), true, true);
         public static readonly EntityColumn SpecialOrdersEnabledEntityColumn = new EntityColumn(typeof(CompanySettings), "SpecialOrdersEnabled", typeof(bool));
         public static readonly EntityColumn UseCustomerListPagedEntityColumn = new EntityColumn(typeof(CompanySettings), "UseCustomerListPaged", typeof(bool?));
-        public static readonly EntityColumn UseProductCatalogPagedEntityColumn = new EntityColumn(typeof(CompanySettings), "UseProductCatalogPaged", typeof(bool?));
+        public static readonly EntityColumn UseProductCatalogPagedEntityColumn = new EntityColumn(typeof(CompanySettings), "UseProductCatalogPaged", typeof(bool));
         public static readonly EntityColumn ShowAdvCustTransEntityColumn = new EntityColumn(typeof(CompanySettings), "ShowAdvCustTrans", typeof(bool));
         public static readonly EntityColumn DiscountUIEntityColumn = new EntityColumn(typeof(CompanySettings), "DiscountUI", typeof(string));
         public static readonly EntityColumn SubractAddRemoveLocationEntityColumn = new EntityColumn(typeof(CompanySettings), "SubractAddRemoveLocation", typeof(string));
@@ -46,18 +46,18 @@ namespace RT2_5.Models
         public static readonly EntityColumn PageSizePOSProductCatalogEntityColumn = new EntityColumn(typeof(CompanySettings), "PageSizePOSProductCatalog", typeof(string));
         public static readonly EntityColumn ShowARBalanceOnReceiptEntityColumn = new EntityColumn(typeof(CompanySettings), "ShowARBalanceOnReceipt", typeof(bool));
         public static readonly EntityColumn KioskCustomerSelfAddEnabledEntityColumn = new EntityColumn(typeof(CompanySettings), "KioskCustomerSelfAddEnabled", typeof(bool));
-        public static readonly EntityColumn KioskShowDesc1EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowDesc1", typeof(string));
-        public static readonly EntityColumn KioskShowDesc2EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowDesc2", typeof(string));
-        public static readonly EntityColumn KioskShowDesc3EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowDesc3", typeof(string));
-        public static readonly EntityColumn KioskShowDesc4EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowDesc4", typeof(string));
-        public static readonly EntityColumn KioskShowUDF1EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF1", typeof(string));
-        public static readonly EntityColumn KioskShowUDF2EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF2", typeof(string));
-        public static readonly EntityColumn KioskShowUDF3EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF3", typeof(string));
-        public static readonly EntityColumn KioskShowUDF4EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF4", typeof(string));
-        public static readonly EntityColumn KioskShowUDF5EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF5", typeof(string));
-        public static readonly EntityColumn KioskShowUDF6EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF6", typeof(string));
-        public static readonly EntityColumn KioskShowUDF7EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF7", typeof(string));
-        public static readonly EntityColumn KioskShowUDF8EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF8", typeof(string));
+        public static readonly EntityColumn KioskShowDesc1EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowDesc1", typeof(bool));
+        public static readonly EntityColumn KioskShowDesc2EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowDesc2", typeof(bool));
+        public static readonly EntityColumn KioskShowDesc3EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowDesc3", typeof(bool));
+        public static readonly EntityColumn KioskShowDesc4EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowDesc4", typeof(bool));
+        public static readonly EntityColumn KioskShowUDF1EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF1", typeof(bool));
+        public static readonly EntityColumn KioskShowUDF2EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF2", typeof(bool));
+        public static readonly EntityColumn KioskShowUDF3EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF3", typeof(bool));
+        public static readonly EntityColumn KioskShowUDF4EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF4", typeof(bool));
+        public static readonly EntityColumn KioskShowUDF5EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF5", typeof(bool));
+        public static readonly EntityColumn KioskShowUDF6EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF6", typeof(bool));
+        public static readonly EntityColumn KioskShowUDF7EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF7", typeof(bool));
+        public static readonly EntityColumn KioskShowUDF8EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF8", typeof(bool));
         public static readonly EntityColumn BarcodeCheckDigitRetryEntityColumn = new EntityColumn(typeof(CompanySettings), "BarcodeCheckDigitRetry", typeof(string));
         public static readonly EntityColumn CustomerRequiresFirstOrLastEntityColumn = new EntityColumn(typeof(CompanySettings), "CustomerRequiresFirstOrLast", typeof(string));
         public static readonly EntityColumn HideBarcodeOnReceiptEntityColumn = new EntityColumn(typeof(CompanySettings), "HideBarcodeOnReceipt", typeof(bool));
@@ -69,7 +69,7 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool SpecialOrdersEnabled { get => GetColumnValue<bool>(SpecialOrdersEnabledEntityColumn); set => SetColumnValue(SpecialOrdersEnabledEntityColumn, value); }
         public virtual bool? UseCustomerListPaged { get => GetColumnValue<bool?>(UseCustomerListPagedEntityColumn); set => SetColumnValue(UseCustomerListPagedEntityColumn, value); }
-        public virtual bool? UseProductCatalogPaged { get => GetColumnValue<bool?>(UseProductCatalogPagedEntityColumn); set => SetColumnValue(UseProductCatalogPagedEntityColumn, value); }
+        public virtual bool UseProductCatalogPaged { get => GetColumnValue<bool>(UseProductCatalogPagedEntityColumn); set => SetColumnValue(UseProductCatalogPagedEntityColumn, value); }
         public virtual bool ShowAdvCustTrans { get => GetColumnValue<bool>(ShowAdvCustTransEntityColumn); set => SetColumnValue(ShowAdvCustTransEntityColumn, value); }
         public virtual string DiscountUI { get => GetColumnValue<string>(DiscountUIEntityColumn); set => SetColumnValue(DiscountUIEntityColumn, value); }
         public virtual string SubractAddRemoveLocation { get => GetColumnValue<string>(SubractAddRemoveLocationEntityColumn); set => SetColumnValue(SubractAddRemoveLocationEntityColumn, value); }
@@ -105,18 +105,18 @@ namespace RT2_5.Models
         public virtual string PageSizePOSProductCatalog { get => GetColumnValue<string>(PageSizePOSProductCatalogEntityColumn); set => SetColumnValue(PageSizePOSProductCatalogEntityColumn, value); }
         public virtual bool ShowARBalanceOnReceipt { get => GetColumnValue<bool>(ShowARBalanceOnReceiptEntityColumn); set => SetColumnValue(ShowARBalanceOnReceiptEntityColumn, value); }
         public virtual bool KioskCustomerSelfAddEnabled { get => GetColumnValue<bool>(KioskCustomerSelfAddEnabledEntityColumn); set => SetColumnValue(KioskCustomerSelfAddEnabledEntityColumn, value); }
-        public virtual string KioskShowDesc1 { get => GetColumnValue<string>(KioskShowDesc1EntityColumn); set => SetColumnValue(KioskShowDesc1EntityColumn, value); }
-        public virtual string KioskShowDesc2 { get => GetColumnValue<string>(KioskShowDesc2EntityColumn); set => SetColumnValue(KioskShowDesc2EntityColumn, value); }
-        public virtual string KioskShowDesc3 { get => GetColumnValue<string>(KioskShowDesc3EntityColumn); set => SetColumnValue(KioskShowDesc3EntityColumn, value); }
-        public virtual string KioskShowDesc4 { get => GetColumnValue<string>(KioskShowDesc4EntityColumn); set => SetColumnValue(KioskShowDesc4EntityColumn, value); }
-        public virtual string KioskShowUDF1 { get => GetColumnValue<string>(KioskShowUDF1EntityColumn); set => SetColumnValue(KioskShowUDF1EntityColumn, value); }
-        public virtual string KioskShowUDF2 { get => GetColumnValue<string>(KioskShowUDF2EntityColumn); set => SetColumnValue(KioskShowUDF2EntityColumn, value); }
-        public virtual string KioskShowUDF3 { get => GetColumnValue<string>(KioskShowUDF3EntityColumn); set => SetColumnValue(KioskShowUDF3EntityColumn, value); }
-        public virtual string KioskShowUDF4 { get => GetColumnValue<string>(KioskShowUDF4EntityColumn); set => SetColumnValue(KioskShowUDF4EntityColumn, value); }
-        public virtual string KioskShowUDF5 { get => GetColumnValue<string>(KioskShowUDF5EntityColumn); set => SetColumnValue(KioskShowUDF5EntityColumn, value); }
-        public virtual string KioskShowUDF6 { get => GetColumnValue<string>(KioskShowUDF6EntityColumn); set => SetColumnValue(KioskShowUDF6EntityColumn, value); }
-        public virtual string KioskShowUDF7 { get => GetColumnValue<string>(KioskShowUDF7EntityColumn); set => SetColumnValue(KioskShowUDF7EntityColumn, value); }
-        public virtual string KioskShowUDF8 { get => GetColumnValue<string>(KioskShowUDF8EntityColumn); set => SetColumnValue(KioskShowUDF8EntityColumn, value); }
+        public virtual bool KioskShowDesc1 { get => GetColumnValue<bool>(KioskShowDesc1EntityColumn); set => SetColumnValue(KioskShowDesc1EntityColumn, value); }
+        public virtual bool KioskShowDesc2 { get => GetColumnValue<bool>(KioskShowDesc2EntityColumn); set => SetColumnValue(KioskShowDesc2EntityColumn, value); }
+        public virtual bool KioskShowDesc3 { get => GetColumnValue<bool>(KioskShowDesc3EntityColumn); set => SetColumnValue(KioskShowDesc3EntityColumn, value); }
+        public virtual bool KioskShowDesc4 { get => GetColumnValue<bool>(KioskShowDesc4EntityColumn); set => SetColumnValue(KioskShowDesc4EntityColumn, value); }
+        public virtual bool KioskShowUDF1 { get => GetColumnValue<bool>(KioskShowUDF1EntityColumn); set => SetColumnValue(KioskShowUDF1EntityColumn, value); }
+        public virtual bool KioskShowUDF2 { get => GetColumnValue<bool>(KioskShowUDF2EntityColumn); set => SetColumnValue(KioskShowUDF2EntityColumn, value); }
+        public virtual bool KioskShowUDF3 { get => GetColumnValue<bool>(KioskShowUDF3EntityColumn); set => SetColumnValue(KioskShowUDF3EntityColumn, value); }
+        public virtual bool KioskShowUDF4 { get => GetColumnValue<bool>(KioskShowUDF4EntityColumn); set => SetColumnValue(KioskShowUDF4EntityColumn, value); }
+        public virtual bool KioskShowUDF5 { get => GetColumnValue<bool>(KioskShowUDF5EntityColumn); set => SetColumnValue(KioskShowUDF5EntityColumn, value); }
+        public virtual bool KioskShowUDF6 { get => GetColumnValue<bool>(KioskShowUDF6EntityColumn); set => SetColumnValue(KioskShowUDF6EntityColumn, value); }
+        public virtual bool KioskShowUDF7 { get => GetColumnValue<bool>(KioskShowUDF7EntityColumn); set => SetColumnValue(KioskShowUDF7EntityColumn, value); }
+        public virtual bool KioskShowUDF8 { get => GetColumnValue<bool>(KioskShowUDF8EntityColumn); set => SetColumnValue(KioskShowUDF8EntityColumn, value); }
         public virtual string BarcodeCheckDigitRetry { get => GetColumnValue<string>(BarcodeCheckDigitRetryEntityColumn); set => SetColumnValue(BarcodeCheckDigitRetryEntityColumn, value); }
         public virtual string CustomerRequiresFirstOrLast { get => GetColumnValue<string>(CustomerRequiresFirstOrLastEntityColumn); set => SetColumnValue(CustomerRequiresFirstOrLastEntityColumn, value); }
         public virtual bool HideBarcodeOnReceipt { get => GetColumnValue<bool>(HideBarcodeOnReceiptEntityColumn); set => SetColumnValue(HideBarcodeOnReceiptEntityColumn, value); }

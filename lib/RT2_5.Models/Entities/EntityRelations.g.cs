@@ -40,7 +40,6 @@ namespace RT2_5.Models
         public static readonly EntityRelation OrderType_PurchaseOrder = new EntityRelation("OrderType_PurchaseOrder", OrderTypeDataRow.IdEntityColumn, PurchaseOrderDataRow.OrderTypeIdEntityColumn);
         public static readonly EntityRelation PrinterLayout_WorkstationPrinterLayout = new EntityRelation("PrinterLayout_WorkstationPrinterLayout", PrinterLayoutDataRow.IdEntityColumn, WorkstationPrinterLayoutDataRow.PrinterLayoutIdEntityColumn);
         public static readonly EntityRelation ProductStatus_Product = new EntityRelation("ProductStatus_Product", ProductStatusDataRow.IdEntityColumn, ProductDataRow.ProductStatusIdEntityColumn);
-        public static readonly EntityRelation ProductType_Product = new EntityRelation("ProductType_Product", ProductTypeDataRow.IdEntityColumn, ProductDataRow.ProductTypeIdEntityColumn);
         public static readonly EntityRelation ProductVendor_PurchaseOrderDetail = new EntityRelation("ProductVendor_PurchaseOrderDetail", ProductVendorDataRow.IdEntityColumn, PurchaseOrderDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation ProductVendor_ReceivingDetail = new EntityRelation("ProductVendor_ReceivingDetail", ProductVendorDataRow.IdEntityColumn, ReceivingDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation Product_DefectiveItem = new EntityRelation("Product_DefectiveItem", ProductDataRow.IdEntityColumn, DefectiveItemDataRow.ProductIdEntityColumn);
@@ -74,7 +73,6 @@ namespace RT2_5.Models
         public static readonly EntityRelation Transaction_ReceiptTender = new EntityRelation("Transaction_ReceiptTender", TransactionDataRow.IdEntityColumn, ReceiptTenderDataRow.TransactionIdEntityColumn);
         public static readonly EntityRelation Transaction_TransactionDetail = new EntityRelation("Transaction_TransactionDetail", TransactionDataRow.IdEntityColumn, TransactionDetailDataRow.TransactionIdEntityColumn);
         public static readonly EntityRelation Transaction_TransactionShippingDetail = new EntityRelation("Transaction_TransactionShippingDetail", TransactionDataRow.IdEntityColumn, TransactionShippingDetailDataRow.TransactionIdEntityColumn);
-        public static readonly EntityRelation TransferDefective_DestinationInvGroup = new EntityRelation("TransferDefective_DestinationInvGroup", InvGroupDataRow.IdEntityColumn, TransferDefectiveDataRow.DestinationInvGroupIdEntityColumn);
         public static readonly EntityRelation TransferDefective_OrigInvGroup = new EntityRelation("TransferDefective_OrigInvGroup", InvGroupDataRow.IdEntityColumn, TransferDefectiveDataRow.OrigInvGroupIdEntityColumn);
         public static readonly EntityRelation Transfer_Notification = new EntityRelation("Transfer_Notification", TransferDataRow.IdEntityColumn, NotificationDataRow.TransferIdEntityColumn);
         public static readonly EntityRelation Transfer_TransferDetail = new EntityRelation("Transfer_TransferDetail", TransferDataRow.IdEntityColumn, TransferDetailDataRow.TransferIdEntityColumn);

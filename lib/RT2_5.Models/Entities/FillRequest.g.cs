@@ -13,7 +13,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PurchaseOrderDetailIdEntityColumn = new EntityColumn(typeof(FillRequest), "PurchaseOrderDetailId", typeof(long));
         public static readonly EntityColumn IsProcessedEntityColumn = new EntityColumn(typeof(FillRequest), "IsProcessed", typeof(bool));
         public static readonly EntityColumn UOMQtyRequestedEntityColumn = new EntityColumn(typeof(FillRequest), "UOMQtyRequested", typeof(decimal));
-        public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(FillRequest), "QtyRequested", typeof(decimal));
+        public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(FillRequest), "QtyRequested", typeof(int));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(FillRequest), "CompanyCode", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(FillRequest), "InvGroupId", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(FillRequest), "WorkstationId", typeof(long));
@@ -22,7 +22,7 @@ namespace RT2_5.Models
         public virtual long PurchaseOrderDetailId { get => GetColumnValue<long>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
         public virtual bool IsProcessed { get => GetColumnValue<bool>(IsProcessedEntityColumn); set => SetColumnValue(IsProcessedEntityColumn, value); }
         public virtual decimal UOMQtyRequested { get => GetColumnValue<decimal>(UOMQtyRequestedEntityColumn); set => SetColumnValue(UOMQtyRequestedEntityColumn, value); }
-        public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
+        public virtual int QtyRequested { get => GetColumnValue<int>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }

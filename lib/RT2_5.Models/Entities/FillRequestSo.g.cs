@@ -12,7 +12,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PurchaseOrderDetailIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "PurchaseOrderDetailId", typeof(long?));
         public static readonly EntityColumn IsProcessedEntityColumn = new EntityColumn(typeof(FillRequestSo), "IsProcessed", typeof(bool));
         public static readonly EntityColumn UOMQtyRequestedEntityColumn = new EntityColumn(typeof(FillRequestSo), "UOMQtyRequested", typeof(decimal));
-        public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(FillRequestSo), "QtyRequested", typeof(decimal));
+        public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(FillRequestSo), "QtyRequested", typeof(int));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(FillRequestSo), "CompanyCode", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "ProductId", typeof(long));
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(FillRequestSo), "TransactionId", typeof(long));
@@ -23,7 +23,7 @@ namespace RT2_5.Models
         public virtual long? PurchaseOrderDetailId { get => GetColumnValue<long?>(PurchaseOrderDetailIdEntityColumn); set => SetColumnValue(PurchaseOrderDetailIdEntityColumn, value); }
         public virtual bool IsProcessed { get => GetColumnValue<bool>(IsProcessedEntityColumn); set => SetColumnValue(IsProcessedEntityColumn, value); }
         public virtual decimal UOMQtyRequested { get => GetColumnValue<decimal>(UOMQtyRequestedEntityColumn); set => SetColumnValue(UOMQtyRequestedEntityColumn, value); }
-        public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
+        public virtual int QtyRequested { get => GetColumnValue<int>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }

@@ -20,10 +20,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn DestinationInvGroupEntityColumn = new EntityColumn(typeof(InvGroup), "DestinationInvGroup", typeof(string));
         public static readonly EntityColumn TransferVerifyQtyEntityColumn = new EntityColumn(typeof(InvGroup), "TransferVerifyQty", typeof(int));
         public static readonly EntityColumn RecDisplayNameEntityColumn = new EntityColumn(typeof(InvGroup), "RecDisplayName", typeof(string));
-        public static readonly EntityColumn TaxAfterDiscountEntityColumn = new EntityColumn(typeof(InvGroup), "TaxAfterDiscount", typeof(decimal));
+        public static readonly EntityColumn TaxAfterDiscountEntityColumn = new EntityColumn(typeof(InvGroup), "TaxAfterDiscount", typeof(bool));
         public static readonly EntityColumn HideLineDiscountEntityColumn = new EntityColumn(typeof(InvGroup), "HideLineDiscount", typeof(bool));
         public static readonly EntityColumn HideTotalDiscountEntityColumn = new EntityColumn(typeof(InvGroup), "HideTotalDiscount", typeof(bool));
-        public static readonly EntityColumn ConsolidateReceiptItemsEntityColumn = new EntityColumn(typeof(InvGroup), "ConsolidateReceiptItems", typeof(string));
+        public static readonly EntityColumn ConsolidateReceiptItemsEntityColumn = new EntityColumn(typeof(InvGroup), "ConsolidateReceiptItems", typeof(bool));
         public static readonly EntityColumn IsWebInventoryEntityColumn = new EntityColumn(typeof(InvGroup), "IsWebInventory", typeof(bool));
         public static readonly EntityColumn IsWarehouseEntityColumn = new EntityColumn(typeof(InvGroup), "IsWarehouse", typeof(bool));
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(InvGroup), "Phone", typeof(string));
@@ -40,10 +40,10 @@ namespace RT2_5.Models
         public virtual string DestinationInvGroup { get => GetColumnValue<string>(DestinationInvGroupEntityColumn); set => SetColumnValue(DestinationInvGroupEntityColumn, value); }
         public virtual int TransferVerifyQty { get => GetColumnValue<int>(TransferVerifyQtyEntityColumn); set => SetColumnValue(TransferVerifyQtyEntityColumn, value); }
         public virtual string RecDisplayName { get => GetColumnValue<string>(RecDisplayNameEntityColumn); set => SetColumnValue(RecDisplayNameEntityColumn, value); }
-        public virtual decimal TaxAfterDiscount { get => GetColumnValue<decimal>(TaxAfterDiscountEntityColumn); set => SetColumnValue(TaxAfterDiscountEntityColumn, value); }
+        public virtual bool TaxAfterDiscount { get => GetColumnValue<bool>(TaxAfterDiscountEntityColumn); set => SetColumnValue(TaxAfterDiscountEntityColumn, value); }
         public virtual bool HideLineDiscount { get => GetColumnValue<bool>(HideLineDiscountEntityColumn); set => SetColumnValue(HideLineDiscountEntityColumn, value); }
         public virtual bool HideTotalDiscount { get => GetColumnValue<bool>(HideTotalDiscountEntityColumn); set => SetColumnValue(HideTotalDiscountEntityColumn, value); }
-        public virtual string ConsolidateReceiptItems { get => GetColumnValue<string>(ConsolidateReceiptItemsEntityColumn); set => SetColumnValue(ConsolidateReceiptItemsEntityColumn, value); }
+        public virtual bool ConsolidateReceiptItems { get => GetColumnValue<bool>(ConsolidateReceiptItemsEntityColumn); set => SetColumnValue(ConsolidateReceiptItemsEntityColumn, value); }
         public virtual bool IsWebInventory { get => GetColumnValue<bool>(IsWebInventoryEntityColumn); set => SetColumnValue(IsWebInventoryEntityColumn, value); }
         public virtual bool IsWarehouse { get => GetColumnValue<bool>(IsWarehouseEntityColumn); set => SetColumnValue(IsWarehouseEntityColumn, value); }
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }

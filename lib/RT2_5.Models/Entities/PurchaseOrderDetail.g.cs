@@ -9,7 +9,7 @@ namespace RT2_5.Models
     {
         protected PurchaseOrderDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Id", typeof(long), true, true);
-        public static readonly EntityColumn OrderQuantityEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "OrderQuantity", typeof(decimal));
+        public static readonly EntityColumn OrderQuantityEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "OrderQuantity", typeof(int));
         public static readonly EntityColumn UOMOrderQuantityEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "UOMOrderQuantity", typeof(decimal));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ProductVendorId", typeof(long));
         public static readonly EntityColumn UnitCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "UnitCost", typeof(decimal));
@@ -34,7 +34,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "CreatedBy", typeof(long));
         public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorItemNum", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual decimal OrderQuantity { get => GetColumnValue<decimal>(OrderQuantityEntityColumn); set => SetColumnValue(OrderQuantityEntityColumn, value); }
+        public virtual int OrderQuantity { get => GetColumnValue<int>(OrderQuantityEntityColumn); set => SetColumnValue(OrderQuantityEntityColumn, value); }
         public virtual decimal UOMOrderQuantity { get => GetColumnValue<decimal>(UOMOrderQuantityEntityColumn); set => SetColumnValue(UOMOrderQuantityEntityColumn, value); }
         public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual decimal UnitCost { get => GetColumnValue<decimal>(UnitCostEntityColumn); set => SetColumnValue(UnitCostEntityColumn, value); }
@@ -66,7 +66,7 @@ namespace RT2_5.Models
     public partial class PurchaseOrderDetail : PurchaseOrderDetailDataRow
     {
         public PurchaseOrderDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static PurchaseOrderDetail Create(PersistenceManager manager, long companyCode, long workstationId, long employeeId, long purchaseOrderId, string vendorItemNum, string description, decimal orderQuantity, decimal unitCost, long productVendorId, string skuExtended, ILoggingService logger = null, object logging = null)
+        public static PurchaseOrderDetail Create(PersistenceManager manager, long companyCode, long workstationId, long employeeId, long purchaseOrderId, string vendorItemNum, string description, int orderQuantity, decimal unitCost, long productVendorId, string skuExtended, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<PurchaseOrderDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.WorkstationId = workstationId; e.CreatedBy = employeeId; e.PurchaseOrderId = purchaseOrderId; e.VendorItemNum = vendorItemNum; e.Description = description; e.OrderQuantity = orderQuantity; e.UnitCost = unitCost; e.ProductVendorId = productVendorId; e.SkuExtended = skuExtended; });
         }

@@ -18,7 +18,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PathEntityColumn = new EntityColumn(typeof(QBD_Config), "Path", typeof(string));
         public static readonly EntityColumn VersionEntityColumn = new EntityColumn(typeof(QBD_Config), "Version", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QBD_Config), "CompanyCode", typeof(long));
-        public static readonly EntityColumn YearEntityColumn = new EntityColumn(typeof(QBD_Config), "Year", typeof(int));
+        public static readonly EntityColumn YearEntityColumn = new EntityColumn(typeof(QBD_Config), "Year", typeof(string));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(QBD_Config), "CreateDate", typeof(DateTime));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual DateTime? LastSyncArTime { get => GetColumnValue<DateTime?>(LastSyncArTimeEntityColumn); set => SetColumnValue(LastSyncArTimeEntityColumn, value); }
@@ -29,7 +29,7 @@ namespace RT2_5.Models
         public virtual string Path { get => GetColumnValue<string>(PathEntityColumn); set => SetColumnValue(PathEntityColumn, value); }
         public virtual string Version { get => GetColumnValue<string>(VersionEntityColumn); set => SetColumnValue(VersionEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
-        public virtual int Year { get => GetColumnValue<int>(YearEntityColumn); set => SetColumnValue(YearEntityColumn, value); }
+        public virtual string Year { get => GetColumnValue<string>(YearEntityColumn); set => SetColumnValue(YearEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
     }
 

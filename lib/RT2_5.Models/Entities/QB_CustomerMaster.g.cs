@@ -10,7 +10,7 @@ namespace RT2_5.Models
     {
         protected QB_CustomerMasterDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Id", typeof(long), true, true);
-        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "QuickBookId", typeof(string));
+        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "QuickBookId", typeof(int));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "ModifyDate", typeof(DateTime));
         public static readonly EntityColumn RtCustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "RtCustomerCode", typeof(string));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerCode", typeof(string));
@@ -41,7 +41,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn OtherEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Other", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual string QuickBookId { get => GetColumnValue<string>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
+        public virtual int QuickBookId { get => GetColumnValue<int>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual string RtCustomerCode { get => GetColumnValue<string>(RtCustomerCodeEntityColumn); set => SetColumnValue(RtCustomerCodeEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
@@ -76,7 +76,7 @@ namespace RT2_5.Models
     public partial class QB_CustomerMaster : QB_CustomerMasterDataRow
     {
         public QB_CustomerMaster(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static QB_CustomerMaster Create(PersistenceManager manager, long companyCode, string quickBookId, ILoggingService logger = null, object logging = null)
+        public static QB_CustomerMaster Create(PersistenceManager manager, long companyCode, int quickBookId, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<QB_CustomerMaster>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.QuickBookId = quickBookId; });
         }

@@ -23,8 +23,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Transaction), "CustomerCode", typeof(string));
         public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "IsTaxExempt", typeof(bool));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long));
-        public static readonly EntityColumn VoidedByEntityColumn = new EntityColumn(typeof(Transaction), "VoidedBy", typeof(long));
-        public static readonly EntityColumn VoidedDateEntityColumn = new EntityColumn(typeof(Transaction), "VoidedDate", typeof(DateTime));
+        public static readonly EntityColumn VoidedByEntityColumn = new EntityColumn(typeof(Transaction), "VoidedBy", typeof(long?));
+        public static readonly EntityColumn VoidedDateEntityColumn = new EntityColumn(typeof(Transaction), "VoidedDate", typeof(DateTime?));
         public static readonly EntityColumn VoidedReasonEntityColumn = new EntityColumn(typeof(Transaction), "VoidedReason", typeof(string));
         public static readonly EntityColumn Notes1EntityColumn = new EntityColumn(typeof(Transaction), "Notes1", typeof(string));
         public static readonly EntityColumn Notes2EntityColumn = new EntityColumn(typeof(Transaction), "Notes2", typeof(string));
@@ -36,7 +36,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Transaction), "EmployeeId", typeof(long));
         public static readonly EntityColumn StartDateEntityColumn = new EntityColumn(typeof(Transaction), "StartDate", typeof(DateTime));
         public static readonly EntityColumn IsWholesaleEntityColumn = new EntityColumn(typeof(Transaction), "IsWholesale", typeof(bool));
-        public static readonly EntityColumn OutOfStateTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "OutOfStateTaxExempt", typeof(string));
+        public static readonly EntityColumn OutOfStateTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "OutOfStateTaxExempt", typeof(bool));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Transaction), "CustomerId", typeof(long?));
         public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transaction), "CompanyCode", typeof(long));
@@ -56,8 +56,8 @@ namespace RT2_5.Models
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
-        public virtual long VoidedBy { get => GetColumnValue<long>(VoidedByEntityColumn); set => SetColumnValue(VoidedByEntityColumn, value); }
-        public virtual DateTime VoidedDate { get => GetColumnValue<DateTime>(VoidedDateEntityColumn); set => SetColumnValue(VoidedDateEntityColumn, value); }
+        public virtual long? VoidedBy { get => GetColumnValue<long?>(VoidedByEntityColumn); set => SetColumnValue(VoidedByEntityColumn, value); }
+        public virtual DateTime? VoidedDate { get => GetColumnValue<DateTime?>(VoidedDateEntityColumn); set => SetColumnValue(VoidedDateEntityColumn, value); }
         public virtual string VoidedReason { get => GetColumnValue<string>(VoidedReasonEntityColumn); set => SetColumnValue(VoidedReasonEntityColumn, value); }
         public virtual string Notes1 { get => GetColumnValue<string>(Notes1EntityColumn); set => SetColumnValue(Notes1EntityColumn, value); }
         public virtual string Notes2 { get => GetColumnValue<string>(Notes2EntityColumn); set => SetColumnValue(Notes2EntityColumn, value); }
@@ -69,7 +69,7 @@ namespace RT2_5.Models
         public virtual long EmployeeId { get => GetColumnValue<long>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
         public virtual DateTime StartDate { get => GetColumnValue<DateTime>(StartDateEntityColumn); set => SetColumnValue(StartDateEntityColumn, value); }
         public virtual bool IsWholesale { get => GetColumnValue<bool>(IsWholesaleEntityColumn); set => SetColumnValue(IsWholesaleEntityColumn, value); }
-        public virtual string OutOfStateTaxExempt { get => GetColumnValue<string>(OutOfStateTaxExemptEntityColumn); set => SetColumnValue(OutOfStateTaxExemptEntityColumn, value); }
+        public virtual bool OutOfStateTaxExempt { get => GetColumnValue<bool>(OutOfStateTaxExemptEntityColumn); set => SetColumnValue(OutOfStateTaxExemptEntityColumn, value); }
         public virtual long? CustomerId { get => GetColumnValue<long?>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
         public virtual long? CashierId { get => GetColumnValue<long?>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }

@@ -32,8 +32,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsReturnedEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsReturned", typeof(bool));
         public static readonly EntityColumn IsFlashItemEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsFlashItem", typeof(bool));
         public static readonly EntityColumn ManagerOverrideIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "ManagerOverrideId", typeof(long?));
-        public static readonly EntityColumn ManualPriceChangeEntityColumn = new EntityColumn(typeof(TransactionDetail), "ManualPriceChange", typeof(decimal));
-        public static readonly EntityColumn CustomerPriceBookUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "CustomerPriceBookUsed", typeof(decimal));
+        public static readonly EntityColumn ManualPriceChangeEntityColumn = new EntityColumn(typeof(TransactionDetail), "ManualPriceChange", typeof(bool));
+        public static readonly EntityColumn CustomerPriceBookUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "CustomerPriceBookUsed", typeof(bool));
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(TransactionDetail), "Quantity", typeof(decimal));
         public static readonly EntityColumn DiscountReasonEntityColumn = new EntityColumn(typeof(TransactionDetail), "DiscountReason", typeof(string));
         public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(TransactionDetail), "DiscPerc", typeof(decimal));
@@ -94,8 +94,8 @@ namespace RT2_5.Models
         public virtual bool IsReturned { get => GetColumnValue<bool>(IsReturnedEntityColumn); set => SetColumnValue(IsReturnedEntityColumn, value); }
         public virtual bool IsFlashItem { get => GetColumnValue<bool>(IsFlashItemEntityColumn); set => SetColumnValue(IsFlashItemEntityColumn, value); }
         public virtual long? ManagerOverrideId { get => GetColumnValue<long?>(ManagerOverrideIdEntityColumn); set => SetColumnValue(ManagerOverrideIdEntityColumn, value); }
-        public virtual decimal ManualPriceChange { get => GetColumnValue<decimal>(ManualPriceChangeEntityColumn); set => SetColumnValue(ManualPriceChangeEntityColumn, value); }
-        public virtual decimal CustomerPriceBookUsed { get => GetColumnValue<decimal>(CustomerPriceBookUsedEntityColumn); set => SetColumnValue(CustomerPriceBookUsedEntityColumn, value); }
+        public virtual bool ManualPriceChange { get => GetColumnValue<bool>(ManualPriceChangeEntityColumn); set => SetColumnValue(ManualPriceChangeEntityColumn, value); }
+        public virtual bool CustomerPriceBookUsed { get => GetColumnValue<bool>(CustomerPriceBookUsedEntityColumn); set => SetColumnValue(CustomerPriceBookUsedEntityColumn, value); }
         public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual string DiscountReason { get => GetColumnValue<string>(DiscountReasonEntityColumn); set => SetColumnValue(DiscountReasonEntityColumn, value); }
         public virtual decimal DiscPerc { get => GetColumnValue<decimal>(DiscPercEntityColumn); set => SetColumnValue(DiscPercEntityColumn, value); }

@@ -15,7 +15,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "POId", typeof(long?));
         public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "VendorName", typeof(string));
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "StoreName", typeof(string));
-        public static readonly EntityColumn VendorPOsEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "VendorPOs", typeof(string));
+        public static readonly EntityColumn VendorPOsEntityColumn = new EntityColumn(typeof(viewPOCountsToCombine), "VendorPOs", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long DestinationInvGroupId { get => GetColumnValue<long>(DestinationInvGroupIdEntityColumn); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
@@ -24,7 +24,7 @@ namespace RT2_5.Models
         public virtual long? POId { get => GetColumnValue<long?>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
         public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
-        public virtual string VendorPOs { get => GetColumnValue<string>(VendorPOsEntityColumn); set => SetColumnValue(VendorPOsEntityColumn, value); }
+        public virtual int VendorPOs { get => GetColumnValue<int>(VendorPOsEntityColumn); set => SetColumnValue(VendorPOsEntityColumn, value); }
     }
 
     public partial class viewPOCountsToCombine : viewPOCountsToCombineDataRow

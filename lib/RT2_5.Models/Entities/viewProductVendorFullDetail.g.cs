@@ -12,7 +12,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductId", typeof(long));
         public static readonly EntityColumn ProductVendorInactiveEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorInactive", typeof(string));
         public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductSkuExtended", typeof(string));
-        public static readonly EntityColumn ProductIsNonInventoryEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductIsNonInventory", typeof(string));
+        public static readonly EntityColumn ProductIsNonInventoryEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductIsNonInventory", typeof(bool));
         public static readonly EntityColumn ProductDescriptionEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductDescription", typeof(string));
         public static readonly EntityColumn ProductVendorCostEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorCost", typeof(decimal));
         public static readonly EntityColumn ProductVendorByPalletOnlyEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "ProductVendorByPalletOnly", typeof(bool));
@@ -27,7 +27,7 @@ namespace RT2_5.Models
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual string ProductVendorInactive { get => GetColumnValue<string>(ProductVendorInactiveEntityColumn); set => SetColumnValue(ProductVendorInactiveEntityColumn, value); }
         public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
-        public virtual string ProductIsNonInventory { get => GetColumnValue<string>(ProductIsNonInventoryEntityColumn); set => SetColumnValue(ProductIsNonInventoryEntityColumn, value); }
+        public virtual bool ProductIsNonInventory { get => GetColumnValue<bool>(ProductIsNonInventoryEntityColumn); set => SetColumnValue(ProductIsNonInventoryEntityColumn, value); }
         public virtual string ProductDescription { get => GetColumnValue<string>(ProductDescriptionEntityColumn); set => SetColumnValue(ProductDescriptionEntityColumn, value); }
         public virtual decimal ProductVendorCost { get => GetColumnValue<decimal>(ProductVendorCostEntityColumn); set => SetColumnValue(ProductVendorCostEntityColumn, value); }
         public virtual bool ProductVendorByPalletOnly { get => GetColumnValue<bool>(ProductVendorByPalletOnlyEntityColumn); set => SetColumnValue(ProductVendorByPalletOnlyEntityColumn, value); }

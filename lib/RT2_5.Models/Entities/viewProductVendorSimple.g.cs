@@ -46,7 +46,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "SubCategoryCode", typeof(long));
         public static readonly EntityColumn MarginEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Margin", typeof(decimal));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorId", typeof(long));
-        public static readonly EntityColumn ProductVendorIsPrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorIsPrimaryVendor", typeof(string));
+        public static readonly EntityColumn ProductVendorIsPrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorIsPrimaryVendor", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual bool AllowOnNormPo { get => GetColumnValue<bool>(AllowOnNormPoEntityColumn); set => SetColumnValue(AllowOnNormPoEntityColumn, value); }
@@ -86,7 +86,7 @@ namespace RT2_5.Models
         public virtual long SubCategoryCode { get => GetColumnValue<long>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
         public virtual decimal Margin { get => GetColumnValue<decimal>(MarginEntityColumn); set => SetColumnValue(MarginEntityColumn, value); }
         public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
-        public virtual string ProductVendorIsPrimaryVendor { get => GetColumnValue<string>(ProductVendorIsPrimaryVendorEntityColumn); set => SetColumnValue(ProductVendorIsPrimaryVendorEntityColumn, value); }
+        public virtual bool ProductVendorIsPrimaryVendor { get => GetColumnValue<bool>(ProductVendorIsPrimaryVendorEntityColumn); set => SetColumnValue(ProductVendorIsPrimaryVendorEntityColumn, value); }
     }
 
     public partial class viewProductVendorSimple : viewProductVendorSimpleDataRow

@@ -16,7 +16,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn POCreatingWorkstationIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POCreatingWorkstationId", typeof(long));
         public static readonly EntityColumn PODIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODId", typeof(long));
         public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductSkuExtended", typeof(string));
-        public static readonly EntityColumn PODQtyReceiviedEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODQtyReceivied", typeof(decimal));
+        public static readonly EntityColumn PODQtyReceiviedEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODQtyReceivied", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual int POOrderStatus { get => GetColumnValue<int>(POOrderStatusEntityColumn); set => SetColumnValue(POOrderStatusEntityColumn, value); }
@@ -26,7 +26,7 @@ namespace RT2_5.Models
         public virtual long POCreatingWorkstationId { get => GetColumnValue<long>(POCreatingWorkstationIdEntityColumn); set => SetColumnValue(POCreatingWorkstationIdEntityColumn, value); }
         public virtual long PODId { get => GetColumnValue<long>(PODIdEntityColumn); set => SetColumnValue(PODIdEntityColumn, value); }
         public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
-        public virtual decimal PODQtyReceivied { get => GetColumnValue<decimal>(PODQtyReceiviedEntityColumn); set => SetColumnValue(PODQtyReceiviedEntityColumn, value); }
+        public virtual int PODQtyReceivied { get => GetColumnValue<int>(PODQtyReceiviedEntityColumn); set => SetColumnValue(PODQtyReceiviedEntityColumn, value); }
     }
 
     public partial class viewPurchaseOrdersFullDetail : viewPurchaseOrdersFullDetailDataRow

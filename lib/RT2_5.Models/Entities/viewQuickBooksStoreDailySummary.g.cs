@@ -1,5 +1,4 @@
 // Generated entity columns of viewQuickBooksStoreDailySummary (DevForce Classic shape).
-using System;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -11,11 +10,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksStoreDailySummary), "Id", typeof(long), true);
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewQuickBooksStoreDailySummary), "StoreName", typeof(string));
         public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(viewQuickBooksStoreDailySummary), "PkId", typeof(string));
-        public static readonly EntityColumn EndDateEntityColumn = new EntityColumn(typeof(viewQuickBooksStoreDailySummary), "EndDate", typeof(DateTime));
+        public static readonly EntityColumn EndDateEntityColumn = new EntityColumn(typeof(viewQuickBooksStoreDailySummary), "EndDate", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
         public virtual string PkId { get => GetColumnValue<string>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
-        public virtual DateTime EndDate { get => GetColumnValue<DateTime>(EndDateEntityColumn); set => SetColumnValue(EndDateEntityColumn, value); }
+        public virtual string EndDate { get => GetColumnValue<string>(EndDateEntityColumn); set => SetColumnValue(EndDateEntityColumn, value); }
     }
 
     public partial class viewQuickBooksStoreDailySummary : viewQuickBooksStoreDailySummaryDataRow
