@@ -318,8 +318,8 @@ CREATE TABLE "CompanyInfo" (
     "ReturnRequiresCustomer" text,
     "RtLoyaltyPointThreshhold" text,
     "SaleRequiresCustomer" text,
-    "SchedulerWorkingHoursEnd" text,
-    "SchedulerWorkingHoursStart" text,
+    "SchedulerWorkingHoursEnd" integer,
+    "SchedulerWorkingHoursStart" integer,
     "ShowArChargeOnReceipt" boolean,
     "ShowDiscountByAmount" boolean,
     "ShowDiscountByPercent" boolean,
@@ -541,7 +541,7 @@ CREATE TABLE "Customer" (
 
 CREATE TABLE "CustomerAddress" (
     "Id" bigserial PRIMARY KEY,
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "Address1" text,
     "IsPrimary" boolean,
     "CustomerId" bigint
@@ -675,7 +675,7 @@ CREATE TABLE "InvGroup" (
     "Address2" text,
     "City" text,
     "DestinationInvGroup" text,
-    "TransferVerifyQty" integer,
+    "TransferVerifyQty" boolean,
     "RecDisplayName" text,
     "TaxAfterDiscount" boolean,
     "HideLineDiscount" boolean,
@@ -796,7 +796,7 @@ CREATE TABLE "Material" (
 
 CREATE TABLE "NextCustomerIdSequence" (
     "Id" bigserial PRIMARY KEY,
-    "CustomerIdSequence" integer
+    "CustomerIdSequence" bigint
 );
 
 CREATE TABLE "Notification" (
@@ -1277,10 +1277,10 @@ CREATE TABLE "QBCredential" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "LastSyncInvoiceTime" timestamp,
-    "ItemId" bigint,
-    "ReceivingItemId" bigint,
-    "DiscountId" bigint,
-    "TaxId" bigint,
+    "ItemId" text,
+    "ReceivingItemId" text,
+    "DiscountId" text,
+    "TaxId" text,
     "DepositId" text,
     "RedirectUrl" text,
     "LastSyncArTime" timestamp,
@@ -1296,8 +1296,8 @@ CREATE TABLE "QBCredential" (
     "TendersAccountId" text,
     "TenderCounterAccountId" text,
     "CashCreditAccountId" text,
-    "RealmId" bigint,
-    "ClientId" bigint,
+    "RealmId" text,
+    "ClientId" text,
     "ClientSecretKey" text,
     "AccessToken" text,
     "RefreshToken" text,
@@ -1341,8 +1341,8 @@ CREATE TABLE "QB_AccountMaster" (
     "CompanyCode" bigint,
     "QuickBookId" integer,
     "Name" text,
-    "AccountType" integer,
-    "AccountSubType" integer,
+    "AccountType" text,
+    "AccountSubType" text,
     "Active" boolean,
     "PkId" text
 );
@@ -1352,7 +1352,7 @@ CREATE TABLE "QB_ClassMaster" (
     "Name" text,
     "SubClass" text,
     "Active" boolean,
-    "QuickBookId" integer,
+    "QuickBookId" text,
     "CompanyCode" bigint
 );
 
@@ -1360,7 +1360,7 @@ CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
     "QuickBookId" integer,
     "ModifyDate" timestamp,
-    "RtCustomerCode" text,
+    "RtCustomerCode" bigint,
     "CustomerCode" text,
     "CustomerId" bigint,
     "CustomerCompany" text,
@@ -1440,7 +1440,7 @@ CREATE TABLE "QB_TaxCode" (
     "Id" bigserial PRIMARY KEY,
     "Name" text,
     "Active" boolean,
-    "QuickBookId" integer,
+    "QuickBookId" text,
     "CompanyCode" bigint
 );
 
@@ -1451,12 +1451,12 @@ CREATE TABLE "QB_UnPaidInvoice" (
     "Customer" text,
     "CustomerID" integer,
     "DocNumber" text,
-    "DueDate" timestamp,
+    "DueDate" text,
     "LastUpdatedTime" timestamp,
-    "QuickBookId" bigint,
-    "SyncToken" text,
+    "QuickBookId" integer,
+    "SyncToken" integer,
     "TotalAmt" numeric(19,4),
-    "TxnDate" timestamp,
+    "TxnDate" text,
     "Name" text,
     "ChildNodes" text,
     "CompanyCode" bigint
@@ -1755,6 +1755,7 @@ CREATE TABLE "ShopifyVariant" (
     "ShopifyProductId" bigint,
     "RTShopifyProductFKId" bigint,
     "RTShopifyInventoryItemFKId" bigint,
+    "ShopifyVariantId" bigint,
     "Barcode" text,
     "Taxable" boolean,
     "Tracked" text,
@@ -1773,9 +1774,9 @@ CREATE TABLE "SizeTemplateItem" (
 
 CREATE TABLE "SmsConfig" (
     "Id" bigserial PRIMARY KEY,
-    "ClientId" bigint,
+    "ClientId" text,
     "ClientSecret" text,
-    "AccountSID" bigint,
+    "AccountSID" text,
     "FromPhoneNumber" text,
     "ProviderId" bigint,
     "AuthToken" text
@@ -1911,7 +1912,7 @@ CREATE TABLE "Transaction" (
     "TotalDiscounts" numeric(19,4),
     "TotalPayments" numeric(19,4),
     "Taxes" numeric(19,4),
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "IsTaxExempt" boolean,
     "InvGroupId" bigint,
     "VoidedBy" bigint,
@@ -2026,7 +2027,7 @@ CREATE TABLE "TransactionDetail" (
 
 CREATE TABLE "TransactionShippingDetail" (
     "Id" bigserial PRIMARY KEY,
-    "ShippingCharge" text,
+    "ShippingCharge" numeric(19,4),
     "ShippingMethodId" bigint,
     "TimeStamp" timestamp,
     "TransactionId" bigint,
@@ -2130,7 +2131,7 @@ CREATE TABLE "WebStoreProvider" (
     "NotifyEmployeeId" bigint,
     "AccessId" bigint,
     "MerchantId" bigint,
-    "MinDateToSyncOrders" text,
+    "MinDateToSyncOrders" timestamp,
     "Selected" boolean,
     "AutoProcessInvGroupId" bigint
 );
@@ -2138,7 +2139,7 @@ CREATE TABLE "WebStoreProvider" (
 CREATE TABLE "WorkOrder" (
     "Id" bigserial PRIMARY KEY,
     "TransactionId" bigint,
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "ServicedItemId" bigint
 );
 
@@ -2346,8 +2347,8 @@ CREATE TABLE "procRetailOrbitData" (
     "OnOrderCost" numeric(19,4),
     "VendorReturnRetail" numeric(19,4),
     "VendorReturnCost" numeric(19,4),
-    "TransferIn" text,
-    "TransferOut" text
+    "TransferIn" bigint,
+    "TransferOut" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now

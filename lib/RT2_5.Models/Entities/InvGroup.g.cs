@@ -18,7 +18,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(InvGroup), "Address2", typeof(string));
         public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(InvGroup), "City", typeof(string));
         public static readonly EntityColumn DestinationInvGroupEntityColumn = new EntityColumn(typeof(InvGroup), "DestinationInvGroup", typeof(string));
-        public static readonly EntityColumn TransferVerifyQtyEntityColumn = new EntityColumn(typeof(InvGroup), "TransferVerifyQty", typeof(int));
+        public static readonly EntityColumn TransferVerifyQtyEntityColumn = new EntityColumn(typeof(InvGroup), "TransferVerifyQty", typeof(bool));
         public static readonly EntityColumn RecDisplayNameEntityColumn = new EntityColumn(typeof(InvGroup), "RecDisplayName", typeof(string));
         public static readonly EntityColumn TaxAfterDiscountEntityColumn = new EntityColumn(typeof(InvGroup), "TaxAfterDiscount", typeof(bool));
         public static readonly EntityColumn HideLineDiscountEntityColumn = new EntityColumn(typeof(InvGroup), "HideLineDiscount", typeof(bool));
@@ -38,7 +38,7 @@ namespace RT2_5.Models
         public virtual string Address2 { get => GetColumnValue<string>(Address2EntityColumn); set => SetColumnValue(Address2EntityColumn, value); }
         public virtual string City { get => GetColumnValue<string>(CityEntityColumn); set => SetColumnValue(CityEntityColumn, value); }
         public virtual string DestinationInvGroup { get => GetColumnValue<string>(DestinationInvGroupEntityColumn); set => SetColumnValue(DestinationInvGroupEntityColumn, value); }
-        public virtual int TransferVerifyQty { get => GetColumnValue<int>(TransferVerifyQtyEntityColumn); set => SetColumnValue(TransferVerifyQtyEntityColumn, value); }
+        public virtual bool TransferVerifyQty { get => GetColumnValue<bool>(TransferVerifyQtyEntityColumn); set => SetColumnValue(TransferVerifyQtyEntityColumn, value); }
         public virtual string RecDisplayName { get => GetColumnValue<string>(RecDisplayNameEntityColumn); set => SetColumnValue(RecDisplayNameEntityColumn, value); }
         public virtual bool TaxAfterDiscount { get => GetColumnValue<bool>(TaxAfterDiscountEntityColumn); set => SetColumnValue(TaxAfterDiscountEntityColumn, value); }
         public virtual bool HideLineDiscount { get => GetColumnValue<bool>(HideLineDiscountEntityColumn); set => SetColumnValue(HideLineDiscountEntityColumn, value); }

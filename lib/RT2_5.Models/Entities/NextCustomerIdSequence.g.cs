@@ -8,9 +8,9 @@ namespace RT2_5.Models
     {
         protected NextCustomerIdSequenceDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(NextCustomerIdSequence), "Id", typeof(long), true, true);
-        public static readonly EntityColumn CustomerIdSequenceEntityColumn = new EntityColumn(typeof(NextCustomerIdSequence), "CustomerIdSequence", typeof(int));
+        public static readonly EntityColumn CustomerIdSequenceEntityColumn = new EntityColumn(typeof(NextCustomerIdSequence), "CustomerIdSequence", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual int CustomerIdSequence { get => GetColumnValue<int>(CustomerIdSequenceEntityColumn); set => SetColumnValue(CustomerIdSequenceEntityColumn, value); }
+        public virtual long CustomerIdSequence { get => GetColumnValue<long>(CustomerIdSequenceEntityColumn); set => SetColumnValue(CustomerIdSequenceEntityColumn, value); }
     }
 
     public partial class NextCustomerIdSequence : NextCustomerIdSequenceDataRow

@@ -12,9 +12,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Notification), "Id", typeof(long), true, true);
         public static readonly EntityColumn MarkedForDeletionEntityColumn = new EntityColumn(typeof(Notification), "MarkedForDeletion", typeof(bool));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Notification), "ModifyDate", typeof(DateTime));
-        public static readonly EntityColumn ReceivingInvGroupIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingInvGroupId", typeof(long));
-        public static readonly EntityColumn ReceivingWorkstationIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingWorkstationId", typeof(long));
-        public static readonly EntityColumn ReceivingUserIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingUserId", typeof(long));
+        public static readonly EntityColumn ReceivingInvGroupIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingInvGroupId", typeof(long?));
+        public static readonly EntityColumn ReceivingWorkstationIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingWorkstationId", typeof(long?));
+        public static readonly EntityColumn ReceivingUserIdEntityColumn = new EntityColumn(typeof(Notification), "ReceivingUserId", typeof(long?));
         public static readonly EntityColumn ForSpecificStoreEntityColumn = new EntityColumn(typeof(Notification), "ForSpecificStore", typeof(bool));
         public static readonly EntityColumn NotificationTitleEntityColumn = new EntityColumn(typeof(Notification), "NotificationTitle", typeof(string));
         public static readonly EntityColumn NotificationBodyEntityColumn = new EntityColumn(typeof(Notification), "NotificationBody", typeof(string));
@@ -35,9 +35,9 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool MarkedForDeletion { get => GetColumnValue<bool>(MarkedForDeletionEntityColumn); set => SetColumnValue(MarkedForDeletionEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
-        public virtual long ReceivingInvGroupId { get => GetColumnValue<long>(ReceivingInvGroupIdEntityColumn); set => SetColumnValue(ReceivingInvGroupIdEntityColumn, value); }
-        public virtual long ReceivingWorkstationId { get => GetColumnValue<long>(ReceivingWorkstationIdEntityColumn); set => SetColumnValue(ReceivingWorkstationIdEntityColumn, value); }
-        public virtual long ReceivingUserId { get => GetColumnValue<long>(ReceivingUserIdEntityColumn); set => SetColumnValue(ReceivingUserIdEntityColumn, value); }
+        public virtual long? ReceivingInvGroupId { get => GetColumnValue<long?>(ReceivingInvGroupIdEntityColumn); set => SetColumnValue(ReceivingInvGroupIdEntityColumn, value); }
+        public virtual long? ReceivingWorkstationId { get => GetColumnValue<long?>(ReceivingWorkstationIdEntityColumn); set => SetColumnValue(ReceivingWorkstationIdEntityColumn, value); }
+        public virtual long? ReceivingUserId { get => GetColumnValue<long?>(ReceivingUserIdEntityColumn); set => SetColumnValue(ReceivingUserIdEntityColumn, value); }
         public virtual bool ForSpecificStore { get => GetColumnValue<bool>(ForSpecificStoreEntityColumn); set => SetColumnValue(ForSpecificStoreEntityColumn, value); }
         public virtual string NotificationTitle { get => GetColumnValue<string>(NotificationTitleEntityColumn); set => SetColumnValue(NotificationTitleEntityColumn, value); }
         public virtual string NotificationBody { get => GetColumnValue<string>(NotificationBodyEntityColumn); set => SetColumnValue(NotificationBodyEntityColumn, value); }

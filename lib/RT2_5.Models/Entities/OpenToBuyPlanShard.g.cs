@@ -17,7 +17,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PlannedBegInvEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedBegInv", typeof(string));
         public static readonly EntityColumn PlannedEndInvEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "PlannedEndInv", typeof(string));
         public static readonly EntityColumn OTBDollarsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "OTBDollars", typeof(string));
-        public static readonly EntityColumn DepartmentAllotmentsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "DepartmentAllotments", typeof(decimal));
+        public static readonly EntityColumn DepartmentAllotmentsEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "DepartmentAllotments", typeof(decimal?));
         public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "ModifiedBy", typeof(long));
         public static readonly EntityColumn OpenToBuyPlanIdEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "OpenToBuyPlanId", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(OpenToBuyPlanShard), "CreatedBy", typeof(long));
@@ -30,7 +30,7 @@ namespace RT2_5.Models
         public virtual string PlannedBegInv { get => GetColumnValue<string>(PlannedBegInvEntityColumn); set => SetColumnValue(PlannedBegInvEntityColumn, value); }
         public virtual string PlannedEndInv { get => GetColumnValue<string>(PlannedEndInvEntityColumn); set => SetColumnValue(PlannedEndInvEntityColumn, value); }
         public virtual string OTBDollars { get => GetColumnValue<string>(OTBDollarsEntityColumn); set => SetColumnValue(OTBDollarsEntityColumn, value); }
-        public virtual decimal DepartmentAllotments { get => GetColumnValue<decimal>(DepartmentAllotmentsEntityColumn); set => SetColumnValue(DepartmentAllotmentsEntityColumn, value); }
+        public virtual decimal? DepartmentAllotments { get => GetColumnValue<decimal?>(DepartmentAllotmentsEntityColumn); set => SetColumnValue(DepartmentAllotmentsEntityColumn, value); }
         public virtual long ModifiedBy { get => GetColumnValue<long>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
         public virtual long OpenToBuyPlanId { get => GetColumnValue<long>(OpenToBuyPlanIdEntityColumn); set => SetColumnValue(OpenToBuyPlanIdEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }

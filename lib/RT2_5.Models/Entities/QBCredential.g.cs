@@ -12,10 +12,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QBCredential), "Id", typeof(long), true, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QBCredential), "CompanyCode", typeof(long));
         public static readonly EntityColumn LastSyncInvoiceTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastSyncInvoiceTime", typeof(DateTime));
-        public static readonly EntityColumn ItemIdEntityColumn = new EntityColumn(typeof(QBCredential), "ItemId", typeof(long?));
-        public static readonly EntityColumn ReceivingItemIdEntityColumn = new EntityColumn(typeof(QBCredential), "ReceivingItemId", typeof(long?));
-        public static readonly EntityColumn DiscountIdEntityColumn = new EntityColumn(typeof(QBCredential), "DiscountId", typeof(long?));
-        public static readonly EntityColumn TaxIdEntityColumn = new EntityColumn(typeof(QBCredential), "TaxId", typeof(long?));
+        public static readonly EntityColumn ItemIdEntityColumn = new EntityColumn(typeof(QBCredential), "ItemId", typeof(string));
+        public static readonly EntityColumn ReceivingItemIdEntityColumn = new EntityColumn(typeof(QBCredential), "ReceivingItemId", typeof(string));
+        public static readonly EntityColumn DiscountIdEntityColumn = new EntityColumn(typeof(QBCredential), "DiscountId", typeof(string));
+        public static readonly EntityColumn TaxIdEntityColumn = new EntityColumn(typeof(QBCredential), "TaxId", typeof(string));
         public static readonly EntityColumn DepositIdEntityColumn = new EntityColumn(typeof(QBCredential), "DepositId", typeof(string));
         public static readonly EntityColumn RedirectUrlEntityColumn = new EntityColumn(typeof(QBCredential), "RedirectUrl", typeof(string));
         public static readonly EntityColumn LastSyncArTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastSyncArTime", typeof(DateTime));
@@ -31,8 +31,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn TendersAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "TendersAccountId", typeof(string));
         public static readonly EntityColumn TenderCounterAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "TenderCounterAccountId", typeof(string));
         public static readonly EntityColumn CashCreditAccountIdEntityColumn = new EntityColumn(typeof(QBCredential), "CashCreditAccountId", typeof(string));
-        public static readonly EntityColumn RealmIdEntityColumn = new EntityColumn(typeof(QBCredential), "RealmId", typeof(long));
-        public static readonly EntityColumn ClientIdEntityColumn = new EntityColumn(typeof(QBCredential), "ClientId", typeof(long));
+        public static readonly EntityColumn RealmIdEntityColumn = new EntityColumn(typeof(QBCredential), "RealmId", typeof(string));
+        public static readonly EntityColumn ClientIdEntityColumn = new EntityColumn(typeof(QBCredential), "ClientId", typeof(string));
         public static readonly EntityColumn ClientSecretKeyEntityColumn = new EntityColumn(typeof(QBCredential), "ClientSecretKey", typeof(string));
         public static readonly EntityColumn AccessTokenEntityColumn = new EntityColumn(typeof(QBCredential), "AccessToken", typeof(string));
         public static readonly EntityColumn RefreshTokenEntityColumn = new EntityColumn(typeof(QBCredential), "RefreshToken", typeof(string));
@@ -54,14 +54,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn SyncPaymentsEntityColumn = new EntityColumn(typeof(QBCredential), "SyncPayments", typeof(bool));
         public static readonly EntityColumn AccesTokenLastChangeEntityColumn = new EntityColumn(typeof(QBCredential), "AccesTokenLastChange", typeof(DateTime));
         public static readonly EntityColumn RefreshTokenLastChangeEntityColumn = new EntityColumn(typeof(QBCredential), "RefreshTokenLastChange", typeof(DateTime?));
-        public static readonly EntityColumn LastUnpaidInvoiceTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastUnpaidInvoiceTime", typeof(DateTime));
+        public static readonly EntityColumn LastUnpaidInvoiceTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastUnpaidInvoiceTime", typeof(DateTime?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual DateTime LastSyncInvoiceTime { get => GetColumnValue<DateTime>(LastSyncInvoiceTimeEntityColumn); set => SetColumnValue(LastSyncInvoiceTimeEntityColumn, value); }
-        public virtual long? ItemId { get => GetColumnValue<long?>(ItemIdEntityColumn); set => SetColumnValue(ItemIdEntityColumn, value); }
-        public virtual long? ReceivingItemId { get => GetColumnValue<long?>(ReceivingItemIdEntityColumn); set => SetColumnValue(ReceivingItemIdEntityColumn, value); }
-        public virtual long? DiscountId { get => GetColumnValue<long?>(DiscountIdEntityColumn); set => SetColumnValue(DiscountIdEntityColumn, value); }
-        public virtual long? TaxId { get => GetColumnValue<long?>(TaxIdEntityColumn); set => SetColumnValue(TaxIdEntityColumn, value); }
+        public virtual string ItemId { get => GetColumnValue<string>(ItemIdEntityColumn); set => SetColumnValue(ItemIdEntityColumn, value); }
+        public virtual string ReceivingItemId { get => GetColumnValue<string>(ReceivingItemIdEntityColumn); set => SetColumnValue(ReceivingItemIdEntityColumn, value); }
+        public virtual string DiscountId { get => GetColumnValue<string>(DiscountIdEntityColumn); set => SetColumnValue(DiscountIdEntityColumn, value); }
+        public virtual string TaxId { get => GetColumnValue<string>(TaxIdEntityColumn); set => SetColumnValue(TaxIdEntityColumn, value); }
         public virtual string DepositId { get => GetColumnValue<string>(DepositIdEntityColumn); set => SetColumnValue(DepositIdEntityColumn, value); }
         public virtual string RedirectUrl { get => GetColumnValue<string>(RedirectUrlEntityColumn); set => SetColumnValue(RedirectUrlEntityColumn, value); }
         public virtual DateTime LastSyncArTime { get => GetColumnValue<DateTime>(LastSyncArTimeEntityColumn); set => SetColumnValue(LastSyncArTimeEntityColumn, value); }
@@ -77,8 +77,8 @@ namespace RT2_5.Models
         public virtual string TendersAccountId { get => GetColumnValue<string>(TendersAccountIdEntityColumn); set => SetColumnValue(TendersAccountIdEntityColumn, value); }
         public virtual string TenderCounterAccountId { get => GetColumnValue<string>(TenderCounterAccountIdEntityColumn); set => SetColumnValue(TenderCounterAccountIdEntityColumn, value); }
         public virtual string CashCreditAccountId { get => GetColumnValue<string>(CashCreditAccountIdEntityColumn); set => SetColumnValue(CashCreditAccountIdEntityColumn, value); }
-        public virtual long RealmId { get => GetColumnValue<long>(RealmIdEntityColumn); set => SetColumnValue(RealmIdEntityColumn, value); }
-        public virtual long ClientId { get => GetColumnValue<long>(ClientIdEntityColumn); set => SetColumnValue(ClientIdEntityColumn, value); }
+        public virtual string RealmId { get => GetColumnValue<string>(RealmIdEntityColumn); set => SetColumnValue(RealmIdEntityColumn, value); }
+        public virtual string ClientId { get => GetColumnValue<string>(ClientIdEntityColumn); set => SetColumnValue(ClientIdEntityColumn, value); }
         public virtual string ClientSecretKey { get => GetColumnValue<string>(ClientSecretKeyEntityColumn); set => SetColumnValue(ClientSecretKeyEntityColumn, value); }
         public virtual string AccessToken { get => GetColumnValue<string>(AccessTokenEntityColumn); set => SetColumnValue(AccessTokenEntityColumn, value); }
         public virtual string RefreshToken { get => GetColumnValue<string>(RefreshTokenEntityColumn); set => SetColumnValue(RefreshTokenEntityColumn, value); }
@@ -100,7 +100,7 @@ namespace RT2_5.Models
         public virtual bool SyncPayments { get => GetColumnValue<bool>(SyncPaymentsEntityColumn); set => SetColumnValue(SyncPaymentsEntityColumn, value); }
         public virtual DateTime AccesTokenLastChange { get => GetColumnValue<DateTime>(AccesTokenLastChangeEntityColumn); set => SetColumnValue(AccesTokenLastChangeEntityColumn, value); }
         public virtual DateTime? RefreshTokenLastChange { get => GetColumnValue<DateTime?>(RefreshTokenLastChangeEntityColumn); set => SetColumnValue(RefreshTokenLastChangeEntityColumn, value); }
-        public virtual DateTime LastUnpaidInvoiceTime { get => GetColumnValue<DateTime>(LastUnpaidInvoiceTimeEntityColumn); set => SetColumnValue(LastUnpaidInvoiceTimeEntityColumn, value); }
+        public virtual DateTime? LastUnpaidInvoiceTime { get => GetColumnValue<DateTime?>(LastUnpaidInvoiceTimeEntityColumn); set => SetColumnValue(LastUnpaidInvoiceTimeEntityColumn, value); }
     }
 
     public partial class QBCredential : QBCredentialDataRow

@@ -12,20 +12,20 @@ namespace RT2_5.Models
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(QB_ClassMaster), "Name", typeof(string));
         public static readonly EntityColumn SubClassEntityColumn = new EntityColumn(typeof(QB_ClassMaster), "SubClass", typeof(string));
         public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(QB_ClassMaster), "Active", typeof(bool));
-        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_ClassMaster), "QuickBookId", typeof(int));
+        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_ClassMaster), "QuickBookId", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_ClassMaster), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
         public virtual string SubClass { get => GetColumnValue<string>(SubClassEntityColumn); set => SetColumnValue(SubClassEntityColumn, value); }
         public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
-        public virtual int QuickBookId { get => GetColumnValue<int>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
+        public virtual string QuickBookId { get => GetColumnValue<string>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class QB_ClassMaster : QB_ClassMasterDataRow
     {
         public QB_ClassMaster(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static QB_ClassMaster Create(PersistenceManager manager, long companyCode, int quickBookId, ILoggingService logger = null, object logging = null)
+        public static QB_ClassMaster Create(PersistenceManager manager, long companyCode, string quickBookId, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<QB_ClassMaster>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.QuickBookId = quickBookId; });
         }

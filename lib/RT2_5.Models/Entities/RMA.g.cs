@@ -11,7 +11,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMA), "Id", typeof(long), true, true);
         public static readonly EntityColumn QtySourceEntityColumn = new EntityColumn(typeof(RMA), "QtySource", typeof(decimal));
         public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(RMA), "Comment", typeof(string));
-        public static readonly EntityColumn NextIdEntityColumn = new EntityColumn(typeof(RMA), "NextId", typeof(long));
+        public static readonly EntityColumn NextIdEntityColumn = new EntityColumn(typeof(RMA), "NextId", typeof(long?));
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(RMA), "VendorId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RMA), "CompanyCode", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(RMA), "InvGroupId", typeof(long));
@@ -22,7 +22,7 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal QtySource { get => GetColumnValue<decimal>(QtySourceEntityColumn); set => SetColumnValue(QtySourceEntityColumn, value); }
         public virtual string Comment { get => GetColumnValue<string>(CommentEntityColumn); set => SetColumnValue(CommentEntityColumn, value); }
-        public virtual long NextId { get => GetColumnValue<long>(NextIdEntityColumn); set => SetColumnValue(NextIdEntityColumn, value); }
+        public virtual long? NextId { get => GetColumnValue<long?>(NextIdEntityColumn); set => SetColumnValue(NextIdEntityColumn, value); }
         public virtual long? VendorId { get => GetColumnValue<long?>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }

@@ -10,14 +10,14 @@ namespace RT2_5.Models
     {
         protected TransactionShippingDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "Id", typeof(long), true, true);
-        public static readonly EntityColumn ShippingChargeEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "ShippingCharge", typeof(string));
+        public static readonly EntityColumn ShippingChargeEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "ShippingCharge", typeof(decimal));
         public static readonly EntityColumn ShippingMethodIdEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "ShippingMethodId", typeof(long));
         public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "TimeStamp", typeof(DateTime));
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "TransactionId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "CompanyCode", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(TransactionShippingDetail), "CreatedBy", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual string ShippingCharge { get => GetColumnValue<string>(ShippingChargeEntityColumn); set => SetColumnValue(ShippingChargeEntityColumn, value); }
+        public virtual decimal ShippingCharge { get => GetColumnValue<decimal>(ShippingChargeEntityColumn); set => SetColumnValue(ShippingChargeEntityColumn, value); }
         public virtual long ShippingMethodId { get => GetColumnValue<long>(ShippingMethodIdEntityColumn); set => SetColumnValue(ShippingMethodIdEntityColumn, value); }
         public virtual DateTime TimeStamp { get => GetColumnValue<DateTime>(TimeStampEntityColumn); set => SetColumnValue(TimeStampEntityColumn, value); }
         public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }

@@ -8,9 +8,9 @@ namespace RT2_5.Models
     {
         protected procNextRMASequenceDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procNextRMASequence), "Id", typeof(long), true);
-        public static readonly EntityColumn NextIdEntityColumn = new EntityColumn(typeof(procNextRMASequence), "NextId", typeof(long));
+        public static readonly EntityColumn NextIdEntityColumn = new EntityColumn(typeof(procNextRMASequence), "NextId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long NextId { get => GetColumnValue<long>(NextIdEntityColumn); set => SetColumnValue(NextIdEntityColumn, value); }
+        public virtual long? NextId { get => GetColumnValue<long?>(NextIdEntityColumn); set => SetColumnValue(NextIdEntityColumn, value); }
     }
 
     public partial class procNextRMASequence : procNextRMASequenceDataRow

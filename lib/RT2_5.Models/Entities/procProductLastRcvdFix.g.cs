@@ -8,9 +8,9 @@ namespace RT2_5.Models
     {
         protected procProductLastRcvdFixDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procProductLastRcvdFix), "Id", typeof(long), true);
-        public static readonly EntityColumn UpdateCountEntityColumn = new EntityColumn(typeof(procProductLastRcvdFix), "UpdateCount", typeof(int));
+        public static readonly EntityColumn UpdateCountEntityColumn = new EntityColumn(typeof(procProductLastRcvdFix), "UpdateCount", typeof(int?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual int UpdateCount { get => GetColumnValue<int>(UpdateCountEntityColumn); set => SetColumnValue(UpdateCountEntityColumn, value); }
+        public virtual int? UpdateCount { get => GetColumnValue<int?>(UpdateCountEntityColumn); set => SetColumnValue(UpdateCountEntityColumn, value); }
     }
 
     public partial class procProductLastRcvdFix : procProductLastRcvdFixDataRow

@@ -20,8 +20,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn OnOrderCostEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "OnOrderCost", typeof(decimal));
         public static readonly EntityColumn VendorReturnRetailEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "VendorReturnRetail", typeof(decimal));
         public static readonly EntityColumn VendorReturnCostEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "VendorReturnCost", typeof(decimal));
-        public static readonly EntityColumn TransferInEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "TransferIn", typeof(string));
-        public static readonly EntityColumn TransferOutEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "TransferOut", typeof(string));
+        public static readonly EntityColumn TransferInEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "TransferIn", typeof(long?));
+        public static readonly EntityColumn TransferOutEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "TransferOut", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CategoryCode { get => GetColumnValue<long>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual long SubCategoryCode { get => GetColumnValue<long>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
@@ -35,8 +35,8 @@ namespace RT2_5.Models
         public virtual decimal OnOrderCost { get => GetColumnValue<decimal>(OnOrderCostEntityColumn); set => SetColumnValue(OnOrderCostEntityColumn, value); }
         public virtual decimal VendorReturnRetail { get => GetColumnValue<decimal>(VendorReturnRetailEntityColumn); set => SetColumnValue(VendorReturnRetailEntityColumn, value); }
         public virtual decimal VendorReturnCost { get => GetColumnValue<decimal>(VendorReturnCostEntityColumn); set => SetColumnValue(VendorReturnCostEntityColumn, value); }
-        public virtual string TransferIn { get => GetColumnValue<string>(TransferInEntityColumn); set => SetColumnValue(TransferInEntityColumn, value); }
-        public virtual string TransferOut { get => GetColumnValue<string>(TransferOutEntityColumn); set => SetColumnValue(TransferOutEntityColumn, value); }
+        public virtual long? TransferIn { get => GetColumnValue<long?>(TransferInEntityColumn); set => SetColumnValue(TransferInEntityColumn, value); }
+        public virtual long? TransferOut { get => GetColumnValue<long?>(TransferOutEntityColumn); set => SetColumnValue(TransferOutEntityColumn, value); }
     }
 
     public partial class procRetailOrbitData : procRetailOrbitDataDataRow

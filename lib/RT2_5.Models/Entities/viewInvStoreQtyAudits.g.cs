@@ -9,10 +9,10 @@ namespace RT2_5.Models
         protected viewInvStoreQtyAuditsDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "Id", typeof(long), true);
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "ProductId", typeof(long));
-        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "TransactionId", typeof(long));
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "TransactionId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
-        public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+        public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
     }
 
     public partial class viewInvStoreQtyAudits : viewInvStoreQtyAuditsDataRow
