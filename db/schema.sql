@@ -15,7 +15,7 @@ CREATE TABLE "ASPDNSF_Order" (
     "CompanyCode" bigint,
     "TransactionId" bigint,
     "Email" text,
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "FirstName" text,
     "CustomerId" bigint,
     "Phone" text,
@@ -153,7 +153,11 @@ CREATE TABLE "ArAudit" (
     "ResultingBalance" numeric(19,4),
     "CustomerCode" text,
     "LocalTimeStamp" timestamp,
-    "CreateDate" timestamp
+    "CreateDate" timestamp,
+    "ChargeAmount" numeric(19,4),
+    "InitialBalance" numeric(19,4),
+    "PaymentAmount" numeric(19,4),
+    "TransactionId" bigint
 );
 
 CREATE TABLE "Brand" (
@@ -1808,7 +1812,9 @@ CREATE TABLE "SpeedMenu" (
 
 CREATE TABLE "SpeedMenuPage" (
     "Id" bigserial PRIMARY KEY,
-    "SpeedMenuId" bigint
+    "SpeedMenuId" bigint,
+    "CompanyCode" bigint,
+    "PageName" text
 );
 
 CREATE TABLE "SpeedMenuPageItem" (
@@ -2267,6 +2273,7 @@ CREATE TABLE "procDistinctDCSC" (
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
     "PkId" text,
+    "TypeEnumEnum" integer,
     "TypeEnum" text,
     "Inactive" boolean,
     "Display" text
@@ -2295,7 +2302,8 @@ CREATE TABLE "procGetTransferStyleItem" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procInvQtyAuditsByDept" (
     "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "Department" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2307,7 +2315,7 @@ CREATE TABLE "procNextRMASequence" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procNextTransactionNumberGetAndIncrement" (
     "Id" bigint PRIMARY KEY,
-    "TransactionNumber" text
+    "TransactionNumber" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2324,7 +2332,8 @@ CREATE TABLE "procProductLastRcvdFix" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
     "Id" bigint PRIMARY KEY,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "QuantitySold" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2348,13 +2357,15 @@ CREATE TABLE "procRetailOrbitData" (
     "VendorReturnRetail" numeric(19,4),
     "VendorReturnCost" numeric(19,4),
     "TransferIn" bigint,
-    "TransferOut" bigint
+    "TransferOut" bigint,
+    "Department" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitSalesByDateRange" (
     "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "Department" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2476,7 +2487,7 @@ CREATE TABLE "viewCompanyProductSearch" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerLite" (
     "Id" bigint PRIMARY KEY,
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "EmployeeId" bigint,
     "Key" text,
     "TotalMilliseconds" double precision,
@@ -2485,7 +2496,8 @@ CREATE TABLE "viewCustomerLite" (
     "CustomerLastName" text,
     "Email" text,
     "FirstName" text,
-    "LastName" text
+    "LastName" text,
+    "CustomerEmailPrimary" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2625,7 +2637,9 @@ CREATE TABLE "viewInvStoreQty" (
 CREATE TABLE "viewInvStoreQtyAudits" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
-    "TransactionId" bigint
+    "TransactionId" bigint,
+    "QuantityChanged" numeric(19,4),
+    "UOMQtyChanged" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2991,7 +3005,8 @@ CREATE TABLE "viewProductVendorSimple" (
     "SubCategoryCode" bigint,
     "Margin" numeric(19,4),
     "ProductVendorId" bigint,
-    "ProductVendorIsPrimaryVendor" boolean
+    "ProductVendorIsPrimaryVendor" boolean,
+    "ProductVendorVendorItemNum" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3159,7 +3174,11 @@ CREATE TABLE "viewTransactionFullDetail" (
     "Quantity" integer,
     "UOMQty" numeric(19,4),
     "Department" text,
-    "EndDate" timestamp
+    "EndDate" timestamp,
+    "Cashier" text,
+    "CreatedBy" bigint,
+    "EmployeeUsername" text,
+    "ProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3196,7 +3215,9 @@ CREATE TABLE "viewTransferShipQty" (
     "DestinationStoreName" text,
     "SourceInvGroupId" bigint,
     "ProductId" bigint,
-    "DestinationInvGroupId" bigint
+    "DestinationInvGroupId" bigint,
+    "QtyShipped" numeric(19,4),
+    "UOMQtyShipped" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now

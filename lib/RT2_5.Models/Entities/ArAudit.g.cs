@@ -13,11 +13,19 @@ namespace RT2_5.Models
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(ArAudit), "CustomerCode", typeof(string));
         public static readonly EntityColumn LocalTimeStampEntityColumn = new EntityColumn(typeof(ArAudit), "LocalTimeStamp", typeof(DateTime));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ArAudit), "CreateDate", typeof(DateTime));
+        public static readonly EntityColumn ChargeAmountEntityColumn = new EntityColumn(typeof(ArAudit), "ChargeAmount", typeof(decimal));
+        public static readonly EntityColumn InitialBalanceEntityColumn = new EntityColumn(typeof(ArAudit), "InitialBalance", typeof(decimal));
+        public static readonly EntityColumn PaymentAmountEntityColumn = new EntityColumn(typeof(ArAudit), "PaymentAmount", typeof(decimal));
+        public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(ArAudit), "TransactionId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal ResultingBalance { get => GetColumnValue<decimal>(ResultingBalanceEntityColumn); set => SetColumnValue(ResultingBalanceEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual DateTime LocalTimeStamp { get => GetColumnValue<DateTime>(LocalTimeStampEntityColumn); set => SetColumnValue(LocalTimeStampEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
+        public virtual decimal ChargeAmount { get => GetColumnValue<decimal>(ChargeAmountEntityColumn); set => SetColumnValue(ChargeAmountEntityColumn, value); }
+        public virtual decimal InitialBalance { get => GetColumnValue<decimal>(InitialBalanceEntityColumn); set => SetColumnValue(InitialBalanceEntityColumn, value); }
+        public virtual decimal PaymentAmount { get => GetColumnValue<decimal>(PaymentAmountEntityColumn); set => SetColumnValue(PaymentAmountEntityColumn, value); }
+        public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
     }
 
     public partial class ArAudit : ArAuditDataRow

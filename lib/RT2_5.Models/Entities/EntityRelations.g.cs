@@ -65,6 +65,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation SerialNumber_TransactionDetail = new EntityRelation("SerialNumber_TransactionDetail", SerialNumberDataRow.IdEntityColumn, TransactionDetailDataRow.SerialNumberIdEntityColumn);
         public static readonly EntityRelation ServicedItem_WorkOrder = new EntityRelation("ServicedItem_WorkOrder", ServicedItemDataRow.IdEntityColumn, WorkOrderDataRow.ServicedItemIdEntityColumn);
         public static readonly EntityRelation SizeTemplate_SizeTemplateItem = new EntityRelation("SizeTemplate_SizeTemplateItem", SizeTemplateDataRow.IdEntityColumn, SizeTemplateItemDataRow.SizeTemplateIdEntityColumn);
+        public static readonly EntityRelation SpeedMenuPage_SpeedMenuPageItem = new EntityRelation("SpeedMenuPage_SpeedMenuPageItem", SpeedMenuPageDataRow.IdEntityColumn, SpeedMenuPageItemDataRow.SpeedMenuPageIdEntityColumn);
         public static readonly EntityRelation SpeedMenu_SpeedMenuPage = new EntityRelation("SpeedMenu_SpeedMenuPage", SpeedMenuDataRow.IdEntityColumn, SpeedMenuPageDataRow.SpeedMenuIdEntityColumn);
         public static readonly EntityRelation SubCategory_Product = new EntityRelation("SubCategory_Product", SubCategoryDataRow.IdEntityColumn, ProductDataRow.SubCategoryIdEntityColumn);
         public static readonly EntityRelation TaxRate_TransactionDetail = new EntityRelation("TaxRate_TransactionDetail", TaxRateDataRow.IdEntityColumn, TransactionDetailDataRow.TaxRateIdEntityColumn);

@@ -16,7 +16,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn NotifyEmployeeIdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "NotifyEmployeeId", typeof(long?));
         public static readonly EntityColumn AccessIdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "AccessId", typeof(long));
         public static readonly EntityColumn MerchantIdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "MerchantId", typeof(long));
-        public static readonly EntityColumn MinDateToSyncOrdersEntityColumn = new EntityColumn(typeof(WebStoreProvider), "MinDateToSyncOrders", typeof(DateTime));
+        public static readonly EntityColumn MinDateToSyncOrdersEntityColumn = new EntityColumn(typeof(WebStoreProvider), "MinDateToSyncOrders", typeof(DateTime?));
         public static readonly EntityColumn SelectedEntityColumn = new EntityColumn(typeof(WebStoreProvider), "Selected", typeof(bool));
         public static readonly EntityColumn AutoProcessInvGroupIdEntityColumn = new EntityColumn(typeof(WebStoreProvider), "AutoProcessInvGroupId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
@@ -27,7 +27,7 @@ namespace RT2_5.Models
         public virtual long? NotifyEmployeeId { get => GetColumnValue<long?>(NotifyEmployeeIdEntityColumn); set => SetColumnValue(NotifyEmployeeIdEntityColumn, value); }
         public virtual long AccessId { get => GetColumnValue<long>(AccessIdEntityColumn); set => SetColumnValue(AccessIdEntityColumn, value); }
         public virtual long MerchantId { get => GetColumnValue<long>(MerchantIdEntityColumn); set => SetColumnValue(MerchantIdEntityColumn, value); }
-        public virtual DateTime MinDateToSyncOrders { get => GetColumnValue<DateTime>(MinDateToSyncOrdersEntityColumn); set => SetColumnValue(MinDateToSyncOrdersEntityColumn, value); }
+        public virtual DateTime? MinDateToSyncOrders { get => GetColumnValue<DateTime?>(MinDateToSyncOrdersEntityColumn); set => SetColumnValue(MinDateToSyncOrdersEntityColumn, value); }
         public virtual bool Selected { get => GetColumnValue<bool>(SelectedEntityColumn); set => SetColumnValue(SelectedEntityColumn, value); }
         public virtual long? AutoProcessInvGroupId { get => GetColumnValue<long?>(AutoProcessInvGroupIdEntityColumn); set => SetColumnValue(AutoProcessInvGroupIdEntityColumn, value); }
     }

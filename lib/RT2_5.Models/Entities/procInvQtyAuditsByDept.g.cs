@@ -9,8 +9,10 @@ namespace RT2_5.Models
         protected procInvQtyAuditsByDeptDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procInvQtyAuditsByDept), "Id", typeof(long), true);
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(procInvQtyAuditsByDept), "InvGroupId", typeof(long));
+        public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(procInvQtyAuditsByDept), "Department", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
     }
 
     public partial class procInvQtyAuditsByDept : procInvQtyAuditsByDeptDataRow

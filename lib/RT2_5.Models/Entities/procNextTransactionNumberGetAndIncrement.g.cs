@@ -8,9 +8,9 @@ namespace RT2_5.Models
     {
         protected procNextTransactionNumberGetAndIncrementDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procNextTransactionNumberGetAndIncrement), "Id", typeof(long), true);
-        public static readonly EntityColumn TransactionNumberEntityColumn = new EntityColumn(typeof(procNextTransactionNumberGetAndIncrement), "TransactionNumber", typeof(string));
+        public static readonly EntityColumn TransactionNumberEntityColumn = new EntityColumn(typeof(procNextTransactionNumberGetAndIncrement), "TransactionNumber", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
+        public virtual long? TransactionNumber { get => GetColumnValue<long?>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
     }
 
     public partial class procNextTransactionNumberGetAndIncrement : procNextTransactionNumberGetAndIncrementDataRow

@@ -22,6 +22,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn VendorReturnCostEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "VendorReturnCost", typeof(decimal));
         public static readonly EntityColumn TransferInEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "TransferIn", typeof(long?));
         public static readonly EntityColumn TransferOutEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "TransferOut", typeof(long?));
+        public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "Department", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CategoryCode { get => GetColumnValue<long>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual long SubCategoryCode { get => GetColumnValue<long>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
@@ -37,6 +38,7 @@ namespace RT2_5.Models
         public virtual decimal VendorReturnCost { get => GetColumnValue<decimal>(VendorReturnCostEntityColumn); set => SetColumnValue(VendorReturnCostEntityColumn, value); }
         public virtual long? TransferIn { get => GetColumnValue<long?>(TransferInEntityColumn); set => SetColumnValue(TransferInEntityColumn, value); }
         public virtual long? TransferOut { get => GetColumnValue<long?>(TransferOutEntityColumn); set => SetColumnValue(TransferOutEntityColumn, value); }
+        public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
     }
 
     public partial class procRetailOrbitData : procRetailOrbitDataDataRow

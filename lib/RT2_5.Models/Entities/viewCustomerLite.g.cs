@@ -8,7 +8,7 @@ namespace RT2_5.Models
     {
         protected viewCustomerLiteDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewCustomerLite), "Id", typeof(long), true);
-        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewCustomerLite), "CustomerCode", typeof(string));
+        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewCustomerLite), "CustomerCode", typeof(long));
         public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(viewCustomerLite), "EmployeeId", typeof(long));
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(viewCustomerLite), "Key", typeof(string));
         public static readonly EntityColumn TotalMillisecondsEntityColumn = new EntityColumn(typeof(viewCustomerLite), "TotalMilliseconds", typeof(double));
@@ -18,8 +18,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(viewCustomerLite), "Email", typeof(string));
         public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(viewCustomerLite), "FirstName", typeof(string));
         public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(viewCustomerLite), "LastName", typeof(string));
+        public static readonly EntityColumn CustomerEmailPrimaryEntityColumn = new EntityColumn(typeof(viewCustomerLite), "CustomerEmailPrimary", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
+        public virtual long CustomerCode { get => GetColumnValue<long>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long EmployeeId { get => GetColumnValue<long>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
         public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
         public virtual double TotalMilliseconds { get => GetColumnValue<double>(TotalMillisecondsEntityColumn); set => SetColumnValue(TotalMillisecondsEntityColumn, value); }
@@ -29,6 +30,7 @@ namespace RT2_5.Models
         public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
         public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
         public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
+        public virtual string CustomerEmailPrimary { get => GetColumnValue<string>(CustomerEmailPrimaryEntityColumn); set => SetColumnValue(CustomerEmailPrimaryEntityColumn, value); }
     }
 
     public partial class viewCustomerLite : viewCustomerLiteDataRow

@@ -47,6 +47,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn MarginEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Margin", typeof(decimal));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorId", typeof(long));
         public static readonly EntityColumn ProductVendorIsPrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorIsPrimaryVendor", typeof(bool));
+        public static readonly EntityColumn ProductVendorVendorItemNumEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorVendorItemNum", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual bool AllowOnNormPo { get => GetColumnValue<bool>(AllowOnNormPoEntityColumn); set => SetColumnValue(AllowOnNormPoEntityColumn, value); }
@@ -87,6 +88,7 @@ namespace RT2_5.Models
         public virtual decimal Margin { get => GetColumnValue<decimal>(MarginEntityColumn); set => SetColumnValue(MarginEntityColumn, value); }
         public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual bool ProductVendorIsPrimaryVendor { get => GetColumnValue<bool>(ProductVendorIsPrimaryVendorEntityColumn); set => SetColumnValue(ProductVendorIsPrimaryVendorEntityColumn, value); }
+        public virtual string ProductVendorVendorItemNum { get => GetColumnValue<string>(ProductVendorVendorItemNumEntityColumn); set => SetColumnValue(ProductVendorVendorItemNumEntityColumn, value); }
     }
 
     public partial class viewProductVendorSimple : viewProductVendorSimpleDataRow

@@ -14,7 +14,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn UOMStoreQtyEntityColumn = new EntityColumn(typeof(viewSimpleInvGroupQtyList), "UOMStoreQty", typeof(decimal));
         public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(viewSimpleInvGroupQtyList), "Min", typeof(int));
         public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(viewSimpleInvGroupQtyList), "Max", typeof(int));
-        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(viewSimpleInvGroupQtyList), "OnOrderQty", typeof(int));
+        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(viewSimpleInvGroupQtyList), "OnOrderQty", typeof(int?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
@@ -22,7 +22,7 @@ namespace RT2_5.Models
         public virtual decimal UOMStoreQty { get => GetColumnValue<decimal>(UOMStoreQtyEntityColumn); set => SetColumnValue(UOMStoreQtyEntityColumn, value); }
         public virtual int Min { get => GetColumnValue<int>(MinEntityColumn); set => SetColumnValue(MinEntityColumn, value); }
         public virtual int Max { get => GetColumnValue<int>(MaxEntityColumn); set => SetColumnValue(MaxEntityColumn, value); }
-        public virtual int OnOrderQty { get => GetColumnValue<int>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
+        public virtual int? OnOrderQty { get => GetColumnValue<int?>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
     }
 
     public partial class viewSimpleInvGroupQtyList : viewSimpleInvGroupQtyListDataRow
