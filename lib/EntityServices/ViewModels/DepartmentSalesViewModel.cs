@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class DepartmentSalesViewModel : BaseViewModel
+    {
+        public DepartmentSalesViewModel(procTopDepartmentsBySales procTopDepartmentsBySales)
+        {
+        }
+        public decimal ExtPrice { get => Get<decimal>(); set => Set(value); }
+    }
+}

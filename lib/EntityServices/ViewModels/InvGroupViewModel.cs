@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class InvGroupViewModel : BaseViewModel
+    {
+        public InvGroupViewModel(InvGroup invGroup, ILoggingService logger, string loggingLevel)
+        {
+            InvGroupId = invGroup.InvGroupId;
+            Address1 = invGroup.Address1;
+            Address2 = invGroup.Address2;
+            City = invGroup.City;
+            State = invGroup.State;
+            Zip = invGroup.Zip;
+        }
+        public InvGroupViewModel(procGetGeneralLookup procGetGeneralLookup, EntityServices.Services.LoggingService logger, string loggingLevel)
+        {
+            InvGroupId = Convert.ToInt64(procGetGeneralLookup.PkId);
+        }
+        public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails)
+        {
+            InvGroupId = viewInvGroupDetails.InvGroupId;
+        }
+        public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails, EntityServices.Services.LoggingService logger, string loggingLevel)
+        {
+            InvGroupId = viewInvGroupDetails.InvGroupId;
+        }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string Address { get => Get<string>(); set => Set(value); }
+        public string CityStateZip { get => Get<string>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
+        public string Address1 { get => Get<string>(); set => Set(value); }
+        public string Address2 { get => Get<string>(); set => Set(value); }
+        public string City { get => Get<string>(); set => Set(value); }
+        public string State { get => Get<string>(); set => Set(value); }
+        public string Zip { get => Get<string>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
+        public string AbbreviatedName { get => Get<string>(); set => Set(value); }
+    }
+}

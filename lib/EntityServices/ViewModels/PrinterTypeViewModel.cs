@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class PrinterTypeViewModel : BaseViewModel
+    {
+        public PrinterTypeViewModel(PrinterType printerType)
+        {
+            Id = printerType.Id;
+            TypeName = printerType.TypeName;
+            IsEnabled = printerType.IsEnabled;
+        }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string TypeName { get => Get<string>(); set => Set(value); }
+        public bool IsEnabled { get => Get<bool>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class SelectProductsToTransferViewModel : BaseViewModel
+    {
+        public SelectProductsToTransferViewModel(viewInvStoreQty viewInvStoreQty)
+        {
+            ProductId = viewInvStoreQty.ProductId;
+        }
+        public int SelectedQuantity { get => Get<int>(); set => Set(value); }
+        public int DestinationQuantity { get => Get<int>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public int StoreQuantity { get => Get<int>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class TransactionDetailViewModel : BaseViewModel
+    {
+        public TaxRate TaxRate { get => Get<TaxRate>(); set => Set(value); }
+        public decimal? Tax { get => Get<decimal?>(); set => Set(value); }
+        public decimal UnitPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+    }
+}

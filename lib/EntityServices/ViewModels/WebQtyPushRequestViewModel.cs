@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class WebQtyPushRequestViewModel : BaseViewModel
+    {
+        public WebQtyPushRequestViewModel(WebQtyPushRequest webQtyPushRequest)
+        {
+            ProductId = webQtyPushRequest.ProductId;
+            InvGroupId = webQtyPushRequest.InvGroupId;
+            InvStoreQtyId = webQtyPushRequest.InvStoreQtyId;
+        }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
+    }
+}

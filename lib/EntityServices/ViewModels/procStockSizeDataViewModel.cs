@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class procStockSizeDataViewModel : BaseViewModel
+    {
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class viewPurchaseOrderFullDetailViewModel : BaseViewModel
+    {
+        public viewPurchaseOrderFullDetailViewModel(viewPurchaseOrdersFullDetail viewPurchaseOrdersFullDetail, string costFormatString)
+        {
+            CostFormatString = costFormatString;
+        }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
+        public string QuantityRemaining { get => Get<string>(); set => Set(value); }
+        public string CostFormatString { get => Get<string>(); set => Set(value); }
+    }
+}
