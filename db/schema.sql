@@ -3313,6 +3313,7 @@ CREATE TABLE "viewWorkOrderLite" (
     "CompanyCode" bigint,
     "TransactionId" bigint
 );
+-- End of the entity tables (models part).
 
 -- services
 -- procStorePriceMigrate: gives up to BatchSize store quantity rows without a store price their product's price; answers how many it changed.
