@@ -12,8 +12,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Category), "CompanyCode", typeof(long));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Category), "Inactive", typeof(bool));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Category), "Description", typeof(string));
-        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Category), "CategoryCode", typeof(long));
-        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Category), "DepartmentCode", typeof(long));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Category), "CategoryCode", typeof(string));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Category), "DepartmentCode", typeof(string));
         public static readonly EntityColumn BrandCodeEntityColumn = new EntityColumn(typeof(Category), "BrandCode", typeof(string));
         public static readonly EntityColumn SelectedEntityColumn = new EntityColumn(typeof(Category), "Selected", typeof(bool));
         public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(Category), "Description2", typeof(string));
@@ -27,7 +27,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn UDF6EntityColumn = new EntityColumn(typeof(Category), "UDF6", typeof(string));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(Category), "Notes", typeof(string));
         public static readonly EntityColumn InternalNotesEntityColumn = new EntityColumn(typeof(Category), "InternalNotes", typeof(string));
-        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(Category), "SubCategoryCode", typeof(long));
+        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(Category), "SubCategoryCode", typeof(string));
         public static readonly EntityColumn BrandIdEntityColumn = new EntityColumn(typeof(Category), "BrandId", typeof(long));
         public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(Category), "Color", typeof(string));
         public static readonly EntityColumn ProductStatusIdEntityColumn = new EntityColumn(typeof(Category), "ProductStatusId", typeof(long));
@@ -52,8 +52,8 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
-        public virtual long CategoryCode { get => GetColumnValue<long>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
-        public virtual long DepartmentCode { get => GetColumnValue<long>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
         public virtual string BrandCode { get => GetColumnValue<string>(BrandCodeEntityColumn); set => SetColumnValue(BrandCodeEntityColumn, value); }
         public virtual bool Selected { get => GetColumnValue<bool>(SelectedEntityColumn); set => SetColumnValue(SelectedEntityColumn, value); }
         public virtual string Description2 { get => GetColumnValue<string>(Description2EntityColumn); set => SetColumnValue(Description2EntityColumn, value); }
@@ -67,7 +67,7 @@ namespace RT2_5.Models
         public virtual string UDF6 { get => GetColumnValue<string>(UDF6EntityColumn); set => SetColumnValue(UDF6EntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual string InternalNotes { get => GetColumnValue<string>(InternalNotesEntityColumn); set => SetColumnValue(InternalNotesEntityColumn, value); }
-        public virtual long SubCategoryCode { get => GetColumnValue<long>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
+        public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
         public virtual long BrandId { get => GetColumnValue<long>(BrandIdEntityColumn); set => SetColumnValue(BrandIdEntityColumn, value); }
         public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
         public virtual long ProductStatusId { get => GetColumnValue<long>(ProductStatusIdEntityColumn); set => SetColumnValue(ProductStatusIdEntityColumn, value); }
@@ -94,7 +94,7 @@ namespace RT2_5.Models
     public partial class Category : CategoryDataRow
     {
         public Category(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static Category Create(PersistenceManager manager, long companyCode, long departmentCode, string description, ILoggingService logger = null, object logging = null)
+        public static Category Create(PersistenceManager manager, long companyCode, string departmentCode, string description, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Category>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.DepartmentCode = departmentCode; e.Description = description; });
         }

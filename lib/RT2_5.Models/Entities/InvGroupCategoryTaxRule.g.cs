@@ -11,7 +11,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvGroupCategoryTaxRule), "Id", typeof(long), true, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvGroupCategoryTaxRule), "CompanyCode", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvGroupCategoryTaxRule), "InvGroupId", typeof(long));
-        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(InvGroupCategoryTaxRule), "CategoryCode", typeof(long));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(InvGroupCategoryTaxRule), "CategoryCode", typeof(string));
         public static readonly EntityColumn IsFarmRuleEntityColumn = new EntityColumn(typeof(InvGroupCategoryTaxRule), "IsFarmRule", typeof(bool));
         public static readonly EntityColumn CategoryIdEntityColumn = new EntityColumn(typeof(InvGroupCategoryTaxRule), "CategoryId", typeof(long));
         public static readonly EntityColumn UseExemptionEntityColumn = new EntityColumn(typeof(InvGroupCategoryTaxRule), "UseExemption", typeof(bool));
@@ -22,7 +22,7 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
-        public virtual long CategoryCode { get => GetColumnValue<long>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual bool IsFarmRule { get => GetColumnValue<bool>(IsFarmRuleEntityColumn); set => SetColumnValue(IsFarmRuleEntityColumn, value); }
         public virtual long CategoryId { get => GetColumnValue<long>(CategoryIdEntityColumn); set => SetColumnValue(CategoryIdEntityColumn, value); }
         public virtual bool UseExemption { get => GetColumnValue<bool>(UseExemptionEntityColumn); set => SetColumnValue(UseExemptionEntityColumn, value); }

@@ -14,20 +14,20 @@ namespace RT2_5.Models
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "InvGroupId", typeof(long));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(InvStoreQty), "SkuExtended", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQty), "CompanyCode", typeof(long));
-        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "OnOrderQty", typeof(int?));
+        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "OnOrderQty", typeof(decimal));
         public static readonly EntityColumn UOMOnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMOnOrderQty", typeof(decimal));
         public static readonly EntityColumn StorePriceEntityColumn = new EntityColumn(typeof(InvStoreQty), "StorePrice", typeof(decimal));
         public static readonly EntityColumn UseStorePriceEntityColumn = new EntityColumn(typeof(InvStoreQty), "UseStorePrice", typeof(bool));
         public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQty), "Min", typeof(decimal));
         public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQty), "Max", typeof(decimal));
         public static readonly EntityColumn UOMStoreQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMStoreQty", typeof(decimal));
-        public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(InvStoreQty), "StoreQuantity", typeof(int));
+        public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(InvStoreQty), "StoreQuantity", typeof(decimal));
         public static readonly EntityColumn BinInfoEntityColumn = new EntityColumn(typeof(InvStoreQty), "BinInfo", typeof(string));
         public static readonly EntityColumn UomBaseProductIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "UomBaseProductId", typeof(long));
         public static readonly EntityColumn UOMAllocatedForSOQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMAllocatedForSOQty", typeof(decimal));
         public static readonly EntityColumn UOMInboundTransitQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMInboundTransitQty", typeof(decimal));
         public static readonly EntityColumn AllocatedSalesOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "AllocatedSalesOrderQty", typeof(int));
-        public static readonly EntityColumn InboundTransitQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "InboundTransitQty", typeof(int));
+        public static readonly EntityColumn InboundTransitQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "InboundTransitQty", typeof(decimal));
         public static readonly EntityColumn OutboundTransitQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "OutboundTransitQty", typeof(int));
         public static readonly EntityColumn UOMQtyRequestedEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMQtyRequested", typeof(decimal));
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(InvStoreQty), "QtyRequested", typeof(decimal));
@@ -49,20 +49,20 @@ namespace RT2_5.Models
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
-        public virtual int? OnOrderQty { get => GetColumnValue<int?>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
+        public virtual decimal OnOrderQty { get => GetColumnValue<decimal>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
         public virtual decimal UOMOnOrderQty { get => GetColumnValue<decimal>(UOMOnOrderQtyEntityColumn); set => SetColumnValue(UOMOnOrderQtyEntityColumn, value); }
         public virtual decimal StorePrice { get => GetColumnValue<decimal>(StorePriceEntityColumn); set => SetColumnValue(StorePriceEntityColumn, value); }
         public virtual bool UseStorePrice { get => GetColumnValue<bool>(UseStorePriceEntityColumn); set => SetColumnValue(UseStorePriceEntityColumn, value); }
         public virtual decimal Min { get => GetColumnValue<decimal>(MinEntityColumn); set => SetColumnValue(MinEntityColumn, value); }
         public virtual decimal Max { get => GetColumnValue<decimal>(MaxEntityColumn); set => SetColumnValue(MaxEntityColumn, value); }
         public virtual decimal UOMStoreQty { get => GetColumnValue<decimal>(UOMStoreQtyEntityColumn); set => SetColumnValue(UOMStoreQtyEntityColumn, value); }
-        public virtual int StoreQuantity { get => GetColumnValue<int>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }
+        public virtual decimal StoreQuantity { get => GetColumnValue<decimal>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }
         public virtual string BinInfo { get => GetColumnValue<string>(BinInfoEntityColumn); set => SetColumnValue(BinInfoEntityColumn, value); }
         public virtual long UomBaseProductId { get => GetColumnValue<long>(UomBaseProductIdEntityColumn); set => SetColumnValue(UomBaseProductIdEntityColumn, value); }
         public virtual decimal UOMAllocatedForSOQty { get => GetColumnValue<decimal>(UOMAllocatedForSOQtyEntityColumn); set => SetColumnValue(UOMAllocatedForSOQtyEntityColumn, value); }
         public virtual decimal UOMInboundTransitQty { get => GetColumnValue<decimal>(UOMInboundTransitQtyEntityColumn); set => SetColumnValue(UOMInboundTransitQtyEntityColumn, value); }
         public virtual int AllocatedSalesOrderQty { get => GetColumnValue<int>(AllocatedSalesOrderQtyEntityColumn); set => SetColumnValue(AllocatedSalesOrderQtyEntityColumn, value); }
-        public virtual int InboundTransitQty { get => GetColumnValue<int>(InboundTransitQtyEntityColumn); set => SetColumnValue(InboundTransitQtyEntityColumn, value); }
+        public virtual decimal InboundTransitQty { get => GetColumnValue<decimal>(InboundTransitQtyEntityColumn); set => SetColumnValue(InboundTransitQtyEntityColumn, value); }
         public virtual int OutboundTransitQty { get => GetColumnValue<int>(OutboundTransitQtyEntityColumn); set => SetColumnValue(OutboundTransitQtyEntityColumn, value); }
         public virtual decimal UOMQtyRequested { get => GetColumnValue<decimal>(UOMQtyRequestedEntityColumn); set => SetColumnValue(UOMQtyRequestedEntityColumn, value); }
         public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
@@ -86,7 +86,7 @@ namespace RT2_5.Models
     public partial class InvStoreQty : InvStoreQtyDataRow
     {
         public InvStoreQty(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static InvStoreQty Create(PersistenceManager manager, long companyCode, long invGroupId, long productId, string skuExtended, int storeQuantity, int onOrderQty, int inboundTransitQty, decimal min, decimal max, ILoggingService logger = null, object logging = null)
+        public static InvStoreQty Create(PersistenceManager manager, long companyCode, long invGroupId, long productId, string skuExtended, decimal storeQuantity, decimal onOrderQty, decimal inboundTransitQty, decimal min, decimal max, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<InvStoreQty>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.ProductId = productId; e.SkuExtended = skuExtended; e.StoreQuantity = storeQuantity; e.OnOrderQty = onOrderQty; e.InboundTransitQty = inboundTransitQty; e.Min = min; e.Max = max; });
         }

@@ -22,6 +22,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn ContactNameEntityColumn = new EntityColumn(typeof(Vendor), "ContactName", typeof(string));
         public static readonly EntityColumn AbvNameEntityColumn = new EntityColumn(typeof(Vendor), "AbvName", typeof(string));
         public static readonly EntityColumn BillingTermsEntityColumn = new EntityColumn(typeof(Vendor), "BillingTerms", typeof(string));
+        public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(Vendor), "DisplayName", typeof(string));
+        public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(Vendor), "CompanyName", typeof(string));
+        public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(Vendor), "Active", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
@@ -36,6 +39,9 @@ namespace RT2_5.Models
         public virtual string ContactName { get => GetColumnValue<string>(ContactNameEntityColumn); set => SetColumnValue(ContactNameEntityColumn, value); }
         public virtual string AbvName { get => GetColumnValue<string>(AbvNameEntityColumn); set => SetColumnValue(AbvNameEntityColumn, value); }
         public virtual string BillingTerms { get => GetColumnValue<string>(BillingTermsEntityColumn); set => SetColumnValue(BillingTermsEntityColumn, value); }
+        public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
+        public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
+        public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
         public EntityList<ProductVendor> ProductVendors => GetChildren<ProductVendor>(EntityRelations.Vendor_ProductVendor);
         public long VendorId { get => Id; set => Id = value; }
     }

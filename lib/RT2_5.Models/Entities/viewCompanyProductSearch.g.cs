@@ -20,10 +20,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn UseAltTaxRateEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "UseAltTaxRate", typeof(bool));
         public static readonly EntityColumn IsFlashItemEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "IsFlashItem", typeof(bool));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "AverageCost", typeof(decimal));
-        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "DepartmentCode", typeof(long));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "DepartmentCode", typeof(string));
         public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "Department", typeof(string));
         public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "Category", typeof(string));
-        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "CategoryCode", typeof(long));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "CategoryCode", typeof(string));
         public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "SubCategory", typeof(string));
         public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "IsTaxable", typeof(bool));
         public static readonly EntityColumn Udf1EntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "Udf1", typeof(string));
@@ -59,10 +59,10 @@ namespace RT2_5.Models
         public virtual bool UseAltTaxRate { get => GetColumnValue<bool>(UseAltTaxRateEntityColumn); set => SetColumnValue(UseAltTaxRateEntityColumn, value); }
         public virtual bool IsFlashItem { get => GetColumnValue<bool>(IsFlashItemEntityColumn); set => SetColumnValue(IsFlashItemEntityColumn, value); }
         public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
-        public virtual long DepartmentCode { get => GetColumnValue<long>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
         public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
         public virtual string Category { get => GetColumnValue<string>(CategoryEntityColumn); set => SetColumnValue(CategoryEntityColumn, value); }
-        public virtual long CategoryCode { get => GetColumnValue<long>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual string SubCategory { get => GetColumnValue<string>(SubCategoryEntityColumn); set => SetColumnValue(SubCategoryEntityColumn, value); }
         public virtual bool IsTaxable { get => GetColumnValue<bool>(IsTaxableEntityColumn); set => SetColumnValue(IsTaxableEntityColumn, value); }
         public virtual string Udf1 { get => GetColumnValue<string>(Udf1EntityColumn); set => SetColumnValue(Udf1EntityColumn, value); }
