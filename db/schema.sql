@@ -188,8 +188,8 @@ CREATE TABLE "Category" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
-    "CategoryCode" bigint,
-    "DepartmentCode" bigint,
+    "CategoryCode" text,
+    "DepartmentCode" text,
     "BrandCode" text,
     "Selected" boolean,
     "Description2" text,
@@ -203,7 +203,7 @@ CREATE TABLE "Category" (
     "UDF6" text,
     "Notes" text,
     "InternalNotes" text,
-    "SubCategoryCode" bigint,
+    "SubCategoryCode" text,
     "BrandId" bigint,
     "Color" text,
     "ProductStatusId" bigint,
@@ -497,9 +497,9 @@ CREATE TABLE "Coupon" (
     "IsWholeReceiptCoupon" boolean,
     "IsDeptartmentCoupon" boolean,
     "Barcode" text,
-    "DepartmentCode" bigint,
+    "DepartmentCode" text,
     "IsCategoryCoupon" boolean,
-    "CategoryCode" bigint,
+    "CategoryCode" text,
     "MaxDiscountAmount" numeric(19,4),
     "MaxApplyPerTransaction" integer,
     "Name" text,
@@ -543,7 +543,9 @@ CREATE TABLE "Customer" (
     "RtLoyaltyPointsEarned" text,
     "RtLoyaltyEnabled" boolean,
     "WebId" bigint,
-    "ARLimit" numeric(19,4)
+    "ARLimit" numeric(19,4),
+    "PrimaryPhone" text,
+    "PrimaryEmailAddr" text
 );
 
 CREATE TABLE "CustomerAddress" (
@@ -598,7 +600,7 @@ CREATE TABLE "Department" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
-    "DepartmentCode" bigint,
+    "DepartmentCode" text,
     "ShortName" text,
     "LoyaltyMultiplier" numeric(19,4)
 );
@@ -697,7 +699,7 @@ CREATE TABLE "InvGroupCategoryTaxRule" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "CategoryCode" bigint,
+    "CategoryCode" text,
     "IsFarmRule" boolean,
     "CategoryId" bigint,
     "UseExemption" boolean,
@@ -726,20 +728,20 @@ CREATE TABLE "InvStoreQty" (
     "InvGroupId" bigint,
     "SkuExtended" text,
     "CompanyCode" bigint,
-    "OnOrderQty" integer,
+    "OnOrderQty" numeric(19,4),
     "UOMOnOrderQty" numeric(19,4),
     "StorePrice" numeric(19,4),
     "UseStorePrice" boolean,
     "Min" numeric(19,4),
     "Max" numeric(19,4),
     "UOMStoreQty" numeric(19,4),
-    "StoreQuantity" integer,
+    "StoreQuantity" numeric(19,4),
     "BinInfo" text,
     "UomBaseProductId" bigint,
     "UOMAllocatedForSOQty" numeric(19,4),
     "UOMInboundTransitQty" numeric(19,4),
     "AllocatedSalesOrderQty" integer,
-    "InboundTransitQty" integer,
+    "InboundTransitQty" numeric(19,4),
     "OutboundTransitQty" integer,
     "UOMQtyRequested" numeric(19,4),
     "QtyRequested" numeric(19,4),
@@ -767,11 +769,11 @@ CREATE TABLE "InvStoreQtyAudit" (
     "CompanyCode" bigint,
     "InvStoreQtyId" bigint,
     "AverageCost" numeric(19,4),
-    "QuantityChanged" integer,
+    "QuantityChanged" numeric(19,4),
     "CatalogPrice" numeric(19,4),
     "POId" bigint,
     "SkuExtended" text,
-    "Quantity" integer,
+    "Quantity" numeric(19,4),
     "ReceivingId" bigint,
     "TransactionId" bigint,
     "InvGroupId" bigint,
@@ -780,8 +782,8 @@ CREATE TABLE "InvStoreQtyAudit" (
     "TransferId" bigint,
     "ProductVendorId" bigint,
     "WorkOrderId" bigint,
-    "InitialQty" integer,
-    "ResultingQty" integer,
+    "InitialQty" numeric(19,4),
+    "ResultingQty" numeric(19,4),
     "Increment" boolean,
     "ByPalletOnly" boolean,
     "ChargeAmount" numeric(19,4),
@@ -1051,9 +1053,9 @@ CREATE TABLE "Product" (
     "PrimaryVendorAbvName" text,
     "Color" text,
     "UserVisible" boolean,
-    "DepartmentCode" bigint,
-    "CategoryCode" bigint,
-    "SubCategoryCode" bigint,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
     "SoldAs" text,
     "SkuGenerationType" smallint,
     "ProductStatusId" bigint,
@@ -1092,7 +1094,6 @@ CREATE TABLE "Product" (
     "IsArPayment" boolean,
     "IsLabor" boolean,
     "UseAltTaxRate" boolean,
-    "ProductType" bigint,
     "PromoTag" text,
     "WebVariantGUID" text,
     "WebVariantId" text,
@@ -1114,7 +1115,8 @@ CREATE TABLE "Product" (
     "WebUPC" text,
     "DepartmentId" bigint,
     "CategoryId" bigint,
-    "SubCategoryId" bigint
+    "SubCategoryId" bigint,
+    "ProductTypeId" bigint
 );
 
 CREATE TABLE "ProductAttribute" (
@@ -1177,6 +1179,13 @@ CREATE TABLE "ProductStatus" (
     "AllowOnTransfer" boolean,
     "AllowOnSalesOrder" boolean,
     "AllowOnSales" boolean,
+    "Code" text,
+    "AllowSale" boolean,
+    "AllowPurchase" boolean,
+    "AllowReceive" boolean,
+    "AllowTransfer" boolean,
+    "AllowReturn" boolean,
+    "AllowWeb" boolean,
     "Description" text,
     "AllowOnSalesPo" boolean
 );
@@ -1367,7 +1376,7 @@ CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
     "QuickBookId" integer,
     "ModifyDate" timestamp,
-    "RtCustomerCode" bigint,
+    "RtCustomerCode" text,
     "CustomerCode" text,
     "CustomerId" bigint,
     "CustomerCompany" text,
@@ -1488,7 +1497,7 @@ CREATE TABLE "QB_VendorMaster" (
     "PostalCode" text,
     "VendorId" bigint,
     "CreateDate" timestamp,
-    "QuickBookId" integer,
+    "QuickBookId" text,
     "CompanyCode" bigint
 );
 
@@ -1628,8 +1637,8 @@ CREATE TABLE "RetailOrbitClass" (
 
 CREATE TABLE "RetailOrbitClassMapping" (
     "Id" bigserial PRIMARY KEY,
-    "DepartmentCode" bigint,
-    "CategoryCode" bigint,
+    "DepartmentCode" text,
+    "CategoryCode" text,
     "SubCatetgoryCode" text,
     "CombinedPath" text
 );
@@ -1868,7 +1877,7 @@ CREATE TABLE "SubCategory" (
     "Inactive" boolean,
     "Description" text,
     "CategoryId" bigint,
-    "CategoryCode" bigint
+    "CategoryCode" text
 );
 
 CREATE TABLE "TaxRate" (
@@ -2119,7 +2128,10 @@ CREATE TABLE "Vendor" (
     "Email" text,
     "ContactName" text,
     "AbvName" text,
-    "BillingTerms" text
+    "BillingTerms" text,
+    "DisplayName" text,
+    "CompanyName" text,
+    "Active" boolean
 );
 
 CREATE TABLE "WebQtyPushRequest" (
@@ -2192,7 +2204,7 @@ CREATE TABLE "Workstation" (
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationName" text,
-    "LoggingLevel" text,
+    "LoggingLevel" integer,
     "SalesReceiptLayoutId" bigint,
     "SalesOrderReceiptLayoutId" bigint,
     "EstimateLayoutId" bigint,
@@ -2263,11 +2275,11 @@ CREATE TABLE "procDashboardSalesYtdLY" (
 CREATE TABLE "procDistinctDCSC" (
     "Id" bigint PRIMARY KEY,
     "Department" text,
-    "DepartmentCode" bigint,
+    "DepartmentCode" text,
     "Category" text,
-    "CategoryCode" bigint,
+    "CategoryCode" text,
     "SubCategory" text,
-    "SubCategoryCode" bigint,
+    "SubCategoryCode" text,
     "CombinationCode" text,
     "CombinationPath" text
 );
@@ -2347,9 +2359,9 @@ CREATE TABLE "procQbUnsyncedAr" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitData" (
     "Id" bigint PRIMARY KEY,
-    "CategoryCode" bigint,
-    "SubCategoryCode" bigint,
-    "DepartmentCode" bigint,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
+    "DepartmentCode" text,
     "InvGroupId" bigint,
     "OnOrderPrice" numeric(19,4),
     "ClassCode" text,
@@ -2459,10 +2471,10 @@ CREATE TABLE "viewCompanyProductSearch" (
     "UseAltTaxRate" boolean,
     "IsFlashItem" boolean,
     "AverageCost" numeric(19,4),
-    "DepartmentCode" bigint,
+    "DepartmentCode" text,
     "Department" text,
     "Category" text,
-    "CategoryCode" bigint,
+    "CategoryCode" text,
     "SubCategory" text,
     "IsTaxable" boolean,
     "Udf1" text,
@@ -2603,7 +2615,7 @@ CREATE TABLE "viewInvStoreQty" (
     "IsUOM" boolean,
     "UOMStoreQty" numeric(19,4),
     "UOMOutboundTransitQty" numeric(19,4),
-    "StoreQuantity" integer,
+    "StoreQuantity" numeric(19,4),
     "OutboundTransitQty" integer,
     "StoreName" text,
     "Min" integer,
@@ -2750,9 +2762,9 @@ CREATE TABLE "viewProductCatalog" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DepartmentCode" bigint,
-    "CategoryCode" bigint,
-    "SubCategoryCode" bigint,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
     "PrimaryVendor" text,
     "Inactive" boolean,
     "IsFlashItem" boolean,
@@ -3003,9 +3015,9 @@ CREATE TABLE "viewProductVendorSimple" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DepartmentCode" bigint,
-    "CategoryCode" bigint,
-    "SubCategoryCode" bigint,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
     "Margin" numeric(19,4),
     "ProductVendorId" bigint,
     "ProductVendorIsPrimaryVendor" boolean,
@@ -3116,11 +3128,11 @@ CREATE TABLE "viewRetailOrbitClassMapping" (
     "ClassCode" text,
     "ClassName" text,
     "Department" text,
-    "DepartmentCode" bigint,
+    "DepartmentCode" text,
     "Category" text,
-    "CategoryCode" bigint,
+    "CategoryCode" text,
     "SubCategory" text,
-    "SubCategoryCode" bigint,
+    "SubCategoryCode" text,
     "CombinedPath" text
 );
 
