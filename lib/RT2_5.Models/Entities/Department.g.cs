@@ -1,8 +1,7 @@
 // Generated entity columns of Department (DevForce Classic shape).
-using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
+using RT2_5.Models.Interfaces;
 
 namespace RT2_5.Models
 {
@@ -28,13 +27,13 @@ namespace RT2_5.Models
     public partial class Department : DepartmentDataRow
     {
         public Department(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static Department Create(PersistenceManager manager, string departmentCode, long companyCode, ILoggingService logger = null, object logging = null)
+        public static Department Create(PersistenceManager manager, string description, long companyCode, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<Department>(manager, logger, logging, e => { e.DepartmentCode = departmentCode; e.CompanyCode = companyCode; });
+            return EntityFactory.Add<Department>(manager, logger, logging, e => { e.Description = description; e.CompanyCode = companyCode; });
         }
-        public static Department Create(PersistenceManager manager, string departmentCode, string description, long companyCode, ILoggingService logger = null, object logging = null)
+        public static Department Create(PersistenceManager manager, string description, string shortName, long companyCode, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<Department>(manager, logger, logging, e => { e.DepartmentCode = departmentCode; e.Description = description; e.CompanyCode = companyCode; });
+            return EntityFactory.Add<Department>(manager, logger, logging, e => { e.Description = description; e.ShortName = shortName; e.CompanyCode = companyCode; });
         }
     }
 }

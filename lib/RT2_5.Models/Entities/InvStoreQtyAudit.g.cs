@@ -1,6 +1,5 @@
 // Generated entity columns of InvStoreQtyAudit (DevForce Classic shape).
 using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -38,8 +37,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn PaymentAmountEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "PaymentAmount", typeof(decimal));
         public static readonly EntityColumn InitialBalanceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InitialBalance", typeof(decimal));
         public static readonly EntityColumn ResultingBalanceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ResultingBalance", typeof(decimal));
-        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Key", typeof(string));
-        public static readonly EntityColumn ValueEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Value", typeof(decimal));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "WorkstationId", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ProductId", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CreatedBy", typeof(long));
@@ -74,18 +71,16 @@ namespace RT2_5.Models
         public virtual decimal PaymentAmount { get => GetColumnValue<decimal>(PaymentAmountEntityColumn); set => SetColumnValue(PaymentAmountEntityColumn, value); }
         public virtual decimal InitialBalance { get => GetColumnValue<decimal>(InitialBalanceEntityColumn); set => SetColumnValue(InitialBalanceEntityColumn, value); }
         public virtual decimal ResultingBalance { get => GetColumnValue<decimal>(ResultingBalanceEntityColumn); set => SetColumnValue(ResultingBalanceEntityColumn, value); }
-        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
-        public virtual decimal Value { get => GetColumnValue<decimal>(ValueEntityColumn); set => SetColumnValue(ValueEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual long ReasonId { get => GetColumnValue<long>(ReasonIdEntityColumn); set => SetColumnValue(ReasonIdEntityColumn, value); }
         public virtual string DocType { get => GetColumnValue<string>(DocTypeEntityColumn); set => SetColumnValue(DocTypeEntityColumn, value); }
+        public InvStoreQty InvStoreQty { get => GetParent<InvStoreQty>(EntityRelations.InvStoreQty_InvStoreQtyAudit); set => SetColumnValue(InvStoreQtyIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class InvStoreQtyAudit : InvStoreQtyAuditDataRow
     {
         public InvStoreQtyAudit(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public InvStoreQty InvStoreQty { get => GetParent<InvStoreQty>(EntityRelations.InvStoreQty_InvStoreQtyAudit); set => SetColumnValue(InvStoreQtyIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 }

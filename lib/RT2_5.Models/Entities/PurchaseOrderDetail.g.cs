@@ -1,8 +1,7 @@
 // Generated entity columns of PurchaseOrderDetail (DevForce Classic shape).
-using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
+using RT2_5.Models.Interfaces;
 
 namespace RT2_5.Models
 {
@@ -10,7 +9,7 @@ namespace RT2_5.Models
     {
         protected PurchaseOrderDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Id", typeof(long), true, true);
-        public static readonly EntityColumn OrderQuantityEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "OrderQuantity", typeof(decimal));
+        public static readonly EntityColumn OrderQuantityEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "OrderQuantity", typeof(int));
         public static readonly EntityColumn UOMOrderQuantityEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "UOMOrderQuantity", typeof(decimal));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ProductVendorId", typeof(long));
         public static readonly EntityColumn UnitCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "UnitCost", typeof(decimal));
@@ -25,7 +24,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn QtyRequestedEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "QtyRequested", typeof(decimal));
         public static readonly EntityColumn QtyToOrderEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "QtyToOrder", typeof(decimal));
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorId", typeof(long));
-        public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "Key", typeof(string));
         public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "ExtCost", typeof(decimal));
         public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorName", typeof(string));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "WorkstationId", typeof(long));
@@ -36,7 +34,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "CreatedBy", typeof(long));
         public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(PurchaseOrderDetail), "VendorItemNum", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual decimal OrderQuantity { get => GetColumnValue<decimal>(OrderQuantityEntityColumn); set => SetColumnValue(OrderQuantityEntityColumn, value); }
+        public virtual int OrderQuantity { get => GetColumnValue<int>(OrderQuantityEntityColumn); set => SetColumnValue(OrderQuantityEntityColumn, value); }
         public virtual decimal UOMOrderQuantity { get => GetColumnValue<decimal>(UOMOrderQuantityEntityColumn); set => SetColumnValue(UOMOrderQuantityEntityColumn, value); }
         public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual decimal UnitCost { get => GetColumnValue<decimal>(UnitCostEntityColumn); set => SetColumnValue(UnitCostEntityColumn, value); }
@@ -51,7 +49,6 @@ namespace RT2_5.Models
         public virtual decimal QtyRequested { get => GetColumnValue<decimal>(QtyRequestedEntityColumn); set => SetColumnValue(QtyRequestedEntityColumn, value); }
         public virtual decimal QtyToOrder { get => GetColumnValue<decimal>(QtyToOrderEntityColumn); set => SetColumnValue(QtyToOrderEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
-        public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
         public virtual decimal ExtCost { get => GetColumnValue<decimal>(ExtCostEntityColumn); set => SetColumnValue(ExtCostEntityColumn, value); }
         public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
@@ -61,15 +58,15 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
+        public EntityList<ReceivingDetail> ReceivingDetails => GetChildren<ReceivingDetail>(EntityRelations.PurchaseOrderDetail_ReceivingDetail);
+        public ProductVendor ProductVendor { get => GetParent<ProductVendor>(EntityRelations.ProductVendor_PurchaseOrderDetail); set => SetColumnValue(ProductVendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public EntityList<FillRequestSo> FillRequestSos => GetChildren<FillRequestSo>(EntityRelations.PurchaseOrderDetail_FillRequestSo);
     }
 
     public partial class PurchaseOrderDetail : PurchaseOrderDetailDataRow
     {
         public PurchaseOrderDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public EntityList<ReceivingDetail> ReceivingDetails => GetChildren<ReceivingDetail>(EntityRelations.PurchaseOrderDetail_ReceivingDetail);
-        public ProductVendor ProductVendor { get => GetParent<ProductVendor>(EntityRelations.ProductVendor_PurchaseOrderDetail); set => SetColumnValue(ProductVendorIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
-        public EntityList<FillRequestSo> FillRequestSos => GetChildren<FillRequestSo>(EntityRelations.PurchaseOrderDetail_FillRequestSo);
-        public static PurchaseOrderDetail Create(PersistenceManager manager, long companyCode, long workstationId, long employeeId, long purchaseOrderId, string vendorItemNum, string description, decimal orderQuantity, decimal unitCost, long productVendorId, string skuExtended, ILoggingService logger = null, object logging = null)
+        public static PurchaseOrderDetail Create(PersistenceManager manager, long companyCode, long workstationId, long employeeId, long purchaseOrderId, string vendorItemNum, string description, int orderQuantity, decimal unitCost, long productVendorId, string skuExtended, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<PurchaseOrderDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.WorkstationId = workstationId; e.CreatedBy = employeeId; e.PurchaseOrderId = purchaseOrderId; e.VendorItemNum = vendorItemNum; e.Description = description; e.OrderQuantity = orderQuantity; e.UnitCost = unitCost; e.ProductVendorId = productVendorId; e.SkuExtended = skuExtended; });
         }
