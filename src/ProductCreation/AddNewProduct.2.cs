@@ -16,9 +16,7 @@ using DevExpress.XtraEditors.Controls;
 using IdeaBlade.Persistence.Rdb;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
-using static HeadOffice2_5.ProductCreation.VendorGroupings;
 using static EntityServices.Services.ItemIndexService;
-using HeadOffice2_5.Misc.Emails;
 
 namespace HeadOffice2_5.ProductCreation
 {

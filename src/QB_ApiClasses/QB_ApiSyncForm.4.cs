@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using HeadOffice2_5.Core;
-using HeadOffice2_5.Core.Presenters;
 using QBCls;
 using HeadOffice2_5.QBExportClasses;
 using QBConsole.BAL;

@@ -15,7 +15,6 @@ using System.Diagnostics;
 using System.IO;
 using EntityServices;
 using IdeaBlade.Persistence.Rdb;
-using HeadOffice2_5.Forms.Dialogs;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Device.Location;
 using EntityServices.ViewModels;
@@ -525,7 +524,7 @@ namespace HeadOffice2_5.Technician
 
         private void tileOnOrderFixup_ItemClick(object sender, TileItemEventArgs e)
         {
-            using (var dlg = new HeadOffice2_5.Forms.Dialogs.OnOrderQuantityFixUpForm())
+            using (var dlg = new OnOrderQuantityFixUpForm())
             {
                 dlg.ShowDialog();
             }
