@@ -3076,3 +3076,100 @@ CREATE TABLE "viewWorkOrderLite" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint
 );
+
+-- report views (src2)
+CREATE VIEW "viewWorkstationSalesReport" AS
+SELECT t."Id", t."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       w."WorkstationName", t."Subtotal", t."TotalDiscounts", t."Taxes", t."Total"
+FROM "Transaction" t
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+WHERE NOT COALESCE(t."IsVoided", false);
+
+CREATE VIEW "viewTransactionShippingReport" AS
+SELECT s."Id", s."CompanyCode", s."TimeStamp", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       m."Name" AS "ShippingMethod", s."ShippingCharge", t."Total"
+FROM "TransactionShippingDetail" s
+JOIN "Transaction" t ON t."Id" = s."TransactionId"
+LEFT JOIN "ShippingMethod" m ON m."Id" = s."ShippingMethodId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId";
+
+CREATE VIEW "viewShippedItemsReport" AS
+SELECT d."Id", d."CompanyCode", s."TimeStamp", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       m."Name" AS "ShippingMethod", p."SkuExtended", p."Description", d."Quantity", d."TotalLineItemPrice"
+FROM "TransactionShippingDetail" s
+JOIN "Transaction" t ON t."Id" = s."TransactionId"
+JOIN "TransactionDetail" d ON d."TransactionId" = t."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "ShippingMethod" m ON m."Id" = s."ShippingMethodId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId";
+
+CREATE VIEW "viewStoreCreditAuditReport" AS
+SELECT a."Id", a."CompanyCode", a."TimeStamp", g."DisplayName" AS "StoreName", c."FirstName", c."LastName",
+       a."ChangeType", a."OldValue", a."Amount"
+FROM "StoreCreditAudit" a
+LEFT JOIN "Customer" c ON c."CustomerCode" = a."CustomerCode"
+LEFT JOIN "InvGroup" g ON g."Id" = a."InvGroupId";
+
+CREATE VIEW "viewCustomerArReport" AS
+SELECT a."Id", c."CompanyCode", a."LocalTimeStamp" AS "TimeStamp", c."FirstName", c."LastName", c."CustomerCompany",
+       a."ResultingBalance"
+FROM "ArAudit" a
+JOIN "Customer" c ON c."CustomerCode" = a."CustomerCode";
+
+CREATE VIEW "viewArPaymentTenderReport" AS
+SELECT r."Id", r."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       c."FirstName", c."LastName", r."TenderType", r."Amount"
+FROM "ReceiptTender" r
+JOIN "Transaction" t ON t."Id" = r."TransactionId"
+LEFT JOIN "Customer" c ON c."CustomerCode" = t."CustomerCode"
+LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
+WHERE NOT COALESCE(t."IsVoided", false)
+  AND EXISTS (SELECT 1 FROM "TransactionDetail" d JOIN "Product" p ON p."Id" = d."ProductId"
+              WHERE d."TransactionId" = t."Id" AND p."IsArPayment");
+
+CREATE VIEW "viewCashDrawerCountReport" AS
+SELECT r."Id", r."CompanyCode", t."EndDate" AS "TransactionDate", g."DisplayName" AS "StoreName", w."WorkstationName",
+       r."TenderType", r."Amount"
+FROM "ReceiptTender" r
+JOIN "Transaction" t ON t."Id" = r."TransactionId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = r."WorkstationId"
+LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
+WHERE NOT COALESCE(t."IsVoided", false);
+
+CREATE VIEW "viewPriceChangeAuditReport" AS
+SELECT a."Id", a."CompanyCode", a."CreateDate", p."SkuExtended", p."Description", a."ModifiedField",
+       a."OriginalModifiedFieldValue", a."ResultingFieldValue"
+FROM "PriceChangeAudit" a
+LEFT JOIN "Product" p ON p."Id" = a."ProductId";
+
+CREATE VIEW "viewProductCostChangeAuditReport" AS
+SELECT a."Id", a."CompanyCode", p."SkuExtended", p."Description", a."PreviousAverageCost", a."NewCost",
+       a."NewAverageCost", a."Reason"
+FROM "ProductCostChangeAudit" a
+LEFT JOIN "Product" p ON p."Id" = a."ProductId";
+
+CREATE VIEW "viewInvStoreQtyAuditReport" AS
+SELECT a."Id", a."CompanyCode", a."CreateDate", g."DisplayName" AS "StoreName", a."SkuExtended", p."Description",
+       a."InitialQty", a."QuantityChanged", a."ResultingQty"
+FROM "InvStoreQtyAudit" a
+LEFT JOIN "Product" p ON p."Id" = a."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = a."InvGroupId";
+
+CREATE VIEW "viewSmsAuditReport" AS
+SELECT s."Id", s."CompanyCode", w."WorkstationName", e."UserName", c."FirstName", c."LastName", s."ToPhone", s."TextBody"
+FROM "SmsTextAudit" s
+LEFT JOIN "Customer" c ON c."CustomerCode" = s."CustomerCode"
+LEFT JOIN "Employee" e ON e."Id" = s."EmployeeId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = s."WorkstationId";
+
+CREATE VIEW "viewSalesOnHandReport" AS
+SELECT d."Id", d."CompanyCode", t."EndDate" AS "TransactionDate", g."DisplayName" AS "StoreName", dp."Description" AS "Department",
+       p."SkuExtended", p."Description", d."Quantity" AS "QtySold", d."TotalLineItemPrice" AS "SalesAmount", q."StoreQuantity" AS "OnHand"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "Department" dp ON dp."DepartmentCode" = p."DepartmentCode" AND dp."CompanyCode" = p."CompanyCode"
+LEFT JOIN "InvStoreQty" q ON q."ProductId" = d."ProductId" AND q."InvGroupId" = d."InvGroupId"
+LEFT JOIN "InvGroup" g ON g."Id" = d."InvGroupId"
+WHERE NOT COALESCE(t."IsVoided", false);
