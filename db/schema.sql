@@ -3173,3 +3173,22 @@ LEFT JOIN "Department" dp ON dp."DepartmentCode" = p."DepartmentCode" AND dp."Co
 LEFT JOIN "InvStoreQty" q ON q."ProductId" = d."ProductId" AND q."InvGroupId" = d."InvGroupId"
 LEFT JOIN "InvGroup" g ON g."Id" = d."InvGroupId"
 WHERE NOT COALESCE(t."IsVoided", false);
+
+CREATE VIEW "viewServicedItemAuditReport" AS
+SELECT w."Id", t."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       c."FirstName", c."LastName", w."ServicedItemId"
+FROM "WorkOrder" w
+JOIN "Transaction" t ON t."Id" = w."TransactionId"
+LEFT JOIN "Customer" c ON c."CustomerCode" = t."CustomerCode"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+WHERE w."ServicedItemId" IS NOT NULL;
+
+CREATE VIEW "viewTillAdjustReport" AS
+SELECT r."Id", r."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       w."WorkstationName", r."TenderType", r."Amount"
+FROM "ReceiptTender" r
+JOIN "Transaction" t ON t."Id" = r."TransactionId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = r."WorkstationId"
+LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
+WHERE NOT COALESCE(t."IsVoided", false)
+  AND NOT EXISTS (SELECT 1 FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id");

@@ -191,6 +191,32 @@ namespace HeadOffice2_5.Reports.Models
         public viewSalesOnHandReport(DataRowBuilder rowBuilder) : base(rowBuilder) { }
     }
 
+    public abstract partial class viewServicedItemAuditReportDataRow : Entity
+    {
+        protected viewServicedItemAuditReportDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewServicedItemAuditReport), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewServicedItemAuditReport), "CompanyCode", typeof(long));
+        public static readonly EntityColumn TransactionDateEntityColumn = new EntityColumn(typeof(viewServicedItemAuditReport), "TransactionDate", typeof(DateTime?));
+        public static readonly EntityColumn TransactionNumberEntityColumn = new EntityColumn(typeof(viewServicedItemAuditReport), "TransactionNumber", typeof(string));
+        public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewServicedItemAuditReport), "StoreName", typeof(string));
+        public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(viewServicedItemAuditReport), "FirstName", typeof(string));
+        public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(viewServicedItemAuditReport), "LastName", typeof(string));
+        public static readonly EntityColumn ServicedItemIdEntityColumn = new EntityColumn(typeof(viewServicedItemAuditReport), "ServicedItemId", typeof(long));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual DateTime? TransactionDate { get => GetColumnValue<DateTime?>(TransactionDateEntityColumn); set => SetColumnValue(TransactionDateEntityColumn, value); }
+        public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
+        public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
+        public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
+        public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
+        public virtual long ServicedItemId { get => GetColumnValue<long>(ServicedItemIdEntityColumn); set => SetColumnValue(ServicedItemIdEntityColumn, value); }
+    }
+
+    public partial class viewServicedItemAuditReport : viewServicedItemAuditReportDataRow
+    {
+        public viewServicedItemAuditReport(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+
     public abstract partial class viewShippedItemsReportDataRow : Entity
     {
         protected viewShippedItemsReportDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
@@ -273,6 +299,32 @@ namespace HeadOffice2_5.Reports.Models
     public partial class viewStoreCreditAuditReport : viewStoreCreditAuditReportDataRow
     {
         public viewStoreCreditAuditReport(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+
+    public abstract partial class viewTillAdjustReportDataRow : Entity
+    {
+        protected viewTillAdjustReportDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewTillAdjustReport), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewTillAdjustReport), "CompanyCode", typeof(long));
+        public static readonly EntityColumn TransactionDateEntityColumn = new EntityColumn(typeof(viewTillAdjustReport), "TransactionDate", typeof(DateTime?));
+        public static readonly EntityColumn TransactionNumberEntityColumn = new EntityColumn(typeof(viewTillAdjustReport), "TransactionNumber", typeof(string));
+        public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewTillAdjustReport), "StoreName", typeof(string));
+        public static readonly EntityColumn WorkstationNameEntityColumn = new EntityColumn(typeof(viewTillAdjustReport), "WorkstationName", typeof(string));
+        public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(viewTillAdjustReport), "TenderType", typeof(string));
+        public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(viewTillAdjustReport), "Amount", typeof(decimal));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual DateTime? TransactionDate { get => GetColumnValue<DateTime?>(TransactionDateEntityColumn); set => SetColumnValue(TransactionDateEntityColumn, value); }
+        public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
+        public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
+        public virtual string WorkstationName { get => GetColumnValue<string>(WorkstationNameEntityColumn); set => SetColumnValue(WorkstationNameEntityColumn, value); }
+        public virtual string TenderType { get => GetColumnValue<string>(TenderTypeEntityColumn); set => SetColumnValue(TenderTypeEntityColumn, value); }
+        public virtual decimal Amount { get => GetColumnValue<decimal>(AmountEntityColumn); set => SetColumnValue(AmountEntityColumn, value); }
+    }
+
+    public partial class viewTillAdjustReport : viewTillAdjustReportDataRow
+    {
+        public viewTillAdjustReport(DataRowBuilder rowBuilder) : base(rowBuilder) { }
     }
 
     public abstract partial class viewTransactionShippingReportDataRow : Entity
