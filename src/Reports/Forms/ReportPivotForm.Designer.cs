@@ -17,17 +17,13 @@ namespace HeadOffice2_5.Reports.Forms
 
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
             this.panelFilters = new DevExpress.XtraEditors.PanelControl();
             this.dateRangeWidget1 = new HeadOffice2_5.UserControls.Widgets.DateRangeWidget();
             this.btnRefreshData = new DevExpress.XtraEditors.SimpleButton();
             this.btnShowFieldList = new DevExpress.XtraEditors.SimpleButton();
             this.pivotReport = new DevExpress.XtraPivotGrid.PivotGridControl();
-            this.bsDataList = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.panelFilters)).BeginInit();
             this.panelFilters.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pivotReport)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsDataList)).BeginInit();
             this.SuspendLayout();
             // 
             // panelFilters
@@ -66,7 +62,6 @@ namespace HeadOffice2_5.Reports.Forms
             // 
             // pivotReport
             // 
-            this.pivotReport.DataSource = this.bsDataList;
             this.pivotReport.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pivotReport.Name = "pivotReport";
             this.pivotReport.TabIndex = 3;
@@ -83,8 +78,6 @@ namespace HeadOffice2_5.Reports.Forms
             this.Load += new System.EventHandler(this.ReportPivotForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelFilters)).EndInit();
             this.panelFilters.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.pivotReport)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsDataList)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -95,6 +88,5 @@ namespace HeadOffice2_5.Reports.Forms
         private DevExpress.XtraEditors.SimpleButton btnRefreshData;
         private DevExpress.XtraEditors.SimpleButton btnShowFieldList;
         protected DevExpress.XtraPivotGrid.PivotGridControl pivotReport;
-        private System.Windows.Forms.BindingSource bsDataList;
     }
 }

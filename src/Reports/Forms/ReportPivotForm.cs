@@ -51,8 +51,7 @@ namespace HeadOffice2_5.Reports.Forms
             try
             {
                 Cursor = Cursors.WaitCursor;
-                bsDataList.DataSource = LoadRows();
-                pivotReport.RefreshData();
+                pivotReport.DataSource = LoadRows();
             }
             catch (Exception ex)
             {
