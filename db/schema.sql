@@ -3192,3 +3192,12 @@ LEFT JOIN "Workstation" w ON w."WorkstationId" = r."WorkstationId"
 LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
 WHERE NOT COALESCE(t."IsVoided", false)
   AND NOT EXISTS (SELECT 1 FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id");
+
+CREATE VIEW "viewCustomerSalesSkuExtReport" AS
+SELECT d."Id", d."CompanyCode", t."EndDate" AS "TransactionDate", c."CustomerCode", c."FirstName", c."LastName", c."Email",
+       p."SkuExtended", p."Description", d."Quantity", d."TotalLineItemPrice"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+JOIN "Customer" c ON c."CustomerCode" = t."CustomerCode"
+JOIN "Product" p ON p."Id" = d."ProductId"
+WHERE NOT COALESCE(t."IsVoided", false);

@@ -81,6 +81,38 @@ namespace HeadOffice2_5.Reports.Models
         public viewCustomerArReport(DataRowBuilder rowBuilder) : base(rowBuilder) { }
     }
 
+    public abstract partial class viewCustomerSalesSkuExtReportDataRow : Entity
+    {
+        protected viewCustomerSalesSkuExtReportDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "CompanyCode", typeof(long));
+        public static readonly EntityColumn TransactionDateEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "TransactionDate", typeof(DateTime?));
+        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "CustomerCode", typeof(string));
+        public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "FirstName", typeof(string));
+        public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "LastName", typeof(string));
+        public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "Email", typeof(string));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "SkuExtended", typeof(string));
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "Description", typeof(string));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "Quantity", typeof(decimal));
+        public static readonly EntityColumn TotalLineItemPriceEntityColumn = new EntityColumn(typeof(viewCustomerSalesSkuExtReport), "TotalLineItemPrice", typeof(decimal));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual DateTime? TransactionDate { get => GetColumnValue<DateTime?>(TransactionDateEntityColumn); set => SetColumnValue(TransactionDateEntityColumn, value); }
+        public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
+        public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
+        public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
+        public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
+        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual decimal TotalLineItemPrice { get => GetColumnValue<decimal>(TotalLineItemPriceEntityColumn); set => SetColumnValue(TotalLineItemPriceEntityColumn, value); }
+    }
+
+    public partial class viewCustomerSalesSkuExtReport : viewCustomerSalesSkuExtReportDataRow
+    {
+        public viewCustomerSalesSkuExtReport(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+
     public abstract partial class viewInvStoreQtyAuditReportDataRow : Entity
     {
         protected viewInvStoreQtyAuditReportDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
