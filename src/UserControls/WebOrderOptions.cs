@@ -19,7 +19,7 @@ namespace HeadOffice2_5.UserControls
         /// Initialised to an empty delegate so handlers can raise the event without a null check
         /// when nothing is subscribed.
         /// </summary>
-        public event EventHandlers.MainMessagePumpEvent SendMessage = delegate { };
+        public event MainMessagePumpEvent SendMessage = delegate { };
         private TileItem tileItemGraphQLShopify;
 
         public WebOrderOptions()
@@ -236,7 +236,7 @@ namespace HeadOffice2_5.UserControls
         {
             // Navigation goes through the host's message pump instead of a dialog, so the host
             // must subscribe to SendMessage for this to have any effect.
-            SendMessage(EventHandlers.ScreenChangeEnum.ViewOctopusWebOrders, null);
+            SendMessage(ScreenChangeEnum.ViewOctopusWebOrders, null);
         }
 
         /// <summary>
@@ -253,25 +253,25 @@ namespace HeadOffice2_5.UserControls
 
         private void tileItemShopifyProductManageer_ItemClick(object sender, TileItemEventArgs e)
         {
-            SendMessage(EventHandlers.ScreenChangeEnum.ViewShopifyProductManagement, null);
+            SendMessage(ScreenChangeEnum.ViewShopifyProductManagement, null);
 
         }
 
         private void tileItemViewShopifyWebOrders_ItemClick(object sender, TileItemEventArgs e)
         {
-            SendMessage(EventHandlers.ScreenChangeEnum.ViewShopifyOrders_Dev, null);
+            SendMessage(ScreenChangeEnum.ViewShopifyOrders_Dev, null);
 
         }
 
         private void tileShopifyWebOrders_ItemClick(object sender, TileItemEventArgs e)
         {
-            SendMessage(EventHandlers.ScreenChangeEnum.ViewShopifyOrders, null);
+            SendMessage(ScreenChangeEnum.ViewShopifyOrders, null);
 
         }
 
         private void tileItemGraphQLShopify_ItemClick(object sender, TileItemEventArgs e)
         {
-            SendMessage(EventHandlers.ScreenChangeEnum.ShopifyGraphQL, null);
+            SendMessage(ScreenChangeEnum.ShopifyGraphQL, null);
 
         }
 
