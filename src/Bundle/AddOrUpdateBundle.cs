@@ -143,7 +143,7 @@ namespace HeadOffice2_5.Bundle
                     ResultingBundle = new BundleViewModel(updatedBundle);
                 }
 
-                gpm.SaveChanges(HeadOffice2_5.Enums.EnumDataOrigin.Rdb);
+                gpm.SaveChanges();
                 this.DialogResult = DialogResult.OK;
             }
         }
