@@ -1130,7 +1130,7 @@ namespace HeadOffice2_5
             //
             // bsPOStatuses
             //
-            bsPOStatuses.DataSource = typeof(HeadOffice2_5.ViewModels.OrderStatusViewModel);
+            bsPOStatuses.DataSource = typeof(EntityServices.ViewModels.OrderStatusViewModel);
             //
             // tablePanel2
             //

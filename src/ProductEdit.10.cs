@@ -311,7 +311,7 @@ namespace HeadOffice2_5
             gcPriceChangeHistory.TabIndex = 0;
             gcPriceChangeHistory.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gvPriceChangeHistory });
             // bsPriceChangeHistory
-            bsPriceChangeHistory.DataSource = typeof(HeadOffice2_5.ViewModels.PriceChangeAuditViewModel);
+            bsPriceChangeHistory.DataSource = typeof(EntityServices.ViewModels.PriceChangeAuditViewModel);
             // gvPriceChangeHistory
             gvPriceChangeHistory.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
                 colInvGroupName2,

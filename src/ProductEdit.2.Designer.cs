@@ -93,7 +93,7 @@ namespace HeadOffice2_5
             {
                 (DevExpress.XtraGrid.Views.Base.BaseView) this.gvBarcodes
             });
-            this.bsBarcodes.DataSource = (object)typeof(HeadOffice2_5.ViewModels.ProductBarcodeViewModel);
+            this.bsBarcodes.DataSource = (object)typeof(EntityServices.ViewModels.ProductBarcodeViewModel);
             ((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBarcodes).Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[1]
             {
                 this.colBarcode

@@ -1198,7 +1198,7 @@ namespace HeadOffice2_5
             // 
             // bsSkuGroup
             // 
-            this.bsSkuGroup.DataSource = typeof(HeadOffice2_5.ViewModels.CatalogStyleViewModel);
+            this.bsSkuGroup.DataSource = typeof(EntityServices.ViewModels.CatalogStyleViewModel);
             // 
             // gvItems
             // 

@@ -181,7 +181,7 @@ namespace HeadOffice2_5
             // 
             // bsInvStoreQtyAudits
             // 
-            this.bsInvStoreQtyAudits.DataSource = typeof(HeadOffice2_5.ViewModels.InvStoreQtyAuditViewModel);
+            this.bsInvStoreQtyAudits.DataSource = typeof(EntityServices.ViewModels.InvStoreQtyAuditViewModel);
             // 
             // gvInvStoreQtyAudit
             // 

@@ -92,7 +92,7 @@ namespace HeadOffice2_5.CustomerForms
             // 
             // bsCustomers
             // 
-            this.bsCustomers.DataSource = typeof(HeadOffice2_5.ViewModels.CustomerViewModel);
+            this.bsCustomers.DataSource = typeof(EntityServices.ViewModels.CustomerViewModel);
             // 
             // stackPanel1
             // 

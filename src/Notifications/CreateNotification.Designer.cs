@@ -330,7 +330,7 @@ namespace HeadOffice2_5.Notifications
             // 
             // bsPriorities
             // 
-            this.bsPriorities.DataSource = typeof(HeadOffice2_5.ViewModels.PriorityViewModel);
+            this.bsPriorities.DataSource = typeof(EntityServices.ViewModels.PriorityViewModel);
             // 
             // CreateNotification
             // 

@@ -209,7 +209,7 @@ namespace HeadOffice2_5.OpenToBuy
             // 
             // bsShard
             // 
-            this.bsShard.DataSource = typeof(HeadOffice2_5.OpenToBuy.ViewModels.OpenToBuyPlanShardViewModel);
+            this.bsShard.DataSource = typeof(EntityServices.ViewModels.OpenToBuyPlanShardViewModel);
             // 
             // gvShards
             // 

@@ -934,7 +934,7 @@ namespace HeadOffice2_5.ProductCreation
             // 
             // bsStoreQuantities
             // 
-            this.bsStoreQuantities.DataSource = typeof(HeadOffice2_5.ViewModels.InvStoreQtyViewModel);
+            this.bsStoreQuantities.DataSource = typeof(EntityServices.ViewModels.InvStoreQtyViewModel);
             // 
             // gvInvStoreQty
             // 

@@ -125,7 +125,7 @@ namespace HeadOffice2_5.ProductCreation
             // 
             // bsColors
             // 
-            this.bsColors.DataSource = typeof(HeadOffice2_5.ViewModels.ColorViewModel);
+            this.bsColors.DataSource = typeof(EntityServices.ViewModels.ColorViewModel);
             // 
             // btnAddColor
             // 
@@ -177,7 +177,7 @@ namespace HeadOffice2_5.ProductCreation
             // 
             // bsColorTemplates
             // 
-            this.bsColorTemplates.DataSource = typeof(HeadOffice2_5.ViewModels.ColorTemplateViewModel);
+            this.bsColorTemplates.DataSource = typeof(EntityServices.ViewModels.ColorTemplateViewModel);
             // 
             // gvColorTemplateItems
             // 

@@ -62,7 +62,7 @@ namespace HeadOffice2_5.ProductCreation
 			// 
 			// bsNewProducts
 			// 
-			this.bsNewProducts.DataSource = typeof(HeadOffice2_5.ViewModels.NewProductToCreateViewModel);
+			this.bsNewProducts.DataSource = typeof(EntityServices.ViewModels.NewProductToCreateViewModel);
 			// 
 			// gvProductsToCreate
 			// 

@@ -252,7 +252,7 @@ namespace HeadOffice2_5.PurchaseOrderForms
             // 
             // bsPurchaseOrders
             // 
-            this.bsPurchaseOrders.DataSource = typeof(HeadOffice2_5.ViewModels.CombinePOViewModel);
+            this.bsPurchaseOrders.DataSource = typeof(EntityServices.ViewModels.CombinePOViewModel);
             // 
             // gvPurchaseOrders
             // 

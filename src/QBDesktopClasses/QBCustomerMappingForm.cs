@@ -667,7 +667,7 @@ namespace HeadOffice2_5.QBDesktopClasses
             // 
             // bsRtCustomers
             // 
-            this.bsRtCustomers.DataSource = typeof(HeadOffice2_5.ViewModels.RtCustomerMappingViewModel);
+            this.bsRtCustomers.DataSource = typeof(EntityServices.ViewModels.RtCustomerMappingViewModel);
             // 
             // stackPanel1
             // 

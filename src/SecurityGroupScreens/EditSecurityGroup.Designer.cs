@@ -111,7 +111,7 @@ namespace HeadOffice2_5.SecurityGroupScreens
 			// 
 			// bsSecurityGroupPermissions
 			// 
-			this.bsSecurityGroupPermissions.DataSource = typeof(HeadOffice2_5.ViewModels.SecurityGroupPermissionViewModel);
+			this.bsSecurityGroupPermissions.DataSource = typeof(EntityServices.ViewModels.SecurityGroupPermissionViewModel);
 			// 
 			// gvSecurityGroupPermissions
 			// 

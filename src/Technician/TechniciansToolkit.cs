@@ -8,7 +8,7 @@ namespace HeadOffice2_5.Technician
     {
         private string _customerPrimaryDefaultStatus;
         private IdeaBlade.Persistence.EntityList<IdeaBlade.Persistence.Entity> _defectiveItems;
-        private List<HeadOffice2_5.ViewModels.CustomerViewModel> _customerListAR = new List<HeadOffice2_5.ViewModels.CustomerViewModel>();
+        private List<EntityServices.ViewModels.CustomerViewModel> _customerListAR = new List<EntityServices.ViewModels.CustomerViewModel>();
         private System.Exception _exception;
         private long _selectedInvGroupId = 0;
         private List<RT_CoreUi.Screen.Formless> _formlessList;

@@ -158,7 +158,7 @@ namespace HeadOffice2_5.UserControls
             // 
             // bsNotifications
             // 
-            this.bsNotifications.DataSource = typeof(HeadOffice2_5.ViewModels.NotificationViewModel);
+            this.bsNotifications.DataSource = typeof(EntityServices.ViewModels.NotificationViewModel);
             // 
             // gvNotifications
             // 

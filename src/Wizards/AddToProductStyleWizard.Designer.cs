@@ -1510,7 +1510,7 @@ namespace HeadOffice2_5.Wizards
             // 
             // bsReviewProducts
             // 
-            this.bsReviewProducts.DataSource = typeof(HeadOffice2_5.ViewModels.NewProductToCreateViewModel);
+            this.bsReviewProducts.DataSource = typeof(EntityServices.ViewModels.NewProductToCreateViewModel);
             // 
             // gvReviewProducts
             // 

@@ -1419,7 +1419,7 @@ namespace HeadOffice2_5.Reports.Forms
             // 
             // bsFilterByNames
             // 
-            this.bsFilterByNames.DataSource = typeof(HeadOffice2_5.ViewModels.FieldNamesViewModel);
+            this.bsFilterByNames.DataSource = typeof(EntityServices.ViewModels.FieldNamesViewModel);
             // 
             // labelControl3
             // 
@@ -1456,7 +1456,7 @@ namespace HeadOffice2_5.Reports.Forms
             // 
             // bsFieldNames
             // 
-            this.bsFieldNames.DataSource = typeof(HeadOffice2_5.ViewModels.FieldNamesViewModel);
+            this.bsFieldNames.DataSource = typeof(EntityServices.ViewModels.FieldNamesViewModel);
             // 
             // spinTopCount
             // 

@@ -748,7 +748,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
             // 
             // bsWebProducts
             // 
-            this.bsWebProducts.DataSource = typeof(HeadOffice2_5.ViewModels.OctopusProductViewModel);
+            this.bsWebProducts.DataSource = typeof(EntityServices.ViewModels.OctopusProductViewModel);
             // 
             // gvWebProducts
             // 
