@@ -336,6 +336,24 @@ namespace HeadOffice2_5.Imports.Models
         public string Supplier { get; set; }
         public string ReturnReason { get; set; }
     }
+    /// <summary>
+    /// One row of a version 1.3 barcode export: a barcode and the product it belongs to.
+    /// </summary>
+    public class BarcodeImportRecord1_3
+    {
+        public string SkuExtended { get; set; }
+        public string Barcode { get; set; }
+    }
+
+    /// <summary>
+    /// One row of the employee import.
+    /// </summary>
+    public class EmployeeImportRecord
+    {
+        public string UserName { get; set; }
+        public string FirstName { get; set; }
+        public string SecurityGroup { get; set; }
+    }
 }
 
 namespace HeadOffice2_5
