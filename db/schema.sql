@@ -3077,6 +3077,41 @@ CREATE TABLE "viewWorkOrderLite" (
     "CompanyCode" bigint
 );
 
+-- services
+-- procStorePriceMigrate: gives up to BatchSize store quantity rows without a store price their product's price; answers how many it changed.
+CREATE FUNCTION "procStorePriceMigrate"("BatchSize" integer DEFAULT 2000)
+RETURNS TABLE("Id" bigint, "UpdateRowCount" integer) LANGUAGE sql AS $$
+    WITH batch AS (
+        SELECT q."Id", p."Price" FROM "InvStoreQty" q JOIN "Product" p ON p."Id" = q."ProductId"
+        WHERE q."StorePrice" IS NULL AND p."Price" IS NOT NULL
+        ORDER BY q."Id" LIMIT "BatchSize"),
+    done AS (
+        UPDATE "InvStoreQty" q SET "StorePrice" = b."Price", "UseStorePrice" = COALESCE(q."UseStorePrice", false)
+        FROM batch b WHERE q."Id" = b."Id" RETURNING q."Id")
+    SELECT COALESCE(max(done."Id"), 0), count(*)::integer FROM done;
+$$;
+
+-- procNextAvailableSku: the company's next SKU number that no product of it uses, from the "NextId" counter that the program's SKU sequence keeps
+-- (its Value is the last number taken); take = true takes it, else it is only looked at.
+CREATE TABLE IF NOT EXISTS "NextId" ("Name" varchar(50) NOT NULL, "Scope" varchar(60) NOT NULL, "Value" bigint NOT NULL, PRIMARY KEY ("Name", "Scope"));
+CREATE FUNCTION "procNextAvailableSku"(company_code bigint, take boolean DEFAULT false)
+RETURNS TABLE("Id" bigint, "NextSku" text) LANGUAGE plpgsql AS $$
+DECLARE
+    scope text := 'Company:' || company_code;
+    v bigint;
+BEGIN
+    LOOP
+        SELECT n."Value" + 1 INTO v FROM "NextId" n WHERE n."Name" = 'SKU' AND n."Scope" = scope;
+        v := COALESCE(v, 1001);
+        IF take OR EXISTS (SELECT 1 FROM "Product" p WHERE p."CompanyCode" = company_code AND p."Sku" = v::text) THEN
+            INSERT INTO "NextId" ("Name", "Scope", "Value") VALUES ('SKU', scope, v)
+            ON CONFLICT ("Name", "Scope") DO UPDATE SET "Value" = EXCLUDED."Value";
+        END IF;
+        EXIT WHEN NOT EXISTS (SELECT 1 FROM "Product" p WHERE p."CompanyCode" = company_code AND p."Sku" = v::text);
+    END LOOP;
+    RETURN QUERY SELECT v, v::text;
+END $$;
+
 -- report views (src2)
 CREATE VIEW "viewWorkstationSalesReport" AS
 SELECT t."Id", t."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class NeededStoreQtyViewModel : BaseViewModel
+    {
+        public NeededStoreQtyViewModel(viewInvStoreQty viewInvStoreQty)
+        {
+            InvGroupId = viewInvStoreQty.InvGroupId;
+            ProductId = viewInvStoreQty.ProductId;
+            StoreQuantity = viewInvStoreQty.StoreQuantity ?? default(decimal);
+        }
+        public decimal NeededQty { get => Get<decimal>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public decimal QtySurplus { get => Get<decimal>(); set => Set(value); }
+        public bool EnoughQtyOnHand { get => Get<bool>(); set => Set(value); }
+        public string InvGroupName { get => Get<string>(); set => Set(value); }
+        public long? ProductId { get => Get<long?>(); set => Set(value); }
+        public decimal StoreQuantity { get => Get<decimal>(); set => Set(value); }
+    }
+}

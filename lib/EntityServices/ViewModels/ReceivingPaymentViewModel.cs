@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.ViewModels
+{
+    public class ReceivingPaymentViewModel : BaseViewModel
+    {
+        public ReceivingPaymentViewModel(ReceivingPayment receivingPayment)
+        {
+            Amount = receivingPayment.Amount;
+            PaymentTimeStamp = receivingPayment.PaymentTimeStamp;
+        }
+        public decimal Amount { get => Get<decimal>(); set => Set(value); }
+        public DateTime PaymentTimeStamp { get => Get<DateTime>(); set => Set(value); }
+    }
+}
