@@ -3393,21 +3393,21 @@ CREATE VIEW "viewStoreCreditAuditReport" AS
 SELECT a."Id", a."CompanyCode", a."TimeStamp", g."DisplayName" AS "StoreName", c."FirstName", c."LastName",
        a."ChangeType", a."OldValue", a."Amount"
 FROM "StoreCreditAudit" a
-LEFT JOIN "Customer" c ON c."CustomerCode" = a."CustomerCode"
+LEFT JOIN "Customer" c ON c."CustomerCode"::text = a."CustomerCode"::text
 LEFT JOIN "InvGroup" g ON g."Id" = a."InvGroupId";
 
 CREATE VIEW "viewCustomerArReport" AS
 SELECT a."Id", c."CompanyCode", a."LocalTimeStamp" AS "TimeStamp", c."FirstName", c."LastName", c."CustomerCompany",
        a."ResultingBalance"
 FROM "ArAudit" a
-JOIN "Customer" c ON c."CustomerCode" = a."CustomerCode";
+JOIN "Customer" c ON c."CustomerCode"::text = a."CustomerCode"::text;
 
 CREATE VIEW "viewArPaymentTenderReport" AS
 SELECT r."Id", r."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",
        c."FirstName", c."LastName", r."TenderType", r."Amount"
 FROM "ReceiptTender" r
 JOIN "Transaction" t ON t."Id" = r."TransactionId"
-LEFT JOIN "Customer" c ON c."CustomerCode" = t."CustomerCode"
+LEFT JOIN "Customer" c ON c."CustomerCode"::text = t."CustomerCode"::text
 LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
 WHERE NOT COALESCE(t."IsVoided", false)
   AND EXISTS (SELECT 1 FROM "TransactionDetail" d JOIN "Product" p ON p."Id" = d."ProductId"
@@ -3444,7 +3444,7 @@ LEFT JOIN "InvGroup" g ON g."Id" = a."InvGroupId";
 CREATE VIEW "viewSmsAuditReport" AS
 SELECT s."Id", s."CompanyCode", w."WorkstationName", e."UserName", c."FirstName", c."LastName", s."ToPhone", s."TextBody"
 FROM "SmsTextAudit" s
-LEFT JOIN "Customer" c ON c."CustomerCode" = s."CustomerCode"
+LEFT JOIN "Customer" c ON c."CustomerCode"::text = s."CustomerCode"::text
 LEFT JOIN "Employee" e ON e."Id" = s."EmployeeId"
 LEFT JOIN "Workstation" w ON w."WorkstationId" = s."WorkstationId";
 
@@ -3464,7 +3464,7 @@ SELECT w."Id", t."CompanyCode", t."EndDate" AS "TransactionDate", t."Transaction
        c."FirstName", c."LastName", w."ServicedItemId"
 FROM "WorkOrder" w
 JOIN "Transaction" t ON t."Id" = w."TransactionId"
-LEFT JOIN "Customer" c ON c."CustomerCode" = t."CustomerCode"
+LEFT JOIN "Customer" c ON c."CustomerCode"::text = t."CustomerCode"::text
 LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
 WHERE w."ServicedItemId" IS NOT NULL;
 
@@ -3483,6 +3483,6 @@ SELECT d."Id", d."CompanyCode", t."EndDate" AS "TransactionDate", c."CustomerCod
        p."SkuExtended", p."Description", d."Quantity", d."TotalLineItemPrice"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
-JOIN "Customer" c ON c."CustomerCode" = t."CustomerCode"
+JOIN "Customer" c ON c."CustomerCode"::text = t."CustomerCode"::text
 JOIN "Product" p ON p."Id" = d."ProductId"
 WHERE NOT COALESCE(t."IsVoided", false);

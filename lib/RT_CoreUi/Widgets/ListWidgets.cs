@@ -1,4 +1,4 @@
-// Check-list widgets: MultiSelectInvGroups lists the company's stores (namespace as the program's designer files name it);
+// Check-list widgets;
 // GeneralListSelectWidget lists whatever lookup items its caller hands it. Each ticks items' Selected.
 using DevExpress.XtraEditors;
 using EntityServices.ViewModels;
@@ -59,32 +59,5 @@ namespace RT_CoreUi.Widgets
         public ObservableCollection<GeneralLookupViewModel> SelectDataList { get; set; }
 
         public void RefreshData() => Fill(SelectDataList);
-    }
-}
-
-namespace HeadOffice2_5.UserControls.Widgets
-{
-    public class MultiSelectInvGroups : RT_CoreUi.Widgets.CheckListWidget<InvGroupViewModel>
-    {
-        public MultiSelectInvGroups() : base("Stores", g => g.Name, g => g.Selected, (g, v) => g.Selected = v) { }
-
-        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public ObservableCollection<InvGroupViewModel> InvGroups { get; private set; } = new ObservableCollection<InvGroupViewModel>();
-
-        // The company's stores, read through the default persistence manager once the widget is shown.
-        protected override void OnLoad(System.EventArgs e)
-        {
-            base.OnLoad(e);
-            if (DesignMode || LicenseManager.UsageMode == LicenseUsageMode.Designtime) return;
-            var query = new RdbQuery(typeof(InvGroup));
-            query.AddOrderBy(InvGroupDataRow.DisplayNameEntityColumn);
-            SetInvGroups(PersistenceManager.DefaultManager.GetEntities<InvGroup>(query));
-        }
-
-        void SetInvGroups(IEnumerable<InvGroup> groups)
-        {
-            InvGroups = new ObservableCollection<InvGroupViewModel>(groups.Select(g => new InvGroupViewModel(g, null, null) { InvGroupId = g.Id, Name = g.DisplayName, Selected = true }));
-            Fill(InvGroups);
-        }
     }
 }
