@@ -26,7 +26,7 @@ using System.Net.Http.Headers;
 using System.Device.Location;
 using static RT2_5.Models.Entities.EntitiesManage;
 using RT2_5.Models.DTOs;
-using static RT2_5.Models.Enums;
+using RT2_5.Models.Enums;
 #endregion
 
 namespace HeadOffice2_5.UserControls

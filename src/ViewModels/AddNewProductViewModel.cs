@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using System.Linq;
 
 namespace HeadOffice2_5.ViewModels

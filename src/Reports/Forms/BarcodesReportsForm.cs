@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using Color = System.Drawing.Color;
 
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;

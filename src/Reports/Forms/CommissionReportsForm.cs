@@ -27,6 +27,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using System.Reflection;
 using System.Windows.Forms;
 using HeadOffice2_5.Utilities;

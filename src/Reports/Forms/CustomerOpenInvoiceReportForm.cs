@@ -22,6 +22,7 @@ using RT_CoreUi.Utilities;
 using EntityServices.Enums;
 using  RT2_5.Models.Extensions;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using EntityServices.Interfaces;

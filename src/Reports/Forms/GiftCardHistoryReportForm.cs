@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;

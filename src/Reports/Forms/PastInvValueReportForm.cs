@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;

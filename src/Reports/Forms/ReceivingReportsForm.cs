@@ -27,6 +27,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using System.IO;
 using System.Windows.Forms;
 using EntityServices.DTO;

@@ -3,6 +3,7 @@ using System;
     using System.Collections.ObjectModel;
     using System.ComponentModel;
     using System.Drawing;
+    using Color = System.Drawing.Color;
     using System.IO;
     using System.Windows.Forms;
 
