@@ -12,6 +12,21 @@ namespace EntityServices.ViewModels
 {
     public class InvStoreQtyViewModel : BaseViewModel
     {
+        public InvStoreQtyViewModel(InvStoreQty invStoreQty)
+        {
+            InvGroupId = invStoreQty.InvGroupId;
+            Id = invStoreQty.Id;
+            StorePrice = invStoreQty.StorePrice;
+            UseStorePrice = invStoreQty.UseStorePrice;
+            Min = invStoreQty.Min;
+            Max = invStoreQty.Max;
+            BinInfo = invStoreQty.BinInfo;
+            ProductId = invStoreQty.ProductId;
+            SkuExtended = invStoreQty.SkuExtended;
+            IsOrderable = invStoreQty.IsOrderable;
+            UOMStoreQty = invStoreQty.UOMStoreQty;
+            OnOrderQty = invStoreQty.OnOrderQty;
+        }
         public InvStoreQtyViewModel(Product product, long invGroupId, string invg)
         {
             Id = product.Id;
@@ -22,10 +37,10 @@ namespace EntityServices.ViewModels
             AverageCost = product.AverageCost;
             LastCost = product.LastCost;
             WholesalePrice = product.WholesalePrice;
-            Size2 = product.Size2;
             Color = product.Color;
-            Description = product.Description;
+            Size2 = product.Size2;
             Size1 = product.Size1;
+            Description = product.Description;
             InvGroupId = invGroupId;
             Invg = invg;
         }
@@ -43,10 +58,10 @@ namespace EntityServices.ViewModels
             CatalogPrice = viewInvStoreQty.CatalogPrice;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
             LastCost = viewInvStoreQty.LastCost;
-            Size2 = viewInvStoreQty.Size2;
             Color = viewInvStoreQty.Color;
-            Description = viewInvStoreQty.Description;
+            Size2 = viewInvStoreQty.Size2;
             Size1 = viewInvStoreQty.Size1;
+            Description = viewInvStoreQty.Description;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
@@ -77,10 +92,10 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
-        public string Description { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
         public string Invg { get => Get<string>(); set => Set(value); }
     }
 }

@@ -12,6 +12,13 @@ namespace EntityServices.ViewModels
 {
     public class NeededStoreQtyViewModel : BaseViewModel
     {
+        public NeededStoreQtyViewModel(InvStoreQty invStoreQty, decimal quantity)
+        {
+            InvGroupId = invStoreQty.InvGroupId;
+            ProductId = invStoreQty.ProductId;
+            StoreQuantity = invStoreQty.StoreQuantity;
+            Quantity = quantity;
+        }
         public NeededStoreQtyViewModel(viewInvStoreQty viewInvStoreQty)
         {
             InvGroupId = viewInvStoreQty.InvGroupId;
@@ -25,5 +32,6 @@ namespace EntityServices.ViewModels
         public string InvGroupName { get => Get<string>(); set => Set(value); }
         public long? ProductId { get => Get<long?>(); set => Set(value); }
         public decimal StoreQuantity { get => Get<decimal>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
     }
 }
