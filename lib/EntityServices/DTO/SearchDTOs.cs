@@ -20,7 +20,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class ASPDNSF_ShippingMethodSearchDTO
@@ -32,7 +32,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class ASPDNSF_VariantSearchDTO
@@ -45,7 +45,7 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public bool? ExcludeInactive { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class Api2Cart_OrderSearchDTO
@@ -58,7 +58,7 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public bool? OnlyUnassigned { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class Api2Cart_ProductSearchDTO
@@ -71,7 +71,7 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public string WebSku { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class Api2Cart_VariantSearchDTO
@@ -86,7 +86,7 @@ namespace EntityServices.DTO
         public string WebProductId { get; set; }
         public string WebVariantId { get; set; }
         public bool? ExcludeInactive { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class ArAuditSearchDTO
@@ -99,12 +99,21 @@ namespace EntityServices.DTO
         public CategorySearchDTO()
         {
         }
+        public CategorySearchDTO(long companyCode, string departmentCode, int id)
+        {
+            CompanyCode = companyCode;
+            DepartmentCode = departmentCode;
+            Id = id;
+        }
+        public long CompanyCode { get; set; }
+        public string DepartmentCode { get; set; }
+        public long Id { get; set; }
     }
 
     public class CustomerSearchDTO
     {
-        public long? CompanyCode { get; set; }
-        public long? CustomerCode { get; set; }
+        public long CompanyCode { get; set; }
+        public long CustomerCode { get; set; }
         public string Email { get; set; }
     }
 
@@ -113,6 +122,13 @@ namespace EntityServices.DTO
         public DepartmentSearchDTO()
         {
         }
+        public DepartmentSearchDTO(long companyCode, string departmentCode)
+        {
+            CompanyCode = companyCode;
+            DepartmentCode = departmentCode;
+        }
+        public long CompanyCode { get; set; }
+        public string DepartmentCode { get; set; }
     }
 
     public class DocTrailerTemplateSearchDTO
@@ -124,9 +140,14 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public DocTrailerTemplateSearchDTO(long companyCode, long? invGroupId)
+        {
+            CompanyCode = companyCode;
+            InvGroupId = invGroupId;
+        }
         public long? InvGroupId { get; set; }
         public bool? OnlyNullInvGroupId { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class EmailConfigSearchDTO
@@ -138,8 +159,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? InvGroupId { get; set; }
-        public long? CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class EmailTemplateSearchDTO
@@ -151,8 +172,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public int? TypeEnum { get; set; }
-        public long? CompanyCode { get; set; }
+        public int TypeEnum { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class FullCatalogSearchConfigSearchDTO
@@ -160,16 +181,16 @@ namespace EntityServices.DTO
         public FullCatalogSearchConfigSearchDTO()
         {
         }
-        public FullCatalogSearchConfigSearchDTO(long companyCode)
+        public FullCatalogSearchConfigSearchDTO(long compCode)
         {
-            CompanyCode = companyCode;
+            CompanyCode = compCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class InvGroupDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public string DisplayName { get; set; }
         public string Zip { get; set; }
     }
@@ -186,9 +207,9 @@ namespace EntityServices.DTO
         }
         public DateTime? CreateDate_GE { get; set; }
         public long? InvStoreQtyId { get; set; }
-        public long? QtyTypeId { get; set; }
+        public long QtyTypeId { get; set; }
         public string QuantityType { get; set; }
-        public long? InvGroupId { get; set; }
+        public long InvGroupId { get; set; }
     }
 
     public class InvStoreQtySearchDTO
@@ -196,6 +217,22 @@ namespace EntityServices.DTO
         public InvStoreQtySearchDTO()
         {
         }
+        public InvStoreQtySearchDTO(long companyCode, long productId, long invGroupId)
+        {
+            CompanyCode = companyCode;
+            ProductId = productId;
+            InvGroupId = invGroupId;
+        }
+        public InvStoreQtySearchDTO(long companyCode, string skuExtended, long invGroupId)
+        {
+            CompanyCode = companyCode;
+            SkuExtended = skuExtended;
+            InvGroupId = invGroupId;
+        }
+        public long CompanyCode { get; set; }
+        public long ProductId { get; set; }
+        public long InvGroupId { get; set; }
+        public string SkuExtended { get; set; }
     }
 
     public class ProductSearchDTO
@@ -208,26 +245,26 @@ namespace EntityServices.DTO
             ResultsMax = resultsMax;
             ResultsPerPage = resultsPerPage;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public string Sku { get; set; }
         public bool? ExcludeInactive { get; set; }
         public long? BrandId { get; set; }
         public string SkuExtended { get; set; }
-        public int? ResultsMax { get; set; }
-        public int? ResultsPerPage { get; set; }
+        public int ResultsMax { get; set; }
+        public int ResultsPerPage { get; set; }
     }
 
     public class ProductVendorSearchDTO
     {
-        public long? CompanyCode { get; set; }
-        public long? ProductId { get; set; }
+        public long CompanyCode { get; set; }
+        public long ProductId { get; set; }
         public bool? IsPrimaryVendor { get; set; }
         public bool? ExcludeInactive { get; set; }
     }
 
     public class PurchaseOrderSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public string PONumber { get; set; }
     }
 
@@ -240,7 +277,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QB_AccountMasterSearchDTO
@@ -252,7 +289,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QB_ClassMasterSearchDTO
@@ -264,7 +301,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QB_CustomerMasterSearchDTO
@@ -277,7 +314,7 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public string DisplayName { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QB_ItemMasterSearchDTO
@@ -289,7 +326,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QB_PaymentSearchDTO
@@ -301,7 +338,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QB_SyncHistorySearchDTO
@@ -315,7 +352,7 @@ namespace EntityServices.DTO
         }
         public string Type { get; set; }
         public string PkId { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QB_TaxCodeSearchDTO
@@ -327,7 +364,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QB_UnPaidInvoiceSearchDTO
@@ -339,7 +376,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QB_VendorMasterSearchDTO
@@ -351,7 +388,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QbCredentialSearchDTO
@@ -363,7 +400,7 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QbExportAccountSearchDTO
@@ -375,8 +412,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? QbExportSetId { get; set; }
-        public long? CompanyCode { get; set; }
+        public long QbExportSetId { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QbExportHistorySearchDTO
@@ -388,8 +425,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? QbExportSetId { get; set; }
-        public long? CompanyCode { get; set; }
+        public long QbExportSetId { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QbExportInvGroupSearchDTO
@@ -401,9 +438,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? QbExportSetId { get; set; }
+        public long QbExportSetId { get; set; }
         public bool? ExcludeInactive { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class QbExportSetSearchDTO
@@ -415,12 +452,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class ReceivingPaymentSearchDTO
     {
-        public long? ReceivingId { get; set; }
+        public long ReceivingId { get; set; }
     }
 
     public class ReportDefinitionSearchDTO
@@ -428,7 +465,14 @@ namespace EntityServices.DTO
         public ReportDefinitionSearchDTO()
         {
         }
-        public int? ReportType { get; set; }
+        public ReportDefinitionSearchDTO(string reportName, long companyCode)
+        {
+            ReportName = reportName;
+            CompanyCode = companyCode;
+        }
+        public int ReportType { get; set; }
+        public string ReportName { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class ResultsDTO
@@ -445,13 +489,13 @@ namespace EntityServices.DTO
     {
         public DateTime? TransactionDate_End { get; set; }
         public DateTime? TransactionDate_Start { get; set; }
-        public long? CustomerId { get; set; }
+        public long CustomerId { get; set; }
     }
 
     public class SerialNumberSearchDTO
     {
-        public long? CompanyCode { get; set; }
-        public long? InvGroupId { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
         public bool? IsSold { get; set; }
         public bool? IsDefective { get; set; }
         public bool? IsLostItem { get; set; }
@@ -466,13 +510,13 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class ShippingMethodSearchDTO
     {
         public string DisplayName { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class SmsConfigSearchDTO
@@ -484,12 +528,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class SpeedMenuSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public bool? Inactive { get; set; }
     }
 
@@ -498,6 +542,15 @@ namespace EntityServices.DTO
         public SubCategorySearchDTO()
         {
         }
+        public SubCategorySearchDTO(long companyCode, string categoryCode, string subCategoryCode)
+        {
+            CompanyCode = companyCode;
+            CategoryCode = categoryCode;
+            SubCategoryCode = subCategoryCode;
+        }
+        public long CompanyCode { get; set; }
+        public string CategoryCode { get; set; }
+        public string SubCategoryCode { get; set; }
     }
 
     public class TaxRateSearchDTO
@@ -524,30 +577,30 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public bool? IsCustomTender { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class TransactionAddressSearchDTO
     {
-        public long? CompanyCode { get; set; }
-        public long? TransactionId { get; set; }
+        public long CompanyCode { get; set; }
+        public long TransactionId { get; set; }
     }
 
     public class TransactionSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? CreateDate_start { get; set; }
     }
 
     public class TransactionShippingDetailSearchDTO
     {
-        public long? CompanyCode { get; set; }
-        public long? TransactionId { get; set; }
+        public long CompanyCode { get; set; }
+        public long TransactionId { get; set; }
     }
 
     public class TransactionTypeSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public bool? ExcludeNonReceipt { get; set; }
         public bool? ExcludeWebOrders { get; set; }
         public bool? ExcludeWorkOrders { get; set; }
@@ -555,8 +608,8 @@ namespace EntityServices.DTO
 
     public class TransfersPendingReceivingSearchDTO
     {
-        public long? POId { get; set; }
-        public long? ExcludeDestinationInvGroupId { get; set; }
+        public long POId { get; set; }
+        public long ExcludeDestinationInvGroupId { get; set; }
     }
 
     public class VendorSearchDTO
@@ -568,7 +621,7 @@ namespace EntityServices.DTO
         {
             Vendor = vendor;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public string DisplayName { get; set; }
         public string CompanyName { get; set; }
         public bool? ExcludeInactive { get; set; }
@@ -588,7 +641,7 @@ namespace EntityServices.DTO
         public bool? AllowOnTransfer { get; set; }
         public bool? OnlyPositiveFillToMinQty { get; set; }
         public bool? OnlyPositiveFillToMaxQty { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public List<long> InvIdList { get; set; }
     }
 
@@ -597,7 +650,18 @@ namespace EntityServices.DTO
         public ViewStoreQtyAuditSearchDTO()
         {
         }
+        public ViewStoreQtyAuditSearchDTO(long companyCode, List<long> invGroupIds, DateTime startDate, DateTime endDate)
+        {
+            CompanyCode = companyCode;
+            InvGroupIds = invGroupIds;
+            StartDate = startDate;
+            EndDate = endDate;
+        }
         public string SkuExtended { get; set; }
+        public long CompanyCode { get; set; }
+        public List<long> InvGroupIds { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
     }
 
     public class WebQtyPushRequestSearchDTO
@@ -609,9 +673,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? InvGroupId { get; set; }
+        public long InvGroupId { get; set; }
         public bool? IsProcessed { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class WebStoreProviderSearchDTO
@@ -625,12 +689,12 @@ namespace EntityServices.DTO
         }
         public bool? Selected { get; set; }
         public string DisplayName { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class WorkstationPrinterLayoutSearchDTO
     {
-        public long? WorkstationId { get; set; }
+        public long WorkstationId { get; set; }
         public bool? IsEnabled { get; set; }
     }
 
@@ -639,12 +703,19 @@ namespace EntityServices.DTO
         public WorkstationSearchDTO()
         {
         }
+        public WorkstationSearchDTO(long companyCode, long invGroupId, bool includeInactive)
+        {
+            CompanyCode = companyCode;
+            InvGroupId = invGroupId;
+        }
         public bool? IsWebModule { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
     }
 
     public class ZoutSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public List<long> InvGroupIds { get; set; }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
@@ -655,11 +726,20 @@ namespace EntityServices.DTO
         public procBeginQtyByDateSearchDTO()
         {
         }
+        public procBeginQtyByDateSearchDTO(long companyCode, DateTime selectedDate, long invGroupId)
+        {
+            CompanyCode = companyCode;
+            SelectedDate = selectedDate;
+            InvGroupId = invGroupId;
+        }
+        public long CompanyCode { get; set; }
+        public DateTime? SelectedDate { get; set; }
+        public long InvGroupId { get; set; }
     }
 
     public class procCheckNewNotificationsSearchDTO
     {
-        public long? UserId { get; set; }
+        public long UserId { get; set; }
         public long? InvGroupId { get; set; }
         public long? WorkstationId { get; set; }
     }
@@ -678,17 +758,17 @@ namespace EntityServices.DTO
         {
             TestVal = testVal;
         }
-        public long? TestVal { get; set; }
+        public long TestVal { get; set; }
     }
 
     public class procFixBlankTransactionNumbersSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class procGetGeneralLookupSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public bool? ExcludeInactive { get; set; }
         public bool? IncludeBrand { get; set; }
         public bool? IncludeCatg { get; set; }
@@ -712,7 +792,7 @@ namespace EntityServices.DTO
         {
             FromInvGroupId = fromInvGroupId;
         }
-        public long? FromInvGroupId { get; set; }
+        public long FromInvGroupId { get; set; }
     }
 
     public class procGetTransferStyleItemsSearchDTO
@@ -727,10 +807,10 @@ namespace EntityServices.DTO
             FromInvGroupId = fromInvGroupId;
             ToInvGroupId = toInvGroupId;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public string Sku { get; set; }
-        public long? FromInvGroupId { get; set; }
-        public long? ToInvGroupId { get; set; }
+        public long FromInvGroupId { get; set; }
+        public long ToInvGroupId { get; set; }
     }
 
     public class procGiftCardHistorySearchDTO
@@ -744,7 +824,7 @@ namespace EntityServices.DTO
             GetStartDate = getStartDate;
             GetEndDate = getEndDate;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? GetStartDate { get; set; }
         public DateTime? GetEndDate { get; set; }
     }
@@ -754,11 +834,26 @@ namespace EntityServices.DTO
         public procInvQtyAuditsByDeptSearchDTO()
         {
         }
+        public procInvQtyAuditsByDeptSearchDTO(long companyCode, DateTime startDate, DateTime endDate, bool byStore, string invGroupIdList, string detailLevel)
+        {
+            CompanyCode = companyCode;
+            StartDate = startDate;
+            EndDate = endDate;
+            ByStore = byStore;
+            InvGroupIdList = invGroupIdList;
+            DetailLevel = detailLevel;
+        }
+        public long CompanyCode { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public bool? ByStore { get; set; }
+        public string InvGroupIdList { get; set; }
+        public string DetailLevel { get; set; }
     }
 
     public class procNextRMASequenceSearchDTO
     {
-        public long? WorkstationId { get; set; }
+        public long WorkstationId { get; set; }
     }
 
     public class procNextTransactionNumberGetSearchDTO
@@ -770,7 +865,7 @@ namespace EntityServices.DTO
         {
             WorkstationId = workstationId;
         }
-        public long? WorkstationId { get; set; }
+        public long WorkstationId { get; set; }
     }
 
     public class procProductSalesByVendorInvGroupAndDateSearchDTO
@@ -786,17 +881,17 @@ namespace EntityServices.DTO
             StartDate = startDate;
             EndDate = endDate;
         }
-        public long? CompanyCode { get; set; }
-        public long? InvGroupId { get; set; }
-        public long? VendorId { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
+        public long VendorId { get; set; }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
     }
 
     public class procProductSearchResultSearchDTO
     {
-        public long? InvGroupId { get; set; }
-        public long? ProductId { get; set; }
+        public long InvGroupId { get; set; }
+        public long ProductId { get; set; }
     }
 
     public class procQbUnsyncedArSearchDTO
@@ -815,7 +910,7 @@ namespace EntityServices.DTO
 
     public class procRetailOrbitDataSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class procStockSizeDataSearchDTO
@@ -837,7 +932,7 @@ namespace EntityServices.DTO
             GetStartDate = getStartDate;
             GetEndDate = getEndDate;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? GetStartDate { get; set; }
         public DateTime? GetEndDate { get; set; }
     }
@@ -847,7 +942,14 @@ namespace EntityServices.DTO
         public procStoreSalesSearchDTO()
         {
         }
-        public long? CompanyCode { get; set; }
+        public procStoreSalesSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate)
+        {
+            CompanyCode = companyCode;
+            TransactionStatus = transactionStatus;
+            StartDate = startDate;
+            EndDate = endDate;
+        }
+        public long CompanyCode { get; set; }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public object TransactionStatus { get; set; }
@@ -879,6 +981,17 @@ namespace EntityServices.DTO
         public procTotalSalesByDateRangeSearchDTO()
         {
         }
+        public procTotalSalesByDateRangeSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate)
+        {
+            CompanyCode = companyCode;
+            TransactionStatus = transactionStatus;
+            StartDate = startDate;
+            EndDate = endDate;
+        }
+        public long CompanyCode { get; set; }
+        public string TransactionStatus { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
     }
 
     public class procTransDiscGrpByStoreDeptSearchDTO
@@ -886,6 +999,19 @@ namespace EntityServices.DTO
         public procTransDiscGrpByStoreDeptSearchDTO()
         {
         }
+        public procTransDiscGrpByStoreDeptSearchDTO(long companyCode, string transactionType, string transactionStatus, DateTime startDate, DateTime endDate)
+        {
+            CompanyCode = companyCode;
+            TransactionType = transactionType;
+            TransactionStatus = transactionStatus;
+            StartDate = startDate;
+            EndDate = endDate;
+        }
+        public long CompanyCode { get; set; }
+        public string TransactionType { get; set; }
+        public string TransactionStatus { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
     }
 
     public class viewASPDNSF_AutoMapOrderItemSearchDTO
@@ -899,7 +1025,7 @@ namespace EntityServices.DTO
         }
         public string OrderGUID { get; set; }
         public bool? ProductIdNullOnly { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewASPDNSF_OrderItemMappingSearchDTO
@@ -912,7 +1038,7 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public string OrderGUID { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewApi2Cart_AutoMapVariantSearchDTO
@@ -925,21 +1051,21 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public long? WebProductId { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewArAuditSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? CreateDate_start { get; set; }
         public DateTime? CreateDate_end { get; set; }
-        public long? CustomerCode { get; set; }
+        public long CustomerCode { get; set; }
     }
 
     public class viewCombinePODataSearchDTO
     {
-        public long? DestinationInvGroupId { get; set; }
-        public long? VendorId { get; set; }
+        public long DestinationInvGroupId { get; set; }
+        public long VendorId { get; set; }
         public bool? IncludeFromSO { get; set; }
         public bool? IncludeManualCreation { get; set; }
         public bool? IncludeAutoPO { get; set; }
@@ -947,7 +1073,7 @@ namespace EntityServices.DTO
 
     public class viewCommissionDetailSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? TimeStamp_Start { get; set; }
         public DateTime? TimeStamp_End { get; set; }
         public List<string> TransactionStatusList { get; set; }
@@ -964,7 +1090,7 @@ namespace EntityServices.DTO
         }
         public string CustomerCode { get; set; }
         public bool? ExcludeInactive { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewCustomerReportDataSearchDTO
@@ -974,10 +1100,10 @@ namespace EntityServices.DTO
 
     public class viewDefectiveQtyVendorSearchDTO
     {
-        public long? CompanyCode { get; set; }
-        public long? InvGroupId { get; set; }
-        public int? MinQuantity { get; set; }
-        public long? VendorId { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
+        public int MinQuantity { get; set; }
+        public long VendorId { get; set; }
     }
 
     public class viewDepartmentProductCountSearchDTO
@@ -987,7 +1113,7 @@ namespace EntityServices.DTO
 
     public class viewEmployeeUsernameSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewGetOnHandQtySearchDTO
@@ -1006,7 +1132,7 @@ namespace EntityServices.DTO
         }
         public string DisplayName { get; set; }
         public string Zip { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewInvStoreQtyAuditSearchDTO
@@ -1018,12 +1144,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? InvGroupId { get; set; }
+        public long InvGroupId { get; set; }
         public DateTime? CreateDate_start { get; set; }
         public DateTime? CreateDate_end { get; set; }
-        public int? QtyTypeId { get; set; }
+        public int QtyTypeId { get; set; }
         public bool? Increment { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewPOCountsToCombineSearchDTO
@@ -1036,7 +1162,12 @@ namespace EntityServices.DTO
         public viewProductBarcodeSearchDTO()
         {
         }
+        public viewProductBarcodeSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public bool? Inactive { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewProductCatalogSearchDTO
@@ -1047,18 +1178,18 @@ namespace EntityServices.DTO
 
     public class viewProductListLiteSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewProductMinimalSearchDTO
     {
-        public long? ExcludeId { get; set; }
+        public long ExcludeId { get; set; }
         public bool? ExcludeCaseProducts { get; set; }
     }
 
     public class viewProductOnOrderQtySearchDTO
     {
-        public long? InvGroupId { get; set; }
+        public long InvGroupId { get; set; }
     }
 
     public class viewProductOrderedByDateSearchDTO
@@ -1072,7 +1203,7 @@ namespace EntityServices.DTO
         }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewProductQuickInfoSearchDTO
@@ -1092,7 +1223,7 @@ namespace EntityServices.DTO
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public List<string> TransactionStatusList { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewProductSizeColorCombinationsSearchDTO
@@ -1105,7 +1236,7 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
             Sku = sku;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public string Sku { get; set; }
     }
 
@@ -1114,8 +1245,15 @@ namespace EntityServices.DTO
         public viewProductVendorFullDetailSearchDTO()
         {
         }
-        public long? VendorId { get; set; }
+        public viewProductVendorFullDetailSearchDTO(long companyCode, string skuExtended)
+        {
+            CompanyCode = companyCode;
+            SkuExtended = skuExtended;
+        }
+        public long VendorId { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public long CompanyCode { get; set; }
+        public string SkuExtended { get; set; }
     }
 
     public class viewProductVendorSimpleSearchDTO
@@ -1127,7 +1265,7 @@ namespace EntityServices.DTO
         {
             Id = id;
         }
-        public long? Id { get; set; }
+        public long Id { get; set; }
     }
 
     public class viewPurchaseOrderFullDetailSearchDTO
@@ -1139,10 +1277,10 @@ namespace EntityServices.DTO
         {
             Id = id;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
-        public long? Id { get; set; }
+        public long Id { get; set; }
     }
 
     public class viewQuickBooksCustomerArSearchDTO
@@ -1156,7 +1294,7 @@ namespace EntityServices.DTO
         }
         public DateTime? DateRangeStart { get; set; }
         public DateTime? DateRangeEnd { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewQuickBooksCustomerArVoidsSearchDTO
@@ -1170,7 +1308,7 @@ namespace EntityServices.DTO
         }
         public DateTime? DateRangeStart { get; set; }
         public DateTime? DateRangeEnd { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewQuickBooksReceivingSearchDTO
@@ -1184,7 +1322,7 @@ namespace EntityServices.DTO
         }
         public DateTime? DateRangeStart { get; set; }
         public DateTime? DateRangeEnd { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewQuickBooksStoreDailySummarySearchDTO
@@ -1198,7 +1336,7 @@ namespace EntityServices.DTO
         }
         public DateTime? DateRangeStart { get; set; }
         public DateTime? DateRangeEnd { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewQuickBooksTenderSearchDTO
@@ -1212,7 +1350,7 @@ namespace EntityServices.DTO
         }
         public DateTime? DateRangeStart { get; set; }
         public DateTime? DateRangeEnd { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewQuickBooksUnpaidInvoiceSearchDTO
@@ -1226,17 +1364,17 @@ namespace EntityServices.DTO
         }
         public string CustomerCode { get; set; }
         public bool? ExcludeFullyPaid { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewRMADocsLiteSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewReceivingCostsByDaySearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
     }
@@ -1246,9 +1384,14 @@ namespace EntityServices.DTO
         public viewReceivingFullDetailSearchDTO()
         {
         }
-        public long? CompanyCode { get; set; }
+        public viewReceivingFullDetailSearchDTO(long receivingId)
+        {
+            ReceivingId = receivingId;
+        }
+        public long CompanyCode { get; set; }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public long ReceivingId { get; set; }
     }
 
     public class viewSerialNumberAuditSearchDTO
@@ -1263,17 +1406,17 @@ namespace EntityServices.DTO
         public DateTime? ActionTimeStamp_start { get; set; }
         public DateTime? ActionTimeStamp_end { get; set; }
         public string ActionType_list { get; set; }
-        public long? InvGroupId { get; set; }
-        public long? ProductId { get; set; }
+        public long InvGroupId { get; set; }
+        public long ProductId { get; set; }
         public string SkuExtended { get; set; }
         public string SerialNumber { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewSerialNumbersLiteSearchDTO
     {
-        public long? CompanyCode { get; set; }
-        public long? InvGroupId { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
         public bool? IsSold { get; set; }
         public bool? IsDefective { get; set; }
         public bool? IsLostItem { get; set; }
@@ -1291,12 +1434,12 @@ namespace EntityServices.DTO
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public string TransactionStatus { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewSuggestedOrderSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public List<string> StoreNames { get; set; }
         public bool? ExcludeInactive { get; set; }
     }
@@ -1314,16 +1457,16 @@ namespace EntityServices.DTO
         public DateTime? FilterDate_end { get; set; }
         public long? WorkstationId { get; set; }
         public List<string> TransactionStatuses { get; set; }
-        public long? InvGroupId { get; set; }
+        public long InvGroupId { get; set; }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public List<long> TransactionTypeIds { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
     public class viewUomSubItemQtySearchDTO
     {
-        public long? InvGroupId { get; set; }
+        public long InvGroupId { get; set; }
     }
 
     public class viewVendorLookupSearchDTO
@@ -1333,6 +1476,6 @@ namespace EntityServices.DTO
 
     public class viewWorkstationNameSearchDTO
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 }

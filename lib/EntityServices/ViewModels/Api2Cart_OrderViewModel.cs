@@ -16,22 +16,22 @@ namespace EntityServices.ViewModels
         public long Id { get => Get<long>(); set => Set(value); }
         public string CustomerCode { get => Get<string>(); set => Set(value); }
         public string WebId { get => Get<string>(); set => Set(value); }
+        public string ShippingZip { get => Get<string>(); set => Set(value); }
         public string ShippingAddress2 { get => Get<string>(); set => Set(value); }
+        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
+        public string CustomerEmail { get => Get<string>(); set => Set(value); }
         public string BillingCity { get => Get<string>(); set => Set(value); }
-        public decimal OrderTax { get => Get<decimal>(); set => Set(value); }
-        public string BillingAddress2 { get => Get<string>(); set => Set(value); }
-        public string ShippingState { get => Get<string>(); set => Set(value); }
-        public string ShippingAddress1 { get => Get<string>(); set => Set(value); }
         public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
         public decimal OrderSubTotal { get => Get<decimal>(); set => Set(value); }
-        public string BillingAddress1 { get => Get<string>(); set => Set(value); }
-        public string BillingState { get => Get<string>(); set => Set(value); }
-        public string ShippingCity { get => Get<string>(); set => Set(value); }
-        public string BillingZip { get => Get<string>(); set => Set(value); }
-        public string CustomerEmail { get => Get<string>(); set => Set(value); }
-        public string ShippingZip { get => Get<string>(); set => Set(value); }
-        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
+        public string ShippingState { get => Get<string>(); set => Set(value); }
+        public string ShippingAddress1 { get => Get<string>(); set => Set(value); }
         public string OrderShippingCharge { get => Get<string>(); set => Set(value); }
         public long TransactionId { get => Get<long>(); set => Set(value); }
+        public string BillingState { get => Get<string>(); set => Set(value); }
+        public string ShippingCity { get => Get<string>(); set => Set(value); }
+        public string BillingAddress1 { get => Get<string>(); set => Set(value); }
+        public string BillingZip { get => Get<string>(); set => Set(value); }
+        public decimal OrderTax { get => Get<decimal>(); set => Set(value); }
+        public string BillingAddress2 { get => Get<string>(); set => Set(value); }
     }
 }

@@ -18,8 +18,8 @@ namespace EntityServices.ViewModels
         public List<Api2Cart_VariantViewModel> Variants { get => GetList<List<Api2Cart_VariantViewModel>>(); set => Set(value); }
         public string WebName { get => Get<string>(); set => Set(value); }
         public string WebDescription { get => Get<string>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
         public string WebProductGUID { get => Get<string>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
     }
 }

@@ -23,17 +23,17 @@ namespace EntityServices.ViewModels
         public string Phone { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string CustomerCode { get => Get<string>(); set => Set(value); }
-        public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
-        public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
-        public string Suffix { get => Get<string>(); set => Set(value); }
         public bool RtLoyaltyEnabled { get => Get<bool>(); set => Set(value); }
-        public string Mobile { get => Get<string>(); set => Set(value); }
-        public string FullName { get => Get<string>(); set => Set(value); }
-        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
-        public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
-        public bool IsFarmer { get => Get<bool>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
+        public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
         public long InvGroupIdCreate { get => Get<long>(); set => Set(value); }
+        public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
+        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
+        public bool IsFarmer { get => Get<bool>(); set => Set(value); }
+        public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
+        public string FullName { get => Get<string>(); set => Set(value); }
+        public string Suffix { get => Get<string>(); set => Set(value); }
+        public string Mobile { get => Get<string>(); set => Set(value); }
     }
 }

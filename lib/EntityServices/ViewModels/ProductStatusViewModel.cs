@@ -16,13 +16,13 @@ namespace EntityServices.ViewModels
         {
             Id = productStatus.Id;
             AllowOnTransfer = productStatus.AllowOnTransfer;
-            AllowOnSalesOrder = productStatus.AllowOnSalesOrder;
             AllowOnSales = productStatus.AllowOnSales;
+            AllowOnSalesOrder = productStatus.AllowOnSalesOrder;
         }
         public long Id { get => Get<long>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public bool AllowOnTransfer { get => Get<bool>(); set => Set(value); }
-        public bool AllowOnSalesOrder { get => Get<bool>(); set => Set(value); }
         public bool AllowOnSales { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnSalesOrder { get => Get<bool>(); set => Set(value); }
     }
 }

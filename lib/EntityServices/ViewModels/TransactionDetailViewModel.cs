@@ -12,9 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class TransactionDetailViewModel : BaseViewModel
     {
-        public decimal? Tax { get => Get<decimal?>(); set => Set(value); }
-        public decimal UnitPrice { get => Get<decimal>(); set => Set(value); }
         public TaxRate TaxRate { get => Get<TaxRate>(); set => Set(value); }
+        public decimal UnitPrice { get => Get<decimal>(); set => Set(value); }
         public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public decimal? Tax { get => Get<decimal?>(); set => Set(value); }
     }
 }
