@@ -12,6 +12,34 @@ namespace EntityServices.ViewModels
 {
     public class ASPDNSF_OrderViewModel : BaseViewModel
     {
+        public ASPDNSF_OrderViewModel(ASPDNSF_Order aSPDNSFOrder, bool loadItems)
+        {
+            Email = aSPDNSFOrder.Email;
+            FirstName = aSPDNSFOrder.FirstName;
+            CustomerId = aSPDNSFOrder.CustomerId;
+            Phone = aSPDNSFOrder.Phone;
+            CustomerCode = aSPDNSFOrder.CustomerCode;
+            Id = aSPDNSFOrder.Id;
+            TransactionId = aSPDNSFOrder.TransactionId;
+            OrderTax = aSPDNSFOrder.OrderTax;
+            OrderTotal = aSPDNSFOrder.OrderTotal;
+            BillingAddress1 = aSPDNSFOrder.BillingAddress1;
+            BillingAddress2 = aSPDNSFOrder.BillingAddress2;
+            BillingCity = aSPDNSFOrder.BillingCity;
+            BillingState = aSPDNSFOrder.BillingState;
+            BillingZip = aSPDNSFOrder.BillingZip;
+            BillingFirstName = aSPDNSFOrder.BillingFirstName;
+            BillingCompany = aSPDNSFOrder.BillingCompany;
+            ShippingAddress1 = aSPDNSFOrder.ShippingAddress1;
+            ShippingAddress2 = aSPDNSFOrder.ShippingAddress2;
+            ShippingCity = aSPDNSFOrder.ShippingCity;
+            ShippingState = aSPDNSFOrder.ShippingState;
+            ShippingZip = aSPDNSFOrder.ShippingZip;
+            ShippingFirstName = aSPDNSFOrder.ShippingFirstName;
+            ShippingCompany = aSPDNSFOrder.ShippingCompany;
+            OrderShippingCosts = aSPDNSFOrder.OrderShippingCosts;
+            OrderNumber = aSPDNSFOrder.OrderNumber;
+        }
         public string Email { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }

@@ -12,6 +12,24 @@ namespace EntityServices.ViewModels
 {
     public class AddOrUpdateCustomerViewModel : BaseViewModel
     {
+        public AddOrUpdateCustomerViewModel(Customer customer, EntityServices.Services.LoggingService logger, string loggingLevel, bool loadDetails)
+        {
+            AREnabled = customer.AREnabled;
+            FirstName = customer.FirstName;
+            CustomerCompany = customer.CustomerCompany;
+            CustomerId = customer.CustomerId;
+            LastName = customer.LastName;
+            Suffix = customer.Suffix;
+            RtLoyaltyEnabled = customer.RtLoyaltyEnabled;
+            Email = customer.Email;
+            Phone = customer.Phone;
+            Mobile = customer.Mobile;
+            ARBalance = customer.ARBalance;
+            IsFarmer = customer.IsFarmer;
+            Inactive = customer.Inactive;
+            RtLoyaltyPointsBalance = customer.RtLoyaltyPointsBalance;
+            RtLoyaltyPointsEarned = customer.RtLoyaltyPointsEarned;
+        }
         public List<PriceBookEntryViewModel> PriceBookEntries { get => GetList<List<PriceBookEntryViewModel>>(); set => Set(value); }
         public bool UsePriceBook { get => Get<bool>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }

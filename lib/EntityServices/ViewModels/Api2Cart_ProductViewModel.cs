@@ -12,14 +12,24 @@ namespace EntityServices.ViewModels
 {
     public class Api2Cart_ProductViewModel : BaseViewModel
     {
+        public Api2Cart_ProductViewModel(Api2Cart_Product api2CartProduct, bool loadVariants)
+        {
+            Id = api2CartProduct.Id;
+            WebSku = api2CartProduct.WebSku;
+            WebName = api2CartProduct.WebName;
+            WebDescription = api2CartProduct.WebDescription;
+            Inactive = api2CartProduct.Inactive;
+            CompanyCode = api2CartProduct.CompanyCode;
+            WebProductGUID = api2CartProduct.WebProductGUID;
+        }
         public long Id { get => Get<long>(); set => Set(value); }
         public long? WebProductId { get => Get<long?>(); set => Set(value); }
         public string WebSku { get => Get<string>(); set => Set(value); }
         public List<Api2Cart_VariantViewModel> Variants { get => GetList<List<Api2Cart_VariantViewModel>>(); set => Set(value); }
         public string WebName { get => Get<string>(); set => Set(value); }
         public string WebDescription { get => Get<string>(); set => Set(value); }
-        public string WebProductGUID { get => Get<string>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public string WebProductGUID { get => Get<string>(); set => Set(value); }
     }
 }

@@ -14,8 +14,9 @@ namespace EntityServices.ViewModels
     {
         public CreatePurchaseOrderViewModel(InvGroup invGroup, Vendor vendor, Workstation workstation, OrderType orderType)
         {
-            WorkstationId = workstation.WorkstationId;
-            OrderTypeId = orderType.Id;
+            Vendor = vendor;
+            Workstation = workstation;
+            OrderType = orderType;
         }
         public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
         public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
@@ -27,5 +28,8 @@ namespace EntityServices.ViewModels
         public DateTime? CancelAfter { get => Get<DateTime?>(); set => Set(value); }
         public DateTime? ShipBy { get => Get<DateTime?>(); set => Set(value); }
         public string Terms { get => Get<string>(); set => Set(value); }
+        public Vendor Vendor { get => Get<Vendor>(); set => Set(value); }
+        public Workstation Workstation { get => Get<Workstation>(); set => Set(value); }
+        public OrderType OrderType { get => Get<OrderType>(); set => Set(value); }
     }
 }

@@ -12,6 +12,27 @@ namespace EntityServices.ViewModels
 {
     public class CustomerBaseViewModel : BaseViewModel
     {
+        public CustomerBaseViewModel(Customer customer, bool selected)
+        {
+            FirstName = customer.FirstName;
+            LastName = customer.LastName;
+            CustomerCompany = customer.CustomerCompany;
+            Phone = customer.Phone;
+            Email = customer.Email;
+            CustomerCode = customer.CustomerCode;
+            RtLoyaltyEnabled = customer.RtLoyaltyEnabled;
+            IsFarmer = customer.IsFarmer;
+            Suffix = customer.Suffix;
+            ARBalance = customer.ARBalance;
+            AREnabled = customer.AREnabled;
+            InvGroupIdCreate = customer.InvGroupIdCreate;
+            FullName = customer.FullName;
+            CustomerId = customer.CustomerId;
+            Mobile = customer.Mobile;
+            RtLoyaltyPointsEarned = customer.RtLoyaltyPointsEarned;
+            StoreCredit = customer.StoreCredit;
+            RtLoyaltyPointsBalance = customer.RtLoyaltyPointsBalance;
+        }
         public CustomerBaseViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
             FirstName = viewCustomerPrimaryDetail.FirstName;
@@ -24,16 +45,16 @@ namespace EntityServices.ViewModels
         public string Email { get => Get<string>(); set => Set(value); }
         public string CustomerCode { get => Get<string>(); set => Set(value); }
         public bool RtLoyaltyEnabled { get => Get<bool>(); set => Set(value); }
-        public long CustomerId { get => Get<long>(); set => Set(value); }
-        public bool AREnabled { get => Get<bool>(); set => Set(value); }
-        public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
-        public long InvGroupIdCreate { get => Get<long>(); set => Set(value); }
-        public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
-        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool IsFarmer { get => Get<bool>(); set => Set(value); }
-        public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
-        public string FullName { get => Get<string>(); set => Set(value); }
         public string Suffix { get => Get<string>(); set => Set(value); }
+        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
+        public bool AREnabled { get => Get<bool>(); set => Set(value); }
+        public long InvGroupIdCreate { get => Get<long>(); set => Set(value); }
+        public string FullName { get => Get<string>(); set => Set(value); }
+        public long CustomerId { get => Get<long>(); set => Set(value); }
         public string Mobile { get => Get<string>(); set => Set(value); }
+        public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
+        public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
+        public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
     }
 }

@@ -12,6 +12,14 @@ namespace EntityServices.ViewModels
 {
     public class CustomerViewModel : BaseViewModel
     {
+        public CustomerViewModel(Customer customer, bool selected)
+        {
+            CustomerId = customer.CustomerId;
+            FirstName = customer.FirstName;
+            LastName = customer.LastName;
+            Email = customer.Email;
+            FullName = customer.FullName;
+        }
         public CustomerViewModel(viewCustomerLite viewCustomerLite)
         {
         }

@@ -21,7 +21,7 @@ namespace EntityServices.ViewModels
         public InvGroupCategoryTaxRuleViewModel(long compCode, viewInvGroupCategoryTaxExemptions viewInvGroupCategoryTaxExemptions)
         {
             CompCode = compCode;
-            InvGroupId = viewInvGroupCategoryTaxExemptions.InvGroupId;
+            ViewInvGroupCategoryTaxExemptions = viewInvGroupCategoryTaxExemptions;
         }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
@@ -30,5 +30,6 @@ namespace EntityServices.ViewModels
         public string InvGroup { get => Get<string>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
         public long CompCode { get => Get<long>(); set => Set(value); }
+        public viewInvGroupCategoryTaxExemptions ViewInvGroupCategoryTaxExemptions { get => Get<viewInvGroupCategoryTaxExemptions>(); set => Set(value); }
     }
 }

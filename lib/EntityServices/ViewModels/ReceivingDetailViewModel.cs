@@ -21,11 +21,12 @@ namespace EntityServices.ViewModels
             VendorItemNum = receivingDetail.VendorItemNum;
             MfgPartNum = receivingDetail.MfgPartNum;
             CostFormatString = costFormatString;
+            PrinterLayout = printerLayout;
             EmployeeHasPermission = employeeHasPermission;
         }
-        public decimal OrderQuantity { get => Get<decimal>(); set => Set(value); }
+        public int OrderQuantity { get => Get<int>(); set => Set(value); }
         public decimal QuantityReceived { get => Get<decimal>(); set => Set(value); }
-        public int PreviousReceived { get => Get<int>(); set => Set(value); }
+        public decimal PreviousReceived { get => Get<decimal>(); set => Set(value); }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public bool EnforceSN { get => Get<bool>(); set => Set(value); }
         public decimal CostAfterFreightAndDiscount { get => Get<decimal>(); set => Set(value); }
@@ -44,6 +45,7 @@ namespace EntityServices.ViewModels
         public int CaseCost { get => Get<int>(); set => Set(value); }
         public int UomBaseProductId { get => Get<int>(); set => Set(value); }
         public string CostFormatString { get => Get<string>(); set => Set(value); }
+        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
         public bool EmployeeHasPermission { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -16,7 +16,7 @@ namespace EntityServices.ViewModels
         {
             ClientCode = clientCode;
             CompanyCode = companyCode;
-            Id = procRetailOrbitData.Id;
+            ProcRetailOrbitData = procRetailOrbitData;
             OnOrderPrice = onOrderPrice;
         }
         public string ClassCode { get => Get<string>(); set => Set(value); }
@@ -42,6 +42,7 @@ namespace EntityServices.ViewModels
         public string OnHandRetail { get => Get<string>(); set => Set(value); }
         public decimal Sales { get => Get<decimal>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public procRetailOrbitData ProcRetailOrbitData { get => Get<procRetailOrbitData>(); set => Set(value); }
         public int OnOrderPrice { get => Get<int>(); set => Set(value); }
     }
 }

@@ -12,6 +12,14 @@ namespace EntityServices.ViewModels
 {
     public class RtCustomerMappingViewModel : BaseViewModel
     {
+        public RtCustomerMappingViewModel(Customer customer, bool selected)
+        {
+            CustomerCompany = customer.CustomerCompany;
+            Phone = customer.Phone;
+            Email = customer.Email;
+            FirstName = customer.FirstName;
+            LastName = customer.LastName;
+        }
         public string CustomerId { get => Get<string>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
         public string Phone { get => Get<string>(); set => Set(value); }

@@ -17,6 +17,11 @@ namespace EntityServices.ViewModels
             GroupName = securityGroup.GroupName;
             Id = securityGroup.Id;
         }
+        public SecurityGroupViewModel(SecurityGroup securityGroup, bool selected)
+        {
+            GroupName = securityGroup.GroupName;
+            Id = securityGroup.Id;
+        }
         public string GroupName { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
     }

@@ -12,6 +12,12 @@ namespace EntityServices.ViewModels
 {
     public class SerialNumberViewModel : BaseViewModel
     {
+        public SerialNumberViewModel(SerialNumber serialNumber, bool selected)
+        {
+            ProductId = serialNumber.ProductId;
+            SerialNumber = serialNumber.SerialNumber;
+            Id = serialNumber.Id;
+        }
         public string StoreName { get => Get<string>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public string SerialNumber { get => Get<string>(); set => Set(value); }

@@ -12,9 +12,18 @@ namespace EntityServices.ViewModels
 {
     public class TransactionDetailViewModel : BaseViewModel
     {
-        public TaxRate TaxRate { get => Get<TaxRate>(); set => Set(value); }
-        public decimal UnitPrice { get => Get<decimal>(); set => Set(value); }
+        public TransactionDetailViewModel(TransactionDetail transactionDetail, bool isReturn, PrinterLayout printerLayout, bool isReprint)
+        {
+            Quantity = transactionDetail.Quantity;
+            UnitPrice = transactionDetail.UnitPrice;
+            TaxRate = transactionDetail.TaxRate;
+            Tax = transactionDetail.Tax;
+            PrinterLayout = printerLayout;
+        }
         public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public decimal UnitPrice { get => Get<decimal>(); set => Set(value); }
+        public TaxRate TaxRate { get => Get<TaxRate>(); set => Set(value); }
         public decimal? Tax { get => Get<decimal?>(); set => Set(value); }
+        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
     }
 }

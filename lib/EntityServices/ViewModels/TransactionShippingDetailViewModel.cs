@@ -12,6 +12,10 @@ namespace EntityServices.ViewModels
 {
     public class TransactionShippingDetailViewModel : BaseViewModel
     {
-
+        public TransactionShippingDetailViewModel(TransactionShippingDetail transactionShippingDetail, PrinterLayout printerLayout, bool isReprint)
+        {
+            PrinterLayout = printerLayout;
+        }
+        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
     }
 }

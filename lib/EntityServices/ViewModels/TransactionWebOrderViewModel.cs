@@ -18,7 +18,16 @@ namespace EntityServices.ViewModels
             TransactionTypeId = transaction.TransactionTypeId;
             TotalPayments = transaction.TotalPayments;
             Total = transaction.Total;
-            Id = printerLayout.Id;
+            PrinterLayout = printerLayout;
+            IsReceipt = isReceipt;
+        }
+        public TransactionWebOrderViewModel(Transaction transaction, PrinterLayout printerLayout, bool isReceipt, bool isReprint)
+        {
+            Id = transaction.Id;
+            TransactionTypeId = transaction.TransactionTypeId;
+            TotalPayments = transaction.TotalPayments;
+            Total = transaction.Total;
+            PrinterLayout = printerLayout;
             IsReceipt = isReceipt;
         }
         public string CreatedByUsername { get => Get<string>(); set => Set(value); }
@@ -37,6 +46,7 @@ namespace EntityServices.ViewModels
         public List<ReceiptTenderViewModel> ReceiptTenders { get => GetList<List<ReceiptTenderViewModel>>(); set => Set(value); }
         public decimal AmountDue { get => Get<decimal>(); set => Set(value); }
         public decimal Total { get => Get<decimal>(); set => Set(value); }
+        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
         public bool IsReceipt { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -12,6 +12,12 @@ namespace EntityServices.ViewModels
 {
     public class TransferDetailBaseViewModel : BaseViewModel
     {
+        public TransferDetailBaseViewModel(TransferDetail transferDetail, string status)
+        {
+            ProductId = transferDetail.ProductId;
+            TransferDetailId = transferDetail.Id;
+            Status = status;
+        }
         public string EnforceSN { get => Get<string>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
@@ -21,7 +27,8 @@ namespace EntityServices.ViewModels
         public decimal QtyScanned { get => Get<decimal>(); set => Set(value); }
         public int QuantityRequested { get => Get<int>(); set => Set(value); }
         public int QuantityShipped { get => Get<int>(); set => Set(value); }
-        public int UOMQuantityShipped { get => Get<int>(); set => Set(value); }
-        public string UOMQty { get => Get<string>(); set => Set(value); }
+        public string UOMQuantityShipped { get => Get<string>(); set => Set(value); }
+        public int UOMQty { get => Get<int>(); set => Set(value); }
+        public string Status { get => Get<string>(); set => Set(value); }
     }
 }

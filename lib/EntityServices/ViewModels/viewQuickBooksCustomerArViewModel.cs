@@ -12,6 +12,14 @@ namespace EntityServices.ViewModels
 {
     public class viewQuickBooksCustomerArViewModel : BaseViewModel
     {
+        public viewQuickBooksCustomerArViewModel(Customer customer, string companyName, InvGroup invGroup, Workstation workstation, string memo)
+        {
+            CustomerCompany = customer.CustomerCompany;
+            CompanyName = companyName;
+            InvGroup = invGroup;
+            Workstation = workstation;
+            Memo = memo;
+        }
         public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerAr viewQuickBooksCustomerAr)
         {
         }
@@ -39,5 +47,9 @@ namespace EntityServices.ViewModels
         public string CustomerState { get => Get<string>(); set => Set(value); }
         public string CustomerZip { get => Get<string>(); set => Set(value); }
         public long? RtCustomerCode { get => Get<long?>(); set => Set(value); }
+        public string CompanyName { get => Get<string>(); set => Set(value); }
+        public InvGroup InvGroup { get => Get<InvGroup>(); set => Set(value); }
+        public Workstation Workstation { get => Get<Workstation>(); set => Set(value); }
+        public string Memo { get => Get<string>(); set => Set(value); }
     }
 }
