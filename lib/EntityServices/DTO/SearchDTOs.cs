@@ -960,6 +960,19 @@ namespace EntityServices.DTO
         public procTopDepartmentsBySalesSearchDTO()
         {
         }
+        public procTopDepartmentsBySalesSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate, int topCount)
+        {
+            CompanyCode = companyCode;
+            TransactionStatus = transactionStatus;
+            StartDate = startDate;
+            EndDate = endDate;
+            TopCount = topCount;
+        }
+        public long CompanyCode { get; set; }
+        public string TransactionStatus { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public int TopCount { get; set; }
     }
 
     public class procTopProductSalesSearchDTO
@@ -967,6 +980,19 @@ namespace EntityServices.DTO
         public procTopProductSalesSearchDTO()
         {
         }
+        public procTopProductSalesSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate, int topCount)
+        {
+            CompanyCode = companyCode;
+            TransactionStatus = transactionStatus;
+            StartDate = startDate;
+            EndDate = endDate;
+            TopCount = topCount;
+        }
+        public long CompanyCode { get; set; }
+        public string TransactionStatus { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public int TopCount { get; set; }
     }
 
     public class procTotalProductQuantitiesSoldByDateRangeSearchDTO
@@ -974,6 +1000,19 @@ namespace EntityServices.DTO
         public procTotalProductQuantitiesSoldByDateRangeSearchDTO()
         {
         }
+        public procTotalProductQuantitiesSoldByDateRangeSearchDTO(long companyCode, DateTime startDate, DateTime endDate, string transactionStatus, int topCount)
+        {
+            CompanyCode = companyCode;
+            StartDate = startDate;
+            EndDate = endDate;
+            TransactionStatus = transactionStatus;
+            TopCount = topCount;
+        }
+        public long CompanyCode { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public string TransactionStatus { get; set; }
+        public int TopCount { get; set; }
     }
 
     public class procTotalSalesByDateRangeSearchDTO

@@ -19,8 +19,8 @@ namespace EntityServices.ViewModels
             WebName = api2CartProduct.WebName;
             WebDescription = api2CartProduct.WebDescription;
             Inactive = api2CartProduct.Inactive;
-            CompanyCode = api2CartProduct.CompanyCode;
             WebProductGUID = api2CartProduct.WebProductGUID;
+            CompanyCode = api2CartProduct.CompanyCode;
         }
         public long Id { get => Get<long>(); set => Set(value); }
         public long? WebProductId { get => Get<long?>(); set => Set(value); }
@@ -29,7 +29,7 @@ namespace EntityServices.ViewModels
         public string WebName { get => Get<string>(); set => Set(value); }
         public string WebDescription { get => Get<string>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public long CompanyCode { get => Get<long>(); set => Set(value); }
         public string WebProductGUID { get => Get<string>(); set => Set(value); }
+        public long CompanyCode { get => Get<long>(); set => Set(value); }
     }
 }

@@ -12,6 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class ArAuditViewModel : BaseViewModel
     {
+        public ArAuditViewModel()
+        {
+        }
         public ArAuditViewModel(ArAudit arAudit)
         {
             Id = arAudit.Id;

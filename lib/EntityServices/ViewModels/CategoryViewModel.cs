@@ -12,6 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class CategoryViewModel : BaseViewModel
     {
+        public CategoryViewModel()
+        {
+        }
         public CategoryViewModel(Category category)
         {
             DepartmentCode = category.DepartmentCode;

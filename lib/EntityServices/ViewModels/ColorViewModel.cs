@@ -12,6 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class ColorViewModel : BaseViewModel
     {
+        public ColorViewModel()
+        {
+        }
         public ColorViewModel(Color color)
         {
             Name = color.Name;

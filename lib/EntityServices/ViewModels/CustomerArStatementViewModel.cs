@@ -26,5 +26,16 @@ namespace EntityServices.ViewModels
         public string Phone { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
+        public string BillingCompanyName { get => Get<string>(); set => Set(value); }
+        public string BillingStoreName { get => Get<string>(); set => Set(value); }
+        public string BillingAddress { get => Get<string>(); set => Set(value); }
+        public string BillingCityStateZip { get => Get<string>(); set => Set(value); }
+        public void LoadBillingCompanyInfo(CompanyInfo company, InvGroup store)
+        {
+            BillingCompanyName = company.CompanyName;
+            BillingStoreName = store.DisplayName;
+            BillingAddress = store.Address;
+            BillingCityStateZip = $"{store.City}, {store.State} {store.Zip}";
+        }
     }
 }

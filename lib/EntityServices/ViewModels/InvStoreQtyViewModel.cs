@@ -37,10 +37,10 @@ namespace EntityServices.ViewModels
             AverageCost = product.AverageCost;
             LastCost = product.LastCost;
             WholesalePrice = product.WholesalePrice;
-            Size2 = product.Size2;
+            Size1 = product.Size1;
             Description = product.Description;
             Color = product.Color;
-            Size1 = product.Size1;
+            Size2 = product.Size2;
             InvGroupId = invGroupId;
             Invg = invg;
         }
@@ -58,10 +58,10 @@ namespace EntityServices.ViewModels
             CatalogPrice = viewInvStoreQty.CatalogPrice;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
             LastCost = viewInvStoreQty.LastCost;
-            Size2 = viewInvStoreQty.Size2;
+            Size1 = viewInvStoreQty.Size1;
             Description = viewInvStoreQty.Description;
             Color = viewInvStoreQty.Color;
-            Size1 = viewInvStoreQty.Size1;
+            Size2 = viewInvStoreQty.Size2;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
@@ -92,10 +92,10 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
         public string Invg { get => Get<string>(); set => Set(value); }
     }
 }

@@ -16,13 +16,13 @@ namespace EntityServices.ViewModels
         {
             Id = productStatus.Id;
             AllowOnSalesOrder = productStatus.AllowOnSalesOrder;
-            AllowOnSales = productStatus.AllowOnSales;
             AllowOnTransfer = productStatus.AllowOnTransfer;
+            AllowOnSales = productStatus.AllowOnSales;
         }
         public long Id { get => Get<long>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public bool AllowOnSalesOrder { get => Get<bool>(); set => Set(value); }
-        public bool AllowOnSales { get => Get<bool>(); set => Set(value); }
         public bool AllowOnTransfer { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnSales { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -12,6 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class ProductViewModel : BaseViewModel
     {
+        public ProductViewModel()
+        {
+        }
         public ProductViewModel(Product product)
         {
             ProductId = product.ProductId;

@@ -12,6 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class SizeTemplateViewModel : BaseViewModel
     {
+        public SizeTemplateViewModel()
+        {
+        }
         public SizeTemplateViewModel(SizeTemplate sizeTemplate)
         {
             Id = sizeTemplate.Id;

@@ -12,6 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class SubCategoryViewModel : BaseViewModel
     {
+        public SubCategoryViewModel()
+        {
+        }
         public SubCategoryViewModel(SubCategory subCategory)
         {
             CategoryCode = subCategory.CategoryCode;

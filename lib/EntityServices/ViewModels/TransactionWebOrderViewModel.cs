@@ -46,7 +46,18 @@ namespace EntityServices.ViewModels
         public List<ReceiptTenderViewModel> ReceiptTenders { get => GetList<List<ReceiptTenderViewModel>>(); set => Set(value); }
         public decimal AmountDue { get => Get<decimal>(); set => Set(value); }
         public decimal Total { get => Get<decimal>(); set => Set(value); }
+        public AddressViewModel BillToAddress { get => Get<AddressViewModel>(); set => Set(value); }
+        public AddressViewModel ShipToAddress { get => Get<AddressViewModel>(); set => Set(value); }
         public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
         public bool IsReceipt { get => Get<bool>(); set => Set(value); }
+        public void SetBillToAddressInfo(AddressViewModel address)
+        {
+            BillToAddress = address;
+        }
+
+        public void SetShipToAddressInfo(AddressViewModel address)
+        {
+            ShipToAddress = address;
+        }
     }
 }

@@ -12,6 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class viewInTransitQtyViewModel : BaseViewModel
     {
+        public viewInTransitQtyViewModel()
+        {
+        }
         public viewInTransitQtyViewModel(viewInTransitQty viewInTransitQty)
         {
         }
