@@ -34,7 +34,7 @@ namespace EntityServices.ViewModels
         {
             BillingCompanyName = company.CompanyName;
             BillingStoreName = store.DisplayName;
-            BillingAddress = store.Address;
+            BillingAddress = store.Address1;
             BillingCityStateZip = $"{store.City}, {store.State} {store.Zip}";
         }
     }
