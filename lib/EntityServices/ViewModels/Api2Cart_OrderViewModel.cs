@@ -15,44 +15,44 @@ namespace EntityServices.ViewModels
         public Api2Cart_OrderViewModel(Api2Cart_Order api2CartOrder, bool loadItems)
         {
             Id = api2CartOrder.Id;
-            BillingAddress1 = api2CartOrder.BillingAddress1;
-            OrderTax = api2CartOrder.OrderTax;
-            OrderShippingCharge = api2CartOrder.OrderShippingCharge;
-            BillingZip = api2CartOrder.BillingZip;
-            BillingState = api2CartOrder.BillingState;
-            TransactionId = api2CartOrder.TransactionId;
-            OrderTotal = api2CartOrder.OrderTotal;
-            OrderSubTotal = api2CartOrder.OrderSubTotal;
-            BillingCity = api2CartOrder.BillingCity;
-            ShippingZip = api2CartOrder.ShippingZip;
-            ShippingAddress2 = api2CartOrder.ShippingAddress2;
-            CustomerEmail = api2CartOrder.CustomerEmail;
-            ShippingState = api2CartOrder.ShippingState;
-            ShippingCity = api2CartOrder.ShippingCity;
-            BillingAddress2 = api2CartOrder.BillingAddress2;
             CustomerFirstName = api2CartOrder.CustomerFirstName;
+            OrderShippingCharge = api2CartOrder.OrderShippingCharge;
+            BillingAddress2 = api2CartOrder.BillingAddress2;
+            BillingCity = api2CartOrder.BillingCity;
+            ShippingCity = api2CartOrder.ShippingCity;
+            OrderSubTotal = api2CartOrder.OrderSubTotal;
+            ShippingZip = api2CartOrder.ShippingZip;
+            TransactionId = api2CartOrder.TransactionId;
+            ShippingAddress2 = api2CartOrder.ShippingAddress2;
+            BillingAddress1 = api2CartOrder.BillingAddress1;
+            ShippingState = api2CartOrder.ShippingState;
+            CustomerEmail = api2CartOrder.CustomerEmail;
+            OrderTax = api2CartOrder.OrderTax;
+            BillingState = api2CartOrder.BillingState;
             ShippingAddress1 = api2CartOrder.ShippingAddress1;
+            OrderTotal = api2CartOrder.OrderTotal;
+            BillingZip = api2CartOrder.BillingZip;
         }
         public List<Api2Cart_OrderItemViewModel> OrderItems { get => GetList<List<Api2Cart_OrderItemViewModel>>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string CustomerCode { get => Get<string>(); set => Set(value); }
         public string WebId { get => Get<string>(); set => Set(value); }
-        public string BillingAddress1 { get => Get<string>(); set => Set(value); }
-        public decimal OrderTax { get => Get<decimal>(); set => Set(value); }
-        public string OrderShippingCharge { get => Get<string>(); set => Set(value); }
-        public string BillingZip { get => Get<string>(); set => Set(value); }
-        public string BillingState { get => Get<string>(); set => Set(value); }
-        public long TransactionId { get => Get<long>(); set => Set(value); }
-        public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
-        public decimal OrderSubTotal { get => Get<decimal>(); set => Set(value); }
-        public string BillingCity { get => Get<string>(); set => Set(value); }
-        public string ShippingZip { get => Get<string>(); set => Set(value); }
-        public string ShippingAddress2 { get => Get<string>(); set => Set(value); }
-        public string CustomerEmail { get => Get<string>(); set => Set(value); }
-        public string ShippingState { get => Get<string>(); set => Set(value); }
-        public string ShippingCity { get => Get<string>(); set => Set(value); }
-        public string BillingAddress2 { get => Get<string>(); set => Set(value); }
         public string CustomerFirstName { get => Get<string>(); set => Set(value); }
+        public string OrderShippingCharge { get => Get<string>(); set => Set(value); }
+        public string BillingAddress2 { get => Get<string>(); set => Set(value); }
+        public string BillingCity { get => Get<string>(); set => Set(value); }
+        public string ShippingCity { get => Get<string>(); set => Set(value); }
+        public decimal OrderSubTotal { get => Get<decimal>(); set => Set(value); }
+        public string ShippingZip { get => Get<string>(); set => Set(value); }
+        public long TransactionId { get => Get<long>(); set => Set(value); }
+        public string ShippingAddress2 { get => Get<string>(); set => Set(value); }
+        public string BillingAddress1 { get => Get<string>(); set => Set(value); }
+        public string ShippingState { get => Get<string>(); set => Set(value); }
+        public string CustomerEmail { get => Get<string>(); set => Set(value); }
+        public decimal OrderTax { get => Get<decimal>(); set => Set(value); }
+        public string BillingState { get => Get<string>(); set => Set(value); }
         public string ShippingAddress1 { get => Get<string>(); set => Set(value); }
+        public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
+        public string BillingZip { get => Get<string>(); set => Set(value); }
     }
 }

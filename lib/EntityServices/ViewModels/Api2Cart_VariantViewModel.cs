@@ -17,12 +17,11 @@ namespace EntityServices.ViewModels
             WebVariantGUID = product.WebVariantGUID;
             WebVariantId = product.WebVariantId;
             ProductId = product.ProductId;
-            Id = product.Id;
             Size1 = product.Size1;
             Size2 = product.Size2;
             Color = product.Color;
-            Inactive = product.Inactive;
             CompanyCode = product.CompanyCode;
+            Inactive = product.Inactive;
             Id = id;
             WebProductId = webProductId;
             CompanyCode = companyCode;
@@ -35,9 +34,9 @@ namespace EntityServices.ViewModels
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
+        public long A2CProductId { get => Get<long>(); set => Set(value); }
+        public long CompanyCode { get => Get<long>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public string WebProductId { get => Get<string>(); set => Set(value); }
-        public long CompanyCode { get => Get<long>(); set => Set(value); }
-        public long A2CProductId { get => Get<long>(); set => Set(value); }
     }
 }

@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class ArAuditViewModel : BaseViewModel
     {
-        public ArAuditViewModel()
-        {
-        }
         public ArAuditViewModel(ArAudit arAudit)
         {
             Id = arAudit.Id;

@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class BrandViewModel : BaseViewModel
     {
-        public BrandViewModel()
-        {
-        }
         public BrandViewModel(Brand brand)
         {
             DisplayName = brand.DisplayName;

@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class CategoryViewModel : BaseViewModel
     {
-        public CategoryViewModel()
-        {
-        }
         public CategoryViewModel(Category category)
         {
             DepartmentCode = category.DepartmentCode;

@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class ColorTemplateViewModel : BaseViewModel
     {
-        public ColorTemplateViewModel()
-        {
-        }
         public ColorTemplateViewModel(ColorTemplate colorTemplate)
         {
             Id = colorTemplate.Id;

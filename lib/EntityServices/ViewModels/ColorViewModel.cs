@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class ColorViewModel : BaseViewModel
     {
-        public ColorViewModel()
-        {
-        }
         public ColorViewModel(Color color)
         {
             Name = color.Name;

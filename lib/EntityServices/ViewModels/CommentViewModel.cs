@@ -14,10 +14,10 @@ namespace EntityServices.ViewModels
     {
         public CommentViewModel(Comment comment)
         {
-            Comment = comment.Comment;
             WorkstationName = comment.WorkstationName;
+            Comment = comment.Comment;
         }
-        public string Comment { get => Get<string>(); set => Set(value); }
         public string WorkstationName { get => Get<string>(); set => Set(value); }
+        public string Comment { get => Get<string>(); set => Set(value); }
     }
 }

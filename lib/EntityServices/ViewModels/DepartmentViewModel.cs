@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class DepartmentViewModel : BaseViewModel
     {
-        public DepartmentViewModel()
-        {
-        }
         public DepartmentViewModel(Department department)
         {
             DepartmentCode = department.DepartmentCode;

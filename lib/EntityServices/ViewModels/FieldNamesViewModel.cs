@@ -12,13 +12,13 @@ namespace EntityServices.ViewModels
 {
     public class FieldNamesViewModel : BaseViewModel
     {
-        public FieldNamesViewModel(string field, string caption, string fieldName)
+        public FieldNamesViewModel(string name, string caption, string fieldName)
         {
-            Field = field;
+            Name = name;
             Caption = caption;
             FieldName = fieldName;
         }
-        public string Field { get => Get<string>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
         public string Caption { get => Get<string>(); set => Set(value); }
         public string FieldName { get => Get<string>(); set => Set(value); }
     }

@@ -27,9 +27,8 @@ namespace EntityServices.ViewModels
             UOMStoreQty = invStoreQty.UOMStoreQty;
             OnOrderQty = invStoreQty.OnOrderQty;
         }
-        public InvStoreQtyViewModel(Product product, long invGroupId, string invg)
+        public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
         {
-            Id = product.Id;
             ProductId = product.ProductId;
             SkuExtended = product.SkuExtended;
             Sku = product.Sku;
@@ -37,12 +36,12 @@ namespace EntityServices.ViewModels
             AverageCost = product.AverageCost;
             LastCost = product.LastCost;
             WholesalePrice = product.WholesalePrice;
-            Size1 = product.Size1;
             Description = product.Description;
             Color = product.Color;
             Size2 = product.Size2;
+            Size1 = product.Size1;
             InvGroupId = invGroupId;
-            Invg = invg;
+            InvGroupName = invGroupName;
         }
         public InvStoreQtyViewModel(viewInvStoreQty viewInvStoreQty)
         {
@@ -58,14 +57,13 @@ namespace EntityServices.ViewModels
             CatalogPrice = viewInvStoreQty.CatalogPrice;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
             LastCost = viewInvStoreQty.LastCost;
-            Size1 = viewInvStoreQty.Size1;
             Description = viewInvStoreQty.Description;
             Color = viewInvStoreQty.Color;
             Size2 = viewInvStoreQty.Size2;
+            Size1 = viewInvStoreQty.Size1;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
-            Id = viewInventoryStockLevel.Id;
         }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
@@ -92,10 +90,9 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
-        public string Invg { get => Get<string>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
     }
 }

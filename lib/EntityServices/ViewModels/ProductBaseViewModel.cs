@@ -71,15 +71,15 @@ namespace EntityServices.ViewModels
             VariableMaxPrice = product.VariableMaxPrice ?? default(decimal);
             IsWebItem = product.IsWebItem;
             DefaultReturnType = product.DefaultReturnType;
-            ProductType = product.ProductType;
+            ItemWeight = product.ItemWeight;
             LastCost = product.LastCost;
             Price = product.Price;
             LastPrice = product.LastPrice;
             PreferredMargin = product.PreferredMargin;
-            ItemWeight = product.ItemWeight;
-            IsWebFeatured = product.IsWebFeatured;
+            ProductType = product.ProductType;
             PrimaryVendorItemNum = product.PrimaryVendorItemNum;
             IsWebPublished = product.IsWebPublished;
+            IsWebFeatured = product.IsWebFeatured;
         }
         public ProductBaseViewModel(viewProductMinimal viewProductMinimal)
         {
@@ -157,14 +157,14 @@ namespace EntityServices.ViewModels
         public decimal VariableMaxPrice { get => Get<decimal>(); set => Set(value); }
         public bool IsWebItem { get => Get<bool>(); set => Set(value); }
         public int DefaultReturnType { get => Get<int>(); set => Set(value); }
-        public ProductType ProductType { get => Get<ProductType>(); set => Set(value); }
+        public decimal ItemWeight { get => Get<decimal>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal Price { get => Get<decimal>(); set => Set(value); }
         public decimal LastPrice { get => Get<decimal>(); set => Set(value); }
         public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
-        public decimal ItemWeight { get => Get<decimal>(); set => Set(value); }
-        public bool IsWebFeatured { get => Get<bool>(); set => Set(value); }
+        public ProductType ProductType { get => Get<ProductType>(); set => Set(value); }
         public string PrimaryVendorItemNum { get => Get<string>(); set => Set(value); }
         public bool IsWebPublished { get => Get<bool>(); set => Set(value); }
+        public bool IsWebFeatured { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class ProductViewModel : BaseViewModel
     {
-        public ProductViewModel()
-        {
-        }
         public ProductViewModel(Product product)
         {
             ProductId = product.ProductId;

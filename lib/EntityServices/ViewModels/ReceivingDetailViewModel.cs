@@ -24,9 +24,9 @@ namespace EntityServices.ViewModels
             PrinterLayout = printerLayout;
             EmployeeHasPermission = employeeHasPermission;
         }
-        public decimal OrderQuantity { get => Get<decimal>(); set => Set(value); }
+        public int OrderQuantity { get => Get<int>(); set => Set(value); }
         public decimal QuantityReceived { get => Get<decimal>(); set => Set(value); }
-        public int PreviousReceived { get => Get<int>(); set => Set(value); }
+        public decimal PreviousReceived { get => Get<decimal>(); set => Set(value); }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public bool EnforceSN { get => Get<bool>(); set => Set(value); }
         public decimal CostAfterFreightAndDiscount { get => Get<decimal>(); set => Set(value); }

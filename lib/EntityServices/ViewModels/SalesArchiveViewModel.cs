@@ -14,38 +14,38 @@ namespace EntityServices.ViewModels
     {
         public SalesArchiveViewModel(SalesArchive salesArchive)
         {
-            Cashier = salesArchive.Cashier;
             ReceiptNum = salesArchive.ReceiptNum;
-            Udf1 = salesArchive.Udf1;
-            Price = salesArchive.Price;
-            Udf2 = salesArchive.Udf2;
-            Sku = salesArchive.Sku;
-            Quantity = salesArchive.Quantity;
-            Notes = salesArchive.Notes;
-            Description = salesArchive.Description;
             Udf3 = salesArchive.Udf3;
-            StoreName = salesArchive.StoreName;
-            InternalNotes = salesArchive.InternalNotes;
-            Udf4 = salesArchive.Udf4;
             Udf5 = salesArchive.Udf5;
-            Department = salesArchive.Department;
+            Description = salesArchive.Description;
+            Udf1 = salesArchive.Udf1;
+            Sku = salesArchive.Sku;
+            Cashier = salesArchive.Cashier;
+            Udf4 = salesArchive.Udf4;
+            Udf2 = salesArchive.Udf2;
+            Quantity = salesArchive.Quantity;
+            InternalNotes = salesArchive.InternalNotes;
+            Notes = salesArchive.Notes;
             Udf6 = salesArchive.Udf6;
+            Price = salesArchive.Price;
+            Department = salesArchive.Department;
+            StoreName = salesArchive.StoreName;
         }
-        public string Cashier { get => Get<string>(); set => Set(value); }
         public string ReceiptNum { get => Get<string>(); set => Set(value); }
-        public string Udf1 { get => Get<string>(); set => Set(value); }
-        public decimal Price { get => Get<decimal>(); set => Set(value); }
-        public string Udf2 { get => Get<string>(); set => Set(value); }
-        public string Sku { get => Get<string>(); set => Set(value); }
-        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
-        public string Notes { get => Get<string>(); set => Set(value); }
-        public string Description { get => Get<string>(); set => Set(value); }
         public string Udf3 { get => Get<string>(); set => Set(value); }
-        public string StoreName { get => Get<string>(); set => Set(value); }
-        public string InternalNotes { get => Get<string>(); set => Set(value); }
-        public string Udf4 { get => Get<string>(); set => Set(value); }
         public string Udf5 { get => Get<string>(); set => Set(value); }
-        public string Department { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public string Udf1 { get => Get<string>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public string Cashier { get => Get<string>(); set => Set(value); }
+        public string Udf4 { get => Get<string>(); set => Set(value); }
+        public string Udf2 { get => Get<string>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public string InternalNotes { get => Get<string>(); set => Set(value); }
+        public string Notes { get => Get<string>(); set => Set(value); }
         public string Udf6 { get => Get<string>(); set => Set(value); }
+        public decimal Price { get => Get<decimal>(); set => Set(value); }
+        public string Department { get => Get<string>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class SizeTemplateViewModel : BaseViewModel
     {
-        public SizeTemplateViewModel()
-        {
-        }
         public SizeTemplateViewModel(SizeTemplate sizeTemplate)
         {
             Id = sizeTemplate.Id;

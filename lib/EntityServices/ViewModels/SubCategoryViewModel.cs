@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class SubCategoryViewModel : BaseViewModel
     {
-        public SubCategoryViewModel()
-        {
-        }
         public SubCategoryViewModel(SubCategory subCategory)
         {
             CategoryCode = subCategory.CategoryCode;

@@ -28,8 +28,8 @@ namespace EntityServices.ViewModels
             SupplementalTax = taxRate.SupplementalTax;
             WholesaleTaxRate = taxRate.WholesaleTaxRate;
             VATRate = taxRate.VATRate;
-            TaxRegionName = taxRate.TaxRegionName;
             TaxSelectionName = taxRate.TaxSelectionName;
+            TaxRegionName = taxRate.TaxRegionName;
             ShowInTaxSelection = taxRate.ShowInTaxSelection;
         }
         public TaxRateViewModel(TaxRate taxRate, EntityServices.Services.LoggingService logger, string loggingLevel)
@@ -48,8 +48,8 @@ namespace EntityServices.ViewModels
             SupplementalTax = taxRate.SupplementalTax;
             WholesaleTaxRate = taxRate.WholesaleTaxRate;
             VATRate = taxRate.VATRate;
-            TaxRegionName = taxRate.TaxRegionName;
             TaxSelectionName = taxRate.TaxSelectionName;
+            TaxRegionName = taxRate.TaxRegionName;
             ShowInTaxSelection = taxRate.ShowInTaxSelection;
         }
         public object[] Id { get => Get<object[]>(); set => Set(value); }
@@ -67,8 +67,8 @@ namespace EntityServices.ViewModels
         public decimal SupplementalTax { get => Get<decimal>(); set => Set(value); }
         public decimal WholesaleTaxRate { get => Get<decimal>(); set => Set(value); }
         public decimal VATRate { get => Get<decimal>(); set => Set(value); }
-        public string TaxRegionName { get => Get<string>(); set => Set(value); }
         public string TaxSelectionName { get => Get<string>(); set => Set(value); }
+        public string TaxRegionName { get => Get<string>(); set => Set(value); }
         public bool ShowInTaxSelection { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -27,8 +27,8 @@ namespace EntityServices.ViewModels
         public decimal QtyScanned { get => Get<decimal>(); set => Set(value); }
         public int QuantityRequested { get => Get<int>(); set => Set(value); }
         public int QuantityShipped { get => Get<int>(); set => Set(value); }
-        public int UOMQuantityShipped { get => Get<int>(); set => Set(value); }
-        public string UOMQty { get => Get<string>(); set => Set(value); }
+        public string UOMQuantityShipped { get => Get<string>(); set => Set(value); }
+        public int UOMQty { get => Get<int>(); set => Set(value); }
         public string Status { get => Get<string>(); set => Set(value); }
     }
 }

@@ -12,9 +12,6 @@ namespace EntityServices.ViewModels
 {
     public class viewInTransitQtyViewModel : BaseViewModel
     {
-        public viewInTransitQtyViewModel()
-        {
-        }
         public viewInTransitQtyViewModel(viewInTransitQty viewInTransitQty)
         {
         }
