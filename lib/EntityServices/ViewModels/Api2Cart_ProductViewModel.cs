@@ -11,8 +11,8 @@ namespace EntityServices.ViewModels
             WebSku = api2CartProduct.WebSku;
             WebName = api2CartProduct.WebName;
             WebDescription = api2CartProduct.WebDescription;
-            WebProductGUID = api2CartProduct.WebProductGUID;
             CompanyCode = api2CartProduct.CompanyCode;
+            WebProductGUID = api2CartProduct.WebProductGUID;
             Inactive = api2CartProduct.Inactive;
         }
         public long Id { get => Get<long>(); set => Set(value); }
@@ -21,8 +21,8 @@ namespace EntityServices.ViewModels
         public List<Api2Cart_VariantViewModel> Variants { get => GetList<List<Api2Cart_VariantViewModel>>(); set => Set(value); }
         public string WebName { get => Get<string>(); set => Set(value); }
         public string WebDescription { get => Get<string>(); set => Set(value); }
-        public string WebProductGUID { get => Get<string>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public string WebProductGUID { get => Get<string>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -26,9 +26,9 @@ namespace EntityServices.ViewModels
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
-        public long A2CProductId { get => Get<long>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
         public string WebProductId { get => Get<string>(); set => Set(value); }
+        public long A2CProductId { get => Get<long>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -20,18 +20,18 @@ namespace EntityServices.ViewModels
             Phone = customer.Phone;
             Email = customer.Email;
             CustomerCode = customer.CustomerCode;
-            StoreCredit = customer.StoreCredit;
-            InvGroupIdCreate = customer.InvGroupIdCreate;
-            AREnabled = customer.AREnabled;
+            IsFarmer = customer.IsFarmer;
+            RtLoyaltyPointsEarned = customer.RtLoyaltyPointsEarned;
             RtLoyaltyPointsBalance = customer.RtLoyaltyPointsBalance;
-            RtLoyaltyEnabled = customer.RtLoyaltyEnabled;
-            Suffix = customer.Suffix;
             CustomerId = customer.CustomerId;
             ARBalance = customer.ARBalance;
             Mobile = customer.Mobile;
-            IsFarmer = customer.IsFarmer;
+            StoreCredit = customer.StoreCredit;
+            Suffix = customer.Suffix;
+            AREnabled = customer.AREnabled;
+            InvGroupIdCreate = customer.InvGroupIdCreate;
+            RtLoyaltyEnabled = customer.RtLoyaltyEnabled;
             FullName = customer.FullName;
-            RtLoyaltyPointsEarned = customer.RtLoyaltyPointsEarned;
         }
         public CustomerBaseViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
@@ -44,17 +44,17 @@ namespace EntityServices.ViewModels
         public string Phone { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string CustomerCode { get => Get<string>(); set => Set(value); }
-        public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
-        public long InvGroupIdCreate { get => Get<long>(); set => Set(value); }
-        public bool AREnabled { get => Get<bool>(); set => Set(value); }
+        public bool IsFarmer { get => Get<bool>(); set => Set(value); }
+        public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
         public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
-        public bool RtLoyaltyEnabled { get => Get<bool>(); set => Set(value); }
-        public string Suffix { get => Get<string>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public string Mobile { get => Get<string>(); set => Set(value); }
-        public bool IsFarmer { get => Get<bool>(); set => Set(value); }
+        public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
+        public string Suffix { get => Get<string>(); set => Set(value); }
+        public bool AREnabled { get => Get<bool>(); set => Set(value); }
+        public long InvGroupIdCreate { get => Get<long>(); set => Set(value); }
+        public bool RtLoyaltyEnabled { get => Get<bool>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }
-        public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
     }
 }

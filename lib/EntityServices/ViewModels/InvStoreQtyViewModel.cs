@@ -29,9 +29,9 @@ namespace EntityServices.ViewModels
             LastCost = product.LastCost;
             WholesalePrice = product.WholesalePrice;
             Description = product.Description;
-            Color = product.Color;
-            Size2 = product.Size2;
             Size1 = product.Size1;
+            Size2 = product.Size2;
+            Color = product.Color;
             InvGroupId = invGroupId;
             InvGroupName = invGroupName;
         }
@@ -50,9 +50,9 @@ namespace EntityServices.ViewModels
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
             LastCost = viewInvStoreQty.LastCost;
             Description = viewInvStoreQty.Description;
-            Color = viewInvStoreQty.Color;
-            Size2 = viewInvStoreQty.Size2;
             Size1 = viewInvStoreQty.Size1;
+            Size2 = viewInvStoreQty.Size2;
+            Color = viewInvStoreQty.Color;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
@@ -83,8 +83,8 @@ namespace EntityServices.ViewModels
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
-        public string Color { get => Get<string>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Color { get => Get<string>(); set => Set(value); }
     }
 }

@@ -70,15 +70,15 @@ namespace EntityServices.ViewModels
             VariableMinPrice = product.VariableMinPrice ?? default(decimal);
             VariableMaxPrice = product.VariableMaxPrice ?? default(decimal);
             IsWebItem = product.IsWebItem;
-            DefaultReturnType = product.DefaultReturnType;
             ItemWeight = product.ItemWeight;
-            LastCost = product.LastCost;
-            Price = product.Price;
-            LastPrice = product.LastPrice;
-            PreferredMargin = product.PreferredMargin;
             ProductType = product.ProductType;
-            PrimaryVendorItemNum = product.PrimaryVendorItemNum;
+            DefaultReturnType = product.DefaultReturnType;
+            PreferredMargin = product.PreferredMargin;
+            Price = product.Price;
+            LastCost = product.LastCost;
+            LastPrice = product.LastPrice;
             IsWebPublished = product.IsWebPublished;
+            PrimaryVendorItemNum = product.PrimaryVendorItemNum;
             IsWebFeatured = product.IsWebFeatured;
         }
         public ProductBaseViewModel(viewProductMinimal viewProductMinimal)
@@ -156,15 +156,15 @@ namespace EntityServices.ViewModels
         public decimal VariableMinPrice { get => Get<decimal>(); set => Set(value); }
         public decimal VariableMaxPrice { get => Get<decimal>(); set => Set(value); }
         public bool IsWebItem { get => Get<bool>(); set => Set(value); }
-        public int DefaultReturnType { get => Get<int>(); set => Set(value); }
         public decimal ItemWeight { get => Get<decimal>(); set => Set(value); }
-        public decimal LastCost { get => Get<decimal>(); set => Set(value); }
-        public decimal Price { get => Get<decimal>(); set => Set(value); }
-        public decimal LastPrice { get => Get<decimal>(); set => Set(value); }
-        public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
         public ProductType ProductType { get => Get<ProductType>(); set => Set(value); }
-        public string PrimaryVendorItemNum { get => Get<string>(); set => Set(value); }
+        public int DefaultReturnType { get => Get<int>(); set => Set(value); }
+        public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
+        public decimal Price { get => Get<decimal>(); set => Set(value); }
+        public decimal LastCost { get => Get<decimal>(); set => Set(value); }
+        public decimal LastPrice { get => Get<decimal>(); set => Set(value); }
         public bool IsWebPublished { get => Get<bool>(); set => Set(value); }
+        public string PrimaryVendorItemNum { get => Get<string>(); set => Set(value); }
         public bool IsWebFeatured { get => Get<bool>(); set => Set(value); }
     }
 }

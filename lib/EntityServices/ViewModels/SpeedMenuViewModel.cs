@@ -9,15 +9,15 @@ namespace EntityServices.ViewModels
             DisplayName = speedMenu.DisplayName;
             Inactive = speedMenu.Inactive;
             Id = speedMenu.Id;
-            PageName = speedMenu.PageName;
             Rows = speedMenu.Rows;
+            PageName = speedMenu.PageName;
             Cols = speedMenu.Cols;
         }
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
-        public string PageName { get => Get<string>(); set => Set(value); }
         public string Rows { get => Get<string>(); set => Set(value); }
+        public string PageName { get => Get<string>(); set => Set(value); }
         public string Cols { get => Get<string>(); set => Set(value); }
     }
 }

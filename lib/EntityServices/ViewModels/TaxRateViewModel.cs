@@ -21,8 +21,8 @@ namespace EntityServices.ViewModels
             WholesaleTaxRate = taxRate.WholesaleTaxRate;
             VATRate = taxRate.VATRate;
             TaxSelectionName = taxRate.TaxSelectionName;
-            TaxRegionName = taxRate.TaxRegionName;
             ShowInTaxSelection = taxRate.ShowInTaxSelection;
+            TaxRegionName = taxRate.TaxRegionName;
         }
         public TaxRateViewModel(TaxRate taxRate, EntityServices.Services.LoggingService logger, string loggingLevel)
         {
@@ -41,8 +41,8 @@ namespace EntityServices.ViewModels
             WholesaleTaxRate = taxRate.WholesaleTaxRate;
             VATRate = taxRate.VATRate;
             TaxSelectionName = taxRate.TaxSelectionName;
-            TaxRegionName = taxRate.TaxRegionName;
             ShowInTaxSelection = taxRate.ShowInTaxSelection;
+            TaxRegionName = taxRate.TaxRegionName;
         }
         public object[] Id { get => Get<object[]>(); set => Set(value); }
         public decimal EstimatedCityRate { get => Get<decimal>(); set => Set(value); }
@@ -60,7 +60,7 @@ namespace EntityServices.ViewModels
         public decimal WholesaleTaxRate { get => Get<decimal>(); set => Set(value); }
         public decimal VATRate { get => Get<decimal>(); set => Set(value); }
         public string TaxSelectionName { get => Get<string>(); set => Set(value); }
-        public string TaxRegionName { get => Get<string>(); set => Set(value); }
         public bool ShowInTaxSelection { get => Get<bool>(); set => Set(value); }
+        public string TaxRegionName { get => Get<string>(); set => Set(value); }
     }
 }

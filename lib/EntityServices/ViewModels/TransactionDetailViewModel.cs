@@ -6,16 +6,16 @@ namespace EntityServices.ViewModels
     {
         public TransactionDetailViewModel(TransactionDetail transactionDetail, bool isReturn, PrinterLayout printerLayout, bool isReprint)
         {
+            Tax = transactionDetail.Tax;
+            TaxRate = transactionDetail.TaxRate;
             Quantity = transactionDetail.Quantity;
             UnitPrice = transactionDetail.UnitPrice;
-            TaxRate = transactionDetail.TaxRate;
-            Tax = transactionDetail.Tax;
             PrinterLayout = printerLayout;
         }
+        public decimal? Tax { get => Get<decimal?>(); set => Set(value); }
+        public TaxRate TaxRate { get => Get<TaxRate>(); set => Set(value); }
         public decimal Quantity { get => Get<decimal>(); set => Set(value); }
         public decimal UnitPrice { get => Get<decimal>(); set => Set(value); }
-        public TaxRate TaxRate { get => Get<TaxRate>(); set => Set(value); }
-        public decimal? Tax { get => Get<decimal?>(); set => Set(value); }
         public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
     }
 }
