@@ -4,9 +4,9 @@ namespace EntityServices.ViewModels
 {
     public class PriceBookEntryViewModel : BaseViewModel
     {
-        public PriceBookEntryViewModel(viewCustomerPriceBook viewCustomerPriceBook, decimal m)
+        public PriceBookEntryViewModel(viewCustomerPriceBook viewCustomerPriceBook, decimal catalogPrice)
         {
-            M = m;
+            CatalogPrice = catalogPrice;
         }
         public bool Remove { get => Get<bool>(); set => Set(value); }
         public bool UsePercentCalc { get => Get<bool>(); set => Set(value); }
@@ -14,6 +14,5 @@ namespace EntityServices.ViewModels
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public decimal CustomerPrice { get => Get<decimal>(); set => Set(value); }
         public decimal PercentOffCatalog { get => Get<decimal>(); set => Set(value); }
-        public decimal M { get => Get<decimal>(); set => Set(value); }
     }
 }
