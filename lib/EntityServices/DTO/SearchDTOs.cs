@@ -38,8 +38,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public bool? ExcludeInactive { get; set; }
         public long CompanyCode { get; set; }
+        public bool? ExcludeInactive { get; set; }
     }
 
     public class Api2Cart_OrderSearchDTO
@@ -51,8 +51,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public bool? OnlyUnassigned { get; set; }
         public long CompanyCode { get; set; }
+        public bool? OnlyUnassigned { get; set; }
     }
 
     public class Api2Cart_ProductSearchDTO
@@ -64,8 +64,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public string WebSku { get; set; }
         public long CompanyCode { get; set; }
+        public string WebSku { get; set; }
     }
 
     public class Api2Cart_VariantSearchDTO
@@ -77,10 +77,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
+        public bool? ExcludeInactive { get; set; }
         public string WebProductId { get; set; }
         public string WebVariantId { get; set; }
-        public bool? ExcludeInactive { get; set; }
-        public long CompanyCode { get; set; }
     }
 
     public class ArAuditSearchDTO
@@ -139,9 +139,9 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
             InvGroupId = invGroupId;
         }
+        public long CompanyCode { get; set; }
         public long? InvGroupId { get; set; }
         public bool? OnlyNullInvGroupId { get; set; }
-        public long CompanyCode { get; set; }
     }
 
     public class EmailConfigSearchDTO
@@ -153,8 +153,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long InvGroupId { get; set; }
         public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
     }
 
     public class EmailTemplateSearchDTO
@@ -166,8 +166,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public int TypeEnum { get; set; }
         public long CompanyCode { get; set; }
+        public int TypeEnum { get; set; }
     }
 
     public class FullCatalogSearchConfigSearchDTO
@@ -200,10 +200,10 @@ namespace EntityServices.DTO
             InvStoreQtyId = invStoreQtyId;
         }
         public DateTime? CreateDate_GE { get; set; }
+        public long InvGroupId { get; set; }
         public long? InvStoreQtyId { get; set; }
         public long QtyTypeId { get; set; }
         public string QuantityType { get; set; }
-        public long InvGroupId { get; set; }
     }
 
     public class InvStoreQtySearchDTO
@@ -224,8 +224,8 @@ namespace EntityServices.DTO
             InvGroupId = invGroupId;
         }
         public long CompanyCode { get; set; }
-        public long ProductId { get; set; }
         public long InvGroupId { get; set; }
+        public long ProductId { get; set; }
         public string SkuExtended { get; set; }
     }
 
@@ -239,21 +239,21 @@ namespace EntityServices.DTO
             ResultsMax = resultsMax;
             ResultsPerPage = resultsPerPage;
         }
-        public long CompanyCode { get; set; }
-        public string Sku { get; set; }
-        public bool? ExcludeInactive { get; set; }
         public long? BrandId { get; set; }
-        public string SkuExtended { get; set; }
+        public long CompanyCode { get; set; }
+        public bool? ExcludeInactive { get; set; }
         public int ResultsMax { get; set; }
         public int ResultsPerPage { get; set; }
+        public string Sku { get; set; }
+        public string SkuExtended { get; set; }
     }
 
     public class ProductVendorSearchDTO
     {
         public long CompanyCode { get; set; }
-        public long ProductId { get; set; }
-        public bool? IsPrimaryVendor { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public bool? IsPrimaryVendor { get; set; }
+        public long ProductId { get; set; }
     }
 
     public class PurchaseOrderSearchDTO
@@ -307,8 +307,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public string DisplayName { get; set; }
         public long CompanyCode { get; set; }
+        public string DisplayName { get; set; }
     }
 
     public class QB_ItemMasterSearchDTO
@@ -344,9 +344,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public string Type { get; set; }
-        public string PkId { get; set; }
         public long CompanyCode { get; set; }
+        public string PkId { get; set; }
+        public string Type { get; set; }
     }
 
     public class QB_TaxCodeSearchDTO
@@ -406,8 +406,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long QbExportSetId { get; set; }
         public long CompanyCode { get; set; }
+        public long QbExportSetId { get; set; }
     }
 
     public class QbExportHistorySearchDTO
@@ -419,8 +419,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long QbExportSetId { get; set; }
         public long CompanyCode { get; set; }
+        public long QbExportSetId { get; set; }
     }
 
     public class QbExportInvGroupSearchDTO
@@ -432,9 +432,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long QbExportSetId { get; set; }
-        public bool? ExcludeInactive { get; set; }
         public long CompanyCode { get; set; }
+        public bool? ExcludeInactive { get; set; }
+        public long QbExportSetId { get; set; }
     }
 
     public class QbExportSetSearchDTO
@@ -464,9 +464,9 @@ namespace EntityServices.DTO
             ReportName = reportName;
             CompanyCode = companyCode;
         }
-        public int ReportType { get; set; }
-        public string ReportName { get; set; }
         public long CompanyCode { get; set; }
+        public string ReportName { get; set; }
+        public int ReportType { get; set; }
     }
 
     public class ResultsDTO
@@ -481,18 +481,18 @@ namespace EntityServices.DTO
 
     public class SalesArchiveSearchDTO
     {
+        public long CustomerId { get; set; }
         public DateTime? TransactionDate_End { get; set; }
         public DateTime? TransactionDate_Start { get; set; }
-        public long CustomerId { get; set; }
     }
 
     public class SerialNumberSearchDTO
     {
         public long CompanyCode { get; set; }
         public long InvGroupId { get; set; }
-        public bool? IsSold { get; set; }
         public bool? IsDefective { get; set; }
         public bool? IsLostItem { get; set; }
+        public bool? IsSold { get; set; }
     }
 
     public class Shift4SettingSearchDTO
@@ -509,8 +509,8 @@ namespace EntityServices.DTO
 
     public class ShippingMethodSearchDTO
     {
-        public string DisplayName { get; set; }
         public long CompanyCode { get; set; }
+        public string DisplayName { get; set; }
     }
 
     public class SmsConfigSearchDTO
@@ -542,8 +542,8 @@ namespace EntityServices.DTO
             CategoryCode = categoryCode;
             SubCategoryCode = subCategoryCode;
         }
-        public long CompanyCode { get; set; }
         public string CategoryCode { get; set; }
+        public long CompanyCode { get; set; }
         public string SubCategoryCode { get; set; }
     }
 
@@ -570,8 +570,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public bool? IsCustomTender { get; set; }
         public long CompanyCode { get; set; }
+        public bool? IsCustomTender { get; set; }
     }
 
     public class TransactionAddressSearchDTO
@@ -602,8 +602,8 @@ namespace EntityServices.DTO
 
     public class TransfersPendingReceivingSearchDTO
     {
-        public long POId { get; set; }
         public long ExcludeDestinationInvGroupId { get; set; }
+        public long POId { get; set; }
     }
 
     public class VendorSearchDTO
@@ -616,8 +616,8 @@ namespace EntityServices.DTO
             Vendor = vendor;
         }
         public long CompanyCode { get; set; }
-        public string DisplayName { get; set; }
         public string CompanyName { get; set; }
+        public string DisplayName { get; set; }
         public bool? ExcludeInactive { get; set; }
         public string Vendor { get; set; }
     }
@@ -633,10 +633,10 @@ namespace EntityServices.DTO
             InvIdList = invIdList;
         }
         public bool? AllowOnTransfer { get; set; }
-        public bool? OnlyPositiveFillToMinQty { get; set; }
-        public bool? OnlyPositiveFillToMaxQty { get; set; }
         public long CompanyCode { get; set; }
         public List<long> InvIdList { get; set; }
+        public bool? OnlyPositiveFillToMaxQty { get; set; }
+        public bool? OnlyPositiveFillToMinQty { get; set; }
     }
 
     public class ViewStoreQtyAuditSearchDTO
@@ -651,11 +651,11 @@ namespace EntityServices.DTO
             StartDate = startDate;
             EndDate = endDate;
         }
-        public string SkuExtended { get; set; }
         public long CompanyCode { get; set; }
-        public List<long> InvGroupIds { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public List<long> InvGroupIds { get; set; }
+        public string SkuExtended { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
     public class WebQtyPushRequestSearchDTO
@@ -667,9 +667,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public long InvGroupId { get; set; }
         public bool? IsProcessed { get; set; }
-        public long CompanyCode { get; set; }
     }
 
     public class WebStoreProviderSearchDTO
@@ -681,15 +681,15 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public bool? Selected { get; set; }
-        public string DisplayName { get; set; }
         public long CompanyCode { get; set; }
+        public string DisplayName { get; set; }
+        public bool? Selected { get; set; }
     }
 
     public class WorkstationPrinterLayoutSearchDTO
     {
-        public long WorkstationId { get; set; }
         public bool? IsEnabled { get; set; }
+        public long WorkstationId { get; set; }
     }
 
     public class WorkstationSearchDTO
@@ -702,17 +702,17 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
             InvGroupId = invGroupId;
         }
-        public bool? IsWebModule { get; set; }
         public long CompanyCode { get; set; }
         public long InvGroupId { get; set; }
+        public bool? IsWebModule { get; set; }
     }
 
     public class ZoutSearchDTO
     {
         public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
         public List<long> InvGroupIds { get; set; }
         public DateTime? StartDate { get; set; }
-        public DateTime? EndDate { get; set; }
     }
 
     public class procBeginQtyByDateSearchDTO
@@ -727,14 +727,14 @@ namespace EntityServices.DTO
             InvGroupId = invGroupId;
         }
         public long CompanyCode { get; set; }
-        public DateTime? SelectedDate { get; set; }
         public long InvGroupId { get; set; }
+        public DateTime? SelectedDate { get; set; }
     }
 
     public class procCheckNewNotificationsSearchDTO
     {
-        public long UserId { get; set; }
         public long? InvGroupId { get; set; }
+        public long UserId { get; set; }
         public long? WorkstationId { get; set; }
     }
 
@@ -769,12 +769,12 @@ namespace EntityServices.DTO
         public bool? IncludeColor { get; set; }
         public bool? IncludeDept { get; set; }
         public bool? IncludeInvGroup { get; set; }
+        public bool? IncludeLabelLayouts { get; set; }
         public bool? IncludeProductType { get; set; }
+        public bool? IncludePromoTags { get; set; }
         public bool? IncludeReturnReason { get; set; }
         public bool? IncludeSubCatg { get; set; }
         public bool? IncludeVend { get; set; }
-        public bool? IncludePromoTags { get; set; }
-        public bool? IncludeLabelLayouts { get; set; }
     }
 
     public class procGetStylesByInvGroupIdSearchDTO
@@ -802,8 +802,8 @@ namespace EntityServices.DTO
             ToInvGroupId = toInvGroupId;
         }
         public long CompanyCode { get; set; }
-        public string Sku { get; set; }
         public long FromInvGroupId { get; set; }
+        public string Sku { get; set; }
         public long ToInvGroupId { get; set; }
     }
 
@@ -819,8 +819,8 @@ namespace EntityServices.DTO
             GetEndDate = getEndDate;
         }
         public long CompanyCode { get; set; }
-        public DateTime? GetStartDate { get; set; }
         public DateTime? GetEndDate { get; set; }
+        public DateTime? GetStartDate { get; set; }
     }
 
     public class procInvQtyAuditsByDeptSearchDTO
@@ -837,12 +837,12 @@ namespace EntityServices.DTO
             InvGroupIdList = invGroupIdList;
             DetailLevel = detailLevel;
         }
-        public long CompanyCode { get; set; }
-        public DateTime? StartDate { get; set; }
-        public DateTime? EndDate { get; set; }
         public bool? ByStore { get; set; }
-        public string InvGroupIdList { get; set; }
+        public long CompanyCode { get; set; }
         public string DetailLevel { get; set; }
+        public DateTime? EndDate { get; set; }
+        public string InvGroupIdList { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
     public class procNextRMASequenceSearchDTO
@@ -876,10 +876,10 @@ namespace EntityServices.DTO
             EndDate = endDate;
         }
         public long CompanyCode { get; set; }
-        public long InvGroupId { get; set; }
-        public long VendorId { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public long InvGroupId { get; set; }
+        public DateTime? StartDate { get; set; }
+        public long VendorId { get; set; }
     }
 
     public class procProductSearchResultSearchDTO
@@ -898,8 +898,8 @@ namespace EntityServices.DTO
             GetStartDate_Unsynced = getStartDate_Unsynced;
             GetEndDate_Unsynced = getEndDate_Unsynced;
         }
-        public DateTime? GetStartDate_Unsynced { get; set; }
         public DateTime? GetEndDate_Unsynced { get; set; }
+        public DateTime? GetStartDate_Unsynced { get; set; }
     }
 
     public class procRetailOrbitDataSearchDTO
@@ -909,8 +909,8 @@ namespace EntityServices.DTO
 
     public class procStockSizeDataSearchDTO
     {
-        public DateTime? DateStart { get; set; }
         public DateTime? DateEnd { get; set; }
+        public DateTime? DateStart { get; set; }
         public string InvGroupIdString { get; set; }
         public string VendorIdString { get; set; }
     }
@@ -927,8 +927,8 @@ namespace EntityServices.DTO
             GetEndDate = getEndDate;
         }
         public long CompanyCode { get; set; }
-        public DateTime? GetStartDate { get; set; }
         public DateTime? GetEndDate { get; set; }
+        public DateTime? GetStartDate { get; set; }
     }
 
     public class procStoreSalesSearchDTO
@@ -944,8 +944,8 @@ namespace EntityServices.DTO
             EndDate = endDate;
         }
         public long CompanyCode { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
         public object TransactionStatus { get; set; }
     }
 
@@ -963,10 +963,10 @@ namespace EntityServices.DTO
             TopCount = topCount;
         }
         public long CompanyCode { get; set; }
-        public string TransactionStatus { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
         public int TopCount { get; set; }
+        public string TransactionStatus { get; set; }
     }
 
     public class procTopProductSalesSearchDTO
@@ -983,10 +983,10 @@ namespace EntityServices.DTO
             TopCount = topCount;
         }
         public long CompanyCode { get; set; }
-        public string TransactionStatus { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
         public int TopCount { get; set; }
+        public string TransactionStatus { get; set; }
     }
 
     public class procTotalProductQuantitiesSoldByDateRangeSearchDTO
@@ -1003,10 +1003,10 @@ namespace EntityServices.DTO
             TopCount = topCount;
         }
         public long CompanyCode { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
-        public string TransactionStatus { get; set; }
+        public DateTime? StartDate { get; set; }
         public int TopCount { get; set; }
+        public string TransactionStatus { get; set; }
     }
 
     public class procTotalSalesByDateRangeSearchDTO
@@ -1022,9 +1022,9 @@ namespace EntityServices.DTO
             EndDate = endDate;
         }
         public long CompanyCode { get; set; }
-        public string TransactionStatus { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
+        public string TransactionStatus { get; set; }
     }
 
     public class procTransDiscGrpByStoreDeptSearchDTO
@@ -1041,10 +1041,10 @@ namespace EntityServices.DTO
             EndDate = endDate;
         }
         public long CompanyCode { get; set; }
-        public string TransactionType { get; set; }
-        public string TransactionStatus { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
+        public string TransactionStatus { get; set; }
+        public string TransactionType { get; set; }
     }
 
     public class viewASPDNSF_AutoMapOrderItemSearchDTO
@@ -1056,9 +1056,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string OrderGUID { get; set; }
         public bool? ProductIdNullOnly { get; set; }
-        public long CompanyCode { get; set; }
     }
 
     public class viewASPDNSF_OrderItemMappingSearchDTO
@@ -1070,8 +1070,8 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public string OrderGUID { get; set; }
         public long CompanyCode { get; set; }
+        public string OrderGUID { get; set; }
     }
 
     public class viewApi2Cart_AutoMapVariantSearchDTO
@@ -1083,32 +1083,32 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? WebProductId { get; set; }
         public long CompanyCode { get; set; }
+        public long? WebProductId { get; set; }
     }
 
     public class viewArAuditSearchDTO
     {
         public long CompanyCode { get; set; }
-        public DateTime? CreateDate_start { get; set; }
         public DateTime? CreateDate_end { get; set; }
+        public DateTime? CreateDate_start { get; set; }
         public long CustomerCode { get; set; }
     }
 
     public class viewCombinePODataSearchDTO
     {
         public long DestinationInvGroupId { get; set; }
-        public long VendorId { get; set; }
+        public bool? IncludeAutoPO { get; set; }
         public bool? IncludeFromSO { get; set; }
         public bool? IncludeManualCreation { get; set; }
-        public bool? IncludeAutoPO { get; set; }
+        public long VendorId { get; set; }
     }
 
     public class viewCommissionDetailSearchDTO
     {
         public long CompanyCode { get; set; }
-        public DateTime? TimeStamp_Start { get; set; }
         public DateTime? TimeStamp_End { get; set; }
+        public DateTime? TimeStamp_Start { get; set; }
         public List<string> TransactionStatusList { get; set; }
     }
 
@@ -1121,9 +1121,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string CustomerCode { get; set; }
         public bool? ExcludeInactive { get; set; }
-        public long CompanyCode { get; set; }
     }
 
     public class viewCustomerReportDataSearchDTO
@@ -1163,9 +1163,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string DisplayName { get; set; }
         public string Zip { get; set; }
-        public long CompanyCode { get; set; }
     }
 
     public class viewInvStoreQtyAuditSearchDTO
@@ -1177,12 +1177,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long InvGroupId { get; set; }
-        public DateTime? CreateDate_start { get; set; }
-        public DateTime? CreateDate_end { get; set; }
-        public int QtyTypeId { get; set; }
-        public bool? Increment { get; set; }
         public long CompanyCode { get; set; }
+        public DateTime? CreateDate_end { get; set; }
+        public DateTime? CreateDate_start { get; set; }
+        public bool? Increment { get; set; }
+        public long InvGroupId { get; set; }
+        public int QtyTypeId { get; set; }
     }
 
     public class viewPOCountsToCombineSearchDTO
@@ -1199,14 +1199,14 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public bool? Inactive { get; set; }
         public long CompanyCode { get; set; }
+        public bool? Inactive { get; set; }
     }
 
     public class viewProductCatalogSearchDTO
     {
-        public bool? IsWebItem { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public bool? IsWebItem { get; set; }
     }
 
     public class viewProductListLiteSearchDTO
@@ -1216,8 +1216,8 @@ namespace EntityServices.DTO
 
     public class viewProductMinimalSearchDTO
     {
-        public long ExcludeId { get; set; }
         public bool? ExcludeCaseProducts { get; set; }
+        public long ExcludeId { get; set; }
     }
 
     public class viewProductOnOrderQtySearchDTO
@@ -1234,9 +1234,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? StartDate { get; set; }
-        public DateTime? EndDate { get; set; }
         public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
     public class viewProductQuickInfoSearchDTO
@@ -1253,10 +1253,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? StartDate { get; set; }
-        public DateTime? EndDate { get; set; }
-        public List<string> TransactionStatusList { get; set; }
         public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
+        public List<string> TransactionStatusList { get; set; }
     }
 
     public class viewProductSizeColorCombinationsSearchDTO
@@ -1283,10 +1283,10 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
             SkuExtended = skuExtended;
         }
-        public long VendorId { get; set; }
-        public bool? ExcludeInactive { get; set; }
         public long CompanyCode { get; set; }
+        public bool? ExcludeInactive { get; set; }
         public string SkuExtended { get; set; }
+        public long VendorId { get; set; }
     }
 
     public class viewProductVendorSimpleSearchDTO
@@ -1311,9 +1311,9 @@ namespace EntityServices.DTO
             Id = id;
         }
         public long CompanyCode { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public long Id { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
     public class viewQuickBooksCustomerArSearchDTO
@@ -1325,9 +1325,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? DateRangeStart { get; set; }
-        public DateTime? DateRangeEnd { get; set; }
         public long CompanyCode { get; set; }
+        public DateTime? DateRangeEnd { get; set; }
+        public DateTime? DateRangeStart { get; set; }
     }
 
     public class viewQuickBooksCustomerArVoidsSearchDTO
@@ -1339,9 +1339,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? DateRangeStart { get; set; }
-        public DateTime? DateRangeEnd { get; set; }
         public long CompanyCode { get; set; }
+        public DateTime? DateRangeEnd { get; set; }
+        public DateTime? DateRangeStart { get; set; }
     }
 
     public class viewQuickBooksReceivingSearchDTO
@@ -1353,9 +1353,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? DateRangeStart { get; set; }
-        public DateTime? DateRangeEnd { get; set; }
         public long CompanyCode { get; set; }
+        public DateTime? DateRangeEnd { get; set; }
+        public DateTime? DateRangeStart { get; set; }
     }
 
     public class viewQuickBooksStoreDailySummarySearchDTO
@@ -1367,9 +1367,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? DateRangeStart { get; set; }
-        public DateTime? DateRangeEnd { get; set; }
         public long CompanyCode { get; set; }
+        public DateTime? DateRangeEnd { get; set; }
+        public DateTime? DateRangeStart { get; set; }
     }
 
     public class viewQuickBooksTenderSearchDTO
@@ -1381,9 +1381,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? DateRangeStart { get; set; }
-        public DateTime? DateRangeEnd { get; set; }
         public long CompanyCode { get; set; }
+        public DateTime? DateRangeEnd { get; set; }
+        public DateTime? DateRangeStart { get; set; }
     }
 
     public class viewQuickBooksUnpaidInvoiceSearchDTO
@@ -1395,9 +1395,9 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string CustomerCode { get; set; }
         public bool? ExcludeFullyPaid { get; set; }
-        public long CompanyCode { get; set; }
     }
 
     public class viewRMADocsLiteSearchDTO
@@ -1408,8 +1408,8 @@ namespace EntityServices.DTO
     public class viewReceivingCostsByDaySearchDTO
     {
         public long CompanyCode { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
     public class viewReceivingFullDetailSearchDTO
@@ -1422,9 +1422,9 @@ namespace EntityServices.DTO
             ReceivingId = receivingId;
         }
         public long CompanyCode { get; set; }
-        public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public long ReceivingId { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
     public class viewSerialNumberAuditSearchDTO
@@ -1436,23 +1436,23 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? ActionTimeStamp_start { get; set; }
         public DateTime? ActionTimeStamp_end { get; set; }
+        public DateTime? ActionTimeStamp_start { get; set; }
         public string ActionType_list { get; set; }
+        public long CompanyCode { get; set; }
         public long InvGroupId { get; set; }
         public long ProductId { get; set; }
-        public string SkuExtended { get; set; }
         public string SerialNumber { get; set; }
-        public long CompanyCode { get; set; }
+        public string SkuExtended { get; set; }
     }
 
     public class viewSerialNumbersLiteSearchDTO
     {
         public long CompanyCode { get; set; }
         public long InvGroupId { get; set; }
-        public bool? IsSold { get; set; }
         public bool? IsDefective { get; set; }
         public bool? IsLostItem { get; set; }
+        public bool? IsSold { get; set; }
     }
 
     public class viewStoreTransactionAmountsSearchDTO
@@ -1464,17 +1464,17 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? StartDate { get; set; }
-        public DateTime? EndDate { get; set; }
-        public string TransactionStatus { get; set; }
         public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
+        public string TransactionStatus { get; set; }
     }
 
     public class viewSuggestedOrderSearchDTO
     {
         public long CompanyCode { get; set; }
-        public List<string> StoreNames { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public List<string> StoreNames { get; set; }
     }
 
     public class viewTransactionFullDetailSearchDTO
@@ -1486,15 +1486,15 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? FilterDate_start { get; set; }
+        public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
         public DateTime? FilterDate_end { get; set; }
-        public long? WorkstationId { get; set; }
-        public List<string> TransactionStatuses { get; set; }
+        public DateTime? FilterDate_start { get; set; }
         public long InvGroupId { get; set; }
         public DateTime? StartDate { get; set; }
-        public DateTime? EndDate { get; set; }
+        public List<string> TransactionStatuses { get; set; }
         public List<long> TransactionTypeIds { get; set; }
-        public long CompanyCode { get; set; }
+        public long? WorkstationId { get; set; }
     }
 
     public class viewUomSubItemQtySearchDTO

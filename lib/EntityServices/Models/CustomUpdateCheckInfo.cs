@@ -2,7 +2,7 @@ namespace EntityServices.Models
 {
     public class CustomUpdateCheckInfo
     {
-        public string NewestVersion { get; set; }
         public bool IsUpdateAvailable { get; set; }
+        public string NewestVersion { get; set; }
     }
 }

@@ -4,12 +4,12 @@ namespace EntityServices.Models
 {
     public class ReceiptPrintParams
     {
-        public PrinterLayout PrinterLayout { get; set; }
-        public bool ShowStoreName { get; set; }
         public bool HideLineDiscounts { get; set; }
         public bool HideTotalDiscounts { get; set; }
-        public bool ShowConsolidated { get; set; }
-        public EntityServices.Enums.ReceiptSortFieldEnum ReceiptSortFieldEnum { get; set; }
+        public PrinterLayout PrinterLayout { get; set; }
         public string ReceiptSortAscending { get; set; }
+        public EntityServices.Enums.ReceiptSortFieldEnum ReceiptSortFieldEnum { get; set; }
+        public bool ShowConsolidated { get; set; }
+        public bool ShowStoreName { get; set; }
     }
 }

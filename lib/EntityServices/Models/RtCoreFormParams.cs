@@ -6,12 +6,12 @@ namespace EntityServices.Models
 {
     public class RtCoreFormParams
     {
-        public decimal DefaultMin { get; set; }
         public decimal DefaultMax { get; set; }
-        public IdeaBlade.Persistence.QueryStrategy QueryStrategy { get; set; }
+        public decimal DefaultMin { get; set; }
         public ExCoreInfo ExCoreInfo { get; set; }
-        public EntityServices.Services.LoggingService LoggingService { get; set; }
         public long InvGroupId { get; set; }
+        public EntityServices.Services.LoggingService LoggingService { get; set; }
         public System.Drawing.Icon Logo { get; set; }
+        public IdeaBlade.Persistence.QueryStrategy QueryStrategy { get; set; }
     }
 }

@@ -9,8 +9,8 @@ namespace EntityServices.Models
         {
             Icon = icon;
         }
-        public bool PromptToEnter { get; set; }
         public bool AllowSkipEntry { get; set; }
         public System.Drawing.Icon Icon { get; set; }
+        public bool PromptToEnter { get; set; }
     }
 }

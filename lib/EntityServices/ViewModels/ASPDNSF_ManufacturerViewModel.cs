@@ -6,10 +6,10 @@ namespace EntityServices.ViewModels
     {
         public ASPDNSF_ManufacturerViewModel(ASPDNSF_Manufacturer aSPDNSFManufacturer)
         {
-            Name = aSPDNSFManufacturer.Name;
             ManufacturerID = aSPDNSFManufacturer.ManufacturerID;
+            Name = aSPDNSFManufacturer.Name;
         }
-        public string Name { get => Get<string>(); set => Set(value); }
         public long ManufacturerID { get => Get<long>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
     }
 }

@@ -7,12 +7,12 @@ namespace EntityServices.ViewModels
     {
         public ASPDNSF_ProductViewModel(ASPDNSF_Product aSPDNSFProduct)
         {
-            WebProductId = aSPDNSFProduct.WebProductId;
             WebManufacturerId = aSPDNSFProduct.WebManufacturerId;
+            WebProductId = aSPDNSFProduct.WebProductId;
         }
-        public string WebProductId { get => Get<string>(); set => Set(value); }
-        public long WebManufacturerId { get => Get<long>(); set => Set(value); }
         public List<ASPDNSF_VariantViewModel> ASPDNSF_Variants { get => GetList<List<ASPDNSF_VariantViewModel>>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
+        public long WebManufacturerId { get => Get<long>(); set => Set(value); }
+        public string WebProductId { get => Get<string>(); set => Set(value); }
     }
 }

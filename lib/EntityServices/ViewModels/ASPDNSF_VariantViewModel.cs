@@ -9,8 +9,8 @@ namespace EntityServices.ViewModels
             WebProductId = aSPDNSFVariant.WebProductId;
             WebVariantId = aSPDNSFVariant.WebVariantId;
         }
-        public string ProductSkuExtended { get => Get<string>(); set => Set(value); }
         public string ProductSku { get => Get<string>(); set => Set(value); }
+        public string ProductSkuExtended { get => Get<string>(); set => Set(value); }
         public string WebProductId { get => Get<string>(); set => Set(value); }
         public string WebVariantId { get => Get<string>(); set => Set(value); }
     }

@@ -25,10 +25,10 @@ namespace EntityServices.ViewModels
                 BundleItems.Add(new BundleItemViewModel(item, pm.GetEntity<Product>(query)));
             }
         }
+        public List<BundleItemViewModel> BundleItems { get => GetList<List<BundleItemViewModel>>(); set => Set(value); }
         public string BundleName { get => Get<string>(); set => Set(value); }
         public decimal BundlePrice { get => Get<decimal>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public List<BundleItemViewModel> BundleItems { get => GetList<List<BundleItemViewModel>>(); set => Set(value); }
         public bool IsNew { get => Get<bool>(); set => Set(value); }
         private Bundle _bundle;
 

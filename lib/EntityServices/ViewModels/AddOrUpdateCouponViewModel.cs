@@ -15,33 +15,33 @@ namespace EntityServices.ViewModels
         public AddOrUpdateCouponViewModel(EntityServices.Services.LoggingService logger, string loggingLevel)
         {
         }
-        public string CouponImageUrl { get => Get<string>(); set => Set(value); }
-        public string Terms { get => Get<string>(); set => Set(value); }
-        public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }
-        public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
-        public string Name { get => Get<string>(); set => Set(value); }
-        public decimal CouponPercentValue { get => Get<decimal>(); set => Set(value); }
+        public string Barcode { get => Get<string>(); set => Set(value); }
+        public List<CategoryViewModel> Categories { get => GetList<List<CategoryViewModel>>(); set => Set(value); }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
         public decimal CouponDollarAmount { get => Get<decimal>(); set => Set(value); }
+        public string CouponImageUrl { get => Get<string>(); set => Set(value); }
+        public decimal CouponPercentValue { get => Get<decimal>(); set => Set(value); }
+        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public List<DepartmentViewModel> Departments { get => GetList<List<DepartmentViewModel>>(); set => Set(value); }
+        public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsCategory { get => Get<bool>(); set => Set(value); }
+        public bool IsDepartment { get => Get<bool>(); set => Set(value); }
+        public bool IsDollar { get => Get<bool>(); set => Set(value); }
+        public bool IsProductSpecific { get => Get<bool>(); set => Set(value); }
+        public bool IsStyleSpecific { get => Get<bool>(); set => Set(value); }
+        public bool IsUpdate { get => Get<bool>(); set => Set(value); }
+        public bool IsWholeReceiptCoupon { get => Get<bool>(); set => Set(value); }
         public int MaxAllowedOnTransaction { get => Get<int>(); set => Set(value); }
         public decimal MaxDisountAmount { get => Get<decimal>(); set => Set(value); }
-        public string Barcode { get => Get<string>(); set => Set(value); }
-        public bool IsDepartment { get => Get<bool>(); set => Set(value); }
-        public bool IsCategory { get => Get<bool>(); set => Set(value); }
-        public bool IsWholeReceiptCoupon { get => Get<bool>(); set => Set(value); }
-        public bool IsStyleSpecific { get => Get<bool>(); set => Set(value); }
-        public bool IsProductSpecific { get => Get<bool>(); set => Set(value); }
-        public bool IsDollar { get => Get<bool>(); set => Set(value); }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
-        public string CategoryCode { get => Get<string>(); set => Set(value); }
-        public bool IsUpdate { get => Get<bool>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
         public string ProductDescription { get => Get<string>(); set => Set(value); }
         public long? ProductId { get => Get<long?>(); set => Set(value); }
+        public SelectProductCatalogViewModel SelectedProduct { get => Get<SelectProductCatalogViewModel>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
-        public SelectProductCatalogViewModel SelectedProduct { get => Get<SelectProductCatalogViewModel>(); set => Set(value); }
-        public List<DepartmentViewModel> Departments { get => GetList<List<DepartmentViewModel>>(); set => Set(value); }
-        public List<CategoryViewModel> Categories { get => GetList<List<CategoryViewModel>>(); set => Set(value); }
+        public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }
+        public string Terms { get => Get<string>(); set => Set(value); }
         public void LoadDepartments()
         {
             Departments = PersistenceManager.DefaultManager.GetEntities<Department>(QueryStrategy.Normal).Select(d => new DepartmentViewModel(d)).ToList();

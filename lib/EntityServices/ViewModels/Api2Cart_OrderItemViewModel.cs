@@ -4,11 +4,11 @@ namespace EntityServices.ViewModels
 {
     public class Api2Cart_OrderItemViewModel : BaseViewModel
     {
-        public long WebVariantId { get => Get<long>(); set => Set(value); }
+        public ILoggingService Model { get => Get<ILoggingService>(); set => Set(value); }
+        public decimal Price { get => Get<decimal>(); set => Set(value); }
         public long? ProductId { get => Get<long?>(); set => Set(value); }
         public int Quantity { get => Get<int>(); set => Set(value); }
-        public decimal Price { get => Get<decimal>(); set => Set(value); }
         public int TaxValue { get => Get<int>(); set => Set(value); }
-        public ILoggingService Model { get => Get<ILoggingService>(); set => Set(value); }
+        public long WebVariantId { get => Get<long>(); set => Set(value); }
     }
 }

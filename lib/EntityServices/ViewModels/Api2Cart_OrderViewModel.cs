@@ -7,45 +7,45 @@ namespace EntityServices.ViewModels
     {
         public Api2Cart_OrderViewModel(Api2Cart_Order api2CartOrder, bool loadItems)
         {
-            Id = api2CartOrder.Id;
+            BillingAddress1 = api2CartOrder.BillingAddress1;
+            BillingAddress2 = api2CartOrder.BillingAddress2;
+            BillingCity = api2CartOrder.BillingCity;
+            BillingState = api2CartOrder.BillingState;
+            BillingZip = api2CartOrder.BillingZip;
             CustomerEmail = api2CartOrder.CustomerEmail;
-            ShippingCity = api2CartOrder.ShippingCity;
+            CustomerFirstName = api2CartOrder.CustomerFirstName;
+            Id = api2CartOrder.Id;
+            OrderShippingCharge = api2CartOrder.OrderShippingCharge;
+            OrderSubTotal = api2CartOrder.OrderSubTotal;
+            OrderTax = api2CartOrder.OrderTax;
+            OrderTotal = api2CartOrder.OrderTotal;
             ShippingAddress1 = api2CartOrder.ShippingAddress1;
             ShippingAddress2 = api2CartOrder.ShippingAddress2;
-            TransactionId = api2CartOrder.TransactionId;
-            CustomerFirstName = api2CartOrder.CustomerFirstName;
-            OrderTax = api2CartOrder.OrderTax;
+            ShippingCity = api2CartOrder.ShippingCity;
             ShippingState = api2CartOrder.ShippingState;
-            BillingState = api2CartOrder.BillingState;
-            BillingCity = api2CartOrder.BillingCity;
-            BillingZip = api2CartOrder.BillingZip;
-            OrderTotal = api2CartOrder.OrderTotal;
-            BillingAddress1 = api2CartOrder.BillingAddress1;
             ShippingZip = api2CartOrder.ShippingZip;
-            BillingAddress2 = api2CartOrder.BillingAddress2;
-            OrderSubTotal = api2CartOrder.OrderSubTotal;
-            OrderShippingCharge = api2CartOrder.OrderShippingCharge;
+            TransactionId = api2CartOrder.TransactionId;
         }
-        public List<Api2Cart_OrderItemViewModel> OrderItems { get => GetList<List<Api2Cart_OrderItemViewModel>>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
+        public string BillingAddress1 { get => Get<string>(); set => Set(value); }
+        public string BillingAddress2 { get => Get<string>(); set => Set(value); }
+        public string BillingCity { get => Get<string>(); set => Set(value); }
+        public string BillingState { get => Get<string>(); set => Set(value); }
+        public string BillingZip { get => Get<string>(); set => Set(value); }
         public string CustomerCode { get => Get<string>(); set => Set(value); }
-        public string WebId { get => Get<string>(); set => Set(value); }
         public string CustomerEmail { get => Get<string>(); set => Set(value); }
-        public string ShippingCity { get => Get<string>(); set => Set(value); }
+        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public List<Api2Cart_OrderItemViewModel> OrderItems { get => GetList<List<Api2Cart_OrderItemViewModel>>(); set => Set(value); }
+        public string OrderShippingCharge { get => Get<string>(); set => Set(value); }
+        public decimal OrderSubTotal { get => Get<decimal>(); set => Set(value); }
+        public decimal OrderTax { get => Get<decimal>(); set => Set(value); }
+        public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
         public string ShippingAddress1 { get => Get<string>(); set => Set(value); }
         public string ShippingAddress2 { get => Get<string>(); set => Set(value); }
-        public long TransactionId { get => Get<long>(); set => Set(value); }
-        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
-        public decimal OrderTax { get => Get<decimal>(); set => Set(value); }
+        public string ShippingCity { get => Get<string>(); set => Set(value); }
         public string ShippingState { get => Get<string>(); set => Set(value); }
-        public string BillingState { get => Get<string>(); set => Set(value); }
-        public string BillingCity { get => Get<string>(); set => Set(value); }
-        public string BillingZip { get => Get<string>(); set => Set(value); }
-        public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
-        public string BillingAddress1 { get => Get<string>(); set => Set(value); }
         public string ShippingZip { get => Get<string>(); set => Set(value); }
-        public string BillingAddress2 { get => Get<string>(); set => Set(value); }
-        public decimal OrderSubTotal { get => Get<decimal>(); set => Set(value); }
-        public string OrderShippingCharge { get => Get<string>(); set => Set(value); }
+        public long TransactionId { get => Get<long>(); set => Set(value); }
+        public string WebId { get => Get<string>(); set => Set(value); }
     }
 }

@@ -7,22 +7,22 @@ namespace EntityServices.ViewModels
     {
         public Api2Cart_ProductViewModel(Api2Cart_Product api2CartProduct, bool loadVariants)
         {
-            Id = api2CartProduct.Id;
-            WebSku = api2CartProduct.WebSku;
-            WebName = api2CartProduct.WebName;
-            WebDescription = api2CartProduct.WebDescription;
             CompanyCode = api2CartProduct.CompanyCode;
-            WebProductGUID = api2CartProduct.WebProductGUID;
+            Id = api2CartProduct.Id;
             Inactive = api2CartProduct.Inactive;
+            WebDescription = api2CartProduct.WebDescription;
+            WebName = api2CartProduct.WebName;
+            WebProductGUID = api2CartProduct.WebProductGUID;
+            WebSku = api2CartProduct.WebSku;
         }
+        public long CompanyCode { get => Get<long>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public List<Api2Cart_VariantViewModel> Variants { get => GetList<List<Api2Cart_VariantViewModel>>(); set => Set(value); }
+        public string WebDescription { get => Get<string>(); set => Set(value); }
+        public string WebName { get => Get<string>(); set => Set(value); }
+        public string WebProductGUID { get => Get<string>(); set => Set(value); }
         public long? WebProductId { get => Get<long?>(); set => Set(value); }
         public string WebSku { get => Get<string>(); set => Set(value); }
-        public List<Api2Cart_VariantViewModel> Variants { get => GetList<List<Api2Cart_VariantViewModel>>(); set => Set(value); }
-        public string WebName { get => Get<string>(); set => Set(value); }
-        public string WebDescription { get => Get<string>(); set => Set(value); }
-        public long CompanyCode { get => Get<long>(); set => Set(value); }
-        public string WebProductGUID { get => Get<string>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
     }
 }

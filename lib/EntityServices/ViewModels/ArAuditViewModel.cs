@@ -8,31 +8,31 @@ namespace EntityServices.ViewModels
         public ArAuditViewModel(ArAudit arAudit)
         {
             Id = arAudit.Id;
-            ResultingBalance = arAudit.ResultingBalance;
             LocalTimeStamp = arAudit.LocalTimeStamp;
+            ResultingBalance = arAudit.ResultingBalance;
         }
-        public long Id { get => Get<long>(); set => Set(value); }
+        public int ChargeAmount { get => Get<int>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
-        public long InvGroupId { get => Get<long>(); set => Set(value); }
-        public string StoreName { get => Get<string>(); set => Set(value); }
-        public long WorkstationId { get => Get<long>(); set => Set(value); }
-        public string WorkstationName { get => Get<string>(); set => Set(value); }
-        public long EmployeeId { get => Get<long>(); set => Set(value); }
-        public string EmployeeUsername { get => Get<string>(); set => Set(value); }
+        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
-        public string FirstName { get => Get<string>(); set => Set(value); }
-        public string LastName { get => Get<string>(); set => Set(value); }
-        public string Phone { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
+        public long EmployeeId { get => Get<long>(); set => Set(value); }
+        public string EmployeeUsername { get => Get<string>(); set => Set(value); }
+        public string FirstName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public decimal InitialBalance { get => Get<decimal>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string LastName { get => Get<string>(); set => Set(value); }
+        public DateTime LocalTimeStamp { get => Get<DateTime>(); set => Set(value); }
+        public DateTime ModifyDate { get => Get<DateTime>(); set => Set(value); }
+        public int PaymentAmount { get => Get<int>(); set => Set(value); }
+        public string Phone { get => Get<string>(); set => Set(value); }
+        public decimal ResultingBalance { get => Get<decimal>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
         public int? TransactionId { get => Get<int?>(); set => Set(value); }
         public string TransactionNumber { get => Get<string>(); set => Set(value); }
-        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
-        public DateTime ModifyDate { get => Get<DateTime>(); set => Set(value); }
-        public decimal InitialBalance { get => Get<decimal>(); set => Set(value); }
-        public int ChargeAmount { get => Get<int>(); set => Set(value); }
-        public int PaymentAmount { get => Get<int>(); set => Set(value); }
-        public decimal ResultingBalance { get => Get<decimal>(); set => Set(value); }
-        public DateTime LocalTimeStamp { get => Get<DateTime>(); set => Set(value); }
+        public long WorkstationId { get => Get<long>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -6,16 +6,16 @@ namespace EntityServices.ViewModels
 {
     public class BundleItemViewModel : BaseViewModel
     {
-        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public decimal ItemPrice { get => Get<decimal>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
-        public bool IsNew { get => Get<bool>(); set => Set(value); }
         public long BundleId { get => Get<long>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
-        public decimal ExtPrice { get => Get<decimal>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
+        public decimal ExtPrice { get => Get<decimal>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
+        public decimal ItemPrice { get => Get<decimal>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
         public BundleItemViewModel()
         {
         }

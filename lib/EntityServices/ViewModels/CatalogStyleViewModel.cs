@@ -6,18 +6,21 @@ namespace EntityServices.ViewModels
     {
         public CatalogStyleViewModel(Product product)
         {
-            Id = product.Id;
-            Sku = product.Sku;
-            SkuExtended = product.SkuExtended;
+            CategoryCode = product.CategoryCode;
+            Color = product.Color;
+            DepartmentCode = product.DepartmentCode;
             Description = product.Description;
             Description2 = product.Description2;
             Description3 = product.Description3;
             Description4 = product.Description4;
+            Id = product.Id;
+            Inactive = product.Inactive;
+            PrimaryVendor = product.PrimaryVendor;
+            PrimaryVendorId = product.PrimaryVendorId;
             Size1 = product.Size1;
             Size2 = product.Size2;
-            Color = product.Color;
-            DepartmentCode = product.DepartmentCode;
-            CategoryCode = product.CategoryCode;
+            Sku = product.Sku;
+            SkuExtended = product.SkuExtended;
             UDF1 = product.UDF1;
             UDF2 = product.UDF2;
             UDF3 = product.UDF3;
@@ -27,25 +30,28 @@ namespace EntityServices.ViewModels
             UDF7 = product.UDF7;
             UDF8 = product.UDF8;
             WeightUnit = product.WeightUnit;
-            Inactive = product.Inactive;
-            PrimaryVendor = product.PrimaryVendor;
-            PrimaryVendorId = product.PrimaryVendorId;
             _origSkuExtended = SkuExtended;
         }
-        public bool HasChanges { get => Get<bool>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
-        public string Sku { get => Get<string>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public string Category { get => Get<string>(); set => Set(value); }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public string Color { get => Get<string>(); set => Set(value); }
+        public string Department { get => Get<string>(); set => Set(value); }
+        public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public string Description2 { get => Get<string>(); set => Set(value); }
         public string Description3 { get => Get<string>(); set => Set(value); }
         public string Description4 { get => Get<string>(); set => Set(value); }
-        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public bool HasChanges { get => Get<bool>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public string PrimaryVendor { get => Get<string>(); set => Set(value); }
+        public long? PrimaryVendorId { get => Get<long?>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
-        public string Color { get => Get<string>(); set => Set(value); }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
-        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
         public string UDF1 { get => Get<string>(); set => Set(value); }
         public string UDF2 { get => Get<string>(); set => Set(value); }
         public string UDF3 { get => Get<string>(); set => Set(value); }
@@ -55,12 +61,6 @@ namespace EntityServices.ViewModels
         public string UDF7 { get => Get<string>(); set => Set(value); }
         public string UDF8 { get => Get<string>(); set => Set(value); }
         public string WeightUnit { get => Get<string>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public bool Selected { get => Get<bool>(); set => Set(value); }
-        public string PrimaryVendor { get => Get<string>(); set => Set(value); }
-        public long? PrimaryVendorId { get => Get<long?>(); set => Set(value); }
-        public string Department { get => Get<string>(); set => Set(value); }
-        public string Category { get => Get<string>(); set => Set(value); }
         private string _origSkuExtended;
 
         public bool SkuExtHasChanged => SkuExtended != _origSkuExtended;

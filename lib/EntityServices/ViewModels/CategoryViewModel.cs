@@ -6,16 +6,16 @@ namespace EntityServices.ViewModels
     {
         public CategoryViewModel(Category category)
         {
-            DepartmentCode = category.DepartmentCode;
             CategoryCode = category.CategoryCode;
+            DepartmentCode = category.DepartmentCode;
             Description = category.Description;
         }
         public CategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             CategoryCode = procGetGeneralLookup.PkId;
         }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
     }
 }

@@ -7,16 +7,16 @@ namespace EntityServices.ViewModels
     {
         public ColorViewModel(Color color)
         {
-            Name = color.Name;
             Id = color.Id;
+            Name = color.Name;
             ShortName = color.ShortName;
         }
         public ColorViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             Id = Convert.ToInt64(procGetGeneralLookup.PkId);
         }
-        public string Name { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
         public string ShortName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -6,10 +6,10 @@ namespace EntityServices.ViewModels
     {
         public CommentViewModel(Comment comment)
         {
-            WorkstationName = comment.WorkstationName;
             Comment = comment.Comment;
+            WorkstationName = comment.WorkstationName;
         }
-        public string WorkstationName { get => Get<string>(); set => Set(value); }
         public string Comment { get => Get<string>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
     }
 }

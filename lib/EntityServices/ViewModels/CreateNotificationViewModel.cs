@@ -11,14 +11,14 @@ namespace EntityServices.ViewModels
         public CreateNotificationViewModel(ILoggingService logger, string loggingLevel)
         {
         }
-        public NotificationViewModel NotificationVM { get => Get<NotificationViewModel>(); set => Set(value); }
-        public List<GeneralLookupViewModel> InvGroups { get => GetList<List<GeneralLookupViewModel>>(); set => Set(value); }
-        public List<GeneralLookupViewModel> Workstations { get => GetList<List<GeneralLookupViewModel>>(); set => Set(value); }
-        public List<GeneralLookupViewModel> Employees { get => GetList<List<GeneralLookupViewModel>>(); set => Set(value); }
-        public List<PriorityViewModel> Priorities { get => GetList<List<PriorityViewModel>>(); set => Set(value); }
-        public List<InvGroup> InvGroupEntities { get => GetList<List<InvGroup>>(); set => Set(value); }
-        public List<Workstation> WorkstationEntities { get => GetList<List<Workstation>>(); set => Set(value); }
         public List<Employee> EmployeeEntities { get => GetList<List<Employee>>(); set => Set(value); }
+        public List<GeneralLookupViewModel> Employees { get => GetList<List<GeneralLookupViewModel>>(); set => Set(value); }
+        public List<InvGroup> InvGroupEntities { get => GetList<List<InvGroup>>(); set => Set(value); }
+        public List<GeneralLookupViewModel> InvGroups { get => GetList<List<GeneralLookupViewModel>>(); set => Set(value); }
+        public NotificationViewModel NotificationVM { get => Get<NotificationViewModel>(); set => Set(value); }
+        public List<PriorityViewModel> Priorities { get => GetList<List<PriorityViewModel>>(); set => Set(value); }
+        public List<Workstation> WorkstationEntities { get => GetList<List<Workstation>>(); set => Set(value); }
+        public List<GeneralLookupViewModel> Workstations { get => GetList<List<GeneralLookupViewModel>>(); set => Set(value); }
         private static PersistenceManager Manager => PersistenceManager.DefaultManager;
 
         public void GetStores()

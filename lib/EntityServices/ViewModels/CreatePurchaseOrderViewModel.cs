@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -11,18 +12,18 @@ namespace EntityServices.ViewModels
             Workstation = workstation;
             OrderType = orderType;
         }
-        public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
-        public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
-        public string ProductsToOrder { get => Get<string>(); set => Set(value); }
-        public long WorkstationId { get => Get<long>(); set => Set(value); }
+        public DateTime? CancelAfter { get => Get<DateTime?>(); set => Set(value); }
         public string Comments { get => Get<string>(); set => Set(value); }
         public string InternalNotes { get => Get<string>(); set => Set(value); }
+        public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
+        public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
+        public OrderType OrderType { get => Get<OrderType>(); set => Set(value); }
         public long OrderTypeId { get => Get<long>(); set => Set(value); }
-        public DateTime? CancelAfter { get => Get<DateTime?>(); set => Set(value); }
+        public List<VendorProductOrderViewModel> ProductsToOrder { get => GetList<List<VendorProductOrderViewModel>>(); set => Set(value); }
         public DateTime? ShipBy { get => Get<DateTime?>(); set => Set(value); }
         public string Terms { get => Get<string>(); set => Set(value); }
         public Vendor Vendor { get => Get<Vendor>(); set => Set(value); }
         public Workstation Workstation { get => Get<Workstation>(); set => Set(value); }
-        public OrderType OrderType { get => Get<OrderType>(); set => Set(value); }
+        public long WorkstationId { get => Get<long>(); set => Set(value); }
     }
 }

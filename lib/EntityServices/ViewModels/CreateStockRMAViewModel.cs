@@ -9,13 +9,13 @@ namespace EntityServices.ViewModels
             VendorId = vendor.VendorId;
             InvGroupId = invGroupId;
         }
-        public object Details { get => Get<object>(); set => Set(value); }
-        public string RMARefNum { get => Get<string>(); set => Set(value); }
         public string Comment { get => Get<string>(); set => Set(value); }
-        public string RMASequenceNumber { get => Get<string>(); set => Set(value); }
-        public long? VendorId { get => Get<long?>(); set => Set(value); }
-        public string Vendor { get => Get<string>(); set => Set(value); }
-        public string VendorName { get => Get<string>(); set => Set(value); }
+        public object Details { get => Get<object>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string RMARefNum { get => Get<string>(); set => Set(value); }
+        public string RMASequenceNumber { get => Get<string>(); set => Set(value); }
+        public string Vendor { get => Get<string>(); set => Set(value); }
+        public long? VendorId { get => Get<long?>(); set => Set(value); }
+        public string VendorName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -10,19 +10,19 @@ namespace EntityServices.ViewModels
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
             FirstName = viewCustomerPrimaryDetail.FirstName;
         }
-        public long CustomerCode { get => Get<long>(); set => Set(value); }
-        public List<ArAuditViewModel> ArAudits { get => GetList<List<ArAuditViewModel>>(); set => Set(value); }
+        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
+        public List<ArAuditViewModel> ArAudits { get => GetList<List<ArAuditViewModel>>(); set => Set(value); }
+        public string BillingAddress { get => Get<string>(); set => Set(value); }
+        public string BillingCityStateZip { get => Get<string>(); set => Set(value); }
+        public string BillingCompanyName { get => Get<string>(); set => Set(value); }
+        public string BillingStoreName { get => Get<string>(); set => Set(value); }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string Email { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }
         public string Phone { get => Get<string>(); set => Set(value); }
-        public string Email { get => Get<string>(); set => Set(value); }
-        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
-        public string BillingCompanyName { get => Get<string>(); set => Set(value); }
-        public string BillingStoreName { get => Get<string>(); set => Set(value); }
-        public string BillingAddress { get => Get<string>(); set => Set(value); }
-        public string BillingCityStateZip { get => Get<string>(); set => Set(value); }
         public void LoadBillingCompanyInfo(CompanyInfo company, InvGroup store)
         {
             BillingCompanyName = company.CompanyName;

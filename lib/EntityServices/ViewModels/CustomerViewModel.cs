@@ -7,19 +7,19 @@ namespace EntityServices.ViewModels
         public CustomerViewModel(Customer customer, bool selected)
         {
             CustomerId = customer.CustomerId;
-            FirstName = customer.FirstName;
-            LastName = customer.LastName;
             Email = customer.Email;
+            FirstName = customer.FirstName;
             FullName = customer.FullName;
+            LastName = customer.LastName;
         }
         public CustomerViewModel(viewCustomerLite viewCustomerLite)
         {
         }
-        public long CustomerId { get => Get<long>(); set => Set(value); }
-        public string FirstName { get => Get<string>(); set => Set(value); }
-        public string LastName { get => Get<string>(); set => Set(value); }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
+        public long CustomerId { get => Get<long>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
+        public string FirstName { get => Get<string>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }
+        public string LastName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -8,13 +8,13 @@ namespace EntityServices.ViewModels
         public DamagedOrDefectiveViewModel(viewManageDefectiveItemInfo viewManageDefectiveItemInfo)
         {
         }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
-        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
-        public decimal? Cost { get => Get<decimal?>(); set => Set(value); }
-        public decimal Quantity_int { get => Get<decimal>(); set => Set(value); }
         public string Comment { get => Get<string>(); set => Set(value); }
+        public decimal? Cost { get => Get<decimal?>(); set => Set(value); }
         public List<DefectiveItemViewModel> DefectiveItems { get => GetList<List<DefectiveItemViewModel>>(); set => Set(value); }
+        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public decimal Quantity_int { get => Get<decimal>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
     }
 }

@@ -6,19 +6,19 @@ namespace EntityServices.ViewModels
     {
         public DefectiveItemViewModel(DefectiveItem defectiveItem)
         {
+            Id = defectiveItem.Id;
             ProductId = defectiveItem.ProductId;
             SerialNumberId = defectiveItem.SerialNumberId;
-            Id = defectiveItem.Id;
         }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public string Description { get => Get<string>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
         public Color Color { get => Get<Color>(); set => Set(value); }
         public decimal? Cost { get => Get<decimal?>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
         public string SerialNumber { get => Get<string>(); set => Set(value); }
         public long? SerialNumberId { get => Get<long?>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
     }
 }

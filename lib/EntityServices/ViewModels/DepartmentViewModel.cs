@@ -8,9 +8,9 @@ namespace EntityServices.ViewModels
         {
             DepartmentCode = department.DepartmentCode;
             Description = department.Description;
-            ShortName = department.ShortName;
-            LoyaltyMultiplier = department.LoyaltyMultiplier;
             Inactive = department.Inactive;
+            LoyaltyMultiplier = department.LoyaltyMultiplier;
+            ShortName = department.ShortName;
         }
         public DepartmentViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
@@ -18,8 +18,8 @@ namespace EntityServices.ViewModels
         }
         public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
-        public string ShortName { get => Get<string>(); set => Set(value); }
-        public decimal LoyaltyMultiplier { get => Get<decimal>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public decimal LoyaltyMultiplier { get => Get<decimal>(); set => Set(value); }
+        public string ShortName { get => Get<string>(); set => Set(value); }
     }
 }

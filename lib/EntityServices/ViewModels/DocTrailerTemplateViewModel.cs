@@ -6,10 +6,10 @@ namespace EntityServices.ViewModels
     {
         public DocTrailerTemplateViewModel(DocTrailerTemplate docTrailerTemplate)
         {
-            Id = docTrailerTemplate.Id;
             DocTrailer = docTrailerTemplate.DocTrailer;
+            Id = docTrailerTemplate.Id;
         }
-        public long Id { get => Get<long>(); set => Set(value); }
         public string DocTrailer { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

@@ -6,39 +6,39 @@ namespace EntityServices.ViewModels
 {
     public class EditPurchaseOrderViewModel : BaseViewModel
     {
-        public long VendorId { get => Get<long>(); set => Set(value); }
-        public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
-        public string ProductsToOrder { get => Get<string>(); set => Set(value); }
-        public string DestinationInvGroupName { get => Get<string>(); set => Set(value); }
-        public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
-        public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
-        public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
-        public string PurchaseOrderNum { get => Get<string>(); set => Set(value); }
-        public string Comment { get => Get<string>(); set => Set(value); }
-        public string InternalNotes { get => Get<string>(); set => Set(value); }
-        public long OrderTypeId { get => Get<long>(); set => Set(value); }
-        public DateTime? CancelAfter { get => Get<DateTime?>(); set => Set(value); }
-        public DateTime? ShipBy { get => Get<DateTime?>(); set => Set(value); }
-        public long BillToInvGroupId { get => Get<long>(); set => Set(value); }
-        public string Terms { get => Get<string>(); set => Set(value); }
-        public string SeasonCode { get => Get<string>(); set => Set(value); }
-        public string ReferenceNumber { get => Get<string>(); set => Set(value); }
-        public List<InvoiceViewModel> Invoices { get => GetList<List<InvoiceViewModel>>(); set => Set(value); }
-        public string WorkstationName { get => Get<string>(); set => Set(value); }
-        public string DropShipAddress1 { get => Get<string>(); set => Set(value); }
-        public string DropShipCityStateZip { get => Get<string>(); set => Set(value); }
-        public bool ShipToWarehouse { get => Get<bool>(); set => Set(value); }
-        public string WarehouseName { get => Get<string>(); set => Set(value); }
-        public string WarehouseAddress { get => Get<string>(); set => Set(value); }
-        public string WarehouseCityStateZip { get => Get<string>(); set => Set(value); }
-        public string ShippingAddress { get => Get<string>(); set => Set(value); }
-        public string ShippingCityStateZip { get => Get<string>(); set => Set(value); }
-        public string BillToInvGroupName { get => Get<string>(); set => Set(value); }
         public string BillToAddress { get => Get<string>(); set => Set(value); }
         public string BillToCity { get => Get<string>(); set => Set(value); }
+        public long BillToInvGroupId { get => Get<long>(); set => Set(value); }
+        public string BillToInvGroupName { get => Get<string>(); set => Set(value); }
         public string BillToState { get => Get<string>(); set => Set(value); }
         public string BillToZip { get => Get<string>(); set => Set(value); }
-        public string VendorName { get => Get<string>(); set => Set(value); }
+        public DateTime? CancelAfter { get => Get<DateTime?>(); set => Set(value); }
+        public string Comment { get => Get<string>(); set => Set(value); }
+        public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
+        public string DestinationInvGroupName { get => Get<string>(); set => Set(value); }
+        public string DropShipAddress1 { get => Get<string>(); set => Set(value); }
+        public string DropShipCityStateZip { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public string InternalNotes { get => Get<string>(); set => Set(value); }
+        public List<InvoiceViewModel> Invoices { get => GetList<List<InvoiceViewModel>>(); set => Set(value); }
+        public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
+        public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
+        public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
+        public long OrderTypeId { get => Get<long>(); set => Set(value); }
+        public string ProductsToOrder { get => Get<string>(); set => Set(value); }
+        public string PurchaseOrderNum { get => Get<string>(); set => Set(value); }
+        public string ReferenceNumber { get => Get<string>(); set => Set(value); }
+        public string SeasonCode { get => Get<string>(); set => Set(value); }
+        public DateTime? ShipBy { get => Get<DateTime?>(); set => Set(value); }
+        public bool ShipToWarehouse { get => Get<bool>(); set => Set(value); }
+        public string ShippingAddress { get => Get<string>(); set => Set(value); }
+        public string ShippingCityStateZip { get => Get<string>(); set => Set(value); }
+        public string Terms { get => Get<string>(); set => Set(value); }
+        public long VendorId { get => Get<long>(); set => Set(value); }
+        public string VendorName { get => Get<string>(); set => Set(value); }
+        public string WarehouseAddress { get => Get<string>(); set => Set(value); }
+        public string WarehouseCityStateZip { get => Get<string>(); set => Set(value); }
+        public string WarehouseName { get => Get<string>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -11,9 +11,9 @@ namespace EntityServices.ViewModels
             Id = id;
             Url = url;
         }
-        public int Id { get => Get<int>(); set => Set(value); }
         public string Caption { get => Get<string>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public int Id { get => Get<int>(); set => Set(value); }
         public string ImageUrl { get => Get<string>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
         public string S3Key { get => Get<string>(); set => Set(value); }

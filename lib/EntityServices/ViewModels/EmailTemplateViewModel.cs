@@ -7,20 +7,20 @@ namespace EntityServices.ViewModels
     {
         public EmailTemplateViewModel(EmailTemplate emailTemplate)
         {
-            Subject = emailTemplate.Subject;
             Body = emailTemplate.Body;
-            TypeEnum = emailTemplate.TypeEnum;
-            Inactive = emailTemplate.Inactive;
-            TemplateName = emailTemplate.TemplateName;
             Id = emailTemplate.Id;
+            Inactive = emailTemplate.Inactive;
+            Subject = emailTemplate.Subject;
+            TemplateName = emailTemplate.TemplateName;
+            TypeEnum = emailTemplate.TypeEnum;
         }
-        public string Subject { get => Get<string>(); set => Set(value); }
-        public string Body { get => Get<string>(); set => Set(value); }
-        public string TypeEnum { get => Get<string>(); set => Set(value); }
         public bool AllowEditBody { get => Get<bool>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public string TemplateName { get => Get<string>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
+        public string Body { get => Get<string>(); set => Set(value); }
         public List<EmailTemplateImageViewModel> EmailTemplateImages { get => GetList<List<EmailTemplateImageViewModel>>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public string Subject { get => Get<string>(); set => Set(value); }
+        public string TemplateName { get => Get<string>(); set => Set(value); }
+        public string TypeEnum { get => Get<string>(); set => Set(value); }
     }
 }

@@ -8,8 +8,8 @@ namespace EntityServices.ViewModels
             Caption = caption;
             FieldName = fieldName;
         }
-        public string Name { get => Get<string>(); set => Set(value); }
         public string Caption { get => Get<string>(); set => Set(value); }
         public string FieldName { get => Get<string>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
     }
 }

@@ -15,12 +15,12 @@ namespace EntityServices.ViewModels
             IsUOM = other.IsUOM;
             QtyRequested = qtyRequested;
         }
-        public string StoreName { get => Get<string>(); set => Set(value); }
-        public long InvGroupId { get => Get<long>(); set => Set(value); }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
-        public decimal QtyRequested { get => Get<decimal>(); set => Set(value); }
         public List<long> FillRequestIds { get => GetList<List<long>>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public decimal QtyRequested { get => Get<decimal>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
     }
 }

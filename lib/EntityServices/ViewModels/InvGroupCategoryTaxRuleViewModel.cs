@@ -15,13 +15,13 @@ namespace EntityServices.ViewModels
             CompCode = compCode;
             ViewInvGroupCategoryTaxExemptions = viewInvGroupCategoryTaxExemptions;
         }
+        public string Category { get => Get<string>(); set => Set(value); }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public long CompCode { get => Get<long>(); set => Set(value); }
+        public string InvGroup { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public bool IsFarmRule { get => Get<bool>(); set => Set(value); }
         public string ValuesChanged { get => Get<string>(); set => Set(value); }
-        public string InvGroup { get => Get<string>(); set => Set(value); }
-        public string Category { get => Get<string>(); set => Set(value); }
-        public long CompCode { get => Get<long>(); set => Set(value); }
         public viewInvGroupCategoryTaxExemptions ViewInvGroupCategoryTaxExemptions { get => Get<viewInvGroupCategoryTaxExemptions>(); set => Set(value); }
     }
 }

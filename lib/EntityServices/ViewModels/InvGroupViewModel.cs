@@ -8,10 +8,10 @@ namespace EntityServices.ViewModels
     {
         public InvGroupViewModel(InvGroup invGroup, ILoggingService logger, string loggingLevel)
         {
-            InvGroupId = invGroup.InvGroupId;
             Address1 = invGroup.Address1;
             Address2 = invGroup.Address2;
             City = invGroup.City;
+            InvGroupId = invGroup.InvGroupId;
             State = invGroup.State;
             Zip = invGroup.Zip;
         }
@@ -27,16 +27,16 @@ namespace EntityServices.ViewModels
         {
             InvGroupId = viewInvGroupDetails.InvGroupId;
         }
-        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string AbbreviatedName { get => Get<string>(); set => Set(value); }
         public string Address { get => Get<string>(); set => Set(value); }
-        public string CityStateZip { get => Get<string>(); set => Set(value); }
-        public bool Selected { get => Get<bool>(); set => Set(value); }
         public string Address1 { get => Get<string>(); set => Set(value); }
         public string Address2 { get => Get<string>(); set => Set(value); }
         public string City { get => Get<string>(); set => Set(value); }
+        public string CityStateZip { get => Get<string>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
         public string State { get => Get<string>(); set => Set(value); }
         public string Zip { get => Get<string>(); set => Set(value); }
-        public string Name { get => Get<string>(); set => Set(value); }
-        public string AbbreviatedName { get => Get<string>(); set => Set(value); }
     }
 }

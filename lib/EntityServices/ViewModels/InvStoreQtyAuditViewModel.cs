@@ -8,9 +8,9 @@ namespace EntityServices.ViewModels
         public InvStoreQtyAuditViewModel(viewStoreQtyAudit viewStoreQtyAudit)
         {
         }
-        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
-        public long InvGroupId { get => Get<long>(); set => Set(value); }
         public DateTime? CreateDate { get => Get<DateTime?>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
         public string QuantityType { get => Get<string>(); set => Set(value); }
     }
 }

@@ -17,13 +17,13 @@ namespace EntityServices.ViewModels
             ProductId = viewInvStoreQty.ProductId;
             StoreQuantity = viewInvStoreQty.StoreQuantity ?? default(decimal);
         }
-        public decimal NeededQty { get => Get<decimal>(); set => Set(value); }
-        public long InvGroupId { get => Get<long>(); set => Set(value); }
-        public decimal QtySurplus { get => Get<decimal>(); set => Set(value); }
         public bool EnoughQtyOnHand { get => Get<bool>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
+        public decimal NeededQty { get => Get<decimal>(); set => Set(value); }
         public long? ProductId { get => Get<long?>(); set => Set(value); }
-        public decimal StoreQuantity { get => Get<decimal>(); set => Set(value); }
+        public decimal QtySurplus { get => Get<decimal>(); set => Set(value); }
         public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public decimal StoreQuantity { get => Get<decimal>(); set => Set(value); }
     }
 }

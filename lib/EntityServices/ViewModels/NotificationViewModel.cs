@@ -5,14 +5,14 @@ namespace EntityServices.ViewModels
         public bool ForSpecificStore { get => Get<bool>(); set => Set(value); }
         public bool ForSpecificUser { get => Get<bool>(); set => Set(value); }
         public bool ForSpecificWorkstation { get => Get<bool>(); set => Set(value); }
-        public string NotificationTitle { get => Get<string>(); set => Set(value); }
         public string NotificationBody { get => Get<string>(); set => Set(value); }
+        public string NotificationTitle { get => Get<string>(); set => Set(value); }
+        public int Priority { get => Get<int>(); set => Set(value); }
         public long ReceivingInvGroupId { get => Get<long>(); set => Set(value); }
         public string ReceivingInvGroupName { get => Get<string>(); set => Set(value); }
-        public long ReceivingWorkstationId { get => Get<long>(); set => Set(value); }
-        public string ReceivingWorkstationName { get => Get<string>(); set => Set(value); }
         public long ReceivingUserId { get => Get<long>(); set => Set(value); }
         public string ReceivingUserName { get => Get<string>(); set => Set(value); }
-        public int Priority { get => Get<int>(); set => Set(value); }
+        public long ReceivingWorkstationId { get => Get<long>(); set => Set(value); }
+        public string ReceivingWorkstationName { get => Get<string>(); set => Set(value); }
     }
 }

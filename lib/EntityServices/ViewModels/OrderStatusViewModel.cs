@@ -14,7 +14,7 @@ namespace EntityServices.ViewModels
             StatusName = orderStatus.StatusName;
         }
         public long Id { get => Get<long>(); set => Set(value); }
-        public string StatusName { get => Get<string>(); set => Set(value); }
         public EntityServices.Enums.OrderStatusEnums Open { get => Get<EntityServices.Enums.OrderStatusEnums>(); set => Set(value); }
+        public string StatusName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -9,16 +9,16 @@ namespace EntityServices.ViewModels
         public POInvoiceViewModel(POInvoice pOInvoice)
         {
             _invoice = pOInvoice;
-            Notes = pOInvoice.Notes;
+            Id = pOInvoice.Id;
             InvoiceNumber = pOInvoice.InvoiceNumber;
             InvoiceReceivedOn = pOInvoice.InvoiceReceivedOn;
-            Id = pOInvoice.Id;
+            Notes = pOInvoice.Notes;
         }
-        public string Notes { get => Get<string>(); set => Set(value); }
-        public bool IsNew { get => Get<bool>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public string InvoiceNumber { get => Get<string>(); set => Set(value); }
         public DateTime InvoiceReceivedOn { get => Get<DateTime>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
+        public string Notes { get => Get<string>(); set => Set(value); }
         public POInvoice GetEntity()
         {
             return _invoice;

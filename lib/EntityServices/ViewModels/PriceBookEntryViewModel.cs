@@ -8,11 +8,11 @@ namespace EntityServices.ViewModels
         {
             CatalogPrice = catalogPrice;
         }
-        public bool Remove { get => Get<bool>(); set => Set(value); }
-        public bool UsePercentCalc { get => Get<bool>(); set => Set(value); }
         public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public decimal CustomerPrice { get => Get<decimal>(); set => Set(value); }
         public decimal PercentOffCatalog { get => Get<decimal>(); set => Set(value); }
+        public bool Remove { get => Get<bool>(); set => Set(value); }
+        public bool UsePercentCalc { get => Get<bool>(); set => Set(value); }
     }
 }

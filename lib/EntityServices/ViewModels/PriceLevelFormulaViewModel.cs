@@ -11,15 +11,15 @@ namespace EntityServices.ViewModels
             AverageCost = averageCost;
             CatalogPrice = catalogPrice;
         }
-        public string PriceLevelEnum { get => Get<string>(); set => Set(value); }
-        public EntityServices.Enums.BaseFieldEnum BaseField { get => Get<EntityServices.Enums.BaseFieldEnum>(); set => Set(value); }
-        public EntityServices.Enums.OperatorEnum Operator { get => Get<EntityServices.Enums.OperatorEnum>(); set => Set(value); }
-        public decimal Percent { get => Get<decimal>(); set => Set(value); }
-        public bool Round { get => Get<bool>(); set => Set(value); }
-        public decimal RoundTo { get => Get<decimal>(); set => Set(value); }
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
+        public EntityServices.Enums.BaseFieldEnum BaseField { get => Get<EntityServices.Enums.BaseFieldEnum>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public bool DeleteMe { get => Get<bool>(); set => Set(value); }
+        public EntityServices.Enums.OperatorEnum Operator { get => Get<EntityServices.Enums.OperatorEnum>(); set => Set(value); }
+        public decimal Percent { get => Get<decimal>(); set => Set(value); }
+        public string PriceLevelEnum { get => Get<string>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
+        public bool Round { get => Get<bool>(); set => Set(value); }
+        public decimal RoundTo { get => Get<decimal>(); set => Set(value); }
     }
 }

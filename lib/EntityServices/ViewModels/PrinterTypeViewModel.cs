@@ -7,11 +7,11 @@ namespace EntityServices.ViewModels
         public PrinterTypeViewModel(PrinterType printerType)
         {
             Id = printerType.Id;
-            TypeName = printerType.TypeName;
             IsEnabled = printerType.IsEnabled;
+            TypeName = printerType.TypeName;
         }
         public long Id { get => Get<long>(); set => Set(value); }
-        public string TypeName { get => Get<string>(); set => Set(value); }
         public bool IsEnabled { get => Get<bool>(); set => Set(value); }
+        public string TypeName { get => Get<string>(); set => Set(value); }
     }
 }

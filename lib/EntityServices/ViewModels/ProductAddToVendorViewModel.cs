@@ -6,10 +6,10 @@ namespace EntityServices.ViewModels
         {
             SkuExtended = selectProductCatalogViewModel.SkuExtended;
         }
-        public bool Selected { get => Get<bool>(); set => Set(value); }
+        public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public string VendorItemNum { get => Get<string>(); set => Set(value); }
-        public decimal Cost { get => Get<decimal>(); set => Set(value); }
     }
 }

@@ -6,10 +6,10 @@ namespace EntityServices.ViewModels
     {
         public ProductBarcodeViewModel(ProductBarcode productBarcode)
         {
-            Id = productBarcode.Id;
             Barcode = productBarcode.Barcode;
+            Id = productBarcode.Id;
         }
-        public long Id { get => Get<long>(); set => Set(value); }
         public string Barcode { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

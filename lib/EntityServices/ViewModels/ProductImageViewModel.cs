@@ -6,17 +6,17 @@ namespace EntityServices.ViewModels
     {
         public ProductImageViewModel(ProductImage productImage)
         {
-            S3Key = productImage.S3Key;
             ImageUrl = productImage.ImageUrl;
+            S3Key = productImage.S3Key;
         }
         public ProductImageViewModel(string fileNamePath)
         {
             FileNamePath = fileNamePath;
         }
+        public string FileNamePath { get => Get<string>(); set => Set(value); }
         public string FilePath { get => Get<string>(); set => Set(value); }
+        public string ImageUrl { get => Get<string>(); set => Set(value); }
         public string ProductImage { get => Get<string>(); set => Set(value); }
         public string S3Key { get => Get<string>(); set => Set(value); }
-        public string ImageUrl { get => Get<string>(); set => Set(value); }
-        public string FileNamePath { get => Get<string>(); set => Set(value); }
     }
 }

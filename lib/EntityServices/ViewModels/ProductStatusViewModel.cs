@@ -6,15 +6,15 @@ namespace EntityServices.ViewModels
     {
         public ProductStatusViewModel(ProductStatus productStatus)
         {
-            Id = productStatus.Id;
-            AllowOnSalesOrder = productStatus.AllowOnSalesOrder;
             AllowOnSales = productStatus.AllowOnSales;
+            AllowOnSalesOrder = productStatus.AllowOnSalesOrder;
             AllowOnTransfer = productStatus.AllowOnTransfer;
+            Id = productStatus.Id;
         }
-        public long Id { get => Get<long>(); set => Set(value); }
-        public string DisplayName { get => Get<string>(); set => Set(value); }
-        public bool AllowOnSalesOrder { get => Get<bool>(); set => Set(value); }
         public bool AllowOnSales { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnSalesOrder { get => Get<bool>(); set => Set(value); }
         public bool AllowOnTransfer { get => Get<bool>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

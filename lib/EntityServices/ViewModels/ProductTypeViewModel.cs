@@ -13,7 +13,7 @@ namespace EntityServices.ViewModels
         {
             Id = Convert.ToInt64(procGetGeneralLookup.PkId);
         }
-        public string TypeName { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public string TypeName { get => Get<string>(); set => Set(value); }
     }
 }

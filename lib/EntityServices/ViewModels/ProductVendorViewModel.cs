@@ -14,17 +14,11 @@ namespace EntityServices.ViewModels
             InvGroupId = invGroupId;
             DisplayName = displayName;
         }
+        public decimal Cost { get => Get<decimal>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
         public long ProductVendorId { get => Get<long>(); set => Set(value); }
         public Vendor Vendor { get => Get<Vendor>(); set => Set(value); }
-        public bool Selected { get => Get<bool>(); set => Set(value); }
-        public decimal Cost { get => Get<decimal>(); set => Set(value); }
-        public string Sku { get => Get<string>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public string Color { get => Get<string>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
         public string VendorItemNum { get => Get<string>(); set => Set(value); }
-        public long InvGroupId { get => Get<long>(); set => Set(value); }
-        public string DisplayName { get => Get<string>(); set => Set(value); }
     }
 }

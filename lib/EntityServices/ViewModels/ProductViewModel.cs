@@ -6,47 +6,34 @@ namespace EntityServices.ViewModels
     {
         public ProductViewModel(Product product)
         {
-            ProductId = product.ProductId;
-            SkuExtended = product.SkuExtended;
-            Size1 = product.Size1;
-            Size2 = product.Size2;
+            AllowPriceChange = product.AllowPriceChange;
+            AllowPriceLevels = product.AllowPriceLevels;
+            ApplyRestockingFee = product.ApplyRestockingFee;
+            AverageCost = product.AverageCost;
+            BrandId = product.BrandId;
+            CategoryCode = product.CategoryCode;
             Color = product.Color;
-            PrimaryVendor = product.PrimaryVendor;
-            PrimaryVendorId = product.PrimaryVendorId;
-            PrimaryVendorItemNum = product.PrimaryVendorItemNum;
+            DefaultMax = product.DefaultMax;
+            DefaultMin = product.DefaultMin;
+            DefaultReturnType = product.DefaultReturnType;
+            DepartmentCode = product.DepartmentCode;
             Description = product.Description;
-            Sku = product.Sku;
-            IsAgeRestricted = product.IsAgeRestricted;
-            MinAgeRestriction = product.MinAgeRestriction;
             Description2 = product.Description2;
             Description3 = product.Description3;
             Description4 = product.Description4;
-            DepartmentCode = product.DepartmentCode;
-            CategoryCode = product.CategoryCode;
-            SubCategoryCode = product.SubCategoryCode;
-            SpiffAmount = product.SpiffAmount;
-            SoldAs = product.SoldAs;
-            Size1Description = product.Size1Description;
-            Size2Description = product.Size2Description;
-            ProductStatusId = product.ProductStatusId;
-            Notes = product.Notes;
-            Price = product.Price;
-            PreferredMargin = product.PreferredMargin;
-            NonCommission = product.NonCommission;
-            DefaultMin = product.DefaultMin;
-            DefaultMax = product.DefaultMax;
-            BrandId = product.BrandId;
-            AverageCost = product.AverageCost;
-            ApplyRestockingFee = product.ApplyRestockingFee;
-            AllowPriceLevels = product.AllowPriceLevels;
-            AllowPriceChange = product.AllowPriceChange;
-            DefaultReturnType = product.DefaultReturnType;
+            EnableSN = product.EnableSN;
             EnforceSN = product.EnforceSN;
+            Inactive = product.Inactive;
             InitialPrice = product.InitialPrice;
+            IsAgeRestricted = product.IsAgeRestricted;
+            IsCaseProduct = product.IsCaseProduct;
             IsFood = product.IsFood;
             IsNonInventory = product.IsNonInventory;
+            IsStyleItem = product.IsStyleItem;
             IsTaxable = product.IsTaxable;
             IsTobacco = product.IsTobacco;
+            IsUOM = product.IsUOM;
+            IsVariablePrice = product.IsVariablePrice;
             IsWebFeatured = product.IsWebFeatured;
             IsWebItem = product.IsWebItem;
             IsWebPublished = product.IsWebPublished;
@@ -60,6 +47,25 @@ namespace EntityServices.ViewModels
             MarkupCostPercent = product.MarkupCostPercent;
             MfgPartNum = product.MfgPartNum;
             MinAdvertisedPrice = product.MinAdvertisedPrice;
+            MinAgeRestriction = product.MinAgeRestriction;
+            NonCommission = product.NonCommission;
+            Notes = product.Notes;
+            PreferredMargin = product.PreferredMargin;
+            Price = product.Price;
+            PrimaryVendor = product.PrimaryVendor;
+            PrimaryVendorId = product.PrimaryVendorId;
+            PrimaryVendorItemNum = product.PrimaryVendorItemNum;
+            ProductId = product.ProductId;
+            ProductStatusId = product.ProductStatusId;
+            Size1 = product.Size1;
+            Size1Description = product.Size1Description;
+            Size2 = product.Size2;
+            Size2Description = product.Size2Description;
+            Sku = product.Sku;
+            SkuExtended = product.SkuExtended;
+            SoldAs = product.SoldAs;
+            SpiffAmount = product.SpiffAmount;
+            SubCategoryCode = product.SubCategoryCode;
             UDF1 = product.UDF1;
             UDF2 = product.UDF2;
             UDF3 = product.UDF3;
@@ -68,16 +74,10 @@ namespace EntityServices.ViewModels
             UDF6 = product.UDF6;
             UDF7 = product.UDF7;
             UDF8 = product.UDF8;
-            WeightUnit = product.WeightUnit;
-            WholesalePrice = product.WholesalePrice;
             VariableMaxPrice = product.VariableMaxPrice;
             VariableMinPrice = product.VariableMinPrice;
-            IsVariablePrice = product.IsVariablePrice;
-            IsStyleItem = product.IsStyleItem;
-            IsUOM = product.IsUOM;
-            IsCaseProduct = product.IsCaseProduct;
-            EnableSN = product.EnableSN;
-            Inactive = product.Inactive;
+            WeightUnit = product.WeightUnit;
+            WholesalePrice = product.WholesalePrice;
         }
         public ProductViewModel(ProductViewModel other)
         {
@@ -172,87 +172,75 @@ namespace EntityServices.ViewModels
         }
         public ProductViewModel(viewProductCatalog viewProductCatalog)
         {
-            ProductId = viewProductCatalog.ProductId;
-            SkuExtended = viewProductCatalog.SkuExtended;
-            Size1 = viewProductCatalog.Size1;
-            Size2 = viewProductCatalog.Size2;
+            AverageCost = viewProductCatalog.AverageCost ?? default(decimal);
+            CatalogPrice = viewProductCatalog.CatalogPrice ?? default(decimal);
+            CategoryCode = viewProductCatalog.CategoryCode;
             Color = viewProductCatalog.Color;
-            PrimaryVendor = viewProductCatalog.PrimaryVendor;
-            Selected = viewProductCatalog.Selected;
+            DepartmentCode = viewProductCatalog.DepartmentCode;
             Description = viewProductCatalog.Description;
-            Sku = viewProductCatalog.Sku;
-            IsAgeRestricted = viewProductCatalog.IsAgeRestricted;
             Description2 = viewProductCatalog.Description2;
             Description3 = viewProductCatalog.Description3;
             Description4 = viewProductCatalog.Description4;
-            DepartmentCode = viewProductCatalog.DepartmentCode;
-            CategoryCode = viewProductCatalog.CategoryCode;
-            SubCategoryCode = viewProductCatalog.SubCategoryCode;
-            Size1Description = viewProductCatalog.Size1Description;
-            Size2Description = viewProductCatalog.Size2Description;
-            NonCommission = viewProductCatalog.NonCommission;
-            AverageCost = viewProductCatalog.AverageCost ?? default(decimal);
             EnforceSN = viewProductCatalog.EnforceSN;
+            Inactive = viewProductCatalog.Inactive;
+            IsAgeRestricted = viewProductCatalog.IsAgeRestricted;
             IsTaxable = viewProductCatalog.IsTaxable;
             IsTobacco = viewProductCatalog.IsTobacco;
             IsWebItem = viewProductCatalog.IsWebItem;
-            CatalogPrice = viewProductCatalog.CatalogPrice ?? default(decimal);
+            NonCommission = viewProductCatalog.NonCommission;
+            PrimaryVendor = viewProductCatalog.PrimaryVendor;
+            ProductId = viewProductCatalog.ProductId;
+            Selected = viewProductCatalog.Selected;
+            Size1 = viewProductCatalog.Size1;
+            Size1Description = viewProductCatalog.Size1Description;
+            Size2 = viewProductCatalog.Size2;
+            Size2Description = viewProductCatalog.Size2Description;
+            Sku = viewProductCatalog.Sku;
+            SkuExtended = viewProductCatalog.SkuExtended;
+            SubCategoryCode = viewProductCatalog.SubCategoryCode;
             VariableMaxPrice = viewProductCatalog.VariableMaxPrice;
             VariableMinPrice = viewProductCatalog.VariableMinPrice;
-            Inactive = viewProductCatalog.Inactive;
         }
         public ProductViewModel(viewProductPriceChange viewProductPriceChange)
         {
             Inactive = viewProductPriceChange.Inactive;
         }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
+        public bool AllowPriceChange { get => Get<bool>(); set => Set(value); }
+        public bool AllowPriceLevels { get => Get<bool>(); set => Set(value); }
+        public bool ApplyRestockingFee { get => Get<bool>(); set => Set(value); }
+        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
+        public string Brand { get => Get<string>(); set => Set(value); }
+        public long? BrandId { get => Get<long?>(); set => Set(value); }
+        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public string Category { get => Get<string>(); set => Set(value); }
+        public string CategoryCode { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
-        public string PrimaryVendor { get => Get<string>(); set => Set(value); }
-        public long? PrimaryVendorId { get => Get<long?>(); set => Set(value); }
-        public decimal? VendorCost { get => Get<decimal?>(); set => Set(value); }
-        public string PrimaryVendorItemNum { get => Get<string>(); set => Set(value); }
-        public bool Selected { get => Get<bool>(); set => Set(value); }
+        public decimal DefaultMax { get => Get<decimal>(); set => Set(value); }
+        public decimal DefaultMin { get => Get<decimal>(); set => Set(value); }
+        public int DefaultReturnType { get => Get<int>(); set => Set(value); }
+        public string Department { get => Get<string>(); set => Set(value); }
+        public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
-        public string Sku { get => Get<string>(); set => Set(value); }
-        public bool IsAgeRestricted { get => Get<bool>(); set => Set(value); }
-        public int MinAgeRestriction { get => Get<int>(); set => Set(value); }
         public string Description2 { get => Get<string>(); set => Set(value); }
         public string Description3 { get => Get<string>(); set => Set(value); }
         public string Description4 { get => Get<string>(); set => Set(value); }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
-        public string CategoryCode { get => Get<string>(); set => Set(value); }
-        public string SubCategoryCode { get => Get<string>(); set => Set(value); }
-        public decimal SpiffAmount { get => Get<decimal>(); set => Set(value); }
-        public string SoldAs { get => Get<string>(); set => Set(value); }
-        public short SkuGenerationType { get => Get<short>(); set => Set(value); }
-        public string Size1Description { get => Get<string>(); set => Set(value); }
-        public string Size2Description { get => Get<string>(); set => Set(value); }
-        public long? ProductStatusId { get => Get<long?>(); set => Set(value); }
-        public string InternalNotes { get => Get<string>(); set => Set(value); }
-        public string Notes { get => Get<string>(); set => Set(value); }
-        public decimal Price { get => Get<decimal>(); set => Set(value); }
-        public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
-        public bool IsNonReturnable { get => Get<bool>(); set => Set(value); }
-        public bool IsNonDiscount { get => Get<bool>(); set => Set(value); }
-        public bool NonCommission { get => Get<bool>(); set => Set(value); }
-        public decimal MSRP { get => Get<decimal>(); set => Set(value); }
-        public decimal DefaultMin { get => Get<decimal>(); set => Set(value); }
-        public decimal DefaultMax { get => Get<decimal>(); set => Set(value); }
-        public long? BrandId { get => Get<long?>(); set => Set(value); }
-        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
-        public bool ApplyRestockingFee { get => Get<bool>(); set => Set(value); }
-        public bool AllowPriceLevels { get => Get<bool>(); set => Set(value); }
-        public bool AllowPriceChange { get => Get<bool>(); set => Set(value); }
-        public int DefaultReturnType { get => Get<int>(); set => Set(value); }
+        public string Dimensions { get => Get<string>(); set => Set(value); }
+        public bool EnableSN { get => Get<bool>(); set => Set(value); }
         public bool EnforceSN { get => Get<bool>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
         public decimal InitialPrice { get => Get<decimal>(); set => Set(value); }
+        public string InternalNotes { get => Get<string>(); set => Set(value); }
+        public bool IsAgeRestricted { get => Get<bool>(); set => Set(value); }
+        public bool IsCaseProduct { get => Get<bool>(); set => Set(value); }
         public bool IsFood { get => Get<bool>(); set => Set(value); }
+        public bool IsNonDiscount { get => Get<bool>(); set => Set(value); }
         public bool IsNonInventory { get => Get<bool>(); set => Set(value); }
+        public bool IsNonReturnable { get => Get<bool>(); set => Set(value); }
+        public bool IsStyleItem { get => Get<bool>(); set => Set(value); }
         public bool IsTaxable { get => Get<bool>(); set => Set(value); }
         public bool IsTobacco { get => Get<bool>(); set => Set(value); }
+        public bool IsUOM { get => Get<bool>(); set => Set(value); }
+        public bool IsVariablePrice { get => Get<bool>(); set => Set(value); }
         public bool IsWebFeatured { get => Get<bool>(); set => Set(value); }
         public bool IsWebItem { get => Get<bool>(); set => Set(value); }
         public bool IsWebPublished { get => Get<bool>(); set => Set(value); }
@@ -260,12 +248,38 @@ namespace EntityServices.ViewModels
         public long? LabelLayoutId { get => Get<long?>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal? LastPrice { get => Get<decimal?>(); set => Set(value); }
+        public decimal MSRP { get => Get<decimal>(); set => Set(value); }
         public decimal Margin { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCost { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCostMaintain { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCostPercent { get => Get<decimal>(); set => Set(value); }
         public string MfgPartNum { get => Get<string>(); set => Set(value); }
         public decimal MinAdvertisedPrice { get => Get<decimal>(); set => Set(value); }
+        public int MinAgeRestriction { get => Get<int>(); set => Set(value); }
+        public bool NonCommission { get => Get<bool>(); set => Set(value); }
+        public string Notes { get => Get<string>(); set => Set(value); }
+        public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
+        public decimal? Orig_VendorCost { get => Get<decimal?>(); set => Set(value); }
+        public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
+        public decimal Price { get => Get<decimal>(); set => Set(value); }
+        public string PrimaryImage { get => Get<string>(); set => Set(value); }
+        public string PrimaryVendor { get => Get<string>(); set => Set(value); }
+        public long? PrimaryVendorId { get => Get<long?>(); set => Set(value); }
+        public string PrimaryVendorItemNum { get => Get<string>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public long? ProductStatusId { get => Get<long?>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size1Description { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Size2Description { get => Get<string>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public short SkuGenerationType { get => Get<short>(); set => Set(value); }
+        public string SoldAs { get => Get<string>(); set => Set(value); }
+        public decimal SpiffAmount { get => Get<decimal>(); set => Set(value); }
+        public string SubCategory { get => Get<string>(); set => Set(value); }
+        public string SubCategoryCode { get => Get<string>(); set => Set(value); }
         public string UDF1 { get => Get<string>(); set => Set(value); }
         public string UDF2 { get => Get<string>(); set => Set(value); }
         public string UDF3 { get => Get<string>(); set => Set(value); }
@@ -274,68 +288,41 @@ namespace EntityServices.ViewModels
         public string UDF6 { get => Get<string>(); set => Set(value); }
         public string UDF7 { get => Get<string>(); set => Set(value); }
         public string UDF8 { get => Get<string>(); set => Set(value); }
-        public string Dimensions { get => Get<string>(); set => Set(value); }
-        public string WeightUnit { get => Get<string>(); set => Set(value); }
-        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
-        public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
         public decimal? VariableMaxPrice { get => Get<decimal?>(); set => Set(value); }
         public decimal? VariableMinPrice { get => Get<decimal?>(); set => Set(value); }
-        public bool IsVariablePrice { get => Get<bool>(); set => Set(value); }
-        public bool IsStyleItem { get => Get<bool>(); set => Set(value); }
-        public bool IsUOM { get => Get<bool>(); set => Set(value); }
-        public bool IsCaseProduct { get => Get<bool>(); set => Set(value); }
-        public bool EnableSN { get => Get<bool>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
-        public decimal? Orig_VendorCost { get => Get<decimal?>(); set => Set(value); }
-        public string Department { get => Get<string>(); set => Set(value); }
-        public string Category { get => Get<string>(); set => Set(value); }
-        public string SubCategory { get => Get<string>(); set => Set(value); }
-        public string Brand { get => Get<string>(); set => Set(value); }
-        public string PrimaryImage { get => Get<string>(); set => Set(value); }
+        public decimal? VendorCost { get => Get<decimal?>(); set => Set(value); }
+        public string WeightUnit { get => Get<string>(); set => Set(value); }
+        public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
         public void Update(Product product)
         {
-            ProductId = product.ProductId;
-            SkuExtended = product.SkuExtended;
-            Size1 = product.Size1;
-            Size2 = product.Size2;
+            AllowPriceChange = product.AllowPriceChange;
+            AllowPriceLevels = product.AllowPriceLevels;
+            ApplyRestockingFee = product.ApplyRestockingFee;
+            AverageCost = product.AverageCost;
+            BrandId = product.BrandId;
+            CategoryCode = product.CategoryCode;
             Color = product.Color;
-            PrimaryVendor = product.PrimaryVendor;
-            PrimaryVendorId = product.PrimaryVendorId;
-            PrimaryVendorItemNum = product.PrimaryVendorItemNum;
+            DefaultMax = product.DefaultMax;
+            DefaultMin = product.DefaultMin;
+            DefaultReturnType = product.DefaultReturnType;
+            DepartmentCode = product.DepartmentCode;
             Description = product.Description;
-            Sku = product.Sku;
-            IsAgeRestricted = product.IsAgeRestricted;
-            MinAgeRestriction = product.MinAgeRestriction;
             Description2 = product.Description2;
             Description3 = product.Description3;
             Description4 = product.Description4;
-            DepartmentCode = product.DepartmentCode;
-            CategoryCode = product.CategoryCode;
-            SubCategoryCode = product.SubCategoryCode;
-            SpiffAmount = product.SpiffAmount;
-            SoldAs = product.SoldAs;
-            Size1Description = product.Size1Description;
-            Size2Description = product.Size2Description;
-            ProductStatusId = product.ProductStatusId;
-            Notes = product.Notes;
-            Price = product.Price;
-            PreferredMargin = product.PreferredMargin;
-            NonCommission = product.NonCommission;
-            DefaultMin = product.DefaultMin;
-            DefaultMax = product.DefaultMax;
-            BrandId = product.BrandId;
-            AverageCost = product.AverageCost;
-            ApplyRestockingFee = product.ApplyRestockingFee;
-            AllowPriceLevels = product.AllowPriceLevels;
-            AllowPriceChange = product.AllowPriceChange;
-            DefaultReturnType = product.DefaultReturnType;
+            EnableSN = product.EnableSN;
             EnforceSN = product.EnforceSN;
+            Inactive = product.Inactive;
             InitialPrice = product.InitialPrice;
+            IsAgeRestricted = product.IsAgeRestricted;
+            IsCaseProduct = product.IsCaseProduct;
             IsFood = product.IsFood;
             IsNonInventory = product.IsNonInventory;
+            IsStyleItem = product.IsStyleItem;
             IsTaxable = product.IsTaxable;
             IsTobacco = product.IsTobacco;
+            IsUOM = product.IsUOM;
+            IsVariablePrice = product.IsVariablePrice;
             IsWebFeatured = product.IsWebFeatured;
             IsWebItem = product.IsWebItem;
             IsWebPublished = product.IsWebPublished;
@@ -349,6 +336,25 @@ namespace EntityServices.ViewModels
             MarkupCostPercent = product.MarkupCostPercent;
             MfgPartNum = product.MfgPartNum;
             MinAdvertisedPrice = product.MinAdvertisedPrice;
+            MinAgeRestriction = product.MinAgeRestriction;
+            NonCommission = product.NonCommission;
+            Notes = product.Notes;
+            PreferredMargin = product.PreferredMargin;
+            Price = product.Price;
+            PrimaryVendor = product.PrimaryVendor;
+            PrimaryVendorId = product.PrimaryVendorId;
+            PrimaryVendorItemNum = product.PrimaryVendorItemNum;
+            ProductId = product.ProductId;
+            ProductStatusId = product.ProductStatusId;
+            Size1 = product.Size1;
+            Size1Description = product.Size1Description;
+            Size2 = product.Size2;
+            Size2Description = product.Size2Description;
+            Sku = product.Sku;
+            SkuExtended = product.SkuExtended;
+            SoldAs = product.SoldAs;
+            SpiffAmount = product.SpiffAmount;
+            SubCategoryCode = product.SubCategoryCode;
             UDF1 = product.UDF1;
             UDF2 = product.UDF2;
             UDF3 = product.UDF3;
@@ -357,16 +363,10 @@ namespace EntityServices.ViewModels
             UDF6 = product.UDF6;
             UDF7 = product.UDF7;
             UDF8 = product.UDF8;
-            WeightUnit = product.WeightUnit;
-            WholesalePrice = product.WholesalePrice;
             VariableMaxPrice = product.VariableMaxPrice;
             VariableMinPrice = product.VariableMinPrice;
-            IsVariablePrice = product.IsVariablePrice;
-            IsStyleItem = product.IsStyleItem;
-            IsUOM = product.IsUOM;
-            IsCaseProduct = product.IsCaseProduct;
-            EnableSN = product.EnableSN;
-            Inactive = product.Inactive;
+            WeightUnit = product.WeightUnit;
+            WholesalePrice = product.WholesalePrice;
         }
     }
 }

@@ -8,10 +8,10 @@ namespace EntityServices.ViewModels
         {
             Id = viewQbExportSet.Id;
         }
-        public string DisplayName { get => Get<string>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
         public int BatchCount { get => Get<int>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
         public string ExportType { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public string LastRun { get => Get<string>(); set => Set(value); }
     }
 }

@@ -6,25 +6,25 @@ namespace EntityServices.ViewModels
     {
         public QB_CustomerMasterViewModel(QB_CustomerMaster qBCustomerMaster)
         {
-            DisplayName = qBCustomerMaster.DisplayName;
-            PrimaryEmailAddr = qBCustomerMaster.PrimaryEmailAddr;
-            Other = qBCustomerMaster.Other;
-            RtCustomerCode = qBCustomerMaster.RtCustomerCode;
-            GivenName = qBCustomerMaster.GivenName;
-            FamilyName = qBCustomerMaster.FamilyName;
             CompanyName = qBCustomerMaster.CompanyName;
-            PrimaryPhone = qBCustomerMaster.PrimaryPhone;
+            DisplayName = qBCustomerMaster.DisplayName;
+            FamilyName = qBCustomerMaster.FamilyName;
+            GivenName = qBCustomerMaster.GivenName;
+            Other = qBCustomerMaster.Other;
             PostalCode = qBCustomerMaster.PostalCode;
+            PrimaryEmailAddr = qBCustomerMaster.PrimaryEmailAddr;
+            PrimaryPhone = qBCustomerMaster.PrimaryPhone;
+            RtCustomerCode = qBCustomerMaster.RtCustomerCode;
         }
-        public int? QuickBookId { get => Get<int?>(); set => Set(value); }
-        public string DisplayName { get => Get<string>(); set => Set(value); }
-        public string PrimaryEmailAddr { get => Get<string>(); set => Set(value); }
-        public string Other { get => Get<string>(); set => Set(value); }
-        public string RtCustomerCode { get => Get<string>(); set => Set(value); }
-        public string GivenName { get => Get<string>(); set => Set(value); }
-        public string FamilyName { get => Get<string>(); set => Set(value); }
         public string CompanyName { get => Get<string>(); set => Set(value); }
-        public string PrimaryPhone { get => Get<string>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+        public string FamilyName { get => Get<string>(); set => Set(value); }
+        public string GivenName { get => Get<string>(); set => Set(value); }
+        public string Other { get => Get<string>(); set => Set(value); }
         public string PostalCode { get => Get<string>(); set => Set(value); }
+        public string PrimaryEmailAddr { get => Get<string>(); set => Set(value); }
+        public string PrimaryPhone { get => Get<string>(); set => Set(value); }
+        public int? QuickBookId { get => Get<int?>(); set => Set(value); }
+        public string RtCustomerCode { get => Get<string>(); set => Set(value); }
     }
 }

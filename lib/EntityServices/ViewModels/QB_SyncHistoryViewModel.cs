@@ -9,8 +9,8 @@ namespace EntityServices.ViewModels
             TxnID = qBSyncHistory.TxnID;
             Type = qBSyncHistory.Type;
         }
+        public object[] PkId { get => Get<object[]>(); set => Set(value); }
         public string TxnID { get => Get<string>(); set => Set(value); }
         public string Type { get => Get<string>(); set => Set(value); }
-        public object[] PkId { get => Get<object[]>(); set => Set(value); }
     }
 }

@@ -8,10 +8,10 @@ namespace EntityServices.ViewModels
         {
             QuickBookId = qBVendorMaster.QuickBookId;
         }
-        public string QuickBookId { get => Get<string>(); set => Set(value); }
-        public string DisplayNameCompare { get => Get<string>(); set => Set(value); }
-        public string CustomerDId { get => Get<string>(); set => Set(value); }
         public string CompanyNameCompare { get => Get<string>(); set => Set(value); }
+        public string CustomerDId { get => Get<string>(); set => Set(value); }
+        public string DisplayNameCompare { get => Get<string>(); set => Set(value); }
         public string GivenNameCompare { get => Get<string>(); set => Set(value); }
+        public string QuickBookId { get => Get<string>(); set => Set(value); }
     }
 }

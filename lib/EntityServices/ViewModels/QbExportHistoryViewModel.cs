@@ -8,8 +8,8 @@ namespace EntityServices.ViewModels
         public QbExportHistoryViewModel(QbExportHistory qbExportHistory)
         {
         }
-        public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }
-        public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
         public int BatchId { get => Get<int>(); set => Set(value); }
+        public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
+        public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }
     }
 }

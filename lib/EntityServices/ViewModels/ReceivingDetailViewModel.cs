@@ -7,37 +7,37 @@ namespace EntityServices.ViewModels
         public ReceivingDetailViewModel(ReceivingDetail receivingDetail, string costFormatString, PrinterLayout printerLayout, bool employeeHasPermission)
         {
             Cost = receivingDetail.Cost;
-            ProductId = receivingDetail.ProductId;
-            FreightSpreadAmount = receivingDetail.FreightSpreadAmount;
             DiscountSpreadAmount = receivingDetail.DiscountSpreadAmount;
-            VendorItemNum = receivingDetail.VendorItemNum;
+            FreightSpreadAmount = receivingDetail.FreightSpreadAmount;
             MfgPartNum = receivingDetail.MfgPartNum;
+            ProductId = receivingDetail.ProductId;
+            VendorItemNum = receivingDetail.VendorItemNum;
             CostFormatString = costFormatString;
             PrinterLayout = printerLayout;
             EmployeeHasPermission = employeeHasPermission;
         }
-        public int OrderQuantity { get => Get<int>(); set => Set(value); }
-        public decimal QuantityReceived { get => Get<decimal>(); set => Set(value); }
-        public decimal PreviousReceived { get => Get<decimal>(); set => Set(value); }
-        public decimal Cost { get => Get<decimal>(); set => Set(value); }
-        public bool EnforceSN { get => Get<bool>(); set => Set(value); }
-        public decimal CostAfterFreightAndDiscount { get => Get<decimal>(); set => Set(value); }
-        public bool PrintLabels { get => Get<bool>(); set => Set(value); }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public decimal FreightSpreadAmount { get => Get<decimal>(); set => Set(value); }
-        public decimal DiscountSpreadAmount { get => Get<decimal>(); set => Set(value); }
         public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
-        public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
-        public int OrderCaseQty { get => Get<int>(); set => Set(value); }
-        public int OrderQuantity_Int { get => Get<int>(); set => Set(value); }
-        public int PreviousReceived_Int { get => Get<int>(); set => Set(value); }
-        public decimal QuantityReceived_Pallet { get => Get<decimal>(); set => Set(value); }
-        public string VendorItemNum { get => Get<string>(); set => Set(value); }
-        public string MfgPartNum { get => Get<string>(); set => Set(value); }
         public int CaseCost { get => Get<int>(); set => Set(value); }
-        public int UomBaseProductId { get => Get<int>(); set => Set(value); }
+        public decimal Cost { get => Get<decimal>(); set => Set(value); }
+        public decimal CostAfterFreightAndDiscount { get => Get<decimal>(); set => Set(value); }
         public string CostFormatString { get => Get<string>(); set => Set(value); }
-        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
+        public decimal DiscountSpreadAmount { get => Get<decimal>(); set => Set(value); }
         public bool EmployeeHasPermission { get => Get<bool>(); set => Set(value); }
+        public bool EnforceSN { get => Get<bool>(); set => Set(value); }
+        public decimal FreightSpreadAmount { get => Get<decimal>(); set => Set(value); }
+        public string MfgPartNum { get => Get<string>(); set => Set(value); }
+        public int OrderCaseQty { get => Get<int>(); set => Set(value); }
+        public int OrderQuantity { get => Get<int>(); set => Set(value); }
+        public int OrderQuantity_Int { get => Get<int>(); set => Set(value); }
+        public decimal PreviousReceived { get => Get<decimal>(); set => Set(value); }
+        public int PreviousReceived_Int { get => Get<int>(); set => Set(value); }
+        public bool PrintLabels { get => Get<bool>(); set => Set(value); }
+        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
+        public decimal QuantityReceived { get => Get<decimal>(); set => Set(value); }
+        public decimal QuantityReceived_Pallet { get => Get<decimal>(); set => Set(value); }
+        public int UomBaseProductId { get => Get<int>(); set => Set(value); }
+        public string VendorItemNum { get => Get<string>(); set => Set(value); }
     }
 }

@@ -7,19 +7,19 @@ namespace EntityServices.ViewModels
         public RtCustomerMappingViewModel(Customer customer, bool selected)
         {
             CustomerCompany = customer.CustomerCompany;
-            Phone = customer.Phone;
             Email = customer.Email;
             FirstName = customer.FirstName;
             LastName = customer.LastName;
+            Phone = customer.Phone;
         }
-        public string CustomerId { get => Get<string>(); set => Set(value); }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
-        public string Phone { get => Get<string>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
+        public string CustomerQbDisplayName { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
-        public string PrimaryZip { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }
-        public string CustomerQbDisplayName { get => Get<string>(); set => Set(value); }
-        public long CustomerCode { get => Get<long>(); set => Set(value); }
+        public string Phone { get => Get<string>(); set => Set(value); }
+        public string PrimaryZip { get => Get<string>(); set => Set(value); }
     }
 }

@@ -6,38 +6,38 @@ namespace EntityServices.ViewModels
     {
         public SalesArchiveViewModel(SalesArchive salesArchive)
         {
-            Udf4 = salesArchive.Udf4;
-            StoreName = salesArchive.StoreName;
-            Quantity = salesArchive.Quantity;
-            Udf5 = salesArchive.Udf5;
-            Sku = salesArchive.Sku;
-            Udf6 = salesArchive.Udf6;
             Cashier = salesArchive.Cashier;
-            Price = salesArchive.Price;
             Department = salesArchive.Department;
-            Notes = salesArchive.Notes;
-            InternalNotes = salesArchive.InternalNotes;
-            Udf3 = salesArchive.Udf3;
             Description = salesArchive.Description;
+            InternalNotes = salesArchive.InternalNotes;
+            Notes = salesArchive.Notes;
+            Price = salesArchive.Price;
+            Quantity = salesArchive.Quantity;
             ReceiptNum = salesArchive.ReceiptNum;
+            Sku = salesArchive.Sku;
+            StoreName = salesArchive.StoreName;
             Udf1 = salesArchive.Udf1;
             Udf2 = salesArchive.Udf2;
+            Udf3 = salesArchive.Udf3;
+            Udf4 = salesArchive.Udf4;
+            Udf5 = salesArchive.Udf5;
+            Udf6 = salesArchive.Udf6;
         }
-        public string Udf4 { get => Get<string>(); set => Set(value); }
-        public string StoreName { get => Get<string>(); set => Set(value); }
-        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
-        public string Udf5 { get => Get<string>(); set => Set(value); }
-        public string Sku { get => Get<string>(); set => Set(value); }
-        public string Udf6 { get => Get<string>(); set => Set(value); }
         public string Cashier { get => Get<string>(); set => Set(value); }
-        public decimal Price { get => Get<decimal>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
-        public string Notes { get => Get<string>(); set => Set(value); }
-        public string InternalNotes { get => Get<string>(); set => Set(value); }
-        public string Udf3 { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
+        public string InternalNotes { get => Get<string>(); set => Set(value); }
+        public string Notes { get => Get<string>(); set => Set(value); }
+        public decimal Price { get => Get<decimal>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
         public string ReceiptNum { get => Get<string>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
         public string Udf1 { get => Get<string>(); set => Set(value); }
         public string Udf2 { get => Get<string>(); set => Set(value); }
+        public string Udf3 { get => Get<string>(); set => Set(value); }
+        public string Udf4 { get => Get<string>(); set => Set(value); }
+        public string Udf5 { get => Get<string>(); set => Set(value); }
+        public string Udf6 { get => Get<string>(); set => Set(value); }
     }
 }

@@ -9,8 +9,8 @@ namespace EntityServices.ViewModels
             Id = securityGroupPermission.Id;
             IsNew = isNew;
         }
-        public string Permission { get => Get<string>(); set => Set(value); }
-        public bool IsNew { get => Get<bool>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
+        public string Permission { get => Get<string>(); set => Set(value); }
     }
 }

@@ -8,9 +8,9 @@ namespace EntityServices.ViewModels
         {
             ProductId = viewInvStoreQty.ProductId;
         }
-        public int SelectedQuantity { get => Get<int>(); set => Set(value); }
         public int DestinationQuantity { get => Get<int>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
+        public int SelectedQuantity { get => Get<int>(); set => Set(value); }
         public int StoreQuantity { get => Get<int>(); set => Set(value); }
     }
 }

@@ -8,10 +8,10 @@ namespace EntityServices.ViewModels
         {
             Id = viewSerialNumbersLite.Id;
         }
-        public string SerialNumberCompare { get => Get<string>(); set => Set(value); }
-        public bool Scanned { get => Get<bool>(); set => Set(value); }
-        public bool IsLostItem { get => Get<bool>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsLostItem { get => Get<bool>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
+        public bool Scanned { get => Get<bool>(); set => Set(value); }
+        public string SerialNumberCompare { get => Get<string>(); set => Set(value); }
     }
 }

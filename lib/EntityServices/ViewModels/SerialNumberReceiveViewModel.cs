@@ -4,8 +4,8 @@ namespace EntityServices.ViewModels
 {
     public class SerialNumberReceiveViewModel : BaseViewModel
     {
+        public long ProductId { get => Get<long>(); set => Set(value); }
         public string SerialNumber { get => Get<string>(); set => Set(value); }
         public string SerialNumberEntity { get => Get<string>(); set => Set(value); }
-        public long ProductId { get => Get<long>(); set => Set(value); }
     }
 }

@@ -7,7 +7,7 @@ namespace EntityServices.ViewModels
             OrderLogs = orderLogs;
             Entry = entry;
         }
-        public int OrderLogs { get => Get<int>(); set => Set(value); }
         public string Entry { get => Get<string>(); set => Set(value); }
+        public int OrderLogs { get => Get<int>(); set => Set(value); }
     }
 }

@@ -12,10 +12,10 @@ namespace EntityServices.ViewModels
             Selected = selected;
         }
         public string Description { get => Get<string>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
+        public string Size { get => Get<string>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
-        public string Name { get => Get<string>(); set => Set(value); }
-        public string Size { get => Get<string>(); set => Set(value); }
-        public bool Selected { get => Get<bool>(); set => Set(value); }
     }
 }

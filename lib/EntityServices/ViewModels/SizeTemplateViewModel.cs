@@ -9,7 +9,7 @@ namespace EntityServices.ViewModels
         {
             Id = sizeTemplate.Id;
         }
-        public List<SizeTemplateItemViewModel> SizeTemplateItems { get => GetList<List<SizeTemplateItemViewModel>>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public List<SizeTemplateItemViewModel> SizeTemplateItems { get => GetList<List<SizeTemplateItemViewModel>>(); set => Set(value); }
     }
 }

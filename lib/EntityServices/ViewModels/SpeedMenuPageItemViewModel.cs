@@ -9,27 +9,27 @@ namespace EntityServices.ViewModels
         {
             Index = index;
         }
-        public string Description { get => Get<string>(); set => Set(value); }
-        public bool VisibleOnMenu { get => Get<bool>(); set => Set(value); }
-        public Guid Guid { get => Get<Guid>(); set => Set(value); }
-        public int TileSize { get => Get<int>(); set => Set(value); }
-        public bool IsNew { get => Get<bool>(); set => Set(value); }
-        public bool MarkedForDeletion { get => Get<bool>(); set => Set(value); }
-        public bool ShowSKU { get => Get<bool>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public int ColorARGB { get => Get<int>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
         public string FontColorARGB { get => Get<string>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public bool ShowSize { get => Get<bool>(); set => Set(value); }
         public string FormattedSize { get => Get<string>(); set => Set(value); }
-        public bool ShowColor { get => Get<bool>(); set => Set(value); }
-        public bool ShowPrice { get => Get<bool>(); set => Set(value); }
-        public decimal Price { get => Get<decimal>(); set => Set(value); }
-        public bool ShowImage { get => Get<bool>(); set => Set(value); }
+        public Guid Guid { get => Get<Guid>(); set => Set(value); }
         public string ImageUrl { get => Get<string>(); set => Set(value); }
         public int Index { get => Get<int>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
+        public bool MarkedForDeletion { get => Get<bool>(); set => Set(value); }
+        public decimal Price { get => Get<decimal>(); set => Set(value); }
         public object ProductId { get => Get<object>(); set => Set(value); }
+        public bool ShowColor { get => Get<bool>(); set => Set(value); }
+        public bool ShowImage { get => Get<bool>(); set => Set(value); }
+        public bool ShowPrice { get => Get<bool>(); set => Set(value); }
+        public bool ShowSKU { get => Get<bool>(); set => Set(value); }
+        public bool ShowSize { get => Get<bool>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public int TileSize { get => Get<int>(); set => Set(value); }
+        public bool VisibleOnMenu { get => Get<bool>(); set => Set(value); }
     }
 }

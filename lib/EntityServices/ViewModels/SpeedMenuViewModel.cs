@@ -6,18 +6,18 @@ namespace EntityServices.ViewModels
     {
         public SpeedMenuViewModel(SpeedMenu speedMenu)
         {
-            DisplayName = speedMenu.DisplayName;
-            Inactive = speedMenu.Inactive;
-            Id = speedMenu.Id;
-            Rows = speedMenu.Rows;
-            PageName = speedMenu.PageName;
             Cols = speedMenu.Cols;
+            DisplayName = speedMenu.DisplayName;
+            Id = speedMenu.Id;
+            Inactive = speedMenu.Inactive;
+            PageName = speedMenu.PageName;
+            Rows = speedMenu.Rows;
         }
-        public string DisplayName { get => Get<string>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
-        public string Rows { get => Get<string>(); set => Set(value); }
-        public string PageName { get => Get<string>(); set => Set(value); }
         public string Cols { get => Get<string>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public string PageName { get => Get<string>(); set => Set(value); }
+        public string Rows { get => Get<string>(); set => Set(value); }
     }
 }

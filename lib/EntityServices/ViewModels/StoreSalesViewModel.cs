@@ -15,9 +15,9 @@ namespace EntityServices.ViewModels
             Total = total;
             Transactions = transactions;
         }
+        public decimal BeforeTax { get => Get<decimal>(); set => Set(value); }
         public decimal SalesBeforeTax { get => Get<decimal>(); set => Set(value); }
         public string StoreCode { get => Get<string>(); set => Set(value); }
-        public decimal BeforeTax { get => Get<decimal>(); set => Set(value); }
         public decimal Tax { get => Get<decimal>(); set => Set(value); }
         public decimal Total { get => Get<decimal>(); set => Set(value); }
         public int Transactions { get => Get<int>(); set => Set(value); }

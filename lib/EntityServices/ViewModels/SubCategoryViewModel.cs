@@ -13,8 +13,8 @@ namespace EntityServices.ViewModels
             Id = procGetGeneralLookup.PkId;
         }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
-        public string Id { get => Get<string>(); set => Set(value); }
-        public string Description { get => Get<string>(); set => Set(value); }
         public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public string Id { get => Get<string>(); set => Set(value); }
     }
 }

@@ -9,11 +9,11 @@ namespace EntityServices.ViewModels
             TenderType = tenderType;
             Amount = amount;
         }
+        public decimal Amount { get => Get<decimal>(); set => Set(value); }
         public string CreditAccountId { get => Get<string>(); set => Set(value); }
         public string CreditAccountName { get => Get<string>(); set => Set(value); }
         public string DebitAccountId { get => Get<string>(); set => Set(value); }
         public string DebitAccountName { get => Get<string>(); set => Set(value); }
-        public decimal Amount { get => Get<decimal>(); set => Set(value); }
         public string TenderType { get => Get<string>(); set => Set(value); }
     }
 }

@@ -6,18 +6,18 @@ namespace EntityServices.ViewModels
     {
         public TenderTypeViewModel(TenderType tenderType)
         {
-            TenderType = tenderType.TenderType;
             Id = tenderType.Id;
+            TenderType = tenderType.TenderType;
         }
         public TenderTypeViewModel(long companyCode)
         {
             CompanyCode = companyCode;
         }
-        public string TenderType { get => Get<string>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
         public string Accepted { get => Get<string>(); set => Set(value); }
-        public long UseCheckNumber { get => Get<long>(); set => Set(value); }
-        public bool IsCustomTender { get => Get<bool>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsCustomTender { get => Get<bool>(); set => Set(value); }
+        public string TenderType { get => Get<string>(); set => Set(value); }
+        public long UseCheckNumber { get => Get<long>(); set => Set(value); }
     }
 }

@@ -6,16 +6,16 @@ namespace EntityServices.ViewModels
     {
         public TransactionDetailViewModel(TransactionDetail transactionDetail, bool isReturn, PrinterLayout printerLayout, bool isReprint)
         {
+            Quantity = transactionDetail.Quantity;
             Tax = transactionDetail.Tax;
             TaxRate = transactionDetail.TaxRate;
-            Quantity = transactionDetail.Quantity;
             UnitPrice = transactionDetail.UnitPrice;
             PrinterLayout = printerLayout;
         }
+        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
         public decimal? Tax { get => Get<decimal?>(); set => Set(value); }
         public TaxRate TaxRate { get => Get<TaxRate>(); set => Set(value); }
-        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
         public decimal UnitPrice { get => Get<decimal>(); set => Set(value); }
-        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
     }
 }

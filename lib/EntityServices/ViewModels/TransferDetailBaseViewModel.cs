@@ -19,16 +19,16 @@ namespace EntityServices.ViewModels
             Status = status;
         }
         public string EnforceSN { get => Get<string>(); set => Set(value); }
-        public long ProductId { get => Get<long>(); set => Set(value); }
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
-        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
-        public decimal UOMQuantityRequested { get => Get<decimal>(); set => Set(value); }
-        public long TransferDetailId { get => Get<long>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
         public decimal QtyScanned { get => Get<decimal>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
         public int QuantityRequested { get => Get<int>(); set => Set(value); }
         public int QuantityShipped { get => Get<int>(); set => Set(value); }
-        public string UOMQuantityShipped { get => Get<string>(); set => Set(value); }
-        public int UOMQty { get => Get<int>(); set => Set(value); }
         public string Status { get => Get<string>(); set => Set(value); }
+        public long TransferDetailId { get => Get<long>(); set => Set(value); }
+        public int UOMQty { get => Get<int>(); set => Set(value); }
+        public decimal UOMQuantityRequested { get => Get<decimal>(); set => Set(value); }
+        public string UOMQuantityShipped { get => Get<string>(); set => Set(value); }
     }
 }

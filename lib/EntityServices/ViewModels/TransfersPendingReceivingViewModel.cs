@@ -4,8 +4,8 @@ namespace EntityServices.ViewModels
 {
     public class TransfersPendingReceivingViewModel : BaseViewModel
     {
-        public long SourceInvGroupId { get => Get<long>(); set => Set(value); }
         public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
+        public long SourceInvGroupId { get => Get<long>(); set => Set(value); }
         public Transfer TransferEntity { get => Get<Transfer>(); set => Set(value); }
     }
 }

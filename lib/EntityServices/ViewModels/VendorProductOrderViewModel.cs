@@ -7,11 +7,11 @@ namespace EntityServices.ViewModels
     {
         public VendorProductOrderViewModel(ProductVendor productVendor, long invGroupId, string invGroupName, bool canSeeCost)
         {
+            ByPalletOnly = productVendor.ByPalletOnly;
+            Cost = productVendor.Cost;
+            PalletPrice = productVendor.PalletPrice;
             ProductId = productVendor.ProductId;
             Quantity = productVendor.Quantity;
-            Cost = productVendor.Cost;
-            ByPalletOnly = productVendor.ByPalletOnly;
-            PalletPrice = productVendor.PalletPrice;
             VendorItemNum = productVendor.VendorItemNum;
             ProductVendorId = productVendor.Id;
             InvGroupId = invGroupId;
@@ -72,72 +72,72 @@ namespace EntityServices.ViewModels
         }
         public VendorProductOrderViewModel(viewProductVendorSimple viewProductVendorSimple, decimal storeQty, decimal min, decimal max)
         {
-            ProductId = viewProductVendorSimple.ProductId;
-            SkuExtended = viewProductVendorSimple.SkuExtended;
-            IsNonInventory = viewProductVendorSimple.IsNonInventory;
-            Description = viewProductVendorSimple.Description;
-            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? default(decimal);
-            Min = viewProductVendorSimple.Min;
-            Max = viewProductVendorSimple.Max;
-            Sku = viewProductVendorSimple.Sku;
             AverageCost = viewProductVendorSimple.AverageCost;
             CatalogPrice = viewProductVendorSimple.CatalogPrice;
+            Color = viewProductVendorSimple.Color;
+            Description = viewProductVendorSimple.Description;
+            IsNonInventory = viewProductVendorSimple.IsNonInventory;
+            Max = viewProductVendorSimple.Max;
+            Min = viewProductVendorSimple.Min;
+            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? default(decimal);
+            ProductId = viewProductVendorSimple.ProductId;
             Size1 = viewProductVendorSimple.Size1;
             Size2 = viewProductVendorSimple.Size2;
-            Color = viewProductVendorSimple.Color;
+            Sku = viewProductVendorSimple.Sku;
+            SkuExtended = viewProductVendorSimple.SkuExtended;
             StoreQty = storeQty;
             Min = min;
             Max = max;
         }
-        public bool IsVariablePrice { get => Get<bool>(); set => Set(value); }
-        public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
-        public decimal OrigCalculatedPrice { get => Get<decimal>(); set => Set(value); }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
-        public decimal Cost { get => Get<decimal>(); set => Set(value); }
-        public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
-        public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
-        public decimal PalletPrice { get => Get<decimal>(); set => Set(value); }
-        public bool IsUOM { get => Get<bool>(); set => Set(value); }
-        public bool IsNonInventory { get => Get<bool>(); set => Set(value); }
-        public string Description { get => Get<string>(); set => Set(value); }
-        public string LocationName { get => Get<string>(); set => Set(value); }
-        public decimal CaseQty { get => Get<decimal>(); set => Set(value); }
-        public bool DeleteMe { get => Get<bool>(); set => Set(value); }
-        public DateTime? SelectTimeStamp { get => Get<DateTime?>(); set => Set(value); }
-        public decimal UOMAvailableQty { get => Get<decimal>(); set => Set(value); }
-        public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
-        public int TotalSoldInRange { get => Get<int>(); set => Set(value); }
-        public decimal Min { get => Get<decimal>(); set => Set(value); }
-        public decimal Max { get => Get<decimal>(); set => Set(value); }
-        public string Sku { get => Get<string>(); set => Set(value); }
-        public long PurchaseOrderDetailId { get => Get<long>(); set => Set(value); }
-        public int Quantity_Int { get => Get<int>(); set => Set(value); }
-        public decimal UOMQuantity { get => Get<decimal>(); set => Set(value); }
-        public string Notes1 { get => Get<string>(); set => Set(value); }
-        public string Notes2 { get => Get<string>(); set => Set(value); }
-        public long? UomBaseProductId { get => Get<long?>(); set => Set(value); }
-        public decimal UomBaseQtyMultiplier { get => Get<decimal>(); set => Set(value); }
-        public long ProductVendorId { get => Get<long>(); set => Set(value); }
-        public string Notes { get => Get<string>(); set => Set(value); }
-        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public decimal AvailableQty { get => Get<decimal>(); set => Set(value); }
-        public decimal ExtCost { get => Get<decimal>(); set => Set(value); }
-        public string EnforceSN { get => Get<string>(); set => Set(value); }
-        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
-        public decimal VarMinPrice { get => Get<decimal>(); set => Set(value); }
-        public bool PrintLabels { get => Get<bool>(); set => Set(value); }
-        public decimal FreightSpreadAmount { get => Get<decimal>(); set => Set(value); }
-        public decimal DiscountSpreadAmount { get => Get<decimal>(); set => Set(value); }
+        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
+        public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
+        public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public bool CalculatedPriceChanged { get => Get<bool>(); set => Set(value); }
-        public string VendorItemNum { get => Get<string>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
+        public bool CanSeeCost { get => Get<bool>(); set => Set(value); }
+        public decimal CaseQty { get => Get<decimal>(); set => Set(value); }
+        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
+        public decimal Cost { get => Get<decimal>(); set => Set(value); }
+        public bool DeleteMe { get => Get<bool>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public decimal DiscountSpreadAmount { get => Get<decimal>(); set => Set(value); }
+        public string EnforceSN { get => Get<string>(); set => Set(value); }
+        public decimal ExtCost { get => Get<decimal>(); set => Set(value); }
+        public decimal FreightSpreadAmount { get => Get<decimal>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
-        public bool CanSeeCost { get => Get<bool>(); set => Set(value); }
+        public bool IsNonInventory { get => Get<bool>(); set => Set(value); }
+        public bool IsUOM { get => Get<bool>(); set => Set(value); }
+        public bool IsVariablePrice { get => Get<bool>(); set => Set(value); }
+        public string LocationName { get => Get<string>(); set => Set(value); }
+        public decimal Max { get => Get<decimal>(); set => Set(value); }
+        public decimal Min { get => Get<decimal>(); set => Set(value); }
+        public string Notes { get => Get<string>(); set => Set(value); }
+        public string Notes1 { get => Get<string>(); set => Set(value); }
+        public string Notes2 { get => Get<string>(); set => Set(value); }
+        public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
+        public decimal OrigCalculatedPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal PalletPrice { get => Get<decimal>(); set => Set(value); }
+        public bool PrintLabels { get => Get<bool>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public long ProductVendorId { get => Get<long>(); set => Set(value); }
+        public long PurchaseOrderDetailId { get => Get<long>(); set => Set(value); }
+        public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public int Quantity_Int { get => Get<int>(); set => Set(value); }
+        public DateTime? SelectTimeStamp { get => Get<DateTime?>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
         public decimal StoreQty { get => Get<decimal>(); set => Set(value); }
+        public int TotalSoldInRange { get => Get<int>(); set => Set(value); }
+        public decimal UOMAvailableQty { get => Get<decimal>(); set => Set(value); }
+        public decimal UOMQuantity { get => Get<decimal>(); set => Set(value); }
+        public long? UomBaseProductId { get => Get<long?>(); set => Set(value); }
+        public decimal UomBaseQtyMultiplier { get => Get<decimal>(); set => Set(value); }
+        public decimal VarMinPrice { get => Get<decimal>(); set => Set(value); }
+        public string VendorItemNum { get => Get<string>(); set => Set(value); }
     }
 }

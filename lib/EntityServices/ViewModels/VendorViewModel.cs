@@ -7,18 +7,17 @@ namespace EntityServices.ViewModels
     {
         public VendorViewModel(Vendor vendor)
         {
+            AbvName = vendor.AbvName;
             Id = vendor.Id;
             Name = vendor.Name;
-            AbvName = vendor.AbvName;
         }
         public VendorViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             Id = Convert.ToInt64(procGetGeneralLookup.PkId);
         }
+        public string AbvName { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
-        public string AbvName { get => Get<string>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
-        public string Display { get => Get<string>(); set => Set(value); }
     }
 }

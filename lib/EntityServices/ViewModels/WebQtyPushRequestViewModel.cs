@@ -6,12 +6,12 @@ namespace EntityServices.ViewModels
     {
         public WebQtyPushRequestViewModel(WebQtyPushRequest webQtyPushRequest)
         {
-            ProductId = webQtyPushRequest.ProductId;
             InvGroupId = webQtyPushRequest.InvGroupId;
             InvStoreQtyId = webQtyPushRequest.InvStoreQtyId;
+            ProductId = webQtyPushRequest.ProductId;
         }
-        public long ProductId { get => Get<long>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
     }
 }

@@ -9,8 +9,8 @@ namespace EntityServices.ViewModels
         {
             WorkOrderId = viewWODMinimal.WorkOrderId;
         }
-        public long WorkOrderId { get => Get<long>(); set => Set(value); }
-        public List<WorkOrderMinimalViewModel> WorkOrderDetails { get => GetList<List<WorkOrderMinimalViewModel>>(); set => Set(value); }
         public decimal SubTotal { get => Get<decimal>(); set => Set(value); }
+        public List<WorkOrderMinimalViewModel> WorkOrderDetails { get => GetList<List<WorkOrderMinimalViewModel>>(); set => Set(value); }
+        public long WorkOrderId { get => Get<long>(); set => Set(value); }
     }
 }

@@ -15,11 +15,11 @@ namespace EntityServices.ViewModels
         }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
-        public string Sku { get => Get<string>(); set => Set(value); }
-        public string SizeLabel { get => Get<string>(); set => Set(value); }
-        public string SoldLabel { get => Get<string>(); set => Set(value); }
-        public string OrderLabel { get => Get<string>(); set => Set(value); }
-        public string StockLabel { get => Get<string>(); set => Set(value); }
         public string NeededLabel { get => Get<string>(); set => Set(value); }
+        public string OrderLabel { get => Get<string>(); set => Set(value); }
+        public string SizeLabel { get => Get<string>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public string SoldLabel { get => Get<string>(); set => Set(value); }
+        public string StockLabel { get => Get<string>(); set => Set(value); }
     }
 }

@@ -7,16 +7,16 @@ namespace EntityServices.ViewModels
         public viewASPDNSF_AutoMapOrderItemViewModel(viewASPDNSF_AutoMapOrderItem viewASPDNSFAutoMapOrderItem)
         {
         }
-        public string OrderedProductSKU { get => Get<string>(); set => Set(value); }
         public long AspdnsfProductId { get => Get<long>(); set => Set(value); }
-        public long WebProductId { get => Get<long>(); set => Set(value); }
-        public long? ProductId { get => Get<long?>(); set => Set(value); }
+        public string ChosenColor { get => Get<string>(); set => Set(value); }
+        public string ChosenSize { get => Get<string>(); set => Set(value); }
         public long? MappedProductId { get => Get<long?>(); set => Set(value); }
         public string OrderedProductName { get => Get<string>(); set => Set(value); }
-        public long? VariantId { get => Get<long?>(); set => Set(value); }
-        public long WebVariantId { get => Get<long>(); set => Set(value); }
-        public string ChosenSize { get => Get<string>(); set => Set(value); }
-        public string ChosenColor { get => Get<string>(); set => Set(value); }
         public decimal? OrderedProductPrice { get => Get<decimal?>(); set => Set(value); }
+        public string OrderedProductSKU { get => Get<string>(); set => Set(value); }
+        public long? ProductId { get => Get<long?>(); set => Set(value); }
+        public long? VariantId { get => Get<long?>(); set => Set(value); }
+        public long WebProductId { get => Get<long>(); set => Set(value); }
+        public long WebVariantId { get => Get<long>(); set => Set(value); }
     }
 }

@@ -7,7 +7,7 @@ namespace EntityServices.ViewModels
         public viewProductSalesViewModel(viewProductSales viewProductSales)
         {
         }
-        public decimal TotalLineItemPrice { get => Get<decimal>(); set => Set(value); }
         public long? CustomerCode { get => Get<long?>(); set => Set(value); }
+        public decimal TotalLineItemPrice { get => Get<decimal>(); set => Set(value); }
     }
 }

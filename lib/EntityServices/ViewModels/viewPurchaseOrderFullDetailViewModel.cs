@@ -8,9 +8,9 @@ namespace EntityServices.ViewModels
         {
             CostFormatString = costFormatString;
         }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
-        public string QuantityRemaining { get => Get<string>(); set => Set(value); }
         public string CostFormatString { get => Get<string>(); set => Set(value); }
+        public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public string QuantityRemaining { get => Get<string>(); set => Set(value); }
     }
 }

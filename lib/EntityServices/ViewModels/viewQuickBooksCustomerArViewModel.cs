@@ -19,30 +19,30 @@ namespace EntityServices.ViewModels
         public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArSalesOrder viewQuickBooksCustomerArSalesOrder)
         {
         }
-        public string TransactionNumber { get => Get<string>(); set => Set(value); }
-        public string StoreName { get => Get<string>(); set => Set(value); }
-        public string CustomerFullName { get => Get<string>(); set => Set(value); }
         public int? ArCharges { get => Get<int?>(); set => Set(value); }
-        public DateTime? EndDate { get => Get<DateTime?>(); set => Set(value); }
-        public string CustomerQbDisplayName { get => Get<string>(); set => Set(value); }
-        public int ArPayments { get => Get<int>(); set => Set(value); }
-        public string TransactionType { get => Get<string>(); set => Set(value); }
         public string ArInvoiceBlob { get => Get<string>(); set => Set(value); }
-        public string CustomerId { get => Get<string>(); set => Set(value); }
-        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
-        public string CustomerLastName { get => Get<string>(); set => Set(value); }
-        public string CustomerEmail { get => Get<string>(); set => Set(value); }
-        public string CustomerPhone { get => Get<string>(); set => Set(value); }
-        public string CustomerCompany { get => Get<string>(); set => Set(value); }
+        public int ArPayments { get => Get<int>(); set => Set(value); }
+        public string CompanyName { get => Get<string>(); set => Set(value); }
         public string CustomerAddress1 { get => Get<string>(); set => Set(value); }
         public string CustomerAddress2 { get => Get<string>(); set => Set(value); }
         public string CustomerCity { get => Get<string>(); set => Set(value); }
+        public string CustomerCompany { get => Get<string>(); set => Set(value); }
+        public string CustomerEmail { get => Get<string>(); set => Set(value); }
+        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
+        public string CustomerFullName { get => Get<string>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
+        public string CustomerLastName { get => Get<string>(); set => Set(value); }
+        public string CustomerPhone { get => Get<string>(); set => Set(value); }
+        public string CustomerQbDisplayName { get => Get<string>(); set => Set(value); }
         public string CustomerState { get => Get<string>(); set => Set(value); }
         public string CustomerZip { get => Get<string>(); set => Set(value); }
-        public long? RtCustomerCode { get => Get<long?>(); set => Set(value); }
-        public string CompanyName { get => Get<string>(); set => Set(value); }
+        public DateTime? EndDate { get => Get<DateTime?>(); set => Set(value); }
         public InvGroup InvGroup { get => Get<InvGroup>(); set => Set(value); }
-        public Workstation Workstation { get => Get<Workstation>(); set => Set(value); }
         public string Memo { get => Get<string>(); set => Set(value); }
+        public long? RtCustomerCode { get => Get<long?>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
+        public string TransactionNumber { get => Get<string>(); set => Set(value); }
+        public string TransactionType { get => Get<string>(); set => Set(value); }
+        public Workstation Workstation { get => Get<Workstation>(); set => Set(value); }
     }
 }

@@ -9,17 +9,17 @@ namespace EntityServices.ViewModels
         public viewQuickBooksStoreDailySummaryViewModel(viewQuickBooksStoreDailySummary viewQuickBooksStoreDailySummary)
         {
         }
-        public string StoreName { get => Get<string>(); set => Set(value); }
-        public DateTime? EndDate { get => Get<DateTime?>(); set => Set(value); }
-        public sbyte TendersCollected { get => Get<sbyte>(); set => Set(value); }
-        public long PkId { get => Get<long>(); set => Set(value); }
-        public string WorkstationName { get => Get<string>(); set => Set(value); }
-        public int? ShippingCharge { get => Get<int?>(); set => Set(value); }
-        public int? TotalDiscounts { get => Get<int?>(); set => Set(value); }
-        public int? Tax { get => Get<int?>(); set => Set(value); }
-        public decimal? TransactionTotal { get => Get<decimal?>(); set => Set(value); }
-        public List<TenderTotalsViewModel> TendersBreakdown { get => GetList<List<TenderTotalsViewModel>>(); set => Set(value); }
         public int? CostOfGoodsSold { get => Get<int?>(); set => Set(value); }
+        public DateTime? EndDate { get => Get<DateTime?>(); set => Set(value); }
+        public long PkId { get => Get<long>(); set => Set(value); }
+        public int? ShippingCharge { get => Get<int?>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
+        public int? Tax { get => Get<int?>(); set => Set(value); }
+        public List<TenderTotalsViewModel> TendersBreakdown { get => GetList<List<TenderTotalsViewModel>>(); set => Set(value); }
+        public sbyte TendersCollected { get => Get<sbyte>(); set => Set(value); }
+        public int? TotalDiscounts { get => Get<int?>(); set => Set(value); }
         public int? TransactionSubTotal { get => Get<int?>(); set => Set(value); }
+        public decimal? TransactionTotal { get => Get<decimal?>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
     }
 }
