@@ -2,10 +2,11 @@
 using System;
 using System.Collections.Generic;
 using RT2_5.Models;
+using EntityServices.Interfaces;
 
 namespace EntityServices.DTO
 {
-    public class ASPDNSF_ProductSearchDTO
+    public class ASPDNSF_ProductSearchDTO : IDataTransmissionObject
     {
         public ASPDNSF_ProductSearchDTO()
         {
@@ -17,7 +18,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class ASPDNSF_ShippingMethodSearchDTO
+    public class ASPDNSF_ShippingMethodSearchDTO : IDataTransmissionObject
     {
         public ASPDNSF_ShippingMethodSearchDTO()
         {
@@ -29,7 +30,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class ASPDNSF_VariantSearchDTO
+    public class ASPDNSF_VariantSearchDTO : IDataTransmissionObject
     {
         public ASPDNSF_VariantSearchDTO()
         {
@@ -42,7 +43,7 @@ namespace EntityServices.DTO
         public bool? ExcludeInactive { get; set; }
     }
 
-    public class Api2Cart_OrderSearchDTO
+    public class Api2Cart_OrderSearchDTO : IDataTransmissionObject
     {
         public Api2Cart_OrderSearchDTO()
         {
@@ -55,7 +56,7 @@ namespace EntityServices.DTO
         public bool? OnlyUnassigned { get; set; }
     }
 
-    public class Api2Cart_ProductSearchDTO
+    public class Api2Cart_ProductSearchDTO : IDataTransmissionObject
     {
         public Api2Cart_ProductSearchDTO()
         {
@@ -68,7 +69,7 @@ namespace EntityServices.DTO
         public string WebSku { get; set; }
     }
 
-    public class Api2Cart_VariantSearchDTO
+    public class Api2Cart_VariantSearchDTO : IDataTransmissionObject
     {
         public Api2Cart_VariantSearchDTO()
         {
@@ -83,12 +84,12 @@ namespace EntityServices.DTO
         public string WebVariantId { get; set; }
     }
 
-    public class ArAuditSearchDTO
+    public class ArAuditSearchDTO : IDataTransmissionObject
     {
         public DateTime? CreateDate_start { get; set; }
     }
 
-    public class CategorySearchDTO
+    public class CategorySearchDTO : IDataTransmissionObject
     {
         public CategorySearchDTO()
         {
@@ -104,14 +105,14 @@ namespace EntityServices.DTO
         public long Id { get; set; }
     }
 
-    public class CustomerSearchDTO
+    public class CustomerSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public long CustomerCode { get; set; }
         public string Email { get; set; }
     }
 
-    public class DepartmentSearchDTO
+    public class DepartmentSearchDTO : IDataTransmissionObject
     {
         public DepartmentSearchDTO()
         {
@@ -125,7 +126,7 @@ namespace EntityServices.DTO
         public string DepartmentCode { get; set; }
     }
 
-    public class DocTrailerTemplateSearchDTO
+    public class DocTrailerTemplateSearchDTO : IDataTransmissionObject
     {
         public DocTrailerTemplateSearchDTO()
         {
@@ -144,7 +145,7 @@ namespace EntityServices.DTO
         public bool? OnlyNullInvGroupId { get; set; }
     }
 
-    public class EmailConfigSearchDTO
+    public class EmailConfigSearchDTO : IDataTransmissionObject
     {
         public EmailConfigSearchDTO()
         {
@@ -157,7 +158,7 @@ namespace EntityServices.DTO
         public long InvGroupId { get; set; }
     }
 
-    public class EmailTemplateSearchDTO
+    public class EmailTemplateSearchDTO : IDataTransmissionObject
     {
         public EmailTemplateSearchDTO()
         {
@@ -170,7 +171,7 @@ namespace EntityServices.DTO
         public int TypeEnum { get; set; }
     }
 
-    public class FullCatalogSearchConfigSearchDTO
+    public class FullCatalogSearchConfigSearchDTO : IDataTransmissionObject
     {
         public FullCatalogSearchConfigSearchDTO()
         {
@@ -182,14 +183,14 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class InvGroupDTO
+    public class InvGroupDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public string DisplayName { get; set; }
         public string Zip { get; set; }
     }
 
-    public class InvStoreQtyAuditSearchDTO
+    public class InvStoreQtyAuditSearchDTO : IDataTransmissionObject
     {
         public InvStoreQtyAuditSearchDTO()
         {
@@ -206,7 +207,7 @@ namespace EntityServices.DTO
         public string QuantityType { get; set; }
     }
 
-    public class InvStoreQtySearchDTO
+    public class InvStoreQtySearchDTO : IDataTransmissionObject
     {
         public InvStoreQtySearchDTO()
         {
@@ -229,7 +230,7 @@ namespace EntityServices.DTO
         public string SkuExtended { get; set; }
     }
 
-    public class ProductSearchDTO
+    public class ProductSearchDTO : IDataTransmissionObject
     {
         public ProductSearchDTO()
         {
@@ -248,7 +249,7 @@ namespace EntityServices.DTO
         public string SkuExtended { get; set; }
     }
 
-    public class ProductVendorSearchDTO
+    public class ProductVendorSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public bool? ExcludeInactive { get; set; }
@@ -256,13 +257,13 @@ namespace EntityServices.DTO
         public long ProductId { get; set; }
     }
 
-    public class PurchaseOrderSearchDTO
+    public class PurchaseOrderSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public string PONumber { get; set; }
     }
 
-    public class QBD_ConfigSearchDTO
+    public class QBD_ConfigSearchDTO : IDataTransmissionObject
     {
         public QBD_ConfigSearchDTO()
         {
@@ -274,7 +275,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class QB_AccountMasterSearchDTO
+    public class QB_AccountMasterSearchDTO : IDataTransmissionObject
     {
         public QB_AccountMasterSearchDTO()
         {
@@ -286,7 +287,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class QB_ClassMasterSearchDTO
+    public class QB_ClassMasterSearchDTO : IDataTransmissionObject
     {
         public QB_ClassMasterSearchDTO()
         {
@@ -298,7 +299,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class QB_CustomerMasterSearchDTO
+    public class QB_CustomerMasterSearchDTO : IDataTransmissionObject
     {
         public QB_CustomerMasterSearchDTO()
         {
@@ -311,7 +312,7 @@ namespace EntityServices.DTO
         public string DisplayName { get; set; }
     }
 
-    public class QB_ItemMasterSearchDTO
+    public class QB_ItemMasterSearchDTO : IDataTransmissionObject
     {
         public QB_ItemMasterSearchDTO()
         {
@@ -323,7 +324,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class QB_PaymentSearchDTO
+    public class QB_PaymentSearchDTO : IDataTransmissionObject
     {
         public QB_PaymentSearchDTO()
         {
@@ -335,7 +336,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class QB_SyncHistorySearchDTO
+    public class QB_SyncHistorySearchDTO : IDataTransmissionObject
     {
         public QB_SyncHistorySearchDTO()
         {
@@ -349,7 +350,7 @@ namespace EntityServices.DTO
         public string Type { get; set; }
     }
 
-    public class QB_TaxCodeSearchDTO
+    public class QB_TaxCodeSearchDTO : IDataTransmissionObject
     {
         public QB_TaxCodeSearchDTO()
         {
@@ -361,7 +362,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class QB_UnPaidInvoiceSearchDTO
+    public class QB_UnPaidInvoiceSearchDTO : IDataTransmissionObject
     {
         public QB_UnPaidInvoiceSearchDTO()
         {
@@ -373,7 +374,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class QB_VendorMasterSearchDTO
+    public class QB_VendorMasterSearchDTO : IDataTransmissionObject
     {
         public QB_VendorMasterSearchDTO()
         {
@@ -385,7 +386,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class QbCredentialSearchDTO
+    public class QbCredentialSearchDTO : IDataTransmissionObject
     {
         public QbCredentialSearchDTO()
         {
@@ -397,7 +398,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class QbExportAccountSearchDTO
+    public class QbExportAccountSearchDTO : IDataTransmissionObject
     {
         public QbExportAccountSearchDTO()
         {
@@ -410,7 +411,7 @@ namespace EntityServices.DTO
         public long QbExportSetId { get; set; }
     }
 
-    public class QbExportHistorySearchDTO
+    public class QbExportHistorySearchDTO : IDataTransmissionObject
     {
         public QbExportHistorySearchDTO()
         {
@@ -423,7 +424,7 @@ namespace EntityServices.DTO
         public long QbExportSetId { get; set; }
     }
 
-    public class QbExportInvGroupSearchDTO
+    public class QbExportInvGroupSearchDTO : IDataTransmissionObject
     {
         public QbExportInvGroupSearchDTO()
         {
@@ -437,7 +438,7 @@ namespace EntityServices.DTO
         public long QbExportSetId { get; set; }
     }
 
-    public class QbExportSetSearchDTO
+    public class QbExportSetSearchDTO : IDataTransmissionObject
     {
         public QbExportSetSearchDTO()
         {
@@ -449,12 +450,12 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class ReceivingPaymentSearchDTO
+    public class ReceivingPaymentSearchDTO : IDataTransmissionObject
     {
         public long ReceivingId { get; set; }
     }
 
-    public class ReportDefinitionSearchDTO
+    public class ReportDefinitionSearchDTO : IDataTransmissionObject
     {
         public ReportDefinitionSearchDTO()
         {
@@ -469,24 +470,24 @@ namespace EntityServices.DTO
         public int ReportType { get; set; }
     }
 
-    public class ResultsDTO
+    public class ResultsDTO : IDataTransmissionObject
     {
 
     }
 
-    public class RtImageSearchDTO
+    public class RtImageSearchDTO : IDataTransmissionObject
     {
         public bool? Inactive { get; set; }
     }
 
-    public class SalesArchiveSearchDTO
+    public class SalesArchiveSearchDTO : IDataTransmissionObject
     {
         public long CustomerId { get; set; }
         public DateTime? TransactionDate_End { get; set; }
         public DateTime? TransactionDate_Start { get; set; }
     }
 
-    public class SerialNumberSearchDTO
+    public class SerialNumberSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public long InvGroupId { get; set; }
@@ -495,7 +496,7 @@ namespace EntityServices.DTO
         public bool? IsSold { get; set; }
     }
 
-    public class Shift4SettingSearchDTO
+    public class Shift4SettingSearchDTO : IDataTransmissionObject
     {
         public Shift4SettingSearchDTO()
         {
@@ -507,13 +508,13 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class ShippingMethodSearchDTO
+    public class ShippingMethodSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public string DisplayName { get; set; }
     }
 
-    public class SmsConfigSearchDTO
+    public class SmsConfigSearchDTO : IDataTransmissionObject
     {
         public SmsConfigSearchDTO()
         {
@@ -525,13 +526,13 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
     }
 
-    public class SpeedMenuSearchDTO
+    public class SpeedMenuSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public bool? Inactive { get; set; }
     }
 
-    public class SubCategorySearchDTO
+    public class SubCategorySearchDTO : IDataTransmissionObject
     {
         public SubCategorySearchDTO()
         {
@@ -547,7 +548,7 @@ namespace EntityServices.DTO
         public string SubCategoryCode { get; set; }
     }
 
-    public class TaxRateSearchDTO
+    public class TaxRateSearchDTO : IDataTransmissionObject
     {
         public TaxRateSearchDTO()
         {
@@ -561,7 +562,7 @@ namespace EntityServices.DTO
         public string Zip { get; set; }
     }
 
-    public class TenderTypeSearchDTO
+    public class TenderTypeSearchDTO : IDataTransmissionObject
     {
         public TenderTypeSearchDTO()
         {
@@ -574,25 +575,25 @@ namespace EntityServices.DTO
         public bool? IsCustomTender { get; set; }
     }
 
-    public class TransactionAddressSearchDTO
+    public class TransactionAddressSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public long TransactionId { get; set; }
     }
 
-    public class TransactionSearchDTO
+    public class TransactionSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public DateTime? CreateDate_start { get; set; }
     }
 
-    public class TransactionShippingDetailSearchDTO
+    public class TransactionShippingDetailSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public long TransactionId { get; set; }
     }
 
-    public class TransactionTypeSearchDTO
+    public class TransactionTypeSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public bool? ExcludeNonReceipt { get; set; }
@@ -600,13 +601,13 @@ namespace EntityServices.DTO
         public bool? ExcludeWorkOrders { get; set; }
     }
 
-    public class TransfersPendingReceivingSearchDTO
+    public class TransfersPendingReceivingSearchDTO : IDataTransmissionObject
     {
         public long ExcludeDestinationInvGroupId { get; set; }
         public long POId { get; set; }
     }
 
-    public class VendorSearchDTO
+    public class VendorSearchDTO : IDataTransmissionObject
     {
         public VendorSearchDTO()
         {
@@ -622,7 +623,7 @@ namespace EntityServices.DTO
         public string Vendor { get; set; }
     }
 
-    public class ViewInvStoreQtySearchDTO
+    public class ViewInvStoreQtySearchDTO : IDataTransmissionObject
     {
         public ViewInvStoreQtySearchDTO()
         {
@@ -639,7 +640,7 @@ namespace EntityServices.DTO
         public bool? OnlyPositiveFillToMinQty { get; set; }
     }
 
-    public class ViewStoreQtyAuditSearchDTO
+    public class ViewStoreQtyAuditSearchDTO : IDataTransmissionObject
     {
         public ViewStoreQtyAuditSearchDTO()
         {
@@ -658,7 +659,7 @@ namespace EntityServices.DTO
         public DateTime? StartDate { get; set; }
     }
 
-    public class WebQtyPushRequestSearchDTO
+    public class WebQtyPushRequestSearchDTO : IDataTransmissionObject
     {
         public WebQtyPushRequestSearchDTO()
         {
@@ -672,7 +673,7 @@ namespace EntityServices.DTO
         public bool? IsProcessed { get; set; }
     }
 
-    public class WebStoreProviderSearchDTO
+    public class WebStoreProviderSearchDTO : IDataTransmissionObject
     {
         public WebStoreProviderSearchDTO()
         {
@@ -686,13 +687,13 @@ namespace EntityServices.DTO
         public bool? Selected { get; set; }
     }
 
-    public class WorkstationPrinterLayoutSearchDTO
+    public class WorkstationPrinterLayoutSearchDTO : IDataTransmissionObject
     {
         public bool? IsEnabled { get; set; }
         public long WorkstationId { get; set; }
     }
 
-    public class WorkstationSearchDTO
+    public class WorkstationSearchDTO : IDataTransmissionObject
     {
         public WorkstationSearchDTO()
         {
@@ -707,7 +708,7 @@ namespace EntityServices.DTO
         public bool? IsWebModule { get; set; }
     }
 
-    public class ZoutSearchDTO
+    public class ZoutSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
@@ -715,7 +716,7 @@ namespace EntityServices.DTO
         public DateTime? StartDate { get; set; }
     }
 
-    public class procBeginQtyByDateSearchDTO
+    public class procBeginQtyByDateSearchDTO : IDataTransmissionObject
     {
         public procBeginQtyByDateSearchDTO()
         {
@@ -731,19 +732,19 @@ namespace EntityServices.DTO
         public DateTime? SelectedDate { get; set; }
     }
 
-    public class procCheckNewNotificationsSearchDTO
+    public class procCheckNewNotificationsSearchDTO : IDataTransmissionObject
     {
         public long? InvGroupId { get; set; }
         public long UserId { get; set; }
         public long? WorkstationId { get; set; }
     }
 
-    public class procCurrentYearSalesTotalSearchDTO
+    public class procCurrentYearSalesTotalSearchDTO : IDataTransmissionObject
     {
         public string TransactionStatus { get; set; }
     }
 
-    public class procDashboardSalesCompSearchDTO
+    public class procDashboardSalesCompSearchDTO : IDataTransmissionObject
     {
         public procDashboardSalesCompSearchDTO()
         {
@@ -755,12 +756,12 @@ namespace EntityServices.DTO
         public long TestVal { get; set; }
     }
 
-    public class procFixBlankTransactionNumbersSearchDTO
+    public class procFixBlankTransactionNumbersSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
     }
 
-    public class procGetGeneralLookupSearchDTO
+    public class procGetGeneralLookupSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public bool? ExcludeInactive { get; set; }
@@ -777,7 +778,7 @@ namespace EntityServices.DTO
         public bool? IncludeVend { get; set; }
     }
 
-    public class procGetStylesByInvGroupIdSearchDTO
+    public class procGetStylesByInvGroupIdSearchDTO : IDataTransmissionObject
     {
         public procGetStylesByInvGroupIdSearchDTO()
         {
@@ -789,7 +790,7 @@ namespace EntityServices.DTO
         public long FromInvGroupId { get; set; }
     }
 
-    public class procGetTransferStyleItemsSearchDTO
+    public class procGetTransferStyleItemsSearchDTO : IDataTransmissionObject
     {
         public procGetTransferStyleItemsSearchDTO()
         {
@@ -807,7 +808,7 @@ namespace EntityServices.DTO
         public long ToInvGroupId { get; set; }
     }
 
-    public class procGiftCardHistorySearchDTO
+    public class procGiftCardHistorySearchDTO : IDataTransmissionObject
     {
         public procGiftCardHistorySearchDTO()
         {
@@ -823,7 +824,7 @@ namespace EntityServices.DTO
         public DateTime? GetStartDate { get; set; }
     }
 
-    public class procInvQtyAuditsByDeptSearchDTO
+    public class procInvQtyAuditsByDeptSearchDTO : IDataTransmissionObject
     {
         public procInvQtyAuditsByDeptSearchDTO()
         {
@@ -845,12 +846,12 @@ namespace EntityServices.DTO
         public DateTime? StartDate { get; set; }
     }
 
-    public class procNextRMASequenceSearchDTO
+    public class procNextRMASequenceSearchDTO : IDataTransmissionObject
     {
         public long WorkstationId { get; set; }
     }
 
-    public class procNextTransactionNumberGetSearchDTO
+    public class procNextTransactionNumberGetSearchDTO : IDataTransmissionObject
     {
         public procNextTransactionNumberGetSearchDTO()
         {
@@ -862,7 +863,7 @@ namespace EntityServices.DTO
         public long WorkstationId { get; set; }
     }
 
-    public class procProductSalesByVendorInvGroupAndDateSearchDTO
+    public class procProductSalesByVendorInvGroupAndDateSearchDTO : IDataTransmissionObject
     {
         public procProductSalesByVendorInvGroupAndDateSearchDTO()
         {
@@ -882,13 +883,13 @@ namespace EntityServices.DTO
         public long VendorId { get; set; }
     }
 
-    public class procProductSearchResultSearchDTO
+    public class procProductSearchResultSearchDTO : IDataTransmissionObject
     {
         public long InvGroupId { get; set; }
         public long ProductId { get; set; }
     }
 
-    public class procQbUnsyncedArSearchDTO
+    public class procQbUnsyncedArSearchDTO : IDataTransmissionObject
     {
         public procQbUnsyncedArSearchDTO()
         {
@@ -902,12 +903,12 @@ namespace EntityServices.DTO
         public DateTime? GetStartDate_Unsynced { get; set; }
     }
 
-    public class procRetailOrbitDataSearchDTO
+    public class procRetailOrbitDataSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
     }
 
-    public class procStockSizeDataSearchDTO
+    public class procStockSizeDataSearchDTO : IDataTransmissionObject
     {
         public DateTime? DateEnd { get; set; }
         public DateTime? DateStart { get; set; }
@@ -915,7 +916,7 @@ namespace EntityServices.DTO
         public string VendorIdString { get; set; }
     }
 
-    public class procStoreMarkdownReportDataSearchDTO
+    public class procStoreMarkdownReportDataSearchDTO : IDataTransmissionObject
     {
         public procStoreMarkdownReportDataSearchDTO()
         {
@@ -931,7 +932,7 @@ namespace EntityServices.DTO
         public DateTime? GetStartDate { get; set; }
     }
 
-    public class procStoreSalesSearchDTO
+    public class procStoreSalesSearchDTO : IDataTransmissionObject
     {
         public procStoreSalesSearchDTO()
         {
@@ -949,7 +950,7 @@ namespace EntityServices.DTO
         public object TransactionStatus { get; set; }
     }
 
-    public class procTopDepartmentsBySalesSearchDTO
+    public class procTopDepartmentsBySalesSearchDTO : IDataTransmissionObject
     {
         public procTopDepartmentsBySalesSearchDTO()
         {
@@ -969,7 +970,7 @@ namespace EntityServices.DTO
         public string TransactionStatus { get; set; }
     }
 
-    public class procTopProductSalesSearchDTO
+    public class procTopProductSalesSearchDTO : IDataTransmissionObject
     {
         public procTopProductSalesSearchDTO()
         {
@@ -989,7 +990,7 @@ namespace EntityServices.DTO
         public string TransactionStatus { get; set; }
     }
 
-    public class procTotalProductQuantitiesSoldByDateRangeSearchDTO
+    public class procTotalProductQuantitiesSoldByDateRangeSearchDTO : IDataTransmissionObject
     {
         public procTotalProductQuantitiesSoldByDateRangeSearchDTO()
         {
@@ -1009,7 +1010,7 @@ namespace EntityServices.DTO
         public string TransactionStatus { get; set; }
     }
 
-    public class procTotalSalesByDateRangeSearchDTO
+    public class procTotalSalesByDateRangeSearchDTO : IDataTransmissionObject
     {
         public procTotalSalesByDateRangeSearchDTO()
         {
@@ -1027,7 +1028,7 @@ namespace EntityServices.DTO
         public string TransactionStatus { get; set; }
     }
 
-    public class procTransDiscGrpByStoreDeptSearchDTO
+    public class procTransDiscGrpByStoreDeptSearchDTO : IDataTransmissionObject
     {
         public procTransDiscGrpByStoreDeptSearchDTO()
         {
@@ -1047,7 +1048,7 @@ namespace EntityServices.DTO
         public string TransactionType { get; set; }
     }
 
-    public class viewASPDNSF_AutoMapOrderItemSearchDTO
+    public class viewASPDNSF_AutoMapOrderItemSearchDTO : IDataTransmissionObject
     {
         public viewASPDNSF_AutoMapOrderItemSearchDTO()
         {
@@ -1061,7 +1062,7 @@ namespace EntityServices.DTO
         public bool? ProductIdNullOnly { get; set; }
     }
 
-    public class viewASPDNSF_OrderItemMappingSearchDTO
+    public class viewASPDNSF_OrderItemMappingSearchDTO : IDataTransmissionObject
     {
         public viewASPDNSF_OrderItemMappingSearchDTO()
         {
@@ -1074,7 +1075,7 @@ namespace EntityServices.DTO
         public string OrderGUID { get; set; }
     }
 
-    public class viewApi2Cart_AutoMapVariantSearchDTO
+    public class viewApi2Cart_AutoMapVariantSearchDTO : IDataTransmissionObject
     {
         public viewApi2Cart_AutoMapVariantSearchDTO()
         {
@@ -1087,7 +1088,7 @@ namespace EntityServices.DTO
         public long? WebProductId { get; set; }
     }
 
-    public class viewArAuditSearchDTO
+    public class viewArAuditSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public DateTime? CreateDate_end { get; set; }
@@ -1095,7 +1096,7 @@ namespace EntityServices.DTO
         public long CustomerCode { get; set; }
     }
 
-    public class viewCombinePODataSearchDTO
+    public class viewCombinePODataSearchDTO : IDataTransmissionObject
     {
         public long DestinationInvGroupId { get; set; }
         public bool? IncludeAutoPO { get; set; }
@@ -1104,7 +1105,7 @@ namespace EntityServices.DTO
         public long VendorId { get; set; }
     }
 
-    public class viewCommissionDetailSearchDTO
+    public class viewCommissionDetailSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public DateTime? TimeStamp_End { get; set; }
@@ -1112,7 +1113,7 @@ namespace EntityServices.DTO
         public List<string> TransactionStatusList { get; set; }
     }
 
-    public class viewCustomerAddressSearchDTO
+    public class viewCustomerAddressSearchDTO : IDataTransmissionObject
     {
         public viewCustomerAddressSearchDTO()
         {
@@ -1126,12 +1127,12 @@ namespace EntityServices.DTO
         public bool? ExcludeInactive { get; set; }
     }
 
-    public class viewCustomerReportDataSearchDTO
+    public class viewCustomerReportDataSearchDTO : IDataTransmissionObject
     {
         public bool? PositiveStoreCreditOnly { get; set; }
     }
 
-    public class viewDefectiveQtyVendorSearchDTO
+    public class viewDefectiveQtyVendorSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public long InvGroupId { get; set; }
@@ -1139,22 +1140,22 @@ namespace EntityServices.DTO
         public long VendorId { get; set; }
     }
 
-    public class viewDepartmentProductCountSearchDTO
+    public class viewDepartmentProductCountSearchDTO : IDataTransmissionObject
     {
         public string DepartmentCode { get; set; }
     }
 
-    public class viewEmployeeUsernameSearchDTO
+    public class viewEmployeeUsernameSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
     }
 
-    public class viewGetOnHandQtySearchDTO
+    public class viewGetOnHandQtySearchDTO : IDataTransmissionObject
     {
 
     }
 
-    public class viewInvGroupDetailsSearchDTO
+    public class viewInvGroupDetailsSearchDTO : IDataTransmissionObject
     {
         public viewInvGroupDetailsSearchDTO()
         {
@@ -1168,7 +1169,7 @@ namespace EntityServices.DTO
         public string Zip { get; set; }
     }
 
-    public class viewInvStoreQtyAuditSearchDTO
+    public class viewInvStoreQtyAuditSearchDTO : IDataTransmissionObject
     {
         public viewInvStoreQtyAuditSearchDTO()
         {
@@ -1185,12 +1186,12 @@ namespace EntityServices.DTO
         public int QtyTypeId { get; set; }
     }
 
-    public class viewPOCountsToCombineSearchDTO
+    public class viewPOCountsToCombineSearchDTO : IDataTransmissionObject
     {
 
     }
 
-    public class viewProductBarcodeSearchDTO
+    public class viewProductBarcodeSearchDTO : IDataTransmissionObject
     {
         public viewProductBarcodeSearchDTO()
         {
@@ -1203,29 +1204,29 @@ namespace EntityServices.DTO
         public bool? Inactive { get; set; }
     }
 
-    public class viewProductCatalogSearchDTO
+    public class viewProductCatalogSearchDTO : IDataTransmissionObject
     {
         public bool? ExcludeInactive { get; set; }
         public bool? IsWebItem { get; set; }
     }
 
-    public class viewProductListLiteSearchDTO
+    public class viewProductListLiteSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
     }
 
-    public class viewProductMinimalSearchDTO
+    public class viewProductMinimalSearchDTO : IDataTransmissionObject
     {
         public bool? ExcludeCaseProducts { get; set; }
         public long ExcludeId { get; set; }
     }
 
-    public class viewProductOnOrderQtySearchDTO
+    public class viewProductOnOrderQtySearchDTO : IDataTransmissionObject
     {
         public long InvGroupId { get; set; }
     }
 
-    public class viewProductOrderedByDateSearchDTO
+    public class viewProductOrderedByDateSearchDTO : IDataTransmissionObject
     {
         public viewProductOrderedByDateSearchDTO()
         {
@@ -1239,12 +1240,12 @@ namespace EntityServices.DTO
         public DateTime? StartDate { get; set; }
     }
 
-    public class viewProductQuickInfoSearchDTO
+    public class viewProductQuickInfoSearchDTO : IDataTransmissionObject
     {
 
     }
 
-    public class viewProductSalesSearchDTO
+    public class viewProductSalesSearchDTO : IDataTransmissionObject
     {
         public viewProductSalesSearchDTO()
         {
@@ -1259,7 +1260,7 @@ namespace EntityServices.DTO
         public List<string> TransactionStatusList { get; set; }
     }
 
-    public class viewProductSizeColorCombinationsSearchDTO
+    public class viewProductSizeColorCombinationsSearchDTO : IDataTransmissionObject
     {
         public viewProductSizeColorCombinationsSearchDTO()
         {
@@ -1273,7 +1274,7 @@ namespace EntityServices.DTO
         public string Sku { get; set; }
     }
 
-    public class viewProductVendorFullDetailSearchDTO
+    public class viewProductVendorFullDetailSearchDTO : IDataTransmissionObject
     {
         public viewProductVendorFullDetailSearchDTO()
         {
@@ -1289,7 +1290,7 @@ namespace EntityServices.DTO
         public long VendorId { get; set; }
     }
 
-    public class viewProductVendorSimpleSearchDTO
+    public class viewProductVendorSimpleSearchDTO : IDataTransmissionObject
     {
         public viewProductVendorSimpleSearchDTO()
         {
@@ -1301,7 +1302,7 @@ namespace EntityServices.DTO
         public long Id { get; set; }
     }
 
-    public class viewPurchaseOrderFullDetailSearchDTO
+    public class viewPurchaseOrderFullDetailSearchDTO : IDataTransmissionObject
     {
         public viewPurchaseOrderFullDetailSearchDTO()
         {
@@ -1316,7 +1317,7 @@ namespace EntityServices.DTO
         public DateTime? StartDate { get; set; }
     }
 
-    public class viewQuickBooksCustomerArSearchDTO
+    public class viewQuickBooksCustomerArSearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksCustomerArSearchDTO()
         {
@@ -1330,7 +1331,7 @@ namespace EntityServices.DTO
         public DateTime? DateRangeStart { get; set; }
     }
 
-    public class viewQuickBooksCustomerArVoidsSearchDTO
+    public class viewQuickBooksCustomerArVoidsSearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksCustomerArVoidsSearchDTO()
         {
@@ -1344,7 +1345,7 @@ namespace EntityServices.DTO
         public DateTime? DateRangeStart { get; set; }
     }
 
-    public class viewQuickBooksReceivingSearchDTO
+    public class viewQuickBooksReceivingSearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksReceivingSearchDTO()
         {
@@ -1358,7 +1359,7 @@ namespace EntityServices.DTO
         public DateTime? DateRangeStart { get; set; }
     }
 
-    public class viewQuickBooksStoreDailySummarySearchDTO
+    public class viewQuickBooksStoreDailySummarySearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksStoreDailySummarySearchDTO()
         {
@@ -1372,7 +1373,7 @@ namespace EntityServices.DTO
         public DateTime? DateRangeStart { get; set; }
     }
 
-    public class viewQuickBooksTenderSearchDTO
+    public class viewQuickBooksTenderSearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksTenderSearchDTO()
         {
@@ -1386,7 +1387,7 @@ namespace EntityServices.DTO
         public DateTime? DateRangeStart { get; set; }
     }
 
-    public class viewQuickBooksUnpaidInvoiceSearchDTO
+    public class viewQuickBooksUnpaidInvoiceSearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksUnpaidInvoiceSearchDTO()
         {
@@ -1400,19 +1401,19 @@ namespace EntityServices.DTO
         public bool? ExcludeFullyPaid { get; set; }
     }
 
-    public class viewRMADocsLiteSearchDTO
+    public class viewRMADocsLiteSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
     }
 
-    public class viewReceivingCostsByDaySearchDTO
+    public class viewReceivingCostsByDaySearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
         public DateTime? StartDate { get; set; }
     }
 
-    public class viewReceivingFullDetailSearchDTO
+    public class viewReceivingFullDetailSearchDTO : IDataTransmissionObject
     {
         public viewReceivingFullDetailSearchDTO()
         {
@@ -1427,7 +1428,7 @@ namespace EntityServices.DTO
         public DateTime? StartDate { get; set; }
     }
 
-    public class viewSerialNumberAuditSearchDTO
+    public class viewSerialNumberAuditSearchDTO : IDataTransmissionObject
     {
         public viewSerialNumberAuditSearchDTO()
         {
@@ -1446,7 +1447,7 @@ namespace EntityServices.DTO
         public string SkuExtended { get; set; }
     }
 
-    public class viewSerialNumbersLiteSearchDTO
+    public class viewSerialNumbersLiteSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public long InvGroupId { get; set; }
@@ -1455,7 +1456,7 @@ namespace EntityServices.DTO
         public bool? IsSold { get; set; }
     }
 
-    public class viewStoreTransactionAmountsSearchDTO
+    public class viewStoreTransactionAmountsSearchDTO : IDataTransmissionObject
     {
         public viewStoreTransactionAmountsSearchDTO()
         {
@@ -1470,14 +1471,14 @@ namespace EntityServices.DTO
         public string TransactionStatus { get; set; }
     }
 
-    public class viewSuggestedOrderSearchDTO
+    public class viewSuggestedOrderSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
         public bool? ExcludeInactive { get; set; }
         public List<string> StoreNames { get; set; }
     }
 
-    public class viewTransactionFullDetailSearchDTO
+    public class viewTransactionFullDetailSearchDTO : IDataTransmissionObject
     {
         public viewTransactionFullDetailSearchDTO()
         {
@@ -1497,17 +1498,17 @@ namespace EntityServices.DTO
         public long? WorkstationId { get; set; }
     }
 
-    public class viewUomSubItemQtySearchDTO
+    public class viewUomSubItemQtySearchDTO : IDataTransmissionObject
     {
         public long InvGroupId { get; set; }
     }
 
-    public class viewVendorLookupSearchDTO
+    public class viewVendorLookupSearchDTO : IDataTransmissionObject
     {
 
     }
 
-    public class viewWorkstationNameSearchDTO
+    public class viewWorkstationNameSearchDTO : IDataTransmissionObject
     {
         public long CompanyCode { get; set; }
     }

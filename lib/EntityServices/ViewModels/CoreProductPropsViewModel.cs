@@ -2,6 +2,8 @@ namespace EntityServices.ViewModels
 {
     public class CoreProductPropsViewModel : BaseViewModel
     {
-
+        public CoreProductPropsViewModel()
+        {
+        }
     }
 }

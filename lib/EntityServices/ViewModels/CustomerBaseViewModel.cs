@@ -33,10 +33,17 @@ namespace EntityServices.ViewModels
             StoreCredit = customer.StoreCredit;
             Suffix = customer.Suffix;
         }
+        public CustomerBaseViewModel(viewCustomerLite viewCustomerLite)
+        {
+            CustomerCode = viewCustomerLite.CustomerCode;
+        }
         public CustomerBaseViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
             FirstName = viewCustomerPrimaryDetail.FirstName;
+        }
+        public CustomerBaseViewModel(viewCustomerReportData viewCustomerReportData)
+        {
         }
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }

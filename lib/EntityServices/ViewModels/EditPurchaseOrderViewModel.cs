@@ -20,12 +20,12 @@ namespace EntityServices.ViewModels
         public string DropShipCityStateZip { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string InternalNotes { get => Get<string>(); set => Set(value); }
-        public List<InvoiceViewModel> Invoices { get => GetList<List<InvoiceViewModel>>(); set => Set(value); }
+        public List<POInvoiceViewModel> Invoices { get => GetList<List<POInvoiceViewModel>>(); set => Set(value); }
         public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
         public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
         public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
         public long OrderTypeId { get => Get<long>(); set => Set(value); }
-        public string ProductsToOrder { get => Get<string>(); set => Set(value); }
+        public List<VendorProductOrderViewModel> ProductsToOrder { get => GetList<List<VendorProductOrderViewModel>>(); set => Set(value); }
         public string PurchaseOrderNum { get => Get<string>(); set => Set(value); }
         public string ReferenceNumber { get => Get<string>(); set => Set(value); }
         public string SeasonCode { get => Get<string>(); set => Set(value); }

@@ -12,6 +12,8 @@ namespace EntityServices.ViewModels
 {
     public class EmployeeAssignStoreBaseViewModel : BaseViewModel
     {
-
+        public EmployeeAssignStoreBaseViewModel(EmployeeAssignStore employeeAssignStore)
+        {
+        }
     }
 }

@@ -4,6 +4,16 @@ namespace EntityServices.ViewModels
 {
     public class FillRequestSoViewModel : BaseViewModel
     {
+        public FillRequestSoViewModel(FillRequestSoViewModel other)
+        {
+            StoreName = other.StoreName;
+            InvGroupId = other.InvGroupId;
+            ProductId = other.ProductId;
+            Id = other.Id;
+            QtyRequested = other.QtyRequested;
+            FillRequestIds = other.FillRequestIds;
+            IsUOM = other.IsUOM;
+        }
         public FillRequestSoViewModel(FillRequestSoViewModel other, decimal qtyRequested)
         {
             StoreName = other.StoreName;

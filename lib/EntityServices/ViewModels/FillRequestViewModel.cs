@@ -4,6 +4,15 @@ namespace EntityServices.ViewModels
 {
     public class FillRequestViewModel : BaseViewModel
     {
+        public FillRequestViewModel(FillRequestViewModel other)
+        {
+            StoreName = other.StoreName;
+            InvGroupId = other.InvGroupId;
+            ProductId = other.ProductId;
+            FillRequestIds = other.FillRequestIds;
+            QtyRequested = other.QtyRequested;
+            Id = other.Id;
+        }
         public FillRequestViewModel(FillRequestViewModel other, decimal qtyRequested)
         {
             StoreName = other.StoreName;

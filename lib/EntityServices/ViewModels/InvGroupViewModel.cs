@@ -6,6 +6,9 @@ namespace EntityServices.ViewModels
 {
     public class InvGroupViewModel : BaseViewModel
     {
+        public InvGroupViewModel(ILoggingService logger, string loggingLevel)
+        {
+        }
         public InvGroupViewModel(InvGroup invGroup, ILoggingService logger, string loggingLevel)
         {
             Address1 = invGroup.Address1;

@@ -19,6 +19,38 @@ namespace EntityServices.ViewModels
             UOMStoreQty = invStoreQty.UOMStoreQty;
             UseStorePrice = invStoreQty.UseStorePrice;
         }
+        public InvStoreQtyViewModel(InvStoreQtyViewModel other)
+        {
+            InvGroupId = other.InvGroupId;
+            Id = other.Id;
+            StorePrice = other.StorePrice;
+            UseStorePrice = other.UseStorePrice;
+            Min = other.Min;
+            Max = other.Max;
+            BinInfo = other.BinInfo;
+            Selected = other.Selected;
+            ProductId = other.ProductId;
+            StoreQuantity = other.StoreQuantity;
+            FillToMinQty = other.FillToMinQty;
+            FillToMaxQty = other.FillToMaxQty;
+            InvGroupName = other.InvGroupName;
+            SkuExtended = other.SkuExtended;
+            IsOrderable = other.IsOrderable;
+            StoreQuantity_Decimal = other.StoreQuantity_Decimal;
+            UOMStoreQty = other.UOMStoreQty;
+            OnOrderQty = other.OnOrderQty;
+            Department = other.Department;
+            Sku = other.Sku;
+            CatalogPrice = other.CatalogPrice;
+            MinAdvertisedPrice = other.MinAdvertisedPrice;
+            AverageCost = other.AverageCost;
+            LastCost = other.LastCost;
+            WholesalePrice = other.WholesalePrice;
+            Color = other.Color;
+            Description = other.Description;
+            Size1 = other.Size1;
+            Size2 = other.Size2;
+        }
         public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
         {
             AverageCost = product.AverageCost;

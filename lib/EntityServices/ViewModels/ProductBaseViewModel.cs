@@ -12,6 +12,9 @@ namespace EntityServices.ViewModels
 {
     public class ProductBaseViewModel : BaseViewModel
     {
+        public ProductBaseViewModel()
+        {
+        }
         public ProductBaseViewModel(Product product)
         {
             AllowPriceChange = product.AllowPriceChange;
@@ -80,6 +83,118 @@ namespace EntityServices.ViewModels
             VariableMinPrice = product.VariableMinPrice ?? default(decimal);
             WeightUnit = product.WeightUnit;
             WholesalePrice = product.WholesalePrice;
+        }
+        public ProductBaseViewModel(ProductBaseViewModel other)
+        {
+            ProductId = other.ProductId;
+            Selected = other.Selected;
+            UomBaseQtyMultiplier = other.UomBaseQtyMultiplier;
+            Description = other.Description;
+            Description2 = other.Description2;
+            Description3 = other.Description3;
+            Description4 = other.Description4;
+            Sku = other.Sku;
+            SkuExtended = other.SkuExtended;
+            Brand = other.Brand;
+            UDF1 = other.UDF1;
+            UDF2 = other.UDF2;
+            UDF3 = other.UDF3;
+            UDF4 = other.UDF4;
+            UDF5 = other.UDF5;
+            UDF6 = other.UDF6;
+            UDF7 = other.UDF7;
+            UDF8 = other.UDF8;
+            Size1 = other.Size1;
+            Size1Description = other.Size1Description;
+            Size2 = other.Size2;
+            Size2Description = other.Size2Description;
+            Department = other.Department;
+            Category = other.Category;
+            SubCategory = other.SubCategory;
+            Color = other.Color;
+            MSRP = other.MSRP;
+            AverageCost = other.AverageCost;
+            WholesalePrice = other.WholesalePrice;
+            MinAdvertisedPrice = other.MinAdvertisedPrice;
+            DepartmentCode = other.DepartmentCode;
+            CategoryCode = other.CategoryCode;
+            SubCategoryCode = other.SubCategoryCode;
+            CatalogPrice = other.CatalogPrice;
+            Notes = other.Notes;
+            InternalNotes = other.InternalNotes;
+            ItemDimensions = other.ItemDimensions;
+            BrandId = other.BrandId;
+            Margin = other.Margin;
+            WeightUnit = other.WeightUnit;
+            PromoTag = other.PromoTag;
+            Inactive = other.Inactive;
+            SupplementalTaxRequired = other.SupplementalTaxRequired;
+            IsAgeRestricted = other.IsAgeRestricted;
+            MinAgeRestriction = other.MinAgeRestriction;
+            IsStyleItem = other.IsStyleItem;
+            IsFood = other.IsFood;
+            IsNonDiscount = other.IsNonDiscount;
+            IsNonInventory = other.IsNonInventory;
+            IsNonReturnable = other.IsNonReturnable;
+            IsTaxable = other.IsTaxable;
+            IsTobacco = other.IsTobacco;
+            ProductStatusId = other.ProductStatusId;
+            ProductStatusName = other.ProductStatusName;
+            AllowPriceChange = other.AllowPriceChange;
+            AllowPriceLevels = other.AllowPriceLevels;
+            SpiffAmount = other.SpiffAmount;
+            MfgPartNum = other.MfgPartNum;
+            NonCommission = other.NonCommission;
+            ApplyRestockingFee = other.ApplyRestockingFee;
+            EnforceSN = other.EnforceSN;
+            SoldAs = other.SoldAs;
+            ProductTypeId = other.ProductTypeId;
+            DefaultMin = other.DefaultMin;
+            DefaultMax = other.DefaultMax;
+            PrimaryVendor = other.PrimaryVendor;
+            PrimaryVendorId = other.PrimaryVendorId;
+            IsVariablePrice = other.IsVariablePrice;
+            VariableMinPrice = other.VariableMinPrice;
+            VariableMaxPrice = other.VariableMaxPrice;
+            IsWebItem = other.IsWebItem;
+            ProductType = other.ProductType;
+            LastPrice = other.LastPrice;
+            LastCost = other.LastCost;
+            Price = other.Price;
+            PreferredMargin = other.PreferredMargin;
+            DefaultReturnType = other.DefaultReturnType;
+            ItemWeight = other.ItemWeight;
+            PrimaryVendorItemNum = other.PrimaryVendorItemNum;
+            IsWebPublished = other.IsWebPublished;
+            IsWebFeatured = other.IsWebFeatured;
+        }
+        public ProductBaseViewModel(viewProductCatalog viewProductCatalog)
+        {
+            AverageCost = viewProductCatalog.AverageCost ?? default(decimal);
+            CatalogPrice = viewProductCatalog.CatalogPrice ?? default(decimal);
+            Color = viewProductCatalog.Color;
+            Description = viewProductCatalog.Description;
+            Description2 = viewProductCatalog.Description2;
+            Description3 = viewProductCatalog.Description3;
+            Description4 = viewProductCatalog.Description4;
+            EnforceSN = viewProductCatalog.EnforceSN;
+            Inactive = viewProductCatalog.Inactive;
+            IsAgeRestricted = viewProductCatalog.IsAgeRestricted;
+            IsTaxable = viewProductCatalog.IsTaxable;
+            IsTobacco = viewProductCatalog.IsTobacco;
+            IsWebItem = viewProductCatalog.IsWebItem;
+            NonCommission = viewProductCatalog.NonCommission;
+            PrimaryVendor = viewProductCatalog.PrimaryVendor;
+            ProductId = viewProductCatalog.ProductId;
+            Selected = viewProductCatalog.Selected;
+            Size1 = viewProductCatalog.Size1;
+            Size1Description = viewProductCatalog.Size1Description;
+            Size2 = viewProductCatalog.Size2;
+            Size2Description = viewProductCatalog.Size2Description;
+            Sku = viewProductCatalog.Sku;
+            SkuExtended = viewProductCatalog.SkuExtended;
+            VariableMaxPrice = viewProductCatalog.VariableMaxPrice ?? default(decimal);
+            VariableMinPrice = viewProductCatalog.VariableMinPrice ?? default(decimal);
         }
         public ProductBaseViewModel(viewProductMinimal viewProductMinimal)
         {

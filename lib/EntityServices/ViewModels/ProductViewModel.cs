@@ -2,8 +2,11 @@ using RT2_5.Models;
 
 namespace EntityServices.ViewModels
 {
-    public class ProductViewModel : BaseViewModel
+    public class ProductViewModel : ProductBaseViewModel
     {
+        public ProductViewModel()
+        {
+        }
         public ProductViewModel(Product product)
         {
             AllowPriceChange = product.AllowPriceChange;
@@ -11,12 +14,8 @@ namespace EntityServices.ViewModels
             ApplyRestockingFee = product.ApplyRestockingFee;
             AverageCost = product.AverageCost;
             BrandId = product.BrandId;
-            CategoryCode = product.CategoryCode;
             Color = product.Color;
-            DefaultMax = product.DefaultMax;
-            DefaultMin = product.DefaultMin;
             DefaultReturnType = product.DefaultReturnType;
-            DepartmentCode = product.DepartmentCode;
             Description = product.Description;
             Description2 = product.Description2;
             Description3 = product.Description3;
@@ -38,6 +37,7 @@ namespace EntityServices.ViewModels
             IsWebItem = product.IsWebItem;
             IsWebPublished = product.IsWebPublished;
             ItemDimensions = product.ItemDimensions;
+            ItemWeight = product.ItemWeight;
             LabelLayoutId = product.LabelLayoutId;
             LastCost = product.LastCost;
             LastPrice = product.LastPrice;
@@ -57,6 +57,10 @@ namespace EntityServices.ViewModels
             PrimaryVendorItemNum = product.PrimaryVendorItemNum;
             ProductId = product.ProductId;
             ProductStatusId = product.ProductStatusId;
+            ProductStatusName = product.ProductStatusName;
+            ProductType = product.ProductType;
+            ProductTypeId = product.ProductTypeId ?? default(long);
+            PromoTag = product.PromoTag;
             Size1 = product.Size1;
             Size1Description = product.Size1Description;
             Size2 = product.Size2;
@@ -65,7 +69,7 @@ namespace EntityServices.ViewModels
             SkuExtended = product.SkuExtended;
             SoldAs = product.SoldAs;
             SpiffAmount = product.SpiffAmount;
-            SubCategoryCode = product.SubCategoryCode;
+            SupplementalTaxRequired = product.SupplementalTaxRequired;
             UDF1 = product.UDF1;
             UDF2 = product.UDF2;
             UDF3 = product.UDF3;
@@ -74,74 +78,38 @@ namespace EntityServices.ViewModels
             UDF6 = product.UDF6;
             UDF7 = product.UDF7;
             UDF8 = product.UDF8;
-            VariableMaxPrice = product.VariableMaxPrice;
-            VariableMinPrice = product.VariableMinPrice;
+            UomBaseQtyMultiplier = product.UomBaseQtyMultiplier;
+            VariableMaxPrice = product.VariableMaxPrice ?? default(decimal);
+            VariableMinPrice = product.VariableMinPrice ?? default(decimal);
             WeightUnit = product.WeightUnit;
             WholesalePrice = product.WholesalePrice;
         }
         public ProductViewModel(ProductViewModel other)
         {
-            ProductId = other.ProductId;
-            SkuExtended = other.SkuExtended;
-            Size1 = other.Size1;
-            Size2 = other.Size2;
-            Color = other.Color;
-            PrimaryVendor = other.PrimaryVendor;
-            PrimaryVendorId = other.PrimaryVendorId;
             VendorCost = other.VendorCost;
-            PrimaryVendorItemNum = other.PrimaryVendorItemNum;
-            Selected = other.Selected;
-            Description = other.Description;
-            Sku = other.Sku;
-            IsAgeRestricted = other.IsAgeRestricted;
-            MinAgeRestriction = other.MinAgeRestriction;
-            Description2 = other.Description2;
-            Description3 = other.Description3;
-            Description4 = other.Description4;
-            DepartmentCode = other.DepartmentCode;
-            CategoryCode = other.CategoryCode;
-            SubCategoryCode = other.SubCategoryCode;
-            SpiffAmount = other.SpiffAmount;
-            SoldAs = other.SoldAs;
             SkuGenerationType = other.SkuGenerationType;
-            Size1Description = other.Size1Description;
-            Size2Description = other.Size2Description;
-            ProductStatusId = other.ProductStatusId;
-            InternalNotes = other.InternalNotes;
-            Notes = other.Notes;
-            Price = other.Price;
-            PreferredMargin = other.PreferredMargin;
-            IsNonReturnable = other.IsNonReturnable;
-            IsNonDiscount = other.IsNonDiscount;
-            NonCommission = other.NonCommission;
-            MSRP = other.MSRP;
-            DefaultMin = other.DefaultMin;
-            DefaultMax = other.DefaultMax;
-            BrandId = other.BrandId;
-            AverageCost = other.AverageCost;
-            ApplyRestockingFee = other.ApplyRestockingFee;
-            AllowPriceLevels = other.AllowPriceLevels;
-            AllowPriceChange = other.AllowPriceChange;
-            DefaultReturnType = other.DefaultReturnType;
-            EnforceSN = other.EnforceSN;
             InitialPrice = other.InitialPrice;
-            IsFood = other.IsFood;
-            IsNonInventory = other.IsNonInventory;
-            IsTaxable = other.IsTaxable;
-            IsTobacco = other.IsTobacco;
-            IsWebFeatured = other.IsWebFeatured;
-            IsWebItem = other.IsWebItem;
-            IsWebPublished = other.IsWebPublished;
-            ItemDimensions = other.ItemDimensions;
             LabelLayoutId = other.LabelLayoutId;
-            LastCost = other.LastCost;
-            LastPrice = other.LastPrice;
-            Margin = other.Margin;
             MarkupCost = other.MarkupCost;
             MarkupCostMaintain = other.MarkupCostMaintain;
             MarkupCostPercent = other.MarkupCostPercent;
-            MfgPartNum = other.MfgPartNum;
-            MinAdvertisedPrice = other.MinAdvertisedPrice;
+            Dimensions = other.Dimensions;
+            IsUOM = other.IsUOM;
+            IsCaseProduct = other.IsCaseProduct;
+            EnableSN = other.EnableSN;
+            OrigInactiveStatus = other.OrigInactiveStatus;
+            Orig_VendorCost = other.Orig_VendorCost;
+            PrimaryImage = other.PrimaryImage;
+            ProductId = other.ProductId;
+            Selected = other.Selected;
+            UomBaseQtyMultiplier = other.UomBaseQtyMultiplier;
+            Description = other.Description;
+            Description2 = other.Description2;
+            Description3 = other.Description3;
+            Description4 = other.Description4;
+            Sku = other.Sku;
+            SkuExtended = other.SkuExtended;
+            Brand = other.Brand;
             UDF1 = other.UDF1;
             UDF2 = other.UDF2;
             UDF3 = other.UDF3;
@@ -150,33 +118,75 @@ namespace EntityServices.ViewModels
             UDF6 = other.UDF6;
             UDF7 = other.UDF7;
             UDF8 = other.UDF8;
-            Dimensions = other.Dimensions;
-            WeightUnit = other.WeightUnit;
-            CatalogPrice = other.CatalogPrice;
-            WholesalePrice = other.WholesalePrice;
-            VariableMaxPrice = other.VariableMaxPrice;
-            VariableMinPrice = other.VariableMinPrice;
-            IsVariablePrice = other.IsVariablePrice;
-            IsStyleItem = other.IsStyleItem;
-            IsUOM = other.IsUOM;
-            IsCaseProduct = other.IsCaseProduct;
-            EnableSN = other.EnableSN;
-            Inactive = other.Inactive;
-            OrigInactiveStatus = other.OrigInactiveStatus;
-            Orig_VendorCost = other.Orig_VendorCost;
+            Size1 = other.Size1;
+            Size1Description = other.Size1Description;
+            Size2 = other.Size2;
+            Size2Description = other.Size2Description;
             Department = other.Department;
             Category = other.Category;
             SubCategory = other.SubCategory;
-            Brand = other.Brand;
-            PrimaryImage = other.PrimaryImage;
+            Color = other.Color;
+            MSRP = other.MSRP;
+            AverageCost = other.AverageCost;
+            WholesalePrice = other.WholesalePrice;
+            MinAdvertisedPrice = other.MinAdvertisedPrice;
+            DepartmentCode = other.DepartmentCode;
+            CategoryCode = other.CategoryCode;
+            SubCategoryCode = other.SubCategoryCode;
+            CatalogPrice = other.CatalogPrice;
+            Notes = other.Notes;
+            InternalNotes = other.InternalNotes;
+            ItemDimensions = other.ItemDimensions;
+            BrandId = other.BrandId;
+            Margin = other.Margin;
+            WeightUnit = other.WeightUnit;
+            PromoTag = other.PromoTag;
+            Inactive = other.Inactive;
+            SupplementalTaxRequired = other.SupplementalTaxRequired;
+            IsAgeRestricted = other.IsAgeRestricted;
+            MinAgeRestriction = other.MinAgeRestriction;
+            IsStyleItem = other.IsStyleItem;
+            IsFood = other.IsFood;
+            IsNonDiscount = other.IsNonDiscount;
+            IsNonInventory = other.IsNonInventory;
+            IsNonReturnable = other.IsNonReturnable;
+            IsTaxable = other.IsTaxable;
+            IsTobacco = other.IsTobacco;
+            ProductStatusId = other.ProductStatusId;
+            ProductStatusName = other.ProductStatusName;
+            AllowPriceChange = other.AllowPriceChange;
+            AllowPriceLevels = other.AllowPriceLevels;
+            SpiffAmount = other.SpiffAmount;
+            MfgPartNum = other.MfgPartNum;
+            NonCommission = other.NonCommission;
+            ApplyRestockingFee = other.ApplyRestockingFee;
+            EnforceSN = other.EnforceSN;
+            SoldAs = other.SoldAs;
+            ProductTypeId = other.ProductTypeId;
+            DefaultMin = other.DefaultMin;
+            DefaultMax = other.DefaultMax;
+            PrimaryVendor = other.PrimaryVendor;
+            PrimaryVendorId = other.PrimaryVendorId;
+            IsVariablePrice = other.IsVariablePrice;
+            VariableMinPrice = other.VariableMinPrice;
+            VariableMaxPrice = other.VariableMaxPrice;
+            IsWebItem = other.IsWebItem;
+            ProductType = other.ProductType;
+            LastPrice = other.LastPrice;
+            LastCost = other.LastCost;
+            Price = other.Price;
+            PreferredMargin = other.PreferredMargin;
+            DefaultReturnType = other.DefaultReturnType;
+            ItemWeight = other.ItemWeight;
+            PrimaryVendorItemNum = other.PrimaryVendorItemNum;
+            IsWebPublished = other.IsWebPublished;
+            IsWebFeatured = other.IsWebFeatured;
         }
         public ProductViewModel(viewProductCatalog viewProductCatalog)
         {
             AverageCost = viewProductCatalog.AverageCost ?? default(decimal);
             CatalogPrice = viewProductCatalog.CatalogPrice ?? default(decimal);
-            CategoryCode = viewProductCatalog.CategoryCode;
             Color = viewProductCatalog.Color;
-            DepartmentCode = viewProductCatalog.DepartmentCode;
             Description = viewProductCatalog.Description;
             Description2 = viewProductCatalog.Description2;
             Description3 = viewProductCatalog.Description3;
@@ -197,102 +207,27 @@ namespace EntityServices.ViewModels
             Size2Description = viewProductCatalog.Size2Description;
             Sku = viewProductCatalog.Sku;
             SkuExtended = viewProductCatalog.SkuExtended;
-            SubCategoryCode = viewProductCatalog.SubCategoryCode;
-            VariableMaxPrice = viewProductCatalog.VariableMaxPrice;
-            VariableMinPrice = viewProductCatalog.VariableMinPrice;
+            VariableMaxPrice = viewProductCatalog.VariableMaxPrice ?? default(decimal);
+            VariableMinPrice = viewProductCatalog.VariableMinPrice ?? default(decimal);
         }
         public ProductViewModel(viewProductPriceChange viewProductPriceChange)
         {
             Inactive = viewProductPriceChange.Inactive;
         }
-        public bool AllowPriceChange { get => Get<bool>(); set => Set(value); }
-        public bool AllowPriceLevels { get => Get<bool>(); set => Set(value); }
-        public bool ApplyRestockingFee { get => Get<bool>(); set => Set(value); }
-        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
-        public string Brand { get => Get<string>(); set => Set(value); }
-        public long? BrandId { get => Get<long?>(); set => Set(value); }
-        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
-        public string Category { get => Get<string>(); set => Set(value); }
-        public string CategoryCode { get => Get<string>(); set => Set(value); }
-        public string Color { get => Get<string>(); set => Set(value); }
-        public decimal DefaultMax { get => Get<decimal>(); set => Set(value); }
-        public decimal DefaultMin { get => Get<decimal>(); set => Set(value); }
-        public int DefaultReturnType { get => Get<int>(); set => Set(value); }
-        public string Department { get => Get<string>(); set => Set(value); }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
-        public string Description { get => Get<string>(); set => Set(value); }
-        public string Description2 { get => Get<string>(); set => Set(value); }
-        public string Description3 { get => Get<string>(); set => Set(value); }
-        public string Description4 { get => Get<string>(); set => Set(value); }
         public string Dimensions { get => Get<string>(); set => Set(value); }
         public bool EnableSN { get => Get<bool>(); set => Set(value); }
-        public bool EnforceSN { get => Get<bool>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
         public decimal InitialPrice { get => Get<decimal>(); set => Set(value); }
-        public string InternalNotes { get => Get<string>(); set => Set(value); }
-        public bool IsAgeRestricted { get => Get<bool>(); set => Set(value); }
         public bool IsCaseProduct { get => Get<bool>(); set => Set(value); }
-        public bool IsFood { get => Get<bool>(); set => Set(value); }
-        public bool IsNonDiscount { get => Get<bool>(); set => Set(value); }
-        public bool IsNonInventory { get => Get<bool>(); set => Set(value); }
-        public bool IsNonReturnable { get => Get<bool>(); set => Set(value); }
-        public bool IsStyleItem { get => Get<bool>(); set => Set(value); }
-        public bool IsTaxable { get => Get<bool>(); set => Set(value); }
-        public bool IsTobacco { get => Get<bool>(); set => Set(value); }
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
-        public bool IsVariablePrice { get => Get<bool>(); set => Set(value); }
-        public bool IsWebFeatured { get => Get<bool>(); set => Set(value); }
-        public bool IsWebItem { get => Get<bool>(); set => Set(value); }
-        public bool IsWebPublished { get => Get<bool>(); set => Set(value); }
-        public string ItemDimensions { get => Get<string>(); set => Set(value); }
         public long? LabelLayoutId { get => Get<long?>(); set => Set(value); }
-        public decimal LastCost { get => Get<decimal>(); set => Set(value); }
-        public decimal? LastPrice { get => Get<decimal?>(); set => Set(value); }
-        public decimal MSRP { get => Get<decimal>(); set => Set(value); }
-        public decimal Margin { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCost { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCostMaintain { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCostPercent { get => Get<decimal>(); set => Set(value); }
-        public string MfgPartNum { get => Get<string>(); set => Set(value); }
-        public decimal MinAdvertisedPrice { get => Get<decimal>(); set => Set(value); }
-        public int MinAgeRestriction { get => Get<int>(); set => Set(value); }
-        public bool NonCommission { get => Get<bool>(); set => Set(value); }
-        public string Notes { get => Get<string>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
         public decimal? Orig_VendorCost { get => Get<decimal?>(); set => Set(value); }
-        public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
-        public decimal Price { get => Get<decimal>(); set => Set(value); }
         public string PrimaryImage { get => Get<string>(); set => Set(value); }
-        public string PrimaryVendor { get => Get<string>(); set => Set(value); }
-        public long? PrimaryVendorId { get => Get<long?>(); set => Set(value); }
-        public string PrimaryVendorItemNum { get => Get<string>(); set => Set(value); }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public long? ProductStatusId { get => Get<long?>(); set => Set(value); }
-        public bool Selected { get => Get<bool>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
-        public string Size1Description { get => Get<string>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
-        public string Size2Description { get => Get<string>(); set => Set(value); }
-        public string Sku { get => Get<string>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
         public short SkuGenerationType { get => Get<short>(); set => Set(value); }
-        public string SoldAs { get => Get<string>(); set => Set(value); }
-        public decimal SpiffAmount { get => Get<decimal>(); set => Set(value); }
-        public string SubCategory { get => Get<string>(); set => Set(value); }
-        public string SubCategoryCode { get => Get<string>(); set => Set(value); }
-        public string UDF1 { get => Get<string>(); set => Set(value); }
-        public string UDF2 { get => Get<string>(); set => Set(value); }
-        public string UDF3 { get => Get<string>(); set => Set(value); }
-        public string UDF4 { get => Get<string>(); set => Set(value); }
-        public string UDF5 { get => Get<string>(); set => Set(value); }
-        public string UDF6 { get => Get<string>(); set => Set(value); }
-        public string UDF7 { get => Get<string>(); set => Set(value); }
-        public string UDF8 { get => Get<string>(); set => Set(value); }
-        public decimal? VariableMaxPrice { get => Get<decimal?>(); set => Set(value); }
-        public decimal? VariableMinPrice { get => Get<decimal?>(); set => Set(value); }
         public decimal? VendorCost { get => Get<decimal?>(); set => Set(value); }
-        public string WeightUnit { get => Get<string>(); set => Set(value); }
-        public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
         public void Update(Product product)
         {
             AllowPriceChange = product.AllowPriceChange;
@@ -300,12 +235,8 @@ namespace EntityServices.ViewModels
             ApplyRestockingFee = product.ApplyRestockingFee;
             AverageCost = product.AverageCost;
             BrandId = product.BrandId;
-            CategoryCode = product.CategoryCode;
             Color = product.Color;
-            DefaultMax = product.DefaultMax;
-            DefaultMin = product.DefaultMin;
             DefaultReturnType = product.DefaultReturnType;
-            DepartmentCode = product.DepartmentCode;
             Description = product.Description;
             Description2 = product.Description2;
             Description3 = product.Description3;
@@ -327,6 +258,7 @@ namespace EntityServices.ViewModels
             IsWebItem = product.IsWebItem;
             IsWebPublished = product.IsWebPublished;
             ItemDimensions = product.ItemDimensions;
+            ItemWeight = product.ItemWeight;
             LabelLayoutId = product.LabelLayoutId;
             LastCost = product.LastCost;
             LastPrice = product.LastPrice;
@@ -346,6 +278,10 @@ namespace EntityServices.ViewModels
             PrimaryVendorItemNum = product.PrimaryVendorItemNum;
             ProductId = product.ProductId;
             ProductStatusId = product.ProductStatusId;
+            ProductStatusName = product.ProductStatusName;
+            ProductType = product.ProductType;
+            ProductTypeId = product.ProductTypeId ?? default(long);
+            PromoTag = product.PromoTag;
             Size1 = product.Size1;
             Size1Description = product.Size1Description;
             Size2 = product.Size2;
@@ -354,7 +290,7 @@ namespace EntityServices.ViewModels
             SkuExtended = product.SkuExtended;
             SoldAs = product.SoldAs;
             SpiffAmount = product.SpiffAmount;
-            SubCategoryCode = product.SubCategoryCode;
+            SupplementalTaxRequired = product.SupplementalTaxRequired;
             UDF1 = product.UDF1;
             UDF2 = product.UDF2;
             UDF3 = product.UDF3;
@@ -363,8 +299,9 @@ namespace EntityServices.ViewModels
             UDF6 = product.UDF6;
             UDF7 = product.UDF7;
             UDF8 = product.UDF8;
-            VariableMaxPrice = product.VariableMaxPrice;
-            VariableMinPrice = product.VariableMinPrice;
+            UomBaseQtyMultiplier = product.UomBaseQtyMultiplier;
+            VariableMaxPrice = product.VariableMaxPrice ?? default(decimal);
+            VariableMinPrice = product.VariableMinPrice ?? default(decimal);
             WeightUnit = product.WeightUnit;
             WholesalePrice = product.WholesalePrice;
         }

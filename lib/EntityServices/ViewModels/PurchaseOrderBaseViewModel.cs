@@ -12,6 +12,28 @@ namespace EntityServices.ViewModels
 {
     public class PurchaseOrderBaseViewModel : BaseViewModel
     {
-
+        public PurchaseOrderBaseViewModel(PurchaseOrder purchaseOrder)
+        {
+        }
+        public PurchaseOrderBaseViewModel(viewPurchaseOrder viewPurchaseOrder)
+        {
+        }
+        public PurchaseOrderBaseViewModel(viewPurchaseOrdersFullDetail viewPurchaseOrdersFullDetail, List<viewPurchaseOrdersFullDetail> list, viewInvGroupDetails destinationInvGroup, viewInvGroupDetails billingInvGroup, viewInvGroupDetails creatingInvGroup, Workstation creatingWorkstation, Employee lockingEmployee, Workstation lockingWorkstation)
+        {
+            List = list;
+            DestinationInvGroup = destinationInvGroup;
+            BillingInvGroup = billingInvGroup;
+            CreatingInvGroup = creatingInvGroup;
+            CreatingWorkstation = creatingWorkstation;
+            LockingEmployee = lockingEmployee;
+            LockingWorkstation = lockingWorkstation;
+        }
+        public viewInvGroupDetails BillingInvGroup { get => Get<viewInvGroupDetails>(); set => Set(value); }
+        public viewInvGroupDetails CreatingInvGroup { get => Get<viewInvGroupDetails>(); set => Set(value); }
+        public Workstation CreatingWorkstation { get => Get<Workstation>(); set => Set(value); }
+        public viewInvGroupDetails DestinationInvGroup { get => Get<viewInvGroupDetails>(); set => Set(value); }
+        public List<viewPurchaseOrdersFullDetail> List { get => GetList<List<viewPurchaseOrdersFullDetail>>(); set => Set(value); }
+        public Employee LockingEmployee { get => Get<Employee>(); set => Set(value); }
+        public Workstation LockingWorkstation { get => Get<Workstation>(); set => Set(value); }
     }
 }

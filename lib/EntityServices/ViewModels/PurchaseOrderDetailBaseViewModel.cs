@@ -16,6 +16,17 @@ namespace EntityServices.ViewModels
         {
             CostFormatString = costFormatString;
         }
+        public PurchaseOrderDetailBaseViewModel(string costStringFormatter)
+        {
+            CostStringFormatter = costStringFormatter;
+        }
+        public PurchaseOrderDetailBaseViewModel(viewPurchaseOrdersFullDetail viewPurchaseOrdersFullDetail, Workstation creatingWorkstation, string costStringFormatter)
+        {
+            CreatingWorkstation = creatingWorkstation;
+            CostStringFormatter = costStringFormatter;
+        }
         public string CostFormatString { get => Get<string>(); set => Set(value); }
+        public string CostStringFormatter { get => Get<string>(); set => Set(value); }
+        public Workstation CreatingWorkstation { get => Get<Workstation>(); set => Set(value); }
     }
 }

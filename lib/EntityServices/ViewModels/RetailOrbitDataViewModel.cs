@@ -4,17 +4,18 @@ namespace EntityServices.ViewModels
 {
     public class RetailOrbitDataViewModel : BaseViewModel
     {
-        public RetailOrbitDataViewModel(string clientCode, long companyCode, procRetailOrbitData procRetailOrbitData, int onOrderPrice)
+        public RetailOrbitDataViewModel(string clientCode, long companyCode, procRetailOrbitData entry, int onOrderPrice)
         {
             ClientCode = clientCode;
             CompanyCode = companyCode;
-            ProcRetailOrbitData = procRetailOrbitData;
+            Entry = entry;
             OnOrderPrice = onOrderPrice;
         }
         public string ClassCode { get => Get<string>(); set => Set(value); }
         public string ClassName { get => Get<string>(); set => Set(value); }
         public string ClientCode { get => Get<string>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public procRetailOrbitData Entry { get => Get<procRetailOrbitData>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public decimal InventoryAdjustment { get => Get<decimal>(); set => Set(value); }
         public decimal InventoryOnHand { get => Get<decimal>(); set => Set(value); }
@@ -26,7 +27,6 @@ namespace EntityServices.ViewModels
         public decimal OnOrderCost { get => Get<decimal>(); set => Set(value); }
         public int OnOrderPrice { get => Get<int>(); set => Set(value); }
         public decimal OnOrderRetail { get => Get<decimal>(); set => Set(value); }
-        public procRetailOrbitData ProcRetailOrbitData { get => Get<procRetailOrbitData>(); set => Set(value); }
         public decimal ReceivedCost { get => Get<decimal>(); set => Set(value); }
         public decimal ReceivedRetail { get => Get<decimal>(); set => Set(value); }
         public string RecordType { get => Get<string>(); set => Set(value); }

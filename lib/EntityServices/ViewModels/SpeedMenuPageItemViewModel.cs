@@ -5,6 +5,31 @@ namespace EntityServices.ViewModels
 {
     public class SpeedMenuPageItemViewModel : BaseViewModel
     {
+        public SpeedMenuPageItemViewModel(SpeedMenuPageItemViewModel other)
+        {
+            Description = other.Description;
+            VisibleOnMenu = other.VisibleOnMenu;
+            Guid = other.Guid;
+            TileSize = other.TileSize;
+            IsNew = other.IsNew;
+            MarkedForDeletion = other.MarkedForDeletion;
+            ShowSKU = other.ShowSKU;
+            Size1 = other.Size1;
+            Size2 = other.Size2;
+            Color = other.Color;
+            ColorARGB = other.ColorARGB;
+            FontColorARGB = other.FontColorARGB;
+            SkuExtended = other.SkuExtended;
+            ShowSize = other.ShowSize;
+            FormattedSize = other.FormattedSize;
+            ShowColor = other.ShowColor;
+            ShowPrice = other.ShowPrice;
+            Price = other.Price;
+            ShowImage = other.ShowImage;
+            ImageUrl = other.ImageUrl;
+            Index = other.Index;
+            ProductId = other.ProductId;
+        }
         public SpeedMenuPageItemViewModel(int index)
         {
             Index = index;

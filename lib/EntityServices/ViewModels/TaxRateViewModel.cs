@@ -1,9 +1,13 @@
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
 
 namespace EntityServices.ViewModels
 {
     public class TaxRateViewModel : BaseViewModel
     {
+        public TaxRateViewModel(ILoggingService logger, string loggingLevel)
+        {
+        }
         public TaxRateViewModel(TaxRate taxRate)
         {
             AltTaxRate = taxRate.AltTaxRate;
@@ -25,6 +29,26 @@ namespace EntityServices.ViewModels
             ZipCode = taxRate.ZipCode;
         }
         public TaxRateViewModel(TaxRate taxRate, EntityServices.Services.LoggingService logger, string loggingLevel)
+        {
+            AltTaxRate = taxRate.AltTaxRate;
+            EstimatedCityRate = taxRate.EstimatedCityRate;
+            EstimatedCombinedRate = taxRate.EstimatedCombinedRate;
+            EstimatedCountyRate = taxRate.EstimatedCountyRate;
+            EstimatedSpecialRate = taxRate.EstimatedSpecialRate;
+            FoodTax = taxRate.FoodTax;
+            RiskLevel = taxRate.RiskLevel;
+            ShowInTaxSelection = taxRate.ShowInTaxSelection;
+            State = taxRate.State;
+            StateRate = taxRate.StateRate;
+            SupplementalTax = taxRate.SupplementalTax;
+            TaxRegionName = taxRate.TaxRegionName;
+            TaxSelectionName = taxRate.TaxSelectionName;
+            TobaccoTax = taxRate.TobaccoTax;
+            VATRate = taxRate.VATRate;
+            WholesaleTaxRate = taxRate.WholesaleTaxRate;
+            ZipCode = taxRate.ZipCode;
+        }
+        public TaxRateViewModel(TaxRate taxRate, ILoggingService logger, string loggingLevel)
         {
             AltTaxRate = taxRate.AltTaxRate;
             EstimatedCityRate = taxRate.EstimatedCityRate;

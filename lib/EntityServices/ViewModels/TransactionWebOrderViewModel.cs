@@ -5,13 +5,13 @@ namespace EntityServices.ViewModels
 {
     public class TransactionWebOrderViewModel : BaseViewModel
     {
-        public TransactionWebOrderViewModel(Transaction transaction, PrinterLayout printerLayout, bool isReceipt)
+        public TransactionWebOrderViewModel(Transaction transaction, PrinterLayout transLayout, bool isReceipt)
         {
             Id = transaction.Id;
             Total = transaction.Total;
             TotalPayments = transaction.TotalPayments;
             TransactionTypeId = transaction.TransactionTypeId;
-            PrinterLayout = printerLayout;
+            TransLayout = transLayout;
             IsReceipt = isReceipt;
         }
         public TransactionWebOrderViewModel(Transaction transaction, PrinterLayout printerLayout, bool isReceipt, bool isReprint)
@@ -34,6 +34,7 @@ namespace EntityServices.ViewModels
         public AddressViewModel ShipToAddress { get => Get<AddressViewModel>(); set => Set(value); }
         public decimal Total { get => Get<decimal>(); set => Set(value); }
         public decimal TotalPayments { get => Get<decimal>(); set => Set(value); }
+        public PrinterLayout TransLayout { get => Get<PrinterLayout>(); set => Set(value); }
         public long TransactionTypeId { get => Get<long>(); set => Set(value); }
         public long WebOrderNumber { get => Get<long>(); set => Set(value); }
         public string WebShipAddress1 { get => Get<string>(); set => Set(value); }

@@ -18,8 +18,21 @@ namespace EntityServices.ViewModels
             TransferDetailId = transferDetail.Id;
             Status = status;
         }
+        public TransferDetailBaseViewModel(viewProductCatalog viewProductCatalog, decimal quantity, PrinterLayout printerLayout)
+        {
+            ProductId = viewProductCatalog.ProductId;
+            Quantity = quantity;
+            PrinterLayout = printerLayout;
+        }
+        public TransferDetailBaseViewModel(viewProductsForTransfer viewProductsForTransfer, decimal quantity, PrinterLayout printerLayout)
+        {
+            ProductId = viewProductsForTransfer.ProductId;
+            Quantity = quantity;
+            PrinterLayout = printerLayout;
+        }
         public string EnforceSN { get => Get<string>(); set => Set(value); }
         public bool IsUOM { get => Get<bool>(); set => Set(value); }
+        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public decimal QtyScanned { get => Get<decimal>(); set => Set(value); }
         public decimal Quantity { get => Get<decimal>(); set => Set(value); }
