@@ -48,8 +48,8 @@ namespace EntityServices.ViewModels
             WholesalePrice = other.WholesalePrice;
             Color = other.Color;
             Description = other.Description;
-            Size1 = other.Size1;
             Size2 = other.Size2;
+            Size1 = other.Size1;
         }
         public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
         {

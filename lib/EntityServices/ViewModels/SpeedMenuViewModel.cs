@@ -13,6 +13,15 @@ namespace EntityServices.ViewModels
             PageName = speedMenu.PageName;
             Rows = speedMenu.Rows;
         }
+        public SpeedMenuViewModel(SpeedMenuViewModel other, bool isNew)
+        {
+            DisplayName = other.DisplayName;
+            Inactive = other.Inactive;
+            Id = other.Id;
+            Rows = other.Rows;
+            Cols = other.Cols;
+            PageName = other.PageName;
+        }
         public string Cols { get => Get<string>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }

@@ -70,6 +70,15 @@ namespace EntityServices.ViewModels
             InvGroupName = other.InvGroupName;
             CanSeeCost = other.CanSeeCost;
         }
+        public VendorProductOrderViewModel(viewProductVendorFullDetail viewProductVendorFullDetail, long invGroupId, string invGroupName, bool canSeeCost)
+        {
+            AverageCost = viewProductVendorFullDetail.AverageCost;
+            ProductId = viewProductVendorFullDetail.ProductId;
+            ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
+            InvGroupId = invGroupId;
+            InvGroupName = invGroupName;
+            CanSeeCost = canSeeCost;
+        }
         public VendorProductOrderViewModel(viewProductVendorSimple viewProductVendorSimple, decimal storeQty, decimal min, decimal max)
         {
             AverageCost = viewProductVendorSimple.AverageCost;
@@ -88,6 +97,26 @@ namespace EntityServices.ViewModels
             StoreQty = storeQty;
             Min = min;
             Max = max;
+        }
+        public VendorProductOrderViewModel(viewProductVendorSimple viewProductVendorSimple, decimal storeQty, decimal min, decimal max, bool canSeeCost)
+        {
+            AverageCost = viewProductVendorSimple.AverageCost;
+            CatalogPrice = viewProductVendorSimple.CatalogPrice;
+            Color = viewProductVendorSimple.Color;
+            Description = viewProductVendorSimple.Description;
+            IsNonInventory = viewProductVendorSimple.IsNonInventory;
+            Max = viewProductVendorSimple.Max;
+            Min = viewProductVendorSimple.Min;
+            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? default(decimal);
+            ProductId = viewProductVendorSimple.ProductId;
+            Size1 = viewProductVendorSimple.Size1;
+            Size2 = viewProductVendorSimple.Size2;
+            Sku = viewProductVendorSimple.Sku;
+            SkuExtended = viewProductVendorSimple.SkuExtended;
+            StoreQty = storeQty;
+            Min = min;
+            Max = max;
+            CanSeeCost = canSeeCost;
         }
         public decimal AvailableQty { get => Get<decimal>(); set => Set(value); }
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
