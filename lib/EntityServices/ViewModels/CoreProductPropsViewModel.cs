@@ -2,8 +2,6 @@ namespace EntityServices.ViewModels
 {
     public class CoreProductPropsViewModel : BaseViewModel
     {
-        public CoreProductPropsViewModel()
-        {
-        }
+
     }
 }

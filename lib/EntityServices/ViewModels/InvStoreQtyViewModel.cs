@@ -46,10 +46,10 @@ namespace EntityServices.ViewModels
             AverageCost = other.AverageCost;
             LastCost = other.LastCost;
             WholesalePrice = other.WholesalePrice;
-            Color = other.Color;
-            Description = other.Description;
             Size2 = other.Size2;
             Size1 = other.Size1;
+            Description = other.Description;
+            Color = other.Color;
         }
         public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
         {

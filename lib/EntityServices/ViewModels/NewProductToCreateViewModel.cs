@@ -5,9 +5,6 @@ namespace EntityServices.ViewModels
 {
     public class NewProductToCreateViewModel : BaseViewModel
     {
-        public NewProductToCreateViewModel()
-        {
-        }
         public bool AllowPriceChange { get => Get<bool>(); set => Set(value); }
         public bool AllowPriceLevels { get => Get<bool>(); set => Set(value); }
         public bool ApplyRestockingFee { get => Get<bool>(); set => Set(value); }

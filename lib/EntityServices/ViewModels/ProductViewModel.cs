@@ -171,16 +171,16 @@ namespace EntityServices.ViewModels
             VariableMinPrice = other.VariableMinPrice;
             VariableMaxPrice = other.VariableMaxPrice;
             IsWebItem = other.IsWebItem;
-            DefaultReturnType = other.DefaultReturnType;
-            LastCost = other.LastCost;
-            PreferredMargin = other.PreferredMargin;
-            LastPrice = other.LastPrice;
-            ItemWeight = other.ItemWeight;
-            Price = other.Price;
             ProductType = other.ProductType;
+            Price = other.Price;
+            PreferredMargin = other.PreferredMargin;
+            ItemWeight = other.ItemWeight;
+            LastPrice = other.LastPrice;
+            LastCost = other.LastCost;
+            DefaultReturnType = other.DefaultReturnType;
+            IsWebFeatured = other.IsWebFeatured;
             PrimaryVendorItemNum = other.PrimaryVendorItemNum;
             IsWebPublished = other.IsWebPublished;
-            IsWebFeatured = other.IsWebFeatured;
         }
         public ProductViewModel(viewProductCatalog viewProductCatalog)
         {

@@ -1,0 +1,7 @@
+namespace EntityServices.Models
+{
+    public class BaseFilterProperties
+    {
+
+    }
+}
