@@ -169,6 +169,8 @@ namespace EntityServices.Services
         public EntityList<T> GetByInvGroupId(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level, ExCoreInfo info) =>
             SearchBy(pm, criteria, log, strategy, level);
 
+        public EntityList<T> SearchBy(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, string level) => SearchBy(pm, null, log, strategy, level);
+
         // A proc* fix-up: its database function run without arguments; its rows report what it changed.
         public EntityList<T> RunFix(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, string level) => SearchBy(pm, null, log, strategy, level);
 
@@ -176,11 +178,12 @@ namespace EntityServices.Services
 
         // A proc* type runs its database function with the criteria's set values as named arguments. Any other type is filtered
         // on each set criterion (null leaves a criterion out): a column's name gives an equality (a list: the column in the list),
-        // XStart/X_start/XFrom and XEnd/X_end/XTo a range on X, StartDate/EndDate a range on the type's date column, ExcludeInactive the active rows.
+        // XStart/X_start/XFrom and XEnd/X_end/XTo a range on X, StartDate/EndDate a range on the type's date column, ExcludeInactive the active rows,
+        // ResultsMax/TopCount/MaxResults the number of rows.
         public virtual EntityList<T> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel)
         {
             var set = (criteria?.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance) ?? new PropertyInfo[0])
-                .Where(p => p.CanRead && p.GetIndexParameters().Length == 0).Select(p => (p.Name, p.PropertyType, Value: p.GetValue(criteria)))
+                .Where(p => p.CanRead && p.GetIndexParameters().Length == 0).Select(p => (p.Name, p.PropertyType, Value: ValueOf(p, criteria)))
                 .Where(p => IsSet(p.PropertyType, p.Value)).ToList();
             if (typeof(T).Name.StartsWith("proc"))
             {
@@ -192,12 +195,23 @@ namespace EntityServices.Services
             var clauses = 0;
             foreach (var (name, _, value) in set)
             {
+                if (name == "ResultsMax" || name == "TopCount" || name == "MaxResults")
+                {
+                    q.Top = Convert.ToInt32(value);
+                    continue;
+                }
                 var (col, op, args) = Criterion(name, value);
                 if (col == null) continue;
                 q.AddClause(col, op, args);
                 if (++clauses > 1) q.AddOperator(EntityBooleanOp.And);
             }
             return ToEntityList(pm, log, q, strategy, loggingLevel);
+        }
+
+        static object ValueOf(PropertyInfo p, object criteria)
+        {
+            try { return p.GetValue(criteria); }
+            catch (TargetInvocationException) { return null; }
         }
 
         static (EntityColumn, EntityQueryOp, object[]) Criterion(string name, object value)

@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -28,11 +29,8 @@ namespace DevExpress.XtraEditors
         }
 
         public virtual object EditValue { get { return editValue; } set { SetEditValue(value); } }
-        public object OldEditValue { get; private set; }
-        public bool IsModified { get; set; }
         public string ErrorText { get; set; }
         public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
-        public virtual bool IsEditorActive { get { return ContainsFocus; } }
 
         public event EventHandler EditValueChanged { add { Properties.EditValueChanged += value; } remove { Properties.EditValueChanged -= value; } }
         public event ChangingEventHandler EditValueChanging { add { Properties.EditValueChanging += value; } remove { Properties.EditValueChanging -= value; } }
@@ -44,9 +42,7 @@ namespace DevExpress.XtraEditors
             if (Equals(value, editValue)) return true;
             var e = new ChangingEventArgs(editValue, value);
             if (!Properties.RaiseChanging(this, e)) { RefreshDisplay(); return false; }
-            OldEditValue = editValue;
             editValue = e.NewValue;
-            IsModified = true;
             RefreshDisplay();
             Properties.RaiseChanged(this);
             OnEditValueChanged();
@@ -70,8 +66,6 @@ namespace DevExpress.XtraEditors
         // Shows EditValue in the hosted control.
         protected virtual void UpdateDisplay() { Invalidate(); }
 
-        public virtual bool DoValidate() { return Properties.RaiseValidating(this); }
-
         public virtual void Reset() { EditValue = null; }
 
         protected override void OnCreateControl()
@@ -79,8 +73,11 @@ namespace DevExpress.XtraEditors
             base.OnCreateControl();
             var a = Properties.Appearance;
             if (a.Options.UseFont) Font = a.Font;
-            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) BackColor = a.BackColor;
-            if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) ForeColor = a.ForeColor;
+            foreach (Control c in new Control[] { this }.Concat(Controls.Cast<Control>().Take(1)))
+            {
+                if (a.Options.UseBackColor && !a.BackColor.IsEmpty) c.BackColor = a.BackColor;
+                if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) c.ForeColor = a.ForeColor;
+            }
             RefreshDisplay();
         }
 

@@ -10,16 +10,15 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : UserControl, ISupportInitialize
+    public class GridControl : DevExpress.XtraEditors.Container.EditorContainer, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         object dataSource;
         string dataMember = "";
         BaseView mainView;
         internal readonly DataGridView Grid = new DataGridView();
+        internal readonly Label Footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleRight, BorderStyle = BorderStyle.FixedSingle };
 
         public GridControl()
         {
@@ -30,6 +29,7 @@ namespace DevExpress.XtraGrid
             Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             Grid.BackgroundColor = SystemColors.Window;
             Controls.Add(Grid);
+            Controls.Add(Footer);
             Grid.MouseDown += (s, e) => { OnMouseDown(Translate(e)); mainView?.RaiseMouse(0, Translate(e)); };
             Grid.MouseUp += (s, e) => { OnMouseUp(Translate(e)); mainView?.RaiseMouse(1, Translate(e)); };
             Grid.MouseMove += (s, e) => { OnMouseMove(Translate(e)); mainView?.RaiseMouse(2, Translate(e)); };
@@ -46,7 +46,7 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get { return dataSource; }
-            set { if (dataSource == value) { (mainView as ColumnView)?.RefreshData(); return; } dataSource = value; DataSourceChanged?.Invoke(this, EventArgs.Empty); (mainView as ColumnView)?.Bind(); }
+            set { if (dataSource == value) { (mainView as ColumnView)?.RefreshData(); return; } dataSource = value; (mainView as ColumnView)?.Bind(); }
         }
 
         public string DataMember
@@ -55,15 +55,15 @@ namespace DevExpress.XtraGrid
             set { dataMember = value ?? ""; (mainView as ColumnView)?.Bind(); }
         }
 
-        public event EventHandler DataSourceChanged;
-
         public BaseView MainView
         {
             get { return mainView; }
             set
             {
                 if (mainView == value) return;
+                var old = mainView as ColumnView;
                 mainView = value;
+                old?.Bind();
                 if (value == null) return;
                 value.GridControl = this;
                 if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
@@ -71,14 +71,9 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView DefaultView { get { return mainView; } }
-        public BaseView FocusedView { get { return mainView; } set { } }
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
-        public List<BaseView> Views { get { return ViewCollection; } }
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public DevExpress.Utils.DefaultBoolean UseDirectXPaint { get; set; }
         public object MenuManager { get; set; }
@@ -92,15 +87,7 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { }
         public void EndInit() { (mainView as ColumnView)?.Bind(); }
 
-        public void RefreshDataSource() { (mainView as ColumnView)?.RefreshData(); }
-        public void ForceInitialize() { (mainView as ColumnView)?.Bind(); }
-
         public void ExportToCsv(string filePath) { (mainView as ColumnView)?.ExportToCsv(filePath); }
-        public void ExportToXlsx(string filePath) { (mainView as ColumnView)?.ExportToXlsx(filePath); }
-        public void ExportToXls(string filePath) { (mainView as ColumnView)?.ExportToXlsx(filePath); }
-        public void ShowPrintPreview() { }
-        public void ShowRibbonPrintPreview() { }
-        public void Print() { }
     }
 
     public class GridControlNavigator : Control

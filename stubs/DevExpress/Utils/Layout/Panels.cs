@@ -47,7 +47,7 @@ namespace DevExpress.Utils.Layout
     public class TablePanelColumnCollection : XtraCollection<TablePanelColumn> { }
     public class TablePanelRowCollection : XtraCollection<TablePanelRow> { }
 
-    public class XtraLayoutPanelBase : Panel, ISupportInitialize
+    public class XtraLayoutPanelBase : XtraEditors.XtraPanel, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
@@ -140,8 +140,6 @@ namespace DevExpress.Utils.Layout
         public void SetColumn(Control control, int column) { CellOf(control).Column = column; PerformLayout(); }
         public void SetRowSpan(Control control, int span) { CellOf(control).RowSpan = Math.Max(1, span); PerformLayout(); }
         public void SetColumnSpan(Control control, int span) { CellOf(control).ColumnSpan = Math.Max(1, span); PerformLayout(); }
-        public int GetRow(Control control) { return CellOf(control).Row; }
-        public int GetColumn(Control control) { return CellOf(control).Column; }
 
         protected override void OnControlRemoved(ControlEventArgs e) { cells.Remove(e.Control); base.OnControlRemoved(e); }
 
