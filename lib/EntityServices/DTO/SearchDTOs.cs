@@ -482,7 +482,7 @@ namespace EntityServices.DTO
 
     public class SalesArchiveSearchDTO : IDataTransmissionObject
     {
-        public long CustomerId { get; set; }
+        public string CustomerId { get; set; }
         public DateTime? TransactionDate_End { get; set; }
         public DateTime? TransactionDate_Start { get; set; }
     }
@@ -1123,7 +1123,7 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public long CompanyCode { get; set; }
-        public string CustomerCode { get; set; }
+        public long CustomerCode { get; set; }
         public bool? ExcludeInactive { get; set; }
     }
 
@@ -1397,7 +1397,7 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public long CompanyCode { get; set; }
-        public string CustomerCode { get; set; }
+        public long CustomerCode { get; set; }
         public bool? ExcludeFullyPaid { get; set; }
     }
 

@@ -6,8 +6,8 @@ namespace EntityServices.Models
 {
     public class RtCoreFormParams
     {
-        public decimal DefaultMax { get; set; }
-        public decimal DefaultMin { get; set; }
+        public int DefaultMax { get; set; }
+        public int DefaultMin { get; set; }
         public ExCoreInfo ExCoreInfo { get; set; }
         public long InvGroupId { get; set; }
         public EntityServices.Services.LoggingService LoggingService { get; set; }

@@ -10,18 +10,17 @@ namespace EntityServices.ViewModels
             ARBalance = customer.ARBalance;
             AREnabled = customer.AREnabled;
             CustomerCompany = customer.CustomerCompany;
-            CustomerId = customer.CustomerId;
             Email = customer.Email;
             FirstName = customer.FirstName;
             Inactive = customer.Inactive;
             IsFarmer = customer.IsFarmer;
+            IsTaxExempt = customer.IsTaxExempt;
+            IsWholesaler = customer.IsWholesaler;
             LastName = customer.LastName;
-            Mobile = customer.Mobile;
             Phone = customer.Phone;
             RtLoyaltyEnabled = customer.RtLoyaltyEnabled;
             RtLoyaltyPointsBalance = customer.RtLoyaltyPointsBalance;
             RtLoyaltyPointsEarned = customer.RtLoyaltyPointsEarned;
-            Suffix = customer.Suffix;
         }
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }

@@ -14,6 +14,7 @@ namespace EntityServices.ViewModels
             BillingZip = api2CartOrder.BillingZip;
             CustomerEmail = api2CartOrder.CustomerEmail;
             CustomerFirstName = api2CartOrder.CustomerFirstName;
+            CustomerLastName = api2CartOrder.CustomerLastName;
             Id = api2CartOrder.Id;
             OrderShippingCharge = api2CartOrder.OrderShippingCharge;
             OrderSubTotal = api2CartOrder.OrderSubTotal;
@@ -22,18 +23,21 @@ namespace EntityServices.ViewModels
             ShippingAddress1 = api2CartOrder.ShippingAddress1;
             ShippingAddress2 = api2CartOrder.ShippingAddress2;
             ShippingCity = api2CartOrder.ShippingCity;
+            ShippingPhone = api2CartOrder.ShippingPhone;
             ShippingState = api2CartOrder.ShippingState;
             ShippingZip = api2CartOrder.ShippingZip;
             TransactionId = api2CartOrder.TransactionId;
+            WebId = api2CartOrder.WebId;
         }
         public string BillingAddress1 { get => Get<string>(); set => Set(value); }
         public string BillingAddress2 { get => Get<string>(); set => Set(value); }
         public string BillingCity { get => Get<string>(); set => Set(value); }
         public string BillingState { get => Get<string>(); set => Set(value); }
         public string BillingZip { get => Get<string>(); set => Set(value); }
-        public string CustomerCode { get => Get<string>(); set => Set(value); }
+        public long? CustomerCode { get => Get<long?>(); set => Set(value); }
         public string CustomerEmail { get => Get<string>(); set => Set(value); }
         public string CustomerFirstName { get => Get<string>(); set => Set(value); }
+        public string CustomerLastName { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public List<Api2Cart_OrderItemViewModel> OrderItems { get => GetList<List<Api2Cart_OrderItemViewModel>>(); set => Set(value); }
         public string OrderShippingCharge { get => Get<string>(); set => Set(value); }
@@ -43,9 +47,10 @@ namespace EntityServices.ViewModels
         public string ShippingAddress1 { get => Get<string>(); set => Set(value); }
         public string ShippingAddress2 { get => Get<string>(); set => Set(value); }
         public string ShippingCity { get => Get<string>(); set => Set(value); }
+        public string ShippingPhone { get => Get<string>(); set => Set(value); }
         public string ShippingState { get => Get<string>(); set => Set(value); }
         public string ShippingZip { get => Get<string>(); set => Set(value); }
         public long TransactionId { get => Get<long>(); set => Set(value); }
-        public string WebId { get => Get<string>(); set => Set(value); }
+        public long WebId { get => Get<long>(); set => Set(value); }
     }
 }

@@ -7,11 +7,16 @@ namespace EntityServices.ViewModels
     {
         public ArAuditViewModel(ArAudit arAudit)
         {
+            ChargeAmount = arAudit.ChargeAmount;
+            CreateDate = arAudit.CreateDate;
             Id = arAudit.Id;
+            InitialBalance = arAudit.InitialBalance;
             LocalTimeStamp = arAudit.LocalTimeStamp;
+            PaymentAmount = arAudit.PaymentAmount;
             ResultingBalance = arAudit.ResultingBalance;
+            TransactionId = arAudit.TransactionId;
         }
-        public int ChargeAmount { get => Get<int>(); set => Set(value); }
+        public decimal ChargeAmount { get => Get<decimal>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
         public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
@@ -26,11 +31,11 @@ namespace EntityServices.ViewModels
         public string LastName { get => Get<string>(); set => Set(value); }
         public DateTime LocalTimeStamp { get => Get<DateTime>(); set => Set(value); }
         public DateTime ModifyDate { get => Get<DateTime>(); set => Set(value); }
-        public int PaymentAmount { get => Get<int>(); set => Set(value); }
+        public decimal PaymentAmount { get => Get<decimal>(); set => Set(value); }
         public string Phone { get => Get<string>(); set => Set(value); }
         public decimal ResultingBalance { get => Get<decimal>(); set => Set(value); }
         public string StoreName { get => Get<string>(); set => Set(value); }
-        public int? TransactionId { get => Get<int?>(); set => Set(value); }
+        public long? TransactionId { get => Get<long?>(); set => Set(value); }
         public string TransactionNumber { get => Get<string>(); set => Set(value); }
         public long WorkstationId { get => Get<long>(); set => Set(value); }
         public string WorkstationName { get => Get<string>(); set => Set(value); }

@@ -12,6 +12,7 @@ namespace EntityServices.ViewModels
         public BrandViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             BrandCode = Convert.ToInt64(procGetGeneralLookup.PkId);
+            DisplayName = procGetGeneralLookup.Display;
         }
         public long? BrandCode { get => Get<long?>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }

@@ -13,6 +13,7 @@ namespace EntityServices.ViewModels
         public CategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             CategoryCode = procGetGeneralLookup.PkId;
+            Description = procGetGeneralLookup.Display;
         }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public string DepartmentCode { get => Get<string>(); set => Set(value); }

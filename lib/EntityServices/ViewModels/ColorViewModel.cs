@@ -14,6 +14,7 @@ namespace EntityServices.ViewModels
         public ColorViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             Id = Convert.ToInt64(procGetGeneralLookup.PkId);
+            Name = procGetGeneralLookup.Display;
         }
         public long Id { get => Get<long>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }

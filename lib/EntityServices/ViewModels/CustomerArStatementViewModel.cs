@@ -8,7 +8,11 @@ namespace EntityServices.ViewModels
         public CustomerArStatementViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
+            CustomerCode = viewCustomerPrimaryDetail.CustomerCode ?? default(long);
+            Email = viewCustomerPrimaryDetail.Email;
             FirstName = viewCustomerPrimaryDetail.FirstName;
+            LastName = viewCustomerPrimaryDetail.LastName;
+            Phone = viewCustomerPrimaryDetail.Phone;
         }
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }

@@ -16,6 +16,7 @@ namespace EntityServices.ViewModels
         {
             ARBalance = customer.ARBalance;
             AREnabled = customer.AREnabled;
+            ARLimit = customer.ARLimit;
             CustomerCode = customer.CustomerCode;
             CustomerCompany = customer.CustomerCompany;
             CustomerId = customer.CustomerId;
@@ -24,44 +25,54 @@ namespace EntityServices.ViewModels
             FullName = customer.FullName;
             InvGroupIdCreate = customer.InvGroupIdCreate;
             IsFarmer = customer.IsFarmer;
+            IsTaxExempt = customer.IsTaxExempt;
+            IsWholesaler = customer.IsWholesaler;
             LastName = customer.LastName;
-            Mobile = customer.Mobile;
             Phone = customer.Phone;
             RtLoyaltyEnabled = customer.RtLoyaltyEnabled;
             RtLoyaltyPointsBalance = customer.RtLoyaltyPointsBalance;
             RtLoyaltyPointsEarned = customer.RtLoyaltyPointsEarned;
             StoreCredit = customer.StoreCredit;
-            Suffix = customer.Suffix;
         }
         public CustomerBaseViewModel(viewCustomerLite viewCustomerLite)
         {
             CustomerCode = viewCustomerLite.CustomerCode;
+            CustomerId = viewCustomerLite.CustomerId;
+            Email = viewCustomerLite.Email;
+            FirstName = viewCustomerLite.FirstName;
+            LastName = viewCustomerLite.LastName;
         }
         public CustomerBaseViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
+            CustomerCode = viewCustomerPrimaryDetail.CustomerCode ?? default(long);
+            CustomerId = viewCustomerPrimaryDetail.CustomerId;
+            Email = viewCustomerPrimaryDetail.Email;
             FirstName = viewCustomerPrimaryDetail.FirstName;
+            LastName = viewCustomerPrimaryDetail.LastName;
+            Phone = viewCustomerPrimaryDetail.Phone;
         }
         public CustomerBaseViewModel(viewCustomerReportData viewCustomerReportData)
         {
         }
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
-        public string CustomerCode { get => Get<string>(); set => Set(value); }
+        public decimal ARLimit { get => Get<decimal>(); set => Set(value); }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
-        public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }
         public long InvGroupIdCreate { get => Get<long>(); set => Set(value); }
         public bool IsFarmer { get => Get<bool>(); set => Set(value); }
+        public bool IsTaxExempt { get => Get<bool>(); set => Set(value); }
+        public bool IsWholesaler { get => Get<bool>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }
-        public string Mobile { get => Get<string>(); set => Set(value); }
         public string Phone { get => Get<string>(); set => Set(value); }
         public bool RtLoyaltyEnabled { get => Get<bool>(); set => Set(value); }
         public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
         public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
         public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
-        public string Suffix { get => Get<string>(); set => Set(value); }
     }
 }

@@ -6,6 +6,7 @@ namespace EntityServices.ViewModels
     {
         public CustomerViewModel(Customer customer, bool selected)
         {
+            CustomerCode = customer.CustomerCode;
             CustomerId = customer.CustomerId;
             Email = customer.Email;
             FirstName = customer.FirstName;
@@ -14,9 +15,14 @@ namespace EntityServices.ViewModels
         }
         public CustomerViewModel(viewCustomerLite viewCustomerLite)
         {
+            CustomerCode = viewCustomerLite.CustomerCode;
+            CustomerId = viewCustomerLite.CustomerId;
+            Email = viewCustomerLite.Email;
+            FirstName = viewCustomerLite.FirstName;
+            LastName = viewCustomerLite.LastName;
         }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
-        public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }

@@ -9,6 +9,7 @@ namespace EntityServices.ViewModels
         }
         public DamagedOrDefectiveViewModel(viewManageDefectiveItemInfo viewManageDefectiveItemInfo)
         {
+            SkuExtended = viewManageDefectiveItemInfo.SkuExtended;
         }
         public string Comment { get => Get<string>(); set => Set(value); }
         public decimal? Cost { get => Get<decimal?>(); set => Set(value); }
@@ -16,7 +17,7 @@ namespace EntityServices.ViewModels
         public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public decimal Quantity { get => Get<decimal>(); set => Set(value); }
-        public decimal Quantity_int { get => Get<decimal>(); set => Set(value); }
+        public int Quantity_int { get => Get<int>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
     }
 }

@@ -8,6 +8,7 @@ namespace EntityServices.ViewModels
         {
             Id = defectiveItem.Id;
             ProductId = defectiveItem.ProductId;
+            SerialNumber = defectiveItem.SerialNumber;
             SerialNumberId = defectiveItem.SerialNumberId;
         }
         public Color Color { get => Get<Color>(); set => Set(value); }

@@ -15,6 +15,7 @@ namespace EntityServices.ViewModels
         public DepartmentViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             DepartmentCode = procGetGeneralLookup.PkId;
+            Description = procGetGeneralLookup.Display;
         }
         public string DepartmentCode { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }

@@ -6,6 +6,8 @@ namespace EntityServices.ViewModels
     {
         public FlattenedWorkOrderViewModel(viewWorkOrderFlattened viewWorkOrderFlattened)
         {
+            Quantity = viewWorkOrderFlattened.Quantity;
+            TotalLineItemPrice = viewWorkOrderFlattened.TotalLineItemPrice;
         }
         public int Quantity { get => Get<int>(); set => Set(value); }
         public decimal TotalLineItemPrice { get => Get<decimal>(); set => Set(value); }

@@ -21,6 +21,7 @@ namespace EntityServices.ViewModels
         public InvGroupViewModel(procGetGeneralLookup procGetGeneralLookup, EntityServices.Services.LoggingService logger, string loggingLevel)
         {
             InvGroupId = Convert.ToInt64(procGetGeneralLookup.PkId);
+            Name = procGetGeneralLookup.Display;
         }
         public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails)
         {

@@ -10,8 +10,6 @@ namespace EntityServices.ViewModels
             Id = invStoreQty.Id;
             InvGroupId = invStoreQty.InvGroupId;
             IsOrderable = invStoreQty.IsOrderable;
-            Max = invStoreQty.Max;
-            Min = invStoreQty.Min;
             OnOrderQty = invStoreQty.OnOrderQty;
             ProductId = invStoreQty.ProductId;
             SkuExtended = invStoreQty.SkuExtended;
@@ -46,9 +44,9 @@ namespace EntityServices.ViewModels
             AverageCost = other.AverageCost;
             LastCost = other.LastCost;
             WholesalePrice = other.WholesalePrice;
-            Size2 = other.Size2;
-            Size1 = other.Size1;
             Description = other.Description;
+            Size1 = other.Size1;
+            Size2 = other.Size2;
             Color = other.Color;
         }
         public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
@@ -102,8 +100,8 @@ namespace EntityServices.ViewModels
         public string InvGroupName { get => Get<string>(); set => Set(value); }
         public bool IsOrderable { get => Get<bool>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
-        public decimal Max { get => Get<decimal>(); set => Set(value); }
-        public decimal Min { get => Get<decimal>(); set => Set(value); }
+        public int Max { get => Get<int>(); set => Set(value); }
+        public int Min { get => Get<int>(); set => Set(value); }
         public decimal MinAdvertisedPrice { get => Get<decimal>(); set => Set(value); }
         public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }

@@ -8,22 +8,20 @@ namespace EntityServices.ViewModels
         {
             InvGroupId = invStoreQty.InvGroupId;
             ProductId = invStoreQty.ProductId;
-            StoreQuantity = invStoreQty.StoreQuantity;
             Quantity = quantity;
         }
         public NeededStoreQtyViewModel(viewInvStoreQty viewInvStoreQty)
         {
             InvGroupId = viewInvStoreQty.InvGroupId;
             ProductId = viewInvStoreQty.ProductId;
-            StoreQuantity = viewInvStoreQty.StoreQuantity ?? default(decimal);
         }
         public bool EnoughQtyOnHand { get => Get<bool>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
-        public decimal NeededQty { get => Get<decimal>(); set => Set(value); }
-        public long? ProductId { get => Get<long?>(); set => Set(value); }
+        public int NeededQty { get => Get<int>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
         public decimal QtySurplus { get => Get<decimal>(); set => Set(value); }
         public decimal Quantity { get => Get<decimal>(); set => Set(value); }
-        public decimal StoreQuantity { get => Get<decimal>(); set => Set(value); }
+        public int StoreQuantity { get => Get<int>(); set => Set(value); }
     }
 }

@@ -36,8 +36,8 @@ namespace EntityServices.ViewModels
         public bool IsWebItem { get => Get<bool>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal MSRP { get => Get<decimal>(); set => Set(value); }
-        public decimal Max { get => Get<decimal>(); set => Set(value); }
-        public decimal Min { get => Get<decimal>(); set => Set(value); }
+        public int Max { get => Get<int>(); set => Set(value); }
+        public int Min { get => Get<int>(); set => Set(value); }
         public decimal MinAdvertisedPrice { get => Get<decimal>(); set => Set(value); }
         public int MinAgeRequirement { get => Get<int>(); set => Set(value); }
         public bool NonCommission { get => Get<bool>(); set => Set(value); }

@@ -10,9 +10,9 @@ namespace EntityServices.ViewModels
         public int Priority { get => Get<int>(); set => Set(value); }
         public long ReceivingInvGroupId { get => Get<long>(); set => Set(value); }
         public string ReceivingInvGroupName { get => Get<string>(); set => Set(value); }
-        public long ReceivingUserId { get => Get<long>(); set => Set(value); }
+        public long? ReceivingUserId { get => Get<long?>(); set => Set(value); }
         public string ReceivingUserName { get => Get<string>(); set => Set(value); }
-        public long ReceivingWorkstationId { get => Get<long>(); set => Set(value); }
+        public long? ReceivingWorkstationId { get => Get<long?>(); set => Set(value); }
         public string ReceivingWorkstationName { get => Get<string>(); set => Set(value); }
     }
 }

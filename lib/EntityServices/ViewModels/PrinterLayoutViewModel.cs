@@ -25,6 +25,7 @@ namespace EntityServices.ViewModels
         public PrinterLayoutViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             Id = Convert.ToInt64(procGetGeneralLookup.PkId);
+            Name = procGetGeneralLookup.Display;
         }
         public long? Id { get => Get<long?>(); set => Set(value); }
         public bool IsEnabled { get => Get<bool>(); set => Set(value); }

@@ -23,6 +23,8 @@ namespace EntityServices.ViewModels
             AverageCost = product.AverageCost;
             BrandId = product.BrandId;
             Color = product.Color;
+            DefaultMax = product.DefaultMax;
+            DefaultMin = product.DefaultMin;
             DefaultReturnType = product.DefaultReturnType;
             Description = product.Description;
             Description2 = product.Description2;
@@ -157,22 +159,29 @@ namespace EntityServices.ViewModels
             VariableMinPrice = other.VariableMinPrice;
             VariableMaxPrice = other.VariableMaxPrice;
             IsWebItem = other.IsWebItem;
-            ProductType = other.ProductType;
             Price = other.Price;
             PreferredMargin = other.PreferredMargin;
-            ItemWeight = other.ItemWeight;
-            LastPrice = other.LastPrice;
-            LastCost = other.LastCost;
             DefaultReturnType = other.DefaultReturnType;
+            LastPrice = other.LastPrice;
+            ItemWeight = other.ItemWeight;
+            LastCost = other.LastCost;
+            ProductType = other.ProductType;
+            IsWebPublished = other.IsWebPublished;
             IsWebFeatured = other.IsWebFeatured;
             PrimaryVendorItemNum = other.PrimaryVendorItemNum;
-            IsWebPublished = other.IsWebPublished;
         }
         public ProductBaseViewModel(viewProductCatalog viewProductCatalog)
         {
+            AllowPriceChange = viewProductCatalog.AllowPriceChange;
+            AllowPriceLevels = viewProductCatalog.AllowPriceLevels;
+            ApplyRestockingFee = viewProductCatalog.ApplyRestockingFee;
             AverageCost = viewProductCatalog.AverageCost ?? default(decimal);
+            Brand = viewProductCatalog.Brand;
+            BrandId = viewProductCatalog.BrandId;
             CatalogPrice = viewProductCatalog.CatalogPrice ?? default(decimal);
             Color = viewProductCatalog.Color;
+            DefaultMax = viewProductCatalog.DefaultMax;
+            DefaultMin = viewProductCatalog.DefaultMin;
             Description = viewProductCatalog.Description;
             Description2 = viewProductCatalog.Description2;
             Description3 = viewProductCatalog.Description3;
@@ -180,12 +189,25 @@ namespace EntityServices.ViewModels
             EnforceSN = viewProductCatalog.EnforceSN;
             Inactive = viewProductCatalog.Inactive;
             IsAgeRestricted = viewProductCatalog.IsAgeRestricted;
+            IsFood = viewProductCatalog.IsFood;
+            IsNonInventory = viewProductCatalog.IsNonInventory;
+            IsStyleItem = viewProductCatalog.IsStyleItem;
             IsTaxable = viewProductCatalog.IsTaxable;
             IsTobacco = viewProductCatalog.IsTobacco;
+            IsVariablePrice = viewProductCatalog.IsVariablePrice;
             IsWebItem = viewProductCatalog.IsWebItem;
+            ItemDimensions = viewProductCatalog.ItemDimensions;
+            Margin = viewProductCatalog.Margin;
+            MfgPartNum = viewProductCatalog.MfgPartNum;
+            MinAdvertisedPrice = viewProductCatalog.MinAdvertisedPrice;
             NonCommission = viewProductCatalog.NonCommission;
+            Notes = viewProductCatalog.Notes;
             PrimaryVendor = viewProductCatalog.PrimaryVendor;
+            PrimaryVendorId = viewProductCatalog.PrimaryVendorId;
             ProductId = viewProductCatalog.ProductId;
+            ProductStatusId = viewProductCatalog.ProductStatusId;
+            ProductStatusName = viewProductCatalog.ProductStatusName;
+            PromoTag = viewProductCatalog.PromoTag;
             Selected = viewProductCatalog.Selected;
             Size1 = viewProductCatalog.Size1;
             Size1Description = viewProductCatalog.Size1Description;
@@ -193,8 +215,13 @@ namespace EntityServices.ViewModels
             Size2Description = viewProductCatalog.Size2Description;
             Sku = viewProductCatalog.Sku;
             SkuExtended = viewProductCatalog.SkuExtended;
+            SoldAs = viewProductCatalog.SoldAs;
+            SpiffAmount = viewProductCatalog.SpiffAmount;
+            SupplementalTaxRequired = viewProductCatalog.SupplementalTaxRequired;
             VariableMaxPrice = viewProductCatalog.VariableMaxPrice ?? default(decimal);
             VariableMinPrice = viewProductCatalog.VariableMinPrice ?? default(decimal);
+            WeightUnit = viewProductCatalog.WeightUnit;
+            WholesalePrice = viewProductCatalog.WholesalePrice;
         }
         public ProductBaseViewModel(viewProductMinimal viewProductMinimal)
         {

@@ -15,6 +15,8 @@ namespace EntityServices.ViewModels
             AverageCost = product.AverageCost;
             BrandId = product.BrandId;
             Color = product.Color;
+            DefaultMax = product.DefaultMax;
+            DefaultMin = product.DefaultMin;
             DefaultReturnType = product.DefaultReturnType;
             Description = product.Description;
             Description2 = product.Description2;
@@ -67,6 +69,7 @@ namespace EntityServices.ViewModels
             Size2Description = product.Size2Description;
             Sku = product.Sku;
             SkuExtended = product.SkuExtended;
+            SkuGenerationType = product.SkuGenerationType;
             SoldAs = product.SoldAs;
             SpiffAmount = product.SpiffAmount;
             SupplementalTaxRequired = product.SupplementalTaxRequired;
@@ -171,22 +174,29 @@ namespace EntityServices.ViewModels
             VariableMinPrice = other.VariableMinPrice;
             VariableMaxPrice = other.VariableMaxPrice;
             IsWebItem = other.IsWebItem;
-            ProductType = other.ProductType;
             Price = other.Price;
             PreferredMargin = other.PreferredMargin;
-            ItemWeight = other.ItemWeight;
-            LastPrice = other.LastPrice;
-            LastCost = other.LastCost;
             DefaultReturnType = other.DefaultReturnType;
+            LastPrice = other.LastPrice;
+            ItemWeight = other.ItemWeight;
+            LastCost = other.LastCost;
+            ProductType = other.ProductType;
+            IsWebPublished = other.IsWebPublished;
             IsWebFeatured = other.IsWebFeatured;
             PrimaryVendorItemNum = other.PrimaryVendorItemNum;
-            IsWebPublished = other.IsWebPublished;
         }
         public ProductViewModel(viewProductCatalog viewProductCatalog)
         {
+            AllowPriceChange = viewProductCatalog.AllowPriceChange;
+            AllowPriceLevels = viewProductCatalog.AllowPriceLevels;
+            ApplyRestockingFee = viewProductCatalog.ApplyRestockingFee;
             AverageCost = viewProductCatalog.AverageCost ?? default(decimal);
+            Brand = viewProductCatalog.Brand;
+            BrandId = viewProductCatalog.BrandId;
             CatalogPrice = viewProductCatalog.CatalogPrice ?? default(decimal);
             Color = viewProductCatalog.Color;
+            DefaultMax = viewProductCatalog.DefaultMax;
+            DefaultMin = viewProductCatalog.DefaultMin;
             Description = viewProductCatalog.Description;
             Description2 = viewProductCatalog.Description2;
             Description3 = viewProductCatalog.Description3;
@@ -194,12 +204,26 @@ namespace EntityServices.ViewModels
             EnforceSN = viewProductCatalog.EnforceSN;
             Inactive = viewProductCatalog.Inactive;
             IsAgeRestricted = viewProductCatalog.IsAgeRestricted;
+            IsFood = viewProductCatalog.IsFood;
+            IsNonInventory = viewProductCatalog.IsNonInventory;
+            IsStyleItem = viewProductCatalog.IsStyleItem;
             IsTaxable = viewProductCatalog.IsTaxable;
             IsTobacco = viewProductCatalog.IsTobacco;
+            IsUOM = viewProductCatalog.IsUOM;
+            IsVariablePrice = viewProductCatalog.IsVariablePrice;
             IsWebItem = viewProductCatalog.IsWebItem;
+            ItemDimensions = viewProductCatalog.ItemDimensions;
+            Margin = viewProductCatalog.Margin;
+            MfgPartNum = viewProductCatalog.MfgPartNum;
+            MinAdvertisedPrice = viewProductCatalog.MinAdvertisedPrice;
             NonCommission = viewProductCatalog.NonCommission;
+            Notes = viewProductCatalog.Notes;
             PrimaryVendor = viewProductCatalog.PrimaryVendor;
+            PrimaryVendorId = viewProductCatalog.PrimaryVendorId;
             ProductId = viewProductCatalog.ProductId;
+            ProductStatusId = viewProductCatalog.ProductStatusId;
+            ProductStatusName = viewProductCatalog.ProductStatusName;
+            PromoTag = viewProductCatalog.PromoTag;
             Selected = viewProductCatalog.Selected;
             Size1 = viewProductCatalog.Size1;
             Size1Description = viewProductCatalog.Size1Description;
@@ -207,12 +231,29 @@ namespace EntityServices.ViewModels
             Size2Description = viewProductCatalog.Size2Description;
             Sku = viewProductCatalog.Sku;
             SkuExtended = viewProductCatalog.SkuExtended;
+            SoldAs = viewProductCatalog.SoldAs;
+            SpiffAmount = viewProductCatalog.SpiffAmount;
+            SupplementalTaxRequired = viewProductCatalog.SupplementalTaxRequired;
             VariableMaxPrice = viewProductCatalog.VariableMaxPrice ?? default(decimal);
             VariableMinPrice = viewProductCatalog.VariableMinPrice ?? default(decimal);
+            WeightUnit = viewProductCatalog.WeightUnit;
+            WholesalePrice = viewProductCatalog.WholesalePrice;
         }
         public ProductViewModel(viewProductPriceChange viewProductPriceChange)
         {
             Inactive = viewProductPriceChange.Inactive;
+        }
+        public ProductViewModel(viewProductQuickInfo viewProductQuickInfo)
+        {
+            CatalogPrice = viewProductQuickInfo.CatalogPrice;
+            Color = viewProductQuickInfo.Color;
+            Description = viewProductQuickInfo.Description;
+            IsUOM = viewProductQuickInfo.IsUOM;
+            ProductId = viewProductQuickInfo.ProductId;
+            Size1 = viewProductQuickInfo.Size1;
+            Size2 = viewProductQuickInfo.Size2;
+            Sku = viewProductQuickInfo.Sku;
+            SkuExtended = viewProductQuickInfo.SkuExtended;
         }
         public string Dimensions { get => Get<string>(); set => Set(value); }
         public bool EnableSN { get => Get<bool>(); set => Set(value); }
@@ -236,6 +277,8 @@ namespace EntityServices.ViewModels
             AverageCost = product.AverageCost;
             BrandId = product.BrandId;
             Color = product.Color;
+            DefaultMax = product.DefaultMax;
+            DefaultMin = product.DefaultMin;
             DefaultReturnType = product.DefaultReturnType;
             Description = product.Description;
             Description2 = product.Description2;
@@ -288,6 +331,7 @@ namespace EntityServices.ViewModels
             Size2Description = product.Size2Description;
             Sku = product.Sku;
             SkuExtended = product.SkuExtended;
+            SkuGenerationType = product.SkuGenerationType;
             SoldAs = product.SoldAs;
             SpiffAmount = product.SpiffAmount;
             SupplementalTaxRequired = product.SupplementalTaxRequired;

@@ -8,6 +8,6 @@ namespace EntityServices.ViewModels
         {
             QuickBookId = qBAccountMaster.QuickBookId;
         }
-        public long QuickBookId { get => Get<long>(); set => Set(value); }
+        public int QuickBookId { get => Get<int>(); set => Set(value); }
     }
 }

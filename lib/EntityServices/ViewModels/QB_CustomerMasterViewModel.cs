@@ -14,6 +14,7 @@ namespace EntityServices.ViewModels
             PostalCode = qBCustomerMaster.PostalCode;
             PrimaryEmailAddr = qBCustomerMaster.PrimaryEmailAddr;
             PrimaryPhone = qBCustomerMaster.PrimaryPhone;
+            QuickBookId = qBCustomerMaster.QuickBookId;
             RtCustomerCode = qBCustomerMaster.RtCustomerCode;
         }
         public string CompanyName { get => Get<string>(); set => Set(value); }

@@ -6,7 +6,9 @@ namespace EntityServices.ViewModels
     {
         public RtCustomerMappingViewModel(Customer customer, bool selected)
         {
+            CustomerCode = customer.CustomerCode;
             CustomerCompany = customer.CustomerCompany;
+            CustomerId = customer.CustomerId;
             Email = customer.Email;
             FirstName = customer.FirstName;
             LastName = customer.LastName;

@@ -29,7 +29,7 @@ namespace EntityServices.ViewModels
         public string InternalNotes { get => Get<string>(); set => Set(value); }
         public string Notes { get => Get<string>(); set => Set(value); }
         public decimal Price { get => Get<decimal>(); set => Set(value); }
-        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public int Quantity { get => Get<int>(); set => Set(value); }
         public string ReceiptNum { get => Get<string>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
         public string StoreName { get => Get<string>(); set => Set(value); }

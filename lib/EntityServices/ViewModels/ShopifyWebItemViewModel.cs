@@ -10,7 +10,7 @@ namespace EntityServices.ViewModels
         public bool IsTaxable { get => Get<bool>(); set => Set(value); }
         public bool Mapped { get => Get<bool>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
-        public long ProductId { get => Get<long>(); set => Set(value); }
+        public long? ProductId { get => Get<long?>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }

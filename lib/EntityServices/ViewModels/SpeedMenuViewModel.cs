@@ -18,8 +18,8 @@ namespace EntityServices.ViewModels
             DisplayName = other.DisplayName;
             Inactive = other.Inactive;
             Id = other.Id;
-            PageName = other.PageName;
             Rows = other.Rows;
+            PageName = other.PageName;
             Cols = other.Cols;
         }
         public string Cols { get => Get<string>(); set => Set(value); }

@@ -7,10 +7,12 @@ namespace EntityServices.ViewModels
         public SubCategoryViewModel(SubCategory subCategory)
         {
             CategoryCode = subCategory.CategoryCode;
+            Description = subCategory.Description;
         }
         public SubCategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             Id = procGetGeneralLookup.PkId;
+            Description = procGetGeneralLookup.Display;
         }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public long? DepartmentCode { get => Get<long?>(); set => Set(value); }

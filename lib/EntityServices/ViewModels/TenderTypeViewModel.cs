@@ -6,8 +6,11 @@ namespace EntityServices.ViewModels
     {
         public TenderTypeViewModel(TenderType tenderType)
         {
+            Accepted = tenderType.Accepted;
             Id = tenderType.Id;
+            IsCustomTender = tenderType.IsCustomTender;
             TenderType = tenderType.TenderType;
+            UseCheckNumber = tenderType.UseCheckNumber;
         }
         public TenderTypeViewModel(long companyCode)
         {
@@ -18,6 +21,6 @@ namespace EntityServices.ViewModels
         public long Id { get => Get<long>(); set => Set(value); }
         public bool IsCustomTender { get => Get<bool>(); set => Set(value); }
         public string TenderType { get => Get<string>(); set => Set(value); }
-        public long UseCheckNumber { get => Get<long>(); set => Set(value); }
+        public bool UseCheckNumber { get => Get<bool>(); set => Set(value); }
     }
 }

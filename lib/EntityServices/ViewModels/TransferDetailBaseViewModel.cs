@@ -20,6 +20,7 @@ namespace EntityServices.ViewModels
         }
         public TransferDetailBaseViewModel(viewProductCatalog viewProductCatalog, decimal quantity, PrinterLayout printerLayout)
         {
+            IsUOM = viewProductCatalog.IsUOM;
             ProductId = viewProductCatalog.ProductId;
             Quantity = quantity;
             PrinterLayout = printerLayout;

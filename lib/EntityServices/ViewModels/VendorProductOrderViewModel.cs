@@ -11,6 +11,7 @@ namespace EntityServices.ViewModels
             Cost = productVendor.Cost;
             PalletPrice = productVendor.PalletPrice;
             ProductId = productVendor.ProductId;
+            QtyOnPallet = productVendor.QtyOnPallet;
             Quantity = productVendor.Quantity;
             VendorItemNum = productVendor.VendorItemNum;
             ProductVendorId = productVendor.Id;
@@ -88,8 +89,8 @@ namespace EntityServices.ViewModels
             IsNonInventory = viewProductVendorSimple.IsNonInventory;
             Max = viewProductVendorSimple.Max;
             Min = viewProductVendorSimple.Min;
-            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? default(decimal);
             ProductId = viewProductVendorSimple.ProductId;
+            ProductVendorId = viewProductVendorSimple.ProductVendorId;
             Size1 = viewProductVendorSimple.Size1;
             Size2 = viewProductVendorSimple.Size2;
             Sku = viewProductVendorSimple.Sku;
@@ -107,8 +108,8 @@ namespace EntityServices.ViewModels
             IsNonInventory = viewProductVendorSimple.IsNonInventory;
             Max = viewProductVendorSimple.Max;
             Min = viewProductVendorSimple.Min;
-            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? default(decimal);
             ProductId = viewProductVendorSimple.ProductId;
+            ProductVendorId = viewProductVendorSimple.ProductVendorId;
             Size1 = viewProductVendorSimple.Size1;
             Size2 = viewProductVendorSimple.Size2;
             Sku = viewProductVendorSimple.Sku;

@@ -14,7 +14,7 @@ namespace EntityServices.ViewModels
         public string LineItemCustomerPhone { get => Get<string>(); set => Set(value); }
         public decimal Price { get => Get<decimal>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
-        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public int Quantity { get => Get<int>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }

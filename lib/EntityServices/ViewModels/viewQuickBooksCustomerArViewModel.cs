@@ -8,6 +8,7 @@ namespace EntityServices.ViewModels
         public viewQuickBooksCustomerArViewModel(Customer customer, string companyName, InvGroup invGroup, Workstation workstation, string memo)
         {
             CustomerCompany = customer.CustomerCompany;
+            CustomerId = customer.CustomerId;
             CompanyName = companyName;
             InvGroup = invGroup;
             Workstation = workstation;

@@ -8,10 +8,12 @@ namespace EntityServices.ViewModels
     {
         public viewQuickBooksStoreDailySummaryViewModel(viewQuickBooksStoreDailySummary viewQuickBooksStoreDailySummary)
         {
+            PkId = viewQuickBooksStoreDailySummary.PkId;
+            StoreName = viewQuickBooksStoreDailySummary.StoreName;
         }
         public int? CostOfGoodsSold { get => Get<int?>(); set => Set(value); }
         public DateTime? EndDate { get => Get<DateTime?>(); set => Set(value); }
-        public long PkId { get => Get<long>(); set => Set(value); }
+        public string PkId { get => Get<string>(); set => Set(value); }
         public int? ShippingCharge { get => Get<int?>(); set => Set(value); }
         public string StoreName { get => Get<string>(); set => Set(value); }
         public int? Tax { get => Get<int?>(); set => Set(value); }
