@@ -40,5 +40,10 @@ namespace EntityServices.ViewModels
         public string WarehouseCityStateZip { get => Get<string>(); set => Set(value); }
         public string WarehouseName { get => Get<string>(); set => Set(value); }
         public string WorkstationName { get => Get<string>(); set => Set(value); }
+        public void Cleanup()
+        {
+            ProductsToOrder.Clear();
+            Invoices.Clear();
+        }
     }
 }
