@@ -8,13 +8,11 @@ namespace EntityServices.ViewModels
         public SerialNumberViewModel(SerialNumber serialNumber, bool selected)
         {
             Id = serialNumber.Id;
-            InvGroupId = serialNumber.InvGroupId;
             ProductId = serialNumber.ProductId;
             SerialNumber = serialNumber.SerialNumber;
         }
         public DateTime? CreateDate { get => Get<DateTime?>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
-        public long InvGroupId { get => Get<long>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public string SerialNumber { get => Get<string>(); set => Set(value); }
         public string StoreName { get => Get<string>(); set => Set(value); }
