@@ -14,7 +14,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrintingLinks;
-using HeadOffice2_5.Extensions;
 using RT_CoreUi.Widgets;
 using System.Device.Location;
 using CsvHelper;
@@ -1419,7 +1418,7 @@ namespace HeadOffice2_5.Reports.Forms
             // 
             // bsFilterByNames
             // 
-            this.bsFilterByNames.DataSource = typeof(HeadOffice2_5.ViewModels.FieldNamesViewModel);
+            this.bsFilterByNames.DataSource = typeof(EntityServices.ViewModels.FieldNamesViewModel);
             // 
             // labelControl3
             // 
@@ -1456,7 +1455,7 @@ namespace HeadOffice2_5.Reports.Forms
             // 
             // bsFieldNames
             // 
-            this.bsFieldNames.DataSource = typeof(HeadOffice2_5.ViewModels.FieldNamesViewModel);
+            this.bsFieldNames.DataSource = typeof(EntityServices.ViewModels.FieldNamesViewModel);
             // 
             // spinTopCount
             // 
