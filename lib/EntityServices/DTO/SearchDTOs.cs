@@ -1439,7 +1439,7 @@ namespace EntityServices.DTO
         }
         public DateTime? ActionTimeStamp_end { get; set; }
         public DateTime? ActionTimeStamp_start { get; set; }
-        public string ActionType_list { get; set; }
+        public List<string> ActionType_list { get; set; }
         public long CompanyCode { get; set; }
         public long InvGroupId { get; set; }
         public long ProductId { get; set; }

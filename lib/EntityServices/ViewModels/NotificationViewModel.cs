@@ -5,6 +5,7 @@ namespace EntityServices.ViewModels
         public bool ForSpecificStore { get => Get<bool>(); set => Set(value); }
         public bool ForSpecificUser { get => Get<bool>(); set => Set(value); }
         public bool ForSpecificWorkstation { get => Get<bool>(); set => Set(value); }
+        public bool HasBeenRead { get => Get<bool>(); set => Set(value); }
         public string NotificationBody { get => Get<string>(); set => Set(value); }
         public string NotificationTitle { get => Get<string>(); set => Set(value); }
         public int Priority { get => Get<int>(); set => Set(value); }

@@ -174,13 +174,13 @@ namespace EntityServices.ViewModels
             VariableMinPrice = other.VariableMinPrice;
             VariableMaxPrice = other.VariableMaxPrice;
             IsWebItem = other.IsWebItem;
-            Price = other.Price;
+            ProductType = other.ProductType;
+            LastPrice = other.LastPrice;
             PreferredMargin = other.PreferredMargin;
             DefaultReturnType = other.DefaultReturnType;
-            LastPrice = other.LastPrice;
             ItemWeight = other.ItemWeight;
             LastCost = other.LastCost;
-            ProductType = other.ProductType;
+            Price = other.Price;
             IsWebPublished = other.IsWebPublished;
             IsWebFeatured = other.IsWebFeatured;
             PrimaryVendorItemNum = other.PrimaryVendorItemNum;

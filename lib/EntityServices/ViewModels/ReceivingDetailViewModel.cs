@@ -17,7 +17,7 @@ namespace EntityServices.ViewModels
             EmployeeHasPermission = employeeHasPermission;
         }
         public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
-        public int CaseCost { get => Get<int>(); set => Set(value); }
+        public decimal CaseCost { get => Get<decimal>(); set => Set(value); }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public decimal CostAfterFreightAndDiscount { get => Get<decimal>(); set => Set(value); }
         public string CostFormatString { get => Get<string>(); set => Set(value); }
