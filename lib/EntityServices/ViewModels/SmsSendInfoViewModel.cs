@@ -1,7 +1,0 @@
-namespace EntityServices.ViewModels
-{
-    public class SmsSendInfoViewModel : BaseViewModel
-    {
-
-    }
-}
