@@ -470,11 +470,6 @@ namespace EntityServices.DTO
         public int ReportType { get; set; }
     }
 
-    public class ResultsDTO : IDataTransmissionObject
-    {
-
-    }
-
     public class RtImageSearchDTO : IDataTransmissionObject
     {
         public bool? Inactive { get; set; }
