@@ -30,6 +30,7 @@ namespace EntityServices.ViewModels
             UDF7 = product.UDF7;
             UDF8 = product.UDF8;
             WeightUnit = product.WeightUnit;
+            CatalogPrice = product.Price;
             _origSkuExtended = SkuExtended;
         }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }

@@ -62,6 +62,7 @@ namespace EntityServices.ViewModels
             Sku = product.Sku;
             SkuExtended = product.SkuExtended;
             WholesalePrice = product.WholesalePrice;
+            CatalogPrice = product.Price;
             InvGroupId = invGroupId;
             InvGroupName = invGroupName;
         }

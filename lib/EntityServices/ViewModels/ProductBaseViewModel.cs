@@ -85,6 +85,7 @@ namespace EntityServices.ViewModels
             VariableMinPrice = product.VariableMinPrice ?? default(decimal);
             WeightUnit = product.WeightUnit;
             WholesalePrice = product.WholesalePrice;
+            CatalogPrice = product.Price;
         }
         public ProductBaseViewModel(ProductBaseViewModel other)
         {

@@ -86,6 +86,7 @@ namespace EntityServices.ViewModels
             VariableMinPrice = product.VariableMinPrice ?? default(decimal);
             WeightUnit = product.WeightUnit;
             WholesalePrice = product.WholesalePrice;
+            CatalogPrice = product.Price;
         }
         public ProductViewModel(ProductViewModel other)
         {
@@ -348,6 +349,7 @@ namespace EntityServices.ViewModels
             VariableMinPrice = product.VariableMinPrice ?? default(decimal);
             WeightUnit = product.WeightUnit;
             WholesalePrice = product.WholesalePrice;
+            CatalogPrice = product.Price;
         }
     }
 }
