@@ -1,25 +1,28 @@
-using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class Api2Cart_ProductViewModel : BaseViewModel
     {
+        public Api2Cart_ProductViewModel(Api2Cart_Product api2CartProduct, bool loadVariants)
+        {
+            CompanyCode = api2CartProduct.CompanyCode;
+            Id = api2CartProduct.Id;
+            Inactive = api2CartProduct.Inactive;
+            WebDescription = api2CartProduct.WebDescription;
+            WebName = api2CartProduct.WebName;
+            WebProductGUID = api2CartProduct.WebProductGUID;
+            WebSku = api2CartProduct.WebSku;
+        }
+        public long CompanyCode { get => Get<long>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public List<Api2Cart_VariantViewModel> Variants { get => GetList<List<Api2Cart_VariantViewModel>>(); set => Set(value); }
+        public string WebDescription { get => Get<string>(); set => Set(value); }
+        public string WebName { get => Get<string>(); set => Set(value); }
+        public string WebProductGUID { get => Get<string>(); set => Set(value); }
         public long? WebProductId { get => Get<long?>(); set => Set(value); }
         public string WebSku { get => Get<string>(); set => Set(value); }
-        public List<Api2Cart_VariantViewModel> Variants { get => GetList<List<Api2Cart_VariantViewModel>>(); set => Set(value); }
-        public string WebName { get => Get<string>(); set => Set(value); }
-        public string WebDescription { get => Get<string>(); set => Set(value); }
-        public string WebProductGUID { get => Get<string>(); set => Set(value); }
-        public long CompanyCode { get => Get<long>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
     }
 }

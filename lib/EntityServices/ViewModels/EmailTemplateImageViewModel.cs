@@ -1,13 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
-using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
-
 namespace EntityServices.ViewModels
 {
     public class EmailTemplateImageViewModel : BaseViewModel
@@ -21,9 +11,9 @@ namespace EntityServices.ViewModels
             Id = id;
             Url = url;
         }
-        public int Id { get => Get<int>(); set => Set(value); }
         public string Caption { get => Get<string>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public int Id { get => Get<int>(); set => Set(value); }
         public string ImageUrl { get => Get<string>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
         public string S3Key { get => Get<string>(); set => Set(value); }

@@ -1,42 +1,60 @@
 using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class SpeedMenuPageItemViewModel : BaseViewModel
     {
+        public SpeedMenuPageItemViewModel(SpeedMenuPageItemViewModel other)
+        {
+            Description = other.Description;
+            VisibleOnMenu = other.VisibleOnMenu;
+            Guid = other.Guid;
+            TileSize = other.TileSize;
+            IsNew = other.IsNew;
+            MarkedForDeletion = other.MarkedForDeletion;
+            ShowSKU = other.ShowSKU;
+            Size1 = other.Size1;
+            Size2 = other.Size2;
+            Color = other.Color;
+            ColorARGB = other.ColorARGB;
+            FontColorARGB = other.FontColorARGB;
+            SkuExtended = other.SkuExtended;
+            ShowSize = other.ShowSize;
+            FormattedSize = other.FormattedSize;
+            ShowColor = other.ShowColor;
+            ShowPrice = other.ShowPrice;
+            Price = other.Price;
+            ShowImage = other.ShowImage;
+            ImageUrl = other.ImageUrl;
+            Index = other.Index;
+            ProductId = other.ProductId;
+        }
         public SpeedMenuPageItemViewModel(int index)
         {
             Index = index;
         }
-        public string Description { get => Get<string>(); set => Set(value); }
-        public bool VisibleOnMenu { get => Get<bool>(); set => Set(value); }
-        public Guid Guid { get => Get<Guid>(); set => Set(value); }
-        public int TileSize { get => Get<int>(); set => Set(value); }
-        public bool IsNew { get => Get<bool>(); set => Set(value); }
-        public bool MarkedForDeletion { get => Get<bool>(); set => Set(value); }
-        public bool ShowSKU { get => Get<bool>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public int ColorARGB { get => Get<int>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
         public string FontColorARGB { get => Get<string>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public bool ShowSize { get => Get<bool>(); set => Set(value); }
         public string FormattedSize { get => Get<string>(); set => Set(value); }
-        public bool ShowColor { get => Get<bool>(); set => Set(value); }
-        public bool ShowPrice { get => Get<bool>(); set => Set(value); }
-        public decimal Price { get => Get<decimal>(); set => Set(value); }
-        public bool ShowImage { get => Get<bool>(); set => Set(value); }
+        public Guid Guid { get => Get<Guid>(); set => Set(value); }
         public string ImageUrl { get => Get<string>(); set => Set(value); }
         public int Index { get => Get<int>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
+        public bool MarkedForDeletion { get => Get<bool>(); set => Set(value); }
+        public decimal Price { get => Get<decimal>(); set => Set(value); }
         public object ProductId { get => Get<object>(); set => Set(value); }
+        public bool ShowColor { get => Get<bool>(); set => Set(value); }
+        public bool ShowImage { get => Get<bool>(); set => Set(value); }
+        public bool ShowPrice { get => Get<bool>(); set => Set(value); }
+        public bool ShowSKU { get => Get<bool>(); set => Set(value); }
+        public bool ShowSize { get => Get<bool>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public int TileSize { get => Get<int>(); set => Set(value); }
+        public bool VisibleOnMenu { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -14,18 +6,21 @@ namespace EntityServices.ViewModels
     {
         public TenderTypeViewModel(TenderType tenderType)
         {
-            TenderType = tenderType.TenderType;
+            Accepted = tenderType.Accepted;
             Id = tenderType.Id;
+            IsCustomTender = tenderType.IsCustomTender;
+            TenderType = tenderType.TenderType;
+            UseCheckNumber = tenderType.UseCheckNumber;
         }
         public TenderTypeViewModel(long companyCode)
         {
             CompanyCode = companyCode;
         }
-        public string TenderType { get => Get<string>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
         public string Accepted { get => Get<string>(); set => Set(value); }
-        public long UseCheckNumber { get => Get<long>(); set => Set(value); }
-        public bool IsCustomTender { get => Get<bool>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsCustomTender { get => Get<bool>(); set => Set(value); }
+        public string TenderType { get => Get<string>(); set => Set(value); }
+        public bool UseCheckNumber { get => Get<bool>(); set => Set(value); }
     }
 }
