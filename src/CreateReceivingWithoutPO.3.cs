@@ -8,7 +8,6 @@ using EntityServices.Api2Cart_v1_1;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Helpers;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Extensions;

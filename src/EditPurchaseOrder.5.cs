@@ -32,8 +32,6 @@ using EntityServices.ViewModels;
 using EntityServices.DTO.vOnHand;
 using RT2_5.Models.Cards;
 using RT2_5.Models.Default;
-using HeadOffice2_5.Common;
-using HeadOffice2_5.Forms;
 using HeadOffice2_5.Prompts;
 using HeadOffice2_5.ViewModels;
 using HeadOffice2_5.Reports;

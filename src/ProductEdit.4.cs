@@ -8,8 +8,6 @@ using EntityServices.Interfaces;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Forms.StoreForms;
-using HeadOffice2_5.Tools.Utilities;
 using IdeaBlade.Persistence;
 using IdeaBlade.Rdb;
 using RT2_5.Models;

@@ -25,7 +25,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using EntityServices.QuickBooksUtilities;
 using EntityServices.Models;
 using HeadOffice2_5.Properties;
-using HeadOffice2_5.InventoryManagement;
 using HeadOffice2_5.SerialNumbers;
 using System.IO;
 using RT_CoreUi.Container;

@@ -5,7 +5,6 @@ using EntityServices;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Common;
 using HeadOffice2_5.Prompts;
 using HeadOffice2_5.Properties;
 using HeadOffice2_5.Utilities;

@@ -20,7 +20,6 @@ using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using System.Collections.ObjectModel;
-using HeadOffice2_5.UserControls.InvForms;
 
 namespace HeadOffice2_5
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RT2_5.Models;
-using HeadOffice2_5.Common;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using System.Linq;

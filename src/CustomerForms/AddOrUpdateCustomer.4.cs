@@ -15,7 +15,6 @@ using DevExpress.XtraTab;
 using HeadOffice2_5.Prompts;
 using RT_CoreUi.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
-using HeadOffice2_5.Wrappers;
 using EntityServices.ViewModels;
 using EntityServices.Utilities;
 using HeadOffice2_5.Utilities;

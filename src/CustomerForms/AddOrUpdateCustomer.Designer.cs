@@ -4,12 +4,9 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using RT_CoreUi.Util;
 using IdeaBlade.Persistence;
-using HeadOffice2_5.CustomControls.PurchaseOrders;
 using System.Data.Common;
-using HeadOffice2_5.Common;
 using RT_CoreUi.Managers;
 using HeadOffice2_5.CustomerForms;
-using HeadOffice2_5.Common.Services;
 using HeadOffice2_5.Services;
 using RT_CoreUi.Widgets;
 

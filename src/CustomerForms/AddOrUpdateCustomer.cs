@@ -9,7 +9,6 @@ using DevExpress.XtraWaitForm;
 using EntityServices;
 using EntityServices.Services;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Exceptions;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using EntityServices.Utilities;
-using HeadOffice2_5.Common;
 using EntityServices.ViewModels;
 using EntityServices.Services;
 using RT2_5.Models;

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using EntityServices.Models.ExtensionMethods;
 using EntityServices.Services;
 using EntityServices.Utilities;
-using HeadOffice2_5.Imports.Enums;
 using HeadOffice2_5.Imports.Models;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

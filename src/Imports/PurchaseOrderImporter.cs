@@ -14,7 +14,6 @@ using EntityServices.Services;
 using EntityServices.ViewModels;
 
 using HeadOffice2_5.Imports.Models;
-using HeadOffice2_5.Util;
 
 using IdeaBlade.Persistence;
 

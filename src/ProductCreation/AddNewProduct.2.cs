@@ -18,7 +18,6 @@ using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using static HeadOffice2_5.ProductCreation.VendorGroupings;
 using static EntityServices.Services.ItemIndexService;
-using HeadOffice2_5.Misc.Emails;
 
 namespace HeadOffice2_5.ProductCreation
 {

@@ -15,7 +15,6 @@ namespace HeadOffice2_5.ProductCreation
     using EntityServices.Utilities;
     using EntityServices.ViewModels;
     using HeadOffice2_5.ViewModels;
-    using HeadOffice2_5.XForms.Reports;
     using IdeaBlade.Persistence;
     using IdeaBlade.Persistence.Rdb;
     using RT2_5.Models;

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using HeadOffice2_5.AppManager;
 using HeadOffice2_5.ProductCreation;
 using HeadOffice2_5.ViewModels;
 using RT2_5.Models;

@@ -15,10 +15,7 @@ using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using HeadOffice2_5.ViewModels.Sandbox;
 using RT2_5.Models;
-using HeadOffice2_5.ViewModels.Helpers;
-using HeadOffice2_5.Services.ShopifyService;
 using System.Net.Http;
-using HeadOffice2_5.ViewHelpers;
 
 namespace HeadOffice2_5.ProductCreation
 {

@@ -22,7 +22,6 @@ using DevExpress.Data;
 using RT_CoreUi;
 using RT_CoreUi.Forms;
 using System.ComponentModel.Design;
-using HeadOffice2_5.Products;
 using EntityServices.Models;
 using DevExpress.Data.Async.Helpers;
 using DevExpress.XtraReports.UI;

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Code;
 using HeadOffice2_5.Prompts;
 using HeadOffice2_5.Properties;
 using HeadOffice2_5.ViewModels;

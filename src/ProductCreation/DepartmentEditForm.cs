@@ -13,7 +13,6 @@ using RT2_5.Models;
 using EntityServices.ViewModels;
 using EntityServices.Utilities;
 using EntityServices.DTO;
-using HeadOffice2_5.Forms;
 
 namespace HeadOffice2_5.ProductCreation
 {

@@ -13,7 +13,6 @@ namespace HeadOffice2_5.ProductCreation
     using EntityServices.Enums;
     using EntityServices.Models;
 
-    using HeadOffice2_5.Models;
 
     using IdeaBlade.Persistence;
 

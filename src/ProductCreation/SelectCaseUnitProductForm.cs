@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using EntityServices.DTO;
 using EntityServices.Services;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Helpers;
 using RT2_5.Models;
 using System;
 using System.Collections.Generic;

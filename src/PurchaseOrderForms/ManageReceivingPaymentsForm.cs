@@ -4,7 +4,6 @@ using EntityServices.Enums;
 using EntityServices.Interfaces;
 using EntityServices.Services;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Interfaces;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;

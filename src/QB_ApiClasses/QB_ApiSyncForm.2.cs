@@ -31,7 +31,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using QBConsole.HelperClass;
-using QBConsole.QBModule;
 using QBConsole.BAL;
 using QBConsole.BOL;
 using DevExpress.XtraTab;

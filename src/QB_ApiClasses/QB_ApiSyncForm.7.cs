@@ -3,7 +3,6 @@ using DevExpress.XtraTab;
 using EntityServices.DTO;
 using EntityServices.Services;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Qb_Tender;
 using IdeaBlade.Persistence;
 using QBCls;
 using QBCls.Models;

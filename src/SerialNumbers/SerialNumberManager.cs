@@ -5,7 +5,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using EntityServices.ViewModels;
 using HeadOffice2_5.Reports.Forms;
-using HeadOffice2_5.SerialNumbers.ViewModels;
 using RT2_5.Models;
 using System;
 using EntityServices.Services;

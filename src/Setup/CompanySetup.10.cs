@@ -26,11 +26,8 @@ using Amazon.S3.Model;
 using System.Net.Mail;
 using System.Net.Mime;
 using RT2_5.Models.SqlClases;
-using HeadOffice2_5.ReportingProcessors;
-using HeadOffice2_5.ReportingProcessors.Reports;
 using System.Data.Common;
 using HeadOffice2_5.Setup;
-using HeadOffice2_5.Utility;
 using HeadOffice2_5.ViewModels;
 using RT2_5.Models.UI_Settings;
 

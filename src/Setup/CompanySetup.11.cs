@@ -1,11 +1,5 @@
 using DevExpress.XtraEditors;
-using HeadOffice2_5.DataServices;
-using HeadOffice2_5.DataSets;
-using HeadOffice2_5.DTO;
-using HeadOffice2_5.Models;
-using HeadOffice2_5.Myob.Enum;
 using HeadOffice2_5.Services;
-using HeadOffice2_5.Util;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Net.Http;

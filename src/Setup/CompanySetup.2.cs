@@ -5,7 +5,6 @@ using EntityServices.Enums;
 using EntityServices.Interfaces;
 using EntityServices.Services;
 using EntityServices.Utilities;
-using HeadOffice2_5.InvGroups;
 using RT2_5.Models.Interfaces;
 
 namespace HeadOffice2_5.Setup

@@ -11,8 +11,6 @@ using EntityServices.Services;
 using EntityServices.Shift4Classes;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Class_Files;
-using HeadOffice2_5.UI.Helpers;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;

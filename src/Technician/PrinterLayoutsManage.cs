@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using HeadOffice2_5.Models.Interfaces;
 using IdeaBlade.Persistence;
 using RT_CoreUi.Extensions;
 using System;

@@ -15,7 +15,6 @@ using System.Diagnostics;
 using System.IO;
 using EntityServices;
 using IdeaBlade.Persistence.Rdb;
-using HeadOffice2_5.Forms.Dialogs;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Device.Location;
 using EntityServices.ViewModels;

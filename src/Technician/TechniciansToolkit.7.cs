@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
 
-using HeadOffice2_5.Common;
 using EntityServices;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

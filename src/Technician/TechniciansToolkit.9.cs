@@ -4,7 +4,6 @@ using EntityServices.DTO;
 using EntityServices.Services;
 using EntityServices.ViewModels;
 using HeadOffice2_5.Imports;
-using HeadOffice2_5.Technician.BarcodeTest;
 using HeadOffice2_5.Web.Api2Cart_Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

@@ -26,7 +26,6 @@ using HeadOffice2_5.UserControls.Widgets;
 using HeadOffice2_5.Utilities;
 using DevExpress.XtraReports.UserDesigner;
 using HeadOffice2_5.Configuration;
-using HeadOffice2_5.Common;
 using IdeaBlade.Persistence;
 
 namespace HeadOffice2_5.Transfers

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using EntityServices.Enums;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Models;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;

@@ -9,7 +9,6 @@ using EntityServices.Services;
 using EntityServices.Reports.Labels;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Common;
 using HeadOffice2_5.Prompts;
 using HeadOffice2_5.Utilities;
 using HeadOffice2_5.ViewModels;

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using HeadOffice2_5.Bundle;
-using HeadOffice2_5.Exports;
 using HeadOffice2_5.Imports;
 using HeadOffice2_5.InvStoreQuantityForms;
 using HeadOffice2_5.Prompts;

@@ -7,7 +7,6 @@ using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using HeadOffice2_5.OpenToBuy;
-using HeadOffice2_5.RetailOrbit;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;

@@ -6,7 +6,6 @@ using EntityServices;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Helpers;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;

@@ -11,7 +11,6 @@ using EntityServices.Services;
 
 using RT2_5.Models;
 
-using HeadOffice2_5.Actions;
 using DevExpress.XtraEditors;
 
 namespace HeadOffice2_5.ViewModels

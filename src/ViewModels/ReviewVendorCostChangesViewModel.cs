@@ -6,7 +6,6 @@ using EntityServices.Services;
 using EntityServices.Extensions;
 
 using RT2_5.Models;
-using HeadOffice2_5.Actions;
 
 namespace HeadOffice2_5.ViewModels
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.Data;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Managers;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using EntityServices.Services;
 using EntityServices.ViewModels;
 using EntityServices.Wrappers;
-using HeadOffice2_5.LocalPM;
 using RT2_5.Models;
 using RT_CoreUi;
 

@@ -1,6 +1,5 @@
 using DevExpress.XtraReports.Wizards;
 using HeadOffice2_5.Enums;
-using HeadOffice2_5.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.Wizards;
 using HeadOffice2_5.Enums;
-using HeadOffice2_5.Forms;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using System;

@@ -3,7 +3,6 @@ using EntityServices.Enums;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Export_To_CSV;
 using HeadOffice2_5.Prompts;
 using HeadOffice2_5.Utilities;
 using RT2_5.Models;

@@ -15,7 +15,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrintingLinks;
-using HeadOffice2_5.Extensions;
 using RT_CoreUi.Widgets;
 using System.Device.Location;
 using CsvHelper;

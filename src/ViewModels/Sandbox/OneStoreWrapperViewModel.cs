@@ -1,4 +1,3 @@
-using HeadOffice2_5.Service;
 
 namespace HeadOffice2_5.ViewModels.Sandbox
 {

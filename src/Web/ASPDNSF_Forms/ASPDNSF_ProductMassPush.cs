@@ -17,7 +17,6 @@ using EntityServices.Utilities;
 using EntityServices.WSI;
 using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
-using HeadOffice2_5.Web.WebStoreSettings_Forms;
 using HeadOffice2_5.Configuration;
 
 namespace HeadOffice2_5.Web.ASPDNSF_Forms

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using HeadOffice2_5.Forms.Invoicing_Reports;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -27,7 +26,6 @@ using DevExpress.XtraEditors.Controls;
 using RT_CoreUi;
 using DevExpress.XtraGrid.Views.Base;
 using System.Security.Cryptography.X509Certificates;
-using HeadOffice2_5.Forms.Mapping;
 using RT_Shopify_Integration.GraphQL.Models.Response;
 
 namespace HeadOffice2_5.Web.Shopify_Forms
