@@ -11,7 +11,6 @@ using RT2_5.Models;
 using RT_CoreUi.Managers;
 using System;
 using System.Diagnostics;
-using static HeadOffice2_5.OnHandQuantities;
 
 namespace HeadOffice2_5
 {

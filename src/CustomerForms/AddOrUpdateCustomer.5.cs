@@ -66,7 +66,6 @@ using DevExpress.XtraReports.UI;
 using QBCls;
 using QBDCls;
 using System.Security.Policy;
-using static HeadOffice2_5.QuickBooks.QuickBooksHeadOfficeLib;
 using static RT2_5.Models.Rt2ClientModelAccess;
 
 namespace HeadOffice2_5.CustomerForms {

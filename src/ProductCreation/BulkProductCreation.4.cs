@@ -11,7 +11,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using static HeadOffice2_5.ProductCreation.BulkProductCreationExports;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
@@ -22,7 +21,6 @@ using HeadOffice2_5.Properties;
 using DevExpress.XtraReports.UI;
 using HeadOffice2_5.Reports;
 using EntityServices.Services.Tracing;
-using static HeadOffice2_5.ProductCreation.BulkProductCreationDepartments;
 
 namespace HeadOffice2_5.ProductCreation
 {

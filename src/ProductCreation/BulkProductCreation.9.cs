@@ -26,7 +26,6 @@ using RT2_5.Models.Utilities;
 using RT_CoreUi.Code;
 using RT_CoreUi.Forms.ProductForms;
 using RT_CoreUi.Utilities;
-using Order=HeadOffice2_5.Prompts.Order;
 using CompanyInfo=RT2_5.Models.CompanyInfo;
 using Vendor=RT2_5.Models.Vendor;
 

@@ -29,7 +29,6 @@ using System.Windows.Forms;
 using QBCls;
 using QBDCls;
 using System.Diagnostics.Eventing.Reader;
-using static HeadOffice2_5.Reporting.Orders.PurchaseOrderDetails_Grid;
 using DevExpress.Utils.Gesture;
 using static System.Windows.Forms.LinkLabel;
 using DevExpress.XtraCharts;
