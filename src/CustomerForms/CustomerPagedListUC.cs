@@ -127,11 +127,11 @@ namespace HeadOffice2_5.CustomerForms
 
         public void ExportGrid()
         {
-            using (var dialog = new SaveFileDialog { Filter = "Excel (*.xlsx)|*.xlsx", FileName = "Customers.xlsx" })
+            using (var dialog = new SaveFileDialog { Filter = "CSV (*.csv)|*.csv", FileName = "Customers.csv" })
             {
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    gvCustomers.ExportToXlsx(dialog.FileName);
+                    gvCustomers.ExportToCsv(dialog.FileName);
                 }
             }
         }
@@ -190,7 +190,7 @@ namespace HeadOffice2_5.CustomerForms
         {
             if (LayoutFile == null) return;
             Directory.CreateDirectory(GlobalPM.Instance.UserLayoutsDirectory);
-            File.WriteAllLines(LayoutFile, gvCustomers.VisibleColumns.Select(c => c.FieldName));
+            File.WriteAllLines(LayoutFile, gvCustomers.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).Select(c => c.FieldName));
         }
 
         private void RestoreEmployeeLayout()

@@ -22,7 +22,7 @@ namespace HeadOffice2_5.RTV
         {
             var g = GlobalPM.Instance;
             _vm.GetRMADocs(g.PersistenceManager, g.CompanyCode, g.GetQueryStrategy(), LoggingService.Instance, g.LoggingLevel);
-            gridRMADocs.RefreshDataSource();
+            gvRMADocs.RefreshData();
         }
 
         private void btnMainMenu_Click(object sender, EventArgs e)
