@@ -23,7 +23,6 @@ using RT_CoreUi;
 using RT_CoreUi.Forms;
 using System.ComponentModel.Design;
 using EntityServices.Models;
-using DevExpress.Data.Async.Helpers;
 using DevExpress.XtraReports.UI;
 using QBCls;
 using RT2_5.Models.QuickBooks.ModelDTO;

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using EntityServices.ViewModels;
 using System.Drawing.Imaging;
-using DevExpress.Utils.Svg;
 using EntityServices.Services;
 using EntityServices.QbServices;
 using DevExpress.XtraEditors.Repository;

@@ -1,11 +1,9 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.Handler;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using EntityServices.Enums;
@@ -29,7 +27,6 @@ using System.Windows.Forms;
 using QBCls;
 using QBDCls;
 using System.Diagnostics.Eventing.Reader;
-using DevExpress.Utils.Gesture;
 using static System.Windows.Forms.LinkLabel;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
@@ -37,7 +34,6 @@ using EntityServices.Helpers;
 using HeadOffice2_5.Properties;
 using StringComparer = System.StringComparer;
 
-using DevExpress.Images;
 using RT_FTP;
 
 namespace HeadOffice2_5.Technician

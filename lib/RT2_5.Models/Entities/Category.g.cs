@@ -1,8 +1,7 @@
 // Generated entity columns of Category (DevForce Classic shape).
-using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
+using RT2_5.Models.Interfaces;
 
 namespace RT2_5.Models
 {
@@ -48,6 +47,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn DimensionsEntityColumn = new EntityColumn(typeof(Category), "Dimensions", typeof(string));
         public static readonly EntityColumn IsWebItemEntityColumn = new EntityColumn(typeof(Category), "IsWebItem", typeof(bool));
         public static readonly EntityColumn IsAgeRestrictedEntityColumn = new EntityColumn(typeof(Category), "IsAgeRestricted", typeof(bool));
+        public static readonly EntityColumn DepartmentIdEntityColumn = new EntityColumn(typeof(Category), "DepartmentId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
@@ -87,14 +87,16 @@ namespace RT2_5.Models
         public virtual string Dimensions { get => GetColumnValue<string>(DimensionsEntityColumn); set => SetColumnValue(DimensionsEntityColumn, value); }
         public virtual bool IsWebItem { get => GetColumnValue<bool>(IsWebItemEntityColumn); set => SetColumnValue(IsWebItemEntityColumn, value); }
         public virtual bool IsAgeRestricted { get => GetColumnValue<bool>(IsAgeRestrictedEntityColumn); set => SetColumnValue(IsAgeRestrictedEntityColumn, value); }
+        public virtual long? DepartmentId { get => GetColumnValue<long?>(DepartmentIdEntityColumn); set => SetColumnValue(DepartmentIdEntityColumn, value); }
+        public Department Department { get => GetParent<Department>(EntityRelations.Department_Category); set => SetColumnValue(DepartmentIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class Category : CategoryDataRow
     {
         public Category(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static Category Create(PersistenceManager manager, long companyCode, string departmentCode, string categoryCode, ILoggingService logger = null, object logging = null)
+        public static Category Create(PersistenceManager manager, long companyCode, string departmentCode, string description, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<Category>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.DepartmentCode = departmentCode; e.CategoryCode = categoryCode; });
+            return EntityFactory.Add<Category>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.DepartmentCode = departmentCode; e.Description = description; });
         }
     }
 }

@@ -1,6 +1,4 @@
 // Generated entity columns of viewInTransitQty (DevForce Classic shape).
-using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -10,9 +8,9 @@ namespace RT2_5.Models
     {
         protected viewInTransitQtyDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewInTransitQty), "Id", typeof(long), true);
-        public static readonly EntityColumn TotalInTransitQtyEntityColumn = new EntityColumn(typeof(viewInTransitQty), "TotalInTransitQty", typeof(decimal));
+        public static readonly EntityColumn TotalInTransitQtyEntityColumn = new EntityColumn(typeof(viewInTransitQty), "TotalInTransitQty", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual decimal TotalInTransitQty { get => GetColumnValue<decimal>(TotalInTransitQtyEntityColumn); set => SetColumnValue(TotalInTransitQtyEntityColumn, value); }
+        public virtual int TotalInTransitQty { get => GetColumnValue<int>(TotalInTransitQtyEntityColumn); set => SetColumnValue(TotalInTransitQtyEntityColumn, value); }
     }
 
     public partial class viewInTransitQty : viewInTransitQtyDataRow

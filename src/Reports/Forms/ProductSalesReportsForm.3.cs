@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using EntityServices.Linq.Extensions;
-using DevExpress.Mvvm.Native;
 using System.Transactions;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -1419,7 +1418,7 @@ namespace HeadOffice2_5.Reports.Forms
             // 
             // bsFilterByNames
             // 
-            this.bsFilterByNames.DataSource = typeof(HeadOffice2_5.ViewModels.FieldNamesViewModel);
+            this.bsFilterByNames.DataSource = typeof(EntityServices.ViewModels.FieldNamesViewModel);
             // 
             // labelControl3
             // 
@@ -1456,7 +1455,7 @@ namespace HeadOffice2_5.Reports.Forms
             // 
             // bsFieldNames
             // 
-            this.bsFieldNames.DataSource = typeof(HeadOffice2_5.ViewModels.FieldNamesViewModel);
+            this.bsFieldNames.DataSource = typeof(EntityServices.ViewModels.FieldNamesViewModel);
             // 
             // spinTopCount
             // 
