@@ -5,8 +5,10 @@ using System.Windows.Forms;
 using EntityServices.Models;
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
+using DevExpress.XtraEditors;
 using RT_CoreUi.Controls;
 using RT_CoreUi.Events;
+using RT_CoreUi.Forms.ProductForms;
 using RT_CoreUi.Widgets;
 using Xunit;
 
@@ -58,6 +60,29 @@ namespace HeadOffice2_5.Tests
             enter.Invoke(scan, new object[] { new KeyEventArgs(Keys.Enter) });
             Assert.False(done.Results[7702]);
             Assert.Equal("", scan.Text);
+        }
+
+        // The quick product form saves what was typed as a product with its vendor, and hands that product-vendor back.
+        [Fact]
+        public void CreateProductFormSavesAndHandsBackTheProductVendor()
+        {
+            _db.Execute("INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\", \"Inactive\") VALUES (7790, 0, 'Acme', false);");
+            var pm = new PersistenceManager(true);
+            using (var form = new CreateProductWizardForm(pm, new RtCoreFormParams { QueryStrategy = QueryStrategy.DataSourceOnly, DefaultMax = 4 }, 7790))
+            {
+                T Field<T>(string name) => (T)typeof(CreateProductWizardForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Field<TextEdit>("sku").Text = "CPW-1";
+                Field<TextEdit>("description").Text = "Garden hose";
+                Field<SpinEdit>("price").Value = 19.99m;
+                Field<TextEdit>("vendorItemNum").Text = "AC-55";
+                Field<SpinEdit>("cost").Value = 8.5m;
+                typeof(CreateProductWizardForm).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                var pv = form.ResultingProductVendors.Single();
+                Assert.Equal(new object[] { 7790L, "AC-55", 8.5m, true }, new object[] { pv.VendorId, pv.VendorItemNum, pv.Cost, pv.IsPrimaryVendor });
+            }
+            var saved = new PersistenceManager(true).GetEntities<RT2_5.Models.Product>(new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(RT2_5.Models.Product)), QueryStrategy.DataSourceOnly)
+                .Single(p => p.SkuExtended == "CPW-1");
+            Assert.Equal(new object[] { "Garden hose", 19.99m, 4, 7790L }, new object[] { saved.Description, saved.Price, saved.DefaultMax, saved.PrimaryVendorId });
         }
     }
 }
