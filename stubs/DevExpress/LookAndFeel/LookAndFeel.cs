@@ -20,6 +20,9 @@ namespace DevExpress.LookAndFeel
         }
     }
 
+    // The look and feel of a form or user control and the controls on it.
+    public class ContainerUserLookAndFeel : UserLookAndFeel { }
+
     public static class DXSkinColors
     {
         public static class FillColors

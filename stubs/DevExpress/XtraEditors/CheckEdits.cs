@@ -44,6 +44,7 @@ namespace DevExpress.XtraEditors
             Box.CheckState = CheckState;
             Box.Text = Properties.Caption;
             Box.AutoCheck = !Properties.ReadOnly;
+            if (Properties.AutoWidth) Width = Box.GetPreferredSize(Size.Empty).Width;
         }
     }
 

@@ -138,17 +138,6 @@ namespace DevExpress.XtraEditors.Controls
         internal int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i; return -1; }
     }
 
-    public class TrackBarLabel
-    {
-        public string Label { get; set; }
-        public int Value { get; set; }
-    }
-
-    public class TrackBarLabelCollection : Collection<TrackBarLabel>
-    {
-        public void AddRange(TrackBarLabel[] labels) { foreach (var l in labels) Add(l); }
-    }
-
     public class ButtonPressedEventArgs : EventArgs
     {
         public ButtonPressedEventArgs(EditorButton button) { Button = button; }

@@ -21,14 +21,14 @@ namespace DevExpress.XtraEditors
     {
         public XtraForm() { IconOptions = new FormIconOptions(this); Font = AppearanceObject.DefaultFont; }
         public FormIconOptions IconOptions { get; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public UserLookAndFeel LookAndFeel { get; } = new ContainerUserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     public class XtraUserControl : UserControl
     {
         public XtraUserControl() { Font = AppearanceObject.DefaultFont; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public UserLookAndFeel LookAndFeel { get; } = new ContainerUserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 

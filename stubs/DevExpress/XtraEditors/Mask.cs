@@ -19,7 +19,7 @@ namespace DevExpress.XtraEditors.Mask
 
     public class MaskProperties
     {
-        public MaskSettings Settings { get; } = new MaskSettings();
+        public MaskSettings Settings { get; } = new DevExpress.Data.Mask.Internal.MaskSettings<MaskType>();
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress.XtraEditors plain controls: LabelControl, SimpleButton, PanelControl, GroupControl, SplitContainerControl, XtraMessageBox.
+// Stand-in for the DevExpress.XtraEditors plain controls: LabelControl, SimpleButton, PanelControl, GroupControl, SplitContainerControl, XtraMessageBox, XtraInputBox.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -184,6 +184,35 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
+    }
+
+    public class XtraInputBoxArgs
+    {
+        public string Caption { get; set; }
+        public string Prompt { get; set; }
+        public object DefaultResponse { get; set; }
+        public int DefaultButtonIndex { get; set; }
+        public BaseEdit Editor { get; set; }
+    }
+
+    // A dialog with the prompt over the editor (a text editor when none is given): the editor's value on OK, null on Cancel.
+    public static class XtraInputBox
+    {
+        public static object Show(XtraInputBoxArgs args)
+        {
+            var editor = args.Editor ?? new TextEdit();
+            editor.EditValue = args.DefaultResponse;
+            editor.SetBounds(12, 36, 296, 22);
+            using (var form = new XtraForm { Text = args.Caption, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false, ClientSize = new Size(320, 110) })
+            {
+                var ok = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(152, 76) };
+                var cancel = new SimpleButton { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(236, 76) };
+                form.Controls.AddRange(new Control[] { new Label { Text = args.Prompt, AutoSize = true, Location = new Point(12, 12) }, editor, ok, cancel });
+                form.AcceptButton = args.DefaultButtonIndex == 1 ? cancel : ok;
+                form.CancelButton = cancel;
+                return form.ShowDialog() == DialogResult.OK ? editor.EditValue : null;
+            }
+        }
     }
 }
 

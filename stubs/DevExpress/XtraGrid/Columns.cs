@@ -50,7 +50,7 @@ namespace DevExpress.XtraGrid
         public GridColumn ColumnApplyTo { get; set; }
         public bool ApplyToRow { get; set; }
         public bool Enabled { get; set; } = true;
-        public object Rule { get; set; }
+        public DevExpress.XtraEditors.FormatConditionRuleBase Rule { get; set; }
     }
 
     public class GridFormatRuleCollection : DXCollectionBase<GridFormatRule> { }

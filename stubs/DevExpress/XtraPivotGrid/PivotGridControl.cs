@@ -545,7 +545,7 @@ namespace DevExpress.XtraPivotGrid
     {
         public string Name { get; set; }
         public PivotGridField Measure { get; set; }
-        public object Rule { get; set; }
+        public DevExpress.XtraEditors.FormatConditionRuleBase Rule { get; set; }
         public FormatRuleTotalTypeSettings Settings { get; set; }
     }
 

@@ -41,12 +41,12 @@ namespace DevExpress.XtraPivotGrid
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowDrag { get; set; } = true;
-        public bool AllowExpand { get; set; } = true;
+        public DefaultBoolean AllowFilter { get; set; }
+        public DefaultBoolean AllowDrag { get; set; }
+        public DefaultBoolean AllowExpand { get; set; }
         public DefaultBoolean AllowFilterBySummary { get; set; }
-        public bool AllowHide { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowHide { get; set; }
+        public DefaultBoolean AllowSort { get; set; }
         public DefaultBoolean AllowSortBySummary { get; set; }
         public bool ShowCustomTotals { get; set; } = true;
         public bool ShowGrandTotal { get; set; } = true;

@@ -5,7 +5,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraWaitForm
 {
-    public class ProgressPanel : Panel
+    public class ProgressPanel : XtraEditors.BaseStyleControl
     {
         readonly Label caption = new Label { AutoSize = false, Dock = DockStyle.Top, Height = 20, Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold), TextAlign = ContentAlignment.BottomLeft };
         readonly Label description = new Label { AutoSize = false, Dock = DockStyle.Fill, TextAlign = ContentAlignment.TopLeft };
@@ -27,7 +27,6 @@ namespace DevExpress.XtraWaitForm
         public string Caption { get { return caption.Text; } set { caption.Text = value; } }
         public string Description { get { return description.Text; } set { description.Text = value; } }
         public bool AutoHeight { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
 

@@ -309,6 +309,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public ContextItemCollection ContextButtons { get; } = new ContextItemCollection();
+        public int CustomHeight { get; set; }
         protected internal override BaseEdit CreateEditor() { return new PictureEdit(); }
     }
 
@@ -330,6 +331,7 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
         public int RadioGroupIndex { get; set; } = -1;
         public CheckStyles CheckStyle { get; set; }
+        public bool AutoWidth { get; set; }
         protected internal override BaseEdit CreateEditor() { return new CheckEdit(); }
 
         internal CheckState StateOf(object value)
@@ -370,6 +372,17 @@ namespace DevExpress.XtraEditors.Repository
         public TrackBarLabelCollection Labels { get; } = new TrackBarLabelCollection();
         public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
         protected internal override BaseEdit CreateEditor() { return new TrackBarControl(); }
+    }
+
+    public class TrackBarLabel
+    {
+        public string Label { get; set; }
+        public int Value { get; set; }
+    }
+
+    public class TrackBarLabelCollection : System.Collections.ObjectModel.Collection<TrackBarLabel>
+    {
+        public void AddRange(TrackBarLabel[] labels) { foreach (var l in labels) Add(l); }
     }
 
     public class RepositoryItemColorPickEdit : RepositoryItemPopupBase

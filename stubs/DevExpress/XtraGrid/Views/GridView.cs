@@ -291,6 +291,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.AllowUserToResizeRows = OptionsCustomization.AllowRowSizing;
             g.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
             if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
+            // A picture column's editor may ask for taller rows.
+            int pictures = ShownColumns.Select(c => (c.ColumnEdit as RepositoryItemPictureEdit)?.CustomHeight ?? 0).DefaultIfEmpty().Max();
+            if (pictures > g.RowTemplate.Height) g.RowTemplate.Height = pictures;
             g.ScrollBars = VertScrollVisibility == ScrollVisibility.Never ? ScrollBars.Horizontal : ScrollBars.Both;
             if (!Appearance.Row.BackColor.IsEmpty) g.DefaultCellStyle.BackColor = Appearance.Row.BackColor;
             if (OptionsView.EnableAppearanceOddRow) g.AlternatingRowsDefaultCellStyle.BackColor = Color.FromArgb(245, 245, 250);
@@ -307,13 +310,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        // Gives a cell, as it is drawn, the colours that RowStyle and RowCellStyle set.
+        // Gives a cell, as it is drawn, the colours that RowStyle and RowCellStyle set, then those of each value rule
+        // that its column's value in the row fits, on the rule's cell or on the whole row.
         protected override void StyleCell(int rowHandle, GridColumn column, DataGridViewCellStyle style)
         {
-            if (RowStyle == null && RowCellStyle == null) return;
             var a = new AppearanceObject();
             RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, a));
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowHandle, column, a, GetRowCellValue(rowHandle, column)));
+            Apply(a, style);
+            foreach (var r in FormatRules)
+                if (r.Enabled && r.Rule is DevExpress.XtraEditors.FormatConditionRuleValue v && (r.ApplyToRow || column == (r.ColumnApplyTo ?? r.Column)) && v.IsFit(GetRowCellValue(rowHandle, r.Column)))
+                    Apply(v.Appearance, style);
+        }
+
+        static void Apply(AppearanceObject a, DataGridViewCellStyle style)
+        {
             if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor;
             if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
             if (a.Options.UseFont) style.Font = a.Font;
