@@ -128,7 +128,8 @@ namespace DevExpress.Utils.Filtering
         public object Item { get; }
     }
 
-    // Asks the client's columns for their field names and announces one filter field for each.
+    // Asks the client's columns for their field names and announces one filter field for each, as an element under the
+    // first element of its accordion control.
     public class FilteringUIContext : Component, ISupportInitialize
     {
         public void BeginInit() { }
@@ -143,11 +144,19 @@ namespace DevExpress.Utils.Filtering
         {
             var columns = Client == null ? null : TypeDescriptor.GetProperties(Client).Find("Columns", false)?.GetValue(Client) as IEnumerable;
             if (columns == null) return;
+            var accordion = Control as XtraBars.Navigation.AccordionControl;
+            accordion?.BeginUpdate();
+            if (accordion != null && accordion.Elements.Count == 0) accordion.Elements.Add(new XtraBars.Navigation.AccordionControlElement { Text = "Filters", Expanded = true });
+            var fields = accordion?.Elements[0].Elements;
+            fields?.Clear();
             foreach (var column in columns)
             {
                 string name = Convert.ToString(TypeDescriptor.GetProperties(column).Find("Name", false)?.GetValue(column));
-                FieldRetrieved?.Invoke(this, new FilteringUIFieldRetrievedEventArgs(name, null));
+                var item = accordion == null ? null : new XtraBars.Navigation.AccordionControlElement { Text = column.ToString() };
+                fields?.Add(item);
+                FieldRetrieved?.Invoke(this, new FilteringUIFieldRetrievedEventArgs(name, item));
             }
+            accordion?.EndUpdate();
         }
 
         public void ResetBindings() { }

@@ -1,5 +1,5 @@
 // Stand-in for smaller DevExpress.XtraBars parts (not the vendor's code) that the program names: the ribbon's
-// application menu (a context menu strip) and the button styles of the Docking2010 button panels.
+// application menu (a context menu strip) and the button styles and events of the Docking2010 button panels.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -17,4 +17,12 @@ namespace DevExpress.XtraBars.Ribbon
 namespace DevExpress.XtraBars.Docking2010
 {
     public enum ButtonStyle { PushButton, CheckButton }
+
+    public class BaseButtonEventArgs : System.EventArgs
+    {
+        public BaseButtonEventArgs(XtraEditors.ButtonPanel.IBaseButton button) { Button = button; }
+        public XtraEditors.ButtonPanel.IBaseButton Button { get; }
+    }
+
+    public delegate void BaseButtonEventHandler(object sender, BaseButtonEventArgs e);
 }

@@ -29,6 +29,9 @@ namespace DevExpress.XtraEditors
         }
 
         public virtual object EditValue { get { return editValue; } set { SetEditValue(value); } }
+
+        // An editor that a grid hands out for a cell takes its column's repository item as its settings.
+        internal void ShareProperties(RepositoryItem item) { properties = item; }
         public string ErrorText { get; set; }
         public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
 

@@ -1,7 +1,9 @@
 // Stand-in for the DevExpress.XtraEditors plain controls: LabelControl, SimpleButton, PanelControl, GroupControl, SplitContainerControl, XtraMessageBox, XtraInputBox.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -103,7 +105,8 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
     }
 
-    // A panel with a caption bar along its top.
+    // A panel with a caption bar along its top, its header buttons at the bar's right end: a click on a push button
+    // raises CustomButtonClick, one on a check button turns it over and, when it becomes checked, raises CustomButtonChecked.
     public class GroupControl : PanelControl
     {
         const int CaptionHeight = 22;
@@ -118,6 +121,31 @@ namespace DevExpress.XtraEditors
             set { showCaption = value; Padding = new Padding(2, value ? CaptionHeight + 2 : 2, 2, 2); Invalidate(); }
         }
         public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
+        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
+        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
+
+        IEnumerable<Tuple<ButtonsPanelControl.GroupBoxButton, Rectangle>> HeaderButtons()
+        {
+            int right = Width - 4;
+            foreach (var b in CustomHeaderButtons.OfType<ButtonsPanelControl.GroupBoxButton>().Where(b => b.Visible).Reverse())
+            {
+                int width = TextRenderer.MeasureText(b.Caption ?? "", Font).Width + 8;
+                right -= width + 2;
+                yield return Tuple.Create(b, new Rectangle(right, 3, width, CaptionHeight - 6));
+            }
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            if (!showCaption) return;
+            var hit = HeaderButtons().FirstOrDefault(h => h.Item1.Enabled && h.Item2.Contains(e.Location))?.Item1;
+            if (hit == null) return;
+            if (hit.Style == XtraBars.Docking2010.ButtonStyle.PushButton) { CustomButtonClick?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs(hit)); return; }
+            hit.Checked = !hit.Checked;
+            Invalidate();
+            if (hit.Checked) CustomButtonChecked?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs(hit));
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -128,6 +156,11 @@ namespace DevExpress.XtraEditors
                 e.Graphics.FillRectangle(back, bar);
             TextRenderer.DrawText(e.Graphics, Text, AppearanceCaption.Options.UseFont ? AppearanceCaption.Font : Font, new Rectangle(6, 0, Width - 12, CaptionHeight),
                 AppearanceCaption.ForeColor.IsEmpty ? ForeColor : AppearanceCaption.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+            foreach (var h in HeaderButtons())
+            {
+                ControlPaint.DrawButton(e.Graphics, h.Item2, h.Item1.Checked && h.Item1.Style == XtraBars.Docking2010.ButtonStyle.CheckButton ? ButtonState.Pushed : ButtonState.Normal);
+                TextRenderer.DrawText(e.Graphics, h.Item1.Caption, Font, h.Item2, h.Item1.Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
         }
     }
 

@@ -75,7 +75,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsSelection OptionsSelection { get; protected set; } = new ColumnViewOptionsSelection();
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
+        // While a cell is edited: an editor of its column's repository item, holding the cell's value and sharing the
+        // item's settings, so that what a ShownEditor handler sets on its Properties rules the value typed in the cell.
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; private set; }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanged;
@@ -548,7 +550,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 ShowingEditor?.Invoke(this, ce);
                 e.Cancel = ce.Cancel;
             };
-            g.EditingControlShowing += (s, e) => { if (GridControl?.MainView == this) ShownEditor?.Invoke(this, EventArgs.Empty); };
+            g.EditingControlShowing += (s, e) =>
+            {
+                if (GridControl?.MainView != this) return;
+                var item = g.CurrentCell != null && g.CurrentCell.ColumnIndex < shown.Count ? shown[g.CurrentCell.ColumnIndex].ColumnEdit : null;
+                ActiveEditor = item?.CreateEditor();
+                if (ActiveEditor != null) { ActiveEditor.EditValue = g.CurrentCell.Value; ActiveEditor.ShareProperties(item); }
+                ShownEditor?.Invoke(this, EventArgs.Empty);
+            };
+            g.CellEndEdit += (s, e) => { ActiveEditor?.Dispose(); ActiveEditor = null; };
             g.CurrentCellDirtyStateChanged += (s, e) => { if (g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             g.CellValidating += (s, e) =>
             {
