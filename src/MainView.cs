@@ -12,7 +12,6 @@ using HeadOffice2_5.CustomerForms;
 using HeadOffice2_5.Enums;
 using HeadOffice2_5.InvStoreQuantityForms;
 using HeadOffice2_5.Prompts;
-using HeadOffice2_5.Promotions;
 using HeadOffice2_5.RTV;
 using HeadOffice2_5.Transfers;
 using HeadOffice2_5.UserControls;
@@ -77,7 +76,7 @@ namespace HeadOffice2_5
         private ViewInTransitQuantities _ucViewInTransitQuantities;
         private VendorList _ucVendorList;
         private ProductModificationOptions _ucProductModificationOptions;
-        private Notifications _ucNotifications;
+        private UserControls.Notifications _ucNotifications;
         private PromotionManager _ucPromotionManager;
         private ManageCoupons _ucCouponManager;
         private Dashboard _ucDashboard;
@@ -823,7 +822,7 @@ namespace HeadOffice2_5
         {
             if (_ucNotifications == null || _ucNotifications.IsDisposed)
             {
-                _ucNotifications = new Notifications(this.IconOptions.Icon);
+                _ucNotifications = new UserControls.Notifications(this.IconOptions.Icon);
                 _ucNotifications.SendMessage += MainMessagePump;
             }
 

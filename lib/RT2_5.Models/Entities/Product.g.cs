@@ -1,8 +1,8 @@
 // Generated entity columns of Product (DevForce Classic shape).
 using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
+using RT2_5.Models.Interfaces;
 
 namespace RT2_5.Models
 {
@@ -42,8 +42,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsAgeRestrictedEntityColumn = new EntityColumn(typeof(Product), "IsAgeRestricted", typeof(bool));
         public static readonly EntityColumn MinAgeRestrictionEntityColumn = new EntityColumn(typeof(Product), "MinAgeRestriction", typeof(int));
         public static readonly EntityColumn SupplementalTaxRequiredEntityColumn = new EntityColumn(typeof(Product), "SupplementalTaxRequired", typeof(bool));
-        public static readonly EntityColumn DefaultMinEntityColumn = new EntityColumn(typeof(Product), "DefaultMin", typeof(decimal));
-        public static readonly EntityColumn DefaultMaxEntityColumn = new EntityColumn(typeof(Product), "DefaultMax", typeof(decimal));
+        public static readonly EntityColumn DefaultMinEntityColumn = new EntityColumn(typeof(Product), "DefaultMin", typeof(int));
+        public static readonly EntityColumn DefaultMaxEntityColumn = new EntityColumn(typeof(Product), "DefaultMax", typeof(int));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(Product), "Notes", typeof(string));
         public static readonly EntityColumn NotesInternalEntityColumn = new EntityColumn(typeof(Product), "NotesInternal", typeof(string));
         public static readonly EntityColumn SpiffAmountEntityColumn = new EntityColumn(typeof(Product), "SpiffAmount", typeof(decimal));
@@ -67,7 +67,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Product), "CategoryCode", typeof(string));
         public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(Product), "SubCategoryCode", typeof(string));
         public static readonly EntityColumn SoldAsEntityColumn = new EntityColumn(typeof(Product), "SoldAs", typeof(string));
-        public static readonly EntityColumn SkuGenerationTypeEntityColumn = new EntityColumn(typeof(Product), "SkuGenerationType", typeof(int));
+        public static readonly EntityColumn SkuGenerationTypeEntityColumn = new EntityColumn(typeof(Product), "SkuGenerationType", typeof(short));
         public static readonly EntityColumn ProductStatusIdEntityColumn = new EntityColumn(typeof(Product), "ProductStatusId", typeof(long));
         public static readonly EntityColumn NonReturnableEntityColumn = new EntityColumn(typeof(Product), "NonReturnable", typeof(bool));
         public static readonly EntityColumn NondiscountEntityColumn = new EntityColumn(typeof(Product), "Nondiscount", typeof(bool));
@@ -112,7 +112,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn EnableSNPromptAddItemEntityColumn = new EntityColumn(typeof(Product), "EnableSNPromptAddItem", typeof(bool));
         public static readonly EntityColumn EnableSNPromptTenderEntityColumn = new EntityColumn(typeof(Product), "EnableSNPromptTender", typeof(bool));
         public static readonly EntityColumn EnableSNPromptCompleteEntityColumn = new EntityColumn(typeof(Product), "EnableSNPromptComplete", typeof(bool));
-        public static readonly EntityColumn ReturnRequiresManagerEntityColumn = new EntityColumn(typeof(Product), "ReturnRequiresManager", typeof(string));
+        public static readonly EntityColumn ReturnRequiresManagerEntityColumn = new EntityColumn(typeof(Product), "ReturnRequiresManager", typeof(bool));
         public static readonly EntityColumn PriceLevelEntityColumn = new EntityColumn(typeof(Product), "PriceLevel", typeof(decimal));
         public static readonly EntityColumn IsNewEntityColumn = new EntityColumn(typeof(Product), "IsNew", typeof(bool));
         public static readonly EntityColumn ConflictSkuEntityColumn = new EntityColumn(typeof(Product), "ConflictSku", typeof(string));
@@ -122,7 +122,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(Product), "ReceiptNum", typeof(string));
         public static readonly EntityColumn CustomerLastNameEntityColumn = new EntityColumn(typeof(Product), "CustomerLastName", typeof(string));
         public static readonly EntityColumn NextSkuEntityColumn = new EntityColumn(typeof(Product), "NextSku", typeof(string));
-        public static readonly EntityColumn LengthEntityColumn = new EntityColumn(typeof(Product), "Length", typeof(string));
+        public static readonly EntityColumn WebUPCEntityColumn = new EntityColumn(typeof(Product), "WebUPC", typeof(string));
         public static readonly EntityColumn DepartmentIdEntityColumn = new EntityColumn(typeof(Product), "DepartmentId", typeof(long?));
         public static readonly EntityColumn CategoryIdEntityColumn = new EntityColumn(typeof(Product), "CategoryId", typeof(long?));
         public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Product), "SubCategoryId", typeof(long?));
@@ -160,8 +160,8 @@ namespace RT2_5.Models
         public virtual bool IsAgeRestricted { get => GetColumnValue<bool>(IsAgeRestrictedEntityColumn); set => SetColumnValue(IsAgeRestrictedEntityColumn, value); }
         public virtual int MinAgeRestriction { get => GetColumnValue<int>(MinAgeRestrictionEntityColumn); set => SetColumnValue(MinAgeRestrictionEntityColumn, value); }
         public virtual bool SupplementalTaxRequired { get => GetColumnValue<bool>(SupplementalTaxRequiredEntityColumn); set => SetColumnValue(SupplementalTaxRequiredEntityColumn, value); }
-        public virtual decimal DefaultMin { get => GetColumnValue<decimal>(DefaultMinEntityColumn); set => SetColumnValue(DefaultMinEntityColumn, value); }
-        public virtual decimal DefaultMax { get => GetColumnValue<decimal>(DefaultMaxEntityColumn); set => SetColumnValue(DefaultMaxEntityColumn, value); }
+        public virtual int DefaultMin { get => GetColumnValue<int>(DefaultMinEntityColumn); set => SetColumnValue(DefaultMinEntityColumn, value); }
+        public virtual int DefaultMax { get => GetColumnValue<int>(DefaultMaxEntityColumn); set => SetColumnValue(DefaultMaxEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual string NotesInternal { get => GetColumnValue<string>(NotesInternalEntityColumn); set => SetColumnValue(NotesInternalEntityColumn, value); }
         public virtual decimal SpiffAmount { get => GetColumnValue<decimal>(SpiffAmountEntityColumn); set => SetColumnValue(SpiffAmountEntityColumn, value); }
@@ -185,7 +185,7 @@ namespace RT2_5.Models
         public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
         public virtual string SoldAs { get => GetColumnValue<string>(SoldAsEntityColumn); set => SetColumnValue(SoldAsEntityColumn, value); }
-        public virtual int SkuGenerationType { get => GetColumnValue<int>(SkuGenerationTypeEntityColumn); set => SetColumnValue(SkuGenerationTypeEntityColumn, value); }
+        public virtual short SkuGenerationType { get => GetColumnValue<short>(SkuGenerationTypeEntityColumn); set => SetColumnValue(SkuGenerationTypeEntityColumn, value); }
         public virtual long ProductStatusId { get => GetColumnValue<long>(ProductStatusIdEntityColumn); set => SetColumnValue(ProductStatusIdEntityColumn, value); }
         public virtual bool NonReturnable { get => GetColumnValue<bool>(NonReturnableEntityColumn); set => SetColumnValue(NonReturnableEntityColumn, value); }
         public virtual bool Nondiscount { get => GetColumnValue<bool>(NondiscountEntityColumn); set => SetColumnValue(NondiscountEntityColumn, value); }
@@ -230,7 +230,7 @@ namespace RT2_5.Models
         public virtual bool EnableSNPromptAddItem { get => GetColumnValue<bool>(EnableSNPromptAddItemEntityColumn); set => SetColumnValue(EnableSNPromptAddItemEntityColumn, value); }
         public virtual bool EnableSNPromptTender { get => GetColumnValue<bool>(EnableSNPromptTenderEntityColumn); set => SetColumnValue(EnableSNPromptTenderEntityColumn, value); }
         public virtual bool EnableSNPromptComplete { get => GetColumnValue<bool>(EnableSNPromptCompleteEntityColumn); set => SetColumnValue(EnableSNPromptCompleteEntityColumn, value); }
-        public virtual string ReturnRequiresManager { get => GetColumnValue<string>(ReturnRequiresManagerEntityColumn); set => SetColumnValue(ReturnRequiresManagerEntityColumn, value); }
+        public virtual bool ReturnRequiresManager { get => GetColumnValue<bool>(ReturnRequiresManagerEntityColumn); set => SetColumnValue(ReturnRequiresManagerEntityColumn, value); }
         public virtual decimal PriceLevel { get => GetColumnValue<decimal>(PriceLevelEntityColumn); set => SetColumnValue(PriceLevelEntityColumn, value); }
         public virtual bool IsNew { get => GetColumnValue<bool>(IsNewEntityColumn); set => SetColumnValue(IsNewEntityColumn, value); }
         public virtual string ConflictSku { get => GetColumnValue<string>(ConflictSkuEntityColumn); set => SetColumnValue(ConflictSkuEntityColumn, value); }
@@ -240,16 +240,11 @@ namespace RT2_5.Models
         public virtual string ReceiptNum { get => GetColumnValue<string>(ReceiptNumEntityColumn); set => SetColumnValue(ReceiptNumEntityColumn, value); }
         public virtual string CustomerLastName { get => GetColumnValue<string>(CustomerLastNameEntityColumn); set => SetColumnValue(CustomerLastNameEntityColumn, value); }
         public virtual string NextSku { get => GetColumnValue<string>(NextSkuEntityColumn); set => SetColumnValue(NextSkuEntityColumn, value); }
-        public virtual string Length { get => GetColumnValue<string>(LengthEntityColumn); set => SetColumnValue(LengthEntityColumn, value); }
+        public virtual string WebUPC { get => GetColumnValue<string>(WebUPCEntityColumn); set => SetColumnValue(WebUPCEntityColumn, value); }
         public virtual long? DepartmentId { get => GetColumnValue<long?>(DepartmentIdEntityColumn); set => SetColumnValue(DepartmentIdEntityColumn, value); }
         public virtual long? CategoryId { get => GetColumnValue<long?>(CategoryIdEntityColumn); set => SetColumnValue(CategoryIdEntityColumn, value); }
         public virtual long? SubCategoryId { get => GetColumnValue<long?>(SubCategoryIdEntityColumn); set => SetColumnValue(SubCategoryIdEntityColumn, value); }
         public virtual long? ProductTypeId { get => GetColumnValue<long?>(ProductTypeIdEntityColumn); set => SetColumnValue(ProductTypeIdEntityColumn, value); }
-    }
-
-    public partial class Product : ProductDataRow
-    {
-        public Product(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public EntityList<ProductVendor> ProductVendors => GetChildren<ProductVendor>(EntityRelations.Product_ProductVendor);
         public EntityList<InvStoreQty> InvStoreQtys => GetChildren<InvStoreQty>(EntityRelations.Product_InvStoreQty);
         public ProductStatus ProductStatus { get => GetParent<ProductStatus>(EntityRelations.ProductStatus_Product); set => SetColumnValue(ProductStatusIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
@@ -257,10 +252,16 @@ namespace RT2_5.Models
         public Category Category { get => GetParent<Category>(EntityRelations.Category_Product); set => SetColumnValue(CategoryIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public SubCategory SubCategory { get => GetParent<SubCategory>(EntityRelations.SubCategory_Product); set => SetColumnValue(SubCategoryIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Brand Brand { get => GetParent<Brand>(EntityRelations.Brand_Product); set => SetColumnValue(BrandIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
-        public ProductType ProductType { get => GetParent<ProductType>(EntityRelations.ProductType_Product); set => SetColumnValue(ProductTypeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<DefectiveItem> DefectiveItems => GetChildren<DefectiveItem>(EntityRelations.Product_DefectiveItem);
         public EntityList<ProductBarcode> ProductBarcodes => GetChildren<ProductBarcode>(EntityRelations.Product_ProductBarcode);
+        public EntityList<ProductImage> ProductImages => GetChildren<ProductImage>(EntityRelations.Product_ProductImage);
+        public ProductType ProductType { get => GetParent<ProductType>(EntityRelations.ProductType_Product); set => SetColumnValue(ProductTypeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public long ProductId { get => Id; set => Id = value; }
+    }
+
+    public partial class Product : ProductDataRow
+    {
+        public Product(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static Product Create(PersistenceManager manager, string description, string sku, string skuExtended, long companyCode, long employeeId, bool isAgeRestricted, int minAgeRestriction, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Product>(manager, logger, logging, e => { e.Description = description; e.Sku = sku; e.SkuExtended = skuExtended; e.CompanyCode = companyCode; e.CreatedBy = employeeId; e.IsAgeRestricted = isAgeRestricted; e.MinAgeRestriction = minAgeRestriction; });
