@@ -87,6 +87,7 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { }
         public void EndInit() { (mainView as ColumnView)?.Bind(); }
 
+        public void RefreshDataSource() { (mainView as ColumnView)?.RefreshData(); }
         public void ExportToCsv(string filePath) { (mainView as ColumnView)?.ExportToCsv(filePath); }
     }
 
