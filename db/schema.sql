@@ -15,7 +15,7 @@ CREATE TABLE "ASPDNSF_Order" (
     "CompanyCode" bigint,
     "TransactionId" bigint,
     "Email" text,
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "FirstName" text,
     "CustomerId" bigint,
     "Phone" text,
@@ -53,8 +53,6 @@ CREATE TABLE "ASPDNSF_Product" (
     "WebName" text,
     "WebSku" text,
     "WebManufacturerId" bigint,
-    "Key" text,
-    "Value" numeric(19,4),
     "CompanyCode" bigint
 );
 
@@ -111,7 +109,11 @@ CREATE TABLE "Api2Cart_Order" (
     "ShippingCity" text,
     "ShippingState" text,
     "ShippingZip" text,
-    "OrderShippingCharge" text
+    "OrderShippingCharge" text,
+    "CustomerLastName" text,
+    "WebId" bigint,
+    "ShippingPhone" text,
+    "TrackingCompany" text
 );
 
 CREATE TABLE "Api2Cart_Product" (
@@ -150,15 +152,12 @@ CREATE TABLE "ArAudit" (
     "Id" bigserial PRIMARY KEY,
     "ResultingBalance" numeric(19,4),
     "CustomerCode" text,
-    "LocalTimeStamp" timestamp
-);
-
-CREATE TABLE "BOLHistory" (
-    "Id" bigserial PRIMARY KEY,
-    "Type" integer,
-    "Operation" text,
-    "SyncDate" timestamp,
-    "ID" integer
+    "LocalTimeStamp" timestamp,
+    "CreateDate" timestamp,
+    "ChargeAmount" numeric(19,4),
+    "InitialBalance" numeric(19,4),
+    "PaymentAmount" numeric(19,4),
+    "TransactionId" bigint
 );
 
 CREATE TABLE "Brand" (
@@ -189,8 +188,8 @@ CREATE TABLE "Category" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
-    "CategoryCode" text,
-    "DepartmentCode" text,
+    "CategoryCode" bigint,
+    "DepartmentCode" bigint,
     "BrandCode" text,
     "Selected" boolean,
     "Description2" text,
@@ -204,7 +203,7 @@ CREATE TABLE "Category" (
     "UDF6" text,
     "Notes" text,
     "InternalNotes" text,
-    "SubCategoryCode" text,
+    "SubCategoryCode" bigint,
     "BrandId" bigint,
     "Color" text,
     "ProductStatusId" bigint,
@@ -223,7 +222,8 @@ CREATE TABLE "Category" (
     "EnforceSN" boolean,
     "Dimensions" text,
     "IsWebItem" boolean,
-    "IsAgeRestricted" boolean
+    "IsAgeRestricted" boolean,
+    "DepartmentId" bigint
 );
 
 CREATE TABLE "Color" (
@@ -279,8 +279,8 @@ CREATE TABLE "CompanyInfo" (
     "CostDecimalPlaces" numeric(19,4),
     "CustomLayoutLevel" integer,
     "DefaultCommissionRate" numeric(19,4),
-    "DefaultCompanyMax" numeric(19,4),
-    "DefaultCompanyMin" numeric(19,4),
+    "DefaultCompanyMax" integer,
+    "DefaultCompanyMin" integer,
     "DefaultHourlyLaborRate" numeric(19,4),
     "DefaultNewPoStatus" integer,
     "DefaultSpeedMenuId" bigint,
@@ -289,25 +289,25 @@ CREATE TABLE "CompanyInfo" (
     "EnableFlashItems" boolean,
     "EnforceReturnElligibleDays" boolean,
     "FilterCustomersByStore" boolean,
-    "HistoryDefShowComplete" text,
-    "HistoryDefShowHeld" text,
-    "HistoryDefShowOpen" text,
-    "HistoryDefShowReturnStarted" text,
-    "HistoryDefShowVoided" text,
+    "HistoryDefShowComplete" boolean,
+    "HistoryDefShowHeld" boolean,
+    "HistoryDefShowOpen" boolean,
+    "HistoryDefShowReturnStarted" boolean,
+    "HistoryDefShowVoided" boolean,
     "IncludeDiscountInCost" boolean,
     "IncludeFreightInCost" boolean,
     "InvManagementOption" text,
-    "InvUseNaturalSort" integer,
+    "InvUseNaturalSort" boolean,
     "LoyaltyPointsDollarValue" numeric(19,4),
     "MailChimpApiKey" text,
     "NoRecReturnReqCust" text,
     "PoleDisplayImageInterval" integer,
     "PoCoverLetterDefId" bigint,
     "PoCostField" numeric(19,4),
-    "POSShowBarcodeSearch" text,
-    "POSShowProductList" text,
-    "POSShowProductLookup" text,
-    "POSShowQuickScan" text,
+    "POSShowBarcodeSearch" boolean,
+    "POSShowProductList" boolean,
+    "POSShowProductLookup" boolean,
+    "POSShowQuickScan" boolean,
     "PosTimeoutReceiptAction" text,
     "PosTimeoutSeconds" integer,
     "PosTimeoutTransferAction" text,
@@ -315,15 +315,15 @@ CREATE TABLE "CompanyInfo" (
     "PrintUsernameOnReceipt" boolean,
     "QtyIncreaseIncludesDiscounts" numeric(19,4),
     "ReceiptSortAscending" text,
-    "ReceiptSortFieldEnum" text,
-    "ReceivingVerifyQty" numeric(19,4),
+    "ReceiptSortFieldEnum" integer,
+    "ReceivingVerifyQty" integer,
     "RestockingFeePercent" numeric(19,4),
     "ReturnElligibleDays" integer,
     "ReturnRequiresCustomer" text,
     "RtLoyaltyPointThreshhold" text,
     "SaleRequiresCustomer" text,
-    "SchedulerWorkingHoursEnd" text,
-    "SchedulerWorkingHoursStart" text,
+    "SchedulerWorkingHoursEnd" integer,
+    "SchedulerWorkingHoursStart" integer,
     "ShowArChargeOnReceipt" boolean,
     "ShowDiscountByAmount" boolean,
     "ShowDiscountByPercent" boolean,
@@ -350,16 +350,24 @@ CREATE TABLE "CompanyInfo" (
     "WoProductSearchEnabled" boolean,
     "WorkOrderDisclaimer" text,
     "ZoutDepartmentLimit" integer,
-    "ZoutShowDepartments" text,
-    "ZoutShowHourBreakdown" text,
+    "ZoutShowDepartments" boolean,
+    "ZoutShowHourBreakdown" boolean,
     "EPSRequestToken" text,
-    "WebOrderAllowed" text,
+    "WebOrderAllowed" boolean,
     "CompanyName" text,
     "ClientId" text,
     "EnableAccounting" boolean,
     "EnableWorkOrder" boolean,
-    "LogoFile" text,
+    "LogoFile" bytea,
     "EnableScheduling" boolean,
+    "PayrocApiBaseUrl" text,
+    "WoProductLookupEnabled" boolean,
+    "Motto" text,
+    "AllowCreateInv" boolean,
+    "AllowMultiPO" boolean,
+    "AllowMultiVendor" boolean,
+    "AllowPI" boolean,
+    "DisplayProductImages" text,
     "AWSS3Id" bigint
 );
 
@@ -384,14 +392,14 @@ CREATE TABLE "CompanyLabel" (
     "CustUdf6Label" text,
     "CustUdf7Label" text,
     "CustUdf8Label" text,
-    "CustSearchShowUDF1" text,
-    "CustSearchShowUDF2" text,
-    "CustSearchShowUDF3" text,
-    "CustSearchShowUDF4" text,
-    "CustSearchShowUDF5" text,
-    "CustSearchShowUDF6" text,
-    "CustSearchShowUDF7" text,
-    "CustSearchShowUDF8" text,
+    "CustSearchShowUDF1" boolean,
+    "CustSearchShowUDF2" boolean,
+    "CustSearchShowUDF3" boolean,
+    "CustSearchShowUDF4" boolean,
+    "CustSearchShowUDF5" boolean,
+    "CustSearchShowUDF6" boolean,
+    "CustSearchShowUDF7" boolean,
+    "CustSearchShowUDF8" boolean,
     "TaxLabel" text,
     "CatalogPriceLabel" text,
     "LastCostLabel" text,
@@ -401,22 +409,22 @@ CREATE TABLE "CompanyLabel" (
     "ServicedItemDesc2Label" text,
     "ServicedItemDesc3Label" text,
     "ServicedItemDesc4Label" text,
-    "ProdSearchShowUDF1" text,
-    "ProdSearchShowUDF2" text,
-    "ProdSearchShowUDF3" text,
-    "ProdSearchShowUDF4" text,
-    "ProdSearchShowUDF5" text,
-    "ProdSearchShowUDF6" text,
-    "ProdSearchShowUDF7" text,
-    "ProdSearchShowUDF8" text,
-    "ProdSearchShowDesc2" text,
-    "ProdSearchShowDesc3" text,
-    "ProdSearchShowDesc4" text,
+    "ProdSearchShowUDF1" boolean,
+    "ProdSearchShowUDF2" boolean,
+    "ProdSearchShowUDF3" boolean,
+    "ProdSearchShowUDF4" boolean,
+    "ProdSearchShowUDF5" boolean,
+    "ProdSearchShowUDF6" boolean,
+    "ProdSearchShowUDF7" boolean,
+    "ProdSearchShowUDF8" boolean,
+    "ProdSearchShowDesc2" boolean,
+    "ProdSearchShowDesc3" boolean,
+    "ProdSearchShowDesc4" boolean,
     "HeaderUdf1Label" text,
     "HeaderUdf2Label" text,
     "HeaderUdf1Show" boolean,
     "HeaderUdf2Show" boolean,
-    "CustSearchShowAddress" text
+    "CustSearchShowAddress" boolean
 );
 
 CREATE TABLE "CompanySettings" (
@@ -456,7 +464,29 @@ CREATE TABLE "CompanySettings" (
     "UseModernProductCreate" boolean,
     "CompanyLogoImageId" bigint,
     "ReceiptLogoImageId" bigint,
-    "PageSizePOSProductCatalog" text
+    "PageSizePOSProductCatalog" text,
+    "ShowARBalanceOnReceipt" boolean,
+    "KioskCustomerSelfAddEnabled" boolean,
+    "KioskShowDesc1" boolean,
+    "KioskShowDesc2" boolean,
+    "KioskShowDesc3" boolean,
+    "KioskShowDesc4" boolean,
+    "KioskShowUDF1" boolean,
+    "KioskShowUDF2" boolean,
+    "KioskShowUDF3" boolean,
+    "KioskShowUDF4" boolean,
+    "KioskShowUDF5" boolean,
+    "KioskShowUDF6" boolean,
+    "KioskShowUDF7" boolean,
+    "KioskShowUDF8" boolean,
+    "BarcodeCheckDigitRetry" text,
+    "CustomerRequiresFirstOrLast" text,
+    "HideBarcodeOnReceipt" boolean,
+    "EnableTimecardPrintout" boolean,
+    "ModernSoCompleteWarnPickedUp" text,
+    "CartLayoutLevel" integer,
+    "AllowShowPOSDashboard" boolean,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "Coupon" (
@@ -467,9 +497,9 @@ CREATE TABLE "Coupon" (
     "IsWholeReceiptCoupon" boolean,
     "IsDeptartmentCoupon" boolean,
     "Barcode" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "IsCategoryCoupon" boolean,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "MaxDiscountAmount" numeric(19,4),
     "MaxApplyPerTransaction" integer,
     "Name" text,
@@ -498,47 +528,29 @@ CREATE TABLE "Customer" (
     "FirstName" text,
     "LastName" text,
     "CustomerCompany" text,
-    "PrimaryEmailAddr" text,
-    "TxnID" text,
-    "QuickBookId" bigint,
-    "CustomerCode" text,
-    "Title" text,
-    "GivenName" text,
-    "FamilyName" text,
-    "Suffix" text,
-    "CompanyName" text,
-    "DisplayName" text,
-    "Mobile" text,
-    "PrimaryPhone" text,
-    "BillAddr" text,
-    "Balance" numeric(19,4),
-    "Active" boolean,
+    "CustomerCode" bigint,
     "FullName" text,
+    "CustomerId" text,
     "IsFarmer" boolean,
     "Phone" text,
     "Email" text,
+    "TaxCertificateNumber" text,
+    "IsTaxExempt" boolean,
+    "IsWholesaler" boolean,
     "InvGroupIdCreate" bigint,
     "StoreCredit" numeric(19,4),
     "RtLoyaltyPointsBalance" numeric(19,4),
     "RtLoyaltyPointsEarned" text,
     "RtLoyaltyEnabled" boolean,
-    "TenderType" integer,
-    "CreditAccountId" bigint,
-    "DebitAccountId" bigint
-);
-
-CREATE TABLE "CustomerARBalance" (
-    "Id" bigserial PRIMARY KEY,
-    "CustomerId" bigint,
-    "ARBalance" numeric(19,4),
-    "ARLimit" integer,
-    "FirstName" text,
-    "CompanyName" text,
-    "LastName" text
+    "WebId" bigint,
+    "ARLimit" numeric(19,4)
 );
 
 CREATE TABLE "CustomerAddress" (
     "Id" bigserial PRIMARY KEY,
+    "CustomerCode" bigint,
+    "Address1" text,
+    "IsPrimary" boolean,
     "CustomerId" bigint
 );
 
@@ -568,10 +580,6 @@ CREATE TABLE "CustomerInfoConfiguration" (
     "Line5Binding" text
 );
 
-CREATE TABLE "CustomerLoyaltyBalance" (
-    "Id" bigserial PRIMARY KEY
-);
-
 CREATE TABLE "DefectiveItem" (
     "Id" bigserial PRIMARY KEY,
     "Processed" boolean,
@@ -579,6 +587,7 @@ CREATE TABLE "DefectiveItem" (
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
     "SerialNumberId" bigint,
+    "SerialNumber" text,
     "ProductId" bigint,
     "CreatedBy" bigint,
     "Comment" text
@@ -589,7 +598,7 @@ CREATE TABLE "Department" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "ShortName" text,
     "LoyaltyMultiplier" numeric(19,4)
 );
@@ -624,7 +633,9 @@ CREATE TABLE "Employee" (
     "UserName" text,
     "SecurityGroup" text,
     "CurrentWorkstationId" bigint,
-    "FirstName" text
+    "FirstName" text,
+    "LastName" text,
+    "IsTechnician" boolean
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -639,7 +650,7 @@ CREATE TABLE "FillRequest" (
     "PurchaseOrderDetailId" bigint,
     "IsProcessed" boolean,
     "UOMQtyRequested" numeric(19,4),
-    "QtyRequested" numeric(19,4),
+    "QtyRequested" integer,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationId" bigint
@@ -650,10 +661,11 @@ CREATE TABLE "FillRequestSo" (
     "PurchaseOrderDetailId" bigint,
     "IsProcessed" boolean,
     "UOMQtyRequested" numeric(19,4),
-    "QtyRequested" numeric(19,4),
+    "QtyRequested" integer,
     "CompanyCode" bigint,
     "ProductId" bigint,
     "TransactionId" bigint,
+    "TransferDetailId" bigint,
     "InvGroupId" bigint,
     "WorkstationId" bigint
 );
@@ -670,20 +682,22 @@ CREATE TABLE "InvGroup" (
     "Address2" text,
     "City" text,
     "DestinationInvGroup" text,
-    "TransferVerifyQty" numeric(19,4),
+    "TransferVerifyQty" boolean,
     "RecDisplayName" text,
-    "TaxAfterDiscount" numeric(19,4),
+    "TaxAfterDiscount" boolean,
     "HideLineDiscount" boolean,
     "HideTotalDiscount" boolean,
-    "ConsolidateReceiptItems" text,
-    "IsWebInventory" boolean
+    "ConsolidateReceiptItems" boolean,
+    "IsWebInventory" boolean,
+    "IsWarehouse" boolean,
+    "Phone" text
 );
 
 CREATE TABLE "InvGroupCategoryTaxRule" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "IsFarmRule" boolean,
     "CategoryId" bigint,
     "UseExemption" boolean,
@@ -712,30 +726,29 @@ CREATE TABLE "InvStoreQty" (
     "InvGroupId" bigint,
     "SkuExtended" text,
     "CompanyCode" bigint,
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "UOMOnOrderQty" numeric(19,4),
     "StorePrice" numeric(19,4),
     "UseStorePrice" boolean,
     "Min" numeric(19,4),
     "Max" numeric(19,4),
     "UOMStoreQty" numeric(19,4),
-    "StoreQuantity" numeric(19,4),
+    "StoreQuantity" integer,
     "BinInfo" text,
     "UomBaseProductId" bigint,
     "UOMAllocatedForSOQty" numeric(19,4),
     "UOMInboundTransitQty" numeric(19,4),
-    "AllocatedSalesOrderQty" numeric(19,4),
-    "InboundTransitQty" numeric(19,4),
-    "OutboundTransitQty" numeric(19,4),
+    "AllocatedSalesOrderQty" integer,
+    "InboundTransitQty" integer,
+    "OutboundTransitQty" integer,
     "UOMQtyRequested" numeric(19,4),
     "QtyRequested" numeric(19,4),
     "IsOrderable" boolean,
     "UOMDefectiveQty" numeric(19,4),
-    "DeffectiveQuantity" numeric(19,4),
+    "DeffectiveQuantity" integer,
     "IsUOM" boolean,
-    "Key" text,
     "PONumber" text,
-    "AllocatedWebOrderQty" numeric(19,4),
+    "AllocatedWebOrderQty" integer,
     "UOMAllocatedForWebOrder" integer,
     "WebVariantId" text,
     "ModifyDate" timestamp,
@@ -754,11 +767,11 @@ CREATE TABLE "InvStoreQtyAudit" (
     "CompanyCode" bigint,
     "InvStoreQtyId" bigint,
     "AverageCost" numeric(19,4),
-    "QuantityChanged" numeric(19,4),
+    "QuantityChanged" integer,
     "CatalogPrice" numeric(19,4),
     "POId" bigint,
     "SkuExtended" text,
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
     "ReceivingId" bigint,
     "TransactionId" bigint,
     "InvGroupId" bigint,
@@ -767,16 +780,14 @@ CREATE TABLE "InvStoreQtyAudit" (
     "TransferId" bigint,
     "ProductVendorId" bigint,
     "WorkOrderId" bigint,
-    "InitialQty" numeric(19,4),
-    "ResultingQty" numeric(19,4),
+    "InitialQty" integer,
+    "ResultingQty" integer,
     "Increment" boolean,
     "ByPalletOnly" boolean,
     "ChargeAmount" numeric(19,4),
     "PaymentAmount" numeric(19,4),
     "InitialBalance" numeric(19,4),
     "ResultingBalance" numeric(19,4),
-    "Key" text,
-    "Value" numeric(19,4),
     "WorkstationId" bigint,
     "ProductId" bigint,
     "CreatedBy" bigint,
@@ -792,7 +803,7 @@ CREATE TABLE "Material" (
 
 CREATE TABLE "NextCustomerIdSequence" (
     "Id" bigserial PRIMARY KEY,
-    "CustomerIdSequence" integer
+    "CustomerIdSequence" bigint
 );
 
 CREATE TABLE "Notification" (
@@ -815,6 +826,7 @@ CREATE TABLE "Notification" (
     "Api2CartWebOrderId" bigint,
     "SendingEmployeeId" bigint,
     "ReceivingEmployeeId" bigint,
+    "SendingWorkstationId" bigint,
     "CreatedBy" bigint,
     "WorkstationId" bigint,
     "InvGroupId" bigint
@@ -868,21 +880,21 @@ CREATE TABLE "OpenToBuyPlanShard" (
 CREATE TABLE "OpenToBuySnapshot" (
     "Id" bigserial PRIMARY KEY,
     "InvGroupId" bigint,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
-    "OnHandQty" numeric(19,4),
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "OnHandQty" integer,
     "OnHandCost" numeric(19,4),
     "OnHandRetail" numeric(19,4),
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "OnOrderCost" numeric(19,4),
     "OnOrderRetail" numeric(19,4),
     "TotalSales" numeric(19,4),
-    "MonthNumeric" text,
+    "MonthNumeric" integer,
     "MonthString" text,
-    "YearNumeric" text,
+    "YearNumeric" integer,
     "CreateDate" timestamp,
-    "Dicounts" text
+    "Dicounts" numeric(19,4)
 );
 
 CREATE TABLE "OrderStatus" (
@@ -908,18 +920,17 @@ CREATE TABLE "POInvoice" (
     "Notes" text
 );
 
-CREATE TABLE "PivotDrillDown" (
-    "Id" bigserial PRIMARY KEY
-);
-
 CREATE TABLE "PoleDisplayInactiveImage" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "Inactive" boolean
+    "Inactive" boolean,
+    "ImageUrl" text,
+    "AWSS3Key" text
 );
 
 CREATE TABLE "PriceChangeAudit" (
     "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint,
     "CompanyCode" bigint,
     "ChangedBy" bigint,
     "ProductId" bigint,
@@ -944,7 +955,7 @@ CREATE TABLE "PriceLevelFormula" (
     "BaseFieldEnum" numeric(19,4),
     "Round" boolean,
     "RoundToNearest" numeric(19,4),
-    "PercentModifier" text,
+    "PercentModifier" numeric(19,4),
     "OperatorEnum" numeric(19,4),
     "InvGroupId" bigint,
     "CompanyCode" bigint
@@ -1019,8 +1030,8 @@ CREATE TABLE "Product" (
     "IsAgeRestricted" boolean,
     "MinAgeRestriction" integer,
     "SupplementalTaxRequired" boolean,
-    "DefaultMin" numeric(19,4),
-    "DefaultMax" numeric(19,4),
+    "DefaultMin" integer,
+    "DefaultMax" integer,
     "Notes" text,
     "NotesInternal" text,
     "SpiffAmount" numeric(19,4),
@@ -1040,11 +1051,11 @@ CREATE TABLE "Product" (
     "PrimaryVendorAbvName" text,
     "Color" text,
     "UserVisible" boolean,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
     "SoldAs" text,
-    "SkuGenerationType" integer,
+    "SkuGenerationType" smallint,
     "ProductStatusId" bigint,
     "NonReturnable" boolean,
     "Nondiscount" boolean,
@@ -1081,6 +1092,7 @@ CREATE TABLE "Product" (
     "IsArPayment" boolean,
     "IsLabor" boolean,
     "UseAltTaxRate" boolean,
+    "ProductType" bigint,
     "PromoTag" text,
     "WebVariantGUID" text,
     "WebVariantId" text,
@@ -1089,7 +1101,7 @@ CREATE TABLE "Product" (
     "EnableSNPromptAddItem" boolean,
     "EnableSNPromptTender" boolean,
     "EnableSNPromptComplete" boolean,
-    "ReturnRequiresManager" text,
+    "ReturnRequiresManager" boolean,
     "PriceLevel" numeric(19,4),
     "IsNew" boolean,
     "ConflictSku" text,
@@ -1099,11 +1111,10 @@ CREATE TABLE "Product" (
     "ReceiptNum" text,
     "CustomerLastName" text,
     "NextSku" text,
-    "Length" text,
+    "WebUPC" text,
     "DepartmentId" bigint,
     "CategoryId" bigint,
-    "SubCategoryId" bigint,
-    "ProductTypeId" bigint
+    "SubCategoryId" bigint
 );
 
 CREATE TABLE "ProductAttribute" (
@@ -1166,13 +1177,8 @@ CREATE TABLE "ProductStatus" (
     "AllowOnTransfer" boolean,
     "AllowOnSalesOrder" boolean,
     "AllowOnSales" boolean,
-    "Code" text,
-    "AllowSale" boolean,
-    "AllowPurchase" boolean,
-    "AllowReceive" boolean,
-    "AllowTransfer" boolean,
-    "AllowReturn" boolean,
-    "AllowWeb" boolean
+    "Description" text,
+    "AllowOnSalesPo" boolean
 );
 
 CREATE TABLE "ProductType" (
@@ -1192,14 +1198,18 @@ CREATE TABLE "ProductVendor" (
     "PalletPrice" numeric(19,4),
     "PalletUnit" text,
     "VendorUPC" text,
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
+    "QtyOnPallet" numeric(19,4),
+    "VendorName" text,
+    "ProductSkuExtended" text,
     "VendorItemNum" text,
     "MinOrderQty" numeric(19,4),
     "CaseCost" numeric(19,4)
 );
 
 CREATE TABLE "PromoTags" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "DisplayName" text
 );
 
 CREATE TABLE "PurchaseOrder" (
@@ -1227,7 +1237,7 @@ CREATE TABLE "PurchaseOrder" (
     "BillToInvGroupId" bigint,
     "CreatedBy" bigint,
     "ShippedOn" timestamp,
-    "ShipToWarehouse" text,
+    "ShipToWarehouse" boolean,
     "LockedTimeStamp" timestamp,
     "ConfirmationNumber" text,
     "PrintedDate" timestamp,
@@ -1237,13 +1247,14 @@ CREATE TABLE "PurchaseOrder" (
     "IsPaid" boolean,
     "ModifiedBy" bigint,
     "ModifyDate" timestamp,
+    "CreateDate" timestamp,
     "WarehouseInvGroupId" bigint,
     "CreatingInvGroupId" bigint
 );
 
 CREATE TABLE "PurchaseOrderDetail" (
     "Id" bigserial PRIMARY KEY,
-    "OrderQuantity" numeric(19,4),
+    "OrderQuantity" integer,
     "UOMOrderQuantity" numeric(19,4),
     "ProductVendorId" bigint,
     "UnitCost" numeric(19,4),
@@ -1258,7 +1269,6 @@ CREATE TABLE "PurchaseOrderDetail" (
     "QtyRequested" numeric(19,4),
     "QtyToOrder" numeric(19,4),
     "VendorId" bigint,
-    "Key" text,
     "ExtCost" numeric(19,4),
     "VendorName" text,
     "WorkstationId" bigint,
@@ -1274,48 +1284,49 @@ CREATE TABLE "QBCredential" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "LastSyncInvoiceTime" timestamp,
-    "ItemId" bigint,
-    "ReceivingItemId" bigint,
-    "DiscountId" bigint,
-    "TaxId" bigint,
-    "DepositId" bigint,
+    "ItemId" text,
+    "ReceivingItemId" text,
+    "DiscountId" text,
+    "TaxId" text,
+    "DepositId" text,
     "RedirectUrl" text,
     "LastSyncArTime" timestamp,
     "LastSyncBillTime" timestamp,
     "LastPaymentTime" timestamp,
     "LastBillPaymentTime" timestamp,
-    "BillSyncInvoiceNumAsRefNum" text,
-    "CogsAccountId" bigint,
-    "InventoryAssetAccountId" bigint,
-    "SubTotalAccountId" bigint,
-    "TaxCollectedAccountId" bigint,
-    "MerchandiseSalesAccountId" bigint,
-    "TendersAccountId" bigint,
-    "TenderCounterAccountId" bigint,
-    "CashCreditAccountId" bigint,
-    "RealmId" bigint,
-    "ClientId" bigint,
+    "BillSyncInvoiceNumAsRefNum" boolean,
+    "CogsAccountId" text,
+    "InventoryAssetAccountId" text,
+    "SubTotalAccountId" text,
+    "TaxCollectedAccountId" text,
+    "MerchandiseSalesAccountId" text,
+    "TendersAccountId" text,
+    "TenderCounterAccountId" text,
+    "CashCreditAccountId" text,
+    "RealmId" text,
+    "ClientId" text,
     "ClientSecretKey" text,
     "AccessToken" text,
     "RefreshToken" text,
     "ApiUrl" text,
-    "CashDebitAccountId" bigint,
-    "EpsCreditAccountId" bigint,
-    "EpsDebitAccountId" bigint,
-    "CheckCreditAccountId" bigint,
-    "CheckDebitAccountId" bigint,
-    "StoreCreditCreditAccountId" bigint,
-    "StoreCreditDebitAccountId" bigint,
-    "GiftCardCreditAccountId" bigint,
-    "GiftCardDebitAccountId" bigint,
-    "ArChargeCreditAccountId" bigint,
-    "ArChargeDebitAccountId" bigint,
-    "CustomTenderCreditAccountId" bigint,
-    "CustomTenderDebitAccountId" bigint,
-    "SyncFinanceCharges" text,
-    "SyncPayments" numeric(19,4),
-    "AccesTokenLastChange" numeric(19,4),
-    "RefreshTokenLastChange" numeric(19,4)
+    "CashDebitAccountId" text,
+    "EpsCreditAccountId" text,
+    "EpsDebitAccountId" text,
+    "CheckCreditAccountId" text,
+    "CheckDebitAccountId" text,
+    "StoreCreditCreditAccountId" text,
+    "StoreCreditDebitAccountId" text,
+    "GiftCardCreditAccountId" text,
+    "GiftCardDebitAccountId" text,
+    "ArChargeCreditAccountId" text,
+    "ArChargeDebitAccountId" text,
+    "CustomTenderCreditAccountId" text,
+    "CustomTenderDebitAccountId" text,
+    "SyncFinanceCharges" boolean,
+    "SyncPayments" boolean,
+    "AccesTokenLastChange" timestamp,
+    "RefreshTokenLastChange" timestamp,
+    "LastUnpaidInvoiceTime" timestamp
 );
 
 CREATE TABLE "QBD_Config" (
@@ -1327,16 +1338,18 @@ CREATE TABLE "QBD_Config" (
     "LastBillPaymentTime" timestamp,
     "Path" text,
     "Version" text,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Year" text,
+    "CreateDate" timestamp
 );
 
 CREATE TABLE "QB_AccountMaster" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "QuickBookId" bigint,
+    "QuickBookId" integer,
     "Name" text,
-    "AccountType" integer,
-    "AccountSubType" integer,
+    "AccountType" text,
+    "AccountSubType" text,
     "Active" boolean,
     "PkId" text
 );
@@ -1346,15 +1359,15 @@ CREATE TABLE "QB_ClassMaster" (
     "Name" text,
     "SubClass" text,
     "Active" boolean,
-    "CompanyCode" bigint,
-    "QuickBookId" text
+    "QuickBookId" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
-    "QuickBookId" text,
+    "QuickBookId" integer,
     "ModifyDate" timestamp,
-    "RtCustomerCode" text,
+    "RtCustomerCode" bigint,
     "CustomerCode" text,
     "CustomerId" bigint,
     "CustomerCompany" text,
@@ -1404,12 +1417,12 @@ CREATE TABLE "QB_Payment" (
     "Customer" text,
     "CustomerId" bigint,
     "DocNumber" text,
-    "DueDate" timestamp,
+    "DueDate" text,
     "LastUpdatedTime" timestamp,
     "QuickBooksId" bigint,
-    "SyncToken" text,
+    "SyncToken" integer,
     "TotalAmt" numeric(19,4),
-    "TxnDate" timestamp,
+    "TxnDate" text,
     "Memo" text,
     "RtProcessed" boolean,
     "CompanyCode" bigint
@@ -1420,7 +1433,7 @@ CREATE TABLE "QB_SyncHistory" (
     "Type" text,
     "PkId" text,
     "TxnID" text,
-    "SyncToken" text,
+    "SyncToken" integer,
     "SyncAmount" numeric(19,4),
     "StoreName" text,
     "CustomerName" text,
@@ -1434,8 +1447,8 @@ CREATE TABLE "QB_TaxCode" (
     "Id" bigserial PRIMARY KEY,
     "Name" text,
     "Active" boolean,
-    "CompanyCode" bigint,
-    "QuickBookId" text
+    "QuickBookId" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "QB_UnPaidInvoice" (
@@ -1445,15 +1458,14 @@ CREATE TABLE "QB_UnPaidInvoice" (
     "Customer" text,
     "CustomerID" integer,
     "DocNumber" text,
-    "DueDate" timestamp,
+    "DueDate" text,
     "LastUpdatedTime" timestamp,
-    "QuickBookId" bigint,
-    "SyncToken" text,
+    "QuickBookId" integer,
+    "SyncToken" integer,
     "TotalAmt" numeric(19,4),
-    "TxnDate" timestamp,
+    "TxnDate" text,
     "Name" text,
     "ChildNodes" text,
-    "Key" text,
     "CompanyCode" bigint
 );
 
@@ -1476,13 +1488,15 @@ CREATE TABLE "QB_VendorMaster" (
     "PostalCode" text,
     "VendorId" bigint,
     "CreateDate" timestamp,
-    "CompanyCode" bigint,
-    "QuickBookId" text
+    "QuickBookId" integer,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "QbExportAccount" (
     "Id" bigserial PRIMARY KEY,
-    "RtAccountName" text
+    "RtAccountName" text,
+    "QbAccountName" text,
+    "QbAccountNum" text
 );
 
 CREATE TABLE "QbExportHistory" (
@@ -1496,7 +1510,8 @@ CREATE TABLE "QbExportHistory" (
 );
 
 CREATE TABLE "QbExportInvGroup" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "RMA" (
@@ -1547,9 +1562,14 @@ CREATE TABLE "Receiving" (
     "TotalCost" numeric(19,4),
     "PrintedNotes" text,
     "InternalNotes" text,
+    "EmployeeId" bigint,
+    "IsReversed" boolean,
+    "PONum" text,
+    "POWorkstationId" bigint,
+    "ReceiveDateTime" timestamp,
+    "VendorId" bigint,
     "CreatedBy" bigint,
-    "WorkstationId" bigint,
-    "VendorId" bigint
+    "WorkstationId" bigint
 );
 
 CREATE TABLE "ReceivingDetail" (
@@ -1607,12 +1627,17 @@ CREATE TABLE "RetailOrbitClass" (
 );
 
 CREATE TABLE "RetailOrbitClassMapping" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCatetgoryCode" text,
+    "CombinedPath" text
 );
 
 CREATE TABLE "RetailOrbitSetting" (
     "Id" bigserial PRIMARY KEY,
-    "ClientCode" text
+    "ClientCode" text,
+    "ClientGuid" uuid
 );
 
 CREATE TABLE "ReturnType" (
@@ -1653,7 +1678,7 @@ CREATE TABLE "SalesArchive" (
     "DiscountApplied" text,
     "PriceAfterDiscount" numeric(19,4),
     "Tax" numeric(19,4),
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
     "Notes" text,
     "InternalNotes" text,
     "Department" text,
@@ -1674,44 +1699,6 @@ CREATE TABLE "SalesArchive" (
     "ReturnReason" text
 );
 
-CREATE TABLE "SalesHistoryArchive" (
-    "Id" bigserial PRIMARY KEY,
-    "StoreName" text,
-    "StoreNumber" text,
-    "ReceiptNum" text,
-    "CustomerId" bigint,
-    "CustomerFirstName" text,
-    "CustomerLastName" text,
-    "CustomerName" text,
-    "Sku" text,
-    "SkuExtended" text,
-    "Description" text,
-    "Cost" numeric(19,4),
-    "Price" numeric(19,4),
-    "DiscountApplied" text,
-    "PriceAfterDiscount" numeric(19,4),
-    "Tax" numeric(19,4),
-    "Quantity" numeric(19,4),
-    "Notes" text,
-    "InternalNotes" text,
-    "Department" text,
-    "Category" text,
-    "SubCategory" text,
-    "TransactionDate" timestamp,
-    "IsTaxable" boolean,
-    "IsWholesale" boolean,
-    "Cashier" text,
-    "TransactionType" integer,
-    "UDF1" text,
-    "UDF2" text,
-    "UDF3" text,
-    "UDF4" text,
-    "UDF5" text,
-    "UDF6" text,
-    "Supplier" text,
-    "ReturnReason" text
-);
-
 CREATE TABLE "SecurityGroup" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -1726,6 +1713,7 @@ CREATE TABLE "SecurityGroup" (
 
 CREATE TABLE "SecurityGroupPermission" (
     "Id" bigserial PRIMARY KEY,
+    "PermissionId" bigint,
     "SecurityGroupId" bigint,
     "AppPermissionId" bigint,
     "CompanyCode" bigint
@@ -1774,6 +1762,7 @@ CREATE TABLE "ShopifyVariant" (
     "ShopifyProductId" bigint,
     "RTShopifyProductFKId" bigint,
     "RTShopifyInventoryItemFKId" bigint,
+    "ShopifyVariantId" bigint,
     "Barcode" text,
     "Taxable" boolean,
     "Tracked" text,
@@ -1792,9 +1781,9 @@ CREATE TABLE "SizeTemplateItem" (
 
 CREATE TABLE "SmsConfig" (
     "Id" bigserial PRIMARY KEY,
-    "ClientId" bigint,
+    "ClientId" text,
     "ClientSecret" text,
-    "AccountSID" bigint,
+    "AccountSID" text,
     "FromPhoneNumber" text,
     "ProviderId" bigint,
     "AuthToken" text
@@ -1822,6 +1811,13 @@ CREATE TABLE "SpeedMenu" (
     "PageItems" text,
     "MarkedForDeletion" boolean,
     "Inactive" boolean
+);
+
+CREATE TABLE "SpeedMenuPage" (
+    "Id" bigserial PRIMARY KEY,
+    "SpeedMenuId" bigint,
+    "CompanyCode" bigint,
+    "PageName" text
 );
 
 CREATE TABLE "SpeedMenuPageItem" (
@@ -1859,8 +1855,9 @@ CREATE TABLE "StoreCreditAudit" (
     "TimeStamp" timestamp,
     "CreatedBy" bigint,
     "ChangeType" text,
+    "CustomerId" bigint,
+    "CustomerCode" bigint,
     "CompanyCode" bigint,
-    "CustomerCode" text,
     "InvGroupId" bigint,
     "WorkstationId" bigint
 );
@@ -1869,8 +1866,9 @@ CREATE TABLE "SubCategory" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "Inactive" boolean,
-    "CategoryCode" text,
-    "SubCategoryCode" text
+    "Description" text,
+    "CategoryId" bigint,
+    "CategoryCode" bigint
 );
 
 CREATE TABLE "TaxRate" (
@@ -1898,6 +1896,9 @@ CREATE TABLE "TaxRate" (
 CREATE TABLE "TenderType" (
     "Id" bigserial PRIMARY KEY,
     "TenderType" text,
+    "IsCustomTender" boolean,
+    "UseCheckNumber" boolean,
+    "Accepted" text,
     "CompanyCode" bigint
 );
 
@@ -1920,13 +1921,23 @@ CREATE TABLE "Transaction" (
     "TotalDiscounts" numeric(19,4),
     "TotalPayments" numeric(19,4),
     "Taxes" numeric(19,4),
+    "CustomerCode" bigint,
+    "IsTaxExempt" boolean,
+    "InvGroupId" bigint,
     "VoidedBy" bigint,
     "VoidedDate" timestamp,
     "VoidedReason" text,
-    "CustomerCode" text,
-    "IsTaxExempt" boolean,
-    "InvGroupId" bigint,
-    "Length" text,
+    "Notes1" text,
+    "Notes2" text,
+    "Notes3" text,
+    "Notes4" text,
+    "NotesLong" text,
+    "CustomerTIN" text,
+    "TransactionStatus" integer,
+    "EmployeeId" bigint,
+    "StartDate" timestamp,
+    "IsWholesale" boolean,
+    "OutOfStateTaxExempt" boolean,
     "CustomerId" bigint,
     "CashierId" bigint,
     "CompanyCode" bigint,
@@ -1983,8 +1994,8 @@ CREATE TABLE "TransactionDetail" (
     "IsReturned" boolean,
     "IsFlashItem" boolean,
     "ManagerOverrideId" bigint,
-    "ManualPriceChange" numeric(19,4),
-    "CustomerPriceBookUsed" numeric(19,4),
+    "ManualPriceChange" boolean,
+    "CustomerPriceBookUsed" boolean,
     "Quantity" numeric(19,4),
     "DiscountReason" text,
     "DiscPerc" numeric(19,4),
@@ -2016,12 +2027,16 @@ CREATE TABLE "TransactionDetail" (
     "IsGiftItem" boolean,
     "PromotionId" bigint,
     "CouponId" bigint,
+    "ReturnReason" text,
+    "ReturnTypeId" bigint,
+    "IsArPayment" boolean,
+    "CatalogPrice" numeric(19,4),
     "SerialNumberId" bigint
 );
 
 CREATE TABLE "TransactionShippingDetail" (
     "Id" bigserial PRIMARY KEY,
-    "ShippingCharge" text,
+    "ShippingCharge" numeric(19,4),
     "ShippingMethodId" bigint,
     "TimeStamp" timestamp,
     "TransactionId" bigint,
@@ -2063,9 +2078,9 @@ CREATE TABLE "TransferDefective" (
     "Id" bigserial PRIMARY KEY,
     "ReceivedBy" bigint,
     "ReceivedOn" timestamp,
+    "DestinationInvGroup" bigint,
     "OriginatingInvGroup" bigint,
     "TransferDefectiveItems" text,
-    "DestinationInvGroupId" bigint,
     "OrigInvGroupId" bigint
 );
 
@@ -2075,7 +2090,7 @@ CREATE TABLE "TransferDetail" (
     "QtyRequested" numeric(19,4),
     "ProductId" bigint,
     "FillRequestIds" text,
-    "TransferQuantity" numeric(19,4),
+    "TransferQuantity" integer,
     "UOMTransferQty" numeric(19,4),
     "QtyShipped" numeric(19,4),
     "UnitCost" numeric(19,4),
@@ -2095,17 +2110,6 @@ CREATE TABLE "Vendor" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Name" text,
-    "Title" text,
-    "GivenName" text,
-    "FamilyName" text,
-    "Suffix" text,
-    "CompanyName" text,
-    "DisplayName" text,
-    "Mobile" text,
-    "PrimaryPhone" text,
-    "PrimaryEmailAddr" text,
-    "BillAddr" text,
-    "Active" boolean,
     "Address1" text,
     "Address2" text,
     "City" text,
@@ -2114,11 +2118,6 @@ CREATE TABLE "Vendor" (
     "Phone" text,
     "Email" text,
     "ContactName" text,
-    "PriceLevelEnum" numeric(19,4),
-    "ResultList" text,
-    "ContinueOn" boolean,
-    "Exception" text,
-    "Log" text,
     "AbvName" text,
     "BillingTerms" text
 );
@@ -2141,7 +2140,7 @@ CREATE TABLE "WebStoreProvider" (
     "NotifyEmployeeId" bigint,
     "AccessId" bigint,
     "MerchantId" bigint,
-    "MinDateToSyncOrders" text,
+    "MinDateToSyncOrders" timestamp,
     "Selected" boolean,
     "AutoProcessInvGroupId" bigint
 );
@@ -2149,6 +2148,7 @@ CREATE TABLE "WebStoreProvider" (
 CREATE TABLE "WorkOrder" (
     "Id" bigserial PRIMARY KEY,
     "TransactionId" bigint,
+    "CustomerCode" bigint,
     "ServicedItemId" bigint
 );
 
@@ -2164,7 +2164,9 @@ CREATE TABLE "WorkOrderDetailStatus" (
 );
 
 CREATE TABLE "WorkOrderImage" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "ImageUrl" text,
+    "S3Key" text
 );
 
 CREATE TABLE "WorkOrderPrintSetting" (
@@ -2181,6 +2183,7 @@ CREATE TABLE "WorkOrderPrintSetting" (
     "ShowCustomerUDF6" boolean,
     "ShowCustomerUDF7" boolean,
     "ShowCustomerUDF8" boolean,
+    "InvGroupId" bigint,
     "CompanyCode" bigint
 );
 
@@ -2189,7 +2192,7 @@ CREATE TABLE "Workstation" (
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationName" text,
-    "LoggingLevel" integer,
+    "LoggingLevel" text,
     "SalesReceiptLayoutId" bigint,
     "SalesOrderReceiptLayoutId" bigint,
     "EstimateLayoutId" bigint,
@@ -2214,7 +2217,11 @@ CREATE TABLE "procBeginQtyByDate" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procCurrentYearSalesTotal" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "TotalToday" text,
+    "TotalWtd" text,
+    "TotalMtd" text,
+    "TotalYtd" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2256,11 +2263,11 @@ CREATE TABLE "procDashboardSalesYtdLY" (
 CREATE TABLE "procDistinctDCSC" (
     "Id" bigint PRIMARY KEY,
     "Department" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
-    "SubCategoryCode" text,
+    "SubCategoryCode" bigint,
     "CombinationCode" text,
     "CombinationPath" text
 );
@@ -2269,12 +2276,16 @@ CREATE TABLE "procDistinctDCSC" (
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
     "PkId" text,
-    "TypeEnum" text
+    "TypeEnumEnum" integer,
+    "TypeEnum" text,
+    "Inactive" boolean,
+    "Display" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetNextAvailableSku" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "NextSku" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2282,12 +2293,20 @@ CREATE TABLE "procGetTransferStyleItem" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "SkuExtended" text,
-    "ToStoreQty" numeric(19,4)
+    "ToStoreQty" integer,
+    "Description" text,
+    "Sku" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "FromStoreQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procInvQtyAuditsByDept" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "Department" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2298,7 +2317,8 @@ CREATE TABLE "procNextRMASequence" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procNextTransactionNumberGetAndIncrement" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "TransactionNumber" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2308,12 +2328,15 @@ CREATE TABLE "procNonUOMItemUOMQty" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductLastRcvdFix" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "UpdateCount" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "QuantitySold" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2323,12 +2346,29 @@ CREATE TABLE "procQbUnsyncedAr" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitData" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "DepartmentCode" bigint,
+    "InvGroupId" bigint,
+    "OnOrderPrice" numeric(19,4),
+    "ClassCode" text,
+    "InventoryAdjustment" text,
+    "InvGroupName" text,
+    "TotalDiscounts" numeric(19,4),
+    "OnOrderCost" numeric(19,4),
+    "VendorReturnRetail" numeric(19,4),
+    "VendorReturnCost" numeric(19,4),
+    "TransferIn" bigint,
+    "TransferOut" bigint,
+    "Department" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitSalesByDateRange" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "Department" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2358,7 +2398,8 @@ CREATE TABLE "procTotalProductQuantitiesSoldByDateRange" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTotalSalesByDateRange" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "Total" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2378,16 +2419,18 @@ CREATE TABLE "viewASPDNSF_AutoMapOrderItem" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewASPDNSF_OrderItemMapping" (
     "Id" bigint PRIMARY KEY,
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
     "ProductId" bigint,
     "OrderedProductPrice" numeric(19,4),
     "Key" text,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "SkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewApi2Cart_AutoMapVariant" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2416,10 +2459,10 @@ CREATE TABLE "viewCompanyProductSearch" (
     "UseAltTaxRate" boolean,
     "IsFlashItem" boolean,
     "AverageCost" numeric(19,4),
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Department" text,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
     "IsTaxable" boolean,
     "Udf1" text,
@@ -2447,10 +2490,17 @@ CREATE TABLE "viewCompanyProductSearch" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerLite" (
     "Id" bigint PRIMARY KEY,
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "EmployeeId" bigint,
     "Key" text,
-    "TotalMilliseconds" double precision
+    "TotalMilliseconds" double precision,
+    "CustomerId" text,
+    "CustomerFirstName" text,
+    "CustomerLastName" text,
+    "Email" text,
+    "FirstName" text,
+    "LastName" text,
+    "CustomerEmailPrimary" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2471,19 +2521,44 @@ CREATE TABLE "viewCustomerPrimaryDetail" (
     "Inactive" boolean,
     "AREnabled" boolean,
     "CreateDate" timestamp,
-    "FirstName" text
+    "FirstName" text,
+    "LastName" text,
+    "CustomerId" text,
+    "Email" text,
+    "Phone" text,
+    "CompanyName" text,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text,
+    "CustomerCode" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerReportData" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewDefectiveQtyByVendor" (
     "Id" bigint PRIMARY KEY,
     "VendorId" bigint,
-    "VendorName" text
+    "VendorName" text,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "DeffectiveQuantity" integer,
+    "Cost" numeric(19,4),
+    "VendorItemNum" text,
+    "VendorUPC" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2496,7 +2571,7 @@ CREATE TABLE "viewEmployeePermissions" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInTransitQty" (
     "Id" bigint PRIMARY KEY,
-    "TotalInTransitQty" numeric(19,4)
+    "TotalInTransitQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2510,7 +2585,8 @@ CREATE TABLE "viewInvGroupDetails" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "IsWebInventory" boolean
+    "IsWebInventory" boolean,
+    "InvGroupName" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2520,19 +2596,19 @@ CREATE TABLE "viewInvStoreQty" (
     "ProductId" bigint,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
-    "SourceOnHandQty" numeric(19,4),
+    "SourceOnHandQty" integer,
     "SourceInvGroupId" bigint,
     "QtyRequested" numeric(19,4),
     "QtyToTransfer" numeric(19,4),
     "IsUOM" boolean,
     "UOMStoreQty" numeric(19,4),
     "UOMOutboundTransitQty" numeric(19,4),
-    "StoreQuantity" numeric(19,4),
-    "OutboundTransitQty" numeric(19,4),
+    "StoreQuantity" integer,
+    "OutboundTransitQty" integer,
     "StoreName" text,
-    "Min" numeric(19,4),
+    "Min" integer,
     "SkuExtended" text,
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "StorePrice" numeric(19,4),
     "CatalogPrice" numeric(19,4),
     "LastCost" numeric(19,4),
@@ -2554,20 +2630,31 @@ CREATE TABLE "viewInvStoreQty" (
     "Udf6" text,
     "Udf7" text,
     "Udf8" text,
-    "AllocatedTransferQty" numeric(19,4),
-    "AllocatedSalesOrderQty" numeric(19,4),
-    "AllocatedLayawayQty" numeric(19,4),
-    "AllocatedWebOrderQty" numeric(19,4)
+    "AllocatedTransferQty" integer,
+    "AllocatedSalesOrderQty" integer,
+    "AllocatedLayawayQty" integer,
+    "AllocatedWebOrderQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyAudits" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "TransactionId" bigint,
+    "QuantityChanged" numeric(19,4),
+    "UOMQtyChanged" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyProductDetail" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "DefectiveQty" integer,
+    "AverageCost" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2579,25 +2666,31 @@ CREATE TABLE "viewInventoryStockLevel" (
 CREATE TABLE "viewManageDefectiveItemInfo" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
-    "DeffectiveQuantity" numeric(19,4)
+    "DeffectiveQuantity" integer,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "AverageCost" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewOpenToBuy" (
     "Id" bigint PRIMARY KEY,
-    "Pk" text,
+    "Pk" bigint,
     "Store" text,
     "Department" text,
     "Category" text,
     "SubCategory" text,
     "TotalSales" numeric(19,4),
     "MonthString" text,
-    "MonthNumeric" text,
-    "YearNumeric" text,
-    "OnHandQty" numeric(19,4),
+    "MonthNumeric" integer,
+    "YearNumeric" integer,
+    "OnHandQty" integer,
     "OnHandCost" numeric(19,4),
     "OnHandRetail" numeric(19,4),
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "OnOrderCost" numeric(19,4),
     "OnOrderRetail" numeric(19,4)
 );
@@ -2608,8 +2701,11 @@ CREATE TABLE "viewPOCountsToCombine" (
     "DestinationInvGroupId" bigint,
     "VendorId" bigint,
     "PONumber" text,
-    "Quantity" numeric(19,4),
-    "POId" bigint
+    "Quantity" integer,
+    "POId" bigint,
+    "VendorName" text,
+    "StoreName" text,
+    "VendorPOs" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2625,14 +2721,18 @@ CREATE TABLE "viewPrimaryVendorMismatch" (
     "Id" bigint PRIMARY KEY,
     "IsPrimaryVendor" boolean,
     "PrimaryVendorMismatch" text,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "VendorId" bigint,
+    "VendorName" text,
+    "VendorStyleGroup" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductBarcode" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
-    "Barcode" text
+    "Barcode" text,
+    "SkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2650,9 +2750,9 @@ CREATE TABLE "viewProductCatalog" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
     "PrimaryVendor" text,
     "Inactive" boolean,
     "IsFlashItem" boolean,
@@ -2682,7 +2782,40 @@ CREATE TABLE "viewProductCatalog" (
     "Size2Description" text,
     "ProductId" bigint,
     "AppPermission" text,
-    "AverageCost" numeric(19,4)
+    "AverageCost" numeric(19,4),
+    "Notes" text,
+    "IsUOM" boolean,
+    "Brand" text,
+    "BrandId" bigint,
+    "DepartmentName" text,
+    "CategoryName" text,
+    "SubCategoryName" text,
+    "Msrp" numeric(19,4),
+    "WholesalePrice" numeric(19,4),
+    "MinAdvertisedPrice" numeric(19,4),
+    "NotesInternal" text,
+    "ItemDimensions" text,
+    "WeightUnit" text,
+    "PromoTag" text,
+    "SupplementalTaxRequired" boolean,
+    "MinAgeRestriction" text,
+    "IsStyleItem" boolean,
+    "IsFood" boolean,
+    "Nondiscount" boolean,
+    "IsNonInventory" boolean,
+    "ProductStatusId" bigint,
+    "ProductStatusName" text,
+    "AllowPriceChange" boolean,
+    "AllowPriceLevels" boolean,
+    "SpiffAmount" numeric(19,4),
+    "Margin" numeric(19,4),
+    "MfgPartNum" text,
+    "ApplyRestockingFee" boolean,
+    "SoldAs" text,
+    "DefaultMin" integer,
+    "DefaultMax" integer,
+    "IsVariablePrice" boolean,
+    "PrimaryVendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2700,7 +2833,9 @@ CREATE TABLE "viewProductListHO" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductListLite" (
     "Id" bigint PRIMARY KEY,
-    "CatalogPrice" numeric(19,4)
+    "CatalogPrice" numeric(19,4),
+    "SkuExtended" text,
+    "IsUOM" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2713,8 +2848,8 @@ CREATE TABLE "viewProductMinMax" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DefaultMin" numeric(19,4),
-    "DefaultMax" numeric(19,4),
+    "DefaultMin" integer,
+    "DefaultMax" integer,
     "PrimaryVendor" text
 );
 
@@ -2728,7 +2863,8 @@ CREATE TABLE "viewProductMinimal" (
 CREATE TABLE "viewProductOnOrderQty" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
-    "OnOrderQtyCalc" numeric(19,4)
+    "OnOrderQtyCalc" numeric(19,4),
+    "InvGroupId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2740,7 +2876,18 @@ CREATE TABLE "viewProductPriceChange" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductQuickInfo" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "IsUOM" boolean,
+    "Udf1" text,
+    "Color" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "CatalogPrice" numeric(19,4),
+    "PrimaryImageUrl" text,
+    "Sku" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2761,7 +2908,7 @@ CREATE TABLE "viewProductVendorFullDetail" (
     "ProductId" bigint,
     "ProductVendorInactive" text,
     "ProductSkuExtended" text,
-    "ProductIsNonInventory" text,
+    "ProductIsNonInventory" boolean,
     "ProductDescription" text,
     "ProductVendorCost" numeric(19,4),
     "ProductVendorByPalletOnly" boolean,
@@ -2778,14 +2925,46 @@ CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "VendorId" bigint,
-    "ProductStatusId" bigint
+    "ProductStatusId" bigint,
+    "IsUOM" boolean,
+    "UOMOnOrderQty" numeric(19,4),
+    "Min" integer,
+    "UOMStoreQty" numeric(19,4),
+    "StoreQuantity" integer,
+    "OnOrderQty" integer,
+    "Max" integer,
+    "ProductId" bigint,
+    "Description" text,
+    "Description2" text,
+    "Description3" text,
+    "Description4" text,
+    "Size1" text,
+    "Size2" text,
+    "Sku" text,
+    "SkuExtended" text,
+    "Udf3" text,
+    "Udf4" text,
+    "Udf5" text,
+    "Udf6" text,
+    "Udf1" text,
+    "Udf2" text,
+    "Cost" numeric(19,4),
+    "VendorStyleGroup" text,
+    "BrandName" text,
+    "Color" text,
+    "ProductVendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductVendorQtySimple" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
-    "VendorId" bigint
+    "VendorId" bigint,
+    "ProductId" bigint,
+    "InvStoreQtyId" bigint,
+    "StoreQuantity" integer,
+    "UOMStoreQty" numeric(19,4),
+    "IsUOM" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2797,11 +2976,11 @@ CREATE TABLE "viewProductVendorSimple" (
     "ProductVendorInactive" text,
     "IsNonInventory" boolean,
     "ProductId" bigint,
-    "StoreQuantity" numeric(19,4),
+    "StoreQuantity" integer,
     "UOMStoreQty" numeric(19,4),
-    "Min" numeric(19,4),
-    "Max" numeric(19,4),
-    "OnOrderQty" numeric(19,4),
+    "Min" integer,
+    "Max" integer,
+    "OnOrderQty" integer,
     "TotalSoldInRange" numeric(19,4),
     "SkuExtended" text,
     "ProductSkuExtended" text,
@@ -2824,10 +3003,13 @@ CREATE TABLE "viewProductVendorSimple" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
-    "Margin" numeric(19,4)
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "Margin" numeric(19,4),
+    "ProductVendorId" bigint,
+    "ProductVendorIsPrimaryVendor" boolean,
+    "ProductVendorVendorItemNum" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2839,7 +3021,7 @@ CREATE TABLE "viewProductsForBELRELIO" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "CompanyQuantity" numeric(19,4),
+    "CompanyQuantity" integer,
     "CreateDate" timestamp,
     "Price" numeric(19,4),
     "AverageCost" numeric(19,4),
@@ -2871,7 +3053,8 @@ CREATE TABLE "viewPurchaseOrdersFullDetail" (
     "POBillToInvGroupId" bigint,
     "POCreatingWorkstationId" bigint,
     "PODId" bigint,
-    "ProductSkuExtended" text
+    "ProductSkuExtended" text,
+    "PODQtyReceivied" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2901,7 +3084,10 @@ CREATE TABLE "viewQuickBooksReceiving" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksStoreDailySummary" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "StoreName" text,
+    "PkId" text,
+    "EndDate" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2919,13 +3105,23 @@ CREATE TABLE "viewReceivingFullDetail" (
     "IsReversed" boolean,
     "SkuExtended" text,
     "ProductSkuExtended" text,
-    "Key" text,
-    "Value" numeric(19,4)
+    "Key" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewRetailOrbitClassMapping" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "MappingId" bigint,
+    "ClassId" bigint,
+    "ClassCode" text,
+    "ClassName" text,
+    "Department" text,
+    "DepartmentCode" bigint,
+    "Category" text,
+    "CategoryCode" bigint,
+    "SubCategory" text,
+    "SubCategoryCode" bigint,
+    "CombinedPath" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2938,7 +3134,12 @@ CREATE TABLE "viewSerialNumbersLite" (
 CREATE TABLE "viewSimpleInvGroupQtyList" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "StoreQuantity" integer,
+    "UOMStoreQty" numeric(19,4),
+    "Min" integer,
+    "Max" integer,
+    "OnOrderQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2948,7 +3149,13 @@ CREATE TABLE "viewStoreQtyAudit" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewStoreTransactionAmounts" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "TransactionId" bigint,
+    "ProductAverageCost" numeric(19,4),
+    "TotalLineItemPrice" numeric(19,4),
+    "Tax" numeric(19,4),
+    "Quantity" integer,
+    "UOMQty" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2964,19 +3171,29 @@ CREATE TABLE "viewTransactionFullDetail" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint,
     "TransactionTypeId" bigint,
-    "UOMUsed" text
+    "UOMUsed" boolean,
+    "IsAllocated" boolean,
+    "TransactionId" bigint,
+    "Quantity" integer,
+    "UOMQty" numeric(19,4),
+    "Department" text,
+    "EndDate" timestamp,
+    "Cashier" text,
+    "CreatedBy" bigint,
+    "EmployeeUsername" text,
+    "ProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewTransferDefective" (
     "Id" bigint PRIMARY KEY,
     "TransferDefectiveId" bigint,
-    "DestinationInvGroup" text,
+    "DestinationInvGroup" bigint,
     "OriginatingInvGroup" bigint,
     "OriginatingName" text,
     "OriginatingPhone" text,
-    "TotalQuantity" numeric(19,4),
-    "SentBy" bigint,
+    "TotalQuantity" integer,
+    "SentBy" text,
     "ModifyDate" timestamp,
     "CreateDate" timestamp,
     "TransferDefectiveNumber" text
@@ -2998,19 +3215,36 @@ CREATE TABLE "viewTransferShipQty" (
     "Description" text,
     "Sku" text,
     "SkuExtended" text,
-    "DestinationStoreName" text
+    "DestinationStoreName" text,
+    "SourceInvGroupId" bigint,
+    "ProductId" bigint,
+    "DestinationInvGroupId" bigint,
+    "QtyShipped" numeric(19,4),
+    "UOMQtyShipped" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewVendorLookup" (
     "Id" bigint PRIMARY KEY,
     "Inactive" boolean,
-    "Name" text
+    "Name" text,
+    "VendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewVendorProductCounts" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "VendorId" bigint,
+    "Name" text,
+    "ContactName" text,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text,
+    "ProductCount" integer,
+    "POCount" integer,
+    "ReceivingCount" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3048,7 +3282,7 @@ CREATE TABLE "viewWODMinimal" (
     "LineItemCustomerPhone" text,
     "LineItemCustomerEmail" text,
     "ProductId" bigint,
-    "Quantity" numeric(19,4)
+    "Quantity" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3068,14 +3302,18 @@ CREATE TABLE "viewWorkOrderFlattened" (
     "Color" text,
     "Notes" text,
     "UnitPrice" numeric(19,4),
-    "DiscountAmount" numeric(19,4)
+    "DiscountAmount" numeric(19,4),
+    "Quantity" integer,
+    "TotalLineItemPrice" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewWorkOrderLite" (
     "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "TransactionId" bigint
 );
+-- End of the entity tables (models part).
 
 -- services
 -- procStorePriceMigrate: gives up to BatchSize store quantity rows without a store price their product's price; answers how many it changed.
