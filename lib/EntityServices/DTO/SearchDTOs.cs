@@ -1,17 +1,12 @@
 // Search criteria that the screens hand to the services' SearchBy: a null member does not filter.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
+using EntityServices.Interfaces;
 
 namespace EntityServices.DTO
 {
-    public class ASPDNSF_ProductSearchDTO
+    public class ASPDNSF_ProductSearchDTO : IDataTransmissionObject
     {
         public ASPDNSF_ProductSearchDTO()
         {
@@ -20,10 +15,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class ASPDNSF_ShippingMethodSearchDTO
+    public class ASPDNSF_ShippingMethodSearchDTO : IDataTransmissionObject
     {
         public ASPDNSF_ShippingMethodSearchDTO()
         {
@@ -32,10 +27,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class ASPDNSF_VariantSearchDTO
+    public class ASPDNSF_VariantSearchDTO : IDataTransmissionObject
     {
         public ASPDNSF_VariantSearchDTO()
         {
@@ -44,11 +39,11 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public bool? ExcludeInactive { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class Api2Cart_OrderSearchDTO
+    public class Api2Cart_OrderSearchDTO : IDataTransmissionObject
     {
         public Api2Cart_OrderSearchDTO()
         {
@@ -57,11 +52,11 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public bool? OnlyUnassigned { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class Api2Cart_ProductSearchDTO
+    public class Api2Cart_ProductSearchDTO : IDataTransmissionObject
     {
         public Api2Cart_ProductSearchDTO()
         {
@@ -70,11 +65,11 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string WebSku { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class Api2Cart_VariantSearchDTO
+    public class Api2Cart_VariantSearchDTO : IDataTransmissionObject
     {
         public Api2Cart_VariantSearchDTO()
         {
@@ -83,39 +78,55 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
+        public bool? ExcludeInactive { get; set; }
         public string WebProductId { get; set; }
         public string WebVariantId { get; set; }
-        public bool? ExcludeInactive { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class ArAuditSearchDTO
+    public class ArAuditSearchDTO : IDataTransmissionObject
     {
         public DateTime? CreateDate_start { get; set; }
     }
 
-    public class CategorySearchDTO
+    public class CategorySearchDTO : IDataTransmissionObject
     {
         public CategorySearchDTO()
         {
         }
+        public CategorySearchDTO(long companyCode, string departmentCode, int id)
+        {
+            CompanyCode = companyCode;
+            DepartmentCode = departmentCode;
+            Id = id;
+        }
+        public long CompanyCode { get; set; }
+        public string DepartmentCode { get; set; }
+        public long Id { get; set; }
     }
 
-    public class CustomerSearchDTO
+    public class CustomerSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
-        public long? CustomerCode { get; set; }
+        public long CompanyCode { get; set; }
+        public long CustomerCode { get; set; }
         public string Email { get; set; }
     }
 
-    public class DepartmentSearchDTO
+    public class DepartmentSearchDTO : IDataTransmissionObject
     {
         public DepartmentSearchDTO()
         {
         }
+        public DepartmentSearchDTO(long companyCode, string departmentCode)
+        {
+            CompanyCode = companyCode;
+            DepartmentCode = departmentCode;
+        }
+        public long CompanyCode { get; set; }
+        public string DepartmentCode { get; set; }
     }
 
-    public class DocTrailerTemplateSearchDTO
+    public class DocTrailerTemplateSearchDTO : IDataTransmissionObject
     {
         public DocTrailerTemplateSearchDTO()
         {
@@ -124,12 +135,17 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public DocTrailerTemplateSearchDTO(long companyCode, long? invGroupId)
+        {
+            CompanyCode = companyCode;
+            InvGroupId = invGroupId;
+        }
+        public long CompanyCode { get; set; }
         public long? InvGroupId { get; set; }
         public bool? OnlyNullInvGroupId { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class EmailConfigSearchDTO
+    public class EmailConfigSearchDTO : IDataTransmissionObject
     {
         public EmailConfigSearchDTO()
         {
@@ -138,11 +154,11 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? InvGroupId { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
     }
 
-    public class EmailTemplateSearchDTO
+    public class EmailTemplateSearchDTO : IDataTransmissionObject
     {
         public EmailTemplateSearchDTO()
         {
@@ -151,30 +167,30 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public int? TypeEnum { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
+        public int TypeEnum { get; set; }
     }
 
-    public class FullCatalogSearchConfigSearchDTO
+    public class FullCatalogSearchConfigSearchDTO : IDataTransmissionObject
     {
         public FullCatalogSearchConfigSearchDTO()
         {
         }
-        public FullCatalogSearchConfigSearchDTO(long companyCode)
+        public FullCatalogSearchConfigSearchDTO(long compCode)
         {
-            CompanyCode = companyCode;
+            CompanyCode = compCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class InvGroupDTO
+    public class InvGroupDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public string DisplayName { get; set; }
         public string Zip { get; set; }
     }
 
-    public class InvStoreQtyAuditSearchDTO
+    public class InvStoreQtyAuditSearchDTO : IDataTransmissionObject
     {
         public InvStoreQtyAuditSearchDTO()
         {
@@ -185,20 +201,36 @@ namespace EntityServices.DTO
             InvStoreQtyId = invStoreQtyId;
         }
         public DateTime? CreateDate_GE { get; set; }
+        public long InvGroupId { get; set; }
         public long? InvStoreQtyId { get; set; }
-        public long? QtyTypeId { get; set; }
+        public long QtyTypeId { get; set; }
         public string QuantityType { get; set; }
-        public long? InvGroupId { get; set; }
     }
 
-    public class InvStoreQtySearchDTO
+    public class InvStoreQtySearchDTO : IDataTransmissionObject
     {
         public InvStoreQtySearchDTO()
         {
         }
+        public InvStoreQtySearchDTO(long companyCode, long productId, long invGroupId)
+        {
+            CompanyCode = companyCode;
+            ProductId = productId;
+            InvGroupId = invGroupId;
+        }
+        public InvStoreQtySearchDTO(long companyCode, string skuExtended, long invGroupId)
+        {
+            CompanyCode = companyCode;
+            SkuExtended = skuExtended;
+            InvGroupId = invGroupId;
+        }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
+        public long ProductId { get; set; }
+        public string SkuExtended { get; set; }
     }
 
-    public class ProductSearchDTO
+    public class ProductSearchDTO : IDataTransmissionObject
     {
         public ProductSearchDTO()
         {
@@ -208,30 +240,30 @@ namespace EntityServices.DTO
             ResultsMax = resultsMax;
             ResultsPerPage = resultsPerPage;
         }
-        public long? CompanyCode { get; set; }
-        public string Sku { get; set; }
-        public bool? ExcludeInactive { get; set; }
         public long? BrandId { get; set; }
-        public string SkuExtended { get; set; }
-        public int? ResultsMax { get; set; }
-        public int? ResultsPerPage { get; set; }
-    }
-
-    public class ProductVendorSearchDTO
-    {
-        public long? CompanyCode { get; set; }
-        public long? ProductId { get; set; }
-        public bool? IsPrimaryVendor { get; set; }
+        public long CompanyCode { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public int ResultsMax { get; set; }
+        public int ResultsPerPage { get; set; }
+        public string Sku { get; set; }
+        public string SkuExtended { get; set; }
     }
 
-    public class PurchaseOrderSearchDTO
+    public class ProductVendorSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
+        public bool? ExcludeInactive { get; set; }
+        public bool? IsPrimaryVendor { get; set; }
+        public long ProductId { get; set; }
+    }
+
+    public class PurchaseOrderSearchDTO : IDataTransmissionObject
+    {
+        public long CompanyCode { get; set; }
         public string PONumber { get; set; }
     }
 
-    public class QBD_ConfigSearchDTO
+    public class QBD_ConfigSearchDTO : IDataTransmissionObject
     {
         public QBD_ConfigSearchDTO()
         {
@@ -240,10 +272,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class QB_AccountMasterSearchDTO
+    public class QB_AccountMasterSearchDTO : IDataTransmissionObject
     {
         public QB_AccountMasterSearchDTO()
         {
@@ -252,10 +284,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class QB_ClassMasterSearchDTO
+    public class QB_ClassMasterSearchDTO : IDataTransmissionObject
     {
         public QB_ClassMasterSearchDTO()
         {
@@ -264,10 +296,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class QB_CustomerMasterSearchDTO
+    public class QB_CustomerMasterSearchDTO : IDataTransmissionObject
     {
         public QB_CustomerMasterSearchDTO()
         {
@@ -276,11 +308,11 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string DisplayName { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class QB_ItemMasterSearchDTO
+    public class QB_ItemMasterSearchDTO : IDataTransmissionObject
     {
         public QB_ItemMasterSearchDTO()
         {
@@ -289,10 +321,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class QB_PaymentSearchDTO
+    public class QB_PaymentSearchDTO : IDataTransmissionObject
     {
         public QB_PaymentSearchDTO()
         {
@@ -301,10 +333,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class QB_SyncHistorySearchDTO
+    public class QB_SyncHistorySearchDTO : IDataTransmissionObject
     {
         public QB_SyncHistorySearchDTO()
         {
@@ -313,12 +345,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public string Type { get; set; }
+        public long CompanyCode { get; set; }
         public string PkId { get; set; }
-        public long? CompanyCode { get; set; }
+        public string Type { get; set; }
     }
 
-    public class QB_TaxCodeSearchDTO
+    public class QB_TaxCodeSearchDTO : IDataTransmissionObject
     {
         public QB_TaxCodeSearchDTO()
         {
@@ -327,10 +359,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class QB_UnPaidInvoiceSearchDTO
+    public class QB_UnPaidInvoiceSearchDTO : IDataTransmissionObject
     {
         public QB_UnPaidInvoiceSearchDTO()
         {
@@ -339,10 +371,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class QB_VendorMasterSearchDTO
+    public class QB_VendorMasterSearchDTO : IDataTransmissionObject
     {
         public QB_VendorMasterSearchDTO()
         {
@@ -351,10 +383,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class QbCredentialSearchDTO
+    public class QbCredentialSearchDTO : IDataTransmissionObject
     {
         public QbCredentialSearchDTO()
         {
@@ -363,10 +395,10 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class QbExportAccountSearchDTO
+    public class QbExportAccountSearchDTO : IDataTransmissionObject
     {
         public QbExportAccountSearchDTO()
         {
@@ -375,11 +407,11 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? QbExportSetId { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
+        public long QbExportSetId { get; set; }
     }
 
-    public class QbExportHistorySearchDTO
+    public class QbExportHistorySearchDTO : IDataTransmissionObject
     {
         public QbExportHistorySearchDTO()
         {
@@ -388,11 +420,11 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? QbExportSetId { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
+        public long QbExportSetId { get; set; }
     }
 
-    public class QbExportInvGroupSearchDTO
+    public class QbExportInvGroupSearchDTO : IDataTransmissionObject
     {
         public QbExportInvGroupSearchDTO()
         {
@@ -401,12 +433,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? QbExportSetId { get; set; }
+        public long CompanyCode { get; set; }
         public bool? ExcludeInactive { get; set; }
-        public long? CompanyCode { get; set; }
+        public long QbExportSetId { get; set; }
     }
 
-    public class QbExportSetSearchDTO
+    public class QbExportSetSearchDTO : IDataTransmissionObject
     {
         public QbExportSetSearchDTO()
         {
@@ -415,49 +447,56 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class ReceivingPaymentSearchDTO
+    public class ReceivingPaymentSearchDTO : IDataTransmissionObject
     {
-        public long? ReceivingId { get; set; }
+        public long ReceivingId { get; set; }
     }
 
-    public class ReportDefinitionSearchDTO
+    public class ReportDefinitionSearchDTO : IDataTransmissionObject
     {
         public ReportDefinitionSearchDTO()
         {
         }
-        public int? ReportType { get; set; }
+        public ReportDefinitionSearchDTO(string reportName, long companyCode)
+        {
+            ReportName = reportName;
+            CompanyCode = companyCode;
+        }
+        public long CompanyCode { get; set; }
+        public string ReportName { get; set; }
+        public int ReportType { get; set; }
     }
 
-    public class ResultsDTO
+    public class ResultsDTO : IDataTransmissionObject
     {
 
     }
 
-    public class RtImageSearchDTO
+    public class RtImageSearchDTO : IDataTransmissionObject
     {
         public bool? Inactive { get; set; }
     }
 
-    public class SalesArchiveSearchDTO
+    public class SalesArchiveSearchDTO : IDataTransmissionObject
     {
+        public long CustomerId { get; set; }
         public DateTime? TransactionDate_End { get; set; }
         public DateTime? TransactionDate_Start { get; set; }
-        public long? CustomerId { get; set; }
     }
 
-    public class SerialNumberSearchDTO
+    public class SerialNumberSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
-        public long? InvGroupId { get; set; }
-        public bool? IsSold { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
         public bool? IsDefective { get; set; }
         public bool? IsLostItem { get; set; }
+        public bool? IsSold { get; set; }
     }
 
-    public class Shift4SettingSearchDTO
+    public class Shift4SettingSearchDTO : IDataTransmissionObject
     {
         public Shift4SettingSearchDTO()
         {
@@ -466,16 +505,16 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class ShippingMethodSearchDTO
+    public class ShippingMethodSearchDTO : IDataTransmissionObject
     {
+        public long CompanyCode { get; set; }
         public string DisplayName { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class SmsConfigSearchDTO
+    public class SmsConfigSearchDTO : IDataTransmissionObject
     {
         public SmsConfigSearchDTO()
         {
@@ -484,23 +523,32 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class SpeedMenuSearchDTO
+    public class SpeedMenuSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public bool? Inactive { get; set; }
     }
 
-    public class SubCategorySearchDTO
+    public class SubCategorySearchDTO : IDataTransmissionObject
     {
         public SubCategorySearchDTO()
         {
         }
+        public SubCategorySearchDTO(long companyCode, string categoryCode, string subCategoryCode)
+        {
+            CompanyCode = companyCode;
+            CategoryCode = categoryCode;
+            SubCategoryCode = subCategoryCode;
+        }
+        public string CategoryCode { get; set; }
+        public long CompanyCode { get; set; }
+        public string SubCategoryCode { get; set; }
     }
 
-    public class TaxRateSearchDTO
+    public class TaxRateSearchDTO : IDataTransmissionObject
     {
         public TaxRateSearchDTO()
         {
@@ -514,7 +562,7 @@ namespace EntityServices.DTO
         public string Zip { get; set; }
     }
 
-    public class TenderTypeSearchDTO
+    public class TenderTypeSearchDTO : IDataTransmissionObject
     {
         public TenderTypeSearchDTO()
         {
@@ -523,43 +571,43 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public bool? IsCustomTender { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class TransactionAddressSearchDTO
+    public class TransactionAddressSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
-        public long? TransactionId { get; set; }
+        public long CompanyCode { get; set; }
+        public long TransactionId { get; set; }
     }
 
-    public class TransactionSearchDTO
+    public class TransactionSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? CreateDate_start { get; set; }
     }
 
-    public class TransactionShippingDetailSearchDTO
+    public class TransactionShippingDetailSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
-        public long? TransactionId { get; set; }
+        public long CompanyCode { get; set; }
+        public long TransactionId { get; set; }
     }
 
-    public class TransactionTypeSearchDTO
+    public class TransactionTypeSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public bool? ExcludeNonReceipt { get; set; }
         public bool? ExcludeWebOrders { get; set; }
         public bool? ExcludeWorkOrders { get; set; }
     }
 
-    public class TransfersPendingReceivingSearchDTO
+    public class TransfersPendingReceivingSearchDTO : IDataTransmissionObject
     {
-        public long? POId { get; set; }
-        public long? ExcludeDestinationInvGroupId { get; set; }
+        public long ExcludeDestinationInvGroupId { get; set; }
+        public long POId { get; set; }
     }
 
-    public class VendorSearchDTO
+    public class VendorSearchDTO : IDataTransmissionObject
     {
         public VendorSearchDTO()
         {
@@ -568,14 +616,14 @@ namespace EntityServices.DTO
         {
             Vendor = vendor;
         }
-        public long? CompanyCode { get; set; }
-        public string DisplayName { get; set; }
+        public long CompanyCode { get; set; }
         public string CompanyName { get; set; }
+        public string DisplayName { get; set; }
         public bool? ExcludeInactive { get; set; }
         public string Vendor { get; set; }
     }
 
-    public class ViewInvStoreQtySearchDTO
+    public class ViewInvStoreQtySearchDTO : IDataTransmissionObject
     {
         public ViewInvStoreQtySearchDTO()
         {
@@ -586,21 +634,32 @@ namespace EntityServices.DTO
             InvIdList = invIdList;
         }
         public bool? AllowOnTransfer { get; set; }
-        public bool? OnlyPositiveFillToMinQty { get; set; }
-        public bool? OnlyPositiveFillToMaxQty { get; set; }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public List<long> InvIdList { get; set; }
+        public bool? OnlyPositiveFillToMaxQty { get; set; }
+        public bool? OnlyPositiveFillToMinQty { get; set; }
     }
 
-    public class ViewStoreQtyAuditSearchDTO
+    public class ViewStoreQtyAuditSearchDTO : IDataTransmissionObject
     {
         public ViewStoreQtyAuditSearchDTO()
         {
         }
+        public ViewStoreQtyAuditSearchDTO(long companyCode, List<long> invGroupIds, DateTime startDate, DateTime endDate)
+        {
+            CompanyCode = companyCode;
+            InvGroupIds = invGroupIds;
+            StartDate = startDate;
+            EndDate = endDate;
+        }
+        public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
+        public List<long> InvGroupIds { get; set; }
         public string SkuExtended { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
-    public class WebQtyPushRequestSearchDTO
+    public class WebQtyPushRequestSearchDTO : IDataTransmissionObject
     {
         public WebQtyPushRequestSearchDTO()
         {
@@ -609,12 +668,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? InvGroupId { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
         public bool? IsProcessed { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class WebStoreProviderSearchDTO
+    public class WebStoreProviderSearchDTO : IDataTransmissionObject
     {
         public WebStoreProviderSearchDTO()
         {
@@ -623,53 +682,69 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public bool? Selected { get; set; }
+        public long CompanyCode { get; set; }
         public string DisplayName { get; set; }
-        public long? CompanyCode { get; set; }
+        public bool? Selected { get; set; }
     }
 
-    public class WorkstationPrinterLayoutSearchDTO
+    public class WorkstationPrinterLayoutSearchDTO : IDataTransmissionObject
     {
-        public long? WorkstationId { get; set; }
         public bool? IsEnabled { get; set; }
+        public long WorkstationId { get; set; }
     }
 
-    public class WorkstationSearchDTO
+    public class WorkstationSearchDTO : IDataTransmissionObject
     {
         public WorkstationSearchDTO()
         {
         }
+        public WorkstationSearchDTO(long companyCode, long invGroupId, bool includeInactive)
+        {
+            CompanyCode = companyCode;
+            InvGroupId = invGroupId;
+        }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
         public bool? IsWebModule { get; set; }
     }
 
-    public class ZoutSearchDTO
+    public class ZoutSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
         public List<long> InvGroupIds { get; set; }
         public DateTime? StartDate { get; set; }
-        public DateTime? EndDate { get; set; }
     }
 
-    public class procBeginQtyByDateSearchDTO
+    public class procBeginQtyByDateSearchDTO : IDataTransmissionObject
     {
         public procBeginQtyByDateSearchDTO()
         {
         }
+        public procBeginQtyByDateSearchDTO(long companyCode, DateTime selectedDate, long invGroupId)
+        {
+            CompanyCode = companyCode;
+            SelectedDate = selectedDate;
+            InvGroupId = invGroupId;
+        }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
+        public DateTime? SelectedDate { get; set; }
     }
 
-    public class procCheckNewNotificationsSearchDTO
+    public class procCheckNewNotificationsSearchDTO : IDataTransmissionObject
     {
-        public long? UserId { get; set; }
         public long? InvGroupId { get; set; }
+        public long UserId { get; set; }
         public long? WorkstationId { get; set; }
     }
 
-    public class procCurrentYearSalesTotalSearchDTO
+    public class procCurrentYearSalesTotalSearchDTO : IDataTransmissionObject
     {
         public string TransactionStatus { get; set; }
     }
 
-    public class procDashboardSalesCompSearchDTO
+    public class procDashboardSalesCompSearchDTO : IDataTransmissionObject
     {
         public procDashboardSalesCompSearchDTO()
         {
@@ -678,32 +753,32 @@ namespace EntityServices.DTO
         {
             TestVal = testVal;
         }
-        public long? TestVal { get; set; }
+        public long TestVal { get; set; }
     }
 
-    public class procFixBlankTransactionNumbersSearchDTO
+    public class procFixBlankTransactionNumbersSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class procGetGeneralLookupSearchDTO
+    public class procGetGeneralLookupSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public bool? ExcludeInactive { get; set; }
         public bool? IncludeBrand { get; set; }
         public bool? IncludeCatg { get; set; }
         public bool? IncludeColor { get; set; }
         public bool? IncludeDept { get; set; }
         public bool? IncludeInvGroup { get; set; }
+        public bool? IncludeLabelLayouts { get; set; }
         public bool? IncludeProductType { get; set; }
+        public bool? IncludePromoTags { get; set; }
         public bool? IncludeReturnReason { get; set; }
         public bool? IncludeSubCatg { get; set; }
         public bool? IncludeVend { get; set; }
-        public bool? IncludePromoTags { get; set; }
-        public bool? IncludeLabelLayouts { get; set; }
     }
 
-    public class procGetStylesByInvGroupIdSearchDTO
+    public class procGetStylesByInvGroupIdSearchDTO : IDataTransmissionObject
     {
         public procGetStylesByInvGroupIdSearchDTO()
         {
@@ -712,10 +787,10 @@ namespace EntityServices.DTO
         {
             FromInvGroupId = fromInvGroupId;
         }
-        public long? FromInvGroupId { get; set; }
+        public long FromInvGroupId { get; set; }
     }
 
-    public class procGetTransferStyleItemsSearchDTO
+    public class procGetTransferStyleItemsSearchDTO : IDataTransmissionObject
     {
         public procGetTransferStyleItemsSearchDTO()
         {
@@ -727,13 +802,13 @@ namespace EntityServices.DTO
             FromInvGroupId = fromInvGroupId;
             ToInvGroupId = toInvGroupId;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
+        public long FromInvGroupId { get; set; }
         public string Sku { get; set; }
-        public long? FromInvGroupId { get; set; }
-        public long? ToInvGroupId { get; set; }
+        public long ToInvGroupId { get; set; }
     }
 
-    public class procGiftCardHistorySearchDTO
+    public class procGiftCardHistorySearchDTO : IDataTransmissionObject
     {
         public procGiftCardHistorySearchDTO()
         {
@@ -744,24 +819,39 @@ namespace EntityServices.DTO
             GetStartDate = getStartDate;
             GetEndDate = getEndDate;
         }
-        public long? CompanyCode { get; set; }
-        public DateTime? GetStartDate { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? GetEndDate { get; set; }
+        public DateTime? GetStartDate { get; set; }
     }
 
-    public class procInvQtyAuditsByDeptSearchDTO
+    public class procInvQtyAuditsByDeptSearchDTO : IDataTransmissionObject
     {
         public procInvQtyAuditsByDeptSearchDTO()
         {
         }
+        public procInvQtyAuditsByDeptSearchDTO(long companyCode, DateTime startDate, DateTime endDate, bool byStore, string invGroupIdList, string detailLevel)
+        {
+            CompanyCode = companyCode;
+            StartDate = startDate;
+            EndDate = endDate;
+            ByStore = byStore;
+            InvGroupIdList = invGroupIdList;
+            DetailLevel = detailLevel;
+        }
+        public bool? ByStore { get; set; }
+        public long CompanyCode { get; set; }
+        public string DetailLevel { get; set; }
+        public DateTime? EndDate { get; set; }
+        public string InvGroupIdList { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
-    public class procNextRMASequenceSearchDTO
+    public class procNextRMASequenceSearchDTO : IDataTransmissionObject
     {
-        public long? WorkstationId { get; set; }
+        public long WorkstationId { get; set; }
     }
 
-    public class procNextTransactionNumberGetSearchDTO
+    public class procNextTransactionNumberGetSearchDTO : IDataTransmissionObject
     {
         public procNextTransactionNumberGetSearchDTO()
         {
@@ -770,10 +860,10 @@ namespace EntityServices.DTO
         {
             WorkstationId = workstationId;
         }
-        public long? WorkstationId { get; set; }
+        public long WorkstationId { get; set; }
     }
 
-    public class procProductSalesByVendorInvGroupAndDateSearchDTO
+    public class procProductSalesByVendorInvGroupAndDateSearchDTO : IDataTransmissionObject
     {
         public procProductSalesByVendorInvGroupAndDateSearchDTO()
         {
@@ -786,20 +876,20 @@ namespace EntityServices.DTO
             StartDate = startDate;
             EndDate = endDate;
         }
-        public long? CompanyCode { get; set; }
-        public long? InvGroupId { get; set; }
-        public long? VendorId { get; set; }
-        public DateTime? StartDate { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
+        public long InvGroupId { get; set; }
+        public DateTime? StartDate { get; set; }
+        public long VendorId { get; set; }
     }
 
-    public class procProductSearchResultSearchDTO
+    public class procProductSearchResultSearchDTO : IDataTransmissionObject
     {
-        public long? InvGroupId { get; set; }
-        public long? ProductId { get; set; }
+        public long InvGroupId { get; set; }
+        public long ProductId { get; set; }
     }
 
-    public class procQbUnsyncedArSearchDTO
+    public class procQbUnsyncedArSearchDTO : IDataTransmissionObject
     {
         public procQbUnsyncedArSearchDTO()
         {
@@ -809,24 +899,24 @@ namespace EntityServices.DTO
             GetStartDate_Unsynced = getStartDate_Unsynced;
             GetEndDate_Unsynced = getEndDate_Unsynced;
         }
-        public DateTime? GetStartDate_Unsynced { get; set; }
         public DateTime? GetEndDate_Unsynced { get; set; }
+        public DateTime? GetStartDate_Unsynced { get; set; }
     }
 
-    public class procRetailOrbitDataSearchDTO
+    public class procRetailOrbitDataSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class procStockSizeDataSearchDTO
+    public class procStockSizeDataSearchDTO : IDataTransmissionObject
     {
-        public DateTime? DateStart { get; set; }
         public DateTime? DateEnd { get; set; }
+        public DateTime? DateStart { get; set; }
         public string InvGroupIdString { get; set; }
         public string VendorIdString { get; set; }
     }
 
-    public class procStoreMarkdownReportDataSearchDTO
+    public class procStoreMarkdownReportDataSearchDTO : IDataTransmissionObject
     {
         public procStoreMarkdownReportDataSearchDTO()
         {
@@ -837,58 +927,128 @@ namespace EntityServices.DTO
             GetStartDate = getStartDate;
             GetEndDate = getEndDate;
         }
-        public long? CompanyCode { get; set; }
-        public DateTime? GetStartDate { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? GetEndDate { get; set; }
+        public DateTime? GetStartDate { get; set; }
     }
 
-    public class procStoreSalesSearchDTO
+    public class procStoreSalesSearchDTO : IDataTransmissionObject
     {
         public procStoreSalesSearchDTO()
         {
         }
-        public long? CompanyCode { get; set; }
-        public DateTime? StartDate { get; set; }
+        public procStoreSalesSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate)
+        {
+            CompanyCode = companyCode;
+            TransactionStatus = transactionStatus;
+            StartDate = startDate;
+            EndDate = endDate;
+        }
+        public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
         public object TransactionStatus { get; set; }
     }
 
-    public class procTopDepartmentsBySalesSearchDTO
+    public class procTopDepartmentsBySalesSearchDTO : IDataTransmissionObject
     {
         public procTopDepartmentsBySalesSearchDTO()
         {
         }
+        public procTopDepartmentsBySalesSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate, int topCount)
+        {
+            CompanyCode = companyCode;
+            TransactionStatus = transactionStatus;
+            StartDate = startDate;
+            EndDate = endDate;
+            TopCount = topCount;
+        }
+        public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
+        public int TopCount { get; set; }
+        public string TransactionStatus { get; set; }
     }
 
-    public class procTopProductSalesSearchDTO
+    public class procTopProductSalesSearchDTO : IDataTransmissionObject
     {
         public procTopProductSalesSearchDTO()
         {
         }
+        public procTopProductSalesSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate, int topCount)
+        {
+            CompanyCode = companyCode;
+            TransactionStatus = transactionStatus;
+            StartDate = startDate;
+            EndDate = endDate;
+            TopCount = topCount;
+        }
+        public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
+        public int TopCount { get; set; }
+        public string TransactionStatus { get; set; }
     }
 
-    public class procTotalProductQuantitiesSoldByDateRangeSearchDTO
+    public class procTotalProductQuantitiesSoldByDateRangeSearchDTO : IDataTransmissionObject
     {
         public procTotalProductQuantitiesSoldByDateRangeSearchDTO()
         {
         }
+        public procTotalProductQuantitiesSoldByDateRangeSearchDTO(long companyCode, DateTime startDate, DateTime endDate, string transactionStatus, int topCount)
+        {
+            CompanyCode = companyCode;
+            StartDate = startDate;
+            EndDate = endDate;
+            TransactionStatus = transactionStatus;
+            TopCount = topCount;
+        }
+        public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
+        public int TopCount { get; set; }
+        public string TransactionStatus { get; set; }
     }
 
-    public class procTotalSalesByDateRangeSearchDTO
+    public class procTotalSalesByDateRangeSearchDTO : IDataTransmissionObject
     {
         public procTotalSalesByDateRangeSearchDTO()
         {
         }
+        public procTotalSalesByDateRangeSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate)
+        {
+            CompanyCode = companyCode;
+            TransactionStatus = transactionStatus;
+            StartDate = startDate;
+            EndDate = endDate;
+        }
+        public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
+        public string TransactionStatus { get; set; }
     }
 
-    public class procTransDiscGrpByStoreDeptSearchDTO
+    public class procTransDiscGrpByStoreDeptSearchDTO : IDataTransmissionObject
     {
         public procTransDiscGrpByStoreDeptSearchDTO()
         {
         }
+        public procTransDiscGrpByStoreDeptSearchDTO(long companyCode, string transactionType, string transactionStatus, DateTime startDate, DateTime endDate)
+        {
+            CompanyCode = companyCode;
+            TransactionType = transactionType;
+            TransactionStatus = transactionStatus;
+            StartDate = startDate;
+            EndDate = endDate;
+        }
+        public long CompanyCode { get; set; }
+        public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
+        public string TransactionStatus { get; set; }
+        public string TransactionType { get; set; }
     }
 
-    public class viewASPDNSF_AutoMapOrderItemSearchDTO
+    public class viewASPDNSF_AutoMapOrderItemSearchDTO : IDataTransmissionObject
     {
         public viewASPDNSF_AutoMapOrderItemSearchDTO()
         {
@@ -897,12 +1057,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string OrderGUID { get; set; }
         public bool? ProductIdNullOnly { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class viewASPDNSF_OrderItemMappingSearchDTO
+    public class viewASPDNSF_OrderItemMappingSearchDTO : IDataTransmissionObject
     {
         public viewASPDNSF_OrderItemMappingSearchDTO()
         {
@@ -911,11 +1071,11 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string OrderGUID { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class viewApi2Cart_AutoMapVariantSearchDTO
+    public class viewApi2Cart_AutoMapVariantSearchDTO : IDataTransmissionObject
     {
         public viewApi2Cart_AutoMapVariantSearchDTO()
         {
@@ -924,36 +1084,36 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public long? WebProductId { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class viewArAuditSearchDTO
+    public class viewArAuditSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
-        public DateTime? CreateDate_start { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? CreateDate_end { get; set; }
-        public long? CustomerCode { get; set; }
+        public DateTime? CreateDate_start { get; set; }
+        public long CustomerCode { get; set; }
     }
 
-    public class viewCombinePODataSearchDTO
+    public class viewCombinePODataSearchDTO : IDataTransmissionObject
     {
-        public long? DestinationInvGroupId { get; set; }
-        public long? VendorId { get; set; }
+        public long DestinationInvGroupId { get; set; }
+        public bool? IncludeAutoPO { get; set; }
         public bool? IncludeFromSO { get; set; }
         public bool? IncludeManualCreation { get; set; }
-        public bool? IncludeAutoPO { get; set; }
+        public long VendorId { get; set; }
     }
 
-    public class viewCommissionDetailSearchDTO
+    public class viewCommissionDetailSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
-        public DateTime? TimeStamp_Start { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? TimeStamp_End { get; set; }
+        public DateTime? TimeStamp_Start { get; set; }
         public List<string> TransactionStatusList { get; set; }
     }
 
-    public class viewCustomerAddressSearchDTO
+    public class viewCustomerAddressSearchDTO : IDataTransmissionObject
     {
         public viewCustomerAddressSearchDTO()
         {
@@ -962,40 +1122,40 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string CustomerCode { get; set; }
         public bool? ExcludeInactive { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class viewCustomerReportDataSearchDTO
+    public class viewCustomerReportDataSearchDTO : IDataTransmissionObject
     {
         public bool? PositiveStoreCreditOnly { get; set; }
     }
 
-    public class viewDefectiveQtyVendorSearchDTO
+    public class viewDefectiveQtyVendorSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
-        public long? InvGroupId { get; set; }
-        public int? MinQuantity { get; set; }
-        public long? VendorId { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
+        public int MinQuantity { get; set; }
+        public long VendorId { get; set; }
     }
 
-    public class viewDepartmentProductCountSearchDTO
+    public class viewDepartmentProductCountSearchDTO : IDataTransmissionObject
     {
         public string DepartmentCode { get; set; }
     }
 
-    public class viewEmployeeUsernameSearchDTO
+    public class viewEmployeeUsernameSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class viewGetOnHandQtySearchDTO
+    public class viewGetOnHandQtySearchDTO : IDataTransmissionObject
     {
 
     }
 
-    public class viewInvGroupDetailsSearchDTO
+    public class viewInvGroupDetailsSearchDTO : IDataTransmissionObject
     {
         public viewInvGroupDetailsSearchDTO()
         {
@@ -1004,12 +1164,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string DisplayName { get; set; }
         public string Zip { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class viewInvStoreQtyAuditSearchDTO
+    public class viewInvStoreQtyAuditSearchDTO : IDataTransmissionObject
     {
         public viewInvStoreQtyAuditSearchDTO()
         {
@@ -1018,50 +1178,55 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public long? InvGroupId { get; set; }
-        public DateTime? CreateDate_start { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? CreateDate_end { get; set; }
-        public int? QtyTypeId { get; set; }
+        public DateTime? CreateDate_start { get; set; }
         public bool? Increment { get; set; }
-        public long? CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
+        public int QtyTypeId { get; set; }
     }
 
-    public class viewPOCountsToCombineSearchDTO
+    public class viewPOCountsToCombineSearchDTO : IDataTransmissionObject
     {
 
     }
 
-    public class viewProductBarcodeSearchDTO
+    public class viewProductBarcodeSearchDTO : IDataTransmissionObject
     {
         public viewProductBarcodeSearchDTO()
         {
         }
+        public viewProductBarcodeSearchDTO(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+        public long CompanyCode { get; set; }
         public bool? Inactive { get; set; }
     }
 
-    public class viewProductCatalogSearchDTO
+    public class viewProductCatalogSearchDTO : IDataTransmissionObject
     {
-        public bool? IsWebItem { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public bool? IsWebItem { get; set; }
     }
 
-    public class viewProductListLiteSearchDTO
+    public class viewProductListLiteSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class viewProductMinimalSearchDTO
+    public class viewProductMinimalSearchDTO : IDataTransmissionObject
     {
-        public long? ExcludeId { get; set; }
         public bool? ExcludeCaseProducts { get; set; }
+        public long ExcludeId { get; set; }
     }
 
-    public class viewProductOnOrderQtySearchDTO
+    public class viewProductOnOrderQtySearchDTO : IDataTransmissionObject
     {
-        public long? InvGroupId { get; set; }
+        public long InvGroupId { get; set; }
     }
 
-    public class viewProductOrderedByDateSearchDTO
+    public class viewProductOrderedByDateSearchDTO : IDataTransmissionObject
     {
         public viewProductOrderedByDateSearchDTO()
         {
@@ -1070,17 +1235,17 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? StartDate { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
-        public long? CompanyCode { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
-    public class viewProductQuickInfoSearchDTO
+    public class viewProductQuickInfoSearchDTO : IDataTransmissionObject
     {
 
     }
 
-    public class viewProductSalesSearchDTO
+    public class viewProductSalesSearchDTO : IDataTransmissionObject
     {
         public viewProductSalesSearchDTO()
         {
@@ -1089,13 +1254,13 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? StartDate { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
         public List<string> TransactionStatusList { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class viewProductSizeColorCombinationsSearchDTO
+    public class viewProductSizeColorCombinationsSearchDTO : IDataTransmissionObject
     {
         public viewProductSizeColorCombinationsSearchDTO()
         {
@@ -1105,20 +1270,27 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
             Sku = sku;
         }
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
         public string Sku { get; set; }
     }
 
-    public class viewProductVendorFullDetailSearchDTO
+    public class viewProductVendorFullDetailSearchDTO : IDataTransmissionObject
     {
         public viewProductVendorFullDetailSearchDTO()
         {
         }
-        public long? VendorId { get; set; }
+        public viewProductVendorFullDetailSearchDTO(long companyCode, string skuExtended)
+        {
+            CompanyCode = companyCode;
+            SkuExtended = skuExtended;
+        }
+        public long CompanyCode { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public string SkuExtended { get; set; }
+        public long VendorId { get; set; }
     }
 
-    public class viewProductVendorSimpleSearchDTO
+    public class viewProductVendorSimpleSearchDTO : IDataTransmissionObject
     {
         public viewProductVendorSimpleSearchDTO()
         {
@@ -1127,10 +1299,10 @@ namespace EntityServices.DTO
         {
             Id = id;
         }
-        public long? Id { get; set; }
+        public long Id { get; set; }
     }
 
-    public class viewPurchaseOrderFullDetailSearchDTO
+    public class viewPurchaseOrderFullDetailSearchDTO : IDataTransmissionObject
     {
         public viewPurchaseOrderFullDetailSearchDTO()
         {
@@ -1139,13 +1311,13 @@ namespace EntityServices.DTO
         {
             Id = id;
         }
-        public long? CompanyCode { get; set; }
-        public DateTime? StartDate { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
-        public long? Id { get; set; }
+        public long Id { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
-    public class viewQuickBooksCustomerArSearchDTO
+    public class viewQuickBooksCustomerArSearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksCustomerArSearchDTO()
         {
@@ -1154,12 +1326,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? DateRangeStart { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? DateRangeEnd { get; set; }
-        public long? CompanyCode { get; set; }
+        public DateTime? DateRangeStart { get; set; }
     }
 
-    public class viewQuickBooksCustomerArVoidsSearchDTO
+    public class viewQuickBooksCustomerArVoidsSearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksCustomerArVoidsSearchDTO()
         {
@@ -1168,12 +1340,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? DateRangeStart { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? DateRangeEnd { get; set; }
-        public long? CompanyCode { get; set; }
+        public DateTime? DateRangeStart { get; set; }
     }
 
-    public class viewQuickBooksReceivingSearchDTO
+    public class viewQuickBooksReceivingSearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksReceivingSearchDTO()
         {
@@ -1182,12 +1354,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? DateRangeStart { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? DateRangeEnd { get; set; }
-        public long? CompanyCode { get; set; }
+        public DateTime? DateRangeStart { get; set; }
     }
 
-    public class viewQuickBooksStoreDailySummarySearchDTO
+    public class viewQuickBooksStoreDailySummarySearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksStoreDailySummarySearchDTO()
         {
@@ -1196,12 +1368,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? DateRangeStart { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? DateRangeEnd { get; set; }
-        public long? CompanyCode { get; set; }
+        public DateTime? DateRangeStart { get; set; }
     }
 
-    public class viewQuickBooksTenderSearchDTO
+    public class viewQuickBooksTenderSearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksTenderSearchDTO()
         {
@@ -1210,12 +1382,12 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? DateRangeStart { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? DateRangeEnd { get; set; }
-        public long? CompanyCode { get; set; }
+        public DateTime? DateRangeStart { get; set; }
     }
 
-    public class viewQuickBooksUnpaidInvoiceSearchDTO
+    public class viewQuickBooksUnpaidInvoiceSearchDTO : IDataTransmissionObject
     {
         public viewQuickBooksUnpaidInvoiceSearchDTO()
         {
@@ -1224,34 +1396,39 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
+        public long CompanyCode { get; set; }
         public string CustomerCode { get; set; }
         public bool? ExcludeFullyPaid { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class viewRMADocsLiteSearchDTO
+    public class viewRMADocsLiteSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 
-    public class viewReceivingCostsByDaySearchDTO
+    public class viewReceivingCostsByDaySearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
-        public DateTime? StartDate { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
-    public class viewReceivingFullDetailSearchDTO
+    public class viewReceivingFullDetailSearchDTO : IDataTransmissionObject
     {
         public viewReceivingFullDetailSearchDTO()
         {
         }
-        public long? CompanyCode { get; set; }
-        public DateTime? StartDate { get; set; }
+        public viewReceivingFullDetailSearchDTO(long receivingId)
+        {
+            ReceivingId = receivingId;
+        }
+        public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
+        public long ReceivingId { get; set; }
+        public DateTime? StartDate { get; set; }
     }
 
-    public class viewSerialNumberAuditSearchDTO
+    public class viewSerialNumberAuditSearchDTO : IDataTransmissionObject
     {
         public viewSerialNumberAuditSearchDTO()
         {
@@ -1260,26 +1437,26 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? ActionTimeStamp_start { get; set; }
         public DateTime? ActionTimeStamp_end { get; set; }
+        public DateTime? ActionTimeStamp_start { get; set; }
         public string ActionType_list { get; set; }
-        public long? InvGroupId { get; set; }
-        public long? ProductId { get; set; }
-        public string SkuExtended { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
+        public long ProductId { get; set; }
         public string SerialNumber { get; set; }
-        public long? CompanyCode { get; set; }
+        public string SkuExtended { get; set; }
     }
 
-    public class viewSerialNumbersLiteSearchDTO
+    public class viewSerialNumbersLiteSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
-        public long? InvGroupId { get; set; }
-        public bool? IsSold { get; set; }
+        public long CompanyCode { get; set; }
+        public long InvGroupId { get; set; }
         public bool? IsDefective { get; set; }
         public bool? IsLostItem { get; set; }
+        public bool? IsSold { get; set; }
     }
 
-    public class viewStoreTransactionAmountsSearchDTO
+    public class viewStoreTransactionAmountsSearchDTO : IDataTransmissionObject
     {
         public viewStoreTransactionAmountsSearchDTO()
         {
@@ -1288,20 +1465,20 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? StartDate { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? StartDate { get; set; }
         public string TransactionStatus { get; set; }
-        public long? CompanyCode { get; set; }
     }
 
-    public class viewSuggestedOrderSearchDTO
+    public class viewSuggestedOrderSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
-        public List<string> StoreNames { get; set; }
+        public long CompanyCode { get; set; }
         public bool? ExcludeInactive { get; set; }
+        public List<string> StoreNames { get; set; }
     }
 
-    public class viewTransactionFullDetailSearchDTO
+    public class viewTransactionFullDetailSearchDTO : IDataTransmissionObject
     {
         public viewTransactionFullDetailSearchDTO()
         {
@@ -1310,29 +1487,29 @@ namespace EntityServices.DTO
         {
             CompanyCode = companyCode;
         }
-        public DateTime? FilterDate_start { get; set; }
-        public DateTime? FilterDate_end { get; set; }
-        public long? WorkstationId { get; set; }
-        public List<string> TransactionStatuses { get; set; }
-        public long? InvGroupId { get; set; }
-        public DateTime? StartDate { get; set; }
+        public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
+        public DateTime? FilterDate_end { get; set; }
+        public DateTime? FilterDate_start { get; set; }
+        public long InvGroupId { get; set; }
+        public DateTime? StartDate { get; set; }
+        public List<string> TransactionStatuses { get; set; }
         public List<long> TransactionTypeIds { get; set; }
-        public long? CompanyCode { get; set; }
+        public long? WorkstationId { get; set; }
     }
 
-    public class viewUomSubItemQtySearchDTO
+    public class viewUomSubItemQtySearchDTO : IDataTransmissionObject
     {
-        public long? InvGroupId { get; set; }
+        public long InvGroupId { get; set; }
     }
 
-    public class viewVendorLookupSearchDTO
+    public class viewVendorLookupSearchDTO : IDataTransmissionObject
     {
 
     }
 
-    public class viewWorkstationNameSearchDTO
+    public class viewWorkstationNameSearchDTO : IDataTransmissionObject
     {
-        public long? CompanyCode { get; set; }
+        public long CompanyCode { get; set; }
     }
 }

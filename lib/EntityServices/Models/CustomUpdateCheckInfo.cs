@@ -1,18 +1,8 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
-using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
-
 namespace EntityServices.Models
 {
     public class CustomUpdateCheckInfo
     {
-        public string NewestVersion { get; set; }
         public bool IsUpdateAvailable { get; set; }
+        public string NewestVersion { get; set; }
     }
 }

@@ -1,12 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -14,18 +8,22 @@ namespace EntityServices.ViewModels
     {
         public CreatePurchaseOrderViewModel(InvGroup invGroup, Vendor vendor, Workstation workstation, OrderType orderType)
         {
-            WorkstationId = workstation.WorkstationId;
-            OrderTypeId = orderType.Id;
+            Vendor = vendor;
+            Workstation = workstation;
+            OrderType = orderType;
         }
-        public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
-        public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
-        public string ProductsToOrder { get => Get<string>(); set => Set(value); }
-        public long WorkstationId { get => Get<long>(); set => Set(value); }
+        public DateTime? CancelAfter { get => Get<DateTime?>(); set => Set(value); }
         public string Comments { get => Get<string>(); set => Set(value); }
         public string InternalNotes { get => Get<string>(); set => Set(value); }
+        public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
+        public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
+        public OrderType OrderType { get => Get<OrderType>(); set => Set(value); }
         public long OrderTypeId { get => Get<long>(); set => Set(value); }
-        public DateTime? CancelAfter { get => Get<DateTime?>(); set => Set(value); }
+        public List<VendorProductOrderViewModel> ProductsToOrder { get => GetList<List<VendorProductOrderViewModel>>(); set => Set(value); }
         public DateTime? ShipBy { get => Get<DateTime?>(); set => Set(value); }
         public string Terms { get => Get<string>(); set => Set(value); }
+        public Vendor Vendor { get => Get<Vendor>(); set => Set(value); }
+        public Workstation Workstation { get => Get<Workstation>(); set => Set(value); }
+        public long WorkstationId { get => Get<long>(); set => Set(value); }
     }
 }

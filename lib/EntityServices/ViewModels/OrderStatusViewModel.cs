@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -22,7 +14,7 @@ namespace EntityServices.ViewModels
             StatusName = orderStatus.StatusName;
         }
         public long Id { get => Get<long>(); set => Set(value); }
-        public string StatusName { get => Get<string>(); set => Set(value); }
         public EntityServices.Enums.OrderStatusEnums Open { get => Get<EntityServices.Enums.OrderStatusEnums>(); set => Set(value); }
+        public string StatusName { get => Get<string>(); set => Set(value); }
     }
 }

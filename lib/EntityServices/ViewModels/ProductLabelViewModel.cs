@@ -1,20 +1,10 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
-using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
-
 namespace EntityServices.ViewModels
 {
     public class ProductLabelViewModel : BaseViewModel
     {
         public int LabelCount { get => Get<int>(); set => Set(value); }
-        public string StoreName { get => Get<string>(); set => Set(value); }
         public string ReceiptDispName { get => Get<string>(); set => Set(value); }
         public string StoreAbvName { get => Get<string>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
     }
 }

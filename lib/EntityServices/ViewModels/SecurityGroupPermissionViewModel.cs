@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -17,8 +9,8 @@ namespace EntityServices.ViewModels
             Id = securityGroupPermission.Id;
             IsNew = isNew;
         }
-        public string Permission { get => Get<string>(); set => Set(value); }
-        public bool IsNew { get => Get<bool>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
+        public string Permission { get => Get<string>(); set => Set(value); }
     }
 }

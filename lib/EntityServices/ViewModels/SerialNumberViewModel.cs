@@ -1,21 +1,20 @@
 using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class SerialNumberViewModel : BaseViewModel
     {
-        public string StoreName { get => Get<string>(); set => Set(value); }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public string SerialNumber { get => Get<string>(); set => Set(value); }
+        public SerialNumberViewModel(SerialNumber serialNumber, bool selected)
+        {
+            Id = serialNumber.Id;
+            ProductId = serialNumber.ProductId;
+            SerialNumber = serialNumber.SerialNumber;
+        }
         public DateTime? CreateDate { get => Get<DateTime?>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public string SerialNumber { get => Get<string>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -1,18 +1,8 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
-using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
-
 namespace EntityServices.ViewModels
 {
     public class ShopifyLocationViewModel : BaseViewModel
     {
-        public long ShopifyLocationId { get => Get<long>(); set => Set(value); }
         public int RT_InvGroupId { get => Get<int>(); set => Set(value); }
+        public long ShopifyLocationId { get => Get<long>(); set => Set(value); }
     }
 }

@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -14,18 +6,27 @@ namespace EntityServices.ViewModels
     {
         public SpeedMenuViewModel(SpeedMenu speedMenu)
         {
-            DisplayName = speedMenu.DisplayName;
-            Inactive = speedMenu.Inactive;
-            Id = speedMenu.Id;
-            Rows = speedMenu.Rows;
             Cols = speedMenu.Cols;
+            DisplayName = speedMenu.DisplayName;
+            Id = speedMenu.Id;
+            Inactive = speedMenu.Inactive;
             PageName = speedMenu.PageName;
+            Rows = speedMenu.Rows;
         }
-        public string DisplayName { get => Get<string>(); set => Set(value); }
-        public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
-        public string Rows { get => Get<string>(); set => Set(value); }
+        public SpeedMenuViewModel(SpeedMenuViewModel other, bool isNew)
+        {
+            DisplayName = other.DisplayName;
+            Inactive = other.Inactive;
+            Id = other.Id;
+            Rows = other.Rows;
+            Cols = other.Cols;
+            PageName = other.PageName;
+        }
         public string Cols { get => Get<string>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
         public string PageName { get => Get<string>(); set => Set(value); }
+        public string Rows { get => Get<string>(); set => Set(value); }
     }
 }

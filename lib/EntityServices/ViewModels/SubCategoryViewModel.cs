@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -21,8 +13,8 @@ namespace EntityServices.ViewModels
             Id = procGetGeneralLookup.PkId;
         }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
-        public string Id { get => Get<string>(); set => Set(value); }
-        public string Description { get => Get<string>(); set => Set(value); }
         public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public string Id { get => Get<string>(); set => Set(value); }
     }
 }

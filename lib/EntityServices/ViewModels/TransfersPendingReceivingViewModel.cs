@@ -1,19 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class TransfersPendingReceivingViewModel : BaseViewModel
     {
-        public long SourceInvGroupId { get => Get<long>(); set => Set(value); }
         public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
+        public long SourceInvGroupId { get => Get<long>(); set => Set(value); }
         public Transfer TransferEntity { get => Get<Transfer>(); set => Set(value); }
     }
 }
