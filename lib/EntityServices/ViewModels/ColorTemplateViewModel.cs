@@ -1,12 +1,5 @@
-using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -17,7 +10,7 @@ namespace EntityServices.ViewModels
             Id = colorTemplate.Id;
             Name = colorTemplate.Name;
         }
-        public List<ColorTemplateItemViewModel> ColorTemplateItems { get => GetList<List<ColorTemplateItemViewModel>>(); set => Set(value); }
+        public ObservableCollection<ColorTemplateItemViewModel> ColorTemplateItems { get => GetList<ObservableCollection<ColorTemplateItemViewModel>>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
     }

@@ -1,12 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -17,14 +10,25 @@ namespace EntityServices.ViewModels
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
             FirstName = viewCustomerPrimaryDetail.FirstName;
         }
-        public long CustomerCode { get => Get<long>(); set => Set(value); }
-        public List<ArAuditViewModel> ArAudits { get => GetList<List<ArAuditViewModel>>(); set => Set(value); }
+        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
+        public List<ArAuditViewModel> ArAudits { get => GetList<List<ArAuditViewModel>>(); set => Set(value); }
+        public string BillingAddress { get => Get<string>(); set => Set(value); }
+        public string BillingCityStateZip { get => Get<string>(); set => Set(value); }
+        public string BillingCompanyName { get => Get<string>(); set => Set(value); }
+        public string BillingStoreName { get => Get<string>(); set => Set(value); }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string Email { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }
         public string Phone { get => Get<string>(); set => Set(value); }
-        public string Email { get => Get<string>(); set => Set(value); }
-        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
+        public void LoadBillingCompanyInfo(CompanyInfo company, InvGroup store)
+        {
+            BillingCompanyName = company.CompanyName;
+            BillingStoreName = store.DisplayName;
+            BillingAddress = store.Address1;
+            BillingCityStateZip = $"{store.City}, {store.State} {store.Zip}";
+        }
     }
 }

@@ -1,27 +1,22 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class DamagedOrDefectiveViewModel : BaseViewModel
     {
+        public DamagedOrDefectiveViewModel()
+        {
+        }
         public DamagedOrDefectiveViewModel(viewManageDefectiveItemInfo viewManageDefectiveItemInfo)
         {
         }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
-        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
-        public decimal Cost { get => Get<decimal>(); set => Set(value); }
-        public decimal Quantity_int { get => Get<decimal>(); set => Set(value); }
         public string Comment { get => Get<string>(); set => Set(value); }
-        public List<DefectiveItemViewModel> DefectiveItems { get => GetList<List<DefectiveItemViewModel>>(); set => Set(value); }
+        public decimal? Cost { get => Get<decimal?>(); set => Set(value); }
+        public System.ComponentModel.BindingList<DefectiveItemViewModel> DefectiveItems { get => GetList<System.ComponentModel.BindingList<DefectiveItemViewModel>>(); set => Set(value); }
+        public long InvStoreQtyId { get => Get<long>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public decimal Quantity { get => Get<decimal>(); set => Set(value); }
+        public decimal Quantity_int { get => Get<decimal>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
     }
 }

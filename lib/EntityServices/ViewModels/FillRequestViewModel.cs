@@ -1,17 +1,18 @@
-using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
-using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class FillRequestViewModel : BaseViewModel
     {
+        public FillRequestViewModel(FillRequestViewModel other)
+        {
+            StoreName = other.StoreName;
+            InvGroupId = other.InvGroupId;
+            ProductId = other.ProductId;
+            FillRequestIds = other.FillRequestIds;
+            QtyRequested = other.QtyRequested;
+            Id = other.Id;
+        }
         public FillRequestViewModel(FillRequestViewModel other, decimal qtyRequested)
         {
             StoreName = other.StoreName;
@@ -22,11 +23,11 @@ namespace EntityServices.ViewModels
             Id = other.Id;
             QtyRequested = qtyRequested;
         }
-        public string StoreName { get => Get<string>(); set => Set(value); }
+        public List<long> FillRequestIds { get => GetList<List<long>>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
-        public List<long> FillRequestIds { get => GetList<List<long>>(); set => Set(value); }
         public decimal QtyRequested { get => Get<decimal>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
     }
 }

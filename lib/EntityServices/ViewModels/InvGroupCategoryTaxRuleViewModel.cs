@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -18,17 +10,18 @@ namespace EntityServices.ViewModels
             InvGroupId = invGroupCategoryTaxRule.InvGroupId;
             IsFarmRule = invGroupCategoryTaxRule.IsFarmRule;
         }
-        public InvGroupCategoryTaxRuleViewModel(long compCode, viewInvGroupCategoryTaxExemptions viewInvGroupCategoryTaxExemptions)
+        public InvGroupCategoryTaxRuleViewModel(long compCode, viewInvGroupCategoryTaxExemptions index)
         {
             CompCode = compCode;
-            InvGroupId = viewInvGroupCategoryTaxExemptions.InvGroupId;
+            Index = index;
         }
+        public string Category { get => Get<string>(); set => Set(value); }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public long CompCode { get => Get<long>(); set => Set(value); }
+        public viewInvGroupCategoryTaxExemptions Index { get => Get<viewInvGroupCategoryTaxExemptions>(); set => Set(value); }
+        public string InvGroup { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public bool IsFarmRule { get => Get<bool>(); set => Set(value); }
         public string ValuesChanged { get => Get<string>(); set => Set(value); }
-        public string InvGroup { get => Get<string>(); set => Set(value); }
-        public string Category { get => Get<string>(); set => Set(value); }
-        public long CompCode { get => Get<long>(); set => Set(value); }
     }
 }

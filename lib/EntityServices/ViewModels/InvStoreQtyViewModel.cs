@@ -1,86 +1,122 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class InvStoreQtyViewModel : BaseViewModel
     {
-        public InvStoreQtyViewModel(Product product, long invGroupId, string invg)
+        public InvStoreQtyViewModel(InvStoreQty invStoreQty)
         {
-            Id = product.Id;
-            ProductId = product.ProductId;
-            SkuExtended = product.SkuExtended;
-            Sku = product.Sku;
-            MinAdvertisedPrice = product.MinAdvertisedPrice;
+            BinInfo = invStoreQty.BinInfo;
+            Id = invStoreQty.Id;
+            InvGroupId = invStoreQty.InvGroupId;
+            IsOrderable = invStoreQty.IsOrderable;
+            Max = invStoreQty.Max;
+            Min = invStoreQty.Min;
+            OnOrderQty = invStoreQty.OnOrderQty;
+            ProductId = invStoreQty.ProductId;
+            SkuExtended = invStoreQty.SkuExtended;
+            StorePrice = invStoreQty.StorePrice;
+            UOMStoreQty = invStoreQty.UOMStoreQty;
+            UseStorePrice = invStoreQty.UseStorePrice;
+        }
+        public InvStoreQtyViewModel(InvStoreQtyViewModel other)
+        {
+            InvGroupId = other.InvGroupId;
+            Id = other.Id;
+            StorePrice = other.StorePrice;
+            UseStorePrice = other.UseStorePrice;
+            Min = other.Min;
+            Max = other.Max;
+            BinInfo = other.BinInfo;
+            Selected = other.Selected;
+            ProductId = other.ProductId;
+            StoreQuantity = other.StoreQuantity;
+            FillToMinQty = other.FillToMinQty;
+            FillToMaxQty = other.FillToMaxQty;
+            InvGroupName = other.InvGroupName;
+            SkuExtended = other.SkuExtended;
+            IsOrderable = other.IsOrderable;
+            StoreQuantity_Decimal = other.StoreQuantity_Decimal;
+            UOMStoreQty = other.UOMStoreQty;
+            OnOrderQty = other.OnOrderQty;
+            Department = other.Department;
+            Sku = other.Sku;
+            CatalogPrice = other.CatalogPrice;
+            MinAdvertisedPrice = other.MinAdvertisedPrice;
+            AverageCost = other.AverageCost;
+            LastCost = other.LastCost;
+            WholesalePrice = other.WholesalePrice;
+            Color = other.Color;
+            Description = other.Description;
+            Size2 = other.Size2;
+            Size1 = other.Size1;
+        }
+        public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
+        {
             AverageCost = product.AverageCost;
-            LastCost = product.LastCost;
-            WholesalePrice = product.WholesalePrice;
-            Size2 = product.Size2;
             Color = product.Color;
             Description = product.Description;
+            LastCost = product.LastCost;
+            MinAdvertisedPrice = product.MinAdvertisedPrice;
+            ProductId = product.ProductId;
             Size1 = product.Size1;
+            Size2 = product.Size2;
+            Sku = product.Sku;
+            SkuExtended = product.SkuExtended;
+            WholesalePrice = product.WholesalePrice;
             InvGroupId = invGroupId;
-            Invg = invg;
+            InvGroupName = invGroupName;
         }
         public InvStoreQtyViewModel(viewInvStoreQty viewInvStoreQty)
         {
-            InvGroupId = viewInvStoreQty.InvGroupId;
-            Id = viewInvStoreQty.Id;
-            StorePrice = viewInvStoreQty.StorePrice;
-            Min = viewInvStoreQty.Min;
-            ProductId = viewInvStoreQty.ProductId;
-            SkuExtended = viewInvStoreQty.SkuExtended;
-            UOMStoreQty = viewInvStoreQty.UOMStoreQty;
-            OnOrderQty = viewInvStoreQty.OnOrderQty;
-            Sku = viewInvStoreQty.Sku;
             CatalogPrice = viewInvStoreQty.CatalogPrice;
-            MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
-            LastCost = viewInvStoreQty.LastCost;
-            Size2 = viewInvStoreQty.Size2;
             Color = viewInvStoreQty.Color;
             Description = viewInvStoreQty.Description;
+            Id = viewInvStoreQty.Id;
+            InvGroupId = viewInvStoreQty.InvGroupId;
+            LastCost = viewInvStoreQty.LastCost;
+            Min = viewInvStoreQty.Min;
+            MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
+            OnOrderQty = viewInvStoreQty.OnOrderQty;
+            ProductId = viewInvStoreQty.ProductId;
             Size1 = viewInvStoreQty.Size1;
+            Size2 = viewInvStoreQty.Size2;
+            Sku = viewInvStoreQty.Sku;
+            SkuExtended = viewInvStoreQty.SkuExtended;
+            StorePrice = viewInvStoreQty.StorePrice;
+            UOMStoreQty = viewInvStoreQty.UOMStoreQty;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
-            Id = viewInventoryStockLevel.Id;
         }
-        public long InvGroupId { get => Get<long>(); set => Set(value); }
-        public long Id { get => Get<long>(); set => Set(value); }
-        public decimal StorePrice { get => Get<decimal>(); set => Set(value); }
-        public bool UseStorePrice { get => Get<bool>(); set => Set(value); }
-        public decimal Min { get => Get<decimal>(); set => Set(value); }
-        public decimal Max { get => Get<decimal>(); set => Set(value); }
+        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public string BinInfo { get => Get<string>(); set => Set(value); }
-        public bool Selected { get => Get<bool>(); set => Set(value); }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public int StoreQuantity { get => Get<int>(); set => Set(value); }
-        public int FillToMinQty { get => Get<int>(); set => Set(value); }
+        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public string Color { get => Get<string>(); set => Set(value); }
+        public string Department { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
         public int FillToMaxQty { get => Get<int>(); set => Set(value); }
+        public int FillToMinQty { get => Get<int>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
-        public string SkuExtended { get => Get<string>(); set => Set(value); }
         public bool IsOrderable { get => Get<bool>(); set => Set(value); }
+        public decimal LastCost { get => Get<decimal>(); set => Set(value); }
+        public decimal Max { get => Get<decimal>(); set => Set(value); }
+        public decimal Min { get => Get<decimal>(); set => Set(value); }
+        public decimal MinAdvertisedPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public decimal StorePrice { get => Get<decimal>(); set => Set(value); }
+        public int StoreQuantity { get => Get<int>(); set => Set(value); }
         public string StoreQuantity_Decimal { get => Get<string>(); set => Set(value); }
         public decimal UOMStoreQty { get => Get<decimal>(); set => Set(value); }
-        public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
-        public string Department { get => Get<string>(); set => Set(value); }
-        public string Sku { get => Get<string>(); set => Set(value); }
-        public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
-        public decimal MinAdvertisedPrice { get => Get<decimal>(); set => Set(value); }
-        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
-        public decimal LastCost { get => Get<decimal>(); set => Set(value); }
+        public bool UseStorePrice { get => Get<bool>(); set => Set(value); }
         public decimal WholesalePrice { get => Get<decimal>(); set => Set(value); }
-        public string Size2 { get => Get<string>(); set => Set(value); }
-        public string Color { get => Get<string>(); set => Set(value); }
-        public string Description { get => Get<string>(); set => Set(value); }
-        public string Size1 { get => Get<string>(); set => Set(value); }
-        public string Invg { get => Get<string>(); set => Set(value); }
     }
 }

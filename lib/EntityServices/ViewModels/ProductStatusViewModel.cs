@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -14,15 +6,15 @@ namespace EntityServices.ViewModels
     {
         public ProductStatusViewModel(ProductStatus productStatus)
         {
-            Id = productStatus.Id;
             AllowOnSales = productStatus.AllowOnSales;
             AllowOnSalesOrder = productStatus.AllowOnSalesOrder;
             AllowOnTransfer = productStatus.AllowOnTransfer;
+            Id = productStatus.Id;
         }
-        public long Id { get => Get<long>(); set => Set(value); }
-        public string DisplayName { get => Get<string>(); set => Set(value); }
         public bool AllowOnSales { get => Get<bool>(); set => Set(value); }
         public bool AllowOnSalesOrder { get => Get<bool>(); set => Set(value); }
         public bool AllowOnTransfer { get => Get<bool>(); set => Set(value); }
+        public string DisplayName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

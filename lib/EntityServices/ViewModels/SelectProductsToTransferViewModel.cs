@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -16,9 +8,9 @@ namespace EntityServices.ViewModels
         {
             ProductId = viewInvStoreQty.ProductId;
         }
-        public int SelectedQuantity { get => Get<int>(); set => Set(value); }
         public int DestinationQuantity { get => Get<int>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
+        public int SelectedQuantity { get => Get<int>(); set => Set(value); }
         public int StoreQuantity { get => Get<int>(); set => Set(value); }
     }
 }

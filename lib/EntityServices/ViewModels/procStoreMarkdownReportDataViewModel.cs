@@ -1,21 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
-using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
-
 namespace EntityServices.ViewModels
 {
     public class procStoreMarkdownReportDataViewModel : BaseViewModel
     {
-        public long ProductId { get => Get<long>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string OnHand { get => Get<string>(); set => Set(value); }
         public int OnOrderQty { get => Get<int>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
         public string QtyReceived { get => Get<string>(); set => Set(value); }
         public int QuantitySold { get => Get<int>(); set => Set(value); }
     }

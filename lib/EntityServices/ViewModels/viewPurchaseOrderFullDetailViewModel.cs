@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -16,9 +8,9 @@ namespace EntityServices.ViewModels
         {
             CostFormatString = costFormatString;
         }
-        public long ProductId { get => Get<long>(); set => Set(value); }
-        public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
-        public string QuantityRemaining { get => Get<string>(); set => Set(value); }
         public string CostFormatString { get => Get<string>(); set => Set(value); }
+        public long DestinationInvGroupId { get => Get<long>(); set => Set(value); }
+        public long ProductId { get => Get<long>(); set => Set(value); }
+        public string QuantityRemaining { get => Get<string>(); set => Set(value); }
     }
 }
