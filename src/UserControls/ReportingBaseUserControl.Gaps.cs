@@ -1,0 +1,55 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using HeadOffice2_5.Reports.Forms;
+using HeadOffice2_5.ZoutForms;
+
+namespace HeadOffice2_5.UserControls
+{
+    public partial class ReportingBaseUserControl : DevExpress.XtraEditors.XtraUserControl
+    {
+        private IContainer components = null;
+
+        private void ShowReportForm(Func<Form> create, string reportName)
+        {
+            try
+            {
+                using (Form form = create())
+                {
+                    EntityServices.Services.LoggingService.Instance.LogTrace("Reporting", $"Attempting to open reports form '{form.Name}' using report name '{reportName}'", GlobalPM.Instance.LoggingLevel);
+                    form.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show(ex.Message);
+            }
+        }
+
+        private void SetReportType_VoidedProductSalesReport(string reportName) => ShowReportForm(() => new ProductSalesReportsForm(reportName), reportName);
+
+        private void SetReportType_DailySalesReport(string reportName) => ShowReportForm(() => new SalesArchiveReportsForm(reportName), reportName);
+
+        private void SetReportType_TimeCardReport(string reportName)
+        {
+            ShowReportForm(() =>
+            {
+                var form = new XtraForm { Text = "Time Cards", Width = 1000, Height = 600, StartPosition = FormStartPosition.CenterParent };
+                form.Controls.Add(new Timecards { Dock = DockStyle.Fill });
+                return form;
+            }, reportName);
+        }
+
+        private void tileCurrentStockReport_ItemClick(object sender, TileItemEventArgs e) => SetReportType_StockSizeReport((sender as TileItem)?.Tag?.ToString());
+
+        private void tileGeneralStockReport_ItemClick(object sender, TileItemEventArgs e) => ShowReportForm(() => new PastInvValueReportForm((sender as TileItem)?.Tag?.ToString()), (sender as TileItem)?.Tag?.ToString());
+
+        private void tileZoutList_ItemClick(object sender, TileItemEventArgs e) => ShowReportForm(() => new ZoutList(), "ZoutList");
+
+        private void tileTransactionList_ItemClick(object sender, TileItemEventArgs e) => SetReportType_SalesArchiveReport("rpt_TransactionList");
+
+        private void tileOpenTransactionList_ItemClick(object sender, TileItemEventArgs e) => SetReportType_SalesArchiveReport("rpt_OpenTransactionList");
+    }
+}
