@@ -15,7 +15,7 @@ CREATE TABLE "ASPDNSF_Order" (
     "CompanyCode" bigint,
     "TransactionId" bigint,
     "Email" text,
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "FirstName" text,
     "CustomerId" bigint,
     "Phone" text,
@@ -53,8 +53,6 @@ CREATE TABLE "ASPDNSF_Product" (
     "WebName" text,
     "WebSku" text,
     "WebManufacturerId" bigint,
-    "Key" text,
-    "Value" numeric(19,4),
     "CompanyCode" bigint
 );
 
@@ -111,7 +109,11 @@ CREATE TABLE "Api2Cart_Order" (
     "ShippingCity" text,
     "ShippingState" text,
     "ShippingZip" text,
-    "OrderShippingCharge" text
+    "OrderShippingCharge" text,
+    "CustomerLastName" text,
+    "WebId" bigint,
+    "ShippingPhone" text,
+    "TrackingCompany" text
 );
 
 CREATE TABLE "Api2Cart_Product" (
@@ -150,15 +152,12 @@ CREATE TABLE "ArAudit" (
     "Id" bigserial PRIMARY KEY,
     "ResultingBalance" numeric(19,4),
     "CustomerCode" text,
-    "LocalTimeStamp" timestamp
-);
-
-CREATE TABLE "BOLHistory" (
-    "Id" bigserial PRIMARY KEY,
-    "Type" integer,
-    "Operation" text,
-    "SyncDate" timestamp,
-    "ID" integer
+    "LocalTimeStamp" timestamp,
+    "CreateDate" timestamp,
+    "ChargeAmount" numeric(19,4),
+    "InitialBalance" numeric(19,4),
+    "PaymentAmount" numeric(19,4),
+    "TransactionId" bigint
 );
 
 CREATE TABLE "Brand" (
@@ -223,7 +222,8 @@ CREATE TABLE "Category" (
     "EnforceSN" boolean,
     "Dimensions" text,
     "IsWebItem" boolean,
-    "IsAgeRestricted" boolean
+    "IsAgeRestricted" boolean,
+    "DepartmentId" bigint
 );
 
 CREATE TABLE "Color" (
@@ -279,8 +279,8 @@ CREATE TABLE "CompanyInfo" (
     "CostDecimalPlaces" numeric(19,4),
     "CustomLayoutLevel" integer,
     "DefaultCommissionRate" numeric(19,4),
-    "DefaultCompanyMax" numeric(19,4),
-    "DefaultCompanyMin" numeric(19,4),
+    "DefaultCompanyMax" integer,
+    "DefaultCompanyMin" integer,
     "DefaultHourlyLaborRate" numeric(19,4),
     "DefaultNewPoStatus" integer,
     "DefaultSpeedMenuId" bigint,
@@ -289,25 +289,25 @@ CREATE TABLE "CompanyInfo" (
     "EnableFlashItems" boolean,
     "EnforceReturnElligibleDays" boolean,
     "FilterCustomersByStore" boolean,
-    "HistoryDefShowComplete" text,
-    "HistoryDefShowHeld" text,
-    "HistoryDefShowOpen" text,
-    "HistoryDefShowReturnStarted" text,
-    "HistoryDefShowVoided" text,
+    "HistoryDefShowComplete" boolean,
+    "HistoryDefShowHeld" boolean,
+    "HistoryDefShowOpen" boolean,
+    "HistoryDefShowReturnStarted" boolean,
+    "HistoryDefShowVoided" boolean,
     "IncludeDiscountInCost" boolean,
     "IncludeFreightInCost" boolean,
     "InvManagementOption" text,
-    "InvUseNaturalSort" integer,
+    "InvUseNaturalSort" boolean,
     "LoyaltyPointsDollarValue" numeric(19,4),
     "MailChimpApiKey" text,
     "NoRecReturnReqCust" text,
     "PoleDisplayImageInterval" integer,
     "PoCoverLetterDefId" bigint,
     "PoCostField" numeric(19,4),
-    "POSShowBarcodeSearch" text,
-    "POSShowProductList" text,
-    "POSShowProductLookup" text,
-    "POSShowQuickScan" text,
+    "POSShowBarcodeSearch" boolean,
+    "POSShowProductList" boolean,
+    "POSShowProductLookup" boolean,
+    "POSShowQuickScan" boolean,
     "PosTimeoutReceiptAction" text,
     "PosTimeoutSeconds" integer,
     "PosTimeoutTransferAction" text,
@@ -315,15 +315,15 @@ CREATE TABLE "CompanyInfo" (
     "PrintUsernameOnReceipt" boolean,
     "QtyIncreaseIncludesDiscounts" numeric(19,4),
     "ReceiptSortAscending" text,
-    "ReceiptSortFieldEnum" text,
-    "ReceivingVerifyQty" numeric(19,4),
+    "ReceiptSortFieldEnum" integer,
+    "ReceivingVerifyQty" integer,
     "RestockingFeePercent" numeric(19,4),
     "ReturnElligibleDays" integer,
     "ReturnRequiresCustomer" text,
     "RtLoyaltyPointThreshhold" text,
     "SaleRequiresCustomer" text,
-    "SchedulerWorkingHoursEnd" text,
-    "SchedulerWorkingHoursStart" text,
+    "SchedulerWorkingHoursEnd" integer,
+    "SchedulerWorkingHoursStart" integer,
     "ShowArChargeOnReceipt" boolean,
     "ShowDiscountByAmount" boolean,
     "ShowDiscountByPercent" boolean,
@@ -350,16 +350,24 @@ CREATE TABLE "CompanyInfo" (
     "WoProductSearchEnabled" boolean,
     "WorkOrderDisclaimer" text,
     "ZoutDepartmentLimit" integer,
-    "ZoutShowDepartments" text,
-    "ZoutShowHourBreakdown" text,
+    "ZoutShowDepartments" boolean,
+    "ZoutShowHourBreakdown" boolean,
     "EPSRequestToken" text,
-    "WebOrderAllowed" text,
+    "WebOrderAllowed" boolean,
     "CompanyName" text,
     "ClientId" text,
     "EnableAccounting" boolean,
     "EnableWorkOrder" boolean,
-    "LogoFile" text,
+    "LogoFile" bytea,
     "EnableScheduling" boolean,
+    "PayrocApiBaseUrl" text,
+    "WoProductLookupEnabled" boolean,
+    "Motto" text,
+    "AllowCreateInv" boolean,
+    "AllowMultiPO" boolean,
+    "AllowMultiVendor" boolean,
+    "AllowPI" boolean,
+    "DisplayProductImages" text,
     "AWSS3Id" bigint
 );
 
@@ -384,14 +392,14 @@ CREATE TABLE "CompanyLabel" (
     "CustUdf6Label" text,
     "CustUdf7Label" text,
     "CustUdf8Label" text,
-    "CustSearchShowUDF1" text,
-    "CustSearchShowUDF2" text,
-    "CustSearchShowUDF3" text,
-    "CustSearchShowUDF4" text,
-    "CustSearchShowUDF5" text,
-    "CustSearchShowUDF6" text,
-    "CustSearchShowUDF7" text,
-    "CustSearchShowUDF8" text,
+    "CustSearchShowUDF1" boolean,
+    "CustSearchShowUDF2" boolean,
+    "CustSearchShowUDF3" boolean,
+    "CustSearchShowUDF4" boolean,
+    "CustSearchShowUDF5" boolean,
+    "CustSearchShowUDF6" boolean,
+    "CustSearchShowUDF7" boolean,
+    "CustSearchShowUDF8" boolean,
     "TaxLabel" text,
     "CatalogPriceLabel" text,
     "LastCostLabel" text,
@@ -401,22 +409,22 @@ CREATE TABLE "CompanyLabel" (
     "ServicedItemDesc2Label" text,
     "ServicedItemDesc3Label" text,
     "ServicedItemDesc4Label" text,
-    "ProdSearchShowUDF1" text,
-    "ProdSearchShowUDF2" text,
-    "ProdSearchShowUDF3" text,
-    "ProdSearchShowUDF4" text,
-    "ProdSearchShowUDF5" text,
-    "ProdSearchShowUDF6" text,
-    "ProdSearchShowUDF7" text,
-    "ProdSearchShowUDF8" text,
-    "ProdSearchShowDesc2" text,
-    "ProdSearchShowDesc3" text,
-    "ProdSearchShowDesc4" text,
+    "ProdSearchShowUDF1" boolean,
+    "ProdSearchShowUDF2" boolean,
+    "ProdSearchShowUDF3" boolean,
+    "ProdSearchShowUDF4" boolean,
+    "ProdSearchShowUDF5" boolean,
+    "ProdSearchShowUDF6" boolean,
+    "ProdSearchShowUDF7" boolean,
+    "ProdSearchShowUDF8" boolean,
+    "ProdSearchShowDesc2" boolean,
+    "ProdSearchShowDesc3" boolean,
+    "ProdSearchShowDesc4" boolean,
     "HeaderUdf1Label" text,
     "HeaderUdf2Label" text,
     "HeaderUdf1Show" boolean,
     "HeaderUdf2Show" boolean,
-    "CustSearchShowAddress" text
+    "CustSearchShowAddress" boolean
 );
 
 CREATE TABLE "CompanySettings" (
@@ -456,7 +464,29 @@ CREATE TABLE "CompanySettings" (
     "UseModernProductCreate" boolean,
     "CompanyLogoImageId" bigint,
     "ReceiptLogoImageId" bigint,
-    "PageSizePOSProductCatalog" text
+    "PageSizePOSProductCatalog" text,
+    "ShowARBalanceOnReceipt" boolean,
+    "KioskCustomerSelfAddEnabled" boolean,
+    "KioskShowDesc1" boolean,
+    "KioskShowDesc2" boolean,
+    "KioskShowDesc3" boolean,
+    "KioskShowDesc4" boolean,
+    "KioskShowUDF1" boolean,
+    "KioskShowUDF2" boolean,
+    "KioskShowUDF3" boolean,
+    "KioskShowUDF4" boolean,
+    "KioskShowUDF5" boolean,
+    "KioskShowUDF6" boolean,
+    "KioskShowUDF7" boolean,
+    "KioskShowUDF8" boolean,
+    "BarcodeCheckDigitRetry" text,
+    "CustomerRequiresFirstOrLast" text,
+    "HideBarcodeOnReceipt" boolean,
+    "EnableTimecardPrintout" boolean,
+    "ModernSoCompleteWarnPickedUp" text,
+    "CartLayoutLevel" integer,
+    "AllowShowPOSDashboard" boolean,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "Coupon" (
@@ -498,47 +528,31 @@ CREATE TABLE "Customer" (
     "FirstName" text,
     "LastName" text,
     "CustomerCompany" text,
-    "PrimaryEmailAddr" text,
-    "TxnID" text,
-    "QuickBookId" bigint,
-    "CustomerCode" text,
-    "Title" text,
-    "GivenName" text,
-    "FamilyName" text,
-    "Suffix" text,
-    "CompanyName" text,
-    "DisplayName" text,
-    "Mobile" text,
-    "PrimaryPhone" text,
-    "BillAddr" text,
-    "Balance" numeric(19,4),
-    "Active" boolean,
+    "CustomerCode" bigint,
     "FullName" text,
+    "CustomerId" text,
     "IsFarmer" boolean,
     "Phone" text,
     "Email" text,
+    "TaxCertificateNumber" text,
+    "IsTaxExempt" boolean,
+    "IsWholesaler" boolean,
     "InvGroupIdCreate" bigint,
     "StoreCredit" numeric(19,4),
     "RtLoyaltyPointsBalance" numeric(19,4),
     "RtLoyaltyPointsEarned" text,
     "RtLoyaltyEnabled" boolean,
-    "TenderType" integer,
-    "CreditAccountId" bigint,
-    "DebitAccountId" bigint
-);
-
-CREATE TABLE "CustomerARBalance" (
-    "Id" bigserial PRIMARY KEY,
-    "CustomerId" bigint,
-    "ARBalance" numeric(19,4),
-    "ARLimit" integer,
-    "FirstName" text,
-    "CompanyName" text,
-    "LastName" text
+    "WebId" bigint,
+    "ARLimit" numeric(19,4),
+    "PrimaryPhone" text,
+    "PrimaryEmailAddr" text
 );
 
 CREATE TABLE "CustomerAddress" (
     "Id" bigserial PRIMARY KEY,
+    "CustomerCode" bigint,
+    "Address1" text,
+    "IsPrimary" boolean,
     "CustomerId" bigint
 );
 
@@ -568,10 +582,6 @@ CREATE TABLE "CustomerInfoConfiguration" (
     "Line5Binding" text
 );
 
-CREATE TABLE "CustomerLoyaltyBalance" (
-    "Id" bigserial PRIMARY KEY
-);
-
 CREATE TABLE "DefectiveItem" (
     "Id" bigserial PRIMARY KEY,
     "Processed" boolean,
@@ -579,6 +589,7 @@ CREATE TABLE "DefectiveItem" (
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
     "SerialNumberId" bigint,
+    "SerialNumber" text,
     "ProductId" bigint,
     "CreatedBy" bigint,
     "Comment" text
@@ -624,7 +635,9 @@ CREATE TABLE "Employee" (
     "UserName" text,
     "SecurityGroup" text,
     "CurrentWorkstationId" bigint,
-    "FirstName" text
+    "FirstName" text,
+    "LastName" text,
+    "IsTechnician" boolean
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -639,7 +652,7 @@ CREATE TABLE "FillRequest" (
     "PurchaseOrderDetailId" bigint,
     "IsProcessed" boolean,
     "UOMQtyRequested" numeric(19,4),
-    "QtyRequested" numeric(19,4),
+    "QtyRequested" integer,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationId" bigint
@@ -650,10 +663,11 @@ CREATE TABLE "FillRequestSo" (
     "PurchaseOrderDetailId" bigint,
     "IsProcessed" boolean,
     "UOMQtyRequested" numeric(19,4),
-    "QtyRequested" numeric(19,4),
+    "QtyRequested" integer,
     "CompanyCode" bigint,
     "ProductId" bigint,
     "TransactionId" bigint,
+    "TransferDetailId" bigint,
     "InvGroupId" bigint,
     "WorkstationId" bigint
 );
@@ -670,13 +684,15 @@ CREATE TABLE "InvGroup" (
     "Address2" text,
     "City" text,
     "DestinationInvGroup" text,
-    "TransferVerifyQty" numeric(19,4),
+    "TransferVerifyQty" boolean,
     "RecDisplayName" text,
-    "TaxAfterDiscount" numeric(19,4),
+    "TaxAfterDiscount" boolean,
     "HideLineDiscount" boolean,
     "HideTotalDiscount" boolean,
-    "ConsolidateReceiptItems" text,
-    "IsWebInventory" boolean
+    "ConsolidateReceiptItems" boolean,
+    "IsWebInventory" boolean,
+    "IsWarehouse" boolean,
+    "Phone" text
 );
 
 CREATE TABLE "InvGroupCategoryTaxRule" (
@@ -724,18 +740,17 @@ CREATE TABLE "InvStoreQty" (
     "UomBaseProductId" bigint,
     "UOMAllocatedForSOQty" numeric(19,4),
     "UOMInboundTransitQty" numeric(19,4),
-    "AllocatedSalesOrderQty" numeric(19,4),
+    "AllocatedSalesOrderQty" integer,
     "InboundTransitQty" numeric(19,4),
-    "OutboundTransitQty" numeric(19,4),
+    "OutboundTransitQty" integer,
     "UOMQtyRequested" numeric(19,4),
     "QtyRequested" numeric(19,4),
     "IsOrderable" boolean,
     "UOMDefectiveQty" numeric(19,4),
-    "DeffectiveQuantity" numeric(19,4),
+    "DeffectiveQuantity" integer,
     "IsUOM" boolean,
-    "Key" text,
     "PONumber" text,
-    "AllocatedWebOrderQty" numeric(19,4),
+    "AllocatedWebOrderQty" integer,
     "UOMAllocatedForWebOrder" integer,
     "WebVariantId" text,
     "ModifyDate" timestamp,
@@ -775,8 +790,6 @@ CREATE TABLE "InvStoreQtyAudit" (
     "PaymentAmount" numeric(19,4),
     "InitialBalance" numeric(19,4),
     "ResultingBalance" numeric(19,4),
-    "Key" text,
-    "Value" numeric(19,4),
     "WorkstationId" bigint,
     "ProductId" bigint,
     "CreatedBy" bigint,
@@ -792,7 +805,7 @@ CREATE TABLE "Material" (
 
 CREATE TABLE "NextCustomerIdSequence" (
     "Id" bigserial PRIMARY KEY,
-    "CustomerIdSequence" integer
+    "CustomerIdSequence" bigint
 );
 
 CREATE TABLE "Notification" (
@@ -815,6 +828,7 @@ CREATE TABLE "Notification" (
     "Api2CartWebOrderId" bigint,
     "SendingEmployeeId" bigint,
     "ReceivingEmployeeId" bigint,
+    "SendingWorkstationId" bigint,
     "CreatedBy" bigint,
     "WorkstationId" bigint,
     "InvGroupId" bigint
@@ -868,21 +882,21 @@ CREATE TABLE "OpenToBuyPlanShard" (
 CREATE TABLE "OpenToBuySnapshot" (
     "Id" bigserial PRIMARY KEY,
     "InvGroupId" bigint,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
-    "OnHandQty" numeric(19,4),
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "OnHandQty" integer,
     "OnHandCost" numeric(19,4),
     "OnHandRetail" numeric(19,4),
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "OnOrderCost" numeric(19,4),
     "OnOrderRetail" numeric(19,4),
     "TotalSales" numeric(19,4),
-    "MonthNumeric" text,
+    "MonthNumeric" integer,
     "MonthString" text,
-    "YearNumeric" text,
+    "YearNumeric" integer,
     "CreateDate" timestamp,
-    "Dicounts" text
+    "Dicounts" numeric(19,4)
 );
 
 CREATE TABLE "OrderStatus" (
@@ -908,18 +922,17 @@ CREATE TABLE "POInvoice" (
     "Notes" text
 );
 
-CREATE TABLE "PivotDrillDown" (
-    "Id" bigserial PRIMARY KEY
-);
-
 CREATE TABLE "PoleDisplayInactiveImage" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "Inactive" boolean
+    "Inactive" boolean,
+    "ImageUrl" text,
+    "AWSS3Key" text
 );
 
 CREATE TABLE "PriceChangeAudit" (
     "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint,
     "CompanyCode" bigint,
     "ChangedBy" bigint,
     "ProductId" bigint,
@@ -944,7 +957,7 @@ CREATE TABLE "PriceLevelFormula" (
     "BaseFieldEnum" numeric(19,4),
     "Round" boolean,
     "RoundToNearest" numeric(19,4),
-    "PercentModifier" text,
+    "PercentModifier" numeric(19,4),
     "OperatorEnum" numeric(19,4),
     "InvGroupId" bigint,
     "CompanyCode" bigint
@@ -1019,8 +1032,8 @@ CREATE TABLE "Product" (
     "IsAgeRestricted" boolean,
     "MinAgeRestriction" integer,
     "SupplementalTaxRequired" boolean,
-    "DefaultMin" numeric(19,4),
-    "DefaultMax" numeric(19,4),
+    "DefaultMin" integer,
+    "DefaultMax" integer,
     "Notes" text,
     "NotesInternal" text,
     "SpiffAmount" numeric(19,4),
@@ -1044,7 +1057,7 @@ CREATE TABLE "Product" (
     "CategoryCode" text,
     "SubCategoryCode" text,
     "SoldAs" text,
-    "SkuGenerationType" integer,
+    "SkuGenerationType" smallint,
     "ProductStatusId" bigint,
     "NonReturnable" boolean,
     "Nondiscount" boolean,
@@ -1089,7 +1102,7 @@ CREATE TABLE "Product" (
     "EnableSNPromptAddItem" boolean,
     "EnableSNPromptTender" boolean,
     "EnableSNPromptComplete" boolean,
-    "ReturnRequiresManager" text,
+    "ReturnRequiresManager" boolean,
     "PriceLevel" numeric(19,4),
     "IsNew" boolean,
     "ConflictSku" text,
@@ -1099,7 +1112,7 @@ CREATE TABLE "Product" (
     "ReceiptNum" text,
     "CustomerLastName" text,
     "NextSku" text,
-    "Length" text,
+    "WebUPC" text,
     "DepartmentId" bigint,
     "CategoryId" bigint,
     "SubCategoryId" bigint,
@@ -1172,7 +1185,9 @@ CREATE TABLE "ProductStatus" (
     "AllowReceive" boolean,
     "AllowTransfer" boolean,
     "AllowReturn" boolean,
-    "AllowWeb" boolean
+    "AllowWeb" boolean,
+    "Description" text,
+    "AllowOnSalesPo" boolean
 );
 
 CREATE TABLE "ProductType" (
@@ -1192,14 +1207,18 @@ CREATE TABLE "ProductVendor" (
     "PalletPrice" numeric(19,4),
     "PalletUnit" text,
     "VendorUPC" text,
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
+    "QtyOnPallet" numeric(19,4),
+    "VendorName" text,
+    "ProductSkuExtended" text,
     "VendorItemNum" text,
     "MinOrderQty" numeric(19,4),
     "CaseCost" numeric(19,4)
 );
 
 CREATE TABLE "PromoTags" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "DisplayName" text
 );
 
 CREATE TABLE "PurchaseOrder" (
@@ -1227,7 +1246,7 @@ CREATE TABLE "PurchaseOrder" (
     "BillToInvGroupId" bigint,
     "CreatedBy" bigint,
     "ShippedOn" timestamp,
-    "ShipToWarehouse" text,
+    "ShipToWarehouse" boolean,
     "LockedTimeStamp" timestamp,
     "ConfirmationNumber" text,
     "PrintedDate" timestamp,
@@ -1237,13 +1256,14 @@ CREATE TABLE "PurchaseOrder" (
     "IsPaid" boolean,
     "ModifiedBy" bigint,
     "ModifyDate" timestamp,
+    "CreateDate" timestamp,
     "WarehouseInvGroupId" bigint,
     "CreatingInvGroupId" bigint
 );
 
 CREATE TABLE "PurchaseOrderDetail" (
     "Id" bigserial PRIMARY KEY,
-    "OrderQuantity" numeric(19,4),
+    "OrderQuantity" integer,
     "UOMOrderQuantity" numeric(19,4),
     "ProductVendorId" bigint,
     "UnitCost" numeric(19,4),
@@ -1258,7 +1278,6 @@ CREATE TABLE "PurchaseOrderDetail" (
     "QtyRequested" numeric(19,4),
     "QtyToOrder" numeric(19,4),
     "VendorId" bigint,
-    "Key" text,
     "ExtCost" numeric(19,4),
     "VendorName" text,
     "WorkstationId" bigint,
@@ -1274,48 +1293,49 @@ CREATE TABLE "QBCredential" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "LastSyncInvoiceTime" timestamp,
-    "ItemId" bigint,
-    "ReceivingItemId" bigint,
-    "DiscountId" bigint,
-    "TaxId" bigint,
-    "DepositId" bigint,
+    "ItemId" text,
+    "ReceivingItemId" text,
+    "DiscountId" text,
+    "TaxId" text,
+    "DepositId" text,
     "RedirectUrl" text,
     "LastSyncArTime" timestamp,
     "LastSyncBillTime" timestamp,
     "LastPaymentTime" timestamp,
     "LastBillPaymentTime" timestamp,
-    "BillSyncInvoiceNumAsRefNum" text,
-    "CogsAccountId" bigint,
-    "InventoryAssetAccountId" bigint,
-    "SubTotalAccountId" bigint,
-    "TaxCollectedAccountId" bigint,
-    "MerchandiseSalesAccountId" bigint,
-    "TendersAccountId" bigint,
-    "TenderCounterAccountId" bigint,
-    "CashCreditAccountId" bigint,
-    "RealmId" bigint,
-    "ClientId" bigint,
+    "BillSyncInvoiceNumAsRefNum" boolean,
+    "CogsAccountId" text,
+    "InventoryAssetAccountId" text,
+    "SubTotalAccountId" text,
+    "TaxCollectedAccountId" text,
+    "MerchandiseSalesAccountId" text,
+    "TendersAccountId" text,
+    "TenderCounterAccountId" text,
+    "CashCreditAccountId" text,
+    "RealmId" text,
+    "ClientId" text,
     "ClientSecretKey" text,
     "AccessToken" text,
     "RefreshToken" text,
     "ApiUrl" text,
-    "CashDebitAccountId" bigint,
-    "EpsCreditAccountId" bigint,
-    "EpsDebitAccountId" bigint,
-    "CheckCreditAccountId" bigint,
-    "CheckDebitAccountId" bigint,
-    "StoreCreditCreditAccountId" bigint,
-    "StoreCreditDebitAccountId" bigint,
-    "GiftCardCreditAccountId" bigint,
-    "GiftCardDebitAccountId" bigint,
-    "ArChargeCreditAccountId" bigint,
-    "ArChargeDebitAccountId" bigint,
-    "CustomTenderCreditAccountId" bigint,
-    "CustomTenderDebitAccountId" bigint,
-    "SyncFinanceCharges" text,
-    "SyncPayments" numeric(19,4),
-    "AccesTokenLastChange" numeric(19,4),
-    "RefreshTokenLastChange" numeric(19,4)
+    "CashDebitAccountId" text,
+    "EpsCreditAccountId" text,
+    "EpsDebitAccountId" text,
+    "CheckCreditAccountId" text,
+    "CheckDebitAccountId" text,
+    "StoreCreditCreditAccountId" text,
+    "StoreCreditDebitAccountId" text,
+    "GiftCardCreditAccountId" text,
+    "GiftCardDebitAccountId" text,
+    "ArChargeCreditAccountId" text,
+    "ArChargeDebitAccountId" text,
+    "CustomTenderCreditAccountId" text,
+    "CustomTenderDebitAccountId" text,
+    "SyncFinanceCharges" boolean,
+    "SyncPayments" boolean,
+    "AccesTokenLastChange" timestamp,
+    "RefreshTokenLastChange" timestamp,
+    "LastUnpaidInvoiceTime" timestamp
 );
 
 CREATE TABLE "QBD_Config" (
@@ -1327,16 +1347,18 @@ CREATE TABLE "QBD_Config" (
     "LastBillPaymentTime" timestamp,
     "Path" text,
     "Version" text,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Year" text,
+    "CreateDate" timestamp
 );
 
 CREATE TABLE "QB_AccountMaster" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "QuickBookId" bigint,
+    "QuickBookId" integer,
     "Name" text,
-    "AccountType" integer,
-    "AccountSubType" integer,
+    "AccountType" text,
+    "AccountSubType" text,
     "Active" boolean,
     "PkId" text
 );
@@ -1346,13 +1368,13 @@ CREATE TABLE "QB_ClassMaster" (
     "Name" text,
     "SubClass" text,
     "Active" boolean,
-    "CompanyCode" bigint,
-    "QuickBookId" text
+    "QuickBookId" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
-    "QuickBookId" text,
+    "QuickBookId" integer,
     "ModifyDate" timestamp,
     "RtCustomerCode" text,
     "CustomerCode" text,
@@ -1404,12 +1426,12 @@ CREATE TABLE "QB_Payment" (
     "Customer" text,
     "CustomerId" bigint,
     "DocNumber" text,
-    "DueDate" timestamp,
+    "DueDate" text,
     "LastUpdatedTime" timestamp,
     "QuickBooksId" bigint,
-    "SyncToken" text,
+    "SyncToken" integer,
     "TotalAmt" numeric(19,4),
-    "TxnDate" timestamp,
+    "TxnDate" text,
     "Memo" text,
     "RtProcessed" boolean,
     "CompanyCode" bigint
@@ -1420,7 +1442,7 @@ CREATE TABLE "QB_SyncHistory" (
     "Type" text,
     "PkId" text,
     "TxnID" text,
-    "SyncToken" text,
+    "SyncToken" integer,
     "SyncAmount" numeric(19,4),
     "StoreName" text,
     "CustomerName" text,
@@ -1434,8 +1456,8 @@ CREATE TABLE "QB_TaxCode" (
     "Id" bigserial PRIMARY KEY,
     "Name" text,
     "Active" boolean,
-    "CompanyCode" bigint,
-    "QuickBookId" text
+    "QuickBookId" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "QB_UnPaidInvoice" (
@@ -1445,15 +1467,14 @@ CREATE TABLE "QB_UnPaidInvoice" (
     "Customer" text,
     "CustomerID" integer,
     "DocNumber" text,
-    "DueDate" timestamp,
+    "DueDate" text,
     "LastUpdatedTime" timestamp,
-    "QuickBookId" bigint,
-    "SyncToken" text,
+    "QuickBookId" integer,
+    "SyncToken" integer,
     "TotalAmt" numeric(19,4),
-    "TxnDate" timestamp,
+    "TxnDate" text,
     "Name" text,
     "ChildNodes" text,
-    "Key" text,
     "CompanyCode" bigint
 );
 
@@ -1476,13 +1497,15 @@ CREATE TABLE "QB_VendorMaster" (
     "PostalCode" text,
     "VendorId" bigint,
     "CreateDate" timestamp,
-    "CompanyCode" bigint,
-    "QuickBookId" text
+    "QuickBookId" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "QbExportAccount" (
     "Id" bigserial PRIMARY KEY,
-    "RtAccountName" text
+    "RtAccountName" text,
+    "QbAccountName" text,
+    "QbAccountNum" text
 );
 
 CREATE TABLE "QbExportHistory" (
@@ -1496,7 +1519,8 @@ CREATE TABLE "QbExportHistory" (
 );
 
 CREATE TABLE "QbExportInvGroup" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "RMA" (
@@ -1547,9 +1571,14 @@ CREATE TABLE "Receiving" (
     "TotalCost" numeric(19,4),
     "PrintedNotes" text,
     "InternalNotes" text,
+    "EmployeeId" bigint,
+    "IsReversed" boolean,
+    "PONum" text,
+    "POWorkstationId" bigint,
+    "ReceiveDateTime" timestamp,
+    "VendorId" bigint,
     "CreatedBy" bigint,
-    "WorkstationId" bigint,
-    "VendorId" bigint
+    "WorkstationId" bigint
 );
 
 CREATE TABLE "ReceivingDetail" (
@@ -1607,12 +1636,17 @@ CREATE TABLE "RetailOrbitClass" (
 );
 
 CREATE TABLE "RetailOrbitClassMapping" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "DepartmentCode" text,
+    "CategoryCode" text,
+    "SubCatetgoryCode" text,
+    "CombinedPath" text
 );
 
 CREATE TABLE "RetailOrbitSetting" (
     "Id" bigserial PRIMARY KEY,
-    "ClientCode" text
+    "ClientCode" text,
+    "ClientGuid" uuid
 );
 
 CREATE TABLE "ReturnType" (
@@ -1653,7 +1687,7 @@ CREATE TABLE "SalesArchive" (
     "DiscountApplied" text,
     "PriceAfterDiscount" numeric(19,4),
     "Tax" numeric(19,4),
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
     "Notes" text,
     "InternalNotes" text,
     "Department" text,
@@ -1674,44 +1708,6 @@ CREATE TABLE "SalesArchive" (
     "ReturnReason" text
 );
 
-CREATE TABLE "SalesHistoryArchive" (
-    "Id" bigserial PRIMARY KEY,
-    "StoreName" text,
-    "StoreNumber" text,
-    "ReceiptNum" text,
-    "CustomerId" bigint,
-    "CustomerFirstName" text,
-    "CustomerLastName" text,
-    "CustomerName" text,
-    "Sku" text,
-    "SkuExtended" text,
-    "Description" text,
-    "Cost" numeric(19,4),
-    "Price" numeric(19,4),
-    "DiscountApplied" text,
-    "PriceAfterDiscount" numeric(19,4),
-    "Tax" numeric(19,4),
-    "Quantity" numeric(19,4),
-    "Notes" text,
-    "InternalNotes" text,
-    "Department" text,
-    "Category" text,
-    "SubCategory" text,
-    "TransactionDate" timestamp,
-    "IsTaxable" boolean,
-    "IsWholesale" boolean,
-    "Cashier" text,
-    "TransactionType" integer,
-    "UDF1" text,
-    "UDF2" text,
-    "UDF3" text,
-    "UDF4" text,
-    "UDF5" text,
-    "UDF6" text,
-    "Supplier" text,
-    "ReturnReason" text
-);
-
 CREATE TABLE "SecurityGroup" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -1726,6 +1722,7 @@ CREATE TABLE "SecurityGroup" (
 
 CREATE TABLE "SecurityGroupPermission" (
     "Id" bigserial PRIMARY KEY,
+    "PermissionId" bigint,
     "SecurityGroupId" bigint,
     "AppPermissionId" bigint,
     "CompanyCode" bigint
@@ -1774,6 +1771,7 @@ CREATE TABLE "ShopifyVariant" (
     "ShopifyProductId" bigint,
     "RTShopifyProductFKId" bigint,
     "RTShopifyInventoryItemFKId" bigint,
+    "ShopifyVariantId" bigint,
     "Barcode" text,
     "Taxable" boolean,
     "Tracked" text,
@@ -1792,9 +1790,9 @@ CREATE TABLE "SizeTemplateItem" (
 
 CREATE TABLE "SmsConfig" (
     "Id" bigserial PRIMARY KEY,
-    "ClientId" bigint,
+    "ClientId" text,
     "ClientSecret" text,
-    "AccountSID" bigint,
+    "AccountSID" text,
     "FromPhoneNumber" text,
     "ProviderId" bigint,
     "AuthToken" text
@@ -1822,6 +1820,13 @@ CREATE TABLE "SpeedMenu" (
     "PageItems" text,
     "MarkedForDeletion" boolean,
     "Inactive" boolean
+);
+
+CREATE TABLE "SpeedMenuPage" (
+    "Id" bigserial PRIMARY KEY,
+    "SpeedMenuId" bigint,
+    "CompanyCode" bigint,
+    "PageName" text
 );
 
 CREATE TABLE "SpeedMenuPageItem" (
@@ -1859,8 +1864,9 @@ CREATE TABLE "StoreCreditAudit" (
     "TimeStamp" timestamp,
     "CreatedBy" bigint,
     "ChangeType" text,
+    "CustomerId" bigint,
+    "CustomerCode" bigint,
     "CompanyCode" bigint,
-    "CustomerCode" text,
     "InvGroupId" bigint,
     "WorkstationId" bigint
 );
@@ -1869,8 +1875,9 @@ CREATE TABLE "SubCategory" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "Inactive" boolean,
-    "CategoryCode" text,
-    "SubCategoryCode" text
+    "Description" text,
+    "CategoryId" bigint,
+    "CategoryCode" text
 );
 
 CREATE TABLE "TaxRate" (
@@ -1898,6 +1905,9 @@ CREATE TABLE "TaxRate" (
 CREATE TABLE "TenderType" (
     "Id" bigserial PRIMARY KEY,
     "TenderType" text,
+    "IsCustomTender" boolean,
+    "UseCheckNumber" boolean,
+    "Accepted" text,
     "CompanyCode" bigint
 );
 
@@ -1920,13 +1930,23 @@ CREATE TABLE "Transaction" (
     "TotalDiscounts" numeric(19,4),
     "TotalPayments" numeric(19,4),
     "Taxes" numeric(19,4),
+    "CustomerCode" bigint,
+    "IsTaxExempt" boolean,
+    "InvGroupId" bigint,
     "VoidedBy" bigint,
     "VoidedDate" timestamp,
     "VoidedReason" text,
-    "CustomerCode" text,
-    "IsTaxExempt" boolean,
-    "InvGroupId" bigint,
-    "Length" text,
+    "Notes1" text,
+    "Notes2" text,
+    "Notes3" text,
+    "Notes4" text,
+    "NotesLong" text,
+    "CustomerTIN" text,
+    "TransactionStatus" integer,
+    "EmployeeId" bigint,
+    "StartDate" timestamp,
+    "IsWholesale" boolean,
+    "OutOfStateTaxExempt" boolean,
     "CustomerId" bigint,
     "CashierId" bigint,
     "CompanyCode" bigint,
@@ -1983,8 +2003,8 @@ CREATE TABLE "TransactionDetail" (
     "IsReturned" boolean,
     "IsFlashItem" boolean,
     "ManagerOverrideId" bigint,
-    "ManualPriceChange" numeric(19,4),
-    "CustomerPriceBookUsed" numeric(19,4),
+    "ManualPriceChange" boolean,
+    "CustomerPriceBookUsed" boolean,
     "Quantity" numeric(19,4),
     "DiscountReason" text,
     "DiscPerc" numeric(19,4),
@@ -2016,12 +2036,16 @@ CREATE TABLE "TransactionDetail" (
     "IsGiftItem" boolean,
     "PromotionId" bigint,
     "CouponId" bigint,
+    "ReturnReason" text,
+    "ReturnTypeId" bigint,
+    "IsArPayment" boolean,
+    "CatalogPrice" numeric(19,4),
     "SerialNumberId" bigint
 );
 
 CREATE TABLE "TransactionShippingDetail" (
     "Id" bigserial PRIMARY KEY,
-    "ShippingCharge" text,
+    "ShippingCharge" numeric(19,4),
     "ShippingMethodId" bigint,
     "TimeStamp" timestamp,
     "TransactionId" bigint,
@@ -2063,9 +2087,9 @@ CREATE TABLE "TransferDefective" (
     "Id" bigserial PRIMARY KEY,
     "ReceivedBy" bigint,
     "ReceivedOn" timestamp,
+    "DestinationInvGroup" bigint,
     "OriginatingInvGroup" bigint,
     "TransferDefectiveItems" text,
-    "DestinationInvGroupId" bigint,
     "OrigInvGroupId" bigint
 );
 
@@ -2075,7 +2099,7 @@ CREATE TABLE "TransferDetail" (
     "QtyRequested" numeric(19,4),
     "ProductId" bigint,
     "FillRequestIds" text,
-    "TransferQuantity" numeric(19,4),
+    "TransferQuantity" integer,
     "UOMTransferQty" numeric(19,4),
     "QtyShipped" numeric(19,4),
     "UnitCost" numeric(19,4),
@@ -2095,17 +2119,6 @@ CREATE TABLE "Vendor" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Name" text,
-    "Title" text,
-    "GivenName" text,
-    "FamilyName" text,
-    "Suffix" text,
-    "CompanyName" text,
-    "DisplayName" text,
-    "Mobile" text,
-    "PrimaryPhone" text,
-    "PrimaryEmailAddr" text,
-    "BillAddr" text,
-    "Active" boolean,
     "Address1" text,
     "Address2" text,
     "City" text,
@@ -2114,13 +2127,11 @@ CREATE TABLE "Vendor" (
     "Phone" text,
     "Email" text,
     "ContactName" text,
-    "PriceLevelEnum" numeric(19,4),
-    "ResultList" text,
-    "ContinueOn" boolean,
-    "Exception" text,
-    "Log" text,
     "AbvName" text,
-    "BillingTerms" text
+    "BillingTerms" text,
+    "DisplayName" text,
+    "CompanyName" text,
+    "Active" boolean
 );
 
 CREATE TABLE "WebQtyPushRequest" (
@@ -2141,7 +2152,7 @@ CREATE TABLE "WebStoreProvider" (
     "NotifyEmployeeId" bigint,
     "AccessId" bigint,
     "MerchantId" bigint,
-    "MinDateToSyncOrders" text,
+    "MinDateToSyncOrders" timestamp,
     "Selected" boolean,
     "AutoProcessInvGroupId" bigint
 );
@@ -2149,6 +2160,7 @@ CREATE TABLE "WebStoreProvider" (
 CREATE TABLE "WorkOrder" (
     "Id" bigserial PRIMARY KEY,
     "TransactionId" bigint,
+    "CustomerCode" bigint,
     "ServicedItemId" bigint
 );
 
@@ -2164,7 +2176,9 @@ CREATE TABLE "WorkOrderDetailStatus" (
 );
 
 CREATE TABLE "WorkOrderImage" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "ImageUrl" text,
+    "S3Key" text
 );
 
 CREATE TABLE "WorkOrderPrintSetting" (
@@ -2181,6 +2195,7 @@ CREATE TABLE "WorkOrderPrintSetting" (
     "ShowCustomerUDF6" boolean,
     "ShowCustomerUDF7" boolean,
     "ShowCustomerUDF8" boolean,
+    "InvGroupId" bigint,
     "CompanyCode" bigint
 );
 
@@ -2214,7 +2229,11 @@ CREATE TABLE "procBeginQtyByDate" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procCurrentYearSalesTotal" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "TotalToday" text,
+    "TotalWtd" text,
+    "TotalMtd" text,
+    "TotalYtd" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2269,12 +2288,16 @@ CREATE TABLE "procDistinctDCSC" (
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
     "PkId" text,
-    "TypeEnum" text
+    "TypeEnumEnum" integer,
+    "TypeEnum" text,
+    "Inactive" boolean,
+    "Display" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetNextAvailableSku" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "NextSku" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2282,12 +2305,20 @@ CREATE TABLE "procGetTransferStyleItem" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "SkuExtended" text,
-    "ToStoreQty" numeric(19,4)
+    "ToStoreQty" integer,
+    "Description" text,
+    "Sku" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "FromStoreQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procInvQtyAuditsByDept" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "Department" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2298,7 +2329,8 @@ CREATE TABLE "procNextRMASequence" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procNextTransactionNumberGetAndIncrement" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "TransactionNumber" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2308,12 +2340,15 @@ CREATE TABLE "procNonUOMItemUOMQty" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductLastRcvdFix" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "UpdateCount" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "QuantitySold" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2323,12 +2358,29 @@ CREATE TABLE "procQbUnsyncedAr" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitData" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "CategoryCode" text,
+    "SubCategoryCode" text,
+    "DepartmentCode" text,
+    "InvGroupId" bigint,
+    "OnOrderPrice" numeric(19,4),
+    "ClassCode" text,
+    "InventoryAdjustment" text,
+    "InvGroupName" text,
+    "TotalDiscounts" numeric(19,4),
+    "OnOrderCost" numeric(19,4),
+    "VendorReturnRetail" numeric(19,4),
+    "VendorReturnCost" numeric(19,4),
+    "TransferIn" bigint,
+    "TransferOut" bigint,
+    "Department" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitSalesByDateRange" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "Department" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2358,7 +2410,8 @@ CREATE TABLE "procTotalProductQuantitiesSoldByDateRange" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTotalSalesByDateRange" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "Total" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2378,16 +2431,18 @@ CREATE TABLE "viewASPDNSF_AutoMapOrderItem" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewASPDNSF_OrderItemMapping" (
     "Id" bigint PRIMARY KEY,
-    "Quantity" numeric(19,4),
+    "Quantity" integer,
     "ProductId" bigint,
     "OrderedProductPrice" numeric(19,4),
     "Key" text,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "SkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewApi2Cart_AutoMapVariant" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2447,10 +2502,17 @@ CREATE TABLE "viewCompanyProductSearch" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerLite" (
     "Id" bigint PRIMARY KEY,
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "EmployeeId" bigint,
     "Key" text,
-    "TotalMilliseconds" double precision
+    "TotalMilliseconds" double precision,
+    "CustomerId" text,
+    "CustomerFirstName" text,
+    "CustomerLastName" text,
+    "Email" text,
+    "FirstName" text,
+    "LastName" text,
+    "CustomerEmailPrimary" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2471,19 +2533,44 @@ CREATE TABLE "viewCustomerPrimaryDetail" (
     "Inactive" boolean,
     "AREnabled" boolean,
     "CreateDate" timestamp,
-    "FirstName" text
+    "FirstName" text,
+    "LastName" text,
+    "CustomerId" text,
+    "Email" text,
+    "Phone" text,
+    "CompanyName" text,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text,
+    "CustomerCode" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerReportData" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewDefectiveQtyByVendor" (
     "Id" bigint PRIMARY KEY,
     "VendorId" bigint,
-    "VendorName" text
+    "VendorName" text,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "DeffectiveQuantity" integer,
+    "Cost" numeric(19,4),
+    "VendorItemNum" text,
+    "VendorUPC" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2496,7 +2583,7 @@ CREATE TABLE "viewEmployeePermissions" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInTransitQty" (
     "Id" bigint PRIMARY KEY,
-    "TotalInTransitQty" numeric(19,4)
+    "TotalInTransitQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2510,7 +2597,8 @@ CREATE TABLE "viewInvGroupDetails" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint,
     "InvGroupId" bigint,
-    "IsWebInventory" boolean
+    "IsWebInventory" boolean,
+    "InvGroupName" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2520,7 +2608,7 @@ CREATE TABLE "viewInvStoreQty" (
     "ProductId" bigint,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
-    "SourceOnHandQty" numeric(19,4),
+    "SourceOnHandQty" integer,
     "SourceInvGroupId" bigint,
     "QtyRequested" numeric(19,4),
     "QtyToTransfer" numeric(19,4),
@@ -2528,11 +2616,11 @@ CREATE TABLE "viewInvStoreQty" (
     "UOMStoreQty" numeric(19,4),
     "UOMOutboundTransitQty" numeric(19,4),
     "StoreQuantity" numeric(19,4),
-    "OutboundTransitQty" numeric(19,4),
+    "OutboundTransitQty" integer,
     "StoreName" text,
-    "Min" numeric(19,4),
+    "Min" integer,
     "SkuExtended" text,
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "StorePrice" numeric(19,4),
     "CatalogPrice" numeric(19,4),
     "LastCost" numeric(19,4),
@@ -2554,20 +2642,31 @@ CREATE TABLE "viewInvStoreQty" (
     "Udf6" text,
     "Udf7" text,
     "Udf8" text,
-    "AllocatedTransferQty" numeric(19,4),
-    "AllocatedSalesOrderQty" numeric(19,4),
-    "AllocatedLayawayQty" numeric(19,4),
-    "AllocatedWebOrderQty" numeric(19,4)
+    "AllocatedTransferQty" integer,
+    "AllocatedSalesOrderQty" integer,
+    "AllocatedLayawayQty" integer,
+    "AllocatedWebOrderQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyAudits" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "TransactionId" bigint,
+    "QuantityChanged" numeric(19,4),
+    "UOMQtyChanged" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyProductDetail" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "DefectiveQty" integer,
+    "AverageCost" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2579,25 +2678,31 @@ CREATE TABLE "viewInventoryStockLevel" (
 CREATE TABLE "viewManageDefectiveItemInfo" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
-    "DeffectiveQuantity" numeric(19,4)
+    "DeffectiveQuantity" integer,
+    "SkuExtended" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "Color" text,
+    "AverageCost" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewOpenToBuy" (
     "Id" bigint PRIMARY KEY,
-    "Pk" text,
+    "Pk" bigint,
     "Store" text,
     "Department" text,
     "Category" text,
     "SubCategory" text,
     "TotalSales" numeric(19,4),
     "MonthString" text,
-    "MonthNumeric" text,
-    "YearNumeric" text,
-    "OnHandQty" numeric(19,4),
+    "MonthNumeric" integer,
+    "YearNumeric" integer,
+    "OnHandQty" integer,
     "OnHandCost" numeric(19,4),
     "OnHandRetail" numeric(19,4),
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "OnOrderCost" numeric(19,4),
     "OnOrderRetail" numeric(19,4)
 );
@@ -2608,8 +2713,11 @@ CREATE TABLE "viewPOCountsToCombine" (
     "DestinationInvGroupId" bigint,
     "VendorId" bigint,
     "PONumber" text,
-    "Quantity" numeric(19,4),
-    "POId" bigint
+    "Quantity" integer,
+    "POId" bigint,
+    "VendorName" text,
+    "StoreName" text,
+    "VendorPOs" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2625,14 +2733,18 @@ CREATE TABLE "viewPrimaryVendorMismatch" (
     "Id" bigint PRIMARY KEY,
     "IsPrimaryVendor" boolean,
     "PrimaryVendorMismatch" text,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "VendorId" bigint,
+    "VendorName" text,
+    "VendorStyleGroup" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductBarcode" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
-    "Barcode" text
+    "Barcode" text,
+    "SkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2682,7 +2794,40 @@ CREATE TABLE "viewProductCatalog" (
     "Size2Description" text,
     "ProductId" bigint,
     "AppPermission" text,
-    "AverageCost" numeric(19,4)
+    "AverageCost" numeric(19,4),
+    "Notes" text,
+    "IsUOM" boolean,
+    "Brand" text,
+    "BrandId" bigint,
+    "DepartmentName" text,
+    "CategoryName" text,
+    "SubCategoryName" text,
+    "Msrp" numeric(19,4),
+    "WholesalePrice" numeric(19,4),
+    "MinAdvertisedPrice" numeric(19,4),
+    "NotesInternal" text,
+    "ItemDimensions" text,
+    "WeightUnit" text,
+    "PromoTag" text,
+    "SupplementalTaxRequired" boolean,
+    "MinAgeRestriction" text,
+    "IsStyleItem" boolean,
+    "IsFood" boolean,
+    "Nondiscount" boolean,
+    "IsNonInventory" boolean,
+    "ProductStatusId" bigint,
+    "ProductStatusName" text,
+    "AllowPriceChange" boolean,
+    "AllowPriceLevels" boolean,
+    "SpiffAmount" numeric(19,4),
+    "Margin" numeric(19,4),
+    "MfgPartNum" text,
+    "ApplyRestockingFee" boolean,
+    "SoldAs" text,
+    "DefaultMin" integer,
+    "DefaultMax" integer,
+    "IsVariablePrice" boolean,
+    "PrimaryVendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2700,7 +2845,9 @@ CREATE TABLE "viewProductListHO" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductListLite" (
     "Id" bigint PRIMARY KEY,
-    "CatalogPrice" numeric(19,4)
+    "CatalogPrice" numeric(19,4),
+    "SkuExtended" text,
+    "IsUOM" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2713,8 +2860,8 @@ CREATE TABLE "viewProductMinMax" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DefaultMin" numeric(19,4),
-    "DefaultMax" numeric(19,4),
+    "DefaultMin" integer,
+    "DefaultMax" integer,
     "PrimaryVendor" text
 );
 
@@ -2728,7 +2875,8 @@ CREATE TABLE "viewProductMinimal" (
 CREATE TABLE "viewProductOnOrderQty" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
-    "OnOrderQtyCalc" numeric(19,4)
+    "OnOrderQtyCalc" numeric(19,4),
+    "InvGroupId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2740,7 +2888,18 @@ CREATE TABLE "viewProductPriceChange" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductQuickInfo" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "IsUOM" boolean,
+    "Udf1" text,
+    "Color" text,
+    "Description" text,
+    "Size1" text,
+    "Size2" text,
+    "CatalogPrice" numeric(19,4),
+    "PrimaryImageUrl" text,
+    "Sku" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2761,7 +2920,7 @@ CREATE TABLE "viewProductVendorFullDetail" (
     "ProductId" bigint,
     "ProductVendorInactive" text,
     "ProductSkuExtended" text,
-    "ProductIsNonInventory" text,
+    "ProductIsNonInventory" boolean,
     "ProductDescription" text,
     "ProductVendorCost" numeric(19,4),
     "ProductVendorByPalletOnly" boolean,
@@ -2778,14 +2937,46 @@ CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "VendorId" bigint,
-    "ProductStatusId" bigint
+    "ProductStatusId" bigint,
+    "IsUOM" boolean,
+    "UOMOnOrderQty" numeric(19,4),
+    "Min" integer,
+    "UOMStoreQty" numeric(19,4),
+    "StoreQuantity" integer,
+    "OnOrderQty" integer,
+    "Max" integer,
+    "ProductId" bigint,
+    "Description" text,
+    "Description2" text,
+    "Description3" text,
+    "Description4" text,
+    "Size1" text,
+    "Size2" text,
+    "Sku" text,
+    "SkuExtended" text,
+    "Udf3" text,
+    "Udf4" text,
+    "Udf5" text,
+    "Udf6" text,
+    "Udf1" text,
+    "Udf2" text,
+    "Cost" numeric(19,4),
+    "VendorStyleGroup" text,
+    "BrandName" text,
+    "Color" text,
+    "ProductVendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductVendorQtySimple" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
-    "VendorId" bigint
+    "VendorId" bigint,
+    "ProductId" bigint,
+    "InvStoreQtyId" bigint,
+    "StoreQuantity" integer,
+    "UOMStoreQty" numeric(19,4),
+    "IsUOM" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2797,11 +2988,11 @@ CREATE TABLE "viewProductVendorSimple" (
     "ProductVendorInactive" text,
     "IsNonInventory" boolean,
     "ProductId" bigint,
-    "StoreQuantity" numeric(19,4),
+    "StoreQuantity" integer,
     "UOMStoreQty" numeric(19,4),
-    "Min" numeric(19,4),
-    "Max" numeric(19,4),
-    "OnOrderQty" numeric(19,4),
+    "Min" integer,
+    "Max" integer,
+    "OnOrderQty" integer,
     "TotalSoldInRange" numeric(19,4),
     "SkuExtended" text,
     "ProductSkuExtended" text,
@@ -2827,7 +3018,10 @@ CREATE TABLE "viewProductVendorSimple" (
     "DepartmentCode" text,
     "CategoryCode" text,
     "SubCategoryCode" text,
-    "Margin" numeric(19,4)
+    "Margin" numeric(19,4),
+    "ProductVendorId" bigint,
+    "ProductVendorIsPrimaryVendor" boolean,
+    "ProductVendorVendorItemNum" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2839,7 +3033,7 @@ CREATE TABLE "viewProductsForBELRELIO" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "CompanyQuantity" numeric(19,4),
+    "CompanyQuantity" integer,
     "CreateDate" timestamp,
     "Price" numeric(19,4),
     "AverageCost" numeric(19,4),
@@ -2871,7 +3065,8 @@ CREATE TABLE "viewPurchaseOrdersFullDetail" (
     "POBillToInvGroupId" bigint,
     "POCreatingWorkstationId" bigint,
     "PODId" bigint,
-    "ProductSkuExtended" text
+    "ProductSkuExtended" text,
+    "PODQtyReceivied" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2901,7 +3096,10 @@ CREATE TABLE "viewQuickBooksReceiving" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksStoreDailySummary" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "StoreName" text,
+    "PkId" text,
+    "EndDate" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2919,13 +3117,23 @@ CREATE TABLE "viewReceivingFullDetail" (
     "IsReversed" boolean,
     "SkuExtended" text,
     "ProductSkuExtended" text,
-    "Key" text,
-    "Value" numeric(19,4)
+    "Key" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewRetailOrbitClassMapping" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "MappingId" bigint,
+    "ClassId" bigint,
+    "ClassCode" text,
+    "ClassName" text,
+    "Department" text,
+    "DepartmentCode" text,
+    "Category" text,
+    "CategoryCode" text,
+    "SubCategory" text,
+    "SubCategoryCode" text,
+    "CombinedPath" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2938,7 +3146,12 @@ CREATE TABLE "viewSerialNumbersLite" (
 CREATE TABLE "viewSimpleInvGroupQtyList" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "StoreQuantity" integer,
+    "UOMStoreQty" numeric(19,4),
+    "Min" integer,
+    "Max" integer,
+    "OnOrderQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2948,7 +3161,13 @@ CREATE TABLE "viewStoreQtyAudit" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewStoreTransactionAmounts" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "TransactionId" bigint,
+    "ProductAverageCost" numeric(19,4),
+    "TotalLineItemPrice" numeric(19,4),
+    "Tax" numeric(19,4),
+    "Quantity" integer,
+    "UOMQty" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2964,19 +3183,29 @@ CREATE TABLE "viewTransactionFullDetail" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint,
     "TransactionTypeId" bigint,
-    "UOMUsed" text
+    "UOMUsed" boolean,
+    "IsAllocated" boolean,
+    "TransactionId" bigint,
+    "Quantity" integer,
+    "UOMQty" numeric(19,4),
+    "Department" text,
+    "EndDate" timestamp,
+    "Cashier" text,
+    "CreatedBy" bigint,
+    "EmployeeUsername" text,
+    "ProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewTransferDefective" (
     "Id" bigint PRIMARY KEY,
     "TransferDefectiveId" bigint,
-    "DestinationInvGroup" text,
+    "DestinationInvGroup" bigint,
     "OriginatingInvGroup" bigint,
     "OriginatingName" text,
     "OriginatingPhone" text,
-    "TotalQuantity" numeric(19,4),
-    "SentBy" bigint,
+    "TotalQuantity" integer,
+    "SentBy" text,
     "ModifyDate" timestamp,
     "CreateDate" timestamp,
     "TransferDefectiveNumber" text
@@ -2998,19 +3227,36 @@ CREATE TABLE "viewTransferShipQty" (
     "Description" text,
     "Sku" text,
     "SkuExtended" text,
-    "DestinationStoreName" text
+    "DestinationStoreName" text,
+    "SourceInvGroupId" bigint,
+    "ProductId" bigint,
+    "DestinationInvGroupId" bigint,
+    "QtyShipped" numeric(19,4),
+    "UOMQtyShipped" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewVendorLookup" (
     "Id" bigint PRIMARY KEY,
     "Inactive" boolean,
-    "Name" text
+    "Name" text,
+    "VendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewVendorProductCounts" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "VendorId" bigint,
+    "Name" text,
+    "ContactName" text,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text,
+    "ProductCount" integer,
+    "POCount" integer,
+    "ReceivingCount" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3048,7 +3294,7 @@ CREATE TABLE "viewWODMinimal" (
     "LineItemCustomerPhone" text,
     "LineItemCustomerEmail" text,
     "ProductId" bigint,
-    "Quantity" numeric(19,4)
+    "Quantity" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3068,14 +3314,18 @@ CREATE TABLE "viewWorkOrderFlattened" (
     "Color" text,
     "Notes" text,
     "UnitPrice" numeric(19,4),
-    "DiscountAmount" numeric(19,4)
+    "DiscountAmount" numeric(19,4),
+    "Quantity" integer,
+    "TotalLineItemPrice" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewWorkOrderLite" (
     "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "TransactionId" bigint
 );
+-- End of the entity tables (models part).
 
 -- services
 -- procStorePriceMigrate: gives up to BatchSize store quantity rows without a store price their product's price; answers how many it changed.
@@ -3111,3 +3361,128 @@ BEGIN
     END LOOP;
     RETURN QUERY SELECT v, v::text;
 END $$;
+
+-- report views (src2)
+CREATE VIEW "viewWorkstationSalesReport" AS
+SELECT t."Id", t."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       w."WorkstationName", t."Subtotal", t."TotalDiscounts", t."Taxes", t."Total"
+FROM "Transaction" t
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+WHERE NOT COALESCE(t."IsVoided", false);
+
+CREATE VIEW "viewTransactionShippingReport" AS
+SELECT s."Id", s."CompanyCode", s."TimeStamp", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       m."Name" AS "ShippingMethod", s."ShippingCharge", t."Total"
+FROM "TransactionShippingDetail" s
+JOIN "Transaction" t ON t."Id" = s."TransactionId"
+LEFT JOIN "ShippingMethod" m ON m."Id" = s."ShippingMethodId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId";
+
+CREATE VIEW "viewShippedItemsReport" AS
+SELECT d."Id", d."CompanyCode", s."TimeStamp", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       m."Name" AS "ShippingMethod", p."SkuExtended", p."Description", d."Quantity", d."TotalLineItemPrice"
+FROM "TransactionShippingDetail" s
+JOIN "Transaction" t ON t."Id" = s."TransactionId"
+JOIN "TransactionDetail" d ON d."TransactionId" = t."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "ShippingMethod" m ON m."Id" = s."ShippingMethodId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId";
+
+CREATE VIEW "viewStoreCreditAuditReport" AS
+SELECT a."Id", a."CompanyCode", a."TimeStamp", g."DisplayName" AS "StoreName", c."FirstName", c."LastName",
+       a."ChangeType", a."OldValue", a."Amount"
+FROM "StoreCreditAudit" a
+LEFT JOIN "Customer" c ON c."CustomerCode"::text = a."CustomerCode"::text
+LEFT JOIN "InvGroup" g ON g."Id" = a."InvGroupId";
+
+CREATE VIEW "viewCustomerArReport" AS
+SELECT a."Id", c."CompanyCode", a."LocalTimeStamp" AS "TimeStamp", c."FirstName", c."LastName", c."CustomerCompany",
+       a."ResultingBalance"
+FROM "ArAudit" a
+JOIN "Customer" c ON c."CustomerCode"::text = a."CustomerCode"::text;
+
+CREATE VIEW "viewArPaymentTenderReport" AS
+SELECT r."Id", r."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       c."FirstName", c."LastName", r."TenderType", r."Amount"
+FROM "ReceiptTender" r
+JOIN "Transaction" t ON t."Id" = r."TransactionId"
+LEFT JOIN "Customer" c ON c."CustomerCode"::text = t."CustomerCode"::text
+LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
+WHERE NOT COALESCE(t."IsVoided", false)
+  AND EXISTS (SELECT 1 FROM "TransactionDetail" d JOIN "Product" p ON p."Id" = d."ProductId"
+              WHERE d."TransactionId" = t."Id" AND p."IsArPayment");
+
+CREATE VIEW "viewCashDrawerCountReport" AS
+SELECT r."Id", r."CompanyCode", t."EndDate" AS "TransactionDate", g."DisplayName" AS "StoreName", w."WorkstationName",
+       r."TenderType", r."Amount"
+FROM "ReceiptTender" r
+JOIN "Transaction" t ON t."Id" = r."TransactionId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = r."WorkstationId"
+LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
+WHERE NOT COALESCE(t."IsVoided", false);
+
+CREATE VIEW "viewPriceChangeAuditReport" AS
+SELECT a."Id", a."CompanyCode", a."CreateDate", p."SkuExtended", p."Description", a."ModifiedField",
+       a."OriginalModifiedFieldValue", a."ResultingFieldValue"
+FROM "PriceChangeAudit" a
+LEFT JOIN "Product" p ON p."Id" = a."ProductId";
+
+CREATE VIEW "viewProductCostChangeAuditReport" AS
+SELECT a."Id", a."CompanyCode", p."SkuExtended", p."Description", a."PreviousAverageCost", a."NewCost",
+       a."NewAverageCost", a."Reason"
+FROM "ProductCostChangeAudit" a
+LEFT JOIN "Product" p ON p."Id" = a."ProductId";
+
+CREATE VIEW "viewInvStoreQtyAuditReport" AS
+SELECT a."Id", a."CompanyCode", a."CreateDate", g."DisplayName" AS "StoreName", a."SkuExtended", p."Description",
+       a."InitialQty", a."QuantityChanged", a."ResultingQty"
+FROM "InvStoreQtyAudit" a
+LEFT JOIN "Product" p ON p."Id" = a."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = a."InvGroupId";
+
+CREATE VIEW "viewSmsAuditReport" AS
+SELECT s."Id", s."CompanyCode", w."WorkstationName", e."UserName", c."FirstName", c."LastName", s."ToPhone", s."TextBody"
+FROM "SmsTextAudit" s
+LEFT JOIN "Customer" c ON c."CustomerCode"::text = s."CustomerCode"::text
+LEFT JOIN "Employee" e ON e."Id" = s."EmployeeId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = s."WorkstationId";
+
+CREATE VIEW "viewSalesOnHandReport" AS
+SELECT d."Id", d."CompanyCode", t."EndDate" AS "TransactionDate", g."DisplayName" AS "StoreName", dp."Description" AS "Department",
+       p."SkuExtended", p."Description", d."Quantity" AS "QtySold", d."TotalLineItemPrice" AS "SalesAmount", q."StoreQuantity" AS "OnHand"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "Department" dp ON dp."DepartmentCode" = p."DepartmentCode" AND dp."CompanyCode" = p."CompanyCode"
+LEFT JOIN "InvStoreQty" q ON q."ProductId" = d."ProductId" AND q."InvGroupId" = d."InvGroupId"
+LEFT JOIN "InvGroup" g ON g."Id" = d."InvGroupId"
+WHERE NOT COALESCE(t."IsVoided", false);
+
+CREATE VIEW "viewServicedItemAuditReport" AS
+SELECT w."Id", t."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       c."FirstName", c."LastName", w."ServicedItemId"
+FROM "WorkOrder" w
+JOIN "Transaction" t ON t."Id" = w."TransactionId"
+LEFT JOIN "Customer" c ON c."CustomerCode"::text = t."CustomerCode"::text
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+WHERE w."ServicedItemId" IS NOT NULL;
+
+CREATE VIEW "viewTillAdjustReport" AS
+SELECT r."Id", r."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",
+       w."WorkstationName", r."TenderType", r."Amount"
+FROM "ReceiptTender" r
+JOIN "Transaction" t ON t."Id" = r."TransactionId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = r."WorkstationId"
+LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
+WHERE NOT COALESCE(t."IsVoided", false)
+  AND NOT EXISTS (SELECT 1 FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id");
+
+CREATE VIEW "viewCustomerSalesSkuExtReport" AS
+SELECT d."Id", d."CompanyCode", t."EndDate" AS "TransactionDate", c."CustomerCode", c."FirstName", c."LastName", c."Email",
+       p."SkuExtended", p."Description", d."Quantity", d."TotalLineItemPrice"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+JOIN "Customer" c ON c."CustomerCode"::text = t."CustomerCode"::text
+JOIN "Product" p ON p."Id" = d."ProductId"
+WHERE NOT COALESCE(t."IsVoided", false);

@@ -11,18 +11,15 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using static HeadOffice2_5.ProductCreation.BulkProductCreationExports;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using HeadOffice2_5.Properties;
 using DevExpress.XtraReports.UI;
 using HeadOffice2_5.Reports;
 using EntityServices.Services.Tracing;
-using static HeadOffice2_5.ProductCreation.BulkProductCreationDepartments;
 
 namespace HeadOffice2_5.ProductCreation
 {

@@ -7,10 +7,8 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Reflection.Emit;
 using RT_CoreUi;
-using HeadOffice2_5.Forms;
 using HeadOffice2_5.UserControls;
 using HeadOffice2_5.Services;
-using HeadOffice2_5.Interfaces;
 using RT_CoreUi.Interfaces;
 using RT2_5.Models.Interfaces;
 using IdeaBlade.Persistence;
@@ -21,7 +19,6 @@ using IdeaBlade.Util;
 using DevExpress.XtraTab;
 using EntityServices.Utilities;
 using EntityServices.Services;
-using HeadOffice2_5.Services.Fluent;
 using System.ComponentModel;
 using System.Web.UI.WebControls.WebParts;
 using System.Net.Http;
@@ -29,7 +26,7 @@ using System.Net.Http.Headers;
 using System.Device.Location;
 using static RT2_5.Models.Entities.EntitiesManage;
 using RT2_5.Models.DTOs;
-using static RT2_5.Models.Enums;
+using RT2_5.Models.Enums;
 #endregion
 
 namespace HeadOffice2_5.UserControls

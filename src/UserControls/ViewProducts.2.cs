@@ -1,12 +1,9 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraReports.Design.PrintingSystem;
 using DevExpress.XtraReports.UI;
 using EntityServices;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Helpers;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;

@@ -8,7 +8,6 @@ using EntityServices.Models;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using HeadOffice2_5.Forms;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
@@ -23,7 +22,6 @@ using System.Linq;
 using System.Windows.Forms;
 using EntityServices.Projections;
 using System.Data;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using System.Drawing.Printing;
 

@@ -1,27 +1,18 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class PriceBookEntryViewModel : BaseViewModel
     {
-        public PriceBookEntryViewModel(viewCustomerPriceBook viewCustomerPriceBook, decimal m)
+        public PriceBookEntryViewModel(viewCustomerPriceBook viewCustomerPriceBook, decimal catalogPrice)
         {
-            M = m;
+            CatalogPrice = catalogPrice;
         }
-        public bool Remove { get => Get<bool>(); set => Set(value); }
-        public bool UsePercentCalc { get => Get<bool>(); set => Set(value); }
         public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public decimal CustomerPrice { get => Get<decimal>(); set => Set(value); }
         public decimal PercentOffCatalog { get => Get<decimal>(); set => Set(value); }
-        public decimal M { get => Get<decimal>(); set => Set(value); }
+        public bool Remove { get => Get<bool>(); set => Set(value); }
+        public bool UsePercentCalc { get => Get<bool>(); set => Set(value); }
     }
 }

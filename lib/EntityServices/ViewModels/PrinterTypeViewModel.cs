@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -15,11 +7,11 @@ namespace EntityServices.ViewModels
         public PrinterTypeViewModel(PrinterType printerType)
         {
             Id = printerType.Id;
-            TypeName = printerType.TypeName;
             IsEnabled = printerType.IsEnabled;
+            TypeName = printerType.TypeName;
         }
         public long Id { get => Get<long>(); set => Set(value); }
-        public string TypeName { get => Get<string>(); set => Set(value); }
         public bool IsEnabled { get => Get<bool>(); set => Set(value); }
+        public string TypeName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -1,12 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -20,7 +13,7 @@ namespace EntityServices.ViewModels
         {
             Id = Convert.ToInt64(procGetGeneralLookup.PkId);
         }
-        public string TypeName { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public string TypeName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -23,9 +15,9 @@ namespace EntityServices.ViewModels
             Total = total;
             Transactions = transactions;
         }
+        public decimal BeforeTax { get => Get<decimal>(); set => Set(value); }
         public decimal SalesBeforeTax { get => Get<decimal>(); set => Set(value); }
         public string StoreCode { get => Get<string>(); set => Set(value); }
-        public decimal BeforeTax { get => Get<decimal>(); set => Set(value); }
         public decimal Tax { get => Get<decimal>(); set => Set(value); }
         public decimal Total { get => Get<decimal>(); set => Set(value); }
         public int Transactions { get => Get<int>(); set => Set(value); }

@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -15,7 +7,7 @@ namespace EntityServices.ViewModels
         public viewProductSalesViewModel(viewProductSales viewProductSales)
         {
         }
-        public decimal TotalLineItemPrice { get => Get<decimal>(); set => Set(value); }
         public long? CustomerCode { get => Get<long?>(); set => Set(value); }
+        public decimal TotalLineItemPrice { get => Get<decimal>(); set => Set(value); }
     }
 }

@@ -1,43 +1,49 @@
 using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class viewQuickBooksCustomerArViewModel : BaseViewModel
     {
+        public viewQuickBooksCustomerArViewModel(Customer customer, string companyName, InvGroup invGroup, Workstation workstation, string memo)
+        {
+            CustomerCompany = customer.CustomerCompany;
+            CustomerId = customer.CustomerId;
+            CompanyName = companyName;
+            InvGroup = invGroup;
+            Workstation = workstation;
+            Memo = memo;
+        }
         public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerAr viewQuickBooksCustomerAr)
         {
         }
         public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArSalesOrder viewQuickBooksCustomerArSalesOrder)
         {
         }
-        public string TransactionNumber { get => Get<string>(); set => Set(value); }
-        public string StoreName { get => Get<string>(); set => Set(value); }
-        public string CustomerFullName { get => Get<string>(); set => Set(value); }
         public int? ArCharges { get => Get<int?>(); set => Set(value); }
-        public DateTime? EndDate { get => Get<DateTime?>(); set => Set(value); }
-        public string CustomerQbDisplayName { get => Get<string>(); set => Set(value); }
-        public int ArPayments { get => Get<int>(); set => Set(value); }
-        public string TransactionType { get => Get<string>(); set => Set(value); }
         public string ArInvoiceBlob { get => Get<string>(); set => Set(value); }
-        public string CustomerId { get => Get<string>(); set => Set(value); }
-        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
-        public string CustomerLastName { get => Get<string>(); set => Set(value); }
-        public string CustomerEmail { get => Get<string>(); set => Set(value); }
-        public string CustomerPhone { get => Get<string>(); set => Set(value); }
-        public string CustomerCompany { get => Get<string>(); set => Set(value); }
+        public int ArPayments { get => Get<int>(); set => Set(value); }
+        public string CompanyName { get => Get<string>(); set => Set(value); }
         public string CustomerAddress1 { get => Get<string>(); set => Set(value); }
         public string CustomerAddress2 { get => Get<string>(); set => Set(value); }
         public string CustomerCity { get => Get<string>(); set => Set(value); }
+        public string CustomerCompany { get => Get<string>(); set => Set(value); }
+        public string CustomerEmail { get => Get<string>(); set => Set(value); }
+        public string CustomerFirstName { get => Get<string>(); set => Set(value); }
+        public string CustomerFullName { get => Get<string>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
+        public string CustomerLastName { get => Get<string>(); set => Set(value); }
+        public string CustomerPhone { get => Get<string>(); set => Set(value); }
+        public string CustomerQbDisplayName { get => Get<string>(); set => Set(value); }
         public string CustomerState { get => Get<string>(); set => Set(value); }
         public string CustomerZip { get => Get<string>(); set => Set(value); }
+        public DateTime? EndDate { get => Get<DateTime?>(); set => Set(value); }
+        public InvGroup InvGroup { get => Get<InvGroup>(); set => Set(value); }
+        public string Memo { get => Get<string>(); set => Set(value); }
         public long? RtCustomerCode { get => Get<long?>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
+        public string TransactionNumber { get => Get<string>(); set => Set(value); }
+        public string TransactionType { get => Get<string>(); set => Set(value); }
+        public Workstation Workstation { get => Get<Workstation>(); set => Set(value); }
     }
 }

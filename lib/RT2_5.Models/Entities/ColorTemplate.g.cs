@@ -1,8 +1,7 @@
 // Generated entity columns of ColorTemplate (DevForce Classic shape).
-using System;
-using RT2_5.Models.Interfaces;
 using System.Data;
 using IdeaBlade.Persistence;
+using RT2_5.Models.Interfaces;
 
 namespace RT2_5.Models
 {
@@ -15,6 +14,7 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
+        public EntityList<ColorTemplateItem> ColorTemplateItems => GetChildren<ColorTemplateItem>(EntityRelations.ColorTemplate_ColorTemplateItem);
     }
 
     public partial class ColorTemplate : ColorTemplateDataRow

@@ -1,5 +1,4 @@
 using DevExpress.Data.PivotGrid;
-using DevExpress.Printing;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -23,6 +22,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using System.Linq;
 using System.Windows.Forms;
 
