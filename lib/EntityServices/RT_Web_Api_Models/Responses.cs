@@ -3,7 +3,7 @@ namespace EntityServices.RT_Web_Api_Models
     // The company and workstation that the licence server answers with.
     public class CompanyResponse
     {
-        public long CompanyId { get; set; }
+        public int CompanyId { get; set; }
         public string CompanyName { get; set; }
         public bool ReceivesUpdates { get; set; }
     }

@@ -9,7 +9,7 @@ namespace EntityServices.Utilities
     public class RT_License
     {
         public long CompanyCode { get; set; }
-        public long? CompanyId { get; set; }
+        public int? CompanyId { get; set; }
         public long InvGroupId { get; set; }
         public string InventoryGroupName { get; set; }
         public long WorkstationId { get; set; }
