@@ -504,7 +504,15 @@ namespace DevExpress.XtraPivotGrid
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var cell = GridCell(e.ColumnIndex, e.RowIndex);
-            if (cell == null || CustomAppearance == null) return;
+            if (cell == null) return;
+            // The colours of each value rule of the cell's measure whose condition the cell's value fits.
+            foreach (var r in FormatRules)
+                if (r.Measure == cell.DataField && r.Rule is DevExpress.XtraEditors.FormatConditionRuleValue v && v.IsFit(cell.Value))
+                {
+                    if (!v.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = v.Appearance.BackColor;
+                    if (!v.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = v.Appearance.ForeColor;
+                }
+            if (CustomAppearance == null) return;
             var appearance = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor };
             CustomAppearance(this, new PivotCustomAppearanceEventArgs(this, cell, appearance));
             e.CellStyle.BackColor = appearance.BackColor;
