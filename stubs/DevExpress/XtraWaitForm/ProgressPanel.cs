@@ -13,6 +13,7 @@ namespace DevExpress.XtraWaitForm
 
         public ProgressPanel()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             var text = new Panel { Dock = DockStyle.Fill, Padding = new Padding(6, 0, 0, 0) };
             text.Controls.Add(description);
             text.Controls.Add(caption);
