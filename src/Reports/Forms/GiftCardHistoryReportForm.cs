@@ -14,7 +14,6 @@ using DevExpress.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using Design = DevExpress.XtraReports.Design;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;
