@@ -12,6 +12,7 @@ using HeadOffice2_5.CustomerForms;
 using HeadOffice2_5.Enums;
 using HeadOffice2_5.InvStoreQuantityForms;
 using HeadOffice2_5.Prompts;
+using HeadOffice2_5.Promotions;
 using HeadOffice2_5.RTV;
 using HeadOffice2_5.Transfers;
 using HeadOffice2_5.UserControls;
