@@ -6,6 +6,7 @@ using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
+using CustomerViewModel = HeadOffice2_5.ViewModels.CustomerViewModel;
 using RT2_5.Models;
 using RT2_5.Models.Unmapped;
 using System;
