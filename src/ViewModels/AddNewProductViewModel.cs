@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Linq;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.ViewModels
 {

@@ -30,6 +30,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using HeadOffice2_5.Utilities;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

@@ -26,6 +26,7 @@ using HeadOffice2_5.Prompts;
 using RT_CoreUi.Forms;
 using DevExpress.XtraWaitForm;
 using EntityServices.DTO.InvoiceLine;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

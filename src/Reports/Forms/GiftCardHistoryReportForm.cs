@@ -24,6 +24,7 @@ using RT_CoreUi.RT_CoreEvents;
 using RT_CoreUi.Interfaces;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

@@ -30,6 +30,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using EntityServices.DTO;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {
