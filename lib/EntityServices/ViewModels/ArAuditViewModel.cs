@@ -1,12 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -14,32 +7,37 @@ namespace EntityServices.ViewModels
     {
         public ArAuditViewModel(ArAudit arAudit)
         {
+            ChargeAmount = arAudit.ChargeAmount;
+            CreateDate = arAudit.CreateDate;
             Id = arAudit.Id;
-            ResultingBalance = arAudit.ResultingBalance;
+            InitialBalance = arAudit.InitialBalance;
             LocalTimeStamp = arAudit.LocalTimeStamp;
+            PaymentAmount = arAudit.PaymentAmount;
+            ResultingBalance = arAudit.ResultingBalance;
+            TransactionId = arAudit.TransactionId;
         }
-        public long Id { get => Get<long>(); set => Set(value); }
+        public decimal ChargeAmount { get => Get<decimal>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
-        public long InvGroupId { get => Get<long>(); set => Set(value); }
-        public string StoreName { get => Get<string>(); set => Set(value); }
-        public long WorkstationId { get => Get<long>(); set => Set(value); }
-        public string WorkstationName { get => Get<string>(); set => Set(value); }
-        public long EmployeeId { get => Get<long>(); set => Set(value); }
-        public string EmployeeUsername { get => Get<string>(); set => Set(value); }
+        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
-        public string FirstName { get => Get<string>(); set => Set(value); }
-        public string LastName { get => Get<string>(); set => Set(value); }
-        public string Phone { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
-        public int? TransactionId { get => Get<int?>(); set => Set(value); }
-        public string TransactionNumber { get => Get<string>(); set => Set(value); }
-        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
-        public DateTime ModifyDate { get => Get<DateTime>(); set => Set(value); }
+        public long EmployeeId { get => Get<long>(); set => Set(value); }
+        public string EmployeeUsername { get => Get<string>(); set => Set(value); }
+        public string FirstName { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public decimal InitialBalance { get => Get<decimal>(); set => Set(value); }
-        public int ChargeAmount { get => Get<int>(); set => Set(value); }
-        public int PaymentAmount { get => Get<int>(); set => Set(value); }
-        public decimal ResultingBalance { get => Get<decimal>(); set => Set(value); }
+        public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string LastName { get => Get<string>(); set => Set(value); }
         public DateTime LocalTimeStamp { get => Get<DateTime>(); set => Set(value); }
+        public DateTime ModifyDate { get => Get<DateTime>(); set => Set(value); }
+        public decimal PaymentAmount { get => Get<decimal>(); set => Set(value); }
+        public string Phone { get => Get<string>(); set => Set(value); }
+        public decimal ResultingBalance { get => Get<decimal>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
+        public long? TransactionId { get => Get<long?>(); set => Set(value); }
+        public string TransactionNumber { get => Get<string>(); set => Set(value); }
+        public long WorkstationId { get => Get<long>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
     }
 }

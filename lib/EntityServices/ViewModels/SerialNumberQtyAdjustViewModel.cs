@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -16,10 +8,10 @@ namespace EntityServices.ViewModels
         {
             Id = viewSerialNumbersLite.Id;
         }
-        public string SerialNumberCompare { get => Get<string>(); set => Set(value); }
-        public bool Scanned { get => Get<bool>(); set => Set(value); }
-        public bool IsLostItem { get => Get<bool>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsLostItem { get => Get<bool>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
+        public bool Scanned { get => Get<bool>(); set => Set(value); }
+        public string SerialNumberCompare { get => Get<string>(); set => Set(value); }
     }
 }

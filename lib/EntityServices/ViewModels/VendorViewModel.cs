@@ -1,12 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -14,18 +7,25 @@ namespace EntityServices.ViewModels
     {
         public VendorViewModel(Vendor vendor)
         {
+            AbvName = vendor.AbvName;
             Id = vendor.Id;
             Name = vendor.Name;
-            AbvName = vendor.AbvName;
         }
         public VendorViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             Id = Convert.ToInt64(procGetGeneralLookup.PkId);
+            Name = procGetGeneralLookup.Display;
         }
+        public VendorViewModel(string vName, long vendorId)
+        {
+            VName = vName;
+            VendorId = vendorId;
+        }
+        public string AbvName { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
-        public string AbvName { get => Get<string>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
-        public string Display { get => Get<string>(); set => Set(value); }
+        public string VName { get => Get<string>(); set => Set(value); }
+        public long VendorId { get => Get<long>(); set => Set(value); }
     }
 }

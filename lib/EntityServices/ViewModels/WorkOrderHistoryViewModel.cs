@@ -1,12 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -16,8 +9,8 @@ namespace EntityServices.ViewModels
         {
             WorkOrderId = viewWODMinimal.WorkOrderId;
         }
-        public long WorkOrderId { get => Get<long>(); set => Set(value); }
-        public List<WorkOrderMinimalViewModel> WorkOrderDetails { get => GetList<List<WorkOrderMinimalViewModel>>(); set => Set(value); }
         public decimal SubTotal { get => Get<decimal>(); set => Set(value); }
+        public List<WorkOrderMinimalViewModel> WorkOrderDetails { get => GetList<List<WorkOrderMinimalViewModel>>(); set => Set(value); }
+        public long WorkOrderId { get => Get<long>(); set => Set(value); }
     }
 }
