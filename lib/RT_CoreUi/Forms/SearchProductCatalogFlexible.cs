@@ -76,3 +76,13 @@ namespace RT_CoreUi.Forms
         }
     }
 }
+
+namespace RT_CoreUi.Forms
+{
+    // The same search for screens that pass the store and the logging level only.
+    public class SearchProductCatalog : SearchProductCatalogFlexible
+    {
+        public SearchProductCatalog(long companyCode, long? invGroupId, PersistenceManager pm, QueryStrategy strategy, string loggingLevel, bool multiSelect)
+            : base(companyCode, null, pm, strategy, LoggingService.Instance, new ExCoreInfo { LoggingLevel = loggingLevel }, multiSelect) { }
+    }
+}
