@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -17,8 +9,8 @@ namespace EntityServices.ViewModels
             TxnID = qBSyncHistory.TxnID;
             Type = qBSyncHistory.Type;
         }
+        public object[] PkId { get => Get<object[]>(); set => Set(value); }
         public string TxnID { get => Get<string>(); set => Set(value); }
         public string Type { get => Get<string>(); set => Set(value); }
-        public object[] PkId { get => Get<object[]>(); set => Set(value); }
     }
 }
