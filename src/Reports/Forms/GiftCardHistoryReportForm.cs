@@ -14,7 +14,6 @@ using DevExpress.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using Design = DevExpress.XtraReports.Design;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;
@@ -25,6 +24,7 @@ using RT_CoreUi.RT_CoreEvents;
 using RT_CoreUi.Interfaces;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {
