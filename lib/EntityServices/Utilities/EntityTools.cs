@@ -208,6 +208,9 @@ namespace EntityServices.Utilities
         public static SpeedMenu GetSpeedMenuById(PersistenceManager pm, QueryStrategy strategy, long id) =>
             First<SpeedMenu>(pm, strategy, null, null, ("Id", id));
 
+        public static SpeedMenuPage GetSpeedMenuPageById(PersistenceManager pm, QueryStrategy strategy, long id) =>
+            First<SpeedMenuPage>(pm, strategy, null, null, ("Id", id));
+
         public static SpeedMenuPageItem GetSpeedMenuPageItemById(PersistenceManager pm, QueryStrategy strategy, long id) =>
             First<SpeedMenuPageItem>(pm, strategy, null, null, ("Id", id));
 
