@@ -942,7 +942,7 @@ namespace EntityServices.DTO
         public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
         public DateTime? StartDate { get; set; }
-        public object TransactionStatus { get; set; }
+        public string TransactionStatus { get; set; }
     }
 
     public class procTopDepartmentsBySalesSearchDTO : IDataTransmissionObject

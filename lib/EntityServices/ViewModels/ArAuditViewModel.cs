@@ -5,6 +5,9 @@ namespace EntityServices.ViewModels
 {
     public class ArAuditViewModel : BaseViewModel
     {
+        public ArAuditViewModel()
+        {
+        }
         public ArAuditViewModel(ArAudit arAudit)
         {
             ChargeAmount = arAudit.ChargeAmount;

@@ -5,6 +5,9 @@ namespace EntityServices.ViewModels
 {
     public class BrandViewModel : BaseViewModel
     {
+        public BrandViewModel()
+        {
+        }
         public BrandViewModel(Brand brand)
         {
             DisplayName = brand.DisplayName;

@@ -4,6 +4,9 @@ namespace EntityServices.ViewModels
 {
     public class CategoryViewModel : BaseViewModel
     {
+        public CategoryViewModel()
+        {
+        }
         public CategoryViewModel(Category category)
         {
             CategoryCode = category.CategoryCode;

@@ -5,6 +5,9 @@ namespace EntityServices.ViewModels
 {
     public class ColorTemplateViewModel : BaseViewModel
     {
+        public ColorTemplateViewModel()
+        {
+        }
         public ColorTemplateViewModel(ColorTemplate colorTemplate)
         {
             Id = colorTemplate.Id;

@@ -5,6 +5,9 @@ namespace EntityServices.ViewModels
 {
     public class ColorViewModel : BaseViewModel
     {
+        public ColorViewModel()
+        {
+        }
         public ColorViewModel(Color color)
         {
             Id = color.Id;

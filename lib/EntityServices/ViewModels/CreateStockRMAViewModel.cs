@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -10,7 +11,7 @@ namespace EntityServices.ViewModels
             InvGroupId = invGroupId;
         }
         public string Comment { get => Get<string>(); set => Set(value); }
-        public object Details { get => Get<object>(); set => Set(value); }
+        public List<VendorProductOrderViewModel> Details { get => GetList<List<VendorProductOrderViewModel>>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string RMARefNum { get => Get<string>(); set => Set(value); }
         public string RMASequenceNumber { get => Get<string>(); set => Set(value); }

@@ -4,6 +4,9 @@ namespace EntityServices.ViewModels
 {
     public class DepartmentViewModel : BaseViewModel
     {
+        public DepartmentViewModel()
+        {
+        }
         public DepartmentViewModel(Department department)
         {
             DepartmentCode = department.DepartmentCode;

@@ -44,10 +44,10 @@ namespace EntityServices.ViewModels
             AverageCost = other.AverageCost;
             LastCost = other.LastCost;
             WholesalePrice = other.WholesalePrice;
-            Size1 = other.Size1;
             Size2 = other.Size2;
             Description = other.Description;
             Color = other.Color;
+            Size1 = other.Size1;
         }
         public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
         {

@@ -160,16 +160,16 @@ namespace EntityServices.ViewModels
             VariableMinPrice = other.VariableMinPrice;
             VariableMaxPrice = other.VariableMaxPrice;
             IsWebItem = other.IsWebItem;
-            LastCost = other.LastCost;
-            ProductType = other.ProductType;
             ItemWeight = other.ItemWeight;
-            Price = other.Price;
             DefaultReturnType = other.DefaultReturnType;
             PreferredMargin = other.PreferredMargin;
+            Price = other.Price;
+            ProductType = other.ProductType;
+            LastCost = other.LastCost;
             LastPrice = other.LastPrice;
+            PrimaryVendorItemNum = other.PrimaryVendorItemNum;
             IsWebPublished = other.IsWebPublished;
             IsWebFeatured = other.IsWebFeatured;
-            PrimaryVendorItemNum = other.PrimaryVendorItemNum;
         }
         public ProductBaseViewModel(viewProductCatalog viewProductCatalog)
         {

@@ -5,6 +5,9 @@ namespace EntityServices.ViewModels
 {
     public class SizeTemplateViewModel : BaseViewModel
     {
+        public SizeTemplateViewModel()
+        {
+        }
         public SizeTemplateViewModel(SizeTemplate sizeTemplate)
         {
             Id = sizeTemplate.Id;

@@ -18,9 +18,9 @@ namespace EntityServices.ViewModels
             DisplayName = other.DisplayName;
             Inactive = other.Inactive;
             Id = other.Id;
-            Cols = other.Cols;
-            PageName = other.PageName;
             Rows = other.Rows;
+            PageName = other.PageName;
+            Cols = other.Cols;
         }
         public string Cols { get => Get<string>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }

@@ -4,6 +4,9 @@ namespace EntityServices.ViewModels
 {
     public class SubCategoryViewModel : BaseViewModel
     {
+        public SubCategoryViewModel()
+        {
+        }
         public SubCategoryViewModel(SubCategory subCategory)
         {
             CategoryCode = subCategory.CategoryCode;

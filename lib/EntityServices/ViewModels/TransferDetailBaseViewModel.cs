@@ -43,6 +43,6 @@ namespace EntityServices.ViewModels
         public long TransferDetailId { get => Get<long>(); set => Set(value); }
         public int UOMQty { get => Get<int>(); set => Set(value); }
         public decimal UOMQuantityRequested { get => Get<decimal>(); set => Set(value); }
-        public string UOMQuantityShipped { get => Get<string>(); set => Set(value); }
+        public int UOMQuantityShipped { get => Get<int>(); set => Set(value); }
     }
 }

@@ -4,6 +4,9 @@ namespace EntityServices.ViewModels
 {
     public class viewInTransitQtyViewModel : BaseViewModel
     {
+        public viewInTransitQtyViewModel()
+        {
+        }
         public viewInTransitQtyViewModel(viewInTransitQty viewInTransitQty)
         {
         }
