@@ -16,14 +16,6 @@ namespace EntityServices.ViewModels
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
-        protected bool SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return false;
-            field = value;
-            NotifyPropertyChanged(propertyName);
-            return true;
-        }
-
         protected T Get<T>([CallerMemberName] string propertyName = null)
         {
             return _values.TryGetValue(propertyName, out var v) ? (T)v : default(T);
