@@ -1,4 +1,6 @@
 using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -39,5 +41,12 @@ namespace EntityServices.ViewModels
         public decimal QuantityReceived_Pallet { get => Get<decimal>(); set => Set(value); }
         public int UomBaseProductId { get => Get<int>(); set => Set(value); }
         public string VendorItemNum { get => Get<string>(); set => Set(value); }
+        public void SetFreightAndDiscountSpread(decimal totalCost, decimal freight, decimal discount, CompanyInfo company, ILoggingService logger, ExCoreInfo info)
+        {
+            var share = totalCost == 0 || QuantityReceived == 0 ? 0 : Cost * QuantityReceived / totalCost;
+            FreightSpreadAmount = QuantityReceived == 0 ? 0 : freight * share / QuantityReceived;
+            DiscountSpreadAmount = QuantityReceived == 0 ? 0 : discount * share / QuantityReceived;
+            CostAfterFreightAndDiscount = Cost + (company.IncludeFreightInCost ? FreightSpreadAmount : 0) - (company.IncludeDiscountInCost ? DiscountSpreadAmount : 0);
+        }
     }
 }
