@@ -15,6 +15,7 @@ namespace EntityServices.ViewModels
         public decimal Discount { get => Get<decimal>(); set => Set(value); }
         public Employee Employee { get => Get<Employee>(); set => Set(value); }
         public string EmployeeName { get => Get<string>(); set => Set(value); }
+        public string InternalNotes { get => Get<string>(); set => Set(value); }
         public InvGroup InvGroup { get => Get<InvGroup>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }

@@ -1,13 +1,25 @@
 using System.Collections.Generic;
+using RT2_5.Models;
 
 namespace EntityServices.ViewModels
 {
     public class TransactionViewModel : BaseViewModel
     {
+        public TransactionViewModel(viewTransactionFullDetail viewTransactionFullDetail, List<viewTransactionFullDetail> details, string cashierUsername, PrinterLayout printerLayout, bool isReceipt, bool isReprint)
+        {
+            Id = viewTransactionFullDetail.Id;
+            TransactionTypeId = viewTransactionFullDetail.TransactionTypeId;
+            CashierUsername = cashierUsername;
+            PrinterLayout = printerLayout;
+            IsReceipt = isReceipt;
+        }
         public decimal AmountDue { get => Get<decimal>(); set => Set(value); }
         public decimal CashAdvantageAmt { get => Get<decimal>(); set => Set(value); }
+        public string CashierUsername { get => Get<string>(); set => Set(value); }
         public string CustomerEmail { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsReceipt { get => Get<bool>(); set => Set(value); }
+        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
         public List<ReceiptTenderViewModel> ReceiptTenders { get => GetList<List<ReceiptTenderViewModel>>(); set => Set(value); }
         public decimal Total { get => Get<decimal>(); set => Set(value); }
         public decimal TotalPayments { get => Get<decimal>(); set => Set(value); }

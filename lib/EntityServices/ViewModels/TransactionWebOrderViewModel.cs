@@ -23,8 +23,17 @@ namespace EntityServices.ViewModels
             PrinterLayout = printerLayout;
             IsReceipt = isReceipt;
         }
+        public TransactionWebOrderViewModel(viewTransactionFullDetail viewTransactionFullDetail, List<viewTransactionFullDetail> details, string cashierUsername, PrinterLayout printerLayout, bool isReceipt, bool isReprint)
+        {
+            Id = viewTransactionFullDetail.Id;
+            TransactionTypeId = viewTransactionFullDetail.TransactionTypeId;
+            CashierUsername = cashierUsername;
+            PrinterLayout = printerLayout;
+            IsReceipt = isReceipt;
+        }
         public decimal AmountDue { get => Get<decimal>(); set => Set(value); }
         public AddressViewModel BillToAddress { get => Get<AddressViewModel>(); set => Set(value); }
+        public string CashierUsername { get => Get<string>(); set => Set(value); }
         public string CreatedByUsername { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public bool IsReceipt { get => Get<bool>(); set => Set(value); }
