@@ -9,6 +9,7 @@ namespace EntityServices.ViewModels
         {
             ARBalance = customer.ARBalance;
             AREnabled = customer.AREnabled;
+            ARLimit = customer.ARLimit;
             CustomerCompany = customer.CustomerCompany;
             Email = customer.Email;
             FirstName = customer.FirstName;
@@ -24,7 +25,7 @@ namespace EntityServices.ViewModels
         }
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
-        public int ARLimit { get => Get<int>(); set => Set(value); }
+        public decimal ARLimit { get => Get<decimal>(); set => Set(value); }
         public long AccountNumber { get => Get<long>(); set => Set(value); }
         public List<AddressViewModel> Addresses { get => GetList<List<AddressViewModel>>(); set => Set(value); }
         public bool CashEnabled { get => Get<bool>(); set => Set(value); }

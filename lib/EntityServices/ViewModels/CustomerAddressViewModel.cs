@@ -6,8 +6,10 @@ namespace EntityServices.ViewModels
     {
         public CustomerAddressViewModel(CustomerAddress customerAddress, string fullName)
         {
+            Address1 = customerAddress.Address1;
             FullName = fullName;
         }
+        public string Address1 { get => Get<string>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -17,12 +17,11 @@ namespace EntityServices.ViewModels
             ARBalance = customer.ARBalance;
             AREnabled = customer.AREnabled;
             ARLimit = customer.ARLimit;
-            CustomerCode = customer.CustomerCode;
             CustomerCompany = customer.CustomerCompany;
-            CustomerId = customer.CustomerId;
             Email = customer.Email;
             FirstName = customer.FirstName;
             FullName = customer.FullName;
+            Inactive = customer.Inactive;
             InvGroupIdCreate = customer.InvGroupIdCreate;
             IsFarmer = customer.IsFarmer;
             IsTaxExempt = customer.IsTaxExempt;
@@ -36,8 +35,6 @@ namespace EntityServices.ViewModels
         }
         public CustomerBaseViewModel(viewCustomerLite viewCustomerLite)
         {
-            CustomerCode = viewCustomerLite.CustomerCode;
-            CustomerId = viewCustomerLite.CustomerId;
             Email = viewCustomerLite.Email;
             FirstName = viewCustomerLite.FirstName;
             LastName = viewCustomerLite.LastName;
@@ -45,10 +42,9 @@ namespace EntityServices.ViewModels
         public CustomerBaseViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
-            CustomerCode = viewCustomerPrimaryDetail.CustomerCode ?? default(long);
-            CustomerId = viewCustomerPrimaryDetail.CustomerId;
             Email = viewCustomerPrimaryDetail.Email;
             FirstName = viewCustomerPrimaryDetail.FirstName;
+            Inactive = viewCustomerPrimaryDetail.Inactive;
             LastName = viewCustomerPrimaryDetail.LastName;
             Phone = viewCustomerPrimaryDetail.Phone;
         }
@@ -58,12 +54,13 @@ namespace EntityServices.ViewModels
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
         public decimal ARLimit { get => Get<decimal>(); set => Set(value); }
-        public long CustomerCode { get => Get<long>(); set => Set(value); }
+        public string CustomerCode { get => Get<string>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
-        public string CustomerId { get => Get<string>(); set => Set(value); }
+        public long CustomerId { get => Get<long>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
         public long InvGroupIdCreate { get => Get<long>(); set => Set(value); }
         public bool IsFarmer { get => Get<bool>(); set => Set(value); }
         public bool IsTaxExempt { get => Get<bool>(); set => Set(value); }

@@ -45,9 +45,9 @@ namespace EntityServices.ViewModels
             LastCost = other.LastCost;
             WholesalePrice = other.WholesalePrice;
             Size2 = other.Size2;
-            Description = other.Description;
             Color = other.Color;
             Size1 = other.Size1;
+            Description = other.Description;
         }
         public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
         {

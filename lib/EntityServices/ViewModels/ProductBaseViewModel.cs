@@ -160,16 +160,16 @@ namespace EntityServices.ViewModels
             VariableMinPrice = other.VariableMinPrice;
             VariableMaxPrice = other.VariableMaxPrice;
             IsWebItem = other.IsWebItem;
-            ItemWeight = other.ItemWeight;
             DefaultReturnType = other.DefaultReturnType;
+            LastCost = other.LastCost;
             PreferredMargin = other.PreferredMargin;
             Price = other.Price;
             ProductType = other.ProductType;
-            LastCost = other.LastCost;
             LastPrice = other.LastPrice;
+            ItemWeight = other.ItemWeight;
+            IsWebFeatured = other.IsWebFeatured;
             PrimaryVendorItemNum = other.PrimaryVendorItemNum;
             IsWebPublished = other.IsWebPublished;
-            IsWebFeatured = other.IsWebFeatured;
         }
         public ProductBaseViewModel(viewProductCatalog viewProductCatalog)
         {

@@ -101,8 +101,11 @@ namespace EntityServices.ViewModels
             IsUOM = other.IsUOM;
             IsCaseProduct = other.IsCaseProduct;
             EnableSN = other.EnableSN;
-            OrigInactiveStatus = other.OrigInactiveStatus;
+            Orig_CatalogPrice = other.Orig_CatalogPrice;
+            CalculatedPrice = other.CalculatedPrice;
+            VendorCostHasChanged = other.VendorCostHasChanged;
             Orig_VendorCost = other.Orig_VendorCost;
+            OrigInactiveStatus = other.OrigInactiveStatus;
             PrimaryImage = other.PrimaryImage;
             ProductId = other.ProductId;
             Selected = other.Selected;
@@ -175,16 +178,16 @@ namespace EntityServices.ViewModels
             VariableMinPrice = other.VariableMinPrice;
             VariableMaxPrice = other.VariableMaxPrice;
             IsWebItem = other.IsWebItem;
-            ItemWeight = other.ItemWeight;
             DefaultReturnType = other.DefaultReturnType;
+            LastCost = other.LastCost;
             PreferredMargin = other.PreferredMargin;
             Price = other.Price;
             ProductType = other.ProductType;
-            LastCost = other.LastCost;
             LastPrice = other.LastPrice;
+            ItemWeight = other.ItemWeight;
+            IsWebFeatured = other.IsWebFeatured;
             PrimaryVendorItemNum = other.PrimaryVendorItemNum;
             IsWebPublished = other.IsWebPublished;
-            IsWebFeatured = other.IsWebFeatured;
         }
         public ProductViewModel(viewProductCatalog viewProductCatalog)
         {
@@ -256,6 +259,7 @@ namespace EntityServices.ViewModels
             Sku = viewProductQuickInfo.Sku;
             SkuExtended = viewProductQuickInfo.SkuExtended;
         }
+        public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public string Dimensions { get => Get<string>(); set => Set(value); }
         public bool EnableSN { get => Get<bool>(); set => Set(value); }
         public decimal InitialPrice { get => Get<decimal>(); set => Set(value); }
@@ -266,10 +270,12 @@ namespace EntityServices.ViewModels
         public decimal MarkupCostMaintain { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCostPercent { get => Get<decimal>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
+        public decimal Orig_CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public decimal? Orig_VendorCost { get => Get<decimal?>(); set => Set(value); }
         public string PrimaryImage { get => Get<string>(); set => Set(value); }
         public short SkuGenerationType { get => Get<short>(); set => Set(value); }
         public decimal? VendorCost { get => Get<decimal?>(); set => Set(value); }
+        public bool VendorCostHasChanged { get => Get<bool>(); set => Set(value); }
         public void Update(Product product)
         {
             AllowPriceChange = product.AllowPriceChange;

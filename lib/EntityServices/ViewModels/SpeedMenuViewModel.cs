@@ -19,8 +19,8 @@ namespace EntityServices.ViewModels
             Inactive = other.Inactive;
             Id = other.Id;
             Rows = other.Rows;
-            PageName = other.PageName;
             Cols = other.Cols;
+            PageName = other.PageName;
         }
         public string Cols { get => Get<string>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
