@@ -8,9 +8,6 @@ namespace EntityServices.DTO
 {
     public class ASPDNSF_ProductSearchDTO : IDataTransmissionObject
     {
-        public ASPDNSF_ProductSearchDTO()
-        {
-        }
         public ASPDNSF_ProductSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -20,9 +17,6 @@ namespace EntityServices.DTO
 
     public class ASPDNSF_ShippingMethodSearchDTO : IDataTransmissionObject
     {
-        public ASPDNSF_ShippingMethodSearchDTO()
-        {
-        }
         public ASPDNSF_ShippingMethodSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -32,9 +26,6 @@ namespace EntityServices.DTO
 
     public class ASPDNSF_VariantSearchDTO : IDataTransmissionObject
     {
-        public ASPDNSF_VariantSearchDTO()
-        {
-        }
         public ASPDNSF_VariantSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -45,9 +36,6 @@ namespace EntityServices.DTO
 
     public class Api2Cart_OrderSearchDTO : IDataTransmissionObject
     {
-        public Api2Cart_OrderSearchDTO()
-        {
-        }
         public Api2Cart_OrderSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -58,9 +46,6 @@ namespace EntityServices.DTO
 
     public class Api2Cart_ProductSearchDTO : IDataTransmissionObject
     {
-        public Api2Cart_ProductSearchDTO()
-        {
-        }
         public Api2Cart_ProductSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -71,9 +56,6 @@ namespace EntityServices.DTO
 
     public class Api2Cart_VariantSearchDTO : IDataTransmissionObject
     {
-        public Api2Cart_VariantSearchDTO()
-        {
-        }
         public Api2Cart_VariantSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -114,9 +96,6 @@ namespace EntityServices.DTO
 
     public class DepartmentSearchDTO : IDataTransmissionObject
     {
-        public DepartmentSearchDTO()
-        {
-        }
         public DepartmentSearchDTO(long companyCode, string departmentCode)
         {
             CompanyCode = companyCode;
@@ -128,9 +107,6 @@ namespace EntityServices.DTO
 
     public class DocTrailerTemplateSearchDTO : IDataTransmissionObject
     {
-        public DocTrailerTemplateSearchDTO()
-        {
-        }
         public DocTrailerTemplateSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -147,9 +123,6 @@ namespace EntityServices.DTO
 
     public class EmailConfigSearchDTO : IDataTransmissionObject
     {
-        public EmailConfigSearchDTO()
-        {
-        }
         public EmailConfigSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -160,9 +133,6 @@ namespace EntityServices.DTO
 
     public class EmailTemplateSearchDTO : IDataTransmissionObject
     {
-        public EmailTemplateSearchDTO()
-        {
-        }
         public EmailTemplateSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -173,9 +143,6 @@ namespace EntityServices.DTO
 
     public class FullCatalogSearchConfigSearchDTO : IDataTransmissionObject
     {
-        public FullCatalogSearchConfigSearchDTO()
-        {
-        }
         public FullCatalogSearchConfigSearchDTO(long compCode)
         {
             CompanyCode = compCode;
@@ -192,9 +159,6 @@ namespace EntityServices.DTO
 
     public class InvStoreQtyAuditSearchDTO : IDataTransmissionObject
     {
-        public InvStoreQtyAuditSearchDTO()
-        {
-        }
         public InvStoreQtyAuditSearchDTO(long invGroupId, long? invStoreQtyId)
         {
             InvGroupId = invGroupId;
@@ -209,9 +173,6 @@ namespace EntityServices.DTO
 
     public class InvStoreQtySearchDTO : IDataTransmissionObject
     {
-        public InvStoreQtySearchDTO()
-        {
-        }
         public InvStoreQtySearchDTO(long companyCode, long productId, long invGroupId)
         {
             CompanyCode = companyCode;
@@ -232,9 +193,6 @@ namespace EntityServices.DTO
 
     public class ProductSearchDTO : IDataTransmissionObject
     {
-        public ProductSearchDTO()
-        {
-        }
         public ProductSearchDTO(int resultsMax, int resultsPerPage)
         {
             ResultsMax = resultsMax;
@@ -265,9 +223,6 @@ namespace EntityServices.DTO
 
     public class QBD_ConfigSearchDTO : IDataTransmissionObject
     {
-        public QBD_ConfigSearchDTO()
-        {
-        }
         public QBD_ConfigSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -277,9 +232,6 @@ namespace EntityServices.DTO
 
     public class QB_AccountMasterSearchDTO : IDataTransmissionObject
     {
-        public QB_AccountMasterSearchDTO()
-        {
-        }
         public QB_AccountMasterSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -289,9 +241,6 @@ namespace EntityServices.DTO
 
     public class QB_ClassMasterSearchDTO : IDataTransmissionObject
     {
-        public QB_ClassMasterSearchDTO()
-        {
-        }
         public QB_ClassMasterSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -301,9 +250,6 @@ namespace EntityServices.DTO
 
     public class QB_CustomerMasterSearchDTO : IDataTransmissionObject
     {
-        public QB_CustomerMasterSearchDTO()
-        {
-        }
         public QB_CustomerMasterSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -314,9 +260,6 @@ namespace EntityServices.DTO
 
     public class QB_ItemMasterSearchDTO : IDataTransmissionObject
     {
-        public QB_ItemMasterSearchDTO()
-        {
-        }
         public QB_ItemMasterSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -326,9 +269,6 @@ namespace EntityServices.DTO
 
     public class QB_PaymentSearchDTO : IDataTransmissionObject
     {
-        public QB_PaymentSearchDTO()
-        {
-        }
         public QB_PaymentSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -338,9 +278,6 @@ namespace EntityServices.DTO
 
     public class QB_SyncHistorySearchDTO : IDataTransmissionObject
     {
-        public QB_SyncHistorySearchDTO()
-        {
-        }
         public QB_SyncHistorySearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -352,9 +289,6 @@ namespace EntityServices.DTO
 
     public class QB_TaxCodeSearchDTO : IDataTransmissionObject
     {
-        public QB_TaxCodeSearchDTO()
-        {
-        }
         public QB_TaxCodeSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -364,9 +298,6 @@ namespace EntityServices.DTO
 
     public class QB_UnPaidInvoiceSearchDTO : IDataTransmissionObject
     {
-        public QB_UnPaidInvoiceSearchDTO()
-        {
-        }
         public QB_UnPaidInvoiceSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -376,9 +307,6 @@ namespace EntityServices.DTO
 
     public class QB_VendorMasterSearchDTO : IDataTransmissionObject
     {
-        public QB_VendorMasterSearchDTO()
-        {
-        }
         public QB_VendorMasterSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -388,9 +316,6 @@ namespace EntityServices.DTO
 
     public class QbCredentialSearchDTO : IDataTransmissionObject
     {
-        public QbCredentialSearchDTO()
-        {
-        }
         public QbCredentialSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -400,9 +325,6 @@ namespace EntityServices.DTO
 
     public class QbExportAccountSearchDTO : IDataTransmissionObject
     {
-        public QbExportAccountSearchDTO()
-        {
-        }
         public QbExportAccountSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -413,9 +335,6 @@ namespace EntityServices.DTO
 
     public class QbExportHistorySearchDTO : IDataTransmissionObject
     {
-        public QbExportHistorySearchDTO()
-        {
-        }
         public QbExportHistorySearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -426,9 +345,6 @@ namespace EntityServices.DTO
 
     public class QbExportInvGroupSearchDTO : IDataTransmissionObject
     {
-        public QbExportInvGroupSearchDTO()
-        {
-        }
         public QbExportInvGroupSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -440,9 +356,6 @@ namespace EntityServices.DTO
 
     public class QbExportSetSearchDTO : IDataTransmissionObject
     {
-        public QbExportSetSearchDTO()
-        {
-        }
         public QbExportSetSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -457,9 +370,6 @@ namespace EntityServices.DTO
 
     public class ReportDefinitionSearchDTO : IDataTransmissionObject
     {
-        public ReportDefinitionSearchDTO()
-        {
-        }
         public ReportDefinitionSearchDTO(string reportName, long companyCode)
         {
             ReportName = reportName;
@@ -493,9 +403,6 @@ namespace EntityServices.DTO
 
     public class Shift4SettingSearchDTO : IDataTransmissionObject
     {
-        public Shift4SettingSearchDTO()
-        {
-        }
         public Shift4SettingSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -511,9 +418,6 @@ namespace EntityServices.DTO
 
     public class SmsConfigSearchDTO : IDataTransmissionObject
     {
-        public SmsConfigSearchDTO()
-        {
-        }
         public SmsConfigSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -529,9 +433,6 @@ namespace EntityServices.DTO
 
     public class SubCategorySearchDTO : IDataTransmissionObject
     {
-        public SubCategorySearchDTO()
-        {
-        }
         public SubCategorySearchDTO(long companyCode, string categoryCode, string subCategoryCode)
         {
             CompanyCode = companyCode;
@@ -545,9 +446,6 @@ namespace EntityServices.DTO
 
     public class TaxRateSearchDTO : IDataTransmissionObject
     {
-        public TaxRateSearchDTO()
-        {
-        }
         public TaxRateSearchDTO(string state, string zip)
         {
             State = state;
@@ -559,9 +457,6 @@ namespace EntityServices.DTO
 
     public class TenderTypeSearchDTO : IDataTransmissionObject
     {
-        public TenderTypeSearchDTO()
-        {
-        }
         public TenderTypeSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -604,9 +499,6 @@ namespace EntityServices.DTO
 
     public class VendorSearchDTO : IDataTransmissionObject
     {
-        public VendorSearchDTO()
-        {
-        }
         public VendorSearchDTO(string vendor)
         {
             Vendor = vendor;
@@ -620,9 +512,6 @@ namespace EntityServices.DTO
 
     public class ViewInvStoreQtySearchDTO : IDataTransmissionObject
     {
-        public ViewInvStoreQtySearchDTO()
-        {
-        }
         public ViewInvStoreQtySearchDTO(long companyCode, List<long> invIdList)
         {
             CompanyCode = companyCode;
@@ -637,9 +526,6 @@ namespace EntityServices.DTO
 
     public class ViewStoreQtyAuditSearchDTO : IDataTransmissionObject
     {
-        public ViewStoreQtyAuditSearchDTO()
-        {
-        }
         public ViewStoreQtyAuditSearchDTO(long companyCode, List<long> invGroupIds, DateTime startDate, DateTime endDate)
         {
             CompanyCode = companyCode;
@@ -656,9 +542,6 @@ namespace EntityServices.DTO
 
     public class WebQtyPushRequestSearchDTO : IDataTransmissionObject
     {
-        public WebQtyPushRequestSearchDTO()
-        {
-        }
         public WebQtyPushRequestSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -670,9 +553,6 @@ namespace EntityServices.DTO
 
     public class WebStoreProviderSearchDTO : IDataTransmissionObject
     {
-        public WebStoreProviderSearchDTO()
-        {
-        }
         public WebStoreProviderSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -690,9 +570,6 @@ namespace EntityServices.DTO
 
     public class WorkstationSearchDTO : IDataTransmissionObject
     {
-        public WorkstationSearchDTO()
-        {
-        }
         public WorkstationSearchDTO(long companyCode, long invGroupId, bool includeInactive)
         {
             CompanyCode = companyCode;
@@ -713,9 +590,6 @@ namespace EntityServices.DTO
 
     public class procBeginQtyByDateSearchDTO : IDataTransmissionObject
     {
-        public procBeginQtyByDateSearchDTO()
-        {
-        }
         public procBeginQtyByDateSearchDTO(long companyCode, DateTime selectedDate, long invGroupId)
         {
             CompanyCode = companyCode;
@@ -741,9 +615,6 @@ namespace EntityServices.DTO
 
     public class procDashboardSalesCompSearchDTO : IDataTransmissionObject
     {
-        public procDashboardSalesCompSearchDTO()
-        {
-        }
         public procDashboardSalesCompSearchDTO(long testVal)
         {
             TestVal = testVal;
@@ -775,9 +646,6 @@ namespace EntityServices.DTO
 
     public class procGetStylesByInvGroupIdSearchDTO : IDataTransmissionObject
     {
-        public procGetStylesByInvGroupIdSearchDTO()
-        {
-        }
         public procGetStylesByInvGroupIdSearchDTO(long fromInvGroupId)
         {
             FromInvGroupId = fromInvGroupId;
@@ -787,9 +655,6 @@ namespace EntityServices.DTO
 
     public class procGetTransferStyleItemsSearchDTO : IDataTransmissionObject
     {
-        public procGetTransferStyleItemsSearchDTO()
-        {
-        }
         public procGetTransferStyleItemsSearchDTO(long companyCode, string sku, long fromInvGroupId, long toInvGroupId)
         {
             CompanyCode = companyCode;
@@ -805,9 +670,6 @@ namespace EntityServices.DTO
 
     public class procGiftCardHistorySearchDTO : IDataTransmissionObject
     {
-        public procGiftCardHistorySearchDTO()
-        {
-        }
         public procGiftCardHistorySearchDTO(long companyCode, DateTime getStartDate, DateTime getEndDate)
         {
             CompanyCode = companyCode;
@@ -821,9 +683,6 @@ namespace EntityServices.DTO
 
     public class procInvQtyAuditsByDeptSearchDTO : IDataTransmissionObject
     {
-        public procInvQtyAuditsByDeptSearchDTO()
-        {
-        }
         public procInvQtyAuditsByDeptSearchDTO(long companyCode, DateTime startDate, DateTime endDate, bool byStore, string invGroupIdList, string detailLevel)
         {
             CompanyCode = companyCode;
@@ -848,9 +707,6 @@ namespace EntityServices.DTO
 
     public class procNextTransactionNumberGetSearchDTO : IDataTransmissionObject
     {
-        public procNextTransactionNumberGetSearchDTO()
-        {
-        }
         public procNextTransactionNumberGetSearchDTO(long workstationId)
         {
             WorkstationId = workstationId;
@@ -860,9 +716,6 @@ namespace EntityServices.DTO
 
     public class procProductSalesByVendorInvGroupAndDateSearchDTO : IDataTransmissionObject
     {
-        public procProductSalesByVendorInvGroupAndDateSearchDTO()
-        {
-        }
         public procProductSalesByVendorInvGroupAndDateSearchDTO(long companyCode, long invGroupId, long vendorId, DateTime startDate, DateTime endDate)
         {
             CompanyCode = companyCode;
@@ -886,9 +739,6 @@ namespace EntityServices.DTO
 
     public class procQbUnsyncedArSearchDTO : IDataTransmissionObject
     {
-        public procQbUnsyncedArSearchDTO()
-        {
-        }
         public procQbUnsyncedArSearchDTO(DateTime getStartDate_Unsynced, DateTime getEndDate_Unsynced)
         {
             GetStartDate_Unsynced = getStartDate_Unsynced;
@@ -913,9 +763,6 @@ namespace EntityServices.DTO
 
     public class procStoreMarkdownReportDataSearchDTO : IDataTransmissionObject
     {
-        public procStoreMarkdownReportDataSearchDTO()
-        {
-        }
         public procStoreMarkdownReportDataSearchDTO(long companyCode, DateTime getStartDate, DateTime getEndDate)
         {
             CompanyCode = companyCode;
@@ -929,9 +776,6 @@ namespace EntityServices.DTO
 
     public class procStoreSalesSearchDTO : IDataTransmissionObject
     {
-        public procStoreSalesSearchDTO()
-        {
-        }
         public procStoreSalesSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate)
         {
             CompanyCode = companyCode;
@@ -947,9 +791,6 @@ namespace EntityServices.DTO
 
     public class procTopDepartmentsBySalesSearchDTO : IDataTransmissionObject
     {
-        public procTopDepartmentsBySalesSearchDTO()
-        {
-        }
         public procTopDepartmentsBySalesSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate, int topCount)
         {
             CompanyCode = companyCode;
@@ -967,9 +808,6 @@ namespace EntityServices.DTO
 
     public class procTopProductSalesSearchDTO : IDataTransmissionObject
     {
-        public procTopProductSalesSearchDTO()
-        {
-        }
         public procTopProductSalesSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate, int topCount)
         {
             CompanyCode = companyCode;
@@ -987,9 +825,6 @@ namespace EntityServices.DTO
 
     public class procTotalProductQuantitiesSoldByDateRangeSearchDTO : IDataTransmissionObject
     {
-        public procTotalProductQuantitiesSoldByDateRangeSearchDTO()
-        {
-        }
         public procTotalProductQuantitiesSoldByDateRangeSearchDTO(long companyCode, DateTime startDate, DateTime endDate, string transactionStatus, int topCount)
         {
             CompanyCode = companyCode;
@@ -1007,9 +842,6 @@ namespace EntityServices.DTO
 
     public class procTotalSalesByDateRangeSearchDTO : IDataTransmissionObject
     {
-        public procTotalSalesByDateRangeSearchDTO()
-        {
-        }
         public procTotalSalesByDateRangeSearchDTO(long companyCode, string transactionStatus, DateTime startDate, DateTime endDate)
         {
             CompanyCode = companyCode;
@@ -1025,9 +857,6 @@ namespace EntityServices.DTO
 
     public class procTransDiscGrpByStoreDeptSearchDTO : IDataTransmissionObject
     {
-        public procTransDiscGrpByStoreDeptSearchDTO()
-        {
-        }
         public procTransDiscGrpByStoreDeptSearchDTO(long companyCode, string transactionType, string transactionStatus, DateTime startDate, DateTime endDate)
         {
             CompanyCode = companyCode;
@@ -1045,9 +874,6 @@ namespace EntityServices.DTO
 
     public class viewASPDNSF_AutoMapOrderItemSearchDTO : IDataTransmissionObject
     {
-        public viewASPDNSF_AutoMapOrderItemSearchDTO()
-        {
-        }
         public viewASPDNSF_AutoMapOrderItemSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1059,9 +885,6 @@ namespace EntityServices.DTO
 
     public class viewASPDNSF_OrderItemMappingSearchDTO : IDataTransmissionObject
     {
-        public viewASPDNSF_OrderItemMappingSearchDTO()
-        {
-        }
         public viewASPDNSF_OrderItemMappingSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1072,9 +895,6 @@ namespace EntityServices.DTO
 
     public class viewApi2Cart_AutoMapVariantSearchDTO : IDataTransmissionObject
     {
-        public viewApi2Cart_AutoMapVariantSearchDTO()
-        {
-        }
         public viewApi2Cart_AutoMapVariantSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1110,9 +930,6 @@ namespace EntityServices.DTO
 
     public class viewCustomerAddressSearchDTO : IDataTransmissionObject
     {
-        public viewCustomerAddressSearchDTO()
-        {
-        }
         public viewCustomerAddressSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1152,9 +969,6 @@ namespace EntityServices.DTO
 
     public class viewInvGroupDetailsSearchDTO : IDataTransmissionObject
     {
-        public viewInvGroupDetailsSearchDTO()
-        {
-        }
         public viewInvGroupDetailsSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1166,9 +980,6 @@ namespace EntityServices.DTO
 
     public class viewInvStoreQtyAuditSearchDTO : IDataTransmissionObject
     {
-        public viewInvStoreQtyAuditSearchDTO()
-        {
-        }
         public viewInvStoreQtyAuditSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1188,9 +999,6 @@ namespace EntityServices.DTO
 
     public class viewProductBarcodeSearchDTO : IDataTransmissionObject
     {
-        public viewProductBarcodeSearchDTO()
-        {
-        }
         public viewProductBarcodeSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1223,9 +1031,6 @@ namespace EntityServices.DTO
 
     public class viewProductOrderedByDateSearchDTO : IDataTransmissionObject
     {
-        public viewProductOrderedByDateSearchDTO()
-        {
-        }
         public viewProductOrderedByDateSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1242,9 +1047,6 @@ namespace EntityServices.DTO
 
     public class viewProductSalesSearchDTO : IDataTransmissionObject
     {
-        public viewProductSalesSearchDTO()
-        {
-        }
         public viewProductSalesSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1257,9 +1059,6 @@ namespace EntityServices.DTO
 
     public class viewProductSizeColorCombinationsSearchDTO : IDataTransmissionObject
     {
-        public viewProductSizeColorCombinationsSearchDTO()
-        {
-        }
         public viewProductSizeColorCombinationsSearchDTO(long companyCode, string sku)
         {
             CompanyCode = companyCode;
@@ -1271,9 +1070,6 @@ namespace EntityServices.DTO
 
     public class viewProductVendorFullDetailSearchDTO : IDataTransmissionObject
     {
-        public viewProductVendorFullDetailSearchDTO()
-        {
-        }
         public viewProductVendorFullDetailSearchDTO(long companyCode, string skuExtended)
         {
             CompanyCode = companyCode;
@@ -1287,9 +1083,6 @@ namespace EntityServices.DTO
 
     public class viewProductVendorSimpleSearchDTO : IDataTransmissionObject
     {
-        public viewProductVendorSimpleSearchDTO()
-        {
-        }
         public viewProductVendorSimpleSearchDTO(long id)
         {
             Id = id;
@@ -1299,9 +1092,6 @@ namespace EntityServices.DTO
 
     public class viewPurchaseOrderFullDetailSearchDTO : IDataTransmissionObject
     {
-        public viewPurchaseOrderFullDetailSearchDTO()
-        {
-        }
         public viewPurchaseOrderFullDetailSearchDTO(long id)
         {
             Id = id;
@@ -1314,9 +1104,6 @@ namespace EntityServices.DTO
 
     public class viewQuickBooksCustomerArSearchDTO : IDataTransmissionObject
     {
-        public viewQuickBooksCustomerArSearchDTO()
-        {
-        }
         public viewQuickBooksCustomerArSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1328,9 +1115,6 @@ namespace EntityServices.DTO
 
     public class viewQuickBooksCustomerArVoidsSearchDTO : IDataTransmissionObject
     {
-        public viewQuickBooksCustomerArVoidsSearchDTO()
-        {
-        }
         public viewQuickBooksCustomerArVoidsSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1342,9 +1126,6 @@ namespace EntityServices.DTO
 
     public class viewQuickBooksReceivingSearchDTO : IDataTransmissionObject
     {
-        public viewQuickBooksReceivingSearchDTO()
-        {
-        }
         public viewQuickBooksReceivingSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1356,9 +1137,6 @@ namespace EntityServices.DTO
 
     public class viewQuickBooksStoreDailySummarySearchDTO : IDataTransmissionObject
     {
-        public viewQuickBooksStoreDailySummarySearchDTO()
-        {
-        }
         public viewQuickBooksStoreDailySummarySearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1370,9 +1148,6 @@ namespace EntityServices.DTO
 
     public class viewQuickBooksTenderSearchDTO : IDataTransmissionObject
     {
-        public viewQuickBooksTenderSearchDTO()
-        {
-        }
         public viewQuickBooksTenderSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1384,9 +1159,6 @@ namespace EntityServices.DTO
 
     public class viewQuickBooksUnpaidInvoiceSearchDTO : IDataTransmissionObject
     {
-        public viewQuickBooksUnpaidInvoiceSearchDTO()
-        {
-        }
         public viewQuickBooksUnpaidInvoiceSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1410,9 +1182,6 @@ namespace EntityServices.DTO
 
     public class viewReceivingFullDetailSearchDTO : IDataTransmissionObject
     {
-        public viewReceivingFullDetailSearchDTO()
-        {
-        }
         public viewReceivingFullDetailSearchDTO(long receivingId)
         {
             ReceivingId = receivingId;
@@ -1425,9 +1194,6 @@ namespace EntityServices.DTO
 
     public class viewSerialNumberAuditSearchDTO : IDataTransmissionObject
     {
-        public viewSerialNumberAuditSearchDTO()
-        {
-        }
         public viewSerialNumberAuditSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1453,9 +1219,6 @@ namespace EntityServices.DTO
 
     public class viewStoreTransactionAmountsSearchDTO : IDataTransmissionObject
     {
-        public viewStoreTransactionAmountsSearchDTO()
-        {
-        }
         public viewStoreTransactionAmountsSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;
@@ -1475,9 +1238,6 @@ namespace EntityServices.DTO
 
     public class viewTransactionFullDetailSearchDTO : IDataTransmissionObject
     {
-        public viewTransactionFullDetailSearchDTO()
-        {
-        }
         public viewTransactionFullDetailSearchDTO(long companyCode)
         {
             CompanyCode = companyCode;

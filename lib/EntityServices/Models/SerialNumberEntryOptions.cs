@@ -2,9 +2,6 @@ namespace EntityServices.Models
 {
     public class SerialNumberEntryOptions
     {
-        public SerialNumberEntryOptions()
-        {
-        }
         public SerialNumberEntryOptions(System.Drawing.Icon icon)
         {
             Icon = icon;

@@ -44,10 +44,10 @@ namespace EntityServices.ViewModels
             AverageCost = other.AverageCost;
             LastCost = other.LastCost;
             WholesalePrice = other.WholesalePrice;
-            Size2 = other.Size2;
             Color = other.Color;
             Size1 = other.Size1;
             Description = other.Description;
+            Size2 = other.Size2;
         }
         public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
         {

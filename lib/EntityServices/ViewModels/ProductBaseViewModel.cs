@@ -160,15 +160,15 @@ namespace EntityServices.ViewModels
             VariableMinPrice = other.VariableMinPrice;
             VariableMaxPrice = other.VariableMaxPrice;
             IsWebItem = other.IsWebItem;
-            DefaultReturnType = other.DefaultReturnType;
             LastCost = other.LastCost;
-            PreferredMargin = other.PreferredMargin;
+            DefaultReturnType = other.DefaultReturnType;
             Price = other.Price;
-            ProductType = other.ProductType;
             LastPrice = other.LastPrice;
+            ProductType = other.ProductType;
+            PreferredMargin = other.PreferredMargin;
             ItemWeight = other.ItemWeight;
-            IsWebFeatured = other.IsWebFeatured;
             PrimaryVendorItemNum = other.PrimaryVendorItemNum;
+            IsWebFeatured = other.IsWebFeatured;
             IsWebPublished = other.IsWebPublished;
         }
         public ProductBaseViewModel(viewProductCatalog viewProductCatalog)

@@ -4,6 +4,9 @@ namespace EntityServices.ViewModels
 {
     public class ProductSearchResultsViewModel : BaseViewModel
     {
+        public ProductSearchResultsViewModel()
+        {
+        }
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }

@@ -18,8 +18,8 @@ namespace EntityServices.ViewModels
             DisplayName = other.DisplayName;
             Inactive = other.Inactive;
             Id = other.Id;
-            Rows = other.Rows;
             Cols = other.Cols;
+            Rows = other.Rows;
             PageName = other.PageName;
         }
         public string Cols { get => Get<string>(); set => Set(value); }

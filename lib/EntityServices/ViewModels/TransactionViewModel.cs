@@ -5,6 +5,9 @@ namespace EntityServices.ViewModels
 {
     public class TransactionViewModel : BaseViewModel
     {
+        public TransactionViewModel()
+        {
+        }
         public TransactionViewModel(viewTransactionFullDetail viewTransactionFullDetail, List<viewTransactionFullDetail> details, string cashierUsername, PrinterLayout printerLayout, bool isReceipt, bool isReprint)
         {
             Id = viewTransactionFullDetail.Id;
