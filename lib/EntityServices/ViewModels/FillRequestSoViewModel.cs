@@ -6,23 +6,23 @@ namespace EntityServices.ViewModels
     {
         public FillRequestSoViewModel(FillRequestSoViewModel other)
         {
-            StoreName = other.StoreName;
-            InvGroupId = other.InvGroupId;
-            ProductId = other.ProductId;
-            Id = other.Id;
-            QtyRequested = other.QtyRequested;
             FillRequestIds = other.FillRequestIds;
+            Id = other.Id;
+            InvGroupId = other.InvGroupId;
             IsUOM = other.IsUOM;
+            ProductId = other.ProductId;
+            QtyRequested = other.QtyRequested;
+            StoreName = other.StoreName;
         }
         public FillRequestSoViewModel(FillRequestSoViewModel other, decimal qtyRequested)
         {
-            StoreName = other.StoreName;
-            InvGroupId = other.InvGroupId;
-            ProductId = other.ProductId;
-            Id = other.Id;
-            QtyRequested = other.QtyRequested;
             FillRequestIds = other.FillRequestIds;
+            Id = other.Id;
+            InvGroupId = other.InvGroupId;
             IsUOM = other.IsUOM;
+            ProductId = other.ProductId;
+            QtyRequested = other.QtyRequested;
+            StoreName = other.StoreName;
             QtyRequested = qtyRequested;
         }
         public List<long> FillRequestIds { get => GetList<List<long>>(); set => Set(value); }

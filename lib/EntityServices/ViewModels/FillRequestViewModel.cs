@@ -6,21 +6,21 @@ namespace EntityServices.ViewModels
     {
         public FillRequestViewModel(FillRequestViewModel other)
         {
-            StoreName = other.StoreName;
+            FillRequestIds = other.FillRequestIds;
+            Id = other.Id;
             InvGroupId = other.InvGroupId;
             ProductId = other.ProductId;
-            FillRequestIds = other.FillRequestIds;
             QtyRequested = other.QtyRequested;
-            Id = other.Id;
+            StoreName = other.StoreName;
         }
         public FillRequestViewModel(FillRequestViewModel other, decimal qtyRequested)
         {
-            StoreName = other.StoreName;
+            FillRequestIds = other.FillRequestIds;
+            Id = other.Id;
             InvGroupId = other.InvGroupId;
             ProductId = other.ProductId;
-            FillRequestIds = other.FillRequestIds;
             QtyRequested = other.QtyRequested;
-            Id = other.Id;
+            StoreName = other.StoreName;
             QtyRequested = qtyRequested;
         }
         public List<long> FillRequestIds { get => GetList<List<long>>(); set => Set(value); }

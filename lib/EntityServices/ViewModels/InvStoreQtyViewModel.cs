@@ -19,35 +19,35 @@ namespace EntityServices.ViewModels
         }
         public InvStoreQtyViewModel(InvStoreQtyViewModel other)
         {
-            InvGroupId = other.InvGroupId;
-            Id = other.Id;
-            StorePrice = other.StorePrice;
-            UseStorePrice = other.UseStorePrice;
-            Min = other.Min;
-            Max = other.Max;
+            AverageCost = other.AverageCost;
             BinInfo = other.BinInfo;
-            Selected = other.Selected;
-            ProductId = other.ProductId;
-            StoreQuantity = other.StoreQuantity;
-            FillToMinQty = other.FillToMinQty;
+            CatalogPrice = other.CatalogPrice;
+            Color = other.Color;
+            Department = other.Department;
+            Description = other.Description;
             FillToMaxQty = other.FillToMaxQty;
+            FillToMinQty = other.FillToMinQty;
+            Id = other.Id;
+            InvGroupId = other.InvGroupId;
             InvGroupName = other.InvGroupName;
-            SkuExtended = other.SkuExtended;
             IsOrderable = other.IsOrderable;
+            LastCost = other.LastCost;
+            Max = other.Max;
+            Min = other.Min;
+            MinAdvertisedPrice = other.MinAdvertisedPrice;
+            OnOrderQty = other.OnOrderQty;
+            ProductId = other.ProductId;
+            Selected = other.Selected;
+            Size1 = other.Size1;
+            Size2 = other.Size2;
+            Sku = other.Sku;
+            SkuExtended = other.SkuExtended;
+            StorePrice = other.StorePrice;
+            StoreQuantity = other.StoreQuantity;
             StoreQuantity_Decimal = other.StoreQuantity_Decimal;
             UOMStoreQty = other.UOMStoreQty;
-            OnOrderQty = other.OnOrderQty;
-            Department = other.Department;
-            Sku = other.Sku;
-            CatalogPrice = other.CatalogPrice;
-            MinAdvertisedPrice = other.MinAdvertisedPrice;
-            AverageCost = other.AverageCost;
-            LastCost = other.LastCost;
+            UseStorePrice = other.UseStorePrice;
             WholesalePrice = other.WholesalePrice;
-            Color = other.Color;
-            Size1 = other.Size1;
-            Description = other.Description;
-            Size2 = other.Size2;
         }
         public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
         {

@@ -29,9 +29,9 @@ namespace EntityServices.ViewModels
         public decimal FreightSpreadAmount { get => Get<decimal>(); set => Set(value); }
         public string MfgPartNum { get => Get<string>(); set => Set(value); }
         public int OrderCaseQty { get => Get<int>(); set => Set(value); }
-        public decimal OrderQuantity { get => Get<decimal>(); set => Set(value); }
+        public int OrderQuantity { get => Get<int>(); set => Set(value); }
         public int OrderQuantity_Int { get => Get<int>(); set => Set(value); }
-        public int PreviousReceived { get => Get<int>(); set => Set(value); }
+        public decimal PreviousReceived { get => Get<decimal>(); set => Set(value); }
         public int PreviousReceived_Int { get => Get<int>(); set => Set(value); }
         public bool PrintLabels { get => Get<bool>(); set => Set(value); }
         public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }

@@ -7,28 +7,28 @@ namespace EntityServices.ViewModels
     {
         public SpeedMenuPageItemViewModel(SpeedMenuPageItemViewModel other)
         {
-            Description = other.Description;
-            VisibleOnMenu = other.VisibleOnMenu;
-            Guid = other.Guid;
-            TileSize = other.TileSize;
-            IsNew = other.IsNew;
-            MarkedForDeletion = other.MarkedForDeletion;
-            ShowSKU = other.ShowSKU;
-            Size1 = other.Size1;
-            Size2 = other.Size2;
             Color = other.Color;
             ColorARGB = other.ColorARGB;
+            Description = other.Description;
             FontColorARGB = other.FontColorARGB;
-            SkuExtended = other.SkuExtended;
-            ShowSize = other.ShowSize;
             FormattedSize = other.FormattedSize;
-            ShowColor = other.ShowColor;
-            ShowPrice = other.ShowPrice;
-            Price = other.Price;
-            ShowImage = other.ShowImage;
+            Guid = other.Guid;
             ImageUrl = other.ImageUrl;
             Index = other.Index;
+            IsNew = other.IsNew;
+            MarkedForDeletion = other.MarkedForDeletion;
+            Price = other.Price;
             ProductId = other.ProductId;
+            ShowColor = other.ShowColor;
+            ShowImage = other.ShowImage;
+            ShowPrice = other.ShowPrice;
+            ShowSKU = other.ShowSKU;
+            ShowSize = other.ShowSize;
+            Size1 = other.Size1;
+            Size2 = other.Size2;
+            SkuExtended = other.SkuExtended;
+            TileSize = other.TileSize;
+            VisibleOnMenu = other.VisibleOnMenu;
         }
         public SpeedMenuPageItemViewModel(int index)
         {

@@ -15,12 +15,12 @@ namespace EntityServices.ViewModels
         }
         public SpeedMenuViewModel(SpeedMenuViewModel other, bool isNew)
         {
-            DisplayName = other.DisplayName;
-            Inactive = other.Inactive;
-            Id = other.Id;
             Cols = other.Cols;
-            Rows = other.Rows;
+            DisplayName = other.DisplayName;
+            Id = other.Id;
+            Inactive = other.Inactive;
             PageName = other.PageName;
+            Rows = other.Rows;
         }
         public string Cols { get => Get<string>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
