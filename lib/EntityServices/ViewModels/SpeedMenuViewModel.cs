@@ -15,10 +15,10 @@ namespace EntityServices.ViewModels
         }
         public SpeedMenuViewModel(SpeedMenuViewModel other, bool isNew)
         {
-            DisplayName = other.DisplayName;
-            Inactive = other.Inactive;
-            Id = other.Id;
             Cols = other.Cols;
+            DisplayName = other.DisplayName;
+            Id = other.Id;
+            Inactive = other.Inactive;
             PageName = other.PageName;
             Rows = other.Rows;
         }
