@@ -139,7 +139,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                     // Newest first. The grid is bound to this exact list, so grid data-source
                     // indexes line up with _orders indexes.
                     _orders = _orders.OrderByDescending(o => o.CreatedAt).ToList();
-                    gridControl1.DataSource = _orders;
+                    gcOrders.DataSource = _orders;
                 }
             }
             catch (Exception ex)

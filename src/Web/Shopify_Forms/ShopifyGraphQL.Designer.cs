@@ -30,6 +30,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
     {
         private void InitializeComponent()
         {
+            this.chkOnlyMapped = new CheckEdit();
             this.navBarControl1 = new NavBarControl();
             this.navBarGroup1 = new NavBarGroup();
             this.navBarItem1 = new NavBarItem();
@@ -212,6 +213,8 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             this.btnLoadBySku = new SimpleButton();
             this.bgwLoadBySku = new BackgroundWorker();
             this.colPrimaryVendor = new GridColumn();
+            this.chkOnlyMapped.Name = "chkOnlyMapped";
+            this.chkOnlyMapped.Text = "Only Mapped";
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Text = "Search";
             this.lblSeach.Name = "lblSeach";
@@ -571,6 +574,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             this.tabPageSetWebItems.Text = "Set Web Items";
             this.tabControl.TabPages.Add(this.tabPageSetWebItems);
             var flow = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, AutoSize = true };
+            flow.Controls.Add(this.chkOnlyMapped);
             flow.Controls.Add(this.btnSearch);
             flow.Controls.Add(this.lblSeach);
             flow.Controls.Add(this.txtSearchTitle);

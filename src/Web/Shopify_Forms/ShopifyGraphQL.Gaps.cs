@@ -1,0 +1,110 @@
+using DevExpress.XtraEditors;
+using EntityServices.ViewModels;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Newtonsoft.Json.Linq;
+using RT2_5.Models;
+using RT_Shopify_Integration.GraphQL;
+using RT_Shopify_Integration.GraphQL.Models;
+using RT_Shopify_Integration.GraphQL.Models.Input;
+using RT_Shopify_Integration.GraphQL.Models.Response;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace HeadOffice2_5.Web.Shopify_Forms
+{
+    public partial class ShopifyGraphQL : XtraForm
+    {
+        private CheckEdit chkOnlyMapped;
+
+        private const string LocationsQuery = "{ locations(first: 50) { nodes { id name } } }";
+
+        private const string ProductCreateMutation = @"mutation productCreate($input: ProductInput!) {
+  productCreate(input: $input) {
+    product { id title vendor }
+    userErrors { field message }
+  }
+}";
+
+        internal static async Task<List<IdName>> FetchLocationsFromShopifyAsync(ShopifyClient client)
+        {
+            var json = JObject.Parse(await DataService.RunGQLMutationAsync(new GraphQLRequest { Query = LocationsQuery }, client));
+            return json.SelectToken("data.locations.nodes")?.ToObject<List<IdName>>() ?? new List<IdName>();
+        }
+
+        internal static ProductVariantsBulkInput BuildVariant(ShopifyWebItemViewModel item)
+        {
+            if (item == null || string.IsNullOrWhiteSpace(item.SkuExtended)) return null;
+            var options = new List<VariantOptionValueInput>();
+            foreach (var (name, value) in new[] { ("Color", item.Color), ("Size", item.Size1), ("Width", item.Size2) })
+            {
+                if (!string.IsNullOrWhiteSpace(value)) options.Add(new VariantOptionValueInput { optionName = name, name = value.Trim() });
+            }
+            if (options.Count == 0) options.Add(new VariantOptionValueInput { optionName = "Title", name = item.SkuExtended });
+            return new ProductVariantsBulkInput
+            {
+                barcode = item.SkuExtended,
+                taxable = item.IsTaxable,
+                optionValues = options,
+                inventoryItem = new InventoryItemInput { sku = item.Sku, tracked = !item.IsNonInventory },
+            };
+        }
+
+        internal static List<ProductOption> BuildOptionsFromVariants(List<ProductVariantsBulkInput> variants)
+        {
+            return variants.SelectMany(v => v.optionValues).GroupBy(o => o.optionName)
+                .Select((g, i) => new ProductOption { Name = g.Key, Position = i + 1, Values = g.Select(o => o.name).Distinct().ToList() })
+                .ToList();
+        }
+
+        internal static GraphQLRequest BuildProductWithVariables(ShopifyWebItemViewModel first, List<ProductOption> options)
+        {
+            return new GraphQLRequest
+            {
+                Query = ProductCreateMutation,
+                Variables = new
+                {
+                    input = new
+                    {
+                        title = first.Description,
+                        vendor = first.PrimaryVendor,
+                        productOptions = options.Select(o => new { name = o.Name, values = o.Values.Select(v => new { name = v }) }),
+                    }
+                }
+            };
+        }
+
+        private Task<string> InventoryItemToggleActivation(string inventoryItemId, string locationId, bool activate)
+        {
+            return DataService.RunGQLMutationAsync(new GraphQLRequest
+            {
+                Query = Mutations.InventoryBulkToggleActivationMutation,
+                Variables = new
+                {
+                    inventoryItemId,
+                    inventoryItemUpdates = new[] { new InventoryBulkToggleActivationInput { locationId = locationId, activate = activate } }
+                }
+            }, shopifyClient);
+        }
+
+        private List<ShopifyWebItemViewModel> GetRTSelected()
+        {
+            return gvRTShopifyItems.GetSelectedRows().Select(h => gvRTShopifyItems.GetDataSourceRowIndex(h))
+                .Where(i => i > -1 && i < _webItems.Count).Select(i => _webItems[i]).ToList();
+        }
+
+        private void RefreshSkuGroupDetails(string sku)
+        {
+            var items = _webItems.Where(i => i.Sku == sku).ToList();
+            if (items.Count == 0) return;
+            RdbQuery query = new RdbQuery(typeof(ShopifyVariant));
+            query.AddClause(ShopifyVariantDataRow.RTProductFKIdEntityColumn, EntityQueryOp.In, items.Select(i => i.ProductId).ToList());
+            var mapped = new HashSet<long>(GlobalPM.Instance.GetEntities<ShopifyVariant>(query, QueryStrategy.DataSourceOnly).Where(v => v.RTProductFKId.HasValue).Select(v => v.RTProductFKId.Value));
+            foreach (var item in items)
+            {
+                item.Mapped = mapped.Contains(item.ProductId);
+            }
+        }
+    }
+}
