@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using HeadOffice2_5.QB_ApiClasses.HelperClass;
 
 namespace HeadOffice2_5.QB_ApiClasses
 {
@@ -21,6 +22,83 @@ namespace HeadOffice2_5.QB_ApiClasses
         private string _arInvoiceUpdateResult;
         private string _arPaymentUpdateResult;
         private string _arCreditMemoUpdateResult;
+        private Dictionary<string, List<QBCls.Models.Customer>> _qbCustomerDictionary = new Dictionary<string, List<QBCls.Models.Customer>>();
+        private List<QBCls.Models.Customer> _rawQbCustomers = new List<QBCls.Models.Customer>();
+        private QBConsole.BAL.BALSyncHistory objHistoryBAL;
+        private QBConsole.BOL.BOLSyncHistory objHistoryBOL;
+        private QBConsole.BAL.BALErrorLog objErrorBAL;
+        private QBConsole.BOL.BOLErrorLog objErrorBOL;
+        private QB_SyncUtility _syncUtility;
+        private DevExpress.XtraEditors.TextEdit txtConnection = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.SimpleButton btnConnect = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnLogOut = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnViewRespMessages = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.BindingSource bsCompanyList = new System.Windows.Forms.BindingSource();
+        private System.Windows.Forms.BindingSource bsTerminalList = new System.Windows.Forms.BindingSource();
+        private System.Windows.Forms.BindingSource bsDepartmentList = new System.Windows.Forms.BindingSource();
+        private System.Windows.Forms.BindingSource bsCustomerList = new System.Windows.Forms.BindingSource();
+        private System.Windows.Forms.BindingSource bsVendorList = new System.Windows.Forms.BindingSource();
+        private System.Windows.Forms.BindingSource bsAccountList_Bank = new System.Windows.Forms.BindingSource();
+        private System.Windows.Forms.BindingSource bsTermsList = new System.Windows.Forms.BindingSource();
+
+        private QB_SyncUtility SyncUtility => _syncUtility ?? (_syncUtility = new QB_SyncUtility());
+
+        private bool CheckCustomer(QB_ApiCustomerInfo customerInfo, ref string customerId, bool createIfMissing)
+        {
+            customerId = string.Empty;
+            if (createIfMissing)
+            {
+                _customerErrorMsg = SyncUtility.CheckCustomer(customerInfo, ref customerId).WarningMessage;
+            }
+            else
+            {
+                _customerErrorMsg = QBCls.QBCustomer.Check_Customer(customerInfo.CustomerDisplayName, ref customerId, new QBCredentialViewModel(_qbCredential));
+            }
+            return !string.IsNullOrEmpty(customerId);
+        }
+
+        private static void AppendItemLine(System.Text.StringBuilder itemInfo, string itemId, decimal amount, string taxType)
+        {
+            if (itemInfo.Length > 0) itemInfo.Append('^');
+            itemInfo.Append(itemId + "==1=" + Math.Abs(amount).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "=" + taxType);
+        }
+
+        private bool ItemsInfo(viewQuickBooksStoreDailySummaryViewModel dr, ref System.Text.StringBuilder itemInfo)
+        {
+            _itemsErrorMsg = string.IsNullOrEmpty(_qbItemId) ? "No QuickBooks sales item is set" : string.Empty;
+            if (_itemsErrorMsg.Length > 0) return false;
+            AppendItemLine(itemInfo, _qbItemId, dr.TransactionSubTotal ?? 0, (dr.Tax ?? 0) != 0 ? "TAX" : "NON");
+            return true;
+        }
+
+        private bool ItemsARCMInfo(viewQuickBooksCustomerArViewModel dr, ref System.Text.StringBuilder itemInfo, string itemId)
+        {
+            _itemsErrorMsg = string.IsNullOrEmpty(itemId) ? "No QuickBooks item is set" : string.Empty;
+            if (_itemsErrorMsg.Length > 0) return false;
+            AppendItemLine(itemInfo, itemId, dr.ArCharges ?? 0, "NON");
+            return true;
+        }
+
+        private string SyncPayment(viewQuickBooksCustomerArViewModel item) => SyncUtility.SyncPayment(item);
+
+        private void SyncPaymentsProcessStart()
+        {
+            var start = _qbCredential.LastSyncArTime;
+            var end = DateTime.Now;
+            using (var service = new viewQuickBooksCustomerArService())
+            {
+                var dto = new viewQuickBooksCustomerArSearchDTO(GlobalPM.Instance.CompanyCode) { DateRangeStart = start, DateRangeEnd = end };
+                var items = service.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                int count = 0;
+                foreach (var item in items)
+                {
+                    _bgSyncAr.ReportProgress(0, $"AR {++count} of {items.Count}");
+                    SyncUtility.SyncCustomerAR(new viewQuickBooksCustomerArViewModel(item));
+                }
+            }
+            _qbCredential.LastSyncArTime = end;
+            GlobalPM.Instance.PersistenceManager.SaveChanges();
+        }
 
         private void LockActionUI(bool locked = true, bool showProgress = false)
         {

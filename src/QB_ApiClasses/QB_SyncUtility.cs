@@ -540,7 +540,7 @@ namespace HeadOffice2_5.QB_ApiClasses
             #endregion
         }
 
-        private string SyncPayment(viewQuickBooksCustomerArViewModel dr)
+        internal string SyncPayment(viewQuickBooksCustomerArViewModel dr)
         {
             #region Synch AR Invoice
 
@@ -679,7 +679,7 @@ namespace HeadOffice2_5.QB_ApiClasses
         /// it is not found. ContinueOn is true only when an id was obtained; exceptions are logged
         /// and return ContinueOn false with no message.
         /// </summary>
-        private MethodResult<Entity> CheckCustomer(QB_ApiCustomerInfo customerInfo, ref string CusID)
+        internal MethodResult<Entity> CheckCustomer(QB_ApiCustomerInfo customerInfo, ref string CusID)
         {
             MethodResult<Entity> result = new MethodResult<Entity>();
             try
