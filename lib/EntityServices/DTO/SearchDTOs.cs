@@ -470,11 +470,6 @@ namespace EntityServices.DTO
         public int ReportType { get; set; }
     }
 
-    public class ResultsDTO : IDataTransmissionObject
-    {
-
-    }
-
     public class RtImageSearchDTO : IDataTransmissionObject
     {
         public bool? Inactive { get; set; }
@@ -482,7 +477,7 @@ namespace EntityServices.DTO
 
     public class SalesArchiveSearchDTO : IDataTransmissionObject
     {
-        public long CustomerId { get; set; }
+        public string CustomerId { get; set; }
         public DateTime? TransactionDate_End { get; set; }
         public DateTime? TransactionDate_Start { get; set; }
     }
@@ -1123,7 +1118,7 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public long CompanyCode { get; set; }
-        public string CustomerCode { get; set; }
+        public long CustomerCode { get; set; }
         public bool? ExcludeInactive { get; set; }
     }
 
@@ -1397,7 +1392,7 @@ namespace EntityServices.DTO
             CompanyCode = companyCode;
         }
         public long CompanyCode { get; set; }
-        public string CustomerCode { get; set; }
+        public long CustomerCode { get; set; }
         public bool? ExcludeFullyPaid { get; set; }
     }
 
@@ -1439,7 +1434,7 @@ namespace EntityServices.DTO
         }
         public DateTime? ActionTimeStamp_end { get; set; }
         public DateTime? ActionTimeStamp_start { get; set; }
-        public string ActionType_list { get; set; }
+        public List<string> ActionType_list { get; set; }
         public long CompanyCode { get; set; }
         public long InvGroupId { get; set; }
         public long ProductId { get; set; }

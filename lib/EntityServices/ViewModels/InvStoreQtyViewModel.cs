@@ -10,8 +10,6 @@ namespace EntityServices.ViewModels
             Id = invStoreQty.Id;
             InvGroupId = invStoreQty.InvGroupId;
             IsOrderable = invStoreQty.IsOrderable;
-            Max = invStoreQty.Max;
-            Min = invStoreQty.Min;
             OnOrderQty = invStoreQty.OnOrderQty;
             ProductId = invStoreQty.ProductId;
             SkuExtended = invStoreQty.SkuExtended;
@@ -47,9 +45,9 @@ namespace EntityServices.ViewModels
             LastCost = other.LastCost;
             WholesalePrice = other.WholesalePrice;
             Color = other.Color;
-            Description = other.Description;
-            Size2 = other.Size2;
             Size1 = other.Size1;
+            Size2 = other.Size2;
+            Description = other.Description;
         }
         public InvStoreQtyViewModel(Product product, long invGroupId, string invGroupName)
         {
@@ -64,6 +62,7 @@ namespace EntityServices.ViewModels
             Sku = product.Sku;
             SkuExtended = product.SkuExtended;
             WholesalePrice = product.WholesalePrice;
+            CatalogPrice = product.Price;
             InvGroupId = invGroupId;
             InvGroupName = invGroupName;
         }
@@ -102,8 +101,8 @@ namespace EntityServices.ViewModels
         public string InvGroupName { get => Get<string>(); set => Set(value); }
         public bool IsOrderable { get => Get<bool>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
-        public decimal Max { get => Get<decimal>(); set => Set(value); }
-        public decimal Min { get => Get<decimal>(); set => Set(value); }
+        public int Max { get => Get<int>(); set => Set(value); }
+        public int Min { get => Get<int>(); set => Set(value); }
         public decimal MinAdvertisedPrice { get => Get<decimal>(); set => Set(value); }
         public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
