@@ -11,28 +11,22 @@ using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
 using RT_CoreUi.Forms;
-using RT2_5.Models.Oops;
-using RT2_5.Models.ViewModels;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
-using RT2_5.Models.ViewModels.Shopify;
 using System.Collections.Generic;
 using IdeaBlade.Util;
 using EntityServices.Api2Cart_v1_1;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using EntityServices.ViewModels.Api2Cart;
 using System.Windows.Forms;
 using static System.Net.Mime.MediaTypeNames;
 using EntityServices.Services;
 using static EntityServices.Utilities.EntityTools;
-using static EntityServices.Api2Cart_v1_1.Shopify;
 using DevExpress.LookAndFeel;
 using RT2_5.Models.Enums;
-using static EntityServices.Utilities.ImageTools;
 
 namespace HeadOffice2_5.ProductCreation
 {

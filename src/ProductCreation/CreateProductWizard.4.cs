@@ -12,14 +12,10 @@ using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using System.Windows.Forms;
-using QBD_Tools.Managers.RT;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.Log;
 using System.Windows;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraBars.Alerter;
-using static QBD_Tools.Managers.RT.QBDInit;
-using static RT2_5.Models.ModelFunctions.ModelFunctions;
 using DevExpress.XtraEditors;
 using PivotSummaryType = DevExpress.Data.PivotGrid.PivotSummaryType;
 
