@@ -188,8 +188,8 @@ CREATE TABLE "Category" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
-    "CategoryCode" text,
-    "DepartmentCode" text,
+    "CategoryCode" bigint,
+    "DepartmentCode" bigint,
     "BrandCode" text,
     "Selected" boolean,
     "Description2" text,
@@ -259,7 +259,8 @@ CREATE TABLE "Comment" (
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationId" bigint,
-    "CreatedBy" bigint
+    "CreatedBy" bigint,
+    "PurchaseOrderId" bigint
 );
 
 CREATE TABLE "CompanyInfo" (
@@ -545,7 +546,9 @@ CREATE TABLE "Customer" (
     "WebId" bigint,
     "ARLimit" numeric(19,4),
     "PrimaryPhone" text,
-    "PrimaryEmailAddr" text
+    "PrimaryEmailAddr" text,
+    "Mobile" text,
+    "Suffix" text
 );
 
 CREATE TABLE "CustomerAddress" (
@@ -600,7 +603,7 @@ CREATE TABLE "Department" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "ShortName" text,
     "LoyaltyMultiplier" numeric(19,4)
 );
@@ -637,7 +640,8 @@ CREATE TABLE "Employee" (
     "CurrentWorkstationId" bigint,
     "FirstName" text,
     "LastName" text,
-    "IsTechnician" boolean
+    "IsTechnician" boolean,
+    "Password" text
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -1053,9 +1057,9 @@ CREATE TABLE "Product" (
     "PrimaryVendorAbvName" text,
     "Color" text,
     "UserVisible" boolean,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
     "SoldAs" text,
     "SkuGenerationType" smallint,
     "ProductStatusId" bigint,
@@ -1116,7 +1120,7 @@ CREATE TABLE "Product" (
     "DepartmentId" bigint,
     "CategoryId" bigint,
     "SubCategoryId" bigint,
-    "ProductTypeId" bigint
+    "ProductType" bigint
 );
 
 CREATE TABLE "ProductAttribute" (
@@ -1555,7 +1559,9 @@ CREATE TABLE "ReceiptTender" (
     "CreatedBy" bigint,
     "TenderTypeId" bigint,
     "TenderType" text,
-    "Amount" numeric(19,4)
+    "Amount" numeric(19,4),
+    "TenderTimeStamp" timestamp,
+    "IsRefunded" boolean
 );
 
 CREATE TABLE "Receiving" (
@@ -1877,7 +1883,7 @@ CREATE TABLE "SubCategory" (
     "Inactive" boolean,
     "Description" text,
     "CategoryId" bigint,
-    "CategoryCode" text
+    "CategoryCode" bigint
 );
 
 CREATE TABLE "TaxRate" (
@@ -2204,7 +2210,7 @@ CREATE TABLE "Workstation" (
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationName" text,
-    "LoggingLevel" integer,
+    "LoggingLevel" text,
     "SalesReceiptLayoutId" bigint,
     "SalesOrderReceiptLayoutId" bigint,
     "EstimateLayoutId" bigint,

@@ -48,7 +48,7 @@ namespace EntityServices.Utilities
                 foreach (var p in productSkus.Where(p => !have.Contains(p.Key)))
                 {
                     found.Add(CreateStoreQuantity(pm, info?.CompanyCode ?? 0, invGroupId, p.Key, p.Value, 0, 0, log, info));
-                    result.Log.Add($"Store quantity made for {p.Value}");
+                    result.Log += $"Store quantity made for {p.Value}" + Environment.NewLine;
                 }
                 result.ResultList.AddRange(found);
             }

@@ -24,8 +24,8 @@ namespace EntityServices.ViewModels
             Size1 = product.Size1;
             Size2 = product.Size2;
             Color = product.Color;
-            DepartmentCode = product.DepartmentCode;
-            CategoryCode = product.CategoryCode;
+            DepartmentCode = product.DepartmentCode?.ToString();
+            CategoryCode = product.CategoryCode?.ToString();
             UDF1 = product.UDF1;
             UDF2 = product.UDF2;
             UDF3 = product.UDF3;

@@ -14,8 +14,8 @@ namespace EntityServices.ViewModels
     {
         public CategoryViewModel(Category category)
         {
-            DepartmentCode = category.DepartmentCode;
-            CategoryCode = category.CategoryCode;
+            DepartmentCode = category.DepartmentCode?.ToString();
+            CategoryCode = category.CategoryCode.ToString();
             Description = category.Description;
         }
         public CategoryViewModel(procGetGeneralLookup procGetGeneralLookup)

@@ -14,7 +14,7 @@ namespace EntityServices.ViewModels
     {
         public DepartmentViewModel(Department department)
         {
-            DepartmentCode = department.DepartmentCode;
+            DepartmentCode = department.DepartmentCode.ToString();
             Description = department.Description;
             ShortName = department.ShortName;
             LoyaltyMultiplier = department.LoyaltyMultiplier;

@@ -63,7 +63,7 @@ namespace EntityServices.ViewModels
             ApplyRestockingFee = product.ApplyRestockingFee;
             EnforceSN = product.EnforceSN;
             SoldAs = product.SoldAs;
-            ProductTypeId = product.ProductTypeId ?? default(long);
+            ProductTypeId = product.ProductType;
             PrimaryVendor = product.PrimaryVendor;
             PrimaryVendorId = product.PrimaryVendorId;
             IsVariablePrice = product.IsVariablePrice;
@@ -74,7 +74,6 @@ namespace EntityServices.ViewModels
             LastCost = product.LastCost;
             DefaultReturnType = product.DefaultReturnType;
             Price = product.Price;
-            ProductType = product.ProductType;
             LastPrice = product.LastPrice;
             PreferredMargin = product.PreferredMargin;
             IsWebPublished = product.IsWebPublished;
@@ -160,7 +159,6 @@ namespace EntityServices.ViewModels
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public int DefaultReturnType { get => Get<int>(); set => Set(value); }
         public decimal Price { get => Get<decimal>(); set => Set(value); }
-        public ProductType ProductType { get => Get<ProductType>(); set => Set(value); }
         public decimal LastPrice { get => Get<decimal>(); set => Set(value); }
         public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
         public bool IsWebPublished { get => Get<bool>(); set => Set(value); }

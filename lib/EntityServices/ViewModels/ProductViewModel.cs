@@ -29,9 +29,9 @@ namespace EntityServices.ViewModels
             Description2 = product.Description2;
             Description3 = product.Description3;
             Description4 = product.Description4;
-            DepartmentCode = product.DepartmentCode;
-            CategoryCode = product.CategoryCode;
-            SubCategoryCode = product.SubCategoryCode;
+            DepartmentCode = product.DepartmentCode?.ToString();
+            CategoryCode = product.CategoryCode?.ToString();
+            SubCategoryCode = product.SubCategoryCode?.ToString();
             SpiffAmount = product.SpiffAmount;
             SoldAs = product.SoldAs;
             Size1Description = product.Size1Description;
@@ -318,9 +318,9 @@ namespace EntityServices.ViewModels
             Description2 = product.Description2;
             Description3 = product.Description3;
             Description4 = product.Description4;
-            DepartmentCode = product.DepartmentCode;
-            CategoryCode = product.CategoryCode;
-            SubCategoryCode = product.SubCategoryCode;
+            DepartmentCode = product.DepartmentCode?.ToString();
+            CategoryCode = product.CategoryCode?.ToString();
+            SubCategoryCode = product.SubCategoryCode?.ToString();
             SpiffAmount = product.SpiffAmount;
             SoldAs = product.SoldAs;
             Size1Description = product.Size1Description;

@@ -14,7 +14,7 @@ namespace EntityServices.ViewModels
     {
         public SubCategoryViewModel(SubCategory subCategory)
         {
-            CategoryCode = subCategory.CategoryCode;
+            CategoryCode = subCategory.CategoryCode?.ToString();
         }
         public SubCategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
         {

@@ -12,8 +12,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Category), "CompanyCode", typeof(long));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Category), "Inactive", typeof(bool));
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Category), "Description", typeof(string));
-        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Category), "CategoryCode", typeof(string));
-        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Category), "DepartmentCode", typeof(string));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Category), "CategoryCode", typeof(long));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Category), "DepartmentCode", typeof(long?));
         public static readonly EntityColumn BrandCodeEntityColumn = new EntityColumn(typeof(Category), "BrandCode", typeof(string));
         public static readonly EntityColumn SelectedEntityColumn = new EntityColumn(typeof(Category), "Selected", typeof(bool));
         public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(Category), "Description2", typeof(string));
@@ -52,8 +52,8 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
-        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
-        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual long CategoryCode { get => GetColumnValue<long>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual long? DepartmentCode { get => GetColumnValue<long?>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
         public virtual string BrandCode { get => GetColumnValue<string>(BrandCodeEntityColumn); set => SetColumnValue(BrandCodeEntityColumn, value); }
         public virtual bool Selected { get => GetColumnValue<bool>(SelectedEntityColumn); set => SetColumnValue(SelectedEntityColumn, value); }
         public virtual string Description2 { get => GetColumnValue<string>(Description2EntityColumn); set => SetColumnValue(Description2EntityColumn, value); }
@@ -94,7 +94,7 @@ namespace RT2_5.Models
     public partial class Category : CategoryDataRow
     {
         public Category(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static Category Create(PersistenceManager manager, long companyCode, string departmentCode, string description, ILoggingService logger = null, object logging = null)
+        public static Category Create(PersistenceManager manager, long companyCode, long departmentCode, string description, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Category>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.DepartmentCode = departmentCode; e.Description = description; });
         }

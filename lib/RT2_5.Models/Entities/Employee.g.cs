@@ -15,6 +15,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(Employee), "FirstName", typeof(string));
         public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(Employee), "LastName", typeof(string));
         public static readonly EntityColumn IsTechnicianEntityColumn = new EntityColumn(typeof(Employee), "IsTechnician", typeof(bool));
+        public static readonly EntityColumn PasswordEntityColumn = new EntityColumn(typeof(Employee), "Password", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string UserName { get => GetColumnValue<string>(UserNameEntityColumn); set => SetColumnValue(UserNameEntityColumn, value); }
@@ -23,6 +24,7 @@ namespace RT2_5.Models
         public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
         public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
         public virtual bool IsTechnician { get => GetColumnValue<bool>(IsTechnicianEntityColumn); set => SetColumnValue(IsTechnicianEntityColumn, value); }
+        public virtual string Password { get => GetColumnValue<string>(PasswordEntityColumn); set => SetColumnValue(PasswordEntityColumn, value); }
         public long EmployeeId { get => Id; set => Id = value; }
     }
 

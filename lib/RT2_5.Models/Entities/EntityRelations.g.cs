@@ -40,7 +40,6 @@ namespace RT2_5.Models
         public static readonly EntityRelation OrderType_PurchaseOrder = new EntityRelation("OrderType_PurchaseOrder", OrderTypeDataRow.IdEntityColumn, PurchaseOrderDataRow.OrderTypeIdEntityColumn);
         public static readonly EntityRelation PrinterLayout_WorkstationPrinterLayout = new EntityRelation("PrinterLayout_WorkstationPrinterLayout", PrinterLayoutDataRow.IdEntityColumn, WorkstationPrinterLayoutDataRow.PrinterLayoutIdEntityColumn);
         public static readonly EntityRelation ProductStatus_Product = new EntityRelation("ProductStatus_Product", ProductStatusDataRow.IdEntityColumn, ProductDataRow.ProductStatusIdEntityColumn);
-        public static readonly EntityRelation ProductType_Product = new EntityRelation("ProductType_Product", ProductTypeDataRow.IdEntityColumn, ProductDataRow.ProductTypeIdEntityColumn);
         public static readonly EntityRelation ProductVendor_PurchaseOrderDetail = new EntityRelation("ProductVendor_PurchaseOrderDetail", ProductVendorDataRow.IdEntityColumn, PurchaseOrderDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation ProductVendor_ReceivingDetail = new EntityRelation("ProductVendor_ReceivingDetail", ProductVendorDataRow.IdEntityColumn, ReceivingDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation Product_DefectiveItem = new EntityRelation("Product_DefectiveItem", ProductDataRow.IdEntityColumn, DefectiveItemDataRow.ProductIdEntityColumn);

@@ -1,4 +1,5 @@
 // Generated entity columns of ReceiptTender (DevForce Classic shape).
+using System;
 using System.Data;
 using IdeaBlade.Persistence;
 using RT2_5.Models.Interfaces;
@@ -17,6 +18,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn TenderTypeIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "TenderTypeId", typeof(long));
         public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(ReceiptTender), "TenderType", typeof(string));
         public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(ReceiptTender), "Amount", typeof(decimal));
+        public static readonly EntityColumn TenderTimeStampEntityColumn = new EntityColumn(typeof(ReceiptTender), "TenderTimeStamp", typeof(DateTime?));
+        public static readonly EntityColumn IsRefundedEntityColumn = new EntityColumn(typeof(ReceiptTender), "IsRefunded", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
@@ -26,6 +29,8 @@ namespace RT2_5.Models
         public virtual long TenderTypeId { get => GetColumnValue<long>(TenderTypeIdEntityColumn); set => SetColumnValue(TenderTypeIdEntityColumn, value); }
         public virtual string TenderType { get => GetColumnValue<string>(TenderTypeEntityColumn); set => SetColumnValue(TenderTypeEntityColumn, value); }
         public virtual decimal Amount { get => GetColumnValue<decimal>(AmountEntityColumn); set => SetColumnValue(AmountEntityColumn, value); }
+        public virtual DateTime? TenderTimeStamp { get => GetColumnValue<DateTime?>(TenderTimeStampEntityColumn); set => SetColumnValue(TenderTimeStampEntityColumn, value); }
+        public virtual bool IsRefunded { get => GetColumnValue<bool>(IsRefundedEntityColumn); set => SetColumnValue(IsRefundedEntityColumn, value); }
     }
 
     public partial class ReceiptTender : ReceiptTenderDataRow

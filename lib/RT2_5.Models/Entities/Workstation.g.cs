@@ -11,7 +11,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Workstation), "CompanyCode", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Workstation), "InvGroupId", typeof(long));
         public static readonly EntityColumn WorkstationNameEntityColumn = new EntityColumn(typeof(Workstation), "WorkstationName", typeof(string));
-        public static readonly EntityColumn LoggingLevelEntityColumn = new EntityColumn(typeof(Workstation), "LoggingLevel", typeof(int));
+        public static readonly EntityColumn LoggingLevelEntityColumn = new EntityColumn(typeof(Workstation), "LoggingLevel", typeof(string));
         public static readonly EntityColumn SalesReceiptLayoutIdEntityColumn = new EntityColumn(typeof(Workstation), "SalesReceiptLayoutId", typeof(long?));
         public static readonly EntityColumn SalesOrderReceiptLayoutIdEntityColumn = new EntityColumn(typeof(Workstation), "SalesOrderReceiptLayoutId", typeof(long?));
         public static readonly EntityColumn EstimateLayoutIdEntityColumn = new EntityColumn(typeof(Workstation), "EstimateLayoutId", typeof(long?));
@@ -21,7 +21,7 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual string WorkstationName { get => GetColumnValue<string>(WorkstationNameEntityColumn); set => SetColumnValue(WorkstationNameEntityColumn, value); }
-        public virtual int LoggingLevel { get => GetColumnValue<int>(LoggingLevelEntityColumn); set => SetColumnValue(LoggingLevelEntityColumn, value); }
+        public virtual string LoggingLevel { get => GetColumnValue<string>(LoggingLevelEntityColumn); set => SetColumnValue(LoggingLevelEntityColumn, value); }
         public virtual long? SalesReceiptLayoutId { get => GetColumnValue<long?>(SalesReceiptLayoutIdEntityColumn); set => SetColumnValue(SalesReceiptLayoutIdEntityColumn, value); }
         public virtual long? SalesOrderReceiptLayoutId { get => GetColumnValue<long?>(SalesOrderReceiptLayoutIdEntityColumn); set => SetColumnValue(SalesOrderReceiptLayoutIdEntityColumn, value); }
         public virtual long? EstimateLayoutId { get => GetColumnValue<long?>(EstimateLayoutIdEntityColumn); set => SetColumnValue(EstimateLayoutIdEntityColumn, value); }

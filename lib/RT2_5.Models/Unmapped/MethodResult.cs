@@ -13,6 +13,6 @@ namespace RT2_5.Models.Unmapped
         public string WarningMessage { get; set; }
         public Exception Exception { get; set; }
         public SaveResult SaveResult { get; set; }
-        public List<string> Log { get; set; } = new List<string>();
+        public string Log { get; set; }
     }
 }

@@ -10,8 +10,7 @@ namespace RT_CoreUi.Forms
     public class WorkstationSettings : EntityEditForm
     {
         readonly Workstation workstation;
-        readonly TextEdit name, printerLayout;
-        readonly SpinEdit loggingLevel;
+        readonly TextEdit name, printerLayout, loggingLevel;
         readonly CheckEdit allowHeadOffice;
 
         public WorkstationSettings(PersistenceManager pm, InvGroup invGroup, Workstation workstation, LoggingService loggingService, QueryStrategy queryStrategy, ExCoreInfo exCoreInfo)
@@ -20,7 +19,7 @@ namespace RT_CoreUi.Forms
             this.workstation = workstation;
             Size = new System.Drawing.Size(420, 230);
             name = Field("Name", workstation.WorkstationName);
-            loggingLevel = Field("Logging level", new SpinEdit { Value = workstation.LoggingLevel });
+            loggingLevel = Field("Logging level", workstation.LoggingLevel);
             allowHeadOffice = Field("Head office", new CheckEdit { Text = "Allowed", Checked = workstation.AllowHeadOffice });
             printerLayout = Field("Printer layout", workstation.PrinterLayout);
         }
@@ -29,7 +28,7 @@ namespace RT_CoreUi.Forms
         {
             if (name.Text.Trim().Length == 0) { XtraMessageBox.Show("A workstation needs a name."); return null; }
             workstation.WorkstationName = name.Text.Trim();
-            workstation.LoggingLevel = (int)loggingLevel.Value;
+            workstation.LoggingLevel = loggingLevel.Text.Trim();
             workstation.AllowHeadOffice = allowHeadOffice.Checked;
             workstation.PrinterLayout = printerLayout.Text.Trim();
             return workstation;
