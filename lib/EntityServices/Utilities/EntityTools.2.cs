@@ -72,7 +72,7 @@ namespace EntityServices.Utilities
             decimal? catalogPrice, ILoggingService log, string level) =>
             NewAudit(pm, companyCode, invGroupId, invStoreQtyId, productId, workstationId, employeeId, productVendorId, increment, qtyTypeId, reasonId, docType, averageCost, catalogPrice, a =>
             {
-                a.InitialQty = initialQty;
+                a.InitialQty = (int)initialQty;
                 a.QuantityChanged = quantity;
                 a.Quantity = quantity;
                 a.ResultingQty = increment ? initialQty + quantity : initialQty - quantity;

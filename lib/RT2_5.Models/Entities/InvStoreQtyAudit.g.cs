@@ -29,7 +29,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "TransferId", typeof(long?));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ProductVendorId", typeof(long?));
         public static readonly EntityColumn WorkOrderIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "WorkOrderId", typeof(long?));
-        public static readonly EntityColumn InitialQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InitialQty", typeof(decimal));
+        public static readonly EntityColumn InitialQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InitialQty", typeof(int));
         public static readonly EntityColumn ResultingQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ResultingQty", typeof(decimal));
         public static readonly EntityColumn IncrementEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Increment", typeof(bool));
         public static readonly EntityColumn ByPalletOnlyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ByPalletOnly", typeof(bool));
@@ -63,7 +63,7 @@ namespace RT2_5.Models
         public virtual long? TransferId { get => GetColumnValue<long?>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
         public virtual long? ProductVendorId { get => GetColumnValue<long?>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual long? WorkOrderId { get => GetColumnValue<long?>(WorkOrderIdEntityColumn); set => SetColumnValue(WorkOrderIdEntityColumn, value); }
-        public virtual decimal InitialQty { get => GetColumnValue<decimal>(InitialQtyEntityColumn); set => SetColumnValue(InitialQtyEntityColumn, value); }
+        public virtual int InitialQty { get => GetColumnValue<int>(InitialQtyEntityColumn); set => SetColumnValue(InitialQtyEntityColumn, value); }
         public virtual decimal ResultingQty { get => GetColumnValue<decimal>(ResultingQtyEntityColumn); set => SetColumnValue(ResultingQtyEntityColumn, value); }
         public virtual bool Increment { get => GetColumnValue<bool>(IncrementEntityColumn); set => SetColumnValue(IncrementEntityColumn, value); }
         public virtual bool ByPalletOnly { get => GetColumnValue<bool>(ByPalletOnlyEntityColumn); set => SetColumnValue(ByPalletOnlyEntityColumn, value); }

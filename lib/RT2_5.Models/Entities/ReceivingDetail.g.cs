@@ -18,8 +18,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ProductVendorId", typeof(long));
         public static readonly EntityColumn UOMQuantityEntityColumn = new EntityColumn(typeof(ReceivingDetail), "UOMQuantity", typeof(decimal));
         public static readonly EntityColumn UOMPreviousOnHandEntityColumn = new EntityColumn(typeof(ReceivingDetail), "UOMPreviousOnHand", typeof(decimal));
-        public static readonly EntityColumn PreviousOnHandEntityColumn = new EntityColumn(typeof(ReceivingDetail), "PreviousOnHand", typeof(decimal));
-        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Quantity", typeof(decimal));
+        public static readonly EntityColumn PreviousOnHandEntityColumn = new EntityColumn(typeof(ReceivingDetail), "PreviousOnHand", typeof(int));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Quantity", typeof(int));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "InvGroupId", typeof(long));
         public static readonly EntityColumn IsVariablePriceEntityColumn = new EntityColumn(typeof(ReceivingDetail), "IsVariablePrice", typeof(bool));
         public static readonly EntityColumn CalculatedPriceEntityColumn = new EntityColumn(typeof(ReceivingDetail), "CalculatedPrice", typeof(decimal));
@@ -44,8 +44,8 @@ namespace RT2_5.Models
         public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual decimal UOMQuantity { get => GetColumnValue<decimal>(UOMQuantityEntityColumn); set => SetColumnValue(UOMQuantityEntityColumn, value); }
         public virtual decimal UOMPreviousOnHand { get => GetColumnValue<decimal>(UOMPreviousOnHandEntityColumn); set => SetColumnValue(UOMPreviousOnHandEntityColumn, value); }
-        public virtual decimal PreviousOnHand { get => GetColumnValue<decimal>(PreviousOnHandEntityColumn); set => SetColumnValue(PreviousOnHandEntityColumn, value); }
-        public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual int PreviousOnHand { get => GetColumnValue<int>(PreviousOnHandEntityColumn); set => SetColumnValue(PreviousOnHandEntityColumn, value); }
+        public virtual int Quantity { get => GetColumnValue<int>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual bool IsVariablePrice { get => GetColumnValue<bool>(IsVariablePriceEntityColumn); set => SetColumnValue(IsVariablePriceEntityColumn, value); }
         public virtual decimal CalculatedPrice { get => GetColumnValue<decimal>(CalculatedPriceEntityColumn); set => SetColumnValue(CalculatedPriceEntityColumn, value); }
@@ -70,11 +70,11 @@ namespace RT2_5.Models
         public ReceivingDetail(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static ReceivingDetail Create(PersistenceManager manager, long companyCode, long invGroupId, long workstationId, long receivingId, long productVendorId, decimal quantity, decimal uomQuantity, decimal cost, string notes, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<ReceivingDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.WorkstationId = workstationId; e.ReceivingId = receivingId; e.ProductVendorId = productVendorId; e.Quantity = quantity; e.UOMQuantity = uomQuantity; e.Cost = cost; e.Notes = notes; });
+            return EntityFactory.Add<ReceivingDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.WorkstationId = workstationId; e.ReceivingId = receivingId; e.ProductVendorId = productVendorId; e.Quantity = (int)quantity; e.UOMQuantity = uomQuantity; e.Cost = cost; e.Notes = notes; });
         }
         public static ReceivingDetail Create(PersistenceManager manager, long companyCode, long invGroupId, long workstationId, long receivingId, decimal quantity, long productVendorId, PurchaseOrderDetail purchaseOrderDetail, string notes, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<ReceivingDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.WorkstationId = workstationId; e.ReceivingId = receivingId; e.Quantity = quantity; e.ProductVendorId = productVendorId; e.PurchaseOrderDetailId = purchaseOrderDetail.Id; e.Notes = notes; });
+            return EntityFactory.Add<ReceivingDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.WorkstationId = workstationId; e.ReceivingId = receivingId; e.Quantity = (int)quantity; e.ProductVendorId = productVendorId; e.PurchaseOrderDetailId = purchaseOrderDetail.Id; e.Notes = notes; });
         }
     }
 }

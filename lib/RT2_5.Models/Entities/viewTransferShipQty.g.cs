@@ -19,7 +19,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn SourceInvGroupIdEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "SourceInvGroupId", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "ProductId", typeof(long));
         public static readonly EntityColumn DestinationInvGroupIdEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "DestinationInvGroupId", typeof(long));
-        public static readonly EntityColumn QtyShippedEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "QtyShipped", typeof(decimal));
+        public static readonly EntityColumn QtyShippedEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "QtyShipped", typeof(int));
         public static readonly EntityColumn UOMQtyShippedEntityColumn = new EntityColumn(typeof(viewTransferShipQty), "UOMQtyShipped", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string SourceStoreName { get => GetColumnValue<string>(SourceStoreNameEntityColumn); set => SetColumnValue(SourceStoreNameEntityColumn, value); }
@@ -33,7 +33,7 @@ namespace RT2_5.Models
         public virtual long SourceInvGroupId { get => GetColumnValue<long>(SourceInvGroupIdEntityColumn); set => SetColumnValue(SourceInvGroupIdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long DestinationInvGroupId { get => GetColumnValue<long>(DestinationInvGroupIdEntityColumn); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value); }
-        public virtual decimal QtyShipped { get => GetColumnValue<decimal>(QtyShippedEntityColumn); set => SetColumnValue(QtyShippedEntityColumn, value); }
+        public virtual int QtyShipped { get => GetColumnValue<int>(QtyShippedEntityColumn); set => SetColumnValue(QtyShippedEntityColumn, value); }
         public virtual decimal UOMQtyShipped { get => GetColumnValue<decimal>(UOMQtyShippedEntityColumn); set => SetColumnValue(UOMQtyShippedEntityColumn, value); }
     }
 
