@@ -1,12 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -19,6 +12,7 @@ namespace EntityServices.ViewModels
         public BrandViewModel(procGetGeneralLookup procGetGeneralLookup)
         {
             BrandCode = Convert.ToInt64(procGetGeneralLookup.PkId);
+            DisplayName = procGetGeneralLookup.Display;
         }
         public long? BrandCode { get => Get<long?>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }

@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -16,10 +8,10 @@ namespace EntityServices.ViewModels
         {
             QuickBookId = qBVendorMaster.QuickBookId;
         }
-        public string QuickBookId { get => Get<string>(); set => Set(value); }
-        public string DisplayNameCompare { get => Get<string>(); set => Set(value); }
-        public string CustomerDId { get => Get<string>(); set => Set(value); }
         public string CompanyNameCompare { get => Get<string>(); set => Set(value); }
+        public string CustomerDId { get => Get<string>(); set => Set(value); }
+        public string DisplayNameCompare { get => Get<string>(); set => Set(value); }
         public string GivenNameCompare { get => Get<string>(); set => Set(value); }
+        public string QuickBookId { get => Get<string>(); set => Set(value); }
     }
 }

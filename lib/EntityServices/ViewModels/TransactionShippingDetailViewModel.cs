@@ -1,17 +1,13 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class TransactionShippingDetailViewModel : BaseViewModel
     {
-
+        public TransactionShippingDetailViewModel(TransactionShippingDetail transactionShippingDetail, PrinterLayout printerLayout, bool isReprint)
+        {
+            PrinterLayout = printerLayout;
+        }
+        public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
     }
 }
