@@ -3331,6 +3331,82 @@ CREATE TABLE "viewWorkOrderLite" (
     "CompanyCode" bigint,
     "TransactionId" bigint
 );
+CREATE TABLE "FullCatalogSearchConfig" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ShowSku" boolean,
+    "ShowSkuExtended" boolean,
+    "ShowDescription" boolean,
+    "ShowDescription2" boolean,
+    "ShowDescription3" boolean,
+    "ShowDescription4" boolean,
+    "ShowSize1" boolean,
+    "ShowSize2" boolean,
+    "ShowColor" boolean,
+    "ShowDepartment" boolean,
+    "ShowCategory" boolean,
+    "ShowSubCategory" boolean,
+    "ShowPrimaryVendor" boolean,
+    "ShowBrand" boolean,
+    "ShowUdf1" boolean,
+    "ShowUdf2" boolean,
+    "ShowUdf3" boolean,
+    "ShowUdf4" boolean,
+    "ShowUdf5" boolean,
+    "ShowUdf6" boolean,
+    "ShowUdf7" boolean,
+    "ShowUdf8" boolean
+);
+
+CREATE TABLE "ShopifyLocation" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ShopifyStoreId" bigint,
+    "ShopifyLocationId" bigint,
+    "RTInvGroupId" bigint,
+    "RTShopifyStoreFKId" bigint
+);
+CREATE TABLE "BELRELIOSettings" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "AllTextToUpper" boolean,
+    "SKUToUpper" boolean,
+    "ClearSearchOnNoRecords" boolean,
+    "AutoGenSkuExtOnLeave" boolean,
+    "SKUExtDefaultsToSKU" boolean,
+    "Col1InvGroupId" bigint,
+    "Col2InvGroupId" bigint,
+    "Col3InvGroupId" bigint,
+    "Col4InvGroupId" bigint,
+    "Col5InvGroupId" bigint,
+    "Col6InvGroupId" bigint,
+    "Col7InvGroupId" bigint,
+    "Col8InvGroupId" bigint,
+    "Col9InvGroupId" bigint,
+    "Col10InvGroupId" bigint,
+    "ShowCol1" boolean,
+    "ShowCol2" boolean,
+    "ShowCol3" boolean,
+    "ShowCol4" boolean,
+    "ShowCol5" boolean,
+    "ShowCol6" boolean,
+    "ShowCol7" boolean,
+    "ShowCol8" boolean,
+    "ShowCol9" boolean,
+    "ShowCol10" boolean,
+    "NPDProductStatusId" bigint,
+    "NPDProductTypeId" bigint,
+    "NPDDefaultReturnTypeId" bigint,
+    "NPDAllowPriceChange" boolean,
+    "NPDAllowPriceLevel" boolean,
+    "NPDApplyRestockingFee" boolean,
+    "NPDEnableSN" boolean,
+    "NPDEnforceSN" boolean,
+    "NPDIsTaxable" boolean,
+    "NPDIsFood" boolean,
+    "NPDIsTobacco" boolean,
+    "NPDSupplementalTaxRequired" boolean
+);
 -- End of the entity tables (models part).
 
 -- services
