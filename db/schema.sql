@@ -2518,7 +2518,8 @@ CREATE TABLE "viewCustomerLite" (
     "Email" text,
     "FirstName" text,
     "LastName" text,
-    "CustomerEmailPrimary" text
+    "CustomerEmailPrimary" text,
+    "FullName" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2621,7 +2622,7 @@ CREATE TABLE "viewInvStoreQty" (
     "IsUOM" boolean,
     "UOMStoreQty" numeric(19,4),
     "UOMOutboundTransitQty" numeric(19,4),
-    "StoreQuantity" numeric(19,4),
+    "StoreQuantity" integer,
     "OutboundTransitQty" integer,
     "StoreName" text,
     "Min" integer,
@@ -2768,9 +2769,9 @@ CREATE TABLE "viewProductCatalog" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
     "PrimaryVendor" text,
     "Inactive" boolean,
     "IsFlashItem" boolean,
@@ -2816,7 +2817,7 @@ CREATE TABLE "viewProductCatalog" (
     "WeightUnit" text,
     "PromoTag" text,
     "SupplementalTaxRequired" boolean,
-    "MinAgeRestriction" text,
+    "MinAgeRestriction" integer,
     "IsStyleItem" boolean,
     "IsFood" boolean,
     "Nondiscount" boolean,

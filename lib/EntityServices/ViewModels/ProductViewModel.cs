@@ -190,10 +190,10 @@ namespace EntityServices.ViewModels
             AllowPriceChange = viewProductCatalog.AllowPriceChange;
             AllowPriceLevels = viewProductCatalog.AllowPriceLevels;
             ApplyRestockingFee = viewProductCatalog.ApplyRestockingFee;
-            AverageCost = viewProductCatalog.AverageCost ?? default(decimal);
+            AverageCost = viewProductCatalog.AverageCost;
             Brand = viewProductCatalog.Brand;
             BrandId = viewProductCatalog.BrandId;
-            CatalogPrice = viewProductCatalog.CatalogPrice ?? default(decimal);
+            CatalogPrice = viewProductCatalog.CatalogPrice;
             Color = viewProductCatalog.Color;
             DefaultMax = viewProductCatalog.DefaultMax;
             DefaultMin = viewProductCatalog.DefaultMin;

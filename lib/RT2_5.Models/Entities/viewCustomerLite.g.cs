@@ -19,6 +19,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(viewCustomerLite), "FirstName", typeof(string));
         public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(viewCustomerLite), "LastName", typeof(string));
         public static readonly EntityColumn CustomerEmailPrimaryEntityColumn = new EntityColumn(typeof(viewCustomerLite), "CustomerEmailPrimary", typeof(string));
+        public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(viewCustomerLite), "FullName", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CustomerCode { get => GetColumnValue<long>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long EmployeeId { get => GetColumnValue<long>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
@@ -31,6 +32,7 @@ namespace RT2_5.Models
         public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
         public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
         public virtual string CustomerEmailPrimary { get => GetColumnValue<string>(CustomerEmailPrimaryEntityColumn); set => SetColumnValue(CustomerEmailPrimaryEntityColumn, value); }
+        public virtual string FullName { get => GetColumnValue<string>(FullNameEntityColumn); set => SetColumnValue(FullNameEntityColumn, value); }
     }
 
     public partial class viewCustomerLite : viewCustomerLiteDataRow

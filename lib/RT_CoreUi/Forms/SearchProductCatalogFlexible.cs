@@ -66,7 +66,7 @@ namespace RT_CoreUi.Forms
                 list.BeginUpdate();
                 list.Items.Clear();
                 foreach (var p in pm.GetEntities<viewProductCatalog>(query, strategy))
-                    list.Items.Add(new ListViewItem(new[] { p.SkuExtended, p.Description, string.Join(" ", p.Size1, p.Size2).Trim(), p.Color, p.PrimaryVendor, (p.CatalogPrice ?? 0).ToString("N2") }) { Tag = p });
+                    list.Items.Add(new ListViewItem(new[] { p.SkuExtended, p.Description, string.Join(" ", p.Size1, p.Size2).Trim(), p.Color, p.PrimaryVendor, p.CatalogPrice.ToString("N2") }) { Tag = p });
                 list.EndUpdate();
             }
             catch (Exception ex)
