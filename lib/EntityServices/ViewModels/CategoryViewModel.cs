@@ -9,8 +9,8 @@ namespace EntityServices.ViewModels
         }
         public CategoryViewModel(Category category)
         {
-            CategoryCode = category.CategoryCode;
-            DepartmentCode = category.DepartmentCode;
+            CategoryCode = category.CategoryCode.ToString();
+            DepartmentCode = category.DepartmentCode?.ToString();
             Description = category.Description;
         }
         public CategoryViewModel(procGetGeneralLookup procGetGeneralLookup)

@@ -60,8 +60,7 @@ namespace EntityServices.ViewModels
             ProductId = product.ProductId;
             ProductStatusId = product.ProductStatusId;
             ProductStatusName = product.ProductStatusName;
-            ProductType = product.ProductType;
-            ProductTypeId = product.ProductTypeId ?? default(long);
+            ProductTypeId = product.ProductType;
             PromoTag = product.PromoTag;
             Size1 = product.Size1;
             Size1Description = product.Size1Description;
@@ -176,10 +175,10 @@ namespace EntityServices.ViewModels
             AllowPriceChange = viewProductCatalog.AllowPriceChange;
             AllowPriceLevels = viewProductCatalog.AllowPriceLevels;
             ApplyRestockingFee = viewProductCatalog.ApplyRestockingFee;
-            AverageCost = viewProductCatalog.AverageCost ?? default(decimal);
+            AverageCost = viewProductCatalog.AverageCost;
             Brand = viewProductCatalog.Brand;
             BrandId = viewProductCatalog.BrandId;
-            CatalogPrice = viewProductCatalog.CatalogPrice ?? default(decimal);
+            CatalogPrice = viewProductCatalog.CatalogPrice;
             Color = viewProductCatalog.Color;
             DefaultMax = viewProductCatalog.DefaultMax;
             DefaultMin = viewProductCatalog.DefaultMin;

@@ -9,7 +9,7 @@ namespace EntityServices.ViewModels
         }
         public SubCategoryViewModel(SubCategory subCategory)
         {
-            CategoryCode = subCategory.CategoryCode;
+            CategoryCode = subCategory.CategoryCode?.ToString();
             Description = subCategory.Description;
         }
         public SubCategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
