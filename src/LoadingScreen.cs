@@ -4,7 +4,6 @@ using DevExpress.XtraSplashScreen;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Controllers;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.RpcClasses;
 using System;
@@ -20,7 +19,6 @@ using EntityServices.Services;
 using EntityServices.Utilities;
 using RT2_5.Models.Unmapped;
 using System.Globalization;
-using static RT2_5.Models.Unmapped.Enums;
 
 namespace HeadOffice2_5
 {
