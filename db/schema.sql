@@ -2215,7 +2215,8 @@ CREATE TABLE "Workstation" (
     "SalesOrderReceiptLayoutId" bigint,
     "EstimateLayoutId" bigint,
     "AllowHeadOffice" boolean,
-    "PrinterLayout" text
+    "PrinterLayout" text,
+    "UserComputerNameHO" text
 );
 
 CREATE TABLE "WorkstationPrinterLayout" (
@@ -3330,7 +3331,9 @@ CREATE TABLE "viewWorkOrderFlattened" (
 CREATE TABLE "viewWorkOrderLite" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint,
-    "TransactionId" bigint
+    "TransactionId" bigint,
+    "WorkOrderId" bigint,
+    "WorkOrderNum" text
 );
 CREATE TABLE "FullCatalogSearchConfig" (
     "Id" bigserial PRIMARY KEY,

@@ -78,6 +78,9 @@ namespace EntityServices.Services
 
         public void LogException(Exception ex, string loggingLevel) => LogException(ex, null, false);
 
+        void ILoggingService.LogException(Exception ex, string loggingLevel, string companyName, string workstationName, string userName, bool sendAlert,
+            string subject, string body, string apiKey, string listId) => LogException(ex, loggingLevel, companyName, workstationName, userName, sendAlert, subject, body, apiKey, listId);
+
         public void LogException(Exception ex, string loggingLevel, string companyName, string workstationName, string userName, bool sendAlert,
             string subject, string body, string apiKey, string listId = "", [CallerMemberName] string methodName = "") =>
             LogException(ex, null, false, $"{methodName} {subject} [company {companyName} workstation {workstationName} user {userName}] {body}".Trim());

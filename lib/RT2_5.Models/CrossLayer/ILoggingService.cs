@@ -9,6 +9,7 @@ namespace RT2_5.Models.Interfaces
     {
         void LogException(Exception ex, ExCoreInfo exCoreInfo, bool showMsgBox = true, string message = null);
         void LogException(Exception ex, string loggingLevel);
+        void LogException(Exception ex, string loggingLevel, string companyName, string workstationName, string userName, bool sendAlert, string subject, string body, string apiKey, string listId);
         void LogTrace(string message, string loggingLevel);
         void LogTrace(string message, string detail, string loggingLevel);
         void LogInfo(string message, string loggingLevel);

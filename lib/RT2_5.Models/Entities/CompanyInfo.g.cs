@@ -66,8 +66,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ReturnRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReturnRequiresCustomer", typeof(string));
         public static readonly EntityColumn RtLoyaltyPointThreshholdEntityColumn = new EntityColumn(typeof(CompanyInfo), "RtLoyaltyPointThreshhold", typeof(string));
         public static readonly EntityColumn SaleRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "SaleRequiresCustomer", typeof(string));
-        public static readonly EntityColumn SchedulerWorkingHoursEndEntityColumn = new EntityColumn(typeof(CompanyInfo), "SchedulerWorkingHoursEnd", typeof(int));
-        public static readonly EntityColumn SchedulerWorkingHoursStartEntityColumn = new EntityColumn(typeof(CompanyInfo), "SchedulerWorkingHoursStart", typeof(int));
+        public static readonly EntityColumn SchedulerWorkingHoursEndEntityColumn = new EntityColumn(typeof(CompanyInfo), "SchedulerWorkingHoursEnd", typeof(int?));
+        public static readonly EntityColumn SchedulerWorkingHoursStartEntityColumn = new EntityColumn(typeof(CompanyInfo), "SchedulerWorkingHoursStart", typeof(int?));
         public static readonly EntityColumn ShowArChargeOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowArChargeOnReceipt", typeof(bool));
         public static readonly EntityColumn ShowDiscountByAmountEntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowDiscountByAmount", typeof(bool));
         public static readonly EntityColumn ShowDiscountByPercentEntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowDiscountByPercent", typeof(bool));
@@ -172,8 +172,8 @@ namespace RT2_5.Models
         public virtual string ReturnRequiresCustomer { get => GetColumnValue<string>(ReturnRequiresCustomerEntityColumn); set => SetColumnValue(ReturnRequiresCustomerEntityColumn, value); }
         public virtual string RtLoyaltyPointThreshhold { get => GetColumnValue<string>(RtLoyaltyPointThreshholdEntityColumn); set => SetColumnValue(RtLoyaltyPointThreshholdEntityColumn, value); }
         public virtual string SaleRequiresCustomer { get => GetColumnValue<string>(SaleRequiresCustomerEntityColumn); set => SetColumnValue(SaleRequiresCustomerEntityColumn, value); }
-        public virtual int SchedulerWorkingHoursEnd { get => GetColumnValue<int>(SchedulerWorkingHoursEndEntityColumn); set => SetColumnValue(SchedulerWorkingHoursEndEntityColumn, value); }
-        public virtual int SchedulerWorkingHoursStart { get => GetColumnValue<int>(SchedulerWorkingHoursStartEntityColumn); set => SetColumnValue(SchedulerWorkingHoursStartEntityColumn, value); }
+        public virtual int? SchedulerWorkingHoursEnd { get => GetColumnValue<int?>(SchedulerWorkingHoursEndEntityColumn); set => SetColumnValue(SchedulerWorkingHoursEndEntityColumn, value); }
+        public virtual int? SchedulerWorkingHoursStart { get => GetColumnValue<int?>(SchedulerWorkingHoursStartEntityColumn); set => SetColumnValue(SchedulerWorkingHoursStartEntityColumn, value); }
         public virtual bool ShowArChargeOnReceipt { get => GetColumnValue<bool>(ShowArChargeOnReceiptEntityColumn); set => SetColumnValue(ShowArChargeOnReceiptEntityColumn, value); }
         public virtual bool ShowDiscountByAmount { get => GetColumnValue<bool>(ShowDiscountByAmountEntityColumn); set => SetColumnValue(ShowDiscountByAmountEntityColumn, value); }
         public virtual bool ShowDiscountByPercent { get => GetColumnValue<bool>(ShowDiscountByPercentEntityColumn); set => SetColumnValue(ShowDiscountByPercentEntityColumn, value); }

@@ -20,7 +20,7 @@ namespace RT_CoreUi.Forms
             Size = new System.Drawing.Size(420, 230);
             name = Field("Name", workstation.WorkstationName);
             loggingLevel = Field("Logging level", workstation.LoggingLevel);
-            allowHeadOffice = Field("Head office", new CheckEdit { Text = "Allowed", Checked = workstation.AllowHeadOffice });
+            allowHeadOffice = Field("Head office", new CheckEdit { Text = "Allowed", Checked = workstation.AllowHeadOffice == true });
             printerLayout = Field("Printer layout", workstation.PrinterLayout);
         }
 
