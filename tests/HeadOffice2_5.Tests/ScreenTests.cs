@@ -39,7 +39,7 @@ namespace HeadOffice2_5.Tests
 
             Assert.True(g.IsLoggedIn);
             Assert.Equal("clerk", g.Employee.UserName);
-            Assert.Equal(new[] { ScreenChangeEnum.SuccessfulLogin }, screens);
+            Assert.Equal(ScreenChangeEnum.SuccessfulLogin, Assert.Single(screens));
             var saved = new PersistenceManager(true, string.Empty).GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single();
             Assert.Equal(5L, saved.CurrentWorkstationId);
         }
