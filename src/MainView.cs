@@ -130,7 +130,7 @@ namespace HeadOffice2_5
 
             ImageUtils.Instance.ProgramIcon = this.IconOptions.Icon;
 
-            DeserializationSettings.RegisterTrustedClass(typeof(ProductLabelViewModel));
+            DevExpress.Utils.DeserializationSettings.RegisterTrustedClass(typeof(ProductLabelViewModel));
         }
 
         private void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
@@ -2034,7 +2034,7 @@ namespace HeadOffice2_5
             if (_workstationResponse != null && _workstationResponse.WorkstationId > 0)
             {
                 GlobalPM.Instance.Workstation.AllowHeadOffice = _workstationResponse.HO_Enabled;
-                GlobalPM.Instance.SaveChanges(clientConnected: 3);
+                GlobalPM.Instance.SaveChanges(3);
             }
 
 

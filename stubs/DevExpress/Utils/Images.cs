@@ -18,8 +18,14 @@ namespace DevExpress.Utils
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionStreamer ImageStream { get; set; }
-        public List<Image> Images { get; } = new List<Image>();
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public void AddImage(Image image) { Images.Add(image); }
+    }
+
+    public class ImageCollectionImages : List<Image>
+    {
+        readonly Dictionary<int, string> _keys = new Dictionary<int, string>();
+        public void SetKeyName(int index, string name) { _keys[index] = name; }
     }
 
     public class ImageOptions

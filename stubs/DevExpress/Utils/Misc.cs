@@ -162,3 +162,13 @@ namespace DevExpress.Utils.Filtering
         public void ResetBindings() { }
     }
 }
+
+namespace DevExpress.Utils
+{
+    // The types that layout deserialization trusts.
+    public static class DeserializationSettings
+    {
+        static readonly System.Collections.Generic.HashSet<Type> Trusted = new System.Collections.Generic.HashSet<Type>();
+        public static void RegisterTrustedClass(Type type) { lock (Trusted) Trusted.Add(type); }
+    }
+}
