@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using EntityServices.Services;
+using EntityServices.Utilities;
 using System;
 
 namespace HeadOffice2_5.UserControls
@@ -21,6 +22,12 @@ namespace HeadOffice2_5.UserControls
             {
                 gridEmployees.DataSource = service.GetByCompanyCode(g.PersistenceManager, g.CompanyCode, LoggingService.Instance, g.GetQueryStrategy(), g.LoggingLevel);
             }
+        }
+
+        // Keeps the grid's layout for the employee, as MainView asks when the screen closes.
+        public void SaveEmployeeLayout()
+        {
+            LayoutsManager.SaveCustomLayout(GlobalPM.Instance.PersistenceManager, gvEmployees, gvEmployees.Name, GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
         }
 
         private void btnMainMenu_Click(object sender, EventArgs e)
