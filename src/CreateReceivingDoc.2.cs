@@ -16,14 +16,11 @@ using EntityServices.Services;
 using DevExpress.XtraGrid.Views.Grid;
 using EntityServices.ViewModels;
 using RT2_5.Models.Unmapped;
-using EntityServices.Utilities.Conversion;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using EntityServices.Models.Constants;
 using System.Data;
 using CsvHelper;
 using System.Net.Http;
-using Consignor = RT2_5.Models.Consignor;
 
 namespace HeadOffice2_5
 {

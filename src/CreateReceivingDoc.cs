@@ -11,7 +11,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.Repositories;
 using RT2_5.Models.Unmapped;
 using RT_CoreUi.Events;
 using RT_CoreUi.Forms.Orders;

@@ -21,11 +21,7 @@ using EntityServices.ViewModels;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.Models;
-using EntityServices.Errors;
 
-using RT_CoreUi.BaseClasses;
-using RT_CoreUi.ViewModelsUi.Product;
-using RT_CoreUi.ControlsUi.Receive;
 
 using System.ComponentModel;
 

@@ -11,7 +11,6 @@ using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Extensions;
-using RT2_5.Models.Extensions.LinqRelated;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.RpcClasses;
 using RT2_5.Models.Unmapped;

@@ -24,17 +24,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using EntityServices.Controls;
 using System.Diagnostics;
 using System.IO;
 using RT_CoreUi.ReportPrintouts;
-using RT2_5.Models.DataSet;
 using RT_CoreUi.Forms;
 using CsvHelper;
 using CsvHelper.Configuration;
 using DevExpress.Utils;
 using System.Web;
-using RT_CoreUi.Forms.Printer;
 using Windows = System.Windows;
 
 namespace HeadOffice2_5

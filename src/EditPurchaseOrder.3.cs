@@ -10,7 +10,6 @@ using EntityServices;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using EntityServices.Wrappers;
 using Models = RT2_5.Models;
 using RT2_5.Models;
 using RT2_5.Models.Extensions;

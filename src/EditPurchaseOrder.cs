@@ -24,7 +24,6 @@ using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraWaitForm;
 using EntityServices;
-using EntityServices.Events;
 using EntityServices.Models;
 using EntityServices.Services;
 using EntityServices.Utilities;

@@ -4,7 +4,6 @@ using DevExpress.XtraSplashScreen;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Controllers;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.RpcClasses;
 using System;

@@ -1,6 +1,5 @@
 using EntityServices;
 using EntityServices.DTO;
-using EntityServices.DTO.CacheStorage;
 using EntityServices.Enums;
 using EntityServices.Interfaces;
 using EntityServices.Models;
@@ -16,10 +15,7 @@ using HeadOffice2_5.RTV;
 using HeadOffice2_5.Transfers;
 using HeadOffice2_5.UserControls;
 using HeadOffice2_5.UserControls.Products;
-using RT_CoreUi.DTO;
 using RT_CoreUi.Forms;
-using RT_CoreUi.RtSchedulingClasses;
-using RT_CoreUi.Services;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -42,7 +38,6 @@ using DevExpress.Utils.Html;
 using IdeaBlade.Persistence;
 using DevExpress.XtraBars.Alerter;
 using IdeaBlade.Persistence.Rdb;
-using EntityServices.Utilities.COD;
 
 namespace HeadOffice2_5
 {

@@ -8,7 +8,6 @@ using HeadOffice2_5.Prompts;
 using HeadOffice2_5.Utilities;
 using HeadOffice2_5.ViewModels;
 using RT2_5.Models;
-using RT_CoreUi.Managers;
 using System;
 using System.Diagnostics;
 

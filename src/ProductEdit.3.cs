@@ -19,7 +19,6 @@ using RT_Shopify_Integration;
 using EntityServices.DTO;
 using EntityServices.Interfaces;
 using EntityServices.ViewModels;
-using EntityServices.Services.Interfaces;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Layout;
 using IdeaBlade.Persistence;

@@ -8,8 +8,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using EntityServices.Managers.EF;
-using EntityServices.Models.EF;
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using System;

@@ -13,7 +13,6 @@ using EntityServices.DTO;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
-using EntityServices.ViewModels.Extensions;
 using HeadOffice2_5.InvStoreQuantityForms;
 using HeadOffice2_5.Utilities;
 using HeadOffice2_5.ViewModels;

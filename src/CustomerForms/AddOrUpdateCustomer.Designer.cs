@@ -1,10 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
-using RT_CoreUi.Util;
 using IdeaBlade.Persistence;
 using System.Data.Common;
-using RT_CoreUi.Managers;
 using HeadOffice2_5.CustomerForms;
 using HeadOffice2_5.Services;
 using RT_CoreUi.Widgets;

@@ -25,7 +25,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using EntityServices.CRUD;
 
 namespace HeadOffice2_5.Estimates
 {

@@ -15,7 +15,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using RT_CoreUi.Extensions;
 
 namespace HeadOffice2_5.FillRequestForms
 {

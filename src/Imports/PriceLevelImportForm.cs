@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using EntityServices.Models.ExtensionMethods;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using HeadOffice2_5.Imports.Models;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using EntityServices.ViewModels;
 using EntityServices.Services;
 using RT2_5.Models;
-using EntityServices.Extensions;
 using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;

@@ -18,7 +18,6 @@ using HeadOffice2_5.ViewModels;
 using System.Drawing;
 using System.ComponentModel;
 using EntityServices.ViewModels;
-using EntityServices.Extensions;
 using EntityServices.DTO;
 
 namespace HeadOffice2_5.ProductCreation

@@ -9,8 +9,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
-using RT_CoreUi.Models.LookupListModels;
-using RT_CoreUi.Services;
 using EntityServices.Services;
 using System.Collections.ObjectModel;
 using EntityServices.ViewModels;
@@ -25,8 +23,6 @@ using RT2_5.Models;
 using Amazon;
 using System.Drawing;
 using System.ComponentModel;
-using RT_CoreUi.Classes;
-using RT_CoreUi.Models;
 using System.Runtime.InteropServices.ComTypes;
 using EntityServices;
 using RT2_5.Models.Unmapped;

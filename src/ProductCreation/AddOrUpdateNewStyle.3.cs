@@ -5,7 +5,6 @@ using DevExpress.XtraPivotGrid;
 using EntityServices.Models;
 using EntityServices.Services;
 using EntityServices.Utilities;
-using EntityServices.Utilities.Converters;
 using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using RT2_5.Models.Interfaces;

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPivotGrid;
 using EntityServices.DTO;
 using EntityServices.Interfaces;
-using EntityServices.Logging;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
@@ -27,8 +26,6 @@ using QBCls;
 using RT2_5.Models;
 using RT2_5.Models.Enums;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.Services.Network.Services.Qbo;
-using RT2_5.Models.Structs;
 
 namespace HeadOffice2_5.ProductCreation
 {

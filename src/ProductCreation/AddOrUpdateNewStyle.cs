@@ -9,7 +9,6 @@ using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using EntityServices.Services;
-using EntityServices.Shopify.Objects;
 using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using DevExpress.XtraEditors.Mask;
@@ -18,10 +17,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using RT2_5.Models.Class;
-using RT2_5.Models.Class.Entity;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.POCOs;
 using EntityServices.Utilities;
 
 namespace HeadOffice2_5.ProductCreation

@@ -1,4 +1,3 @@
-using EntityServices.Core;
 using EntityServices.Services;
 using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;

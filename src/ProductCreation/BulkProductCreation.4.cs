@@ -19,7 +19,6 @@ using System.Collections.Generic;
 using HeadOffice2_5.Properties;
 using DevExpress.XtraReports.UI;
 using HeadOffice2_5.Reports;
-using EntityServices.Services.Tracing;
 
 namespace HeadOffice2_5.ProductCreation
 {

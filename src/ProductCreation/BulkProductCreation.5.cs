@@ -17,7 +17,6 @@ using EntityServices.Services;
 using HeadOffice2_5.ViewModels;
 using EntityServices.Utilities;
 using RT2_5.Models.Interfaces;
-using EntityServices.Models.Interfaces;
 using DevExpress.Data;
 using RT_CoreUi;
 using RT_CoreUi.Forms;
@@ -25,10 +24,7 @@ using System.ComponentModel.Design;
 using EntityServices.Models;
 using DevExpress.XtraReports.UI;
 using QBCls;
-using RT2_5.Models.QuickBooks.ModelDTO;
-using RT2_5.Models.QuickBooks.Models;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using RT2_5.Models.QuickBooks.QBFactories;
 
 namespace HeadOffice2_5.ProductCreation
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using EntityServices;
-using EntityServices.Helpers;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;

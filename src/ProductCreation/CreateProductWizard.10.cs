@@ -18,7 +18,6 @@ using RT_Shopify_Integration.GraphQL;
 using RT_Shopify_Integration.GraphQL.Models;
 using RT_Shopify_Integration.GraphQL.Models.Input;
 using RT_Shopify_Integration.GraphQL.Models.Response;
-using ShipCollectionItem = RT2_5.Models.GenericCollectionItem;
 
 
 namespace HeadOffice2_5.ProductCreation

@@ -1,4 +1,3 @@
-using EntityServices.Generic;
 
 namespace HeadOffice2_5.ProductCreation
 {

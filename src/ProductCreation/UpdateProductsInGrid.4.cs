@@ -15,7 +15,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using EntityServices.Contracts;
 using HeadOffice2_5.ViewModels;
 using QBCls;
 using RT_CoreUi;

@@ -13,7 +13,6 @@ using DevExpress.XtraPivotGrid;
 using EntityServices;
 using EntityServices.DTO;
 using EntityServices.Interfaces;
-using EntityServices.Reports.Models;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using HeadOffice2_5.ViewModels;

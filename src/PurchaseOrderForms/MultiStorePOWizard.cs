@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.Data;
-using Exceptions = EntityServices.Exceptions;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using HeadOffice2_5.ViewModels;
@@ -23,7 +22,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraWaitForm;
 using RT2_5.Models.Enums;
-using SimpleInstanceCache = RT2_5.Models.Caching.SimpleInstanceCache;
 
 namespace HeadOffice2_5.PurchaseOrderForms
 {

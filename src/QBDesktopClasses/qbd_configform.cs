@@ -19,7 +19,6 @@ using QBCls.Models;
 using System.Data.SqlClient;
 using QBDCls;
 using EntityServices.ViewModels;
-using EntityServices.Bases;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Persistence;
 #endregion using

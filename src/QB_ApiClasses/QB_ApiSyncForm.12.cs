@@ -21,7 +21,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using QBDCls;
 
 using InvoiceViewModel = EntityServices.ViewModels.InvoiceViewModel;
-using InvoiceService = EntityServices.Services.InvoiceService;
 
 
 namespace HeadOffice2_5.QB_ApiClasses

@@ -16,7 +16,6 @@ using Customer = RT2_5.Models.Customer;
 using RT2_5.Models.Unmapped.QbXml;
 using EntityServices.Services;
 using RT2_5.Models.Utilities;
-using EntityServices.Extensions;
 using DevExpress.XtraGrid.Views.Grid;
 using QBCls;
 using QBCls.Models;
@@ -26,13 +25,7 @@ using HeadOffice2_5.ViewModels;
 using EntityServices.Utilities;
 using DevExpress.Utils;
 using Newtonsoft.Json;
-using RT2_5.Models.Api.Shopify;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.Api.Shopify.Services;
-using RT2_5.Models.Api.Shopify.Models;
-using RT2_5.Models.Services.Evo;
-using RT2_5.Models.Evo;
-using RT2_5.Models.Api.Evo.Models;
 
 namespace HeadOffice2_5.QB_ApiClasses
 {

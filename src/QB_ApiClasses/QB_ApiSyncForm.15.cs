@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using EntityServices;
 using EntityServices.ViewModels;
-using RT_CoreUi.Utility;
 using RT2_5.Models;
 
 namespace HeadOffice2_5.QB_ApiClasses

@@ -9,9 +9,7 @@ using DevExpress.Utils;
 using EntityServices.ViewModels;
 using System.Drawing.Imaging;
 using EntityServices.Services;
-using EntityServices.QbServices;
 using DevExpress.XtraEditors.Repository;
-using static RT_Baseclasses.WaitCursor;
 
 namespace HeadOffice2_5.QB_ApiClasses
 {

@@ -16,21 +16,15 @@ using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using HeadOffice2_5.QB_ApiClasses;
 using EntityServices.DTO;
-using EntityServices.Helpers;
 using EntityServices.Interfaces;
-using EntityServices.Models.ShopifyIntegration.GraphQLToSomething;
-using EntityServices.Queries;
 using EntityServices.Services;
-using EntityServices.ShopifyIntegration.Services;
 using static EntityServices.Enums.Enums;
 using EntityServices.ViewModels;
 using Newtonsoft.Json;
 using System.Diagnostics.Eventing.Reader;
 using DevExpress.XtraEditors;
 using HeadOffice2_5.QB_ApiClasses.HelperClass;
-using EntityServices.Models.QuickBooks.Request;
 using RT_Shopify_Integration;
-using EntityServices.Models.QuickBooks.Response;
 
 namespace HeadOffice2_5.QB_ApiClasses
 {

@@ -19,8 +19,6 @@ using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using HttpClient = System.Net.Http.HttpClient;
-using EntityServices.Models.BasicRequests;
-using EntityServices.Models.BasicResponses;
 using System.Net.Http;
 using HttpResponseMessage = System.Net.Http.HttpResponseMessage;
 using DevExpress.XtraCharts;

@@ -20,7 +20,6 @@ using QBConsole.HelperClass;
 
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using RT_CoreUi.DevExpressControls;
 using EntityServices;
 using EntityServices.ViewModels;
 using EntityServices.Services;

@@ -10,7 +10,6 @@ using HeadOffice2_5.QB_ApiClasses.HelperClass;
 using RT2_5.Models;
 using IdeaBlade.Persistence;
 using System.Text;
-using RT2_5.Models.Unmapped.ShopifyDT;
 using System.Linq;
 using QBConsole.HelperClass;
 using RT2_5.Models.Unmapped;

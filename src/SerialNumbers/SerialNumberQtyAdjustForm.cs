@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using EntityServices.Api2Cart_v1_1;
 using EntityServices.DTO;
-using EntityServices.Exceptions;
 using EntityServices.Interfaces;
 using EntityServices.Services;
 using IdeaBlade.Persistence;

@@ -24,11 +24,9 @@ using System.Security.Cryptography.X509Certificates;
 using Amazon.S3.Model;
 using System.Net.Mail;
 using System.Net.Mime;
-using RT2_5.Models.SqlClases;
 using System.Data.Common;
 using HeadOffice2_5.Setup;
 using HeadOffice2_5.ViewModels;
-using RT2_5.Models.UI_Settings;
 
 
 

@@ -20,10 +20,7 @@ using EntityServices.Utilities;
 using HeadOffice2_5.Properties;
 using HeadOffice2_5.SpeedMenu;
 using HeadOffice2_5.ViewModels;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using RT_CoreUi.AWS;
-using RT_CoreUi.GlobalProperties;
-using EntityServices.QueryStrategies.Store;
 
 
 namespace HeadOffice2_5.Setup

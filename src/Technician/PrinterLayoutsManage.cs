@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
-using RT_CoreUi.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Data;

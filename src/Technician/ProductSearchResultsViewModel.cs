@@ -1,4 +1,3 @@
-using EntityServices.ViewModels.DataManagers;
 using RT2_5.Models;
 using RT2_5.Models.Utilities;
 

@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using EntityServices;
-using EntityServices.DataAnnotations;
 using EntityServices.Services;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.CustomEntities;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.Meta;
 using RT_CoreUi;
 using IdeaBlade.Persistence;
 

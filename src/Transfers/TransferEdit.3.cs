@@ -7,7 +7,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
-using EntityServices.BusinessServiceInterfaces;
 using EntityServices.Services;
 using EntityServices.ViewModels;
 using EntityServices.DTO;

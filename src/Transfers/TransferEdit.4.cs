@@ -14,8 +14,6 @@ using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
-using EntityServices.Utils;
-using EntityServices.Helpers;
 using EntityServices.DTO;
 using EntityServices.ViewModels;
 using EntityServices.Enums;

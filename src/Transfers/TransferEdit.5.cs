@@ -10,7 +10,6 @@ using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
-using RT2_5.Models.Core;
 
 namespace HeadOffice2_5.Transfers
 {

@@ -19,7 +19,6 @@ using IdeaBlade.Util;
 using RT2_5.Models;
 using EntityServices.Services;
 using System.IO;
-using RT2_5.Models.Dto;
 using DevExpress.XtraPrintingLinks;
 
 namespace HeadOffice2_5.Transfers

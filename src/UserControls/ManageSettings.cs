@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
-using EntityServices.ErrorHandling;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using HeadOffice2_5.Properties;

@@ -8,7 +8,6 @@ using HeadOffice2_5.ProductCreation;
 using HeadOffice2_5.SerialNumbers;
 using HeadOffice2_5.Wizards;
 using RT2_5.Models;
-using RT_CoreUi.Forms.TransferForms;
 using System;
 using System.Drawing;
 using System.Linq;

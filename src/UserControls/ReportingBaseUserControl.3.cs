@@ -9,7 +9,6 @@ using System.Reflection.Emit;
 using RT_CoreUi;
 using HeadOffice2_5.UserControls;
 using HeadOffice2_5.Services;
-using RT_CoreUi.Interfaces;
 using RT2_5.Models.Interfaces;
 using IdeaBlade.Persistence;
 using IdeaBlade.Rdb;
@@ -25,7 +24,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Device.Location;
 using static RT2_5.Models.Entities.EntitiesManage;
-using RT2_5.Models.DTOs;
 using RT2_5.Models.Enums;
 #endregion
 

@@ -11,14 +11,11 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using RT2_5.Models;
-using RT2_5.Models.Models;
 using EntityServices.Models;
-using EntityServices.Models.InventoryModels;
 using EntityServices.ViewModels;
 using HeadOffice2_5.Properties;
 using Application = System.Windows.Forms.Application;
 using Newtonsoft.Json;
-using EntityServices.Models.LabelModels;
 
 namespace HeadOffice2_5.UserControls
 {

@@ -20,7 +20,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using EntityServices.Projections;
 using System.Data;
 using DevExpress.XtraGrid;
 using System.Drawing.Printing;

@@ -13,17 +13,11 @@ using EntityServices;
 using HeadOffice2_5.Imports.Models;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using EntityServices.Data;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
-using EntityServices.Extensions;
 using RT2_5.Models.Extensions;
 using RT2_5.Models.Unmapped;
 using RT2_5.Models.Utilities;
-using EntityServices.Utilities.FileParsing;
-using EntityServices.Utilities.NumericFormatParsing;
-using RT2_5.Models.Constants;
-using RT2_5.Models.Search;
 
 namespace HeadOffice2_5.VendorManagement
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
-using EntityServices.QueryClasses;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;

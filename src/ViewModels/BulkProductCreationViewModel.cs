@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Data;
 using HeadOffice2_5.ViewModels.Sandbox;
-using RT2_5.Models.Database;
 using EntityServices.Services;
 using EntityServices.DTO;
 using IdeaBlade.Persistence.Rdb;

@@ -2,7 +2,6 @@ using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Utilities;
-using RT2_5.Models.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,13 +1,11 @@
 using EntityServices.DTO;
 using EntityServices.Services;
 using EntityServices.Utilities;
-using EntityServices.Utilities.V2;
 using EntityServices.ViewModels;
 using HeadOffice2_5.Properties;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.EntityManager;
 using RT2_5.Models.Interfaces;
 using System;
 using System.Collections.ObjectModel;

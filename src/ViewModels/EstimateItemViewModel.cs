@@ -9,7 +9,6 @@ namespace HeadOffice2_5.ViewModels
 	using EntityServices.ViewModels;
 	using RT2_5.Models;
 	using RT2_5.Models.Interfaces;
-	using RT2_5.Models.Licensing;
 	using RT2_5.Models.Utilities;
 	public class EstimateItemViewModel : ProductBaseViewModel
 	{

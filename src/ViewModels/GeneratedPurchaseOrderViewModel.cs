@@ -3,7 +3,6 @@ using EntityServices.ViewModels;
 using RT2_5.Models;
 using IdeaBlade.Persistence;
 using EntityServices.DTO;
-using RT2_5.Models.Enumerations;
 using RT2_5.Models.Interfaces;
 using IdeaBlade.Persistence.Rdb;
  

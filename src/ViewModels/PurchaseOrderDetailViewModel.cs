@@ -4,7 +4,6 @@ using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
-using viewPurchaseOrderFullDetailService = EntityServices.Services.viewPurchaseOrderFullDetailService;
 
 namespace HeadOffice2_5.ViewModels
 {

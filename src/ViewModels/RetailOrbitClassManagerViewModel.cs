@@ -6,7 +6,6 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using EntityServices.ViewModels;
-using EntityServices.Extensions;
 using EntityServices.Services;
 
 using RT2_5.Models;

@@ -3,7 +3,6 @@ using IdeaBlade.Persistence;
 
 using EntityServices.ViewModels;
 using EntityServices.Services;
-using EntityServices.Extensions;
 
 using RT2_5.Models;
 

@@ -1,6 +1,5 @@
 using EntityServices.ViewModels;
 using RT2_5.Models;
-using RT_CoreUi.HOUi.lib.EmQty;
 
 namespace HeadOffice2_5.ViewModels
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using EntityServices.Services;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
-using EntityServices.Helpers;
 
 namespace HeadOffice2_5.ViewModels
 {

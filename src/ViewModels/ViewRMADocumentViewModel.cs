@@ -1,5 +1,4 @@
 using EntityServices.DTO;
-using EntityServices.Helpers;
 using EntityServices.Services;
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence;

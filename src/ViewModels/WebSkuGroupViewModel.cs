@@ -1,4 +1,3 @@
-using EntityServices.Helpers;
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;

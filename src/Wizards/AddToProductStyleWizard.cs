@@ -22,7 +22,6 @@ using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using EntityServices.Enums;
 using EntityServices.Models;
-using EntityServices.Utilities.Classes;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Controls;
 

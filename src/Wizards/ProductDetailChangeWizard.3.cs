@@ -8,7 +8,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using EntityServices.Services;
 using EntityServices.ViewModels;
-using EntityServices.Wrappers;
 using RT2_5.Models;
 using RT_CoreUi;
 

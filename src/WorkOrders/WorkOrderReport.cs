@@ -19,8 +19,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.CompiledQueries;
-using RT_CoreUi.Messaging;
 using System.Linq;
 using DevExpress.XtraGrid.Columns;
 using RT_CoreUi;

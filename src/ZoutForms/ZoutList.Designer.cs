@@ -11,7 +11,6 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using EntityServices.DTO;
-using RT_CoreUi.DataManagement;
 using EntityServices.Services;
 using EntityServices.Reports;
 using EntityServices.ViewModels;

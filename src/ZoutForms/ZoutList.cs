@@ -10,7 +10,6 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using EntityServices.DTO;
-using RT_CoreUi.DataManagement;
 using EntityServices.Services;
 using System.Linq;
 using EntityServices.Reports;

@@ -12,11 +12,9 @@ using CsvHelper;
 using System.IO;
 using EntityServices.Services;
 using RT2_5.Models.Enums;
-using RT2_5.Models.InventoryExtendedMethods;
 using EntityServices.Utilities;
 using DevExpress.XtraReports.UI;
 using IdeaBlade.Persistence;
-using RT2_5.Models.SalesArchiveExtendedMethods;
 using HeadOffice2_5.Imports.Models;
 
 namespace HeadOffice2_5.Imports.Archive

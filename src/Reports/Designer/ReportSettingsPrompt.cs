@@ -11,11 +11,8 @@ using System.Text;
 using System.Windows.Forms;
 using EntityServices;
 using EntityServices.DTO;
-using EntityServices.Filters;
 using EntityServices.Interfaces;
-using RT2_5.Models.Filters;
 using EntityServices.Services;
-using EntityServices.Services.Criteria;
 
 namespace HeadOffice2_5.Reports.Designer
 {

@@ -15,7 +15,6 @@ using DevExpress.Utils.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using RT_CoreUi.Widgets;
-using RT_CoreUi.FormParams;
 using RT_CoreUi.RT_CoreEvents;
 using RT_CoreUi.Controls;
 using RT_CoreUi.Utilities;

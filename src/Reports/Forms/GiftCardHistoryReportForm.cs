@@ -14,7 +14,6 @@ using DevExpress.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using Design = DevExpress.XtraReports.Design;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;
@@ -22,7 +21,6 @@ using DevExpress.XtraPivotGrid.Data;
 using DevExpress.Data.PivotGrid;
 using EntityServices.ViewModels;
 using RT_CoreUi.RT_CoreEvents;
-using RT_CoreUi.Interfaces;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models;
 

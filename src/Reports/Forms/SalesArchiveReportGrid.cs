@@ -27,8 +27,6 @@ using EntityServices.Services;
 using EntityServices.Utilities;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.LINQ;
-using RT2_5.Models.Properties;
 using RT_CoreUi.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using System.Windows;

@@ -9,7 +9,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using RT2_5.Models;
-using RT2_5.Models.Framework;
 using RT2_5.Models.Interfaces;
 using RT_CoreUi.Controls;
 using System;

@@ -17,9 +17,6 @@ using DevExpress.XtraGrid.Views.Base;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using RT2_5.Models.Unmapped.RetailOrbitEntry;
-using Settings = RT2_5.Models.Settings;
-using EntityServices.Utilities.QueryStrategy;
-using RT2_5.Models.Interfaces.ItemMaster;
 using RT2_5.Models.Unmapped;
 
 namespace HeadOffice2_5.Technician.TestForms

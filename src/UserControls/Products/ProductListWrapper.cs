@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using EntityServices;
 using EntityServices.Services;
-using EntityServices.Services.Files;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using HeadOffice2_5.Enums;

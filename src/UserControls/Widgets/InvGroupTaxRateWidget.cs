@@ -7,7 +7,6 @@ using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.ModelEnums;
 using System.Linq;
 namespace HeadOffice2_5.UserControls.Widgets
 {

@@ -35,7 +35,6 @@ using System.Drawing;
 using System.Web;
 using Newtonsoft.Json;
 using System.IO;
-using EntityServices.Web;
 
 namespace HeadOffice2_5.Web.ASPDNSF_Forms
 {

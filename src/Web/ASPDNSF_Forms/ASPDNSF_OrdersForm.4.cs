@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using EntityServices.DataSets;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;

@@ -14,17 +14,11 @@ using DevExpress.Utils;
 using RT2_5.Models;
 using EntityServices.Services;
 using EntityServices.DTO;
-using EntityServices.Extentions;
 using EntityServices.ViewModels;
-using EntityServices.ViewModelLogic;
-using EntityServices.XmlModels.QuickBooks;
-using EntityServices.XmlModels;
 using RT2_5.Models.Interfaces;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Linq.Expressions;
-using EntityServices.Extensions;
-using EntityServices.XmlModels.Printing;
 using DevExpress.XtraPrinting;
 using RT_Shopify_Integration;
 

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RT2_5.Models;
 using EntityServices.Services;
-using EntityServices.QueryClasses;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using EntityServices.DTO;

@@ -19,7 +19,6 @@ using EntityServices.Interfaces;
 using EntityServices.Services;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using EntityServices.Extensions;
 using EntityServices.Utilities;
 using RT2_5.Models.Utilities;
 using EntityServices.Api2Cart.Json;

@@ -1,11 +1,9 @@
 using EntityServices;
 using EntityServices.Services;
-using EntityServices.Statics;
 using EntityServices.Utilities;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Statics;
 using RT_Shopify_Integration.Helpers;
 using System;
 using System.Collections.Generic;

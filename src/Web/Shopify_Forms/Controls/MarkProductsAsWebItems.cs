@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using EntityServices.QueryClasses;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
@@ -8,7 +7,6 @@ using HeadOffice2_5.Configuration;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Base;
 using RT_CoreUi;
 using System;
 using System.Collections.Generic;
