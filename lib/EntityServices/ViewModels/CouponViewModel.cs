@@ -1,17 +1,14 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class CouponViewModel : BaseViewModel
     {
+        public CouponViewModel(Coupon coupon)
+        {
+            IsDollar = coupon.IsDollar;
+            IsPercent = coupon.IsPercent;
+        }
         public bool IsDollar { get => Get<bool>(); set => Set(value); }
         public bool IsPercent { get => Get<bool>(); set => Set(value); }
     }

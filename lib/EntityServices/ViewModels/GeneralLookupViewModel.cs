@@ -1,13 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
-using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
-
 namespace EntityServices.ViewModels
 {
     public class GeneralLookupViewModel : BaseViewModel
@@ -22,6 +12,16 @@ namespace EntityServices.ViewModels
             Id = id;
             Display = display;
             Selected = expandAll;
+        }
+        public GeneralLookupViewModel(string idString, string display)
+        {
+            IdString = idString;
+            Display = display;
+        }
+        public GeneralLookupViewModel(string idString, string display, bool selected)
+            : this(idString, display)
+        {
+            Selected = selected;
         }
         public string Display { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }

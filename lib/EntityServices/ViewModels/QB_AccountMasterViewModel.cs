@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -16,6 +8,6 @@ namespace EntityServices.ViewModels
         {
             QuickBookId = qBAccountMaster.QuickBookId;
         }
-        public long QuickBookId { get => Get<long>(); set => Set(value); }
+        public int QuickBookId { get => Get<int>(); set => Set(value); }
     }
 }

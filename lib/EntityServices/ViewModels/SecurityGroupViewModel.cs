@@ -1,18 +1,15 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Interfaces;
-using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
     public class SecurityGroupViewModel : BaseViewModel
     {
         public SecurityGroupViewModel(SecurityGroup securityGroup)
+        {
+            GroupName = securityGroup.GroupName;
+            Id = securityGroup.Id;
+        }
+        public SecurityGroupViewModel(SecurityGroup securityGroup, bool selected)
         {
             GroupName = securityGroup.GroupName;
             Id = securityGroup.Id;
