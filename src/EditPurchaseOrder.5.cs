@@ -23,6 +23,7 @@ using EntityServices.DTO;
 using EntityServices.Interfaces;
 using EntityServices.Reports;
 using EntityServices.Services;
+using HeadOffice2_5.Reports.Models;
 using EntityServices.ViewModels;
 using HeadOffice2_5.Prompts;
 using HeadOffice2_5.ViewModels;

@@ -16,6 +16,7 @@ using HeadOffice2_5.Transfers;
 using HeadOffice2_5.UserControls;
 using HeadOffice2_5.UserControls.Products;
 using RT_CoreUi.Forms;
+using RT_CoreUi.RtSchedulingClasses;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;

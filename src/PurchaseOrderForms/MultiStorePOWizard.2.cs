@@ -16,6 +16,7 @@ using EntityServices.Interfaces;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using HeadOffice2_5.ViewModels;
+using HeadOffice2_5.Reports.Models;
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using RT2_5.Models;

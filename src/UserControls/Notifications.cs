@@ -10,6 +10,7 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT_CoreUi.Forms.TransferForms;
 using RT_CoreUi.ViewModels;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using HeadOffice2_5.Bundle;
+using HeadOffice2_5.Exports;
 using HeadOffice2_5.Imports;
 using HeadOffice2_5.InvStoreQuantityForms;
 using HeadOffice2_5.Prompts;
@@ -7,6 +8,7 @@ using HeadOffice2_5.ProductCreation;
 using HeadOffice2_5.SerialNumbers;
 using HeadOffice2_5.Wizards;
 using RT2_5.Models;
+using RT_CoreUi.Forms.TransferForms;
 using System;
 using System.Drawing;
 using System.Linq;

@@ -14,6 +14,7 @@ using EntityServices.Reports.Labels;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
+using HeadOffice2_5.Exports;
 using HeadOffice2_5.Properties;
 using HeadOffice2_5.Prompts;
 using HeadOffice2_5.Utilities;
