@@ -34,7 +34,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using RT2_5.Models;
-using RT2_5.Models.Entities;
 using RT2_5.Models.Extensions;
 using RT2_5.Models.Interfaces;
 using RT_CoreUi.Controls;

@@ -19,7 +19,6 @@ using EntityServices.Services;
 using EntityServices.Utilities;
 using RT2_5.Models.Unmapped;
 using System.Globalization;
-using static RT2_5.Models.Unmapped.Enums;
 
 namespace HeadOffice2_5
 {

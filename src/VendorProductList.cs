@@ -22,7 +22,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using RT_CoreUi.Controls;
-using RT2_5.Models.Entities;
 
 namespace HeadOffice2_5
 {

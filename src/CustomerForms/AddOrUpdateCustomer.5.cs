@@ -42,7 +42,6 @@ using DevExpress.XtraReports.UI;
 using QBCls;
 using QBDCls;
 using System.Security.Policy;
-using static RT2_5.Models.Rt2ClientModelAccess;
 
 namespace HeadOffice2_5.CustomerForms {
 	public partial class AddOrUpdateCustomer : XtraForm {

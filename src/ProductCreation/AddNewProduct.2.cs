@@ -15,7 +15,6 @@ using DevExpress.XtraEditors.Controls;
 using IdeaBlade.Persistence.Rdb;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
-using static EntityServices.Services.ItemIndexService;
 
 namespace HeadOffice2_5.ProductCreation
 {

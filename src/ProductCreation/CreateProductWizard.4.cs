@@ -16,7 +16,6 @@ using RT2_5.Models.Interfaces;
 using System.Windows;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraBars.Alerter;
-using static RT2_5.Models.ModelFunctions.ModelFunctions;
 using DevExpress.XtraEditors;
 using PivotSummaryType = DevExpress.Data.PivotGrid.PivotSummaryType;
 

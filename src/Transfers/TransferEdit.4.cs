@@ -18,7 +18,6 @@ using EntityServices.DTO;
 using EntityServices.ViewModels;
 using EntityServices.Enums;
 using HeadOffice2_5.ViewModels;
-using static DevExpress.Utils.Drawing.Helpers.NativeMethods;
 
 namespace HeadOffice2_5.Transfers
 {

@@ -23,7 +23,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Device.Location;
-using static RT2_5.Models.Entities.EntitiesManage;
 using RT2_5.Models.Enums;
 #endregion
 
