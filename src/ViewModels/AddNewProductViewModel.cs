@@ -10,7 +10,6 @@ using System.Collections.ObjectModel;
 using System.Drawing;
 using Color = System.Drawing.Color;
 using System.Linq;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.ViewModels
 {

@@ -28,7 +28,6 @@ using RT2_5.Models;
 using static EntityServices.Utilities.LayoutsManager;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms {
     public partial class BarcodesReportsForm : XtraForm {

@@ -31,7 +31,6 @@ using Color = System.Drawing.Color;
 using System.Reflection;
 using System.Windows.Forms;
 using HeadOffice2_5.Utilities;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

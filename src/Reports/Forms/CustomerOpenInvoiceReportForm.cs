@@ -31,7 +31,6 @@ using DevExpress.XtraPivotGrid.Localization;
 using HeadOffice2_5.Utilities;
 using EntityServices.Models;
 using RT2_5.Models.Interfaces;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

@@ -26,7 +26,6 @@ using RT2_5.Models.Interfaces;
 using HeadOffice2_5.Prompts;
 using RT_CoreUi.Forms;
 using DevExpress.XtraWaitForm;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

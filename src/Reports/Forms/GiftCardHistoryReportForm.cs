@@ -23,7 +23,6 @@ using EntityServices.ViewModels;
 using RT_CoreUi.RT_CoreEvents;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

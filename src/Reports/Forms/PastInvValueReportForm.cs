@@ -27,7 +27,6 @@ using IdeaBlade.Persistence;
 using RT_CoreUi.Controls;
 using RT_CoreUi.Widgets;
 using RT2_5.Models;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

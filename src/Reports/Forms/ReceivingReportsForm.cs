@@ -28,7 +28,6 @@ using Color = System.Drawing.Color;
 using System.IO;
 using System.Windows.Forms;
 using EntityServices.DTO;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

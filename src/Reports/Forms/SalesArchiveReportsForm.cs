@@ -30,7 +30,6 @@ using System;
     using EntityServices.ViewModels;
     using HeadOffice2_5.Prompts;
     using HeadOffice2_5.Utilities;
-using Color = System.Drawing.Color;
 namespace HeadOffice2_5.Reports.Forms
 {
     public partial class SalesArchiveReportsForm : XtraForm

@@ -25,7 +25,6 @@ using System.Drawing;
 using Color = System.Drawing.Color;
 using System.Linq;
 using System.Windows.Forms;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {
