@@ -27,6 +27,7 @@ using RT_CoreUi.Forms;
 using RT2_5.Models;
 using RT2_5.Models.Unmapped;
 using Entity = IdeaBlade.Persistence.Entity;
+using CustomerViewModel = HeadOffice2_5.ViewModels.CustomerViewModel;
 
 namespace HeadOffice2_5.CustomerForms
 {

@@ -18,6 +18,7 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using RT2_5.Models;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.FillRequestForms
 {

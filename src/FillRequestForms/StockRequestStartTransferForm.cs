@@ -18,6 +18,7 @@ using HeadOffice2_5.ViewModels;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using RT2_5.Models.Interfaces;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.FillRequestForms
 {

@@ -23,6 +23,7 @@ using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Unmapped;
 using RT_CoreUi.Controls;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Imports
 {

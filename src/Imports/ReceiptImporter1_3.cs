@@ -27,6 +27,7 @@ using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using EntityServices.Interfaces;
 using EntityServices.Utilities;
+using CustomerViewModel = HeadOffice2_5.ViewModels.CustomerViewModel;
 
 #endregion
 

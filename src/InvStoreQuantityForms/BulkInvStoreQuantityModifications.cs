@@ -16,6 +16,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models;
 using RT2_5.Models.Unmapped;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.InvStoreQuantityForms
 {

@@ -19,6 +19,7 @@ using System.Drawing;
 using System.ComponentModel;
 using EntityServices.ViewModels;
 using EntityServices.DTO;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.ProductCreation
 {

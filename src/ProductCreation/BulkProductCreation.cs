@@ -26,6 +26,7 @@ using RT2_5.Models.Interfaces;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraWaitForm;
 using IdeaBlade.Persistence;
+using Color = System.Drawing.Color;
 
 
 

@@ -21,6 +21,7 @@ using QBDCls;
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Persistence;
+using Color = System.Drawing.Color;
 #endregion using
 namespace HeadOffice2_5.QBDesktopClasses
 {

@@ -18,6 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using HeadOffice2_5;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.QB_ApiClasses
 {

@@ -16,6 +16,7 @@ using System.ComponentModel;
 using HeadOffice2_5.ViewModels;
 using EntityServices.Services;
 using System.Text.RegularExpressions;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.SecurityGroupScreens
 {

@@ -38,6 +38,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using PropertyDescriptor = System.ComponentModel.PropertyDescriptor;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Setup
 {

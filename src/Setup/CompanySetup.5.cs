@@ -22,6 +22,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Security.Policy;
 using System.Windows.Forms;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Setup
 {

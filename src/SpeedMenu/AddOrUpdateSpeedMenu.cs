@@ -13,6 +13,7 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 using RT_CoreUi.AWS;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.SpeedMenu
 {

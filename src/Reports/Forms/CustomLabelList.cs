@@ -24,6 +24,7 @@ using HeadOffice2_5.ViewModels;
 using RT2_5.Models;
 using RT2_5.Models.Extensions;
 using RT_CoreUi.Forms;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

@@ -21,6 +21,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Web.UI;
 using System.Windows.Forms;
+using Product = RT2_5.Models.Product;
 
 namespace HeadOffice2_5.Web.Api2Cart_Forms
 {
