@@ -244,7 +244,7 @@ namespace HeadOffice2_5.ProductCreation
         /// <summary>
         /// The increment argument is not passed on. The service call always receives false.
         /// </summary>
-        public string GetNexSKUSequence(bool increment)
+        public string GetNexSKUSequence(bool increment = false)
         {
             return EntityTools.GetNextAvailableSkuWithRetry(
                 GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, GlobalPM.Instance.GetQueryStrategy(), false, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
