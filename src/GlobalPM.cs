@@ -224,6 +224,8 @@ namespace HeadOffice2_5
         /// Uses PersistenceManager to check if connected to database
         /// </summary>
         /// <returns>True if still connected to database.</returns>
+        public bool IsConnected => ConnectedToPM();
+
         public bool ConnectedToPM()
         {
             return EntityServices.Utilities.PmUtilities.IsConnected(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
