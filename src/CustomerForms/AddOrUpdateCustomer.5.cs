@@ -34,7 +34,6 @@ using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using DevExpress.XtraCharts;
 using EntityServices.Interfaces;
-using EntityServices.Services.WorkOrders;
 using IdeaBlade.Persistence.Rdb;
 using Newtonsoft.Json;
 using System.Security.Principal;

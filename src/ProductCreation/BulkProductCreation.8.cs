@@ -25,10 +25,8 @@ using System.Windows.Forms;
 using static System.Net.Mime.MediaTypeNames;
 using EntityServices.Services;
 using static EntityServices.Utilities.EntityTools;
-using static EntityServices.Api2Cart_v1_1.Shopify;
 using DevExpress.LookAndFeel;
 using RT2_5.Models.Enums;
-using static EntityServices.Utilities.ImageTools;
 
 namespace HeadOffice2_5.ProductCreation
 {

@@ -18,7 +18,6 @@ using HeadOffice2_5.QB_ApiClasses;
 using EntityServices.DTO;
 using EntityServices.Interfaces;
 using EntityServices.Services;
-using static EntityServices.Enums.Enums;
 using EntityServices.ViewModels;
 using Newtonsoft.Json;
 using System.Diagnostics.Eventing.Reader;

@@ -90,30 +90,89 @@ namespace EntityServices.ViewModels
         }
         public ProductViewModel(ProductViewModel other)
         {
-            VendorCost = other.VendorCost;
-            SkuGenerationType = other.SkuGenerationType;
-            InitialPrice = other.InitialPrice;
-            LabelLayoutId = other.LabelLayoutId;
-            MarkupCost = other.MarkupCost;
-            MarkupCostMaintain = other.MarkupCostMaintain;
-            MarkupCostPercent = other.MarkupCostPercent;
-            Dimensions = other.Dimensions;
-            IsUOM = other.IsUOM;
-            IsCaseProduct = other.IsCaseProduct;
-            EnableSN = other.EnableSN;
-            OrigInactiveStatus = other.OrigInactiveStatus;
-            Orig_VendorCost = other.Orig_VendorCost;
-            PrimaryImage = other.PrimaryImage;
-            ProductId = other.ProductId;
-            Selected = other.Selected;
-            UomBaseQtyMultiplier = other.UomBaseQtyMultiplier;
+            AllowPriceChange = other.AllowPriceChange;
+            AllowPriceLevels = other.AllowPriceLevels;
+            ApplyRestockingFee = other.ApplyRestockingFee;
+            AverageCost = other.AverageCost;
+            Brand = other.Brand;
+            BrandId = other.BrandId;
+            CalculatedPrice = other.CalculatedPrice;
+            CatalogPrice = other.CatalogPrice;
+            Category = other.Category;
+            CategoryCode = other.CategoryCode;
+            Color = other.Color;
+            DefaultMax = other.DefaultMax;
+            DefaultMin = other.DefaultMin;
+            DefaultReturnType = other.DefaultReturnType;
+            Department = other.Department;
+            DepartmentCode = other.DepartmentCode;
             Description = other.Description;
             Description2 = other.Description2;
             Description3 = other.Description3;
             Description4 = other.Description4;
+            Dimensions = other.Dimensions;
+            EnableSN = other.EnableSN;
+            EnforceSN = other.EnforceSN;
+            Inactive = other.Inactive;
+            InitialPrice = other.InitialPrice;
+            InternalNotes = other.InternalNotes;
+            IsAgeRestricted = other.IsAgeRestricted;
+            IsCaseProduct = other.IsCaseProduct;
+            IsFood = other.IsFood;
+            IsNonDiscount = other.IsNonDiscount;
+            IsNonInventory = other.IsNonInventory;
+            IsNonReturnable = other.IsNonReturnable;
+            IsStyleItem = other.IsStyleItem;
+            IsTaxable = other.IsTaxable;
+            IsTobacco = other.IsTobacco;
+            IsUOM = other.IsUOM;
+            IsVariablePrice = other.IsVariablePrice;
+            IsWebFeatured = other.IsWebFeatured;
+            IsWebItem = other.IsWebItem;
+            IsWebPublished = other.IsWebPublished;
+            ItemDimensions = other.ItemDimensions;
+            ItemWeight = other.ItemWeight;
+            LabelLayoutId = other.LabelLayoutId;
+            LastCost = other.LastCost;
+            LastPrice = other.LastPrice;
+            MSRP = other.MSRP;
+            Margin = other.Margin;
+            MarkupCost = other.MarkupCost;
+            MarkupCostMaintain = other.MarkupCostMaintain;
+            MarkupCostPercent = other.MarkupCostPercent;
+            MfgPartNum = other.MfgPartNum;
+            MinAdvertisedPrice = other.MinAdvertisedPrice;
+            MinAgeRestriction = other.MinAgeRestriction;
+            NonCommission = other.NonCommission;
+            Notes = other.Notes;
+            OrigInactiveStatus = other.OrigInactiveStatus;
+            Orig_CatalogPrice = other.Orig_CatalogPrice;
+            Orig_VendorCost = other.Orig_VendorCost;
+            PreferredMargin = other.PreferredMargin;
+            Price = other.Price;
+            PrimaryImage = other.PrimaryImage;
+            PrimaryVendor = other.PrimaryVendor;
+            PrimaryVendorId = other.PrimaryVendorId;
+            PrimaryVendorItemNum = other.PrimaryVendorItemNum;
+            ProductId = other.ProductId;
+            ProductStatusId = other.ProductStatusId;
+            ProductStatusName = other.ProductStatusName;
+            ProductType = other.ProductType;
+            ProductTypeId = other.ProductTypeId;
+            PromoTag = other.PromoTag;
+            Selected = other.Selected;
+            Size1 = other.Size1;
+            Size1Description = other.Size1Description;
+            Size2 = other.Size2;
+            Size2Description = other.Size2Description;
             Sku = other.Sku;
             SkuExtended = other.SkuExtended;
-            Brand = other.Brand;
+            SkuGenerationType = other.SkuGenerationType;
+            SoldAs = other.SoldAs;
+            SpiffAmount = other.SpiffAmount;
+            SubCategory = other.SubCategory;
+            SubCategoryCode = other.SubCategoryCode;
+            SupplementalTaxRequired = other.SupplementalTaxRequired;
             UDF1 = other.UDF1;
             UDF2 = other.UDF2;
             UDF3 = other.UDF3;
@@ -122,69 +181,13 @@ namespace EntityServices.ViewModels
             UDF6 = other.UDF6;
             UDF7 = other.UDF7;
             UDF8 = other.UDF8;
-            Size1 = other.Size1;
-            Size1Description = other.Size1Description;
-            Size2 = other.Size2;
-            Size2Description = other.Size2Description;
-            Department = other.Department;
-            Category = other.Category;
-            SubCategory = other.SubCategory;
-            Color = other.Color;
-            MSRP = other.MSRP;
-            AverageCost = other.AverageCost;
-            WholesalePrice = other.WholesalePrice;
-            MinAdvertisedPrice = other.MinAdvertisedPrice;
-            DepartmentCode = other.DepartmentCode;
-            CategoryCode = other.CategoryCode;
-            SubCategoryCode = other.SubCategoryCode;
-            CatalogPrice = other.CatalogPrice;
-            Notes = other.Notes;
-            InternalNotes = other.InternalNotes;
-            ItemDimensions = other.ItemDimensions;
-            BrandId = other.BrandId;
-            Margin = other.Margin;
-            WeightUnit = other.WeightUnit;
-            PromoTag = other.PromoTag;
-            Inactive = other.Inactive;
-            SupplementalTaxRequired = other.SupplementalTaxRequired;
-            IsAgeRestricted = other.IsAgeRestricted;
-            MinAgeRestriction = other.MinAgeRestriction;
-            IsStyleItem = other.IsStyleItem;
-            IsFood = other.IsFood;
-            IsNonDiscount = other.IsNonDiscount;
-            IsNonInventory = other.IsNonInventory;
-            IsNonReturnable = other.IsNonReturnable;
-            IsTaxable = other.IsTaxable;
-            IsTobacco = other.IsTobacco;
-            ProductStatusId = other.ProductStatusId;
-            ProductStatusName = other.ProductStatusName;
-            AllowPriceChange = other.AllowPriceChange;
-            AllowPriceLevels = other.AllowPriceLevels;
-            SpiffAmount = other.SpiffAmount;
-            MfgPartNum = other.MfgPartNum;
-            NonCommission = other.NonCommission;
-            ApplyRestockingFee = other.ApplyRestockingFee;
-            EnforceSN = other.EnforceSN;
-            SoldAs = other.SoldAs;
-            ProductTypeId = other.ProductTypeId;
-            DefaultMin = other.DefaultMin;
-            DefaultMax = other.DefaultMax;
-            PrimaryVendor = other.PrimaryVendor;
-            PrimaryVendorId = other.PrimaryVendorId;
-            IsVariablePrice = other.IsVariablePrice;
-            VariableMinPrice = other.VariableMinPrice;
+            UomBaseQtyMultiplier = other.UomBaseQtyMultiplier;
             VariableMaxPrice = other.VariableMaxPrice;
-            IsWebItem = other.IsWebItem;
-            ProductType = other.ProductType;
-            LastPrice = other.LastPrice;
-            PreferredMargin = other.PreferredMargin;
-            DefaultReturnType = other.DefaultReturnType;
-            ItemWeight = other.ItemWeight;
-            LastCost = other.LastCost;
-            Price = other.Price;
-            IsWebPublished = other.IsWebPublished;
-            IsWebFeatured = other.IsWebFeatured;
-            PrimaryVendorItemNum = other.PrimaryVendorItemNum;
+            VariableMinPrice = other.VariableMinPrice;
+            VendorCost = other.VendorCost;
+            VendorCostHasChanged = other.VendorCostHasChanged;
+            WeightUnit = other.WeightUnit;
+            WholesalePrice = other.WholesalePrice;
         }
         public ProductViewModel(viewProductCatalog viewProductCatalog)
         {
@@ -256,6 +259,7 @@ namespace EntityServices.ViewModels
             Sku = viewProductQuickInfo.Sku;
             SkuExtended = viewProductQuickInfo.SkuExtended;
         }
+        public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public string Dimensions { get => Get<string>(); set => Set(value); }
         public bool EnableSN { get => Get<bool>(); set => Set(value); }
         public decimal InitialPrice { get => Get<decimal>(); set => Set(value); }
@@ -266,10 +270,12 @@ namespace EntityServices.ViewModels
         public decimal MarkupCostMaintain { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCostPercent { get => Get<decimal>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
+        public decimal Orig_CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public decimal? Orig_VendorCost { get => Get<decimal?>(); set => Set(value); }
         public string PrimaryImage { get => Get<string>(); set => Set(value); }
         public short SkuGenerationType { get => Get<short>(); set => Set(value); }
         public decimal? VendorCost { get => Get<decimal?>(); set => Set(value); }
+        public bool VendorCostHasChanged { get => Get<bool>(); set => Set(value); }
         public void Update(Product product)
         {
             AllowPriceChange = product.AllowPriceChange;
