@@ -2293,7 +2293,7 @@ CREATE TABLE "procDistinctDCSC" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
-    "PkId" text,
+    "PkId" bigint,
     "TypeEnumEnum" integer,
     "TypeEnum" text,
     "Inactive" boolean,

@@ -6,8 +6,8 @@ namespace EntityServices.ViewModels
     {
         public CategoryViewModel(Category category)
         {
-            CategoryCode = category.CategoryCode.ToString();
-            DepartmentCode = category.DepartmentCode?.ToString();
+            CategoryCode = category.CategoryCode;
+            DepartmentCode = category.DepartmentCode;
             Description = category.Description;
         }
         public CategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
@@ -15,8 +15,8 @@ namespace EntityServices.ViewModels
             CategoryCode = procGetGeneralLookup.PkId;
             Description = procGetGeneralLookup.Display;
         }
-        public string CategoryCode { get => Get<string>(); set => Set(value); }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public long CategoryCode { get => Get<long>(); set => Set(value); }
+        public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
     }
 }

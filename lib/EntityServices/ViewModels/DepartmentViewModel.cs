@@ -6,7 +6,7 @@ namespace EntityServices.ViewModels
     {
         public DepartmentViewModel(Department department)
         {
-            DepartmentCode = department.DepartmentCode.ToString();
+            DepartmentCode = department.DepartmentCode;
             Description = department.Description;
             Inactive = department.Inactive;
             LoyaltyMultiplier = department.LoyaltyMultiplier;
@@ -17,7 +17,7 @@ namespace EntityServices.ViewModels
             DepartmentCode = procGetGeneralLookup.PkId;
             Description = procGetGeneralLookup.Display;
         }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public long DepartmentCode { get => Get<long>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public decimal LoyaltyMultiplier { get => Get<decimal>(); set => Set(value); }

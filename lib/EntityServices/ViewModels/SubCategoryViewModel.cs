@@ -6,7 +6,8 @@ namespace EntityServices.ViewModels
     {
         public SubCategoryViewModel(SubCategory subCategory)
         {
-            CategoryCode = subCategory.CategoryCode?.ToString();
+            Id = subCategory.Id;
+            CategoryCode = subCategory.CategoryCode;
             Description = subCategory.Description;
         }
         public SubCategoryViewModel(procGetGeneralLookup procGetGeneralLookup)
@@ -14,9 +15,9 @@ namespace EntityServices.ViewModels
             Id = procGetGeneralLookup.PkId;
             Description = procGetGeneralLookup.Display;
         }
-        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public long? CategoryCode { get => Get<long?>(); set => Set(value); }
         public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
-        public string Id { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

@@ -8,13 +8,13 @@ namespace RT2_5.Models
     {
         protected procGetGeneralLookupDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "Id", typeof(long), true);
-        public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "PkId", typeof(string));
+        public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "PkId", typeof(long));
         public static readonly EntityColumn TypeEnumEnumEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "TypeEnumEnum", typeof(int));
         public static readonly EntityColumn TypeEnumEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "TypeEnum", typeof(string));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "Inactive", typeof(bool));
         public static readonly EntityColumn DisplayEntityColumn = new EntityColumn(typeof(procGetGeneralLookup), "Display", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual string PkId { get => GetColumnValue<string>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
+        public virtual long PkId { get => GetColumnValue<long>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
         public virtual int TypeEnumEnum { get => GetColumnValue<int>(TypeEnumEnumEntityColumn); set => SetColumnValue(TypeEnumEnumEntityColumn, value); }
         public virtual string TypeEnum { get => GetColumnValue<string>(TypeEnumEntityColumn); set => SetColumnValue(TypeEnumEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
