@@ -171,7 +171,8 @@ CREATE TABLE "Bundle" (
     "Id" bigserial PRIMARY KEY,
     "BundleName" text,
     "BundlePrice" numeric(19,4),
-    "CreatedBy" bigint
+    "CreatedBy" bigint,
+    "Inactive" boolean
 );
 
 CREATE TABLE "BundleItem" (
@@ -1957,7 +1958,8 @@ CREATE TABLE "Transaction" (
     "CashierId" bigint,
     "CompanyCode" bigint,
     "SalespersonId" bigint,
-    "Status" text
+    "Status" text,
+    "PrimaryVendors" text
 );
 
 CREATE TABLE "TransactionAddress" (
@@ -2215,7 +2217,8 @@ CREATE TABLE "Workstation" (
     "SalesOrderReceiptLayoutId" bigint,
     "EstimateLayoutId" bigint,
     "AllowHeadOffice" boolean,
-    "PrinterLayout" text
+    "PrinterLayout" text,
+    "UserComputerNameHO" text
 );
 
 CREATE TABLE "WorkstationPrinterLayout" (
@@ -3124,7 +3127,8 @@ CREATE TABLE "viewReceivingFullDetail" (
     "IsReversed" boolean,
     "SkuExtended" text,
     "ProductSkuExtended" text,
-    "Key" text
+    "Key" text,
+    "ReceivedQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3330,7 +3334,9 @@ CREATE TABLE "viewWorkOrderFlattened" (
 CREATE TABLE "viewWorkOrderLite" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint,
-    "TransactionId" bigint
+    "TransactionId" bigint,
+    "WorkOrderId" bigint,
+    "WorkOrderNum" text
 );
 CREATE TABLE "FullCatalogSearchConfig" (
     "Id" bigserial PRIMARY KEY,
@@ -3406,7 +3412,17 @@ CREATE TABLE "BELRELIOSettings" (
     "NPDIsTaxable" boolean,
     "NPDIsFood" boolean,
     "NPDIsTobacco" boolean,
-    "NPDSupplementalTaxRequired" boolean
+    "NPDSupplementalTaxRequired" boolean,
+    "CreateReceivingDocuments" boolean,
+    "PromptBeforeClose" boolean,
+    "WarnOnDelete" boolean,
+    "UseNewProductDefaults" boolean,
+    "ShowStoreShortName" boolean,
+    "DeleteKeyRemovesSelectedRow" boolean,
+    "CloseOnSuccessfulSave" boolean,
+    "AutoSearchSku" boolean,
+    "AutoSearchSKUExt" boolean,
+    "AllowQuantityUpdatesOnExisting" boolean
 );
 -- End of the entity tables (models part).
 

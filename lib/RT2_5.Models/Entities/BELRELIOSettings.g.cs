@@ -46,6 +46,16 @@ namespace RT2_5.Models
         public static readonly EntityColumn NPDIsFoodEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDIsFood", typeof(bool));
         public static readonly EntityColumn NPDIsTobaccoEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDIsTobacco", typeof(bool));
         public static readonly EntityColumn NPDSupplementalTaxRequiredEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDSupplementalTaxRequired", typeof(bool));
+        public static readonly EntityColumn CreateReceivingDocumentsEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "CreateReceivingDocuments", typeof(bool));
+        public static readonly EntityColumn PromptBeforeCloseEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "PromptBeforeClose", typeof(bool));
+        public static readonly EntityColumn WarnOnDeleteEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "WarnOnDelete", typeof(bool));
+        public static readonly EntityColumn UseNewProductDefaultsEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "UseNewProductDefaults", typeof(bool));
+        public static readonly EntityColumn ShowStoreShortNameEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "ShowStoreShortName", typeof(bool));
+        public static readonly EntityColumn DeleteKeyRemovesSelectedRowEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "DeleteKeyRemovesSelectedRow", typeof(bool));
+        public static readonly EntityColumn CloseOnSuccessfulSaveEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "CloseOnSuccessfulSave", typeof(bool));
+        public static readonly EntityColumn AutoSearchSkuEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "AutoSearchSku", typeof(bool));
+        public static readonly EntityColumn AutoSearchSKUExtEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "AutoSearchSKUExt", typeof(bool));
+        public static readonly EntityColumn AllowQuantityUpdatesOnExistingEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "AllowQuantityUpdatesOnExisting", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool AllTextToUpper { get => GetColumnValue<bool>(AllTextToUpperEntityColumn); set => SetColumnValue(AllTextToUpperEntityColumn, value); }
@@ -85,6 +95,16 @@ namespace RT2_5.Models
         public virtual bool NPDIsFood { get => GetColumnValue<bool>(NPDIsFoodEntityColumn); set => SetColumnValue(NPDIsFoodEntityColumn, value); }
         public virtual bool NPDIsTobacco { get => GetColumnValue<bool>(NPDIsTobaccoEntityColumn); set => SetColumnValue(NPDIsTobaccoEntityColumn, value); }
         public virtual bool NPDSupplementalTaxRequired { get => GetColumnValue<bool>(NPDSupplementalTaxRequiredEntityColumn); set => SetColumnValue(NPDSupplementalTaxRequiredEntityColumn, value); }
+        public virtual bool CreateReceivingDocuments { get => GetColumnValue<bool>(CreateReceivingDocumentsEntityColumn); set => SetColumnValue(CreateReceivingDocumentsEntityColumn, value); }
+        public virtual bool PromptBeforeClose { get => GetColumnValue<bool>(PromptBeforeCloseEntityColumn); set => SetColumnValue(PromptBeforeCloseEntityColumn, value); }
+        public virtual bool WarnOnDelete { get => GetColumnValue<bool>(WarnOnDeleteEntityColumn); set => SetColumnValue(WarnOnDeleteEntityColumn, value); }
+        public virtual bool UseNewProductDefaults { get => GetColumnValue<bool>(UseNewProductDefaultsEntityColumn); set => SetColumnValue(UseNewProductDefaultsEntityColumn, value); }
+        public virtual bool ShowStoreShortName { get => GetColumnValue<bool>(ShowStoreShortNameEntityColumn); set => SetColumnValue(ShowStoreShortNameEntityColumn, value); }
+        public virtual bool DeleteKeyRemovesSelectedRow { get => GetColumnValue<bool>(DeleteKeyRemovesSelectedRowEntityColumn); set => SetColumnValue(DeleteKeyRemovesSelectedRowEntityColumn, value); }
+        public virtual bool CloseOnSuccessfulSave { get => GetColumnValue<bool>(CloseOnSuccessfulSaveEntityColumn); set => SetColumnValue(CloseOnSuccessfulSaveEntityColumn, value); }
+        public virtual bool AutoSearchSku { get => GetColumnValue<bool>(AutoSearchSkuEntityColumn); set => SetColumnValue(AutoSearchSkuEntityColumn, value); }
+        public virtual bool AutoSearchSKUExt { get => GetColumnValue<bool>(AutoSearchSKUExtEntityColumn); set => SetColumnValue(AutoSearchSKUExtEntityColumn, value); }
+        public virtual bool AllowQuantityUpdatesOnExisting { get => GetColumnValue<bool>(AllowQuantityUpdatesOnExistingEntityColumn); set => SetColumnValue(AllowQuantityUpdatesOnExistingEntityColumn, value); }
     }
 
     public partial class BELRELIOSettings : BELRELIOSettingsDataRow

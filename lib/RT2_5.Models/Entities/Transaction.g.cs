@@ -42,6 +42,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transaction), "CompanyCode", typeof(long));
         public static readonly EntityColumn SalespersonIdEntityColumn = new EntityColumn(typeof(Transaction), "SalespersonId", typeof(long));
         public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(Transaction), "Status", typeof(string));
+        public static readonly EntityColumn PrimaryVendorsEntityColumn = new EntityColumn(typeof(Transaction), "PrimaryVendors", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsVoided { get => GetColumnValue<bool>(IsVoidedEntityColumn); set => SetColumnValue(IsVoidedEntityColumn, value); }
         public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
@@ -75,6 +76,7 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long SalespersonId { get => GetColumnValue<long>(SalespersonIdEntityColumn); set => SetColumnValue(SalespersonIdEntityColumn, value); }
         public virtual string Status { get => GetColumnValue<string>(StatusEntityColumn); set => SetColumnValue(StatusEntityColumn, value); }
+        public virtual string PrimaryVendors { get => GetColumnValue<string>(PrimaryVendorsEntityColumn); set => SetColumnValue(PrimaryVendorsEntityColumn, value); }
         public InvGroup InvGroup { get => GetParent<InvGroup>(EntityRelations.InvGroup_Transaction); set => SetColumnValue(InvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Customer Customer { get => GetParent<Customer>(EntityRelations.Customer_Transaction); set => SetColumnValue(CustomerIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<TransactionDetail> TransactionDetails => GetChildren<TransactionDetail>(EntityRelations.Transaction_TransactionDetail);

@@ -17,6 +17,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "SkuExtended", typeof(string));
         public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "ProductSkuExtended", typeof(string));
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "Key", typeof(string));
+        public static readonly EntityColumn ReceivedQtyEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "ReceivedQty", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
@@ -26,6 +27,7 @@ namespace RT2_5.Models
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
         public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
+        public virtual int ReceivedQty { get => GetColumnValue<int>(ReceivedQtyEntityColumn); set => SetColumnValue(ReceivedQtyEntityColumn, value); }
     }
 
     public partial class viewReceivingFullDetail : viewReceivingFullDetailDataRow

@@ -1,0 +1,8 @@
+// The kinds of printout a workstation's printer layout is chosen for.
+namespace RT2_5.Models
+{
+    public partial class PrinterLayout
+    {
+        public enum PrintoutType { Receiving }
+    }
+}
