@@ -171,7 +171,8 @@ CREATE TABLE "Bundle" (
     "Id" bigserial PRIMARY KEY,
     "BundleName" text,
     "BundlePrice" numeric(19,4),
-    "CreatedBy" bigint
+    "CreatedBy" bigint,
+    "Inactive" boolean
 );
 
 CREATE TABLE "BundleItem" (
@@ -188,8 +189,8 @@ CREATE TABLE "Category" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
-    "CategoryCode" text,
-    "DepartmentCode" text,
+    "CategoryCode" bigint,
+    "DepartmentCode" bigint,
     "BrandCode" text,
     "Selected" boolean,
     "Description2" text,
@@ -259,7 +260,8 @@ CREATE TABLE "Comment" (
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationId" bigint,
-    "CreatedBy" bigint
+    "CreatedBy" bigint,
+    "PurchaseOrderId" bigint
 );
 
 CREATE TABLE "CompanyInfo" (
@@ -545,7 +547,9 @@ CREATE TABLE "Customer" (
     "WebId" bigint,
     "ARLimit" numeric(19,4),
     "PrimaryPhone" text,
-    "PrimaryEmailAddr" text
+    "PrimaryEmailAddr" text,
+    "Mobile" text,
+    "Suffix" text
 );
 
 CREATE TABLE "CustomerAddress" (
@@ -600,7 +604,7 @@ CREATE TABLE "Department" (
     "CompanyCode" bigint,
     "Inactive" boolean,
     "Description" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "ShortName" text,
     "LoyaltyMultiplier" numeric(19,4)
 );
@@ -637,7 +641,8 @@ CREATE TABLE "Employee" (
     "CurrentWorkstationId" bigint,
     "FirstName" text,
     "LastName" text,
-    "IsTechnician" boolean
+    "IsTechnician" boolean,
+    "Password" text
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -728,7 +733,7 @@ CREATE TABLE "InvStoreQty" (
     "InvGroupId" bigint,
     "SkuExtended" text,
     "CompanyCode" bigint,
-    "OnOrderQty" numeric(19,4),
+    "OnOrderQty" integer,
     "UOMOnOrderQty" numeric(19,4),
     "StorePrice" numeric(19,4),
     "UseStorePrice" boolean,
@@ -741,10 +746,10 @@ CREATE TABLE "InvStoreQty" (
     "UOMAllocatedForSOQty" numeric(19,4),
     "UOMInboundTransitQty" numeric(19,4),
     "AllocatedSalesOrderQty" integer,
-    "InboundTransitQty" numeric(19,4),
+    "InboundTransitQty" integer,
     "OutboundTransitQty" integer,
     "UOMQtyRequested" numeric(19,4),
-    "QtyRequested" numeric(19,4),
+    "QtyRequested" integer,
     "IsOrderable" boolean,
     "UOMDefectiveQty" numeric(19,4),
     "DeffectiveQuantity" integer,
@@ -782,7 +787,7 @@ CREATE TABLE "InvStoreQtyAudit" (
     "TransferId" bigint,
     "ProductVendorId" bigint,
     "WorkOrderId" bigint,
-    "InitialQty" numeric(19,4),
+    "InitialQty" integer,
     "ResultingQty" numeric(19,4),
     "Increment" boolean,
     "ByPalletOnly" boolean,
@@ -1053,9 +1058,9 @@ CREATE TABLE "Product" (
     "PrimaryVendorAbvName" text,
     "Color" text,
     "UserVisible" boolean,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
     "SoldAs" text,
     "SkuGenerationType" smallint,
     "ProductStatusId" bigint,
@@ -1116,7 +1121,7 @@ CREATE TABLE "Product" (
     "DepartmentId" bigint,
     "CategoryId" bigint,
     "SubCategoryId" bigint,
-    "ProductTypeId" bigint
+    "ProductType" bigint
 );
 
 CREATE TABLE "ProductAttribute" (
@@ -1555,7 +1560,9 @@ CREATE TABLE "ReceiptTender" (
     "CreatedBy" bigint,
     "TenderTypeId" bigint,
     "TenderType" text,
-    "Amount" numeric(19,4)
+    "Amount" numeric(19,4),
+    "TenderTimeStamp" timestamp,
+    "IsRefunded" boolean
 );
 
 CREATE TABLE "Receiving" (
@@ -1591,8 +1598,8 @@ CREATE TABLE "ReceivingDetail" (
     "ProductVendorId" bigint,
     "UOMQuantity" numeric(19,4),
     "UOMPreviousOnHand" numeric(19,4),
-    "PreviousOnHand" numeric(19,4),
-    "Quantity" numeric(19,4),
+    "PreviousOnHand" integer,
+    "Quantity" integer,
     "InvGroupId" bigint,
     "IsVariablePrice" boolean,
     "CalculatedPrice" numeric(19,4),
@@ -1877,7 +1884,7 @@ CREATE TABLE "SubCategory" (
     "Inactive" boolean,
     "Description" text,
     "CategoryId" bigint,
-    "CategoryCode" text
+    "CategoryCode" bigint
 );
 
 CREATE TABLE "TaxRate" (
@@ -1951,7 +1958,8 @@ CREATE TABLE "Transaction" (
     "CashierId" bigint,
     "CompanyCode" bigint,
     "SalespersonId" bigint,
-    "Status" text
+    "Status" text,
+    "PrimaryVendors" text
 );
 
 CREATE TABLE "TransactionAddress" (
@@ -2096,12 +2104,12 @@ CREATE TABLE "TransferDefective" (
 CREATE TABLE "TransferDetail" (
     "Id" bigserial PRIMARY KEY,
     "UOMQtyRequested" numeric(19,4),
-    "QtyRequested" numeric(19,4),
+    "QtyRequested" integer,
     "ProductId" bigint,
     "FillRequestIds" text,
     "TransferQuantity" integer,
     "UOMTransferQty" numeric(19,4),
-    "QtyShipped" numeric(19,4),
+    "QtyShipped" integer,
     "UnitCost" numeric(19,4),
     "UOMQtyShipped" numeric(19,4),
     "TransferId" bigint,
@@ -2204,12 +2212,13 @@ CREATE TABLE "Workstation" (
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "WorkstationName" text,
-    "LoggingLevel" integer,
+    "LoggingLevel" text,
     "SalesReceiptLayoutId" bigint,
     "SalesOrderReceiptLayoutId" bigint,
     "EstimateLayoutId" bigint,
     "AllowHeadOffice" boolean,
-    "PrinterLayout" text
+    "PrinterLayout" text,
+    "UserComputerNameHO" text
 );
 
 CREATE TABLE "WorkstationPrinterLayout" (
@@ -2287,7 +2296,7 @@ CREATE TABLE "procDistinctDCSC" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
-    "PkId" text,
+    "PkId" bigint,
     "TypeEnumEnum" integer,
     "TypeEnum" text,
     "Inactive" boolean,
@@ -2512,7 +2521,8 @@ CREATE TABLE "viewCustomerLite" (
     "Email" text,
     "FirstName" text,
     "LastName" text,
-    "CustomerEmailPrimary" text
+    "CustomerEmailPrimary" text,
+    "FullName" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2615,7 +2625,7 @@ CREATE TABLE "viewInvStoreQty" (
     "IsUOM" boolean,
     "UOMStoreQty" numeric(19,4),
     "UOMOutboundTransitQty" numeric(19,4),
-    "StoreQuantity" numeric(19,4),
+    "StoreQuantity" integer,
     "OutboundTransitQty" integer,
     "StoreName" text,
     "Min" integer,
@@ -2762,9 +2772,9 @@ CREATE TABLE "viewProductCatalog" (
     "Size1" text,
     "Size2" text,
     "Color" text,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
     "PrimaryVendor" text,
     "Inactive" boolean,
     "IsFlashItem" boolean,
@@ -2810,7 +2820,7 @@ CREATE TABLE "viewProductCatalog" (
     "WeightUnit" text,
     "PromoTag" text,
     "SupplementalTaxRequired" boolean,
-    "MinAgeRestriction" text,
+    "MinAgeRestriction" integer,
     "IsStyleItem" boolean,
     "IsFood" boolean,
     "Nondiscount" boolean,
@@ -3117,7 +3127,8 @@ CREATE TABLE "viewReceivingFullDetail" (
     "IsReversed" boolean,
     "SkuExtended" text,
     "ProductSkuExtended" text,
-    "Key" text
+    "Key" text,
+    "ReceivedQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3231,7 +3242,7 @@ CREATE TABLE "viewTransferShipQty" (
     "SourceInvGroupId" bigint,
     "ProductId" bigint,
     "DestinationInvGroupId" bigint,
-    "QtyShipped" numeric(19,4),
+    "QtyShipped" integer,
     "UOMQtyShipped" numeric(19,4)
 );
 
@@ -3323,7 +3334,95 @@ CREATE TABLE "viewWorkOrderFlattened" (
 CREATE TABLE "viewWorkOrderLite" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint,
-    "TransactionId" bigint
+    "TransactionId" bigint,
+    "WorkOrderId" bigint,
+    "WorkOrderNum" text
+);
+CREATE TABLE "FullCatalogSearchConfig" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ShowSku" boolean,
+    "ShowSkuExtended" boolean,
+    "ShowDescription" boolean,
+    "ShowDescription2" boolean,
+    "ShowDescription3" boolean,
+    "ShowDescription4" boolean,
+    "ShowSize1" boolean,
+    "ShowSize2" boolean,
+    "ShowColor" boolean,
+    "ShowDepartment" boolean,
+    "ShowCategory" boolean,
+    "ShowSubCategory" boolean,
+    "ShowPrimaryVendor" boolean,
+    "ShowBrand" boolean,
+    "ShowUdf1" boolean,
+    "ShowUdf2" boolean,
+    "ShowUdf3" boolean,
+    "ShowUdf4" boolean,
+    "ShowUdf5" boolean,
+    "ShowUdf6" boolean,
+    "ShowUdf7" boolean,
+    "ShowUdf8" boolean
+);
+
+CREATE TABLE "ShopifyLocation" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ShopifyStoreId" bigint,
+    "ShopifyLocationId" bigint,
+    "RTInvGroupId" bigint,
+    "RTShopifyStoreFKId" bigint
+);
+CREATE TABLE "BELRELIOSettings" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "AllTextToUpper" boolean,
+    "SKUToUpper" boolean,
+    "ClearSearchOnNoRecords" boolean,
+    "AutoGenSkuExtOnLeave" boolean,
+    "SKUExtDefaultsToSKU" boolean,
+    "Col1InvGroupId" bigint,
+    "Col2InvGroupId" bigint,
+    "Col3InvGroupId" bigint,
+    "Col4InvGroupId" bigint,
+    "Col5InvGroupId" bigint,
+    "Col6InvGroupId" bigint,
+    "Col7InvGroupId" bigint,
+    "Col8InvGroupId" bigint,
+    "Col9InvGroupId" bigint,
+    "Col10InvGroupId" bigint,
+    "ShowCol1" boolean,
+    "ShowCol2" boolean,
+    "ShowCol3" boolean,
+    "ShowCol4" boolean,
+    "ShowCol5" boolean,
+    "ShowCol6" boolean,
+    "ShowCol7" boolean,
+    "ShowCol8" boolean,
+    "ShowCol9" boolean,
+    "ShowCol10" boolean,
+    "NPDProductStatusId" bigint,
+    "NPDProductTypeId" bigint,
+    "NPDDefaultReturnTypeId" bigint,
+    "NPDAllowPriceChange" boolean,
+    "NPDAllowPriceLevel" boolean,
+    "NPDApplyRestockingFee" boolean,
+    "NPDEnableSN" boolean,
+    "NPDEnforceSN" boolean,
+    "NPDIsTaxable" boolean,
+    "NPDIsFood" boolean,
+    "NPDIsTobacco" boolean,
+    "NPDSupplementalTaxRequired" boolean,
+    "CreateReceivingDocuments" boolean,
+    "PromptBeforeClose" boolean,
+    "WarnOnDelete" boolean,
+    "UseNewProductDefaults" boolean,
+    "ShowStoreShortName" boolean,
+    "DeleteKeyRemovesSelectedRow" boolean,
+    "CloseOnSuccessfulSave" boolean,
+    "AutoSearchSku" boolean,
+    "AutoSearchSKUExt" boolean,
+    "AllowQuantityUpdatesOnExisting" boolean
 );
 -- End of the entity tables (models part).
 

@@ -6,9 +6,9 @@ namespace EntityServices.ViewModels
     {
         public CatalogStyleViewModel(Product product)
         {
-            CategoryCode = product.CategoryCode;
+            CategoryCode = product.CategoryCode?.ToString();
             Color = product.Color;
-            DepartmentCode = product.DepartmentCode;
+            DepartmentCode = product.DepartmentCode?.ToString();
             Description = product.Description;
             Description2 = product.Description2;
             Description3 = product.Description3;

@@ -18,8 +18,8 @@ namespace EntityServices.ViewModels
             CategoryCode = procGetGeneralLookup.PkId;
             Description = procGetGeneralLookup.Display;
         }
-        public string CategoryCode { get => Get<string>(); set => Set(value); }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public long CategoryCode { get => Get<long>(); set => Set(value); }
+        public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
     }
 }

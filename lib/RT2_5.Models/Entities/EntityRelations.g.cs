@@ -9,6 +9,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation AWSS3_CompanyInfo = new EntityRelation("AWSS3_CompanyInfo", AWSS3DataRow.IdEntityColumn, CompanyInfoDataRow.AWSS3IdEntityColumn);
         public static readonly EntityRelation Api2Cart_Product_Api2Cart_Variant = new EntityRelation("Api2Cart_Product_Api2Cart_Variant", Api2Cart_ProductDataRow.IdEntityColumn, Api2Cart_VariantDataRow.Api2Cart_ProductIdEntityColumn);
         public static readonly EntityRelation AppPermission_SecurityGroupPermission = new EntityRelation("AppPermission_SecurityGroupPermission", AppPermissionDataRow.IdEntityColumn, SecurityGroupPermissionDataRow.AppPermissionIdEntityColumn);
+        public static readonly EntityRelation Bundle_BundleItem = new EntityRelation("Bundle_BundleItem", BundleDataRow.IdEntityColumn, BundleItemDataRow.BundleIdEntityColumn);
         public static readonly EntityRelation Brand_Product = new EntityRelation("Brand_Product", BrandDataRow.IdEntityColumn, ProductDataRow.BrandIdEntityColumn);
         public static readonly EntityRelation Cashier_Transaction = new EntityRelation("Cashier_Transaction", EmployeeDataRow.IdEntityColumn, TransactionDataRow.CashierIdEntityColumn);
         public static readonly EntityRelation Category_Product = new EntityRelation("Category_Product", CategoryDataRow.IdEntityColumn, ProductDataRow.CategoryIdEntityColumn);
@@ -40,7 +41,6 @@ namespace RT2_5.Models
         public static readonly EntityRelation OrderType_PurchaseOrder = new EntityRelation("OrderType_PurchaseOrder", OrderTypeDataRow.IdEntityColumn, PurchaseOrderDataRow.OrderTypeIdEntityColumn);
         public static readonly EntityRelation PrinterLayout_WorkstationPrinterLayout = new EntityRelation("PrinterLayout_WorkstationPrinterLayout", PrinterLayoutDataRow.IdEntityColumn, WorkstationPrinterLayoutDataRow.PrinterLayoutIdEntityColumn);
         public static readonly EntityRelation ProductStatus_Product = new EntityRelation("ProductStatus_Product", ProductStatusDataRow.IdEntityColumn, ProductDataRow.ProductStatusIdEntityColumn);
-        public static readonly EntityRelation ProductType_Product = new EntityRelation("ProductType_Product", ProductTypeDataRow.IdEntityColumn, ProductDataRow.ProductTypeIdEntityColumn);
         public static readonly EntityRelation ProductVendor_PurchaseOrderDetail = new EntityRelation("ProductVendor_PurchaseOrderDetail", ProductVendorDataRow.IdEntityColumn, PurchaseOrderDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation ProductVendor_ReceivingDetail = new EntityRelation("ProductVendor_ReceivingDetail", ProductVendorDataRow.IdEntityColumn, ReceivingDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation Product_DefectiveItem = new EntityRelation("Product_DefectiveItem", ProductDataRow.IdEntityColumn, DefectiveItemDataRow.ProductIdEntityColumn);
