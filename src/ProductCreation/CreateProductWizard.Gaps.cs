@@ -20,13 +20,13 @@ namespace HeadOffice2_5.ProductCreation
 {
     public partial class CreateProductWizard : XtraForm
     {
-        private static ProductVariantsBulkInput BuildVariant(ShopifyWebItemViewModel item) => ShopifyGraphQL.BuildVariant(item);
+        private static ProductVariantsBulkInput BuildVariant(ShopifyWebItemViewModel item) => ShopifyProductBuilder.BuildVariant(item);
 
-        private static List<ProductOption> BuildOptionsFromVariants(List<ProductVariantsBulkInput> variants) => ShopifyGraphQL.BuildOptionsFromVariants(variants);
+        private static List<ProductOption> BuildOptionsFromVariants(List<ProductVariantsBulkInput> variants) => ShopifyProductBuilder.BuildOptionsFromVariants(variants);
 
-        private static GraphQLRequest BuildProductWithVariables(ShopifyWebItemViewModel first, List<ProductOption> options) => ShopifyGraphQL.BuildProductWithVariables(first, options);
+        private static GraphQLRequest BuildProductWithVariables(ShopifyWebItemViewModel first, List<ProductOption> options) => ShopifyProductBuilder.BuildProductWithVariables(first, options);
 
-        private static Task<List<IdName>> FetchLocationsFromShopifyAsync(ShopifyClient client) => ShopifyGraphQL.FetchLocationsFromShopifyAsync(client);
+        private static Task<List<IdName>> FetchLocationsFromShopifyAsync(ShopifyClient client) => ShopifyProductBuilder.FetchLocationsFromShopifyAsync(client);
 
         private void ShopifyGraphQL_AddLog(string entry)
         {

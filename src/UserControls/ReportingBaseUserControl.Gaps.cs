@@ -1,9 +1,12 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using HeadOffice2_5.Reports.Forms;
 using HeadOffice2_5.ZoutForms;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
 
 namespace HeadOffice2_5.UserControls
 {
@@ -41,6 +44,26 @@ namespace HeadOffice2_5.UserControls
                 return form;
             }, reportName);
         }
+
+        private sealed class EntityReportForm<T> : ReportPivotForm where T : Entity
+        {
+            private readonly EntityColumn _companyCodeColumn;
+            private readonly EntityColumn _dateColumn;
+
+            public EntityReportForm(string header, EntityColumn companyCodeColumn, EntityColumn dateColumn) : base(header, dateColumn != null)
+            {
+                _companyCodeColumn = companyCodeColumn;
+                _dateColumn = dateColumn;
+            }
+
+            protected override IList LoadRows() => Query<T>(_companyCodeColumn, _dateColumn);
+        }
+
+        private void SetReportType_Transfers(string reportName) =>
+            ShowReportForm(() => new EntityReportForm<Transfer>("Transfers", TransferDataRow.CompanyCodeEntityColumn, TransferDataRow.TransferDateTimeEntityColumn), reportName);
+
+        private void SetReportType_TransactionTenderReport(string reportName) =>
+            ShowReportForm(() => new EntityReportForm<ReceiptTender>("Transaction Tenders", ReceiptTenderDataRow.CompanyCodeEntityColumn, null), reportName);
 
         private void tileCurrentStockReport_ItemClick(object sender, TileItemEventArgs e) => SetReportType_StockSizeReport((sender as TileItem)?.Tag?.ToString());
 
