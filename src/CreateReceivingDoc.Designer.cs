@@ -1,23 +1,10 @@
 // Designer half of CreateReceivingDoc: creates the controls its fields declare, in a plain layout, and wires the handlers it has.
-using DevExpress.Data.Filtering;
-using DevExpress.Data;
-using DevExpress.Utils;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.Common;
-using System.Data.SqlClient;
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Net.Http;
 using System.Windows.Forms;
-using System;
 
 namespace HeadOffice2_5
 {

@@ -1,39 +1,13 @@
 // Designer half of BulkProductCreation: creates the controls its fields declare, in a plain layout, and wires the handlers it has.
-using DevExpress.Data;
-using DevExpress.LookAndFeel;
-using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Layout;
-using DevExpress.Utils;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DevExpress.XtraNavBar;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraTab;
-using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraWaitForm;
-using System.Collections.Generic;
-using System.ComponentModel.Design;
 using System.ComponentModel;
-using System.Data;
-using System.Deployment.Internal.CodeSigning;
-using System.Diagnostics;
-using System.Drawing;
-using System.IO;
-using System.Linq;
-using System.Media;
-using System.Net.Http;
-using System.Runtime.CompilerServices;
-using System.Threading;
 using System.Windows.Forms;
-using System;
 
 namespace HeadOffice2_5.ProductCreation
 {

@@ -1,28 +1,15 @@
 // Designer half of ShopifyGraphQL: creates the controls its fields declare, in a plain layout, and wires the handlers it has.
 using DevExpress.Utils.Layout;
-using DevExpress.Utils;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using DevExpress.XtraWaitForm;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Device.Location;
-using System.IO;
-using System.Linq.Expressions;
-using System.Linq;
-using System.Security.Cryptography.X509Certificates;
-using System.Threading.Tasks;
 using System.Windows.Forms;
-using System;
 
 namespace HeadOffice2_5.Web.Shopify_Forms
 {
