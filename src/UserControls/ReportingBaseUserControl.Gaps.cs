@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -49,18 +50,27 @@ namespace HeadOffice2_5.UserControls
         {
             private readonly EntityColumn _companyCodeColumn;
             private readonly EntityColumn _dateColumn;
+            private readonly Func<T, bool> _filter;
 
-            public EntityReportForm(string header, EntityColumn companyCodeColumn, EntityColumn dateColumn) : base(header, dateColumn != null)
+            public EntityReportForm(string header, EntityColumn companyCodeColumn, EntityColumn dateColumn, Func<T, bool> filter = null) : base(header, dateColumn != null)
             {
                 _companyCodeColumn = companyCodeColumn;
                 _dateColumn = dateColumn;
+                _filter = filter;
             }
 
-            protected override IList LoadRows() => Query<T>(_companyCodeColumn, _dateColumn);
+            protected override IList LoadRows()
+            {
+                IList rows = Query<T>(_companyCodeColumn, _dateColumn);
+                return _filter == null ? rows : rows.Cast<T>().Where(_filter).ToList();
+            }
         }
 
         private void SetReportType_Transfers(string reportName) =>
             ShowReportForm(() => new EntityReportForm<Transfer>("Transfers", TransferDataRow.CompanyCodeEntityColumn, TransferDataRow.TransferDateTimeEntityColumn), reportName);
+
+        private void SetReportType_EpsHistoryReport(string reportName) =>
+            ShowReportForm(() => new EntityReportForm<ReceiptTender>("EPS History", ReceiptTenderDataRow.CompanyCodeEntityColumn, null, t => t.TenderType == "CREDIT/DEBIT"), reportName);
 
         private void SetReportType_TransactionTenderReport(string reportName) =>
             ShowReportForm(() => new EntityReportForm<ReceiptTender>("Transaction Tenders", ReceiptTenderDataRow.CompanyCodeEntityColumn, null), reportName);
