@@ -6,8 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using IdeaBlade.Persistence.Rdb;
 using HeadOffice2_5.Services;
-using RT2_5.Models.CustomEntities;
-using RT2_5.Models.CustomDataAccess;
 
 #endregion
 

@@ -30,7 +30,6 @@ using System.Diagnostics.Eventing.Reader;
 using static System.Windows.Forms.LinkLabel;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
-using EntityServices.Helpers;
 using HeadOffice2_5.Properties;
 using StringComparer = System.StringComparer;
 

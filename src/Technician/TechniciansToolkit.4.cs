@@ -18,10 +18,8 @@ using EntityServices.Services;
 using EntityServices.Utilities;
 using HeadOffice2_5.ViewModels;
 using EntityServices.DTO;
-using EntityServices.Objects;
 using RT_FTP;
 using System.IO;
-using RT2_5.Models.Sp_Models;
 
 namespace HeadOffice2_5.Technician
 {

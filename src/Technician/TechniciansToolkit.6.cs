@@ -1,29 +1,16 @@
 using CsvHelper;
 using DevExpress.XtraEditors;
-using EntityServices.Database.Inventory;
-using EntityServices.Database.OData;
-using EntityServices.DataProcessors;
-using EntityServices.DatasetEngine;
 using EntityServices.DTO;
-using EntityServices.QueryClasses;
 using EntityServices.Services;
-using EntityServices.Services.OData;
 using EntityServices.Utilities;
 using HeadOffice2_5.Prompts;
 using HeadOffice2_5.Services;
 using Newtonsoft.Json;
 using RT2_5.Models;
 using RT2_5.Models.Unmapped;
-using RT2_5.Models.DataImports;
-using RT2_5.Models.Databases;
-using RT2_5.Models.DataObjects;
-using RT2_5.Models.DataObjects.UOM;
 using RT2_5.Models.Enums;
 using RT2_5.Models.Extensions;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.MappedClasses;
-using RT2_5.Models.MappedClasses.POS;
-using RT2_5.Models.ViewEntities;
 
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -38,7 +25,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using EntityServices.DTO.Error;
 using RT_Shopify_Integration;
 using DevExpress.XtraWaitForm;
 using System.Net.Http.Headers;
@@ -48,7 +34,6 @@ using DevExpress.XtraEditors.Repository;
 using System.IO.Compression;
 using DevExpress.Utils;
 using System.Windows.Input;
-using RT2_5.Models.Response;
 
 namespace HeadOffice2_5.Technician
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using EntityServices.Linq.Extensions;
 using System.Transactions;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -22,7 +21,6 @@ using DevExpress.Data.PivotGrid;
 using DevExpress.Utils;
 using RT_CoreUi;
 using RT_CoreUi.Forms;
-using RT_CoreUi.Reports.Forms;
 using RT_CoreUi.Widgets;
 using RT_Shopify_Integration;
 

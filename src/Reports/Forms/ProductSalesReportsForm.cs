@@ -29,7 +29,6 @@ using System.IO;
 using IdeaBlade.Persistence.Rdb;
 using EntityServices.DTO;
 using EntityServices.Models;
-using EntityServices.Queries;
 
 namespace HeadOffice2_5.Reports.Forms
 {
