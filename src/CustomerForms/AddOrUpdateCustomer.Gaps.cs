@@ -134,7 +134,7 @@ namespace HeadOffice2_5.CustomerForms
         {
             if (e.Error == null && e.Result is decimal total)
             {
-                foreach (var widget in new[] { customerTotalsWidget1, customerTotalsWidget2, customerTotalsWidget4, customerTotalsWidget5 })
+                foreach (var widget in new[] { customerTotalsWidget1, customerTotalsWidget2, customerTotalsWidget4, customerTotalsWidget5 }.Where(w => w.Controls.Count > 0))
                 {
                     widget.Controls[0].Text = $"Customer Totals: {total:C}";
                 }
