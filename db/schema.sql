@@ -171,7 +171,8 @@ CREATE TABLE "Bundle" (
     "Id" bigserial PRIMARY KEY,
     "BundleName" text,
     "BundlePrice" numeric(19,4),
-    "CreatedBy" bigint
+    "CreatedBy" bigint,
+    "Inactive" boolean
 );
 
 CREATE TABLE "BundleItem" (
@@ -1957,7 +1958,8 @@ CREATE TABLE "Transaction" (
     "CashierId" bigint,
     "CompanyCode" bigint,
     "SalespersonId" bigint,
-    "Status" text
+    "Status" text,
+    "PrimaryVendors" text
 );
 
 CREATE TABLE "TransactionAddress" (
@@ -2294,7 +2296,7 @@ CREATE TABLE "procDistinctDCSC" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
-    "PkId" text,
+    "PkId" bigint,
     "TypeEnumEnum" integer,
     "TypeEnum" text,
     "Inactive" boolean,
@@ -3125,7 +3127,8 @@ CREATE TABLE "viewReceivingFullDetail" (
     "IsReversed" boolean,
     "SkuExtended" text,
     "ProductSkuExtended" text,
-    "Key" text
+    "Key" text,
+    "ReceivedQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3409,7 +3412,17 @@ CREATE TABLE "BELRELIOSettings" (
     "NPDIsTaxable" boolean,
     "NPDIsFood" boolean,
     "NPDIsTobacco" boolean,
-    "NPDSupplementalTaxRequired" boolean
+    "NPDSupplementalTaxRequired" boolean,
+    "CreateReceivingDocuments" boolean,
+    "PromptBeforeClose" boolean,
+    "WarnOnDelete" boolean,
+    "UseNewProductDefaults" boolean,
+    "ShowStoreShortName" boolean,
+    "DeleteKeyRemovesSelectedRow" boolean,
+    "CloseOnSuccessfulSave" boolean,
+    "AutoSearchSku" boolean,
+    "AutoSearchSKUExt" boolean,
+    "AllowQuantityUpdatesOnExisting" boolean
 );
 -- End of the entity tables (models part).
 

@@ -18,8 +18,8 @@ using HeadOffice2_5.ViewModels;
 using System.Drawing;
 using System.ComponentModel;
 using EntityServices.ViewModels;
-using EntityServices.Extensions;
 using EntityServices.DTO;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.ProductCreation
 {

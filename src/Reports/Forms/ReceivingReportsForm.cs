@@ -17,9 +17,6 @@ using HeadOffice2_5.Utilities;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
-using RT2_5.Models.Exceptions;
-using RT2_5.Models.Presentation;
-using RT_CoreUi.Interfaces;
 using RT_CoreUi.RT_CoreEvents;
 using System;
 using System.Collections.Generic;
@@ -31,7 +28,6 @@ using Color = System.Drawing.Color;
 using System.IO;
 using System.Windows.Forms;
 using EntityServices.DTO;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

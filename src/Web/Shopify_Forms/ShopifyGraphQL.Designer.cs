@@ -1,28 +1,15 @@
 // Designer half of ShopifyGraphQL: creates the controls its fields declare, in a plain layout, and wires the handlers it has.
 using DevExpress.Utils.Layout;
-using DevExpress.Utils;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using DevExpress.XtraWaitForm;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Device.Location;
-using System.IO;
-using System.Linq.Expressions;
-using System.Linq;
-using System.Security.Cryptography.X509Certificates;
-using System.Threading.Tasks;
 using System.Windows.Forms;
-using System;
 
 namespace HeadOffice2_5.Web.Shopify_Forms
 {
@@ -30,7 +17,6 @@ namespace HeadOffice2_5.Web.Shopify_Forms
     {
         private void InitializeComponent()
         {
-            this.chkOnlyMapped = new CheckEdit();
             this.navBarControl1 = new NavBarControl();
             this.navBarGroup1 = new NavBarGroup();
             this.navBarItem1 = new NavBarItem();
@@ -213,8 +199,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             this.btnLoadBySku = new SimpleButton();
             this.bgwLoadBySku = new BackgroundWorker();
             this.colPrimaryVendor = new GridColumn();
-            this.chkOnlyMapped.Name = "chkOnlyMapped";
-            this.chkOnlyMapped.Text = "Only Mapped";
+            this.chkOnlyMapped = new CheckEdit();
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Text = "Search";
             this.lblSeach.Name = "lblSeach";
@@ -298,6 +283,8 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             this.btnCreateWebQtyPushRequests.Text = "Create Web Qty Push Requests";
             this.btnLoadBySku.Name = "btnLoadBySku";
             this.btnLoadBySku.Text = "Load By Sku";
+            this.chkOnlyMapped.Name = "chkOnlyMapped";
+            this.chkOnlyMapped.Text = "Only Mapped";
             this.gvProducts.GridControl = this.gcProducts;
             this.gcProducts.MainView = this.gvProducts;
             this.gcProducts.ViewCollection.Add(this.gvProducts);
@@ -574,7 +561,6 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             this.tabPageSetWebItems.Text = "Set Web Items";
             this.tabControl.TabPages.Add(this.tabPageSetWebItems);
             var flow = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, AutoSize = true };
-            flow.Controls.Add(this.chkOnlyMapped);
             flow.Controls.Add(this.btnSearch);
             flow.Controls.Add(this.lblSeach);
             flow.Controls.Add(this.txtSearchTitle);
@@ -586,31 +572,21 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             flow.Controls.Add(this.labelControl3);
             flow.Controls.Add(this.txtSearchBarcode);
             flow.Controls.Add(this.btnLoad);
-            flow.Controls.Add(this.splitContainerControl1);
             flow.Controls.Add(this.btnMapSelected);
-            flow.Controls.Add(this.groupControl1);
             flow.Controls.Add(this.btnPushQuantities);
             flow.Controls.Add(this.btnLoadLocations);
             flow.Controls.Add(this.btnMapFromShopifyToExisting);
-            flow.Controls.Add(this.splitContainerControl2);
-            flow.Controls.Add(this.groupControl2);
             flow.Controls.Add(this.btnPushSelectedPrices);
-            flow.Controls.Add(this.splitContainerControl3);
-            flow.Controls.Add(this.groupControl3);
             flow.Controls.Add(this.btnSearchRT);
             flow.Controls.Add(this.btnSaveEdits);
             flow.Controls.Add(this.btnClearGrid);
             flow.Controls.Add(this.btnActivateInventory);
             flow.Controls.Add(this.btnMapLocally);
-            flow.Controls.Add(this.splitContainerControl4);
-            flow.Controls.Add(this.groupControl4);
             flow.Controls.Add(this.btnNextPage);
             flow.Controls.Add(this.labelControl4);
             flow.Controls.Add(this.spinProductsPageSize);
             flow.Controls.Add(this.chkAppendPages);
             flow.Controls.Add(this.labelControl5);
-            flow.Controls.Add(this.splitContainerControl5);
-            flow.Controls.Add(this.groupControl5);
             flow.Controls.Add(this.progressPanel1);
             flow.Controls.Add(this.btnSetSku);
             flow.Controls.Add(this.btnUpdateVariantQty);
@@ -619,31 +595,36 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             flow.Controls.Add(this.btnSaveMappings);
             flow.Controls.Add(this.btnDeleteMapping);
             flow.Controls.Add(this.btnFetchPushRequests);
-            flow.Controls.Add(this.stackPanel1);
             flow.Controls.Add(this.btnCreateWebQtyPushRequests);
             flow.Controls.Add(this.btnLoadBySku);
+            flow.Controls.Add(this.chkOnlyMapped);
             this.gcProducts.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabPageSearchProducts.Controls.Add(this.gcProducts);
             this.gcVariants.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPageOrders.Controls.Add(this.gcVariants);
+            this.tabPageVariants.Controls.Add(this.gcVariants);
             this.gcRTShopifyItems.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPageVariants.Controls.Add(this.gcRTShopifyItems);
-            this.gcMapItemsLogging.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabPageRTWebItems.Controls.Add(this.gcRTShopifyItems);
+            this.gcMapItemsLogging.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gcMapItemsLogging.Height = 200;
             this.tabPageRTWebItems.Controls.Add(this.gcMapItemsLogging);
             this.gcLocations.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabPageLocations.Controls.Add(this.gcLocations);
-            this.gcShopifyItemsLogging.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPageSetWebItems.Controls.Add(this.gcShopifyItemsLogging);
+            this.gcShopifyItemsLogging.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gcShopifyItemsLogging.Height = 200;
+            this.tabPageLocations.Controls.Add(this.gcShopifyItemsLogging);
             this.gcRealtimeItems.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabPageSetWebItems.Controls.Add(this.gcRealtimeItems);
-            this.gcRTItemsLog.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcRTItemsLog.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gcRTItemsLog.Height = 200;
             this.tabPageSetWebItems.Controls.Add(this.gcRTItemsLog);
-            this.gcVariantLogging.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPageSetWebItems.Controls.Add(this.gcVariantLogging);
+            this.gcVariantLogging.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gcVariantLogging.Height = 200;
+            this.tabPageVariants.Controls.Add(this.gcVariantLogging);
             this.gcOrders.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPageSetWebItems.Controls.Add(this.gcOrders);
-            this.gcOrdersLogging.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPageSetWebItems.Controls.Add(this.gcOrdersLogging);
+            this.tabPageOrders.Controls.Add(this.gcOrders);
+            this.gcOrdersLogging.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gcOrdersLogging.Height = 200;
+            this.tabPageOrders.Controls.Add(this.gcOrdersLogging);
             this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.tabControl);
             this.Controls.Add(flow);
