@@ -73,9 +73,9 @@ namespace EntityServices.Utilities
             NewAudit(pm, companyCode, invGroupId, invStoreQtyId, productId, workstationId, employeeId, productVendorId, increment, qtyTypeId, reasonId, docType, averageCost, catalogPrice, a =>
             {
                 a.InitialQty = (int)initialQty;
-                a.QuantityChanged = quantity;
+                a.QuantityChanged = (int)quantity;
                 a.Quantity = quantity;
-                a.ResultingQty = increment ? initialQty + quantity : initialQty - quantity;
+                a.ResultingQty = (int)(increment ? initialQty + quantity : initialQty - quantity);
             });
 
         public static InvStoreQtyAudit CreateUOMQuantityAuditRecord(PersistenceManager pm, long companyCode, long invGroupId, long invStoreQtyId, long productId, long workstationId,

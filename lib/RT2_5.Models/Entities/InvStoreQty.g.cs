@@ -21,7 +21,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQty), "Min", typeof(decimal));
         public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQty), "Max", typeof(decimal));
         public static readonly EntityColumn UOMStoreQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMStoreQty", typeof(decimal));
-        public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(InvStoreQty), "StoreQuantity", typeof(decimal));
+        public static readonly EntityColumn StoreQuantityEntityColumn = new EntityColumn(typeof(InvStoreQty), "StoreQuantity", typeof(int));
         public static readonly EntityColumn BinInfoEntityColumn = new EntityColumn(typeof(InvStoreQty), "BinInfo", typeof(string));
         public static readonly EntityColumn UomBaseProductIdEntityColumn = new EntityColumn(typeof(InvStoreQty), "UomBaseProductId", typeof(long));
         public static readonly EntityColumn UOMAllocatedForSOQtyEntityColumn = new EntityColumn(typeof(InvStoreQty), "UOMAllocatedForSOQty", typeof(decimal));
@@ -56,7 +56,7 @@ namespace RT2_5.Models
         public virtual decimal Min { get => GetColumnValue<decimal>(MinEntityColumn); set => SetColumnValue(MinEntityColumn, value); }
         public virtual decimal Max { get => GetColumnValue<decimal>(MaxEntityColumn); set => SetColumnValue(MaxEntityColumn, value); }
         public virtual decimal UOMStoreQty { get => GetColumnValue<decimal>(UOMStoreQtyEntityColumn); set => SetColumnValue(UOMStoreQtyEntityColumn, value); }
-        public virtual decimal StoreQuantity { get => GetColumnValue<decimal>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }
+        public virtual int StoreQuantity { get => GetColumnValue<int>(StoreQuantityEntityColumn); set => SetColumnValue(StoreQuantityEntityColumn, value); }
         public virtual string BinInfo { get => GetColumnValue<string>(BinInfoEntityColumn); set => SetColumnValue(BinInfoEntityColumn, value); }
         public virtual long UomBaseProductId { get => GetColumnValue<long>(UomBaseProductIdEntityColumn); set => SetColumnValue(UomBaseProductIdEntityColumn, value); }
         public virtual decimal UOMAllocatedForSOQty { get => GetColumnValue<decimal>(UOMAllocatedForSOQtyEntityColumn); set => SetColumnValue(UOMAllocatedForSOQtyEntityColumn, value); }
@@ -88,7 +88,7 @@ namespace RT2_5.Models
         public InvStoreQty(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static InvStoreQty Create(PersistenceManager manager, long companyCode, long invGroupId, long productId, string skuExtended, decimal storeQuantity, decimal onOrderQty, decimal inboundTransitQty, decimal min, decimal max, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<InvStoreQty>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.ProductId = productId; e.SkuExtended = skuExtended; e.StoreQuantity = storeQuantity; e.OnOrderQty = (int)onOrderQty; e.InboundTransitQty = (int)inboundTransitQty; e.Min = min; e.Max = max; });
+            return EntityFactory.Add<InvStoreQty>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.ProductId = productId; e.SkuExtended = skuExtended; e.StoreQuantity = (int)storeQuantity; e.OnOrderQty = (int)onOrderQty; e.InboundTransitQty = (int)inboundTransitQty; e.Min = min; e.Max = max; });
         }
     }
 }

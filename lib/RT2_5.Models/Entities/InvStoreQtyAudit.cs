@@ -27,7 +27,7 @@ namespace RT2_5.Models
                 e.CompanyCode = p.CompanyCode; e.InvGroupId = p.InvGroupId; e.WorkstationId = p.WorkstationId; e.ProductId = p.ProductId;
                 e.ProductVendorId = p.ProductVendorId; e.InvStoreQtyId = p.InvStoreQtyId; e.Increment = p.Increment; e.QtyTypeId = p.QtyType;
                 e.CreatedBy = p.CreatedBy; e.ReasonId = p.ReasonId; e.DocType = p.DocType; e.AverageCost = p.AverageCost; e.CatalogPrice = p.CatalogPrice;
-                e.InitialQty = (int)p.PreviousQty; e.QuantityChanged = p.Quantity; e.ResultingQty = p.PreviousQty + sign * p.Quantity;
+                e.InitialQty = (int)p.PreviousQty; e.QuantityChanged = (int)p.Quantity; e.ResultingQty = (int)(p.PreviousQty + sign * p.Quantity);
                 e.UOMInitialQty = p.UOM_PreviousQty; e.UOMQtyChanged = p.UOM_Quantity; e.UOMResultingQTY = p.UOM_PreviousQty + sign * p.UOM_Quantity;
                 e.CreateDate = System.DateTime.Now;
             });

@@ -16,7 +16,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CompanyCode", typeof(long));
         public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvStoreQtyId", typeof(long));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "AverageCost", typeof(decimal));
-        public static readonly EntityColumn QuantityChangedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QuantityChanged", typeof(decimal));
+        public static readonly EntityColumn QuantityChangedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QuantityChanged", typeof(int));
         public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CatalogPrice", typeof(decimal));
         public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "POId", typeof(long?));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "SkuExtended", typeof(string));
@@ -30,7 +30,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ProductVendorId", typeof(long?));
         public static readonly EntityColumn WorkOrderIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "WorkOrderId", typeof(long?));
         public static readonly EntityColumn InitialQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InitialQty", typeof(int));
-        public static readonly EntityColumn ResultingQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ResultingQty", typeof(decimal));
+        public static readonly EntityColumn ResultingQtyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ResultingQty", typeof(int));
         public static readonly EntityColumn IncrementEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "Increment", typeof(bool));
         public static readonly EntityColumn ByPalletOnlyEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ByPalletOnly", typeof(bool));
         public static readonly EntityColumn ChargeAmountEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ChargeAmount", typeof(decimal));
@@ -50,7 +50,7 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long InvStoreQtyId { get => GetColumnValue<long>(InvStoreQtyIdEntityColumn); set => SetColumnValue(InvStoreQtyIdEntityColumn, value); }
         public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
-        public virtual decimal QuantityChanged { get => GetColumnValue<decimal>(QuantityChangedEntityColumn); set => SetColumnValue(QuantityChangedEntityColumn, value); }
+        public virtual int QuantityChanged { get => GetColumnValue<int>(QuantityChangedEntityColumn); set => SetColumnValue(QuantityChangedEntityColumn, value); }
         public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
         public virtual long? POId { get => GetColumnValue<long?>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
@@ -64,7 +64,7 @@ namespace RT2_5.Models
         public virtual long? ProductVendorId { get => GetColumnValue<long?>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual long? WorkOrderId { get => GetColumnValue<long?>(WorkOrderIdEntityColumn); set => SetColumnValue(WorkOrderIdEntityColumn, value); }
         public virtual int InitialQty { get => GetColumnValue<int>(InitialQtyEntityColumn); set => SetColumnValue(InitialQtyEntityColumn, value); }
-        public virtual decimal ResultingQty { get => GetColumnValue<decimal>(ResultingQtyEntityColumn); set => SetColumnValue(ResultingQtyEntityColumn, value); }
+        public virtual int ResultingQty { get => GetColumnValue<int>(ResultingQtyEntityColumn); set => SetColumnValue(ResultingQtyEntityColumn, value); }
         public virtual bool Increment { get => GetColumnValue<bool>(IncrementEntityColumn); set => SetColumnValue(IncrementEntityColumn, value); }
         public virtual bool ByPalletOnly { get => GetColumnValue<bool>(ByPalletOnlyEntityColumn); set => SetColumnValue(ByPalletOnlyEntityColumn, value); }
         public virtual decimal ChargeAmount { get => GetColumnValue<decimal>(ChargeAmountEntityColumn); set => SetColumnValue(ChargeAmountEntityColumn, value); }

@@ -10,7 +10,7 @@ namespace RT2_5.Models
         protected PriceLevelFormulaDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "Id", typeof(long), true, true);
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "ProductId", typeof(long?));
-        public static readonly EntityColumn PriceLevelEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "PriceLevel", typeof(decimal));
+        public static readonly EntityColumn PriceLevelEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "PriceLevel", typeof(int));
         public static readonly EntityColumn BaseFieldEnumEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "BaseFieldEnum", typeof(decimal));
         public static readonly EntityColumn RoundEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "Round", typeof(bool));
         public static readonly EntityColumn RoundToNearestEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "RoundToNearest", typeof(decimal));
@@ -20,7 +20,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PriceLevelFormula), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
-        public virtual decimal PriceLevel { get => GetColumnValue<decimal>(PriceLevelEntityColumn); set => SetColumnValue(PriceLevelEntityColumn, value); }
+        public virtual int PriceLevel { get => GetColumnValue<int>(PriceLevelEntityColumn); set => SetColumnValue(PriceLevelEntityColumn, value); }
         public virtual decimal BaseFieldEnum { get => GetColumnValue<decimal>(BaseFieldEnumEntityColumn); set => SetColumnValue(BaseFieldEnumEntityColumn, value); }
         public virtual bool Round { get => GetColumnValue<bool>(RoundEntityColumn); set => SetColumnValue(RoundEntityColumn, value); }
         public virtual decimal RoundToNearest { get => GetColumnValue<decimal>(RoundToNearestEntityColumn); set => SetColumnValue(RoundToNearestEntityColumn, value); }

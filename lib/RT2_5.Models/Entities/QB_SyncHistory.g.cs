@@ -19,7 +19,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CustomerNameEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "CustomerName", typeof(string));
         public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "VendorName", typeof(string));
         public static readonly EntityColumn DocNumberEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "DocNumber", typeof(string));
-        public static readonly EntityColumn SyncDateEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "SyncDate", typeof(DateTime));
+        public static readonly EntityColumn SyncDateEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "SyncDate", typeof(DateTime?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Type { get => GetColumnValue<string>(TypeEntityColumn); set => SetColumnValue(TypeEntityColumn, value); }
@@ -31,7 +31,7 @@ namespace RT2_5.Models
         public virtual string CustomerName { get => GetColumnValue<string>(CustomerNameEntityColumn); set => SetColumnValue(CustomerNameEntityColumn, value); }
         public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
         public virtual string DocNumber { get => GetColumnValue<string>(DocNumberEntityColumn); set => SetColumnValue(DocNumberEntityColumn, value); }
-        public virtual DateTime SyncDate { get => GetColumnValue<DateTime>(SyncDateEntityColumn); set => SetColumnValue(SyncDateEntityColumn, value); }
+        public virtual DateTime? SyncDate { get => GetColumnValue<DateTime?>(SyncDateEntityColumn); set => SetColumnValue(SyncDateEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
