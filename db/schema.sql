@@ -3424,6 +3424,42 @@ CREATE TABLE "BELRELIOSettings" (
     "AutoSearchSKUExt" boolean,
     "AllowQuantityUpdatesOnExisting" boolean
 );
+CREATE TABLE "OctopusProduct" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Sku" text,
+    "WebProductId" bigint,
+    "WebName" text,
+    "WebDescription" text,
+    "WebDescription2" text,
+    "WebDescription3" text,
+    "VendorId" bigint,
+    "Published" boolean,
+    "Inactive" boolean
+);
+
+CREATE TABLE "OctopusVariant" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "OctopusProductId" bigint,
+    "WebProductId" bigint,
+    "WebVariantId" bigint,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "Inactive" boolean
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewArAudit" (
+    "Id" bigint PRIMARY KEY,
+    "CustomerCode" bigint,
+    "TransactionId" bigint,
+    "CreateDate" timestamp,
+    "ChargeAmount" numeric(19,4),
+    "PaymentAmount" numeric(19,4),
+    "InitialBalance" numeric(19,4),
+    "ResultingBalance" numeric(19,4)
+);
 -- End of the entity tables (models part).
 
 -- services
