@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using EntityServices.ViewModels;
 using EntityServices.Services;
 using RT2_5.Models;
-using EntityServices.Extensions;
 using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
@@ -16,7 +15,6 @@ using DevExpress.XtraEditors.Controls;
 using IdeaBlade.Persistence.Rdb;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
-using static EntityServices.Services.ItemIndexService;
 
 namespace HeadOffice2_5.ProductCreation
 {

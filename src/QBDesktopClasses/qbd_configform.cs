@@ -19,9 +19,9 @@ using QBCls.Models;
 using System.Data.SqlClient;
 using QBDCls;
 using EntityServices.ViewModels;
-using EntityServices.Bases;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Persistence;
+using Color = System.Drawing.Color;
 #endregion using
 namespace HeadOffice2_5.QBDesktopClasses
 {

@@ -7,15 +7,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using EntityServices.Enums;
 using EntityServices.Services;
 using EntityServices.Utilities;
-using EntityServices.Validations;
 using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using QBDCls;
 using RT2_5.Models;
-using RT2_5.Models.EntityManagers;
 using RT2_5.Models.Utilities;
-using RT2_5.Models.Winforms;
 using System;
 using System.ComponentModel;
 using System.Device.Location;
@@ -25,6 +22,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Security.Policy;
 using System.Windows.Forms;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Setup
 {

@@ -15,7 +15,6 @@ using DevExpress.Utils.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using RT_CoreUi.Widgets;
-using RT_CoreUi.FormParams;
 using RT_CoreUi.RT_CoreEvents;
 using RT_CoreUi.Controls;
 using RT_CoreUi.Utilities;
@@ -32,7 +31,6 @@ using DevExpress.XtraPivotGrid.Localization;
 using HeadOffice2_5.Utilities;
 using EntityServices.Models;
 using RT2_5.Models.Interfaces;
-using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Reports.Forms
 {

@@ -1,0 +1,60 @@
+using DevExpress.XtraEditors;
+using EntityServices.ViewModels;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
+using RT_Shopify_Integration.GraphQL;
+using RT_Shopify_Integration.GraphQL.Models;
+using RT_Shopify_Integration.GraphQL.Models.Input;
+using RT_Shopify_Integration.GraphQL.Models.Response;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace HeadOffice2_5.Web.Shopify_Forms
+{
+    public partial class ShopifyGraphQL : XtraForm
+    {
+        private CheckEdit chkOnlyMapped;
+
+        private static ProductVariantsBulkInput BuildVariant(ShopifyWebItemViewModel item) => ShopifyProductBuilder.BuildVariant(item);
+
+        private static List<ProductOption> BuildOptionsFromVariants(List<ProductVariantsBulkInput> variants) => ShopifyProductBuilder.BuildOptionsFromVariants(variants);
+
+        private static GraphQLRequest BuildProductWithVariables(ShopifyWebItemViewModel first, List<ProductOption> options) => ShopifyProductBuilder.BuildProductWithVariables(first, options);
+
+        private static Task<List<IdName>> FetchLocationsFromShopifyAsync(ShopifyClient client) => ShopifyProductBuilder.FetchLocationsFromShopifyAsync(client);
+
+        private Task<string> InventoryItemToggleActivation(string inventoryItemId, string locationId, bool activate)
+        {
+            return DataService.RunGQLMutationAsync(new GraphQLRequest
+            {
+                Query = Mutations.InventoryBulkToggleActivationMutation,
+                Variables = new
+                {
+                    inventoryItemId,
+                    inventoryItemUpdates = new[] { new InventoryBulkToggleActivationInput { locationId = locationId, activate = activate } }
+                }
+            }, shopifyClient);
+        }
+
+        private List<ShopifyWebItemViewModel> GetRTSelected()
+        {
+            return gvRTShopifyItems.GetSelectedRows().Select(h => gvRTShopifyItems.GetDataSourceRowIndex(h))
+                .Where(i => i > -1 && i < _webItems.Count).Select(i => _webItems[i]).ToList();
+        }
+
+        private void RefreshSkuGroupDetails(string sku)
+        {
+            var items = _webItems.Where(i => i.Sku == sku).ToList();
+            if (items.Count == 0) return;
+            RdbQuery query = new RdbQuery(typeof(ShopifyVariant));
+            query.AddClause(ShopifyVariantDataRow.RTProductFKIdEntityColumn, EntityQueryOp.In, items.Select(i => i.ProductId).ToList());
+            var mapped = new HashSet<long>(GlobalPM.Instance.GetEntities<ShopifyVariant>(query, QueryStrategy.DataSourceOnly).Where(v => v.RTProductFKId.HasValue).Select(v => v.RTProductFKId.Value));
+            foreach (var item in items)
+            {
+                item.Mapped = item.ProductId is long productId && mapped.Contains(productId);
+            }
+        }
+    }
+}
