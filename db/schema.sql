@@ -1644,10 +1644,11 @@ CREATE TABLE "RetailOrbitClass" (
 
 CREATE TABLE "RetailOrbitClassMapping" (
     "Id" bigserial PRIMARY KEY,
-    "DepartmentCode" text,
-    "CategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
     "SubCatetgoryCode" text,
-    "CombinedPath" text
+    "CombinedPath" text,
+    "SubCategoryCode" bigint
 );
 
 CREATE TABLE "RetailOrbitSetting" (
@@ -1781,7 +1782,7 @@ CREATE TABLE "ShopifyVariant" (
     "ShopifyVariantId" bigint,
     "Barcode" text,
     "Taxable" boolean,
-    "Tracked" text,
+    "Tracked" boolean,
     "ShopifyInventoryItemId" bigint
 );
 
@@ -1949,13 +1950,13 @@ CREATE TABLE "Transaction" (
     "Notes4" text,
     "NotesLong" text,
     "CustomerTIN" text,
-    "TransactionStatus" integer,
+    "TransactionStatus" text,
     "EmployeeId" bigint,
     "StartDate" timestamp,
     "IsWholesale" boolean,
     "OutOfStateTaxExempt" boolean,
     "CustomerId" bigint,
-    "CashierId" bigint,
+    "Cashier" bigint,
     "CompanyCode" bigint,
     "SalespersonId" bigint,
     "Status" text,
@@ -1991,7 +1992,7 @@ CREATE TABLE "TransactionDetail" (
     "TaxRateId" bigint,
     "CompanyCode" bigint,
     "WorkstationId" bigint,
-    "LineItemCustomerCode" text,
+    "LineItemCustomerCode" bigint,
     "UnitPrice" numeric(19,4),
     "Notes" text,
     "OrigPrice" numeric(19,4),
@@ -2021,7 +2022,7 @@ CREATE TABLE "TransactionDetail" (
     "SupplementalTaxRate" numeric(19,4),
     "RecordedTaxRate" numeric(19,4),
     "UOMUsed" boolean,
-    "VariablePriceUsed" numeric(19,4),
+    "VariablePriceUsed" boolean,
     "Cost" numeric(19,4),
     "BundleId" bigint,
     "BundleGUID" text,
@@ -2480,10 +2481,10 @@ CREATE TABLE "viewCompanyProductSearch" (
     "UseAltTaxRate" boolean,
     "IsFlashItem" boolean,
     "AverageCost" numeric(19,4),
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Department" text,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
     "IsTaxable" boolean,
     "Udf1" text,
@@ -2505,7 +2506,7 @@ CREATE TABLE "viewCompanyProductSearch" (
     "Size2" text,
     "Color" text,
     "PromoTag" text,
-    "DeptLoyaltyMultiplier" numeric(19,4)
+    "DeptLoyaltyMultiplier" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2554,7 +2555,8 @@ CREATE TABLE "viewCustomerPrimaryDetail" (
     "City" text,
     "State" text,
     "Zip" text,
-    "CustomerCode" bigint
+    "CustomerCode" bigint,
+    "CompanyCode" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now

@@ -15,7 +15,7 @@ namespace EntityServices.ViewModels
             FirstName = customer.FirstName;
             Inactive = customer.Inactive;
             IsFarmer = customer.IsFarmer;
-            IsTaxExempt = customer.IsTaxExempt;
+            IsTaxExempt = customer.IsTaxExempt ?? false;
             IsWholesaler = customer.IsWholesaler;
             LastName = customer.LastName;
             Phone = customer.Phone;

@@ -24,7 +24,7 @@ namespace EntityServices.ViewModels
             Inactive = customer.Inactive;
             InvGroupIdCreate = customer.InvGroupIdCreate;
             IsFarmer = customer.IsFarmer;
-            IsTaxExempt = customer.IsTaxExempt;
+            IsTaxExempt = customer.IsTaxExempt ?? false;
             IsWholesaler = customer.IsWholesaler;
             LastName = customer.LastName;
             Phone = customer.Phone;

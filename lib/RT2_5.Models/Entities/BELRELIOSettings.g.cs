@@ -1,6 +1,8 @@
 // Generated entity columns of BELRELIOSettings (DevForce Classic shape).
 using System.Data;
 using IdeaBlade.Persistence;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace RT2_5.Models
 {
@@ -110,5 +112,9 @@ namespace RT2_5.Models
     public partial class BELRELIOSettings : BELRELIOSettingsDataRow
     {
         public BELRELIOSettings(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static BELRELIOSettings Create(PersistenceManager manager, ILoggingService logger, ExCoreInfo info)
+        {
+            return EntityFactory.Add<BELRELIOSettings>(manager, logger, info, e => { e.CompanyCode = info.CompanyCode; });
+        }
     }
 }

@@ -23,7 +23,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(Customer), "Phone", typeof(string));
         public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(Customer), "Email", typeof(string));
         public static readonly EntityColumn TaxCertificateNumberEntityColumn = new EntityColumn(typeof(Customer), "TaxCertificateNumber", typeof(string));
-        public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Customer), "IsTaxExempt", typeof(bool));
+        public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Customer), "IsTaxExempt", typeof(bool?));
         public static readonly EntityColumn IsWholesalerEntityColumn = new EntityColumn(typeof(Customer), "IsWholesaler", typeof(bool));
         public static readonly EntityColumn InvGroupIdCreateEntityColumn = new EntityColumn(typeof(Customer), "InvGroupIdCreate", typeof(long));
         public static readonly EntityColumn StoreCreditEntityColumn = new EntityColumn(typeof(Customer), "StoreCredit", typeof(decimal?));
@@ -51,7 +51,7 @@ namespace RT2_5.Models
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
         public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
         public virtual string TaxCertificateNumber { get => GetColumnValue<string>(TaxCertificateNumberEntityColumn); set => SetColumnValue(TaxCertificateNumberEntityColumn, value); }
-        public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
+        public virtual bool? IsTaxExempt { get => GetColumnValue<bool?>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
         public virtual bool IsWholesaler { get => GetColumnValue<bool>(IsWholesalerEntityColumn); set => SetColumnValue(IsWholesalerEntityColumn, value); }
         public virtual long InvGroupIdCreate { get => GetColumnValue<long>(InvGroupIdCreateEntityColumn); set => SetColumnValue(InvGroupIdCreateEntityColumn, value); }
         public virtual decimal? StoreCredit { get => GetColumnValue<decimal?>(StoreCreditEntityColumn); set => SetColumnValue(StoreCreditEntityColumn, value); }

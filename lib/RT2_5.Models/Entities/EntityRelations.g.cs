@@ -11,7 +11,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation AppPermission_SecurityGroupPermission = new EntityRelation("AppPermission_SecurityGroupPermission", AppPermissionDataRow.IdEntityColumn, SecurityGroupPermissionDataRow.AppPermissionIdEntityColumn);
         public static readonly EntityRelation Bundle_BundleItem = new EntityRelation("Bundle_BundleItem", BundleDataRow.IdEntityColumn, BundleItemDataRow.BundleIdEntityColumn);
         public static readonly EntityRelation Brand_Product = new EntityRelation("Brand_Product", BrandDataRow.IdEntityColumn, ProductDataRow.BrandIdEntityColumn);
-        public static readonly EntityRelation Cashier_Transaction = new EntityRelation("Cashier_Transaction", EmployeeDataRow.IdEntityColumn, TransactionDataRow.CashierIdEntityColumn);
+        public static readonly EntityRelation Cashier_Transaction = new EntityRelation("Cashier_Transaction", EmployeeDataRow.IdEntityColumn, TransactionDataRow.CashierEntityColumn);
         public static readonly EntityRelation Category_Product = new EntityRelation("Category_Product", CategoryDataRow.IdEntityColumn, ProductDataRow.CategoryIdEntityColumn);
         public static readonly EntityRelation Category_SubCategory = new EntityRelation("Category_SubCategory", CategoryDataRow.IdEntityColumn, SubCategoryDataRow.CategoryIdEntityColumn);
         public static readonly EntityRelation ColorTemplate_ColorTemplateItem = new EntityRelation("ColorTemplate_ColorTemplateItem", ColorTemplateDataRow.IdEntityColumn, ColorTemplateItemDataRow.ColorTemplateIdEntityColumn);

@@ -19,7 +19,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ShopifyVariantIdEntityColumn = new EntityColumn(typeof(ShopifyVariant), "ShopifyVariantId", typeof(long?));
         public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(ShopifyVariant), "Barcode", typeof(string));
         public static readonly EntityColumn TaxableEntityColumn = new EntityColumn(typeof(ShopifyVariant), "Taxable", typeof(bool));
-        public static readonly EntityColumn TrackedEntityColumn = new EntityColumn(typeof(ShopifyVariant), "Tracked", typeof(string));
+        public static readonly EntityColumn TrackedEntityColumn = new EntityColumn(typeof(ShopifyVariant), "Tracked", typeof(bool));
         public static readonly EntityColumn ShopifyInventoryItemIdEntityColumn = new EntityColumn(typeof(ShopifyVariant), "ShopifyInventoryItemId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
@@ -32,7 +32,7 @@ namespace RT2_5.Models
         public virtual long? ShopifyVariantId { get => GetColumnValue<long?>(ShopifyVariantIdEntityColumn); set => SetColumnValue(ShopifyVariantIdEntityColumn, value); }
         public virtual string Barcode { get => GetColumnValue<string>(BarcodeEntityColumn); set => SetColumnValue(BarcodeEntityColumn, value); }
         public virtual bool Taxable { get => GetColumnValue<bool>(TaxableEntityColumn); set => SetColumnValue(TaxableEntityColumn, value); }
-        public virtual string Tracked { get => GetColumnValue<string>(TrackedEntityColumn); set => SetColumnValue(TrackedEntityColumn, value); }
+        public virtual bool Tracked { get => GetColumnValue<bool>(TrackedEntityColumn); set => SetColumnValue(TrackedEntityColumn, value); }
         public virtual long ShopifyInventoryItemId { get => GetColumnValue<long>(ShopifyInventoryItemIdEntityColumn); set => SetColumnValue(ShopifyInventoryItemIdEntityColumn, value); }
     }
 

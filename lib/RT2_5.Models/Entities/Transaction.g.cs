@@ -20,7 +20,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn TotalDiscountsEntityColumn = new EntityColumn(typeof(Transaction), "TotalDiscounts", typeof(decimal));
         public static readonly EntityColumn TotalPaymentsEntityColumn = new EntityColumn(typeof(Transaction), "TotalPayments", typeof(decimal));
         public static readonly EntityColumn TaxesEntityColumn = new EntityColumn(typeof(Transaction), "Taxes", typeof(decimal));
-        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Transaction), "CustomerCode", typeof(long));
+        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Transaction), "CustomerCode", typeof(long?));
         public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "IsTaxExempt", typeof(bool));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Transaction), "InvGroupId", typeof(long));
         public static readonly EntityColumn VoidedByEntityColumn = new EntityColumn(typeof(Transaction), "VoidedBy", typeof(long?));
@@ -32,13 +32,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn Notes4EntityColumn = new EntityColumn(typeof(Transaction), "Notes4", typeof(string));
         public static readonly EntityColumn NotesLongEntityColumn = new EntityColumn(typeof(Transaction), "NotesLong", typeof(string));
         public static readonly EntityColumn CustomerTINEntityColumn = new EntityColumn(typeof(Transaction), "CustomerTIN", typeof(string));
-        public static readonly EntityColumn TransactionStatusEntityColumn = new EntityColumn(typeof(Transaction), "TransactionStatus", typeof(int));
+        public static readonly EntityColumn TransactionStatusEntityColumn = new EntityColumn(typeof(Transaction), "TransactionStatus", typeof(string));
         public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Transaction), "EmployeeId", typeof(long));
         public static readonly EntityColumn StartDateEntityColumn = new EntityColumn(typeof(Transaction), "StartDate", typeof(DateTime));
         public static readonly EntityColumn IsWholesaleEntityColumn = new EntityColumn(typeof(Transaction), "IsWholesale", typeof(bool));
         public static readonly EntityColumn OutOfStateTaxExemptEntityColumn = new EntityColumn(typeof(Transaction), "OutOfStateTaxExempt", typeof(bool));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Transaction), "CustomerId", typeof(long?));
-        public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(Transaction), "CashierId", typeof(long?));
+        public static readonly EntityColumn CashierEntityColumn = new EntityColumn(typeof(Transaction), "Cashier", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transaction), "CompanyCode", typeof(long));
         public static readonly EntityColumn SalespersonIdEntityColumn = new EntityColumn(typeof(Transaction), "SalespersonId", typeof(long));
         public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(Transaction), "Status", typeof(string));
@@ -54,7 +54,7 @@ namespace RT2_5.Models
         public virtual decimal TotalDiscounts { get => GetColumnValue<decimal>(TotalDiscountsEntityColumn); set => SetColumnValue(TotalDiscountsEntityColumn, value); }
         public virtual decimal TotalPayments { get => GetColumnValue<decimal>(TotalPaymentsEntityColumn); set => SetColumnValue(TotalPaymentsEntityColumn, value); }
         public virtual decimal Taxes { get => GetColumnValue<decimal>(TaxesEntityColumn); set => SetColumnValue(TaxesEntityColumn, value); }
-        public virtual long CustomerCode { get => GetColumnValue<long>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
+        public virtual long? CustomerCode { get => GetColumnValue<long?>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long? VoidedBy { get => GetColumnValue<long?>(VoidedByEntityColumn); set => SetColumnValue(VoidedByEntityColumn, value); }
@@ -66,13 +66,13 @@ namespace RT2_5.Models
         public virtual string Notes4 { get => GetColumnValue<string>(Notes4EntityColumn); set => SetColumnValue(Notes4EntityColumn, value); }
         public virtual string NotesLong { get => GetColumnValue<string>(NotesLongEntityColumn); set => SetColumnValue(NotesLongEntityColumn, value); }
         public virtual string CustomerTIN { get => GetColumnValue<string>(CustomerTINEntityColumn); set => SetColumnValue(CustomerTINEntityColumn, value); }
-        public virtual int TransactionStatus { get => GetColumnValue<int>(TransactionStatusEntityColumn); set => SetColumnValue(TransactionStatusEntityColumn, value); }
+        public virtual string TransactionStatus { get => GetColumnValue<string>(TransactionStatusEntityColumn); set => SetColumnValue(TransactionStatusEntityColumn, value); }
         public virtual long EmployeeId { get => GetColumnValue<long>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
         public virtual DateTime StartDate { get => GetColumnValue<DateTime>(StartDateEntityColumn); set => SetColumnValue(StartDateEntityColumn, value); }
         public virtual bool IsWholesale { get => GetColumnValue<bool>(IsWholesaleEntityColumn); set => SetColumnValue(IsWholesaleEntityColumn, value); }
         public virtual bool OutOfStateTaxExempt { get => GetColumnValue<bool>(OutOfStateTaxExemptEntityColumn); set => SetColumnValue(OutOfStateTaxExemptEntityColumn, value); }
         public virtual long? CustomerId { get => GetColumnValue<long?>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
-        public virtual long? CashierId { get => GetColumnValue<long?>(CashierIdEntityColumn); set => SetColumnValue(CashierIdEntityColumn, value); }
+        public virtual long? Cashier { get => GetColumnValue<long?>(CashierEntityColumn); set => SetColumnValue(CashierEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long SalespersonId { get => GetColumnValue<long>(SalespersonIdEntityColumn); set => SetColumnValue(SalespersonIdEntityColumn, value); }
         public virtual string Status { get => GetColumnValue<string>(StatusEntityColumn); set => SetColumnValue(StatusEntityColumn, value); }
@@ -81,8 +81,7 @@ namespace RT2_5.Models
         public Customer Customer { get => GetParent<Customer>(EntityRelations.Customer_Transaction); set => SetColumnValue(CustomerIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<TransactionDetail> TransactionDetails => GetChildren<TransactionDetail>(EntityRelations.Transaction_TransactionDetail);
         public EntityList<ReceiptTender> ReceiptTenders => GetChildren<ReceiptTender>(EntityRelations.Transaction_ReceiptTender);
-        public Employee CashierEmployee { get => GetParent<Employee>(EntityRelations.Cashier_Transaction); set => SetColumnValue(CashierIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
-        public Employee Cashier { get => GetParent<Employee>(EntityRelations.Cashier_Transaction); set => SetColumnValue(CashierIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Employee CashierEmployee { get => GetParent<Employee>(EntityRelations.Cashier_Transaction); set => SetColumnValue(CashierEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 
     public partial class Transaction : TransactionDataRow
@@ -90,7 +89,7 @@ namespace RT2_5.Models
         public Transaction(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static Transaction Create(PersistenceManager manager, long companyCode, InvGroup invGroup, Workstation workstation, Employee cashier, Employee salesperson, string status, long transactionTypeId, string transactionNumber, decimal subtotal, decimal totalDiscounts, decimal total, decimal taxes, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<Transaction>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroup.InvGroupId; e.WorkstationId = workstation.WorkstationId; e.CashierId = cashier.EmployeeId; e.SalespersonId = salesperson.EmployeeId; e.Status = status; e.TransactionTypeId = transactionTypeId; e.TransactionNumber = transactionNumber; e.Subtotal = subtotal; e.TotalDiscounts = totalDiscounts; e.Total = total; e.Taxes = taxes; });
+            return EntityFactory.Add<Transaction>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroup.InvGroupId; e.WorkstationId = workstation.WorkstationId; e.Cashier = cashier.EmployeeId; e.SalespersonId = salesperson.EmployeeId; e.Status = status; e.TransactionTypeId = transactionTypeId; e.TransactionNumber = transactionNumber; e.Subtotal = subtotal; e.TotalDiscounts = totalDiscounts; e.Total = total; e.Taxes = taxes; });
         }
     }
 }

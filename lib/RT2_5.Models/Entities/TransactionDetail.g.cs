@@ -9,10 +9,10 @@ namespace RT2_5.Models
     {
         protected TransactionDetailDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransactionDetail), "Id", typeof(long), true, true);
-        public static readonly EntityColumn TaxRateIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TaxRateId", typeof(long));
+        public static readonly EntityColumn TaxRateIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TaxRateId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransactionDetail), "CompanyCode", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "WorkstationId", typeof(long));
-        public static readonly EntityColumn LineItemCustomerCodeEntityColumn = new EntityColumn(typeof(TransactionDetail), "LineItemCustomerCode", typeof(string));
+        public static readonly EntityColumn LineItemCustomerCodeEntityColumn = new EntityColumn(typeof(TransactionDetail), "LineItemCustomerCode", typeof(long?));
         public static readonly EntityColumn UnitPriceEntityColumn = new EntityColumn(typeof(TransactionDetail), "UnitPrice", typeof(decimal));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(TransactionDetail), "Notes", typeof(string));
         public static readonly EntityColumn OrigPriceEntityColumn = new EntityColumn(typeof(TransactionDetail), "OrigPrice", typeof(decimal));
@@ -42,7 +42,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn SupplementalTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "SupplementalTaxRate", typeof(decimal));
         public static readonly EntityColumn RecordedTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "RecordedTaxRate", typeof(decimal));
         public static readonly EntityColumn UOMUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "UOMUsed", typeof(bool));
-        public static readonly EntityColumn VariablePriceUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "VariablePriceUsed", typeof(decimal));
+        public static readonly EntityColumn VariablePriceUsedEntityColumn = new EntityColumn(typeof(TransactionDetail), "VariablePriceUsed", typeof(bool));
         public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(TransactionDetail), "Cost", typeof(decimal));
         public static readonly EntityColumn BundleIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "BundleId", typeof(long?));
         public static readonly EntityColumn BundleGUIDEntityColumn = new EntityColumn(typeof(TransactionDetail), "BundleGUID", typeof(string));
@@ -63,7 +63,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn FoodTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "FoodTaxRate", typeof(decimal));
         public static readonly EntityColumn WholesaleTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "WholesaleTaxRate", typeof(decimal));
         public static readonly EntityColumn IsGiftItemEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsGiftItem", typeof(bool));
-        public static readonly EntityColumn PromotionIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "PromotionId", typeof(long));
+        public static readonly EntityColumn PromotionIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "PromotionId", typeof(long?));
         public static readonly EntityColumn CouponIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "CouponId", typeof(long?));
         public static readonly EntityColumn ReturnReasonEntityColumn = new EntityColumn(typeof(TransactionDetail), "ReturnReason", typeof(string));
         public static readonly EntityColumn ReturnTypeIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "ReturnTypeId", typeof(long));
@@ -71,10 +71,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(TransactionDetail), "CatalogPrice", typeof(decimal));
         public static readonly EntityColumn SerialNumberIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "SerialNumberId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual long TaxRateId { get => GetColumnValue<long>(TaxRateIdEntityColumn); set => SetColumnValue(TaxRateIdEntityColumn, value); }
+        public virtual long? TaxRateId { get => GetColumnValue<long?>(TaxRateIdEntityColumn); set => SetColumnValue(TaxRateIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
-        public virtual string LineItemCustomerCode { get => GetColumnValue<string>(LineItemCustomerCodeEntityColumn); set => SetColumnValue(LineItemCustomerCodeEntityColumn, value); }
+        public virtual long? LineItemCustomerCode { get => GetColumnValue<long?>(LineItemCustomerCodeEntityColumn); set => SetColumnValue(LineItemCustomerCodeEntityColumn, value); }
         public virtual decimal UnitPrice { get => GetColumnValue<decimal>(UnitPriceEntityColumn); set => SetColumnValue(UnitPriceEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual decimal OrigPrice { get => GetColumnValue<decimal>(OrigPriceEntityColumn); set => SetColumnValue(OrigPriceEntityColumn, value); }
@@ -104,7 +104,7 @@ namespace RT2_5.Models
         public virtual decimal SupplementalTaxRate { get => GetColumnValue<decimal>(SupplementalTaxRateEntityColumn); set => SetColumnValue(SupplementalTaxRateEntityColumn, value); }
         public virtual decimal RecordedTaxRate { get => GetColumnValue<decimal>(RecordedTaxRateEntityColumn); set => SetColumnValue(RecordedTaxRateEntityColumn, value); }
         public virtual bool UOMUsed { get => GetColumnValue<bool>(UOMUsedEntityColumn); set => SetColumnValue(UOMUsedEntityColumn, value); }
-        public virtual decimal VariablePriceUsed { get => GetColumnValue<decimal>(VariablePriceUsedEntityColumn); set => SetColumnValue(VariablePriceUsedEntityColumn, value); }
+        public virtual bool VariablePriceUsed { get => GetColumnValue<bool>(VariablePriceUsedEntityColumn); set => SetColumnValue(VariablePriceUsedEntityColumn, value); }
         public virtual decimal Cost { get => GetColumnValue<decimal>(CostEntityColumn); set => SetColumnValue(CostEntityColumn, value); }
         public virtual long? BundleId { get => GetColumnValue<long?>(BundleIdEntityColumn); set => SetColumnValue(BundleIdEntityColumn, value); }
         public virtual string BundleGUID { get => GetColumnValue<string>(BundleGUIDEntityColumn); set => SetColumnValue(BundleGUIDEntityColumn, value); }
@@ -125,7 +125,7 @@ namespace RT2_5.Models
         public virtual decimal FoodTaxRate { get => GetColumnValue<decimal>(FoodTaxRateEntityColumn); set => SetColumnValue(FoodTaxRateEntityColumn, value); }
         public virtual decimal WholesaleTaxRate { get => GetColumnValue<decimal>(WholesaleTaxRateEntityColumn); set => SetColumnValue(WholesaleTaxRateEntityColumn, value); }
         public virtual bool IsGiftItem { get => GetColumnValue<bool>(IsGiftItemEntityColumn); set => SetColumnValue(IsGiftItemEntityColumn, value); }
-        public virtual long PromotionId { get => GetColumnValue<long>(PromotionIdEntityColumn); set => SetColumnValue(PromotionIdEntityColumn, value); }
+        public virtual long? PromotionId { get => GetColumnValue<long?>(PromotionIdEntityColumn); set => SetColumnValue(PromotionIdEntityColumn, value); }
         public virtual long? CouponId { get => GetColumnValue<long?>(CouponIdEntityColumn); set => SetColumnValue(CouponIdEntityColumn, value); }
         public virtual string ReturnReason { get => GetColumnValue<string>(ReturnReasonEntityColumn); set => SetColumnValue(ReturnReasonEntityColumn, value); }
         public virtual long ReturnTypeId { get => GetColumnValue<long>(ReturnTypeIdEntityColumn); set => SetColumnValue(ReturnTypeIdEntityColumn, value); }

@@ -20,10 +20,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn UseAltTaxRateEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "UseAltTaxRate", typeof(bool));
         public static readonly EntityColumn IsFlashItemEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "IsFlashItem", typeof(bool));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "AverageCost", typeof(decimal));
-        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "DepartmentCode", typeof(string));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "DepartmentCode", typeof(long?));
         public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "Department", typeof(string));
         public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "Category", typeof(string));
-        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "CategoryCode", typeof(string));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "CategoryCode", typeof(long?));
         public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "SubCategory", typeof(string));
         public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "IsTaxable", typeof(bool));
         public static readonly EntityColumn Udf1EntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "Udf1", typeof(string));
@@ -45,7 +45,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "Size2", typeof(string));
         public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "Color", typeof(string));
         public static readonly EntityColumn PromoTagEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "PromoTag", typeof(string));
-        public static readonly EntityColumn DeptLoyaltyMultiplierEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "DeptLoyaltyMultiplier", typeof(decimal?));
+        public static readonly EntityColumn DeptLoyaltyMultiplierEntityColumn = new EntityColumn(typeof(viewCompanyProductSearch), "DeptLoyaltyMultiplier", typeof(int?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual bool IsVariablePrice { get => GetColumnValue<bool>(IsVariablePriceEntityColumn); set => SetColumnValue(IsVariablePriceEntityColumn, value); }
@@ -59,10 +59,10 @@ namespace RT2_5.Models
         public virtual bool UseAltTaxRate { get => GetColumnValue<bool>(UseAltTaxRateEntityColumn); set => SetColumnValue(UseAltTaxRateEntityColumn, value); }
         public virtual bool IsFlashItem { get => GetColumnValue<bool>(IsFlashItemEntityColumn); set => SetColumnValue(IsFlashItemEntityColumn, value); }
         public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
-        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual long? DepartmentCode { get => GetColumnValue<long?>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
         public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
         public virtual string Category { get => GetColumnValue<string>(CategoryEntityColumn); set => SetColumnValue(CategoryEntityColumn, value); }
-        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual long? CategoryCode { get => GetColumnValue<long?>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual string SubCategory { get => GetColumnValue<string>(SubCategoryEntityColumn); set => SetColumnValue(SubCategoryEntityColumn, value); }
         public virtual bool IsTaxable { get => GetColumnValue<bool>(IsTaxableEntityColumn); set => SetColumnValue(IsTaxableEntityColumn, value); }
         public virtual string Udf1 { get => GetColumnValue<string>(Udf1EntityColumn); set => SetColumnValue(Udf1EntityColumn, value); }
@@ -84,7 +84,7 @@ namespace RT2_5.Models
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
         public virtual string PromoTag { get => GetColumnValue<string>(PromoTagEntityColumn); set => SetColumnValue(PromoTagEntityColumn, value); }
-        public virtual decimal? DeptLoyaltyMultiplier { get => GetColumnValue<decimal?>(DeptLoyaltyMultiplierEntityColumn); set => SetColumnValue(DeptLoyaltyMultiplierEntityColumn, value); }
+        public virtual int? DeptLoyaltyMultiplier { get => GetColumnValue<int?>(DeptLoyaltyMultiplierEntityColumn); set => SetColumnValue(DeptLoyaltyMultiplierEntityColumn, value); }
     }
 
     public partial class viewCompanyProductSearch : viewCompanyProductSearchDataRow

@@ -24,6 +24,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "State", typeof(string));
         public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "Zip", typeof(string));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "CustomerCode", typeof(long?));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual bool AREnabled { get => GetColumnValue<bool>(AREnabledEntityColumn); set => SetColumnValue(AREnabledEntityColumn, value); }
@@ -40,6 +41,7 @@ namespace RT2_5.Models
         public virtual string State { get => GetColumnValue<string>(StateEntityColumn); set => SetColumnValue(StateEntityColumn, value); }
         public virtual string Zip { get => GetColumnValue<string>(ZipEntityColumn); set => SetColumnValue(ZipEntityColumn, value); }
         public virtual long? CustomerCode { get => GetColumnValue<long?>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class viewCustomerPrimaryDetail : viewCustomerPrimaryDetailDataRow
