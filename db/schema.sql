@@ -740,7 +740,7 @@ CREATE TABLE "InvStoreQty" (
     "Min" numeric(19,4),
     "Max" numeric(19,4),
     "UOMStoreQty" numeric(19,4),
-    "StoreQuantity" numeric(19,4),
+    "StoreQuantity" integer,
     "BinInfo" text,
     "UomBaseProductId" bigint,
     "UOMAllocatedForSOQty" numeric(19,4),
@@ -774,7 +774,7 @@ CREATE TABLE "InvStoreQtyAudit" (
     "CompanyCode" bigint,
     "InvStoreQtyId" bigint,
     "AverageCost" numeric(19,4),
-    "QuantityChanged" numeric(19,4),
+    "QuantityChanged" integer,
     "CatalogPrice" numeric(19,4),
     "POId" bigint,
     "SkuExtended" text,
@@ -788,7 +788,7 @@ CREATE TABLE "InvStoreQtyAudit" (
     "ProductVendorId" bigint,
     "WorkOrderId" bigint,
     "InitialQty" integer,
-    "ResultingQty" numeric(19,4),
+    "ResultingQty" integer,
     "Increment" boolean,
     "ByPalletOnly" boolean,
     "ChargeAmount" numeric(19,4),
@@ -958,7 +958,7 @@ CREATE TABLE "PriceChangeAudit" (
 CREATE TABLE "PriceLevelFormula" (
     "Id" bigserial PRIMARY KEY,
     "ProductId" bigint,
-    "PriceLevel" numeric(19,4),
+    "PriceLevel" integer,
     "BaseFieldEnum" numeric(19,4),
     "Round" boolean,
     "RoundToNearest" numeric(19,4),
@@ -1644,10 +1644,11 @@ CREATE TABLE "RetailOrbitClass" (
 
 CREATE TABLE "RetailOrbitClassMapping" (
     "Id" bigserial PRIMARY KEY,
-    "DepartmentCode" text,
-    "CategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
     "SubCatetgoryCode" text,
-    "CombinedPath" text
+    "CombinedPath" text,
+    "SubCategoryCode" bigint
 );
 
 CREATE TABLE "RetailOrbitSetting" (
@@ -1781,7 +1782,7 @@ CREATE TABLE "ShopifyVariant" (
     "ShopifyVariantId" bigint,
     "Barcode" text,
     "Taxable" boolean,
-    "Tracked" text,
+    "Tracked" boolean,
     "ShopifyInventoryItemId" bigint
 );
 
@@ -1949,13 +1950,13 @@ CREATE TABLE "Transaction" (
     "Notes4" text,
     "NotesLong" text,
     "CustomerTIN" text,
-    "TransactionStatus" integer,
+    "TransactionStatus" text,
     "EmployeeId" bigint,
     "StartDate" timestamp,
     "IsWholesale" boolean,
     "OutOfStateTaxExempt" boolean,
     "CustomerId" bigint,
-    "CashierId" bigint,
+    "Cashier" bigint,
     "CompanyCode" bigint,
     "SalespersonId" bigint,
     "Status" text,
@@ -1991,7 +1992,7 @@ CREATE TABLE "TransactionDetail" (
     "TaxRateId" bigint,
     "CompanyCode" bigint,
     "WorkstationId" bigint,
-    "LineItemCustomerCode" text,
+    "LineItemCustomerCode" bigint,
     "UnitPrice" numeric(19,4),
     "Notes" text,
     "OrigPrice" numeric(19,4),
@@ -2021,7 +2022,7 @@ CREATE TABLE "TransactionDetail" (
     "SupplementalTaxRate" numeric(19,4),
     "RecordedTaxRate" numeric(19,4),
     "UOMUsed" boolean,
-    "VariablePriceUsed" numeric(19,4),
+    "VariablePriceUsed" boolean,
     "Cost" numeric(19,4),
     "BundleId" bigint,
     "BundleGUID" text,
@@ -2480,10 +2481,10 @@ CREATE TABLE "viewCompanyProductSearch" (
     "UseAltTaxRate" boolean,
     "IsFlashItem" boolean,
     "AverageCost" numeric(19,4),
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Department" text,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
     "IsTaxable" boolean,
     "Udf1" text,
@@ -2505,7 +2506,7 @@ CREATE TABLE "viewCompanyProductSearch" (
     "Size2" text,
     "Color" text,
     "PromoTag" text,
-    "DeptLoyaltyMultiplier" numeric(19,4)
+    "DeptLoyaltyMultiplier" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2554,7 +2555,8 @@ CREATE TABLE "viewCustomerPrimaryDetail" (
     "City" text,
     "State" text,
     "Zip" text,
-    "CustomerCode" bigint
+    "CustomerCode" bigint,
+    "CompanyCode" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3423,6 +3425,42 @@ CREATE TABLE "BELRELIOSettings" (
     "AutoSearchSku" boolean,
     "AutoSearchSKUExt" boolean,
     "AllowQuantityUpdatesOnExisting" boolean
+);
+CREATE TABLE "OctopusProduct" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Sku" text,
+    "WebProductId" bigint,
+    "WebName" text,
+    "WebDescription" text,
+    "WebDescription2" text,
+    "WebDescription3" text,
+    "VendorId" bigint,
+    "Published" boolean,
+    "Inactive" boolean
+);
+
+CREATE TABLE "OctopusVariant" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "OctopusProductId" bigint,
+    "WebProductId" bigint,
+    "WebVariantId" bigint,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "Inactive" boolean
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewArAudit" (
+    "Id" bigint PRIMARY KEY,
+    "CustomerCode" bigint,
+    "TransactionId" bigint,
+    "CreateDate" timestamp,
+    "ChargeAmount" numeric(19,4),
+    "PaymentAmount" numeric(19,4),
+    "InitialBalance" numeric(19,4),
+    "ResultingBalance" numeric(19,4)
 );
 -- End of the entity tables (models part).
 
