@@ -16,7 +16,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn SalesOrderReceiptLayoutIdEntityColumn = new EntityColumn(typeof(Workstation), "SalesOrderReceiptLayoutId", typeof(long?));
         public static readonly EntityColumn EstimateLayoutIdEntityColumn = new EntityColumn(typeof(Workstation), "EstimateLayoutId", typeof(long?));
         public static readonly EntityColumn AllowHeadOfficeEntityColumn = new EntityColumn(typeof(Workstation), "AllowHeadOffice", typeof(bool?));
-        public static readonly EntityColumn UserComputerNameHOEntityColumn = new EntityColumn(typeof(Workstation), "UserComputerNameHO", typeof(string));
         public static readonly EntityColumn PrinterLayoutEntityColumn = new EntityColumn(typeof(Workstation), "PrinterLayout", typeof(string));
         public static readonly EntityColumn UserComputerNameHOEntityColumn = new EntityColumn(typeof(Workstation), "UserComputerNameHO", typeof(string));
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
@@ -28,7 +27,6 @@ namespace RT2_5.Models
         public virtual long? SalesOrderReceiptLayoutId { get => GetColumnValue<long?>(SalesOrderReceiptLayoutIdEntityColumn); set => SetColumnValue(SalesOrderReceiptLayoutIdEntityColumn, value); }
         public virtual long? EstimateLayoutId { get => GetColumnValue<long?>(EstimateLayoutIdEntityColumn); set => SetColumnValue(EstimateLayoutIdEntityColumn, value); }
         public virtual bool? AllowHeadOffice { get => GetColumnValue<bool?>(AllowHeadOfficeEntityColumn); set => SetColumnValue(AllowHeadOfficeEntityColumn, value); }
-        public virtual string UserComputerNameHO { get => GetColumnValue<string>(UserComputerNameHOEntityColumn); set => SetColumnValue(UserComputerNameHOEntityColumn, value); }
         public virtual string PrinterLayout { get => GetColumnValue<string>(PrinterLayoutEntityColumn); set => SetColumnValue(PrinterLayoutEntityColumn, value); }
         public virtual string UserComputerNameHO { get => GetColumnValue<string>(UserComputerNameHOEntityColumn); set => SetColumnValue(UserComputerNameHOEntityColumn, value); }
         public InvGroup InvGroup { get => GetParent<InvGroup>(EntityRelations.InvGroup_Workstation); set => SetColumnValue(InvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
