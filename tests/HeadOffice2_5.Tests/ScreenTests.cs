@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
+using EntityServices.Utilities;
 using HeadOffice2_5.UserControls;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
@@ -42,6 +44,24 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(ScreenChangeEnum.SuccessfulLogin, Assert.Single(screens));
             var saved = new PersistenceManager(true, string.Empty).GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single();
             Assert.Equal(5L, saved.CurrentWorkstationId);
+        }
+
+        // The loading screen that follows the licence: it loads the licensed company and picks the
+        // licensed store out of the company's stores, then closes with OK.
+        [Fact]
+        public void LoadingScreenLoadsTheLicensedCompanyAndStore()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (78, 'Loaded Co');" +
+                        "INSERT INTO \"CompanySettings\" (\"CompanyCode\", \"UseProductCatalogPaged\") VALUES (78, true);" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (31, 78, 'North'), (32, 78, 'South');");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = null;
+            using (var loading = new LoadingScreen(new RT_License { CompanyCode = 78, InvGroupId = 32, WorkstationName = "FRONT" }))
+                Assert.Equal(DialogResult.OK, loading.ShowDialog());
+
+            Assert.Equal("Loaded Co", g.CompanyInfo.CompanyName);
+            Assert.Equal("South", g.InvGroup.DisplayName);
         }
     }
 }

@@ -76,9 +76,11 @@ namespace DevExpress.XtraEditors
             base.OnCreateControl();
             var a = Properties.Appearance;
             if (a.Options.UseFont) Font = a.Font;
+            // The editor lets a transparent back colour show its parent; a hosted control keeps its own then.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             foreach (Control c in new Control[] { this }.Concat(Controls.Cast<Control>().Take(1)))
             {
-                if (a.Options.UseBackColor && !a.BackColor.IsEmpty) c.BackColor = a.BackColor;
+                if (a.Options.UseBackColor && !a.BackColor.IsEmpty && (c == this || a.BackColor.A == 255)) c.BackColor = a.BackColor;
                 if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) c.ForeColor = a.ForeColor;
             }
             RefreshDisplay();
