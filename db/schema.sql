@@ -3462,6 +3462,26 @@ CREATE TABLE "viewArAudit" (
     "InitialBalance" numeric(19,4),
     "ResultingBalance" numeric(19,4)
 );
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "GetLatestSnapshot" (
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "OnHandQty" integer,
+    "OnHandCost" numeric(19,4),
+    "OnHandRetail" numeric(19,4),
+    "OnOrderQty" integer,
+    "OnOrderCost" numeric(19,4),
+    "OnOrderRetail" numeric(19,4),
+    "TotalSales" numeric(19,4),
+    "MonthNumeric" integer,
+    "MonthString" text,
+    "YearNumeric" integer,
+    "CreateDate" timestamp,
+    "Dicounts" numeric(19,4)
+);
 -- End of the entity tables (models part).
 
 -- services
