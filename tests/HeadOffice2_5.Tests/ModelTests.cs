@@ -28,5 +28,20 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(("Acme Apparel", "AC-100", 12.5m, true), (productVendor.Vendor.Name, productVendor.VendorItemNum, productVendor.Cost, productVendor.IsPrimaryVendor));
             Assert.Equal("0123456789012", back.ProductBarcodes.Single().Barcode);
         }
+
+        [Fact]
+        public void BundleReadsBackItsItemsThroughItsRelation()
+        {
+            var pm = new PersistenceManager(true);
+            var bundle = Bundle.Create(pm, "Gift set", 30m, 1);
+            BundleItem.Create(pm, bundle.Id, 11, 10m, 1, 1);
+            BundleItem.Create(pm, bundle.Id, 12, 20m, 1, 2);
+            Assert.True(pm.SaveChanges().Ok);
+
+            var query = new RdbQuery(typeof(Bundle));
+            query.AddClause(BundleDataRow.IdEntityColumn, EntityQueryOp.EQ, bundle.Id);
+            var back = new PersistenceManager(true).GetEntity<Bundle>(query);
+            Assert.Equal(new[] { 11L, 12L }, back.BundleItems.Select(i => i.ProductId).OrderBy(i => i));
+        }
     }
 }
