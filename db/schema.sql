@@ -606,7 +606,7 @@ CREATE TABLE "Department" (
     "Description" text,
     "DepartmentCode" bigint,
     "ShortName" text,
-    "LoyaltyMultiplier" numeric(19,4)
+    "LoyaltyMultiplier" integer
 );
 
 CREATE TABLE "DocTrailerTemplate" (

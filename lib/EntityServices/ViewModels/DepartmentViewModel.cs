@@ -23,7 +23,7 @@ namespace EntityServices.ViewModels
         public long DepartmentCode { get => Get<long>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public decimal LoyaltyMultiplier { get => Get<decimal>(); set => Set(value); }
+        public int LoyaltyMultiplier { get => Get<int>(); set => Set(value); }
         public string ShortName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -14,14 +14,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Department), "Description", typeof(string));
         public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Department), "DepartmentCode", typeof(long));
         public static readonly EntityColumn ShortNameEntityColumn = new EntityColumn(typeof(Department), "ShortName", typeof(string));
-        public static readonly EntityColumn LoyaltyMultiplierEntityColumn = new EntityColumn(typeof(Department), "LoyaltyMultiplier", typeof(decimal));
+        public static readonly EntityColumn LoyaltyMultiplierEntityColumn = new EntityColumn(typeof(Department), "LoyaltyMultiplier", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
         public virtual long DepartmentCode { get => GetColumnValue<long>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
         public virtual string ShortName { get => GetColumnValue<string>(ShortNameEntityColumn); set => SetColumnValue(ShortNameEntityColumn, value); }
-        public virtual decimal LoyaltyMultiplier { get => GetColumnValue<decimal>(LoyaltyMultiplierEntityColumn); set => SetColumnValue(LoyaltyMultiplierEntityColumn, value); }
+        public virtual int LoyaltyMultiplier { get => GetColumnValue<int>(LoyaltyMultiplierEntityColumn); set => SetColumnValue(LoyaltyMultiplierEntityColumn, value); }
     }
 
     public partial class Department : DepartmentDataRow
