@@ -151,7 +151,7 @@ CREATE TABLE "AppPermission" (
 CREATE TABLE "ArAudit" (
     "Id" bigserial PRIMARY KEY,
     "ResultingBalance" numeric(19,4),
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "LocalTimeStamp" timestamp,
     "CreateDate" timestamp,
     "ChargeAmount" numeric(19,4),
