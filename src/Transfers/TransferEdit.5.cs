@@ -298,8 +298,8 @@ namespace HeadOffice2_5.Transfers
         }
 
         private InvStoreQtyAudit CreateAuditRecord(long companyCode, long invGroupId, long invStoreQtyId, long productId, string sku,
-            int quantity, int previousQty, bool increment, decimal averageCost, decimal catalogPrice, EntityServices.Enums.QuantityTypeEnums qtyType,
-            EntityServices.Enums.QuantityChangedReasonEnums reason)
+            int quantity, int previousQty, bool increment, decimal averageCost, decimal catalogPrice, QuantityTypeEnums qtyType,
+            QuantityChangedReasonEnums reason)
         {
             try
             {
@@ -321,8 +321,8 @@ namespace HeadOffice2_5.Transfers
         }
 
         private InvStoreQtyAudit CreateAuditRecord(long companyCode, long invGroupId, long invStoreQtyId, long productId, string sku,
-            decimal quantity, decimal previousQty, bool increment, decimal averageCost, decimal catalogPrice, EntityServices.Enums.QuantityTypeEnums qtyType,
-            EntityServices.Enums.QuantityChangedReasonEnums reason)
+            decimal quantity, decimal previousQty, bool increment, decimal averageCost, decimal catalogPrice, QuantityTypeEnums qtyType,
+            QuantityChangedReasonEnums reason)
         {
             try
             {
