@@ -9,7 +9,7 @@ namespace EntityServices.ViewModels
         }
         public DepartmentViewModel(Department department)
         {
-            DepartmentCode = department.DepartmentCode;
+            DepartmentCode = department.DepartmentCode.ToString();
             Description = department.Description;
             Inactive = department.Inactive;
             LoyaltyMultiplier = department.LoyaltyMultiplier;

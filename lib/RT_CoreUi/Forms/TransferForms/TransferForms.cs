@@ -157,7 +157,7 @@ namespace RT_CoreUi.Forms.TransferForms
                 foreach (DataGridViewRow r in items.Rows)
                 {
                     var detail = TransferDetail.Create(pm, info.CompanyCode, transfer, (long)r.Tag, logger, info.LoggingLevel);
-                    detail.QtyRequested = Convert.ToDecimal(r.Cells[2].Value);
+                    detail.QtyRequested = Convert.ToInt32(r.Cells[2].Value);
                     detail.TransferQuantity = (int)detail.QtyRequested;
                 }
                 pm.SaveChanges();
