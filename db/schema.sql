@@ -3569,3 +3569,206 @@ JOIN "Transaction" t ON t."Id" = d."TransactionId"
 JOIN "Customer" c ON c."CustomerCode"::text = t."CustomerCode"::text
 JOIN "Product" p ON p."Id" = d."ProductId"
 WHERE NOT COALESCE(t."IsVoided", false);
+
+CREATE TABLE "viewEmployeeUsername" (
+    "Id" bigint PRIMARY KEY,
+    "EmployeeId" bigint,
+    "UserName" text
+);
+
+CREATE TABLE "viewCustomerAddress" (
+    "Id" bigint PRIMARY KEY,
+    "CustomerCode" bigint,
+    "Address1" text
+);
+
+CREATE TABLE "procDashboardSalesComp" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewWorkstationName" (
+    "Id" bigint PRIMARY KEY,
+    "WorkstationName" text,
+    "WorkstationId" bigint
+);
+
+CREATE TABLE "viewArAudit" (
+    "Id" bigint PRIMARY KEY,
+    "CustomerCode" bigint,
+    "LocalTimeStamp" timestamp,
+    "ChargeAmount" numeric(19,4),
+    "ResultingBalance" numeric(19,4),
+    "PaymentAmount" numeric(19,4),
+    "CreateDate" timestamp,
+    "TransactionId" bigint,
+    "InitialBalance" numeric(19,4)
+);
+
+CREATE TABLE "viewSuggestedOrder" (
+    "Id" bigint PRIMARY KEY,
+    "FillToMinQty" numeric(19,4),
+    "FillToMaxQty" numeric(19,4)
+);
+
+CREATE TABLE "viewQuickBooksUnpaidInvoice" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewQuickBooksTender" (
+    "Id" bigint PRIMARY KEY,
+    "TenderTimeStamp" timestamp
+);
+
+CREATE TABLE "viewProductSizeColorCombination" (
+    "Id" bigint PRIMARY KEY,
+    "Size2" text,
+    "Size1" text,
+    "PrimaryVendorItemNum" text,
+    "PrimaryVendorCost" numeric(19,4),
+    "Color" text
+);
+
+CREATE TABLE "viewCustomerSalesHistoryTotal" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewCombinePOData" (
+    "Id" bigint PRIMARY KEY,
+    "PONumber" text
+);
+
+CREATE TABLE "procUOMFix" (
+    "Id" bigint PRIMARY KEY,
+    "IdCount" integer
+);
+
+CREATE TABLE "procProductSearchResult" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "procOnOrderQtyFix_UOM" (
+    "Id" bigint PRIMARY KEY,
+    "UpdateRowCount" integer
+);
+
+CREATE TABLE "procOnOrderQtyFix" (
+    "Id" bigint PRIMARY KEY,
+    "UpdateRowCount" integer
+);
+
+CREATE TABLE "procFixBlankTransactionNumbers" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "QbExportSet" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "OctopusProduct" (
+    "Id" bigint PRIMARY KEY,
+    "WebProductId" bigint,
+    "WebName" text,
+    "VendorId" bigint,
+    "Published" boolean,
+    "WebDescription" text,
+    "Inactive" boolean,
+    "WebDescription3" text,
+    "WebDescription2" text,
+    "Sku" text,
+    "CompanyCode" bigint
+);
+
+CREATE TABLE "OctopusVariant" (
+    "Id" bigint PRIMARY KEY,
+    "WebVariantId" bigint,
+    "Inactive" boolean,
+    "CompanyCode" bigint,
+    "OctopusProductId" bigint,
+    "WebProductId" bigint,
+    "ProductId" bigint,
+    "SkuExtended" text
+);
+
+CREATE TABLE "viewUomSubItemQty" (
+    "Id" bigint PRIMARY KEY,
+    "Sku" text
+);
+
+CREATE TABLE "viewSerialNumberAudit" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewReceivingCostsByDay" (
+    "Id" bigint PRIMARY KEY,
+    "Quantity" numeric(19,4),
+    "ProductId" bigint,
+    "InvGroupId" bigint
+);
+
+CREATE TABLE "viewQuickBooksCustomerArVoids" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewQbExportHistory" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewProductOrderedByDate" (
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "InvGroupId" bigint
+);
+
+CREATE TABLE "viewGetOnHandQty" (
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "InvGroupId" bigint
+);
+
+CREATE TABLE "procStoreMarkdownReportData" (
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "OnHand" text,
+    "OnOrderQty" integer,
+    "ProductId" bigint,
+    "QtyReceived" text,
+    "QuantitySold" integer
+);
+
+CREATE TABLE "procStockSizeData" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "procGiftCardHistory" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "procGetStylesByInvGroupId" (
+    "Id" bigint PRIMARY KEY,
+    "StyleItems" text,
+    "Sku" text,
+    "Description" text
+);
+
+CREATE TABLE "Zout" (
+    "Id" bigint PRIMARY KEY,
+    "WorkstationId" bigint,
+    "InvGroupId" bigint,
+    "EmployeeId" bigint
+);
+
+CREATE TABLE "TransfersPendingReceiving" (
+    "Id" bigint PRIMARY KEY,
+    "DestinationInvGroupId" bigint,
+    "SourceInvGroupId" bigint
+);
+
+CREATE TABLE "RtImage" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "QB_ItemMaster" (
+    "Id" bigint PRIMARY KEY,
+    "QuickBookId" integer,
+    "CompanyCode" bigint
+);

@@ -160,6 +160,45 @@ namespace EntityServices.Services
     public partial class viewWODMinimalService : EntityService<viewWODMinimal> { }
     public partial class viewWorkOrderLiteService : EntityService<viewWorkOrderLite> { }
     public partial class viewinTransitQtyService : EntityService<viewInTransitQty> { }
+    public partial class viewPurchaseOrderFullDetailService : EntityService<viewPurchaseOrdersFullDetail> { }
+    public partial class viewEmployeeUsernameService : EntityService<viewEmployeeUsername> { }
+    public partial class viewCustomerAddressService : EntityService<viewCustomerAddress> { }
+    public partial class procDashboardSalesCompService : EntityService<procDashboardSalesComp> { }
+    public partial class BarcodeService : EntityService<ProductBarcode> { }
+    public partial class viewWorkstationNameService : EntityService<viewWorkstationName> { }
+    public partial class viewArAuditService : EntityService<viewArAudit> { }
+    public partial class viewTransactionDetailSpiffsService : EntityService<viewTransactionDetailSpiff> { }
+    public partial class viewSuggestedOrderService : EntityService<viewSuggestedOrder> { }
+    public partial class viewQuickBooksUnpaidInvoiceService : EntityService<viewQuickBooksUnpaidInvoice> { }
+    public partial class viewQuickBooksTenderService : EntityService<viewQuickBooksTender> { }
+    public partial class viewProductSizeColorCombinationService : EntityService<viewProductSizeColorCombination> { }
+    public partial class viewProductDefaultBarcodesService : EntityService<viewProductDefaultBarcode> { }
+    public partial class viewCustomerSalesHistoryTotalService : EntityService<viewCustomerSalesHistoryTotal> { }
+    public partial class viewCombinePODataService : EntityService<viewCombinePOData> { }
+    public partial class procUOMFixService : EntityService<procUOMFix> { }
+    public partial class procProductSearchResultService : EntityService<procProductSearchResult> { }
+    public partial class procOnOrderQtyFix_UOMService : EntityService<procOnOrderQtyFix_UOM> { }
+    public partial class procOnOrderQtyFixService : EntityService<procOnOrderQtyFix> { }
+    public partial class procFixBlankTransactionNumbersService : EntityService<procFixBlankTransactionNumbers> { }
+    public partial class QbExportSetService : EntityService<QbExportSet> { }
+    public partial class viewUomSubItemQtyService : EntityService<viewUomSubItemQty> { }
+    public partial class viewSerialNumberAuditService : EntityService<viewSerialNumberAudit> { }
+    public partial class viewReceivingCostsByDayService : EntityService<viewReceivingCostsByDay> { }
+    public partial class viewQuickBooksCustomerArVoidsService : EntityService<viewQuickBooksCustomerArVoids> { }
+    public partial class viewQbExportHistoryService : EntityService<viewQbExportHistory> { }
+    public partial class viewProductOrderedByDateService : EntityService<viewProductOrderedByDate> { }
+    public partial class viewGetOnHandQtyService : EntityService<viewGetOnHandQty> { }
+    public partial class procStoreMarkdownReportDataService : EntityService<procStoreMarkdownReportData> { }
+    public partial class procStockSizeDataService : EntityService<procStockSizeData> { }
+    public partial class procGiftCardHistoryService : EntityService<procGiftCardHistory> { }
+    public partial class procGetStylesByInvGroupIdService : EntityService<procGetStylesByInvGroupId> { }
+    public partial class ZoutService : EntityService<Zout> { }
+    public partial class TransfersPendingReceivingService : EntityService<TransfersPendingReceiving> { }
+    public partial class RtImageService : EntityService<RtImage> { }
+    public partial class QB_ItemMasterService : EntityService<QB_ItemMaster> { }
+    public partial class OctopusProductsService : EntityService<OctopusProduct> { }
+    public partial class FullCatalogSearchConfigService : EntityService<FullCatalogSearchConfig> { }
+    public partial class ViewInvStoreQtyAuditService : EntityService<InvStoreQtyAudit> { }
 }
 
 namespace EntityServices.Services

@@ -8,6 +8,10 @@ namespace EntityServices.ViewModels
         {
             Customer = customer;
         }
+        public AddressPrintLabelViewModel(viewCustomerAddress row, string customer)
+        {
+            Customer = customer;
+        }
         public string Customer { get => Get<string>(); set => Set(value); }
     }
 }

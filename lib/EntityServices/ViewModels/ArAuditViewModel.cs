@@ -19,6 +19,17 @@ namespace EntityServices.ViewModels
             ResultingBalance = arAudit.ResultingBalance;
             TransactionId = arAudit.TransactionId;
         }
+        public ArAuditViewModel(viewArAudit row)
+        {
+            ChargeAmount = row.ChargeAmount;
+            CreateDate = row.CreateDate;
+            Id = row.Id;
+            InitialBalance = row.InitialBalance;
+            LocalTimeStamp = row.LocalTimeStamp;
+            PaymentAmount = row.PaymentAmount;
+            ResultingBalance = row.ResultingBalance;
+            TransactionId = row.TransactionId;
+        }
         public decimal ChargeAmount { get => Get<decimal>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
         public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }

@@ -7,5 +7,8 @@ namespace EntityServices.ViewModels
         public QB_UnPaidInvoiceViewModel(QB_UnPaidInvoice qBUnPaidInvoice)
         {
         }
+        public QB_UnPaidInvoiceViewModel(viewQuickBooksUnpaidInvoice row)
+        {
+        }
     }
 }

@@ -8,6 +8,9 @@ namespace EntityServices.ViewModels
         public QbExportHistoryViewModel(QbExportHistory qbExportHistory)
         {
         }
+        public QbExportHistoryViewModel(viewQbExportHistory row)
+        {
+        }
         public int BatchId { get => Get<int>(); set => Set(value); }
         public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
         public DateTime StartDate { get => Get<DateTime>(); set => Set(value); }

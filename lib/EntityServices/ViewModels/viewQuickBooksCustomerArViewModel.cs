@@ -17,6 +17,9 @@ namespace EntityServices.ViewModels
         public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerAr viewQuickBooksCustomerAr)
         {
         }
+        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArVoids row)
+        {
+        }
         public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArSalesOrder viewQuickBooksCustomerArSalesOrder)
         {
         }

@@ -1,0 +1,21 @@
+// Generated entity columns of viewQuickBooksTender (DevForce Classic shape).
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace RT2_5.Models
+{
+    public abstract partial class viewQuickBooksTenderDataRow : Entity
+    {
+        protected viewQuickBooksTenderDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksTender), "Id", typeof(long), true);
+        public static readonly EntityColumn TenderTimeStampEntityColumn = new EntityColumn(typeof(viewQuickBooksTender), "TenderTimeStamp", typeof(DateTime));
+        public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual DateTime TenderTimeStamp { get => GetColumnValue<DateTime>(TenderTimeStampEntityColumn); set => SetColumnValue(TenderTimeStampEntityColumn, value); }
+    }
+
+    public partial class viewQuickBooksTender : viewQuickBooksTenderDataRow
+    {
+        public viewQuickBooksTender(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+    }
+}
