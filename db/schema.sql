@@ -556,7 +556,11 @@ CREATE TABLE "CustomerAddress" (
     "CustomerCode" bigint,
     "Address1" text,
     "IsPrimary" boolean,
-    "CustomerId" bigint
+    "CustomerId" bigint,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text
 );
 
 CREATE TABLE "CustomerCompany" (
@@ -3579,7 +3583,11 @@ CREATE TABLE "viewEmployeeUsername" (
 CREATE TABLE "viewCustomerAddress" (
     "Id" bigint PRIMARY KEY,
     "CustomerCode" bigint,
-    "Address1" text
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text
 );
 
 CREATE TABLE "procDashboardSalesComp" (
@@ -3616,7 +3624,8 @@ CREATE TABLE "viewQuickBooksUnpaidInvoice" (
 
 CREATE TABLE "viewQuickBooksTender" (
     "Id" bigint PRIMARY KEY,
-    "TenderTimeStamp" timestamp
+    "TenderTimeStamp" timestamp,
+    "StoreName" text
 );
 
 CREATE TABLE "viewProductSizeColorCombination" (
@@ -3634,7 +3643,20 @@ CREATE TABLE "viewCustomerSalesHistoryTotal" (
 
 CREATE TABLE "viewCombinePOData" (
     "Id" bigint PRIMARY KEY,
-    "PONumber" text
+    "PONumber" text,
+    "POId" bigint,
+    "POComment" text,
+    "POInternalNotes" text,
+    "DestinationInvGroupId" bigint,
+    "VendorId" bigint,
+    "ProductId" bigint,
+    "Notes1" text,
+    "Notes2" text,
+    "Description" text,
+    "IsUOM" boolean,
+    "SkuExtended" text,
+    "VendorItemNum" text,
+    "Quantity" numeric(19,4)
 );
 
 CREATE TABLE "procUOMFix" (
@@ -3661,11 +3683,11 @@ CREATE TABLE "procFixBlankTransactionNumbers" (
 );
 
 CREATE TABLE "QbExportSet" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "OctopusProduct" (
-    "Id" bigint PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "WebProductId" bigint,
     "WebName" text,
     "VendorId" bigint,
@@ -3679,7 +3701,7 @@ CREATE TABLE "OctopusProduct" (
 );
 
 CREATE TABLE "OctopusVariant" (
-    "Id" bigint PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "WebVariantId" bigint,
     "Inactive" boolean,
     "CompanyCode" bigint,
@@ -3691,7 +3713,8 @@ CREATE TABLE "OctopusVariant" (
 
 CREATE TABLE "viewUomSubItemQty" (
     "Id" bigint PRIMARY KEY,
-    "Sku" text
+    "Sku" text,
+    "LinkProductId" bigint
 );
 
 CREATE TABLE "viewSerialNumberAudit" (
@@ -3751,24 +3774,27 @@ CREATE TABLE "procGetStylesByInvGroupId" (
 );
 
 CREATE TABLE "Zout" (
-    "Id" bigint PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "WorkstationId" bigint,
     "InvGroupId" bigint,
     "EmployeeId" bigint
 );
 
 CREATE TABLE "TransfersPendingReceiving" (
-    "Id" bigint PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "DestinationInvGroupId" bigint,
     "SourceInvGroupId" bigint
 );
 
 CREATE TABLE "RtImage" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigserial PRIMARY KEY
 );
 
 CREATE TABLE "QB_ItemMaster" (
-    "Id" bigint PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "QuickBookId" integer,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Name" text,
+    "ItemType" text,
+    "Active" text
 );

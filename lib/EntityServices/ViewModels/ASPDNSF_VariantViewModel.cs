@@ -12,6 +12,7 @@ namespace EntityServices.ViewModels
         public string ProductSku { get => Get<string>(); set => Set(value); }
         public string ProductSkuExtended { get => Get<string>(); set => Set(value); }
         public string WebProductId { get => Get<string>(); set => Set(value); }
+        public string WebVariantGUID { get => Get<string>(); set => Set(value); }
         public string WebVariantId { get => Get<string>(); set => Set(value); }
     }
 }

@@ -7,5 +7,6 @@ namespace EntityServices.ViewModels
         public AddressViewModel(TransactionAddress transactionAddress)
         {
         }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

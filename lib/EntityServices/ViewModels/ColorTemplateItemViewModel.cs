@@ -12,6 +12,8 @@ namespace EntityServices.ViewModels
             Selected = selected;
         }
         public string Description { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
         public string ShortName { get => Get<string>(); set => Set(value); }

@@ -7,5 +7,6 @@ namespace EntityServices.ViewModels
         public CustomerCompanyViewModel(CustomerCompany customerCompany)
         {
         }
+        public long Id { get => Get<long>(); set => Set(value); }
     }
 }

@@ -9,8 +9,11 @@ namespace EntityServices.ViewModels
             Id = securityGroupPermission.Id;
             IsNew = isNew;
         }
+        public SecurityGroupPermission Entity { get => Get<SecurityGroupPermission>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public bool IsNew { get => Get<bool>(); set => Set(value); }
         public string Permission { get => Get<string>(); set => Set(value); }
+        public long PermissionId { get => Get<long>(); set => Set(value); }
+        public bool Selected { get => Get<bool>(); set => Set(value); }
     }
 }
