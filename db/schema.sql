@@ -260,7 +260,8 @@ CREATE TABLE "Comment" (
     "InvGroupId" bigint,
     "WorkstationId" bigint,
     "CreatedBy" bigint,
-    "PurchaseOrderId" bigint
+    "PurchaseOrderId" bigint,
+    "TransactionId" bigint
 );
 
 CREATE TABLE "CompanyInfo" (
@@ -2358,7 +2359,8 @@ CREATE TABLE "procProductLastRcvdFix" (
 CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
-    "QuantitySold" numeric(19,4)
+    "QuantitySold" numeric(19,4),
+    "UOMQtySold" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3797,4 +3799,17 @@ CREATE TABLE "QB_ItemMaster" (
     "Name" text,
     "ItemType" text,
     "Active" text
+);
+
+CREATE TABLE "SerialNumberAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "EmployeeId" bigint,
+    "SerialNumberId" bigint,
+    "ProductId" bigint,
+    "SerialNumber" text,
+    "Description" text,
+    "Notes" text,
+    "CreateDate" timestamp
 );

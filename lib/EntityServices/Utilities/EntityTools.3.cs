@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EntityServices.DTO;
+using EntityServices.Services;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.Utilities
+{
+    public static partial class EntityTools
+    {
+        public static CompanySettings GetCompanySettings(PersistenceManager pm, QueryStrategy strategy, long companyCode) =>
+            First<CompanySettings>(pm, strategy, null, null, ("CompanyCode", companyCode));
+
+        public static BELRELIOSettings GetBELRELIOSettings(PersistenceManager pm, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            First<BELRELIOSettings>(pm, strategy, log, info?.LoggingLevel, ("CompanyCode", info?.CompanyCode ?? 0L));
+
+        public static EntityList<viewCustomerPrimaryDetail> GetViewCustomersByCustomerCodes(PersistenceManager pm, IEnumerable<long> customerCodes, ILoggingService log, QueryStrategy strategy, string level) =>
+            Find<viewCustomerPrimaryDetail>(pm, strategy, log, level, ("CustomerCode", customerCodes.ToList()));
+
+        public static EntityList<PromoTags> GetPromoTags(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            Find<PromoTags>(pm, strategy, log, info?.LoggingLevel);
+
+        public static EntityList<Comment> GetTransactionComments(PersistenceManager pm, QueryStrategy strategy, long transactionId, ILoggingService log, ExCoreInfo info) =>
+            Find<Comment>(pm, strategy, log, info?.LoggingLevel, ("TransactionId", transactionId));
+
+        // The customer id that the next new customer takes.
+        public static long GetCurrentCustomerSequenceNumber(PersistenceManager pm, long companyCode, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            Find<NextCustomerIdSequence>(pm, strategy, log, info?.LoggingLevel).Select(s => s.CustomerIdSequence).DefaultIfEmpty(0L).Max();
+
+        public static EntityList<ShopifyLocation> GetRTShopifyLocationsByStoreId(PersistenceManager pm, QueryStrategy strategy, long storeId) =>
+            Find<ShopifyLocation>(pm, strategy, null, null, ("ShopifyStoreId", storeId));
+
+        public static EntityList<procRetailOrbitData> GetRetailOrbitData(PersistenceManager pm, QueryStrategy strategy, ILoggingService log, ExCoreInfo info)
+        {
+            using (var service = new procRetailOrbitDataService())
+                return service.SearchBy(pm, new { info?.CompanyCode }, log, strategy, info?.LoggingLevel);
+        }
+
+        // Quantities sold of each of the vendor's products at the store between the dates.
+        public static EntityList<procProductSalesByVendorInvGroupAndDate> GetInvStoreQtySalesData(PersistenceManager pm, long companyCode, long invGroupId, long vendorId, DateTime startDate, DateTime endDate, QueryStrategy strategy, ILoggingService log, ExCoreInfo info)
+        {
+            using (var service = new procProductSalesByVendorInvGroupAndDateService())
+                return service.SearchBy(pm, new procProductSalesByVendorInvGroupAndDateSearchDTO(companyCode, invGroupId, vendorId, startDate, endDate), log, strategy, info?.LoggingLevel);
+        }
+
+        // A new audit row of a serial number's change, to be saved with the serial number.
+        public static SerialNumberAudit BuildSerialNumberAudit(PersistenceManager pm, long companyCode, long invGroupId, long employeeId, string description, string notes, SerialNumber serialNumber, ILoggingService log, ExCoreInfo info)
+        {
+            var audit = SerialNumberAudit.Create(pm, companyCode, invGroupId, employeeId, log, info);
+            audit.Description = description;
+            audit.Notes = notes;
+            audit.SerialNumberId = serialNumber.Id;
+            audit.SerialNumber = serialNumber.SerialNumber;
+            audit.ProductId = serialNumber.ProductId;
+            return audit;
+        }
+
+        public static OctopusProduct GetOctopusProductBySku(PersistenceManager pm, string sku, QueryStrategy strategy, ILoggingService log, string level) =>
+            First<OctopusProduct>(pm, strategy, log, level, ("Sku", sku));
+
+        public static OctopusProduct GetOctopusProductByTitle(PersistenceManager pm, string title, QueryStrategy strategy, ILoggingService log, string level) =>
+            First<OctopusProduct>(pm, strategy, log, level, ("WebName", title));
+
+        // The product row of the web store's product id.
+        public static OctopusProduct GetOctopusProductById(PersistenceManager pm, QueryStrategy strategy, long webProductId, ILoggingService log, string level) =>
+            First<OctopusProduct>(pm, strategy, log, level, ("WebProductId", webProductId));
+
+        public static OctopusVariant GetOctopusVariantBySkuExtedned(PersistenceManager pm, QueryStrategy strategy, string skuExtended) =>
+            First<OctopusVariant>(pm, strategy, null, null, ("SkuExtended", skuExtended));
+
+        public static OctopusVariant GetOctopusVariantByProductId(PersistenceManager pm, QueryStrategy strategy, long productId) =>
+            First<OctopusVariant>(pm, strategy, null, null, ("ProductId", productId));
+    }
+}
