@@ -3079,7 +3079,9 @@ CREATE TABLE "viewPurchaseOrdersFullDetail" (
     "POCreatingWorkstationId" bigint,
     "PODId" bigint,
     "ProductSkuExtended" text,
-    "PODQtyReceivied" integer
+    "PODQtyReceivied" integer,
+    "PONumber" text,
+    "POId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3809,7 +3811,7 @@ CREATE TABLE "SerialNumberAudit" (
     "SerialNumberId" bigint,
     "ProductId" bigint,
     "SerialNumber" text,
-    "Description" text,
-    "Notes" text,
+    "ActionType" text,
+    "Memo" text,
     "CreateDate" timestamp
 );

@@ -48,14 +48,13 @@ namespace EntityServices.Utilities
         }
 
         // A new audit row of a serial number's change, to be saved with the serial number.
-        public static SerialNumberAudit BuildSerialNumberAudit(PersistenceManager pm, long companyCode, long invGroupId, long employeeId, string description, string notes, SerialNumber serialNumber, ILoggingService log, ExCoreInfo info)
+        public static SerialNumberAudit BuildSerialNumberAudit(PersistenceManager pm, long companyCode, long invGroupId, long employeeId, string actionType, string memo, SerialNumber serialNumber, ILoggingService log, ExCoreInfo info)
         {
-            var audit = SerialNumberAudit.Create(pm, companyCode, invGroupId, employeeId, log, info);
-            audit.Description = description;
-            audit.Notes = notes;
-            audit.SerialNumberId = serialNumber.Id;
-            audit.SerialNumber = serialNumber.SerialNumber;
-            audit.ProductId = serialNumber.ProductId;
+            var audit = SerialNumberAudit.Create(pm, serialNumber, companyCode, log, info);
+            audit.InvGroupId = invGroupId;
+            audit.EmployeeId = employeeId;
+            audit.ActionType = actionType;
+            audit.Memo = memo;
             return audit;
         }
 

@@ -16,8 +16,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn SerialNumberIdEntityColumn = new EntityColumn(typeof(SerialNumberAudit), "SerialNumberId", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(SerialNumberAudit), "ProductId", typeof(long));
         public static readonly EntityColumn SerialNumberEntityColumn = new EntityColumn(typeof(SerialNumberAudit), "SerialNumber", typeof(string));
-        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SerialNumberAudit), "Description", typeof(string));
-        public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(SerialNumberAudit), "Notes", typeof(string));
+        public static readonly EntityColumn ActionTypeEntityColumn = new EntityColumn(typeof(SerialNumberAudit), "ActionType", typeof(string));
+        public static readonly EntityColumn MemoEntityColumn = new EntityColumn(typeof(SerialNumberAudit), "Memo", typeof(string));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SerialNumberAudit), "CreateDate", typeof(DateTime));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
@@ -26,17 +26,24 @@ namespace RT2_5.Models
         public virtual long SerialNumberId { get => GetColumnValue<long>(SerialNumberIdEntityColumn); set => SetColumnValue(SerialNumberIdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual string SerialNumber { get => GetColumnValue<string>(SerialNumberEntityColumn); set => SetColumnValue(SerialNumberEntityColumn, value); }
-        public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
-        public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
+        public virtual string ActionType { get => GetColumnValue<string>(ActionTypeEntityColumn); set => SetColumnValue(ActionTypeEntityColumn, value); }
+        public virtual string Memo { get => GetColumnValue<string>(MemoEntityColumn); set => SetColumnValue(MemoEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
     }
 
     public partial class SerialNumberAudit : SerialNumberAuditDataRow
     {
         public SerialNumberAudit(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static SerialNumberAudit Create(PersistenceManager manager, long companyCode, long invGroupId, long employeeId, ILoggingService logger = null, object logging = null)
+        public static SerialNumberAudit Create(PersistenceManager manager, SerialNumber serialNumber, long companyCode, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<SerialNumberAudit>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.EmployeeId = employeeId; e.CreateDate = DateTime.Now; });
+            return EntityFactory.Add<SerialNumberAudit>(manager, logger, logging, e =>
+            {
+                e.CompanyCode = companyCode;
+                e.SerialNumberId = serialNumber.Id;
+                e.SerialNumber = serialNumber.SerialNumber;
+                e.ProductId = serialNumber.ProductId;
+                e.CreateDate = DateTime.Now;
+            });
         }
     }
 }

@@ -17,6 +17,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn PODIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODId", typeof(long));
         public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductSkuExtended", typeof(string));
         public static readonly EntityColumn PODQtyReceiviedEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODQtyReceivied", typeof(int));
+        public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PONumber", typeof(string));
+        public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual int POOrderStatus { get => GetColumnValue<int>(POOrderStatusEntityColumn); set => SetColumnValue(POOrderStatusEntityColumn, value); }
@@ -27,6 +29,8 @@ namespace RT2_5.Models
         public virtual long PODId { get => GetColumnValue<long>(PODIdEntityColumn); set => SetColumnValue(PODIdEntityColumn, value); }
         public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
         public virtual int PODQtyReceivied { get => GetColumnValue<int>(PODQtyReceiviedEntityColumn); set => SetColumnValue(PODQtyReceiviedEntityColumn, value); }
+        public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
+        public virtual long POId { get => GetColumnValue<long>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
     }
 
     public partial class viewPurchaseOrdersFullDetail : viewPurchaseOrdersFullDetailDataRow

@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using System.Linq;
+using EntityServices.DTO;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
+
+namespace EntityServices.Services
+{
+    public partial class SalesArchiveService
+    {
+        // The first and last transaction dates of the archive; null when it is empty.
+        public SalesArchiveSearchDTO GetMaxDateRange(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, ExCoreInfo info)
+        {
+            var dates = Where(pm, log, strategy, info?.LoggingLevel).Select(a => a.TransactionDate).ToList();
+            return dates.Count == 0 ? null : new SalesArchiveSearchDTO { TransactionDate_Start = dates.Min(), TransactionDate_End = dates.Max() };
+        }
+    }
+
+    public partial class viewProductVendorSimpleService
+    {
+        public EntityList<viewProductVendorSimple> GetByProductIdListAndVendor(PersistenceManager pm, long companyCode, List<long> productIds, long vendorId, ILoggingService log, QueryStrategy strategy, string level) =>
+            Where(pm, log, strategy, level, ("ProductId", productIds), ("VendorId", vendorId));
+    }
+
+    public partial class VendorService
+    {
+        public EntityList<Vendor> GetByAbvNameList(PersistenceManager pm, List<string> abvNames, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            Where(pm, log, strategy, info?.LoggingLevel, ("AbvName", abvNames));
+    }
+
+    public partial class viewPurchaseOrderFullDetailService
+    {
+        public EntityList<viewPurchaseOrdersFullDetail> GetByPoNumList(PersistenceManager pm, List<string> poNumbers, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            Where(pm, log, strategy, info?.LoggingLevel, ("PONumber", poNumbers));
+    }
+
+    public partial class procStockSizeDataService
+    {
+        public EntityList<procStockSizeData> SearchBySql(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>
+            SearchBy(pm, criteria, log, strategy, level);
+    }
+
+    // The dashboard's sales comparisons: each period's database function run with the same criteria.
+    public partial class procDashboardSalesCompService
+    {
+        class Period<TRow> : EntityService<TRow> where TRow : Entity { }
+
+        static EntityList<TRow> Run<TRow>(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) where TRow : Entity
+        {
+            using (var service = new Period<TRow>())
+                return service.SearchBy(pm, criteria, log, strategy, level);
+        }
+
+        public EntityList<procDashboardSalesTodayYest> SearchBy_Today(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>
+            Run<procDashboardSalesTodayYest>(pm, criteria, log, strategy, level);
+
+        public EntityList<procDashboardSalesMtd> SearchBy_Mtd(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>
+            Run<procDashboardSalesMtd>(pm, criteria, log, strategy, level);
+
+        public EntityList<procDashboardSalesMtdLY> SearchBy_MtdLY(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>
+            Run<procDashboardSalesMtdLY>(pm, criteria, log, strategy, level);
+
+        public EntityList<procDashboardSalesQtd> SearchBy_Qtd(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>
+            Run<procDashboardSalesQtd>(pm, criteria, log, strategy, level);
+
+        public EntityList<procDashboardSalesQtdLY> SearchBy_QtdLY(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>
+            Run<procDashboardSalesQtdLY>(pm, criteria, log, strategy, level);
+
+        public EntityList<procDashboardSalesYtd> SearchBy_Ytd(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>
+            Run<procDashboardSalesYtd>(pm, criteria, log, strategy, level);
+
+        public EntityList<procDashboardSalesYtdLY> SearchBy_YtdLY(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>
+            Run<procDashboardSalesYtdLY>(pm, criteria, log, strategy, level);
+    }
+}
