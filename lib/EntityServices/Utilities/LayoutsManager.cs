@@ -76,7 +76,13 @@ namespace EntityServices.Utilities
         public static string LoadLayout(PivotGridControl pivot, string layoutEntity, ILoggingService log, ExCoreInfo info)
         {
             var layout = Parse(layoutEntity, log, info);
-            foreach (var f in layout?.Fields ?? new List<FieldLayout>())
+            Apply(pivot, layout?.Fields);
+            return layout?.Header;
+        }
+
+        static void Apply(PivotGridControl pivot, IEnumerable<FieldLayout> saved)
+        {
+            foreach (var f in saved ?? new List<FieldLayout>())
             {
                 var field = pivot.Fields[f.Name];
                 if (field == null) continue;
@@ -87,7 +93,6 @@ namespace EntityServices.Utilities
                 field.SortOrder = f.SortOrder;
                 field.TopValueCount = f.TopValueCount;
             }
-            return layout?.Header;
         }
 
         public static string LoadLayout(ColumnView view, string layoutEntity, ILoggingService log, ExCoreInfo info)
@@ -113,11 +118,14 @@ namespace EntityServices.Utilities
             layout.LayoutEntity = JsonConvert.SerializeObject(new ReportLayout
             {
                 Header = HeaderOf(layout, reportName),
-                Fields = pivot.Fields.Cast<PivotGridField>().Select(f => new FieldLayout
-                {
-                    Name = string.IsNullOrEmpty(f.Name) ? f.FieldName : f.Name, Area = f.Area, AreaIndex = f.AreaIndex, Visible = f.Visible, Width = f.Width, SortOrder = f.SortOrder, TopValueCount = f.TopValueCount
-                }).ToList()
+                Fields = FieldsOf(pivot)
             });
+
+        static List<FieldLayout> FieldsOf(PivotGridControl pivot) =>
+            pivot.Fields.Cast<PivotGridField>().Select(f => new FieldLayout
+            {
+                Name = string.IsNullOrEmpty(f.Name) ? f.FieldName : f.Name, Area = f.Area, AreaIndex = f.AreaIndex, Visible = f.Visible, Width = f.Width, SortOrder = f.SortOrder, TopValueCount = f.TopValueCount
+            }).ToList();
 
         public static void SaveLayout_Json(PersistenceManager pm, ColumnView view, LayoutViewModel layout, long companyCode, long employeeId, string reportName,
             QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
@@ -173,6 +181,38 @@ namespace EntityServices.Utilities
                 if (!canSeeCost)
                     foreach (var c in view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.FieldName.IndexOf("Cost", StringComparison.OrdinalIgnoreCase) >= 0))
                         c.Visible = false;
+            }
+            catch (Exception ex)
+            {
+                log?.LogException(ex, info, false);
+            }
+        }
+
+        // The employee's own pivot layout, kept beside the grid layouts; without the cost permission the cost fields stay hidden.
+        public static void SaveCustomLayout(PersistenceManager pm, PivotGridControl pivot, string name, QueryStrategy strategy, ILoggingService log, ExCoreInfo info)
+        {
+            try
+            {
+                var path = PathOf(info, string.IsNullOrWhiteSpace(name) ? pivot.Name : name);
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                File.WriteAllText(path, JsonConvert.SerializeObject(FieldsOf(pivot), Formatting.Indented));
+            }
+            catch (Exception ex)
+            {
+                log?.LogException(ex, info, false);
+            }
+        }
+
+        public static void LoadCustomLayout(PersistenceManager pm, PivotGridControl pivot, bool canSeeCost, QueryStrategy strategy, ILoggingService log, ExCoreInfo info)
+        {
+            try
+            {
+                var path = PathOf(info, pivot.Name);
+                if (File.Exists(path))
+                    Apply(pivot, JsonConvert.DeserializeObject<List<FieldLayout>>(File.ReadAllText(path)));
+                if (!canSeeCost)
+                    foreach (var f in pivot.Fields.Cast<PivotGridField>().Where(f => (f.FieldName ?? string.Empty).IndexOf("Cost", StringComparison.OrdinalIgnoreCase) >= 0))
+                        f.Visible = false;
             }
             catch (Exception ex)
             {
