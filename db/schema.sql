@@ -3791,7 +3791,10 @@ CREATE TABLE "TransfersPendingReceiving" (
 );
 
 CREATE TABLE "RtImage" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "ImageName" text,
+    "ImageData" bytea,
+    "Inactive" boolean
 );
 
 CREATE TABLE "QB_ItemMaster" (
