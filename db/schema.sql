@@ -3081,7 +3081,19 @@ CREATE TABLE "viewPurchaseOrdersFullDetail" (
     "ProductSkuExtended" text,
     "PODQtyReceivied" integer,
     "PONumber" text,
-    "POId" bigint
+    "POId" bigint,
+    "PODProductVendorId" bigint,
+    "PODProductId" bigint,
+    "ProductSku" text,
+    "ProductDescription" text,
+    "ProductSize1" text,
+    "ProductSize2" text,
+    "ProductColor" text,
+    "PODQuantity" numeric(19,4),
+    "PODCost" numeric(19,4),
+    "PODNotes1" text,
+    "PODNotes2" text,
+    "PODIsUOM" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now

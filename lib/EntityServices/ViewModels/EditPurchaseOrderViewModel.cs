@@ -1,11 +1,40 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
 {
     public class EditPurchaseOrderViewModel : BaseViewModel
     {
+        // The order's header, its lines from the full-detail view (with the vendor's item numbers by product vendor id), its stores and the workstation it was made on.
+        public EditPurchaseOrderViewModel(PurchaseOrder purchaseOrder, viewPurchaseOrdersFullDetail header, List<viewPurchaseOrdersFullDetail> details, Dictionary<long, string> vendorItemNums,
+            viewInvGroupDetails destination, viewInvGroupDetails billTo, viewInvGroupDetails creatingStore, Workstation createdOn, Vendor vendor, OrderStatus orderStatus)
+        {
+            Id = purchaseOrder.Id;
+            PurchaseOrderNum = purchaseOrder.PONumber;
+            VendorId = purchaseOrder.VendorId;
+            VendorName = vendor?.Name;
+            DestinationInvGroupId = purchaseOrder.DestinationInvGroupId;
+            DestinationInvGroupName = destination?.InvGroupName;
+            BillToInvGroupId = purchaseOrder.BillToInvGroupId;
+            BillToInvGroupName = billTo?.InvGroupName;
+            WorkstationName = createdOn?.WorkstationName;
+            OrderDate = purchaseOrder.OrderDate;
+            CancelAfter = purchaseOrder.CancelAfterDate;
+            ShipBy = purchaseOrder.ShipByDate;
+            Comment = purchaseOrder.Comment;
+            InternalNotes = purchaseOrder.InternalNotes;
+            OrderTotal = purchaseOrder.OrderTotal;
+            OrderTypeId = purchaseOrder.OrderTypeId;
+            ReferenceNumber = purchaseOrder.ReferenceNumber;
+            SeasonCode = purchaseOrder.SeasonCode;
+            ShipToWarehouse = purchaseOrder.ShipToWarehouse;
+            Terms = purchaseOrder.Terms;
+            if (orderStatus != null) OrderStatus = new OrderStatusViewModel(orderStatus);
+            ProductsToOrder = details.Where(d => d.PODId != 0).Select(d => new VendorProductOrderViewModel(d,
+                vendorItemNums != null && vendorItemNums.TryGetValue(d.PODProductVendorId, out var num) ? num : null, destination?.InvGroupName)).ToList();
+        }
         public string BillToAddress { get => Get<string>(); set => Set(value); }
         public string BillToCity { get => Get<string>(); set => Set(value); }
         public long BillToInvGroupId { get => Get<long>(); set => Set(value); }

@@ -19,6 +19,27 @@ namespace EntityServices.ViewModels
             InvGroupName = invGroupName;
             CanSeeCost = canSeeCost;
         }
+        // A line of an existing purchase order.
+        public VendorProductOrderViewModel(viewPurchaseOrdersFullDetail detail, string vendorItemNum, string invGroupName)
+        {
+            PurchaseOrderDetailId = detail.PODId;
+            ProductVendorId = detail.PODProductVendorId;
+            ProductId = detail.PODProductId;
+            Sku = detail.ProductSku;
+            SkuExtended = detail.ProductSkuExtended;
+            Description = detail.ProductDescription;
+            Size1 = detail.ProductSize1;
+            Size2 = detail.ProductSize2;
+            Color = detail.ProductColor;
+            Quantity = detail.PODQuantity;
+            Cost = detail.PODCost;
+            Notes1 = detail.PODNotes1;
+            Notes2 = detail.PODNotes2;
+            IsUOM = detail.PODIsUOM;
+            VendorItemNum = vendorItemNum;
+            InvGroupId = detail.PODestInvGroupId;
+            InvGroupName = invGroupName;
+        }
         public VendorProductOrderViewModel(VendorProductOrderViewModel other)
         {
             AvailableQty = other.AvailableQty;

@@ -19,6 +19,18 @@ namespace RT2_5.Models
         public static readonly EntityColumn PODQtyReceiviedEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODQtyReceivied", typeof(int));
         public static readonly EntityColumn PONumberEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PONumber", typeof(string));
         public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "POId", typeof(long));
+        public static readonly EntityColumn PODProductVendorIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODProductVendorId", typeof(long));
+        public static readonly EntityColumn PODProductIdEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODProductId", typeof(long));
+        public static readonly EntityColumn ProductSkuEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductSku", typeof(string));
+        public static readonly EntityColumn ProductDescriptionEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductDescription", typeof(string));
+        public static readonly EntityColumn ProductSize1EntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductSize1", typeof(string));
+        public static readonly EntityColumn ProductSize2EntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductSize2", typeof(string));
+        public static readonly EntityColumn ProductColorEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductColor", typeof(string));
+        public static readonly EntityColumn PODQuantityEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODQuantity", typeof(decimal));
+        public static readonly EntityColumn PODCostEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODCost", typeof(decimal));
+        public static readonly EntityColumn PODNotes1EntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODNotes1", typeof(string));
+        public static readonly EntityColumn PODNotes2EntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODNotes2", typeof(string));
+        public static readonly EntityColumn PODIsUOMEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODIsUOM", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual int POOrderStatus { get => GetColumnValue<int>(POOrderStatusEntityColumn); set => SetColumnValue(POOrderStatusEntityColumn, value); }
@@ -31,6 +43,18 @@ namespace RT2_5.Models
         public virtual int PODQtyReceivied { get => GetColumnValue<int>(PODQtyReceiviedEntityColumn); set => SetColumnValue(PODQtyReceiviedEntityColumn, value); }
         public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
         public virtual long POId { get => GetColumnValue<long>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
+        public virtual long PODProductVendorId { get => GetColumnValue<long>(PODProductVendorIdEntityColumn); set => SetColumnValue(PODProductVendorIdEntityColumn, value); }
+        public virtual long PODProductId { get => GetColumnValue<long>(PODProductIdEntityColumn); set => SetColumnValue(PODProductIdEntityColumn, value); }
+        public virtual string ProductSku { get => GetColumnValue<string>(ProductSkuEntityColumn); set => SetColumnValue(ProductSkuEntityColumn, value); }
+        public virtual string ProductDescription { get => GetColumnValue<string>(ProductDescriptionEntityColumn); set => SetColumnValue(ProductDescriptionEntityColumn, value); }
+        public virtual string ProductSize1 { get => GetColumnValue<string>(ProductSize1EntityColumn); set => SetColumnValue(ProductSize1EntityColumn, value); }
+        public virtual string ProductSize2 { get => GetColumnValue<string>(ProductSize2EntityColumn); set => SetColumnValue(ProductSize2EntityColumn, value); }
+        public virtual string ProductColor { get => GetColumnValue<string>(ProductColorEntityColumn); set => SetColumnValue(ProductColorEntityColumn, value); }
+        public virtual decimal PODQuantity { get => GetColumnValue<decimal>(PODQuantityEntityColumn); set => SetColumnValue(PODQuantityEntityColumn, value); }
+        public virtual decimal PODCost { get => GetColumnValue<decimal>(PODCostEntityColumn); set => SetColumnValue(PODCostEntityColumn, value); }
+        public virtual string PODNotes1 { get => GetColumnValue<string>(PODNotes1EntityColumn); set => SetColumnValue(PODNotes1EntityColumn, value); }
+        public virtual string PODNotes2 { get => GetColumnValue<string>(PODNotes2EntityColumn); set => SetColumnValue(PODNotes2EntityColumn, value); }
+        public virtual bool PODIsUOM { get => GetColumnValue<bool>(PODIsUOMEntityColumn); set => SetColumnValue(PODIsUOMEntityColumn, value); }
     }
 
     public partial class viewPurchaseOrdersFullDetail : viewPurchaseOrdersFullDetailDataRow
