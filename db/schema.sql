@@ -3784,7 +3784,7 @@ CREATE TABLE "procGiftCardHistory" (
 
 CREATE TABLE "procGetStylesByInvGroupId" (
     "Id" bigint PRIMARY KEY,
-    "StyleItems" text,
+    "StyleItems" integer,
     "Sku" text,
     "Description" text
 );

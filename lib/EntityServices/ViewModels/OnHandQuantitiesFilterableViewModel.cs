@@ -1,9 +1,25 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using EntityServices.Utilities;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
 
 namespace EntityServices.ViewModels
 {
     public class OnHandQuantitiesFilterableViewModel : BaseViewModel
     {
         public List<StyleViewModel> Styles { get => GetList<List<StyleViewModel>>(); set => Set(value); }
+
+        // Every store's quantities of the products (of the product's style when one is named), read afresh; answers when they were read.
+        public DateTime? FetchStyleData(long productId, DateTime? lastFetch = null)
+        {
+            var pm = PersistenceManager.DefaultManager;
+            var rows = productId == 0
+                ? EntityTools.Find<viewInvStoreQty>(pm, QueryStrategy.DataSourceOnly, null, null)
+                : EntityTools.Find<viewInvStoreQty>(pm, QueryStrategy.DataSourceOnly, null, null, ("Sku", EntityTools.Find<viewInvStoreQty>(pm, QueryStrategy.Normal, null, null, ("ProductId", productId)).Select(r => r.Sku).Distinct().ToList()));
+            Styles = rows.Select(r => new StyleViewModel(r)).ToList();
+            return DateTime.Now;
+        }
     }
 }
