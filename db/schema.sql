@@ -3465,6 +3465,14 @@ BEGIN
     RETURN QUERY SELECT v, v::text;
 END $$;
 
+-- Takes the next number of a name within a scope (the first is 1001), on the same table as the program's NextId scripts.
+CREATE FUNCTION "procNextId"("Name" text, "Scope" text)
+RETURNS TABLE("Id" bigint, "NextValue" bigint) LANGUAGE sql AS $$
+    INSERT INTO "NextId" ("Name", "Scope", "Value") VALUES ($1, $2, 1001)
+    ON CONFLICT ("Name", "Scope") DO UPDATE SET "Value" = "NextId"."Value" + 1
+    RETURNING 0::bigint, "NextId"."Value";
+$$;
+
 -- report views (src2)
 CREATE VIEW "viewWorkstationSalesReport" AS
 SELECT t."Id", t."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",

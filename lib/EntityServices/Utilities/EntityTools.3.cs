@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using EntityServices.DTO;
 using EntityServices.Services;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Rdb;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
 using RT2_5.Models.Unmapped;
@@ -57,6 +60,19 @@ namespace EntityServices.Utilities
             audit.Memo = memo;
             return audit;
         }
+
+        // Takes the next number of the name within the scope (database function procNextId); the first is 1001.
+        public static long TakeNextId(PersistenceManager pm, string name, string scope)
+        {
+            var q = new StoredProcRdbQuery("dbo", "procNextId", CreateType(typeof(long), "procNextIdResult"));
+            q.Parameters.Add(new RdbParameter("@Name", DbType.String) { Value = name });
+            q.Parameters.Add(new RdbParameter("@Scope", DbType.String) { Value = scope });
+            return Convert.ToInt64(pm.GetEntities<DynamicEntity>(q, QueryStrategy.DataSourceOnly).Select(r => r["NextValue"]).First());
+        }
+
+        // The workstation's next transaction sequence number, taken.
+        public static long GetNextTransactionSequenceFromView(PersistenceManager pm, long workstationId, QueryStrategy strategy, ILoggingService log, string level) =>
+            TakeNextId(pm, "TRANSACTION", "Workstation:" + workstationId);
 
         public static OctopusProduct GetOctopusProductBySku(PersistenceManager pm, string sku, QueryStrategy strategy, ILoggingService log, string level) =>
             First<OctopusProduct>(pm, strategy, log, level, ("Sku", sku));

@@ -8,12 +8,17 @@ namespace EntityServices.ViewModels
     {
         public CreatePurchaseOrderViewModel(InvGroup invGroup, Vendor vendor, Workstation workstation, OrderType orderType)
         {
+            InvGroup = invGroup;
             Vendor = vendor;
             Workstation = workstation;
             OrderType = orderType;
         }
+        // The store's next purchase order number, taken.
+        public long GetAndIncrementNextPurchaseOrderSequenceNum() =>
+            Utilities.EntityTools.TakeNextId(InvGroup.PersistenceManager ?? IdeaBlade.Persistence.PersistenceManager.DefaultManager, "PURCHASEORDER", "InvGroup:" + InvGroup.Id);
         public DateTime? CancelAfter { get => Get<DateTime?>(); set => Set(value); }
         public string Comments { get => Get<string>(); set => Set(value); }
+        public InvGroup InvGroup { get => Get<InvGroup>(); set => Set(value); }
         public string InternalNotes { get => Get<string>(); set => Set(value); }
         public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
         public OrderStatusViewModel OrderStatus { get => Get<OrderStatusViewModel>(); set => Set(value); }
