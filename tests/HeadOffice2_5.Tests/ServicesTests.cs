@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
 using EntityServices.Services;
+using EntityServices.ViewModels;
 using EntityServices.Utilities;
 using IdeaBlade.Persistence;
+using RT2_5.Models;
 using Xunit;
 
 namespace HeadOffice2_5.Tests
@@ -65,6 +67,34 @@ namespace HeadOffice2_5.Tests
             Assert.Equal("1003", EntityTools.GetNextAvailableSkuWithRetry(pm, 703, QueryStrategy.DataSourceOnly, false, LoggingService.Instance, null));
             Assert.Equal("1003", EntityTools.GetNextAvailableSkuWithRetry(pm, 703, QueryStrategy.DataSourceOnly, true, LoggingService.Instance, null));
             Assert.Equal("1004", EntityTools.GetNextAvailableSkuWithRetry(pm, 703, QueryStrategy.DataSourceOnly, false, LoggingService.Instance, null));
+        }
+
+        [Fact]
+        public void PurchaseOrderNumbersAreTakenInTurnForEachStore()
+        {
+            _db.Execute("INSERT INTO \"InvGroup\" (\"CompanyCode\", \"DisplayName\") VALUES (704, 'East'), (704, 'West');");
+            var pm = new PersistenceManager(true);
+            var stores = EntityTools.Find<InvGroup>(pm, QueryStrategy.DataSourceOnly, null, null, ("CompanyCode", 704L)).OrderBy(g => g.DisplayName).ToList();
+            var east = new CreatePurchaseOrderViewModel(stores[0], null, null, null);
+            Assert.Equal(1001, east.GetAndIncrementNextPurchaseOrderSequenceNum());
+            Assert.Equal(1002, east.GetAndIncrementNextPurchaseOrderSequenceNum());
+            Assert.Equal(1001, new CreatePurchaseOrderViewModel(stores[1], null, null, null).GetAndIncrementNextPurchaseOrderSequenceNum());
+        }
+
+        [Fact]
+        public void ASavedPictureComesBackAsTheCompanyLogo()
+        {
+            var pm = new PersistenceManager(true);
+            var image = new RtImageViewModel(RtImage.Create(pm));
+            image.ImageName = "logo.png";
+            image.LoadImageData(new System.Drawing.Bitmap(7, 5));
+            image.SaveToEntity();
+            pm.SaveChanges();
+            _db.Execute($"INSERT INTO \"CompanySettings\" (\"CompanyCode\", \"CompanyLogoImageId\") VALUES (705, {image.Entity.Id});");
+            ImageUtils.Instance.LoadRtImages(new PersistenceManager(true));
+            var logo = ImageUtils.Instance.CompanyLogoViewModel;
+            Assert.Equal("logo.png", logo.ImageName);
+            Assert.Equal(new System.Drawing.Size(7, 5), logo.Image.Size);
         }
     }
 }
