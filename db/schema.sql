@@ -840,7 +840,8 @@ CREATE TABLE "Notification" (
     "SendingWorkstationId" bigint,
     "CreatedBy" bigint,
     "WorkstationId" bigint,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "Priority" integer
 );
 
 CREATE TABLE "OTBPSDeptAllotment" (

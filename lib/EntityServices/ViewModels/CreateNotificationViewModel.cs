@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using IdeaBlade.Persistence;
@@ -8,8 +9,15 @@ namespace EntityServices.ViewModels
 {
     public class CreateNotificationViewModel : BaseViewModel
     {
+        private readonly ILoggingService _logger;
+        private readonly string _loggingLevel;
+
         public CreateNotificationViewModel(ILoggingService logger, string loggingLevel)
         {
+            _logger = logger;
+            _loggingLevel = loggingLevel;
+            NotificationVM = new NotificationViewModel { Priority = 1 };
+            Priorities = new[] { 1, 2, 3 }.Select(p => new PriorityViewModel { Priority = p }).ToList();
         }
         public List<Employee> EmployeeEntities { get => GetList<List<Employee>>(); set => Set(value); }
         public List<GeneralLookupViewModel> Employees { get => GetList<List<GeneralLookupViewModel>>(); set => Set(value); }
@@ -43,6 +51,34 @@ namespace EntityServices.ViewModels
         {
             Workstations = WorkstationEntities.Where(w => invGroupId == 0 || w.InvGroupId == invGroupId)
                 .Select(w => new GeneralLookupViewModel(w.WorkstationId, w.WorkstationName)).ToList();
+        }
+
+        // The notification saved for its store, workstation or user (whichever it is for), its text cut to 500 characters; false when the save fails.
+        public bool CreateNotification()
+        {
+            var vm = NotificationVM;
+            var body = vm.NotificationBody ?? string.Empty;
+            var notification = Notification.CreateMinimalistic(Manager);
+            notification.NotificationTitle = vm.NotificationTitle;
+            notification.NotificationBody = body.Length > 500 ? body.Substring(0, 500) : body;
+            notification.Priority = vm.Priority;
+            notification.ForSpecificStore = vm.ForSpecificStore;
+            notification.ForSpecificWorkstation = vm.ForSpecificWorkstation;
+            notification.ForSpecificUser = vm.ForSpecificUser;
+            notification.ReceivingInvGroupId = vm.ForSpecificStore ? vm.ReceivingInvGroupId : (long?)null;
+            notification.ReceivingWorkstationId = vm.ForSpecificWorkstation ? vm.ReceivingWorkstationId : null;
+            notification.ReceivingUserId = vm.ForSpecificUser ? vm.ReceivingUserId : null;
+            notification.ModifyDate = DateTime.Now;
+            try
+            {
+                if (Manager.SaveChanges(new[] { notification }).Ok) return true;
+            }
+            catch (Exception ex)
+            {
+                _logger?.LogException(ex, _loggingLevel);
+            }
+            notification.Delete();
+            return false;
         }
 
         public void FilterEmployees(long invGroupId)

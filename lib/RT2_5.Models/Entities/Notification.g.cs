@@ -32,6 +32,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Notification), "CreatedBy", typeof(long));
         public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(Notification), "WorkstationId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Notification), "InvGroupId", typeof(long));
+        public static readonly EntityColumn PriorityEntityColumn = new EntityColumn(typeof(Notification), "Priority", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool MarkedForDeletion { get => GetColumnValue<bool>(MarkedForDeletionEntityColumn); set => SetColumnValue(MarkedForDeletionEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
@@ -55,6 +56,7 @@ namespace RT2_5.Models
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual int Priority { get => GetColumnValue<int>(PriorityEntityColumn); set => SetColumnValue(PriorityEntityColumn, value); }
         public Transfer Transfer { get => GetParent<Transfer>(EntityRelations.Transfer_Notification); set => SetColumnValue(TransferIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Receiving Receiving { get => GetParent<Receiving>(EntityRelations.Receiving_Notification); set => SetColumnValue(ReceivingIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Employee SendingEmployee { get => GetParent<Employee>(EntityRelations.Notification_SendingEmployee); set => SetColumnValue(SendingEmployeeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
