@@ -17,7 +17,29 @@ namespace EntityServices.ViewModels
             CostFormatString = costFormatString;
             PrinterLayout = printerLayout;
             EmployeeHasPermission = employeeHasPermission;
+            Entity = receivingDetail;
         }
+        // The line as the receiving save works it through: this screen's figures over its stored row.
+        public ReceivingDetailPOCO ToPOCO() => new ReceivingDetailPOCO
+        {
+            ProductId = ProductId,
+            ProductVendorId = Entity.ProductVendorId,
+            PurchaseOrderDetailId = Entity.PurchaseOrderDetailId == 0 ? (long?)null : Entity.PurchaseOrderDetailId,
+            OrderQuantity = OrderQuantity,
+            QuantityReceived = QuantityReceived,
+            UOMQuantityReceived = Entity.UOMQuantity,
+            TotalQtyReceived = PreviousReceived + QuantityReceived,
+            Cost = Cost,
+            FreightSpreadAmount = FreightSpreadAmount,
+            FreightSpreadPercent = Entity.FreightSpreadPercent,
+            DiscountSpreadAmount = DiscountSpreadAmount,
+            DiscountSpreadPercent = Entity.DiscountSpreadPercent,
+            IsVariablePrice = Entity.IsVariablePrice,
+            NewPrice = Entity.CalculatedPrice,
+            PriceUpdated = Entity.CalculatedPrice != Entity.OrigCalculatedPrice,
+            Notes = Entity.Notes,
+            Comment = Entity.Comment
+        };
         public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
         public decimal CaseCost { get => Get<decimal>(); set => Set(value); }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
@@ -25,6 +47,7 @@ namespace EntityServices.ViewModels
         public string CostFormatString { get => Get<string>(); set => Set(value); }
         public decimal DiscountSpreadAmount { get => Get<decimal>(); set => Set(value); }
         public bool EmployeeHasPermission { get => Get<bool>(); set => Set(value); }
+        public ReceivingDetail Entity { get => Get<ReceivingDetail>(); set => Set(value); }
         public bool EnforceSN { get => Get<bool>(); set => Set(value); }
         public decimal FreightSpreadAmount { get => Get<decimal>(); set => Set(value); }
         public string MfgPartNum { get => Get<string>(); set => Set(value); }
