@@ -56,6 +56,10 @@ namespace EntityServices.Utilities
         public static Binding NewDataBinding<T, TProperty>(string propertyName, T dataSource, Expression<Func<T, TProperty>> member) =>
             new Binding(propertyName, dataSource, GetMemberName(member), true, DataSourceUpdateMode.OnPropertyChanged);
 
+        // The same member named on a data source of another type (a view model of the entity T).
+        public static Binding NewDataBinding<T, TProperty>(string propertyName, object dataSource, Expression<Func<T, TProperty>> member) =>
+            new Binding(propertyName, dataSource, GetMemberName(member), true, DataSourceUpdateMode.OnPropertyChanged);
+
         public static string GetMemberName<T, TProperty>(Expression<Func<T, TProperty>> member)
         {
             var body = member.Body is UnaryExpression u ? u.Operand : member.Body;

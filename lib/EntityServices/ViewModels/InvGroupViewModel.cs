@@ -15,6 +15,7 @@ namespace EntityServices.ViewModels
             Address2 = invGroup.Address2;
             City = invGroup.City;
             InvGroupId = invGroup.InvGroupId;
+            Name = invGroup.DisplayName;
             State = invGroup.State;
             Zip = invGroup.Zip;
         }
@@ -26,10 +27,12 @@ namespace EntityServices.ViewModels
         public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails)
         {
             InvGroupId = viewInvGroupDetails.InvGroupId;
+            Name = viewInvGroupDetails.InvGroupName;
         }
         public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails, EntityServices.Services.LoggingService logger, string loggingLevel)
         {
             InvGroupId = viewInvGroupDetails.InvGroupId;
+            Name = viewInvGroupDetails.InvGroupName;
         }
         public string AbbreviatedName { get => Get<string>(); set => Set(value); }
         public string Address { get => Get<string>(); set => Set(value); }
@@ -38,6 +41,7 @@ namespace EntityServices.ViewModels
         public string City { get => Get<string>(); set => Set(value); }
         public string CityStateZip { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
         public string State { get => Get<string>(); set => Set(value); }
