@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -13,7 +13,7 @@ namespace EntityServices.ViewModels
             Id = colorTemplate.Id;
             Name = colorTemplate.Name;
         }
-        public List<ColorTemplateItemViewModel> ColorTemplateItems { get => GetList<List<ColorTemplateItemViewModel>>(); set => Set(value); }
+        public ObservableCollection<ColorTemplateItemViewModel> ColorTemplateItems { get => GetList<ObservableCollection<ColorTemplateItemViewModel>>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
     }

@@ -56,7 +56,7 @@ namespace RT_CoreUi.Forms.ProductForms
             if (!(templates.SelectedItem is ColorTemplate t)) return false;
             SelectedColorTemplate = new ColorTemplateViewModel(t)
             {
-                ColorTemplateItems = Items(t).Select(i => new ColorTemplateItemViewModel(i.Description, i.ShortName, true)).ToList()
+                ColorTemplateItems = new System.Collections.ObjectModel.ObservableCollection<ColorTemplateItemViewModel>(Items(t).Select(i => new ColorTemplateItemViewModel(i.Description, i.ShortName, true)))
             };
             return true;
         }
