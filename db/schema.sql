@@ -151,7 +151,7 @@ CREATE TABLE "AppPermission" (
 CREATE TABLE "ArAudit" (
     "Id" bigserial PRIMARY KEY,
     "ResultingBalance" numeric(19,4),
-    "CustomerCode" text,
+    "CustomerCode" bigint,
     "LocalTimeStamp" timestamp,
     "CreateDate" timestamp,
     "ChargeAmount" numeric(19,4),
@@ -171,7 +171,8 @@ CREATE TABLE "Bundle" (
     "Id" bigserial PRIMARY KEY,
     "BundleName" text,
     "BundlePrice" numeric(19,4),
-    "CreatedBy" bigint
+    "CreatedBy" bigint,
+    "Inactive" boolean
 );
 
 CREATE TABLE "BundleItem" (
@@ -610,7 +611,7 @@ CREATE TABLE "Department" (
     "Description" text,
     "DepartmentCode" bigint,
     "ShortName" text,
-    "LoyaltyMultiplier" numeric(19,4)
+    "LoyaltyMultiplier" integer
 );
 
 CREATE TABLE "DocTrailerTemplate" (
@@ -744,7 +745,7 @@ CREATE TABLE "InvStoreQty" (
     "Min" numeric(19,4),
     "Max" numeric(19,4),
     "UOMStoreQty" numeric(19,4),
-    "StoreQuantity" numeric(19,4),
+    "StoreQuantity" integer,
     "BinInfo" text,
     "UomBaseProductId" bigint,
     "UOMAllocatedForSOQty" numeric(19,4),
@@ -778,7 +779,7 @@ CREATE TABLE "InvStoreQtyAudit" (
     "CompanyCode" bigint,
     "InvStoreQtyId" bigint,
     "AverageCost" numeric(19,4),
-    "QuantityChanged" numeric(19,4),
+    "QuantityChanged" integer,
     "CatalogPrice" numeric(19,4),
     "POId" bigint,
     "SkuExtended" text,
@@ -792,7 +793,7 @@ CREATE TABLE "InvStoreQtyAudit" (
     "ProductVendorId" bigint,
     "WorkOrderId" bigint,
     "InitialQty" integer,
-    "ResultingQty" numeric(19,4),
+    "ResultingQty" integer,
     "Increment" boolean,
     "ByPalletOnly" boolean,
     "ChargeAmount" numeric(19,4),
@@ -963,7 +964,7 @@ CREATE TABLE "PriceChangeAudit" (
 CREATE TABLE "PriceLevelFormula" (
     "Id" bigserial PRIMARY KEY,
     "ProductId" bigint,
-    "PriceLevel" numeric(19,4),
+    "PriceLevel" integer,
     "BaseFieldEnum" numeric(19,4),
     "Round" boolean,
     "RoundToNearest" numeric(19,4),
@@ -1649,10 +1650,11 @@ CREATE TABLE "RetailOrbitClass" (
 
 CREATE TABLE "RetailOrbitClassMapping" (
     "Id" bigserial PRIMARY KEY,
-    "DepartmentCode" text,
-    "CategoryCode" text,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
     "SubCatetgoryCode" text,
-    "CombinedPath" text
+    "CombinedPath" text,
+    "SubCategoryCode" bigint
 );
 
 CREATE TABLE "RetailOrbitSetting" (
@@ -1786,7 +1788,7 @@ CREATE TABLE "ShopifyVariant" (
     "ShopifyVariantId" bigint,
     "Barcode" text,
     "Taxable" boolean,
-    "Tracked" text,
+    "Tracked" boolean,
     "ShopifyInventoryItemId" bigint
 );
 
@@ -1954,16 +1956,17 @@ CREATE TABLE "Transaction" (
     "Notes4" text,
     "NotesLong" text,
     "CustomerTIN" text,
-    "TransactionStatus" integer,
+    "TransactionStatus" text,
     "EmployeeId" bigint,
     "StartDate" timestamp,
     "IsWholesale" boolean,
     "OutOfStateTaxExempt" boolean,
     "CustomerId" bigint,
-    "CashierId" bigint,
+    "Cashier" bigint,
     "CompanyCode" bigint,
     "SalespersonId" bigint,
-    "Status" text
+    "Status" text,
+    "PrimaryVendors" text
 );
 
 CREATE TABLE "TransactionAddress" (
@@ -1995,7 +1998,7 @@ CREATE TABLE "TransactionDetail" (
     "TaxRateId" bigint,
     "CompanyCode" bigint,
     "WorkstationId" bigint,
-    "LineItemCustomerCode" text,
+    "LineItemCustomerCode" bigint,
     "UnitPrice" numeric(19,4),
     "Notes" text,
     "OrigPrice" numeric(19,4),
@@ -2025,7 +2028,7 @@ CREATE TABLE "TransactionDetail" (
     "SupplementalTaxRate" numeric(19,4),
     "RecordedTaxRate" numeric(19,4),
     "UOMUsed" boolean,
-    "VariablePriceUsed" numeric(19,4),
+    "VariablePriceUsed" boolean,
     "Cost" numeric(19,4),
     "BundleId" bigint,
     "BundleGUID" text,
@@ -2221,7 +2224,8 @@ CREATE TABLE "Workstation" (
     "SalesOrderReceiptLayoutId" bigint,
     "EstimateLayoutId" bigint,
     "AllowHeadOffice" boolean,
-    "PrinterLayout" text
+    "PrinterLayout" text,
+    "UserComputerNameHO" text
 );
 
 CREATE TABLE "WorkstationPrinterLayout" (
@@ -2299,7 +2303,7 @@ CREATE TABLE "procDistinctDCSC" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
-    "PkId" text,
+    "PkId" bigint,
     "TypeEnumEnum" integer,
     "TypeEnum" text,
     "Inactive" boolean,
@@ -2484,10 +2488,10 @@ CREATE TABLE "viewCompanyProductSearch" (
     "UseAltTaxRate" boolean,
     "IsFlashItem" boolean,
     "AverageCost" numeric(19,4),
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Department" text,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
     "IsTaxable" boolean,
     "Udf1" text,
@@ -2509,7 +2513,7 @@ CREATE TABLE "viewCompanyProductSearch" (
     "Size2" text,
     "Color" text,
     "PromoTag" text,
-    "DeptLoyaltyMultiplier" numeric(19,4)
+    "DeptLoyaltyMultiplier" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2558,7 +2562,8 @@ CREATE TABLE "viewCustomerPrimaryDetail" (
     "City" text,
     "State" text,
     "Zip" text,
-    "CustomerCode" bigint
+    "CustomerCode" bigint,
+    "CompanyCode" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3145,7 +3150,8 @@ CREATE TABLE "viewReceivingFullDetail" (
     "IsReversed" boolean,
     "SkuExtended" text,
     "ProductSkuExtended" text,
-    "Key" text
+    "Key" text,
+    "ReceivedQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3351,7 +3357,9 @@ CREATE TABLE "viewWorkOrderFlattened" (
 CREATE TABLE "viewWorkOrderLite" (
     "Id" bigint PRIMARY KEY,
     "CompanyCode" bigint,
-    "TransactionId" bigint
+    "TransactionId" bigint,
+    "WorkOrderId" bigint,
+    "WorkOrderNum" text
 );
 CREATE TABLE "FullCatalogSearchConfig" (
     "Id" bigserial PRIMARY KEY,
@@ -3427,7 +3435,74 @@ CREATE TABLE "BELRELIOSettings" (
     "NPDIsTaxable" boolean,
     "NPDIsFood" boolean,
     "NPDIsTobacco" boolean,
-    "NPDSupplementalTaxRequired" boolean
+    "NPDSupplementalTaxRequired" boolean,
+    "CreateReceivingDocuments" boolean,
+    "PromptBeforeClose" boolean,
+    "WarnOnDelete" boolean,
+    "UseNewProductDefaults" boolean,
+    "ShowStoreShortName" boolean,
+    "DeleteKeyRemovesSelectedRow" boolean,
+    "CloseOnSuccessfulSave" boolean,
+    "AutoSearchSku" boolean,
+    "AutoSearchSKUExt" boolean,
+    "AllowQuantityUpdatesOnExisting" boolean
+);
+CREATE TABLE "OctopusProduct" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "Sku" text,
+    "WebProductId" bigint,
+    "WebName" text,
+    "WebDescription" text,
+    "WebDescription2" text,
+    "WebDescription3" text,
+    "VendorId" bigint,
+    "Published" boolean,
+    "Inactive" boolean
+);
+
+CREATE TABLE "OctopusVariant" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "OctopusProductId" bigint,
+    "WebProductId" bigint,
+    "WebVariantId" bigint,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "Inactive" boolean
+);
+
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "viewArAudit" (
+    "Id" bigint PRIMARY KEY,
+    "CustomerCode" bigint,
+    "TransactionId" bigint,
+    "CreateDate" timestamp,
+    "ChargeAmount" numeric(19,4),
+    "PaymentAmount" numeric(19,4),
+    "InitialBalance" numeric(19,4),
+    "ResultingBalance" numeric(19,4),
+    "LocalTimeStamp" timestamp
+);
+-- stands in for the view/procedure of the same name, as a table for now
+CREATE TABLE "GetLatestSnapshot" (
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "DepartmentCode" bigint,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "OnHandQty" integer,
+    "OnHandCost" numeric(19,4),
+    "OnHandRetail" numeric(19,4),
+    "OnOrderQty" integer,
+    "OnOrderCost" numeric(19,4),
+    "OnOrderRetail" numeric(19,4),
+    "TotalSales" numeric(19,4),
+    "MonthNumeric" integer,
+    "MonthString" text,
+    "YearNumeric" integer,
+    "CreateDate" timestamp,
+    "Dicounts" numeric(19,4)
 );
 -- End of the entity tables (models part).
 
@@ -3625,17 +3700,6 @@ CREATE TABLE "viewWorkstationName" (
     "WorkstationId" bigint
 );
 
-CREATE TABLE "viewArAudit" (
-    "Id" bigint PRIMARY KEY,
-    "CustomerCode" bigint,
-    "LocalTimeStamp" timestamp,
-    "ChargeAmount" numeric(19,4),
-    "ResultingBalance" numeric(19,4),
-    "PaymentAmount" numeric(19,4),
-    "CreateDate" timestamp,
-    "TransactionId" bigint,
-    "InitialBalance" numeric(19,4)
-);
 
 CREATE TABLE "viewSuggestedOrder" (
     "Id" bigint PRIMARY KEY,
@@ -3711,30 +3775,7 @@ CREATE TABLE "QbExportSet" (
     "Id" bigserial PRIMARY KEY
 );
 
-CREATE TABLE "OctopusProduct" (
-    "Id" bigserial PRIMARY KEY,
-    "WebProductId" bigint,
-    "WebName" text,
-    "VendorId" bigint,
-    "Published" boolean,
-    "WebDescription" text,
-    "Inactive" boolean,
-    "WebDescription3" text,
-    "WebDescription2" text,
-    "Sku" text,
-    "CompanyCode" bigint
-);
 
-CREATE TABLE "OctopusVariant" (
-    "Id" bigserial PRIMARY KEY,
-    "WebVariantId" bigint,
-    "Inactive" boolean,
-    "CompanyCode" bigint,
-    "OctopusProductId" bigint,
-    "WebProductId" bigint,
-    "ProductId" bigint,
-    "SkuExtended" text
-);
 
 CREATE TABLE "viewUomSubItemQty" (
     "Id" bigint PRIMARY KEY,

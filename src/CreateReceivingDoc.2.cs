@@ -21,7 +21,6 @@ using DevExpress.Utils;
 using System.Data;
 using CsvHelper;
 using System.Net.Http;
-using Consignor = RT2_5.Models.Consignor;
 
 namespace HeadOffice2_5
 {

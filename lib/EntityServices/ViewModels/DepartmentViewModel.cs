@@ -9,7 +9,7 @@ namespace EntityServices.ViewModels
         }
         public DepartmentViewModel(Department department)
         {
-            DepartmentCode = department.DepartmentCode.ToString();
+            DepartmentCode = department.DepartmentCode;
             Description = department.Description;
             Inactive = department.Inactive;
             LoyaltyMultiplier = department.LoyaltyMultiplier;
@@ -20,10 +20,10 @@ namespace EntityServices.ViewModels
             DepartmentCode = procGetGeneralLookup.PkId;
             Description = procGetGeneralLookup.Display;
         }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public long DepartmentCode { get => Get<long>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
-        public decimal LoyaltyMultiplier { get => Get<decimal>(); set => Set(value); }
+        public int LoyaltyMultiplier { get => Get<int>(); set => Set(value); }
         public string ShortName { get => Get<string>(); set => Set(value); }
     }
 }
