@@ -261,7 +261,8 @@ CREATE TABLE "Comment" (
     "InvGroupId" bigint,
     "WorkstationId" bigint,
     "CreatedBy" bigint,
-    "PurchaseOrderId" bigint
+    "PurchaseOrderId" bigint,
+    "TransactionId" bigint
 );
 
 CREATE TABLE "CompanyInfo" (
@@ -557,7 +558,11 @@ CREATE TABLE "CustomerAddress" (
     "CustomerCode" bigint,
     "Address1" text,
     "IsPrimary" boolean,
-    "CustomerId" bigint
+    "CustomerId" bigint,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text
 );
 
 CREATE TABLE "CustomerCompany" (
@@ -836,7 +841,8 @@ CREATE TABLE "Notification" (
     "SendingWorkstationId" bigint,
     "CreatedBy" bigint,
     "WorkstationId" bigint,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "Priority" integer
 );
 
 CREATE TABLE "OTBPSDeptAllotment" (
@@ -2358,7 +2364,8 @@ CREATE TABLE "procProductLastRcvdFix" (
 CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
-    "QuantitySold" numeric(19,4)
+    "QuantitySold" numeric(19,4),
+    "UOMQtySold" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3078,7 +3085,21 @@ CREATE TABLE "viewPurchaseOrdersFullDetail" (
     "POCreatingWorkstationId" bigint,
     "PODId" bigint,
     "ProductSkuExtended" text,
-    "PODQtyReceivied" integer
+    "PODQtyReceivied" integer,
+    "PONumber" text,
+    "POId" bigint,
+    "PODProductVendorId" bigint,
+    "PODProductId" bigint,
+    "ProductSku" text,
+    "ProductDescription" text,
+    "ProductSize1" text,
+    "ProductSize2" text,
+    "ProductColor" text,
+    "PODQuantity" numeric(19,4),
+    "PODCost" numeric(19,4),
+    "PODNotes1" text,
+    "PODNotes2" text,
+    "PODIsUOM" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3460,7 +3481,8 @@ CREATE TABLE "viewArAudit" (
     "ChargeAmount" numeric(19,4),
     "PaymentAmount" numeric(19,4),
     "InitialBalance" numeric(19,4),
-    "ResultingBalance" numeric(19,4)
+    "ResultingBalance" numeric(19,4),
+    "LocalTimeStamp" timestamp
 );
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "GetLatestSnapshot" (
@@ -3518,6 +3540,14 @@ BEGIN
     END LOOP;
     RETURN QUERY SELECT v, v::text;
 END $$;
+
+-- Takes the next number of a name within a scope (the first is 1001), on the same table as the program's NextId scripts.
+CREATE FUNCTION "procNextId"("Name" text, "Scope" text)
+RETURNS TABLE("Id" bigint, "NextValue" bigint) LANGUAGE sql AS $$
+    INSERT INTO "NextId" ("Name", "Scope", "Value") VALUES ($1, $2, 1001)
+    ON CONFLICT ("Name", "Scope") DO UPDATE SET "Value" = "NextId"."Value" + 1
+    RETURNING 0::bigint, "NextId"."Value";
+$$;
 
 -- report views (src2)
 CREATE VIEW "viewWorkstationSalesReport" AS
@@ -3643,3 +3673,210 @@ JOIN "Transaction" t ON t."Id" = d."TransactionId"
 JOIN "Customer" c ON c."CustomerCode"::text = t."CustomerCode"::text
 JOIN "Product" p ON p."Id" = d."ProductId"
 WHERE NOT COALESCE(t."IsVoided", false);
+
+CREATE TABLE "viewEmployeeUsername" (
+    "Id" bigint PRIMARY KEY,
+    "EmployeeId" bigint,
+    "UserName" text
+);
+
+CREATE TABLE "viewCustomerAddress" (
+    "Id" bigint PRIMARY KEY,
+    "CustomerCode" bigint,
+    "Address1" text,
+    "Address2" text,
+    "City" text,
+    "State" text,
+    "Zip" text
+);
+
+CREATE TABLE "procDashboardSalesComp" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewWorkstationName" (
+    "Id" bigint PRIMARY KEY,
+    "WorkstationName" text,
+    "WorkstationId" bigint
+);
+
+
+CREATE TABLE "viewSuggestedOrder" (
+    "Id" bigint PRIMARY KEY,
+    "FillToMinQty" numeric(19,4),
+    "FillToMaxQty" numeric(19,4)
+);
+
+CREATE TABLE "viewQuickBooksUnpaidInvoice" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewQuickBooksTender" (
+    "Id" bigint PRIMARY KEY,
+    "TenderTimeStamp" timestamp,
+    "StoreName" text
+);
+
+CREATE TABLE "viewProductSizeColorCombination" (
+    "Id" bigint PRIMARY KEY,
+    "Size2" text,
+    "Size1" text,
+    "PrimaryVendorItemNum" text,
+    "PrimaryVendorCost" numeric(19,4),
+    "Color" text
+);
+
+CREATE TABLE "viewCustomerSalesHistoryTotal" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewCombinePOData" (
+    "Id" bigint PRIMARY KEY,
+    "PONumber" text,
+    "POId" bigint,
+    "POComment" text,
+    "POInternalNotes" text,
+    "DestinationInvGroupId" bigint,
+    "VendorId" bigint,
+    "ProductId" bigint,
+    "Notes1" text,
+    "Notes2" text,
+    "Description" text,
+    "IsUOM" boolean,
+    "SkuExtended" text,
+    "VendorItemNum" text,
+    "Quantity" numeric(19,4)
+);
+
+CREATE TABLE "procUOMFix" (
+    "Id" bigint PRIMARY KEY,
+    "IdCount" integer
+);
+
+CREATE TABLE "procProductSearchResult" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "procOnOrderQtyFix_UOM" (
+    "Id" bigint PRIMARY KEY,
+    "UpdateRowCount" integer
+);
+
+CREATE TABLE "procOnOrderQtyFix" (
+    "Id" bigint PRIMARY KEY,
+    "UpdateRowCount" integer
+);
+
+CREATE TABLE "procFixBlankTransactionNumbers" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "QbExportSet" (
+    "Id" bigserial PRIMARY KEY
+);
+
+
+
+CREATE TABLE "viewUomSubItemQty" (
+    "Id" bigint PRIMARY KEY,
+    "Sku" text,
+    "LinkProductId" bigint
+);
+
+CREATE TABLE "viewSerialNumberAudit" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewReceivingCostsByDay" (
+    "Id" bigint PRIMARY KEY,
+    "Quantity" numeric(19,4),
+    "ProductId" bigint,
+    "InvGroupId" bigint
+);
+
+CREATE TABLE "viewQuickBooksCustomerArVoids" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewQbExportHistory" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "viewProductOrderedByDate" (
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "InvGroupId" bigint
+);
+
+CREATE TABLE "viewGetOnHandQty" (
+    "Id" bigint PRIMARY KEY,
+    "ProductId" bigint,
+    "InvGroupId" bigint
+);
+
+CREATE TABLE "procStoreMarkdownReportData" (
+    "Id" bigint PRIMARY KEY,
+    "InvGroupId" bigint,
+    "OnHand" text,
+    "OnOrderQty" integer,
+    "ProductId" bigint,
+    "QtyReceived" text,
+    "QuantitySold" integer
+);
+
+CREATE TABLE "procStockSizeData" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "procGiftCardHistory" (
+    "Id" bigint PRIMARY KEY
+);
+
+CREATE TABLE "procGetStylesByInvGroupId" (
+    "Id" bigint PRIMARY KEY,
+    "StyleItems" integer,
+    "Sku" text,
+    "Description" text
+);
+
+CREATE TABLE "Zout" (
+    "Id" bigserial PRIMARY KEY,
+    "WorkstationId" bigint,
+    "InvGroupId" bigint,
+    "EmployeeId" bigint
+);
+
+CREATE TABLE "TransfersPendingReceiving" (
+    "Id" bigserial PRIMARY KEY,
+    "DestinationInvGroupId" bigint,
+    "SourceInvGroupId" bigint
+);
+
+CREATE TABLE "RtImage" (
+    "Id" bigserial PRIMARY KEY,
+    "ImageName" text,
+    "ImageData" bytea,
+    "Inactive" boolean
+);
+
+CREATE TABLE "QB_ItemMaster" (
+    "Id" bigserial PRIMARY KEY,
+    "QuickBookId" integer,
+    "CompanyCode" bigint,
+    "Name" text,
+    "ItemType" text,
+    "Active" text
+);
+
+CREATE TABLE "SerialNumberAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint,
+    "EmployeeId" bigint,
+    "SerialNumberId" bigint,
+    "ProductId" bigint,
+    "SerialNumber" text,
+    "ActionType" text,
+    "Memo" text,
+    "CreateDate" timestamp
+);
