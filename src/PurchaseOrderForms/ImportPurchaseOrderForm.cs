@@ -2,6 +2,7 @@ using DevExpress.XtraWaitForm;
 using EntityServices.DTO;
 using EntityServices.Services;
 using EntityServices.Utilities;
+using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

@@ -15,6 +15,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
+using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using RT_CoreUi.Utilities;
 

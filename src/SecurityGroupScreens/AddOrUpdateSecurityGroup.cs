@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
+using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models.Interfaces;

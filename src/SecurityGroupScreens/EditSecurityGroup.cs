@@ -13,6 +13,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using System.ComponentModel;
+using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using EntityServices.Services;
 using System.Text.RegularExpressions;

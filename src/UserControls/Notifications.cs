@@ -4,6 +4,7 @@ using EntityServices.Services;
 using EntityServices.Utilities;
 using HeadOffice2_5.Notifications;
 using HeadOffice2_5.Properties;
+using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
