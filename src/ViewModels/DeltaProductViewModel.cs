@@ -9,7 +9,7 @@ using EntityServices.ViewModels;
 
 namespace HeadOffice2_5.ViewModels
 {
-    public class DeltaProductViewModel : ProductBaseViewModel
+    public class DeltaProductViewModel : ProductUploadViewModel
     {
 
         private string _origColor;
