@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using EntityServices.Services;
 using EntityServices.Utilities;
+using EntityServices.ViewModels;
 using HeadOffice2_5.OpenToBuy.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
