@@ -1,23 +1,10 @@
 // Designer half of CreateReceivingDoc: creates the controls its fields declare, in a plain layout, and wires the handlers it has.
-using DevExpress.Data.Filtering;
-using DevExpress.Data;
-using DevExpress.Utils;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.Common;
-using System.Data.SqlClient;
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Net.Http;
 using System.Windows.Forms;
-using System;
 
 namespace HeadOffice2_5
 {
@@ -358,7 +345,6 @@ namespace HeadOffice2_5
             this.toolStrip1.Items.Add(this.toolstripTotalCalcValue);
             var flow = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, AutoSize = true };
             flow.Controls.Add(this.lblReceivingNum);
-            flow.Controls.Add(this.tablePanel1);
             flow.Controls.Add(this.lblVendorName);
             flow.Controls.Add(this.labelControl13);
             flow.Controls.Add(this.txtInvoiceNumber);
@@ -369,8 +355,6 @@ namespace HeadOffice2_5
             flow.Controls.Add(this.labelControl7);
             flow.Controls.Add(this.labelControl6);
             flow.Controls.Add(this.lblLocation);
-            flow.Controls.Add(this.stackPanel1);
-            flow.Controls.Add(this.panelControl1);
             flow.Controls.Add(this.labelControl4);
             flow.Controls.Add(this.labelControl11);
             flow.Controls.Add(this.labelControl3);
@@ -389,31 +373,26 @@ namespace HeadOffice2_5
             flow.Controls.Add(this.btnClear);
             flow.Controls.Add(this.btnViewBarcodes);
             flow.Controls.Add(this.btnCancel);
-            flow.Controls.Add(this.groupControl4);
             flow.Controls.Add(this.btnPrintLabels);
             flow.Controls.Add(this.btnLabelsSelectNone);
             flow.Controls.Add(this.btnLabelsSelectAll);
             flow.Controls.Add(this.progressPanel1);
             flow.Controls.Add(this.progressPanel2);
-            flow.Controls.Add(this.groupControl1);
             flow.Controls.Add(this.lblSONumVal);
             flow.Controls.Add(this.lblPONumVal);
             flow.Controls.Add(this.labelControl2);
             flow.Controls.Add(this.labelControl1);
             flow.Controls.Add(this.lblReceivingNumVal);
             flow.Controls.Add(this.btnModifyCost);
-            flow.Controls.Add(this.groupControl2);
             flow.Controls.Add(this.btnAddInvoice);
             flow.Controls.Add(this.labelControl14);
             flow.Controls.Add(this.txtReceivedOn);
-            flow.Controls.Add(this.stackPanel2);
             flow.Controls.Add(this.btnUpdateInvoice);
             flow.Controls.Add(this.btnSeeNotes);
             flow.Controls.Add(this.labelControl16);
             flow.Controls.Add(this.lblCurrentCost);
             flow.Controls.Add(this.txtPrintedNotes);
             flow.Controls.Add(this.labelControl17);
-            flow.Controls.Add(this.groupControl3);
             flow.Controls.Add(this.chkQuickScan);
             this.gcPOItems.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.gcPOItems);

@@ -17,6 +17,7 @@ using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using EntityServices.Services;
 using System.Text.RegularExpressions;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.SecurityGroupScreens
 {

@@ -6,14 +6,12 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
-using EntityServices.DataAccessLayer;
 using EntityServices.DTO;
 using EntityServices.Enums;
 using EntityServices.Filtering;
 using EntityServices.Filtering.Services;
 using EntityServices.Models;
 using EntityServices.Services;
-using EntityServices.Tools;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using HeadOffice2_5.CustomerForms;
@@ -23,8 +21,6 @@ using IdeaBlade.Persistence.Rdb;
 using QBCls;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
-using RT2_5.Models.Services;
-using RT2_5.Models.Tools;
 using RT_CoreUi.AWS;
 using RT_CoreUi.Forms;
 using RT_CoreUi.Utilities;
@@ -42,6 +38,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using PropertyDescriptor = System.ComponentModel.PropertyDescriptor;
+using Color = System.Drawing.Color;
 
 namespace HeadOffice2_5.Setup
 {
