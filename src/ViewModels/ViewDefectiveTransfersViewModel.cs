@@ -38,7 +38,7 @@ namespace HeadOffice2_5.ViewModels
         /// <summary>
         /// The view carries no company column; the inventory group already belongs to one company.
         /// </summary>
-        public void GetDefectiveTransfersForInvGroup(long invGroupId, string companyCode)
+        public void GetDefectiveTransfersForInvGroup(long invGroupId, long companyCode)
         {
             RdbQuery q = new RdbQuery(typeof(viewTransferDefective));
             q.AddClause(viewTransferDefectiveDataRow.DestinationInvGroupEntityColumn, EntityQueryOp.EQ, invGroupId);
