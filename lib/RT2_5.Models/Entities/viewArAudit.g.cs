@@ -16,6 +16,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PaymentAmountEntityColumn = new EntityColumn(typeof(viewArAudit), "PaymentAmount", typeof(decimal));
         public static readonly EntityColumn InitialBalanceEntityColumn = new EntityColumn(typeof(viewArAudit), "InitialBalance", typeof(decimal));
         public static readonly EntityColumn ResultingBalanceEntityColumn = new EntityColumn(typeof(viewArAudit), "ResultingBalance", typeof(decimal));
+        public static readonly EntityColumn LocalTimeStampEntityColumn = new EntityColumn(typeof(viewArAudit), "LocalTimeStamp", typeof(DateTime));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CustomerCode { get => GetColumnValue<long>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
@@ -24,6 +25,7 @@ namespace RT2_5.Models
         public virtual decimal PaymentAmount { get => GetColumnValue<decimal>(PaymentAmountEntityColumn); set => SetColumnValue(PaymentAmountEntityColumn, value); }
         public virtual decimal InitialBalance { get => GetColumnValue<decimal>(InitialBalanceEntityColumn); set => SetColumnValue(InitialBalanceEntityColumn, value); }
         public virtual decimal ResultingBalance { get => GetColumnValue<decimal>(ResultingBalanceEntityColumn); set => SetColumnValue(ResultingBalanceEntityColumn, value); }
+        public virtual DateTime LocalTimeStamp { get => GetColumnValue<DateTime>(LocalTimeStampEntityColumn); set => SetColumnValue(LocalTimeStampEntityColumn, value); }
     }
 
     public partial class viewArAudit : viewArAuditDataRow
