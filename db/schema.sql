@@ -157,7 +157,11 @@ CREATE TABLE "ArAudit" (
     "ChargeAmount" numeric(19,4),
     "InitialBalance" numeric(19,4),
     "PaymentAmount" numeric(19,4),
-    "TransactionId" bigint
+    "TransactionId" bigint,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint,
+    "EmployeeId" bigint,
+    "ArNonTransType" integer
 );
 
 CREATE TABLE "Brand" (

@@ -96,5 +96,19 @@ namespace HeadOffice2_5.Tests
             Assert.Equal("logo.png", logo.ImageName);
             Assert.Equal(new System.Drawing.Size(7, 5), logo.Image.Size);
         }
+
+        [Fact]
+        public void AnArPaymentLowersTheBalanceItRecords()
+        {
+            _db.Execute("INSERT INTO \"Customer\" (\"CustomerCode\", \"ARBalance\") VALUES (7061, 100);");
+            var pm = new PersistenceManager(true);
+            var customer = EntityTools.First<Customer>(pm, QueryStrategy.DataSourceOnly, null, null, ("CustomerCode", 7061L));
+            var audit = ArAuditUtility.CreateArAuditRecord(new EntityServices.Models.ArAuditParams(pm, customer, LoggingService.Instance, null) { PaymentAmount = 30m });
+            pm.SaveChanges();
+            var saved = EntityTools.First<ArAudit>(new PersistenceManager(true), QueryStrategy.DataSourceOnly, null, null, ("CustomerCode", 7061L));
+            Assert.Equal(100m, saved.InitialBalance);
+            Assert.Equal(70m, saved.ResultingBalance);
+            Assert.Equal(audit.Id, saved.Id);
+        }
     }
 }

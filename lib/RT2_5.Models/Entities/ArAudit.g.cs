@@ -17,6 +17,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn InitialBalanceEntityColumn = new EntityColumn(typeof(ArAudit), "InitialBalance", typeof(decimal));
         public static readonly EntityColumn PaymentAmountEntityColumn = new EntityColumn(typeof(ArAudit), "PaymentAmount", typeof(decimal));
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(ArAudit), "TransactionId", typeof(long?));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ArAudit), "InvGroupId", typeof(long));
+        public static readonly EntityColumn WorkstationIdEntityColumn = new EntityColumn(typeof(ArAudit), "WorkstationId", typeof(long));
+        public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ArAudit), "EmployeeId", typeof(long));
+        public static readonly EntityColumn ArNonTransTypeEntityColumn = new EntityColumn(typeof(ArAudit), "ArNonTransType", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual decimal ResultingBalance { get => GetColumnValue<decimal>(ResultingBalanceEntityColumn); set => SetColumnValue(ResultingBalanceEntityColumn, value); }
         public virtual long CustomerCode { get => GetColumnValue<long>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
@@ -26,6 +30,10 @@ namespace RT2_5.Models
         public virtual decimal InitialBalance { get => GetColumnValue<decimal>(InitialBalanceEntityColumn); set => SetColumnValue(InitialBalanceEntityColumn, value); }
         public virtual decimal PaymentAmount { get => GetColumnValue<decimal>(PaymentAmountEntityColumn); set => SetColumnValue(PaymentAmountEntityColumn, value); }
         public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
+        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
+        public virtual long EmployeeId { get => GetColumnValue<long>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
+        public virtual int ArNonTransType { get => GetColumnValue<int>(ArNonTransTypeEntityColumn); set => SetColumnValue(ArNonTransTypeEntityColumn, value); }
     }
 
     public partial class ArAudit : ArAuditDataRow
