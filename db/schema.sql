@@ -2099,7 +2099,11 @@ CREATE TABLE "Transfer" (
     "IsCanceled" boolean,
     "POId" bigint,
     "CompanyCode" bigint,
-    "CreatedBy" bigint
+    "CreatedBy" bigint,
+    "IsLocked" boolean,
+    "LockedByWorkstationId" bigint,
+    "LockedByEmployeeId" bigint,
+    "LockedTimeStamp" timestamp
 );
 
 CREATE TABLE "TransferDefective" (

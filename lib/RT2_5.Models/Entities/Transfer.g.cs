@@ -31,6 +31,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(Transfer), "POId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Transfer), "CompanyCode", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Transfer), "CreatedBy", typeof(long));
+        public static readonly EntityColumn IsLockedEntityColumn = new EntityColumn(typeof(Transfer), "IsLocked", typeof(bool));
+        public static readonly EntityColumn LockedByWorkstationIdEntityColumn = new EntityColumn(typeof(Transfer), "LockedByWorkstationId", typeof(long));
+        public static readonly EntityColumn LockedByEmployeeIdEntityColumn = new EntityColumn(typeof(Transfer), "LockedByEmployeeId", typeof(long?));
+        public static readonly EntityColumn LockedTimeStampEntityColumn = new EntityColumn(typeof(Transfer), "LockedTimeStamp", typeof(DateTime?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string DestinationInvGroupName { get => GetColumnValue<string>(DestinationInvGroupNameEntityColumn); set => SetColumnValue(DestinationInvGroupNameEntityColumn, value); }
         public virtual decimal FreightCost { get => GetColumnValue<decimal>(FreightCostEntityColumn); set => SetColumnValue(FreightCostEntityColumn, value); }
@@ -53,6 +57,10 @@ namespace RT2_5.Models
         public virtual long? POId { get => GetColumnValue<long?>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public virtual bool IsLocked { get => GetColumnValue<bool>(IsLockedEntityColumn); set => SetColumnValue(IsLockedEntityColumn, value); }
+        public virtual long LockedByWorkstationId { get => GetColumnValue<long>(LockedByWorkstationIdEntityColumn); set => SetColumnValue(LockedByWorkstationIdEntityColumn, value); }
+        public virtual long? LockedByEmployeeId { get => GetColumnValue<long?>(LockedByEmployeeIdEntityColumn); set => SetColumnValue(LockedByEmployeeIdEntityColumn, value); }
+        public virtual DateTime? LockedTimeStamp { get => GetColumnValue<DateTime?>(LockedTimeStampEntityColumn); set => SetColumnValue(LockedTimeStampEntityColumn, value); }
         public EntityList<TransferDetail> TransferDetails => GetChildren<TransferDetail>(EntityRelations.Transfer_TransferDetail);
     }
 
