@@ -74,6 +74,14 @@ namespace EntityServices.Utilities
         public static long GetNextTransactionSequenceFromView(PersistenceManager pm, long workstationId, QueryStrategy strategy, ILoggingService log, string level) =>
             TakeNextId(pm, "TRANSACTION", "Workstation:" + workstationId);
 
+        // The workstation's layout for the printer type (102: the receiving printer, as the receiving screens name it), or null.
+        public static WorkstationPrinterLayout GetMyWorkstationPrinterLayout(PersistenceManager pm, Workstation workstation, long printerTypeId, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            Find<WorkstationPrinterLayout>(pm, strategy, log, info?.LoggingLevel, ("WorkstationId", workstation?.WorkstationId ?? 0L))
+                .FirstOrDefault(l => !l.PrinterLayout.IsNullEntity && l.PrinterLayout.PrinterTypeId == printerTypeId);
+
+        public static WorkstationPrinterLayout GetMyWorkstationPrinterLayout(PersistenceManager pm, Workstation workstation, PrinterLayout.PrintoutType printout, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            GetMyWorkstationPrinterLayout(pm, workstation, 102, strategy, log, info);
+
         public static OctopusProduct GetOctopusProductBySku(PersistenceManager pm, string sku, QueryStrategy strategy, ILoggingService log, string level) =>
             First<OctopusProduct>(pm, strategy, log, level, ("Sku", sku));
 
