@@ -30,9 +30,9 @@ namespace EntityServices.Utilities
         public static EntityList<Comment> GetTransactionComments(PersistenceManager pm, QueryStrategy strategy, long transactionId, ILoggingService log, ExCoreInfo info) =>
             Find<Comment>(pm, strategy, log, info?.LoggingLevel, ("TransactionId", transactionId));
 
-        // The customer id that the next new customer takes.
-        public static long GetCurrentCustomerSequenceNumber(PersistenceManager pm, long companyCode, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
-            Find<NextCustomerIdSequence>(pm, strategy, log, info?.LoggingLevel).Select(s => s.CustomerIdSequence).DefaultIfEmpty(0L).Max();
+        // The row that holds the customer id the next new customer takes.
+        public static NextCustomerIdSequence GetCurrentCustomerSequenceNumber(PersistenceManager pm, long companyCode, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            First<NextCustomerIdSequence>(pm, strategy, log, info?.LoggingLevel);
 
         public static EntityList<ShopifyLocation> GetRTShopifyLocationsByStoreId(PersistenceManager pm, QueryStrategy strategy, long storeId) =>
             Find<ShopifyLocation>(pm, strategy, null, null, ("ShopifyStoreId", storeId));
