@@ -11,6 +11,18 @@ namespace EntityServices.Utilities
 {
     public static class PrinterTools
     {
+        // Each label takes the shortest barcode of its product (of equal lengths, the first in order), when the product has one.
+        public static List<EntityServices.ViewModels.ProductLabelViewModel> LoadShortestBarcodes(IdeaBlade.Persistence.PersistenceManager pm, List<EntityServices.ViewModels.ProductLabelViewModel> labels,
+            IdeaBlade.Persistence.QueryStrategy strategy, ILoggingService log, string level)
+        {
+            var shortest = EntityTools.Find<RT2_5.Models.ProductBarcode>(pm, strategy, log, level, ("ProductId", labels.Select(l => l.ProductId).ToList()))
+                .Where(b => !string.IsNullOrEmpty(b.Barcode)).GroupBy(b => b.ProductId)
+                .ToDictionary(g => g.Key, g => g.OrderBy(b => b.Barcode.Length).ThenBy(b => b.Barcode, StringComparer.Ordinal).First().Barcode);
+            foreach (var label in labels)
+                if (shortest.TryGetValue(label.ProductId, out var barcode)) label.Barcode = barcode;
+            return labels;
+        }
+
         // The link the report screens print a grid through: landscape, half-inch margins.
         public static PrintableComponentLink BuildDefaultPrintableComponentLink(PrintingSystem printingSystem) =>
             new PrintableComponentLink(printingSystem) { Landscape = true, Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50) };
