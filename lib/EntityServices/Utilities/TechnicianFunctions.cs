@@ -64,6 +64,25 @@ namespace EntityServices.Utilities
             return d;
         }
 
+        // Each of the company's customers with addresses but no primary one gets its first address as primary; answers what was done.
+        public static string DefaultCustomersPrimaryAddress2(PersistenceManager pm, QueryStrategy strategy, ILoggingService log, ExCoreInfo info)
+        {
+            try
+            {
+                var customers = EntityTools.Find<Customer>(pm, strategy, log, info?.LoggingLevel, ("CompanyCode", info?.CompanyCode ?? 0L)).Select(c => c.CustomerCode).ToList();
+                var made = EntityTools.Find<CustomerAddress>(pm, strategy, log, info?.LoggingLevel, ("CustomerCode", customers))
+                    .GroupBy(a => a.CustomerCode).Where(g => !g.Any(a => a.IsPrimary)).Select(g => g.OrderBy(a => a.Id).First()).ToList();
+                made.ForEach(a => a.IsPrimary = true);
+                if (made.Count > 0) pm.SaveChanges(made);
+                return $"{made.Count} customer(s) given a primary address.";
+            }
+            catch (Exception ex)
+            {
+                log?.LogException(ex, info?.LoggingLevel);
+                return "Failed: " + ex.Message;
+            }
+        }
+
         // Logs the program's installed ClickOnce versions (folders under the user's Apps\2.0 cache whose names start with the prefix), newest first.
         public static void CheckOldClickonceVersions2(ILoggingService log, ExCoreInfo info, string prefix)
         {
