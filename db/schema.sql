@@ -3888,3 +3888,9 @@ CREATE TABLE "SerialNumberAudit" (
     "Memo" text,
     "CreateDate" timestamp
 );
+
+CREATE TABLE "WebPricePushRequest" (
+    "Id" bigserial PRIMARY KEY,
+    "ProductId" bigint,
+    "Processed" boolean
+);
