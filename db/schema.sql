@@ -3833,7 +3833,15 @@ CREATE TABLE "procStoreMarkdownReportData" (
 );
 
 CREATE TABLE "procStockSizeData" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "Inactive" boolean,
+    "InvGroupId" bigint,
+    "NeededLabel" text,
+    "OrderLabel" text,
+    "SizeLabel" text,
+    "Sku" text,
+    "SoldLabel" text,
+    "StockLabel" text
 );
 
 CREATE TABLE "procGiftCardHistory" (

@@ -38,8 +38,8 @@ namespace EntityServices.Services
 
     public partial class procStockSizeDataService
     {
-        public EntityList<procStockSizeData> SearchBySql(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>
-            SearchBy(pm, criteria, log, strategy, level);
+        public List<EntityServices.ViewModels.procStockSizeDataViewModel> SearchBySql(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>
+            SearchBy(pm, criteria, log, strategy, level).Select(r => new EntityServices.ViewModels.procStockSizeDataViewModel(r)).ToList();
     }
 
     // The dashboard's sales comparisons: each period's database function run with the same criteria.

@@ -198,7 +198,7 @@ namespace EntityServices.Services
     public partial class QB_ItemMasterService : EntityService<QB_ItemMaster> { }
     public partial class OctopusProductsService : EntityService<OctopusProduct> { }
     public partial class FullCatalogSearchConfigService : EntityService<FullCatalogSearchConfig> { }
-    public partial class ViewInvStoreQtyAuditService : EntityService<InvStoreQtyAudit> { }
+    public partial class ViewInvStoreQtyAuditService : EntityService<viewInvStoreQtyAudits> { }
 }
 
 namespace EntityServices.Services

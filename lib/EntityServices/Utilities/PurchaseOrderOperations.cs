@@ -37,7 +37,7 @@ namespace EntityServices.Utilities
         public static void ToggleLockReason(PersistenceManager pm, long workstationId, long employeeId, PurchaseOrder po, string reason, ILoggingService log, string level) =>
             SetLock(pm, po, true, employeeId, workstationId, reason, log, level);
 
-        public static void UnLockPurchaseOrder(PersistenceManager pm, PurchaseOrder po, ILoggingService log, string level) =>
+        public static PurchaseOrder UnLockPurchaseOrder(PersistenceManager pm, PurchaseOrder po, ILoggingService log, string level) =>
             SetLock(pm, po, false, null, 0, null, log, level);
 
         // The trailer printed under a purchase order: the store's template, else the one for every store (no store).

@@ -8,12 +8,18 @@ namespace EntityServices.ViewModels
         public ColorTemplateViewModel()
         {
         }
+        // A new template of the company.
+        public ColorTemplateViewModel(long companyCode)
+        {
+            CompanyCode = companyCode;
+        }
         public ColorTemplateViewModel(ColorTemplate colorTemplate)
         {
             Id = colorTemplate.Id;
             Name = colorTemplate.Name;
         }
         public ObservableCollection<ColorTemplateItemViewModel> ColorTemplateItems { get => GetList<ObservableCollection<ColorTemplateItemViewModel>>(); set => Set(value); }
+        public long CompanyCode { get => Get<long>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public string Name { get => Get<string>(); set => Set(value); }
     }

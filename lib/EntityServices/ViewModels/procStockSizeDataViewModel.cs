@@ -1,7 +1,20 @@
+using RT2_5.Models;
+
 namespace EntityServices.ViewModels
 {
     public class procStockSizeDataViewModel : BaseViewModel
     {
+        public procStockSizeDataViewModel(procStockSizeData row)
+        {
+            Inactive = row.Inactive;
+            InvGroupId = row.InvGroupId;
+            NeededLabel = row.NeededLabel;
+            OrderLabel = row.OrderLabel;
+            SizeLabel = row.SizeLabel;
+            Sku = row.Sku;
+            SoldLabel = row.SoldLabel;
+            StockLabel = row.StockLabel;
+        }
         public procStockSizeDataViewModel(procStockSizeDataViewModel other, string sizeLabel, string soldLabel, string orderLabel, string stockLabel, string neededLabel)
         {
             Inactive = other.Inactive;
