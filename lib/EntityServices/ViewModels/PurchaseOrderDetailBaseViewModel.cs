@@ -20,6 +20,9 @@ namespace EntityServices.ViewModels
         {
             CostStringFormatter = costStringFormatter;
         }
+        public PurchaseOrderDetailBaseViewModel(viewPurchaseOrdersFullDetail viewPurchaseOrdersFullDetail, string costStringFormatter) : this(viewPurchaseOrdersFullDetail, null, costStringFormatter)
+        {
+        }
         public PurchaseOrderDetailBaseViewModel(viewPurchaseOrdersFullDetail viewPurchaseOrdersFullDetail, Workstation creatingWorkstation, string costStringFormatter)
         {
             CreatingWorkstation = creatingWorkstation;

@@ -18,27 +18,42 @@ namespace EntityServices.ViewModels
             PrinterLayout = printerLayout;
             EmployeeHasPermission = employeeHasPermission;
             Entity = receivingDetail;
+            ProductVendorId = receivingDetail.ProductVendorId;
+            PurchaseOrderDetailId = receivingDetail.PurchaseOrderDetailId;
+        }
+        // A line to receive against a purchase order line: what was ordered and what came before.
+        public ReceivingDetailViewModel(viewPurchaseOrdersFullDetail orderLine, string costFormatString, PrinterLayout printerLayout, bool employeeHasPermission)
+        {
+            ProductId = orderLine.PODProductId;
+            ProductVendorId = orderLine.PODProductVendorId;
+            PurchaseOrderDetailId = orderLine.PODId;
+            Cost = orderLine.PODCost;
+            OrderQuantity = (int)orderLine.PODQuantity;
+            PreviousReceived = orderLine.PODQtyReceivied;
+            CostFormatString = costFormatString;
+            PrinterLayout = printerLayout;
+            EmployeeHasPermission = employeeHasPermission;
         }
         // The line as the receiving save works it through: this screen's figures over its stored row.
         public ReceivingDetailPOCO ToPOCO() => new ReceivingDetailPOCO
         {
             ProductId = ProductId,
-            ProductVendorId = Entity.ProductVendorId,
-            PurchaseOrderDetailId = Entity.PurchaseOrderDetailId == 0 ? (long?)null : Entity.PurchaseOrderDetailId,
+            ProductVendorId = ProductVendorId,
+            PurchaseOrderDetailId = PurchaseOrderDetailId == 0 ? (long?)null : PurchaseOrderDetailId,
             OrderQuantity = OrderQuantity,
             QuantityReceived = QuantityReceived,
-            UOMQuantityReceived = Entity.UOMQuantity,
+            UOMQuantityReceived = Entity?.UOMQuantity ?? 0,
             TotalQtyReceived = PreviousReceived + QuantityReceived,
             Cost = Cost,
             FreightSpreadAmount = FreightSpreadAmount,
-            FreightSpreadPercent = Entity.FreightSpreadPercent,
+            FreightSpreadPercent = Entity?.FreightSpreadPercent ?? 0,
             DiscountSpreadAmount = DiscountSpreadAmount,
-            DiscountSpreadPercent = Entity.DiscountSpreadPercent,
-            IsVariablePrice = Entity.IsVariablePrice,
-            NewPrice = Entity.CalculatedPrice,
-            PriceUpdated = Entity.CalculatedPrice != Entity.OrigCalculatedPrice,
-            Notes = Entity.Notes,
-            Comment = Entity.Comment
+            DiscountSpreadPercent = Entity?.DiscountSpreadPercent ?? 0,
+            IsVariablePrice = Entity?.IsVariablePrice ?? false,
+            NewPrice = Entity?.CalculatedPrice ?? 0,
+            PriceUpdated = Entity != null && Entity.CalculatedPrice != Entity.OrigCalculatedPrice,
+            Notes = Entity?.Notes,
+            Comment = Entity?.Comment
         };
         public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
         public decimal CaseCost { get => Get<decimal>(); set => Set(value); }
@@ -59,6 +74,8 @@ namespace EntityServices.ViewModels
         public bool PrintLabels { get => Get<bool>(); set => Set(value); }
         public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
+        public long ProductVendorId { get => Get<long>(); set => Set(value); }
+        public long PurchaseOrderDetailId { get => Get<long>(); set => Set(value); }
         public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
         public decimal QuantityReceived { get => Get<decimal>(); set => Set(value); }
         public decimal QuantityReceived_Pallet { get => Get<decimal>(); set => Set(value); }
