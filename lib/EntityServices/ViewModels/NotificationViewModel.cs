@@ -1,11 +1,31 @@
+using RT2_5.Models;
+
 namespace EntityServices.ViewModels
 {
     public class NotificationViewModel : BaseViewModel
     {
+        public NotificationViewModel()
+        {
+        }
+        public NotificationViewModel(Notification notification)
+        {
+            Id = notification.Id;
+            NotificationTitle = notification.NotificationTitle;
+            NotificationBody = notification.NotificationBody;
+            Priority = notification.Priority;
+            HasBeenRead = notification.HasBeenRead;
+            ForSpecificStore = notification.ForSpecificStore;
+            ForSpecificWorkstation = notification.ForSpecificWorkstation;
+            ForSpecificUser = notification.ForSpecificUser;
+            ReceivingInvGroupId = notification.ReceivingInvGroupId ?? 0;
+            ReceivingWorkstationId = notification.ReceivingWorkstationId;
+            ReceivingUserId = notification.ReceivingUserId;
+        }
         public bool ForSpecificStore { get => Get<bool>(); set => Set(value); }
         public bool ForSpecificUser { get => Get<bool>(); set => Set(value); }
         public bool ForSpecificWorkstation { get => Get<bool>(); set => Set(value); }
         public bool HasBeenRead { get => Get<bool>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public string NotificationBody { get => Get<string>(); set => Set(value); }
         public string NotificationTitle { get => Get<string>(); set => Set(value); }
         public int Priority { get => Get<int>(); set => Set(value); }
