@@ -157,7 +157,11 @@ CREATE TABLE "ArAudit" (
     "ChargeAmount" numeric(19,4),
     "InitialBalance" numeric(19,4),
     "PaymentAmount" numeric(19,4),
-    "TransactionId" bigint
+    "TransactionId" bigint,
+    "InvGroupId" bigint,
+    "WorkstationId" bigint,
+    "EmployeeId" bigint,
+    "ArNonTransType" integer
 );
 
 CREATE TABLE "Brand" (
@@ -2095,7 +2099,11 @@ CREATE TABLE "Transfer" (
     "IsCanceled" boolean,
     "POId" bigint,
     "CompanyCode" bigint,
-    "CreatedBy" bigint
+    "CreatedBy" bigint,
+    "IsLocked" boolean,
+    "LockedByWorkstationId" bigint,
+    "LockedByEmployeeId" bigint,
+    "LockedTimeStamp" timestamp
 );
 
 CREATE TABLE "TransferDefective" (
@@ -3825,7 +3833,15 @@ CREATE TABLE "procStoreMarkdownReportData" (
 );
 
 CREATE TABLE "procStockSizeData" (
-    "Id" bigint PRIMARY KEY
+    "Id" bigint PRIMARY KEY,
+    "Inactive" boolean,
+    "InvGroupId" bigint,
+    "NeededLabel" text,
+    "OrderLabel" text,
+    "SizeLabel" text,
+    "Sku" text,
+    "SoldLabel" text,
+    "StockLabel" text
 );
 
 CREATE TABLE "procGiftCardHistory" (
@@ -3879,4 +3895,10 @@ CREATE TABLE "SerialNumberAudit" (
     "ActionType" text,
     "Memo" text,
     "CreateDate" timestamp
+);
+
+CREATE TABLE "WebPricePushRequest" (
+    "Id" bigserial PRIMARY KEY,
+    "ProductId" bigint,
+    "Processed" boolean
 );

@@ -30,9 +30,9 @@ namespace EntityServices.Utilities
         public static EntityList<Comment> GetTransactionComments(PersistenceManager pm, QueryStrategy strategy, long transactionId, ILoggingService log, ExCoreInfo info) =>
             Find<Comment>(pm, strategy, log, info?.LoggingLevel, ("TransactionId", transactionId));
 
-        // The customer id that the next new customer takes.
-        public static long GetCurrentCustomerSequenceNumber(PersistenceManager pm, long companyCode, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
-            Find<NextCustomerIdSequence>(pm, strategy, log, info?.LoggingLevel).Select(s => s.CustomerIdSequence).DefaultIfEmpty(0L).Max();
+        // The row that holds the customer id the next new customer takes.
+        public static NextCustomerIdSequence GetCurrentCustomerSequenceNumber(PersistenceManager pm, long companyCode, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            First<NextCustomerIdSequence>(pm, strategy, log, info?.LoggingLevel);
 
         public static EntityList<ShopifyLocation> GetRTShopifyLocationsByStoreId(PersistenceManager pm, QueryStrategy strategy, long storeId) =>
             Find<ShopifyLocation>(pm, strategy, null, null, ("ShopifyStoreId", storeId));
@@ -73,6 +73,18 @@ namespace EntityServices.Utilities
         // The workstation's next transaction sequence number, taken.
         public static long GetNextTransactionSequenceFromView(PersistenceManager pm, long workstationId, QueryStrategy strategy, ILoggingService log, string level) =>
             TakeNextId(pm, "TRANSACTION", "Workstation:" + workstationId);
+
+        // The workstation's layout for the printer type (102: the receiving printer, as the receiving screens name it), or null.
+        public static WorkstationPrinterLayout GetMyWorkstationPrinterLayout(PersistenceManager pm, Workstation workstation, long printerTypeId, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            Find<WorkstationPrinterLayout>(pm, strategy, log, info?.LoggingLevel, ("WorkstationId", workstation?.WorkstationId ?? 0L))
+                .FirstOrDefault(l => !l.PrinterLayout.IsNullEntity && l.PrinterLayout.PrinterTypeId == printerTypeId);
+
+        public static WorkstationPrinterLayout GetMyWorkstationPrinterLayout(PersistenceManager pm, Workstation workstation, PrinterLayout.PrintoutType printout, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            GetMyWorkstationPrinterLayout(pm, workstation, 102, strategy, log, info);
+
+        // The product's request to push its price to the web stores, or the null entity.
+        public static WebPricePushRequest GetWebPricePushRequestByProductId(PersistenceManager pm, long productId, QueryStrategy strategy) =>
+            First<WebPricePushRequest>(pm, strategy, null, null, ("ProductId", productId));
 
         public static OctopusProduct GetOctopusProductBySku(PersistenceManager pm, string sku, QueryStrategy strategy, ILoggingService log, string level) =>
             First<OctopusProduct>(pm, strategy, log, level, ("Sku", sku));
