@@ -1,4 +1,5 @@
 // Replacement for IdeaBlade DevForce persistence (written from its callers): a binding list of entities.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
@@ -25,6 +26,32 @@ namespace IdeaBlade.Persistence
             foreach (var i in items) Add(i);
             RaiseListChangedEvents = raise;
             if (raise) ResetBindings();
+        }
+
+        public T Find(Predicate<T> match)
+        {
+            foreach (var i in this) if (match(i)) return i;
+            return null;
+        }
+
+        public void RemoveRange(int index, int count)
+        {
+            for (var n = 0; n < count; n++) RemoveAt(index);
+        }
+
+        public void AddSafe(T item)
+        {
+            if (item != null && !Contains(item)) Add(item);
+        }
+
+        public IEnumerable<List<T>> Batch(int size)
+        {
+            for (var i = 0; i < Count; i += size)
+            {
+                var batch = new List<T>(size);
+                for (var j = i; j < Count && j < i + size; j++) batch.Add(this[j]);
+                yield return batch;
+            }
         }
     }
 }
