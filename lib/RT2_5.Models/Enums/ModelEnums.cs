@@ -1,4 +1,4 @@
-// Type ids the program compares stored rows against: transaction types, SKU generation, quantity audit types.
+// Type ids the program compares stored rows against: transaction types, SKU generation, quantity audit types, purchase order statuses.
 namespace RT2_5.Models.Enums
 {
     public enum TranactionTypes
@@ -14,5 +14,10 @@ namespace RT2_5.Models.Enums
     public enum QuantityAuditTypes
     {
         Order = 3
+    }
+
+    public enum POStatuses
+    {
+        Closed = 5
     }
 }
