@@ -121,7 +121,7 @@ namespace RT_CoreUi.Forms
     {
         readonly List<CustomerBaseViewModel> customers;
 
-        public EmailMessageBatchPrompt(PersistenceManager pm, EmailConfig emailConfig, List<CustomerBaseViewModel> customers, EmailTypeEnum emailType, long companyCode, LoggingService logger, ExCoreInfo info)
+        public EmailMessageBatchPrompt(PersistenceManager pm, EntityServices.ViewModels.EmailConfigViewModel emailConfig, List<CustomerBaseViewModel> customers, EmailTypeEnum emailType, long companyCode, LoggingService logger, ExCoreInfo info)
             : base("Send E-mail", customers.Count(c => !string.IsNullOrWhiteSpace(c.Email)) + " customers with an e-mail address", true, logger, info)
         {
             this.customers = customers;

@@ -16,6 +16,8 @@ namespace RT_CoreUi.Forms.ProductForms
         readonly PersistenceManager pm;
         readonly QueryStrategy strategy;
 
+        public SelectColorTemplatePrompt() : this(PersistenceManager.DefaultManager, new RtCoreFormParams()) { }
+
         public SelectColorTemplatePrompt(PersistenceManager pm, RtCoreFormParams formParams)
         {
             this.pm = pm;
@@ -25,7 +27,7 @@ namespace RT_CoreUi.Forms.ProductForms
             Controls.Add(templates);
             colors.BringToFront();
             var query = new RdbQuery(typeof(ColorTemplate));
-            query.AddClause(ColorTemplateDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, formParams.ExCoreInfo?.CompanyCode ?? 0);
+            if (formParams.ExCoreInfo != null) query.AddClause(ColorTemplateDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, formParams.ExCoreInfo.CompanyCode);
             query.AddOrderBy(ColorTemplateDataRow.NameEntityColumn);
             foreach (var t in pm.GetEntities<ColorTemplate>(query, strategy)) templates.Items.Add(t);
             templates.SelectedIndexChanged += (s, e) => ShowColors();

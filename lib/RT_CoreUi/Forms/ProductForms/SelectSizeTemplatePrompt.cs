@@ -13,6 +13,8 @@ namespace RT_CoreUi.Forms.ProductForms
         readonly ListBox templates = new ListBox { Dock = DockStyle.Left, Width = 200, IntegralHeight = false, DisplayMember = "Name" };
         readonly ListBox sizes = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false, DisplayMember = nameof(SizeTemplateItemViewModel.Size) };
 
+        public SelectSizeTemplatePrompt() : this(PersistenceManager.DefaultManager, new RtCoreFormParams()) { }
+
         public SelectSizeTemplatePrompt(PersistenceManager pm, RtCoreFormParams formParams)
         {
             Text = "Select Size Template";
@@ -20,7 +22,7 @@ namespace RT_CoreUi.Forms.ProductForms
             Controls.Add(templates);
             sizes.BringToFront();
             var query = new RdbQuery(typeof(SizeTemplate));
-            query.AddClause(SizeTemplateDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, formParams.ExCoreInfo?.CompanyCode ?? 0);
+            if (formParams.ExCoreInfo != null) query.AddClause(SizeTemplateDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, formParams.ExCoreInfo.CompanyCode);
             query.AddSpan(EntityRelations.SizeTemplate_SizeTemplateItem);
             foreach (var t in pm.GetEntities<SizeTemplate>(query, formParams.QueryStrategy)) templates.Items.Add(new SizeTemplateViewModel(t));
             templates.SelectedIndexChanged += (s, e) =>
