@@ -7,6 +7,7 @@ using RT2_5.Models;
 using RT2_5.Models.Unmapped;
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Net;
 using System.Threading.Tasks;
@@ -56,6 +57,48 @@ namespace RT_CoreUi.AWS
             image.ImageUrl = PublicUrl(awsClient, bucketName, s3Key);
             return image;
         }
+
+        // Puts an in-memory image (a pasted one) under s3Key as PNG, readable by all; returns its public URL.
+        public static async Task<string> UploadImage(Image image, string s3Key, IAmazonS3 s3Client, string bucketName, LoggingService loggingService, ExCoreInfo exCoreInfo)
+        {
+            try
+            {
+                using (var stream = new MemoryStream())
+                {
+                    image.Save(stream, ImageFormat.Png);
+                    stream.Position = 0;
+                    await s3Client.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = s3Key, InputStream = stream, ContentType = "image/png", CannedACL = S3CannedACL.PublicRead });
+                }
+                return PublicUrl(s3Client, bucketName, s3Key);
+            }
+            catch (Exception ex)
+            {
+                loggingService?.LogException(ex, exCoreInfo, false);
+                throw;
+            }
+        }
+
+        // UploadImageOnly, waiting on the calling thread.
+        public static string UploadImage_Unsafe(string imagePath, string s3Key, IAmazonS3 s3Client, string bucketName, LoggingService loggingService, ExCoreInfo exCoreInfo) =>
+            Task.Run(() => UploadImageOnly(imagePath, s3Key, s3Client, bucketName, loggingService, exCoreInfo)).GetAwaiter().GetResult();
+
+        // Uploads a company's logo file under key; returns its public URL, or an empty string when the upload fails.
+        public static async Task<string> UploadLogo(PersistenceManager pm, long companyCode, string imagePath, string key, IAmazonS3 s3Client, string bucketName, LoggingService loggingService, string loggingLevel)
+        {
+            try
+            {
+                await s3Client.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = key, FilePath = imagePath, CannedACL = S3CannedACL.PublicRead });
+                return PublicUrl(s3Client, bucketName, key);
+            }
+            catch (Exception ex)
+            {
+                loggingService?.LogException(ex, loggingLevel);
+                return string.Empty;
+            }
+        }
+
+        public static DeleteObjectResponse DeleteItem(string s3Key, IAmazonS3 s3Client, string bucketName) =>
+            Task.Run(() => s3Client.DeleteObjectAsync(new DeleteObjectRequest { BucketName = bucketName, Key = s3Key })).GetAwaiter().GetResult();
 
         // Saves the object into the destination folder; returns the file's path, or null when it could not be read.
         public static async Task<string> DownloadItem(S3Image s3Image, string destination, IAmazonS3 s3Client, string bucketName)

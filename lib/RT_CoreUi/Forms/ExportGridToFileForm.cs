@@ -1,4 +1,4 @@
-// RT_CoreUi's export dialog: writes the pivot grid it is handed to an Excel, CSV or PDF file that the user names.
+// RT_CoreUi's export dialog: writes the pivot grid or grid view it is handed to an Excel, CSV or PDF file that the user names.
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
@@ -16,7 +16,7 @@ namespace RT_CoreUi.Forms
         readonly ButtonEdit path = new ButtonEdit { Dock = DockStyle.Top };
         readonly LoggingService loggingService;
         readonly ExCoreInfo exCoreInfo;
-        PivotGridControl pivot;
+        System.ComponentModel.IComponent pivot;
 
         public ExportGridToFileForm(string exportName, LoggingService loggingService, ExCoreInfo exCoreInfo)
         {
@@ -40,6 +40,8 @@ namespace RT_CoreUi.Forms
         string Extension => new[] { ".xlsx", ".csv", ".pdf" }[Math.Max(0, kind.SelectedIndex)];
 
         public void LoadPivotGrid(PivotGridControl pivotGrid) => pivot = pivotGrid;
+
+        public void LoadGridView(DevExpress.XtraGrid.Views.Grid.GridView gridView) => pivot = gridView.GridControl;
 
         void Browse()
         {

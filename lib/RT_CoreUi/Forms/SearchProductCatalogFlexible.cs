@@ -1,6 +1,7 @@
 // RT_CoreUi's product catalog search: finds the company's active products whose SKU or description holds the words typed, and hands back those picked.
 using DevExpress.XtraEditors;
 using EntityServices.Services;
+using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
@@ -42,6 +43,11 @@ namespace RT_CoreUi.Forms
             list.DoubleClick += (s, e) => { if (list.SelectedItems.Count > 0) DialogResult = DialogResult.OK; };
             if (!string.IsNullOrWhiteSpace(searchText)) { search.Text = searchText; Find(); }
         }
+
+        public SearchProductCatalogFlexible(long companyCode, long invGroupId, PersistenceManager pm, QueryStrategy qs, LoggingService loggingService, ExCoreInfo exCoreInfo)
+            : this(companyCode, null, pm, qs, loggingService, exCoreInfo, false) { }
+
+        public SelectProductCatalogViewModel SelectedProduct => SelectedProducts.Select(p => new SelectProductCatalogViewModel { ProductId = p.ProductId, Sku = p.Sku, SkuExtended = p.SkuExtended, Description = p.Description }).FirstOrDefault();
 
         public List<viewProductCatalog> SelectedProducts => list.SelectedItems.Cast<ListViewItem>().Select(i => (viewProductCatalog)i.Tag).ToList();
 

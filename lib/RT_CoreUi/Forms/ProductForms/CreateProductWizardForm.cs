@@ -47,6 +47,8 @@ namespace RT_CoreUi.Forms.ProductForms
 
         public EntityList<ProductVendor> ResultingProductVendors { get; } = new EntityList<ProductVendor>();
 
+        public string ResultingSku { get; private set; }
+
         long CompanyCode => formParams.ExCoreInfo?.CompanyCode ?? 0;
 
         void Create()
@@ -79,6 +81,7 @@ namespace RT_CoreUi.Forms.ProductForms
                 var pv = ProductVendor.Create(pm, CompanyCode, product.Id, v.Id, vendorItemNum.Text.Trim(), cost.Value, true, false, 0, 0, formParams.LoggingService, info?.LoggingLevel);
                 pm.SaveChanges();
                 ResultingProductVendors.Add(pv);
+                ResultingSku = code;
                 DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
