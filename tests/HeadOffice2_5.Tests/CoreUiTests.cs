@@ -79,6 +79,7 @@ namespace HeadOffice2_5.Tests
                 typeof(CreateProductWizardForm).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
                 var pv = form.ResultingProductVendors.Single();
                 Assert.Equal(new object[] { 7790L, "AC-55", 8.5m, true }, new object[] { pv.VendorId, pv.VendorItemNum, pv.Cost, pv.IsPrimaryVendor });
+                Assert.Equal("CPW-1", form.ResultingSku);
             }
             var saved = new PersistenceManager(true).GetEntities<RT2_5.Models.Product>(new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(RT2_5.Models.Product)), QueryStrategy.DataSourceOnly)
                 .Single(p => p.SkuExtended == "CPW-1");
