@@ -18,6 +18,18 @@ namespace RT_CoreUi.ViewModels
             Email = customer.Email;
         }
 
+        // A list row: its CustomerId is the customer's key, its CustomerCode the number shown.
+        public CustomerViewModel(CustomerBaseViewModel row)
+        {
+            CustomerId = row.CustomerCode;
+            CustomerCode = row.CustomerId;
+            FirstName = row.FirstName;
+            LastName = row.LastName;
+            FullName = row.FullName;
+            Phone = row.Phone;
+            Email = row.Email;
+        }
+
         public string CustomerId { get; }
         public long CustomerCode { get; }
         public string FirstName { get; }
