@@ -3557,6 +3557,26 @@ RETURNS TABLE("Id" bigint, "NextValue" bigint) LANGUAGE sql AS $$
     RETURNING 0::bigint, "NextId"."Value";
 $$;
 
+-- The company's next free SKUs (numbers after its last taken SKU that no product uses), as many as asked; take advances past them.
+CREATE FUNCTION "procGetNextAvailableSku"(company_code bigint, sku_count integer, take boolean DEFAULT false)
+RETURNS TABLE("Id" bigint, "NextSku" text) LANGUAGE plpgsql AS $$
+DECLARE
+    scope text := 'Company:' || company_code;
+    first_free bigint;
+    free bigint[];
+BEGIN
+    SELECT COALESCE(MAX(n."Value"), 1000) + 1 INTO first_free FROM "NextId" n WHERE n."Name" = 'SKU' AND n."Scope" = scope;
+    SELECT array_agg(f.n ORDER BY f.n) INTO free FROM (
+        SELECT g.n FROM generate_series(first_free, first_free + sku_count + (SELECT count(*) FROM "Product" p WHERE p."CompanyCode" = company_code)) AS g(n)
+        WHERE NOT EXISTS (SELECT 1 FROM "Product" p WHERE p."CompanyCode" = company_code AND p."Sku" = g.n::text)
+        ORDER BY g.n LIMIT sku_count) f;
+    IF take AND free IS NOT NULL THEN
+        INSERT INTO "NextId" ("Name", "Scope", "Value") VALUES ('SKU', scope, free[array_length(free, 1)])
+        ON CONFLICT ("Name", "Scope") DO UPDATE SET "Value" = EXCLUDED."Value";
+    END IF;
+    RETURN QUERY SELECT u.n, u.n::text FROM unnest(free) AS u(n);
+END $$;
+
 -- report views (src2)
 CREATE VIEW "viewWorkstationSalesReport" AS
 SELECT t."Id", t."CompanyCode", t."EndDate" AS "TransactionDate", t."TransactionNumber", g."DisplayName" AS "StoreName",

@@ -110,5 +110,17 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(70m, saved.ResultingBalance);
             Assert.Equal(audit.Id, saved.Id);
         }
+
+        [Fact]
+        public void NextSkusAreTheFreeNumbersAfterTheLastTaken()
+        {
+            _db.Execute("INSERT INTO \"Product\" (\"CompanyCode\", \"Sku\") VALUES (708, '1001'), (708, '1003');");
+            var pm = new PersistenceManager(true);
+            var company = pm.CreateEntity<CompanyInfo>();
+            company.CompanyCode = 708;
+            var info = new RT2_5.Models.Unmapped.ExCoreInfo { Company = company };
+            Assert.Equal(new[] { "1002", "1004", "1005" }, EntityTools.GetNextAvailableSkus(pm, 3, true, LoggingService.Instance, QueryStrategy.DataSourceOnly, info).Select(s => s.NextSku));
+            Assert.Equal("1006", EntityTools.GetNextAvailableSkus(pm, 1, false, LoggingService.Instance, QueryStrategy.DataSourceOnly, info).Single().NextSku);
+        }
     }
 }

@@ -70,6 +70,24 @@ namespace EntityServices.Utilities
             return Convert.ToInt64(pm.GetEntities<DynamicEntity>(q, QueryStrategy.DataSourceOnly).Select(r => r["NextValue"]).First());
         }
 
+        // The company's next free SKUs, as many as asked (database function procGetNextAvailableSku); take advances past them.
+        public static EntityList<procGetNextAvailableSku> GetNextAvailableSkus(PersistenceManager pm, int count, bool take, ILoggingService log, QueryStrategy strategy, ExCoreInfo info)
+        {
+            var q = new StoredProcRdbQuery("dbo", "procGetNextAvailableSku", typeof(procGetNextAvailableSku));
+            q.Parameters.Add(new RdbParameter("@company_code", DbType.Int64) { Value = info?.CompanyCode ?? 0L });
+            q.Parameters.Add(new RdbParameter("@sku_count", DbType.Int32) { Value = count });
+            q.Parameters.Add(new RdbParameter("@take", DbType.Boolean) { Value = take });
+            try
+            {
+                return pm.GetEntities<procGetNextAvailableSku>(q, QueryStrategy.DataSourceOnly);
+            }
+            catch (Exception ex)
+            {
+                log?.LogException(ex, info?.LoggingLevel);
+                return new EntityList<procGetNextAvailableSku>();
+            }
+        }
+
         // The workstation's next transaction sequence number, taken.
         public static long GetNextTransactionSequenceFromView(PersistenceManager pm, long workstationId, QueryStrategy strategy, ILoggingService log, string level) =>
             TakeNextId(pm, "TRANSACTION", "Workstation:" + workstationId);
