@@ -3922,3 +3922,19 @@ CREATE TABLE "WebPricePushRequest" (
     "ProductId" bigint,
     "Processed" boolean
 );
+
+CREATE TABLE "OctopusOrder" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "OrderNumber" bigint,
+    "ClosedAt" timestamp,
+    "AssignedInvGroupId" bigint,
+    "TransactionId" bigint
+);
+
+CREATE TABLE "OctopusOrderLineItem" (
+    "Id" bigserial PRIMARY KEY,
+    "OctopusOrderId" bigint,
+    "Sku" text,
+    "Quantity" numeric(19,4)
+);

@@ -104,6 +104,12 @@ namespace EntityServices.Utilities
         public static WebPricePushRequest GetWebPricePushRequestByProductId(PersistenceManager pm, long productId, QueryStrategy strategy) =>
             First<WebPricePushRequest>(pm, strategy, null, null, ("ProductId", productId));
 
+        public static OctopusOrder GetOctopusOrderByOrderNumber(PersistenceManager pm, QueryStrategy strategy, long orderNumber) =>
+            First<OctopusOrder>(pm, strategy, null, null, ("OrderNumber", orderNumber));
+
+        public static EntityList<OctopusOrderLineItem> GetOctopusOrderLineItemsByOrderId(PersistenceManager pm, QueryStrategy strategy, long orderId) =>
+            Find<OctopusOrderLineItem>(pm, strategy, null, null, ("OctopusOrderId", orderId));
+
         public static OctopusProduct GetOctopusProductBySku(PersistenceManager pm, string sku, QueryStrategy strategy, ILoggingService log, string level) =>
             First<OctopusProduct>(pm, strategy, log, level, ("Sku", sku));
 
