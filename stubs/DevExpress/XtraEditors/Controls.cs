@@ -204,4 +204,9 @@ namespace DevExpress.XtraEditors.Controls
         public System.Threading.Tasks.Task<System.Collections.ICollection> QuerySuggestions { get; set; }
     }
     public delegate void LookUpEditAutoSuggestEventHandler(object sender, LookUpEditAutoSuggestEventArgs e);
+    public static class IgnoreCaseComparisonFunctions
+    {
+        public static Func<string, string, bool> GetContains(System.Globalization.CompareInfo info, System.Globalization.CompareOptions options)
+            => (text, part) => text != null && part != null && info.IndexOf(text, part, options) >= 0;
+    }
 }
