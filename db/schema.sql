@@ -646,7 +646,7 @@ CREATE TABLE "Employee" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "UserName" text,
-    "SecurityGroup" text,
+    "SecurityGroupName" text,
     "CurrentWorkstationId" bigint,
     "FirstName" text,
     "LastName" text,

@@ -42,7 +42,7 @@ namespace HeadOffice2_5.Imports
                 employee.CompanyCode = gpm.CompanyCode;
                 employee.UserName = row.UserName.Trim();
                 employee.FirstName = row.FirstName;
-                employee.SecurityGroup = row.SecurityGroup;
+                employee.SecurityGroupName = row.SecurityGroup;
                 gpm.PersistenceManager.AddEntity(employee);
                 entities.Add(employee);
             }

@@ -10,7 +10,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Employee), "Id", typeof(long), true, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Employee), "CompanyCode", typeof(long));
         public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(Employee), "UserName", typeof(string));
-        public static readonly EntityColumn SecurityGroupEntityColumn = new EntityColumn(typeof(Employee), "SecurityGroup", typeof(string));
+        public static readonly EntityColumn SecurityGroupNameEntityColumn = new EntityColumn(typeof(Employee), "SecurityGroupName", typeof(string));
         public static readonly EntityColumn CurrentWorkstationIdEntityColumn = new EntityColumn(typeof(Employee), "CurrentWorkstationId", typeof(long));
         public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(Employee), "FirstName", typeof(string));
         public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(Employee), "LastName", typeof(string));
@@ -19,7 +19,8 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string UserName { get => GetColumnValue<string>(UserNameEntityColumn); set => SetColumnValue(UserNameEntityColumn, value); }
-        public virtual string SecurityGroup { get => GetColumnValue<string>(SecurityGroupEntityColumn); set => SetColumnValue(SecurityGroupEntityColumn, value); }
+        public virtual string SecurityGroupName { get => GetColumnValue<string>(SecurityGroupNameEntityColumn); set => SetColumnValue(SecurityGroupNameEntityColumn, value); }
+        public SecurityGroup SecurityGroup => GetParent<SecurityGroup>(EntityRelations.SecurityGroup_Employee);
         public virtual long CurrentWorkstationId { get => GetColumnValue<long>(CurrentWorkstationIdEntityColumn); set => SetColumnValue(CurrentWorkstationIdEntityColumn, value); }
         public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
         public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }

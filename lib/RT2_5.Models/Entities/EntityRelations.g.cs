@@ -62,6 +62,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation PurchaseOrder_WarehouseInvGroup = new EntityRelation("PurchaseOrder_WarehouseInvGroup", InvGroupDataRow.IdEntityColumn, PurchaseOrderDataRow.WarehouseInvGroupIdEntityColumn);
         public static readonly EntityRelation Receiving_Notification = new EntityRelation("Receiving_Notification", ReceivingDataRow.IdEntityColumn, NotificationDataRow.ReceivingIdEntityColumn);
         public static readonly EntityRelation Receiving_ReceivingDetail = new EntityRelation("Receiving_ReceivingDetail", ReceivingDataRow.IdEntityColumn, ReceivingDetailDataRow.ReceivingIdEntityColumn);
+        public static readonly EntityRelation SecurityGroup_Employee = new EntityRelation("SecurityGroup_Employee", SecurityGroupDataRow.GroupNameEntityColumn, EmployeeDataRow.SecurityGroupNameEntityColumn);
         public static readonly EntityRelation SecurityGroup_SecurityGroupPermission = new EntityRelation("SecurityGroup_SecurityGroupPermission", SecurityGroupDataRow.IdEntityColumn, SecurityGroupPermissionDataRow.SecurityGroupIdEntityColumn);
         public static readonly EntityRelation SerialNumber_TransactionDetail = new EntityRelation("SerialNumber_TransactionDetail", SerialNumberDataRow.IdEntityColumn, TransactionDetailDataRow.SerialNumberIdEntityColumn);
         public static readonly EntityRelation ServicedItem_WorkOrder = new EntityRelation("ServicedItem_WorkOrder", ServicedItemDataRow.IdEntityColumn, WorkOrderDataRow.ServicedItemIdEntityColumn);
