@@ -2254,10 +2254,10 @@ CREATE TABLE "procBeginQtyByDate" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procCurrentYearSalesTotal" (
     "Id" bigint PRIMARY KEY,
-    "TotalToday" text,
-    "TotalWtd" text,
-    "TotalMtd" text,
-    "TotalYtd" text
+    "TotalToday" numeric,
+    "TotalWtd" numeric,
+    "TotalMtd" numeric,
+    "TotalYtd" numeric
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
