@@ -1775,9 +1775,16 @@ CREATE TABLE "ShopifyAdminAccount" (
     "AdminApiAccessToken" text
 );
 
+CREATE TABLE "ShopifyOrder" (
+    "Id" bigserial PRIMARY KEY,
+    "ShopifyStoreId" bigint
+);
+
 CREATE TABLE "ShopifyStore" (
     "Id" bigserial PRIMARY KEY,
-    "ShopifyAdminAccount" text
+    "ShopifyAdminAccount" bigint,
+    "StoreName" text,
+    "StoreURL" text
 );
 
 CREATE TABLE "ShopifyVariant" (

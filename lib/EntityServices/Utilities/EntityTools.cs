@@ -227,6 +227,13 @@ namespace EntityServices.Utilities
         public static EntityList<ShopifyAdminAccount> GetShopifyAdminAccounts(PersistenceManager pm, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
             Find<ShopifyAdminAccount>(pm, strategy, log, info?.LoggingLevel);
 
+        public static EntityList<ShopifyStore> GetShopifyStoresByAdminId(PersistenceManager pm, QueryStrategy strategy, long adminId, ILoggingService log, string level) =>
+            Find<ShopifyStore>(pm, strategy, log, level, ("ShopifyAdminAccount", adminId));
+
+        // A store's newest orders, at most pageSize of them.
+        public static List<ShopifyOrder> GetShopifyOrdersPaged(PersistenceManager pm, QueryStrategy strategy, int pageSize, ILoggingService log, string level, long storeId) =>
+            Find<ShopifyOrder>(pm, strategy, log, level, ("ShopifyStoreId", storeId)).OrderByDescending(o => o.Id).Take(pageSize).ToList();
+
         public static InvGroupCategoryTaxRule GetInvGroupCategoryTaxRule(PersistenceManager pm, QueryStrategy strategy, long companyCode, long invGroupId, string categoryCode) =>
             First<InvGroupCategoryTaxRule>(pm, strategy, null, null, ("CompanyCode", companyCode), ("InvGroupId", invGroupId), ("CategoryCode", categoryCode));
 
