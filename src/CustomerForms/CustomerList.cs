@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using EntityServices.Services;
+using EntityServices.Utilities;
 using System;
 using System.Windows.Forms;
 
@@ -8,6 +9,12 @@ namespace HeadOffice2_5.CustomerForms
     public partial class CustomerList : XtraUserControl
     {
         public event MainMessagePumpEvent SendMessage = delegate { };
+
+        public void SaveEmployeeLayout()
+        {
+            LayoutsManager.SaveCustomLayout(GlobalPM.Instance.PersistenceManager, gvCustomers, gvCustomers.Name,
+                GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+        }
 
         public CustomerList()
         {

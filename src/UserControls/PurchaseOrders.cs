@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using EntityServices.Services;
+using EntityServices.Utilities;
 using RT2_5.Models;
 using System;
 using System.Windows.Forms;
@@ -9,6 +10,12 @@ namespace HeadOffice2_5.UserControls
     public partial class PurchaseOrders : XtraUserControl
     {
         public event MainMessagePumpEvent SendMessage = delegate { };
+
+        public void SaveEmployeeLayout()
+        {
+            LayoutsManager.SaveCustomLayout(GlobalPM.Instance.PersistenceManager, gvPurchaseOrders, gvPurchaseOrders.Name,
+                GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+        }
 
         public PurchaseOrders()
         {

@@ -14,6 +14,7 @@ namespace HeadOffice2_5.UserControls
     public partial class ReportingBaseUserControl : DevExpress.XtraEditors.XtraUserControl
     {
         private IContainer components = null;
+        public event MainMessagePumpEvent SendMessage = delegate { };
 
         private void ShowReportForm(Func<Form> create, string reportName)
         {

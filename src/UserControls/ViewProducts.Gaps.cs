@@ -4,6 +4,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using EntityServices.Services;
+using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using HeadOffice2_5.ProductCreation;
 using HeadOffice2_5.Reports.Forms;
@@ -22,6 +23,20 @@ namespace HeadOffice2_5.UserControls
     public partial class ViewProducts : DevExpress.XtraEditors.XtraUserControl
     {
         public event ProductSelected ProductSelected;
+        public event MainMessagePumpEvent SendMessage = delegate { };
+
+        public void SaveEmployeeLayout()
+        {
+            LayoutsManager.SaveCustomLayout(GlobalPM.Instance.PersistenceManager, gvProducts, gvProducts.Name,
+                GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+        }
+
+        // Stops the refresh timer and the paged product fetch before the screen goes.
+        public void KillProcesses()
+        {
+            syncInterval.Stop();
+            if (bgwPagedProductGet.IsBusy) bgwPagedProductGet.CancelAsync();
+        }
 
         private List<ProductViewModel> _productVMs = new List<ProductViewModel>();
         private List<ProductViewModel> _priceEditVMs = new List<ProductViewModel>();
