@@ -81,7 +81,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                     };
                     entitiesToSave.Add(InvStoreQtyAudit.Create(g.PersistenceManager, auditParams, LoggingService.Instance, g.LoggingLevel));
 
-                    row.StoreQty.StoreQuantity = row.CountedQty;
+                    row.StoreQty.StoreQuantity = (int)row.CountedQty;
                     row.StoreQty.ModifyDate = DateTime.Now;
                     entitiesToSave.Add(row.StoreQty);
                 }
