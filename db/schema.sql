@@ -646,7 +646,7 @@ CREATE TABLE "Employee" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
     "UserName" text,
-    "SecurityGroup" text,
+    "SecurityGroupName" text,
     "CurrentWorkstationId" bigint,
     "FirstName" text,
     "LastName" text,
@@ -1775,9 +1775,16 @@ CREATE TABLE "ShopifyAdminAccount" (
     "AdminApiAccessToken" text
 );
 
+CREATE TABLE "ShopifyOrder" (
+    "Id" bigserial PRIMARY KEY,
+    "ShopifyStoreId" bigint
+);
+
 CREATE TABLE "ShopifyStore" (
     "Id" bigserial PRIMARY KEY,
-    "ShopifyAdminAccount" text
+    "ShopifyAdminAccount" bigint,
+    "StoreName" text,
+    "StoreURL" text
 );
 
 CREATE TABLE "ShopifyVariant" (
@@ -2254,10 +2261,10 @@ CREATE TABLE "procBeginQtyByDate" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procCurrentYearSalesTotal" (
     "Id" bigint PRIMARY KEY,
-    "TotalToday" text,
-    "TotalWtd" text,
-    "TotalMtd" text,
-    "TotalYtd" text
+    "TotalToday" numeric,
+    "TotalWtd" numeric,
+    "TotalMtd" numeric,
+    "TotalYtd" numeric
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
