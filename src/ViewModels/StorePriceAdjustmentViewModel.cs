@@ -22,16 +22,16 @@ namespace HeadOffice2_5.ViewModels
         /// given, with no check on them, and no price is worked out here.
         /// </summary>
         public StorePriceAdjustmentViewModel(EntityServices.ViewModels.InvStoreQtyViewModel invStoreQty, string modifier, decimal modifierValue, 
-            bool round, string roundDirection, decimal roundTo, decimal origStorePrice, decimal enteredValue, string operatorValue, bool isPercent)
+            bool round, string roundDirection, decimal roundAmount, decimal originalStorePrice, decimal enteredValue, string operatorValue, bool isPercent)
             :base(invStoreQty)
         {
             this.ModifierField = modifier;
             this.ModifierValue = modifierValue;
             this.EnteredValue = enteredValue;
             this.Round = round;
-            this.RoundTo = roundTo;
+            this.RoundTo = roundAmount;
             this.RoundDirection = roundDirection;
-            this.OriginalStorePrice = origStorePrice;
+            this.OriginalStorePrice = originalStorePrice;
             this.Operator = operatorValue;
             this.IsPercent = isPercent;
             // UseStorePrice is copied across from the wrapped row as well, since the adjustment
