@@ -11,7 +11,6 @@ namespace HeadOffice2_5.ViewModels
 {
     public class CatalogPriceChangeWizardViewModel : BaseViewModel
     {
-        public bool Selected { get; set; }
         private ObservableCollection<GeneralLookupViewModel> _availableFields;
         private GeneralLookupViewModel _selectedField;
         private ObservableCollection<GeneralLookupViewModel> _baseFields;

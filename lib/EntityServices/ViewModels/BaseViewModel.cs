@@ -4,12 +4,14 @@ using System.Runtime.CompilerServices;
 
 namespace EntityServices.ViewModels
 {
-    // Base of the view models: change notification for the screens' bindings, values kept by property name.
+    // Base of the view models: change notification for the screens' bindings, values kept by property name, and the row's check-box selection that the grids bind.
     public class BaseViewModel : INotifyPropertyChanged
     {
         private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        public bool Selected { get => Get<bool>(); set => Set(value); }
 
         public void NotifyPropertyChanged(string propertyName)
         {
