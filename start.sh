@@ -19,4 +19,8 @@ mono stubs/QuickBooksServer/bin/Debug/net48/QuickBooksServer.exe 8741 &
 mono stubs/ShopifyServer/bin/Debug/net48/ShopifyServer.exe 8742 &
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 cd src/bin/Debug/net48
+if [ ! -f HeadOffice2_5.exe ]; then
+  echo "HeadOffice2_5.exe is not built yet: MainView and Program.cs still wait in the \"not compiling yet\" group (README)." >&2
+  exit 1
+fi
 if [ -n "${DISPLAY:-}" ]; then mono HeadOffice2_5.exe; else xvfb-run -a mono HeadOffice2_5.exe; fi
