@@ -30,6 +30,7 @@ using EntityServices;
 using EntityServices.Models;
 using EntityServices.Services;
 using EntityServices.Utilities;
+using RT2_5.Models.Extensions;
 using HeadOffice2_5.Services;
 using DevExpress.XtraNavBar;
 

@@ -38,20 +38,5 @@ namespace IdeaBlade.Persistence
         {
             for (var n = 0; n < count; n++) RemoveAt(index);
         }
-
-        public void AddSafe(T item)
-        {
-            if (item != null && !Contains(item)) Add(item);
-        }
-
-        public IEnumerable<List<T>> Batch(int size)
-        {
-            for (var i = 0; i < Count; i += size)
-            {
-                var batch = new List<T>(size);
-                for (var j = i; j < Count && j < i + size; j++) batch.Add(this[j]);
-                yield return batch;
-            }
-        }
     }
 }
