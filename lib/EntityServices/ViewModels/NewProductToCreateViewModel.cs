@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -8,13 +9,14 @@ namespace EntityServices.ViewModels
         public bool AllowPriceChange { get => Get<bool>(); set => Set(value); }
         public bool AllowPriceLevels { get => Get<bool>(); set => Set(value); }
         public bool ApplyRestockingFee { get => Get<bool>(); set => Set(value); }
+        public string Brand { get => Get<string>(); set => Set(value); }
         public long? BrandId { get => Get<long?>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
-        public string CategoryId { get => Get<string>(); set => Set(value); }
+        public long CategoryId { get => Get<long>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public string ColorShortName { get => Get<string>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
-        public string DepartmentId { get => Get<string>(); set => Set(value); }
+        public long DepartmentId { get => Get<long>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public string Description2 { get => Get<string>(); set => Set(value); }
         public string Description3 { get => Get<string>(); set => Set(value); }
@@ -45,6 +47,7 @@ namespace EntityServices.ViewModels
         public bool NonInventoryItem { get => Get<bool>(); set => Set(value); }
         public bool NonReturnable { get => Get<bool>(); set => Set(value); }
         public decimal Price { get => Get<decimal>(); set => Set(value); }
+        public ObservableCollection<PriceLevelFormulaViewModel> PriceLeveFormulas { get => GetList<ObservableCollection<PriceLevelFormulaViewModel>>(); set => Set(value); }
         public long ProductStatusId { get => Get<long>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
@@ -56,7 +59,7 @@ namespace EntityServices.ViewModels
         public List<ProductAttributeCombinationViewModel> SkuProductAttributeCombinations { get => GetList<List<ProductAttributeCombinationViewModel>>(); set => Set(value); }
         public string SoldAs { get => Get<string>(); set => Set(value); }
         public string SubCategory { get => Get<string>(); set => Set(value); }
-        public string SubCategoryId { get => Get<string>(); set => Set(value); }
+        public long SubCategoryId { get => Get<long>(); set => Set(value); }
         public bool SupplementalTaxRequired { get => Get<bool>(); set => Set(value); }
         public string UDF1 { get => Get<string>(); set => Set(value); }
         public string UDF2 { get => Get<string>(); set => Set(value); }

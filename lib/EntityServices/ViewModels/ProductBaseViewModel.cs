@@ -227,16 +227,26 @@ namespace EntityServices.ViewModels
         {
             Sku = viewProductMinimal.Sku;
         }
+        public bool AgeValidated { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnNormPo { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnSales { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnSalesOrder { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnSalesPo { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnServiceOrder { get => Get<bool>(); set => Set(value); }
+        public bool AllowOnTransfer { get => Get<bool>(); set => Set(value); }
         public bool AllowPriceChange { get => Get<bool>(); set => Set(value); }
         public bool AllowPriceLevels { get => Get<bool>(); set => Set(value); }
         public bool ApplyRestockingFee { get => Get<bool>(); set => Set(value); }
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public string Brand { get => Get<string>(); set => Set(value); }
         public long? BrandId { get => Get<long?>(); set => Set(value); }
+        public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
         public long? CategoryCode { get => Get<long?>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
+        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
+        public long CreatedBy { get => Get<long>(); set => Set(value); }
         public int DefaultMax { get => Get<int>(); set => Set(value); }
         public int DefaultMin { get => Get<int>(); set => Set(value); }
         public int DefaultReturnType { get => Get<int>(); set => Set(value); }
@@ -246,25 +256,40 @@ namespace EntityServices.ViewModels
         public string Description2 { get => Get<string>(); set => Set(value); }
         public string Description3 { get => Get<string>(); set => Set(value); }
         public string Description4 { get => Get<string>(); set => Set(value); }
+        public string Dimensions { get => Get<string>(); set => Set(value); }
+        public bool EnableSN { get => Get<bool>(); set => Set(value); }
         public bool EnforceSN { get => Get<bool>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
+        public decimal InitialPrice { get => Get<decimal>(); set => Set(value); }
         public string InternalNotes { get => Get<string>(); set => Set(value); }
         public bool IsAgeRestricted { get => Get<bool>(); set => Set(value); }
+        public bool IsArPayment { get => Get<bool>(); set => Set(value); }
+        public bool IsCaseProduct { get => Get<bool>(); set => Set(value); }
+        public bool IsFlashItem { get => Get<bool>(); set => Set(value); }
         public bool IsFood { get => Get<bool>(); set => Set(value); }
+        public bool IsGiftCard { get => Get<bool>(); set => Set(value); }
+        public bool IsLabor { get => Get<bool>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
         public bool IsNonDiscount { get => Get<bool>(); set => Set(value); }
         public bool IsNonInventory { get => Get<bool>(); set => Set(value); }
         public bool IsNonReturnable { get => Get<bool>(); set => Set(value); }
         public bool IsStyleItem { get => Get<bool>(); set => Set(value); }
         public bool IsTaxable { get => Get<bool>(); set => Set(value); }
         public bool IsTobacco { get => Get<bool>(); set => Set(value); }
+        public bool IsUOM { get => Get<bool>(); set => Set(value); }
         public bool IsVariablePrice { get => Get<bool>(); set => Set(value); }
         public bool IsWebFeatured { get => Get<bool>(); set => Set(value); }
         public bool IsWebItem { get => Get<bool>(); set => Set(value); }
         public bool IsWebPublished { get => Get<bool>(); set => Set(value); }
         public string ItemDimensions { get => Get<string>(); set => Set(value); }
         public decimal ItemWeight { get => Get<decimal>(); set => Set(value); }
+        public long? LabelLayoutId { get => Get<long?>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public decimal LastPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal MarkupCost { get => Get<decimal>(); set => Set(value); }
+        public decimal MarkupCostMaintain { get => Get<decimal>(); set => Set(value); }
+        public decimal MarkupCostPercent { get => Get<decimal>(); set => Set(value); }
+        public long ModifiedBy { get => Get<long>(); set => Set(value); }
         public decimal MSRP { get => Get<decimal>(); set => Set(value); }
         public decimal Margin { get => Get<decimal>(); set => Set(value); }
         public string MfgPartNum { get => Get<string>(); set => Set(value); }
@@ -272,8 +297,11 @@ namespace EntityServices.ViewModels
         public int MinAgeRestriction { get => Get<int>(); set => Set(value); }
         public bool NonCommission { get => Get<bool>(); set => Set(value); }
         public string Notes { get => Get<string>(); set => Set(value); }
+        public decimal Orig_CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal? Orig_VendorCost { get => Get<decimal?>(); set => Set(value); }
         public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
         public decimal Price { get => Get<decimal>(); set => Set(value); }
+        public string PrimaryImage { get => Get<string>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
         public long? PrimaryVendorId { get => Get<long?>(); set => Set(value); }
         public string PrimaryVendorItemNum { get => Get<string>(); set => Set(value); }
@@ -290,11 +318,14 @@ namespace EntityServices.ViewModels
         public string Size2Description { get => Get<string>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public short SkuGenerationType { get => Get<short>(); set => Set(value); }
         public string SoldAs { get => Get<string>(); set => Set(value); }
         public decimal SpiffAmount { get => Get<decimal>(); set => Set(value); }
+        public long? SpiffEmployee { get => Get<long?>(); set => Set(value); }
         public string SubCategory { get => Get<string>(); set => Set(value); }
         public long? SubCategoryCode { get => Get<long?>(); set => Set(value); }
         public bool SupplementalTaxRequired { get => Get<bool>(); set => Set(value); }
+        public TaxRateViewModel TaxRate { get => Get<TaxRateViewModel>(); set => Set(value); }
         public string UDF1 { get => Get<string>(); set => Set(value); }
         public string UDF2 { get => Get<string>(); set => Set(value); }
         public string UDF3 { get => Get<string>(); set => Set(value); }
@@ -304,6 +335,7 @@ namespace EntityServices.ViewModels
         public string UDF7 { get => Get<string>(); set => Set(value); }
         public string UDF8 { get => Get<string>(); set => Set(value); }
         public decimal UomBaseQtyMultiplier { get => Get<decimal>(); set => Set(value); }
+        public bool UseInactive { get => Get<bool>(); set => Set(value); }
         public decimal VariableMaxPrice { get => Get<decimal>(); set => Set(value); }
         public decimal VariableMinPrice { get => Get<decimal>(); set => Set(value); }
         public string WeightUnit { get => Get<string>(); set => Set(value); }

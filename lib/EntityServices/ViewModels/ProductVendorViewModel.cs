@@ -7,17 +7,20 @@ namespace EntityServices.ViewModels
         public ProductVendorViewModel(viewProductVendorFullDetail viewProductVendorFullDetail)
         {
             ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
+            SkuExtended = viewProductVendorFullDetail.ProductSkuExtended;
         }
         public ProductVendorViewModel(viewProductVendorFullDetail viewProductVendorFullDetail, long invGroupId, string displayName)
         {
             ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
             InvGroupId = invGroupId;
             DisplayName = displayName;
+            SkuExtended = viewProductVendorFullDetail.ProductSkuExtended;
         }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public long ProductVendorId { get => Get<long>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
         public Vendor Vendor { get => Get<Vendor>(); set => Set(value); }
         public string VendorItemNum { get => Get<string>(); set => Set(value); }
     }

@@ -51,21 +51,8 @@ namespace EntityServices.ViewModels
             Sku = viewProductQuickInfo.Sku;
             SkuExtended = viewProductQuickInfo.SkuExtended;
         }
-        public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
-        public string Dimensions { get => Get<string>(); set => Set(value); }
-        public bool EnableSN { get => Get<bool>(); set => Set(value); }
-        public decimal InitialPrice { get => Get<decimal>(); set => Set(value); }
-        public bool IsCaseProduct { get => Get<bool>(); set => Set(value); }
-        public bool IsUOM { get => Get<bool>(); set => Set(value); }
-        public long? LabelLayoutId { get => Get<long?>(); set => Set(value); }
-        public decimal MarkupCost { get => Get<decimal>(); set => Set(value); }
-        public decimal MarkupCostMaintain { get => Get<decimal>(); set => Set(value); }
-        public decimal MarkupCostPercent { get => Get<decimal>(); set => Set(value); }
+        public int CompanyQty { get => Get<int>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
-        public decimal Orig_CatalogPrice { get => Get<decimal>(); set => Set(value); }
-        public decimal? Orig_VendorCost { get => Get<decimal?>(); set => Set(value); }
-        public string PrimaryImage { get => Get<string>(); set => Set(value); }
-        public short SkuGenerationType { get => Get<short>(); set => Set(value); }
         public decimal? VendorCost { get => Get<decimal?>(); set => Set(value); }
         public bool VendorCostHasChanged { get => Get<bool>(); set => Set(value); }
         public void Update(Product product)
