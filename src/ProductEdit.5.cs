@@ -5,6 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using HeadOffice2_5.ViewModels;
 using EntityServices.Services;
+using EntityServices.ViewModels;
 using EntityServices.Utilities;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
@@ -287,7 +288,7 @@ namespace HeadOffice2_5
                                     // ClientWins keeps the local values when the save refreshes
                                     // entities, so other unsaved edits held in the same manager
                                     // are saved along with this delete.
-                                    GlobalPM.Instance.SaveChanges(RefreshMode.ClientWins);
+                                    GlobalPM.Instance.SaveChanges();
                                 }
                             }
                             gvBarcodes.RefreshData();

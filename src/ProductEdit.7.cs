@@ -345,7 +345,7 @@ namespace HeadOffice2_5
 
             foreach (var pb in _productBarcodeEntities)
             {
-                _productBarcodes.Add(new ViewModels.ProductBarcodeViewModel(pb));
+                _productBarcodes.Add(new ProductBarcodeViewModel(pb));
             }
 
             GetGeneralLookupViewModels();

@@ -8,7 +8,7 @@ namespace EntityServices
     {
         public static string Timing(string label, TimeSpan elapsed) => $"{label}: {elapsed.TotalMilliseconds:0} ms";
 
-        public static string Timing(string label, ref Stopwatch sw, bool restart = true)
+        public static string Timing(this string label, ref Stopwatch sw, bool restart = true)
         {
             if (sw == null) sw = new Stopwatch();
             var line = Timing(label, sw.Elapsed);

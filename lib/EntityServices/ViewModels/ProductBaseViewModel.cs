@@ -298,7 +298,7 @@ namespace EntityServices.ViewModels
         public bool NonCommission { get => Get<bool>(); set => Set(value); }
         public string Notes { get => Get<string>(); set => Set(value); }
         public decimal Orig_CatalogPrice { get => Get<decimal>(); set => Set(value); }
-        public decimal? Orig_VendorCost { get => Get<decimal?>(); set => Set(value); }
+        public decimal Orig_VendorCost { get => Get<decimal>(); set => Set(value); }
         public decimal PreferredMargin { get => Get<decimal>(); set => Set(value); }
         public decimal Price { get => Get<decimal>(); set => Set(value); }
         public string PrimaryImage { get => Get<string>(); set => Set(value); }

@@ -53,7 +53,7 @@ namespace EntityServices.ViewModels
         }
         public int CompanyQty { get => Get<int>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
-        public decimal? VendorCost { get => Get<decimal?>(); set => Set(value); }
+        public decimal VendorCost { get => Get<decimal>(); set => Set(value); }
         public bool VendorCostHasChanged { get => Get<bool>(); set => Set(value); }
         public void Update(Product product)
         {
