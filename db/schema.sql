@@ -1206,7 +1206,8 @@ CREATE TABLE "ProductStatus" (
 );
 
 CREATE TABLE "ProductType" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "TypeName" text
 );
 
 CREATE TABLE "ProductVendor" (

@@ -68,7 +68,7 @@ namespace HeadOffice2_5.ProductCreation
             formula.Round = chkRound.Checked;
             var vm = new PriceLevelFormulaViewModel(formula, 0, _baseCost, _catalogPrice);
             formula.Delete();
-            vm.PriceLevelEnum = (string)cboPriceLevel.Properties.Items[cboPriceLevel.SelectedIndex];
+            vm.PriceLevelEnum = (PriceLevelEnum)(cboPriceLevel.SelectedIndex + 1);
             vm.BaseField = BaseField;
             vm.Operator = Operator;
             vm.Percent = spinPercent.Value;

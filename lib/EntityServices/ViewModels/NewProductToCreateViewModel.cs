@@ -70,8 +70,8 @@ namespace EntityServices.ViewModels
         public string UDF7 { get => Get<string>(); set => Set(value); }
         public string UDF8 { get => Get<string>(); set => Set(value); }
         public bool UseAlternateTaxRate { get => Get<bool>(); set => Set(value); }
-        public decimal? VariableMaxPrice { get => Get<decimal?>(); set => Set(value); }
-        public decimal? VariableMinPrice { get => Get<decimal?>(); set => Set(value); }
+        public decimal VariableMaxPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal VariableMinPrice { get => Get<decimal>(); set => Set(value); }
         public string VendorName { get => Get<string>(); set => Set(value); }
         public string VendorStyleGroup { get => Get<string>(); set => Set(value); }
         public decimal Weight { get => Get<decimal>(); set => Set(value); }

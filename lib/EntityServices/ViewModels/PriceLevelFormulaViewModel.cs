@@ -17,7 +17,7 @@ namespace EntityServices.ViewModels
         public bool DeleteMe { get => Get<bool>(); set => Set(value); }
         public EntityServices.Enums.OperatorEnum Operator { get => Get<EntityServices.Enums.OperatorEnum>(); set => Set(value); }
         public decimal Percent { get => Get<decimal>(); set => Set(value); }
-        public string PriceLevelEnum { get => Get<string>(); set => Set(value); }
+        public EntityServices.Enums.PriceLevelEnum PriceLevelEnum { get => Get<EntityServices.Enums.PriceLevelEnum>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public bool Round { get => Get<bool>(); set => Set(value); }
         public decimal RoundTo { get => Get<decimal>(); set => Set(value); }

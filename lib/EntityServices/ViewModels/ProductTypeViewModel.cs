@@ -8,6 +8,7 @@ namespace EntityServices.ViewModels
         public ProductTypeViewModel(ProductType productType)
         {
             Id = productType.Id;
+            TypeName = productType.TypeName;
         }
         public ProductTypeViewModel(procGetGeneralLookup procGetGeneralLookup)
         {

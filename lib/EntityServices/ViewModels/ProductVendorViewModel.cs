@@ -8,6 +8,18 @@ namespace EntityServices.ViewModels
         {
             ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
             SkuExtended = viewProductVendorFullDetail.ProductSkuExtended;
+            Cost = viewProductVendorFullDetail.ProductVendorCost;
+            VendorItemNum = viewProductVendorFullDetail.ProductVendorVendorItemNum;
+        }
+        public ProductVendorViewModel(ProductVendor productVendor, long invGroupId, string displayName)
+        {
+            ProductVendorId = productVendor.Id;
+            SkuExtended = productVendor.ProductSkuExtended;
+            Cost = productVendor.Cost;
+            Vendor = productVendor.Vendor;
+            VendorItemNum = productVendor.VendorItemNum;
+            InvGroupId = invGroupId;
+            DisplayName = displayName;
         }
         public ProductVendorViewModel(viewProductVendorFullDetail viewProductVendorFullDetail, long invGroupId, string displayName)
         {

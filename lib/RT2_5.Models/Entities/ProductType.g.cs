@@ -8,7 +8,9 @@ namespace RT2_5.Models
     {
         protected ProductTypeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ProductType), "Id", typeof(long), true, true);
+        public static readonly EntityColumn TypeNameEntityColumn = new EntityColumn(typeof(ProductType), "TypeName", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual string TypeName { get => GetColumnValue<string>(TypeNameEntityColumn); set => SetColumnValue(TypeNameEntityColumn, value); }
     }
 
     public partial class ProductType : ProductTypeDataRow

@@ -1,4 +1,4 @@
-// RT_CoreUi's brand and vendor editors: a brand's name, a vendor's name and contact details; Save saves and hands the entity back.
+// RT_CoreUi's brand, product type and vendor editors: a brand's or type's name, a vendor's name and contact details; Save saves and hands the entity back.
 using DevExpress.XtraEditors;
 using EntityServices.Models;
 using EntityServices.Services;
@@ -36,6 +36,31 @@ namespace RT_CoreUi.Forms.ProductForms
                 ResultingBrand = Brand.Create(Pm, text, formParams.ExCoreInfo?.CompanyCode ?? 0, formParams.ExCoreInfo?.Employee?.Id ?? 0, formParams.LoggingService);
             else ResultingBrand.DisplayName = text;
             return ResultingBrand;
+        }
+    }
+
+    public class AddOrUpdateProductType : EntityEditForm
+    {
+        readonly TextEdit name;
+
+        public AddOrUpdateProductType(PersistenceManager pm, RtCoreFormParams formParams) : base("Add Product Type", pm, formParams.LoggingService, formParams.ExCoreInfo)
+        {
+            Size = new System.Drawing.Size(380, 140);
+            name = Field("Name", null);
+        }
+
+        public ProductType ResultingProductType { get; private set; }
+
+        protected override Entity Apply()
+        {
+            if (name.Text.Trim().Length == 0) { XtraMessageBox.Show("A product type needs a name."); return null; }
+            if (ResultingProductType == null)
+            {
+                ResultingProductType = Pm.CreateEntity<ProductType>();
+                Pm.AddEntity(ResultingProductType);
+            }
+            ResultingProductType.TypeName = name.Text.Trim();
+            return ResultingProductType;
         }
     }
 
