@@ -37,7 +37,7 @@ namespace HeadOffice2_5.Transfers
         {
             if (gvTransfers.GetFocusedRow() is Transfer transfer)
             {
-                using (var edit = new TransferEdit(transfer, new TransferViewModel(transfer, null)))
+                using (var edit = new TransferEdit(transfer, new TransferViewModel(transfer, null, true)))
                 {
                     edit.IconOptions.Icon = _icon;
                     if (edit.ShowDialog() == DialogResult.OK)

@@ -18,7 +18,7 @@ namespace EntityServices.ViewModels
         public string Barcode { get => Get<string>(); set => Set(value); }
         public string CompanyName { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
-        public int LabelCount { get => Get<int>(); set => Set(value); }
+        public decimal LabelCount { get => Get<decimal>(); set => Set(value); }
         public decimal Price { get => Get<decimal>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public string ReceiptDispName { get => Get<string>(); set => Set(value); }
