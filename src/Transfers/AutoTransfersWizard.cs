@@ -239,7 +239,7 @@ namespace HeadOffice2_5.Transfers
             using (viewInvGroupDetailsService svc = new viewInvGroupDetailsService())
             {
                 viewInvGroupDetailsSearchDTO dto = new viewInvGroupDetailsSearchDTO(GlobalPM.Instance.CompanyCode);
-                EntityManager pm = GlobalPM.Instance.PersistenceManager;
+                var pm = GlobalPM.Instance.PersistenceManager;
                 var lstdata = svc.SearchBy(pm, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                 foreach (viewInvGroupDetails ed in lstdata)
                 {
@@ -311,7 +311,7 @@ namespace HeadOffice2_5.Transfers
                         invIdList) {
                         AllowOnTransfer = true,
                     };
-                    EntityManager pm = GlobalPM.Instance.PersistenceManager;
+                    var pm = GlobalPM.Instance.PersistenceManager;
                     var lstdata = svc.SearchBy(pm, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                     foreach (viewInvStoreQty ed in lstdata)
                     {
@@ -397,7 +397,7 @@ namespace HeadOffice2_5.Transfers
                         default:
                             break;
                     }
-                    EntityManager pm = GlobalPM.Instance.PersistenceManager;
+                    var pm = GlobalPM.Instance.PersistenceManager;
                     var lstdata = svc.SearchBy(pm, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                     foreach (viewInvStoreQty ed in lstdata)
                     {

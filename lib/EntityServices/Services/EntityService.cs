@@ -105,6 +105,23 @@ namespace EntityServices.Services
         public EntityList<T> getByIdListAndInvGroupId(PersistenceManager pm, IEnumerable<long> productIds, long invGroupId, ILoggingService log, QueryStrategy strategy, string level) =>
             GetByProductIdListStore(pm, productIds, invGroupId, log, strategy, level);
 
+        // The same read, tried again up to attemptCount times while the database fails.
+        public EntityList<T> getByIdListAndInvGroupId(PersistenceManager pm, IEnumerable<long> productIds, long invGroupId, ILoggingService log, QueryStrategy strategy, string level, int attemptCount)
+        {
+            for (var attempt = 1; ; attempt++)
+            {
+                try
+                {
+                    return Utilities.EntityTools.Query<T>(pm, strategy, ("ProductId", productIds), ("InvGroupId", invGroupId));
+                }
+                catch (Exception ex)
+                {
+                    log?.LogException(ex, level);
+                    if (attempt >= attemptCount) return new EntityList<T>();
+                }
+            }
+        }
+
         public EntityList<T> GetByProductIdAndVendorList(PersistenceManager pm, long vendorId, IEnumerable<long> productIds, ILoggingService log, QueryStrategy strategy, string level) =>
             Where(pm, log, strategy, level, ("VendorId", vendorId), ("ProductId", productIds));
 

@@ -94,8 +94,8 @@ namespace EntityServices.ViewModels
         public string Color { get => Get<string>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
-        public int FillToMaxQty { get => Get<int>(); set => Set(value); }
-        public int FillToMinQty { get => Get<int>(); set => Set(value); }
+        public int? FillToMaxQty { get => Get<int?>(); set => Set(value); }
+        public int? FillToMinQty { get => Get<int?>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
