@@ -547,7 +547,7 @@ CREATE TABLE "Customer" (
     "InvGroupIdCreate" bigint,
     "StoreCredit" numeric(19,4),
     "RtLoyaltyPointsBalance" numeric(19,4),
-    "RtLoyaltyPointsEarned" text,
+    "RtLoyaltyPointsEarned" numeric(19,4),
     "RtLoyaltyEnabled" boolean,
     "WebId" bigint,
     "ARLimit" numeric(19,4),
@@ -809,6 +809,17 @@ CREATE TABLE "InvStoreQtyAudit" (
     "CreatedBy" bigint,
     "ReasonId" bigint,
     "DocType" text
+);
+
+CREATE TABLE "LoyaltyAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "CustomerCode" bigint,
+    "AuditType" text,
+    "PointsBefore" numeric(19,4),
+    "PointsChanged" numeric(19,4),
+    "PointsAfter" numeric(19,4),
+    "EmployeeId" bigint,
+    "TransactionId" bigint
 );
 
 CREATE TABLE "Material" (
@@ -1391,8 +1402,9 @@ CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
     "QuickBookId" integer,
     "ModifyDate" timestamp,
-    "RtCustomerCode" text,
+    "RtCustomerCode" bigint,
     "CustomerCode" text,
+    "CustomerDId" text,
     "CustomerId" bigint,
     "CustomerCompany" text,
     "Phone" text,
@@ -1512,7 +1524,7 @@ CREATE TABLE "QB_VendorMaster" (
     "PostalCode" text,
     "VendorId" bigint,
     "CreateDate" timestamp,
-    "QuickBookId" text,
+    "QuickBookId" integer,
     "CompanyCode" bigint
 );
 
@@ -2081,7 +2093,8 @@ CREATE TABLE "TransactionShippingDetail" (
 
 CREATE TABLE "TransactionType" (
     "Id" bigserial PRIMARY KEY,
-    "ReceiptTitleText" text
+    "ReceiptTitleText" text,
+    "Display" text
 );
 
 CREATE TABLE "Transfer" (
@@ -3908,7 +3921,7 @@ CREATE TABLE "QB_ItemMaster" (
     "CompanyCode" bigint,
     "Name" text,
     "ItemType" text,
-    "Active" text
+    "Active" boolean
 );
 
 CREATE TABLE "SerialNumberAudit" (

@@ -105,6 +105,8 @@ namespace QBCls.Models
     {
         public int ID { get; set; }
         public string RealmId { get; set; }
+        public string clientId { get; set; }
+        public string clientSecret { get; set; }
         public string QBToken { get; set; }
         public string QBRefreshToken { get; set; }
         public string Path { get; set; }

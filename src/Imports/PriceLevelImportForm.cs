@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using EntityServices.Services;
+using EntityServices.Enums;
 using EntityServices.Utilities;
 using HeadOffice2_5.Imports.Models;
 using IdeaBlade.Persistence;

@@ -19,7 +19,6 @@ using System.Windows.Forms;
 using DataAccess_DTO = EntityServices.DTO;
 using Entities = RT2_5.Models;
 using Models = HeadOffice2_5.Imports.Models;
-using Services = EntityServices.Services;
 using ViewModels = EntityServices.ViewModels;
 using Utils = EntityServices.Utilities;
 using DevExpress.XtraEditors.Repository;
@@ -33,6 +32,8 @@ using CustomerViewModel = HeadOffice2_5.ViewModels.CustomerViewModel;
 
 namespace HeadOffice2_5.Imports
 {
+    using Services = EntityServices.Services;
+
     /// <summary>
     /// Back-office form that previews a receipt export file and imports it as sales transactions on
     /// a background worker. A receipt's rows are grouped by receipt number, and the first row of

@@ -447,7 +447,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 // "StoreSum_42" before cleaning. It is looked up among journals already on the
                 // remote side, so an entry that exists there but not locally is linked instead of
                 // pushed again.
-                var refnumber = HelperClass.clsCommon.RemoveSpecialCharacters(string.Format("StoreSum_{0}", dr.PkId), "REFNUMBER");
+                var refnumber = clsCommon.RemoveSpecialCharacters(string.Format("StoreSum_{0}", dr.PkId), "REFNUMBER");
                 if (_journals.TryGetValue(refnumber, out XmlNode node))
                 {
                     // Missing Id or SyncToken elements become empty strings. An empty SyncToken

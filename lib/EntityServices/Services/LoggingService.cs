@@ -82,7 +82,7 @@ namespace EntityServices.Services
             string subject, string body, string apiKey, string listId) => LogException(ex, loggingLevel, companyName, workstationName, userName, sendAlert, subject, body, apiKey, listId);
 
         public void LogException(Exception ex, string loggingLevel, string companyName, string workstationName, string userName, bool sendAlert,
-            string subject, string body, string apiKey, string listId = "", [CallerMemberName] string methodName = "") =>
+            string subject = "", string body = "", string apiKey = "", string listId = "", [CallerMemberName] string methodName = "") =>
             LogException(ex, null, false, $"{methodName} {subject} [company {companyName} workstation {workstationName} user {userName}] {body}".Trim());
         public void LogTrace(string message, string loggingLevel) => LogTrace(message, null, loggingLevel);
 

@@ -53,7 +53,7 @@ namespace EntityServices.ViewModels
         public int PriceLevel { get => Get<int>(); set => Set(value); }
         public bool RtLoyaltyEnabled { get => Get<bool>(); set => Set(value); }
         public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
-        public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
+        public decimal RtLoyaltyPointsEarned { get => Get<decimal>(); set => Set(value); }
         public string RtLoyaltyPointsRedeemed { get => Get<string>(); set => Set(value); }
         public string StoreCredit { get => Get<string>(); set => Set(value); }
         public string Suffix { get => Get<string>(); set => Set(value); }

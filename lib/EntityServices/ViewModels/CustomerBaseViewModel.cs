@@ -69,7 +69,7 @@ namespace EntityServices.ViewModels
         public string Phone { get => Get<string>(); set => Set(value); }
         public bool RtLoyaltyEnabled { get => Get<bool>(); set => Set(value); }
         public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
-        public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
+        public decimal RtLoyaltyPointsEarned { get => Get<decimal>(); set => Set(value); }
         public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
     }
 }

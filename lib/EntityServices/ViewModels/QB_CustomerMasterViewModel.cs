@@ -7,6 +7,7 @@ namespace EntityServices.ViewModels
         public QB_CustomerMasterViewModel(QB_CustomerMaster qBCustomerMaster)
         {
             CompanyName = qBCustomerMaster.CompanyName;
+            CustomerDId = qBCustomerMaster.CustomerDId;
             DisplayName = qBCustomerMaster.DisplayName;
             FamilyName = qBCustomerMaster.FamilyName;
             GivenName = qBCustomerMaster.GivenName;
@@ -18,6 +19,7 @@ namespace EntityServices.ViewModels
             RtCustomerCode = qBCustomerMaster.RtCustomerCode;
         }
         public string CompanyName { get => Get<string>(); set => Set(value); }
+        public string CustomerDId { get => Get<string>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public string FamilyName { get => Get<string>(); set => Set(value); }
         public string GivenName { get => Get<string>(); set => Set(value); }
@@ -26,6 +28,6 @@ namespace EntityServices.ViewModels
         public string PrimaryEmailAddr { get => Get<string>(); set => Set(value); }
         public string PrimaryPhone { get => Get<string>(); set => Set(value); }
         public int? QuickBookId { get => Get<int?>(); set => Set(value); }
-        public string RtCustomerCode { get => Get<string>(); set => Set(value); }
+        public long? RtCustomerCode { get => Get<long?>(); set => Set(value); }
     }
 }

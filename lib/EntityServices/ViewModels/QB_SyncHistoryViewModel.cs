@@ -6,10 +6,11 @@ namespace EntityServices.ViewModels
     {
         public QB_SyncHistoryViewModel(QB_SyncHistory qBSyncHistory)
         {
+            PkId = qBSyncHistory.PkId;
             TxnID = qBSyncHistory.TxnID;
             Type = qBSyncHistory.Type;
         }
-        public object[] PkId { get => Get<object[]>(); set => Set(value); }
+        public string PkId { get => Get<string>(); set => Set(value); }
         public string TxnID { get => Get<string>(); set => Set(value); }
         public string Type { get => Get<string>(); set => Set(value); }
     }

@@ -12,6 +12,6 @@ namespace EntityServices.ViewModels
         public string CustomerDId { get => Get<string>(); set => Set(value); }
         public string DisplayNameCompare { get => Get<string>(); set => Set(value); }
         public string GivenNameCompare { get => Get<string>(); set => Set(value); }
-        public string QuickBookId { get => Get<string>(); set => Set(value); }
+        public int QuickBookId { get => Get<int>(); set => Set(value); }
     }
 }

@@ -4,7 +4,7 @@ namespace EntityServices.ViewModels
 {
     public class RtCustomerMappingViewModel : BaseViewModel
     {
-        public RtCustomerMappingViewModel(Customer customer, bool selected)
+        public RtCustomerMappingViewModel(Customer customer, bool selected = false)
         {
             CustomerCode = customer.CustomerCode;
             CustomerCompany = customer.CustomerCompany;

@@ -23,9 +23,9 @@ namespace EntityServices.ViewModels
         public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArSalesOrder viewQuickBooksCustomerArSalesOrder)
         {
         }
-        public int? ArCharges { get => Get<int?>(); set => Set(value); }
+        public decimal? ArCharges { get => Get<decimal?>(); set => Set(value); }
         public string ArInvoiceBlob { get => Get<string>(); set => Set(value); }
-        public int ArPayments { get => Get<int>(); set => Set(value); }
+        public decimal? ArPayments { get => Get<decimal?>(); set => Set(value); }
         public string CompanyName { get => Get<string>(); set => Set(value); }
         public string CustomerAddress1 { get => Get<string>(); set => Set(value); }
         public string CustomerAddress2 { get => Get<string>(); set => Set(value); }

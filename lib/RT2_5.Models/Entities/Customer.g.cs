@@ -28,7 +28,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn InvGroupIdCreateEntityColumn = new EntityColumn(typeof(Customer), "InvGroupIdCreate", typeof(long));
         public static readonly EntityColumn StoreCreditEntityColumn = new EntityColumn(typeof(Customer), "StoreCredit", typeof(decimal?));
         public static readonly EntityColumn RtLoyaltyPointsBalanceEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsBalance", typeof(decimal));
-        public static readonly EntityColumn RtLoyaltyPointsEarnedEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsEarned", typeof(string));
+        public static readonly EntityColumn RtLoyaltyPointsEarnedEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyPointsEarned", typeof(decimal));
         public static readonly EntityColumn RtLoyaltyEnabledEntityColumn = new EntityColumn(typeof(Customer), "RtLoyaltyEnabled", typeof(bool));
         public static readonly EntityColumn WebIdEntityColumn = new EntityColumn(typeof(Customer), "WebId", typeof(long));
         public static readonly EntityColumn ARLimitEntityColumn = new EntityColumn(typeof(Customer), "ARLimit", typeof(decimal));
@@ -56,7 +56,7 @@ namespace RT2_5.Models
         public virtual long InvGroupIdCreate { get => GetColumnValue<long>(InvGroupIdCreateEntityColumn); set => SetColumnValue(InvGroupIdCreateEntityColumn, value); }
         public virtual decimal? StoreCredit { get => GetColumnValue<decimal?>(StoreCreditEntityColumn); set => SetColumnValue(StoreCreditEntityColumn, value); }
         public virtual decimal RtLoyaltyPointsBalance { get => GetColumnValue<decimal>(RtLoyaltyPointsBalanceEntityColumn); set => SetColumnValue(RtLoyaltyPointsBalanceEntityColumn, value); }
-        public virtual string RtLoyaltyPointsEarned { get => GetColumnValue<string>(RtLoyaltyPointsEarnedEntityColumn); set => SetColumnValue(RtLoyaltyPointsEarnedEntityColumn, value); }
+        public virtual decimal RtLoyaltyPointsEarned { get => GetColumnValue<decimal>(RtLoyaltyPointsEarnedEntityColumn); set => SetColumnValue(RtLoyaltyPointsEarnedEntityColumn, value); }
         public virtual bool RtLoyaltyEnabled { get => GetColumnValue<bool>(RtLoyaltyEnabledEntityColumn); set => SetColumnValue(RtLoyaltyEnabledEntityColumn, value); }
         public virtual long WebId { get => GetColumnValue<long>(WebIdEntityColumn); set => SetColumnValue(WebIdEntityColumn, value); }
         public virtual decimal ARLimit { get => GetColumnValue<decimal>(ARLimitEntityColumn); set => SetColumnValue(ARLimitEntityColumn, value); }

@@ -261,7 +261,7 @@ namespace RT2_5.Models
     public partial class Product : ProductDataRow
     {
         public Product(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static Product Create(PersistenceManager manager, string description, string sku, string skuExtended, long companyCode, long employeeId, bool isAgeRestricted, int minAgeRestriction, ILoggingService logger = null, object logging = null)
+        public static Product Create(PersistenceManager manager, string description, string sku, string skuExtended, long companyCode, long employeeId, bool isAgeRestricted = false, int minAgeRestriction = 0, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<Product>(manager, logger, logging, e => { e.Description = description; e.Sku = sku; e.SkuExtended = skuExtended; e.CompanyCode = companyCode; e.CreatedBy = employeeId; e.IsAgeRestricted = isAgeRestricted; e.MinAgeRestriction = minAgeRestriction; });
         }

@@ -11,7 +11,7 @@ namespace RT2_5.Models
         protected QBCredentialDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QBCredential), "Id", typeof(long), true, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QBCredential), "CompanyCode", typeof(long));
-        public static readonly EntityColumn LastSyncInvoiceTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastSyncInvoiceTime", typeof(DateTime));
+        public static readonly EntityColumn LastSyncInvoiceTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastSyncInvoiceTime", typeof(DateTime?));
         public static readonly EntityColumn ItemIdEntityColumn = new EntityColumn(typeof(QBCredential), "ItemId", typeof(string));
         public static readonly EntityColumn ReceivingItemIdEntityColumn = new EntityColumn(typeof(QBCredential), "ReceivingItemId", typeof(string));
         public static readonly EntityColumn DiscountIdEntityColumn = new EntityColumn(typeof(QBCredential), "DiscountId", typeof(string));
@@ -57,7 +57,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn LastUnpaidInvoiceTimeEntityColumn = new EntityColumn(typeof(QBCredential), "LastUnpaidInvoiceTime", typeof(DateTime?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
-        public virtual DateTime LastSyncInvoiceTime { get => GetColumnValue<DateTime>(LastSyncInvoiceTimeEntityColumn); set => SetColumnValue(LastSyncInvoiceTimeEntityColumn, value); }
+        public virtual DateTime? LastSyncInvoiceTime { get => GetColumnValue<DateTime?>(LastSyncInvoiceTimeEntityColumn); set => SetColumnValue(LastSyncInvoiceTimeEntityColumn, value); }
         public virtual string ItemId { get => GetColumnValue<string>(ItemIdEntityColumn); set => SetColumnValue(ItemIdEntityColumn, value); }
         public virtual string ReceivingItemId { get => GetColumnValue<string>(ReceivingItemIdEntityColumn); set => SetColumnValue(ReceivingItemIdEntityColumn, value); }
         public virtual string DiscountId { get => GetColumnValue<string>(DiscountIdEntityColumn); set => SetColumnValue(DiscountIdEntityColumn, value); }

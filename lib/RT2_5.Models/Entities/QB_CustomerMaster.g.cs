@@ -12,8 +12,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Id", typeof(long), true, true);
         public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "QuickBookId", typeof(int));
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "ModifyDate", typeof(DateTime));
-        public static readonly EntityColumn RtCustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "RtCustomerCode", typeof(string));
+        public static readonly EntityColumn RtCustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "RtCustomerCode", typeof(long?));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerCode", typeof(string));
+        public static readonly EntityColumn CustomerDIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerDId", typeof(string));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerId", typeof(long));
         public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "CustomerCompany", typeof(string));
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(QB_CustomerMaster), "Phone", typeof(string));
@@ -43,8 +44,9 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual int QuickBookId { get => GetColumnValue<int>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
-        public virtual string RtCustomerCode { get => GetColumnValue<string>(RtCustomerCodeEntityColumn); set => SetColumnValue(RtCustomerCodeEntityColumn, value); }
+        public virtual long? RtCustomerCode { get => GetColumnValue<long?>(RtCustomerCodeEntityColumn); set => SetColumnValue(RtCustomerCodeEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
+        public virtual string CustomerDId { get => GetColumnValue<string>(CustomerDIdEntityColumn); set => SetColumnValue(CustomerDIdEntityColumn, value); }
         public virtual long CustomerId { get => GetColumnValue<long>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
         public virtual string CustomerCompany { get => GetColumnValue<string>(CustomerCompanyEntityColumn); set => SetColumnValue(CustomerCompanyEntityColumn, value); }
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }

@@ -13,13 +13,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_ItemMaster), "CompanyCode", typeof(long));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(QB_ItemMaster), "Name", typeof(string));
         public static readonly EntityColumn ItemTypeEntityColumn = new EntityColumn(typeof(QB_ItemMaster), "ItemType", typeof(string));
-        public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(QB_ItemMaster), "Active", typeof(string));
+        public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(QB_ItemMaster), "Active", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual int QuickBookId { get => GetColumnValue<int>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
         public virtual string ItemType { get => GetColumnValue<string>(ItemTypeEntityColumn); set => SetColumnValue(ItemTypeEntityColumn, value); }
-        public virtual string Active { get => GetColumnValue<string>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
+        public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
     }
 
     public partial class QB_ItemMaster : QB_ItemMasterDataRow

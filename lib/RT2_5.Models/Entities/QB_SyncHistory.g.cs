@@ -13,7 +13,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn TypeEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "Type", typeof(string));
         public static readonly EntityColumn PkIdEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "PkId", typeof(string));
         public static readonly EntityColumn TxnIDEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "TxnID", typeof(string));
-        public static readonly EntityColumn SyncTokenEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "SyncToken", typeof(int));
+        public static readonly EntityColumn SyncTokenEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "SyncToken", typeof(int?));
         public static readonly EntityColumn SyncAmountEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "SyncAmount", typeof(decimal));
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "StoreName", typeof(string));
         public static readonly EntityColumn CustomerNameEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "CustomerName", typeof(string));
@@ -25,7 +25,7 @@ namespace RT2_5.Models
         public virtual string Type { get => GetColumnValue<string>(TypeEntityColumn); set => SetColumnValue(TypeEntityColumn, value); }
         public virtual string PkId { get => GetColumnValue<string>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
         public virtual string TxnID { get => GetColumnValue<string>(TxnIDEntityColumn); set => SetColumnValue(TxnIDEntityColumn, value); }
-        public virtual int SyncToken { get => GetColumnValue<int>(SyncTokenEntityColumn); set => SetColumnValue(SyncTokenEntityColumn, value); }
+        public virtual int? SyncToken { get => GetColumnValue<int?>(SyncTokenEntityColumn); set => SetColumnValue(SyncTokenEntityColumn, value); }
         public virtual decimal SyncAmount { get => GetColumnValue<decimal>(SyncAmountEntityColumn); set => SetColumnValue(SyncAmountEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
         public virtual string CustomerName { get => GetColumnValue<string>(CustomerNameEntityColumn); set => SetColumnValue(CustomerNameEntityColumn, value); }

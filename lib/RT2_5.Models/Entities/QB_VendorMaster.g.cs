@@ -27,7 +27,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PostalCodeEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "PostalCode", typeof(string));
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "VendorId", typeof(long?));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "CreateDate", typeof(DateTime));
-        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "QuickBookId", typeof(string));
+        public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "QuickBookId", typeof(int));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_VendorMaster), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Active { get => GetColumnValue<bool>(ActiveEntityColumn); set => SetColumnValue(ActiveEntityColumn, value); }
@@ -47,14 +47,14 @@ namespace RT2_5.Models
         public virtual string PostalCode { get => GetColumnValue<string>(PostalCodeEntityColumn); set => SetColumnValue(PostalCodeEntityColumn, value); }
         public virtual long? VendorId { get => GetColumnValue<long?>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
-        public virtual string QuickBookId { get => GetColumnValue<string>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
+        public virtual int QuickBookId { get => GetColumnValue<int>(QuickBookIdEntityColumn); set => SetColumnValue(QuickBookIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class QB_VendorMaster : QB_VendorMasterDataRow
     {
         public QB_VendorMaster(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static QB_VendorMaster Create(PersistenceManager manager, long companyCode, string quickBookId, ILoggingService logger = null, object logging = null)
+        public static QB_VendorMaster Create(PersistenceManager manager, long companyCode, int quickBookId, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<QB_VendorMaster>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.QuickBookId = quickBookId; });
         }

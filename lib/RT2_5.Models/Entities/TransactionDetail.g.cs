@@ -145,6 +145,10 @@ namespace RT2_5.Models
         {
             return EntityFactory.Add<TransactionDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.TransactionId = transactionId; });
         }
+        public static TransactionDetail Create(PersistenceManager manager, long companyCode, long invGroupId, long transactionId, decimal recordedTaxRate, ILoggingService logger = null, object logging = null)
+        {
+            return EntityFactory.Add<TransactionDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.TransactionId = transactionId; e.RecordedTaxRate = recordedTaxRate; });
+        }
         public static TransactionDetail Create(PersistenceManager manager, long companyCode, long invGroupId, long transactionId, decimal quantity, decimal unitPrice, decimal origPrice, decimal discountAmount, decimal tax, decimal totalLineItemPrice, decimal cost, ILoggingService logger = null, object logging = null)
         {
             return EntityFactory.Add<TransactionDetail>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.TransactionId = transactionId; e.Quantity = quantity; e.UnitPrice = unitPrice; e.OrigPrice = origPrice; e.DiscountAmount = discountAmount; e.Tax = tax; e.TotalLineItemPrice = totalLineItemPrice; e.Cost = cost; });

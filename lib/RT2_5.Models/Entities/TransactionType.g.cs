@@ -9,8 +9,10 @@ namespace RT2_5.Models
         protected TransactionTypeDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransactionType), "Id", typeof(long), true, true);
         public static readonly EntityColumn ReceiptTitleTextEntityColumn = new EntityColumn(typeof(TransactionType), "ReceiptTitleText", typeof(string));
+        public static readonly EntityColumn DisplayEntityColumn = new EntityColumn(typeof(TransactionType), "Display", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string ReceiptTitleText { get => GetColumnValue<string>(ReceiptTitleTextEntityColumn); set => SetColumnValue(ReceiptTitleTextEntityColumn, value); }
+        public virtual string Display { get => GetColumnValue<string>(DisplayEntityColumn); set => SetColumnValue(DisplayEntityColumn, value); }
     }
 
     public partial class TransactionType : TransactionTypeDataRow

@@ -9,10 +9,10 @@ namespace RT2_5.Models
     {
         protected viewQuickBooksTenderDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksTender), "Id", typeof(long), true);
-        public static readonly EntityColumn TenderTimeStampEntityColumn = new EntityColumn(typeof(viewQuickBooksTender), "TenderTimeStamp", typeof(DateTime));
+        public static readonly EntityColumn TenderTimeStampEntityColumn = new EntityColumn(typeof(viewQuickBooksTender), "TenderTimeStamp", typeof(DateTime?));
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewQuickBooksTender), "StoreName", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual DateTime TenderTimeStamp { get => GetColumnValue<DateTime>(TenderTimeStampEntityColumn); set => SetColumnValue(TenderTimeStampEntityColumn, value); }
+        public virtual DateTime? TenderTimeStamp { get => GetColumnValue<DateTime?>(TenderTimeStampEntityColumn); set => SetColumnValue(TenderTimeStampEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
     }
 

@@ -26,8 +26,8 @@ namespace HeadOffice2_5.Imports.Models
         public DateTime? ShipDate { get; set; }
         public DateTime? CancelDate { get; set; }
         public string SkuExtended { get; set; }
-        public decimal Quantity { get; set; }
-        public decimal QtyFulfilled { get; set; }
+        public int Quantity { get; set; }
+        public int QtyFulfilled { get; set; }
         public decimal UnitCost { get; set; }
         public decimal TotalLineCost { get; set; }
     }

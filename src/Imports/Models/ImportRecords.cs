@@ -250,6 +250,15 @@ namespace HeadOffice2_5.Imports.Models
     }
 
     /// <summary>
+    /// One row of the customer store credit import.
+    /// </summary>
+    public class CustomerStoreCredit
+    {
+        public string CustomerId { get; set; }
+        public decimal? StoreCredit { get; set; }
+    }
+
+    /// <summary>
     /// One row of the customer loyalty import: points, and store credit when given.
     /// </summary>
     public class CustomerLoyaltyBalance
@@ -282,7 +291,7 @@ namespace HeadOffice2_5.Imports.Models
         public string DiscountApplied { get; set; }
         public decimal PriceAfterDiscount { get; set; }
         public decimal Tax { get; set; }
-        public decimal Quantity { get; set; }
+        public int Quantity { get; set; }
         public string Notes { get; set; }
         public string InternalNotes { get; set; }
         public string Department { get; set; }

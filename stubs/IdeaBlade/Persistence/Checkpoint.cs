@@ -18,13 +18,16 @@ namespace IdeaBlade.Persistence
 
         public bool IsCheckpointing => _checkpoints.Count > 0;
 
-        public void BeginCheckpoint()
-            => _checkpoints.Push(_tables.Values.SelectMany(t => t.Rows.Cast<Entity>()).Select(r => new Saved
+        public int BeginCheckpoint()
+        {
+            _checkpoints.Push(_tables.Values.SelectMany(t => t.Rows.Cast<Entity>()).Select(r => new Saved
             {
                 Row = r, State = r.RowState,
                 Original = r.HasVersion(DataRowVersion.Original) ? Values(r, DataRowVersion.Original) : null,
                 Current = r.RowState == DataRowState.Deleted ? null : Values(r, DataRowVersion.Current),
             }).ToList());
+            return _checkpoints.Count;
+        }
 
         static object[] Values(DataRow r, DataRowVersion v) => r.Table.Columns.Cast<DataColumn>().Select(c => r[c, v]).ToArray();
 
