@@ -2500,6 +2500,10 @@ CREATE TABLE "viewBrandProductRefCount" (
     "ProductCount" integer
 );
 
+CREATE VIEW "viewDepartmentProductCount" AS
+SELECT "DepartmentCode" AS "Id", "DepartmentCode", count(*)::integer AS "ProductCount"
+FROM "Product" WHERE "DepartmentCode" IS NOT NULL GROUP BY "DepartmentCode";
+
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCommissionDetail" (
     "Id" bigint PRIMARY KEY

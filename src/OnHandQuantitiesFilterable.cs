@@ -206,7 +206,7 @@ namespace HeadOffice2_5
                 }
                 using (var prompt = new PrintGridOptionsPrompt(_printGridOptions))
                 {
-                    if (prompt.ShowDialog() == DialogResult.OK)
+                    if (prompt.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         _printGridOptions = prompt.PrintGridOptions;
                         var header = PrintingUtility.BuildPivotHeaderFooter(this.printableComponentLink1.PageHeaderFooter, "Styles", 14);

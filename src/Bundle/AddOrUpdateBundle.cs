@@ -172,7 +172,7 @@ namespace HeadOffice2_5.Bundle
                 var items = _vm.BundleItems.Where(i => i.Quantity > 0).ToList();
                 decimal bundlePrice = spinBundlePrice.Value;
                 decimal totalOgPrice = items.Sum(i => i.CatalogPrice * i.Quantity);
-                int totalQuantityOfItems = items.Sum(i => i.Quantity);
+                int totalQuantityOfItems = (int)items.Sum(i => i.Quantity);
 
 
                 foreach (var item in items)

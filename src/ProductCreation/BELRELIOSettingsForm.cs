@@ -43,7 +43,7 @@ namespace HeadOffice2_5.ProductCreation
 
                     // Saved before any binding is added, so the record exists even if the user
                     // cancels this dialog.
-                    _ = GlobalPM.Instance.SaveChanges(SaveBehavior.RecursiveWithEvents);
+                    _ = GlobalPM.Instance.SaveChanges();
 
                 }
 
@@ -133,7 +133,7 @@ namespace HeadOffice2_5.ProductCreation
                 // but still closes with OK.
                 if(_belrelioSettings.RowState.Equals(DataRowState.Modified))
                 {
-                    _=GlobalPM.Instance.SaveChanges(SaveBehavior.RecursiveWithEvents);
+                    _=GlobalPM.Instance.SaveChanges();
                 }
 
                 // Reached only if the save did not throw; on failure the dialog stays open after

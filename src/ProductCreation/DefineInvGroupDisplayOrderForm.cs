@@ -527,7 +527,7 @@ namespace HeadOffice2_5.ProductCreation
                 // DialogResult is set to OK either way.
                 if (_bpsSettings.RowState == DataRowState.Modified)
                 {
-                    GlobalPM.Instance.SaveChanges(EntityCoreState.Repository);
+                    GlobalPM.Instance.SaveChanges();
                 }
 
                 DialogResult = DialogResult.OK;

@@ -361,7 +361,7 @@ namespace HeadOffice2_5.ProductCreation
                     // All changes are saved as one graph. _updateProducts is set only when the
                     // result reports Ok, so a failed save leaves the grid's original values
                     // untouched and the rows can be saved again.
-                    var i = GlobalPM.Instance.SaveChanges(IdeaBlade.Persistence.Rdb.RdbSaveOptimization.Graph);
+                    var i = GlobalPM.Instance.SaveChanges();
 
                     if (i?.Ok ?? false)
                     {

@@ -954,7 +954,7 @@ namespace EntityServices.DTO
 
     public class viewDepartmentProductCountSearchDTO : IDataTransmissionObject
     {
-        public string DepartmentCode { get; set; }
+        public long DepartmentCode { get; set; }
     }
 
     public class viewEmployeeUsernameSearchDTO : IDataTransmissionObject

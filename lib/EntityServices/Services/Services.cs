@@ -172,6 +172,7 @@ namespace EntityServices.Services
     public partial class viewQuickBooksUnpaidInvoiceService : EntityService<viewQuickBooksUnpaidInvoice> { }
     public partial class viewQuickBooksTenderService : EntityService<viewQuickBooksTender> { }
     public partial class viewProductSizeColorCombinationService : EntityService<viewProductSizeColorCombination> { }
+    public partial class viewDepartmentProductCountService : EntityService<viewDepartmentProductCount> { }
     public partial class viewProductDefaultBarcodesService : EntityService<viewProductDefaultBarcode> { }
     public partial class viewCustomerSalesHistoryTotalService : EntityService<viewCustomerSalesHistoryTotal> { }
     public partial class viewCombinePODataService : EntityService<viewCombinePOData> { }

@@ -122,8 +122,8 @@ namespace EntityServices.Utilities
         public static EntityList<viewProductCatalog> GetViewProductsByIds(PersistenceManager pm, IEnumerable<long> ids, QueryStrategy strategy) =>
             Find<viewProductCatalog>(pm, strategy, null, null, ("Id", ids));
 
-        public static viewProductCatalog GetViewProductCatalogBySku(PersistenceManager pm, QueryStrategy strategy, string skuExtended, ILoggingService log, ExCoreInfo info) =>
-            First<viewProductCatalog>(pm, strategy, log, info?.LoggingLevel, ("SkuExtended", skuExtended));
+        public static EntityList<viewProductCatalog> GetViewProductCatalogBySku(PersistenceManager pm, QueryStrategy strategy, string sku, ILoggingService log, ExCoreInfo info) =>
+            Find<viewProductCatalog>(pm, strategy, log, info?.LoggingLevel, ("Sku", sku));
 
         public static ProductVendor GetProductVendorById(PersistenceManager pm, QueryStrategy strategy, long id, ILoggingService log, string level) =>
             First<ProductVendor>(pm, strategy, log, level, ("Id", id));
@@ -173,7 +173,7 @@ namespace EntityServices.Utilities
         public static Category GetCategoryById(PersistenceManager pm, long id, QueryStrategy strategy, ILoggingService log, string level) =>
             First<Category>(pm, strategy, log, level, ("Id", id));
 
-        public static EntityList<Category> GetCategoriesByDept(PersistenceManager pm, QueryStrategy strategy, string departmentCode, ILoggingService log, ExCoreInfo info) =>
+        public static EntityList<Category> GetCategoriesByDept(PersistenceManager pm, QueryStrategy strategy, long departmentCode, ILoggingService log, ExCoreInfo info) =>
             Find<Category>(pm, strategy, log, info?.LoggingLevel, ("DepartmentCode", departmentCode));
 
         public static Department GetDepartmentById(PersistenceManager pm, long id, QueryStrategy strategy, ILoggingService log, string level) =>
@@ -185,8 +185,8 @@ namespace EntityServices.Utilities
         public static SubCategory GetSubCategoryById(PersistenceManager pm, long id, QueryStrategy strategy, ILoggingService log, string level) =>
             First<SubCategory>(pm, strategy, log, level, ("Id", id));
 
-        public static EntityList<SubCategory> GetSubCategoriesByCategoryCodes(PersistenceManager pm, IEnumerable<string> categoryCodes, QueryStrategy strategy, ILoggingService log, string level) =>
-            Find<SubCategory>(pm, strategy, log, level, ("CategoryCode", categoryCodes ?? new List<string>()));
+        public static EntityList<SubCategory> GetSubCategoriesByCategoryCodes(PersistenceManager pm, IEnumerable<long> categoryCodes, QueryStrategy strategy, ILoggingService log, string level) =>
+            Find<SubCategory>(pm, strategy, log, level, ("CategoryCode", categoryCodes ?? new List<long>()));
 
         public static ProductStatus GetProductStatusById(PersistenceManager pm, long id, QueryStrategy strategy, ILoggingService log, string level) =>
             First<ProductStatus>(pm, strategy, log, level, ("Id", id));

@@ -7,6 +7,10 @@ namespace EntityServices.ViewModels
         public ProductSearchResultsViewModel()
         {
         }
+        public ProductSearchResultsViewModel(procProductSearchResult procProductSearchResult)
+        {
+            Id = procProductSearchResult.Id;
+        }
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
@@ -22,7 +26,7 @@ namespace EntityServices.ViewModels
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public decimal? StoreQty { get => Get<decimal?>(); set => Set(value); }
+        public decimal StoreQty { get => Get<decimal>(); set => Set(value); }
         public string UDF1 { get => Get<string>(); set => Set(value); }
         public string UDF2 { get => Get<string>(); set => Set(value); }
         public string UDF3 { get => Get<string>(); set => Set(value); }
