@@ -2336,8 +2336,7 @@ CREATE TABLE "procDistinctDCSC" (
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
     "PkId" bigint,
-    "TypeEnumEnum" integer,
-    "TypeEnum" text,
+    "TypeEnum" smallint,
     "Inactive" boolean,
     "Display" text
 );

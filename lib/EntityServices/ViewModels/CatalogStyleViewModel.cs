@@ -6,9 +6,9 @@ namespace EntityServices.ViewModels
     {
         public CatalogStyleViewModel(Product product)
         {
-            CategoryCode = product.CategoryCode?.ToString();
+            CategoryCode = product.CategoryCode;
             Color = product.Color;
-            DepartmentCode = product.DepartmentCode?.ToString();
+            DepartmentCode = product.DepartmentCode;
             Description = product.Description;
             Description2 = product.Description2;
             Description3 = product.Description3;
@@ -33,12 +33,41 @@ namespace EntityServices.ViewModels
             CatalogPrice = product.Price;
             _origSkuExtended = SkuExtended;
         }
+        public CatalogStyleViewModel(ProductBaseViewModel product)
+        {
+            CategoryCode = product.CategoryCode;
+            Color = product.Color;
+            DepartmentCode = product.DepartmentCode;
+            Description = product.Description;
+            Description2 = product.Description2;
+            Description3 = product.Description3;
+            Description4 = product.Description4;
+            Id = product.ProductId;
+            Inactive = product.Inactive;
+            PrimaryVendor = product.PrimaryVendor;
+            PrimaryVendorId = product.PrimaryVendorId;
+            Size1 = product.Size1;
+            Size2 = product.Size2;
+            Sku = product.Sku;
+            SkuExtended = product.SkuExtended;
+            UDF1 = product.UDF1;
+            UDF2 = product.UDF2;
+            UDF3 = product.UDF3;
+            UDF4 = product.UDF4;
+            UDF5 = product.UDF5;
+            UDF6 = product.UDF6;
+            UDF7 = product.UDF7;
+            UDF8 = product.UDF8;
+            WeightUnit = product.WeightUnit;
+            CatalogPrice = product.CatalogPrice;
+            _origSkuExtended = SkuExtended;
+        }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
-        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public long? CategoryCode { get => Get<long?>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public string Description2 { get => Get<string>(); set => Set(value); }
         public string Description3 { get => Get<string>(); set => Set(value); }

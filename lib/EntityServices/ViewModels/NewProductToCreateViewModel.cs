@@ -12,11 +12,11 @@ namespace EntityServices.ViewModels
         public string Brand { get => Get<string>(); set => Set(value); }
         public long? BrandId { get => Get<long?>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
-        public long CategoryId { get => Get<long>(); set => Set(value); }
+        public long? CategoryId { get => Get<long?>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public string ColorShortName { get => Get<string>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
-        public long DepartmentId { get => Get<long>(); set => Set(value); }
+        public long? DepartmentId { get => Get<long?>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public string Description2 { get => Get<string>(); set => Set(value); }
         public string Description3 { get => Get<string>(); set => Set(value); }
@@ -59,7 +59,7 @@ namespace EntityServices.ViewModels
         public List<ProductAttributeCombinationViewModel> SkuProductAttributeCombinations { get => GetList<List<ProductAttributeCombinationViewModel>>(); set => Set(value); }
         public string SoldAs { get => Get<string>(); set => Set(value); }
         public string SubCategory { get => Get<string>(); set => Set(value); }
-        public long SubCategoryId { get => Get<long>(); set => Set(value); }
+        public long? SubCategoryId { get => Get<long?>(); set => Set(value); }
         public bool SupplementalTaxRequired { get => Get<bool>(); set => Set(value); }
         public string UDF1 { get => Get<string>(); set => Set(value); }
         public string UDF2 { get => Get<string>(); set => Set(value); }
