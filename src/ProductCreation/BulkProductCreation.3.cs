@@ -28,9 +28,9 @@ namespace HeadOffice2_5.ProductCreation
             newRow.Size1 = existingSku.ProductSize1;
             newRow.Size2 = existingSku.ProductSize2;
             newRow.Color = existingSku.ProductColor;
-            newRow.DepartmentCode = existingSku.ProductDeptCode;
-            newRow.CategoryCode = existingSku.ProductCatCode;
-            newRow.SubCategoryCode = existingSku.ProductSubCatCode;
+            newRow.DepartmentCode = long.TryParse(existingSku.ProductDeptCode, out long dept) ? dept : (long?)null;
+            newRow.CategoryCode = long.TryParse(existingSku.ProductCatCode, out long cat) ? cat : (long?)null;
+            newRow.SubCategoryCode = long.TryParse(existingSku.ProductSubCatCode, out long subCat) ? subCat : (long?)null;
 
             // A zero average cost is swapped for a divisor of 1 so the margin never divides by
             // zero. Example: cost 40, catalog price 50 gives (50 - 40) / 40 * 100 = 25.
@@ -262,7 +262,7 @@ namespace HeadOffice2_5.ProductCreation
                 newProduct.AllowPriceLevels = this._belrelioSettings.NPDAllowPriceLevel;
                 newProduct.ApplyRestockingFee = this._belrelioSettings.NPDApplyRestockingFee;
                 // A missing default return type becomes the type's default value instead of null.
-                newProduct.DefaultReturnType = this._belrelioSettings.NPDDefaultReturnTypeId.GetValueOrDefault();
+                newProduct.DefaultReturnType = (int)this._belrelioSettings.NPDDefaultReturnTypeId.GetValueOrDefault();
                 newProduct.EnforceSN = this._belrelioSettings.NPDEnforceSN;
                 newProduct.EnableSN = this._belrelioSettings.NPDEnableSN;
                 newProduct.IsTaxable = this._belrelioSettings.NPDIsTaxable;

@@ -134,8 +134,8 @@ namespace EntityServices.Utilities
         public static EntityList<ProductVendor> GetProductVendorsByProductId(PersistenceManager pm, QueryStrategy strategy, long productId, ILoggingService log, string level) =>
             Find<ProductVendor>(pm, strategy, log, level, ("ProductId", productId));
 
-        public static EntityList<ProductVendor> GetProductVendorsByVendorId(PersistenceManager pm, long vendorId, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
-            Find<ProductVendor>(pm, strategy, log, info?.LoggingLevel, ("VendorId", vendorId));
+        public static EntityList<viewProductVendorSimple> GetProductVendorsByVendorId(PersistenceManager pm, long vendorId, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            Find<viewProductVendorSimple>(pm, strategy, log, info?.LoggingLevel, ("VendorId", vendorId));
 
         public static EntityList<ProductVendor> GetPrimaryProductVendorsByProductIds(PersistenceManager pm, QueryStrategy strategy, IEnumerable<long> productIds, ILoggingService log, string level) =>
             Find<ProductVendor>(pm, strategy, log, level, ("ProductId", productIds), ("IsPrimaryVendor", true));

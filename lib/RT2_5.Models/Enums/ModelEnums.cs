@@ -1,4 +1,4 @@
-// Type ids the program compares stored rows against: transaction types, SKU generation, quantity audit types, purchase order statuses.
+// Type ids the program compares stored rows against: transaction types, SKU generation, quantity change sources and audit types, purchase order statuses.
 namespace RT2_5.Models.Enums
 {
     public enum TranactionTypes
@@ -9,6 +9,11 @@ namespace RT2_5.Models.Enums
     public enum Sku_Generation_Type : short
     {
         ManualEntry = 0
+    }
+
+    public enum ChangeSource
+    {
+        BELRELIO
     }
 
     public enum QuantityAuditTypes
