@@ -1,0 +1,41 @@
+using System.Linq;
+using EntityServices.Models;
+using EntityServices.Services;
+using HeadOffice2_5.UserControls.Products;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class ProductsTests
+    {
+        readonly TestDatabase _db;
+
+        public ProductsTests(TestDatabase db) { _db = db; }
+
+        // The product list as the products screen fills it: the company's products from the
+        // catalogue, by extended SKU, each with its catalogue price and brand name.
+        [Fact]
+        public void ProductListShowsTheCompanysProductsFromTheCatalogue()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (93, 'Prod Co');" +
+                        "INSERT INTO \"Brand\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (9301, 93, 'Acme');" +
+                        "INSERT INTO \"Product\" (\"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\", \"BrandId\", \"Inactive\") VALUES " +
+                        "(93, 'TEE', 'TEE-S', 'Tee small', 12.50, 9301, false), (93, 'CAP', 'CAP-1', 'Cap', 8, null, false), (94, 'OTHER', 'OTHER-1', 'Not ours', 1, null, false);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 93);
+
+            using (var list = new ProductPagedListUC(g.PersistenceManager, QueryStrategy.DataSourceOnly, LoggingService.Instance, g.ExCoreInfo, null, false, true))
+            {
+                list.SetAndApplyFilters(new ProductsFilterProperties());
+                var rows = list.GetVisibleVms();
+                Assert.Equal(new[] { "CAP-1", "TEE-S" }, rows.Select(r => r.SkuExtended));
+                Assert.Equal(12.50m, rows[1].CatalogPrice);
+                Assert.Equal("Acme", rows[1].Brand);
+            }
+        }
+    }
+}
