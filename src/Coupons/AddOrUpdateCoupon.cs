@@ -452,7 +452,7 @@ namespace HeadOffice2_5.Coupons
         {
             try
             {
-                using (Prompts.LookupExistingImages form = new Prompts.LookupExistingImages())
+                using (LookupExistingImages form = new LookupExistingImages())
                 {
                     if (form.ShowDialog() == DialogResult.OK)
                     {

@@ -12,6 +12,7 @@ namespace HeadOffice2_5.Setup
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Windows.Forms;
     using DevExpress.Data;
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraEditors;

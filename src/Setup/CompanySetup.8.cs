@@ -103,7 +103,7 @@ namespace HeadOffice2_5.Setup
             // 
             // bsPoCoverLetters
             // 
-            (this.bsPoCoverLetters).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsPoCoverLetters)).BeginInit();
             // 
             // groupControl21
             // 
@@ -255,7 +255,7 @@ namespace HeadOffice2_5.Setup
             // 
             // bsSmsProviders
             // 
-            (this.bsSmsProviders).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsSmsProviders)).BeginInit();
             // 
             // txtSmsAuthToken
             // 

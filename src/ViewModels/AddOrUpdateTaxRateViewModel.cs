@@ -34,6 +34,7 @@ namespace HeadOffice2_5.ViewModels
         /// in.
         /// </summary>
         public bool IsNew { get; }
+        public decimal SupplementalTaxRate { get => SupplementalTax; set => SupplementalTax = value; }
         public ObservableCollection<United_StateViewModel> UnitedStates
         {
             get { return _unitedStates; }

@@ -125,8 +125,8 @@ namespace HeadOffice2_5.ViewModels
             SO_InvAction = (SO_InventoryActionEnum)Convert.ToInt32(companyInfo.SOInventoryAction);
             SOFillAction = (SpecialOrderActionEnums)Convert.ToInt32(companyInfo.SOFillAction);
             CompanyName = companyInfo.CompanyName;
-            SchedulerWorkingHoursStart = companyInfo.SchedulerWorkingHoursStart;
-            SchedulerWorkingHoursEnd = companyInfo.SchedulerWorkingHoursEnd;
+            SchedulerWorkingHoursStart = companyInfo.SchedulerWorkingHoursStart.GetValueOrDefault(9);
+            SchedulerWorkingHoursEnd = companyInfo.SchedulerWorkingHoursEnd.GetValueOrDefault(21);
         }
 
         public string Motto { get => Get<string>(); set => Set(value); }
@@ -152,8 +152,8 @@ namespace HeadOffice2_5.ViewModels
         public int ReturnElligibleDays { get => Get<int>(); set => Set(value); }
         public bool AllowPromotionsOnSalesOrders { get => Get<bool>(); set => Set(value); }
         public bool EnforceEligibleReturnDays { get => Get<bool>(); set => Set(value); }
-        public long DefaultCompanySpeedMenuId { get => Get<long>(); set => Set(value); }
-        public long PoCoverLetterDefId { get => Get<long>(); set => Set(value); }
+        public long? DefaultCompanySpeedMenuId { get => Get<long?>(); set => Set(value); }
+        public long? PoCoverLetterDefId { get => Get<long?>(); set => Set(value); }
         public bool DOBReqOnAgeRestricted { get => Get<bool>(); set => Set(value); }
         public bool DLReqOnAgeRestricted { get => Get<bool>(); set => Set(value); }
         public decimal DefaultHourlyLaborRate { get => Get<decimal>(); set => Set(value); }
@@ -170,8 +170,8 @@ namespace HeadOffice2_5.ViewModels
         public bool ShowArChargeOnReceipt { get => Get<bool>(); set => Set(value); }
         public bool UsePosTimeout { get => Get<bool>(); set => Set(value); }
         public int PosTimeoutSeconds { get => Get<int>(); set => Set(value); }
-        public string PosTimeoutReceiptAction { get => Get<string>(); set => Set(value); }
-        public string PosTimeoutTransferAction { get => Get<string>(); set => Set(value); }
+        public int PosTimeoutReceiptAction { get => Get<int>(); set => Set(value); }
+        public int PosTimeoutTransferAction { get => Get<int>(); set => Set(value); }
         public bool IncludeFreightInCost { get => Get<bool>(); set => Set(value); }
         public bool IncludeDiscountInCost { get => Get<bool>(); set => Set(value); }
         public bool FilterCustomersByStore { get => Get<bool>(); set => Set(value); }
@@ -214,7 +214,7 @@ namespace HeadOffice2_5.ViewModels
         public bool QtyIncreaseIncludesDiscounts { get => Get<bool>(); set => Set(value); }
         public decimal RestockingFeePercent { get => Get<decimal>(); set => Set(value); }
         public bool ShowWOCustomerTab { get => Get<bool>(); set => Set(value); }
-        public string InvManagementOption { get => Get<string>(); set => Set(value); }
+        public short InvManagementOption { get => Get<short>(); set => Set(value); }
         public SpecialOrderActionEnums SpecialOrderAction { get => Get<SpecialOrderActionEnums>(); set => Set(value); }
         public PoCostFieldEnum PoCostField { get => Get<PoCostFieldEnum>(); set => Set(value); }
         public SO_InventoryActionEnum SO_InvAction { get => Get<SO_InventoryActionEnum>(); set => Set(value); }
@@ -233,6 +233,7 @@ namespace HeadOffice2_5.ViewModels
         public CustomerInfoConfiguration CustomerInfoConfig { get => Get<CustomerInfoConfiguration>(); set => Set(value); }
         public SO_CustomerInfoConfig SOCustomerInfoConfig { get => Get<SO_CustomerInfoConfig>(); set => Set(value); }
         public SmsConfig SmsConfig { get => Get<SmsConfig>(); set => Set(value); }
+        public PoleDisplaySettings PoleDisplaySettings { get => Get<PoleDisplaySettings>(); set => Set(value); }
         public List<GeneralLookupViewModel> AvailableFields { get; }
         public List<GeneralLookupViewModel> DiscountUIs { get; } = new List<GeneralLookupViewModel> { new GeneralLookupViewModel(0, "Amount and Percent"), new GeneralLookupViewModel(1, "Percent Only"), new GeneralLookupViewModel(2, "Amount Only") };
         public List<GeneralLookupViewModel> SubtractAddRemoveLocations { get; } = new List<GeneralLookupViewModel> { new GeneralLookupViewModel(0, "Sending Store"), new GeneralLookupViewModel(1, "Receiving Store") };
@@ -308,6 +309,16 @@ namespace HeadOffice2_5.ViewModels
         public void GetPriceLevelFormulas()
         {
             PriceLevelFormulas = ForCompany<PriceLevelFormula>(PriceLevelFormulaDataRow.CompanyCodeEntityColumn);
+        }
+
+        public void GetPoleDisplaySettings()
+        {
+            PoleDisplaySettings = ForCompany<PoleDisplaySettings>(PoleDisplaySettingsDataRow.CompanyCodeEntityColumn).FirstOrDefault();
+            if (PoleDisplaySettings != null)
+                return;
+            PoleDisplaySettings = Pm.CreateEntity<PoleDisplaySettings>();
+            PoleDisplaySettings.CompanyCode = _companyInfo.CompanyCode;
+            Pm.AddEntity(PoleDisplaySettings);
         }
 
         public void GetCompanyLabels()

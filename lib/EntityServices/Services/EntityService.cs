@@ -26,11 +26,11 @@ namespace EntityServices.Services
 
         public void Dispose() { }
 
-        public EntityList<T> ToEntityList(PersistenceManager pm, ILoggingService log, IEntityQuery query, QueryStrategy strategy, string loggingLevel)
+        public EntityList<T> ToEntityList(PersistenceManager pm, ILoggingService log, IEntityQuery rdbQuery, QueryStrategy queryStrategy, string loggingLevel)
         {
             try
             {
-                return pm.GetEntities<T>(query, strategy);
+                return pm.GetEntities<T>(rdbQuery, queryStrategy);
             }
             catch (Exception ex)
             {

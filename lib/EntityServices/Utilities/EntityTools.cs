@@ -173,7 +173,7 @@ namespace EntityServices.Utilities
         public static Category GetCategoryById(PersistenceManager pm, long id, QueryStrategy strategy, ILoggingService log, string level) =>
             First<Category>(pm, strategy, log, level, ("Id", id));
 
-        public static EntityList<Category> GetCategoriesByDept(PersistenceManager pm, QueryStrategy strategy, string departmentCode, ILoggingService log, ExCoreInfo info) =>
+        public static EntityList<Category> GetCategoriesByDept(PersistenceManager pm, QueryStrategy strategy, long departmentCode, ILoggingService log, ExCoreInfo info) =>
             Find<Category>(pm, strategy, log, info?.LoggingLevel, ("DepartmentCode", departmentCode));
 
         public static Department GetDepartmentById(PersistenceManager pm, long id, QueryStrategy strategy, ILoggingService log, string level) =>

@@ -17,11 +17,11 @@ namespace EntityServices.ViewModels
         }
         public string Barcode { get => Get<string>(); set => Set(value); }
         public List<CategoryViewModel> Categories { get => GetList<List<CategoryViewModel>>(); set => Set(value); }
-        public string CategoryCode { get => Get<string>(); set => Set(value); }
+        public long? CategoryCode { get => Get<long?>(); set => Set(value); }
         public decimal CouponDollarAmount { get => Get<decimal>(); set => Set(value); }
         public string CouponImageUrl { get => Get<string>(); set => Set(value); }
         public decimal CouponPercentValue { get => Get<decimal>(); set => Set(value); }
-        public string DepartmentCode { get => Get<string>(); set => Set(value); }
+        public long? DepartmentCode { get => Get<long?>(); set => Set(value); }
         public List<DepartmentViewModel> Departments { get => GetList<List<DepartmentViewModel>>(); set => Set(value); }
         public DateTime EndDate { get => Get<DateTime>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }

@@ -9,6 +9,13 @@ namespace EntityServices.ViewModels
             CategoryCode = invGroupCategoryTaxRule.CategoryCode;
             InvGroupId = invGroupCategoryTaxRule.InvGroupId;
             IsFarmRule = invGroupCategoryTaxRule.IsFarmRule;
+            Id = invGroupCategoryTaxRule.Id;
+            TaxWholeAmount = invGroupCategoryTaxRule.TaxWholeAmount;
+            UseExemption = invGroupCategoryTaxRule.UseExemption;
+            ExemptUnder = invGroupCategoryTaxRule.ExemptUnder;
+            ExemptLocal = invGroupCategoryTaxRule.ExemptLocal;
+            ExemptState = invGroupCategoryTaxRule.ExemptState;
+            PropertyChanged += (s, e) => { if (e.PropertyName != nameof(ValuesChanged)) ValuesChanged = true; };
         }
         public InvGroupCategoryTaxRuleViewModel(long compCode, viewInvGroupCategoryTaxExemptions index)
         {
@@ -16,12 +23,18 @@ namespace EntityServices.ViewModels
             Index = index;
         }
         public string Category { get => Get<string>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool TaxWholeAmount { get => Get<bool>(); set => Set(value); }
+        public bool UseExemption { get => Get<bool>(); set => Set(value); }
+        public decimal ExemptUnder { get => Get<decimal>(); set => Set(value); }
+        public bool ExemptLocal { get => Get<bool>(); set => Set(value); }
+        public bool ExemptState { get => Get<bool>(); set => Set(value); }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public long CompCode { get => Get<long>(); set => Set(value); }
         public viewInvGroupCategoryTaxExemptions Index { get => Get<viewInvGroupCategoryTaxExemptions>(); set => Set(value); }
         public string InvGroup { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public bool IsFarmRule { get => Get<bool>(); set => Set(value); }
-        public string ValuesChanged { get => Get<string>(); set => Set(value); }
+        public bool ValuesChanged { get => Get<bool>(); set => Set(value); }
     }
 }

@@ -9,6 +9,11 @@ namespace EntityServices.ViewModels
             Id = securityGroupPermission.Id;
             IsNew = isNew;
         }
+        public SecurityGroupPermissionViewModel(AppPermission appPermission)
+        {
+            PermissionId = appPermission.Id;
+            Permission = appPermission.Display;
+        }
         public SecurityGroupPermission Entity { get => Get<SecurityGroupPermission>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public bool IsNew { get => Get<bool>(); set => Set(value); }

@@ -9,7 +9,7 @@ namespace RT2_5.Models
     {
         public static Coupon Create(PersistenceManager manager, long companyCode, string barcode, string name, string couponTerms, int maxApplyPerTransaction,
             string productDescription, bool isDollar, decimal value, string couponImageUrl, DateTime startDate, DateTime endDate, long employeeId,
-            decimal maxDiscountAmount, ILoggingService logger, object logging, long? productId)
+            decimal maxDiscountAmount, ILoggingService logger, object logging, long? productId, string sku, string skuExtended)
         {
             return EntityFactory.Add<Coupon>(manager, logger, logging, e =>
             {
@@ -17,6 +17,7 @@ namespace RT2_5.Models
                 e.ProductDescription = productDescription; e.IsDollar = isDollar; e.IsPercent = !isDollar;
                 e.DollarValue = isDollar ? value : 0m; e.PercentOff = isDollar ? 0m : value;
                 e.CouponImageUrl = couponImageUrl; e.StartDate = startDate; e.EndDate = endDate; e.CreatedBy = employeeId; e.MaxDiscountAmount = maxDiscountAmount; e.ProductId = productId;
+                e.Sku = sku; e.SkuExtended = skuExtended;
             });
         }
     }

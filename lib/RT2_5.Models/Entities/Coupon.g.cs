@@ -15,9 +15,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn IsWholeReceiptCouponEntityColumn = new EntityColumn(typeof(Coupon), "IsWholeReceiptCoupon", typeof(bool));
         public static readonly EntityColumn IsDeptartmentCouponEntityColumn = new EntityColumn(typeof(Coupon), "IsDeptartmentCoupon", typeof(bool));
         public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(Coupon), "Barcode", typeof(string));
-        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Coupon), "DepartmentCode", typeof(string));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Coupon), "DepartmentCode", typeof(long?));
         public static readonly EntityColumn IsCategoryCouponEntityColumn = new EntityColumn(typeof(Coupon), "IsCategoryCoupon", typeof(bool));
-        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Coupon), "CategoryCode", typeof(string));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Coupon), "CategoryCode", typeof(long?));
         public static readonly EntityColumn MaxDiscountAmountEntityColumn = new EntityColumn(typeof(Coupon), "MaxDiscountAmount", typeof(decimal));
         public static readonly EntityColumn MaxApplyPerTransactionEntityColumn = new EntityColumn(typeof(Coupon), "MaxApplyPerTransaction", typeof(int));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(Coupon), "Name", typeof(string));
@@ -42,9 +42,9 @@ namespace RT2_5.Models
         public virtual bool IsWholeReceiptCoupon { get => GetColumnValue<bool>(IsWholeReceiptCouponEntityColumn); set => SetColumnValue(IsWholeReceiptCouponEntityColumn, value); }
         public virtual bool IsDeptartmentCoupon { get => GetColumnValue<bool>(IsDeptartmentCouponEntityColumn); set => SetColumnValue(IsDeptartmentCouponEntityColumn, value); }
         public virtual string Barcode { get => GetColumnValue<string>(BarcodeEntityColumn); set => SetColumnValue(BarcodeEntityColumn, value); }
-        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual long? DepartmentCode { get => GetColumnValue<long?>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
         public virtual bool IsCategoryCoupon { get => GetColumnValue<bool>(IsCategoryCouponEntityColumn); set => SetColumnValue(IsCategoryCouponEntityColumn, value); }
-        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual long? CategoryCode { get => GetColumnValue<long?>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual decimal MaxDiscountAmount { get => GetColumnValue<decimal>(MaxDiscountAmountEntityColumn); set => SetColumnValue(MaxDiscountAmountEntityColumn, value); }
         public virtual int MaxApplyPerTransaction { get => GetColumnValue<int>(MaxApplyPerTransactionEntityColumn); set => SetColumnValue(MaxApplyPerTransactionEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
