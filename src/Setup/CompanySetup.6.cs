@@ -6,6 +6,7 @@ using EntityServices.Enums;
 using EntityServices.Interfaces;
 using EntityServices.Models;
 using EntityServices.Services;
+using EntityServices.Shift4Classes;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence.Rdb;

@@ -61,52 +61,6 @@ namespace HeadOffice2_5.Setup
         private List<GeneralLookupViewModel> _soWithDepositPref;
         private List<GeneralLookupViewModel> _soFillActions;
 
-        private void CompanySetup_Validating(object sender, CancelEventArgs e)
-        {
-            // Validates children only when the context is a CompanySetupViewModel. Setting
-            // e.Cancel keeps focus on the form while the view model reports errors.
-            if (DataContext is CompanySetupViewModel)
-            {
-                base.ValidateChildren();
-                var vm = DataContext as CompanySetupViewModel;
-                if (vm.HasErrors)
-                {
-                    e.Cancel = true;
-                    DevExpress.XtraEditors.XtraMessageBox.Show("Please fix all errors before continuing.", "Validation error");
-                }
-            }
-        }
-
-        private void CancelSave()
-        {
-            ((CompanySettingsViewModel)this.DataContext).CancelEdit();
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
-        private async void btnSaveGreyDive_Click(object sender, EventArgs e)
-        {
-            var vm = (CompanySettingsViewModel)DataContext;
-        }
-
-        private void pictureBoxLogo_Click(object sender, EventArgs e)
-        {
-            OpenFileDialog dialog = new OpenFileDialog
-            {
-                Title = "Select store logo",
-                Filter = "Image Files (*.jpg; *.jpeg; *.gif; *.png) | *.jpg; *.jpeg; *.gif; *.png"
-            };
-            if (dialog.ShowDialog() == DialogResult.OK)
-            {
-                System.Drawing.Image imageToStore = System.Drawing.Image.FromFile(dialog.FileName);
-                Company comp = (Company)DataContext;
-                // Stores the file's raw bytes in whatever format was picked. The preview comes
-                // from CompanyLogoAsImage, not from the image loaded above.
-                comp.CompanyLogo = new System.IO.FileStream(dialog.FileName, System.IO.FileMode.Open).GetBytesFromStream();
-                pictureBoxLogo.Image = comp.CompanyLogoAsImage;
-            }
-        }
-
         private void groupControl4_Paint(object sender, PaintEventArgs e)
         {
 
@@ -157,41 +111,6 @@ namespace HeadOffice2_5.Setup
 
         private void labelControl51_Click(object sender, EventArgs e)
         {
-
-        }
-
-        private void btnResetAssociatedZip_Click(object sender, EventArgs e)
-        {
-            using (new LoadingScreen.LoadingScreen("Generating new zip file..."))
-            {
-                // Runs under a loading screen that is disposed when the using block ends, even if
-                // GenerateZip throws.
-                ResultsDTO result = CompanySetupViewModel.GenerateZip(((Company)DataContext).CompanyId, false);
-                if (result.Success)
-                {
-                    DevExpress.XtraEditors.XtraMessageBox.Show("Motions Sensor files generated successfully!", "Successful");
-                }
-                else
-                {
-                    DevExpress.XtraEditors.XtraMessageBox.Show($"Failed to generate Motion Sensor files: {result.Message}", "Failed");
-                }
-            }
-        }
-
-        private void btnCleanUploadsDir_Click(object sender, EventArgs e)
-        {
-
-            // The same call as reset, but with the flag set to true and no loading screen. Success
-            // and failure show the same messages as reset.
-            ResultsDTO result = CompanySetupViewModel.GenerateZip(((Company)DataContext).CompanyId, true);
-            if (result.Success)
-            {
-                DevExpress.XtraEditors.XtraMessageBox.Show("Motions Sensor files generated successfully!", "Successful");
-            }
-            else
-            {
-                DevExpress.XtraEditors.XtraMessageBox.Show($"Failed to generate Motion Sensor files: {result.Message}", "Failed");
-            }
 
         }
 
@@ -373,12 +292,6 @@ namespace HeadOffice2_5.Setup
 
         private void CompanySetup_Shown(object sender, EventArgs e)
         {
-        }
-
-        private void CompanySetup_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // Runs on every close, whether through Save, Cancel or the window's close box.
-            DataTransferTools.OrphanDirectories();
         }
 
         private void chkShowAdvCustTrans_CheckedChanged(object sender, EventArgs e)

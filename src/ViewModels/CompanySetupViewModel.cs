@@ -327,12 +327,17 @@ namespace HeadOffice2_5.ViewModels
         }
 
         /// <summary>
-        /// The company's settings row, and the SMS account, which is kept once for the database.
+        /// The company's settings row, and the SMS account, which is kept once for the database
+        /// (a new one, saved with the set-up, when there is none yet).
         /// </summary>
         public void GetCompanySettings()
         {
             CompanySettings = ForCompany<CompanySettings>(CompanySettingsDataRow.CompanyCodeEntityColumn).FirstOrDefault();
             SmsConfig = Pm.GetEntities<SmsConfig>(new RdbQuery(typeof(SmsConfig)), GlobalPM.Instance.GetQueryStrategy()).FirstOrDefault();
+            if (SmsConfig != null)
+                return;
+            SmsConfig = Pm.CreateEntity<SmsConfig>();
+            Pm.AddEntity(SmsConfig);
         }
     }
 

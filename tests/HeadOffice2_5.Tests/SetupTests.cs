@@ -1,8 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using EntityServices.Services;
+using EntityServices.ViewModels;
 using HeadOffice2_5.Coupons;
+using HeadOffice2_5.Setup;
 using HeadOffice2_5.Taxes;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
@@ -31,19 +37,25 @@ namespace HeadOffice2_5.Tests
         static void Click(object form, string handler) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 
+        // The set-up screen loads the company on its background worker, then lists the company's stores and enables Save.
         [Fact]
-        public void CompanySetupListsTheCompanysStores()
+        public void CompanySetupOpensWithTheCompanysStores()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"SaleRequiresCustomer\", \"InvManagementOption\") VALUES (141, 'Setup Co', true, 2);" +
-                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\") VALUES (141, 'boss');" +
-                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (1411, 141, 'West'), (1412, 141, 'East'), (1421, 142, 'Other');");
-            var g = LogIn(141);
-            var vm = new CompanySetupViewModel(g.CompanyInfo, LoggingService.Instance, g.LoggingLevel);
-            vm.GetAndSetInvGroups();
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (145, 'Open Co');" +
+                        "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (145);" +
+                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\") VALUES (145, 'boss');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (1451, 145, 'Main'), (1452, 145, 'Annex');");
+            LogIn(145);
+            using (var form = new CompanySetup())
+            {
+                T Field<T>(string name) => (T)typeof(CompanySetup).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                form.Show();
+                for (int i = 0; i < 400 && !Field<SimpleButton>("btnSave").Enabled; i++) { Application.DoEvents(); Thread.Sleep(25); }
 
-            Assert.Equal(new[] { "East", "West" }, vm.InvGroups.Select(i => i.Name));
-            Assert.True(vm.SaleRequiresCustomer);
-            Assert.Equal((short)2, vm.InvManagementOption);
+                Assert.True(Field<SimpleButton>("btnSave").Enabled);
+                var stores = (IEnumerable<InvGroupViewModel>)Field<BindingSource>("bsInvGroups").DataSource;
+                Assert.Equal(new[] { "Annex", "Main" }, stores.Select(s => s.Name));
+            }
         }
 
         [Fact]

@@ -42,6 +42,8 @@ namespace DevExpress.XtraEditors
         // Changes the value: EditValueChanging may cancel it, EditValueChanged follows it.
         protected bool SetEditValue(object value)
         {
+            // An empty bound member arrives as DBNull from Mono's Binding (null under .NET): it is no value.
+            if (value is DBNull) value = null;
             if (Equals(value, editValue)) return true;
             var e = new ChangingEventArgs(editValue, value);
             if (!Properties.RaiseChanging(this, e)) { RefreshDisplay(); return false; }
