@@ -547,7 +547,7 @@ CREATE TABLE "Customer" (
     "InvGroupIdCreate" bigint,
     "StoreCredit" numeric(19,4),
     "RtLoyaltyPointsBalance" numeric(19,4),
-    "RtLoyaltyPointsEarned" text,
+    "RtLoyaltyPointsEarned" numeric(19,4),
     "RtLoyaltyEnabled" boolean,
     "WebId" bigint,
     "ARLimit" numeric(19,4),
@@ -810,6 +810,17 @@ CREATE TABLE "InvStoreQtyAudit" (
     "CreatedBy" bigint,
     "ReasonId" bigint,
     "DocType" text
+);
+
+CREATE TABLE "LoyaltyAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "CustomerCode" bigint,
+    "AuditType" text,
+    "PointsBefore" numeric(19,4),
+    "PointsChanged" numeric(19,4),
+    "PointsAfter" numeric(19,4),
+    "EmployeeId" bigint,
+    "TransactionId" bigint
 );
 
 CREATE TABLE "Material" (
@@ -1392,8 +1403,9 @@ CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
     "QuickBookId" integer,
     "ModifyDate" timestamp,
-    "RtCustomerCode" text,
+    "RtCustomerCode" bigint,
     "CustomerCode" text,
+    "CustomerDId" text,
     "CustomerId" bigint,
     "CustomerCompany" text,
     "Phone" text,
@@ -1513,7 +1525,7 @@ CREATE TABLE "QB_VendorMaster" (
     "PostalCode" text,
     "VendorId" bigint,
     "CreateDate" timestamp,
-    "QuickBookId" text,
+    "QuickBookId" integer,
     "CompanyCode" bigint
 );
 
@@ -2082,7 +2094,8 @@ CREATE TABLE "TransactionShippingDetail" (
 
 CREATE TABLE "TransactionType" (
     "Id" bigserial PRIMARY KEY,
-    "ReceiptTitleText" text
+    "ReceiptTitleText" text,
+    "Display" text
 );
 
 CREATE TABLE "Transfer" (
@@ -3911,7 +3924,7 @@ CREATE TABLE "QB_ItemMaster" (
     "CompanyCode" bigint,
     "Name" text,
     "ItemType" text,
-    "Active" text
+    "Active" boolean
 );
 
 CREATE TABLE "SerialNumberAudit" (
