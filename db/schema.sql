@@ -2133,8 +2133,18 @@ CREATE TABLE "TransferDefective" (
     "ReceivedOn" timestamp,
     "DestinationInvGroup" bigint,
     "OriginatingInvGroup" bigint,
-    "TransferDefectiveItems" text,
     "OrigInvGroupId" bigint
+);
+
+CREATE TABLE "TransferDefectiveItem" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TransferDefectiveId" bigint,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "Quantity" numeric(19,4),
+    "Cost" numeric(19,4),
+    "Comment" text
 );
 
 CREATE TABLE "TransferDetail" (

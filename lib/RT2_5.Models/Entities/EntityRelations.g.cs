@@ -77,6 +77,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation Transaction_TransactionDetail = new EntityRelation("Transaction_TransactionDetail", TransactionDataRow.IdEntityColumn, TransactionDetailDataRow.TransactionIdEntityColumn);
         public static readonly EntityRelation Transaction_TransactionShippingDetail = new EntityRelation("Transaction_TransactionShippingDetail", TransactionDataRow.IdEntityColumn, TransactionShippingDetailDataRow.TransactionIdEntityColumn);
         public static readonly EntityRelation TransferDefective_OrigInvGroup = new EntityRelation("TransferDefective_OrigInvGroup", InvGroupDataRow.IdEntityColumn, TransferDefectiveDataRow.OrigInvGroupIdEntityColumn);
+        public static readonly EntityRelation TransferDefective_TransferDefectiveItem = new EntityRelation("TransferDefective_TransferDefectiveItem", TransferDefectiveDataRow.IdEntityColumn, TransferDefectiveItemDataRow.TransferDefectiveIdEntityColumn);
         public static readonly EntityRelation Transfer_Notification = new EntityRelation("Transfer_Notification", TransferDataRow.IdEntityColumn, NotificationDataRow.TransferIdEntityColumn);
         public static readonly EntityRelation Transfer_TransferDetail = new EntityRelation("Transfer_TransferDetail", TransferDataRow.IdEntityColumn, TransferDetailDataRow.TransferIdEntityColumn);
         public static readonly EntityRelation Vendor_InvGroupVendor = new EntityRelation("Vendor_InvGroupVendor", VendorDataRow.IdEntityColumn, InvGroupVendorDataRow.VendorIdEntityColumn);

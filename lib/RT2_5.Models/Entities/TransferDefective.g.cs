@@ -13,14 +13,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn ReceivedOnEntityColumn = new EntityColumn(typeof(TransferDefective), "ReceivedOn", typeof(DateTime));
         public static readonly EntityColumn DestinationInvGroupEntityColumn = new EntityColumn(typeof(TransferDefective), "DestinationInvGroup", typeof(long));
         public static readonly EntityColumn OriginatingInvGroupEntityColumn = new EntityColumn(typeof(TransferDefective), "OriginatingInvGroup", typeof(long));
-        public static readonly EntityColumn TransferDefectiveItemsEntityColumn = new EntityColumn(typeof(TransferDefective), "TransferDefectiveItems", typeof(string));
         public static readonly EntityColumn OrigInvGroupIdEntityColumn = new EntityColumn(typeof(TransferDefective), "OrigInvGroupId", typeof(long?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ReceivedBy { get => GetColumnValue<long>(ReceivedByEntityColumn); set => SetColumnValue(ReceivedByEntityColumn, value); }
         public virtual DateTime ReceivedOn { get => GetColumnValue<DateTime>(ReceivedOnEntityColumn); set => SetColumnValue(ReceivedOnEntityColumn, value); }
         public virtual long DestinationInvGroup { get => GetColumnValue<long>(DestinationInvGroupEntityColumn); set => SetColumnValue(DestinationInvGroupEntityColumn, value); }
         public virtual long OriginatingInvGroup { get => GetColumnValue<long>(OriginatingInvGroupEntityColumn); set => SetColumnValue(OriginatingInvGroupEntityColumn, value); }
-        public virtual string TransferDefectiveItems { get => GetColumnValue<string>(TransferDefectiveItemsEntityColumn); set => SetColumnValue(TransferDefectiveItemsEntityColumn, value); }
+        public EntityList<TransferDefectiveItem> TransferDefectiveItems => GetChildren<TransferDefectiveItem>(EntityRelations.TransferDefective_TransferDefectiveItem);
         public virtual long? OrigInvGroupId { get => GetColumnValue<long?>(OrigInvGroupIdEntityColumn); set => SetColumnValue(OrigInvGroupIdEntityColumn, value); }
         public InvGroup OrigInvGroup { get => GetParent<InvGroup>(EntityRelations.TransferDefective_OrigInvGroup); set => SetColumnValue(OrigInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }

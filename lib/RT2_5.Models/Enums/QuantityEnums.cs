@@ -12,4 +12,9 @@ namespace RT2_5.Models
     {
         Receiving = 1, ItemReceived = 2, PO_Item = 3, OrderCanceled = 4, Transfer = 5, ReceivedTransfer = 6, SalesOrderUOM = 7
     }
+
+    // The reason and origin a defective-stock audit is filed under.
+    public enum AdjustmentReason { Transfer = 5 }
+
+    public enum InventoryItemPointOfOrigin { InventoryAdjustment = 1 }
 }
