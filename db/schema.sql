@@ -1765,7 +1765,8 @@ CREATE TABLE "SerialNumber" (
     "SerialNumber" text,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "CreateDate" timestamp
 );
 
 CREATE TABLE "ServicedItem" (

@@ -10,8 +10,9 @@ namespace EntityServices.ViewModels
             Id = serialNumber.Id;
             ProductId = serialNumber.ProductId;
             SerialNumber = serialNumber.SerialNumber;
+            CreateDate = serialNumber.CreateDate;
         }
-        public DateTime? CreateDate { get => Get<DateTime?>(); set => Set(value); }
+        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public string SerialNumber { get => Get<string>(); set => Set(value); }

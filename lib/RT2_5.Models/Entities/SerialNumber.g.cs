@@ -14,12 +14,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SerialNumber), "InvGroupId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SerialNumber), "CompanyCode", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(SerialNumber), "ProductId", typeof(long));
+        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SerialNumber), "CreateDate", typeof(System.DateTime));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsLostItem { get => GetColumnValue<bool>(IsLostItemEntityColumn); set => SetColumnValue(IsLostItemEntityColumn, value); }
         public virtual string SerialNumber { get => GetColumnValue<string>(SerialNumberEntityColumn); set => SetColumnValue(SerialNumberEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual System.DateTime CreateDate { get => GetColumnValue<System.DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
     }
 
     public partial class SerialNumber : SerialNumberDataRow
@@ -27,7 +29,7 @@ namespace RT2_5.Models
         public SerialNumber(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static SerialNumber Create(PersistenceManager manager, long companyCode, long productId, long invGroupId, string serialNumber, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<SerialNumber>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.ProductId = productId; e.InvGroupId = invGroupId; e.SerialNumber = serialNumber; });
+            return EntityFactory.Add<SerialNumber>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.ProductId = productId; e.InvGroupId = invGroupId; e.SerialNumber = serialNumber; e.CreateDate = System.DateTime.Now; });
         }
     }
 }
