@@ -602,7 +602,6 @@ CREATE TABLE "DefectiveItem" (
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
     "SerialNumberId" bigint,
-    "SerialNumber" text,
     "ProductId" bigint,
     "CreatedBy" bigint,
     "Comment" text

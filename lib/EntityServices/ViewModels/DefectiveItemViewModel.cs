@@ -8,10 +8,17 @@ namespace EntityServices.ViewModels
         {
             Id = defectiveItem.Id;
             ProductId = defectiveItem.ProductId;
-            SerialNumber = defectiveItem.SerialNumber;
+            SerialNumber = defectiveItem.SerialNumber.SerialNumber;
             SerialNumberId = defectiveItem.SerialNumberId;
+            var product = defectiveItem.Product;
+            SkuExtended = product.SkuExtended;
+            Description = product.Description;
+            Size1 = product.Size1;
+            Size2 = product.Size2;
+            Color = product.Color;
+            Cost = product.AverageCost;
         }
-        public Color Color { get => Get<Color>(); set => Set(value); }
+        public string Color { get => Get<string>(); set => Set(value); }
         public decimal? Cost { get => Get<decimal?>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }

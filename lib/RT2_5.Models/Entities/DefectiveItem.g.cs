@@ -14,7 +14,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn UOMQtyEntityColumn = new EntityColumn(typeof(DefectiveItem), "UOMQty", typeof(decimal));
         public static readonly EntityColumn RMAItemsIdEntityColumn = new EntityColumn(typeof(DefectiveItem), "RMAItemsId", typeof(long));
         public static readonly EntityColumn SerialNumberIdEntityColumn = new EntityColumn(typeof(DefectiveItem), "SerialNumberId", typeof(long?));
-        public static readonly EntityColumn SerialNumberEntityColumn = new EntityColumn(typeof(DefectiveItem), "SerialNumber", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(DefectiveItem), "ProductId", typeof(long));
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(DefectiveItem), "CreatedBy", typeof(long));
         public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(DefectiveItem), "Comment", typeof(string));
@@ -24,7 +23,8 @@ namespace RT2_5.Models
         public virtual decimal UOMQty { get => GetColumnValue<decimal>(UOMQtyEntityColumn); set => SetColumnValue(UOMQtyEntityColumn, value); }
         public virtual long RMAItemsId { get => GetColumnValue<long>(RMAItemsIdEntityColumn); set => SetColumnValue(RMAItemsIdEntityColumn, value); }
         public virtual long? SerialNumberId { get => GetColumnValue<long?>(SerialNumberIdEntityColumn); set => SetColumnValue(SerialNumberIdEntityColumn, value); }
-        public virtual string SerialNumber { get => GetColumnValue<string>(SerialNumberEntityColumn); set => SetColumnValue(SerialNumberEntityColumn, value); }
+        public SerialNumber SerialNumber => GetParent<SerialNumber>(EntityRelations.SerialNumber_DefectiveItem);
+        public Product Product => GetParent<Product>(EntityRelations.Product_DefectiveItem);
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public virtual string Comment { get => GetColumnValue<string>(CommentEntityColumn); set => SetColumnValue(CommentEntityColumn, value); }

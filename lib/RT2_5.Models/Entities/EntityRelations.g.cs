@@ -44,6 +44,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation ProductVendor_PurchaseOrderDetail = new EntityRelation("ProductVendor_PurchaseOrderDetail", ProductVendorDataRow.IdEntityColumn, PurchaseOrderDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation ProductVendor_ReceivingDetail = new EntityRelation("ProductVendor_ReceivingDetail", ProductVendorDataRow.IdEntityColumn, ReceivingDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation Product_DefectiveItem = new EntityRelation("Product_DefectiveItem", ProductDataRow.IdEntityColumn, DefectiveItemDataRow.ProductIdEntityColumn);
+        public static readonly EntityRelation SerialNumber_DefectiveItem = new EntityRelation("SerialNumber_DefectiveItem", SerialNumberDataRow.IdEntityColumn, DefectiveItemDataRow.SerialNumberIdEntityColumn);
         public static readonly EntityRelation Product_InvStoreQty = new EntityRelation("Product_InvStoreQty", ProductDataRow.IdEntityColumn, InvStoreQtyDataRow.ProductIdEntityColumn);
         public static readonly EntityRelation Product_ProductBarcode = new EntityRelation("Product_ProductBarcode", ProductDataRow.IdEntityColumn, ProductBarcodeDataRow.ProductIdEntityColumn);
         public static readonly EntityRelation Product_ProductImage = new EntityRelation("Product_ProductImage", ProductDataRow.IdEntityColumn, ProductImageDataRow.ProductIdEntityColumn);

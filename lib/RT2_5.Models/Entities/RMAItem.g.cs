@@ -25,9 +25,9 @@ namespace RT2_5.Models
     public partial class RMAItem : RMAItemDataRow
     {
         public RMAItem(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static RMAItem Create(PersistenceManager manager, long rmaId, long productId, decimal quantity, decimal cost, string comment, ILoggingService logger = null, object logging = null)
+        public static RMAItem Create(PersistenceManager manager, long rmaId, long productId, decimal quantity, decimal? cost, string comment, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<RMAItem>(manager, logger, logging, e => { e.RMAId = rmaId; e.ProductId = productId; e.Quantity = quantity; e.Cost = cost; e.Comment = comment; });
+            return EntityFactory.Add<RMAItem>(manager, logger, logging, e => { e.RMAId = rmaId; e.ProductId = productId; e.Quantity = quantity; e.Cost = cost.GetValueOrDefault(); e.Comment = comment; });
         }
     }
 }
