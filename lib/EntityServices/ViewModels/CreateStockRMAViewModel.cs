@@ -7,7 +7,9 @@ namespace EntityServices.ViewModels
     {
         public CreateStockRMAViewModel(Vendor vendor, long invGroupId)
         {
+            Vendor = vendor;
             VendorId = vendor.VendorId;
+            VendorName = vendor.Name;
             InvGroupId = invGroupId;
         }
         public string Comment { get => Get<string>(); set => Set(value); }
@@ -15,7 +17,7 @@ namespace EntityServices.ViewModels
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string RMARefNum { get => Get<string>(); set => Set(value); }
         public string RMASequenceNumber { get => Get<string>(); set => Set(value); }
-        public string Vendor { get => Get<string>(); set => Set(value); }
+        public Vendor Vendor { get => Get<Vendor>(); set => Set(value); }
         public long? VendorId { get => Get<long?>(); set => Set(value); }
         public string VendorName { get => Get<string>(); set => Set(value); }
     }
