@@ -547,7 +547,7 @@ CREATE TABLE "Customer" (
     "InvGroupIdCreate" bigint,
     "StoreCredit" numeric(19,4),
     "RtLoyaltyPointsBalance" numeric(19,4),
-    "RtLoyaltyPointsEarned" text,
+    "RtLoyaltyPointsEarned" numeric(19,4),
     "RtLoyaltyEnabled" boolean,
     "WebId" bigint,
     "ARLimit" numeric(19,4),
@@ -602,7 +602,6 @@ CREATE TABLE "DefectiveItem" (
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
     "SerialNumberId" bigint,
-    "SerialNumber" text,
     "ProductId" bigint,
     "CreatedBy" bigint,
     "Comment" text
@@ -757,6 +756,7 @@ CREATE TABLE "InvStoreQty" (
     "AllocatedSalesOrderQty" integer,
     "InboundTransitQty" integer,
     "OutboundTransitQty" integer,
+    "UOMOutboundTransitQty" numeric(19,4),
     "UOMQtyRequested" numeric(19,4),
     "QtyRequested" integer,
     "IsOrderable" boolean,
@@ -809,6 +809,17 @@ CREATE TABLE "InvStoreQtyAudit" (
     "CreatedBy" bigint,
     "ReasonId" bigint,
     "DocType" text
+);
+
+CREATE TABLE "LoyaltyAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "CustomerCode" bigint,
+    "AuditType" text,
+    "PointsBefore" numeric(19,4),
+    "PointsChanged" numeric(19,4),
+    "PointsAfter" numeric(19,4),
+    "EmployeeId" bigint,
+    "TransactionId" bigint
 );
 
 CREATE TABLE "Material" (
@@ -1409,8 +1420,9 @@ CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
     "QuickBookId" integer,
     "ModifyDate" timestamp,
-    "RtCustomerCode" text,
+    "RtCustomerCode" bigint,
     "CustomerCode" text,
+    "CustomerDId" text,
     "CustomerId" bigint,
     "CustomerCompany" text,
     "Phone" text,
@@ -1530,7 +1542,7 @@ CREATE TABLE "QB_VendorMaster" (
     "PostalCode" text,
     "VendorId" bigint,
     "CreateDate" timestamp,
-    "QuickBookId" text,
+    "QuickBookId" integer,
     "CompanyCode" bigint
 );
 
@@ -1770,7 +1782,8 @@ CREATE TABLE "SerialNumber" (
     "SerialNumber" text,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "CreateDate" timestamp
 );
 
 CREATE TABLE "ServicedItem" (
@@ -2099,7 +2112,8 @@ CREATE TABLE "TransactionShippingDetail" (
 
 CREATE TABLE "TransactionType" (
     "Id" bigserial PRIMARY KEY,
-    "ReceiptTitleText" text
+    "ReceiptTitleText" text,
+    "Display" text
 );
 
 CREATE TABLE "Transfer" (
@@ -2137,8 +2151,18 @@ CREATE TABLE "TransferDefective" (
     "ReceivedOn" timestamp,
     "DestinationInvGroup" bigint,
     "OriginatingInvGroup" bigint,
-    "TransferDefectiveItems" text,
     "OrigInvGroupId" bigint
+);
+
+CREATE TABLE "TransferDefectiveItem" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TransferDefectiveId" bigint,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "Quantity" numeric(19,4),
+    "Cost" numeric(19,4),
+    "Comment" text
 );
 
 CREATE TABLE "TransferDetail" (
@@ -2150,6 +2174,8 @@ CREATE TABLE "TransferDetail" (
     "TransferQuantity" integer,
     "UOMTransferQty" numeric(19,4),
     "QtyShipped" integer,
+    "QuantityReceived" integer,
+    "UOMQtyReceived" numeric(19,4),
     "UnitCost" numeric(19,4),
     "UOMQtyShipped" numeric(19,4),
     "TransferId" bigint,
@@ -3926,7 +3952,7 @@ CREATE TABLE "QB_ItemMaster" (
     "CompanyCode" bigint,
     "Name" text,
     "ItemType" text,
-    "Active" text
+    "Active" boolean
 );
 
 CREATE TABLE "SerialNumberAudit" (
