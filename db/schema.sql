@@ -1235,7 +1235,8 @@ CREATE TABLE "ProductStatus" (
 );
 
 CREATE TABLE "ProductType" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "TypeName" text
 );
 
 CREATE TABLE "ProductVendor" (
