@@ -3762,7 +3762,9 @@ CREATE TABLE "viewQuickBooksUnpaidInvoice" (
 CREATE TABLE "viewQuickBooksTender" (
     "Id" bigint PRIMARY KEY,
     "TenderTimeStamp" timestamp,
-    "StoreName" text
+    "StoreName" text,
+    "TenderType" text,
+    "Amount" numeric(19,4)
 );
 
 CREATE TABLE "viewProductSizeColorCombination" (

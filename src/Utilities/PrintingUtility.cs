@@ -12,7 +12,7 @@ public static class PrintingUtility
     /// Puts the text (one line or several) in the middle of the page header, bold at the given
     /// size. The header and footer of the link are used when it has them, else new ones.
     /// </summary>
-    public static PageHeaderFooter BuildPivotHeaderFooter(object pageHeaderFooter, string text, int fontSize)
+    public static PageHeaderFooter BuildPivotHeaderFooter(object pageHeaderFooter, string text, int fontSize = 14)
     {
         PageHeaderFooter headerFooter = pageHeaderFooter as PageHeaderFooter ?? new PageHeaderFooter();
         headerFooter.Header.Content.Clear();

@@ -76,6 +76,9 @@ namespace EntityServices.Services
             return text;
         }
 
+        public string LogException(Exception ex, ExCoreInfo exCoreInfo, bool causesRollback, string methodName, string location, int lineNumber) =>
+            LogException(ex, exCoreInfo, false, methodName, location, lineNumber);
+
         public void LogException(Exception ex, string loggingLevel) => LogException(ex, null, false);
 
         void ILoggingService.LogException(Exception ex, string loggingLevel, string companyName, string workstationName, string userName, bool sendAlert,

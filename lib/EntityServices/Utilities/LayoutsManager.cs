@@ -113,11 +113,11 @@ namespace EntityServices.Utilities
             string.IsNullOrWhiteSpace(layout.ReportDisplayName) ? $"{reportName} - {layout.LayoutName}" : layout.ReportDisplayName;
 
         // The pivot's fields written into the report layout (the layout bar keeps it).
-        public static void SaveLayout_Json(PersistenceManager pm, PivotGridControl pivot, LayoutViewModel layout, long companyCode, long employeeId, string reportName,
-            QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
-            layout.LayoutEntity = JsonConvert.SerializeObject(new ReportLayout
+        public static void SaveLayout_Json(PersistenceManager persistenceManager, PivotGridControl pivot, LayoutViewModel layoutVm, long companyCode, long employeeId, string reportName,
+            QueryStrategy queryStrategy, ILoggingService logger, ExCoreInfo coreInfo) =>
+            layoutVm.LayoutEntity = JsonConvert.SerializeObject(new ReportLayout
             {
-                Header = HeaderOf(layout, reportName),
+                Header = HeaderOf(layoutVm, reportName),
                 Fields = FieldsOf(pivot)
             });
 
@@ -138,20 +138,20 @@ namespace EntityServices.Utilities
         }
 
         // A preview of the pivot with its header and footer, fitted to the pages wide that the options ask.
-        public static void PrintGrid(PivotGridControl pivot, PageHeaderFooter headerFooter, PrintableComponentLink link, DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel,
-            PrintGridOptions options, ILoggingService log, ExCoreInfo info)
+        public static void PrintGrid(PivotGridControl pivotControl, PageHeaderFooter pageHeaderFooter, PrintableComponentLink printableComponentLink, DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel,
+            PrintGridOptions printGridOptions, ILoggingService logger, ExCoreInfo coreInfo)
         {
             try
             {
-                link.Component = pivot;
-                link.PageHeaderFooter = headerFooter;
-                if (options != null) link.PrintingSystem.Document.AutoFitToPagesWidth = options.AutoFitToPagesWidth;
-                link.CreateDocument();
-                link.ShowPreviewDialog();
+                printableComponentLink.Component = pivotControl;
+                printableComponentLink.PageHeaderFooter = pageHeaderFooter;
+                if (printGridOptions != null) printableComponentLink.PrintingSystem.Document.AutoFitToPagesWidth = printGridOptions.AutoFitToPagesWidth;
+                printableComponentLink.CreateDocument();
+                printableComponentLink.ShowPreviewDialog();
             }
             catch (Exception ex)
             {
-                log?.LogException(ex, info, true);
+                logger?.LogException(ex, coreInfo, true);
             }
         }
 

@@ -17,6 +17,7 @@ namespace EntityServices.ViewModels
             ARBalance = customer.ARBalance;
             AREnabled = customer.AREnabled;
             ARLimit = customer.ARLimit;
+            CustomerCode = customer.CustomerCode;
             CustomerCompany = customer.CustomerCompany;
             Email = customer.Email;
             FirstName = customer.FirstName;
@@ -42,6 +43,7 @@ namespace EntityServices.ViewModels
         public CustomerBaseViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
+            CustomerCode = viewCustomerPrimaryDetail.CustomerCode.GetValueOrDefault();
             Email = viewCustomerPrimaryDetail.Email;
             FirstName = viewCustomerPrimaryDetail.FirstName;
             Inactive = viewCustomerPrimaryDetail.Inactive;
@@ -54,7 +56,7 @@ namespace EntityServices.ViewModels
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
         public decimal ARLimit { get => Get<decimal>(); set => Set(value); }
-        public string CustomerCode { get => Get<string>(); set => Set(value); }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }

@@ -6,7 +6,7 @@ namespace EntityServices.ViewModels
     {
         public FlattenedWorkOrderViewModel(viewWorkOrderFlattened viewWorkOrderFlattened)
         {
-            Quantity = viewWorkOrderFlattened.Quantity;
+            Quantity = viewWorkOrderFlattened.Quantity.GetValueOrDefault();
             TotalLineItemPrice = viewWorkOrderFlattened.TotalLineItemPrice;
         }
         public int Quantity { get => Get<int>(); set => Set(value); }

@@ -1,3 +1,4 @@
+using System;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -12,6 +13,6 @@ namespace EntityServices.ViewModels
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public string ExportType { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
-        public string LastRun { get => Get<string>(); set => Set(value); }
+        public DateTime? LastRun { get => Get<DateTime?>(); set => Set(value); }
     }
 }

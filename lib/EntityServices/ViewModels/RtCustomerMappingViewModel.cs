@@ -4,7 +4,7 @@ namespace EntityServices.ViewModels
 {
     public class RtCustomerMappingViewModel : BaseViewModel
     {
-        public RtCustomerMappingViewModel(Customer customer, bool selected = false)
+        public RtCustomerMappingViewModel(Customer customer, bool selected)
         {
             CustomerCode = customer.CustomerCode;
             CustomerCompany = customer.CustomerCompany;
@@ -13,6 +13,17 @@ namespace EntityServices.ViewModels
             FirstName = customer.FirstName;
             LastName = customer.LastName;
             Phone = customer.Phone;
+        }
+        public RtCustomerMappingViewModel(viewCustomerPrimaryDetail customer)
+        {
+            CustomerCode = customer.CustomerCode.GetValueOrDefault();
+            CustomerCompany = customer.CompanyName;
+            CustomerId = customer.CustomerId;
+            Email = customer.Email;
+            FirstName = customer.FirstName;
+            LastName = customer.LastName;
+            Phone = customer.Phone;
+            PrimaryZip = customer.Zip;
         }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }

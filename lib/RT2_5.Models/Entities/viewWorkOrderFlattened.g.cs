@@ -24,7 +24,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Notes", typeof(string));
         public static readonly EntityColumn UnitPriceEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "UnitPrice", typeof(decimal));
         public static readonly EntityColumn DiscountAmountEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "DiscountAmount", typeof(decimal));
-        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Quantity", typeof(int));
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Quantity", typeof(int?));
         public static readonly EntityColumn TotalLineItemPriceEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "TotalLineItemPrice", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual int WorkOrderStatus { get => GetColumnValue<int>(WorkOrderStatusEntityColumn); set => SetColumnValue(WorkOrderStatusEntityColumn, value); }
@@ -42,7 +42,7 @@ namespace RT2_5.Models
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual decimal UnitPrice { get => GetColumnValue<decimal>(UnitPriceEntityColumn); set => SetColumnValue(UnitPriceEntityColumn, value); }
         public virtual decimal DiscountAmount { get => GetColumnValue<decimal>(DiscountAmountEntityColumn); set => SetColumnValue(DiscountAmountEntityColumn, value); }
-        public virtual int Quantity { get => GetColumnValue<int>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
+        public virtual int? Quantity { get => GetColumnValue<int?>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual decimal TotalLineItemPrice { get => GetColumnValue<decimal>(TotalLineItemPriceEntityColumn); set => SetColumnValue(TotalLineItemPriceEntityColumn, value); }
     }
 

@@ -21,7 +21,7 @@ namespace RT_CoreUi.ViewModels
         // A list row: its CustomerId is the customer's key, its CustomerCode the number shown.
         public CustomerViewModel(CustomerBaseViewModel row)
         {
-            CustomerId = row.CustomerCode;
+            CustomerId = row.CustomerCode.ToString();
             CustomerCode = row.CustomerId;
             FirstName = row.FirstName;
             LastName = row.LastName;

@@ -136,7 +136,7 @@ namespace HeadOffice2_5.Reports.Forms
         /// </summary>
         public void RestoreLayout(LayoutViewModel vm)
         {
-            LayoutMappingUtil mapper = new LayoutMappingUtil(pivotReportInventory, isReplace: false);
+            LayoutMappingUtil mapper = new LayoutMappingUtil(pivotReportInventory, false);
             if (vm == null)
                 return;
 
@@ -191,7 +191,7 @@ namespace HeadOffice2_5.Reports.Forms
 
             // Persist Last Layout Id Used
             LastLayoutUtility.SaveLayoutId(
-                reportName: _reportName,
+                _reportName,
                 layoutId: vm.Id,
                 LoggingService.Instance,
                 GlobalPM.Instance.ExCoreInfo
@@ -593,7 +593,7 @@ namespace HeadOffice2_5.Reports.Forms
             // raises during setup reach this form.
             layoutWidget1.SendLayout += LayoutWidget1_SendLayout;
             long layoutId = LastLayoutUtility.LoadLastLayoutId(
-                    reportName: _reportName,
+                    _reportName,
                     LoggingService.Instance,
                     GlobalPM.Instance.ExCoreInfo
                     );

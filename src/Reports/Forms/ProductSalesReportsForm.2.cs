@@ -18,6 +18,7 @@ using HeadOffice2_5.Exports;
 using HeadOffice2_5.Properties;
 using HeadOffice2_5.Prompts;
 using HeadOffice2_5.Utilities;
+using IdeaBlade.Persistence;
 using RT_CoreUi;
 using RT_CoreUi.Forms;
 using RT_CoreUi.RT_CoreEvents;

@@ -14,6 +14,15 @@ namespace DevExpress.Utils
 
     public class DXCollectionBase<T> : XtraCollection<T> { }
 
+    // How a restored layout treats columns: kept when the grid has them but the layout does not, dropped when only the layout has them.
+    public class OptionsColumnLayout
+    {
+        public bool AddNewColumns { get; set; } = true;
+        public bool RemoveOldColumns { get; set; } = true;
+        public bool StoreAllOptions { get; set; }
+        public bool StoreAppearance { get; set; }
+    }
+
     public class ContextItemImageOptions
     {
         public ImageOptions ItemNormal { get; } = new ImageOptions();

@@ -36,7 +36,7 @@ namespace DevExpress.XtraPivotGrid
     }
 
     public class PivotGridOptionsDataField { public int RowHeaderWidth { get; set; } }
-    public class PivotGridOptionsLayout { public bool Columns { get; set; } public bool StoreAppearance { get; set; } public bool StoreLayoutOptions { get; set; } public bool StoreAllOptions { get; set; } }
+    public class PivotGridOptionsLayout { public DevExpress.Utils.OptionsColumnLayout Columns { get; } = new DevExpress.Utils.OptionsColumnLayout(); public bool StoreAppearance { get; set; } public bool StoreLayoutOptions { get; set; } public bool StoreAllOptions { get; set; } }
     public class PivotGridOptionsPrint { public bool UsePrintAppearance { get; set; } public bool MergeRowFieldValues { get; set; } = true; public DevExpress.XtraPrinting.PrintPageSettings PageSettings { get; } = new DevExpress.XtraPrinting.PrintPageSettings(); }
     public class PivotGridOptionsData { public PivotDataProcessingEngine DataProcessingEngine { get; set; } }
     public class PivotGridOptionsBehavior { public bool ApplyBestFitOnFieldDragging { get; set; } public PivotGridScrolling HorizontalScrolling { get; set; } }

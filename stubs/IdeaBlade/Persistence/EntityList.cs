@@ -9,6 +9,7 @@ namespace IdeaBlade.Persistence
     {
         public EntityList() { }
         public EntityList(IEnumerable<T> items) { AddRange(items); }
+        public EntityList(T item) { Add(item); }
 
         public void ReplaceRange(IEnumerable<T> items)
         {
