@@ -41,18 +41,7 @@ namespace HeadOffice2_5.QB_ApiClasses
 
             bsCustomerList.DataMember = "QB_CustomerList";
             bsVendorList.DataMember = "QB_VendorList";
-            bsTaxCodeList.DataMember = "QB_TaxCodeList";
-            // Receiving, sales and discount lookups each get their own BindingSource over the same
-            // item list, so moving one lookup's position does not move the others.
-            bsReceivingItemList.DataMember = "QB_ItemList";
-            bsSalesItemList.DataMember = "QB_ItemList";
-            bsDiscountItemList.DataMember = "QB_ItemList";
-            bsAccountList.DataMember = "QB_AccountList";
             bsAccountList_Bank.DataMember = "QB_AccountList_Bank";
-            bsTenderAccountList.DataMember = "QB_AccountList";
-            // The deposit lookup uses the bank account list, matching its tooltip rule that the
-            // deposit account be Bank or Other Current Asset.
-            bsDepositAccountList.DataMember = "QB_AccountList_Bank";
             bsTermsList.DataMember = "QB_TermsList";
         }
 

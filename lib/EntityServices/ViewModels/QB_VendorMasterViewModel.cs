@@ -7,6 +7,10 @@ namespace EntityServices.ViewModels
         public QB_VendorMasterViewModel(QB_VendorMaster qBVendorMaster)
         {
             QuickBookId = qBVendorMaster.QuickBookId;
+            CustomerDId = qBVendorMaster.QuickBookId.ToString();
+            DisplayNameCompare = qBVendorMaster.DisplayName;
+            CompanyNameCompare = qBVendorMaster.CompanyName;
+            GivenNameCompare = qBVendorMaster.GivenName;
         }
         public string CompanyNameCompare { get => Get<string>(); set => Set(value); }
         public string CustomerDId { get => Get<string>(); set => Set(value); }

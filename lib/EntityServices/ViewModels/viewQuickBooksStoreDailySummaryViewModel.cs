@@ -18,7 +18,7 @@ namespace EntityServices.ViewModels
         public string StoreName { get => Get<string>(); set => Set(value); }
         public int? Tax { get => Get<int?>(); set => Set(value); }
         public List<TenderTotalsViewModel> TendersBreakdown { get => GetList<List<TenderTotalsViewModel>>(); set => Set(value); }
-        public sbyte TendersCollected { get => Get<sbyte>(); set => Set(value); }
+        public decimal TendersCollected { get => Get<decimal>(); set => Set(value); }
         public int? TotalDiscounts { get => Get<int?>(); set => Set(value); }
         public int? TransactionSubTotal { get => Get<int?>(); set => Set(value); }
         public decimal? TransactionTotal { get => Get<decimal?>(); set => Set(value); }

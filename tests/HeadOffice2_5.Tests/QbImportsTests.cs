@@ -1,0 +1,108 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using EntityServices.Utilities;
+using EntityServices.ViewModels;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class QbImportsTests
+    {
+        readonly TestDatabase _db;
+
+        public QbImportsTests(TestDatabase db) { _db = db; }
+
+        // The screens are reached by name: the build brings them in once their files compile.
+        static Form Open(string type, params object[] args) =>
+            (Form)Activator.CreateInstance(typeof(GlobalPM).Assembly.GetType(type, true), args);
+
+        static object Call(object target, string method, params object[] args) =>
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+
+        static GlobalPM Company(long code)
+        {
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == code);
+            return g;
+        }
+
+        // A receiving's vendor that QuickBooks does not know yet is created there; its id is kept
+        // in the vendor master, and QuickBooks lists the vendor under that id.
+        [Fact]
+        public void SyncFormSendsAnUnknownVendorToQuickBooksAndKeepsItsId()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            var port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            var server = new QuickBooksServer.Server(port);
+            server.Start();
+            try
+            {
+                _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (81, 'QB Co');" +
+                            $"INSERT INTO \"QBCredential\" (\"CompanyCode\", \"RealmId\", \"AccessToken\", \"ApiUrl\") VALUES (81, '9130', 't', 'http://127.0.0.1:{port}/');");
+                var g = Company(81);
+                var credential = g.PersistenceManager.GetEntities<QBCredential>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 81);
+                using (var form = Open("HeadOffice2_5.QB_ApiClasses.QB_ApiSyncForm"))
+                {
+                    form.Show();
+                    form.GetType().GetField("_qbCredential", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, credential);
+                    var args = new object[] { "Acme Supply", "", g.PersistenceManager, credential, QueryStrategy.Normal };
+                    Assert.True((bool)Call(form, "CheckVendor", args));
+
+                    var id = (string)args[1];
+                    var inQuickBooks = Assert.Single(QBCls.QBVendor.GetVendors(new QBCls.Models.Vendor(), new QBCredentialViewModel(credential)));
+                    Assert.Equal(id, inQuickBooks.Id);
+                    Assert.Equal("ACME SUPPLY", inQuickBooks.DisplayName.ToUpperInvariant());
+                    var master = new PersistenceManager(true, string.Empty).GetEntities<QB_VendorMaster>(QueryStrategy.DataSourceOnly).Single();
+                    Assert.Equal(int.Parse(id), master.QuickBookId);
+
+                    // Asked again, the vendor is found in the vendor master: QuickBooks gets no second one.
+                    args[1] = "";
+                    Assert.True((bool)Call(form, "CheckVendor", args));
+                    Assert.Equal(id, args[1]);
+                    Assert.Single(QBCls.QBVendor.GetVendors(new QBCls.Models.Vendor(), new QBCredentialViewModel(credential)));
+                }
+            }
+            finally { server.Stop(); }
+        }
+
+        // A quantity file sets the store's quantity of each product it names by SKU, creating the
+        // store row where there is none.
+        [Fact]
+        public void QuantityImportWritesTheFilesQuantitiesToTheStore()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (82, 'Qty Co');" +
+                        "INSERT INTO \"viewProductQuickInfo\" (\"Id\", \"ProductId\", \"SkuExtended\", \"IsUOM\") VALUES (1, 501, 'TEE-RED-M', false), (2, 502, 'TEE-BLU-M', false);" +
+                        "INSERT INTO \"InvStoreQty\" (\"ProductId\", \"InvGroupId\", \"SkuExtended\", \"CompanyCode\", \"StoreQuantity\") VALUES (502, 7, 'TEE-BLU-M', 82, 1);");
+            Company(82);
+            var file = Path.GetTempFileName();
+            File.WriteAllText(file, "SkuExtended,Quantity,BinInfo\nTEE-RED-M,12,A1\nTEE-BLU-M,4.7,\n");
+            try
+            {
+                using (var form = Open("HeadOffice2_5.Imports.QuantityImporter", 7L))
+                {
+                    form.GetType().GetField("_imports", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .SetValue(form, FileUtilities.ParseFile<QtyImportRecord>(file, null, null, string.Empty));
+                    Call(form, "bgwImport_DoWork", null, new DoWorkEventArgs(null));
+                }
+            }
+            finally { File.Delete(file); }
+
+            var rows = new PersistenceManager(true, string.Empty).GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.InvGroupId == 7).ToList();
+            Assert.Equal(12, rows.Single(q => q.ProductId == 501).StoreQuantity);
+            Assert.Equal("A1", rows.Single(q => q.ProductId == 501).BinInfo);
+            Assert.Equal(4, rows.Single(q => q.ProductId == 502).StoreQuantity);
+        }
+    }
+}
