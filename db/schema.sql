@@ -602,7 +602,6 @@ CREATE TABLE "DefectiveItem" (
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
     "SerialNumberId" bigint,
-    "SerialNumber" text,
     "ProductId" bigint,
     "CreatedBy" bigint,
     "Comment" text
@@ -757,6 +756,7 @@ CREATE TABLE "InvStoreQty" (
     "AllocatedSalesOrderQty" integer,
     "InboundTransitQty" integer,
     "OutboundTransitQty" integer,
+    "UOMOutboundTransitQty" numeric(19,4),
     "UOMQtyRequested" numeric(19,4),
     "QtyRequested" integer,
     "IsOrderable" boolean,
@@ -1764,7 +1764,8 @@ CREATE TABLE "SerialNumber" (
     "SerialNumber" text,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "CreateDate" timestamp
 );
 
 CREATE TABLE "ServicedItem" (
@@ -2132,8 +2133,18 @@ CREATE TABLE "TransferDefective" (
     "ReceivedOn" timestamp,
     "DestinationInvGroup" bigint,
     "OriginatingInvGroup" bigint,
-    "TransferDefectiveItems" text,
     "OrigInvGroupId" bigint
+);
+
+CREATE TABLE "TransferDefectiveItem" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TransferDefectiveId" bigint,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "Quantity" numeric(19,4),
+    "Cost" numeric(19,4),
+    "Comment" text
 );
 
 CREATE TABLE "TransferDetail" (
@@ -2145,6 +2156,8 @@ CREATE TABLE "TransferDetail" (
     "TransferQuantity" integer,
     "UOMTransferQty" numeric(19,4),
     "QtyShipped" integer,
+    "QuantityReceived" integer,
+    "UOMQtyReceived" numeric(19,4),
     "UnitCost" numeric(19,4),
     "UOMQtyShipped" numeric(19,4),
     "TransferId" bigint,
