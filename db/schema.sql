@@ -3794,7 +3794,9 @@ CREATE TABLE "viewQuickBooksUnpaidInvoice" (
 CREATE TABLE "viewQuickBooksTender" (
     "Id" bigint PRIMARY KEY,
     "TenderTimeStamp" timestamp,
-    "StoreName" text
+    "StoreName" text,
+    "TenderType" text,
+    "Amount" numeric(19,4)
 );
 
 CREATE TABLE "viewProductSizeColorCombination" (
