@@ -109,7 +109,7 @@ CREATE TABLE "Api2Cart_Order" (
     "ShippingCity" text,
     "ShippingState" text,
     "ShippingZip" text,
-    "OrderShippingCharge" text,
+    "OrderShippingCharge" numeric,
     "CustomerLastName" text,
     "WebId" bigint,
     "ShippingPhone" text,
@@ -2471,11 +2471,11 @@ CREATE TABLE "viewASPDNSF_OrderItemMapping" (
     "SkuExtended" text
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewApi2Cart_AutoMapVariant" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint
-);
+-- the store's variants that are mapped to an item
+CREATE VIEW "viewApi2Cart_AutoMapVariant" AS
+    SELECT "Id", "CompanyCode", "ProductId", "WebVariantId",
+        CASE WHEN "WebProductId" ~ '^[0-9]+$' THEN "WebProductId"::bigint END AS "WebProductId"
+    FROM "Api2Cart_Variant" WHERE NOT COALESCE("Inactive", false);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewBrandProductRefCount" (
@@ -3239,7 +3239,7 @@ CREATE TABLE "viewTransactionFullDetail" (
     "UOMQty" numeric(19,4),
     "Department" text,
     "EndDate" timestamp,
-    "Cashier" text,
+    "Cashier" bigint,
     "CreatedBy" bigint,
     "EmployeeUsername" text,
     "ProductId" bigint

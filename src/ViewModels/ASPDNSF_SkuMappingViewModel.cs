@@ -1,4 +1,3 @@
-using EntityServices.Constants;
 using EntityServices.ViewModels;
 using RT2_5.Models;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-using EntityServices.Constants;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;

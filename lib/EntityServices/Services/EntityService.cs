@@ -93,6 +93,9 @@ namespace EntityServices.Services
         public EntityList<T> GetByProductIdList<TKey>(PersistenceManager pm, IEnumerable<TKey> productIds, ILoggingService log, QueryStrategy strategy, string level) =>
             Where(pm, log, strategy, level, (ProductIdColumn, productIds));
 
+        public EntityList<T> GetByProductIdList<TKey>(PersistenceManager pm, IEnumerable<TKey> productIds, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            GetByProductIdList(pm, productIds, log, strategy, info?.LoggingLevel);
+
         public EntityList<T> GetByProductIdList(PersistenceManager pm, IEnumerable<long> productIds, IEnumerable<long> invGroupIds, ILoggingService log, QueryStrategy strategy, string level) =>
             Where(pm, log, strategy, level, ("ProductId", productIds), ("InvGroupId", invGroupIds));
 

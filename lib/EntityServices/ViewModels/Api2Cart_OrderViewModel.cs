@@ -40,7 +40,7 @@ namespace EntityServices.ViewModels
         public string CustomerLastName { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public List<Api2Cart_OrderItemViewModel> OrderItems { get => GetList<List<Api2Cart_OrderItemViewModel>>(); set => Set(value); }
-        public string OrderShippingCharge { get => Get<string>(); set => Set(value); }
+        public decimal OrderShippingCharge { get => Get<decimal>(); set => Set(value); }
         public decimal OrderSubTotal { get => Get<decimal>(); set => Set(value); }
         public decimal OrderTax { get => Get<decimal>(); set => Set(value); }
         public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }

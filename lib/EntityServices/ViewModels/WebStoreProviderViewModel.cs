@@ -6,6 +6,10 @@ namespace EntityServices.ViewModels
     {
         public WebStoreProviderViewModel(WebStoreProvider webStoreProvider)
         {
+            AccessId = webStoreProvider.AccessId;
+            MerchantId = webStoreProvider.MerchantId;
         }
+        public long AccessId { get => Get<long>(); set => Set(value); }
+        public long MerchantId { get => Get<long>(); set => Set(value); }
     }
 }

@@ -24,7 +24,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ShippingCityEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "ShippingCity", typeof(string));
         public static readonly EntityColumn ShippingStateEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "ShippingState", typeof(string));
         public static readonly EntityColumn ShippingZipEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "ShippingZip", typeof(string));
-        public static readonly EntityColumn OrderShippingChargeEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "OrderShippingCharge", typeof(string));
+        public static readonly EntityColumn OrderShippingChargeEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "OrderShippingCharge", typeof(decimal));
         public static readonly EntityColumn CustomerLastNameEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "CustomerLastName", typeof(string));
         public static readonly EntityColumn WebIdEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "WebId", typeof(long));
         public static readonly EntityColumn ShippingPhoneEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "ShippingPhone", typeof(string));
@@ -46,7 +46,7 @@ namespace RT2_5.Models
         public virtual string ShippingCity { get => GetColumnValue<string>(ShippingCityEntityColumn); set => SetColumnValue(ShippingCityEntityColumn, value); }
         public virtual string ShippingState { get => GetColumnValue<string>(ShippingStateEntityColumn); set => SetColumnValue(ShippingStateEntityColumn, value); }
         public virtual string ShippingZip { get => GetColumnValue<string>(ShippingZipEntityColumn); set => SetColumnValue(ShippingZipEntityColumn, value); }
-        public virtual string OrderShippingCharge { get => GetColumnValue<string>(OrderShippingChargeEntityColumn); set => SetColumnValue(OrderShippingChargeEntityColumn, value); }
+        public virtual decimal OrderShippingCharge { get => GetColumnValue<decimal>(OrderShippingChargeEntityColumn); set => SetColumnValue(OrderShippingChargeEntityColumn, value); }
         public virtual string CustomerLastName { get => GetColumnValue<string>(CustomerLastNameEntityColumn); set => SetColumnValue(CustomerLastNameEntityColumn, value); }
         public virtual long WebId { get => GetColumnValue<long>(WebIdEntityColumn); set => SetColumnValue(WebIdEntityColumn, value); }
         public virtual string ShippingPhone { get => GetColumnValue<string>(ShippingPhoneEntityColumn); set => SetColumnValue(ShippingPhoneEntityColumn, value); }

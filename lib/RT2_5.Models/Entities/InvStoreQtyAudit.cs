@@ -19,6 +19,13 @@ namespace RT2_5.Models
             }, logger, logging);
         }
 
+        // An audit with no cost or price, as the web-store allocation writes it: the flag says whether the quantity was added.
+        public static InvStoreQtyAudit Create(PersistenceManager manager, long companyCode, long invGroupId, long workstationId, long productId, long? productVendorId,
+            long invStoreQtyId, decimal quantity, decimal previousQty, bool override_StoreQuantityChange, long qtyType, long createdBy, long reasonId, string docType,
+            ILoggingService logger = null, object logging = null) =>
+            Create(manager, companyCode, invGroupId, workstationId, productId, productVendorId, invStoreQtyId, quantity, previousQty, override_StoreQuantityChange,
+                qtyType, createdBy, reasonId, docType, 0, 0, logger, logging);
+
         public static InvStoreQtyAudit Create(PersistenceManager manager, InvStoreQtyAuditParams p, ILoggingService logger = null, object logging = null)
         {
             int sign = p.Increment ? 1 : -1;
