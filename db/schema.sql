@@ -1788,9 +1788,23 @@ CREATE TABLE "ShopifyAdminAccount" (
     "AdminApiAccessToken" text
 );
 
+CREATE TABLE "ShopifyInventoryItem" (
+    "RTPKId" bigserial PRIMARY KEY,
+    "RTProductFKId" bigint,
+    "ShopifyInventoryItemId" bigint
+);
+
 CREATE TABLE "ShopifyOrder" (
     "Id" bigserial PRIMARY KEY,
     "ShopifyStoreId" bigint
+);
+
+CREATE TABLE "ShopifyProduct" (
+    "RTPKId" bigserial PRIMARY KEY,
+    "ShopifyProductId" bigint,
+    "Title" text,
+    "Vendor" text,
+    "RTShopifyStoreFKId" bigint
 );
 
 CREATE TABLE "ShopifyStore" (
@@ -1801,7 +1815,7 @@ CREATE TABLE "ShopifyStore" (
 );
 
 CREATE TABLE "ShopifyVariant" (
-    "Id" bigserial PRIMARY KEY,
+    "RTPKId" bigserial PRIMARY KEY,
     "Sku" text,
     "Title" text,
     "RTShopifyStoreFKId" bigint,

@@ -26,6 +26,7 @@ namespace HeadOffice2_5.ViewModels
         public List<ShopifyMoney> TotalShippingPriceSet { get; set; }
         public List<ShopifyMoney> TotalTaxSet { get; set; }
         public bool MappedLocally { get; set; }
+        public long TransactionId { get; set; }
     }
 }
 

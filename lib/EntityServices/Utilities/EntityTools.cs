@@ -230,6 +230,15 @@ namespace EntityServices.Utilities
         public static EntityList<ShopifyStore> GetShopifyStoresByAdminId(PersistenceManager pm, QueryStrategy strategy, long adminId, ILoggingService log, string level) =>
             Find<ShopifyStore>(pm, strategy, log, level, ("ShopifyAdminAccount", adminId));
 
+        // The local link of a store's variant, by the variant's global id (gid://shopify/ProductVariant/123).
+        public static ShopifyVariant GetShopifyVariantByGID(PersistenceManager pm, QueryStrategy strategy, long storeId, string gid) =>
+            long.TryParse(gid?.Split('/').LastOrDefault(), out long variantId)
+                ? First<ShopifyVariant>(pm, strategy, null, null, ("RTShopifyStoreFKId", storeId), ("ShopifyVariantId", variantId))
+                : pm.GetNullEntity<ShopifyVariant>();
+
+        public static ShopifyProduct GetRTShopifyProductByShopifyId(PersistenceManager pm, QueryStrategy strategy, long storeId, long shopifyProductId, ILoggingService log, ExCoreInfo info) =>
+            First<ShopifyProduct>(pm, strategy, log, info?.LoggingLevel, ("RTShopifyStoreFKId", storeId), ("ShopifyProductId", shopifyProductId));
+
         // A store's newest orders, at most pageSize of them.
         public static List<ShopifyOrder> GetShopifyOrdersPaged(PersistenceManager pm, QueryStrategy strategy, int pageSize, ILoggingService log, string level, long storeId) =>
             Find<ShopifyOrder>(pm, strategy, log, level, ("ShopifyStoreId", storeId)).OrderByDescending(o => o.Id).Take(pageSize).ToList();

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -11,6 +12,7 @@ namespace EntityServices.ViewModels
         public bool Mapped { get => Get<bool>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }
         public long? ProductId { get => Get<long?>(); set => Set(value); }
+        public List<ShopifyVariant> RT_Shopify_Variant { get => Get<List<ShopifyVariant>>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
