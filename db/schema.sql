@@ -109,7 +109,7 @@ CREATE TABLE "Api2Cart_Order" (
     "ShippingCity" text,
     "ShippingState" text,
     "ShippingZip" text,
-    "OrderShippingCharge" text,
+    "OrderShippingCharge" numeric,
     "CustomerLastName" text,
     "WebId" bigint,
     "ShippingPhone" text,
@@ -1807,9 +1807,23 @@ CREATE TABLE "ShopifyAdminAccount" (
     "AdminApiAccessToken" text
 );
 
+CREATE TABLE "ShopifyInventoryItem" (
+    "RTPKId" bigserial PRIMARY KEY,
+    "RTProductFKId" bigint,
+    "ShopifyInventoryItemId" bigint
+);
+
 CREATE TABLE "ShopifyOrder" (
     "Id" bigserial PRIMARY KEY,
     "ShopifyStoreId" bigint
+);
+
+CREATE TABLE "ShopifyProduct" (
+    "RTPKId" bigserial PRIMARY KEY,
+    "ShopifyProductId" bigint,
+    "Title" text,
+    "Vendor" text,
+    "RTShopifyStoreFKId" bigint
 );
 
 CREATE TABLE "ShopifyStore" (
@@ -1820,7 +1834,7 @@ CREATE TABLE "ShopifyStore" (
 );
 
 CREATE TABLE "ShopifyVariant" (
-    "Id" bigserial PRIMARY KEY,
+    "RTPKId" bigserial PRIMARY KEY,
     "Sku" text,
     "Title" text,
     "RTShopifyStoreFKId" bigint,
@@ -2516,11 +2530,11 @@ CREATE TABLE "viewASPDNSF_OrderItemMapping" (
     "SkuExtended" text
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewApi2Cart_AutoMapVariant" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint
-);
+-- the store's variants that are mapped to an item
+CREATE VIEW "viewApi2Cart_AutoMapVariant" AS
+    SELECT "Id", "CompanyCode", "ProductId", "WebVariantId",
+        CASE WHEN "WebProductId" ~ '^[0-9]+$' THEN "WebProductId"::bigint END AS "WebProductId"
+    FROM "Api2Cart_Variant" WHERE NOT COALESCE("Inactive", false);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewBrandProductRefCount" (
@@ -3284,7 +3298,7 @@ CREATE TABLE "viewTransactionFullDetail" (
     "UOMQty" numeric(19,4),
     "Department" text,
     "EndDate" timestamp,
-    "Cashier" text,
+    "Cashier" bigint,
     "CreatedBy" bigint,
     "EmployeeUsername" text,
     "ProductId" bigint
