@@ -1265,7 +1265,6 @@ CREATE TABLE "PurchaseOrder" (
     "LockedTimeStamp" timestamp,
     "ConfirmationNumber" text,
     "PrintedDate" timestamp,
-    "POCreatedBy" bigint,
     "ReferenceNumber" text,
     "SeasonCode" text,
     "IsPaid" boolean,
@@ -1752,7 +1751,8 @@ CREATE TABLE "SerialNumber" (
     "SerialNumber" text,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "ReceivingDetailId" bigint
 );
 
 CREATE TABLE "ServicedItem" (
@@ -3921,6 +3921,7 @@ CREATE TABLE "SerialNumberAudit" (
     "SerialNumber" text,
     "ActionType" text,
     "Memo" text,
+    "ReceivingDetailId" bigint,
     "CreateDate" timestamp
 );
 

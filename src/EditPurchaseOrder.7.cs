@@ -15,6 +15,8 @@ namespace HeadOffice2_5
 {
     public partial class EditPurchaseOrder
     {
+        private const string PropertyNameEditValue = "EditValue";
+
         private void repositoryItemCaseQty_EditValueChanging(object sender, ChangingEventArgs e)
         {
             var vpRow = this.gvVendorProductOrderList.GetFocusedDataSourceRowIndex();

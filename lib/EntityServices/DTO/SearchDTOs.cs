@@ -141,6 +141,12 @@ namespace EntityServices.DTO
         public int TypeEnum { get; set; }
     }
 
+    // The kinds of e-mail template, as the template screen stores them in TypeEnum.
+    public static class EnumEmailTemplateType
+    {
+        public const int Vendor_PurchaseOrder = 6;
+    }
+
     public class FullCatalogSearchConfigSearchDTO : IDataTransmissionObject
     {
         public FullCatalogSearchConfigSearchDTO(long compCode)

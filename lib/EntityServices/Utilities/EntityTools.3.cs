@@ -100,6 +100,9 @@ namespace EntityServices.Utilities
         public static WorkstationPrinterLayout GetMyWorkstationPrinterLayout(PersistenceManager pm, Workstation workstation, PrinterLayout.PrintoutType printout, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
             GetMyWorkstationPrinterLayout(pm, workstation, 102, strategy, log, info);
 
+        public static WorkstationPrinterLayout GetMyWorkstationPrinterLayout(PersistenceManager pm, Workstation workstation, HeadOfficeLayoutTypeEnum layoutType, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            GetMyWorkstationPrinterLayout(pm, workstation, (long)layoutType, strategy, log, info);
+
         // The product's request to push its price to the web stores, or the null entity.
         public static WebPricePushRequest GetWebPricePushRequestByProductId(PersistenceManager pm, long productId, QueryStrategy strategy) =>
             First<WebPricePushRequest>(pm, strategy, null, null, ("ProductId", productId));

@@ -68,6 +68,29 @@ namespace EntityServices.Utilities
         public static bool PrintPurchaseOrder(PersistenceManager pm, Workstation workstation, QueryStrategy strategy, PurchaseOrder po, ILoggingService log, ExCoreInfo info, PrinterLayout layout) =>
             PrintPurchaseOrder_SortOrder(pm, workstation, strategy, po, null, log, info, layout, null, 1);
 
+        // Mails the order (an object with PONumber, PurchaseOrderDetails and DocTrailer) with its printout as a PDF, through the SMTP server of the program's mail settings.
+        public static bool EmailPurchaseOrder(object purchaseOrder, ViewModels.EmailConfigViewModel config, System.Net.Mail.MailMessage mail, ILoggingService log, string level, PrinterLayout layout)
+        {
+            try
+            {
+                object Read(string name) => purchaseOrder.GetType().GetProperty(name)?.GetValue(purchaseOrder);
+                var pdf = new System.IO.MemoryStream();
+                using (var report = new Reports.PurchaseOrderPrintout(Read("PONumber") as string, Read("PurchaseOrderDetails")))
+                    report.ExportToPdf(pdf);
+                pdf.Position = 0;
+                if (Read("DocTrailer") is string trailer && trailer.Length > 0) mail.Body += Environment.NewLine + trailer;
+                mail.Attachments.Add(new System.Net.Mail.Attachment(pdf, "PurchaseOrder " + Read("PONumber") + ".pdf"));
+                using (var smtp = new System.Net.Mail.SmtpClient()) smtp.Send(mail);
+                log?.LogInfo($"Purchase order {Read("PONumber")} e-mailed to {mail.To}", level);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                log?.LogException(ex, level);
+                return false;
+            }
+        }
+
         public static string ReplaceKeywords(string text, object purchaseOrder, ExCoreInfo info) => StringTools.ReplaceKeywords(text, purchaseOrder, null, info);
     }
 }

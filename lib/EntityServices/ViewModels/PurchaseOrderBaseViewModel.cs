@@ -12,14 +12,50 @@ namespace EntityServices.ViewModels
 {
     public class PurchaseOrderBaseViewModel : BaseViewModel
     {
+        public PurchaseOrderBaseViewModel()
+        {
+        }
+        // The order's header with the names of its vendor, status, stores and workstation.
         public PurchaseOrderBaseViewModel(PurchaseOrder purchaseOrder)
         {
+            Id = purchaseOrder.Id;
+            PONumber = purchaseOrder.PONumber;
+            CreateDate = purchaseOrder.CreateDate;
+            OrderDate = purchaseOrder.OrderDate;
+            CancelAfterDate = purchaseOrder.CancelAfterDate;
+            ShipByDate = purchaseOrder.ShipByDate;
+            ShippedOn = purchaseOrder.ShippedOn;
+            Comment = purchaseOrder.Comment;
+            InternalNotes = purchaseOrder.InternalNotes;
+            OrderTotal = purchaseOrder.OrderTotal;
+            ReferenceNumber = purchaseOrder.ReferenceNumber;
+            SeasonCode = purchaseOrder.SeasonCode;
+            Terms = purchaseOrder.Terms;
+            Vendor = purchaseOrder.Vendor.Name;
+            VendorEmail = purchaseOrder.Vendor.Email;
+            OrderStatus = purchaseOrder.OrderStatus.StatusName;
+            WorkstationName = purchaseOrder.CreatingWorkstation.WorkstationName;
+            var destination = purchaseOrder.DestinationInvGroup;
+            DestinationInvGroupName = destination.DisplayName;
+            var shipTo = purchaseOrder.ShipToWarehouse ? purchaseOrder.WarehouseInvGroup : destination;
+            ShippingAddress = (shipTo.Address1 + " " + shipTo.Address2).Trim();
+            ShippingCityStateZip = CityStateZip(shipTo);
+            var billTo = purchaseOrder.BillToInvGroup;
+            BillToInvGroupName = billTo.DisplayName;
+            BillToAddress = (billTo.Address1 + " " + billTo.Address2).Trim();
+            BillToCityStateZip = CityStateZip(billTo);
         }
         public PurchaseOrderBaseViewModel(viewPurchaseOrder viewPurchaseOrder)
         {
+            Id = viewPurchaseOrder.Id;
         }
         public PurchaseOrderBaseViewModel(viewPurchaseOrdersFullDetail viewPurchaseOrdersFullDetail, List<viewPurchaseOrdersFullDetail> list, viewInvGroupDetails destinationInvGroup, viewInvGroupDetails billingInvGroup, viewInvGroupDetails creatingInvGroup, Workstation creatingWorkstation, Employee lockingEmployee, Workstation lockingWorkstation)
         {
+            Id = viewPurchaseOrdersFullDetail.POId;
+            PONumber = viewPurchaseOrdersFullDetail.PONumber;
+            DestinationInvGroupName = destinationInvGroup?.InvGroupName;
+            BillToInvGroupName = billingInvGroup?.InvGroupName;
+            WorkstationName = creatingWorkstation?.WorkstationName;
             List = list;
             DestinationInvGroup = destinationInvGroup;
             BillingInvGroup = billingInvGroup;
@@ -28,6 +64,34 @@ namespace EntityServices.ViewModels
             LockingEmployee = lockingEmployee;
             LockingWorkstation = lockingWorkstation;
         }
+        static string CityStateZip(InvGroup invGroup) => (invGroup.City + ", " + invGroup.State + " " + invGroup.Zip).Trim(' ', ',');
+        public string BillToAddress { get => Get<string>(); set => Set(value); }
+        public string BillToCityStateZip { get => Get<string>(); set => Set(value); }
+        public string BillToInvGroupName { get => Get<string>(); set => Set(value); }
+        public DateTime? CancelAfterDate { get => Get<DateTime?>(); set => Set(value); }
+        public string Comment { get => Get<string>(); set => Set(value); }
+        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
+        public string DestinationInvGroupName { get => Get<string>(); set => Set(value); }
+        public decimal DiscountAmount { get => Get<decimal>(); set => Set(value); }
+        public string DropShipAddress1 { get => Get<string>(); set => Set(value); }
+        public string DropShipCityStateZip { get => Get<string>(); set => Set(value); }
+        public decimal FreightCost { get => Get<decimal>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public string InternalNotes { get => Get<string>(); set => Set(value); }
+        public DateTime? OrderDate { get => Get<DateTime?>(); set => Set(value); }
+        public string OrderStatus { get => Get<string>(); set => Set(value); }
+        public decimal OrderTotal { get => Get<decimal>(); set => Set(value); }
+        public string PONumber { get => Get<string>(); set => Set(value); }
+        public string ReferenceNumber { get => Get<string>(); set => Set(value); }
+        public string SeasonCode { get => Get<string>(); set => Set(value); }
+        public DateTime? ShipByDate { get => Get<DateTime?>(); set => Set(value); }
+        public DateTime? ShippedOn { get => Get<DateTime?>(); set => Set(value); }
+        public string ShippingAddress { get => Get<string>(); set => Set(value); }
+        public string ShippingCityStateZip { get => Get<string>(); set => Set(value); }
+        public string Terms { get => Get<string>(); set => Set(value); }
+        public string Vendor { get => Get<string>(); set => Set(value); }
+        public string VendorEmail { get => Get<string>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
         public viewInvGroupDetails BillingInvGroup { get => Get<viewInvGroupDetails>(); set => Set(value); }
         public viewInvGroupDetails CreatingInvGroup { get => Get<viewInvGroupDetails>(); set => Set(value); }
         public Workstation CreatingWorkstation { get => Get<Workstation>(); set => Set(value); }

@@ -12,6 +12,12 @@ namespace EntityServices.ViewModels
 {
     public class ReceivingDetailBaseViewModel : BaseViewModel
     {
-
+        public ReceivingDetailBaseViewModel(viewReceivingFullDetail row)
+        {
+            SkuExtended = row.ProductSkuExtended ?? row.SkuExtended;
+            Quantity = row.ReceivedQty;
+        }
+        public int Quantity { get => Get<int>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
     }
 }

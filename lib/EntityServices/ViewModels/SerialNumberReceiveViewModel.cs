@@ -6,6 +6,6 @@ namespace EntityServices.ViewModels
     {
         public long ProductId { get => Get<long>(); set => Set(value); }
         public string SerialNumber { get => Get<string>(); set => Set(value); }
-        public string SerialNumberEntity { get => Get<string>(); set => Set(value); }
+        public SerialNumber SerialNumberEntity { get => Get<SerialNumber>(); set => Set(value); }
     }
 }

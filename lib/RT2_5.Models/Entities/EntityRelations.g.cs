@@ -56,6 +56,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation PurchaseOrder_InvStoreQtyAudit = new EntityRelation("PurchaseOrder_InvStoreQtyAudit", PurchaseOrderDataRow.IdEntityColumn, InvStoreQtyAuditDataRow.POIdEntityColumn);
         public static readonly EntityRelation PurchaseOrder_LockedByEmployee = new EntityRelation("PurchaseOrder_LockedByEmployee", EmployeeDataRow.IdEntityColumn, PurchaseOrderDataRow.LockedByEmployeeIdEntityColumn);
         public static readonly EntityRelation PurchaseOrder_LockedByWorkstation = new EntityRelation("PurchaseOrder_LockedByWorkstation", WorkstationDataRow.WorkstationIdEntityColumn, PurchaseOrderDataRow.LockedByWorkstationIdEntityColumn);
+        public static readonly EntityRelation PurchaseOrder_POCreatedBy = new EntityRelation("PurchaseOrder_POCreatedBy", EmployeeDataRow.IdEntityColumn, PurchaseOrderDataRow.CreatedByEntityColumn);
         public static readonly EntityRelation PurchaseOrder_POInvoice = new EntityRelation("PurchaseOrder_POInvoice", PurchaseOrderDataRow.IdEntityColumn, POInvoiceDataRow.PurchaseOrderIdEntityColumn);
         public static readonly EntityRelation PurchaseOrder_PurchaseOrderDetail = new EntityRelation("PurchaseOrder_PurchaseOrderDetail", PurchaseOrderDataRow.IdEntityColumn, PurchaseOrderDetailDataRow.PurchaseOrderIdEntityColumn);
         public static readonly EntityRelation PurchaseOrder_Receiving = new EntityRelation("PurchaseOrder_Receiving", PurchaseOrderDataRow.IdEntityColumn, ReceivingDataRow.POIdEntityColumn);

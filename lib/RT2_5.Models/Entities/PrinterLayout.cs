@@ -5,4 +5,7 @@ namespace RT2_5.Models
     {
         public enum PrintoutType { Receiving }
     }
+
+    // The head office's printer types, by their printer type id.
+    public enum HeadOfficeLayoutTypeEnum { Receiving = 102 }
 }

@@ -37,7 +37,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn LockedTimeStampEntityColumn = new EntityColumn(typeof(PurchaseOrder), "LockedTimeStamp", typeof(DateTime?));
         public static readonly EntityColumn ConfirmationNumberEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ConfirmationNumber", typeof(string));
         public static readonly EntityColumn PrintedDateEntityColumn = new EntityColumn(typeof(PurchaseOrder), "PrintedDate", typeof(DateTime?));
-        public static readonly EntityColumn POCreatedByEntityColumn = new EntityColumn(typeof(PurchaseOrder), "POCreatedBy", typeof(long));
         public static readonly EntityColumn ReferenceNumberEntityColumn = new EntityColumn(typeof(PurchaseOrder), "ReferenceNumber", typeof(string));
         public static readonly EntityColumn SeasonCodeEntityColumn = new EntityColumn(typeof(PurchaseOrder), "SeasonCode", typeof(string));
         public static readonly EntityColumn IsPaidEntityColumn = new EntityColumn(typeof(PurchaseOrder), "IsPaid", typeof(bool));
@@ -74,7 +73,6 @@ namespace RT2_5.Models
         public virtual DateTime? LockedTimeStamp { get => GetColumnValue<DateTime?>(LockedTimeStampEntityColumn); set => SetColumnValue(LockedTimeStampEntityColumn, value); }
         public virtual string ConfirmationNumber { get => GetColumnValue<string>(ConfirmationNumberEntityColumn); set => SetColumnValue(ConfirmationNumberEntityColumn, value); }
         public virtual DateTime? PrintedDate { get => GetColumnValue<DateTime?>(PrintedDateEntityColumn); set => SetColumnValue(PrintedDateEntityColumn, value); }
-        public virtual long POCreatedBy { get => GetColumnValue<long>(POCreatedByEntityColumn); set => SetColumnValue(POCreatedByEntityColumn, value); }
         public virtual string ReferenceNumber { get => GetColumnValue<string>(ReferenceNumberEntityColumn); set => SetColumnValue(ReferenceNumberEntityColumn, value); }
         public virtual string SeasonCode { get => GetColumnValue<string>(SeasonCodeEntityColumn); set => SetColumnValue(SeasonCodeEntityColumn, value); }
         public virtual bool IsPaid { get => GetColumnValue<bool>(IsPaidEntityColumn); set => SetColumnValue(IsPaidEntityColumn, value); }
@@ -94,6 +92,7 @@ namespace RT2_5.Models
         public InvGroup BillToInvGroup { get => GetParent<InvGroup>(EntityRelations.PurchaseOrder_BillToInvGroup); set => SetColumnValue(BillToInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public InvGroup WarehouseInvGroup { get => GetParent<InvGroup>(EntityRelations.PurchaseOrder_WarehouseInvGroup); set => SetColumnValue(WarehouseInvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Workstation CreatingWorkstation { get => GetParent<Workstation>(EntityRelations.PurchaseOrder_CreatingWorkstation); set => SetColumnValue(CreatingWorkstationIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.WorkstationId); }
+        public Employee POCreatedBy => GetParent<Employee>(EntityRelations.PurchaseOrder_POCreatedBy);
         public Employee LockedByEmployee { get => GetParent<Employee>(EntityRelations.PurchaseOrder_LockedByEmployee); set => SetColumnValue(LockedByEmployeeIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public Workstation LockedByWorkstation { get => GetParent<Workstation>(EntityRelations.PurchaseOrder_LockedByWorkstation); set => SetColumnValue(LockedByWorkstationIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.WorkstationId); }
         public EntityList<InvStoreQtyAudit> InvStoreQtyAudits => GetChildren<InvStoreQtyAudit>(EntityRelations.PurchaseOrder_InvStoreQtyAudit);

@@ -17,8 +17,10 @@ namespace HeadOffice2_5.Reports.Models
         /// LockedByEmployee and LockedByWorkstation on an unlocked order. Otherwise the constructor
         /// throws a NullReferenceException.
         /// </summary>
-        public SpecificPurchaseOrder(RT2_5.Models.PurchaseOrder purchase, string costStringFormatter)
+        public SpecificPurchaseOrder(RT2_5.Models.PurchaseOrder purchase, string costStringFormatter, RT2_5.Models.PrinterLayout printerLayout)
         {
+            PrinterLayout = printerLayout;
+            VendorEmail = purchase.Vendor.Email;
             //load header info
             CompanyName = purchase.CompanyInfo.CompanyName;
             VendorName = purchase.Vendor.Name;
@@ -80,7 +82,7 @@ namespace HeadOffice2_5.Reports.Models
             CreatedBy = purchase.POCreatedBy.CreatedBy;
 
             //now detail info
-            PurchaseOrderDetails = new List<PurchaseOrderDetailViewModel>();
+            PurchaseOrderDetails = new List<EntityServices.ViewModels.PurchaseOrderDetailBaseViewModel>();
 
             // ToList takes a copy first, so the loop runs over a fixed set of detail lines.
             foreach (RT2_5.Models.PurchaseOrderDetail item in purchase.PurchaseOrderDetails.ToList())
@@ -91,6 +93,34 @@ namespace HeadOffice2_5.Reports.Models
             }
         }
 
+        // An order already loaded into its view model, with the lines to print.
+        public SpecificPurchaseOrder(PurchaseOrderViewModel purchase, List<EntityServices.ViewModels.PurchaseOrderDetailBaseViewModel> lines, RT2_5.Models.PrinterLayout printerLayout, string costStringFormatter)
+        {
+            PrinterLayout = printerLayout;
+            CompanyName = GlobalPM.Instance.CompanyInfo?.CompanyName;
+            VendorName = purchase.Vendor;
+            VendorEmail = purchase.VendorEmail;
+            LocationName = purchase.DestinationInvGroupName;
+            WorkstationName = purchase.WorkstationName;
+            PONumber = purchase.PONumber;
+            OrderDate = purchase.OrderDate;
+            ShipByDate = purchase.ShipByDate;
+            ShippedOn = purchase.ShippedOn;
+            CancelAfterDate = purchase.CancelAfterDate;
+            ShippingAddress = purchase.ShippingAddress;
+            BillToLocation = purchase.BillToInvGroupName;
+            BillToAddress = purchase.BillToAddress;
+            Terms = purchase.Terms;
+            Comment = purchase.Comment;
+            OrderTotal = purchase.OrderTotal;
+            OrderStatus = purchase.OrderStatus;
+            PurchaseOrderDetails = lines;
+        }
+
+        public RT2_5.Models.PrinterLayout PrinterLayout { get; private set; }
+        public string VendorEmail { get; private set; }
+        public string DocTrailer { get; set; }
+        public string LinkedTransactionNumbers { get; set; }
         public string CompanyName { get; set; }
         public string VendorName { get; set; }
         public string LocationName { get; set; }
@@ -151,6 +181,6 @@ namespace HeadOffice2_5.Reports.Models
         /// </summary>
         public decimal PercentReceived => this.TotalOrderCount == 0 ? 0m : (decimal)this.TotalOrderCountReceived / this.TotalOrderCount;
 
-        public List<PurchaseOrderDetailViewModel> PurchaseOrderDetails { get; private set; }
+        public List<EntityServices.ViewModels.PurchaseOrderDetailBaseViewModel> PurchaseOrderDetails { get; private set; }
     }
 }
