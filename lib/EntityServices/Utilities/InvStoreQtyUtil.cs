@@ -10,7 +10,7 @@ using RT2_5.Models.Unmapped;
 namespace EntityServices.Utilities
 {
     // The company's quantity of each product (all stores) and when it was read.
-    public class CompanyQuantities
+    public class CompanyQtyResultSet
     {
         public Dictionary<long, decimal> Dictionary { get; set; } = new Dictionary<long, decimal>();
         public DateTime MaxModifyDate { get; set; }
@@ -64,10 +64,10 @@ namespace EntityServices.Utilities
 
         // Each product's quantity summed over the company's stores: all of them when asked or when nothing is known yet, else the known sums
         // with the products of the rows changed since the last read summed again.
-        public static CompanyQuantities RetrieveCompanyQuantities(PersistenceManager pm, QueryStrategy strategy, Dictionary<long, decimal> known, DateTime modifiedSince, bool reloadAll, ExCoreInfo info)
+        public static CompanyQtyResultSet RetrieveCompanyQuantities(PersistenceManager pm, QueryStrategy strategy, Dictionary<long, decimal> known, DateTime modifiedSince, bool reloadAll, ExCoreInfo info)
         {
             var full = reloadAll || known == null || known.Count == 0;
-            var result = new CompanyQuantities { Dictionary = full ? new Dictionary<long, decimal>() : new Dictionary<long, decimal>(known), MaxModifyDate = modifiedSince };
+            var result = new CompanyQtyResultSet { Dictionary = full ? new Dictionary<long, decimal>() : new Dictionary<long, decimal>(known), MaxModifyDate = modifiedSince };
             var q = new RdbQuery(typeof(InvStoreQty));
             q.AddClause(InvStoreQtyDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, info?.CompanyCode ?? 0);
             if (!full)
