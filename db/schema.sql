@@ -651,7 +651,8 @@ CREATE TABLE "Employee" (
     "FirstName" text,
     "LastName" text,
     "IsTechnician" boolean,
-    "Password" text
+    "Password" text,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "EmployeeAssignStore" (

@@ -33,6 +33,7 @@ namespace EntityServices.ViewModels
             Color = product.Color;
             Size1 = product.Size1;
             Size2 = product.Size2;
+            MfgPartNum = product.MfgPartNum;
         }
         public PurchaseOrderDetailBaseViewModel(string costStringFormatter)
         {
@@ -64,6 +65,7 @@ namespace EntityServices.ViewModels
         public string CostStringFormatter { get => Get<string>(); set => Set(value); }
         public Workstation CreatingWorkstation { get => Get<Workstation>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public string MfgPartNum { get => Get<string>(); set => Set(value); }
         public string Notes1 { get => Get<string>(); set => Set(value); }
         public string Notes2 { get => Get<string>(); set => Set(value); }
         public int OrderQuantity { get => Get<int>(); set => Set(value); }

@@ -79,7 +79,7 @@ namespace EntityServices.ViewModels
         public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
         public decimal QuantityReceived { get => Get<decimal>(); set => Set(value); }
         public decimal QuantityReceived_Pallet { get => Get<decimal>(); set => Set(value); }
-        public int UomBaseProductId { get => Get<int>(); set => Set(value); }
+        public long? UomBaseProductId { get => Get<long?>(); set => Set(value); }
         public string VendorItemNum { get => Get<string>(); set => Set(value); }
         public void SetFreightAndDiscountSpread(decimal totalCost, decimal freight, decimal discount, CompanyInfo company, ILoggingService logger, ExCoreInfo info)
         {

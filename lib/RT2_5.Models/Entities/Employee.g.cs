@@ -16,6 +16,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(Employee), "LastName", typeof(string));
         public static readonly EntityColumn IsTechnicianEntityColumn = new EntityColumn(typeof(Employee), "IsTechnician", typeof(bool));
         public static readonly EntityColumn PasswordEntityColumn = new EntityColumn(typeof(Employee), "Password", typeof(string));
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Employee), "CreatedBy", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string UserName { get => GetColumnValue<string>(UserNameEntityColumn); set => SetColumnValue(UserNameEntityColumn, value); }
@@ -26,6 +27,7 @@ namespace RT2_5.Models
         public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
         public virtual bool IsTechnician { get => GetColumnValue<bool>(IsTechnicianEntityColumn); set => SetColumnValue(IsTechnicianEntityColumn, value); }
         public virtual string Password { get => GetColumnValue<string>(PasswordEntityColumn); set => SetColumnValue(PasswordEntityColumn, value); }
+        public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
         public long EmployeeId { get => Id; set => Id = value; }
     }
 
