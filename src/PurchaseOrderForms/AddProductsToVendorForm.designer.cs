@@ -71,7 +71,7 @@ namespace HeadOffice2_5.PurchaseOrderForms
             // 
             // bsProductList
             // 
-            bsProductList.DataSource = typeof(ViewModels.ProductAddToVendorViewModel);
+            bsProductList.DataSource = typeof(EntityServices.ViewModels.ProductAddToVendorViewModel);
             // 
             // stackPanel1
             // 
