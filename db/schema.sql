@@ -3093,33 +3093,18 @@ CREATE TABLE "viewPurchaseOrder" (
     "Id" bigint PRIMARY KEY
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPurchaseOrdersFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint,
-    "POOrderStatus" integer,
-    "PODestInvGroupId" bigint,
-    "POCreatingInvGroupId" bigint,
-    "POBillToInvGroupId" bigint,
-    "POCreatingWorkstationId" bigint,
-    "PODId" bigint,
-    "ProductSkuExtended" text,
-    "PODQtyReceivied" integer,
-    "PONumber" text,
-    "POId" bigint,
-    "PODProductVendorId" bigint,
-    "PODProductId" bigint,
-    "ProductSku" text,
-    "ProductDescription" text,
-    "ProductSize1" text,
-    "ProductSize2" text,
-    "ProductColor" text,
-    "PODQuantity" numeric(19,4),
-    "PODCost" numeric(19,4),
-    "PODNotes1" text,
-    "PODNotes2" text,
-    "PODIsUOM" boolean
-);
+-- a purchase order with each of its lines and the line's product; an order without lines gives one row with PODId 0
+CREATE VIEW "viewPurchaseOrdersFullDetail" AS
+SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", o."OrderStatusId"::integer AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
+       o."CreatingInvGroupId" AS "POCreatingInvGroupId", o."BillToInvGroupId" AS "POBillToInvGroupId", o."CreatingWorkstationId" AS "POCreatingWorkstationId",
+       COALESCE(d."Id", 0) AS "PODId", COALESCE(p."SkuExtended", d."SkuExtended") AS "ProductSkuExtended", COALESCE(d."QuantityReceived", 0)::integer AS "PODQtyReceivied",
+       o."PONumber", o."Id" AS "POId", d."ProductVendorId" AS "PODProductVendorId", d."ProductId" AS "PODProductId", p."Sku" AS "ProductSku",
+       COALESCE(p."Description", d."Description") AS "ProductDescription", p."Size1" AS "ProductSize1", p."Size2" AS "ProductSize2", p."Color" AS "ProductColor",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END AS "PODQuantity", d."UnitCost" AS "PODCost",
+       d."Notes1" AS "PODNotes1", d."Notes2" AS "PODNotes2", COALESCE(p."IsUOM", false) AS "PODIsUOM", o."ReferenceNumber"
+FROM "PurchaseOrder" o
+LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQbExportSet" (

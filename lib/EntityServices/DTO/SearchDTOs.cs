@@ -1100,11 +1100,11 @@ namespace EntityServices.DTO
     {
         public viewPurchaseOrderFullDetailSearchDTO(long id)
         {
-            Id = id;
+            POId = id;
         }
         public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
-        public long Id { get; set; }
+        public long POId { get; set; }
         public DateTime? StartDate { get; set; }
     }
 

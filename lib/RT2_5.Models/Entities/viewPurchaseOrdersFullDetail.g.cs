@@ -31,6 +31,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PODNotes1EntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODNotes1", typeof(string));
         public static readonly EntityColumn PODNotes2EntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODNotes2", typeof(string));
         public static readonly EntityColumn PODIsUOMEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODIsUOM", typeof(bool));
+        public static readonly EntityColumn ReferenceNumberEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ReferenceNumber", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual int POOrderStatus { get => GetColumnValue<int>(POOrderStatusEntityColumn); set => SetColumnValue(POOrderStatusEntityColumn, value); }
@@ -55,6 +56,7 @@ namespace RT2_5.Models
         public virtual string PODNotes1 { get => GetColumnValue<string>(PODNotes1EntityColumn); set => SetColumnValue(PODNotes1EntityColumn, value); }
         public virtual string PODNotes2 { get => GetColumnValue<string>(PODNotes2EntityColumn); set => SetColumnValue(PODNotes2EntityColumn, value); }
         public virtual bool PODIsUOM { get => GetColumnValue<bool>(PODIsUOMEntityColumn); set => SetColumnValue(PODIsUOMEntityColumn, value); }
+        public virtual string ReferenceNumber { get => GetColumnValue<string>(ReferenceNumberEntityColumn); set => SetColumnValue(ReferenceNumberEntityColumn, value); }
     }
 
     public partial class viewPurchaseOrdersFullDetail : viewPurchaseOrdersFullDetailDataRow
