@@ -811,6 +811,17 @@ CREATE TABLE "InvStoreQtyAudit" (
     "DocType" text
 );
 
+CREATE TABLE "LoyaltyAudit" (
+    "Id" bigserial PRIMARY KEY,
+    "CustomerCode" bigint,
+    "AuditType" text,
+    "PointsBefore" numeric(19,4),
+    "PointsChanged" numeric(19,4),
+    "PointsAfter" numeric(19,4),
+    "EmployeeId" bigint,
+    "TransactionId" bigint
+);
+
 CREATE TABLE "Material" (
     "Id" bigserial PRIMARY KEY,
     "Material" text,

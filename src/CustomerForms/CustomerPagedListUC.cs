@@ -89,7 +89,7 @@ namespace HeadOffice2_5.CustomerForms
 
         public long GetSelectedCustomerCode()
         {
-            return (gvCustomers.GetFocusedRow() as CustomerBaseViewModel)?.CustomerId ?? 0;
+            return (gvCustomers.GetFocusedRow() as CustomerBaseViewModel)?.CustomerCode ?? 0;
         }
 
         public RT_CoreUi.ViewModels.CustomerViewModel GetSelectedCustomerVM()
@@ -118,7 +118,7 @@ namespace HeadOffice2_5.CustomerForms
 
         public void RemoveCustomerFromDataSource(RT_CoreUi.ViewModels.CustomerViewModel customer)
         {
-            var row = _customers.FirstOrDefault(c => c.CustomerId == customer.CustomerId);
+            var row = _customers.FirstOrDefault(c => c.CustomerCode == customer.CustomerCode);
             if (row != null)
             {
                 _customers.Remove(row);
@@ -150,10 +150,10 @@ namespace HeadOffice2_5.CustomerForms
                 var customers = new EntityList<Entity>();
                 using (var service = new CustomerService())
                 {
-                    var byId = service.GetByIdList(_pm, _customers.Select(c => c.CustomerId), _logger, _strategy, _exCoreInfo).ToDictionary(c => c.Id);
+                    var byId = service.GetByIdList(_pm, _customers.Select(c => c.CustomerCode), _logger, _strategy, _exCoreInfo).ToDictionary(c => c.Id);
                     foreach (var row in _customers)
                     {
-                        if (byId.TryGetValue(row.CustomerId, out Customer customer) && customer.Inactive != row.Inactive)
+                        if (byId.TryGetValue(row.CustomerCode, out Customer customer) && customer.Inactive != row.Inactive)
                         {
                             customer.Inactive = row.Inactive;
                             customers.Add(customer);

@@ -197,15 +197,15 @@ public static class ArStatementUtility
                             _emailConfig = new EmailConfigViewModel(GlobalPM.Instance.CompanyInfo.ClientId.Substring(0, 8));
                             using (var ecSvc = new EmailConfigService())
                             {
-                                EmailConfigSearchDTO dto = new EmailConfigSearchDTO(GlobalPM.Instance.CompanyCode);
-                                var ecs = ecSvc.GetByInvGroupId(GlobalPM.Instance.PersistenceManager, dto,
+                                EmailConfigSearchDTO ecDto = new EmailConfigSearchDTO(GlobalPM.Instance.CompanyCode);
+                                var ecs = ecSvc.GetByInvGroupId(GlobalPM.Instance.PersistenceManager, ecDto,
                                     EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel, GlobalPM.Instance.ExCoreInfo);
 
                                 if (ecs.Count > 0)
                                     _emailConfig = new EmailConfigViewModel(ecs.FirstOrDefault(), GlobalPM.Instance.CompanyInfo.ClientId.Substring(0, 8));
 
-                                dto.InvGroupId = GlobalPM.Instance.InvGroupId;
-                                ecs = ecSvc.GetByInvGroupId(GlobalPM.Instance.PersistenceManager, dto,
+                                ecDto.InvGroupId = GlobalPM.Instance.InvGroupId;
+                                ecs = ecSvc.GetByInvGroupId(GlobalPM.Instance.PersistenceManager, ecDto,
                                     EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel, GlobalPM.Instance.ExCoreInfo);
 
                                 if (ecs.Count > 0)
@@ -220,11 +220,11 @@ public static class ArStatementUtility
                         {
                             using (var etcSvc = new EmailTemplateService())
                             {
-                                EmailTemplateSearchDTO dto = new EmailTemplateSearchDTO(GlobalPM.Instance.CompanyCode)
+                                EmailTemplateSearchDTO etDto = new EmailTemplateSearchDTO(GlobalPM.Instance.CompanyCode)
                                 {
                                     TypeEnum = (int)EmailMessageType.AR_Statement
                                 };
-                                var ets = etcSvc.SearchBy(GlobalPM.Instance.PersistenceManager, dto, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                                var ets = etcSvc.SearchBy(GlobalPM.Instance.PersistenceManager, etDto, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
                                 var configModel = ets?.FirstOrDefault();
                                 if (configModel != null && !configModel.IsNullEntity)

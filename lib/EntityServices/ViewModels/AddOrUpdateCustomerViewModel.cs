@@ -11,6 +11,7 @@ namespace EntityServices.ViewModels
             AREnabled = customer.AREnabled;
             ARLimit = customer.ARLimit;
             CustomerCompany = customer.CustomerCompany;
+            CustomerId = customer.CustomerId;
             Email = customer.Email;
             FirstName = customer.FirstName;
             Inactive = customer.Inactive;
@@ -18,21 +19,25 @@ namespace EntityServices.ViewModels
             IsTaxExempt = customer.IsTaxExempt ?? false;
             IsWholesaler = customer.IsWholesaler;
             LastName = customer.LastName;
+            Mobile = customer.Mobile;
             Phone = customer.Phone;
             RtLoyaltyEnabled = customer.RtLoyaltyEnabled;
             RtLoyaltyPointsBalance = customer.RtLoyaltyPointsBalance;
             RtLoyaltyPointsEarned = customer.RtLoyaltyPointsEarned;
+            StoreCredit = customer.StoreCredit ?? 0;
+            Suffix = customer.Suffix;
+            TaxCertificateNum = customer.TaxCertificateNumber;
         }
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
         public decimal ARLimit { get => Get<decimal>(); set => Set(value); }
-        public long AccountNumber { get => Get<long>(); set => Set(value); }
+        public string AccountNumber { get => Get<string>(); set => Set(value); }
         public List<AddressViewModel> Addresses { get => GetList<List<AddressViewModel>>(); set => Set(value); }
         public bool CashEnabled { get => Get<bool>(); set => Set(value); }
         public bool CheckEnabled { get => Get<bool>(); set => Set(value); }
         public bool CreditCardEnabled { get => Get<bool>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
-        public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string Fax { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
@@ -55,9 +60,9 @@ namespace EntityServices.ViewModels
         public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
         public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
         public string RtLoyaltyPointsRedeemed { get => Get<string>(); set => Set(value); }
-        public string StoreCredit { get => Get<string>(); set => Set(value); }
+        public decimal StoreCredit { get => Get<decimal>(); set => Set(value); }
         public string Suffix { get => Get<string>(); set => Set(value); }
-        public long TaxCertificateNum { get => Get<long>(); set => Set(value); }
+        public string TaxCertificateNum { get => Get<string>(); set => Set(value); }
         public string UDF1 { get => Get<string>(); set => Set(value); }
         public string UDF2 { get => Get<string>(); set => Set(value); }
         public string UDF3 { get => Get<string>(); set => Set(value); }

@@ -14,6 +14,9 @@ namespace EntityServices.ViewModels
     {
         public CustomerBaseViewModel(Customer customer, bool selected)
         {
+            CustomerCode = customer.Id;
+            CustomerId = customer.CustomerId;
+            Selected = selected;
             ARBalance = customer.ARBalance;
             AREnabled = customer.AREnabled;
             ARLimit = customer.ARLimit;
@@ -35,12 +38,19 @@ namespace EntityServices.ViewModels
         }
         public CustomerBaseViewModel(viewCustomerLite viewCustomerLite)
         {
+            CustomerCode = viewCustomerLite.Id;
+            CustomerId = viewCustomerLite.CustomerId;
+            FullName = viewCustomerLite.FullName;
             Email = viewCustomerLite.Email;
             FirstName = viewCustomerLite.FirstName;
             LastName = viewCustomerLite.LastName;
         }
         public CustomerBaseViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
+            CustomerCode = viewCustomerPrimaryDetail.Id;
+            CustomerId = viewCustomerPrimaryDetail.CustomerId;
+            CustomerCompany = viewCustomerPrimaryDetail.CompanyName;
+            FullName = $"{viewCustomerPrimaryDetail.FirstName} {viewCustomerPrimaryDetail.LastName}".Trim();
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
             Email = viewCustomerPrimaryDetail.Email;
             FirstName = viewCustomerPrimaryDetail.FirstName;
@@ -51,12 +61,30 @@ namespace EntityServices.ViewModels
         public CustomerBaseViewModel(viewCustomerReportData viewCustomerReportData)
         {
         }
+        // The same customer row again, for the view models built on this one.
+        protected CustomerBaseViewModel(CustomerBaseViewModel row)
+        {
+            ARBalance = row.ARBalance;
+            AREnabled = row.AREnabled;
+            ARLimit = row.ARLimit;
+            CustomerCode = row.CustomerCode;
+            CustomerCompany = row.CustomerCompany;
+            CustomerId = row.CustomerId;
+            Email = row.Email;
+            FirstName = row.FirstName;
+            FullName = row.FullName;
+            Inactive = row.Inactive;
+            LastName = row.LastName;
+            Phone = row.Phone;
+            StoreCredit = row.StoreCredit;
+            Selected = row.Selected;
+        }
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
         public decimal ARLimit { get => Get<decimal>(); set => Set(value); }
-        public string CustomerCode { get => Get<string>(); set => Set(value); }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
-        public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }

@@ -2,15 +2,15 @@ using RT2_5.Models;
 
 namespace EntityServices.ViewModels
 {
-    public class CustomerViewModel : BaseViewModel
+    // A customer row as the lists hand it on; the screens' own customer view models build on it.
+    public class CustomerViewModel : CustomerBaseViewModel
     {
-        public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
-        public string CustomerCompany { get => Get<string>(); set => Set(value); }
-        public string CustomerId { get => Get<string>(); set => Set(value); }
-        public string Email { get => Get<string>(); set => Set(value); }
-        public string FirstName { get => Get<string>(); set => Set(value); }
-        public string LastName { get => Get<string>(); set => Set(value); }
-        public string Phone { get => Get<string>(); set => Set(value); }
-        public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
+        public CustomerViewModel(Customer customer, bool selected) : base(customer, selected)
+        {
+        }
+
+        public CustomerViewModel(CustomerBaseViewModel row) : base(row)
+        {
+        }
     }
 }

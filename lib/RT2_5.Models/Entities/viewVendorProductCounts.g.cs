@@ -16,9 +16,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "City", typeof(string));
         public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "State", typeof(string));
         public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "Zip", typeof(string));
-        public static readonly EntityColumn ProductCountEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "ProductCount", typeof(int));
-        public static readonly EntityColumn POCountEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "POCount", typeof(int));
-        public static readonly EntityColumn ReceivingCountEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "ReceivingCount", typeof(int));
+        public static readonly EntityColumn ProductCountEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "ProductCount", typeof(int?));
+        public static readonly EntityColumn POCountEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "POCount", typeof(int?));
+        public static readonly EntityColumn ReceivingCountEntityColumn = new EntityColumn(typeof(viewVendorProductCounts), "ReceivingCount", typeof(int?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
@@ -28,9 +28,9 @@ namespace RT2_5.Models
         public virtual string City { get => GetColumnValue<string>(CityEntityColumn); set => SetColumnValue(CityEntityColumn, value); }
         public virtual string State { get => GetColumnValue<string>(StateEntityColumn); set => SetColumnValue(StateEntityColumn, value); }
         public virtual string Zip { get => GetColumnValue<string>(ZipEntityColumn); set => SetColumnValue(ZipEntityColumn, value); }
-        public virtual int ProductCount { get => GetColumnValue<int>(ProductCountEntityColumn); set => SetColumnValue(ProductCountEntityColumn, value); }
-        public virtual int POCount { get => GetColumnValue<int>(POCountEntityColumn); set => SetColumnValue(POCountEntityColumn, value); }
-        public virtual int ReceivingCount { get => GetColumnValue<int>(ReceivingCountEntityColumn); set => SetColumnValue(ReceivingCountEntityColumn, value); }
+        public virtual int? ProductCount { get => GetColumnValue<int?>(ProductCountEntityColumn); set => SetColumnValue(ProductCountEntityColumn, value); }
+        public virtual int? POCount { get => GetColumnValue<int?>(POCountEntityColumn); set => SetColumnValue(POCountEntityColumn, value); }
+        public virtual int? ReceivingCount { get => GetColumnValue<int?>(ReceivingCountEntityColumn); set => SetColumnValue(ReceivingCountEntityColumn, value); }
     }
 
     public partial class viewVendorProductCounts : viewVendorProductCountsDataRow

@@ -5,38 +5,20 @@ using System.Collections.Generic;
 
 namespace RT_CoreUi.ViewModels
 {
-    public class CustomerViewModel
+    public class CustomerViewModel : EntityServices.ViewModels.CustomerViewModel
     {
-        public CustomerViewModel(Customer customer)
+        public CustomerViewModel(Customer customer, bool selected) : base(customer, selected)
         {
-            CustomerId = customer.CustomerId;
-            CustomerCode = customer.CustomerCode;
-            FirstName = customer.FirstName;
-            LastName = customer.LastName;
-            FullName = customer.FullName;
-            Phone = customer.Phone;
-            Email = customer.Email;
         }
 
-        // A list row: its CustomerId is the customer's key, its CustomerCode the number shown.
-        public CustomerViewModel(CustomerBaseViewModel row)
+        public CustomerViewModel(CustomerBaseViewModel row) : base(row)
         {
-            CustomerId = row.CustomerCode;
-            CustomerCode = row.CustomerId;
-            FirstName = row.FirstName;
-            LastName = row.LastName;
-            FullName = row.FullName;
-            Phone = row.Phone;
-            Email = row.Email;
+            if (row is CustomerViewModel full)
+            {
+                Addresses.AddRange(full.Addresses);
+            }
         }
 
-        public string CustomerId { get; }
-        public long CustomerCode { get; }
-        public string FirstName { get; }
-        public string LastName { get; }
-        public string FullName { get; }
-        public string Phone { get; }
-        public string Email { get; }
         public List<CustomerAddressViewModel> Addresses { get; } = new List<CustomerAddressViewModel>();
     }
 }

@@ -68,9 +68,16 @@ namespace DevExpress.XtraPrinting
 
     public class ExportOptions { }
 
+    public class Page
+    {
+        internal readonly List<string[]> Lines;
+        internal Page(List<string[]> lines) { Lines = lines; }
+    }
+
     public class PrintingSystem : Component
     {
         internal List<string[]> Lines = new List<string[]>();
+        public bool ContinuousPageNumbering { get; set; }
         public PrintingDocument Document { get; } = new PrintingDocument();
         public ExportOptions ExportOptions { get; } = new ExportOptions();
         public bool Landscape { get; set; }

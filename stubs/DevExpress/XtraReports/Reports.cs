@@ -40,6 +40,8 @@ namespace DevExpress.XtraReports.UI
         public int PageHeight { get; set; } = 1100;
         public bool Landscape { get; set; }
         public PrintingSystem PrintingSystem => printingSystem ?? (printingSystem = new PrintingSystem());
+        // The report's own page first, then any pages of other reports added after it.
+        public List<Page> Pages { get; } = new List<Page>();
 
         // Band texts first, then one line per data row with the row's public values.
         public void CreateDocument()
@@ -54,7 +56,8 @@ namespace DevExpress.XtraReports.UI
                 lines.Add(props.Select(p => p.DisplayName).ToArray());
                 foreach (var item in list) lines.Add(props.Select(p => Convert.ToString(p.GetValue(item))).ToArray());
             }
-            PrintingSystem.Lines = lines;
+            if (Pages.Count == 0) Pages.Add(new Page(lines)); else Pages[0] = new Page(lines);
+            PrintingSystem.Lines = Pages.SelectMany(p => p.Lines).ToList();
             PrintingSystem.Landscape = Landscape;
         }
 
