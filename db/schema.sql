@@ -2571,26 +2571,12 @@ CREATE TABLE "viewCustomerPriceBook" (
     "AmountDue" numeric(19,4)
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCustomerPrimaryDetail" (
-    "Id" bigint PRIMARY KEY,
-    "Inactive" boolean,
-    "AREnabled" boolean,
-    "CreateDate" timestamp,
-    "FirstName" text,
-    "LastName" text,
-    "CustomerId" text,
-    "Email" text,
-    "Phone" text,
-    "CompanyName" text,
-    "Address1" text,
-    "Address2" text,
-    "City" text,
-    "State" text,
-    "Zip" text,
-    "CustomerCode" bigint,
-    "CompanyCode" bigint
-);
+CREATE VIEW "viewCustomerPrimaryDetail" AS
+SELECT c."Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."FirstName", c."LastName", c."CustomerId",
+       c."Email", c."Phone", c."CustomerCompany" AS "CompanyName", a."Address1", a."Address2", a."City", a."State", a."Zip",
+       c."CustomerCode", c."CompanyCode"
+FROM "Customer" c
+LEFT JOIN "CustomerAddress" a ON a."CustomerId" = c."Id" AND a."IsPrimary";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerReportData" (
