@@ -150,7 +150,7 @@ namespace HeadOffice2_5.CustomerForms
                 var customers = new EntityList<Entity>();
                 using (var service = new CustomerService())
                 {
-                    var byId = service.GetByIdList(_pm, _customers.Select(c => c.CustomerCode), _logger, _strategy, _exCoreInfo).ToDictionary(c => c.Id);
+                    var byId = service.GetByCustomerCodeList(_pm, _customers.Select(c => c.CustomerCode), _logger, _strategy, _exCoreInfo).ToDictionary(c => c.CustomerCode);
                     foreach (var row in _customers)
                     {
                         if (byId.TryGetValue(row.CustomerCode, out Customer customer) && customer.Inactive != row.Inactive)

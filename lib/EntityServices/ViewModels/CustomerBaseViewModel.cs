@@ -14,12 +14,12 @@ namespace EntityServices.ViewModels
     {
         public CustomerBaseViewModel(Customer customer, bool selected)
         {
-            CustomerCode = customer.Id;
             CustomerId = customer.CustomerId;
             Selected = selected;
             ARBalance = customer.ARBalance;
             AREnabled = customer.AREnabled;
             ARLimit = customer.ARLimit;
+            CustomerCode = customer.CustomerCode;
             CustomerCompany = customer.CustomerCompany;
             Email = customer.Email;
             FirstName = customer.FirstName;
@@ -38,7 +38,7 @@ namespace EntityServices.ViewModels
         }
         public CustomerBaseViewModel(viewCustomerLite viewCustomerLite)
         {
-            CustomerCode = viewCustomerLite.Id;
+            CustomerCode = viewCustomerLite.CustomerCode;
             CustomerId = viewCustomerLite.CustomerId;
             FullName = viewCustomerLite.FullName;
             Email = viewCustomerLite.Email;
@@ -47,11 +47,11 @@ namespace EntityServices.ViewModels
         }
         public CustomerBaseViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
-            CustomerCode = viewCustomerPrimaryDetail.Id;
             CustomerId = viewCustomerPrimaryDetail.CustomerId;
             CustomerCompany = viewCustomerPrimaryDetail.CompanyName;
             FullName = $"{viewCustomerPrimaryDetail.FirstName} {viewCustomerPrimaryDetail.LastName}".Trim();
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
+            CustomerCode = viewCustomerPrimaryDetail.CustomerCode.GetValueOrDefault();
             Email = viewCustomerPrimaryDetail.Email;
             FirstName = viewCustomerPrimaryDetail.FirstName;
             Inactive = viewCustomerPrimaryDetail.Inactive;
@@ -97,7 +97,7 @@ namespace EntityServices.ViewModels
         public string Phone { get => Get<string>(); set => Set(value); }
         public bool RtLoyaltyEnabled { get => Get<bool>(); set => Set(value); }
         public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
-        public string RtLoyaltyPointsEarned { get => Get<string>(); set => Set(value); }
+        public decimal RtLoyaltyPointsEarned { get => Get<decimal>(); set => Set(value); }
         public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
     }
 }

@@ -2,6 +2,7 @@
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
+using RT2_5.Models.Unmapped;
 
 namespace RT2_5.Models
 {
@@ -29,5 +30,14 @@ namespace RT2_5.Models
     public partial class LoyaltyAudit : LoyaltyAuditDataRow
     {
         public LoyaltyAudit(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+
+        public static LoyaltyAudit Create(PersistenceManager manager, LoyaltyAuditParams p)
+        {
+            return EntityFactory.Add<LoyaltyAudit>(manager, null, null, e =>
+            {
+                e.CustomerCode = p.CustomerCode; e.AuditType = p.AuditType; e.EmployeeId = p.EmployeeId; e.TransactionId = p.TransactionId;
+                e.PointsBefore = p.PointsBefore; e.PointsChanged = p.PointsChanged; e.PointsAfter = p.PointsAfter;
+            });
+        }
     }
 }
