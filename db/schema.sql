@@ -109,7 +109,7 @@ CREATE TABLE "Api2Cart_Order" (
     "ShippingCity" text,
     "ShippingState" text,
     "ShippingZip" text,
-    "OrderShippingCharge" text,
+    "OrderShippingCharge" numeric,
     "CustomerLastName" text,
     "WebId" bigint,
     "ShippingPhone" text,
@@ -282,7 +282,7 @@ CREATE TABLE "CompanyInfo" (
     "CashAdvantagePerc" numeric(19,4),
     "CompanyLogoImageUrl" text,
     "CompanyReceiptLogoUrl" text,
-    "ConsolidateCart" text,
+    "ConsolidateCart" boolean,
     "CostDecimalPlaces" numeric(19,4),
     "CustomLayoutLevel" integer,
     "DefaultCommissionRate" numeric(19,4),
@@ -291,8 +291,8 @@ CREATE TABLE "CompanyInfo" (
     "DefaultHourlyLaborRate" numeric(19,4),
     "DefaultNewPoStatus" integer,
     "DefaultSpeedMenuId" bigint,
-    "DLReqOnAgeRestricted" text,
-    "DOBReqOnAgeRestricted" text,
+    "DLReqOnAgeRestricted" boolean,
+    "DOBReqOnAgeRestricted" boolean,
     "EnableFlashItems" boolean,
     "EnforceReturnElligibleDays" boolean,
     "FilterCustomersByStore" boolean,
@@ -303,11 +303,11 @@ CREATE TABLE "CompanyInfo" (
     "HistoryDefShowVoided" boolean,
     "IncludeDiscountInCost" boolean,
     "IncludeFreightInCost" boolean,
-    "InvManagementOption" text,
+    "InvManagementOption" smallint,
     "InvUseNaturalSort" boolean,
     "LoyaltyPointsDollarValue" numeric(19,4),
     "MailChimpApiKey" text,
-    "NoRecReturnReqCust" text,
+    "NoRecReturnReqCust" boolean,
     "PoleDisplayImageInterval" integer,
     "PoCoverLetterDefId" bigint,
     "PoCostField" numeric(19,4),
@@ -315,20 +315,20 @@ CREATE TABLE "CompanyInfo" (
     "POSShowProductList" boolean,
     "POSShowProductLookup" boolean,
     "POSShowQuickScan" boolean,
-    "PosTimeoutReceiptAction" text,
+    "PosTimeoutReceiptAction" integer,
     "PosTimeoutSeconds" integer,
-    "PosTimeoutTransferAction" text,
+    "PosTimeoutTransferAction" integer,
     "PrintStoreNameOnReceipt" boolean,
     "PrintUsernameOnReceipt" boolean,
-    "QtyIncreaseIncludesDiscounts" numeric(19,4),
+    "QtyIncreaseIncludesDiscounts" boolean,
     "ReceiptSortAscending" text,
     "ReceiptSortFieldEnum" integer,
-    "ReceivingVerifyQty" integer,
+    "ReceivingVerifyQty" boolean,
     "RestockingFeePercent" numeric(19,4),
     "ReturnElligibleDays" integer,
-    "ReturnRequiresCustomer" text,
-    "RtLoyaltyPointThreshhold" text,
-    "SaleRequiresCustomer" text,
+    "ReturnRequiresCustomer" boolean,
+    "RtLoyaltyPointThreshhold" integer,
+    "SaleRequiresCustomer" boolean,
     "SchedulerWorkingHoursEnd" integer,
     "SchedulerWorkingHoursStart" integer,
     "ShowArChargeOnReceipt" boolean,
@@ -337,10 +337,10 @@ CREATE TABLE "CompanyInfo" (
     "ShowSetPrice" boolean,
     "ShowWOCustomerTab" boolean,
     "SOMinDeposit" numeric(19,4),
-    "SpecialOrderAction" text,
-    "SOFillAction" text,
-    "SOInventoryAction" text,
-    "SOBillToNullAction" text,
+    "SpecialOrderAction" integer,
+    "SOFillAction" integer,
+    "SOInventoryAction" integer,
+    "SOBillToNullAction" integer,
     "TransactionNotes1Label" text,
     "TransactionNotes2Label" text,
     "TransactionNotes3Label" text,
@@ -359,7 +359,7 @@ CREATE TABLE "CompanyInfo" (
     "ZoutDepartmentLimit" integer,
     "ZoutShowDepartments" boolean,
     "ZoutShowHourBreakdown" boolean,
-    "EPSRequestToken" text,
+    "EPSRequestToken" boolean,
     "WebOrderAllowed" boolean,
     "CompanyName" text,
     "ClientId" text,
@@ -374,7 +374,7 @@ CREATE TABLE "CompanyInfo" (
     "AllowMultiPO" boolean,
     "AllowMultiVendor" boolean,
     "AllowPI" boolean,
-    "DisplayProductImages" text,
+    "DisplayProductImages" boolean,
     "AWSS3Id" bigint
 );
 
@@ -440,14 +440,14 @@ CREATE TABLE "CompanySettings" (
     "UseCustomerListPaged" boolean,
     "UseProductCatalogPaged" boolean,
     "ShowAdvCustTrans" boolean,
-    "DiscountUI" text,
-    "SubractAddRemoveLocation" text,
+    "DiscountUI" integer,
+    "SubractAddRemoveLocation" integer,
     "WOUserDefinedDetails" text,
     "TransactionAuditOption" integer,
-    "PageSizePOSProductLookup" text,
-    "PageSizePOSProductList" text,
-    "PageSizePOSCustomerList" text,
-    "SearchProductsMaxResults" text,
+    "PageSizePOSProductLookup" integer,
+    "PageSizePOSProductList" integer,
+    "PageSizePOSCustomerList" integer,
+    "SearchProductsMaxResults" integer,
     "EnableCommissions" boolean,
     "EnableSpiffs" boolean,
     "EnablePromotions" boolean,
@@ -461,17 +461,17 @@ CREATE TABLE "CompanySettings" (
     "GoogleAPIKey" text,
     "HideLoyaltyOnReceipt" boolean,
     "HideStoreCreditOnReceipt" boolean,
-    "ConsolidateWOPrintout" text,
-    "ModernSORecallAllOpen" text,
-    "SORequireShipTo" text,
+    "ConsolidateWOPrintout" boolean,
+    "ModernSORecallAllOpen" boolean,
+    "SORequireShipTo" boolean,
     "NewCustomerArEnabled" boolean,
-    "NewCustomerArLimit" integer,
-    "CustomerSearchMinChar" text,
-    "SOWithDepositPref" text,
+    "NewCustomerArLimit" numeric,
+    "CustomerSearchMinChar" integer,
+    "SOWithDepositPref" integer,
     "UseModernProductCreate" boolean,
     "CompanyLogoImageId" bigint,
     "ReceiptLogoImageId" bigint,
-    "PageSizePOSProductCatalog" text,
+    "PageSizePOSProductCatalog" integer,
     "ShowARBalanceOnReceipt" boolean,
     "KioskCustomerSelfAddEnabled" boolean,
     "KioskShowDesc1" boolean,
@@ -504,9 +504,9 @@ CREATE TABLE "Coupon" (
     "IsWholeReceiptCoupon" boolean,
     "IsDeptartmentCoupon" boolean,
     "Barcode" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "IsCategoryCoupon" boolean,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "MaxDiscountAmount" numeric(19,4),
     "MaxApplyPerTransaction" integer,
     "Name" text,
@@ -602,7 +602,6 @@ CREATE TABLE "DefectiveItem" (
     "UOMQty" numeric(19,4),
     "RMAItemsId" bigint,
     "SerialNumberId" bigint,
-    "SerialNumber" text,
     "ProductId" bigint,
     "CreatedBy" bigint,
     "Comment" text
@@ -651,7 +650,8 @@ CREATE TABLE "Employee" (
     "FirstName" text,
     "LastName" text,
     "IsTechnician" boolean,
-    "Password" text
+    "Password" text,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -947,6 +947,24 @@ CREATE TABLE "POInvoice" (
     "InvoiceNumber" text,
     "InvoiceReceivedOn" timestamp,
     "Notes" text
+);
+
+CREATE TABLE "PoleDisplaySettings" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ShowActivity" boolean,
+    "ShowProductImage" boolean,
+    "ShowStoreInfo" boolean,
+    "ShowTerminalInfo" boolean,
+    "ShowTotals" boolean,
+    "ShowCustomerName" boolean,
+    "ShowCustomerSavings" boolean,
+    "ShowCustomerStatus" boolean,
+    "ShowCustomerYear" boolean,
+    "ShowEmployeeFirstName" boolean,
+    "ShowEmployeeId" boolean,
+    "ShowImageDisplay" boolean,
+    "ConsolidateCart" boolean
 );
 
 CREATE TABLE "PoleDisplayInactiveImage" (
@@ -1278,7 +1296,6 @@ CREATE TABLE "PurchaseOrder" (
     "LockedTimeStamp" timestamp,
     "ConfirmationNumber" text,
     "PrintedDate" timestamp,
-    "POCreatedBy" bigint,
     "ReferenceNumber" text,
     "SeasonCode" text,
     "IsPaid" boolean,
@@ -1766,7 +1783,9 @@ CREATE TABLE "SerialNumber" (
     "SerialNumber" text,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "CreateDate" timestamp,
+    "ReceivingDetailId" bigint
 );
 
 CREATE TABLE "ServicedItem" (
@@ -1789,9 +1808,23 @@ CREATE TABLE "ShopifyAdminAccount" (
     "AdminApiAccessToken" text
 );
 
+CREATE TABLE "ShopifyInventoryItem" (
+    "RTPKId" bigserial PRIMARY KEY,
+    "RTProductFKId" bigint,
+    "ShopifyInventoryItemId" bigint
+);
+
 CREATE TABLE "ShopifyOrder" (
     "Id" bigserial PRIMARY KEY,
     "ShopifyStoreId" bigint
+);
+
+CREATE TABLE "ShopifyProduct" (
+    "RTPKId" bigserial PRIMARY KEY,
+    "ShopifyProductId" bigint,
+    "Title" text,
+    "Vendor" text,
+    "RTShopifyStoreFKId" bigint
 );
 
 CREATE TABLE "ShopifyStore" (
@@ -1802,7 +1835,7 @@ CREATE TABLE "ShopifyStore" (
 );
 
 CREATE TABLE "ShopifyVariant" (
-    "Id" bigserial PRIMARY KEY,
+    "RTPKId" bigserial PRIMARY KEY,
     "Sku" text,
     "Title" text,
     "RTShopifyStoreFKId" bigint,
@@ -2134,8 +2167,18 @@ CREATE TABLE "TransferDefective" (
     "ReceivedOn" timestamp,
     "DestinationInvGroup" bigint,
     "OriginatingInvGroup" bigint,
-    "TransferDefectiveItems" text,
     "OrigInvGroupId" bigint
+);
+
+CREATE TABLE "TransferDefectiveItem" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TransferDefectiveId" bigint,
+    "ProductId" bigint,
+    "SkuExtended" text,
+    "Quantity" numeric(19,4),
+    "Cost" numeric(19,4),
+    "Comment" text
 );
 
 CREATE TABLE "TransferDetail" (
@@ -2487,11 +2530,11 @@ CREATE TABLE "viewASPDNSF_OrderItemMapping" (
     "SkuExtended" text
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewApi2Cart_AutoMapVariant" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint
-);
+-- the store's variants that are mapped to an item
+CREATE VIEW "viewApi2Cart_AutoMapVariant" AS
+    SELECT "Id", "CompanyCode", "ProductId", "WebVariantId",
+        CASE WHEN "WebProductId" ~ '^[0-9]+$' THEN "WebProductId"::bigint END AS "WebProductId"
+    FROM "Api2Cart_Variant" WHERE NOT COALESCE("Inactive", false);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewBrandProductRefCount" (
@@ -2580,26 +2623,12 @@ CREATE TABLE "viewCustomerPriceBook" (
     "AmountDue" numeric(19,4)
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCustomerPrimaryDetail" (
-    "Id" bigint PRIMARY KEY,
-    "Inactive" boolean,
-    "AREnabled" boolean,
-    "CreateDate" timestamp,
-    "FirstName" text,
-    "LastName" text,
-    "CustomerId" text,
-    "Email" text,
-    "Phone" text,
-    "CompanyName" text,
-    "Address1" text,
-    "Address2" text,
-    "City" text,
-    "State" text,
-    "Zip" text,
-    "CustomerCode" bigint,
-    "CompanyCode" bigint
-);
+CREATE VIEW "viewCustomerPrimaryDetail" AS
+SELECT c."Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."FirstName", c."LastName", c."CustomerId",
+       c."Email", c."Phone", c."CustomerCompany" AS "CompanyName", a."Address1", a."Address2", a."City", a."State", a."Zip",
+       c."CustomerCode", c."CompanyCode"
+FROM "Customer" c
+LEFT JOIN "CustomerAddress" a ON a."CustomerId" = c."Id" AND a."IsPrimary";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerReportData" (
@@ -3051,33 +3080,18 @@ CREATE TABLE "viewPurchaseOrder" (
     "Id" bigint PRIMARY KEY
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPurchaseOrdersFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint,
-    "POOrderStatus" integer,
-    "PODestInvGroupId" bigint,
-    "POCreatingInvGroupId" bigint,
-    "POBillToInvGroupId" bigint,
-    "POCreatingWorkstationId" bigint,
-    "PODId" bigint,
-    "ProductSkuExtended" text,
-    "PODQtyReceivied" integer,
-    "PONumber" text,
-    "POId" bigint,
-    "PODProductVendorId" bigint,
-    "PODProductId" bigint,
-    "ProductSku" text,
-    "ProductDescription" text,
-    "ProductSize1" text,
-    "ProductSize2" text,
-    "ProductColor" text,
-    "PODQuantity" numeric(19,4),
-    "PODCost" numeric(19,4),
-    "PODNotes1" text,
-    "PODNotes2" text,
-    "PODIsUOM" boolean
-);
+-- a purchase order with each of its lines and the line's product; an order without lines gives one row with PODId 0
+CREATE VIEW "viewPurchaseOrdersFullDetail" AS
+SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", o."OrderStatusId"::integer AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
+       o."CreatingInvGroupId" AS "POCreatingInvGroupId", o."BillToInvGroupId" AS "POBillToInvGroupId", o."CreatingWorkstationId" AS "POCreatingWorkstationId",
+       COALESCE(d."Id", 0) AS "PODId", COALESCE(p."SkuExtended", d."SkuExtended") AS "ProductSkuExtended", COALESCE(d."QuantityReceived", 0)::integer AS "PODQtyReceivied",
+       o."PONumber", o."Id" AS "POId", d."ProductVendorId" AS "PODProductVendorId", d."ProductId" AS "PODProductId", p."Sku" AS "ProductSku",
+       COALESCE(p."Description", d."Description") AS "ProductDescription", p."Size1" AS "ProductSize1", p."Size2" AS "ProductSize2", p."Color" AS "ProductColor",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END AS "PODQuantity", d."UnitCost" AS "PODCost",
+       d."Notes1" AS "PODNotes1", d."Notes2" AS "PODNotes2", COALESCE(p."IsUOM", false) AS "PODIsUOM", o."ReferenceNumber"
+FROM "PurchaseOrder" o
+LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQbExportSet" (
@@ -3201,7 +3215,7 @@ CREATE TABLE "viewTransactionFullDetail" (
     "UOMQty" numeric(19,4),
     "Department" text,
     "EndDate" timestamp,
-    "Cashier" text,
+    "Cashier" bigint,
     "CreatedBy" bigint,
     "EmployeeUsername" text,
     "ProductId" bigint
@@ -3711,7 +3725,9 @@ CREATE TABLE "viewQuickBooksUnpaidInvoice" (
 CREATE TABLE "viewQuickBooksTender" (
     "Id" bigint PRIMARY KEY,
     "TenderTimeStamp" timestamp,
-    "StoreName" text
+    "StoreName" text,
+    "TenderType" text,
+    "Amount" numeric(19,4)
 );
 
 CREATE TABLE "viewProductSizeColorCombination" (
@@ -3883,6 +3899,7 @@ CREATE TABLE "SerialNumberAudit" (
     "SerialNumber" text,
     "ActionType" text,
     "Memo" text,
+    "ReceivingDetailId" bigint,
     "CreateDate" timestamp
 );
 

@@ -14,9 +14,12 @@ namespace EntityServices.ViewModels
     {
         public CustomerBaseViewModel(Customer customer, bool selected)
         {
+            CustomerId = customer.CustomerId;
+            Selected = selected;
             ARBalance = customer.ARBalance;
             AREnabled = customer.AREnabled;
             ARLimit = customer.ARLimit;
+            CustomerCode = customer.CustomerCode;
             CustomerCompany = customer.CustomerCompany;
             Email = customer.Email;
             FirstName = customer.FirstName;
@@ -35,13 +38,20 @@ namespace EntityServices.ViewModels
         }
         public CustomerBaseViewModel(viewCustomerLite viewCustomerLite)
         {
+            CustomerCode = viewCustomerLite.CustomerCode;
+            CustomerId = viewCustomerLite.CustomerId;
+            FullName = viewCustomerLite.FullName;
             Email = viewCustomerLite.Email;
             FirstName = viewCustomerLite.FirstName;
             LastName = viewCustomerLite.LastName;
         }
         public CustomerBaseViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
+            CustomerId = viewCustomerPrimaryDetail.CustomerId;
+            CustomerCompany = viewCustomerPrimaryDetail.CompanyName;
+            FullName = $"{viewCustomerPrimaryDetail.FirstName} {viewCustomerPrimaryDetail.LastName}".Trim();
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
+            CustomerCode = viewCustomerPrimaryDetail.CustomerCode.GetValueOrDefault();
             Email = viewCustomerPrimaryDetail.Email;
             FirstName = viewCustomerPrimaryDetail.FirstName;
             Inactive = viewCustomerPrimaryDetail.Inactive;
@@ -51,12 +61,30 @@ namespace EntityServices.ViewModels
         public CustomerBaseViewModel(viewCustomerReportData viewCustomerReportData)
         {
         }
+        // The same customer row again, for the view models built on this one.
+        protected CustomerBaseViewModel(CustomerBaseViewModel row)
+        {
+            ARBalance = row.ARBalance;
+            AREnabled = row.AREnabled;
+            ARLimit = row.ARLimit;
+            CustomerCode = row.CustomerCode;
+            CustomerCompany = row.CustomerCompany;
+            CustomerId = row.CustomerId;
+            Email = row.Email;
+            FirstName = row.FirstName;
+            FullName = row.FullName;
+            Inactive = row.Inactive;
+            LastName = row.LastName;
+            Phone = row.Phone;
+            StoreCredit = row.StoreCredit;
+            Selected = row.Selected;
+        }
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
         public decimal ARLimit { get => Get<decimal>(); set => Set(value); }
-        public string CustomerCode { get => Get<string>(); set => Set(value); }
+        public long CustomerCode { get => Get<long>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
-        public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }
