@@ -33,14 +33,14 @@ namespace HeadOffice2_5.Tests
         public void BundleReadsBackItsItemsThroughItsRelation()
         {
             var pm = new PersistenceManager(true);
-            var bundle = Bundle.Create(pm, "Gift set", 30m, 1);
+            var bundle = RT2_5.Models.Bundle.Create(pm, "Gift set", 30m, 1);
             BundleItem.Create(pm, bundle.Id, 11, 10m, 1, 1);
             BundleItem.Create(pm, bundle.Id, 12, 20m, 1, 2);
             Assert.True(pm.SaveChanges().Ok);
 
-            var query = new RdbQuery(typeof(Bundle));
+            var query = new RdbQuery(typeof(RT2_5.Models.Bundle));
             query.AddClause(BundleDataRow.IdEntityColumn, EntityQueryOp.EQ, bundle.Id);
-            var back = new PersistenceManager(true).GetEntity<Bundle>(query);
+            var back = new PersistenceManager(true).GetEntity<RT2_5.Models.Bundle>(query);
             Assert.Equal(new[] { 11L, 12L }, back.BundleItems.Select(i => i.ProductId).OrderBy(i => i));
         }
     }

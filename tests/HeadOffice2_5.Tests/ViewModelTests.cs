@@ -20,9 +20,9 @@ namespace HeadOffice2_5.Tests
             _db.Execute(@"INSERT INTO ""Product"" (""Id"", ""SkuExtended"", ""Description"", ""Price"") VALUES (9101, 'TEE-RED-M', 'Tee', 12.5), (9102, 'CAP-BLU', 'Cap', 8);
 INSERT INTO ""Bundle"" (""Id"", ""BundleName"", ""BundlePrice"") VALUES (9100, 'Summer', 18);
 INSERT INTO ""BundleItem"" (""BundleId"", ""ProductId"", ""ItemPrice"", ""Quantity"") VALUES (9100, 9101, 11, 2), (9100, 9102, 7, 1), (9199, 9102, 7, 5);");
-            var query = new RdbQuery(typeof(Bundle));
+            var query = new RdbQuery(typeof(RT2_5.Models.Bundle));
             query.AddClause(BundleDataRow.IdEntityColumn, EntityQueryOp.EQ, 9100L);
-            var bundle = new PersistenceManager(true).GetEntity<Bundle>(query, QueryStrategy.DataSourceOnly);
+            var bundle = new PersistenceManager(true).GetEntity<RT2_5.Models.Bundle>(query, QueryStrategy.DataSourceOnly);
 
             var vm = new AddOrUpdateBundleViewModel(bundle);
 
