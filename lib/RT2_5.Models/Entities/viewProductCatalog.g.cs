@@ -87,6 +87,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn DefaultMaxEntityColumn = new EntityColumn(typeof(viewProductCatalog), "DefaultMax", typeof(int));
         public static readonly EntityColumn IsVariablePriceEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsVariablePrice", typeof(bool));
         public static readonly EntityColumn PrimaryVendorIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "PrimaryVendorId", typeof(long?));
+        public static readonly EntityColumn PrimaryVendorCostEntityColumn = new EntityColumn(typeof(viewProductCatalog), "PrimaryVendorCost", typeof(decimal?));
+        public static readonly EntityColumn SkuGenerationTypeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SkuGenerationType", typeof(short));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
@@ -166,6 +168,8 @@ namespace RT2_5.Models
         public virtual int DefaultMax { get => GetColumnValue<int>(DefaultMaxEntityColumn); set => SetColumnValue(DefaultMaxEntityColumn, value); }
         public virtual bool IsVariablePrice { get => GetColumnValue<bool>(IsVariablePriceEntityColumn); set => SetColumnValue(IsVariablePriceEntityColumn, value); }
         public virtual long? PrimaryVendorId { get => GetColumnValue<long?>(PrimaryVendorIdEntityColumn); set => SetColumnValue(PrimaryVendorIdEntityColumn, value); }
+        public virtual decimal? PrimaryVendorCost { get => GetColumnValue<decimal?>(PrimaryVendorCostEntityColumn); set => SetColumnValue(PrimaryVendorCostEntityColumn, value); }
+        public virtual short SkuGenerationType { get => GetColumnValue<short>(SkuGenerationTypeEntityColumn); set => SetColumnValue(SkuGenerationTypeEntityColumn, value); }
     }
 
     public partial class viewProductCatalog : viewProductCatalogDataRow
