@@ -299,8 +299,8 @@ namespace HeadOffice2_5.Wizards
         {
             if (e.Button.Kind == ButtonPredefines.Plus)
             {
-                using (AddColor diag = new AddColor(GlobalPM.Instance.PersistenceManager,
-                    GlobalPM.Instance.GetRtCoreFormParams(), _vm.Colors?.ToList() ?? new List<ColorViewModel>()))
+                using (ProductCreation.AddColor diag = new ProductCreation.AddColor(
+                    _vm.Colors?.ToList() ?? new List<ColorViewModel>()))
                 {
                     if (diag.ShowDialog() == DialogResult.OK)
                     {
@@ -383,8 +383,8 @@ namespace HeadOffice2_5.Wizards
         {
             if (e.Button.Kind == ButtonPredefines.Plus)
             {
-                using (AddColor diag = new AddColor(GlobalPM.Instance.PersistenceManager,
-                    GlobalPM.Instance.GetRtCoreFormParams(), _vm.Colors?.ToList() ?? new List<ColorViewModel>()))
+                using (ProductCreation.AddColor diag = new ProductCreation.AddColor(
+                    _vm.Colors?.ToList() ?? new List<ColorViewModel>()))
                 {
                     if (diag.ShowDialog() == DialogResult.OK)
                     {
