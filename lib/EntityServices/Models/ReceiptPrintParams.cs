@@ -7,7 +7,7 @@ namespace EntityServices.Models
         public bool HideLineDiscounts { get; set; }
         public bool HideTotalDiscounts { get; set; }
         public PrinterLayout PrinterLayout { get; set; }
-        public string ReceiptSortAscending { get; set; }
+        public bool ReceiptSortAscending { get; set; }
         public EntityServices.Enums.ReceiptSortFieldEnum ReceiptSortFieldEnum { get; set; }
         public bool ShowConsolidated { get; set; }
         public bool ShowStoreName { get; set; }

@@ -19,7 +19,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CashAdvantagePercEntityColumn = new EntityColumn(typeof(CompanyInfo), "CashAdvantagePerc", typeof(decimal));
         public static readonly EntityColumn CompanyLogoImageUrlEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyLogoImageUrl", typeof(string));
         public static readonly EntityColumn CompanyReceiptLogoUrlEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyReceiptLogoUrl", typeof(string));
-        public static readonly EntityColumn ConsolidateCartEntityColumn = new EntityColumn(typeof(CompanyInfo), "ConsolidateCart", typeof(string));
+        public static readonly EntityColumn ConsolidateCartEntityColumn = new EntityColumn(typeof(CompanyInfo), "ConsolidateCart", typeof(bool));
         public static readonly EntityColumn CostDecimalPlacesEntityColumn = new EntityColumn(typeof(CompanyInfo), "CostDecimalPlaces", typeof(decimal));
         public static readonly EntityColumn CustomLayoutLevelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustomLayoutLevel", typeof(int));
         public static readonly EntityColumn DefaultCommissionRateEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultCommissionRate", typeof(decimal));
@@ -27,9 +27,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn DefaultCompanyMinEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultCompanyMin", typeof(int));
         public static readonly EntityColumn DefaultHourlyLaborRateEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultHourlyLaborRate", typeof(decimal));
         public static readonly EntityColumn DefaultNewPoStatusEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultNewPoStatus", typeof(int));
-        public static readonly EntityColumn DefaultSpeedMenuIdEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultSpeedMenuId", typeof(long));
-        public static readonly EntityColumn DLReqOnAgeRestrictedEntityColumn = new EntityColumn(typeof(CompanyInfo), "DLReqOnAgeRestricted", typeof(string));
-        public static readonly EntityColumn DOBReqOnAgeRestrictedEntityColumn = new EntityColumn(typeof(CompanyInfo), "DOBReqOnAgeRestricted", typeof(string));
+        public static readonly EntityColumn DefaultSpeedMenuIdEntityColumn = new EntityColumn(typeof(CompanyInfo), "DefaultSpeedMenuId", typeof(long?));
+        public static readonly EntityColumn DLReqOnAgeRestrictedEntityColumn = new EntityColumn(typeof(CompanyInfo), "DLReqOnAgeRestricted", typeof(bool));
+        public static readonly EntityColumn DOBReqOnAgeRestrictedEntityColumn = new EntityColumn(typeof(CompanyInfo), "DOBReqOnAgeRestricted", typeof(bool));
         public static readonly EntityColumn EnableFlashItemsEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableFlashItems", typeof(bool));
         public static readonly EntityColumn EnforceReturnElligibleDaysEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnforceReturnElligibleDays", typeof(bool));
         public static readonly EntityColumn FilterCustomersByStoreEntityColumn = new EntityColumn(typeof(CompanyInfo), "FilterCustomersByStore", typeof(bool));
@@ -40,32 +40,32 @@ namespace RT2_5.Models
         public static readonly EntityColumn HistoryDefShowVoidedEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryDefShowVoided", typeof(bool));
         public static readonly EntityColumn IncludeDiscountInCostEntityColumn = new EntityColumn(typeof(CompanyInfo), "IncludeDiscountInCost", typeof(bool));
         public static readonly EntityColumn IncludeFreightInCostEntityColumn = new EntityColumn(typeof(CompanyInfo), "IncludeFreightInCost", typeof(bool));
-        public static readonly EntityColumn InvManagementOptionEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvManagementOption", typeof(string));
+        public static readonly EntityColumn InvManagementOptionEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvManagementOption", typeof(short));
         public static readonly EntityColumn InvUseNaturalSortEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUseNaturalSort", typeof(bool));
         public static readonly EntityColumn LoyaltyPointsDollarValueEntityColumn = new EntityColumn(typeof(CompanyInfo), "LoyaltyPointsDollarValue", typeof(decimal));
         public static readonly EntityColumn MailChimpApiKeyEntityColumn = new EntityColumn(typeof(CompanyInfo), "MailChimpApiKey", typeof(string));
-        public static readonly EntityColumn NoRecReturnReqCustEntityColumn = new EntityColumn(typeof(CompanyInfo), "NoRecReturnReqCust", typeof(string));
+        public static readonly EntityColumn NoRecReturnReqCustEntityColumn = new EntityColumn(typeof(CompanyInfo), "NoRecReturnReqCust", typeof(bool));
         public static readonly EntityColumn PoleDisplayImageIntervalEntityColumn = new EntityColumn(typeof(CompanyInfo), "PoleDisplayImageInterval", typeof(int));
-        public static readonly EntityColumn PoCoverLetterDefIdEntityColumn = new EntityColumn(typeof(CompanyInfo), "PoCoverLetterDefId", typeof(long));
+        public static readonly EntityColumn PoCoverLetterDefIdEntityColumn = new EntityColumn(typeof(CompanyInfo), "PoCoverLetterDefId", typeof(long?));
         public static readonly EntityColumn PoCostFieldEntityColumn = new EntityColumn(typeof(CompanyInfo), "PoCostField", typeof(decimal));
         public static readonly EntityColumn POSShowBarcodeSearchEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowBarcodeSearch", typeof(bool));
         public static readonly EntityColumn POSShowProductListEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowProductList", typeof(bool));
         public static readonly EntityColumn POSShowProductLookupEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowProductLookup", typeof(bool));
         public static readonly EntityColumn POSShowQuickScanEntityColumn = new EntityColumn(typeof(CompanyInfo), "POSShowQuickScan", typeof(bool));
-        public static readonly EntityColumn PosTimeoutReceiptActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "PosTimeoutReceiptAction", typeof(string));
+        public static readonly EntityColumn PosTimeoutReceiptActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "PosTimeoutReceiptAction", typeof(int));
         public static readonly EntityColumn PosTimeoutSecondsEntityColumn = new EntityColumn(typeof(CompanyInfo), "PosTimeoutSeconds", typeof(int));
-        public static readonly EntityColumn PosTimeoutTransferActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "PosTimeoutTransferAction", typeof(string));
+        public static readonly EntityColumn PosTimeoutTransferActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "PosTimeoutTransferAction", typeof(int));
         public static readonly EntityColumn PrintStoreNameOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfo), "PrintStoreNameOnReceipt", typeof(bool));
         public static readonly EntityColumn PrintUsernameOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfo), "PrintUsernameOnReceipt", typeof(bool));
-        public static readonly EntityColumn QtyIncreaseIncludesDiscountsEntityColumn = new EntityColumn(typeof(CompanyInfo), "QtyIncreaseIncludesDiscounts", typeof(decimal));
-        public static readonly EntityColumn ReceiptSortAscendingEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortAscending", typeof(string));
+        public static readonly EntityColumn QtyIncreaseIncludesDiscountsEntityColumn = new EntityColumn(typeof(CompanyInfo), "QtyIncreaseIncludesDiscounts", typeof(bool));
+        public static readonly EntityColumn ReceiptSortAscendingEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortAscending", typeof(bool));
         public static readonly EntityColumn ReceiptSortFieldEnumEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortFieldEnum", typeof(int));
-        public static readonly EntityColumn ReceivingVerifyQtyEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceivingVerifyQty", typeof(int));
+        public static readonly EntityColumn ReceivingVerifyQtyEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceivingVerifyQty", typeof(bool));
         public static readonly EntityColumn RestockingFeePercentEntityColumn = new EntityColumn(typeof(CompanyInfo), "RestockingFeePercent", typeof(decimal));
         public static readonly EntityColumn ReturnElligibleDaysEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReturnElligibleDays", typeof(int));
-        public static readonly EntityColumn ReturnRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReturnRequiresCustomer", typeof(string));
-        public static readonly EntityColumn RtLoyaltyPointThreshholdEntityColumn = new EntityColumn(typeof(CompanyInfo), "RtLoyaltyPointThreshhold", typeof(string));
-        public static readonly EntityColumn SaleRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "SaleRequiresCustomer", typeof(string));
+        public static readonly EntityColumn ReturnRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReturnRequiresCustomer", typeof(bool));
+        public static readonly EntityColumn RtLoyaltyPointThreshholdEntityColumn = new EntityColumn(typeof(CompanyInfo), "RtLoyaltyPointThreshhold", typeof(int));
+        public static readonly EntityColumn SaleRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "SaleRequiresCustomer", typeof(bool));
         public static readonly EntityColumn SchedulerWorkingHoursEndEntityColumn = new EntityColumn(typeof(CompanyInfo), "SchedulerWorkingHoursEnd", typeof(int?));
         public static readonly EntityColumn SchedulerWorkingHoursStartEntityColumn = new EntityColumn(typeof(CompanyInfo), "SchedulerWorkingHoursStart", typeof(int?));
         public static readonly EntityColumn ShowArChargeOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowArChargeOnReceipt", typeof(bool));
@@ -74,10 +74,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn ShowSetPriceEntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowSetPrice", typeof(bool));
         public static readonly EntityColumn ShowWOCustomerTabEntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowWOCustomerTab", typeof(bool));
         public static readonly EntityColumn SOMinDepositEntityColumn = new EntityColumn(typeof(CompanyInfo), "SOMinDeposit", typeof(decimal));
-        public static readonly EntityColumn SpecialOrderActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "SpecialOrderAction", typeof(string));
-        public static readonly EntityColumn SOFillActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "SOFillAction", typeof(string));
-        public static readonly EntityColumn SOInventoryActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "SOInventoryAction", typeof(string));
-        public static readonly EntityColumn SOBillToNullActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "SOBillToNullAction", typeof(string));
+        public static readonly EntityColumn SpecialOrderActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "SpecialOrderAction", typeof(int));
+        public static readonly EntityColumn SOFillActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "SOFillAction", typeof(int));
+        public static readonly EntityColumn SOInventoryActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "SOInventoryAction", typeof(int));
+        public static readonly EntityColumn SOBillToNullActionEntityColumn = new EntityColumn(typeof(CompanyInfo), "SOBillToNullAction", typeof(int));
         public static readonly EntityColumn TransactionNotes1LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "TransactionNotes1Label", typeof(string));
         public static readonly EntityColumn TransactionNotes2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "TransactionNotes2Label", typeof(string));
         public static readonly EntityColumn TransactionNotes3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "TransactionNotes3Label", typeof(string));
@@ -96,7 +96,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ZoutDepartmentLimitEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutDepartmentLimit", typeof(int));
         public static readonly EntityColumn ZoutShowDepartmentsEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowDepartments", typeof(bool));
         public static readonly EntityColumn ZoutShowHourBreakdownEntityColumn = new EntityColumn(typeof(CompanyInfo), "ZoutShowHourBreakdown", typeof(bool));
-        public static readonly EntityColumn EPSRequestTokenEntityColumn = new EntityColumn(typeof(CompanyInfo), "EPSRequestToken", typeof(string));
+        public static readonly EntityColumn EPSRequestTokenEntityColumn = new EntityColumn(typeof(CompanyInfo), "EPSRequestToken", typeof(bool));
         public static readonly EntityColumn WebOrderAllowedEntityColumn = new EntityColumn(typeof(CompanyInfo), "WebOrderAllowed", typeof(bool));
         public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyName", typeof(string));
         public static readonly EntityColumn ClientIdEntityColumn = new EntityColumn(typeof(CompanyInfo), "ClientId", typeof(string));
@@ -111,7 +111,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn AllowMultiPOEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowMultiPO", typeof(bool));
         public static readonly EntityColumn AllowMultiVendorEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowMultiVendor", typeof(bool));
         public static readonly EntityColumn AllowPIEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowPI", typeof(bool));
-        public static readonly EntityColumn DisplayProductImagesEntityColumn = new EntityColumn(typeof(CompanyInfo), "DisplayProductImages", typeof(string));
+        public static readonly EntityColumn DisplayProductImagesEntityColumn = new EntityColumn(typeof(CompanyInfo), "DisplayProductImages", typeof(bool));
         public static readonly EntityColumn AWSS3IdEntityColumn = new EntityColumn(typeof(CompanyInfo), "AWSS3Id", typeof(long?));
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual bool AllowPromotionsOnSalesOrders { get => GetColumnValue<bool>(AllowPromotionsOnSalesOrdersEntityColumn); set => SetColumnValue(AllowPromotionsOnSalesOrdersEntityColumn, value); }
@@ -125,7 +125,7 @@ namespace RT2_5.Models
         public virtual decimal CashAdvantagePerc { get => GetColumnValue<decimal>(CashAdvantagePercEntityColumn); set => SetColumnValue(CashAdvantagePercEntityColumn, value); }
         public virtual string CompanyLogoImageUrl { get => GetColumnValue<string>(CompanyLogoImageUrlEntityColumn); set => SetColumnValue(CompanyLogoImageUrlEntityColumn, value); }
         public virtual string CompanyReceiptLogoUrl { get => GetColumnValue<string>(CompanyReceiptLogoUrlEntityColumn); set => SetColumnValue(CompanyReceiptLogoUrlEntityColumn, value); }
-        public virtual string ConsolidateCart { get => GetColumnValue<string>(ConsolidateCartEntityColumn); set => SetColumnValue(ConsolidateCartEntityColumn, value); }
+        public virtual bool ConsolidateCart { get => GetColumnValue<bool>(ConsolidateCartEntityColumn); set => SetColumnValue(ConsolidateCartEntityColumn, value); }
         public virtual decimal CostDecimalPlaces { get => GetColumnValue<decimal>(CostDecimalPlacesEntityColumn); set => SetColumnValue(CostDecimalPlacesEntityColumn, value); }
         public virtual int CustomLayoutLevel { get => GetColumnValue<int>(CustomLayoutLevelEntityColumn); set => SetColumnValue(CustomLayoutLevelEntityColumn, value); }
         public virtual decimal DefaultCommissionRate { get => GetColumnValue<decimal>(DefaultCommissionRateEntityColumn); set => SetColumnValue(DefaultCommissionRateEntityColumn, value); }
@@ -133,9 +133,9 @@ namespace RT2_5.Models
         public virtual int DefaultCompanyMin { get => GetColumnValue<int>(DefaultCompanyMinEntityColumn); set => SetColumnValue(DefaultCompanyMinEntityColumn, value); }
         public virtual decimal DefaultHourlyLaborRate { get => GetColumnValue<decimal>(DefaultHourlyLaborRateEntityColumn); set => SetColumnValue(DefaultHourlyLaborRateEntityColumn, value); }
         public virtual int DefaultNewPoStatus { get => GetColumnValue<int>(DefaultNewPoStatusEntityColumn); set => SetColumnValue(DefaultNewPoStatusEntityColumn, value); }
-        public virtual long DefaultSpeedMenuId { get => GetColumnValue<long>(DefaultSpeedMenuIdEntityColumn); set => SetColumnValue(DefaultSpeedMenuIdEntityColumn, value); }
-        public virtual string DLReqOnAgeRestricted { get => GetColumnValue<string>(DLReqOnAgeRestrictedEntityColumn); set => SetColumnValue(DLReqOnAgeRestrictedEntityColumn, value); }
-        public virtual string DOBReqOnAgeRestricted { get => GetColumnValue<string>(DOBReqOnAgeRestrictedEntityColumn); set => SetColumnValue(DOBReqOnAgeRestrictedEntityColumn, value); }
+        public virtual long? DefaultSpeedMenuId { get => GetColumnValue<long?>(DefaultSpeedMenuIdEntityColumn); set => SetColumnValue(DefaultSpeedMenuIdEntityColumn, value); }
+        public virtual bool DLReqOnAgeRestricted { get => GetColumnValue<bool>(DLReqOnAgeRestrictedEntityColumn); set => SetColumnValue(DLReqOnAgeRestrictedEntityColumn, value); }
+        public virtual bool DOBReqOnAgeRestricted { get => GetColumnValue<bool>(DOBReqOnAgeRestrictedEntityColumn); set => SetColumnValue(DOBReqOnAgeRestrictedEntityColumn, value); }
         public virtual bool EnableFlashItems { get => GetColumnValue<bool>(EnableFlashItemsEntityColumn); set => SetColumnValue(EnableFlashItemsEntityColumn, value); }
         public virtual bool EnforceReturnElligibleDays { get => GetColumnValue<bool>(EnforceReturnElligibleDaysEntityColumn); set => SetColumnValue(EnforceReturnElligibleDaysEntityColumn, value); }
         public virtual bool FilterCustomersByStore { get => GetColumnValue<bool>(FilterCustomersByStoreEntityColumn); set => SetColumnValue(FilterCustomersByStoreEntityColumn, value); }
@@ -146,32 +146,32 @@ namespace RT2_5.Models
         public virtual bool HistoryDefShowVoided { get => GetColumnValue<bool>(HistoryDefShowVoidedEntityColumn); set => SetColumnValue(HistoryDefShowVoidedEntityColumn, value); }
         public virtual bool IncludeDiscountInCost { get => GetColumnValue<bool>(IncludeDiscountInCostEntityColumn); set => SetColumnValue(IncludeDiscountInCostEntityColumn, value); }
         public virtual bool IncludeFreightInCost { get => GetColumnValue<bool>(IncludeFreightInCostEntityColumn); set => SetColumnValue(IncludeFreightInCostEntityColumn, value); }
-        public virtual string InvManagementOption { get => GetColumnValue<string>(InvManagementOptionEntityColumn); set => SetColumnValue(InvManagementOptionEntityColumn, value); }
+        public virtual short InvManagementOption { get => GetColumnValue<short>(InvManagementOptionEntityColumn); set => SetColumnValue(InvManagementOptionEntityColumn, value); }
         public virtual bool InvUseNaturalSort { get => GetColumnValue<bool>(InvUseNaturalSortEntityColumn); set => SetColumnValue(InvUseNaturalSortEntityColumn, value); }
         public virtual decimal LoyaltyPointsDollarValue { get => GetColumnValue<decimal>(LoyaltyPointsDollarValueEntityColumn); set => SetColumnValue(LoyaltyPointsDollarValueEntityColumn, value); }
         public virtual string MailChimpApiKey { get => GetColumnValue<string>(MailChimpApiKeyEntityColumn); set => SetColumnValue(MailChimpApiKeyEntityColumn, value); }
-        public virtual string NoRecReturnReqCust { get => GetColumnValue<string>(NoRecReturnReqCustEntityColumn); set => SetColumnValue(NoRecReturnReqCustEntityColumn, value); }
+        public virtual bool NoRecReturnReqCust { get => GetColumnValue<bool>(NoRecReturnReqCustEntityColumn); set => SetColumnValue(NoRecReturnReqCustEntityColumn, value); }
         public virtual int PoleDisplayImageInterval { get => GetColumnValue<int>(PoleDisplayImageIntervalEntityColumn); set => SetColumnValue(PoleDisplayImageIntervalEntityColumn, value); }
-        public virtual long PoCoverLetterDefId { get => GetColumnValue<long>(PoCoverLetterDefIdEntityColumn); set => SetColumnValue(PoCoverLetterDefIdEntityColumn, value); }
+        public virtual long? PoCoverLetterDefId { get => GetColumnValue<long?>(PoCoverLetterDefIdEntityColumn); set => SetColumnValue(PoCoverLetterDefIdEntityColumn, value); }
         public virtual decimal PoCostField { get => GetColumnValue<decimal>(PoCostFieldEntityColumn); set => SetColumnValue(PoCostFieldEntityColumn, value); }
         public virtual bool POSShowBarcodeSearch { get => GetColumnValue<bool>(POSShowBarcodeSearchEntityColumn); set => SetColumnValue(POSShowBarcodeSearchEntityColumn, value); }
         public virtual bool POSShowProductList { get => GetColumnValue<bool>(POSShowProductListEntityColumn); set => SetColumnValue(POSShowProductListEntityColumn, value); }
         public virtual bool POSShowProductLookup { get => GetColumnValue<bool>(POSShowProductLookupEntityColumn); set => SetColumnValue(POSShowProductLookupEntityColumn, value); }
         public virtual bool POSShowQuickScan { get => GetColumnValue<bool>(POSShowQuickScanEntityColumn); set => SetColumnValue(POSShowQuickScanEntityColumn, value); }
-        public virtual string PosTimeoutReceiptAction { get => GetColumnValue<string>(PosTimeoutReceiptActionEntityColumn); set => SetColumnValue(PosTimeoutReceiptActionEntityColumn, value); }
+        public virtual int PosTimeoutReceiptAction { get => GetColumnValue<int>(PosTimeoutReceiptActionEntityColumn); set => SetColumnValue(PosTimeoutReceiptActionEntityColumn, value); }
         public virtual int PosTimeoutSeconds { get => GetColumnValue<int>(PosTimeoutSecondsEntityColumn); set => SetColumnValue(PosTimeoutSecondsEntityColumn, value); }
-        public virtual string PosTimeoutTransferAction { get => GetColumnValue<string>(PosTimeoutTransferActionEntityColumn); set => SetColumnValue(PosTimeoutTransferActionEntityColumn, value); }
+        public virtual int PosTimeoutTransferAction { get => GetColumnValue<int>(PosTimeoutTransferActionEntityColumn); set => SetColumnValue(PosTimeoutTransferActionEntityColumn, value); }
         public virtual bool PrintStoreNameOnReceipt { get => GetColumnValue<bool>(PrintStoreNameOnReceiptEntityColumn); set => SetColumnValue(PrintStoreNameOnReceiptEntityColumn, value); }
         public virtual bool PrintUsernameOnReceipt { get => GetColumnValue<bool>(PrintUsernameOnReceiptEntityColumn); set => SetColumnValue(PrintUsernameOnReceiptEntityColumn, value); }
-        public virtual decimal QtyIncreaseIncludesDiscounts { get => GetColumnValue<decimal>(QtyIncreaseIncludesDiscountsEntityColumn); set => SetColumnValue(QtyIncreaseIncludesDiscountsEntityColumn, value); }
-        public virtual string ReceiptSortAscending { get => GetColumnValue<string>(ReceiptSortAscendingEntityColumn); set => SetColumnValue(ReceiptSortAscendingEntityColumn, value); }
+        public virtual bool QtyIncreaseIncludesDiscounts { get => GetColumnValue<bool>(QtyIncreaseIncludesDiscountsEntityColumn); set => SetColumnValue(QtyIncreaseIncludesDiscountsEntityColumn, value); }
+        public virtual bool ReceiptSortAscending { get => GetColumnValue<bool>(ReceiptSortAscendingEntityColumn); set => SetColumnValue(ReceiptSortAscendingEntityColumn, value); }
         public virtual int ReceiptSortFieldEnum { get => GetColumnValue<int>(ReceiptSortFieldEnumEntityColumn); set => SetColumnValue(ReceiptSortFieldEnumEntityColumn, value); }
-        public virtual int ReceivingVerifyQty { get => GetColumnValue<int>(ReceivingVerifyQtyEntityColumn); set => SetColumnValue(ReceivingVerifyQtyEntityColumn, value); }
+        public virtual bool ReceivingVerifyQty { get => GetColumnValue<bool>(ReceivingVerifyQtyEntityColumn); set => SetColumnValue(ReceivingVerifyQtyEntityColumn, value); }
         public virtual decimal RestockingFeePercent { get => GetColumnValue<decimal>(RestockingFeePercentEntityColumn); set => SetColumnValue(RestockingFeePercentEntityColumn, value); }
         public virtual int ReturnElligibleDays { get => GetColumnValue<int>(ReturnElligibleDaysEntityColumn); set => SetColumnValue(ReturnElligibleDaysEntityColumn, value); }
-        public virtual string ReturnRequiresCustomer { get => GetColumnValue<string>(ReturnRequiresCustomerEntityColumn); set => SetColumnValue(ReturnRequiresCustomerEntityColumn, value); }
-        public virtual string RtLoyaltyPointThreshhold { get => GetColumnValue<string>(RtLoyaltyPointThreshholdEntityColumn); set => SetColumnValue(RtLoyaltyPointThreshholdEntityColumn, value); }
-        public virtual string SaleRequiresCustomer { get => GetColumnValue<string>(SaleRequiresCustomerEntityColumn); set => SetColumnValue(SaleRequiresCustomerEntityColumn, value); }
+        public virtual bool ReturnRequiresCustomer { get => GetColumnValue<bool>(ReturnRequiresCustomerEntityColumn); set => SetColumnValue(ReturnRequiresCustomerEntityColumn, value); }
+        public virtual int RtLoyaltyPointThreshhold { get => GetColumnValue<int>(RtLoyaltyPointThreshholdEntityColumn); set => SetColumnValue(RtLoyaltyPointThreshholdEntityColumn, value); }
+        public virtual bool SaleRequiresCustomer { get => GetColumnValue<bool>(SaleRequiresCustomerEntityColumn); set => SetColumnValue(SaleRequiresCustomerEntityColumn, value); }
         public virtual int? SchedulerWorkingHoursEnd { get => GetColumnValue<int?>(SchedulerWorkingHoursEndEntityColumn); set => SetColumnValue(SchedulerWorkingHoursEndEntityColumn, value); }
         public virtual int? SchedulerWorkingHoursStart { get => GetColumnValue<int?>(SchedulerWorkingHoursStartEntityColumn); set => SetColumnValue(SchedulerWorkingHoursStartEntityColumn, value); }
         public virtual bool ShowArChargeOnReceipt { get => GetColumnValue<bool>(ShowArChargeOnReceiptEntityColumn); set => SetColumnValue(ShowArChargeOnReceiptEntityColumn, value); }
@@ -180,10 +180,10 @@ namespace RT2_5.Models
         public virtual bool ShowSetPrice { get => GetColumnValue<bool>(ShowSetPriceEntityColumn); set => SetColumnValue(ShowSetPriceEntityColumn, value); }
         public virtual bool ShowWOCustomerTab { get => GetColumnValue<bool>(ShowWOCustomerTabEntityColumn); set => SetColumnValue(ShowWOCustomerTabEntityColumn, value); }
         public virtual decimal SOMinDeposit { get => GetColumnValue<decimal>(SOMinDepositEntityColumn); set => SetColumnValue(SOMinDepositEntityColumn, value); }
-        public virtual string SpecialOrderAction { get => GetColumnValue<string>(SpecialOrderActionEntityColumn); set => SetColumnValue(SpecialOrderActionEntityColumn, value); }
-        public virtual string SOFillAction { get => GetColumnValue<string>(SOFillActionEntityColumn); set => SetColumnValue(SOFillActionEntityColumn, value); }
-        public virtual string SOInventoryAction { get => GetColumnValue<string>(SOInventoryActionEntityColumn); set => SetColumnValue(SOInventoryActionEntityColumn, value); }
-        public virtual string SOBillToNullAction { get => GetColumnValue<string>(SOBillToNullActionEntityColumn); set => SetColumnValue(SOBillToNullActionEntityColumn, value); }
+        public virtual int SpecialOrderAction { get => GetColumnValue<int>(SpecialOrderActionEntityColumn); set => SetColumnValue(SpecialOrderActionEntityColumn, value); }
+        public virtual int SOFillAction { get => GetColumnValue<int>(SOFillActionEntityColumn); set => SetColumnValue(SOFillActionEntityColumn, value); }
+        public virtual int SOInventoryAction { get => GetColumnValue<int>(SOInventoryActionEntityColumn); set => SetColumnValue(SOInventoryActionEntityColumn, value); }
+        public virtual int SOBillToNullAction { get => GetColumnValue<int>(SOBillToNullActionEntityColumn); set => SetColumnValue(SOBillToNullActionEntityColumn, value); }
         public virtual string TransactionNotes1Label { get => GetColumnValue<string>(TransactionNotes1LabelEntityColumn); set => SetColumnValue(TransactionNotes1LabelEntityColumn, value); }
         public virtual string TransactionNotes2Label { get => GetColumnValue<string>(TransactionNotes2LabelEntityColumn); set => SetColumnValue(TransactionNotes2LabelEntityColumn, value); }
         public virtual string TransactionNotes3Label { get => GetColumnValue<string>(TransactionNotes3LabelEntityColumn); set => SetColumnValue(TransactionNotes3LabelEntityColumn, value); }
@@ -202,7 +202,7 @@ namespace RT2_5.Models
         public virtual int ZoutDepartmentLimit { get => GetColumnValue<int>(ZoutDepartmentLimitEntityColumn); set => SetColumnValue(ZoutDepartmentLimitEntityColumn, value); }
         public virtual bool ZoutShowDepartments { get => GetColumnValue<bool>(ZoutShowDepartmentsEntityColumn); set => SetColumnValue(ZoutShowDepartmentsEntityColumn, value); }
         public virtual bool ZoutShowHourBreakdown { get => GetColumnValue<bool>(ZoutShowHourBreakdownEntityColumn); set => SetColumnValue(ZoutShowHourBreakdownEntityColumn, value); }
-        public virtual string EPSRequestToken { get => GetColumnValue<string>(EPSRequestTokenEntityColumn); set => SetColumnValue(EPSRequestTokenEntityColumn, value); }
+        public virtual bool EPSRequestToken { get => GetColumnValue<bool>(EPSRequestTokenEntityColumn); set => SetColumnValue(EPSRequestTokenEntityColumn, value); }
         public virtual bool WebOrderAllowed { get => GetColumnValue<bool>(WebOrderAllowedEntityColumn); set => SetColumnValue(WebOrderAllowedEntityColumn, value); }
         public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
         public virtual string ClientId { get => GetColumnValue<string>(ClientIdEntityColumn); set => SetColumnValue(ClientIdEntityColumn, value); }
@@ -217,7 +217,7 @@ namespace RT2_5.Models
         public virtual bool AllowMultiPO { get => GetColumnValue<bool>(AllowMultiPOEntityColumn); set => SetColumnValue(AllowMultiPOEntityColumn, value); }
         public virtual bool AllowMultiVendor { get => GetColumnValue<bool>(AllowMultiVendorEntityColumn); set => SetColumnValue(AllowMultiVendorEntityColumn, value); }
         public virtual bool AllowPI { get => GetColumnValue<bool>(AllowPIEntityColumn); set => SetColumnValue(AllowPIEntityColumn, value); }
-        public virtual string DisplayProductImages { get => GetColumnValue<string>(DisplayProductImagesEntityColumn); set => SetColumnValue(DisplayProductImagesEntityColumn, value); }
+        public virtual bool DisplayProductImages { get => GetColumnValue<bool>(DisplayProductImagesEntityColumn); set => SetColumnValue(DisplayProductImagesEntityColumn, value); }
         public virtual long? AWSS3Id { get => GetColumnValue<long?>(AWSS3IdEntityColumn); set => SetColumnValue(AWSS3IdEntityColumn, value); }
         public AWSS3 AWSS3 { get => GetParent<AWSS3>(EntityRelations.AWSS3_CompanyInfo); set => SetColumnValue(AWSS3IdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<CompanyLabel> CompanyLabels => GetChildren<CompanyLabel>(EntityRelations.CompanyInfo_CompanyLabel);

@@ -21,7 +21,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ShowCustomerUDF6EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF6", typeof(bool));
         public static readonly EntityColumn ShowCustomerUDF7EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF7", typeof(bool));
         public static readonly EntityColumn ShowCustomerUDF8EntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "ShowCustomerUDF8", typeof(bool));
-        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "InvGroupId", typeof(long));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "InvGroupId", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WorkOrderPrintSetting), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool ShowCustomerCompany { get => GetColumnValue<bool>(ShowCustomerCompanyEntityColumn); set => SetColumnValue(ShowCustomerCompanyEntityColumn, value); }
@@ -36,7 +36,7 @@ namespace RT2_5.Models
         public virtual bool ShowCustomerUDF6 { get => GetColumnValue<bool>(ShowCustomerUDF6EntityColumn); set => SetColumnValue(ShowCustomerUDF6EntityColumn, value); }
         public virtual bool ShowCustomerUDF7 { get => GetColumnValue<bool>(ShowCustomerUDF7EntityColumn); set => SetColumnValue(ShowCustomerUDF7EntityColumn, value); }
         public virtual bool ShowCustomerUDF8 { get => GetColumnValue<bool>(ShowCustomerUDF8EntityColumn); set => SetColumnValue(ShowCustomerUDF8EntityColumn, value); }
-        public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -150,8 +150,8 @@ namespace DevExpress.XtraVerticalGrid
                 var args = new CustomRowCreatedEventArgs(row);
                 CustomRowCreated?.Invoke(this, args);
                 row = args.Row;
-                row.Properties.FieldName = row.Properties.FieldName ?? name;
-                row.Properties.Caption = row.Properties.Caption ?? pd.DisplayName;
+                if (string.IsNullOrEmpty(row.Properties.FieldName)) row.Properties.FieldName = name;
+                if (string.IsNullOrEmpty(row.Properties.Caption)) row.Properties.Caption = pd.DisplayName;
                 row.Descriptor = pd;
                 row.Grid = this;
                 rows[name] = row;
@@ -297,8 +297,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
         bool readOnly;
         internal BaseRow Row;
         public bool ReadOnly { get => readOnly; set { readOnly = value; Row?.Grid?.RowStateChanged(); } }
-        public string FieldName { get; set; }
-        public string Caption { get; set; }
+        public string FieldName { get; set; } = string.Empty;
+        public string Caption { get; set; } = string.Empty;
         public RepositoryItem RowEdit { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
     }
