@@ -171,6 +171,12 @@ CREATE TABLE "Brand" (
     "CreatedBy" bigint
 );
 
+CREATE TABLE "BriroVoSettings" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ApiKey" text
+);
+
 CREATE TABLE "Bundle" (
     "Id" bigserial PRIMARY KEY,
     "BundleName" text,
@@ -634,12 +640,23 @@ CREATE TABLE "EmailConfig" (
 
 CREATE TABLE "EmailTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "TypeEnum" text,
+    "TypeEnum" integer,
     "Subject" text,
     "Body" text,
     "Inactive" boolean,
     "TemplateName" text,
     "CompanyCode" bigint
+);
+
+CREATE TABLE "EmailTemplateImage" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "EmailTemplateId" bigint,
+    "ImageUrl" text,
+    "Name" text,
+    "Caption" text,
+    "S3Key" text,
+    "Tag" text
 );
 
 CREATE TABLE "Employee" (
@@ -1841,6 +1858,14 @@ CREATE TABLE "SmsConfig" (
     "AuthToken" text
 );
 
+CREATE TABLE "SmsTemplate" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TemplateName" text,
+    "Body" text,
+    "Inactive" boolean
+);
+
 CREATE TABLE "SmsTextAudit" (
     "Id" bigserial PRIMARY KEY,
     "EmployeeId" bigint,
@@ -1950,7 +1975,7 @@ CREATE TABLE "TenderType" (
     "TenderType" text,
     "IsCustomTender" boolean,
     "UseCheckNumber" boolean,
-    "Accepted" text,
+    "Accepted" boolean,
     "CompanyCode" bigint
 );
 

@@ -72,6 +72,7 @@ namespace EntityServices.Services
     public partial class ShippingMethodService : EntityService<ShippingMethod> { }
     public partial class SizeTemplateService : EntityService<SizeTemplate> { }
     public partial class SmsConfigService : EntityService<SmsConfig> { }
+    public partial class SmsTemplateService : EntityService<SmsTemplate> { }
     public partial class SpeedMenuService : EntityService<SpeedMenu> { }
     public partial class StoreCreditAuditService : EntityService<StoreCreditAudit> { }
     public partial class SubCategoryService : EntityService<SubCategory> { }

@@ -240,6 +240,9 @@ namespace EntityServices.Utilities
         public static EntityList<WorkOrderPrintSetting> GetWorkOrderPrintSettings(PersistenceManager pm, QueryStrategy strategy, long companyCode, ILoggingService log, ExCoreInfo info) =>
             Find<WorkOrderPrintSetting>(pm, strategy, log, info?.LoggingLevel, ("CompanyCode", companyCode));
 
+        public static BriroVoSettings GetBriroVoSettings(PersistenceManager pm, long companyCode, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            First<BriroVoSettings>(pm, strategy, log, info?.LoggingLevel, ("CompanyCode", companyCode));
+
         public static EntityList<Bundle> GetBundles(PersistenceManager pm, QueryStrategy strategy, ILoggingService log, ExCoreInfo info, bool includeInactive) =>
             includeInactive ? Find<Bundle>(pm, strategy, log, info?.LoggingLevel) : Find<Bundle>(pm, strategy, log, info?.LoggingLevel, ("Inactive", false));
     }

@@ -21,6 +21,6 @@ namespace EntityServices.ViewModels
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public string Subject { get => Get<string>(); set => Set(value); }
         public string TemplateName { get => Get<string>(); set => Set(value); }
-        public string TypeEnum { get => Get<string>(); set => Set(value); }
+        public int TypeEnum { get => Get<int>(); set => Set(value); }
     }
 }

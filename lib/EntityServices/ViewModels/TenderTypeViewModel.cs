@@ -16,7 +16,7 @@ namespace EntityServices.ViewModels
         {
             CompanyCode = companyCode;
         }
-        public string Accepted { get => Get<string>(); set => Set(value); }
+        public bool Accepted { get => Get<bool>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public bool IsCustomTender { get => Get<bool>(); set => Set(value); }

@@ -12,13 +12,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(TenderType), "TenderType", typeof(string));
         public static readonly EntityColumn IsCustomTenderEntityColumn = new EntityColumn(typeof(TenderType), "IsCustomTender", typeof(bool));
         public static readonly EntityColumn UseCheckNumberEntityColumn = new EntityColumn(typeof(TenderType), "UseCheckNumber", typeof(bool));
-        public static readonly EntityColumn AcceptedEntityColumn = new EntityColumn(typeof(TenderType), "Accepted", typeof(string));
+        public static readonly EntityColumn AcceptedEntityColumn = new EntityColumn(typeof(TenderType), "Accepted", typeof(bool));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TenderType), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string TenderType { get => GetColumnValue<string>(TenderTypeEntityColumn); set => SetColumnValue(TenderTypeEntityColumn, value); }
         public virtual bool IsCustomTender { get => GetColumnValue<bool>(IsCustomTenderEntityColumn); set => SetColumnValue(IsCustomTenderEntityColumn, value); }
         public virtual bool UseCheckNumber { get => GetColumnValue<bool>(UseCheckNumberEntityColumn); set => SetColumnValue(UseCheckNumberEntityColumn, value); }
-        public virtual string Accepted { get => GetColumnValue<string>(AcceptedEntityColumn); set => SetColumnValue(AcceptedEntityColumn, value); }
+        public virtual bool Accepted { get => GetColumnValue<bool>(AcceptedEntityColumn); set => SetColumnValue(AcceptedEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -1,0 +1,86 @@
+namespace HeadOffice2_5.Setup
+{
+    partial class LookAndFeelSettings
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.pgSettings = new DevExpress.XtraVerticalGrid.PropertyGridControl();
+            this.stackPanel1 = new DevExpress.Utils.Layout.StackPanel();
+            this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSave = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.pgSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stackPanel1)).BeginInit();
+            this.stackPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pgSettings
+            // 
+            this.pgSettings.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgSettings.Name = "pgSettings";
+            this.pgSettings.TabIndex = 0;
+            // 
+            // stackPanel1
+            // 
+            this.stackPanel1.Controls.Add(this.btnCancel);
+            this.stackPanel1.Controls.Add(this.btnSave);
+            this.stackPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.stackPanel1.LayoutDirection = DevExpress.Utils.Layout.StackPanelLayoutDirection.RightToLeft;
+            this.stackPanel1.Name = "stackPanel1";
+            this.stackPanel1.Size = new System.Drawing.Size(600, 40);
+            this.stackPanel1.TabIndex = 1;
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(100, 32);
+            this.btnCancel.TabIndex = 0;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // btnSave
+            // 
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(100, 32);
+            this.btnSave.TabIndex = 1;
+            this.btnSave.Text = "Save";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // LookAndFeelSettings
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(600, 450);
+            this.Controls.Add(this.pgSettings);
+            this.Controls.Add(this.stackPanel1);
+            this.Name = "LookAndFeelSettings";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Look And Feel Settings";
+            this.Load += new System.EventHandler(this.LookAndFeelSettings_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.pgSettings)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stackPanel1)).EndInit();
+            this.stackPanel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private DevExpress.XtraVerticalGrid.PropertyGridControl pgSettings;
+        private DevExpress.Utils.Layout.StackPanel stackPanel1;
+        private DevExpress.XtraEditors.SimpleButton btnCancel;
+        private DevExpress.XtraEditors.SimpleButton btnSave;
+    }
+}

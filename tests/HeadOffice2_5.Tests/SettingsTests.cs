@@ -1,0 +1,66 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using EntityServices.Filtering;
+using HeadOffice2_5.Setup;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class SettingsTests
+    {
+        readonly TestDatabase _db;
+
+        public SettingsTests(TestDatabase db) { _db = db; }
+
+        // The company settings screen loads the company's settings into its grid object; settings changed
+        // there (of CompanyInfo and CompanySettings) are in the database once Save Changes is clicked.
+        [Fact]
+        public void CompanySettingsFormSavesChangedSettings()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"ZoutDepartmentLimit\") VALUES (91, 'Settings Co', 5);" +
+                        "INSERT INTO \"CompanySettings\" (\"CompanyCode\", \"NewCustomerArLimit\") VALUES (91, 250);" +
+                        "INSERT INTO \"CompanyLabel\" (\"CompanyCode\", \"TaxLabel\") VALUES (91, 'Tax');" +
+                        "INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (100);" +
+                        "INSERT INTO \"SmsConfig\" (\"ProviderId\") VALUES (0); INSERT INTO \"Shift4Setting\" (\"AccessToken\") VALUES ('t');");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 91);
+            g.CompanySettings = g.PersistenceManager.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 91);
+            g.CompanyLabel = g.PersistenceManager.GetEntities<CompanyLabel>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 91);
+
+            int loadedLimit = 0, ticks = 0;
+            using (var form = new CompanySettingsForm())
+            using (var timer = new Timer { Interval = 50 })
+            {
+                T Field<T>(string name) => (T)typeof(CompanySettingsForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                timer.Tick += (s, e) =>
+                {
+                    if (++ticks > 400) form.Close();
+                    if (Field<XtraTabPage>("tabPageLoading").PageVisible) return;
+                    timer.Stop();
+                    var props = Field<CompanyInfoProperties>("_companyInfoProperties");
+                    loadedLimit = props.ZoutDepartmentLimit;
+                    props.ZoutDepartmentLimit = 12;
+                    props.SaleRequiresCustomer = true;
+                    props.NewCustomerARLimit = 400;
+                    Field<SimpleButton>("btnSaveChanges").PerformClick();
+                };
+                form.Shown += (s, e) => timer.Start();
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            }
+
+            Assert.Equal(5, loadedLimit);
+            var pm = new PersistenceManager(true, string.Empty);
+            var info = pm.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 91);
+            Assert.Equal(12, info.ZoutDepartmentLimit);
+            Assert.True(info.SaleRequiresCustomer);
+            Assert.Equal(400m, pm.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 91).NewCustomerArLimit);
+        }
+    }
+}
