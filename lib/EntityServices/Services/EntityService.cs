@@ -26,11 +26,11 @@ namespace EntityServices.Services
 
         public void Dispose() { }
 
-        public EntityList<T> ToEntityList(PersistenceManager pm, ILoggingService log, IEntityQuery query, QueryStrategy strategy, string loggingLevel)
+        public EntityList<T> ToEntityList(PersistenceManager pm, ILoggingService log, IEntityQuery rdbQuery, QueryStrategy queryStrategy, string loggingLevel)
         {
             try
             {
-                return pm.GetEntities<T>(query, strategy);
+                return pm.GetEntities<T>(rdbQuery, queryStrategy);
             }
             catch (Exception ex)
             {
@@ -93,6 +93,9 @@ namespace EntityServices.Services
         public EntityList<T> GetByProductIdList<TKey>(PersistenceManager pm, IEnumerable<TKey> productIds, ILoggingService log, QueryStrategy strategy, string level) =>
             Where(pm, log, strategy, level, (ProductIdColumn, productIds));
 
+        public EntityList<T> GetByProductIdList<TKey>(PersistenceManager pm, IEnumerable<TKey> productIds, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            GetByProductIdList(pm, productIds, log, strategy, info?.LoggingLevel);
+
         public EntityList<T> GetByProductIdList(PersistenceManager pm, IEnumerable<long> productIds, IEnumerable<long> invGroupIds, ILoggingService log, QueryStrategy strategy, string level) =>
             Where(pm, log, strategy, level, ("ProductId", productIds), ("InvGroupId", invGroupIds));
 
@@ -104,6 +107,23 @@ namespace EntityServices.Services
 
         public EntityList<T> getByIdListAndInvGroupId(PersistenceManager pm, IEnumerable<long> productIds, long invGroupId, ILoggingService log, QueryStrategy strategy, string level) =>
             GetByProductIdListStore(pm, productIds, invGroupId, log, strategy, level);
+
+        // The same read, tried again up to attemptCount times while the database fails.
+        public EntityList<T> getByIdListAndInvGroupId(PersistenceManager pm, IEnumerable<long> productIds, long invGroupId, ILoggingService log, QueryStrategy strategy, string level, int attemptCount)
+        {
+            for (var attempt = 1; ; attempt++)
+            {
+                try
+                {
+                    return Utilities.EntityTools.Query<T>(pm, strategy, ("ProductId", productIds), ("InvGroupId", invGroupId));
+                }
+                catch (Exception ex)
+                {
+                    log?.LogException(ex, level);
+                    if (attempt >= attemptCount) return new EntityList<T>();
+                }
+            }
+        }
 
         public EntityList<T> GetByProductIdAndVendorList(PersistenceManager pm, long vendorId, IEnumerable<long> productIds, ILoggingService log, QueryStrategy strategy, string level) =>
             Where(pm, log, strategy, level, ("VendorId", vendorId), ("ProductId", productIds));

@@ -173,7 +173,7 @@ namespace EntityServices.Utilities
         public static Category GetCategoryById(PersistenceManager pm, long id, QueryStrategy strategy, ILoggingService log, string level) =>
             First<Category>(pm, strategy, log, level, ("Id", id));
 
-        public static EntityList<Category> GetCategoriesByDept(PersistenceManager pm, QueryStrategy strategy, string departmentCode, ILoggingService log, ExCoreInfo info) =>
+        public static EntityList<Category> GetCategoriesByDept(PersistenceManager pm, QueryStrategy strategy, long departmentCode, ILoggingService log, ExCoreInfo info) =>
             Find<Category>(pm, strategy, log, info?.LoggingLevel, ("DepartmentCode", departmentCode));
 
         public static Department GetDepartmentById(PersistenceManager pm, long id, QueryStrategy strategy, ILoggingService log, string level) =>
@@ -229,6 +229,15 @@ namespace EntityServices.Utilities
 
         public static EntityList<ShopifyStore> GetShopifyStoresByAdminId(PersistenceManager pm, QueryStrategy strategy, long adminId, ILoggingService log, string level) =>
             Find<ShopifyStore>(pm, strategy, log, level, ("ShopifyAdminAccount", adminId));
+
+        // The local link of a store's variant, by the variant's global id (gid://shopify/ProductVariant/123).
+        public static ShopifyVariant GetShopifyVariantByGID(PersistenceManager pm, QueryStrategy strategy, long storeId, string gid) =>
+            long.TryParse(gid?.Split('/').LastOrDefault(), out long variantId)
+                ? First<ShopifyVariant>(pm, strategy, null, null, ("RTShopifyStoreFKId", storeId), ("ShopifyVariantId", variantId))
+                : pm.GetNullEntity<ShopifyVariant>();
+
+        public static ShopifyProduct GetRTShopifyProductByShopifyId(PersistenceManager pm, QueryStrategy strategy, long storeId, long shopifyProductId, ILoggingService log, ExCoreInfo info) =>
+            First<ShopifyProduct>(pm, strategy, log, info?.LoggingLevel, ("RTShopifyStoreFKId", storeId), ("ShopifyProductId", shopifyProductId));
 
         // A store's newest orders, at most pageSize of them.
         public static List<ShopifyOrder> GetShopifyOrdersPaged(PersistenceManager pm, QueryStrategy strategy, int pageSize, ILoggingService log, string level, long storeId) =>

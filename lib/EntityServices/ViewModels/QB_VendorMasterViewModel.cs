@@ -7,11 +7,15 @@ namespace EntityServices.ViewModels
         public QB_VendorMasterViewModel(QB_VendorMaster qBVendorMaster)
         {
             QuickBookId = qBVendorMaster.QuickBookId;
+            CustomerDId = qBVendorMaster.QuickBookId.ToString();
+            DisplayNameCompare = qBVendorMaster.DisplayName;
+            CompanyNameCompare = qBVendorMaster.CompanyName;
+            GivenNameCompare = qBVendorMaster.GivenName;
         }
         public string CompanyNameCompare { get => Get<string>(); set => Set(value); }
         public string CustomerDId { get => Get<string>(); set => Set(value); }
         public string DisplayNameCompare { get => Get<string>(); set => Set(value); }
         public string GivenNameCompare { get => Get<string>(); set => Set(value); }
-        public string QuickBookId { get => Get<string>(); set => Set(value); }
+        public int QuickBookId { get => Get<int>(); set => Set(value); }
     }
 }

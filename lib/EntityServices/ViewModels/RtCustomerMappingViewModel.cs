@@ -14,6 +14,17 @@ namespace EntityServices.ViewModels
             LastName = customer.LastName;
             Phone = customer.Phone;
         }
+        public RtCustomerMappingViewModel(viewCustomerPrimaryDetail customer)
+        {
+            CustomerCode = customer.CustomerCode.GetValueOrDefault();
+            CustomerCompany = customer.CompanyName;
+            CustomerId = customer.CustomerId;
+            Email = customer.Email;
+            FirstName = customer.FirstName;
+            LastName = customer.LastName;
+            Phone = customer.Phone;
+            PrimaryZip = customer.Zip;
+        }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
         public string CustomerId { get => Get<string>(); set => Set(value); }
