@@ -23,16 +23,16 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void CompanySettingsFormSavesChangedSettings()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"ZoutDepartmentLimit\") VALUES (91, 'Settings Co', 5);" +
-                        "INSERT INTO \"CompanySettings\" (\"CompanyCode\", \"NewCustomerArLimit\") VALUES (91, 250);" +
-                        "INSERT INTO \"CompanyLabel\" (\"CompanyCode\", \"TaxLabel\") VALUES (91, 'Tax');" +
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"ZoutDepartmentLimit\") VALUES (4291, 'Settings Co', 5);" +
+                        "INSERT INTO \"CompanySettings\" (\"CompanyCode\", \"NewCustomerArLimit\") VALUES (4291, 250);" +
+                        "INSERT INTO \"CompanyLabel\" (\"CompanyCode\", \"TaxLabel\") VALUES (4291, 'Tax');" +
                         "INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (100);" +
                         "INSERT INTO \"SmsConfig\" (\"ProviderId\") VALUES (0); INSERT INTO \"Shift4Setting\" (\"AccessToken\") VALUES ('t');");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 91);
-            g.CompanySettings = g.PersistenceManager.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 91);
-            g.CompanyLabel = g.PersistenceManager.GetEntities<CompanyLabel>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 91);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 4291);
+            g.CompanySettings = g.PersistenceManager.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 4291);
+            g.CompanyLabel = g.PersistenceManager.GetEntities<CompanyLabel>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 4291);
 
             int loadedLimit = 0, ticks = 0;
             using (var form = new CompanySettingsForm())
@@ -57,10 +57,12 @@ namespace HeadOffice2_5.Tests
 
             Assert.Equal(5, loadedLimit);
             var pm = new PersistenceManager(true, string.Empty);
-            var info = pm.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 91);
+            var info = pm.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 4291);
             Assert.Equal(12, info.ZoutDepartmentLimit);
             Assert.True(info.SaleRequiresCustomer);
-            Assert.Equal(400m, pm.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 91).NewCustomerArLimit);
+            Assert.Equal(400m, pm.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 4291).NewCustomerArLimit);
+            // ImageUtils reads the first company settings row it finds; this company's is taken out again.
+            _db.Execute("DELETE FROM \"CompanySettings\" WHERE \"CompanyCode\" = 4291;");
         }
     }
 }
