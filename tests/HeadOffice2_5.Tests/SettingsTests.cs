@@ -64,5 +64,28 @@ namespace HeadOffice2_5.Tests
             // ImageUtils reads the first company settings row it finds; this company's is taken out again.
             _db.Execute("DELETE FROM \"CompanySettings\" WHERE \"CompanyCode\" = 4291;");
         }
+
+        // A tender added through the custom tender editor is stored as the company's custom tender,
+        // with its flags, so the custom tender list shows it.
+        [Fact]
+        public void CustomTenderEditStoresANewCustomTender()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (4292, 'Tender Co');");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 4292);
+
+            var tender = new EntityServices.ViewModels.TenderTypeViewModel(g.CompanyCode) { TenderType = "Gift Card", Accepted = true };
+            using (var form = new CustomTenderEdit(tender))
+            {
+                typeof(CustomTenderEdit).GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<TenderType>(QueryStrategy.DataSourceOnly).Single(t => t.CompanyCode == 4292);
+            Assert.Equal("Gift Card", saved.TenderType);
+            Assert.True(saved.IsCustomTender);
+            Assert.True(saved.Accepted);
+        }
     }
 }

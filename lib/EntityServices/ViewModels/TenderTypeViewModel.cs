@@ -12,9 +12,11 @@ namespace EntityServices.ViewModels
             TenderType = tenderType.TenderType;
             UseCheckNumber = tenderType.UseCheckNumber;
         }
+        // A new tender of the company's own (the custom tender list's Add).
         public TenderTypeViewModel(long companyCode)
         {
             CompanyCode = companyCode;
+            IsCustomTender = true;
         }
         public bool Accepted { get => Get<bool>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
