@@ -42,9 +42,18 @@ namespace HeadOffice2_5.Setup
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (_settings.RowState == System.Data.DataRowState.Added) GlobalPM.Instance.PersistenceManager.RemoveEntities(new Entity[] { _settings });
-            else _settings.RejectChanges();
             this.DialogResult = DialogResult.Cancel;
+        }
+
+        // Closed without a save (Cancel or the window's close box), the edits are dropped.
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (this.DialogResult != DialogResult.OK)
+            {
+                if (_settings.RowState == System.Data.DataRowState.Added) GlobalPM.Instance.PersistenceManager.RemoveEntities(new Entity[] { _settings });
+                else _settings.RejectChanges();
+            }
+            base.OnFormClosed(e);
         }
     }
 
