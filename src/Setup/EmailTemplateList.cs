@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using EntityServices.DTO;
 using EntityServices.Services;
+using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using RT2_5.Models;
 
@@ -56,6 +57,10 @@ namespace HeadOffice2_5.Setup
         {
             if (gvItems.GetFocusedRow() is EmailTemplateViewModel template)
             {
+                // The template's stored images, which the editor shows beside the body.
+                template.EmailTemplateImages = EntityTools.Find<EmailTemplateImage>(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance,
+                    GlobalPM.Instance.LoggingLevel, ("EmailTemplateId", template.Id))
+                    .Select(i => new EmailTemplateImageViewModel(i.CompanyCode, (int)i.Id, i.ImageUrl) { Name = i.Name, Caption = i.Caption, S3Key = i.S3Key, Tag = i.Tag }).ToList();
                 Edit("Edit Email Template", template);
             }
         }

@@ -9,7 +9,7 @@ namespace EntityServices.ViewModels
         {
             CompanyCode = companyCode;
             Id = id;
-            Url = url;
+            ImageUrl = url;
         }
         public string Caption { get => Get<string>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
@@ -18,6 +18,5 @@ namespace EntityServices.ViewModels
         public string Name { get => Get<string>(); set => Set(value); }
         public string S3Key { get => Get<string>(); set => Set(value); }
         public string Tag { get => Get<string>(); set => Set(value); }
-        public string Url { get => Get<string>(); set => Set(value); }
     }
 }

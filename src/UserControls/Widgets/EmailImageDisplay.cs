@@ -19,7 +19,7 @@ namespace HeadOffice2_5.UserControls.Widgets
         {
             _image = image;
             InitializeComponent();
-            pictureBox1.ImageLocation = image.ImageUrl ?? image.Url;
+            pictureBox1.ImageLocation = image.ImageUrl;
             lblCaption.Text = image.Caption;
             btnInsert.Visible = !isReadonly;
         }
