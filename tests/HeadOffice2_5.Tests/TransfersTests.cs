@@ -22,14 +22,14 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void TransferEditShowsTheLinesAndSavesAChangedQuantity()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (81, 'Transfer Co');" +
-                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (41, 81, 'Main'), (42, 81, 'Branch');" +
-                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"IsUOM\") VALUES (901, 81, 'TS1', 'TS1-RED', 'Widget', false);" +
-                        "INSERT INTO \"Transfer\" (\"Id\", \"CompanyCode\", \"TransferNum\", \"SourceInvGroupId\", \"DestinationInvGroupId\", \"IsRequested\", \"IsShipped\", \"IsReceived\", \"IsCanceled\") VALUES (501, 81, 'T-501', 41, 42, false, false, false, false);" +
-                        "INSERT INTO \"TransferDetail\" (\"Id\", \"CompanyCode\", \"TransferId\", \"ProductId\", \"TransferQuantity\", \"QtyRequested\", \"UOMTransferQty\", \"UOMQtyRequested\") VALUES (601, 81, 501, 901, 4, 4, 0, 0);");
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (181, 'Transfer Co');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (41, 181, 'Main'), (42, 181, 'Branch');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"IsUOM\") VALUES (901, 181, 'TS1', 'TS1-RED', 'Widget', false);" +
+                        "INSERT INTO \"Transfer\" (\"Id\", \"CompanyCode\", \"TransferNum\", \"SourceInvGroupId\", \"DestinationInvGroupId\", \"IsRequested\", \"IsShipped\", \"IsReceived\", \"IsCanceled\") VALUES (501, 181, 'T-501', 41, 42, false, false, false, false);" +
+                        "INSERT INTO \"TransferDetail\" (\"Id\", \"CompanyCode\", \"TransferId\", \"ProductId\", \"TransferQuantity\", \"QtyRequested\", \"UOMTransferQty\", \"UOMQtyRequested\") VALUES (601, 181, 501, 901, 4, 4, 0, 0);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 81);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 181);
             var transfer = g.PersistenceManager.GetEntities<Transfer>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 501);
 
             var editType = typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.Transfers.TransferEdit", true);
