@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -19,7 +20,8 @@ namespace HeadOffice2_5.Tests
         public SettingsTests(TestDatabase db) { _db = db; }
 
         // The company settings screen loads the company's settings into its grid object; settings changed
-        // there (of CompanyInfo and CompanySettings) are in the database once Save Changes is clicked.
+        // there (of CompanyInfo and CompanySettings, and a document trailer's row) are in the database once
+        // Save Changes is clicked.
         [Fact]
         public void CompanySettingsFormSavesChangedSettings()
         {
@@ -27,7 +29,9 @@ namespace HeadOffice2_5.Tests
                         "INSERT INTO \"CompanySettings\" (\"CompanyCode\", \"NewCustomerArLimit\") VALUES (4291, 250);" +
                         "INSERT INTO \"CompanyLabel\" (\"CompanyCode\", \"TaxLabel\") VALUES (4291, 'Tax');" +
                         "INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (100);" +
-                        "INSERT INTO \"SmsConfig\" (\"ProviderId\") VALUES (0); INSERT INTO \"Shift4Setting\" (\"AccessToken\") VALUES ('t');");
+                        "INSERT INTO \"SmsConfig\" (\"ProviderId\") VALUES (0); INSERT INTO \"Shift4Setting\" (\"AccessToken\") VALUES ('t');" +
+                        "INSERT INTO \"TransactionType\" (\"Id\", \"ReceiptTitleText\") VALUES (1, 'Receipt');" +
+                        "INSERT INTO \"DocTrailerTemplate\" (\"Id\", \"DocTypeId\", \"DocTrailer\") VALUES (4291, 1, 'Thanks');");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 4291);
@@ -49,6 +53,9 @@ namespace HeadOffice2_5.Tests
                     props.ZoutDepartmentLimit = 12;
                     props.SaleRequiresCustomer = true;
                     props.NewCustomerARLimit = 400;
+                    var trailer = (DocTrailerProperties)Field<List<UnboundPropertyRow>>("_docTrailerProps").Single().GetValue(form);
+                    trailer.DocTrailer = "Come again";
+                    trailer.DocTitle = "Sales Receipt";
                     Field<SimpleButton>("btnSaveChanges").PerformClick();
                 };
                 form.Shown += (s, e) => timer.Start();
@@ -61,6 +68,8 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(12, info.ZoutDepartmentLimit);
             Assert.True(info.SaleRequiresCustomer);
             Assert.Equal(400m, pm.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 4291).NewCustomerArLimit);
+            Assert.Equal("Come again", pm.GetEntities<DocTrailerTemplate>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 4291).DocTrailer);
+            Assert.Equal("Sales Receipt", pm.GetEntities<TransactionType>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 1).ReceiptTitleText);
             // ImageUtils reads the first company settings row it finds; this company's is taken out again.
             _db.Execute("DELETE FROM \"CompanySettings\" WHERE \"CompanyCode\" = 4291;");
         }
