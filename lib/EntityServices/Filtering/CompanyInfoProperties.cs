@@ -476,6 +476,9 @@ namespace EntityServices.Filtering
         public string ServicedItemDesc2Label { get; set; }
         public string ServicedItemDesc3Label { get; set; }
         public string ServicedItemDesc4Label { get; set; }
+        // Rows whose button opens the sales and sales-order customer-info layout editors.
+        public string SalesCustomerLayout { get; set; }
+        public string SOCustomerLayout { get; set; }
         public CustomerLabelsProperties CustomerLabelsProperties { get; } = new CustomerLabelsProperties();
         public WorkOrderPrintProperties WorkOrderPrintProperties { get; } = new WorkOrderPrintProperties();
 
