@@ -183,7 +183,7 @@ namespace EntityServices.ViewModels
         public string Sku { get => Get<string>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public decimal StoreQty { get => Get<decimal>(); set => Set(value); }
-        public int TotalSoldInRange { get => Get<int>(); set => Set(value); }
+        public decimal TotalSoldInRange { get => Get<decimal>(); set => Set(value); }
         public decimal UOMAvailableQty { get => Get<decimal>(); set => Set(value); }
         public decimal UOMQuantity { get => Get<decimal>(); set => Set(value); }
         public long? UomBaseProductId { get => Get<long?>(); set => Set(value); }
