@@ -50,5 +50,39 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(7, saved.TransferQuantity);
             Assert.Equal(7, saved.QtyRequested);
         }
+
+        // A defective transfer from another store is received: its units join this store's
+        // defective stock, one defective entry each, and the transfer records who received it.
+        [Fact]
+        public void ReceiveDefectiveAddsTheTransferredUnitsToDefectiveStock()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (82, 'Defective Co');" +
+                        "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"WorkstationName\") VALUES (8, 82, 'BACK');" +
+                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"FirstName\") VALUES (801, 82, 'rcv', 'Rae');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (43, 82, 'Outlet'), (44, 82, 'Depot');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"SkuExtended\", \"IsUOM\", \"Price\") VALUES (902, 82, 'BRK-1', false, 9);" +
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"ProductId\", \"StoreQuantity\", \"DeffectiveQuantity\") VALUES (701, 82, 44, 902, 5, 1);" +
+                        "INSERT INTO \"TransferDefective\" (\"Id\", \"DestinationInvGroup\", \"OriginatingInvGroup\", \"OrigInvGroupId\") VALUES (72, 44, 43, 43);" +
+                        "INSERT INTO \"TransferDefectiveItem\" (\"CompanyCode\", \"TransferDefectiveId\", \"ProductId\", \"SkuExtended\", \"Quantity\", \"Cost\") VALUES (82, 72, 902, 'BRK-1', 2, 3);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 82);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 8);
+            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == 801);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == 44);
+            var transfer = g.PersistenceManager.GetEntities<TransferDefective>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 72);
+
+            var formType = typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.RTV.ReceiveDefective", true);
+            using (var form = (Form)Activator.CreateInstance(formType, transfer))
+            {
+                formType.GetMethod("btnAccept_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(3, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 701).DeffectiveQuantity);
+            Assert.Equal(2, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Count(d => d.ProductId == 902 && d.InvGroupId == 44));
+            Assert.Equal(801, pm.GetEntities<TransferDefective>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 72).ReceivedBy);
+        }
     }
 }
