@@ -84,5 +84,44 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(2, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Count(d => d.ProductId == 902 && d.InvGroupId == 44));
             Assert.Equal(801, pm.GetEntities<TransferDefective>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 72).ReceivedBy);
         }
+
+        // A requested transfer shipped from one store and received at the other: the units leave
+        // the source's stock through its outbound transit and arrive in the destination's stock.
+        [Fact]
+        public void ShippingAndReceivingMoveTheStockBetweenTheStores()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (83, 'Ship Co');" +
+                        "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"WorkstationName\") VALUES (7, 83, 'W');" +
+                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\") VALUES (803, 83, 'shp');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (45, 83, 'Main'), (46, 83, 'Branch');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"SkuExtended\", \"IsUOM\") VALUES (903, 83, 'S3', false);" +
+                        "INSERT INTO \"viewProductListLite\" (\"Id\", \"SkuExtended\", \"IsUOM\") VALUES (903, 'S3', false);" +
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"ProductId\", \"SkuExtended\", \"StoreQuantity\", \"OutboundTransitQty\", \"InboundTransitQty\") VALUES (703, 83, 45, 903, 'S3', 10, 0, 0), (704, 83, 46, 903, 'S3', 1, 0, 0);" +
+                        "INSERT INTO \"Transfer\" (\"Id\", \"CompanyCode\", \"TransferNum\", \"SourceInvGroupId\", \"DestinationInvGroupId\", \"IsRequested\", \"IsShipped\", \"IsReceived\", \"IsCanceled\") VALUES (503, 83, 'T-503', 45, 46, true, false, false, false);" +
+                        "INSERT INTO \"TransferDetail\" (\"Id\", \"CompanyCode\", \"TransferId\", \"ProductId\", \"TransferQuantity\", \"QtyRequested\") VALUES (603, 83, 503, 903, 4, 4);");
+            var g = GlobalPM.Instance;
+            var editType = typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.Transfers.TransferEdit", true);
+            foreach (var (store, step) in new[] { (45L, "ProcessTransferShip"), (46L, "ProcessTransferReceive") })
+            {
+                g.PersistenceManager = new PersistenceManager(true, string.Empty);
+                g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 83);
+                g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 7);
+                g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == 803);
+                g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == store);
+                var transfer = g.PersistenceManager.GetEntities<Transfer>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 503);
+                using (var edit = (Form)Activator.CreateInstance(editType, transfer, new TransferViewModel(transfer, null, true)))
+                {
+                    edit.Show();
+                    var eList = editType.GetField("_eList", BindingFlags.NonPublic | BindingFlags.Instance);
+                    eList.SetValue(edit, new EntityList<Entity>());
+                    Assert.True((bool)editType.GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, null));
+                    g.SaveEntitesSafely((EntityList<Entity>)eList.GetValue(edit), EntityServices.Services.LoggingService.Instance, g.LoggingLevel);
+                }
+            }
+
+            var qtys = new PersistenceManager(true, string.Empty).GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).ToDictionary(q => q.Id);
+            Assert.Equal((6, 0), (qtys[703].StoreQuantity, qtys[703].OutboundTransitQty));
+            Assert.Equal((5, 0), (qtys[704].StoreQuantity, qtys[704].InboundTransitQty));
+        }
     }
 }
