@@ -22,15 +22,15 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void TransferEditShowsTheLinesAndSavesAChangedQuantity()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (81, 'Transfer Co');" +
-                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (41, 81, 'Main'), (42, 81, 'Branch');" +
-                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"IsUOM\") VALUES (901, 81, 'TS1', 'TS1-RED', 'Widget', false);" +
-                        "INSERT INTO \"Transfer\" (\"Id\", \"CompanyCode\", \"TransferNum\", \"SourceInvGroupId\", \"DestinationInvGroupId\", \"IsRequested\", \"IsShipped\", \"IsReceived\", \"IsCanceled\") VALUES (501, 81, 'T-501', 41, 42, false, false, false, false);" +
-                        "INSERT INTO \"TransferDetail\" (\"Id\", \"CompanyCode\", \"TransferId\", \"ProductId\", \"TransferQuantity\", \"QtyRequested\", \"UOMTransferQty\", \"UOMQtyRequested\") VALUES (601, 81, 501, 901, 4, 4, 0, 0);");
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (2181, 'Transfer Co');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (2141, 2181, 'Main'), (2142, 2181, 'Branch');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"IsUOM\") VALUES (2901, 2181, 'TS1', 'TS1-RED', 'Widget', false);" +
+                        "INSERT INTO \"Transfer\" (\"Id\", \"CompanyCode\", \"TransferNum\", \"SourceInvGroupId\", \"DestinationInvGroupId\", \"IsRequested\", \"IsShipped\", \"IsReceived\", \"IsCanceled\") VALUES (2501, 2181, 'T-501', 2141, 2142, false, false, false, false);" +
+                        "INSERT INTO \"TransferDetail\" (\"Id\", \"CompanyCode\", \"TransferId\", \"ProductId\", \"TransferQuantity\", \"QtyRequested\", \"UOMTransferQty\", \"UOMQtyRequested\") VALUES (2601, 2181, 2501, 2901, 4, 4, 0, 0);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 81);
-            var transfer = g.PersistenceManager.GetEntities<Transfer>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 501);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2181);
+            var transfer = g.PersistenceManager.GetEntities<Transfer>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 2501);
 
             var editType = typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.Transfers.TransferEdit", true);
             using (var edit = (Form)Activator.CreateInstance(editType, transfer, new TransferViewModel(transfer, null, true)))
@@ -46,7 +46,7 @@ namespace HeadOffice2_5.Tests
                 g.SaveEntitesSafely(Field<EntityList<Entity>>("_eList"), EntityServices.Services.LoggingService.Instance, g.LoggingLevel);
             }
 
-            var saved = new PersistenceManager(true, string.Empty).GetEntities<TransferDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 601);
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<TransferDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 2601);
             Assert.Equal(7, saved.TransferQuantity);
             Assert.Equal(7, saved.QtyRequested);
         }
@@ -56,21 +56,21 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void ReceiveDefectiveAddsTheTransferredUnitsToDefectiveStock()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (82, 'Defective Co');" +
-                        "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"WorkstationName\") VALUES (8, 82, 'BACK');" +
-                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"FirstName\") VALUES (801, 82, 'rcv', 'Rae');" +
-                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (43, 82, 'Outlet'), (44, 82, 'Depot');" +
-                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"SkuExtended\", \"IsUOM\", \"Price\") VALUES (902, 82, 'BRK-1', false, 9);" +
-                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"ProductId\", \"StoreQuantity\", \"DeffectiveQuantity\") VALUES (701, 82, 44, 902, 5, 1);" +
-                        "INSERT INTO \"TransferDefective\" (\"Id\", \"DestinationInvGroup\", \"OriginatingInvGroup\", \"OrigInvGroupId\") VALUES (72, 44, 43, 43);" +
-                        "INSERT INTO \"TransferDefectiveItem\" (\"CompanyCode\", \"TransferDefectiveId\", \"ProductId\", \"SkuExtended\", \"Quantity\", \"Cost\") VALUES (82, 72, 902, 'BRK-1', 2, 3);");
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (2182, 'Defective Co');" +
+                        "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"WorkstationName\") VALUES (2108, 2182, 'BACK');" +
+                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"FirstName\") VALUES (2801, 2182, 'rcv', 'Rae');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (2143, 2182, 'Outlet'), (2144, 2182, 'Depot');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"SkuExtended\", \"IsUOM\", \"Price\") VALUES (2902, 2182, 'BRK-1', false, 9);" +
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"ProductId\", \"StoreQuantity\", \"DeffectiveQuantity\") VALUES (2701, 2182, 2144, 2902, 5, 1);" +
+                        "INSERT INTO \"TransferDefective\" (\"Id\", \"DestinationInvGroup\", \"OriginatingInvGroup\", \"OrigInvGroupId\") VALUES (2172, 2144, 2143, 2143);" +
+                        "INSERT INTO \"TransferDefectiveItem\" (\"CompanyCode\", \"TransferDefectiveId\", \"ProductId\", \"SkuExtended\", \"Quantity\", \"Cost\") VALUES (2182, 2172, 2902, 'BRK-1', 2, 3);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 82);
-            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 8);
-            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == 801);
-            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == 44);
-            var transfer = g.PersistenceManager.GetEntities<TransferDefective>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 72);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2182);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 2108);
+            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == 2801);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == 2144);
+            var transfer = g.PersistenceManager.GetEntities<TransferDefective>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 2172);
 
             var formType = typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.RTV.ReceiveDefective", true);
             using (var form = (Form)Activator.CreateInstance(formType, transfer))
@@ -80,9 +80,9 @@ namespace HeadOffice2_5.Tests
             }
 
             var pm = new PersistenceManager(true, string.Empty);
-            Assert.Equal(3, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 701).DeffectiveQuantity);
-            Assert.Equal(2, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Count(d => d.ProductId == 902 && d.InvGroupId == 44));
-            Assert.Equal(801, pm.GetEntities<TransferDefective>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 72).ReceivedBy);
+            Assert.Equal(3, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 2701).DeffectiveQuantity);
+            Assert.Equal(2, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Count(d => d.ProductId == 2902 && d.InvGroupId == 2144));
+            Assert.Equal(2801, pm.GetEntities<TransferDefective>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 2172).ReceivedBy);
         }
 
         // A requested transfer shipped from one store and received at the other: the units leave
@@ -90,25 +90,25 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void ShippingAndReceivingMoveTheStockBetweenTheStores()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (83, 'Ship Co');" +
-                        "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"WorkstationName\") VALUES (7, 83, 'W');" +
-                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\") VALUES (803, 83, 'shp');" +
-                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (45, 83, 'Main'), (46, 83, 'Branch');" +
-                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"SkuExtended\", \"IsUOM\") VALUES (903, 83, 'S3', false);" +
-                        "INSERT INTO \"viewProductListLite\" (\"Id\", \"SkuExtended\", \"IsUOM\") VALUES (903, 'S3', false);" +
-                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"ProductId\", \"SkuExtended\", \"StoreQuantity\", \"OutboundTransitQty\", \"InboundTransitQty\") VALUES (703, 83, 45, 903, 'S3', 10, 0, 0), (704, 83, 46, 903, 'S3', 1, 0, 0);" +
-                        "INSERT INTO \"Transfer\" (\"Id\", \"CompanyCode\", \"TransferNum\", \"SourceInvGroupId\", \"DestinationInvGroupId\", \"IsRequested\", \"IsShipped\", \"IsReceived\", \"IsCanceled\") VALUES (503, 83, 'T-503', 45, 46, true, false, false, false);" +
-                        "INSERT INTO \"TransferDetail\" (\"Id\", \"CompanyCode\", \"TransferId\", \"ProductId\", \"TransferQuantity\", \"QtyRequested\") VALUES (603, 83, 503, 903, 4, 4);");
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (2183, 'Ship Co');" +
+                        "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"WorkstationName\") VALUES (2107, 2183, 'W');" +
+                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\") VALUES (2803, 2183, 'shp');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (2145, 2183, 'Main'), (2146, 2183, 'Branch');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"SkuExtended\", \"IsUOM\") VALUES (2903, 2183, 'S3', false);" +
+                        "INSERT INTO \"viewProductListLite\" (\"Id\", \"SkuExtended\", \"IsUOM\") VALUES (2903, 'S3', false);" +
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"ProductId\", \"SkuExtended\", \"StoreQuantity\", \"OutboundTransitQty\", \"InboundTransitQty\") VALUES (2703, 2183, 2145, 2903, 'S3', 10, 0, 0), (2704, 2183, 2146, 2903, 'S3', 1, 0, 0);" +
+                        "INSERT INTO \"Transfer\" (\"Id\", \"CompanyCode\", \"TransferNum\", \"SourceInvGroupId\", \"DestinationInvGroupId\", \"IsRequested\", \"IsShipped\", \"IsReceived\", \"IsCanceled\") VALUES (2503, 2183, 'T-503', 2145, 2146, true, false, false, false);" +
+                        "INSERT INTO \"TransferDetail\" (\"Id\", \"CompanyCode\", \"TransferId\", \"ProductId\", \"TransferQuantity\", \"QtyRequested\") VALUES (2603, 2183, 2503, 2903, 4, 4);");
             var g = GlobalPM.Instance;
             var editType = typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.Transfers.TransferEdit", true);
-            foreach (var (store, step) in new[] { (45L, "ProcessTransferShip"), (46L, "ProcessTransferReceive") })
+            foreach (var (store, step) in new[] { (2145L, "ProcessTransferShip"), (2146L, "ProcessTransferReceive") })
             {
                 g.PersistenceManager = new PersistenceManager(true, string.Empty);
-                g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 83);
-                g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 7);
-                g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == 803);
+                g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2183);
+                g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 2107);
+                g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == 2803);
                 g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == store);
-                var transfer = g.PersistenceManager.GetEntities<Transfer>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 503);
+                var transfer = g.PersistenceManager.GetEntities<Transfer>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 2503);
                 using (var edit = (Form)Activator.CreateInstance(editType, transfer, new TransferViewModel(transfer, null, true)))
                 {
                     edit.Show();
@@ -120,8 +120,8 @@ namespace HeadOffice2_5.Tests
             }
 
             var qtys = new PersistenceManager(true, string.Empty).GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).ToDictionary(q => q.Id);
-            Assert.Equal((6, 0), (qtys[703].StoreQuantity, qtys[703].OutboundTransitQty));
-            Assert.Equal((5, 0), (qtys[704].StoreQuantity, qtys[704].InboundTransitQty));
+            Assert.Equal((6, 0), (qtys[2703].StoreQuantity, qtys[2703].OutboundTransitQty));
+            Assert.Equal((5, 0), (qtys[2704].StoreQuantity, qtys[2704].InboundTransitQty));
         }
     }
 }
