@@ -41,8 +41,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn CustomerSearchMinCharEntityColumn = new EntityColumn(typeof(CompanySettings), "CustomerSearchMinChar", typeof(int));
         public static readonly EntityColumn SOWithDepositPrefEntityColumn = new EntityColumn(typeof(CompanySettings), "SOWithDepositPref", typeof(int));
         public static readonly EntityColumn UseModernProductCreateEntityColumn = new EntityColumn(typeof(CompanySettings), "UseModernProductCreate", typeof(bool));
-        public static readonly EntityColumn CompanyLogoImageIdEntityColumn = new EntityColumn(typeof(CompanySettings), "CompanyLogoImageId", typeof(long));
-        public static readonly EntityColumn ReceiptLogoImageIdEntityColumn = new EntityColumn(typeof(CompanySettings), "ReceiptLogoImageId", typeof(long));
+        public static readonly EntityColumn CompanyLogoImageIdEntityColumn = new EntityColumn(typeof(CompanySettings), "CompanyLogoImageId", typeof(long?));
+        public static readonly EntityColumn ReceiptLogoImageIdEntityColumn = new EntityColumn(typeof(CompanySettings), "ReceiptLogoImageId", typeof(long?));
         public static readonly EntityColumn PageSizePOSProductCatalogEntityColumn = new EntityColumn(typeof(CompanySettings), "PageSizePOSProductCatalog", typeof(int));
         public static readonly EntityColumn ShowARBalanceOnReceiptEntityColumn = new EntityColumn(typeof(CompanySettings), "ShowARBalanceOnReceipt", typeof(bool));
         public static readonly EntityColumn KioskCustomerSelfAddEnabledEntityColumn = new EntityColumn(typeof(CompanySettings), "KioskCustomerSelfAddEnabled", typeof(bool));
@@ -58,11 +58,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn KioskShowUDF6EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF6", typeof(bool));
         public static readonly EntityColumn KioskShowUDF7EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF7", typeof(bool));
         public static readonly EntityColumn KioskShowUDF8EntityColumn = new EntityColumn(typeof(CompanySettings), "KioskShowUDF8", typeof(bool));
-        public static readonly EntityColumn BarcodeCheckDigitRetryEntityColumn = new EntityColumn(typeof(CompanySettings), "BarcodeCheckDigitRetry", typeof(string));
-        public static readonly EntityColumn CustomerRequiresFirstOrLastEntityColumn = new EntityColumn(typeof(CompanySettings), "CustomerRequiresFirstOrLast", typeof(string));
+        public static readonly EntityColumn BarcodeCheckDigitRetryEntityColumn = new EntityColumn(typeof(CompanySettings), "BarcodeCheckDigitRetry", typeof(bool));
+        public static readonly EntityColumn CustomerRequiresFirstOrLastEntityColumn = new EntityColumn(typeof(CompanySettings), "CustomerRequiresFirstOrLast", typeof(bool));
         public static readonly EntityColumn HideBarcodeOnReceiptEntityColumn = new EntityColumn(typeof(CompanySettings), "HideBarcodeOnReceipt", typeof(bool));
         public static readonly EntityColumn EnableTimecardPrintoutEntityColumn = new EntityColumn(typeof(CompanySettings), "EnableTimecardPrintout", typeof(bool));
-        public static readonly EntityColumn ModernSoCompleteWarnPickedUpEntityColumn = new EntityColumn(typeof(CompanySettings), "ModernSoCompleteWarnPickedUp", typeof(string));
+        public static readonly EntityColumn ModernSoCompleteWarnPickedUpEntityColumn = new EntityColumn(typeof(CompanySettings), "ModernSoCompleteWarnPickedUp", typeof(bool));
         public static readonly EntityColumn CartLayoutLevelEntityColumn = new EntityColumn(typeof(CompanySettings), "CartLayoutLevel", typeof(int));
         public static readonly EntityColumn AllowShowPOSDashboardEntityColumn = new EntityColumn(typeof(CompanySettings), "AllowShowPOSDashboard", typeof(bool));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CompanySettings), "CompanyCode", typeof(long));
@@ -100,8 +100,8 @@ namespace RT2_5.Models
         public virtual int CustomerSearchMinChar { get => GetColumnValue<int>(CustomerSearchMinCharEntityColumn); set => SetColumnValue(CustomerSearchMinCharEntityColumn, value); }
         public virtual int SOWithDepositPref { get => GetColumnValue<int>(SOWithDepositPrefEntityColumn); set => SetColumnValue(SOWithDepositPrefEntityColumn, value); }
         public virtual bool UseModernProductCreate { get => GetColumnValue<bool>(UseModernProductCreateEntityColumn); set => SetColumnValue(UseModernProductCreateEntityColumn, value); }
-        public virtual long CompanyLogoImageId { get => GetColumnValue<long>(CompanyLogoImageIdEntityColumn); set => SetColumnValue(CompanyLogoImageIdEntityColumn, value); }
-        public virtual long ReceiptLogoImageId { get => GetColumnValue<long>(ReceiptLogoImageIdEntityColumn); set => SetColumnValue(ReceiptLogoImageIdEntityColumn, value); }
+        public virtual long? CompanyLogoImageId { get => GetColumnValue<long?>(CompanyLogoImageIdEntityColumn); set => SetColumnValue(CompanyLogoImageIdEntityColumn, value); }
+        public virtual long? ReceiptLogoImageId { get => GetColumnValue<long?>(ReceiptLogoImageIdEntityColumn); set => SetColumnValue(ReceiptLogoImageIdEntityColumn, value); }
         public virtual int PageSizePOSProductCatalog { get => GetColumnValue<int>(PageSizePOSProductCatalogEntityColumn); set => SetColumnValue(PageSizePOSProductCatalogEntityColumn, value); }
         public virtual bool ShowARBalanceOnReceipt { get => GetColumnValue<bool>(ShowARBalanceOnReceiptEntityColumn); set => SetColumnValue(ShowARBalanceOnReceiptEntityColumn, value); }
         public virtual bool KioskCustomerSelfAddEnabled { get => GetColumnValue<bool>(KioskCustomerSelfAddEnabledEntityColumn); set => SetColumnValue(KioskCustomerSelfAddEnabledEntityColumn, value); }
@@ -117,11 +117,11 @@ namespace RT2_5.Models
         public virtual bool KioskShowUDF6 { get => GetColumnValue<bool>(KioskShowUDF6EntityColumn); set => SetColumnValue(KioskShowUDF6EntityColumn, value); }
         public virtual bool KioskShowUDF7 { get => GetColumnValue<bool>(KioskShowUDF7EntityColumn); set => SetColumnValue(KioskShowUDF7EntityColumn, value); }
         public virtual bool KioskShowUDF8 { get => GetColumnValue<bool>(KioskShowUDF8EntityColumn); set => SetColumnValue(KioskShowUDF8EntityColumn, value); }
-        public virtual string BarcodeCheckDigitRetry { get => GetColumnValue<string>(BarcodeCheckDigitRetryEntityColumn); set => SetColumnValue(BarcodeCheckDigitRetryEntityColumn, value); }
-        public virtual string CustomerRequiresFirstOrLast { get => GetColumnValue<string>(CustomerRequiresFirstOrLastEntityColumn); set => SetColumnValue(CustomerRequiresFirstOrLastEntityColumn, value); }
+        public virtual bool BarcodeCheckDigitRetry { get => GetColumnValue<bool>(BarcodeCheckDigitRetryEntityColumn); set => SetColumnValue(BarcodeCheckDigitRetryEntityColumn, value); }
+        public virtual bool CustomerRequiresFirstOrLast { get => GetColumnValue<bool>(CustomerRequiresFirstOrLastEntityColumn); set => SetColumnValue(CustomerRequiresFirstOrLastEntityColumn, value); }
         public virtual bool HideBarcodeOnReceipt { get => GetColumnValue<bool>(HideBarcodeOnReceiptEntityColumn); set => SetColumnValue(HideBarcodeOnReceiptEntityColumn, value); }
         public virtual bool EnableTimecardPrintout { get => GetColumnValue<bool>(EnableTimecardPrintoutEntityColumn); set => SetColumnValue(EnableTimecardPrintoutEntityColumn, value); }
-        public virtual string ModernSoCompleteWarnPickedUp { get => GetColumnValue<string>(ModernSoCompleteWarnPickedUpEntityColumn); set => SetColumnValue(ModernSoCompleteWarnPickedUpEntityColumn, value); }
+        public virtual bool ModernSoCompleteWarnPickedUp { get => GetColumnValue<bool>(ModernSoCompleteWarnPickedUpEntityColumn); set => SetColumnValue(ModernSoCompleteWarnPickedUpEntityColumn, value); }
         public virtual int CartLayoutLevel { get => GetColumnValue<int>(CartLayoutLevelEntityColumn); set => SetColumnValue(CartLayoutLevelEntityColumn, value); }
         public virtual bool AllowShowPOSDashboard { get => GetColumnValue<bool>(AllowShowPOSDashboardEntityColumn); set => SetColumnValue(AllowShowPOSDashboardEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
