@@ -154,10 +154,12 @@ namespace RT_Shopify_Integration.GraphQL.Models.Response
         public class ProductData { public ProductWithOptions Product { get; set; } }
     }
 
+    public class InventoryItemRef : IdOnly { public string Barcode { get; set; } }
+
     public class VariantInventoryNode
     {
         public string Id { get; set; }
-        public IdOnly InventoryItem { get; set; }
+        public InventoryItemRef InventoryItem { get; set; }
         [JsonIgnore] public ProductVariant ProductVariant => new ProductVariant { Id = Id, InventoryItem = InventoryItem };
     }
 
