@@ -3286,7 +3286,8 @@ CREATE TABLE "viewTransactionFullDetail" (
     "Cashier" text,
     "CreatedBy" bigint,
     "EmployeeUsername" text,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "ExtPrice" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3930,7 +3931,15 @@ CREATE TABLE "Zout" (
     "Id" bigserial PRIMARY KEY,
     "WorkstationId" bigint,
     "InvGroupId" bigint,
-    "EmployeeId" bigint
+    "EmployeeId" bigint,
+    "CompanyCode" bigint,
+    "EndTime" timestamp,
+    "StartTime" timestamp,
+    "CashTotal" numeric(19,4),
+    "TotalDenomAmount" numeric(19,4),
+    "CreditCardTotal" numeric(19,4),
+    "CheckTotal" numeric(19,4),
+    "CashDiscrepency" numeric(19,4)
 );
 
 CREATE TABLE "TransfersPendingReceiving" (

@@ -1,3 +1,4 @@
+using System.Linq;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -7,6 +8,14 @@ namespace EntityServices.ViewModels
         public DepartmentSalesViewModel(procTopDepartmentsBySales procTopDepartmentsBySales)
         {
         }
+        public DepartmentSalesViewModel(IGrouping<string, viewTransactionFullDetail> departmentLines)
+        {
+            Department = departmentLines.Key;
+            Quantity = departmentLines.Sum(l => l.Quantity);
+            ExtPrice = departmentLines.Sum(l => l.ExtPrice);
+        }
+        public string Department { get => Get<string>(); set => Set(value); }
+        public int Quantity { get => Get<int>(); set => Set(value); }
         public decimal ExtPrice { get => Get<decimal>(); set => Set(value); }
     }
 }

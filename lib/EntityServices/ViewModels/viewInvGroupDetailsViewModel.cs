@@ -7,8 +7,10 @@ namespace EntityServices.ViewModels
         public viewInvGroupDetailsViewModel(viewInvGroupDetails viewInvGroupDetails)
         {
             InvGroupId = viewInvGroupDetails.InvGroupId;
+            InvGroupName = viewInvGroupDetails.InvGroupName;
         }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
+        public string InvGroupName { get => Get<string>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
     }
 }
