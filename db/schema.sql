@@ -572,7 +572,13 @@ CREATE TABLE "CustomerAddress" (
 CREATE TABLE "CustomerCompany" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "ModifyDate" timestamp
+    "ModifyDate" timestamp,
+    "CompanyName" text,
+    "CompanyPhone" text,
+    "CompanyEmail" text,
+    "CompanyWebsite" text,
+    "IsVoucherProvider" boolean,
+    "AllowAR" boolean
 );
 
 CREATE TABLE "CustomerCompanyAddress" (
