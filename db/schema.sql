@@ -1842,12 +1842,15 @@ CREATE TABLE "ShopifyVariant" (
 
 CREATE TABLE "SizeTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Name" text
 );
 
 CREATE TABLE "SizeTemplateItem" (
     "Id" bigserial PRIMARY KEY,
-    "SizeTemplateId" bigint
+    "SizeTemplateId" bigint,
+    "Size" text,
+    "Description" text
 );
 
 CREATE TABLE "SmsConfig" (

@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.Linq;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -17,6 +18,8 @@ namespace EntityServices.ViewModels
         {
             Id = colorTemplate.Id;
             Name = colorTemplate.Name;
+            ColorTemplateItems = new ObservableCollection<ColorTemplateItemViewModel>(colorTemplate.ColorTemplateItems
+                .Select(i => new ColorTemplateItemViewModel(i.Description, i.ShortName, false) { Id = i.Id, Description = i.Description }));
         }
         public ObservableCollection<ColorTemplateItemViewModel> ColorTemplateItems { get => GetList<ObservableCollection<ColorTemplateItemViewModel>>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
