@@ -100,5 +100,29 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(5m, coupon.DollarValue);
             Assert.Equal(g.Employee.EmployeeId, coupon.CreatedBy);
         }
+        // Size templates: one added through the template list's dialog is saved with its sizes.
+        [Fact]
+        public void SizeTemplateDialogSavesTheTemplateWithItsSizes()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (146, 'Size Co');" +
+                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\") VALUES (146, 'boss');");
+            var g = LogIn(146);
+            using (var form = new RT_CoreUi.Forms.ProductForms.AddOrUpdateSizeTemplate(g.PersistenceManager, g.GetRtCoreFormParams(), new EntityList<ProductType>()))
+            {
+                T Field<T>(string name) => (T)form.GetType().BaseType.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Field<TextEdit>("NameEdit").Text = "Shoes";
+                var rows = Field<System.ComponentModel.BindingList<RT_CoreUi.Forms.ProductForms.SizeTemplateItemRow>>("Rows");
+                rows.Add(new RT_CoreUi.Forms.ProductForms.SizeTemplateItemRow { Size = "9" });
+                rows.Add(new RT_CoreUi.Forms.ProductForms.SizeTemplateItemRow { Size = "10" });
+                form.Show();
+                form.DialogResult = DialogResult.OK;
+                form.Close();
+            }
+
+            var pm = new PersistenceManager(true, string.Empty);
+            var template = pm.GetEntities<SizeTemplate>(QueryStrategy.DataSourceOnly).Single(t => t.CompanyCode == 146);
+            Assert.Equal("Shoes", template.Name);
+            Assert.Equal(new[] { "10", "9" }, pm.GetEntities<SizeTemplateItem>(QueryStrategy.DataSourceOnly).Where(i => i.SizeTemplateId == template.Id).Select(i => i.Size).OrderBy(x => x));
+        }
     }
 }
