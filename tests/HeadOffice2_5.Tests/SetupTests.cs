@@ -100,6 +100,30 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(5m, coupon.DollarValue);
             Assert.Equal(g.Employee.EmployeeId, coupon.CreatedBy);
         }
+        // Editing a coupon opens it with its values; a new name is saved and the rest is kept.
+        [Fact]
+        public void AddOrUpdateCouponEditsAnExistingCoupon()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (147, 'Edit Co');" +
+                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\") VALUES (147, 'boss');" +
+                        "INSERT INTO \"Coupon\" (\"CompanyCode\", \"Name\", \"Barcode\", \"CouponTerms\", \"IsDollar\", \"DollarValue\", \"IsWholeReceiptCoupon\", \"StartDate\", \"EndDate\") " +
+                        "VALUES (147, 'Old', 'CPN7', 'Once', true, 7, true, now(), now() + interval '30 days');");
+            var g = LogIn(147);
+            var coupon = g.PersistenceManager.GetEntities<Coupon>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 147);
+            using (var form = new AddOrUpdateCoupon(new EntityServices.ViewModels.CouponViewModel(coupon)))
+            {
+                var name = (TextEdit)typeof(AddOrUpdateCoupon).GetField("txtName", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal("Old", name.Text);
+                name.Text = "New";
+                Click(form, "btnSaveCoupon_Click");
+            }
+
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<Coupon>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 147);
+            Assert.Equal("New", saved.Name);
+            Assert.Equal(7m, saved.DollarValue);
+            Assert.True(saved.IsWholeReceiptCoupon);
+        }
+
         // Size templates: one added through the template list's dialog is saved with its sizes.
         [Fact]
         public void SizeTemplateDialogSavesTheTemplateWithItsSizes()

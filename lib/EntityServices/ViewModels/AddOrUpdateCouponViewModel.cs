@@ -8,9 +8,34 @@ namespace EntityServices.ViewModels
 {
     public class AddOrUpdateCouponViewModel : BaseViewModel
     {
+        // The coupon being edited, with every value the screen shows.
         public AddOrUpdateCouponViewModel(CouponViewModel couponViewModel, EntityServices.Services.LoggingService logger, string loggingLevel)
         {
+            var c = couponViewModel.Coupon;
             IsDollar = couponViewModel.IsDollar;
+            IsUpdate = true;
+            Id = c.Id;
+            Name = c.Name;
+            Barcode = c.Barcode;
+            Terms = c.CouponTerms;
+            CouponDollarAmount = c.DollarValue;
+            CouponPercentValue = c.PercentOff;
+            MaxAllowedOnTransaction = c.MaxApplyPerTransaction;
+            MaxDisountAmount = c.MaxDiscountAmount;
+            StartDate = c.StartDate;
+            EndDate = c.EndDate;
+            CouponImageUrl = c.CouponImageUrl;
+            IsWholeReceiptCoupon = c.IsWholeReceiptCoupon;
+            IsDepartment = c.IsDeptartmentCoupon;
+            DepartmentCode = c.DepartmentCode;
+            IsCategory = c.IsCategoryCoupon;
+            CategoryCode = c.CategoryCode;
+            IsStyleSpecific = c.IsStyleCoupon;
+            IsProductSpecific = c.ProductId != null && !c.IsStyleCoupon;
+            ProductId = c.ProductId;
+            ProductDescription = c.ProductDescription;
+            Sku = c.Sku;
+            SkuExtended = c.SkuExtended;
         }
         public AddOrUpdateCouponViewModel(EntityServices.Services.LoggingService logger, string loggingLevel)
         {
