@@ -236,7 +236,7 @@ namespace HeadOffice2_5.Setup
             {
                 return;
             }
-            int option = (int)value;
+            int option = Convert.ToInt32(value);
             switch (option)
             {
                 // Special order action 1 hides the inventory-action lookup and its label. Every

@@ -37,15 +37,17 @@ namespace HeadOffice2_5.Tests
         static void Click(object form, string handler) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 
-        // The set-up screen loads the company on its background worker, then lists the company's stores and enables Save.
+        // The set-up screen loads the company on its background worker, lists the company's stores and enables Save; Save writes the company's settings back.
         [Fact]
         public void CompanySetupOpensWithTheCompanysStores()
         {
             _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (145, 'Open Co');" +
                         "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (145);" +
+                        "INSERT INTO \"CompanyLabel\" (\"CompanyCode\") VALUES (145);" +
                         "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\") VALUES (145, 'boss');" +
                         "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (1451, 145, 'Main'), (1452, 145, 'Annex');");
-            LogIn(145);
+            var g = LogIn(145);
+            g.CompanyLabel = g.CompanyInfo.CompanyLabels.FirstOrDefault();
             using (var form = new CompanySetup())
             {
                 T Field<T>(string name) => (T)typeof(CompanySetup).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
@@ -55,7 +57,11 @@ namespace HeadOffice2_5.Tests
                 Assert.True(Field<SimpleButton>("btnSave").Enabled);
                 var stores = (IEnumerable<InvGroupViewModel>)Field<BindingSource>("bsInvGroups").DataSource;
                 Assert.Equal(new[] { "Annex", "Main" }, stores.Select(s => s.Name));
+                Field<MemoEdit>("txtMotto").EditValue = "Always open";
+                Click(form, "btnSave_Click");
             }
+
+            Assert.Equal("Always open", new PersistenceManager(true, string.Empty).GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 145).Motto);
         }
 
         [Fact]
