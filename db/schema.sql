@@ -109,7 +109,7 @@ CREATE TABLE "Api2Cart_Order" (
     "ShippingCity" text,
     "ShippingState" text,
     "ShippingZip" text,
-    "OrderShippingCharge" text,
+    "OrderShippingCharge" numeric,
     "CustomerLastName" text,
     "WebId" bigint,
     "ShippingPhone" text,
@@ -656,7 +656,8 @@ CREATE TABLE "Employee" (
     "FirstName" text,
     "LastName" text,
     "IsTechnician" boolean,
-    "Password" text
+    "Password" text,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -1241,7 +1242,8 @@ CREATE TABLE "ProductStatus" (
 );
 
 CREATE TABLE "ProductType" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "TypeName" text
 );
 
 CREATE TABLE "ProductVendor" (
@@ -1300,7 +1302,6 @@ CREATE TABLE "PurchaseOrder" (
     "LockedTimeStamp" timestamp,
     "ConfirmationNumber" text,
     "PrintedDate" timestamp,
-    "POCreatedBy" bigint,
     "ReferenceNumber" text,
     "SeasonCode" text,
     "IsPaid" boolean,
@@ -1789,7 +1790,8 @@ CREATE TABLE "SerialNumber" (
     "InvGroupId" bigint,
     "CompanyCode" bigint,
     "ProductId" bigint,
-    "CreateDate" timestamp
+    "CreateDate" timestamp,
+    "ReceivingDetailId" bigint
 );
 
 CREATE TABLE "ServicedItem" (
@@ -1812,9 +1814,23 @@ CREATE TABLE "ShopifyAdminAccount" (
     "AdminApiAccessToken" text
 );
 
+CREATE TABLE "ShopifyInventoryItem" (
+    "RTPKId" bigserial PRIMARY KEY,
+    "RTProductFKId" bigint,
+    "ShopifyInventoryItemId" bigint
+);
+
 CREATE TABLE "ShopifyOrder" (
     "Id" bigserial PRIMARY KEY,
     "ShopifyStoreId" bigint
+);
+
+CREATE TABLE "ShopifyProduct" (
+    "RTPKId" bigserial PRIMARY KEY,
+    "ShopifyProductId" bigint,
+    "Title" text,
+    "Vendor" text,
+    "RTShopifyStoreFKId" bigint
 );
 
 CREATE TABLE "ShopifyStore" (
@@ -1825,7 +1841,7 @@ CREATE TABLE "ShopifyStore" (
 );
 
 CREATE TABLE "ShopifyVariant" (
-    "Id" bigserial PRIMARY KEY,
+    "RTPKId" bigserial PRIMARY KEY,
     "Sku" text,
     "Title" text,
     "RTShopifyStoreFKId" bigint,
@@ -2524,11 +2540,11 @@ CREATE TABLE "viewASPDNSF_OrderItemMapping" (
     "SkuExtended" text
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewApi2Cart_AutoMapVariant" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint
-);
+-- the store's variants that are mapped to an item
+CREATE VIEW "viewApi2Cart_AutoMapVariant" AS
+    SELECT "Id", "CompanyCode", "ProductId", "WebVariantId",
+        CASE WHEN "WebProductId" ~ '^[0-9]+$' THEN "WebProductId"::bigint END AS "WebProductId"
+    FROM "Api2Cart_Variant" WHERE NOT COALESCE("Inactive", false);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewBrandProductRefCount" (
@@ -2613,26 +2629,12 @@ CREATE TABLE "viewCustomerPriceBook" (
     "AmountDue" numeric(19,4)
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCustomerPrimaryDetail" (
-    "Id" bigint PRIMARY KEY,
-    "Inactive" boolean,
-    "AREnabled" boolean,
-    "CreateDate" timestamp,
-    "FirstName" text,
-    "LastName" text,
-    "CustomerId" text,
-    "Email" text,
-    "Phone" text,
-    "CompanyName" text,
-    "Address1" text,
-    "Address2" text,
-    "City" text,
-    "State" text,
-    "Zip" text,
-    "CustomerCode" bigint,
-    "CompanyCode" bigint
-);
+CREATE VIEW "viewCustomerPrimaryDetail" AS
+SELECT c."Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."FirstName", c."LastName", c."CustomerId",
+       c."Email", c."Phone", c."CustomerCompany" AS "CompanyName", a."Address1", a."Address2", a."City", a."State", a."Zip",
+       c."CustomerCode", c."CompanyCode"
+FROM "Customer" c
+LEFT JOIN "CustomerAddress" a ON a."CustomerId" = c."Id" AND a."IsPrimary";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerReportData" (
@@ -3142,33 +3144,18 @@ CREATE TABLE "viewPurchaseOrder" (
     "Id" bigint PRIMARY KEY
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPurchaseOrdersFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint,
-    "POOrderStatus" integer,
-    "PODestInvGroupId" bigint,
-    "POCreatingInvGroupId" bigint,
-    "POBillToInvGroupId" bigint,
-    "POCreatingWorkstationId" bigint,
-    "PODId" bigint,
-    "ProductSkuExtended" text,
-    "PODQtyReceivied" integer,
-    "PONumber" text,
-    "POId" bigint,
-    "PODProductVendorId" bigint,
-    "PODProductId" bigint,
-    "ProductSku" text,
-    "ProductDescription" text,
-    "ProductSize1" text,
-    "ProductSize2" text,
-    "ProductColor" text,
-    "PODQuantity" numeric(19,4),
-    "PODCost" numeric(19,4),
-    "PODNotes1" text,
-    "PODNotes2" text,
-    "PODIsUOM" boolean
-);
+-- a purchase order with each of its lines and the line's product; an order without lines gives one row with PODId 0
+CREATE VIEW "viewPurchaseOrdersFullDetail" AS
+SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", o."OrderStatusId"::integer AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
+       o."CreatingInvGroupId" AS "POCreatingInvGroupId", o."BillToInvGroupId" AS "POBillToInvGroupId", o."CreatingWorkstationId" AS "POCreatingWorkstationId",
+       COALESCE(d."Id", 0) AS "PODId", COALESCE(p."SkuExtended", d."SkuExtended") AS "ProductSkuExtended", COALESCE(d."QuantityReceived", 0)::integer AS "PODQtyReceivied",
+       o."PONumber", o."Id" AS "POId", d."ProductVendorId" AS "PODProductVendorId", d."ProductId" AS "PODProductId", p."Sku" AS "ProductSku",
+       COALESCE(p."Description", d."Description") AS "ProductDescription", p."Size1" AS "ProductSize1", p."Size2" AS "ProductSize2", p."Color" AS "ProductColor",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END AS "PODQuantity", d."UnitCost" AS "PODCost",
+       d."Notes1" AS "PODNotes1", d."Notes2" AS "PODNotes2", COALESCE(p."IsUOM", false) AS "PODIsUOM", o."ReferenceNumber"
+FROM "PurchaseOrder" o
+LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQbExportSet" (
@@ -3292,7 +3279,7 @@ CREATE TABLE "viewTransactionFullDetail" (
     "UOMQty" numeric(19,4),
     "Department" text,
     "EndDate" timestamp,
-    "Cashier" text,
+    "Cashier" bigint,
     "CreatedBy" bigint,
     "EmployeeUsername" text,
     "ProductId" bigint,
@@ -3803,7 +3790,9 @@ CREATE TABLE "viewQuickBooksUnpaidInvoice" (
 CREATE TABLE "viewQuickBooksTender" (
     "Id" bigint PRIMARY KEY,
     "TenderTimeStamp" timestamp,
-    "StoreName" text
+    "StoreName" text,
+    "TenderType" text,
+    "Amount" numeric(19,4)
 );
 
 CREATE TABLE "viewProductSizeColorCombination" (
@@ -3983,6 +3972,7 @@ CREATE TABLE "SerialNumberAudit" (
     "SerialNumber" text,
     "ActionType" text,
     "Memo" text,
+    "ReceivingDetailId" bigint,
     "CreateDate" timestamp
 );
 

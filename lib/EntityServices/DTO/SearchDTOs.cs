@@ -141,6 +141,12 @@ namespace EntityServices.DTO
         public int TypeEnum { get; set; }
     }
 
+    // The kinds of e-mail template, as the template screen stores them in TypeEnum.
+    public static class EnumEmailTemplateType
+    {
+        public const int Vendor_PurchaseOrder = 6;
+    }
+
     public class FullCatalogSearchConfigSearchDTO : IDataTransmissionObject
     {
         public FullCatalogSearchConfigSearchDTO(long compCode)
@@ -1094,11 +1100,11 @@ namespace EntityServices.DTO
     {
         public viewPurchaseOrderFullDetailSearchDTO(long id)
         {
-            Id = id;
+            POId = id;
         }
         public long CompanyCode { get; set; }
         public DateTime? EndDate { get; set; }
-        public long Id { get; set; }
+        public long POId { get; set; }
         public DateTime? StartDate { get; set; }
     }
 
