@@ -8,6 +8,9 @@ namespace EntityServices.ViewModels
         {
             Id = securityGroupPermission.Id;
             IsNew = isNew;
+            Entity = securityGroupPermission;
+            PermissionId = securityGroupPermission.AppPermissionId ?? securityGroupPermission.PermissionId;
+            Permission = securityGroupPermission.AppPermission?.Display;
         }
         public SecurityGroupPermissionViewModel(AppPermission appPermission)
         {
