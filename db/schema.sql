@@ -2413,8 +2413,7 @@ CREATE TABLE "procDistinctDCSC" (
 CREATE TABLE "procGetGeneralLookup" (
     "Id" bigint PRIMARY KEY,
     "PkId" bigint,
-    "TypeEnumEnum" integer,
-    "TypeEnum" text,
+    "TypeEnum" smallint,
     "Inactive" boolean,
     "Display" text
 );
@@ -2576,6 +2575,10 @@ CREATE TABLE "viewBrandProductRefCount" (
     "Id" bigint PRIMARY KEY,
     "ProductCount" integer
 );
+
+CREATE VIEW "viewDepartmentProductCount" AS
+SELECT "DepartmentCode" AS "Id", "DepartmentCode", count(*)::integer AS "ProductCount"
+FROM "Product" WHERE "DepartmentCode" IS NOT NULL GROUP BY "DepartmentCode";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCommissionDetail" (
@@ -2861,88 +2864,30 @@ CREATE TABLE "viewProductBarcode" (
     "SkuExtended" text
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductCatalog" (
-    "Id" bigint PRIMARY KEY,
-    "ModifyDate" timestamp,
-    "CompanyCode" bigint,
-    "IsWebItem" boolean,
-    "Sku" text,
-    "SkuExtended" text,
-    "Description" text,
-    "Description2" text,
-    "Description3" text,
-    "Description4" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "DepartmentCode" bigint,
-    "CategoryCode" bigint,
-    "SubCategoryCode" bigint,
-    "PrimaryVendor" text,
-    "Inactive" boolean,
-    "IsFlashItem" boolean,
-    "IsARPayment" boolean,
-    "IsLabor" boolean,
-    "Key" text,
-    "Selected" boolean,
-    "DisplayName" text,
-    "Udf1" text,
-    "Udf2" text,
-    "Udf3" text,
-    "Udf4" text,
-    "Udf5" text,
-    "Udf6" text,
-    "Udf7" text,
-    "Udf8" text,
-    "VariableMinPrice" numeric(19,4),
-    "VariableMaxPrice" numeric(19,4),
-    "CatalogPrice" numeric(19,4),
-    "EnforceSN" boolean,
-    "NonReturnable" boolean,
-    "NonCommission" boolean,
-    "IsAgeRestricted" boolean,
-    "IsTaxable" boolean,
-    "IsTobacco" boolean,
-    "Size1Description" text,
-    "Size2Description" text,
-    "ProductId" bigint,
-    "AppPermission" text,
-    "AverageCost" numeric(19,4),
-    "Notes" text,
-    "IsUOM" boolean,
-    "Brand" text,
-    "BrandId" bigint,
-    "DepartmentName" text,
-    "CategoryName" text,
-    "SubCategoryName" text,
-    "Msrp" numeric(19,4),
-    "WholesalePrice" numeric(19,4),
-    "MinAdvertisedPrice" numeric(19,4),
-    "NotesInternal" text,
-    "ItemDimensions" text,
-    "WeightUnit" text,
-    "PromoTag" text,
-    "SupplementalTaxRequired" boolean,
-    "MinAgeRestriction" integer,
-    "IsStyleItem" boolean,
-    "IsFood" boolean,
-    "Nondiscount" boolean,
-    "IsNonInventory" boolean,
-    "ProductStatusId" bigint,
-    "ProductStatusName" text,
-    "AllowPriceChange" boolean,
-    "AllowPriceLevels" boolean,
-    "SpiffAmount" numeric(19,4),
-    "Margin" numeric(19,4),
-    "MfgPartNum" text,
-    "ApplyRestockingFee" boolean,
-    "SoldAs" text,
-    "DefaultMin" integer,
-    "DefaultMax" integer,
-    "IsVariablePrice" boolean,
-    "PrimaryVendorId" bigint
-);
+-- the catalogue: each product with its brand, department, category and sub-category names
+CREATE VIEW "viewProductCatalog" AS
+SELECT p."Id", p."ModifyDate", p."CompanyCode", p."IsWebItem", p."Sku", p."SkuExtended", p."Description",
+       p."Description2", p."Description3", p."Description4", p."Size1", p."Size2", p."Color",
+       p."DepartmentCode", p."CategoryCode", p."SubCategoryCode", p."PrimaryVendor", p."Inactive",
+       p."IsFlashItem", p."IsArPayment" AS "IsARPayment", p."IsLabor", p."SkuExtended" AS "Key",
+       false AS "Selected", p."Description" AS "DisplayName", p."UDF1" AS "Udf1", p."UDF2" AS "Udf2",
+       p."UDF3" AS "Udf3", p."UDF4" AS "Udf4", p."UDF5" AS "Udf5", p."UDF6" AS "Udf6", p."UDF7" AS "Udf7",
+       p."UDF8" AS "Udf8", p."VariableMinPrice", p."VariableMaxPrice", p."Price" AS "CatalogPrice",
+       p."EnforceSN", p."NonReturnable", p."NonCommission", p."IsAgeRestricted", p."IsTaxable", p."IsTobacco",
+       p."Size1Description", p."Size2Description", p."Id" AS "ProductId", NULL::text AS "AppPermission",
+       p."AverageCost", p."Notes", p."IsUOM", b."DisplayName" AS "Brand", p."BrandId",
+       d."Description" AS "DepartmentName", c."Description" AS "CategoryName",
+       sc."Description" AS "SubCategoryName", p."Msrp", p."WholesalePrice", p."MinAdvertisedPrice",
+       p."NotesInternal", p."ItemDimensions", p."WeightUnit", p."PromoTag", p."SupplementalTaxRequired",
+       p."MinAgeRestriction", p."IsStyleItem", p."IsFood", p."Nondiscount", p."IsNonInventory",
+       p."ProductStatusId", p."ProductStatusName", p."AllowPriceChange", p."AllowPriceLevels", p."SpiffAmount",
+       p."Margin", p."MfgPartNum", p."ApplyRestockingFee", p."SoldAs", p."DefaultMin", p."DefaultMax",
+       p."IsVariablePrice", p."PrimaryVendorId", p."PrimaryVendorCost", p."SkuGenerationType"
+FROM "Product" p
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
+LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductDefaultBarcode" (

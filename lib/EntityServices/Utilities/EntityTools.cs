@@ -122,8 +122,8 @@ namespace EntityServices.Utilities
         public static EntityList<viewProductCatalog> GetViewProductsByIds(PersistenceManager pm, IEnumerable<long> ids, QueryStrategy strategy) =>
             Find<viewProductCatalog>(pm, strategy, null, null, ("Id", ids));
 
-        public static viewProductCatalog GetViewProductCatalogBySku(PersistenceManager pm, QueryStrategy strategy, string skuExtended, ILoggingService log, ExCoreInfo info) =>
-            First<viewProductCatalog>(pm, strategy, log, info?.LoggingLevel, ("SkuExtended", skuExtended));
+        public static EntityList<viewProductCatalog> GetViewProductCatalogBySku(PersistenceManager pm, QueryStrategy strategy, string sku, ILoggingService log, ExCoreInfo info) =>
+            Find<viewProductCatalog>(pm, strategy, log, info?.LoggingLevel, ("Sku", sku));
 
         public static ProductVendor GetProductVendorById(PersistenceManager pm, QueryStrategy strategy, long id, ILoggingService log, string level) =>
             First<ProductVendor>(pm, strategy, log, level, ("Id", id));
@@ -134,8 +134,8 @@ namespace EntityServices.Utilities
         public static EntityList<ProductVendor> GetProductVendorsByProductId(PersistenceManager pm, QueryStrategy strategy, long productId, ILoggingService log, string level) =>
             Find<ProductVendor>(pm, strategy, log, level, ("ProductId", productId));
 
-        public static EntityList<ProductVendor> GetProductVendorsByVendorId(PersistenceManager pm, long vendorId, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
-            Find<ProductVendor>(pm, strategy, log, info?.LoggingLevel, ("VendorId", vendorId));
+        public static EntityList<viewProductVendorSimple> GetProductVendorsByVendorId(PersistenceManager pm, long vendorId, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            Find<viewProductVendorSimple>(pm, strategy, log, info?.LoggingLevel, ("VendorId", vendorId));
 
         public static EntityList<ProductVendor> GetPrimaryProductVendorsByProductIds(PersistenceManager pm, QueryStrategy strategy, IEnumerable<long> productIds, ILoggingService log, string level) =>
             Find<ProductVendor>(pm, strategy, log, level, ("ProductId", productIds), ("IsPrimaryVendor", true));
@@ -185,8 +185,8 @@ namespace EntityServices.Utilities
         public static SubCategory GetSubCategoryById(PersistenceManager pm, long id, QueryStrategy strategy, ILoggingService log, string level) =>
             First<SubCategory>(pm, strategy, log, level, ("Id", id));
 
-        public static EntityList<SubCategory> GetSubCategoriesByCategoryCodes(PersistenceManager pm, IEnumerable<string> categoryCodes, QueryStrategy strategy, ILoggingService log, string level) =>
-            Find<SubCategory>(pm, strategy, log, level, ("CategoryCode", categoryCodes ?? new List<string>()));
+        public static EntityList<SubCategory> GetSubCategoriesByCategoryCodes(PersistenceManager pm, IEnumerable<long> categoryCodes, QueryStrategy strategy, ILoggingService log, string level) =>
+            Find<SubCategory>(pm, strategy, log, level, ("CategoryCode", categoryCodes ?? new List<long>()));
 
         public static ProductStatus GetProductStatusById(PersistenceManager pm, long id, QueryStrategy strategy, ILoggingService log, string level) =>
             First<ProductStatus>(pm, strategy, log, level, ("Id", id));
