@@ -3527,6 +3527,9 @@ $$;
 -- procNextAvailableSku: the company's next SKU number that no product of it uses, from the "NextId" counter that the program's SKU sequence keeps
 -- (its Value is the last number taken); take = true takes it, else it is only looked at.
 CREATE TABLE IF NOT EXISTS "NextId" ("Name" varchar(50) NOT NULL, "Scope" varchar(60) NOT NULL, "Value" bigint NOT NULL, PRIMARY KEY ("Name", "Scope"));
+-- InvGroupSequenceNum, as the receiving screen's SQL names it unquoted: each store's next number of each kind, looked at, not taken
+CREATE VIEW invgroupsequencenum AS
+SELECT n."Name" AS name, substr(n."Scope", 10)::bigint AS invgroupid, n."Value" + 1 AS nextid FROM "NextId" n WHERE n."Scope" LIKE 'InvGroup:%';
 CREATE FUNCTION "procNextAvailableSku"(company_code bigint, take boolean DEFAULT false)
 RETURNS TABLE("Id" bigint, "NextSku" text) LANGUAGE plpgsql AS $$
 DECLARE

@@ -27,6 +27,8 @@ namespace HeadOffice2_5
             this.lblVendorName = new DevExpress.XtraEditors.LabelControl();
             this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
             this.txtInvoiceNumber = new DevExpress.XtraEditors.TextEdit();
+            this.scanTextEdit1 = new RT_CoreUi.Controls.ScanVendorUPCTextEdit();
+            this.rtGroupClosable1 = new RT_CoreUi.Controls.RtGroupClosable();
             this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
             this.lblEmployee = new DevExpress.XtraEditors.LabelControl();
             this.lblWorkstation = new DevExpress.XtraEditors.LabelControl();
@@ -127,6 +129,9 @@ namespace HeadOffice2_5
             this.labelControl13.Name = "labelControl13";
             this.labelControl13.Text = "label Control13";
             this.txtInvoiceNumber.Name = "txtInvoiceNumber";
+            this.scanTextEdit1.Name = "scanTextEdit1";
+            this.rtGroupClosable1.Name = "rtGroupClosable1";
+            this.rtGroupClosable1.Visible = false;
             this.labelControl12.Name = "labelControl12";
             this.labelControl12.Text = "label Control12";
             this.lblEmployee.Name = "lblEmployee";
@@ -348,6 +353,8 @@ namespace HeadOffice2_5
             flow.Controls.Add(this.lblVendorName);
             flow.Controls.Add(this.labelControl13);
             flow.Controls.Add(this.txtInvoiceNumber);
+            flow.Controls.Add(this.scanTextEdit1);
+            flow.Controls.Add(this.rtGroupClosable1);
             flow.Controls.Add(this.labelControl12);
             flow.Controls.Add(this.lblEmployee);
             flow.Controls.Add(this.lblWorkstation);
