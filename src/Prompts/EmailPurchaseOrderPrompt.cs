@@ -1,37 +1,32 @@
 using DevExpress.XtraEditors;
+using EntityServices.Models;
 using System;
-using System.Net.Mail;
 using System.Windows.Forms;
 
 namespace HeadOffice2_5.Prompts
 {
-    // The recipient, subject and body of an e-mail, filled in by the caller and edited by the user;
-    // Send hands them back in EmailInfo.
+    // The address, subject and body of a document's e-mail, filled in by the caller and edited
+    // here; handed back in EmailInfo when Send is pressed.
     public partial class EmailPurchaseOrderPrompt : XtraForm
     {
-        public EmailPurchaseOrderPrompt(string toAddress, string subject, string body)
+        public EmailPurchaseOrderPrompt(string address, string subject, string body)
         {
             InitializeComponent();
-            txtTo.Text = toAddress;
+            txtAddress.Text = address;
             txtSubject.Text = subject;
             memoBody.Text = body;
         }
 
-        public MailMessage EmailInfo { get; private set; }
+        public EmailSubjectBodyInfo EmailInfo { get; private set; }
 
         private void btnSend_Click(object sender, EventArgs e)
         {
-            try
+            if (string.IsNullOrWhiteSpace(txtAddress.Text))
             {
-                var mail = new MailMessage { Subject = txtSubject.Text.Trim(), Body = memoBody.Text };
-                mail.To.Add(txtTo.Text.Trim().Replace(';', ','));
-                EmailInfo = mail;
-            }
-            catch (FormatException)
-            {
-                XtraMessageBox.Show("Enter a valid e-mail address.");
+                XtraMessageBox.Show("Enter an e-mail address.");
                 return;
             }
+            EmailInfo = new EmailSubjectBodyInfo { Address = txtAddress.Text.Trim(), Subject = txtSubject.Text, Body = memoBody.Text };
             DialogResult = DialogResult.OK;
             Close();
         }

@@ -26,11 +26,11 @@ namespace EntityServices.Services
 
         public void Dispose() { }
 
-        public EntityList<T> ToEntityList(PersistenceManager pm, ILoggingService log, IEntityQuery query, QueryStrategy strategy, string loggingLevel)
+        public EntityList<T> ToEntityList(PersistenceManager pm, ILoggingService log, IEntityQuery rdbQuery, QueryStrategy queryStrategy, string loggingLevel)
         {
             try
             {
-                return pm.GetEntities<T>(query, strategy);
+                return pm.GetEntities<T>(rdbQuery, queryStrategy);
             }
             catch (Exception ex)
             {
@@ -92,6 +92,9 @@ namespace EntityServices.Services
 
         public EntityList<T> GetByProductIdList<TKey>(PersistenceManager pm, IEnumerable<TKey> productIds, ILoggingService log, QueryStrategy strategy, string level) =>
             Where(pm, log, strategy, level, (ProductIdColumn, productIds));
+
+        public EntityList<T> GetByProductIdList<TKey>(PersistenceManager pm, IEnumerable<TKey> productIds, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
+            GetByProductIdList(pm, productIds, log, strategy, info?.LoggingLevel);
 
         public EntityList<T> GetByProductIdList(PersistenceManager pm, IEnumerable<long> productIds, IEnumerable<long> invGroupIds, ILoggingService log, QueryStrategy strategy, string level) =>
             Where(pm, log, strategy, level, ("ProductId", productIds), ("InvGroupId", invGroupIds));

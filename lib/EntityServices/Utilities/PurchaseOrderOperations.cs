@@ -69,7 +69,7 @@ namespace EntityServices.Utilities
             PrintPurchaseOrder_SortOrder(pm, workstation, strategy, po, null, log, info, layout, null, 1);
 
         // Mails the order (an object with PONumber, PurchaseOrderDetails and DocTrailer) with its printout as a PDF, through the SMTP server of the program's mail settings.
-        public static bool EmailPurchaseOrder(object purchaseOrder, ViewModels.EmailConfigViewModel config, System.Net.Mail.MailMessage mail, ILoggingService log, string level, PrinterLayout layout)
+        public static bool EmailPurchaseOrder(object purchaseOrder, ViewModels.EmailConfigViewModel config, Models.EmailSubjectBodyInfo mail, ILoggingService log, string level, PrinterLayout layout)
         {
             try
             {
@@ -79,10 +79,7 @@ namespace EntityServices.Utilities
                     report.ExportToPdf(pdf);
                 pdf.Position = 0;
                 if (Read("DocTrailer") is string trailer && trailer.Length > 0) mail.Body += Environment.NewLine + trailer;
-                mail.Attachments.Add(new System.Net.Mail.Attachment(pdf, "PurchaseOrder " + Read("PONumber") + ".pdf"));
-                using (var smtp = new System.Net.Mail.SmtpClient()) smtp.Send(mail);
-                log?.LogInfo($"Purchase order {Read("PONumber")} e-mailed to {mail.To}", level);
-                return true;
+                return EmailOperations.SendEmail(config, mail, false, new System.Net.Mail.Attachment(pdf, "PurchaseOrder " + Read("PONumber") + ".pdf"), false, log, level);
             }
             catch (Exception ex)
             {
