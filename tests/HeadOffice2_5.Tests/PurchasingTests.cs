@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using HeadOffice2_5.ViewModels;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class PurchasingTests
+    {
+        readonly TestDatabase _db;
+
+        public PurchasingTests(TestDatabase db) { _db = db; }
+
+        // Company c's store, clerk, vendor and two products (c01 and c02), with order c00 for 5 of the first
+        // and 3 of the second, and 2 of the first in the store; GlobalPM set up behind the licence check.
+        PurchaseOrder SetUpOrder(int c)
+        {
+            _db.Execute(string.Format(
+                "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({0}, 'Buy Co');" +
+                "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"StoreAbvName\") VALUES ({0}, {0}, 'Main', 'MN');" +
+                "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({0}, {0}, {0}, 'BACK');" +
+                "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\") VALUES ({0}, {0}, 'buyer');" +
+                "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({0}, {0}, 'Acme');" +
+                "INSERT INTO \"OrderStatus\" (\"Id\", \"CompanyCode\", \"StatusName\") VALUES ({0}, {0}, 'Open');" +
+                "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES ({0}01, {0}, 'W1', 'W1', 'Widget'), ({0}02, {0}, 'G1', 'G1', 'Gadget');" +
+                "INSERT INTO \"ProductVendor\" (\"Id\", \"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\") VALUES ({0}01, {0}, {0}, {0}01, 2.5), ({0}02, {0}, {0}, {0}02, 4);" +
+                "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"BillToInvGroupId\", \"CreatingInvGroupId\", \"CreatingWorkstationId\", \"OrderStatusId\", \"PONumber\", \"OrderTotal\", \"CreateDate\") " +
+                "VALUES ({0}00, {0}, {0}, {0}, {0}, {0}, {0}, {0}, 'PO-{0}', 24.5, now());" +
+                "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"ProductVendorId\", \"SkuExtended\", \"OrderQuantity\", \"UOMOrderQuantity\", \"UnitCost\", \"QuantityReceived\", \"UOMQtyReceived\") " +
+                "VALUES ({0}01, {0}, {0}00, {0}01, {0}01, 'W1', 5, 0, 2.5, 0, 0), ({0}02, {0}, {0}00, {0}02, {0}02, 'G1', 3, 0, 4, 0, 0);" +
+                "INSERT INTO \"InvStoreQty\" (\"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"OnOrderQty\", \"UOMStoreQty\", \"UOMOnOrderQty\") VALUES ({0}, {0}01, {0}, 'W1', 2, 5, 0, 0);", c));
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == c);
+            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == c);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == c);
+            return g.PersistenceManager.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == c * 100);
+        }
+
+        // The receiving screen opens the order and its grid shows the order's two lines.
+        [Fact]
+        public void ReceivePurchaseOrderShowsTheOrdersLines()
+        {
+            var order = SetUpOrder(93);
+            using (var form = new ReceivePurchaseOrder(order))
+            {
+                var lines = (IEnumerable<PurchaseOrderDetailViewModel>)((BindingSource)typeof(ReceivePurchaseOrder)
+                    .GetField("bsPurchaseOrderDetails", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
+                Assert.Equal(new[] { ("W1", 5), ("G1", 3) }, lines.Select(l => (l.SkuExtended, l.OrderQuantity)).ToArray());
+            }
+        }
+
+        // Receiving 2 of the order's 5 widgets saves a receiving and raises the store's widgets from 2 to 4.
+        [Fact]
+        public void ReceivingOneLineRaisesTheStoreQuantity()
+        {
+            var order = SetUpOrder(94);
+            var lines = new PurchaseOrderViewModel(order, true).PurchaseOrderDetails.ToList();
+            using (var form = new CreateReceivingDoc(order, lines) { FreightCost = 1, DiscountAmount = 1 })
+            {
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var receiving = (List<EntityServices.ViewModels.ReceivingDetailViewModel>)typeof(CreateReceivingDoc).GetField("_receivingDetails", flags).GetValue(form);
+                receiving.Single(r => r.ProductId == 9401).QuantityReceived = 2;
+                // Each question the save asks (view the spread costs? preview the document?) is answered No.
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.No; };
+                answer.Start();
+                typeof(CreateReceivingDoc).GetMethod("btnSave_Click", flags).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                for (var i = 0; i < 300 && form.ReceivingDoc == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                answer.Stop();
+                Assert.NotNull(form.ReceivingDoc);
+            }
+
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 9401).StoreQuantity);
+            Assert.Equal(2m, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 9401).QuantityReceived);
+        }
+    }
+}
