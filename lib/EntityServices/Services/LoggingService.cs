@@ -81,6 +81,9 @@ namespace EntityServices.Services
 
         public void LogException(Exception ex, string loggingLevel) => LogException(ex, null, false);
 
+        public string LogException(Exception ex, ExCoreInfo exCoreInfo, bool showUserMessage, string callingMethod) =>
+            LogException(ex, exCoreInfo, showMsgBox: showUserMessage, methodName: callingMethod);
+
         void ILoggingService.LogException(Exception ex, string loggingLevel, string companyName, string workstationName, string userName, bool sendAlert,
             string subject, string body, string apiKey, string listId) => LogException(ex, loggingLevel, companyName, workstationName, userName, sendAlert, subject, body, apiKey, listId);
 
