@@ -261,8 +261,8 @@ namespace HeadOffice2_5.FillRequestForms
                             productVendorDic = prodVendors.GroupBy(g => g.ProductId).ToDictionary(x => x.Key, y => y.FirstOrDefault());
                         }
 
-                        ViewModels.CreatePurchaseOrderViewModel newPurchaseOrderViewModel = new ViewModels.CreatePurchaseOrderViewModel(destinationStore, fillReqVendor, GlobalPM.Instance.Workstation, poOrderType);
-                        newPurchaseOrderViewModel.OrderStatus = new ViewModels.OrderStatusViewModel(poOrderStatus);
+                        CreatePurchaseOrderViewModel newPurchaseOrderViewModel = new CreatePurchaseOrderViewModel(destinationStore, fillReqVendor, GlobalPM.Instance.Workstation, poOrderType);
+                        newPurchaseOrderViewModel.OrderStatus = new OrderStatusViewModel(poOrderStatus);
                         newPurchaseOrderViewModel.OrderDate = null;
 
                         foreach (ViewModels.StockRequestPurchaseViewModel orderItem in items)

@@ -13,6 +13,7 @@ namespace EntityServices.ViewModels
             ProductId = other.ProductId;
             QtyRequested = other.QtyRequested;
             StoreName = other.StoreName;
+            WorkstationId = other.WorkstationId;
         }
         public FillRequestSoViewModel(FillRequestSoViewModel other, decimal qtyRequested)
         {
@@ -23,6 +24,7 @@ namespace EntityServices.ViewModels
             ProductId = other.ProductId;
             QtyRequested = other.QtyRequested;
             StoreName = other.StoreName;
+            WorkstationId = other.WorkstationId;
             QtyRequested = qtyRequested;
         }
         public List<long> FillRequestIds { get => GetList<List<long>>(); set => Set(value); }
@@ -32,5 +34,6 @@ namespace EntityServices.ViewModels
         public long ProductId { get => Get<long>(); set => Set(value); }
         public decimal QtyRequested { get => Get<decimal>(); set => Set(value); }
         public string StoreName { get => Get<string>(); set => Set(value); }
+        public long WorkstationId { get => Get<long>(); set => Set(value); }
     }
 }

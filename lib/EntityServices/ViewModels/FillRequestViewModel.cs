@@ -12,6 +12,7 @@ namespace EntityServices.ViewModels
             ProductId = other.ProductId;
             QtyRequested = other.QtyRequested;
             StoreName = other.StoreName;
+            WorkstationId = other.WorkstationId;
         }
         public FillRequestViewModel(FillRequestViewModel other, decimal qtyRequested)
         {
@@ -21,6 +22,7 @@ namespace EntityServices.ViewModels
             ProductId = other.ProductId;
             QtyRequested = other.QtyRequested;
             StoreName = other.StoreName;
+            WorkstationId = other.WorkstationId;
             QtyRequested = qtyRequested;
         }
         public List<long> FillRequestIds { get => GetList<List<long>>(); set => Set(value); }
@@ -29,5 +31,6 @@ namespace EntityServices.ViewModels
         public long ProductId { get => Get<long>(); set => Set(value); }
         public decimal QtyRequested { get => Get<decimal>(); set => Set(value); }
         public string StoreName { get => Get<string>(); set => Set(value); }
+        public long WorkstationId { get => Get<long>(); set => Set(value); }
     }
 }
