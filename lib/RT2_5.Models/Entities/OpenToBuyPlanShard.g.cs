@@ -34,6 +34,7 @@ namespace RT2_5.Models
         public virtual long ModifiedBy { get => GetColumnValue<long>(ModifiedByEntityColumn); set => SetColumnValue(ModifiedByEntityColumn, value); }
         public virtual long OpenToBuyPlanId { get => GetColumnValue<long>(OpenToBuyPlanIdEntityColumn); set => SetColumnValue(OpenToBuyPlanIdEntityColumn, value); }
         public virtual long CreatedBy { get => GetColumnValue<long>(CreatedByEntityColumn); set => SetColumnValue(CreatedByEntityColumn, value); }
+        public EntityList<OTBPSDeptAllotment> OTBPSDeptAllotments => GetChildren<OTBPSDeptAllotment>(EntityRelations.OpenToBuyPlanShard_OTBPSDeptAllotment);
     }
 
     public partial class OpenToBuyPlanShard : OpenToBuyPlanShardDataRow
