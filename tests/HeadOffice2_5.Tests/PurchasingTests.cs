@@ -16,15 +16,15 @@ namespace HeadOffice2_5.Tests
 
         public PurchasingTests(TestDatabase db) { _db = db; }
 
-        // Company c's store, clerk, vendor and two products (c01 and c02), with order c00 for 5 of the first
-        // and 3 of the second, and 2 of the first in the store; GlobalPM set up behind the licence check.
+        // Company c's store, vendor and two products (c01 and c02), with order c00 for 5 of the first
+        // and 3 of the second, and 2 of the first in the store; GlobalPM set up behind the licence
+        // check, with a buyer logged in who has no row of his own (other tests count the employees).
         PurchaseOrder SetUpOrder(int c)
         {
             _db.Execute(string.Format(
                 "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({0}, 'Buy Co');" +
                 "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"StoreAbvName\") VALUES ({0}, {0}, 'Main', 'MN');" +
                 "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({0}, {0}, {0}, 'BACK');" +
-                "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\") VALUES ({0}, {0}, 'buyer');" +
                 "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({0}, {0}, 'Acme');" +
                 "INSERT INTO \"OrderStatus\" (\"Id\", \"CompanyCode\", \"StatusName\") VALUES ({0}, {0}, 'Open');" +
                 "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES ({0}01, {0}, 'W1', 'W1', 'Widget'), ({0}02, {0}, 'G1', 'G1', 'Gadget');" +
@@ -38,7 +38,9 @@ namespace HeadOffice2_5.Tests
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
             g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == c);
-            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == c);
+            g.Employee = g.PersistenceManager.CreateEntity<Employee>();
+            g.Employee.Id = c;
+            g.Employee.UserName = "buyer";
             g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == c);
             return g.PersistenceManager.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == c * 100);
         }
