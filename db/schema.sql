@@ -171,6 +171,12 @@ CREATE TABLE "Brand" (
     "CreatedBy" bigint
 );
 
+CREATE TABLE "BriroVoSettings" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ApiKey" text
+);
+
 CREATE TABLE "Bundle" (
     "Id" bigserial PRIMARY KEY,
     "BundleName" text,
@@ -321,7 +327,7 @@ CREATE TABLE "CompanyInfo" (
     "PrintStoreNameOnReceipt" boolean,
     "PrintUsernameOnReceipt" boolean,
     "QtyIncreaseIncludesDiscounts" boolean,
-    "ReceiptSortAscending" text,
+    "ReceiptSortAscending" boolean,
     "ReceiptSortFieldEnum" integer,
     "ReceivingVerifyQty" boolean,
     "RestockingFeePercent" numeric(19,4),
@@ -486,11 +492,11 @@ CREATE TABLE "CompanySettings" (
     "KioskShowUDF6" boolean,
     "KioskShowUDF7" boolean,
     "KioskShowUDF8" boolean,
-    "BarcodeCheckDigitRetry" text,
-    "CustomerRequiresFirstOrLast" text,
+    "BarcodeCheckDigitRetry" boolean,
+    "CustomerRequiresFirstOrLast" boolean,
     "HideBarcodeOnReceipt" boolean,
     "EnableTimecardPrintout" boolean,
-    "ModernSoCompleteWarnPickedUp" text,
+    "ModernSoCompleteWarnPickedUp" boolean,
     "CartLayoutLevel" integer,
     "AllowShowPOSDashboard" boolean,
     "CompanyCode" bigint
@@ -633,12 +639,23 @@ CREATE TABLE "EmailConfig" (
 
 CREATE TABLE "EmailTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "TypeEnum" text,
+    "TypeEnum" integer,
     "Subject" text,
     "Body" text,
     "Inactive" boolean,
     "TemplateName" text,
     "CompanyCode" bigint
+);
+
+CREATE TABLE "EmailTemplateImage" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "EmailTemplateId" bigint,
+    "ImageUrl" text,
+    "Name" text,
+    "Caption" text,
+    "S3Key" text,
+    "Tag" text
 );
 
 CREATE TABLE "Employee" (
@@ -1870,6 +1887,14 @@ CREATE TABLE "SmsConfig" (
     "AuthToken" text
 );
 
+CREATE TABLE "SmsTemplate" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TemplateName" text,
+    "Body" text,
+    "Inactive" boolean
+);
+
 CREATE TABLE "SmsTextAudit" (
     "Id" bigserial PRIMARY KEY,
     "EmployeeId" bigint,
@@ -1979,7 +2004,7 @@ CREATE TABLE "TenderType" (
     "TenderType" text,
     "IsCustomTender" boolean,
     "UseCheckNumber" boolean,
-    "Accepted" text,
+    "Accepted" boolean,
     "CompanyCode" bigint
 );
 

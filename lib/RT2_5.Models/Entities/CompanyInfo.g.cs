@@ -58,7 +58,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn PrintStoreNameOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfo), "PrintStoreNameOnReceipt", typeof(bool));
         public static readonly EntityColumn PrintUsernameOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfo), "PrintUsernameOnReceipt", typeof(bool));
         public static readonly EntityColumn QtyIncreaseIncludesDiscountsEntityColumn = new EntityColumn(typeof(CompanyInfo), "QtyIncreaseIncludesDiscounts", typeof(bool));
-        public static readonly EntityColumn ReceiptSortAscendingEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortAscending", typeof(string));
+        public static readonly EntityColumn ReceiptSortAscendingEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortAscending", typeof(bool));
         public static readonly EntityColumn ReceiptSortFieldEnumEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptSortFieldEnum", typeof(int));
         public static readonly EntityColumn ReceivingVerifyQtyEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceivingVerifyQty", typeof(bool));
         public static readonly EntityColumn RestockingFeePercentEntityColumn = new EntityColumn(typeof(CompanyInfo), "RestockingFeePercent", typeof(decimal));
@@ -164,7 +164,7 @@ namespace RT2_5.Models
         public virtual bool PrintStoreNameOnReceipt { get => GetColumnValue<bool>(PrintStoreNameOnReceiptEntityColumn); set => SetColumnValue(PrintStoreNameOnReceiptEntityColumn, value); }
         public virtual bool PrintUsernameOnReceipt { get => GetColumnValue<bool>(PrintUsernameOnReceiptEntityColumn); set => SetColumnValue(PrintUsernameOnReceiptEntityColumn, value); }
         public virtual bool QtyIncreaseIncludesDiscounts { get => GetColumnValue<bool>(QtyIncreaseIncludesDiscountsEntityColumn); set => SetColumnValue(QtyIncreaseIncludesDiscountsEntityColumn, value); }
-        public virtual string ReceiptSortAscending { get => GetColumnValue<string>(ReceiptSortAscendingEntityColumn); set => SetColumnValue(ReceiptSortAscendingEntityColumn, value); }
+        public virtual bool ReceiptSortAscending { get => GetColumnValue<bool>(ReceiptSortAscendingEntityColumn); set => SetColumnValue(ReceiptSortAscendingEntityColumn, value); }
         public virtual int ReceiptSortFieldEnum { get => GetColumnValue<int>(ReceiptSortFieldEnumEntityColumn); set => SetColumnValue(ReceiptSortFieldEnumEntityColumn, value); }
         public virtual bool ReceivingVerifyQty { get => GetColumnValue<bool>(ReceivingVerifyQtyEntityColumn); set => SetColumnValue(ReceivingVerifyQtyEntityColumn, value); }
         public virtual decimal RestockingFeePercent { get => GetColumnValue<decimal>(RestockingFeePercentEntityColumn); set => SetColumnValue(RestockingFeePercentEntityColumn, value); }

@@ -1,10 +1,10 @@
-// Type ids of the web-store order flow: the transaction type of an order taken from a web store, and
+// Type ids of the web-store order flow: the transaction types (a web-store order is an InternetSale), and
 // the change types and caller of the stock audits that allocate its quantities.
 namespace RT2_5.Models
 {
     public enum TransactionTypeEnum
     {
-        InternetSale = 4
+        PointOfSale = 1, PointOfSaleReturn = 2, SalesOrder = 3, InternetSale = 4, SalesInvoice = 5, Estimate = 7
     }
 
     public enum eTransactionType
