@@ -41,7 +41,7 @@ namespace EntityServices.ViewModels
         public string BillingLastName { get => Get<string>(); set => Set(value); }
         public string BillingState { get => Get<string>(); set => Set(value); }
         public string BillingZip { get => Get<string>(); set => Set(value); }
-        public long CustomerCode { get => Get<long>(); set => Set(value); }
+        public long? CustomerCode { get => Get<long?>(); set => Set(value); }
         public long CustomerId { get => Get<long>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }

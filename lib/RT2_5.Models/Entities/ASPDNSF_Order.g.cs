@@ -12,7 +12,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ASPDNSF_Order), "CompanyCode", typeof(long));
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Order), "TransactionId", typeof(long?));
         public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(ASPDNSF_Order), "Email", typeof(string));
-        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(ASPDNSF_Order), "CustomerCode", typeof(long));
+        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(ASPDNSF_Order), "CustomerCode", typeof(long?));
         public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(ASPDNSF_Order), "FirstName", typeof(string));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Order), "CustomerId", typeof(long));
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(ASPDNSF_Order), "Phone", typeof(string));
@@ -40,7 +40,7 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
         public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
-        public virtual long CustomerCode { get => GetColumnValue<long>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
+        public virtual long? CustomerCode { get => GetColumnValue<long?>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual string FirstName { get => GetColumnValue<string>(FirstNameEntityColumn); set => SetColumnValue(FirstNameEntityColumn, value); }
         public virtual long CustomerId { get => GetColumnValue<long>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
