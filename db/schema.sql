@@ -1669,9 +1669,28 @@ CREATE TABLE "RetailOrbitClassMapping" (
     "Id" bigserial PRIMARY KEY,
     "DepartmentCode" bigint,
     "CategoryCode" bigint,
-    "SubCatetgoryCode" text,
+    "SubCatetgoryCode" bigint,
     "CombinedPath" text,
     "SubCategoryCode" bigint
+);
+
+CREATE TABLE "RetailOrbitData" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ClientCode" text,
+    "ClassCode" text,
+    "CreateDate" timestamp,
+    "InventoryAdjustment" numeric(19,4),
+    "InvGroupId" bigint,
+    "LocationCode" text,
+    "MarkdownAmount" numeric(19,4),
+    "OnOrderCost" numeric(19,4),
+    "OnOrderRetail" numeric(19,4),
+    "YearMonth" text,
+    "VendorReturnRetail" numeric(19,4),
+    "VendorReturnCost" numeric(19,4),
+    "TransferredIn" bigint,
+    "TransferredOut" bigint
 );
 
 CREATE TABLE "RetailOrbitSetting" (
@@ -2336,11 +2355,11 @@ CREATE TABLE "procDashboardSalesYtdLY" (
 CREATE TABLE "procDistinctDCSC" (
     "Id" bigint PRIMARY KEY,
     "Department" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
-    "SubCategoryCode" text,
+    "SubCategoryCode" bigint,
     "CombinationCode" text,
     "CombinationPath" text
 );
@@ -2421,13 +2440,13 @@ CREATE TABLE "procQbUnsyncedAr" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitData" (
     "Id" bigint PRIMARY KEY,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
-    "DepartmentCode" text,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "DepartmentCode" bigint,
     "InvGroupId" bigint,
     "OnOrderPrice" numeric(19,4),
     "ClassCode" text,
-    "InventoryAdjustment" text,
+    "InventoryAdjustment" numeric(19,4),
     "InvGroupName" text,
     "TotalDiscounts" numeric(19,4),
     "OnOrderCost" numeric(19,4),
@@ -3207,11 +3226,11 @@ CREATE TABLE "viewRetailOrbitClassMapping" (
     "ClassCode" text,
     "ClassName" text,
     "Department" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
-    "SubCategoryCode" text,
+    "SubCategoryCode" bigint,
     "CombinedPath" text
 );
 

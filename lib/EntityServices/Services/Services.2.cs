@@ -36,6 +36,13 @@ namespace EntityServices.Services
             Where(pm, log, strategy, info?.LoggingLevel, ("PONumber", poNumbers));
     }
 
+    public partial class procRetailOrbitDataService
+    {
+        // The month's Retail Orbit figures of the listed stores (ids joined by commas).
+        public EntityList<procRetailOrbitData> SearchBy(PersistenceManager pm, long companyCode, int month, int year, string invGroupIds, string option, ILoggingService log, QueryStrategy strategy, string level) =>
+            SearchBy(pm, new { CompanyCode = companyCode, Month = month, Year = year, InvGroupIds = invGroupIds, Option = option }, log, strategy, level);
+    }
+
     public partial class procStockSizeDataService
     {
         public List<EntityServices.ViewModels.procStockSizeDataViewModel> SearchBySql(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string level) =>

@@ -8,13 +8,13 @@ namespace RT2_5.Models
     {
         protected procRetailOrbitDataDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "Id", typeof(long), true);
-        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "CategoryCode", typeof(string));
-        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "SubCategoryCode", typeof(string));
-        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "DepartmentCode", typeof(string));
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "CategoryCode", typeof(long?));
+        public static readonly EntityColumn SubCategoryCodeEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "SubCategoryCode", typeof(long?));
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "DepartmentCode", typeof(long?));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "InvGroupId", typeof(long));
         public static readonly EntityColumn OnOrderPriceEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "OnOrderPrice", typeof(decimal));
         public static readonly EntityColumn ClassCodeEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "ClassCode", typeof(string));
-        public static readonly EntityColumn InventoryAdjustmentEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "InventoryAdjustment", typeof(string));
+        public static readonly EntityColumn InventoryAdjustmentEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "InventoryAdjustment", typeof(decimal));
         public static readonly EntityColumn InvGroupNameEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "InvGroupName", typeof(string));
         public static readonly EntityColumn TotalDiscountsEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "TotalDiscounts", typeof(decimal));
         public static readonly EntityColumn OnOrderCostEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "OnOrderCost", typeof(decimal));
@@ -24,13 +24,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn TransferOutEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "TransferOut", typeof(long?));
         public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "Department", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual string CategoryCode { get => GetColumnValue<string>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
-        public virtual string SubCategoryCode { get => GetColumnValue<string>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
-        public virtual string DepartmentCode { get => GetColumnValue<string>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
+        public virtual long? CategoryCode { get => GetColumnValue<long?>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
+        public virtual long? SubCategoryCode { get => GetColumnValue<long?>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
+        public virtual long? DepartmentCode { get => GetColumnValue<long?>(DepartmentCodeEntityColumn); set => SetColumnValue(DepartmentCodeEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual decimal OnOrderPrice { get => GetColumnValue<decimal>(OnOrderPriceEntityColumn); set => SetColumnValue(OnOrderPriceEntityColumn, value); }
         public virtual string ClassCode { get => GetColumnValue<string>(ClassCodeEntityColumn); set => SetColumnValue(ClassCodeEntityColumn, value); }
-        public virtual string InventoryAdjustment { get => GetColumnValue<string>(InventoryAdjustmentEntityColumn); set => SetColumnValue(InventoryAdjustmentEntityColumn, value); }
+        public virtual decimal InventoryAdjustment { get => GetColumnValue<decimal>(InventoryAdjustmentEntityColumn); set => SetColumnValue(InventoryAdjustmentEntityColumn, value); }
         public virtual string InvGroupName { get => GetColumnValue<string>(InvGroupNameEntityColumn); set => SetColumnValue(InvGroupNameEntityColumn, value); }
         public virtual decimal TotalDiscounts { get => GetColumnValue<decimal>(TotalDiscountsEntityColumn); set => SetColumnValue(TotalDiscountsEntityColumn, value); }
         public virtual decimal OnOrderCost { get => GetColumnValue<decimal>(OnOrderCostEntityColumn); set => SetColumnValue(OnOrderCostEntityColumn, value); }

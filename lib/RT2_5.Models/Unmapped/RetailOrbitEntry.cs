@@ -3,6 +3,9 @@ using System;
 
 namespace RT2_5.Models.Unmapped.RetailOrbitEntry
 {
+    // The record type of an upload row: summary data, or a class with goods on order.
+    public enum RecordCodes { SummaryData = 1, OnOrder = 2 }
+
     public class RetailOrbitEntry
     {
         public string RecordType { get; set; }
