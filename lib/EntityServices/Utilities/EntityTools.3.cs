@@ -123,6 +123,9 @@ namespace EntityServices.Utilities
         public static OctopusVariant GetOctopusVariantBySkuExtedned(PersistenceManager pm, QueryStrategy strategy, string skuExtended) =>
             First<OctopusVariant>(pm, strategy, null, null, ("SkuExtended", skuExtended));
 
+        public static OctopusVariant GetOctopusVariantBySkuExtedned(PersistenceManager pm, QueryStrategy strategy, string skuExtended, ILoggingService log, string level) =>
+            First<OctopusVariant>(pm, strategy, log, level, ("SkuExtended", skuExtended));
+
         public static OctopusVariant GetOctopusVariantByProductId(PersistenceManager pm, QueryStrategy strategy, long productId) =>
             First<OctopusVariant>(pm, strategy, null, null, ("ProductId", productId));
     }

@@ -1,7 +1,9 @@
 using System;
+using EntityServices.ViewModels;
 using RT2_5.Models;
 
-namespace EntityServices.ViewModels
+// In the namespace that the orders screen names; kept here, beside the view model that lists it.
+namespace RT_CoreUi.ViewModels
 {
     public class OctopusOrderViewModel : BaseViewModel
     {

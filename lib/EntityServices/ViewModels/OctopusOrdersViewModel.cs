@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using RT_CoreUi.ViewModels;
 
 namespace EntityServices.ViewModels
 {

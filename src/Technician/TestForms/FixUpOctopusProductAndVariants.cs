@@ -6,6 +6,7 @@ using EntityServices;
 using EntityServices.Services;
 using EntityServices.TwentyFourSevenModels;
 using EntityServices.Utilities;
+using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -14,6 +15,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Windows.Forms;
 using Models = RT2_5.Models;
 using Product = EntityServices.TwentyFourSevenModels.Product;
 

@@ -5,6 +5,7 @@ using EntityServices;
 using EntityServices.Services;
 using EntityServices.TwentyFourSevenModels;
 using EntityServices.Utilities;
+using EntityServices.ViewModels;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
