@@ -44,6 +44,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation ProductVendor_PurchaseOrderDetail = new EntityRelation("ProductVendor_PurchaseOrderDetail", ProductVendorDataRow.IdEntityColumn, PurchaseOrderDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation ProductVendor_ReceivingDetail = new EntityRelation("ProductVendor_ReceivingDetail", ProductVendorDataRow.IdEntityColumn, ReceivingDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation Product_DefectiveItem = new EntityRelation("Product_DefectiveItem", ProductDataRow.IdEntityColumn, DefectiveItemDataRow.ProductIdEntityColumn);
+        public static readonly EntityRelation SerialNumber_DefectiveItem = new EntityRelation("SerialNumber_DefectiveItem", SerialNumberDataRow.IdEntityColumn, DefectiveItemDataRow.SerialNumberIdEntityColumn);
         public static readonly EntityRelation Product_InvStoreQty = new EntityRelation("Product_InvStoreQty", ProductDataRow.IdEntityColumn, InvStoreQtyDataRow.ProductIdEntityColumn);
         public static readonly EntityRelation Product_ProductBarcode = new EntityRelation("Product_ProductBarcode", ProductDataRow.IdEntityColumn, ProductBarcodeDataRow.ProductIdEntityColumn);
         public static readonly EntityRelation Product_ProductImage = new EntityRelation("Product_ProductImage", ProductDataRow.IdEntityColumn, ProductImageDataRow.ProductIdEntityColumn);
@@ -56,6 +57,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation PurchaseOrder_InvStoreQtyAudit = new EntityRelation("PurchaseOrder_InvStoreQtyAudit", PurchaseOrderDataRow.IdEntityColumn, InvStoreQtyAuditDataRow.POIdEntityColumn);
         public static readonly EntityRelation PurchaseOrder_LockedByEmployee = new EntityRelation("PurchaseOrder_LockedByEmployee", EmployeeDataRow.IdEntityColumn, PurchaseOrderDataRow.LockedByEmployeeIdEntityColumn);
         public static readonly EntityRelation PurchaseOrder_LockedByWorkstation = new EntityRelation("PurchaseOrder_LockedByWorkstation", WorkstationDataRow.WorkstationIdEntityColumn, PurchaseOrderDataRow.LockedByWorkstationIdEntityColumn);
+        public static readonly EntityRelation PurchaseOrder_POCreatedBy = new EntityRelation("PurchaseOrder_POCreatedBy", EmployeeDataRow.IdEntityColumn, PurchaseOrderDataRow.CreatedByEntityColumn);
         public static readonly EntityRelation PurchaseOrder_POInvoice = new EntityRelation("PurchaseOrder_POInvoice", PurchaseOrderDataRow.IdEntityColumn, POInvoiceDataRow.PurchaseOrderIdEntityColumn);
         public static readonly EntityRelation PurchaseOrder_PurchaseOrderDetail = new EntityRelation("PurchaseOrder_PurchaseOrderDetail", PurchaseOrderDataRow.IdEntityColumn, PurchaseOrderDetailDataRow.PurchaseOrderIdEntityColumn);
         public static readonly EntityRelation PurchaseOrder_Receiving = new EntityRelation("PurchaseOrder_Receiving", PurchaseOrderDataRow.IdEntityColumn, ReceivingDataRow.POIdEntityColumn);
@@ -77,6 +79,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation Transaction_TransactionDetail = new EntityRelation("Transaction_TransactionDetail", TransactionDataRow.IdEntityColumn, TransactionDetailDataRow.TransactionIdEntityColumn);
         public static readonly EntityRelation Transaction_TransactionShippingDetail = new EntityRelation("Transaction_TransactionShippingDetail", TransactionDataRow.IdEntityColumn, TransactionShippingDetailDataRow.TransactionIdEntityColumn);
         public static readonly EntityRelation TransferDefective_OrigInvGroup = new EntityRelation("TransferDefective_OrigInvGroup", InvGroupDataRow.IdEntityColumn, TransferDefectiveDataRow.OrigInvGroupIdEntityColumn);
+        public static readonly EntityRelation TransferDefective_TransferDefectiveItem = new EntityRelation("TransferDefective_TransferDefectiveItem", TransferDefectiveDataRow.IdEntityColumn, TransferDefectiveItemDataRow.TransferDefectiveIdEntityColumn);
         public static readonly EntityRelation Transfer_Notification = new EntityRelation("Transfer_Notification", TransferDataRow.IdEntityColumn, NotificationDataRow.TransferIdEntityColumn);
         public static readonly EntityRelation Transfer_TransferDetail = new EntityRelation("Transfer_TransferDetail", TransferDataRow.IdEntityColumn, TransferDetailDataRow.TransferIdEntityColumn);
         public static readonly EntityRelation Vendor_InvGroupVendor = new EntityRelation("Vendor_InvGroupVendor", VendorDataRow.IdEntityColumn, InvGroupVendorDataRow.VendorIdEntityColumn);
