@@ -75,9 +75,9 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("Trail Shoe", listed.name);
                 var variant = Assert.Single(listed.product_variants[0].product_variant);
                 Assert.Equal("TR1-9", variant.u_sku);
-                var link = new PersistenceManager(true, string.Empty).GetEntities<Api2Cart_Variant>(QueryStrategy.DataSourceOnly).Single(v => v.CompanyCode == 611);
-                Assert.Equal(variant.id, link.WebVariantId);
-                Assert.Equal(listed.id, link.WebProductId);
+                var linked = new PersistenceManager(true, string.Empty).GetEntities<Api2Cart_Product>(QueryStrategy.DataSourceOnly).Single(p => p.CompanyCode == 611);
+                Assert.Equal(listed.id, linked.WebProductId);
+                Assert.Equal(variant.id, Assert.Single(linked.Api2Cart_Variants).WebVariantId);
             }
             finally { server.Stop(); }
         }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -14,6 +15,8 @@ namespace EntityServices.ViewModels
             WebName = api2CartProduct.WebName;
             WebProductGUID = api2CartProduct.WebProductGUID;
             WebSku = api2CartProduct.WebSku;
+            WebProductId = long.TryParse(api2CartProduct.WebProductId, out long webProductId) ? webProductId : (long?)null;
+            if (loadVariants) Variants = api2CartProduct.Api2Cart_Variants.Select(v => new Api2Cart_VariantViewModel(v)).ToList();
         }
         public long CompanyCode { get => Get<long>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }

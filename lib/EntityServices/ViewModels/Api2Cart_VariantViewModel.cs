@@ -18,6 +18,20 @@ namespace EntityServices.ViewModels
             WebProductId = webProductId;
             CompanyCode = companyCode;
         }
+        public Api2Cart_VariantViewModel(Api2Cart_Variant variant)
+        {
+            Id = variant.Id;
+            A2CProductId = variant.A2CProductId;
+            CompanyCode = variant.CompanyCode;
+            Inactive = variant.Inactive;
+            ProductId = variant.ProductId;
+            Size1 = variant.Size1;
+            Size2 = variant.Size2;
+            Color = variant.Color;
+            WebProductId = variant.WebProductId;
+            WebVariantGUID = variant.WebVariantGUID;
+            WebVariantId = variant.WebVariantId;
+        }
         public long A2CProductId { get => Get<long>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public long CompanyCode { get => Get<long>(); set => Set(value); }

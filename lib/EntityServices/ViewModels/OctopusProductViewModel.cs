@@ -11,6 +11,8 @@ namespace EntityServices.ViewModels
             Sku = product.Sku;
             WebProductId = product.WebProductId;
             WebName = product.WebName;
+            WebDescription = product.WebDescription;
+            VendorId = product.VendorId;
             Published = product.Published;
             Inactive = product.Inactive;
         }
@@ -18,7 +20,9 @@ namespace EntityServices.ViewModels
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public bool Published { get => Get<bool>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
+        public long VendorId { get => Get<long>(); set => Set(value); }
         public List<OctopusVariant> Variants { get => GetList<List<OctopusVariant>>(); set => Set(value); }
+        public string WebDescription { get => Get<string>(); set => Set(value); }
         public string WebName { get => Get<string>(); set => Set(value); }
         public long WebProductId { get => Get<long>(); set => Set(value); }
     }

@@ -7,7 +7,7 @@ namespace RT2_5.Models
     {
         public static readonly EntityRelation ASPDNSF_Order_ASPDNSF_OrderItems = new EntityRelation("ASPDNSF_Order_ASPDNSF_OrderItems", ASPDNSF_OrderDataRow.IdEntityColumn, ASPDNSF_OrderItemDataRow.ASPDNSF_OrderIdEntityColumn);
         public static readonly EntityRelation AWSS3_CompanyInfo = new EntityRelation("AWSS3_CompanyInfo", AWSS3DataRow.IdEntityColumn, CompanyInfoDataRow.AWSS3IdEntityColumn);
-        public static readonly EntityRelation Api2Cart_Product_Api2Cart_Variant = new EntityRelation("Api2Cart_Product_Api2Cart_Variant", Api2Cart_ProductDataRow.IdEntityColumn, Api2Cart_VariantDataRow.Api2Cart_ProductIdEntityColumn);
+        public static readonly EntityRelation Api2Cart_Product_Api2Cart_Variant = new EntityRelation("Api2Cart_Product_Api2Cart_Variant", Api2Cart_ProductDataRow.IdEntityColumn, Api2Cart_VariantDataRow.A2CProductIdEntityColumn);
         public static readonly EntityRelation AppPermission_SecurityGroupPermission = new EntityRelation("AppPermission_SecurityGroupPermission", AppPermissionDataRow.IdEntityColumn, SecurityGroupPermissionDataRow.AppPermissionIdEntityColumn);
         public static readonly EntityRelation Bundle_BundleItem = new EntityRelation("Bundle_BundleItem", BundleDataRow.IdEntityColumn, BundleItemDataRow.BundleIdEntityColumn);
         public static readonly EntityRelation Brand_Product = new EntityRelation("Brand_Product", BrandDataRow.IdEntityColumn, ProductDataRow.BrandIdEntityColumn);
