@@ -72,6 +72,7 @@ namespace EntityServices.Services
     public partial class ShippingMethodService : EntityService<ShippingMethod> { }
     public partial class SizeTemplateService : EntityService<SizeTemplate> { }
     public partial class SmsConfigService : EntityService<SmsConfig> { }
+    public partial class SmsTemplateService : EntityService<SmsTemplate> { }
     public partial class SpeedMenuService : EntityService<SpeedMenu> { }
     public partial class StoreCreditAuditService : EntityService<StoreCreditAudit> { }
     public partial class SubCategoryService : EntityService<SubCategory> { }
@@ -172,6 +173,7 @@ namespace EntityServices.Services
     public partial class viewQuickBooksUnpaidInvoiceService : EntityService<viewQuickBooksUnpaidInvoice> { }
     public partial class viewQuickBooksTenderService : EntityService<viewQuickBooksTender> { }
     public partial class viewProductSizeColorCombinationService : EntityService<viewProductSizeColorCombination> { }
+    public partial class viewDepartmentProductCountService : EntityService<viewDepartmentProductCount> { }
     public partial class viewProductDefaultBarcodesService : EntityService<viewProductDefaultBarcode> { }
     public partial class viewCustomerSalesHistoryTotalService : EntityService<viewCustomerSalesHistoryTotal> { }
     public partial class viewCombinePODataService : EntityService<viewCombinePOData> { }
