@@ -3144,11 +3144,6 @@ CREATE TABLE "viewPurchaseOrdersFullDetail" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewQbExportSet" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksCustomerAr" (
     "Id" bigint PRIMARY KEY
 );
@@ -3835,8 +3830,17 @@ CREATE TABLE "procFixBlankTransactionNumbers" (
 );
 
 CREATE TABLE "QbExportSet" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "DisplayName" text,
+    "ExportType" text
 );
+
+CREATE VIEW "viewQbExportSet" AS
+SELECT s."Id", s."CompanyCode", s."DisplayName", s."ExportType",
+    (SELECT count(*)::integer FROM "QbExportHistory" h WHERE h."QbExportSetId" = s."Id") AS "BatchCount",
+    (SELECT max(h."DateRangeEnd") FROM "QbExportHistory" h WHERE h."QbExportSetId" = s."Id") AS "LastRun"
+FROM "QbExportSet" s;
 
 
 

@@ -8,6 +8,10 @@ namespace EntityServices.ViewModels
         public QBExportSetViewModel(viewQbExportSet viewQbExportSet)
         {
             Id = viewQbExportSet.Id;
+            BatchCount = viewQbExportSet.BatchCount;
+            DisplayName = viewQbExportSet.DisplayName;
+            ExportType = viewQbExportSet.ExportType;
+            LastRun = viewQbExportSet.LastRun;
         }
         public int BatchCount { get => Get<int>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }

@@ -34,7 +34,7 @@ namespace HeadOffice2_5.Reports.Models
             RMASequenceNum = sequence;
             VendorName = vendorName;
             VendorItemNum = item.VendorItemNum;
-            Cost = item.Cost;
+            Cost = item.Cost.GetValueOrDefault();
             Quantity = item.ReturnQty;
             Description = item.Description;
             Size1 = item.Size1;
