@@ -486,7 +486,7 @@ namespace DevExpress.XtraPivotGrid
                 bool editable = f.FieldEdit != null && f.Options.AllowEdit && !f.Options.ReadOnly && OptionsCustomization.AllowEdit;
                 grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = string.Join(" | ", parts), Width = f.Width, ReadOnly = !editable, SortMode = DataGridViewColumnSortMode.NotSortable });
             }
-            foreach (var line in ShownText().Skip(1)) grid.Rows.Add(line);
+            if (grid.Columns.Count > 0) foreach (var line in ShownText().Skip(1)) grid.Rows.Add(line);
         }
 
         PivotCell GridCell(int column, int row) => Result?.Cell(column - Result.RowFields.Count, row);
