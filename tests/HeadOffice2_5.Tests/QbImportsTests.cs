@@ -49,10 +49,10 @@ namespace HeadOffice2_5.Tests
             server.Start();
             try
             {
-                _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (81, 'QB Co');" +
-                            $"INSERT INTO \"QBCredential\" (\"CompanyCode\", \"RealmId\", \"AccessToken\", \"ApiUrl\") VALUES (81, '9130', 't', 'http://127.0.0.1:{port}/');");
-                var g = Company(81);
-                var credential = g.PersistenceManager.GetEntities<QBCredential>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 81);
+                _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (381, 'QB Co');" +
+                            $"INSERT INTO \"QBCredential\" (\"CompanyCode\", \"RealmId\", \"AccessToken\", \"ApiUrl\") VALUES (381, '9130', 't', 'http://127.0.0.1:{port}/');");
+                var g = Company(381);
+                var credential = g.PersistenceManager.GetEntities<QBCredential>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 381);
                 using (var form = Open("HeadOffice2_5.QB_ApiClasses.QB_ApiSyncForm"))
                 {
                     form.Show();
@@ -64,7 +64,7 @@ namespace HeadOffice2_5.Tests
                     var inQuickBooks = Assert.Single(QBCls.QBVendor.GetVendors(new QBCls.Models.Vendor(), new QBCredentialViewModel(credential)));
                     Assert.Equal(id, inQuickBooks.Id);
                     Assert.Equal("ACME SUPPLY", inQuickBooks.DisplayName.ToUpperInvariant());
-                    var master = new PersistenceManager(true, string.Empty).GetEntities<QB_VendorMaster>(QueryStrategy.DataSourceOnly).Single();
+                    var master = new PersistenceManager(true, string.Empty).GetEntities<QB_VendorMaster>(QueryStrategy.DataSourceOnly).Single(v => v.CompanyCode == 381);
                     Assert.Equal(int.Parse(id), master.QuickBookId);
 
                     // Asked again, the vendor is found in the vendor master: QuickBooks gets no second one.
@@ -82,10 +82,10 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void QuantityImportWritesTheFilesQuantitiesToTheStore()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (82, 'Qty Co');" +
-                        "INSERT INTO \"viewProductQuickInfo\" (\"Id\", \"ProductId\", \"SkuExtended\", \"IsUOM\") VALUES (1, 501, 'TEE-RED-M', false), (2, 502, 'TEE-BLU-M', false);" +
-                        "INSERT INTO \"InvStoreQty\" (\"ProductId\", \"InvGroupId\", \"SkuExtended\", \"CompanyCode\", \"StoreQuantity\") VALUES (502, 7, 'TEE-BLU-M', 82, 1);");
-            Company(82);
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (382, 'Qty Co');" +
+                        "INSERT INTO \"viewProductQuickInfo\" (\"Id\", \"ProductId\", \"SkuExtended\", \"IsUOM\") VALUES (3801, 501, 'TEE-RED-M', false), (3802, 502, 'TEE-BLU-M', false);" +
+                        "INSERT INTO \"InvStoreQty\" (\"ProductId\", \"InvGroupId\", \"SkuExtended\", \"CompanyCode\", \"StoreQuantity\") VALUES (502, 7, 'TEE-BLU-M', 382, 1);");
+            Company(382);
             var file = Path.GetTempFileName();
             File.WriteAllText(file, "SkuExtended,Quantity,BinInfo\nTEE-RED-M,12,A1\nTEE-BLU-M,4.7,\n");
             try
