@@ -104,5 +104,33 @@ namespace HeadOffice2_5.Tests
             Assert.Equal("A1", rows.Single(q => q.ProductId == 501).BinInfo);
             Assert.Equal(4, rows.Single(q => q.ProductId == 502).StoreQuantity);
         }
+
+        // A new export set from its edit dialog is listed with the batches and last run of its
+        // export history.
+        [Fact]
+        public void ExportSetEditAddsASetThatTheListShowsWithItsHistory()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (383, 'Export Co');");
+            Company(383);
+            using (var edit = Open("HeadOffice2_5.QBExportClasses.QbExportSetEdit", new object[] { null }))
+            {
+                edit.Show();
+                ((Control)edit.GetType().GetField("txtDisplayName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit)).Text = "Daily Sales";
+                Call(edit, "btnOk_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, edit.DialogResult);
+            }
+            var set = new PersistenceManager(true, string.Empty).GetEntities<QbExportSet>(QueryStrategy.DataSourceOnly).Single(s => s.CompanyCode == 383);
+            _db.Execute($"INSERT INTO \"QbExportHistory\" (\"CompanyCode\", \"QbExportSetId\", \"BatchId\", \"DateRangeStart\", \"DateRangeEnd\") VALUES (383, {set.Id}, 1, '2026-03-01', '2026-03-02'), (383, {set.Id}, 2, '2026-03-02', '2026-03-05');");
+
+            using (var list = Open("HeadOffice2_5.QBExportClasses.QbExportSetList"))
+            {
+                list.Show();
+                var row = Assert.Single((System.Collections.Generic.List<QBExportSetViewModel>)list.GetType().GetField("_exportSetList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list));
+                Assert.Equal("Daily Sales", row.DisplayName);
+                Assert.Equal(".iif File", row.ExportType);
+                Assert.Equal(2, row.BatchCount);
+                Assert.Equal(new DateTime(2026, 3, 5), row.LastRun);
+            }
+        }
     }
 }

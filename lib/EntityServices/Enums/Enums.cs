@@ -45,9 +45,9 @@ namespace EntityServices.Enums
 
     public enum PriceLevelEnum { Level1 = 1, Level2, Level3, Level4, Level5, PriceLevel1 = 1, PriceLevel2, PriceLevel3, PriceLevel4, PriceLevel5 }
 
-    public enum BaseFieldEnum { CatalogPrice, Catalog, AverageCost }
+    public enum BaseFieldEnum { CatalogPrice = 0, Catalog = 0, AverageCost = 1 }
 
-    public enum OperatorEnum { Add, Subtract }
+    public enum OperatorEnum { Add = 1, Subtract = 2 }
 
     public enum AvailableCustomerFieldEnums
     {
