@@ -132,5 +132,29 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(new DateTime(2026, 3, 5), row.LastRun);
             }
         }
+
+        // A label layout saved from the report designer is listed among the custom labels.
+        [Fact]
+        public void ReportDesignerSavesALabelLayoutThatTheLabelListShows()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (384, 'Label Co');");
+            Company(384);
+            var report = new DevExpress.XtraReports.UI.XtraReport { Name = "Shelf Tag", PageWidth = 200, PageHeight = 90 };
+            using (var designer = Open("HeadOffice2_5.Reports.Designer.CustomReportDesigner", report, EntityServices.Enums.ReportTypeEnum.ProductLabel))
+            {
+                designer.Show();
+                Call(designer, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, designer.DialogResult);
+            }
+
+            using (var list = Open("HeadOffice2_5.Reports.Forms.CustomLabelList"))
+            {
+                list.Show();
+                var rows = (System.Collections.Generic.List<HeadOffice2_5.ViewModels.ReportDefinitionViewModel>)list.GetType().GetField("_reportVMs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+                var saved = Assert.Single(rows.Where(r => r.Custom));
+                Assert.Equal("Shelf Tag", saved.ReportName);
+                Assert.Contains("PageWidth=\"200\"", saved.ReportXml);
+            }
+        }
     }
 }
