@@ -156,5 +156,39 @@ namespace HeadOffice2_5.Tests
                 Assert.Contains("PageWidth=\"200\"", saved.ReportXml);
             }
         }
+
+        // A receipt file becomes a sale of the named store with its line; the same file imported
+        // again adds nothing.
+        [Fact]
+        public void ReceiptImportWritesTheSaleOnceEvenWhenRunTwice()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (385, 'Receipt Co');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (3851, 385, 'Main');" +
+                        "INSERT INTO \"Workstation\" (\"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (385, 3851, 'FRONT');" +
+                        "INSERT INTO \"TransactionType\" (\"Id\", \"Display\") VALUES (3851, 'Sale');" +
+                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"FirstName\") VALUES (385, 'clerk', 'Ann');");
+            var g = Company(385);
+            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.CompanyCode == 385);
+            var file = Path.GetTempFileName();
+            File.WriteAllText(file, "ReceiptNum,TransactionType,TransactionStatus,StoreName,CashierUserName,StartDate,EndDate,SubTotal,Tax,Total,Sku,SkuExtended,ProductDescription,DetailOrigPrice,DetailPrice,DetailQuantity,TenderType,TenderTotal\n" +
+                                 "1.3 R1,Sale,Complete,Main,clerk,2026-03-01 10:00,2026-03-01 10:05,20,1.6,21.6,TEE,TEE-RED,Tee,10,10,2,CASH,21.6\n");
+            try
+            {
+                var records = typeof(FileUtilities).GetMethod("ParseFile").MakeGenericMethod(typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.Imports.Models.ReceiptDetailImportRecord1_3", true))
+                    .Invoke(null, new object[] { file, null, null, "," });
+                for (int run = 0; run < 2; run++)
+                    using (var form = Open("HeadOffice2_5.Imports.ReceiptImporter1_3"))
+                    {
+                        form.GetType().GetField("_importProcessList", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, records);
+                        Call(form, "bgwImport_DoWork", null, new DoWorkEventArgs(null));
+                    }
+            }
+            finally { File.Delete(file); }
+
+            var pm = new PersistenceManager(true, string.Empty);
+            var sale = Assert.Single(pm.GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Where(t => t.TransactionNumber == "1.3 R1"));
+            Assert.Equal(3851, sale.InvGroupId);
+            Assert.Equal(2, pm.GetEntities<TransactionDetail>(QueryStrategy.DataSourceOnly).Count(d => d.TransactionId == sale.Id));
+        }
     }
 }
