@@ -165,10 +165,11 @@ namespace HeadOffice2_5.Tests
             _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (385, 'Receipt Co');" +
                         "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (3851, 385, 'Main');" +
                         "INSERT INTO \"Workstation\" (\"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (385, 3851, 'FRONT');" +
-                        "INSERT INTO \"TransactionType\" (\"Id\", \"Display\") VALUES (3851, 'Sale');" +
-                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"FirstName\") VALUES (385, 'clerk', 'Ann');");
+                        "INSERT INTO \"TransactionType\" (\"Id\", \"Display\") VALUES (3851, 'Sale');");
+            // The cashier is not on file, so the sale is rung up by the employee signed in.
             var g = Company(385);
-            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.CompanyCode == 385);
+            g.Employee = g.PersistenceManager.CreateEntity<Employee>();
+            g.Employee.EmployeeId = 3851;
             var file = Path.GetTempFileName();
             File.WriteAllText(file, "ReceiptNum,TransactionType,TransactionStatus,StoreName,CashierUserName,StartDate,EndDate,SubTotal,Tax,Total,Sku,SkuExtended,ProductDescription,DetailOrigPrice,DetailPrice,DetailQuantity,TenderType,TenderTotal\n" +
                                  "1.3 R1,Sale,Complete,Main,clerk,2026-03-01 10:00,2026-03-01 10:05,20,1.6,21.6,TEE,TEE-RED,Tee,10,10,2,CASH,21.6\n");
