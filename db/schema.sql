@@ -171,6 +171,12 @@ CREATE TABLE "Brand" (
     "CreatedBy" bigint
 );
 
+CREATE TABLE "BriroVoSettings" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ApiKey" text
+);
+
 CREATE TABLE "Bundle" (
     "Id" bigserial PRIMARY KEY,
     "BundleName" text,
@@ -321,7 +327,7 @@ CREATE TABLE "CompanyInfo" (
     "PrintStoreNameOnReceipt" boolean,
     "PrintUsernameOnReceipt" boolean,
     "QtyIncreaseIncludesDiscounts" boolean,
-    "ReceiptSortAscending" text,
+    "ReceiptSortAscending" boolean,
     "ReceiptSortFieldEnum" integer,
     "ReceivingVerifyQty" boolean,
     "RestockingFeePercent" numeric(19,4),
@@ -486,11 +492,11 @@ CREATE TABLE "CompanySettings" (
     "KioskShowUDF6" boolean,
     "KioskShowUDF7" boolean,
     "KioskShowUDF8" boolean,
-    "BarcodeCheckDigitRetry" text,
-    "CustomerRequiresFirstOrLast" text,
+    "BarcodeCheckDigitRetry" boolean,
+    "CustomerRequiresFirstOrLast" boolean,
     "HideBarcodeOnReceipt" boolean,
     "EnableTimecardPrintout" boolean,
-    "ModernSoCompleteWarnPickedUp" text,
+    "ModernSoCompleteWarnPickedUp" boolean,
     "CartLayoutLevel" integer,
     "AllowShowPOSDashboard" boolean,
     "CompanyCode" bigint
@@ -572,7 +578,13 @@ CREATE TABLE "CustomerAddress" (
 CREATE TABLE "CustomerCompany" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "ModifyDate" timestamp
+    "ModifyDate" timestamp,
+    "CompanyName" text,
+    "CompanyPhone" text,
+    "CompanyEmail" text,
+    "CompanyWebsite" text,
+    "IsVoucherProvider" boolean,
+    "AllowAR" boolean
 );
 
 CREATE TABLE "CustomerCompanyAddress" (
@@ -633,12 +645,23 @@ CREATE TABLE "EmailConfig" (
 
 CREATE TABLE "EmailTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "TypeEnum" text,
+    "TypeEnum" integer,
     "Subject" text,
     "Body" text,
     "Inactive" boolean,
     "TemplateName" text,
     "CompanyCode" bigint
+);
+
+CREATE TABLE "EmailTemplateImage" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "EmailTemplateId" bigint,
+    "ImageUrl" text,
+    "Name" text,
+    "Caption" text,
+    "S3Key" text,
+    "Tag" text
 );
 
 CREATE TABLE "Employee" (
@@ -1852,12 +1875,15 @@ CREATE TABLE "ShopifyVariant" (
 
 CREATE TABLE "SizeTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Name" text
 );
 
 CREATE TABLE "SizeTemplateItem" (
     "Id" bigserial PRIMARY KEY,
-    "SizeTemplateId" bigint
+    "SizeTemplateId" bigint,
+    "Size" text,
+    "Description" text
 );
 
 CREATE TABLE "SmsConfig" (
@@ -1868,6 +1894,14 @@ CREATE TABLE "SmsConfig" (
     "FromPhoneNumber" text,
     "ProviderId" bigint,
     "AuthToken" text
+);
+
+CREATE TABLE "SmsTemplate" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TemplateName" text,
+    "Body" text,
+    "Inactive" boolean
 );
 
 CREATE TABLE "SmsTextAudit" (
@@ -1979,7 +2013,7 @@ CREATE TABLE "TenderType" (
     "TenderType" text,
     "IsCustomTender" boolean,
     "UseCheckNumber" boolean,
-    "Accepted" text,
+    "Accepted" boolean,
     "CompanyCode" bigint
 );
 
@@ -3271,7 +3305,8 @@ CREATE TABLE "viewTransactionFullDetail" (
     "Cashier" bigint,
     "CreatedBy" bigint,
     "EmployeeUsername" text,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "ExtPrice" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3926,7 +3961,15 @@ CREATE TABLE "Zout" (
     "Id" bigserial PRIMARY KEY,
     "WorkstationId" bigint,
     "InvGroupId" bigint,
-    "EmployeeId" bigint
+    "EmployeeId" bigint,
+    "CompanyCode" bigint,
+    "EndTime" timestamp,
+    "StartTime" timestamp,
+    "CashTotal" numeric(19,4),
+    "TotalDenomAmount" numeric(19,4),
+    "CreditCardTotal" numeric(19,4),
+    "CheckTotal" numeric(19,4),
+    "CashDiscrepency" numeric(19,4)
 );
 
 CREATE TABLE "TransfersPendingReceiving" (
