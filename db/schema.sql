@@ -2080,6 +2080,9 @@ CREATE TABLE "Transaction" (
     "PrimaryVendors" text
 );
 
+-- The name under which the receipt importer's pass-through query reads the transaction numbers.
+CREATE VIEW transactions AS SELECT "TransactionNumber" AS transactionnumber FROM "Transaction";
+
 CREATE TABLE "TransactionAddress" (
     "Id" bigserial PRIMARY KEY,
     "IsBillAddress" boolean,
@@ -3147,11 +3150,6 @@ LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewQbExportSet" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksCustomerAr" (
     "Id" bigint PRIMARY KEY
 );
@@ -3842,8 +3840,17 @@ CREATE TABLE "procFixBlankTransactionNumbers" (
 );
 
 CREATE TABLE "QbExportSet" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "DisplayName" text,
+    "ExportType" text
 );
+
+CREATE VIEW "viewQbExportSet" AS
+SELECT s."Id", s."CompanyCode", s."DisplayName", s."ExportType",
+    (SELECT count(*)::integer FROM "QbExportHistory" h WHERE h."QbExportSetId" = s."Id") AS "BatchCount",
+    (SELECT max(h."DateRangeEnd") FROM "QbExportHistory" h WHERE h."QbExportSetId" = s."Id") AS "LastRun"
+FROM "QbExportSet" s;
 
 
 
