@@ -1905,12 +1905,12 @@ CREATE TABLE "SpeedMenuPageItem" (
     "Visible" boolean,
     "IsNew" boolean,
     "ProductId" bigint,
-    "ColorARGB" integer,
+    "ColorARGB" text,
     "ShowImage" boolean,
     "ShowSize" boolean,
     "VisibleOnMenu" text,
     "MarkedForDeletion" text,
-    "FontColorARGB" integer,
+    "FontColorARGB" text,
     "TileSize" integer,
     "Index" integer,
     "ShowColor" boolean,
@@ -3247,6 +3247,16 @@ CREATE TABLE "viewSimpleInvGroupQtyList" (
     "Max" integer,
     "OnOrderQty" integer
 );
+
+CREATE VIEW "viewSpeedMenuPageItemFullDetail" AS
+SELECT COALESCE(i."Id", -2 * p."Id", -2 * m."Id" - 1) AS "Id", m."Id" AS "SpeedMenuId", m."CompanyCode", m."DisplayName", m."Inactive",
+       p."Id" AS "SpeedMenuPageId", p."PageName", i."Id" AS "SpeedMenuPageItemId", i."ProductId", i."ItemIndex", i."ColorARGB",
+       i."FontColorARGB", i."TileSize", i."ShowImage", i."ShowSKU", i."ShowPrice", i."ShowSize", i."ShowColor", i."Visible",
+       pr."Description", pr."SkuExtended", pr."Size1", pr."Size2", pr."Color", pr."Price", pr."PrimaryImageUrl" AS "ImageUrl"
+FROM "SpeedMenu" m
+LEFT JOIN "SpeedMenuPage" p ON p."SpeedMenuId" = m."Id"
+LEFT JOIN "SpeedMenuPageItem" i ON i."SpeedMenuPageId" = p."Id"
+LEFT JOIN "Product" pr ON pr."Id" = i."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewStoreQtyAudit" (

@@ -962,6 +962,12 @@ namespace HeadOffice2_5
             }
         }
 
+        // Saves with the given options: the deletions and edits that a screen hands over at once.
+        internal SaveResult SaveChanges(IdeaBlade.Persistence.SaveOptions options) => Instance.PersistenceManager.SaveChanges(options);
+
+        // OnlyTouched saves the entities changed or deleted since the last save, as SaveChanges() does.
+        internal SaveResult SaveChanges(SaveType saveType) => SaveChanges();
+
         /// <summary>
         /// Performs SaveChanges with database connection error handling
         /// </summary>

@@ -221,6 +221,10 @@ namespace EntityServices.Utilities
         public static EntityList<SpeedMenuPageItem> GetSpeedMenuPageItemByIds(PersistenceManager pm, QueryStrategy strategy, IEnumerable<long> ids) =>
             Find<SpeedMenuPageItem>(pm, strategy, null, null, ("Id", ids));
 
+        // Every speed menu of the company, a row per page item (a page or a menu without items has one row of its own).
+        public static EntityList<viewSpeedMenuPageItemFullDetail> GetViewSpeedMenuPageItemFullDetailsBySpeedMenusByCompany(PersistenceManager pm, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
+            Find<viewSpeedMenuPageItemFullDetail>(pm, strategy, log, info?.LoggingLevel, ("CompanyCode", info?.CompanyCode ?? 0));
+
         public static ShopifyAdminAccount GetShopifyAdminAccountById(PersistenceManager pm, QueryStrategy strategy, long id, ILoggingService log, ExCoreInfo info) =>
             First<ShopifyAdminAccount>(pm, strategy, log, info?.LoggingLevel, ("Id", id));
 

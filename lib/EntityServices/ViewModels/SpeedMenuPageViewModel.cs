@@ -2,9 +2,17 @@ using System.Collections.ObjectModel;
 
 namespace EntityServices.ViewModels
 {
+    // A page of a speed menu and its tiles; a page made here and not saved yet is new.
     public class SpeedMenuPageViewModel : BaseViewModel
     {
+        public SpeedMenuPageViewModel()
+        {
+            IsNew = true;
+        }
         public int Cols { get => Get<int>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
+        public bool IsNew { get => Get<bool>(); set => Set(value); }
+        public bool MarkedForDeletion { get => Get<bool>(); set => Set(value); }
         public string PageGuid { get => Get<string>(); set => Set(value); }
         public ObservableCollection<SpeedMenuPageItemViewModel> PageItems { get => GetList<ObservableCollection<SpeedMenuPageItemViewModel>>(); set => Set(value); }
         public string PageName { get => Get<string>(); set => Set(value); }

@@ -12,12 +12,12 @@ namespace RT2_5.Models
         public static readonly EntityColumn VisibleEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Visible", typeof(bool));
         public static readonly EntityColumn IsNewEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "IsNew", typeof(bool));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ProductId", typeof(long));
-        public static readonly EntityColumn ColorARGBEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ColorARGB", typeof(int));
+        public static readonly EntityColumn ColorARGBEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ColorARGB", typeof(string));
         public static readonly EntityColumn ShowImageEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ShowImage", typeof(bool));
         public static readonly EntityColumn ShowSizeEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ShowSize", typeof(bool));
         public static readonly EntityColumn VisibleOnMenuEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "VisibleOnMenu", typeof(string));
         public static readonly EntityColumn MarkedForDeletionEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "MarkedForDeletion", typeof(string));
-        public static readonly EntityColumn FontColorARGBEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "FontColorARGB", typeof(int));
+        public static readonly EntityColumn FontColorARGBEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "FontColorARGB", typeof(string));
         public static readonly EntityColumn TileSizeEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "TileSize", typeof(int));
         public static readonly EntityColumn IndexEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "Index", typeof(int));
         public static readonly EntityColumn ShowColorEntityColumn = new EntityColumn(typeof(SpeedMenuPageItem), "ShowColor", typeof(bool));
@@ -36,12 +36,12 @@ namespace RT2_5.Models
         public virtual bool Visible { get => GetColumnValue<bool>(VisibleEntityColumn); set => SetColumnValue(VisibleEntityColumn, value); }
         public virtual bool IsNew { get => GetColumnValue<bool>(IsNewEntityColumn); set => SetColumnValue(IsNewEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
-        public virtual int ColorARGB { get => GetColumnValue<int>(ColorARGBEntityColumn); set => SetColumnValue(ColorARGBEntityColumn, value); }
+        public virtual string ColorARGB { get => GetColumnValue<string>(ColorARGBEntityColumn); set => SetColumnValue(ColorARGBEntityColumn, value); }
         public virtual bool ShowImage { get => GetColumnValue<bool>(ShowImageEntityColumn); set => SetColumnValue(ShowImageEntityColumn, value); }
         public virtual bool ShowSize { get => GetColumnValue<bool>(ShowSizeEntityColumn); set => SetColumnValue(ShowSizeEntityColumn, value); }
         public virtual string VisibleOnMenu { get => GetColumnValue<string>(VisibleOnMenuEntityColumn); set => SetColumnValue(VisibleOnMenuEntityColumn, value); }
         public virtual string MarkedForDeletion { get => GetColumnValue<string>(MarkedForDeletionEntityColumn); set => SetColumnValue(MarkedForDeletionEntityColumn, value); }
-        public virtual int FontColorARGB { get => GetColumnValue<int>(FontColorARGBEntityColumn); set => SetColumnValue(FontColorARGBEntityColumn, value); }
+        public virtual string FontColorARGB { get => GetColumnValue<string>(FontColorARGBEntityColumn); set => SetColumnValue(FontColorARGBEntityColumn, value); }
         public virtual int TileSize { get => GetColumnValue<int>(TileSizeEntityColumn); set => SetColumnValue(TileSizeEntityColumn, value); }
         public virtual int Index { get => GetColumnValue<int>(IndexEntityColumn); set => SetColumnValue(IndexEntityColumn, value); }
         public virtual bool ShowColor { get => GetColumnValue<bool>(ShowColorEntityColumn); set => SetColumnValue(ShowColorEntityColumn, value); }
@@ -61,9 +61,9 @@ namespace RT2_5.Models
     public partial class SpeedMenuPageItem : SpeedMenuPageItemDataRow
     {
         public SpeedMenuPageItem(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static SpeedMenuPageItem Create(PersistenceManager manager, long speedMenuPageId, long companyCode, long productId, int index, int colorARGB, int fontColorARGB, int tileSize, bool showImage, bool showSKU, bool showPrice, bool showSize, bool showColor, ILoggingService logger = null, object logging = null)
+        public static SpeedMenuPageItem Create(PersistenceManager manager, long speedMenuPageId, long companyCode, long productId, int index, string colorARGB, string fontColorARGB, int tileSize, bool showImage, bool showSKU, bool showPrice, bool showSize, bool showColor, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<SpeedMenuPageItem>(manager, logger, logging, e => { e.SpeedMenuPageId = speedMenuPageId; e.CompanyCode = companyCode; e.ProductId = productId; e.Index = index; e.ColorARGB = colorARGB; e.FontColorARGB = fontColorARGB; e.TileSize = tileSize; e.ShowImage = showImage; e.ShowSKU = showSKU; e.ShowPrice = showPrice; e.ShowSize = showSize; e.ShowColor = showColor; });
+            return EntityFactory.Add<SpeedMenuPageItem>(manager, logger, logging, e => { e.SpeedMenuPageId = speedMenuPageId; e.CompanyCode = companyCode; e.ProductId = productId; e.ItemIndex = index; e.ColorARGB = colorARGB; e.FontColorARGB = fontColorARGB; e.TileSize = tileSize; e.ShowImage = showImage; e.ShowSKU = showSKU; e.ShowPrice = showPrice; e.ShowSize = showSize; e.ShowColor = showColor; });
         }
     }
 }
