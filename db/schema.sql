@@ -3787,7 +3787,8 @@ CREATE TABLE "procDashboardSalesComp" (
 CREATE TABLE "viewWorkstationName" (
     "Id" bigint PRIMARY KEY,
     "WorkstationName" text,
-    "WorkstationId" bigint
+    "WorkstationId" bigint,
+    "InvGroupId" bigint
 );
 
 

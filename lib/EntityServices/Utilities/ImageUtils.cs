@@ -30,14 +30,15 @@ namespace EntityServices.Utilities
             ReceiptLogoViewModel = RtImages.FirstOrDefault(i => settings != null && i.Id == settings.ReceiptLogoImageId);
         }
 
-        // The picture's row marked deleted, to go with the next save; the shared list forgets it.
-        public void DeleteRtImage(PersistenceManager pm, RtImage entity)
+        // The picture's row marked deleted, to go with the next save; the shared list forgets it. False when there is no picture.
+        public bool DeleteRtImage(PersistenceManager pm, RtImage entity)
         {
-            if (entity == null || entity.IsNullEntity) return;
+            if (entity == null || entity.IsNullEntity) return false;
             RtImages.RemoveAll(i => i.Entity == entity);
             if (CompanyLogoViewModel?.Entity == entity) CompanyLogoViewModel = null;
             if (ReceiptLogoViewModel?.Entity == entity) ReceiptLogoViewModel = null;
             entity.Delete();
+            return true;
         }
     }
 }
