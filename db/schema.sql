@@ -2732,7 +2732,7 @@ CREATE TABLE "viewInvStoreQtyAudits" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "TransactionId" bigint,
-    "QuantityChanged" numeric(19,4),
+    "QuantityChanged" integer,
     "UOMQtyChanged" numeric(19,4)
 );
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using RT2_5.Models;
 
 namespace HeadOffice2_5.Technician
 {

@@ -10,12 +10,12 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "Id", typeof(long), true);
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "ProductId", typeof(long));
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "TransactionId", typeof(long?));
-        public static readonly EntityColumn QuantityChangedEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "QuantityChanged", typeof(decimal));
+        public static readonly EntityColumn QuantityChangedEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "QuantityChanged", typeof(int));
         public static readonly EntityColumn UOMQtyChangedEntityColumn = new EntityColumn(typeof(viewInvStoreQtyAudits), "UOMQtyChanged", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
-        public virtual decimal QuantityChanged { get => GetColumnValue<decimal>(QuantityChangedEntityColumn); set => SetColumnValue(QuantityChangedEntityColumn, value); }
+        public virtual int QuantityChanged { get => GetColumnValue<int>(QuantityChangedEntityColumn); set => SetColumnValue(QuantityChangedEntityColumn, value); }
         public virtual decimal UOMQtyChanged { get => GetColumnValue<decimal>(UOMQtyChangedEntityColumn); set => SetColumnValue(UOMQtyChangedEntityColumn, value); }
     }
 
