@@ -171,6 +171,12 @@ CREATE TABLE "Brand" (
     "CreatedBy" bigint
 );
 
+CREATE TABLE "BriroVoSettings" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ApiKey" text
+);
+
 CREATE TABLE "Bundle" (
     "Id" bigserial PRIMARY KEY,
     "BundleName" text,
@@ -321,7 +327,7 @@ CREATE TABLE "CompanyInfo" (
     "PrintStoreNameOnReceipt" boolean,
     "PrintUsernameOnReceipt" boolean,
     "QtyIncreaseIncludesDiscounts" boolean,
-    "ReceiptSortAscending" text,
+    "ReceiptSortAscending" boolean,
     "ReceiptSortFieldEnum" integer,
     "ReceivingVerifyQty" boolean,
     "RestockingFeePercent" numeric(19,4),
@@ -486,11 +492,11 @@ CREATE TABLE "CompanySettings" (
     "KioskShowUDF6" boolean,
     "KioskShowUDF7" boolean,
     "KioskShowUDF8" boolean,
-    "BarcodeCheckDigitRetry" text,
-    "CustomerRequiresFirstOrLast" text,
+    "BarcodeCheckDigitRetry" boolean,
+    "CustomerRequiresFirstOrLast" boolean,
     "HideBarcodeOnReceipt" boolean,
     "EnableTimecardPrintout" boolean,
-    "ModernSoCompleteWarnPickedUp" text,
+    "ModernSoCompleteWarnPickedUp" boolean,
     "CartLayoutLevel" integer,
     "AllowShowPOSDashboard" boolean,
     "CompanyCode" bigint
@@ -633,12 +639,23 @@ CREATE TABLE "EmailConfig" (
 
 CREATE TABLE "EmailTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "TypeEnum" text,
+    "TypeEnum" integer,
     "Subject" text,
     "Body" text,
     "Inactive" boolean,
     "TemplateName" text,
     "CompanyCode" bigint
+);
+
+CREATE TABLE "EmailTemplateImage" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "EmailTemplateId" bigint,
+    "ImageUrl" text,
+    "Name" text,
+    "Caption" text,
+    "S3Key" text,
+    "Tag" text
 );
 
 CREATE TABLE "Employee" (
@@ -650,7 +667,8 @@ CREATE TABLE "Employee" (
     "FirstName" text,
     "LastName" text,
     "IsTechnician" boolean,
-    "Password" text
+    "Password" text,
+    "CreatedBy" bigint
 );
 
 CREATE TABLE "EmployeeAssignStore" (
@@ -1295,7 +1313,6 @@ CREATE TABLE "PurchaseOrder" (
     "LockedTimeStamp" timestamp,
     "ConfirmationNumber" text,
     "PrintedDate" timestamp,
-    "POCreatedBy" bigint,
     "ReferenceNumber" text,
     "SeasonCode" text,
     "IsPaid" boolean,
@@ -1784,7 +1801,8 @@ CREATE TABLE "SerialNumber" (
     "InvGroupId" bigint,
     "CompanyCode" bigint,
     "ProductId" bigint,
-    "CreateDate" timestamp
+    "CreateDate" timestamp,
+    "ReceivingDetailId" bigint
 );
 
 CREATE TABLE "ServicedItem" (
@@ -1867,6 +1885,14 @@ CREATE TABLE "SmsConfig" (
     "FromPhoneNumber" text,
     "ProviderId" bigint,
     "AuthToken" text
+);
+
+CREATE TABLE "SmsTemplate" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "TemplateName" text,
+    "Body" text,
+    "Inactive" boolean
 );
 
 CREATE TABLE "SmsTextAudit" (
@@ -1978,7 +2004,7 @@ CREATE TABLE "TenderType" (
     "TenderType" text,
     "IsCustomTender" boolean,
     "UseCheckNumber" boolean,
-    "Accepted" text,
+    "Accepted" boolean,
     "CompanyCode" bigint
 );
 
@@ -3134,33 +3160,18 @@ CREATE TABLE "viewPurchaseOrder" (
     "Id" bigint PRIMARY KEY
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPurchaseOrdersFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint,
-    "POOrderStatus" integer,
-    "PODestInvGroupId" bigint,
-    "POCreatingInvGroupId" bigint,
-    "POBillToInvGroupId" bigint,
-    "POCreatingWorkstationId" bigint,
-    "PODId" bigint,
-    "ProductSkuExtended" text,
-    "PODQtyReceivied" integer,
-    "PONumber" text,
-    "POId" bigint,
-    "PODProductVendorId" bigint,
-    "PODProductId" bigint,
-    "ProductSku" text,
-    "ProductDescription" text,
-    "ProductSize1" text,
-    "ProductSize2" text,
-    "ProductColor" text,
-    "PODQuantity" numeric(19,4),
-    "PODCost" numeric(19,4),
-    "PODNotes1" text,
-    "PODNotes2" text,
-    "PODIsUOM" boolean
-);
+-- a purchase order with each of its lines and the line's product; an order without lines gives one row with PODId 0
+CREATE VIEW "viewPurchaseOrdersFullDetail" AS
+SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", o."OrderStatusId"::integer AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
+       o."CreatingInvGroupId" AS "POCreatingInvGroupId", o."BillToInvGroupId" AS "POBillToInvGroupId", o."CreatingWorkstationId" AS "POCreatingWorkstationId",
+       COALESCE(d."Id", 0) AS "PODId", COALESCE(p."SkuExtended", d."SkuExtended") AS "ProductSkuExtended", COALESCE(d."QuantityReceived", 0)::integer AS "PODQtyReceivied",
+       o."PONumber", o."Id" AS "POId", d."ProductVendorId" AS "PODProductVendorId", d."ProductId" AS "PODProductId", p."Sku" AS "ProductSku",
+       COALESCE(p."Description", d."Description") AS "ProductDescription", p."Size1" AS "ProductSize1", p."Size2" AS "ProductSize2", p."Color" AS "ProductColor",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END AS "PODQuantity", d."UnitCost" AS "PODCost",
+       d."Notes1" AS "PODNotes1", d."Notes2" AS "PODNotes2", COALESCE(p."IsUOM", false) AS "PODIsUOM", o."ReferenceNumber"
+FROM "PurchaseOrder" o
+LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQbExportSet" (
@@ -3979,6 +3990,7 @@ CREATE TABLE "SerialNumberAudit" (
     "SerialNumber" text,
     "ActionType" text,
     "Memo" text,
+    "ReceivingDetailId" bigint,
     "CreateDate" timestamp
 );
 
