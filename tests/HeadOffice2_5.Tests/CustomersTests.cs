@@ -1,7 +1,11 @@
+using System.Collections.ObjectModel;
 using System.Linq;
+using System.Reflection;
 using EntityServices.Models;
 using EntityServices.Services;
+using EntityServices.ViewModels;
 using HeadOffice2_5.CustomerForms;
+using HeadOffice2_5.SpeedMenu;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using Xunit;
@@ -34,6 +38,34 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(new[] { "Baker", "Young" }, rows.Select(r => r.LastName));
                 Assert.Equal(9102L, rows[0].CustomerCode);
                 Assert.Equal("C-2", rows[0].CustomerId);
+            }
+        }
+
+        // The speed menus screen: the company's menus, each with its pages and their tiles, the
+        // tile's product and colours read back from the database.
+        [Fact]
+        public void ManageSpeedMenuListsTheCompanysMenusWithPagesAndTiles()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (93, 'Menu Co');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"Description\") VALUES (9301, 'Coffee');" +
+                        "INSERT INTO \"SpeedMenu\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"Inactive\") VALUES (9301, 93, 'Cafe', false), (9302, 94, 'Elsewhere', false);" +
+                        "INSERT INTO \"SpeedMenuPage\" (\"Id\", \"SpeedMenuId\", \"CompanyCode\", \"PageName\") VALUES (9301, 9301, 93, 'Drinks'), (9302, 9301, 93, 'Food');" +
+                        "INSERT INTO \"SpeedMenuPageItem\" (\"Id\", \"SpeedMenuPageId\", \"CompanyCode\", \"ProductId\", \"ItemIndex\", \"ColorARGB\", \"Visible\") VALUES (9301, 9301, 93, 9301, 1, '255,1,2,3', true);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 93);
+
+            using (var screen = new ManageSpeedMenu())
+            {
+                var menus = (ObservableCollection<SpeedMenuViewModel>)typeof(ManageSpeedMenu).GetField("_speedMenus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+                var menu = Assert.Single(menus);
+                Assert.Equal("Cafe", menu.DisplayName);
+                Assert.Equal(new[] { "Drinks", "Food" }, menu.Pages.Select(p => p.PageName).OrderBy(n => n));
+                var tile = Assert.Single(menu.Pages.Single(p => p.PageName == "Drinks").PageItems);
+                Assert.Equal(9301L, tile.ProductId);
+                Assert.Equal("Coffee", tile.Description);
+                Assert.Equal("255,1,2,3", tile.ColorARGB);
+                Assert.False(tile.IsNew);
             }
         }
     }
