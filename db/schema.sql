@@ -578,7 +578,13 @@ CREATE TABLE "CustomerAddress" (
 CREATE TABLE "CustomerCompany" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "ModifyDate" timestamp
+    "ModifyDate" timestamp,
+    "CompanyName" text,
+    "CompanyPhone" text,
+    "CompanyEmail" text,
+    "CompanyWebsite" text,
+    "IsVoucherProvider" boolean,
+    "AllowAR" boolean
 );
 
 CREATE TABLE "CustomerCompanyAddress" (
@@ -1869,12 +1875,15 @@ CREATE TABLE "ShopifyVariant" (
 
 CREATE TABLE "SizeTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Name" text
 );
 
 CREATE TABLE "SizeTemplateItem" (
     "Id" bigserial PRIMARY KEY,
-    "SizeTemplateId" bigint
+    "SizeTemplateId" bigint,
+    "Size" text,
+    "Description" text
 );
 
 CREATE TABLE "SmsConfig" (
@@ -3308,7 +3317,8 @@ CREATE TABLE "viewTransactionFullDetail" (
     "Cashier" bigint,
     "CreatedBy" bigint,
     "EmployeeUsername" text,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "ExtPrice" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3955,7 +3965,15 @@ CREATE TABLE "Zout" (
     "Id" bigserial PRIMARY KEY,
     "WorkstationId" bigint,
     "InvGroupId" bigint,
-    "EmployeeId" bigint
+    "EmployeeId" bigint,
+    "CompanyCode" bigint,
+    "EndTime" timestamp,
+    "StartTime" timestamp,
+    "CashTotal" numeric(19,4),
+    "TotalDenomAmount" numeric(19,4),
+    "CreditCardTotal" numeric(19,4),
+    "CheckTotal" numeric(19,4),
+    "CashDiscrepency" numeric(19,4)
 );
 
 CREATE TABLE "TransfersPendingReceiving" (
