@@ -541,7 +541,7 @@ CREATE TABLE "Customer" (
     "FirstName" text,
     "LastName" text,
     "CustomerCompany" text,
-    "CustomerCode" bigint,
+    "CustomerCode" bigserial,
     "FullName" text,
     "CustomerId" text,
     "IsFarmer" boolean,

@@ -16,7 +16,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn FirstNameEntityColumn = new EntityColumn(typeof(Customer), "FirstName", typeof(string));
         public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(Customer), "LastName", typeof(string));
         public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(Customer), "CustomerCompany", typeof(string));
-        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(long));
+        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(long), false, true);
         public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(Customer), "FullName", typeof(string));
         public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Customer), "CustomerId", typeof(string));
         public static readonly EntityColumn IsFarmerEntityColumn = new EntityColumn(typeof(Customer), "IsFarmer", typeof(bool));
