@@ -541,7 +541,7 @@ CREATE TABLE "Customer" (
     "FirstName" text,
     "LastName" text,
     "CustomerCompany" text,
-    "CustomerCode" bigint,
+    "CustomerCode" bigserial,
     "FullName" text,
     "CustomerId" text,
     "IsFarmer" boolean,
@@ -1959,12 +1959,12 @@ CREATE TABLE "SpeedMenuPageItem" (
     "Visible" boolean,
     "IsNew" boolean,
     "ProductId" bigint,
-    "ColorARGB" integer,
+    "ColorARGB" text,
     "ShowImage" boolean,
     "ShowSize" boolean,
     "VisibleOnMenu" text,
     "MarkedForDeletion" text,
-    "FontColorARGB" integer,
+    "FontColorARGB" text,
     "TileSize" integer,
     "Index" integer,
     "ShowColor" boolean,
@@ -2792,7 +2792,7 @@ CREATE TABLE "viewInvStoreQtyAudits" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "TransactionId" bigint,
-    "QuantityChanged" numeric(19,4),
+    "QuantityChanged" integer,
     "UOMQtyChanged" numeric(19,4)
 );
 
@@ -3229,6 +3229,16 @@ CREATE TABLE "viewSimpleInvGroupQtyList" (
     "Max" integer,
     "OnOrderQty" integer
 );
+
+CREATE VIEW "viewSpeedMenuPageItemFullDetail" AS
+SELECT COALESCE(i."Id", -2 * p."Id", -2 * m."Id" - 1) AS "Id", m."Id" AS "SpeedMenuId", m."CompanyCode", m."DisplayName", m."Inactive",
+       p."Id" AS "SpeedMenuPageId", p."PageName", i."Id" AS "SpeedMenuPageItemId", i."ProductId", i."ItemIndex", i."ColorARGB",
+       i."FontColorARGB", i."TileSize", i."ShowImage", i."ShowSKU", i."ShowPrice", i."ShowSize", i."ShowColor", i."Visible",
+       pr."Description", pr."SkuExtended", pr."Size1", pr."Size2", pr."Color", pr."Price", pr."PrimaryImageUrl" AS "ImageUrl"
+FROM "SpeedMenu" m
+LEFT JOIN "SpeedMenuPage" p ON p."SpeedMenuId" = m."Id"
+LEFT JOIN "SpeedMenuPageItem" i ON i."SpeedMenuPageId" = p."Id"
+LEFT JOIN "Product" pr ON pr."Id" = i."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewStoreQtyAudit" (
@@ -3763,7 +3773,8 @@ CREATE TABLE "procDashboardSalesComp" (
 CREATE TABLE "viewWorkstationName" (
     "Id" bigint PRIMARY KEY,
     "WorkstationName" text,
-    "WorkstationId" bigint
+    "WorkstationId" bigint,
+    "InvGroupId" bigint
 );
 
 
