@@ -541,7 +541,7 @@ CREATE TABLE "Customer" (
     "FirstName" text,
     "LastName" text,
     "CustomerCompany" text,
-    "CustomerCode" bigint,
+    "CustomerCode" bigserial,
     "FullName" text,
     "CustomerId" text,
     "IsFarmer" boolean,
@@ -578,7 +578,13 @@ CREATE TABLE "CustomerAddress" (
 CREATE TABLE "CustomerCompany" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
-    "ModifyDate" timestamp
+    "ModifyDate" timestamp,
+    "CompanyName" text,
+    "CompanyPhone" text,
+    "CompanyEmail" text,
+    "CompanyWebsite" text,
+    "IsVoucherProvider" boolean,
+    "AllowAR" boolean
 );
 
 CREATE TABLE "CustomerCompanyAddress" (
@@ -1704,9 +1710,28 @@ CREATE TABLE "RetailOrbitClassMapping" (
     "Id" bigserial PRIMARY KEY,
     "DepartmentCode" bigint,
     "CategoryCode" bigint,
-    "SubCatetgoryCode" text,
+    "SubCatetgoryCode" bigint,
     "CombinedPath" text,
     "SubCategoryCode" bigint
+);
+
+CREATE TABLE "RetailOrbitData" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "ClientCode" text,
+    "ClassCode" text,
+    "CreateDate" timestamp,
+    "InventoryAdjustment" numeric(19,4),
+    "InvGroupId" bigint,
+    "LocationCode" text,
+    "MarkdownAmount" numeric(19,4),
+    "OnOrderCost" numeric(19,4),
+    "OnOrderRetail" numeric(19,4),
+    "YearMonth" text,
+    "VendorReturnRetail" numeric(19,4),
+    "VendorReturnCost" numeric(19,4),
+    "TransferredIn" bigint,
+    "TransferredOut" bigint
 );
 
 CREATE TABLE "RetailOrbitSetting" (
@@ -1869,12 +1894,15 @@ CREATE TABLE "ShopifyVariant" (
 
 CREATE TABLE "SizeTemplate" (
     "Id" bigserial PRIMARY KEY,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "Name" text
 );
 
 CREATE TABLE "SizeTemplateItem" (
     "Id" bigserial PRIMARY KEY,
-    "SizeTemplateId" bigint
+    "SizeTemplateId" bigint,
+    "Size" text,
+    "Description" text
 );
 
 CREATE TABLE "SmsConfig" (
@@ -1931,12 +1959,12 @@ CREATE TABLE "SpeedMenuPageItem" (
     "Visible" boolean,
     "IsNew" boolean,
     "ProductId" bigint,
-    "ColorARGB" integer,
+    "ColorARGB" text,
     "ShowImage" boolean,
     "ShowSize" boolean,
     "VisibleOnMenu" text,
     "MarkedForDeletion" text,
-    "FontColorARGB" integer,
+    "FontColorARGB" text,
     "TileSize" integer,
     "Index" integer,
     "ShowColor" boolean,
@@ -2051,6 +2079,9 @@ CREATE TABLE "Transaction" (
     "Status" text,
     "PrimaryVendors" text
 );
+
+-- The name under which the receipt importer's pass-through query reads the transaction numbers.
+CREATE VIEW transactions AS SELECT "TransactionNumber" AS transactionnumber FROM "Transaction";
 
 CREATE TABLE "TransactionAddress" (
     "Id" bigserial PRIMARY KEY,
@@ -2391,11 +2422,11 @@ CREATE TABLE "procDashboardSalesYtdLY" (
 CREATE TABLE "procDistinctDCSC" (
     "Id" bigint PRIMARY KEY,
     "Department" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
-    "SubCategoryCode" text,
+    "SubCategoryCode" bigint,
     "CombinationCode" text,
     "CombinationPath" text
 );
@@ -2475,13 +2506,13 @@ CREATE TABLE "procQbUnsyncedAr" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitData" (
     "Id" bigint PRIMARY KEY,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
-    "DepartmentCode" text,
+    "CategoryCode" bigint,
+    "SubCategoryCode" bigint,
+    "DepartmentCode" bigint,
     "InvGroupId" bigint,
     "OnOrderPrice" numeric(19,4),
     "ClassCode" text,
-    "InventoryAdjustment" text,
+    "InventoryAdjustment" numeric(19,4),
     "InvGroupName" text,
     "TotalDiscounts" numeric(19,4),
     "OnOrderCost" numeric(19,4),
@@ -2761,7 +2792,7 @@ CREATE TABLE "viewInvStoreQtyAudits" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
     "TransactionId" bigint,
-    "QuantityChanged" numeric(19,4),
+    "QuantityChanged" integer,
     "UOMQtyChanged" numeric(19,4)
 );
 
@@ -3119,11 +3150,6 @@ LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewQbExportSet" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksCustomerAr" (
     "Id" bigint PRIMARY KEY
 );
@@ -3178,11 +3204,11 @@ CREATE TABLE "viewRetailOrbitClassMapping" (
     "ClassCode" text,
     "ClassName" text,
     "Department" text,
-    "DepartmentCode" text,
+    "DepartmentCode" bigint,
     "Category" text,
-    "CategoryCode" text,
+    "CategoryCode" bigint,
     "SubCategory" text,
-    "SubCategoryCode" text,
+    "SubCategoryCode" bigint,
     "CombinedPath" text
 );
 
@@ -3203,6 +3229,16 @@ CREATE TABLE "viewSimpleInvGroupQtyList" (
     "Max" integer,
     "OnOrderQty" integer
 );
+
+CREATE VIEW "viewSpeedMenuPageItemFullDetail" AS
+SELECT COALESCE(i."Id", -2 * p."Id", -2 * m."Id" - 1) AS "Id", m."Id" AS "SpeedMenuId", m."CompanyCode", m."DisplayName", m."Inactive",
+       p."Id" AS "SpeedMenuPageId", p."PageName", i."Id" AS "SpeedMenuPageItemId", i."ProductId", i."ItemIndex", i."ColorARGB",
+       i."FontColorARGB", i."TileSize", i."ShowImage", i."ShowSKU", i."ShowPrice", i."ShowSize", i."ShowColor", i."Visible",
+       pr."Description", pr."SkuExtended", pr."Size1", pr."Size2", pr."Color", pr."Price", pr."PrimaryImageUrl" AS "ImageUrl"
+FROM "SpeedMenu" m
+LEFT JOIN "SpeedMenuPage" p ON p."SpeedMenuId" = m."Id"
+LEFT JOIN "SpeedMenuPageItem" i ON i."SpeedMenuPageId" = p."Id"
+LEFT JOIN "Product" pr ON pr."Id" = i."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewStoreQtyAudit" (
@@ -3243,7 +3279,8 @@ CREATE TABLE "viewTransactionFullDetail" (
     "Cashier" bigint,
     "CreatedBy" bigint,
     "EmployeeUsername" text,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "ExtPrice" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3539,6 +3576,9 @@ $$;
 -- procNextAvailableSku: the company's next SKU number that no product of it uses, from the "NextId" counter that the program's SKU sequence keeps
 -- (its Value is the last number taken); take = true takes it, else it is only looked at.
 CREATE TABLE IF NOT EXISTS "NextId" ("Name" varchar(50) NOT NULL, "Scope" varchar(60) NOT NULL, "Value" bigint NOT NULL, PRIMARY KEY ("Name", "Scope"));
+-- InvGroupSequenceNum, as the receiving screen's SQL names it unquoted: each store's next number of each kind, looked at, not taken
+CREATE VIEW invgroupsequencenum AS
+SELECT n."Name" AS name, substr(n."Scope", 10)::bigint AS invgroupid, n."Value" + 1 AS nextid FROM "NextId" n WHERE n."Scope" LIKE 'InvGroup:%';
 CREATE FUNCTION "procNextAvailableSku"(company_code bigint, take boolean DEFAULT false)
 RETURNS TABLE("Id" bigint, "NextSku" text) LANGUAGE plpgsql AS $$
 DECLARE
@@ -3733,7 +3773,8 @@ CREATE TABLE "procDashboardSalesComp" (
 CREATE TABLE "viewWorkstationName" (
     "Id" bigint PRIMARY KEY,
     "WorkstationName" text,
-    "WorkstationId" bigint
+    "WorkstationId" bigint,
+    "InvGroupId" bigint
 );
 
 
@@ -3810,8 +3851,17 @@ CREATE TABLE "procFixBlankTransactionNumbers" (
 );
 
 CREATE TABLE "QbExportSet" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "DisplayName" text,
+    "ExportType" text
 );
+
+CREATE VIEW "viewQbExportSet" AS
+SELECT s."Id", s."CompanyCode", s."DisplayName", s."ExportType",
+    (SELECT count(*)::integer FROM "QbExportHistory" h WHERE h."QbExportSetId" = s."Id") AS "BatchCount",
+    (SELECT max(h."DateRangeEnd") FROM "QbExportHistory" h WHERE h."QbExportSetId" = s."Id") AS "LastRun"
+FROM "QbExportSet" s;
 
 
 
@@ -3889,7 +3939,15 @@ CREATE TABLE "Zout" (
     "Id" bigserial PRIMARY KEY,
     "WorkstationId" bigint,
     "InvGroupId" bigint,
-    "EmployeeId" bigint
+    "EmployeeId" bigint,
+    "CompanyCode" bigint,
+    "EndTime" timestamp,
+    "StartTime" timestamp,
+    "CashTotal" numeric(19,4),
+    "TotalDenomAmount" numeric(19,4),
+    "CreditCardTotal" numeric(19,4),
+    "CheckTotal" numeric(19,4),
+    "CashDiscrepency" numeric(19,4)
 );
 
 CREATE TABLE "TransfersPendingReceiving" (

@@ -37,15 +37,17 @@ namespace HeadOffice2_5.Tests
         static void Click(object form, string handler) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 
-        // The set-up screen loads the company on its background worker, then lists the company's stores and enables Save.
+        // The set-up screen loads the company on its background worker, lists the company's stores and enables Save; Save writes the company's settings back.
         [Fact]
         public void CompanySetupOpensWithTheCompanysStores()
         {
             _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (145, 'Open Co');" +
                         "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (145);" +
+                        "INSERT INTO \"CompanyLabel\" (\"CompanyCode\") VALUES (145);" +
                         "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\") VALUES (145, 'boss');" +
                         "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (1451, 145, 'Main'), (1452, 145, 'Annex');");
-            LogIn(145);
+            var g = LogIn(145);
+            g.CompanyLabel = g.CompanyInfo.CompanyLabels.FirstOrDefault();
             using (var form = new CompanySetup())
             {
                 T Field<T>(string name) => (T)typeof(CompanySetup).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
@@ -55,7 +57,11 @@ namespace HeadOffice2_5.Tests
                 Assert.True(Field<SimpleButton>("btnSave").Enabled);
                 var stores = (IEnumerable<InvGroupViewModel>)Field<BindingSource>("bsInvGroups").DataSource;
                 Assert.Equal(new[] { "Annex", "Main" }, stores.Select(s => s.Name));
+                Field<MemoEdit>("txtMotto").EditValue = "Always open";
+                Click(form, "btnSave_Click");
             }
+
+            Assert.Equal("Always open", new PersistenceManager(true, string.Empty).GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 145).Motto);
         }
 
         [Fact]
@@ -99,6 +105,54 @@ namespace HeadOffice2_5.Tests
             Assert.Equal("CPN5", coupon.Barcode);
             Assert.Equal(5m, coupon.DollarValue);
             Assert.Equal(g.Employee.EmployeeId, coupon.CreatedBy);
+        }
+        // Editing a coupon opens it with its values; a new name is saved and the rest is kept.
+        [Fact]
+        public void AddOrUpdateCouponEditsAnExistingCoupon()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (147, 'Edit Co');" +
+                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\") VALUES (147, 'boss');" +
+                        "INSERT INTO \"Coupon\" (\"CompanyCode\", \"Name\", \"Barcode\", \"CouponTerms\", \"IsDollar\", \"DollarValue\", \"IsWholeReceiptCoupon\", \"StartDate\", \"EndDate\") " +
+                        "VALUES (147, 'Old', 'CPN7', 'Once', true, 7, true, now(), now() + interval '30 days');");
+            var g = LogIn(147);
+            var coupon = g.PersistenceManager.GetEntities<Coupon>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 147);
+            using (var form = new AddOrUpdateCoupon(new EntityServices.ViewModels.CouponViewModel(coupon)))
+            {
+                var name = (TextEdit)typeof(AddOrUpdateCoupon).GetField("txtName", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal("Old", name.Text);
+                name.Text = "New";
+                Click(form, "btnSaveCoupon_Click");
+            }
+
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<Coupon>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 147);
+            Assert.Equal("New", saved.Name);
+            Assert.Equal(7m, saved.DollarValue);
+            Assert.True(saved.IsWholeReceiptCoupon);
+        }
+
+        // Size templates: one added through the template list's dialog is saved with its sizes.
+        [Fact]
+        public void SizeTemplateDialogSavesTheTemplateWithItsSizes()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (146, 'Size Co');" +
+                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\") VALUES (146, 'boss');");
+            var g = LogIn(146);
+            using (var form = new RT_CoreUi.Forms.ProductForms.AddOrUpdateSizeTemplate(g.PersistenceManager, g.GetRtCoreFormParams(), new EntityList<ProductType>()))
+            {
+                T Field<T>(string name) => (T)form.GetType().BaseType.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Field<TextEdit>("NameEdit").Text = "Shoes";
+                var rows = Field<System.ComponentModel.BindingList<RT_CoreUi.Forms.ProductForms.SizeTemplateItemRow>>("Rows");
+                rows.Add(new RT_CoreUi.Forms.ProductForms.SizeTemplateItemRow { Size = "9" });
+                rows.Add(new RT_CoreUi.Forms.ProductForms.SizeTemplateItemRow { Size = "10" });
+                form.Show();
+                form.DialogResult = DialogResult.OK;
+                form.Close();
+            }
+
+            var pm = new PersistenceManager(true, string.Empty);
+            var template = pm.GetEntities<SizeTemplate>(QueryStrategy.DataSourceOnly).Single(t => t.CompanyCode == 146);
+            Assert.Equal("Shoes", template.Name);
+            Assert.Equal(new[] { "10", "9" }, pm.GetEntities<SizeTemplateItem>(QueryStrategy.DataSourceOnly).Where(i => i.SizeTemplateId == template.Id).Select(i => i.Size).OrderBy(x => x));
         }
     }
 }
