@@ -20,13 +20,13 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void ProductListShowsTheCompanysProductsFromTheCatalogue()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (93, 'Prod Co');" +
-                        "INSERT INTO \"Brand\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (9301, 93, 'Acme');" +
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (731, 'Prod Co');" +
+                        "INSERT INTO \"Brand\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (7311, 731, 'Acme');" +
                         "INSERT INTO \"Product\" (\"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\", \"BrandId\", \"Inactive\") VALUES " +
-                        "(93, 'TEE', 'TEE-S', 'Tee small', 12.50, 9301, false), (93, 'CAP', 'CAP-1', 'Cap', 8, null, false), (94, 'OTHER', 'OTHER-1', 'Not ours', 1, null, false);");
+                        "(731, 'TEE', 'TEE-S', 'Tee small', 12.50, 7311, false), (731, 'CAP', 'CAP-1', 'Cap', 8, null, false), (732, 'OTHER', 'OTHER-1', 'Not ours', 1, null, false);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 93);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 731);
 
             using (var list = new ProductPagedListUC(g.PersistenceManager, QueryStrategy.DataSourceOnly, LoggingService.Instance, g.ExCoreInfo, null, false, true))
             {
