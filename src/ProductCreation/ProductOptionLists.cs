@@ -9,7 +9,7 @@ using System.Windows.Forms;
 namespace HeadOffice2_5.ProductCreation
 {
     /// <summary>
-    /// The company's departments; Add opens the new-department form.
+    /// The company's departments; Add and Edit open the department forms.
     /// </summary>
     public class DepartmentList : LookupListForm
     {
@@ -30,6 +30,11 @@ namespace HeadOffice2_5.ProductCreation
         protected override bool AddItem()
         {
             using (var form = new CreateDepartment()) return form.ShowDialog(this) == DialogResult.OK;
+        }
+
+        protected override bool EditItem(object item)
+        {
+            using (var form = new DepartmentEditForm(new DepartmentViewModel((Department)item))) return form.ShowDialog(this) == DialogResult.OK;
         }
 
         protected override Entity ToggleInactive(object item)
