@@ -27,7 +27,6 @@ namespace HeadOffice2_5.ProductCreation
 
         private void UpdateProductsInGrid_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Form1.UpdateProductChecker.Stop();
             GC.SuppressFinalize(this);
         }
 
@@ -117,17 +116,15 @@ namespace HeadOffice2_5.ProductCreation
 
         private void LoadAttributes()
         {
-            using (var svc = ServiceProxies.GetProductService())
             {
-                // The same lookup column list is used in bgwLoadLookups_DoWork, so keep the two in
-                // step.
-                var result = svc.GetAttributeLookups("pt.prodTypeId,ps.prodStatusId,c.Id,b.brandTableId,d.DwpID,sc.ProdSubCatID");
-                this.bsBrands.DataSource = result.data.brandTable;
-                this.bsCatagories.DataSource = result.data.categories;
-                this.bsDepartments.DataSource = result.data.dwpO;
-                this.bsProductStatuses.DataSource = result.data.prodStatusLookup;
-                this.bsSubCategories.DataSource = result.data.subCategories;
-                this.repositoryItemProductTypes.DataSource = result.data.prodTypeLookup;
+                // The same lookups as bgwLoadLookups_DoWork loads, so keep the two in step.
+                _vm.LoadBrands(); _vm.LoadCategories(); _vm.LoadDepartments(); _vm.LoadProductStatuses(); _vm.LoadSubCategories();
+                this.bsBrands.DataSource = _vm.Brands;
+                this.bsCatagories.DataSource = _vm.Categories;
+                this.bsDepartments.DataSource = _vm.Departments;
+                this.bsProductStatuses.DataSource = _vm.ProductStatuses;
+                this.bsSubCategories.DataSource = _vm.SubCategories;
+                this.repositoryItemProductTypes.DataSource = GlobalPM.Instance.PersistenceManager.GetEntities<RT2_5.Models.ProductType>(GlobalPM.Instance.GetQueryStrategy()).Select(t => new EntityServices.ViewModels.ProductTypeViewModel(t)).ToList();
             }
         }
 
