@@ -46,14 +46,14 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void ManageSpeedMenuListsTheCompanysMenusWithPagesAndTiles()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (93, 'Menu Co');" +
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (193, 'Menu Co');" +
                         "INSERT INTO \"Product\" (\"Id\", \"Description\") VALUES (9301, 'Coffee');" +
-                        "INSERT INTO \"SpeedMenu\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"Inactive\") VALUES (9301, 93, 'Cafe', false), (9302, 94, 'Elsewhere', false);" +
-                        "INSERT INTO \"SpeedMenuPage\" (\"Id\", \"SpeedMenuId\", \"CompanyCode\", \"PageName\") VALUES (9301, 9301, 93, 'Drinks'), (9302, 9301, 93, 'Food');" +
-                        "INSERT INTO \"SpeedMenuPageItem\" (\"Id\", \"SpeedMenuPageId\", \"CompanyCode\", \"ProductId\", \"ItemIndex\", \"ColorARGB\", \"Visible\") VALUES (9301, 9301, 93, 9301, 1, '255,1,2,3', true);");
+                        "INSERT INTO \"SpeedMenu\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"Inactive\") VALUES (9301, 193, 'Cafe', false), (9302, 194, 'Elsewhere', false);" +
+                        "INSERT INTO \"SpeedMenuPage\" (\"Id\", \"SpeedMenuId\", \"CompanyCode\", \"PageName\") VALUES (9301, 9301, 193, 'Drinks'), (9302, 9301, 193, 'Food');" +
+                        "INSERT INTO \"SpeedMenuPageItem\" (\"Id\", \"SpeedMenuPageId\", \"CompanyCode\", \"ProductId\", \"ItemIndex\", \"ColorARGB\", \"Visible\") VALUES (9301, 9301, 193, 9301, 1, '255,1,2,3', true);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 93);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 193);
 
             using (var screen = new ManageSpeedMenu())
             {

@@ -49,7 +49,7 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void ReceivePurchaseOrderShowsTheOrdersLines()
         {
-            var order = SetUpOrder(93);
+            var order = SetUpOrder(493);
             using (var form = new ReceivePurchaseOrder(order))
             {
                 var lines = (IEnumerable<PurchaseOrderDetailViewModel>)((BindingSource)typeof(ReceivePurchaseOrder)
@@ -62,13 +62,13 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void ReceivingOneLineRaisesTheStoreQuantity()
         {
-            var order = SetUpOrder(94);
+            var order = SetUpOrder(494);
             var lines = new PurchaseOrderViewModel(order, true).PurchaseOrderDetails.ToList();
             using (var form = new CreateReceivingDoc(order, lines) { FreightCost = 1, DiscountAmount = 1 })
             {
                 var flags = BindingFlags.NonPublic | BindingFlags.Instance;
                 var receiving = (List<EntityServices.ViewModels.ReceivingDetailViewModel>)typeof(CreateReceivingDoc).GetField("_receivingDetails", flags).GetValue(form);
-                receiving.Single(r => r.ProductId == 9401).QuantityReceived = 2;
+                receiving.Single(r => r.ProductId == 49401).QuantityReceived = 2;
                 // Each question the save asks (view the spread costs? preview the document?) is answered No.
                 var answer = new Timer { Interval = 100 };
                 answer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.No; };
@@ -80,8 +80,8 @@ namespace HeadOffice2_5.Tests
             }
 
             var pm = new PersistenceManager(true, string.Empty);
-            Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 9401).StoreQuantity);
-            Assert.Equal(2m, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 9401).QuantityReceived);
+            Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 49401).StoreQuantity);
+            Assert.Equal(2m, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 49401).QuantityReceived);
         }
     }
 }

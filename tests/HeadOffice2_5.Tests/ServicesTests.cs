@@ -90,6 +90,7 @@ namespace HeadOffice2_5.Tests
             image.LoadImageData(new System.Drawing.Bitmap(7, 5));
             image.SaveToEntity();
             pm.SaveChanges();
+            _db.Execute("DELETE FROM \"CompanySettings\";"); // the pictures are the company's, and the test database holds one company's settings here
             _db.Execute($"INSERT INTO \"CompanySettings\" (\"CompanyCode\", \"CompanyLogoImageId\") VALUES (705, {image.Entity.Id});");
             ImageUtils.Instance.LoadRtImages(new PersistenceManager(true));
             var logo = ImageUtils.Instance.CompanyLogoViewModel;
