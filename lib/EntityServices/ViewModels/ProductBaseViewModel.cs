@@ -285,7 +285,7 @@ namespace EntityServices.ViewModels
         public decimal ItemWeight { get => Get<decimal>(); set => Set(value); }
         public long? LabelLayoutId { get => Get<long?>(); set => Set(value); }
         public decimal LastCost { get => Get<decimal>(); set => Set(value); }
-        public decimal? LastPrice { get => Get<decimal?>(); set => Set(value); }
+        public decimal LastPrice { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCost { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCostMaintain { get => Get<decimal>(); set => Set(value); }
         public decimal MarkupCostPercent { get => Get<decimal>(); set => Set(value); }

@@ -115,7 +115,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                 newProduct.ItemDimensions = newProductVM.ItemDimensions;
                 newProduct.LabelLayoutId = newProductVM.LabelLayoutId;
                 newProduct.LastCost = newProductVM.LastCost;
-                newProduct.LastPrice = newProductVM.LastPrice.GetValueOrDefault();
+                newProduct.LastPrice = newProductVM.LastPrice;
                 newProduct.Margin = newProductVM.Margin;
                 newProduct.MarkupCost = newProductVM.MarkupCost;
                 newProduct.MarkupCostMaintain = newProductVM.MarkupCostMaintain;
