@@ -373,7 +373,7 @@ namespace HeadOffice2_5.ViewModels
                             newProduct.ItemDimensions = addition.ItemDimensions;
                             newProduct.LabelLayoutId = addition.LabelLayoutId;
                             newProduct.LastCost = addition.LastCost;
-                            newProduct.LastPrice = addition.LastPrice ?? 0;
+                            newProduct.LastPrice = addition.LastPrice;
                             newProduct.Margin = addition.Margin;
                             newProduct.MarkupCost = addition.MarkupCost;
                             newProduct.MarkupCostMaintain = addition.MarkupCostMaintain;
