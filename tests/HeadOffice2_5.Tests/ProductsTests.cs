@@ -1,9 +1,11 @@
 using System.Linq;
 using EntityServices.Models;
 using EntityServices.Services;
+using HeadOffice2_5.InvStoreQuantityForms;
 using HeadOffice2_5.UserControls.Products;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
+using System.Windows.Forms;
 using Xunit;
 
 namespace HeadOffice2_5.Tests
@@ -36,6 +38,32 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(12.50m, rows[1].CatalogPrice);
                 Assert.Equal("Acme", rows[1].Brand);
             }
+        }
+
+        // Validating a store quantity's audits: each audit restarts from the one before it, and
+        // Save writes the corrected audits and the last result as the store's quantity.
+        [Fact]
+        public void ValidatingAuditsRechainsThemAndSetsTheStoreQuantity()
+        {
+            _db.Execute("INSERT INTO \"InvStoreQty\" (\"Id\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (7321, 7322, 7323, 99);" +
+                        "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"InvStoreQtyId\", \"CreateDate\", \"InitialQty\", \"QuantityChanged\", \"Increment\", \"ResultingQty\") VALUES " +
+                        "(7331, 7321, '2026-01-01', 10, 5, true, 15), (7332, 7321, '2026-01-02', 40, 3, false, 37), (7333, 7321, '2026-01-03', 2, 1, true, 3);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            var audits = new EntityList<InvStoreQtyAudit>(g.PersistenceManager.GetEntities<InvStoreQtyAudit>(QueryStrategy.DataSourceOnly).Where(a => a.InvStoreQtyId == 7321));
+            var storeQty = g.PersistenceManager.CreateEntity<viewInvStoreQty>();
+            storeQty.Id = 7321;
+
+            using (var form = new ValidateInvStoreQtyForm(storeQty, audits))
+            {
+                form.Show();
+                ((Button)form.Controls.Find("btnSave", true)[0]).PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            var saved = new PersistenceManager(true, string.Empty);
+            Assert.Equal(new[] { 15, 12, 13 }, saved.GetEntities<InvStoreQtyAudit>(QueryStrategy.DataSourceOnly).Where(a => a.InvStoreQtyId == 7321).OrderBy(a => a.Id).Select(a => a.ResultingQty));
+            Assert.Equal(13, saved.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 7321).StoreQuantity);
         }
     }
 }
