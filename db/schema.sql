@@ -2123,7 +2123,6 @@ CREATE TABLE "TransactionDetail" (
     "AltTaxRate" numeric(19,4),
     "DiscountAmount" numeric(19,4),
     "IsSpecialOrder" boolean,
-    "Customer" text,
     "UOMQty" numeric(19,4),
     "TransactionId" bigint,
     "InvGroupId" bigint,

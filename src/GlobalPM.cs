@@ -968,6 +968,8 @@ namespace HeadOffice2_5
         // OnlyTouched saves the entities changed or deleted since the last save, as SaveChanges() does.
         internal SaveResult SaveChanges(SaveType saveType) => SaveChanges();
 
+        internal SaveResult SaveChanges(SaveMode saveMode) => SaveChanges();
+
         internal SaveResult SaveChanges(SaveStrategy saveStrategy) => SaveChanges();
 
         /// <summary>

@@ -390,7 +390,7 @@ namespace HeadOffice2_5.Estimates
 
         private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            if(System.ReferenceEquals(e.Page, tabPageProductCatalog))
+            if(ReferenceEquals(e.Page, tabPageProductCatalog))
             {
                 // load the product catalog screen
                 if (_viewProducts == null || _viewProducts.IsDisposed)
@@ -469,7 +469,7 @@ namespace HeadOffice2_5.Estimates
             try
             {
                 var selIndex = -1;
-                if (System.ReferenceEquals(xtraTabControl1.SelectedTabPage, tabPageCurrentEstimate))
+                if (ReferenceEquals(xtraTabControl1.SelectedTabPage, tabPageCurrentEstimate))
                 {
                     selIndex = gvItems.GetFocusedDataSourceRowIndex();
                 }
@@ -583,7 +583,8 @@ namespace HeadOffice2_5.Estimates
                                 CategoryTaxRule = _vm.GetTaxCatg(evm?.CategoryCode),
                                 CustomerCode = _vm.Customer.CustomerCode,
                                 IsFarmer = _vm.Customer.IsFarmer,
-                                IsTaxable = evm.IsTaxable
+                                IsTaxable = evm.IsTaxable,
+                                Price = GlobalPM.Instance.InvGroup.TaxAfterDiscount ? evm.PriceAfterDiscount : evm.Price
                             };
 
                             var taxCalcResult = TaxCalcUtility.Instance.SetTaxBase(taxCalcInput, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);

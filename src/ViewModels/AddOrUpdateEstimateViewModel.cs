@@ -319,7 +319,7 @@ namespace HeadOffice2_5.ViewModels
 
             // InvGroupCategories must be loaded before this runs. A null list throws here, outside
             // the try block.
-            var ctgTaxRuleList = InvGroupCategories.Where(i => i.CategoryCode == categoryCode).ToList();
+            var ctgTaxRuleList = InvGroupCategories.Where(i => i.CategoryCode == categoryCode.ToString()).ToList();
             InvGroupCategoryTaxRuleViewModel returnValue = null;
             try
             {

@@ -539,7 +539,8 @@ namespace HeadOffice2_5.ViewModels
 				CustomerCode = customer.CustomerCode,
 				IsFarmer = customer.IsFarmer,
 				IsFood = this.IsFood,
-				IsTaxable = this.IsTaxable
+				IsTaxable = this.IsTaxable,
+				Price = afterDiscount ? this.PriceAfterDiscount : this.Price
 			};
 
 			var taxResult = TaxCalcUtility.Instance.SetTaxBase(TaxCalcInput, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
@@ -589,6 +590,11 @@ namespace HeadOffice2_5.ViewModels
 
 		public string CapturedDLNumber { get; internal set; }
 		public string CapturedDOB { get; internal set; }
+		public bool UseAltTaxRate { get; set; }
+		public decimal OrigCalculatedPrice { get; set; }
+		public decimal Orig_AverageCost { get; set; }
+		public decimal UOMQty { get; set; }
+		public SerialNumber SerialNumber { get; set; }
 
 		private bool _isARPayment;
 		public bool IsARPayment

@@ -4,6 +4,9 @@ namespace EntityServices.ViewModels
 {
     public class AddressViewModel : BaseViewModel
     {
+        protected AddressViewModel()
+        {
+        }
         public AddressViewModel(TransactionAddress transactionAddress)
         {
         }

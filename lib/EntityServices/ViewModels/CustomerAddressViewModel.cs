@@ -2,10 +2,11 @@ using RT2_5.Models;
 
 namespace EntityServices.ViewModels
 {
-    public class CustomerAddressViewModel : BaseViewModel
+    public class CustomerAddressViewModel : AddressViewModel
     {
         public CustomerAddressViewModel(CustomerAddress customerAddress, string fullName)
         {
+            Id = customerAddress.Id;
             Address1 = customerAddress.Address1;
             Address2 = customerAddress.Address2;
             City = customerAddress.City;
@@ -15,6 +16,7 @@ namespace EntityServices.ViewModels
         }
         public CustomerAddressViewModel(viewCustomerAddress row, string fullName)
         {
+            Id = row.Id;
             Address1 = row.Address1;
             Address2 = row.Address2;
             City = row.City;

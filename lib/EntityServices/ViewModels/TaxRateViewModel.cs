@@ -16,6 +16,7 @@ namespace EntityServices.ViewModels
             EstimatedCountyRate = taxRate.EstimatedCountyRate;
             EstimatedSpecialRate = taxRate.EstimatedSpecialRate;
             FoodTax = taxRate.FoodTax;
+            Id = taxRate.Id;
             RiskLevel = taxRate.RiskLevel;
             ShowInTaxSelection = taxRate.ShowInTaxSelection;
             State = taxRate.State;
@@ -36,6 +37,7 @@ namespace EntityServices.ViewModels
             EstimatedCountyRate = taxRate.EstimatedCountyRate;
             EstimatedSpecialRate = taxRate.EstimatedSpecialRate;
             FoodTax = taxRate.FoodTax;
+            Id = taxRate.Id;
             RiskLevel = taxRate.RiskLevel;
             ShowInTaxSelection = taxRate.ShowInTaxSelection;
             State = taxRate.State;
@@ -56,6 +58,7 @@ namespace EntityServices.ViewModels
             EstimatedCountyRate = taxRate.EstimatedCountyRate;
             EstimatedSpecialRate = taxRate.EstimatedSpecialRate;
             FoodTax = taxRate.FoodTax;
+            Id = taxRate.Id;
             RiskLevel = taxRate.RiskLevel;
             ShowInTaxSelection = taxRate.ShowInTaxSelection;
             State = taxRate.State;
@@ -74,7 +77,7 @@ namespace EntityServices.ViewModels
         public decimal EstimatedCountyRate { get => Get<decimal>(); set => Set(value); }
         public decimal EstimatedSpecialRate { get => Get<decimal>(); set => Set(value); }
         public decimal FoodTax { get => Get<decimal>(); set => Set(value); }
-        public object[] Id { get => Get<object[]>(); set => Set(value); }
+        public long Id { get => Get<long>(); set => Set(value); }
         public int RiskLevel { get => Get<int>(); set => Set(value); }
         public bool ShowInTaxSelection { get => Get<bool>(); set => Set(value); }
         public string State { get => Get<string>(); set => Set(value); }

@@ -23,6 +23,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation CustomerCompany_CustomerCompanyAddress = new EntityRelation("CustomerCompany_CustomerCompanyAddress", CustomerCompanyDataRow.IdEntityColumn, CustomerCompanyAddressDataRow.CustomerCompanyIdEntityColumn);
         public static readonly EntityRelation Customer_CustomerAddress = new EntityRelation("Customer_CustomerAddress", CustomerDataRow.IdEntityColumn, CustomerAddressDataRow.CustomerIdEntityColumn);
         public static readonly EntityRelation Customer_Transaction = new EntityRelation("Customer_Transaction", CustomerDataRow.IdEntityColumn, TransactionDataRow.CustomerIdEntityColumn);
+        public static readonly EntityRelation Customer_TransactionDetail = new EntityRelation("Customer_TransactionDetail", CustomerDataRow.CustomerCodeEntityColumn, TransactionDetailDataRow.LineItemCustomerCodeEntityColumn);
         public static readonly EntityRelation Department_Category = new EntityRelation("Department_Category", DepartmentDataRow.IdEntityColumn, CategoryDataRow.DepartmentIdEntityColumn);
         public static readonly EntityRelation Department_Product = new EntityRelation("Department_Product", DepartmentDataRow.IdEntityColumn, ProductDataRow.DepartmentIdEntityColumn);
         public static readonly EntityRelation Employee_EmployeeAssignStore = new EntityRelation("Employee_EmployeeAssignStore", EmployeeDataRow.IdEntityColumn, EmployeeAssignStoreDataRow.EmployeeIdEntityColumn);

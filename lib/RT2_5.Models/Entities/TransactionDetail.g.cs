@@ -23,7 +23,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn AltTaxRateEntityColumn = new EntityColumn(typeof(TransactionDetail), "AltTaxRate", typeof(decimal));
         public static readonly EntityColumn DiscountAmountEntityColumn = new EntityColumn(typeof(TransactionDetail), "DiscountAmount", typeof(decimal));
         public static readonly EntityColumn IsSpecialOrderEntityColumn = new EntityColumn(typeof(TransactionDetail), "IsSpecialOrder", typeof(bool));
-        public static readonly EntityColumn CustomerEntityColumn = new EntityColumn(typeof(TransactionDetail), "Customer", typeof(string));
         public static readonly EntityColumn UOMQtyEntityColumn = new EntityColumn(typeof(TransactionDetail), "UOMQty", typeof(decimal));
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "TransactionId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(TransactionDetail), "InvGroupId", typeof(long));
@@ -85,7 +84,6 @@ namespace RT2_5.Models
         public virtual decimal AltTaxRate { get => GetColumnValue<decimal>(AltTaxRateEntityColumn); set => SetColumnValue(AltTaxRateEntityColumn, value); }
         public virtual decimal DiscountAmount { get => GetColumnValue<decimal>(DiscountAmountEntityColumn); set => SetColumnValue(DiscountAmountEntityColumn, value); }
         public virtual bool IsSpecialOrder { get => GetColumnValue<bool>(IsSpecialOrderEntityColumn); set => SetColumnValue(IsSpecialOrderEntityColumn, value); }
-        public virtual string Customer { get => GetColumnValue<string>(CustomerEntityColumn); set => SetColumnValue(CustomerEntityColumn, value); }
         public virtual decimal UOMQty { get => GetColumnValue<decimal>(UOMQtyEntityColumn); set => SetColumnValue(UOMQtyEntityColumn, value); }
         public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
@@ -133,6 +131,7 @@ namespace RT2_5.Models
         public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
         public virtual long? SerialNumberId { get => GetColumnValue<long?>(SerialNumberIdEntityColumn); set => SetColumnValue(SerialNumberIdEntityColumn, value); }
         public TaxRate TaxRate { get => GetParent<TaxRate>(EntityRelations.TaxRate_TransactionDetail); set => SetColumnValue(TaxRateIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
+        public Customer Customer => GetParent<Customer>(EntityRelations.Customer_TransactionDetail);
         public SerialNumber SerialNumber { get => GetParent<SerialNumber>(EntityRelations.SerialNumber_TransactionDetail); set => SetColumnValue(SerialNumberIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
         public EntityList<TransactionCommission> TransactionCommissions => GetChildren<TransactionCommission>(EntityRelations.TransactionDetail_TransactionCommission);
         public Transaction Transaction { get => GetParent<Transaction>(EntityRelations.Transaction_TransactionDetail); set => SetColumnValue(TransactionIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }

@@ -1,0 +1,5 @@
+namespace HeadOffice2_5
+{
+    // What GlobalPM.SaveChanges writes: the entities changed since the last save.
+    public enum SaveMode { OnlyChanges }
+}
