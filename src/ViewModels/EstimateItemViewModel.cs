@@ -594,7 +594,7 @@ namespace HeadOffice2_5.ViewModels
 		public decimal OrigCalculatedPrice { get; set; }
 		public decimal Orig_AverageCost { get; set; }
 		public decimal UOMQty { get; set; }
-		public SerialNumber SerialNumber { get; set; }
+		public TransactionDetail SerialNumber { get; set; }
 
 		private bool _isARPayment;
 		public bool IsARPayment
