@@ -18,6 +18,8 @@ using EntityServices;
 using EntityServices.DTO;
 using IdeaBlade.Util;
 using Newtonsoft.Json;
+using EntityServices.SakariUtils;
+using EntityServices.SakariUtils.Models;
 using RT_CoreUi;
 using RT_CoreUi.Forms;
 using RT_CoreUi.Utilities;
