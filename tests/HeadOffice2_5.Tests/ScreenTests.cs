@@ -42,7 +42,7 @@ namespace HeadOffice2_5.Tests
             Assert.True(g.IsLoggedIn);
             Assert.Equal("clerk", g.Employee.UserName);
             Assert.Equal(ScreenChangeEnum.SuccessfulLogin, Assert.Single(screens));
-            var saved = new PersistenceManager(true, string.Empty).GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single();
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.UserName == "clerk");
             Assert.Equal(5L, saved.CurrentWorkstationId);
         }
 
