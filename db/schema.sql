@@ -2724,11 +2724,10 @@ CREATE TABLE "viewInTransitQty" (
     "TotalInTransitQty" integer
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInvGroupCategoryTaxExemptions" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint
-);
+-- the category tax rules of each store
+CREATE VIEW "viewInvGroupCategoryTaxExemptions" AS
+SELECT "Id", "InvGroupId", "CategoryCode", "IsFarmRule", "UseExemption", "ExemptUnder", "ExemptLocal", "ExemptState", "TaxWholeAmount"
+FROM "InvGroupCategoryTaxRule";
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvGroupDetails" (

@@ -68,6 +68,8 @@ namespace HeadOffice2_5.ViewModels
             query.AddClause(TaxRateDataRow.ZipCodeEntityColumn, EntityQueryOp.EQ, invGroup.Zip);
             CurrentLocationTaxRate =
                 GlobalPM.Instance.PersistenceManager.GetEntity<TaxRate>(query, GlobalPM.Instance.GetQueryStrategy());
+            InvGroupCategories = new List<InvGroupCategoryTaxRuleViewModel>();
+            GetInvGroupCategoryTaxRules();
         }
 
         /// <summary>

@@ -57,5 +57,29 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(1.45m, line.Tax);
             Assert.Equal(0.0725m, line.RecordedTaxRate);
         }
+
+        // A farmer buying from a category whose farm rule exempts the state part pays only the city
+        // part: 1.25% of 20 = 0.25.
+        [Fact]
+        public void FarmRuleOfTheProductsCategoryExemptsTheStatePart()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (312, 'Farm Co');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"State\", \"Zip\", \"TaxAfterDiscount\") VALUES (3121, 312, 'Barn', 'TX', '75003', false);" +
+                        "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (3122, 312, 3121, 'FARM');" +
+                        "INSERT INTO \"TaxRate\" (\"CompanyCode\", \"State\", \"ZipCode\", \"StateRate\", \"EstimatedCityRate\") VALUES (312, 'TX', '75003', 0.06, 0.0125);" +
+                        "INSERT INTO \"InvGroupCategoryTaxRule\" (\"CompanyCode\", \"InvGroupId\", \"CategoryCode\", \"IsFarmRule\", \"UseExemption\", \"ExemptUnder\", \"ExemptState\", \"ExemptLocal\") VALUES (312, 3121, '12', true, true, 0, true, false);" +
+                        "INSERT INTO \"Customer\" (\"CustomerCode\", \"CompanyCode\", \"LastName\", \"IsFarmer\") VALUES (3124, 312, 'Field', true);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 312);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 3122);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == 3121);
+            var customer = g.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerCode == 3124);
+
+            var vm = new AddOrUpdateEstimateViewModel(customer, g.InvGroup, 3122);
+            vm.EstimateItems.Add(new EstimateItemViewModel { Price = 20m, IsTaxable = true, CategoryCode = 12 });
+            vm.RecalculateEstimate();
+            Assert.Equal(0.25m, vm.Tax);
+        }
     }
 }

@@ -21,6 +21,15 @@ namespace EntityServices.ViewModels
         {
             CompCode = compCode;
             Index = index;
+            CategoryCode = index.CategoryCode;
+            InvGroupId = index.InvGroupId;
+            IsFarmRule = index.IsFarmRule;
+            Id = index.Id;
+            TaxWholeAmount = index.TaxWholeAmount;
+            UseExemption = index.UseExemption;
+            ExemptUnder = index.ExemptUnder;
+            ExemptLocal = index.ExemptLocal;
+            ExemptState = index.ExemptState;
         }
         public string Category { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
