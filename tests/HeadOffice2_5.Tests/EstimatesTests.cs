@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Reflection;
+using HeadOffice2_5.Estimates;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
@@ -14,7 +15,7 @@ namespace HeadOffice2_5.Tests
 
         public EstimatesTests(TestDatabase db) { _db = db; }
 
-        // An estimate for a customer: a product added as one line is taxed at the store's
+        // The estimate screen for a customer: a product added as one line is taxed at the store's
         // location rate (state 6% + city 1.25% of 20 = 1.45), and the held estimate and its line
         // are saved with that tax and total.
         [Fact]
@@ -23,7 +24,6 @@ namespace HeadOffice2_5.Tests
             _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (311, 'Est Co');" +
                         "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"State\", \"Zip\", \"TaxAfterDiscount\") VALUES (3111, 311, 'Main', 'TX', '75001', false);" +
                         "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (3112, 311, 3111, 'EST');" +
-                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\") VALUES (3113, 311, 'est');" +
                         "INSERT INTO \"TaxRate\" (\"CompanyCode\", \"State\", \"ZipCode\", \"StateRate\", \"EstimatedCityRate\") VALUES (311, 'TX', '75001', 0.06, 0.0125), (311, 'TX', '75002', 0.09, 0.02);" +
                         "INSERT INTO \"Customer\" (\"CustomerCode\", \"CompanyCode\", \"FirstName\", \"LastName\", \"IsTaxExempt\") VALUES (3114, 311, 'Ed', 'Stone', false);" +
                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\", \"IsTaxable\", \"IsUOM\") VALUES (3115, 311, 'DRL', 'DRL', 'Drill', 20, true, false);");
@@ -31,21 +31,22 @@ namespace HeadOffice2_5.Tests
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 311);
             g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 3112);
-            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == 3113);
+            g.Employee = g.PersistenceManager.CreateEntity<Employee>();
+            g.Employee.Id = 3113;
             g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == 3111);
             var customer = g.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerCode == 3114);
 
-            var vm = new AddOrUpdateEstimateViewModel(customer, g.InvGroup, 3112);
-            typeof(AddOrUpdateEstimateViewModel).GetMethod("CreateNewEstimate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vm, null);
-            var detail = TransactionDetail.Create(g.PersistenceManager, 311, 3111, vm.Estimate.Id);
-            detail.ProductId = 3115;
-            detail.UnitPrice = 20m;
-            var catalogRow = g.PersistenceManager.GetEntities<viewProductCatalog>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 3115);
-            vm.EstimateItems.Add(new EstimateItemViewModel(detail, catalogRow, null));
-            vm.RecalculateEstimate();
-            Assert.Equal(1.45m, vm.Tax);
-            Assert.Equal(21.45m, vm.Total);
-            typeof(AddOrUpdateEstimateViewModel).GetMethod("SaveNewEstimate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vm, null);
+            var product = g.PersistenceManager.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 3115);
+            using (var screen = new AddOrUpdateEstimate(customer, g.InvGroup, 3112))
+            {
+                screen.Show();
+                typeof(AddOrUpdateEstimate).GetMethod("AddProductToEstimate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { product });
+                var vm = (AddOrUpdateEstimateViewModel)typeof(AddOrUpdateEstimate).GetField("_vm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+                vm.RecalculateEstimate();
+                Assert.Equal(1.45m, vm.Tax);
+                Assert.Equal(21.45m, vm.Total);
+                typeof(AddOrUpdateEstimateViewModel).GetMethod("SaveNewEstimate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vm, null);
+            }
 
             var pm = new PersistenceManager(true, string.Empty);
             var estimate = pm.GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Single(t => t.CompanyCode == 311);
