@@ -1,14 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using EntityServices.Services;
-using EntityServices.ViewModels;
 using HeadOffice2_5.Coupons;
-using HeadOffice2_5.Setup;
 using HeadOffice2_5.Taxes;
 using HeadOffice2_5.ViewModels;
 using IdeaBlade.Persistence;
@@ -18,7 +14,7 @@ using Xunit;
 namespace HeadOffice2_5.Tests
 {
     [Collection("db")]
-    public class SetupTests
+    public partial class SetupTests
     {
         readonly TestDatabase _db;
 
@@ -36,33 +32,6 @@ namespace HeadOffice2_5.Tests
 
         static void Click(object form, string handler) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-
-        // The set-up screen loads the company on its background worker, lists the company's stores and enables Save; Save writes the company's settings back.
-        [Fact]
-        public void CompanySetupOpensWithTheCompanysStores()
-        {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (145, 'Open Co');" +
-                        "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (145);" +
-                        "INSERT INTO \"CompanyLabel\" (\"CompanyCode\") VALUES (145);" +
-                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\") VALUES (145, 'boss');" +
-                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (1451, 145, 'Main'), (1452, 145, 'Annex');");
-            var g = LogIn(145);
-            g.CompanyLabel = g.CompanyInfo.CompanyLabels.FirstOrDefault();
-            using (var form = new CompanySetup())
-            {
-                T Field<T>(string name) => (T)typeof(CompanySetup).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                form.Show();
-                for (int i = 0; i < 400 && !Field<SimpleButton>("btnSave").Enabled; i++) { Application.DoEvents(); Thread.Sleep(25); }
-
-                Assert.True(Field<SimpleButton>("btnSave").Enabled);
-                var stores = (IEnumerable<InvGroupViewModel>)Field<BindingSource>("bsInvGroups").DataSource;
-                Assert.Equal(new[] { "Annex", "Main" }, stores.Select(s => s.Name));
-                Field<MemoEdit>("txtMotto").EditValue = "Always open";
-                Click(form, "btnSave_Click");
-            }
-
-            Assert.Equal("Always open", new PersistenceManager(true, string.Empty).GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 145).Motto);
-        }
 
         [Fact]
         public void AddOrUpdateTaxRateSavesANewRate()
