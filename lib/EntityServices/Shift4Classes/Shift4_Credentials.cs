@@ -11,7 +11,8 @@ namespace EntityServices.Shift4Classes
     // Shift4's credential exchange: an auth token issued to the merchant becomes the access token that card requests carry.
     public static class Shift4_Credentials
     {
-        private const string AccessTokenUri = "https://api.shift4api.net/api/rest/v1/credentials/accesstoken";
+        // The payment processor's address is a setting; on this machine it points at a port where nothing answers, so the exchange fails and nothing changes.
+        private static readonly string AccessTokenUri = (System.Configuration.ConfigurationManager.AppSettings["Shift4BaseUrl"] ?? "http://127.0.0.1:8749") + "/api/rest/v1/credentials/accesstoken";
 
         public static Shift4_CredentialsResponse AccessToken(string authToken, ILoggingService logger, ExCoreInfo exCoreInfo)
         {
