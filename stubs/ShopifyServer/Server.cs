@@ -38,7 +38,7 @@ namespace ShopifyServer
             q["orders"] = a => new JArray(_orders.OrderByDescending(o => (DateTime)o["createdAt"]));
             var m = _gql.Mutation;
             m["productCreate"] = a => ProductCreate((JObject)(a["product"] ?? a["input"]));
-            m["productVariantsBulkCreate"] = a => VariantsCreate((string)a["productId"], (JArray)a["variants"]);
+            m["productVariantsBulkCreate"] = a => VariantsCreate((string)a["productId"], (JArray)a["variants"], (string)a["strategy"]);
             m["inventoryItemUpdate"] = a => ItemUpdate((string)a["id"], (JObject)a["input"]);
             m["inventoryBulkToggleActivation"] = a => Toggle((string)a["inventoryItemId"], (JArray)a["inventoryItemUpdates"]);
             m["inventorySetQuantities"] = a => SetQuantities((JObject)a["input"]);
@@ -188,10 +188,11 @@ namespace ShopifyServer
             return Payload("product", p);
         }
 
-        JObject VariantsCreate(string productId, JArray variants)
+        JObject VariantsCreate(string productId, JArray variants, string strategy)
         {
             var p = _products.FirstOrDefault(x => (string)x["id"] == productId);
             if (p == null) return Payload("productVariants", null, "Product does not exist");
+            if (strategy == "REMOVE_STANDALONE_VARIANT" && p["variants"].Count() == 1) ((JArray)p["variants"]).Clear();
             var created = new JArray();
             var errors = new List<string>();
             foreach (var input in (variants ?? new JArray()).OfType<JObject>())

@@ -3,8 +3,8 @@ namespace RT_Shopify_Integration.GraphQL
 {
     public static class Mutations
     {
-        public const string productVariantsBulkCreate = @"mutation productVariantsBulkCreate($productId: ID!, $variants: [ProductVariantsBulkInput!]!) {
-  productVariantsBulkCreate(productId: $productId, variants: $variants) {
+        public const string productVariantsBulkCreate = @"mutation productVariantsBulkCreate($productId: ID!, $variants: [ProductVariantsBulkInput!]!, $strategy: ProductVariantsBulkCreateStrategy) {
+  productVariantsBulkCreate(productId: $productId, variants: $variants, strategy: $strategy) {
     productVariants { id title sku barcode price selectedOptions { name value } inventoryItem { id } }
     userErrors { field message }
   }

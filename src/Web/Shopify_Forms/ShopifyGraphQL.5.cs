@@ -458,7 +458,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                             var gqlFetch = new GraphQLRequest
                             {
                                 Query = Queries.getProductWithOptions,
-                                Variables = new { productId = productId_GQL }
+                                Variables = new { id = productId_GQL }
                             };
 
                             // Stays zero when the fetch fails or the id can't be parsed. Variants

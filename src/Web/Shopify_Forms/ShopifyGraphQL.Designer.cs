@@ -294,6 +294,8 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             this.gvVariants.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colId, this.colSku, this.colTitle, this.colPrice, this.colInventoryQuantity, this.colId1, this.colTitle1, this.colDescriptionHtml });
             this.gvRTShopifyItems.GridControl = this.gcRTShopifyItems;
             this.gcRTShopifyItems.MainView = this.gvRTShopifyItems;
+            this.gcRTShopifyItems.DataSource = this.bsAvailableWebItems;
+            this.gvRTShopifyItems.OptionsSelection.MultiSelect = true;
             this.gcRTShopifyItems.ViewCollection.Add(this.gvRTShopifyItems);
             this.gvRTShopifyItems.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colSku1, this.colSkuExtended, this.colBrand, this.colDescription, this.colDescription2, this.colDescription3, this.colDescription4, this.colSize2, this.colDepartment, this.colCategory, this.colSubCategory, this.colColor, this.colIsWebItem, this.colMapped });
             this.gvMapItemsLogging.GridControl = this.gcMapItemsLogging;
@@ -638,6 +640,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             this.btnSaveMappings.Click += this.btnSaveMappings_Click;
             this.repositoryItemLookUpEdit1.EditValueChanging += this.repositoryItemLookUpEdit1_EditValueChanging;
             this.btnMapSelected.Click += this.btnMapSelected_Click;
+            this.tabControl.SelectedPageChanged += this.tabControl_SelectedPageChanged;
             this.ClientSize = new System.Drawing.Size(1100, 700);
             this.Name = "ShopifyGraphQL";
             this.Text = "Shopify Graph QL";

@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -44,16 +45,34 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                 .Where(i => i > -1 && i < _webItems.Count).Select(i => _webItems[i]).ToList();
         }
 
+        // The RTWeb Items tab lists the company's products marked as web items, each with its Shopify variant links.
+        private void tabControl_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
+        {
+            if (e.Page != tabPageRTWebItems) return;
+            var query = new RdbQuery(typeof(Product));
+            query.AddClause(ProductDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, GlobalPM.Instance.CompanyCode);
+            query.AddClause(ProductDataRow.IsWebItemEntityColumn, EntityQueryOp.EQ, true);
+            _webItems.Clear();
+            _webItems.AddRange(GlobalPM.Instance.GetEntities<Product>(query, QueryStrategy.DataSourceOnly).Select(p => new ShopifyWebItemViewModel
+            {
+                ProductId = p.Id, Sku = p.Sku, SkuExtended = p.SkuExtended, Description = p.Description, Color = p.Color, Size1 = p.Size1, Size2 = p.Size2,
+                PrimaryVendor = p.PrimaryVendor, IsTaxable = p.IsTaxable, IsNonInventory = p.IsNonInventory, RT_Shopify_Variant = new List<ShopifyVariant>()
+            }));
+            foreach (var sku in _webItems.Select(i => i.Sku).Distinct().ToList()) RefreshSkuGroupDetails(sku);
+            bsAvailableWebItems.ResetBindings(false);
+        }
+
         private void RefreshSkuGroupDetails(string sku)
         {
             var items = _webItems.Where(i => i.Sku == sku).ToList();
             if (items.Count == 0) return;
             RdbQuery query = new RdbQuery(typeof(ShopifyVariant));
             query.AddClause(ShopifyVariantDataRow.RTProductFKIdEntityColumn, EntityQueryOp.In, items.Select(i => i.ProductId).ToList());
-            var mapped = new HashSet<long>(GlobalPM.Instance.GetEntities<ShopifyVariant>(query, QueryStrategy.DataSourceOnly).Where(v => v.RTProductFKId.HasValue).Select(v => v.RTProductFKId.Value));
+            var variants = GlobalPM.Instance.GetEntities<ShopifyVariant>(query, QueryStrategy.DataSourceOnly).Where(v => v.RTProductFKId.HasValue).ToList();
             foreach (var item in items)
             {
-                item.Mapped = item.ProductId is long productId && mapped.Contains(productId);
+                item.RT_Shopify_Variant = variants.Where(v => v.RTProductFKId == item.ProductId).ToList();
+                item.Mapped = item.RT_Shopify_Variant.Count > 0;
             }
         }
     }
