@@ -2368,12 +2368,6 @@ CREATE TABLE "WorkstationPrinterLayout" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procBeginQtyByDate" (
-    "Id" bigint PRIMARY KEY,
-    "QtyStart" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procCurrentYearSalesTotal" (
     "Id" bigint PRIMARY KEY,
     "TotalToday" numeric,
@@ -2535,26 +2529,6 @@ CREATE TABLE "procSearchProducts" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procStoreSales" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procTopDepartmentsBySales" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procTopProductSales" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procTotalProductQuantitiesSoldByDateRange" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTotalSalesByDateRange" (
     "Id" bigint PRIMARY KEY,
     "Total" numeric(19,4)
@@ -2600,11 +2574,6 @@ CREATE TABLE "viewBrandProductRefCount" (
 CREATE VIEW "viewDepartmentProductCount" AS
 SELECT "DepartmentCode" AS "Id", "DepartmentCode", count(*)::integer AS "ProductCount"
 FROM "Product" WHERE "DepartmentCode" IS NOT NULL GROUP BY "DepartmentCode";
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCommissionDetail" (
-    "Id" bigint PRIMARY KEY
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCompanyProductSearch" (
@@ -2982,11 +2951,6 @@ CREATE TABLE "viewProductQuickInfo" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductSales" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductSkuExtendedList" (
     "Id" bigint PRIMARY KEY,
     "SkuExtended" text
@@ -3148,11 +3112,6 @@ LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewQuickBooksCustomerAr" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksCustomerArSalesOrder" (
     "Id" bigint PRIMARY KEY
 );
@@ -3165,14 +3124,6 @@ CREATE TABLE "viewQuickBooksReceiving" (
     "Vendor" text,
     "ReceivingNum" text,
     "ReceiveDateTime" timestamp
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewQuickBooksStoreDailySummary" (
-    "Id" bigint PRIMARY KEY,
-    "StoreName" text,
-    "PkId" text,
-    "EndDate" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3241,44 +3192,6 @@ LEFT JOIN "Product" pr ON pr."Id" = i."ProductId";
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewStoreQtyAudit" (
     "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewStoreTransactionAmounts" (
-    "Id" bigint PRIMARY KEY,
-    "TransactionId" bigint,
-    "ProductAverageCost" numeric(19,4),
-    "TotalLineItemPrice" numeric(19,4),
-    "Tax" numeric(19,4),
-    "Quantity" integer,
-    "UOMQty" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewTransactionDetailSpiff" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "TransactionStartDate" timestamp,
-    "TransactionEndDate" timestamp
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewTransactionFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint,
-    "TransactionTypeId" bigint,
-    "UOMUsed" boolean,
-    "IsAllocated" boolean,
-    "TransactionId" bigint,
-    "Quantity" integer,
-    "UOMQty" numeric(19,4),
-    "Department" text,
-    "EndDate" timestamp,
-    "Cashier" bigint,
-    "CreatedBy" bigint,
-    "EmployeeUsername" text,
-    "ProductId" bigint,
-    "ExtPrice" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3900,16 +3813,6 @@ CREATE TABLE "viewGetOnHandQty" (
     "InvGroupId" bigint
 );
 
-CREATE TABLE "procStoreMarkdownReportData" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "OnHand" text,
-    "OnOrderQty" integer,
-    "ProductId" bigint,
-    "QtyReceived" text,
-    "QuantitySold" integer
-);
-
 CREATE TABLE "procStockSizeData" (
     "Id" bigint PRIMARY KEY,
     "Inactive" boolean,
@@ -3920,10 +3823,6 @@ CREATE TABLE "procStockSizeData" (
     "Sku" text,
     "SoldLabel" text,
     "StockLabel" text
-);
-
-CREATE TABLE "procGiftCardHistory" (
-    "Id" bigint PRIMARY KEY
 );
 
 CREATE TABLE "procGetStylesByInvGroupId" (
@@ -4005,3 +3904,145 @@ CREATE TABLE "OctopusOrderLineItem" (
     "Sku" text,
     "Quantity" numeric(19,4)
 );
+
+-- views: vsales
+-- A sale line: a detail row of a completed transaction that was not voided.
+CREATE VIEW "viewTransactionFullDetail" AS
+SELECT d."Id", t."CompanyCode", t."TransactionTypeId", d."UOMUsed", false AS "IsAllocated", t."Id" AS "TransactionId",
+       COALESCE(d."Quantity", 0)::integer AS "Quantity", COALESCE(d."UOMQty", 0)::numeric(19,4) AS "UOMQty",
+       COALESCE(dp."Description", d."FlashDepartment") AS "Department", t."EndDate", t."Cashier",
+       COALESCE(t."EmployeeId", 0) AS "CreatedBy", e."UserName" AS "EmployeeUsername", COALESCE(d."ProductId", 0) AS "ProductId",
+       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "ExtPrice"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+LEFT JOIN "Employee" e ON e."Id" = t."EmployeeId";
+
+CREATE VIEW "viewStoreTransactionAmounts" AS
+SELECT d."Id", t."Id" AS "TransactionId",
+       (COALESCE(p."AverageCost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "ProductAverageCost",
+       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "TotalLineItemPrice", COALESCE(d."Tax", 0)::numeric(19,4) AS "Tax",
+       COALESCE(d."Quantity", 0)::integer AS "Quantity", COALESCE(d."UOMQty", 0)::numeric(19,4) AS "UOMQty"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false);
+
+CREATE VIEW "viewProductSales" AS
+SELECT d."Id"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+WHERE d."ProductId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false);
+
+-- Lines that earn their salesperson a commission.
+CREATE VIEW "viewCommissionDetail" AS
+SELECT d."Id"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+WHERE t."SalespersonId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false)
+  AND NOT COALESCE(p."NonCommission", d."FlashIsNonCommission", false);
+
+CREATE VIEW "viewTransactionDetailSpiff" AS
+SELECT d."Id", COALESCE(t."InvGroupId", d."InvGroupId") AS "InvGroupId", t."StartDate" AS "TransactionStartDate",
+       t."EndDate" AS "TransactionEndDate"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+WHERE COALESCE(d."SpiffAmount", 0) <> 0 AND NOT COALESCE(t."IsVoided", false);
+
+-- One row per store and day of completed sales; EndDate is the day.
+CREATE VIEW "viewQuickBooksStoreDailySummary" AS
+SELECT g."Id" * 100000 + (t."EndDate"::date - DATE '2000-01-01') AS "Id", g."DisplayName" AS "StoreName",
+       g."Id" || '-' || to_char(t."EndDate"::date, 'YYYYMMDD') AS "PkId", t."EndDate"::date::timestamp AS "EndDate"
+FROM "Transaction" t
+JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false) AND t."EndDate" IS NOT NULL
+GROUP BY g."Id", g."DisplayName", t."EndDate"::date;
+
+-- Transactions that charged or paid a customer's account.
+CREATE VIEW "viewQuickBooksCustomerAr" AS
+SELECT t."Id"
+FROM "Transaction" t
+WHERE EXISTS (SELECT 1 FROM "ArAudit" a WHERE a."TransactionId" = t."Id")
+   OR EXISTS (SELECT 1 FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id" AND d."IsArPayment");
+
+-- The sale lines of a company's transactions with a status, ended in [StartDate, EndDate).
+CREATE FUNCTION "vsalesLines"("CompanyCode" bigint, "StartDate" timestamp, "EndDate" timestamp, "TransactionStatus" text)
+RETURNS TABLE ("TransactionId" bigint, "InvGroupId" bigint, "ProductId" bigint, "DepartmentId" bigint, "Qty" numeric, "Sales" numeric, "Tax" numeric)
+LANGUAGE sql STABLE AS $$
+SELECT t."Id", t."InvGroupId", d."ProductId", p."DepartmentId", COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0),
+       COALESCE(d."TotalLineItemPrice", 0), COALESCE(d."Tax", 0)
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+WHERE ($1 IS NULL OR t."CompanyCode" = $1) AND ($2 IS NULL OR t."EndDate" >= $2) AND ($3 IS NULL OR t."EndDate" < $3)
+  AND ($4 IS NULL OR t."TransactionStatus" = $4) AND NOT COALESCE(t."IsVoided", false)
+$$;
+
+-- Stores by sales before tax, highest first.
+CREATE FUNCTION "procStoreSales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
+    "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT l."InvGroupId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."InvGroupId" IS NOT NULL
+GROUP BY l."InvGroupId" ORDER BY sum(l."Sales") DESC
+$$;
+
+CREATE FUNCTION "procTopDepartmentsBySales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
+    "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "TopCount" integer DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT l."DepartmentId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."DepartmentId" IS NOT NULL
+GROUP BY l."DepartmentId" ORDER BY sum(l."Sales") DESC LIMIT $5
+$$;
+
+CREATE FUNCTION "procTopProductSales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
+    "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "TopCount" integer DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT l."ProductId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."ProductId" IS NOT NULL
+GROUP BY l."ProductId" ORDER BY sum(l."Sales") DESC LIMIT $5
+$$;
+
+CREATE FUNCTION "procTotalProductQuantitiesSoldByDateRange"("CompanyCode" bigint DEFAULT NULL, "StartDate" timestamp DEFAULT NULL,
+    "EndDate" timestamp DEFAULT NULL, "TransactionStatus" text DEFAULT NULL, "TopCount" integer DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT l."ProductId" FROM "vsalesLines"($1, $2, $3, $4) l WHERE l."ProductId" IS NOT NULL
+GROUP BY l."ProductId" ORDER BY sum(l."Qty") DESC LIMIT $5
+$$;
+
+-- A store's quantity of each product as the selected day began: the result of the last change before it, else what
+-- the first change from it started from, else the quantity now. No store (0) gives every store.
+CREATE FUNCTION "procBeginQtyByDate"("CompanyCode" bigint DEFAULT NULL, "SelectedDate" timestamp DEFAULT NULL, "InvGroupId" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "QtyStart" numeric(19,4)) LANGUAGE sql STABLE AS $$
+SELECT q."Id", COALESCE(
+    (SELECT COALESCE(a."ResultingQty", 0) + COALESCE(a."UOMResultingQTY", 0) FROM "InvStoreQtyAudit" a
+     WHERE a."InvStoreQtyId" = q."Id" AND a."CreateDate" < $2 ORDER BY a."CreateDate" DESC, a."Id" DESC LIMIT 1),
+    (SELECT COALESCE(a."InitialQty", 0) + COALESCE(a."UOMInitialQty", 0) FROM "InvStoreQtyAudit" a
+     WHERE a."InvStoreQtyId" = q."Id" AND a."CreateDate" >= $2 ORDER BY a."CreateDate", a."Id" LIMIT 1),
+    COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4)
+FROM "InvStoreQty" q
+WHERE ($1 IS NULL OR q."CompanyCode" = $1) AND (COALESCE($3, 0) = 0 OR q."InvGroupId" = $3)
+$$;
+
+-- Gift cards sold between the dates.
+CREATE FUNCTION "procGiftCardHistory"("CompanyCode" bigint DEFAULT NULL, "GetStartDate" timestamp DEFAULT NULL, "GetEndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT d."Id" FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+WHERE d."IsGiftItem" AND NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."CompanyCode" = $1)
+  AND ($2 IS NULL OR t."EndDate" >= $2) AND ($3 IS NULL OR t."EndDate" <= $3)
+ORDER BY t."EndDate", d."Id"
+$$;
+
+-- Each store's stock of a product with what it received and sold between the dates.
+CREATE FUNCTION "procStoreMarkdownReportData"("CompanyCode" bigint DEFAULT NULL, "GetStartDate" timestamp DEFAULT NULL, "GetEndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "OnHand" text, "OnOrderQty" integer, "ProductId" bigint, "QtyReceived" text, "QuantitySold" integer)
+LANGUAGE sql STABLE AS $$
+SELECT q."Id", q."InvGroupId", COALESCE(q."StoreQuantity", 0)::text, COALESCE(q."OnOrderQty", 0), q."ProductId",
+    (SELECT COALESCE(sum(COALESCE(r."Quantity", 0) + COALESCE(r."UOMQuantity", 0)), 0) FROM "ReceivingDetail" r
+     JOIN "Receiving" h ON h."Id" = r."ReceivingId"
+     WHERE r."ProductId" = q."ProductId" AND COALESCE(r."InvGroupId", h."InvGroupId") = q."InvGroupId" AND NOT COALESCE(h."IsReversed", false)
+       AND ($2 IS NULL OR h."ReceiveDateTime" >= $2) AND ($3 IS NULL OR h."ReceiveDateTime" <= $3))::text,
+    (SELECT COALESCE(sum(l."Qty"), 0) FROM "vsalesLines"($1, $2, $3, 'Complete') l
+     WHERE l."ProductId" = q."ProductId" AND l."InvGroupId" = q."InvGroupId")::integer
+FROM "InvStoreQty" q
+WHERE $1 IS NULL OR q."CompanyCode" = $1
+$$;
