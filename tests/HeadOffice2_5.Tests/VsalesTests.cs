@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Reflection;
 using HeadOffice2_5.ViewModels;
