@@ -2695,21 +2695,6 @@ CREATE TABLE "viewCustomerReportData" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewDefectiveQtyByVendor" (
-    "Id" bigint PRIMARY KEY,
-    "VendorId" bigint,
-    "VendorName" text,
-    "ProductId" bigint,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "DeffectiveQuantity" integer,
-    "Cost" numeric(19,4),
-    "VendorItemNum" text,
-    "VendorUPC" text
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewEmployeePermissions" (
@@ -2719,10 +2704,6 @@ CREATE TABLE "viewEmployeePermissions" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInTransitQty" (
-    "Id" bigint PRIMARY KEY,
-    "TotalInTransitQty" integer
-);
 
 -- the category tax rules of each store
 CREATE VIEW "viewInvGroupCategoryTaxExemptions" AS
@@ -2730,60 +2711,8 @@ SELECT "Id", "InvGroupId", "CategoryCode", "IsFarmRule", "UseExemption", "Exempt
 FROM "InvGroupCategoryTaxRule";
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInvGroupDetails" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint,
-    "InvGroupId" bigint,
-    "IsWebInventory" boolean,
-    "InvGroupName" text
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInvStoreQty" (
-    "Id" bigint PRIMARY KEY,
-    "Sku" text,
-    "ProductId" bigint,
-    "InvGroupId" bigint,
-    "CompanyCode" bigint,
-    "SourceOnHandQty" integer,
-    "SourceInvGroupId" bigint,
-    "QtyRequested" numeric(19,4),
-    "QtyToTransfer" numeric(19,4),
-    "IsUOM" boolean,
-    "UOMStoreQty" numeric(19,4),
-    "UOMOutboundTransitQty" numeric(19,4),
-    "StoreQuantity" integer,
-    "OutboundTransitQty" integer,
-    "StoreName" text,
-    "Min" integer,
-    "SkuExtended" text,
-    "OnOrderQty" integer,
-    "StorePrice" numeric(19,4),
-    "CatalogPrice" numeric(19,4),
-    "LastCost" numeric(19,4),
-    "MinAdvertisedPrice" numeric(19,4),
-    "Size1" text,
-    "Size1Description" text,
-    "Size2" text,
-    "Size2Description" text,
-    "Color" text,
-    "Description" text,
-    "Description2" text,
-    "Description3" text,
-    "Description4" text,
-    "Udf1" text,
-    "Udf2" text,
-    "Udf3" text,
-    "Udf4" text,
-    "Udf5" text,
-    "Udf6" text,
-    "Udf7" text,
-    "Udf8" text,
-    "AllocatedTransferQty" integer,
-    "AllocatedSalesOrderQty" integer,
-    "AllocatedLayawayQty" integer,
-    "AllocatedWebOrderQty" integer
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyAudits" (
@@ -2807,22 +2736,8 @@ CREATE TABLE "viewInvStoreQtyProductDetail" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInventoryStockLevel" (
-    "Id" bigint PRIMARY KEY
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewManageDefectiveItemInfo" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "DeffectiveQuantity" integer,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "AverageCost" numeric(19,4)
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewOpenToBuy" (
@@ -3124,10 +3039,6 @@ CREATE TABLE "viewProductsForBELRELIO" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductsForTransfer" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewPurchaseOrder" (
@@ -3217,16 +3128,6 @@ CREATE TABLE "viewSerialNumbersLite" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewSimpleInvGroupQtyList" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "ProductId" bigint,
-    "StoreQuantity" integer,
-    "UOMStoreQty" numeric(19,4),
-    "Min" integer,
-    "Max" integer,
-    "OnOrderQty" integer
-);
 
 CREATE VIEW "viewSpeedMenuPageItemFullDetail" AS
 SELECT COALESCE(i."Id", -2 * p."Id", -2 * m."Id" - 1) AS "Id", m."Id" AS "SpeedMenuId", m."CompanyCode", m."DisplayName", m."Inactive",
@@ -3239,9 +3140,6 @@ LEFT JOIN "SpeedMenuPageItem" i ON i."SpeedMenuPageId" = p."Id"
 LEFT JOIN "Product" pr ON pr."Id" = i."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewStoreQtyAudit" (
-    "Id" bigint PRIMARY KEY
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewStoreTransactionAmounts" (
@@ -3297,28 +3195,8 @@ CREATE TABLE "viewTransferDefective" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewTransferFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "TransferId" bigint
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewTransferShipQty" (
-    "Id" bigint PRIMARY KEY,
-    "SourceStoreName" text,
-    "Color" text,
-    "Size1" text,
-    "Size2" text,
-    "Description" text,
-    "Sku" text,
-    "SkuExtended" text,
-    "DestinationStoreName" text,
-    "SourceInvGroupId" bigint,
-    "ProductId" bigint,
-    "DestinationInvGroupId" bigint,
-    "QtyShipped" integer,
-    "UOMQtyShipped" numeric(19,4)
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewVendorLookup" (
@@ -4005,3 +3883,79 @@ CREATE TABLE "OctopusOrderLineItem" (
     "Sku" text,
     "Quantity" numeric(19,4)
 );
+
+-- views: vstock
+CREATE VIEW "viewInvStoreQty" AS
+SELECT q."Id", p."Sku", q."ProductId", q."InvGroupId", q."CompanyCode",
+    NULL::integer AS "SourceOnHandQty", NULL::bigint AS "SourceInvGroupId",
+    q."QtyRequested"::numeric(19,4) AS "QtyRequested", NULL::numeric(19,4) AS "QtyToTransfer",
+    COALESCE(q."IsUOM", p."IsUOM") AS "IsUOM", q."UOMStoreQty", q."UOMOutboundTransitQty",
+    q."StoreQuantity", q."OutboundTransitQty", g."DisplayName" AS "StoreName", q."Min"::integer AS "Min",
+    COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended", q."OnOrderQty",
+    CASE WHEN q."UseStorePrice" THEN q."StorePrice" ELSE p."Price" END AS "StorePrice", p."Price" AS "CatalogPrice",
+    p."LastCost", p."MinAdvertisedPrice", p."Size1", p."Size1Description", p."Size2", p."Size2Description",
+    p."Color", p."Description", p."Description2", p."Description3", p."Description4",
+    p."UDF1" AS "Udf1", p."UDF2" AS "Udf2", p."UDF3" AS "Udf3", p."UDF4" AS "Udf4",
+    p."UDF5" AS "Udf5", p."UDF6" AS "Udf6", p."UDF7" AS "Udf7", p."UDF8" AS "Udf8",
+    (SELECT SUM(d."TransferQuantity") FROM "TransferDetail" d JOIN "Transfer" t ON t."Id" = d."TransferId"
+      WHERE d."ProductId" = q."ProductId" AND t."SourceInvGroupId" = q."InvGroupId"
+        AND NOT COALESCE(t."IsShipped", false) AND NOT COALESCE(t."IsCanceled", false))::integer AS "AllocatedTransferQty",
+    q."AllocatedSalesOrderQty", NULL::integer AS "AllocatedLayawayQty", q."AllocatedWebOrderQty"
+FROM "InvStoreQty" q
+JOIN "Product" p ON p."Id" = q."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId";
+
+CREATE VIEW "viewInvGroupDetails" AS
+SELECT g."Id", g."CompanyCode", g."Id" AS "InvGroupId", g."IsWebInventory",
+    COALESCE(g."DisplayName", g."LabelName") AS "InvGroupName"
+FROM "InvGroup" g;
+
+CREATE VIEW "viewSimpleInvGroupQtyList" AS
+SELECT q."Id", q."InvGroupId", q."ProductId", q."StoreQuantity", q."UOMStoreQty",
+    q."Min"::integer AS "Min", q."Max"::integer AS "Max", q."OnOrderQty"
+FROM "InvStoreQty" q;
+
+CREATE VIEW "viewProductsForTransfer" AS
+SELECT p."Id", p."Id" AS "ProductId" FROM "Product" p;
+
+CREATE VIEW "viewTransferFullDetail" AS
+SELECT d."Id", d."TransferId" FROM "TransferDetail" d;
+
+CREATE VIEW "viewInTransitQty" AS
+SELECT q."Id", (COALESCE(q."InboundTransitQty", 0) + COALESCE(q."OutboundTransitQty", 0))::integer AS "TotalInTransitQty"
+FROM "InvStoreQty" q;
+
+CREATE VIEW "viewTransferShipQty" AS
+SELECT d."Id", s."DisplayName" AS "SourceStoreName", p."Color", p."Size1", p."Size2", p."Description",
+    p."Sku", p."SkuExtended", ds."DisplayName" AS "DestinationStoreName", t."SourceInvGroupId", d."ProductId",
+    t."DestinationInvGroupId", COALESCE(d."QtyShipped", 0) AS "QtyShipped", COALESCE(d."UOMQtyShipped", 0)::numeric(19,4) AS "UOMQtyShipped"
+FROM "TransferDetail" d
+JOIN "Transfer" t ON t."Id" = d."TransferId"
+JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "InvGroup" s ON s."Id" = t."SourceInvGroupId"
+LEFT JOIN "InvGroup" ds ON ds."Id" = t."DestinationInvGroupId"
+WHERE COALESCE(t."IsShipped", false) AND NOT COALESCE(t."IsReceived", false) AND NOT COALESCE(t."IsCanceled", false);
+
+CREATE VIEW "viewInventoryStockLevel" AS
+SELECT q."Id" FROM "InvStoreQty" q;
+
+CREATE VIEW "viewStoreQtyAudit" AS
+SELECT a."Id" FROM "InvStoreQtyAudit" a;
+
+CREATE VIEW "viewManageDefectiveItemInfo" AS
+SELECT q."Id", q."InvGroupId", q."DeffectiveQuantity", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended",
+    p."Description", p."Size1", p."Size2", p."Color", p."AverageCost"
+FROM "InvStoreQty" q
+JOIN "Product" p ON p."Id" = q."ProductId"
+WHERE COALESCE(q."DeffectiveQuantity", 0) > 0;
+
+CREATE VIEW "viewDefectiveQtyByVendor" AS
+SELECT v."Id", v."VendorId", COALESCE(n."Name", v."VendorName") AS "VendorName", v."ProductId", p."SkuExtended", p."Description",
+    p."Size1", p."Size2", p."Color",
+    (SELECT SUM(q."DeffectiveQuantity") FROM "InvStoreQty" q WHERE q."ProductId" = v."ProductId")::integer AS "DeffectiveQuantity",
+    v."Cost", v."VendorItemNum", v."VendorUPC"
+FROM "ProductVendor" v
+JOIN "Product" p ON p."Id" = v."ProductId"
+LEFT JOIN "Vendor" n ON n."Id" = v."VendorId"
+WHERE NOT COALESCE(v."Inactive", false)
+  AND EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = v."ProductId" AND q."DeffectiveQuantity" > 0);
