@@ -3887,7 +3887,7 @@ CREATE TABLE "OctopusOrderLineItem" (
 -- views: vstock
 CREATE VIEW "viewInvStoreQty" AS
 SELECT q."Id", p."Sku", q."ProductId", q."InvGroupId", q."CompanyCode",
-    NULL::integer AS "SourceOnHandQty", NULL::bigint AS "SourceInvGroupId",
+    q."StoreQuantity" AS "SourceOnHandQty", q."InvGroupId" AS "SourceInvGroupId",
     q."QtyRequested"::numeric(19,4) AS "QtyRequested", NULL::numeric(19,4) AS "QtyToTransfer",
     COALESCE(q."IsUOM", p."IsUOM") AS "IsUOM", q."UOMStoreQty", q."UOMOutboundTransitQty",
     q."StoreQuantity", q."OutboundTransitQty", g."DisplayName" AS "StoreName", q."Min"::integer AS "Min",
