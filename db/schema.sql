@@ -3983,16 +3983,20 @@ $$;
 -- Stores by sales before tax, highest first.
 CREATE FUNCTION "procStoreSales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
     "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT l."InvGroupId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."InvGroupId" IS NOT NULL
-GROUP BY l."InvGroupId" ORDER BY sum(l."Sales") DESC
+RETURNS TABLE ("Id" bigint, "StoreCode" text, "BeforeTax" numeric(19,4), "Tax" numeric(19,4), "Total" numeric(19,4), "Transactions" integer)
+LANGUAGE sql STABLE AS $$
+SELECT l."InvGroupId", COALESCE(g."StoreAbvName", g."DisplayName"), sum(l."Sales"), sum(l."Tax"), sum(l."Sales" + l."Tax"),
+       count(DISTINCT l."TransactionId")::integer
+FROM "vsalesLines"($1, $3, $4, $2) l LEFT JOIN "InvGroup" g ON g."Id" = l."InvGroupId" WHERE l."InvGroupId" IS NOT NULL
+GROUP BY l."InvGroupId", g."StoreAbvName", g."DisplayName" ORDER BY sum(l."Sales") DESC
 $$;
 
 CREATE FUNCTION "procTopDepartmentsBySales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
     "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "TopCount" integer DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT l."DepartmentId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."DepartmentId" IS NOT NULL
-GROUP BY l."DepartmentId" ORDER BY sum(l."Sales") DESC LIMIT $5
+RETURNS TABLE ("Id" bigint, "Department" text, "Quantity" integer, "ExtPrice" numeric(19,4)) LANGUAGE sql STABLE AS $$
+SELECT l."DepartmentId", dp."Description", sum(l."Qty")::integer, sum(l."Sales")
+FROM "vsalesLines"($1, $3, $4, $2) l LEFT JOIN "Department" dp ON dp."Id" = l."DepartmentId" WHERE l."DepartmentId" IS NOT NULL
+GROUP BY l."DepartmentId", dp."Description" ORDER BY sum(l."Sales") DESC LIMIT $5
 $$;
 
 CREATE FUNCTION "procTopProductSales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,

@@ -7,6 +7,9 @@ namespace EntityServices.ViewModels
     {
         public DepartmentSalesViewModel(procTopDepartmentsBySales procTopDepartmentsBySales)
         {
+            Department = procTopDepartmentsBySales.Department;
+            Quantity = procTopDepartmentsBySales.Quantity;
+            ExtPrice = procTopDepartmentsBySales.ExtPrice;
         }
         public DepartmentSalesViewModel(IGrouping<string, viewTransactionFullDetail> departmentLines)
         {

@@ -5,7 +5,9 @@ namespace EntityServices.ViewModels
     public class StoreSalesViewModel : BaseViewModel
     {
         public StoreSalesViewModel(procStoreSales procStoreSales)
+            : this(procStoreSales.StoreCode, procStoreSales.BeforeTax, procStoreSales.Tax, procStoreSales.Total, procStoreSales.Transactions)
         {
+            SalesBeforeTax = procStoreSales.BeforeTax;
         }
         public StoreSalesViewModel(string storeCode, decimal beforeTax, decimal tax, decimal total, int transactions)
         {
