@@ -2492,11 +2492,6 @@ CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procQbUnsyncedAr" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitData" (
     "Id" bigint PRIMARY KEY,
     "CategoryCode" bigint,
@@ -4034,6 +4029,16 @@ SELECT d."Id" FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."Tra
 WHERE d."IsGiftItem" AND NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."CompanyCode" = $1)
   AND ($2 IS NULL OR t."EndDate" >= $2) AND ($3 IS NULL OR t."EndDate" <= $3)
 ORDER BY t."EndDate", d."Id"
+$$;
+
+-- Transactions that charged or paid a customer's account between the dates and that no QuickBooks sync has recorded.
+CREATE FUNCTION "procQbUnsyncedAr"("GetStartDate_Unsynced" timestamp DEFAULT NULL, "GetEndDate_Unsynced" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "TransactionNumber" text, "ArCharges" integer, "ArPayments" integer) LANGUAGE sql STABLE AS $$
+SELECT t."Id", t."TransactionNumber", sum(COALESCE(a."ChargeAmount", 0))::integer, sum(COALESCE(a."PaymentAmount", 0))::integer
+FROM "ArAudit" a JOIN "Transaction" t ON t."Id" = a."TransactionId"
+WHERE NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."EndDate" >= $1) AND ($2 IS NULL OR t."EndDate" <= $2)
+  AND NOT EXISTS (SELECT 1 FROM "QB_SyncHistory" h WHERE h."PkId" = t."TransactionNumber")
+GROUP BY t."Id" ORDER BY t."EndDate", t."Id"
 $$;
 
 -- Each store's stock of a product with what it received and sold between the dates.

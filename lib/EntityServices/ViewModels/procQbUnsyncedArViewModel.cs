@@ -6,6 +6,9 @@ namespace EntityServices.ViewModels
     {
         public procQbUnsyncedArViewModel(procQbUnsyncedAr procQbUnsyncedAr)
         {
+            ArCharges = procQbUnsyncedAr.ArCharges;
+            ArPayments = procQbUnsyncedAr.ArPayments;
+            TransactionNumber = procQbUnsyncedAr.TransactionNumber;
         }
         public int ArCharges { get => Get<int>(); set => Set(value); }
         public int ArPayments { get => Get<int>(); set => Set(value); }

@@ -8,7 +8,13 @@ namespace RT2_5.Models
     {
         protected procQbUnsyncedArDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procQbUnsyncedAr), "Id", typeof(long), true);
+        public static readonly EntityColumn TransactionNumberEntityColumn = new EntityColumn(typeof(procQbUnsyncedAr), "TransactionNumber", typeof(string));
+        public static readonly EntityColumn ArChargesEntityColumn = new EntityColumn(typeof(procQbUnsyncedAr), "ArCharges", typeof(int));
+        public static readonly EntityColumn ArPaymentsEntityColumn = new EntityColumn(typeof(procQbUnsyncedAr), "ArPayments", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
+        public virtual int ArCharges { get => GetColumnValue<int>(ArChargesEntityColumn); set => SetColumnValue(ArChargesEntityColumn, value); }
+        public virtual int ArPayments { get => GetColumnValue<int>(ArPaymentsEntityColumn); set => SetColumnValue(ArPaymentsEntityColumn, value); }
     }
 
     public partial class procQbUnsyncedAr : procQbUnsyncedArDataRow
