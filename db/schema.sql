@@ -2492,11 +2492,6 @@ CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procQbUnsyncedAr" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitData" (
     "Id" bigint PRIMARY KEY,
     "CategoryCode" bigint,
@@ -3861,16 +3856,20 @@ $$;
 -- Stores by sales before tax, highest first.
 CREATE FUNCTION "procStoreSales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
     "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT l."InvGroupId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."InvGroupId" IS NOT NULL
-GROUP BY l."InvGroupId" ORDER BY sum(l."Sales") DESC
+RETURNS TABLE ("Id" bigint, "StoreCode" text, "BeforeTax" numeric(19,4), "Tax" numeric(19,4), "Total" numeric(19,4), "Transactions" integer)
+LANGUAGE sql STABLE AS $$
+SELECT l."InvGroupId", COALESCE(g."StoreAbvName", g."DisplayName"), sum(l."Sales"), sum(l."Tax"), sum(l."Sales" + l."Tax"),
+       count(DISTINCT l."TransactionId")::integer
+FROM "vsalesLines"($1, $3, $4, $2) l LEFT JOIN "InvGroup" g ON g."Id" = l."InvGroupId" WHERE l."InvGroupId" IS NOT NULL
+GROUP BY l."InvGroupId", g."StoreAbvName", g."DisplayName" ORDER BY sum(l."Sales") DESC
 $$;
 
 CREATE FUNCTION "procTopDepartmentsBySales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
     "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "TopCount" integer DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT l."DepartmentId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."DepartmentId" IS NOT NULL
-GROUP BY l."DepartmentId" ORDER BY sum(l."Sales") DESC LIMIT $5
+RETURNS TABLE ("Id" bigint, "Department" text, "Quantity" integer, "ExtPrice" numeric(19,4)) LANGUAGE sql STABLE AS $$
+SELECT l."DepartmentId", dp."Description", sum(l."Qty")::integer, sum(l."Sales")
+FROM "vsalesLines"($1, $3, $4, $2) l LEFT JOIN "Department" dp ON dp."Id" = l."DepartmentId" WHERE l."DepartmentId" IS NOT NULL
+GROUP BY l."DepartmentId", dp."Description" ORDER BY sum(l."Sales") DESC LIMIT $5
 $$;
 
 CREATE FUNCTION "procTopProductSales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
@@ -3908,6 +3907,16 @@ SELECT d."Id" FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."Tra
 WHERE d."IsGiftItem" AND NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."CompanyCode" = $1)
   AND ($2 IS NULL OR t."EndDate" >= $2) AND ($3 IS NULL OR t."EndDate" <= $3)
 ORDER BY t."EndDate", d."Id"
+$$;
+
+-- Transactions that charged or paid a customer's account between the dates and that no QuickBooks sync has recorded.
+CREATE FUNCTION "procQbUnsyncedAr"("GetStartDate_Unsynced" timestamp DEFAULT NULL, "GetEndDate_Unsynced" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "TransactionNumber" text, "ArCharges" integer, "ArPayments" integer) LANGUAGE sql STABLE AS $$
+SELECT t."Id", t."TransactionNumber", sum(COALESCE(a."ChargeAmount", 0))::integer, sum(COALESCE(a."PaymentAmount", 0))::integer
+FROM "ArAudit" a JOIN "Transaction" t ON t."Id" = a."TransactionId"
+WHERE NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."EndDate" >= $1) AND ($2 IS NULL OR t."EndDate" <= $2)
+  AND NOT EXISTS (SELECT 1 FROM "QB_SyncHistory" h WHERE h."PkId" = t."TransactionNumber")
+GROUP BY t."Id" ORDER BY t."EndDate", t."Id"
 $$;
 
 -- Each store's stock of a product with what it received and sold between the dates.
