@@ -2431,15 +2431,6 @@ CREATE TABLE "procDistinctDCSC" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procGetGeneralLookup" (
-    "Id" bigint PRIMARY KEY,
-    "PkId" bigint,
-    "TypeEnum" smallint,
-    "Inactive" boolean,
-    "Display" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetNextAvailableSku" (
     "Id" bigint PRIMARY KEY,
     "NextSku" text
@@ -2527,11 +2518,6 @@ CREATE TABLE "procRetailOrbitSalesByDateRange" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "Department" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procSearchProducts" (
-    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2876,14 +2862,6 @@ CREATE TABLE "viewPrimaryVendorMismatch" (
     "VendorStyleGroup" text
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductBarcode" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "Barcode" text,
-    "SkuExtended" text
-);
-
 -- the catalogue: each product with its brand, department, category and sub-category names
 CREATE VIEW "viewProductCatalog" AS
 SELECT p."Id", p."ModifyDate", p."CompanyCode", p."IsWebItem", p."Sku", p."SkuExtended", p."Description",
@@ -2922,93 +2900,8 @@ CREATE TABLE "viewProductListHO" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductListLite" (
-    "Id" bigint PRIMARY KEY,
-    "CatalogPrice" numeric(19,4),
-    "SkuExtended" text,
-    "IsUOM" boolean
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductMinMax" (
-    "Id" bigint PRIMARY KEY,
-    "ModifyDate" timestamp,
-    "Sku" text,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "DefaultMin" integer,
-    "DefaultMax" integer,
-    "PrimaryVendor" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductMinimal" (
-    "Id" bigint PRIMARY KEY,
-    "Sku" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductOnOrderQty" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "OnOrderQtyCalc" numeric(19,4),
-    "InvGroupId" bigint
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductPriceChange" (
-    "Id" bigint PRIMARY KEY,
-    "ModifyDate" timestamp,
-    "Inactive" boolean
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductQuickInfo" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "SkuExtended" text,
-    "IsUOM" boolean,
-    "Udf1" text,
-    "Color" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "CatalogPrice" numeric(19,4),
-    "PrimaryImageUrl" text,
-    "Sku" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductSales" (
     "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductSkuExtendedList" (
-    "Id" bigint PRIMARY KEY,
-    "SkuExtended" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductVendorFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "ProductCompanyCode" text,
-    "ProductId" bigint,
-    "ProductVendorInactive" text,
-    "ProductSkuExtended" text,
-    "ProductIsNonInventory" boolean,
-    "ProductDescription" text,
-    "ProductVendorCost" numeric(19,4),
-    "ProductVendorByPalletOnly" boolean,
-    "ProductVendorQtyOnPallet" numeric(19,4),
-    "ProductVendorPalletPrice" numeric(19,4),
-    "ProductCatelogPrice" numeric(19,4),
-    "AverageCost" numeric(19,4),
-    "ProductVendorVendorItemNum" text,
-    "ProductVendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3056,51 +2949,6 @@ CREATE TABLE "viewProductVendorQtySimple" (
     "StoreQuantity" integer,
     "UOMStoreQty" numeric(19,4),
     "IsUOM" boolean
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductVendorSimple" (
-    "Id" bigint PRIMARY KEY,
-    "VendorId" bigint,
-    "AllowOnNormPo" boolean,
-    "ProductInactive" text,
-    "ProductVendorInactive" text,
-    "IsNonInventory" boolean,
-    "ProductId" bigint,
-    "StoreQuantity" integer,
-    "UOMStoreQty" numeric(19,4),
-    "Min" integer,
-    "Max" integer,
-    "OnOrderQty" integer,
-    "TotalSoldInRange" numeric(19,4),
-    "SkuExtended" text,
-    "ProductSkuExtended" text,
-    "VendorName" text,
-    "ProductVendorCost" numeric(19,4),
-    "ProductSku" text,
-    "ProductDescription" text,
-    "AverageCost" numeric(19,4),
-    "CatalogPrice" numeric(19,4),
-    "ProductSize1" text,
-    "ProductSize2" text,
-    "ProductColor" text,
-    "ProductDeptCode" text,
-    "ProductCatCode" text,
-    "ProductSubCatCode" text,
-    "Sku" text,
-    "Key" text,
-    "Description" text,
-    "Price" numeric(19,4),
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "DepartmentCode" text,
-    "CategoryCode" text,
-    "SubCategoryCode" text,
-    "Margin" numeric(19,4),
-    "ProductVendorId" bigint,
-    "ProductVendorIsPrimaryVendor" boolean,
-    "ProductVendorVendorItemNum" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3318,14 +3166,6 @@ CREATE TABLE "viewTransferShipQty" (
     "DestinationInvGroupId" bigint,
     "QtyShipped" integer,
     "UOMQtyShipped" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewVendorLookup" (
-    "Id" bigint PRIMARY KEY,
-    "Inactive" boolean,
-    "Name" text,
-    "VendorId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3830,10 +3670,6 @@ CREATE TABLE "procUOMFix" (
     "IdCount" integer
 );
 
-CREATE TABLE "procProductSearchResult" (
-    "Id" bigint PRIMARY KEY
-);
-
 CREATE TABLE "procOnOrderQtyFix_UOM" (
     "Id" bigint PRIMARY KEY,
     "UpdateRowCount" integer
@@ -4005,3 +3841,119 @@ CREATE TABLE "OctopusOrderLineItem" (
     "Sku" text,
     "Quantity" numeric(19,4)
 );
+
+-- views: vproducts
+
+-- a product's vendor line (one row per ProductVendor) with the product's fields and its quantities summed over the stores;
+-- the two Inactive columns are 0/1, as the callers compare them with 0
+CREATE VIEW "viewProductVendorSimple" AS
+SELECT pv."Id", pv."VendorId", COALESCE(ps."AllowOnNormPo", true) AS "AllowOnNormPo", CASE WHEN p."Inactive" THEN 1 ELSE 0 END AS "ProductInactive",
+       CASE WHEN pv."Inactive" THEN 1 ELSE 0 END AS "ProductVendorInactive", COALESCE(p."IsNonInventory", false) AS "IsNonInventory", pv."ProductId",
+       COALESCE(q."StoreQuantity", 0)::integer AS "StoreQuantity", COALESCE(q."UOMStoreQty", 0)::numeric(19,4) AS "UOMStoreQty",
+       COALESCE(q."Min", p."DefaultMin", 0)::integer AS "Min", COALESCE(q."Max", p."DefaultMax", 0)::integer AS "Max", q."OnOrderQty"::integer AS "OnOrderQty",
+       NULL::numeric(19,4) AS "TotalSoldInRange", p."SkuExtended", p."SkuExtended" AS "ProductSkuExtended", COALESCE(v."Name", pv."VendorName") AS "VendorName",
+       pv."Cost" AS "ProductVendorCost", p."Sku" AS "ProductSku", p."Description" AS "ProductDescription", p."AverageCost", p."Price" AS "CatalogPrice",
+       p."Size1" AS "ProductSize1", p."Size2" AS "ProductSize2", p."Color" AS "ProductColor", p."DepartmentCode"::text AS "ProductDeptCode",
+       p."CategoryCode"::text AS "ProductCatCode", p."SubCategoryCode"::text AS "ProductSubCatCode", p."Sku", p."SkuExtended" AS "Key", p."Description",
+       p."Price", p."Size1", p."Size2", p."Color", p."DepartmentCode"::text AS "DepartmentCode", p."CategoryCode"::text AS "CategoryCode",
+       p."SubCategoryCode"::text AS "SubCategoryCode", p."Margin", pv."Id" AS "ProductVendorId", COALESCE(pv."IsPrimaryVendor", false) AS "ProductVendorIsPrimaryVendor",
+       pv."VendorItemNum" AS "ProductVendorVendorItemNum"
+FROM "ProductVendor" pv
+JOIN "Product" p ON p."Id" = pv."ProductId"
+LEFT JOIN "Vendor" v ON v."Id" = pv."VendorId"
+LEFT JOIN "ProductStatus" ps ON ps."Id" = p."ProductStatusId"
+LEFT JOIN (SELECT "ProductId", SUM("StoreQuantity") AS "StoreQuantity", SUM("UOMStoreQty") AS "UOMStoreQty", SUM("Min") AS "Min", SUM("Max") AS "Max",
+                  SUM("OnOrderQty") AS "OnOrderQty"
+           FROM "InvStoreQty" GROUP BY "ProductId") q ON q."ProductId" = pv."ProductId";
+
+-- a product's vendor line with the vendor's pallet terms and the product's prices
+CREATE VIEW "viewProductVendorFullDetail" AS
+SELECT pv."Id", p."CompanyCode" AS "ProductCompanyCode", pv."ProductId", COALESCE(pv."Inactive", false) AS "ProductVendorInactive",
+       p."SkuExtended" AS "ProductSkuExtended", COALESCE(p."IsNonInventory", false) AS "ProductIsNonInventory", p."Description" AS "ProductDescription",
+       pv."Cost" AS "ProductVendorCost", COALESCE(pv."ByPalletOnly", false) AS "ProductVendorByPalletOnly", pv."QtyOnPallet" AS "ProductVendorQtyOnPallet",
+       pv."PalletPrice" AS "ProductVendorPalletPrice", p."Price" AS "ProductCatelogPrice", p."AverageCost", pv."VendorItemNum" AS "ProductVendorVendorItemNum",
+       pv."Id" AS "ProductVendorId"
+FROM "ProductVendor" pv
+JOIN "Product" p ON p."Id" = pv."ProductId";
+
+-- every lookup list that the flags ask for, in one result; TypeEnum as procGetGeneralLookup.TypeEnumEnum/CoreLookupEnum number them
+-- (InvGroup 1, Department 2, Category 3, SubCategory 4, Vendor 5, Brand 6, Color 7, ProductType 8, ProductStatus 10)
+CREATE FUNCTION "procGetGeneralLookup"("CompanyCode" bigint, "ExcludeInactive" boolean DEFAULT NULL, "IncludeBrand" boolean DEFAULT NULL,
+    "IncludeCatg" boolean DEFAULT NULL, "IncludeColor" boolean DEFAULT NULL, "IncludeDept" boolean DEFAULT NULL, "IncludeInvGroup" boolean DEFAULT NULL,
+    "IncludeLabelLayouts" boolean DEFAULT NULL, "IncludeProductType" boolean DEFAULT NULL, "IncludePromoTags" boolean DEFAULT NULL,
+    "IncludeReturnReason" boolean DEFAULT NULL, "IncludeSubCatg" boolean DEFAULT NULL, "IncludeVend" boolean DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "PkId" bigint, "TypeEnum" smallint, "Inactive" boolean, "Display" text) LANGUAGE sql STABLE AS $$
+SELECT l."TypeEnum" * 1000000000000 + l."PkId", l."PkId", l."TypeEnum"::smallint, l."Inactive", l."Display"
+FROM (SELECT g."Id" AS "PkId", 1 AS "TypeEnum", false AS "Inactive", g."DisplayName" AS "Display", 1 AS "Sort" FROM "InvGroup" g
+      WHERE $7 AND g."CompanyCode" = $1
+      UNION ALL SELECT d."DepartmentCode", 2, COALESCE(d."Inactive", false), d."Description", 2 FROM "Department" d WHERE $6 AND d."CompanyCode" = $1
+      UNION ALL SELECT c."CategoryCode", 3, COALESCE(c."Inactive", false), c."Description", 3 FROM "Category" c WHERE $4 AND c."CompanyCode" = $1
+      UNION ALL SELECT s."Id", 4, COALESCE(s."Inactive", false), s."Description", 4 FROM "SubCategory" s WHERE $12 AND s."CompanyCode" = $1
+      UNION ALL SELECT v."Id", 5, COALESCE(v."Inactive", false), v."Name", 5 FROM "Vendor" v WHERE $13 AND v."CompanyCode" = $1
+      UNION ALL SELECT b."Id", 6, false, b."DisplayName", 6 FROM "Brand" b WHERE $3 AND b."CompanyCode" = $1
+      UNION ALL SELECT c."Id", 7, COALESCE(c."Inactive", false), c."Name", 7 FROM "Color" c WHERE $5
+      UNION ALL SELECT t."Id", 8, false, t."TypeName", 8 FROM "ProductType" t WHERE $9
+      UNION ALL SELECT s."Id", 10, false, s."Name", 10 FROM "ProductStatus" s WHERE s."CompanyCode" = $1) l
+WHERE NOT (COALESCE($2, false) AND l."Inactive")
+ORDER BY l."Sort", l."Display"
+$$;
+
+-- the products whose SKU, extended SKU, description or barcode holds the search text, a page at a time
+CREATE FUNCTION "procSearchProducts"("pSearchValue" text DEFAULT '', "pInvGroupId" bigint DEFAULT NULL, "pOffsetRows" integer DEFAULT 0,
+    "pFetchRows" integer DEFAULT 50)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT p."Id" FROM "Product" p
+WHERE (p."Sku" ILIKE '%' || $1 || '%' OR p."SkuExtended" ILIKE '%' || $1 || '%' OR p."Description" ILIKE '%' || $1 || '%'
+       OR EXISTS (SELECT 1 FROM "ProductBarcode" b WHERE b."ProductId" = p."Id" AND b."Barcode" = $1))
+  AND ($2 IS NULL OR EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $2)
+       OR NOT EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id"))
+ORDER BY p."SkuExtended" OFFSET $3 LIMIT $4
+$$;
+
+-- the one product asked for, when it is stocked at the store asked for (or at no store yet)
+CREATE FUNCTION "procProductSearchResult"("InvGroupId" bigint DEFAULT NULL, "ProductId" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT p."Id" FROM "Product" p
+WHERE p."Id" = $2 AND ($1 IS NULL OR EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $1)
+       OR NOT EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id"))
+$$;
+
+-- the vendors for pick lists
+CREATE VIEW "viewVendorLookup" AS
+SELECT v."Id", COALESCE(v."Inactive", false) AS "Inactive", v."Name", v."Id" AS "VendorId" FROM "Vendor" v;
+
+-- the catalog by the key its caller (a receipt import) matches products on: the extended SKU; products without one can't match
+CREATE VIEW "viewProductMinimal" AS
+SELECT p."Id", p."SkuExtended" AS "Sku" FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
+
+CREATE VIEW "viewProductListLite" AS
+SELECT p."Id", p."Price" AS "CatalogPrice", p."SkuExtended", COALESCE(p."IsUOM", false) AS "IsUOM" FROM "Product" p;
+
+-- the products its callers key by extended SKU (a quantity import), those without one left out
+CREATE VIEW "viewProductQuickInfo" AS
+SELECT p."Id", p."Id" AS "ProductId", p."SkuExtended", COALESCE(p."IsUOM", false) AS "IsUOM", p."UDF1" AS "Udf1", p."Color", p."Description", p."Size1", p."Size2",
+       p."Price" AS "CatalogPrice", p."PrimaryImageUrl", p."Sku"
+FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
+
+-- each barcode of a product, with the product's extended SKU
+CREATE VIEW "viewProductBarcode" AS
+SELECT b."Id", b."ProductId", b."Barcode", p."SkuExtended" FROM "ProductBarcode" b JOIN "Product" p ON p."Id" = b."ProductId";
+
+CREATE VIEW "viewProductSkuExtendedList" AS
+SELECT p."Id", p."SkuExtended" FROM "Product" p;
+
+CREATE VIEW "viewProductMinMax" AS
+SELECT p."Id", p."ModifyDate", p."Sku", p."SkuExtended", p."Description", p."Size1", p."Size2", p."Color", COALESCE(p."DefaultMin", 0) AS "DefaultMin",
+       COALESCE(p."DefaultMax", 0) AS "DefaultMax", COALESCE(v."Name", p."PrimaryVendor") AS "PrimaryVendor"
+FROM "Product" p LEFT JOIN "Vendor" v ON v."Id" = p."PrimaryVendorId";
+
+CREATE VIEW "viewProductPriceChange" AS
+SELECT p."Id", p."ModifyDate", COALESCE(p."Inactive", false) AS "Inactive" FROM "Product" p;
+
+-- what is still to come in on the open (not cancelled) purchase orders, per product and destination store
+CREATE VIEW "viewProductOnOrderQty" AS
+SELECT MIN(d."Id") AS "Id", d."ProductId", SUM(GREATEST(COALESCE(d."OrderQuantity", 0) - COALESCE(d."QuantityReceived", 0), 0))::numeric(19,4) AS "OnOrderQtyCalc",
+       o."DestinationInvGroupId" AS "InvGroupId"
+FROM "PurchaseOrderDetail" d JOIN "PurchaseOrder" o ON o."Id" = d."PurchaseOrderId"
+WHERE o."CancelledDate" IS NULL
+GROUP BY d."ProductId", o."DestinationInvGroupId";

@@ -83,7 +83,7 @@ namespace HeadOffice2_5.Tests
         public void QuantityImportWritesTheFilesQuantitiesToTheStore()
         {
             _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (382, 'Qty Co');" +
-                        "INSERT INTO \"viewProductQuickInfo\" (\"Id\", \"ProductId\", \"SkuExtended\", \"IsUOM\") VALUES (3801, 501, 'TEE-RED-M', false), (3802, 502, 'TEE-BLU-M', false);" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"SkuExtended\", \"IsUOM\") VALUES (501, 382, 'TEE-RED-M', false), (502, 382, 'TEE-BLU-M', false);" +
                         "INSERT INTO \"InvStoreQty\" (\"ProductId\", \"InvGroupId\", \"SkuExtended\", \"CompanyCode\", \"StoreQuantity\") VALUES (502, 7, 'TEE-BLU-M', 382, 1);");
             Company(382);
             var file = Path.GetTempFileName();

@@ -95,7 +95,6 @@ namespace HeadOffice2_5.Tests
                         "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\") VALUES (2803, 2183, 'shp');" +
                         "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (2145, 2183, 'Main'), (2146, 2183, 'Branch');" +
                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"SkuExtended\", \"IsUOM\") VALUES (2903, 2183, 'S3', false);" +
-                        "INSERT INTO \"viewProductListLite\" (\"Id\", \"SkuExtended\", \"IsUOM\") VALUES (2903, 'S3', false);" +
                         "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"ProductId\", \"SkuExtended\", \"StoreQuantity\", \"OutboundTransitQty\", \"InboundTransitQty\") VALUES (2703, 2183, 2145, 2903, 'S3', 10, 0, 0), (2704, 2183, 2146, 2903, 'S3', 1, 0, 0);" +
                         "INSERT INTO \"Transfer\" (\"Id\", \"CompanyCode\", \"TransferNum\", \"SourceInvGroupId\", \"DestinationInvGroupId\", \"IsRequested\", \"IsShipped\", \"IsReceived\", \"IsCanceled\") VALUES (2503, 2183, 'T-503', 2145, 2146, true, false, false, false);" +
                         "INSERT INTO \"TransferDetail\" (\"Id\", \"CompanyCode\", \"TransferId\", \"ProductId\", \"TransferQuantity\", \"QtyRequested\") VALUES (2603, 2183, 2503, 2903, 4, 4);");

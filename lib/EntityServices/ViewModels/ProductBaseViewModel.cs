@@ -226,6 +226,8 @@ namespace EntityServices.ViewModels
         public ProductBaseViewModel(viewProductMinimal viewProductMinimal)
         {
             Sku = viewProductMinimal.Sku;
+            SkuExtended = viewProductMinimal.Sku;
+            ProductId = viewProductMinimal.Id;
         }
         public bool AgeValidated { get => Get<bool>(); set => Set(value); }
         public bool AllowOnNormPo { get => Get<bool>(); set => Set(value); }
