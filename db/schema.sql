@@ -2368,12 +2368,6 @@ CREATE TABLE "WorkstationPrinterLayout" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procBeginQtyByDate" (
-    "Id" bigint PRIMARY KEY,
-    "QtyStart" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procCurrentYearSalesTotal" (
     "Id" bigint PRIMARY KEY,
     "TotalToday" numeric,
@@ -2521,26 +2515,6 @@ CREATE TABLE "procRetailOrbitSalesByDateRange" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procStoreSales" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procTopDepartmentsBySales" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procTopProductSales" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procTotalProductQuantitiesSoldByDateRange" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTotalSalesByDateRange" (
     "Id" bigint PRIMARY KEY,
     "Total" numeric(19,4)
@@ -2586,11 +2560,6 @@ CREATE TABLE "viewBrandProductRefCount" (
 CREATE VIEW "viewDepartmentProductCount" AS
 SELECT "DepartmentCode" AS "Id", "DepartmentCode", count(*)::integer AS "ProductCount"
 FROM "Product" WHERE "DepartmentCode" IS NOT NULL GROUP BY "DepartmentCode";
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCommissionDetail" (
-    "Id" bigint PRIMARY KEY
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCompanyProductSearch" (
@@ -2681,21 +2650,6 @@ CREATE TABLE "viewCustomerReportData" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewDefectiveQtyByVendor" (
-    "Id" bigint PRIMARY KEY,
-    "VendorId" bigint,
-    "VendorName" text,
-    "ProductId" bigint,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "DeffectiveQuantity" integer,
-    "Cost" numeric(19,4),
-    "VendorItemNum" text,
-    "VendorUPC" text
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewEmployeePermissions" (
@@ -2705,10 +2659,6 @@ CREATE TABLE "viewEmployeePermissions" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInTransitQty" (
-    "Id" bigint PRIMARY KEY,
-    "TotalInTransitQty" integer
-);
 
 -- the category tax rules of each store
 CREATE VIEW "viewInvGroupCategoryTaxExemptions" AS
@@ -2716,60 +2666,8 @@ SELECT "Id", "InvGroupId", "CategoryCode", "IsFarmRule", "UseExemption", "Exempt
 FROM "InvGroupCategoryTaxRule";
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInvGroupDetails" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint,
-    "InvGroupId" bigint,
-    "IsWebInventory" boolean,
-    "InvGroupName" text
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInvStoreQty" (
-    "Id" bigint PRIMARY KEY,
-    "Sku" text,
-    "ProductId" bigint,
-    "InvGroupId" bigint,
-    "CompanyCode" bigint,
-    "SourceOnHandQty" integer,
-    "SourceInvGroupId" bigint,
-    "QtyRequested" numeric(19,4),
-    "QtyToTransfer" numeric(19,4),
-    "IsUOM" boolean,
-    "UOMStoreQty" numeric(19,4),
-    "UOMOutboundTransitQty" numeric(19,4),
-    "StoreQuantity" integer,
-    "OutboundTransitQty" integer,
-    "StoreName" text,
-    "Min" integer,
-    "SkuExtended" text,
-    "OnOrderQty" integer,
-    "StorePrice" numeric(19,4),
-    "CatalogPrice" numeric(19,4),
-    "LastCost" numeric(19,4),
-    "MinAdvertisedPrice" numeric(19,4),
-    "Size1" text,
-    "Size1Description" text,
-    "Size2" text,
-    "Size2Description" text,
-    "Color" text,
-    "Description" text,
-    "Description2" text,
-    "Description3" text,
-    "Description4" text,
-    "Udf1" text,
-    "Udf2" text,
-    "Udf3" text,
-    "Udf4" text,
-    "Udf5" text,
-    "Udf6" text,
-    "Udf7" text,
-    "Udf8" text,
-    "AllocatedTransferQty" integer,
-    "AllocatedSalesOrderQty" integer,
-    "AllocatedLayawayQty" integer,
-    "AllocatedWebOrderQty" integer
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyAudits" (
@@ -2793,22 +2691,8 @@ CREATE TABLE "viewInvStoreQtyProductDetail" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInventoryStockLevel" (
-    "Id" bigint PRIMARY KEY
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewManageDefectiveItemInfo" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "DeffectiveQuantity" integer,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "AverageCost" numeric(19,4)
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewOpenToBuy" (
@@ -2900,11 +2784,6 @@ CREATE TABLE "viewProductListHO" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductSales" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
@@ -2972,10 +2851,6 @@ CREATE TABLE "viewProductsForBELRELIO" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductsForTransfer" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewPurchaseOrder" (
@@ -2996,11 +2871,6 @@ LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewQuickBooksCustomerAr" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewQuickBooksCustomerArSalesOrder" (
     "Id" bigint PRIMARY KEY
 );
@@ -3013,14 +2883,6 @@ CREATE TABLE "viewQuickBooksReceiving" (
     "Vendor" text,
     "ReceivingNum" text,
     "ReceiveDateTime" timestamp
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewQuickBooksStoreDailySummary" (
-    "Id" bigint PRIMARY KEY,
-    "StoreName" text,
-    "PkId" text,
-    "EndDate" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3065,16 +2927,6 @@ CREATE TABLE "viewSerialNumbersLite" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewSimpleInvGroupQtyList" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "ProductId" bigint,
-    "StoreQuantity" integer,
-    "UOMStoreQty" numeric(19,4),
-    "Min" integer,
-    "Max" integer,
-    "OnOrderQty" integer
-);
 
 CREATE VIEW "viewSpeedMenuPageItemFullDetail" AS
 SELECT COALESCE(i."Id", -2 * p."Id", -2 * m."Id" - 1) AS "Id", m."Id" AS "SpeedMenuId", m."CompanyCode", m."DisplayName", m."Inactive",
@@ -3087,47 +2939,6 @@ LEFT JOIN "SpeedMenuPageItem" i ON i."SpeedMenuPageId" = p."Id"
 LEFT JOIN "Product" pr ON pr."Id" = i."ProductId";
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewStoreQtyAudit" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewStoreTransactionAmounts" (
-    "Id" bigint PRIMARY KEY,
-    "TransactionId" bigint,
-    "ProductAverageCost" numeric(19,4),
-    "TotalLineItemPrice" numeric(19,4),
-    "Tax" numeric(19,4),
-    "Quantity" integer,
-    "UOMQty" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewTransactionDetailSpiff" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "TransactionStartDate" timestamp,
-    "TransactionEndDate" timestamp
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewTransactionFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint,
-    "TransactionTypeId" bigint,
-    "UOMUsed" boolean,
-    "IsAllocated" boolean,
-    "TransactionId" bigint,
-    "Quantity" integer,
-    "UOMQty" numeric(19,4),
-    "Department" text,
-    "EndDate" timestamp,
-    "Cashier" bigint,
-    "CreatedBy" bigint,
-    "EmployeeUsername" text,
-    "ProductId" bigint,
-    "ExtPrice" numeric(19,4)
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewTransferDefective" (
@@ -3145,28 +2956,8 @@ CREATE TABLE "viewTransferDefective" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewTransferFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "TransferId" bigint
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewTransferShipQty" (
-    "Id" bigint PRIMARY KEY,
-    "SourceStoreName" text,
-    "Color" text,
-    "Size1" text,
-    "Size2" text,
-    "Description" text,
-    "Sku" text,
-    "SkuExtended" text,
-    "DestinationStoreName" text,
-    "SourceInvGroupId" bigint,
-    "ProductId" bigint,
-    "DestinationInvGroupId" bigint,
-    "QtyShipped" integer,
-    "UOMQtyShipped" numeric(19,4)
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewVendorProductCounts" (
@@ -3736,16 +3527,6 @@ CREATE TABLE "viewGetOnHandQty" (
     "InvGroupId" bigint
 );
 
-CREATE TABLE "procStoreMarkdownReportData" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "OnHand" text,
-    "OnOrderQty" integer,
-    "ProductId" bigint,
-    "QtyReceived" text,
-    "QuantitySold" integer
-);
-
 CREATE TABLE "procStockSizeData" (
     "Id" bigint PRIMARY KEY,
     "Inactive" boolean,
@@ -3756,10 +3537,6 @@ CREATE TABLE "procStockSizeData" (
     "Sku" text,
     "SoldLabel" text,
     "StockLabel" text
-);
-
-CREATE TABLE "procGiftCardHistory" (
-    "Id" bigint PRIMARY KEY
 );
 
 CREATE TABLE "procGetStylesByInvGroupId" (
@@ -3841,6 +3618,223 @@ CREATE TABLE "OctopusOrderLineItem" (
     "Sku" text,
     "Quantity" numeric(19,4)
 );
+
+-- views: vsales
+-- A sale line: a detail row of a completed transaction that was not voided.
+CREATE VIEW "viewTransactionFullDetail" AS
+SELECT d."Id", t."CompanyCode", t."TransactionTypeId", d."UOMUsed", false AS "IsAllocated", t."Id" AS "TransactionId",
+       COALESCE(d."Quantity", 0)::integer AS "Quantity", COALESCE(d."UOMQty", 0)::numeric(19,4) AS "UOMQty",
+       COALESCE(dp."Description", d."FlashDepartment") AS "Department", t."EndDate", t."Cashier",
+       COALESCE(t."EmployeeId", 0) AS "CreatedBy", e."UserName" AS "EmployeeUsername", COALESCE(d."ProductId", 0) AS "ProductId",
+       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "ExtPrice"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+LEFT JOIN "Employee" e ON e."Id" = t."EmployeeId";
+
+CREATE VIEW "viewStoreTransactionAmounts" AS
+SELECT d."Id", t."Id" AS "TransactionId",
+       (COALESCE(p."AverageCost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "ProductAverageCost",
+       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "TotalLineItemPrice", COALESCE(d."Tax", 0)::numeric(19,4) AS "Tax",
+       COALESCE(d."Quantity", 0)::integer AS "Quantity", COALESCE(d."UOMQty", 0)::numeric(19,4) AS "UOMQty"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false);
+
+CREATE VIEW "viewProductSales" AS
+SELECT d."Id"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+WHERE d."ProductId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false);
+
+-- Lines that earn their salesperson a commission.
+CREATE VIEW "viewCommissionDetail" AS
+SELECT d."Id"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+WHERE t."SalespersonId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false)
+  AND NOT COALESCE(p."NonCommission", d."FlashIsNonCommission", false);
+
+CREATE VIEW "viewTransactionDetailSpiff" AS
+SELECT d."Id", COALESCE(t."InvGroupId", d."InvGroupId") AS "InvGroupId", t."StartDate" AS "TransactionStartDate",
+       t."EndDate" AS "TransactionEndDate"
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+WHERE COALESCE(d."SpiffAmount", 0) <> 0 AND NOT COALESCE(t."IsVoided", false);
+
+-- One row per store and day of completed sales; EndDate is the day.
+CREATE VIEW "viewQuickBooksStoreDailySummary" AS
+SELECT g."Id" * 100000 + (t."EndDate"::date - DATE '2000-01-01') AS "Id", g."DisplayName" AS "StoreName",
+       g."Id" || '-' || to_char(t."EndDate"::date, 'YYYYMMDD') AS "PkId", t."EndDate"::date::timestamp AS "EndDate"
+FROM "Transaction" t
+JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false) AND t."EndDate" IS NOT NULL
+GROUP BY g."Id", g."DisplayName", t."EndDate"::date;
+
+-- Transactions that charged or paid a customer's account.
+CREATE VIEW "viewQuickBooksCustomerAr" AS
+SELECT t."Id"
+FROM "Transaction" t
+WHERE EXISTS (SELECT 1 FROM "ArAudit" a WHERE a."TransactionId" = t."Id")
+   OR EXISTS (SELECT 1 FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id" AND d."IsArPayment");
+
+-- The sale lines of a company's transactions with a status, ended in [StartDate, EndDate).
+CREATE FUNCTION "vsalesLines"("CompanyCode" bigint, "StartDate" timestamp, "EndDate" timestamp, "TransactionStatus" text)
+RETURNS TABLE ("TransactionId" bigint, "InvGroupId" bigint, "ProductId" bigint, "DepartmentId" bigint, "Qty" numeric, "Sales" numeric, "Tax" numeric)
+LANGUAGE sql STABLE AS $$
+SELECT t."Id", t."InvGroupId", d."ProductId", p."DepartmentId", COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0),
+       COALESCE(d."TotalLineItemPrice", 0), COALESCE(d."Tax", 0)
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+WHERE ($1 IS NULL OR t."CompanyCode" = $1) AND ($2 IS NULL OR t."EndDate" >= $2) AND ($3 IS NULL OR t."EndDate" < $3)
+  AND ($4 IS NULL OR t."TransactionStatus" = $4) AND NOT COALESCE(t."IsVoided", false)
+$$;
+
+-- Stores by sales before tax, highest first.
+CREATE FUNCTION "procStoreSales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
+    "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT l."InvGroupId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."InvGroupId" IS NOT NULL
+GROUP BY l."InvGroupId" ORDER BY sum(l."Sales") DESC
+$$;
+
+CREATE FUNCTION "procTopDepartmentsBySales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
+    "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "TopCount" integer DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT l."DepartmentId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."DepartmentId" IS NOT NULL
+GROUP BY l."DepartmentId" ORDER BY sum(l."Sales") DESC LIMIT $5
+$$;
+
+CREATE FUNCTION "procTopProductSales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
+    "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "TopCount" integer DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT l."ProductId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."ProductId" IS NOT NULL
+GROUP BY l."ProductId" ORDER BY sum(l."Sales") DESC LIMIT $5
+$$;
+
+CREATE FUNCTION "procTotalProductQuantitiesSoldByDateRange"("CompanyCode" bigint DEFAULT NULL, "StartDate" timestamp DEFAULT NULL,
+    "EndDate" timestamp DEFAULT NULL, "TransactionStatus" text DEFAULT NULL, "TopCount" integer DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT l."ProductId" FROM "vsalesLines"($1, $2, $3, $4) l WHERE l."ProductId" IS NOT NULL
+GROUP BY l."ProductId" ORDER BY sum(l."Qty") DESC LIMIT $5
+$$;
+
+-- A store's quantity of each product as the selected day began: the result of the last change before it, else what
+-- the first change from it started from, else the quantity now. No store (0) gives every store.
+CREATE FUNCTION "procBeginQtyByDate"("CompanyCode" bigint DEFAULT NULL, "SelectedDate" timestamp DEFAULT NULL, "InvGroupId" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "QtyStart" numeric(19,4)) LANGUAGE sql STABLE AS $$
+SELECT q."Id", COALESCE(
+    (SELECT COALESCE(a."ResultingQty", 0) + COALESCE(a."UOMResultingQTY", 0) FROM "InvStoreQtyAudit" a
+     WHERE a."InvStoreQtyId" = q."Id" AND a."CreateDate" < $2 ORDER BY a."CreateDate" DESC, a."Id" DESC LIMIT 1),
+    (SELECT COALESCE(a."InitialQty", 0) + COALESCE(a."UOMInitialQty", 0) FROM "InvStoreQtyAudit" a
+     WHERE a."InvStoreQtyId" = q."Id" AND a."CreateDate" >= $2 ORDER BY a."CreateDate", a."Id" LIMIT 1),
+    COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4)
+FROM "InvStoreQty" q
+WHERE ($1 IS NULL OR q."CompanyCode" = $1) AND (COALESCE($3, 0) = 0 OR q."InvGroupId" = $3)
+$$;
+
+-- Gift cards sold between the dates.
+CREATE FUNCTION "procGiftCardHistory"("CompanyCode" bigint DEFAULT NULL, "GetStartDate" timestamp DEFAULT NULL, "GetEndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT d."Id" FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+WHERE d."IsGiftItem" AND NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."CompanyCode" = $1)
+  AND ($2 IS NULL OR t."EndDate" >= $2) AND ($3 IS NULL OR t."EndDate" <= $3)
+ORDER BY t."EndDate", d."Id"
+$$;
+
+-- Each store's stock of a product with what it received and sold between the dates.
+CREATE FUNCTION "procStoreMarkdownReportData"("CompanyCode" bigint DEFAULT NULL, "GetStartDate" timestamp DEFAULT NULL, "GetEndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "OnHand" text, "OnOrderQty" integer, "ProductId" bigint, "QtyReceived" text, "QuantitySold" integer)
+LANGUAGE sql STABLE AS $$
+SELECT q."Id", q."InvGroupId", COALESCE(q."StoreQuantity", 0)::text, COALESCE(q."OnOrderQty", 0), q."ProductId",
+    (SELECT COALESCE(sum(COALESCE(r."Quantity", 0) + COALESCE(r."UOMQuantity", 0)), 0) FROM "ReceivingDetail" r
+     JOIN "Receiving" h ON h."Id" = r."ReceivingId"
+     WHERE r."ProductId" = q."ProductId" AND COALESCE(r."InvGroupId", h."InvGroupId") = q."InvGroupId" AND NOT COALESCE(h."IsReversed", false)
+       AND ($2 IS NULL OR h."ReceiveDateTime" >= $2) AND ($3 IS NULL OR h."ReceiveDateTime" <= $3))::text,
+    (SELECT COALESCE(sum(l."Qty"), 0) FROM "vsalesLines"($1, $2, $3, 'Complete') l
+     WHERE l."ProductId" = q."ProductId" AND l."InvGroupId" = q."InvGroupId")::integer
+FROM "InvStoreQty" q
+WHERE $1 IS NULL OR q."CompanyCode" = $1
+$$;
+-- views: vstock
+CREATE VIEW "viewInvStoreQty" AS
+SELECT q."Id", p."Sku", q."ProductId", q."InvGroupId", q."CompanyCode",
+    q."StoreQuantity" AS "SourceOnHandQty", q."InvGroupId" AS "SourceInvGroupId",
+    q."QtyRequested"::numeric(19,4) AS "QtyRequested", NULL::numeric(19,4) AS "QtyToTransfer",
+    COALESCE(q."IsUOM", p."IsUOM") AS "IsUOM", q."UOMStoreQty", q."UOMOutboundTransitQty",
+    q."StoreQuantity", q."OutboundTransitQty", g."DisplayName" AS "StoreName", q."Min"::integer AS "Min",
+    COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended", q."OnOrderQty",
+    CASE WHEN q."UseStorePrice" THEN q."StorePrice" ELSE p."Price" END AS "StorePrice", p."Price" AS "CatalogPrice",
+    p."LastCost", p."MinAdvertisedPrice", p."Size1", p."Size1Description", p."Size2", p."Size2Description",
+    p."Color", p."Description", p."Description2", p."Description3", p."Description4",
+    p."UDF1" AS "Udf1", p."UDF2" AS "Udf2", p."UDF3" AS "Udf3", p."UDF4" AS "Udf4",
+    p."UDF5" AS "Udf5", p."UDF6" AS "Udf6", p."UDF7" AS "Udf7", p."UDF8" AS "Udf8",
+    (SELECT SUM(d."TransferQuantity") FROM "TransferDetail" d JOIN "Transfer" t ON t."Id" = d."TransferId"
+      WHERE d."ProductId" = q."ProductId" AND t."SourceInvGroupId" = q."InvGroupId"
+        AND NOT COALESCE(t."IsShipped", false) AND NOT COALESCE(t."IsCanceled", false))::integer AS "AllocatedTransferQty",
+    q."AllocatedSalesOrderQty", NULL::integer AS "AllocatedLayawayQty", q."AllocatedWebOrderQty"
+FROM "InvStoreQty" q
+JOIN "Product" p ON p."Id" = q."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId";
+
+CREATE VIEW "viewInvGroupDetails" AS
+SELECT g."Id", g."CompanyCode", g."Id" AS "InvGroupId", g."IsWebInventory",
+    COALESCE(g."DisplayName", g."LabelName") AS "InvGroupName"
+FROM "InvGroup" g;
+
+CREATE VIEW "viewSimpleInvGroupQtyList" AS
+SELECT q."Id", q."InvGroupId", q."ProductId", q."StoreQuantity", q."UOMStoreQty",
+    q."Min"::integer AS "Min", q."Max"::integer AS "Max", q."OnOrderQty"
+FROM "InvStoreQty" q;
+
+CREATE VIEW "viewProductsForTransfer" AS
+SELECT p."Id", p."Id" AS "ProductId" FROM "Product" p;
+
+CREATE VIEW "viewTransferFullDetail" AS
+SELECT d."Id", d."TransferId" FROM "TransferDetail" d;
+
+CREATE VIEW "viewInTransitQty" AS
+SELECT q."Id", (COALESCE(q."InboundTransitQty", 0) + COALESCE(q."OutboundTransitQty", 0))::integer AS "TotalInTransitQty"
+FROM "InvStoreQty" q;
+
+CREATE VIEW "viewTransferShipQty" AS
+SELECT d."Id", s."DisplayName" AS "SourceStoreName", p."Color", p."Size1", p."Size2", p."Description",
+    p."Sku", p."SkuExtended", ds."DisplayName" AS "DestinationStoreName", t."SourceInvGroupId", d."ProductId",
+    t."DestinationInvGroupId", COALESCE(d."QtyShipped", 0) AS "QtyShipped", COALESCE(d."UOMQtyShipped", 0)::numeric(19,4) AS "UOMQtyShipped"
+FROM "TransferDetail" d
+JOIN "Transfer" t ON t."Id" = d."TransferId"
+JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "InvGroup" s ON s."Id" = t."SourceInvGroupId"
+LEFT JOIN "InvGroup" ds ON ds."Id" = t."DestinationInvGroupId"
+WHERE COALESCE(t."IsShipped", false) AND NOT COALESCE(t."IsReceived", false) AND NOT COALESCE(t."IsCanceled", false);
+
+CREATE VIEW "viewInventoryStockLevel" AS
+SELECT q."Id" FROM "InvStoreQty" q;
+
+CREATE VIEW "viewStoreQtyAudit" AS
+SELECT a."Id" FROM "InvStoreQtyAudit" a;
+
+CREATE VIEW "viewManageDefectiveItemInfo" AS
+SELECT q."Id", q."InvGroupId", q."DeffectiveQuantity", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended",
+    p."Description", p."Size1", p."Size2", p."Color", p."AverageCost"
+FROM "InvStoreQty" q
+JOIN "Product" p ON p."Id" = q."ProductId"
+WHERE COALESCE(q."DeffectiveQuantity", 0) > 0;
+
+CREATE VIEW "viewDefectiveQtyByVendor" AS
+SELECT v."Id", v."VendorId", COALESCE(n."Name", v."VendorName") AS "VendorName", v."ProductId", p."SkuExtended", p."Description",
+    p."Size1", p."Size2", p."Color",
+    (SELECT SUM(q."DeffectiveQuantity") FROM "InvStoreQty" q WHERE q."ProductId" = v."ProductId")::integer AS "DeffectiveQuantity",
+    v."Cost", v."VendorItemNum", v."VendorUPC"
+FROM "ProductVendor" v
+JOIN "Product" p ON p."Id" = v."ProductId"
+LEFT JOIN "Vendor" n ON n."Id" = v."VendorId"
+WHERE NOT COALESCE(v."Inactive", false)
+  AND EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = v."ProductId" AND q."DeffectiveQuantity" > 0);
 
 -- views: vproducts
 
