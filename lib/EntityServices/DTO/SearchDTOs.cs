@@ -1089,11 +1089,11 @@ namespace EntityServices.DTO
 
     public class viewProductVendorSimpleSearchDTO : IDataTransmissionObject
     {
-        public viewProductVendorSimpleSearchDTO(long id)
+        public viewProductVendorSimpleSearchDTO(long vendorId)
         {
-            Id = id;
+            VendorId = vendorId;
         }
-        public long Id { get; set; }
+        public long VendorId { get; set; }
     }
 
     public class viewPurchaseOrderFullDetailSearchDTO : IDataTransmissionObject
