@@ -2650,23 +2650,6 @@ CREATE TABLE "viewCompanyProductSearch" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCustomerLite" (
-    "Id" bigint PRIMARY KEY,
-    "CustomerCode" bigint,
-    "EmployeeId" bigint,
-    "Key" text,
-    "TotalMilliseconds" double precision,
-    "CustomerId" text,
-    "CustomerFirstName" text,
-    "CustomerLastName" text,
-    "Email" text,
-    "FirstName" text,
-    "LastName" text,
-    "CustomerEmailPrimary" text,
-    "FullName" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerPriceBook" (
     "Id" bigint PRIMARY KEY,
     "CustomerCode" text,
@@ -2684,15 +2667,6 @@ SELECT c."Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."
        c."CustomerCode", c."CompanyCode"
 FROM "Customer" c
 LEFT JOIN "CustomerAddress" a ON a."CustomerId" = c."Id" AND a."IsPrimary";
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCustomerReportData" (
-    "Id" bigint PRIMARY KEY,
-    "Address1" text,
-    "Address2" text,
-    "City" text,
-    "State" text
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewDefectiveQtyByVendor" (
@@ -3129,11 +3103,6 @@ CREATE TABLE "viewProductsForTransfer" (
     "ProductId" bigint
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPurchaseOrder" (
-    "Id" bigint PRIMARY KEY
-);
-
 -- a purchase order with each of its lines and the line's product; an order without lines gives one row with PODId 0
 CREATE VIEW "viewPurchaseOrdersFullDetail" AS
 SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", o."OrderStatusId"::integer AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
@@ -3178,20 +3147,6 @@ CREATE TABLE "viewQuickBooksStoreDailySummary" (
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewRMADocsLite" (
     "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewReceivingFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyName" text,
-    "InvGroupId" bigint,
-    "ReceivingId" bigint,
-    "ReceiveDateTime" timestamp,
-    "IsReversed" boolean,
-    "SkuExtended" text,
-    "ProductSkuExtended" text,
-    "Key" text,
-    "ReceivedQty" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3524,18 +3479,6 @@ CREATE TABLE "OctopusVariant" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewArAudit" (
-    "Id" bigint PRIMARY KEY,
-    "CustomerCode" bigint,
-    "TransactionId" bigint,
-    "CreateDate" timestamp,
-    "ChargeAmount" numeric(19,4),
-    "PaymentAmount" numeric(19,4),
-    "InitialBalance" numeric(19,4),
-    "ResultingBalance" numeric(19,4),
-    "LocalTimeStamp" timestamp
-);
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "GetLatestSnapshot" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
@@ -3754,16 +3697,6 @@ CREATE TABLE "viewEmployeeUsername" (
     "UserName" text
 );
 
-CREATE TABLE "viewCustomerAddress" (
-    "Id" bigint PRIMARY KEY,
-    "CustomerCode" bigint,
-    "Address1" text,
-    "Address2" text,
-    "City" text,
-    "State" text,
-    "Zip" text
-);
-
 CREATE TABLE "procDashboardSalesComp" (
     "Id" bigint PRIMARY KEY
 );
@@ -3805,24 +3738,6 @@ CREATE TABLE "viewProductSizeColorCombination" (
 
 CREATE TABLE "viewCustomerSalesHistoryTotal" (
     "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "viewCombinePOData" (
-    "Id" bigint PRIMARY KEY,
-    "PONumber" text,
-    "POId" bigint,
-    "POComment" text,
-    "POInternalNotes" text,
-    "DestinationInvGroupId" bigint,
-    "VendorId" bigint,
-    "ProductId" bigint,
-    "Notes1" text,
-    "Notes2" text,
-    "Description" text,
-    "IsUOM" boolean,
-    "SkuExtended" text,
-    "VendorItemNum" text,
-    "Quantity" numeric(19,4)
 );
 
 CREATE TABLE "procUOMFix" (
@@ -4005,3 +3920,55 @@ CREATE TABLE "OctopusOrderLineItem" (
     "Sku" text,
     "Quantity" numeric(19,4)
 );
+
+-- views: vcustomers
+
+-- a receiving with each of its lines; a receiving without lines gives one row with no quantity
+CREATE VIEW "viewReceivingFullDetail" AS
+SELECT COALESCE(d."Id", -r."Id") AS "Id", ci."CompanyName", r."InvGroupId", r."Id" AS "ReceivingId", r."ReceiveDateTime",
+       COALESCE(r."IsReversed", false) AS "IsReversed", COALESCE(p."SkuExtended", d."VendorItemNum") AS "SkuExtended",
+       p."SkuExtended" AS "ProductSkuExtended", r."Id" || '-' || COALESCE(d."Id", 0) AS "Key", COALESCE(d."Quantity", 0) AS "ReceivedQty"
+FROM "Receiving" r
+LEFT JOIN "CompanyInfo" ci ON ci."CompanyCode" = r."CompanyCode"
+LEFT JOIN "ReceivingDetail" d ON d."ReceivingId" = r."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId";
+
+CREATE VIEW "viewPurchaseOrder" AS
+SELECT o."Id" FROM "PurchaseOrder" o;
+
+-- each line of the purchase orders still open (neither closed nor cancelled), for merging
+CREATE VIEW "viewCombinePOData" AS
+SELECT d."Id", o."PONumber", o."Id" AS "POId", o."Comment" AS "POComment", o."InternalNotes" AS "POInternalNotes", o."DestinationInvGroupId",
+       o."VendorId", d."ProductId", d."Notes1", d."Notes2", COALESCE(p."Description", d."Description") AS "Description",
+       COALESCE(p."IsUOM", false) AS "IsUOM", COALESCE(p."SkuExtended", d."SkuExtended") AS "SkuExtended", d."VendorItemNum",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END::numeric(19,4) AS "Quantity"
+FROM "PurchaseOrder" o
+JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+WHERE COALESCE(o."OrderStatusId", 0) <> 5 AND o."CancelledDate" IS NULL;
+
+-- EmployeeId and TotalMilliseconds have no source in the base tables
+CREATE VIEW "viewCustomerLite" AS
+SELECT c."Id", c."CustomerCode", NULL::bigint AS "EmployeeId", c."CustomerCode"::text AS "Key", NULL::double precision AS "TotalMilliseconds",
+       c."CustomerId", c."FirstName" AS "CustomerFirstName", c."LastName" AS "CustomerLastName", c."Email", c."FirstName", c."LastName",
+       COALESCE(c."PrimaryEmailAddr", c."Email") AS "CustomerEmailPrimary",
+       COALESCE(c."FullName", NULLIF(TRIM(COALESCE(c."FirstName", '') || ' ' || COALESCE(c."LastName", '')), '')) AS "FullName"
+FROM "Customer" c;
+
+CREATE VIEW "viewCustomerAddress" AS
+SELECT a."Id", COALESCE(a."CustomerCode", c."CustomerCode") AS "CustomerCode", a."Address1", a."Address2", a."City", a."State", a."Zip"
+FROM "CustomerAddress" a
+LEFT JOIN "Customer" c ON c."Id" = a."CustomerId";
+
+-- a customer with its primary address
+CREATE VIEW "viewCustomerReportData" AS
+SELECT c."Id", a."Address1", a."Address2", a."City", a."State"
+FROM "Customer" c
+LEFT JOIN LATERAL (SELECT * FROM "CustomerAddress" x WHERE x."CustomerId" = c."Id" OR x."CustomerCode" = c."CustomerCode"
+                   ORDER BY COALESCE(x."IsPrimary", false) DESC, x."Id" LIMIT 1) a ON true;
+
+CREATE VIEW "viewArAudit" AS
+SELECT a."Id", a."CustomerCode", a."TransactionId", a."CreateDate", COALESCE(a."ChargeAmount", 0) AS "ChargeAmount",
+       COALESCE(a."PaymentAmount", 0) AS "PaymentAmount", COALESCE(a."InitialBalance", 0) AS "InitialBalance",
+       COALESCE(a."ResultingBalance", 0) AS "ResultingBalance", a."LocalTimeStamp"
+FROM "ArAudit" a;
