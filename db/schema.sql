@@ -2832,14 +2832,6 @@ CREATE TABLE "viewPOCountsToCombine" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPriceChangeAuditDetail" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "CreateDate" timestamp,
-    "UomBaseProductId" bigint
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewPrimaryVendorMismatch" (
     "Id" bigint PRIMARY KEY,
     "IsPrimaryVendor" boolean,
@@ -3145,11 +3137,6 @@ CREATE TABLE "viewQuickBooksStoreDailySummary" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewRMADocsLite" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewRetailOrbitClassMapping" (
     "Id" bigint PRIMARY KEY,
     "MappingId" bigint,
@@ -3163,12 +3150,6 @@ CREATE TABLE "viewRetailOrbitClassMapping" (
     "SubCategory" text,
     "SubCategoryCode" bigint,
     "CombinedPath" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewSerialNumbersLite" (
-    "Id" bigint PRIMARY KEY,
-    "SkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3300,44 +3281,6 @@ CREATE TABLE "viewVendorProductCounts" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewWODMinimal" (
-    "Id" bigint PRIMARY KEY,
-    "WOStartDate" timestamp,
-    "WorkOrderStatus" integer,
-    "CustomerCode" text,
-    "LineItemCustomerCode" text,
-    "WorkOrderId" bigint,
-    "WorkOrderNum" text,
-    "WOCustomerName" text,
-    "WOCustomerPhone" text,
-    "WOCustomerEmail" text,
-    "WOCustomerCompany" text,
-    "WODueDate" timestamp,
-    "WONotes" text,
-    "Sku" text,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "Department" text,
-    "PrimaryVendor" text,
-    "UnitPrice" numeric(19,4),
-    "WODCreateDate" timestamp,
-    "WODModifyDate" timestamp,
-    "Notes" text,
-    "Price" numeric(19,4),
-    "DiscountAmount" numeric(19,4),
-    "WODStatus" integer,
-    "Technician" text,
-    "LineItemCustomer" text,
-    "LineItemCustomerPhone" text,
-    "LineItemCustomerEmail" text,
-    "ProductId" bigint,
-    "Quantity" integer
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewWorkOrderFlattened" (
     "Id" bigint PRIMARY KEY,
     "WorkOrderStatus" integer,
@@ -3359,14 +3302,6 @@ CREATE TABLE "viewWorkOrderFlattened" (
     "TotalLineItemPrice" numeric(19,4)
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewWorkOrderLite" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint,
-    "TransactionId" bigint,
-    "WorkOrderId" bigint,
-    "WorkOrderNum" text
-);
 CREATE TABLE "FullCatalogSearchConfig" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -3972,3 +3907,40 @@ SELECT a."Id", a."CustomerCode", a."TransactionId", a."CreateDate", COALESCE(a."
        COALESCE(a."PaymentAmount", 0) AS "PaymentAmount", COALESCE(a."InitialBalance", 0) AS "InitialBalance",
        COALESCE(a."ResultingBalance", 0) AS "ResultingBalance", a."LocalTimeStamp"
 FROM "ArAudit" a;
+
+CREATE VIEW "viewWorkOrderLite" AS
+SELECT w."Id", t."CompanyCode", w."TransactionId", w."Id" AS "WorkOrderId", t."TransactionNumber" AS "WorkOrderNum"
+FROM "WorkOrder" w
+LEFT JOIN "Transaction" t ON t."Id" = w."TransactionId";
+
+-- a work order with each line of its transaction; WorkOrderStatus, WODueDate, WODStatus and Technician have no source in the base tables
+CREATE VIEW "viewWODMinimal" AS
+SELECT COALESCE(d."Id", -w."Id") AS "Id", t."StartDate" AS "WOStartDate", NULL::integer AS "WorkOrderStatus",
+       COALESCE(w."CustomerCode", t."CustomerCode")::text AS "CustomerCode", d."LineItemCustomerCode"::text AS "LineItemCustomerCode",
+       w."Id" AS "WorkOrderId", t."TransactionNumber" AS "WorkOrderNum", c."FullName" AS "WOCustomerName", c."Phone" AS "WOCustomerPhone",
+       c."Email" AS "WOCustomerEmail", c."CustomerCompany" AS "WOCustomerCompany", NULL::timestamp AS "WODueDate", t."NotesLong" AS "WONotes",
+       p."Sku", p."SkuExtended", COALESCE(p."Description", d."FlashDescription") AS "Description", COALESCE(p."Size1", d."FlashSize1") AS "Size1",
+       COALESCE(p."Size2", d."FlashSize2") AS "Size2", COALESCE(p."Color", d."FlashColor") AS "Color", d."FlashDepartment" AS "Department",
+       d."PrimaryVendor", COALESCE(d."UnitPrice", 0) AS "UnitPrice", t."StartDate" AS "WODCreateDate", t."EndDate" AS "WODModifyDate", d."Notes",
+       d."TotalLineItemPrice" AS "Price", COALESCE(d."DiscountAmount", 0) AS "DiscountAmount", NULL::integer AS "WODStatus", NULL::text AS "Technician",
+       lc."FullName" AS "LineItemCustomer", lc."Phone" AS "LineItemCustomerPhone", lc."Email" AS "LineItemCustomerEmail", d."ProductId",
+       d."Quantity"::integer AS "Quantity"
+FROM "WorkOrder" w
+LEFT JOIN "Transaction" t ON t."Id" = w."TransactionId"
+LEFT JOIN "TransactionDetail" d ON d."TransactionId" = t."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "Customer" c ON c."CustomerCode" = COALESCE(w."CustomerCode", t."CustomerCode")
+LEFT JOIN "Customer" lc ON lc."CustomerCode" = d."LineItemCustomerCode";
+
+CREATE VIEW "viewRMADocsLite" AS
+SELECT r."Id" FROM "RMA" r;
+
+CREATE VIEW "viewSerialNumbersLite" AS
+SELECT s."Id", p."SkuExtended"
+FROM "SerialNumber" s
+LEFT JOIN "Product" p ON p."Id" = s."ProductId";
+
+CREATE VIEW "viewPriceChangeAuditDetail" AS
+SELECT a."Id", a."ProductId", a."CreateDate", p."UomBaseProductId"
+FROM "PriceChangeAudit" a
+LEFT JOIN "Product" p ON p."Id" = a."ProductId";
