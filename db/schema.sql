@@ -2600,23 +2600,6 @@ CREATE TABLE "viewCompanyProductSearch" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCustomerLite" (
-    "Id" bigint PRIMARY KEY,
-    "CustomerCode" bigint,
-    "EmployeeId" bigint,
-    "Key" text,
-    "TotalMilliseconds" double precision,
-    "CustomerId" text,
-    "CustomerFirstName" text,
-    "CustomerLastName" text,
-    "Email" text,
-    "FirstName" text,
-    "LastName" text,
-    "CustomerEmailPrimary" text,
-    "FullName" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerPriceBook" (
     "Id" bigint PRIMARY KEY,
     "CustomerCode" text,
@@ -2634,15 +2617,6 @@ SELECT c."Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."
        c."CustomerCode", c."CompanyCode"
 FROM "Customer" c
 LEFT JOIN "CustomerAddress" a ON a."CustomerId" = c."Id" AND a."IsPrimary";
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCustomerReportData" (
-    "Id" bigint PRIMARY KEY,
-    "Address1" text,
-    "Address2" text,
-    "City" text,
-    "State" text
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 
@@ -2720,14 +2694,6 @@ CREATE TABLE "viewPOCountsToCombine" (
     "VendorName" text,
     "StoreName" text,
     "VendorPOs" integer
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPriceChangeAuditDetail" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "CreateDate" timestamp,
-    "UomBaseProductId" bigint
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2847,11 +2813,6 @@ CREATE TABLE "viewProductsForBELRELIO" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPurchaseOrder" (
-    "Id" bigint PRIMARY KEY
-);
-
 -- a purchase order with each of its lines and the line's product; an order without lines gives one row with PODId 0
 CREATE VIEW "viewPurchaseOrdersFullDetail" AS
 SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", o."OrderStatusId"::integer AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
@@ -2881,25 +2842,6 @@ CREATE TABLE "viewQuickBooksReceiving" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewRMADocsLite" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewReceivingFullDetail" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyName" text,
-    "InvGroupId" bigint,
-    "ReceivingId" bigint,
-    "ReceiveDateTime" timestamp,
-    "IsReversed" boolean,
-    "SkuExtended" text,
-    "ProductSkuExtended" text,
-    "Key" text,
-    "ReceivedQty" integer
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewRetailOrbitClassMapping" (
     "Id" bigint PRIMARY KEY,
     "MappingId" bigint,
@@ -2913,12 +2855,6 @@ CREATE TABLE "viewRetailOrbitClassMapping" (
     "SubCategory" text,
     "SubCategoryCode" bigint,
     "CombinedPath" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewSerialNumbersLite" (
-    "Id" bigint PRIMARY KEY,
-    "SkuExtended" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2971,44 +2907,6 @@ CREATE TABLE "viewVendorProductCounts" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewWODMinimal" (
-    "Id" bigint PRIMARY KEY,
-    "WOStartDate" timestamp,
-    "WorkOrderStatus" integer,
-    "CustomerCode" text,
-    "LineItemCustomerCode" text,
-    "WorkOrderId" bigint,
-    "WorkOrderNum" text,
-    "WOCustomerName" text,
-    "WOCustomerPhone" text,
-    "WOCustomerEmail" text,
-    "WOCustomerCompany" text,
-    "WODueDate" timestamp,
-    "WONotes" text,
-    "Sku" text,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "Department" text,
-    "PrimaryVendor" text,
-    "UnitPrice" numeric(19,4),
-    "WODCreateDate" timestamp,
-    "WODModifyDate" timestamp,
-    "Notes" text,
-    "Price" numeric(19,4),
-    "DiscountAmount" numeric(19,4),
-    "WODStatus" integer,
-    "Technician" text,
-    "LineItemCustomer" text,
-    "LineItemCustomerPhone" text,
-    "LineItemCustomerEmail" text,
-    "ProductId" bigint,
-    "Quantity" integer
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewWorkOrderFlattened" (
     "Id" bigint PRIMARY KEY,
     "WorkOrderStatus" integer,
@@ -3030,14 +2928,6 @@ CREATE TABLE "viewWorkOrderFlattened" (
     "TotalLineItemPrice" numeric(19,4)
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewWorkOrderLite" (
-    "Id" bigint PRIMARY KEY,
-    "CompanyCode" bigint,
-    "TransactionId" bigint,
-    "WorkOrderId" bigint,
-    "WorkOrderNum" text
-);
 CREATE TABLE "FullCatalogSearchConfig" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -3149,18 +3039,6 @@ CREATE TABLE "OctopusVariant" (
     "Inactive" boolean
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewArAudit" (
-    "Id" bigint PRIMARY KEY,
-    "CustomerCode" bigint,
-    "TransactionId" bigint,
-    "CreateDate" timestamp,
-    "ChargeAmount" numeric(19,4),
-    "PaymentAmount" numeric(19,4),
-    "InitialBalance" numeric(19,4),
-    "ResultingBalance" numeric(19,4),
-    "LocalTimeStamp" timestamp
-);
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "GetLatestSnapshot" (
     "Id" bigint PRIMARY KEY,
@@ -3380,16 +3258,6 @@ CREATE TABLE "viewEmployeeUsername" (
     "UserName" text
 );
 
-CREATE TABLE "viewCustomerAddress" (
-    "Id" bigint PRIMARY KEY,
-    "CustomerCode" bigint,
-    "Address1" text,
-    "Address2" text,
-    "City" text,
-    "State" text,
-    "Zip" text
-);
-
 CREATE TABLE "procDashboardSalesComp" (
     "Id" bigint PRIMARY KEY
 );
@@ -3431,24 +3299,6 @@ CREATE TABLE "viewProductSizeColorCombination" (
 
 CREATE TABLE "viewCustomerSalesHistoryTotal" (
     "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "viewCombinePOData" (
-    "Id" bigint PRIMARY KEY,
-    "PONumber" text,
-    "POId" bigint,
-    "POComment" text,
-    "POInternalNotes" text,
-    "DestinationInvGroupId" bigint,
-    "VendorId" bigint,
-    "ProductId" bigint,
-    "Notes1" text,
-    "Notes2" text,
-    "Description" text,
-    "IsUOM" boolean,
-    "SkuExtended" text,
-    "VendorItemNum" text,
-    "Quantity" numeric(19,4)
 );
 
 CREATE TABLE "procUOMFix" (
@@ -3960,3 +3810,92 @@ SELECT MIN(d."Id") AS "Id", d."ProductId", SUM(GREATEST(COALESCE(d."OrderQuantit
 FROM "PurchaseOrderDetail" d JOIN "PurchaseOrder" o ON o."Id" = d."PurchaseOrderId"
 WHERE o."CancelledDate" IS NULL
 GROUP BY d."ProductId", o."DestinationInvGroupId";
+
+-- views: vcustomers
+
+-- a receiving with each of its lines; a receiving without lines gives one row with no quantity
+CREATE VIEW "viewReceivingFullDetail" AS
+SELECT COALESCE(d."Id", -r."Id") AS "Id", ci."CompanyName", r."InvGroupId", r."Id" AS "ReceivingId", r."ReceiveDateTime",
+       COALESCE(r."IsReversed", false) AS "IsReversed", COALESCE(p."SkuExtended", d."VendorItemNum") AS "SkuExtended",
+       p."SkuExtended" AS "ProductSkuExtended", r."Id" || '-' || COALESCE(d."Id", 0) AS "Key", COALESCE(d."Quantity", 0) AS "ReceivedQty"
+FROM "Receiving" r
+LEFT JOIN "CompanyInfo" ci ON ci."CompanyCode" = r."CompanyCode"
+LEFT JOIN "ReceivingDetail" d ON d."ReceivingId" = r."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId";
+
+CREATE VIEW "viewPurchaseOrder" AS
+SELECT o."Id" FROM "PurchaseOrder" o;
+
+-- each line of the purchase orders still open (neither closed nor cancelled), for merging
+CREATE VIEW "viewCombinePOData" AS
+SELECT d."Id", o."PONumber", o."Id" AS "POId", o."Comment" AS "POComment", o."InternalNotes" AS "POInternalNotes", o."DestinationInvGroupId",
+       o."VendorId", d."ProductId", d."Notes1", d."Notes2", COALESCE(p."Description", d."Description") AS "Description",
+       COALESCE(p."IsUOM", false) AS "IsUOM", COALESCE(p."SkuExtended", d."SkuExtended") AS "SkuExtended", d."VendorItemNum",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END::numeric(19,4) AS "Quantity"
+FROM "PurchaseOrder" o
+JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+WHERE COALESCE(o."OrderStatusId", 0) <> 5 AND o."CancelledDate" IS NULL;
+
+-- EmployeeId and TotalMilliseconds have no source in the base tables
+CREATE VIEW "viewCustomerLite" AS
+SELECT c."Id", c."CustomerCode", NULL::bigint AS "EmployeeId", c."CustomerCode"::text AS "Key", NULL::double precision AS "TotalMilliseconds",
+       c."CustomerId", c."FirstName" AS "CustomerFirstName", c."LastName" AS "CustomerLastName", c."Email", c."FirstName", c."LastName",
+       COALESCE(c."PrimaryEmailAddr", c."Email") AS "CustomerEmailPrimary",
+       COALESCE(c."FullName", NULLIF(TRIM(COALESCE(c."FirstName", '') || ' ' || COALESCE(c."LastName", '')), '')) AS "FullName"
+FROM "Customer" c;
+
+CREATE VIEW "viewCustomerAddress" AS
+SELECT a."Id", COALESCE(a."CustomerCode", c."CustomerCode") AS "CustomerCode", a."Address1", a."Address2", a."City", a."State", a."Zip"
+FROM "CustomerAddress" a
+LEFT JOIN "Customer" c ON c."Id" = a."CustomerId";
+
+-- a customer with its primary address
+CREATE VIEW "viewCustomerReportData" AS
+SELECT c."Id", a."Address1", a."Address2", a."City", a."State"
+FROM "Customer" c
+LEFT JOIN LATERAL (SELECT * FROM "CustomerAddress" x WHERE x."CustomerId" = c."Id" OR x."CustomerCode" = c."CustomerCode"
+                   ORDER BY COALESCE(x."IsPrimary", false) DESC, x."Id" LIMIT 1) a ON true;
+
+CREATE VIEW "viewArAudit" AS
+SELECT a."Id", a."CustomerCode", a."TransactionId", a."CreateDate", COALESCE(a."ChargeAmount", 0) AS "ChargeAmount",
+       COALESCE(a."PaymentAmount", 0) AS "PaymentAmount", COALESCE(a."InitialBalance", 0) AS "InitialBalance",
+       COALESCE(a."ResultingBalance", 0) AS "ResultingBalance", a."LocalTimeStamp"
+FROM "ArAudit" a;
+
+CREATE VIEW "viewWorkOrderLite" AS
+SELECT w."Id", t."CompanyCode", w."TransactionId", w."Id" AS "WorkOrderId", t."TransactionNumber" AS "WorkOrderNum"
+FROM "WorkOrder" w
+LEFT JOIN "Transaction" t ON t."Id" = w."TransactionId";
+
+-- a work order with each line of its transaction; WorkOrderStatus, WODueDate, WODStatus and Technician have no source in the base tables
+CREATE VIEW "viewWODMinimal" AS
+SELECT COALESCE(d."Id", -w."Id") AS "Id", t."StartDate" AS "WOStartDate", NULL::integer AS "WorkOrderStatus",
+       COALESCE(w."CustomerCode", t."CustomerCode")::text AS "CustomerCode", d."LineItemCustomerCode"::text AS "LineItemCustomerCode",
+       w."Id" AS "WorkOrderId", t."TransactionNumber" AS "WorkOrderNum", c."FullName" AS "WOCustomerName", c."Phone" AS "WOCustomerPhone",
+       c."Email" AS "WOCustomerEmail", c."CustomerCompany" AS "WOCustomerCompany", NULL::timestamp AS "WODueDate", t."NotesLong" AS "WONotes",
+       p."Sku", p."SkuExtended", COALESCE(p."Description", d."FlashDescription") AS "Description", COALESCE(p."Size1", d."FlashSize1") AS "Size1",
+       COALESCE(p."Size2", d."FlashSize2") AS "Size2", COALESCE(p."Color", d."FlashColor") AS "Color", d."FlashDepartment" AS "Department",
+       d."PrimaryVendor", COALESCE(d."UnitPrice", 0) AS "UnitPrice", t."StartDate" AS "WODCreateDate", t."EndDate" AS "WODModifyDate", d."Notes",
+       d."TotalLineItemPrice" AS "Price", COALESCE(d."DiscountAmount", 0) AS "DiscountAmount", NULL::integer AS "WODStatus", NULL::text AS "Technician",
+       lc."FullName" AS "LineItemCustomer", lc."Phone" AS "LineItemCustomerPhone", lc."Email" AS "LineItemCustomerEmail", d."ProductId",
+       d."Quantity"::integer AS "Quantity"
+FROM "WorkOrder" w
+LEFT JOIN "Transaction" t ON t."Id" = w."TransactionId"
+LEFT JOIN "TransactionDetail" d ON d."TransactionId" = t."Id"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "Customer" c ON c."CustomerCode" = COALESCE(w."CustomerCode", t."CustomerCode")
+LEFT JOIN "Customer" lc ON lc."CustomerCode" = d."LineItemCustomerCode";
+
+CREATE VIEW "viewRMADocsLite" AS
+SELECT r."Id" FROM "RMA" r;
+
+CREATE VIEW "viewSerialNumbersLite" AS
+SELECT s."Id", p."SkuExtended"
+FROM "SerialNumber" s
+LEFT JOIN "Product" p ON p."Id" = s."ProductId";
+
+CREATE VIEW "viewPriceChangeAuditDetail" AS
+SELECT a."Id", a."ProductId", a."CreateDate", p."UomBaseProductId"
+FROM "PriceChangeAudit" a
+LEFT JOIN "Product" p ON p."Id" = a."ProductId";
