@@ -3751,11 +3751,18 @@ WHERE NOT (COALESCE($2, false) AND l."Inactive")
 ORDER BY l."Sort", l."Display"
 $$;
 
--- the products whose SKU, extended SKU, description or barcode holds the search text, a page at a time
+-- the products whose SKU, extended SKU, description or barcode holds the search text, a page at a time, in the
+-- column order the screens' pass-through searches read (id, SKUs, descriptions, sizes, colour, price, vendor, UDFs, the store's quantity)
 CREATE FUNCTION "procSearchProducts"("pSearchValue" text DEFAULT '', "pInvGroupId" bigint DEFAULT NULL, "pOffsetRows" integer DEFAULT 0,
     "pFetchRows" integer DEFAULT 50)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT p."Id" FROM "Product" p
+RETURNS TABLE ("Id" bigint, "Sku" text, "SkuExtended" text, "Description" text, "Description2" text, "Description3" text,
+    "Description4" text, "Size1" text, "Size2" text, "Color" text, "Price" numeric, "PrimaryVendor" text, "UDF1" text, "UDF2" text,
+    "UDF3" text, "UDF4" text, "UDF5" text, "UDF6" text, "UDF7" text, "UDF8" text, "StoreQty" numeric) LANGUAGE sql STABLE AS $$
+SELECT p."Id", p."Sku", p."SkuExtended", p."Description", p."Description2", p."Description3", p."Description4", p."Size1", p."Size2",
+       p."Color", p."Price"::numeric, p."PrimaryVendor", p."UDF1"::text, p."UDF2"::text, p."UDF3"::text, p."UDF4"::text, p."UDF5"::text,
+       p."UDF6"::text, p."UDF7"::text, p."UDF8"::text,
+       (SELECT q."StoreQuantity"::numeric FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $2 LIMIT 1)
+FROM "Product" p
 WHERE (p."Sku" ILIKE '%' || $1 || '%' OR p."SkuExtended" ILIKE '%' || $1 || '%' OR p."Description" ILIKE '%' || $1 || '%'
        OR EXISTS (SELECT 1 FROM "ProductBarcode" b WHERE b."ProductId" = p."Id" AND b."Barcode" = $1))
   AND ($2 IS NULL OR EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $2)

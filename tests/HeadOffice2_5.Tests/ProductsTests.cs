@@ -17,6 +17,27 @@ namespace HeadOffice2_5.Tests
 
         public ProductsTests(TestDatabase db) { _db = db; }
 
+        // The product search of the store-quantity screen, written as a SQL Server stored-procedure call: it finds
+        // the products whose description holds the text, with the columns the screen reads by position.
+        [Fact]
+        public void StoreQuantityScreenSearchFindsProductsByDescription()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (733, 'Search Co');" +
+                        "INSERT INTO \"Product\" (\"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\", \"Color\") VALUES " +
+                        "(733, 'ZB', 'ZB-9', 'Zebrawood bowl', 24.00, 'Brown'), (733, 'PL', 'PL-1', 'Plate', 5, null);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 733);
+
+            using (var form = new StoreQuantityAdjustment())
+            {
+                var found = Assert.Single(form.GetDataViaPassthrough("zebrawood", 0));
+                Assert.Equal("ZB-9", found.SkuExtended);
+                Assert.Equal("Brown", found.Color);
+                Assert.Equal(24m, found.Price);
+            }
+        }
+
         // The product list as the products screen fills it: the company's products from the
         // catalogue, by extended SKU, each with its catalogue price and brand name.
         [Fact]

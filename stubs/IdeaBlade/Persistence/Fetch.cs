@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
@@ -107,12 +108,25 @@ namespace IdeaBlade.Persistence
             if (rq != null) sql = rq.Sql(b, rq.Top);
             else if (paged != null) sql = paged.Sql(b);
             else if (query is StoredProcRdbQuery sp) sql = sp.Sql(b);
-            else sql = ((PassthruRdbQuery)query).SqlText;
+            else sql = Passthru(((PassthruRdbQuery)query).SqlText);
             var rows = Run(query.EntityType, sql, b.Parameters);
             if (paged != null) paged.IsLastPage = rows.Count < paged.PageSize;
             foreach (var span in (rq ?? paged?.Query)?.Spans ?? new List<EntityRelation>())
                 FetchSpan(query.EntityType, rows, span);
             return rows;
+        }
+
+        // A pass-through call written for SQL Server ("DECLARE @r int EXEC @r = [dbo].[procX] @a = 1, @b = N'x'") runs as the
+        // PostgreSQL function of that name with the same arguments by name; other pass-through SQL runs as it is.
+        static string Passthru(string sql)
+        {
+            var call = Regex.Match(sql, @"^\s*(?:DECLARE\s+@\w+\s+\w+\s+)?EXEC\s+(?:@\w+\s*=\s*)?(?:\[?dbo\]?\.)?\[?(\w+)\]?(.*)$",
+                RegexOptions.Singleline | RegexOptions.IgnoreCase);
+            if (!call.Success) return sql;
+            var args = Regex.Matches(call.Groups[2].Value, @"@(\w+)\s*=\s*(N?'(?:[^']|'')*'|[^,\s]+)")
+                .Cast<Match>()
+                .Select(a => "\"" + a.Groups[1].Value + "\" => " + (a.Groups[2].Value.StartsWith("N'") ? a.Groups[2].Value.Substring(1) : a.Groups[2].Value));
+            return "SELECT * FROM \"" + call.Groups[1].Value + "\"(" + string.Join(", ", args) + ")";
         }
 
         void FetchSpan(Type type, List<Entity> rows, EntityRelation span)
