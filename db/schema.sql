@@ -2475,14 +2475,6 @@ CREATE TABLE "procProductLastRcvdFix" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "QuantitySold" numeric(19,4),
-    "UOMQtySold" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procRetailOrbitData" (
     "Id" bigint PRIMARY KEY,
     "CategoryCode" bigint,
@@ -2545,12 +2537,6 @@ CREATE VIEW "viewApi2Cart_AutoMapVariant" AS
     SELECT "Id", "CompanyCode", "ProductId", "WebVariantId",
         CASE WHEN "WebProductId" ~ '^[0-9]+$' THEN "WebProductId"::bigint END AS "WebProductId"
     FROM "Api2Cart_Variant" WHERE NOT COALESCE("Inactive", false);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewBrandProductRefCount" (
-    "Id" bigint PRIMARY KEY,
-    "ProductCount" integer
-);
 
 CREATE VIEW "viewDepartmentProductCount" AS
 SELECT "DepartmentCode" AS "Id", "DepartmentCode", count(*)::integer AS "ProductCount"
@@ -2639,15 +2625,6 @@ FROM "InvGroupCategoryTaxRule";
 -- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInvStoreQtyAudits" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "TransactionId" bigint,
-    "QuantityChanged" integer,
-    "UOMQtyChanged" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewInvStoreQtyProductDetail" (
     "Id" bigint PRIMARY KEY,
     "SkuExtended" text,
@@ -2733,18 +2710,6 @@ LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode
 LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductDefaultBarcode" (
-    "Id" bigint PRIMARY KEY,
-    "Barcode" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductListHO" (
-    "Id" bigint PRIMARY KEY,
-    "Inactive" boolean
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
@@ -2777,38 +2742,6 @@ CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
     "BrandName" text,
     "Color" text,
     "ProductVendorId" bigint
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductVendorQtySimple" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "VendorId" bigint,
-    "ProductId" bigint,
-    "InvStoreQtyId" bigint,
-    "StoreQuantity" integer,
-    "UOMStoreQty" numeric(19,4),
-    "IsUOM" boolean
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductsForBELRELIO" (
-    "Id" bigint PRIMARY KEY,
-    "Sku" text,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "CompanyQuantity" integer,
-    "CreateDate" timestamp,
-    "Price" numeric(19,4),
-    "AverageCost" numeric(19,4),
-    "LastCost" numeric(19,4),
-    "LastPrice" numeric(19,4),
-    "PrimaryVendorId" bigint,
-    "PrimaryVendor" text,
-    "PrimaryVendorItemNum" text
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -3270,12 +3203,6 @@ CREATE TABLE "viewWorkstationName" (
 );
 
 
-CREATE TABLE "viewSuggestedOrder" (
-    "Id" bigint PRIMARY KEY,
-    "FillToMinQty" numeric(19,4),
-    "FillToMaxQty" numeric(19,4)
-);
-
 CREATE TABLE "viewQuickBooksUnpaidInvoice" (
     "Id" bigint PRIMARY KEY
 );
@@ -3358,18 +3285,6 @@ CREATE TABLE "viewQuickBooksCustomerArVoids" (
 
 CREATE TABLE "viewQbExportHistory" (
     "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "viewProductOrderedByDate" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "InvGroupId" bigint
-);
-
-CREATE TABLE "viewGetOnHandQty" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "InvGroupId" bigint
 );
 
 CREATE TABLE "procStockSizeData" (
@@ -3906,3 +3821,70 @@ CREATE VIEW "viewPriceChangeAuditDetail" AS
 SELECT a."Id", a."ProductId", a."CreateDate", p."UomBaseProductId"
 FROM "PriceChangeAudit" a
 LEFT JOIN "Product" p ON p."Id" = a."ProductId";
+
+-- views: vstock2
+
+-- a product for product lists, with its quantity summed over the company's stores
+CREATE VIEW "viewProductsForBELRELIO" AS
+SELECT p."Id", p."Sku", p."SkuExtended", p."Description", p."Size1", p."Size2", p."Color",
+    (SELECT SUM(q."StoreQuantity") FROM "InvStoreQty" q WHERE q."ProductId" = p."Id")::integer AS "CompanyQuantity",
+    p."CreateDate", p."Price", p."AverageCost", p."LastCost", p."LastPrice", p."PrimaryVendorId", p."PrimaryVendor", p."PrimaryVendorItemNum"
+FROM "Product" p;
+
+-- a store's quantities sold between the dates of each product that the vendor supplies
+CREATE FUNCTION "procProductSalesByVendorInvGroupAndDate"("CompanyCode" bigint DEFAULT NULL, "InvGroupId" bigint DEFAULT NULL,
+    "VendorId" bigint DEFAULT NULL, "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "ProductId" bigint, "QuantitySold" numeric(19,4), "UOMQtySold" numeric(19,4)) LANGUAGE sql STABLE AS $$
+SELECT d."ProductId", d."ProductId", SUM(COALESCE(d."Quantity", 0)), SUM(COALESCE(d."UOMQty", 0))
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+WHERE ($1 IS NULL OR t."CompanyCode" = $1) AND ($2 IS NULL OR t."InvGroupId" = $2)
+  AND ($4 IS NULL OR t."EndDate" >= $4) AND ($5 IS NULL OR t."EndDate" <= $5) AND NOT COALESCE(t."IsVoided", false)
+  AND ($3 IS NULL OR EXISTS (SELECT 1 FROM "ProductVendor" v WHERE v."ProductId" = d."ProductId" AND v."VendorId" = $3))
+GROUP BY d."ProductId"
+$$;
+
+-- what a store must order of a product to reach its min and its max, counting what is on hand and on order
+CREATE VIEW "viewSuggestedOrder" AS
+SELECT q."Id",
+    GREATEST(COALESCE(q."Min", 0) - COALESCE(q."StoreQuantity", 0) - COALESCE(q."OnOrderQty", 0), 0)::numeric(19,4) AS "FillToMinQty",
+    GREATEST(COALESCE(q."Max", 0) - COALESCE(q."StoreQuantity", 0) - COALESCE(q."OnOrderQty", 0), 0)::numeric(19,4) AS "FillToMaxQty"
+FROM "InvStoreQty" q;
+
+-- a store's quantity of each product of a vendor
+CREATE VIEW "viewProductVendorQtySimple" AS
+SELECT q."Id", q."InvGroupId", v."VendorId", q."ProductId", q."Id" AS "InvStoreQtyId", q."StoreQuantity", q."UOMStoreQty",
+    COALESCE(q."IsUOM", p."IsUOM") AS "IsUOM"
+FROM "InvStoreQty" q
+JOIN "Product" p ON p."Id" = q."ProductId"
+JOIN "ProductVendor" v ON v."ProductId" = q."ProductId" AND NOT COALESCE(v."Inactive", false);
+
+-- each product on order for a store, one row per product and store
+CREATE VIEW "viewProductOrderedByDate" AS
+SELECT MIN(d."Id") AS "Id", d."ProductId", o."DestinationInvGroupId" AS "InvGroupId"
+FROM "PurchaseOrderDetail" d
+JOIN "PurchaseOrder" o ON o."Id" = d."PurchaseOrderId"
+WHERE d."ProductId" IS NOT NULL AND o."DestinationInvGroupId" IS NOT NULL
+GROUP BY d."ProductId", o."DestinationInvGroupId";
+
+CREATE VIEW "viewProductListHO" AS
+SELECT p."Id", COALESCE(p."Inactive", false) AS "Inactive" FROM "Product" p;
+
+-- each product with its default barcode (P-<product id>), null where it has none
+CREATE VIEW "viewProductDefaultBarcode" AS
+SELECT p."Id", (SELECT MIN(b."Barcode") FROM "ProductBarcode" b WHERE b."ProductId" = p."Id" AND b."Barcode" = 'P-' || p."Id") AS "Barcode"
+FROM "Product" p;
+
+CREATE VIEW "viewInvStoreQtyAudits" AS
+SELECT a."Id", q."ProductId", a."TransactionId", COALESCE(a."QuantityChanged", 0) AS "QuantityChanged",
+    COALESCE(a."UOMQtyChanged", 0) AS "UOMQtyChanged"
+FROM "InvStoreQtyAudit" a
+JOIN "InvStoreQty" q ON q."Id" = a."InvStoreQtyId";
+
+CREATE VIEW "viewGetOnHandQty" AS
+SELECT q."Id", q."ProductId", q."InvGroupId" FROM "InvStoreQty" q;
+
+-- the number of products of each brand
+CREATE VIEW "viewBrandProductRefCount" AS
+SELECT b."Id", (SELECT COUNT(*) FROM "Product" p WHERE p."BrandId" = b."Id")::integer AS "ProductCount"
+FROM "Brand" b;
