@@ -2431,27 +2431,6 @@ CREATE TABLE "procGetNextAvailableSku" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procGetTransferStyleItem" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "SkuExtended" text,
-    "ToStoreQty" integer,
-    "Description" text,
-    "Sku" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "FromStoreQty" integer
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procInvQtyAuditsByDept" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "Department" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procNextRMASequence" (
     "Id" bigint PRIMARY KEY,
     "NextId" bigint
@@ -2461,11 +2440,6 @@ CREATE TABLE "procNextRMASequence" (
 CREATE TABLE "procNextTransactionNumberGetAndIncrement" (
     "Id" bigint PRIMARY KEY,
     "TransactionNumber" bigint
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procNonUOMItemUOMQty" (
-    "Id" bigint PRIMARY KEY
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2505,11 +2479,6 @@ CREATE TABLE "procRetailOrbitSalesByDateRange" (
 CREATE TABLE "procTotalSalesByDateRange" (
     "Id" bigint PRIMARY KEY,
     "Total" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procUOMItemNonUOMQty" (
-    "Id" bigint PRIMARY KEY
 );
 
 CREATE TABLE "qty" (
@@ -2822,22 +2791,6 @@ CREATE TABLE "viewTransferDefective" (
 -- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewVendorProductCounts" (
-    "Id" bigint PRIMARY KEY,
-    "VendorId" bigint,
-    "Name" text,
-    "ContactName" text,
-    "Address1" text,
-    "Address2" text,
-    "City" text,
-    "State" text,
-    "Zip" text,
-    "ProductCount" integer,
-    "POCount" integer,
-    "ReceivingCount" integer
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewWorkOrderFlattened" (
@@ -3285,18 +3238,6 @@ CREATE TABLE "viewQuickBooksCustomerArVoids" (
 
 CREATE TABLE "viewQbExportHistory" (
     "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "procStockSizeData" (
-    "Id" bigint PRIMARY KEY,
-    "Inactive" boolean,
-    "InvGroupId" bigint,
-    "NeededLabel" text,
-    "OrderLabel" text,
-    "SizeLabel" text,
-    "Sku" text,
-    "SoldLabel" text,
-    "StockLabel" text
 );
 
 CREATE TABLE "procGetStylesByInvGroupId" (
@@ -3888,3 +3829,73 @@ SELECT q."Id", q."ProductId", q."InvGroupId" FROM "InvStoreQty" q;
 CREATE VIEW "viewBrandProductRefCount" AS
 SELECT b."Id", (SELECT COUNT(*) FROM "Product" p WHERE p."BrandId" = b."Id")::integer AS "ProductCount"
 FROM "Brand" b;
+
+-- fix-up: a UOM item's whole quantity moves into its UOM quantity; one row per store quantity changed
+CREATE FUNCTION "procUOMItemNonUOMQty"() RETURNS TABLE ("Id" bigint) LANGUAGE sql AS $$
+UPDATE "InvStoreQty" q SET "UOMStoreQty" = COALESCE(q."UOMStoreQty", 0) + q."StoreQuantity", "StoreQuantity" = 0
+FROM "Product" p WHERE p."Id" = q."ProductId" AND COALESCE(q."IsUOM", p."IsUOM", false) AND COALESCE(q."StoreQuantity", 0) <> 0
+RETURNING q."Id"
+$$;
+
+-- fix-up: a non-UOM item's UOM quantity moves, rounded, into its whole quantity; one row per store quantity changed
+CREATE FUNCTION "procNonUOMItemUOMQty"() RETURNS TABLE ("Id" bigint) LANGUAGE sql AS $$
+UPDATE "InvStoreQty" q SET "StoreQuantity" = COALESCE(q."StoreQuantity", 0) + ROUND(q."UOMStoreQty")::integer, "UOMStoreQty" = 0
+FROM "Product" p WHERE p."Id" = q."ProductId" AND NOT COALESCE(q."IsUOM", p."IsUOM", false) AND COALESCE(q."UOMStoreQty", 0) <> 0
+RETURNING q."Id"
+$$;
+
+-- a store's size run of each style: per product, its size and what sold between the dates, is on order, in stock and
+-- needed to replace what sold; empty id lists (comma-separated) take every store and vendor
+CREATE FUNCTION "procStockSizeData"("DateStart" timestamp DEFAULT NULL, "DateEnd" timestamp DEFAULT NULL,
+    "InvGroupIdString" text DEFAULT NULL, "VendorIdString" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Inactive" boolean, "InvGroupId" bigint, "NeededLabel" text, "OrderLabel" text, "SizeLabel" text,
+    "Sku" text, "SoldLabel" text, "StockLabel" text) LANGUAGE sql STABLE AS $$
+SELECT x."Id", x."Inactive", x."InvGroupId", GREATEST(x.sold - x.stock - x.ordered, 0)::text, x.ordered::text, x.size, x."Sku",
+    x.sold::text, x.stock::text
+FROM (SELECT q."Id", COALESCE(p."Inactive", false) AS "Inactive", q."InvGroupId", p."Sku",
+        CONCAT_WS(' ', p."Size1", p."Size2") AS size, COALESCE(q."StoreQuantity", 0) AS stock, COALESCE(q."OnOrderQty", 0)::integer AS ordered,
+        COALESCE((SELECT SUM(d."Quantity") FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+            WHERE d."ProductId" = q."ProductId" AND t."InvGroupId" = q."InvGroupId" AND NOT COALESCE(t."IsVoided", false)
+              AND ($1 IS NULL OR t."EndDate" >= $1) AND ($2 IS NULL OR t."EndDate" <= $2)), 0)::integer AS sold
+    FROM "InvStoreQty" q JOIN "Product" p ON p."Id" = q."ProductId"
+    WHERE (COALESCE($3, '') = '' OR q."InvGroupId" = ANY (string_to_array(replace($3, ' ', ''), ',')::bigint[]))
+      AND (COALESCE($4, '') = '' OR EXISTS (SELECT 1 FROM "ProductVendor" v WHERE v."ProductId" = p."Id"
+            AND v."VendorId" = ANY (string_to_array(replace($4, ' ', ''), ',')::bigint[])))) x
+ORDER BY x."InvGroupId", x."Sku", x.size
+$$;
+
+-- the departments whose stock was adjusted between the dates, per listed store (all stores as 0 unless ByStore)
+CREATE FUNCTION "procInvQtyAuditsByDept"("CompanyCode" bigint DEFAULT NULL, "StartDate" timestamp DEFAULT NULL,
+    "EndDate" timestamp DEFAULT NULL, "ByStore" boolean DEFAULT NULL, "InvGroupIdList" text DEFAULT NULL, "DetailLevel" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "Department" text) LANGUAGE sql STABLE AS $$
+SELECT MIN(a."Id"), CASE WHEN COALESCE($4, true) THEN a."InvGroupId" ELSE 0 END, dp."Description"
+FROM "InvStoreQtyAudit" a
+JOIN "InvStoreQty" q ON q."Id" = a."InvStoreQtyId"
+JOIN "Product" p ON p."Id" = q."ProductId"
+JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+WHERE ($1 IS NULL OR a."CompanyCode" = $1) AND ($2 IS NULL OR a."CreateDate" >= $2) AND ($3 IS NULL OR a."CreateDate" <= $3)
+  AND (COALESCE($5, '') = '' OR a."InvGroupId" = ANY (string_to_array(replace($5, ' ', ''), ',')::bigint[]))
+GROUP BY 2, dp."Description"
+$$;
+
+-- the items of a style (sku) with their quantities in the store they go from and the store they go to
+CREATE FUNCTION "procGetTransferStyleItem"("CompanyCode" bigint DEFAULT NULL, "Sku" text DEFAULT NULL,
+    "FromInvGroupId" bigint DEFAULT NULL, "ToInvGroupId" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "ProductId" bigint, "SkuExtended" text, "ToStoreQty" integer, "Description" text, "Sku" text,
+    "Size1" text, "Size2" text, "Color" text, "FromStoreQty" integer) LANGUAGE sql STABLE AS $$
+SELECT p."Id", p."Id", p."SkuExtended",
+    (SELECT q."StoreQuantity" FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $4 LIMIT 1),
+    p."Description", p."Sku", p."Size1", p."Size2", p."Color",
+    COALESCE((SELECT q."StoreQuantity" FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $3 LIMIT 1), 0)
+FROM "Product" p
+WHERE p."Sku" = $2 AND ($1 IS NULL OR p."CompanyCode" = $1) AND NOT COALESCE(p."Inactive", false)
+ORDER BY p."SkuExtended"
+$$;
+
+-- a vendor with the number of its products, purchase orders and receivings
+CREATE VIEW "viewVendorProductCounts" AS
+SELECT v."Id", v."Id" AS "VendorId", v."Name", v."ContactName", v."Address1", v."Address2", v."City", v."State", v."Zip",
+    (SELECT COUNT(*) FROM "ProductVendor" pv WHERE pv."VendorId" = v."Id")::integer AS "ProductCount",
+    (SELECT COUNT(*) FROM "PurchaseOrder" o WHERE o."VendorId" = v."Id")::integer AS "POCount",
+    (SELECT COUNT(*) FROM "Receiving" r WHERE r."VendorId" = v."Id")::integer AS "ReceivingCount"
+FROM "Vendor" v;
