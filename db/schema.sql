@@ -2512,49 +2512,6 @@ SELECT "DepartmentCode" AS "Id", "DepartmentCode", count(*)::integer AS "Product
 FROM "Product" WHERE "DepartmentCode" IS NOT NULL GROUP BY "DepartmentCode";
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCompanyProductSearch" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "IsVariablePrice" boolean,
-    "VariableMinPrice" numeric(19,4),
-    "Price" numeric(19,4),
-    "Description" text,
-    "IsUOM" boolean,
-    "IsFood" boolean,
-    "IsTobacco" boolean,
-    "SupplementalTaxRequired" boolean,
-    "UseAltTaxRate" boolean,
-    "IsFlashItem" boolean,
-    "AverageCost" numeric(19,4),
-    "DepartmentCode" bigint,
-    "Department" text,
-    "Category" text,
-    "CategoryCode" bigint,
-    "SubCategory" text,
-    "IsTaxable" boolean,
-    "Udf1" text,
-    "Udf2" text,
-    "Udf3" text,
-    "Udf4" text,
-    "Udf5" text,
-    "Udf6" text,
-    "Udf7" text,
-    "Udf8" text,
-    "PrimaryImageUrl" text,
-    "PrimaryVendor" text,
-    "VariableMaxPrice" numeric(19,4),
-    "NonCommission" boolean,
-    "IsAgeRestricted" boolean,
-    "Sku" text,
-    "SkuExtended" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "PromoTag" text,
-    "DeptLoyaltyMultiplier" integer
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerPriceBook" (
     "Id" bigint PRIMARY KEY,
     "CustomerCode" text,
@@ -2594,18 +2551,6 @@ FROM "InvGroupCategoryTaxRule";
 -- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInvStoreQtyProductDetail" (
-    "Id" bigint PRIMARY KEY,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "DefectiveQty" integer,
-    "AverageCost" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
 
@@ -2642,17 +2587,6 @@ CREATE TABLE "viewPOCountsToCombine" (
     "VendorPOs" integer
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPrimaryVendorMismatch" (
-    "Id" bigint PRIMARY KEY,
-    "IsPrimaryVendor" boolean,
-    "PrimaryVendorMismatch" text,
-    "ProductId" bigint,
-    "VendorId" bigint,
-    "VendorName" text,
-    "VendorStyleGroup" text
-);
-
 -- the catalogue: each product with its brand, department, category and sub-category names
 CREATE VIEW "viewProductCatalog" AS
 SELECT p."Id", p."ModifyDate", p."CompanyCode", p."IsWebItem", p."Sku", p."SkuExtended", p."Description",
@@ -2677,41 +2611,6 @@ LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
 LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
 LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
 LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "VendorId" bigint,
-    "ProductStatusId" bigint,
-    "IsUOM" boolean,
-    "UOMOnOrderQty" numeric(19,4),
-    "Min" integer,
-    "UOMStoreQty" numeric(19,4),
-    "StoreQuantity" integer,
-    "OnOrderQty" integer,
-    "Max" integer,
-    "ProductId" bigint,
-    "Description" text,
-    "Description2" text,
-    "Description3" text,
-    "Description4" text,
-    "Size1" text,
-    "Size2" text,
-    "Sku" text,
-    "SkuExtended" text,
-    "Udf3" text,
-    "Udf4" text,
-    "Udf5" text,
-    "Udf6" text,
-    "Udf1" text,
-    "Udf2" text,
-    "Cost" numeric(19,4),
-    "VendorStyleGroup" text,
-    "BrandName" text,
-    "Color" text,
-    "ProductVendorId" bigint
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 
@@ -3168,15 +3067,6 @@ CREATE TABLE "viewQuickBooksTender" (
     "Amount" numeric(19,4)
 );
 
-CREATE TABLE "viewProductSizeColorCombination" (
-    "Id" bigint PRIMARY KEY,
-    "Size2" text,
-    "Size1" text,
-    "PrimaryVendorItemNum" text,
-    "PrimaryVendorCost" numeric(19,4),
-    "Color" text
-);
-
 CREATE TABLE "viewCustomerSalesHistoryTotal" (
     "Id" bigint PRIMARY KEY
 );
@@ -3215,12 +3105,6 @@ FROM "QbExportSet" s;
 
 
 
-CREATE TABLE "viewUomSubItemQty" (
-    "Id" bigint PRIMARY KEY,
-    "Sku" text,
-    "LinkProductId" bigint
-);
-
 CREATE TABLE "viewSerialNumberAudit" (
     "Id" bigint PRIMARY KEY
 );
@@ -3238,13 +3122,6 @@ CREATE TABLE "viewQuickBooksCustomerArVoids" (
 
 CREATE TABLE "viewQbExportHistory" (
     "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "procGetStylesByInvGroupId" (
-    "Id" bigint PRIMARY KEY,
-    "StyleItems" integer,
-    "Sku" text,
-    "Description" text
 );
 
 CREATE TABLE "Zout" (
@@ -3899,3 +3776,60 @@ SELECT v."Id", v."Id" AS "VendorId", v."Name", v."ContactName", v."Address1", v.
     (SELECT COUNT(*) FROM "PurchaseOrder" o WHERE o."VendorId" = v."Id")::integer AS "POCount",
     (SELECT COUNT(*) FROM "Receiving" r WHERE r."VendorId" = v."Id")::integer AS "ReceivingCount"
 FROM "Vendor" v;
+
+-- a UOM sub-item's sku with the product whose quantity it counts in
+CREATE VIEW "viewUomSubItemQty" AS
+SELECT p."Id", p."Sku", p."UomBaseProductId" AS "LinkProductId" FROM "Product" p WHERE p."UomBaseProductId" IS NOT NULL;
+
+-- a store's quantities of each product of a vendor, with the product's details and the vendor's cost
+CREATE VIEW "viewProductVendorQtyDetailsByInvGroup" AS
+SELECT q."Id", q."InvGroupId", v."VendorId", p."ProductStatusId", COALESCE(q."IsUOM", p."IsUOM", false) AS "IsUOM",
+    COALESCE(q."UOMOnOrderQty", 0) AS "UOMOnOrderQty", COALESCE(q."Min", 0)::integer AS "Min", COALESCE(q."UOMStoreQty", 0) AS "UOMStoreQty",
+    COALESCE(q."StoreQuantity", 0) AS "StoreQuantity", COALESCE(q."OnOrderQty", 0)::integer AS "OnOrderQty", COALESCE(q."Max", 0)::integer AS "Max",
+    q."ProductId", p."Description", p."Description2", p."Description3", p."Description4", p."Size1", p."Size2", p."Sku", p."SkuExtended",
+    p."UDF3" AS "Udf3", p."UDF4" AS "Udf4", p."UDF5" AS "Udf5", p."UDF6" AS "Udf6", p."UDF1" AS "Udf1", p."UDF2" AS "Udf2",
+    v."Cost", v."VendorStyleGroup", b."DisplayName" AS "BrandName", p."Color", v."Id" AS "ProductVendorId"
+FROM "InvStoreQty" q
+JOIN "Product" p ON p."Id" = q."ProductId"
+JOIN "ProductVendor" v ON v."ProductId" = q."ProductId" AND NOT COALESCE(v."Inactive", false)
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId";
+
+CREATE VIEW "viewProductSizeColorCombination" AS
+SELECT p."Id", p."Size2", p."Size1", p."PrimaryVendorItemNum", p."PrimaryVendorCost", p."Color" FROM "Product" p;
+
+-- a product's vendor line, flagged where it is the primary vendor line but not the product's recorded primary vendor
+CREATE VIEW "viewPrimaryVendorMismatch" AS
+SELECT v."Id", COALESCE(v."IsPrimaryVendor", false) AS "IsPrimaryVendor",
+    (p."PrimaryVendorId" IS DISTINCT FROM v."VendorId") AS "PrimaryVendorMismatch",
+    v."ProductId", v."VendorId", n."Name" AS "VendorName", v."VendorStyleGroup"
+FROM "ProductVendor" v
+JOIN "Product" p ON p."Id" = v."ProductId"
+LEFT JOIN "Vendor" n ON n."Id" = v."VendorId";
+
+CREATE VIEW "viewInvStoreQtyProductDetail" AS
+SELECT q."Id", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended", p."Description", p."Size1", p."Size2", p."Color",
+    COALESCE(q."DeffectiveQuantity", 0) AS "DefectiveQty", p."AverageCost"
+FROM "InvStoreQty" q
+JOIN "Product" p ON p."Id" = q."ProductId";
+
+-- a product of the company with its department, category and sub-category
+CREATE VIEW "viewCompanyProductSearch" AS
+SELECT p."Id", p."Id" AS "ProductId", p."IsVariablePrice", p."VariableMinPrice", p."Price", p."Description", p."IsUOM", p."IsFood",
+    p."IsTobacco", p."SupplementalTaxRequired", p."UseAltTaxRate", p."IsFlashItem", p."AverageCost", dp."DepartmentCode",
+    dp."Description" AS "Department", c."Description" AS "Category", c."CategoryCode", sc."Description" AS "SubCategory", p."IsTaxable",
+    p."UDF1" AS "Udf1", p."UDF2" AS "Udf2", p."UDF3" AS "Udf3", p."UDF4" AS "Udf4", p."UDF5" AS "Udf5", p."UDF6" AS "Udf6",
+    p."UDF7" AS "Udf7", p."UDF8" AS "Udf8", p."PrimaryImageUrl", p."PrimaryVendor", p."VariableMaxPrice", p."NonCommission",
+    p."IsAgeRestricted", p."Sku", p."SkuExtended", p."Size1", p."Size2", p."Color", p."PromoTag", dp."LoyaltyMultiplier" AS "DeptLoyaltyMultiplier"
+FROM "Product" p
+LEFT JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+LEFT JOIN "Category" c ON c."Id" = p."CategoryId"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryId";
+
+-- the styles (skus) stocked in a store, with how many active items each has there
+CREATE FUNCTION "procGetStylesByInvGroupId"("FromInvGroupId" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "StyleItems" integer, "Sku" text, "Description" text) LANGUAGE sql STABLE AS $$
+SELECT MIN(p."Id"), COUNT(*)::integer, p."Sku", MIN(p."Description")
+FROM "InvStoreQty" q JOIN "Product" p ON p."Id" = q."ProductId"
+WHERE ($1 IS NULL OR q."InvGroupId" = $1) AND NOT COALESCE(p."Inactive", false) AND p."Sku" IS NOT NULL
+GROUP BY p."Sku" ORDER BY p."Sku"
+$$;
