@@ -2431,27 +2431,6 @@ CREATE TABLE "procGetNextAvailableSku" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procGetTransferStyleItem" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "SkuExtended" text,
-    "ToStoreQty" integer,
-    "Description" text,
-    "Sku" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "FromStoreQty" integer
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procInvQtyAuditsByDept" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "Department" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procNextRMASequence" (
     "Id" bigint PRIMARY KEY,
     "NextId" bigint
@@ -2464,22 +2443,9 @@ CREATE TABLE "procNextTransactionNumberGetAndIncrement" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procNonUOMItemUOMQty" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductLastRcvdFix" (
     "Id" bigint PRIMARY KEY,
     "UpdateCount" integer
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "QuantitySold" numeric(19,4),
-    "UOMQtySold" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2515,11 +2481,6 @@ CREATE TABLE "procTotalSalesByDateRange" (
     "Total" numeric(19,4)
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procUOMItemNonUOMQty" (
-    "Id" bigint PRIMARY KEY
-);
-
 CREATE TABLE "qty" (
     "Id" bigserial PRIMARY KEY
 );
@@ -2546,58 +2507,9 @@ CREATE VIEW "viewApi2Cart_AutoMapVariant" AS
         CASE WHEN "WebProductId" ~ '^[0-9]+$' THEN "WebProductId"::bigint END AS "WebProductId"
     FROM "Api2Cart_Variant" WHERE NOT COALESCE("Inactive", false);
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewBrandProductRefCount" (
-    "Id" bigint PRIMARY KEY,
-    "ProductCount" integer
-);
-
 CREATE VIEW "viewDepartmentProductCount" AS
 SELECT "DepartmentCode" AS "Id", "DepartmentCode", count(*)::integer AS "ProductCount"
 FROM "Product" WHERE "DepartmentCode" IS NOT NULL GROUP BY "DepartmentCode";
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewCompanyProductSearch" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "IsVariablePrice" boolean,
-    "VariableMinPrice" numeric(19,4),
-    "Price" numeric(19,4),
-    "Description" text,
-    "IsUOM" boolean,
-    "IsFood" boolean,
-    "IsTobacco" boolean,
-    "SupplementalTaxRequired" boolean,
-    "UseAltTaxRate" boolean,
-    "IsFlashItem" boolean,
-    "AverageCost" numeric(19,4),
-    "DepartmentCode" bigint,
-    "Department" text,
-    "Category" text,
-    "CategoryCode" bigint,
-    "SubCategory" text,
-    "IsTaxable" boolean,
-    "Udf1" text,
-    "Udf2" text,
-    "Udf3" text,
-    "Udf4" text,
-    "Udf5" text,
-    "Udf6" text,
-    "Udf7" text,
-    "Udf8" text,
-    "PrimaryImageUrl" text,
-    "PrimaryVendor" text,
-    "VariableMaxPrice" numeric(19,4),
-    "NonCommission" boolean,
-    "IsAgeRestricted" boolean,
-    "Sku" text,
-    "SkuExtended" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "PromoTag" text,
-    "DeptLoyaltyMultiplier" integer
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewCustomerPriceBook" (
@@ -2639,27 +2551,6 @@ FROM "InvGroupCategoryTaxRule";
 -- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInvStoreQtyAudits" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "TransactionId" bigint,
-    "QuantityChanged" integer,
-    "UOMQtyChanged" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewInvStoreQtyProductDetail" (
-    "Id" bigint PRIMARY KEY,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "DefectiveQty" integer,
-    "AverageCost" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
 
@@ -2696,17 +2587,6 @@ CREATE TABLE "viewPOCountsToCombine" (
     "VendorPOs" integer
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPrimaryVendorMismatch" (
-    "Id" bigint PRIMARY KEY,
-    "IsPrimaryVendor" boolean,
-    "PrimaryVendorMismatch" text,
-    "ProductId" bigint,
-    "VendorId" bigint,
-    "VendorName" text,
-    "VendorStyleGroup" text
-);
-
 -- the catalogue: each product with its brand, department, category and sub-category names
 CREATE VIEW "viewProductCatalog" AS
 SELECT p."Id", p."ModifyDate", p."CompanyCode", p."IsWebItem", p."Sku", p."SkuExtended", p."Description",
@@ -2731,85 +2611,6 @@ LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
 LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
 LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
 LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductDefaultBarcode" (
-    "Id" bigint PRIMARY KEY,
-    "Barcode" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductListHO" (
-    "Id" bigint PRIMARY KEY,
-    "Inactive" boolean
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductVendorQtyDetailsByInvGroup" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "VendorId" bigint,
-    "ProductStatusId" bigint,
-    "IsUOM" boolean,
-    "UOMOnOrderQty" numeric(19,4),
-    "Min" integer,
-    "UOMStoreQty" numeric(19,4),
-    "StoreQuantity" integer,
-    "OnOrderQty" integer,
-    "Max" integer,
-    "ProductId" bigint,
-    "Description" text,
-    "Description2" text,
-    "Description3" text,
-    "Description4" text,
-    "Size1" text,
-    "Size2" text,
-    "Sku" text,
-    "SkuExtended" text,
-    "Udf3" text,
-    "Udf4" text,
-    "Udf5" text,
-    "Udf6" text,
-    "Udf1" text,
-    "Udf2" text,
-    "Cost" numeric(19,4),
-    "VendorStyleGroup" text,
-    "BrandName" text,
-    "Color" text,
-    "ProductVendorId" bigint
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductVendorQtySimple" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "VendorId" bigint,
-    "ProductId" bigint,
-    "InvStoreQtyId" bigint,
-    "StoreQuantity" integer,
-    "UOMStoreQty" numeric(19,4),
-    "IsUOM" boolean
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewProductsForBELRELIO" (
-    "Id" bigint PRIMARY KEY,
-    "Sku" text,
-    "SkuExtended" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "CompanyQuantity" integer,
-    "CreateDate" timestamp,
-    "Price" numeric(19,4),
-    "AverageCost" numeric(19,4),
-    "LastCost" numeric(19,4),
-    "LastPrice" numeric(19,4),
-    "PrimaryVendorId" bigint,
-    "PrimaryVendor" text,
-    "PrimaryVendorItemNum" text
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 
@@ -2889,22 +2690,6 @@ CREATE TABLE "viewTransferDefective" (
 -- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewVendorProductCounts" (
-    "Id" bigint PRIMARY KEY,
-    "VendorId" bigint,
-    "Name" text,
-    "ContactName" text,
-    "Address1" text,
-    "Address2" text,
-    "City" text,
-    "State" text,
-    "Zip" text,
-    "ProductCount" integer,
-    "POCount" integer,
-    "ReceivingCount" integer
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewWorkOrderFlattened" (
@@ -3270,12 +3055,6 @@ CREATE TABLE "viewWorkstationName" (
 );
 
 
-CREATE TABLE "viewSuggestedOrder" (
-    "Id" bigint PRIMARY KEY,
-    "FillToMinQty" numeric(19,4),
-    "FillToMaxQty" numeric(19,4)
-);
-
 CREATE TABLE "viewQuickBooksUnpaidInvoice" (
     "Id" bigint PRIMARY KEY
 );
@@ -3286,15 +3065,6 @@ CREATE TABLE "viewQuickBooksTender" (
     "StoreName" text,
     "TenderType" text,
     "Amount" numeric(19,4)
-);
-
-CREATE TABLE "viewProductSizeColorCombination" (
-    "Id" bigint PRIMARY KEY,
-    "Size2" text,
-    "Size1" text,
-    "PrimaryVendorItemNum" text,
-    "PrimaryVendorCost" numeric(19,4),
-    "Color" text
 );
 
 CREATE TABLE "viewCustomerSalesHistoryTotal" (
@@ -3335,12 +3105,6 @@ FROM "QbExportSet" s;
 
 
 
-CREATE TABLE "viewUomSubItemQty" (
-    "Id" bigint PRIMARY KEY,
-    "Sku" text,
-    "LinkProductId" bigint
-);
-
 CREATE TABLE "viewSerialNumberAudit" (
     "Id" bigint PRIMARY KEY
 );
@@ -3358,37 +3122,6 @@ CREATE TABLE "viewQuickBooksCustomerArVoids" (
 
 CREATE TABLE "viewQbExportHistory" (
     "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "viewProductOrderedByDate" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "InvGroupId" bigint
-);
-
-CREATE TABLE "viewGetOnHandQty" (
-    "Id" bigint PRIMARY KEY,
-    "ProductId" bigint,
-    "InvGroupId" bigint
-);
-
-CREATE TABLE "procStockSizeData" (
-    "Id" bigint PRIMARY KEY,
-    "Inactive" boolean,
-    "InvGroupId" bigint,
-    "NeededLabel" text,
-    "OrderLabel" text,
-    "SizeLabel" text,
-    "Sku" text,
-    "SoldLabel" text,
-    "StockLabel" text
-);
-
-CREATE TABLE "procGetStylesByInvGroupId" (
-    "Id" bigint PRIMARY KEY,
-    "StyleItems" integer,
-    "Sku" text,
-    "Description" text
 );
 
 CREATE TABLE "Zout" (
@@ -3906,3 +3639,197 @@ CREATE VIEW "viewPriceChangeAuditDetail" AS
 SELECT a."Id", a."ProductId", a."CreateDate", p."UomBaseProductId"
 FROM "PriceChangeAudit" a
 LEFT JOIN "Product" p ON p."Id" = a."ProductId";
+
+-- views: vstock2
+
+-- a product for product lists, with its quantity summed over the company's stores
+CREATE VIEW "viewProductsForBELRELIO" AS
+SELECT p."Id", p."Sku", p."SkuExtended", p."Description", p."Size1", p."Size2", p."Color",
+    (SELECT SUM(q."StoreQuantity") FROM "InvStoreQty" q WHERE q."ProductId" = p."Id")::integer AS "CompanyQuantity",
+    p."CreateDate", p."Price", p."AverageCost", p."LastCost", p."LastPrice", p."PrimaryVendorId", p."PrimaryVendor", p."PrimaryVendorItemNum"
+FROM "Product" p;
+
+-- a store's quantities sold between the dates of each product that the vendor supplies
+CREATE FUNCTION "procProductSalesByVendorInvGroupAndDate"("CompanyCode" bigint DEFAULT NULL, "InvGroupId" bigint DEFAULT NULL,
+    "VendorId" bigint DEFAULT NULL, "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "ProductId" bigint, "QuantitySold" numeric(19,4), "UOMQtySold" numeric(19,4)) LANGUAGE sql STABLE AS $$
+SELECT d."ProductId", d."ProductId", SUM(COALESCE(d."Quantity", 0)), SUM(COALESCE(d."UOMQty", 0))
+FROM "TransactionDetail" d
+JOIN "Transaction" t ON t."Id" = d."TransactionId"
+WHERE ($1 IS NULL OR t."CompanyCode" = $1) AND ($2 IS NULL OR t."InvGroupId" = $2)
+  AND ($4 IS NULL OR t."EndDate" >= $4) AND ($5 IS NULL OR t."EndDate" <= $5) AND NOT COALESCE(t."IsVoided", false)
+  AND ($3 IS NULL OR EXISTS (SELECT 1 FROM "ProductVendor" v WHERE v."ProductId" = d."ProductId" AND v."VendorId" = $3))
+GROUP BY d."ProductId"
+$$;
+
+-- what a store must order of a product to reach its min and its max, counting what is on hand and on order
+CREATE VIEW "viewSuggestedOrder" AS
+SELECT q."Id",
+    GREATEST(COALESCE(q."Min", 0) - COALESCE(q."StoreQuantity", 0) - COALESCE(q."OnOrderQty", 0), 0)::numeric(19,4) AS "FillToMinQty",
+    GREATEST(COALESCE(q."Max", 0) - COALESCE(q."StoreQuantity", 0) - COALESCE(q."OnOrderQty", 0), 0)::numeric(19,4) AS "FillToMaxQty"
+FROM "InvStoreQty" q;
+
+-- a store's quantity of each product of a vendor
+CREATE VIEW "viewProductVendorQtySimple" AS
+SELECT q."Id", q."InvGroupId", v."VendorId", q."ProductId", q."Id" AS "InvStoreQtyId", q."StoreQuantity", q."UOMStoreQty",
+    COALESCE(q."IsUOM", p."IsUOM") AS "IsUOM"
+FROM "InvStoreQty" q
+JOIN "Product" p ON p."Id" = q."ProductId"
+JOIN "ProductVendor" v ON v."ProductId" = q."ProductId" AND NOT COALESCE(v."Inactive", false);
+
+-- each product on order for a store, one row per product and store
+CREATE VIEW "viewProductOrderedByDate" AS
+SELECT MIN(d."Id") AS "Id", d."ProductId", o."DestinationInvGroupId" AS "InvGroupId"
+FROM "PurchaseOrderDetail" d
+JOIN "PurchaseOrder" o ON o."Id" = d."PurchaseOrderId"
+WHERE d."ProductId" IS NOT NULL AND o."DestinationInvGroupId" IS NOT NULL
+GROUP BY d."ProductId", o."DestinationInvGroupId";
+
+CREATE VIEW "viewProductListHO" AS
+SELECT p."Id", COALESCE(p."Inactive", false) AS "Inactive" FROM "Product" p;
+
+-- each product with its default barcode (P-<product id>), null where it has none
+CREATE VIEW "viewProductDefaultBarcode" AS
+SELECT p."Id", (SELECT MIN(b."Barcode") FROM "ProductBarcode" b WHERE b."ProductId" = p."Id" AND b."Barcode" = 'P-' || p."Id") AS "Barcode"
+FROM "Product" p;
+
+CREATE VIEW "viewInvStoreQtyAudits" AS
+SELECT a."Id", q."ProductId", a."TransactionId", COALESCE(a."QuantityChanged", 0) AS "QuantityChanged",
+    COALESCE(a."UOMQtyChanged", 0) AS "UOMQtyChanged"
+FROM "InvStoreQtyAudit" a
+JOIN "InvStoreQty" q ON q."Id" = a."InvStoreQtyId";
+
+CREATE VIEW "viewGetOnHandQty" AS
+SELECT q."Id", q."ProductId", q."InvGroupId" FROM "InvStoreQty" q;
+
+-- the number of products of each brand
+CREATE VIEW "viewBrandProductRefCount" AS
+SELECT b."Id", (SELECT COUNT(*) FROM "Product" p WHERE p."BrandId" = b."Id")::integer AS "ProductCount"
+FROM "Brand" b;
+
+-- fix-up: a UOM item's whole quantity moves into its UOM quantity; one row per store quantity changed
+CREATE FUNCTION "procUOMItemNonUOMQty"() RETURNS TABLE ("Id" bigint) LANGUAGE sql AS $$
+UPDATE "InvStoreQty" q SET "UOMStoreQty" = COALESCE(q."UOMStoreQty", 0) + q."StoreQuantity", "StoreQuantity" = 0
+FROM "Product" p WHERE p."Id" = q."ProductId" AND COALESCE(q."IsUOM", p."IsUOM", false) AND COALESCE(q."StoreQuantity", 0) <> 0
+RETURNING q."Id"
+$$;
+
+-- fix-up: a non-UOM item's UOM quantity moves, rounded, into its whole quantity; one row per store quantity changed
+CREATE FUNCTION "procNonUOMItemUOMQty"() RETURNS TABLE ("Id" bigint) LANGUAGE sql AS $$
+UPDATE "InvStoreQty" q SET "StoreQuantity" = COALESCE(q."StoreQuantity", 0) + ROUND(q."UOMStoreQty")::integer, "UOMStoreQty" = 0
+FROM "Product" p WHERE p."Id" = q."ProductId" AND NOT COALESCE(q."IsUOM", p."IsUOM", false) AND COALESCE(q."UOMStoreQty", 0) <> 0
+RETURNING q."Id"
+$$;
+
+-- a store's size run of each style: per product, its size and what sold between the dates, is on order, in stock and
+-- needed to replace what sold; empty id lists (comma-separated) take every store and vendor
+CREATE FUNCTION "procStockSizeData"("DateStart" timestamp DEFAULT NULL, "DateEnd" timestamp DEFAULT NULL,
+    "InvGroupIdString" text DEFAULT NULL, "VendorIdString" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Inactive" boolean, "InvGroupId" bigint, "NeededLabel" text, "OrderLabel" text, "SizeLabel" text,
+    "Sku" text, "SoldLabel" text, "StockLabel" text) LANGUAGE sql STABLE AS $$
+SELECT x."Id", x."Inactive", x."InvGroupId", GREATEST(x.sold - x.stock - x.ordered, 0)::text, x.ordered::text, x.size, x."Sku",
+    x.sold::text, x.stock::text
+FROM (SELECT q."Id", COALESCE(p."Inactive", false) AS "Inactive", q."InvGroupId", p."Sku",
+        CONCAT_WS(' ', p."Size1", p."Size2") AS size, COALESCE(q."StoreQuantity", 0) AS stock, COALESCE(q."OnOrderQty", 0)::integer AS ordered,
+        COALESCE((SELECT SUM(d."Quantity") FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+            WHERE d."ProductId" = q."ProductId" AND t."InvGroupId" = q."InvGroupId" AND NOT COALESCE(t."IsVoided", false)
+              AND ($1 IS NULL OR t."EndDate" >= $1) AND ($2 IS NULL OR t."EndDate" <= $2)), 0)::integer AS sold
+    FROM "InvStoreQty" q JOIN "Product" p ON p."Id" = q."ProductId"
+    WHERE (COALESCE($3, '') = '' OR q."InvGroupId" = ANY (string_to_array(replace($3, ' ', ''), ',')::bigint[]))
+      AND (COALESCE($4, '') = '' OR EXISTS (SELECT 1 FROM "ProductVendor" v WHERE v."ProductId" = p."Id"
+            AND v."VendorId" = ANY (string_to_array(replace($4, ' ', ''), ',')::bigint[])))) x
+ORDER BY x."InvGroupId", x."Sku", x.size
+$$;
+
+-- the departments whose stock was adjusted between the dates, per listed store (all stores as 0 unless ByStore)
+CREATE FUNCTION "procInvQtyAuditsByDept"("CompanyCode" bigint DEFAULT NULL, "StartDate" timestamp DEFAULT NULL,
+    "EndDate" timestamp DEFAULT NULL, "ByStore" boolean DEFAULT NULL, "InvGroupIdList" text DEFAULT NULL, "DetailLevel" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "Department" text) LANGUAGE sql STABLE AS $$
+SELECT MIN(a."Id"), CASE WHEN COALESCE($4, true) THEN a."InvGroupId" ELSE 0 END, dp."Description"
+FROM "InvStoreQtyAudit" a
+JOIN "InvStoreQty" q ON q."Id" = a."InvStoreQtyId"
+JOIN "Product" p ON p."Id" = q."ProductId"
+JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+WHERE ($1 IS NULL OR a."CompanyCode" = $1) AND ($2 IS NULL OR a."CreateDate" >= $2) AND ($3 IS NULL OR a."CreateDate" <= $3)
+  AND (COALESCE($5, '') = '' OR a."InvGroupId" = ANY (string_to_array(replace($5, ' ', ''), ',')::bigint[]))
+GROUP BY 2, dp."Description"
+$$;
+
+-- the items of a style (sku) with their quantities in the store they go from and the store they go to
+CREATE FUNCTION "procGetTransferStyleItem"("CompanyCode" bigint DEFAULT NULL, "Sku" text DEFAULT NULL,
+    "FromInvGroupId" bigint DEFAULT NULL, "ToInvGroupId" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "ProductId" bigint, "SkuExtended" text, "ToStoreQty" integer, "Description" text, "Sku" text,
+    "Size1" text, "Size2" text, "Color" text, "FromStoreQty" integer) LANGUAGE sql STABLE AS $$
+SELECT p."Id", p."Id", p."SkuExtended",
+    (SELECT q."StoreQuantity" FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $4 LIMIT 1),
+    p."Description", p."Sku", p."Size1", p."Size2", p."Color",
+    COALESCE((SELECT q."StoreQuantity" FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $3 LIMIT 1), 0)
+FROM "Product" p
+WHERE p."Sku" = $2 AND ($1 IS NULL OR p."CompanyCode" = $1) AND NOT COALESCE(p."Inactive", false)
+ORDER BY p."SkuExtended"
+$$;
+
+-- a vendor with the number of its products, purchase orders and receivings
+CREATE VIEW "viewVendorProductCounts" AS
+SELECT v."Id", v."Id" AS "VendorId", v."Name", v."ContactName", v."Address1", v."Address2", v."City", v."State", v."Zip",
+    (SELECT COUNT(*) FROM "ProductVendor" pv WHERE pv."VendorId" = v."Id")::integer AS "ProductCount",
+    (SELECT COUNT(*) FROM "PurchaseOrder" o WHERE o."VendorId" = v."Id")::integer AS "POCount",
+    (SELECT COUNT(*) FROM "Receiving" r WHERE r."VendorId" = v."Id")::integer AS "ReceivingCount"
+FROM "Vendor" v;
+
+-- a UOM sub-item's sku with the product whose quantity it counts in
+CREATE VIEW "viewUomSubItemQty" AS
+SELECT p."Id", p."Sku", p."UomBaseProductId" AS "LinkProductId" FROM "Product" p WHERE p."UomBaseProductId" IS NOT NULL;
+
+-- a store's quantities of each product of a vendor, with the product's details and the vendor's cost
+CREATE VIEW "viewProductVendorQtyDetailsByInvGroup" AS
+SELECT q."Id", q."InvGroupId", v."VendorId", p."ProductStatusId", COALESCE(q."IsUOM", p."IsUOM", false) AS "IsUOM",
+    COALESCE(q."UOMOnOrderQty", 0) AS "UOMOnOrderQty", COALESCE(q."Min", 0)::integer AS "Min", COALESCE(q."UOMStoreQty", 0) AS "UOMStoreQty",
+    COALESCE(q."StoreQuantity", 0) AS "StoreQuantity", COALESCE(q."OnOrderQty", 0)::integer AS "OnOrderQty", COALESCE(q."Max", 0)::integer AS "Max",
+    q."ProductId", p."Description", p."Description2", p."Description3", p."Description4", p."Size1", p."Size2", p."Sku", p."SkuExtended",
+    p."UDF3" AS "Udf3", p."UDF4" AS "Udf4", p."UDF5" AS "Udf5", p."UDF6" AS "Udf6", p."UDF1" AS "Udf1", p."UDF2" AS "Udf2",
+    v."Cost", v."VendorStyleGroup", b."DisplayName" AS "BrandName", p."Color", v."Id" AS "ProductVendorId"
+FROM "InvStoreQty" q
+JOIN "Product" p ON p."Id" = q."ProductId"
+JOIN "ProductVendor" v ON v."ProductId" = q."ProductId" AND NOT COALESCE(v."Inactive", false)
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId";
+
+CREATE VIEW "viewProductSizeColorCombination" AS
+SELECT p."Id", p."Size2", p."Size1", p."PrimaryVendorItemNum", p."PrimaryVendorCost", p."Color" FROM "Product" p;
+
+-- a product's vendor line, flagged where it is the primary vendor line but not the product's recorded primary vendor
+CREATE VIEW "viewPrimaryVendorMismatch" AS
+SELECT v."Id", COALESCE(v."IsPrimaryVendor", false) AS "IsPrimaryVendor",
+    (p."PrimaryVendorId" IS DISTINCT FROM v."VendorId") AS "PrimaryVendorMismatch",
+    v."ProductId", v."VendorId", n."Name" AS "VendorName", v."VendorStyleGroup"
+FROM "ProductVendor" v
+JOIN "Product" p ON p."Id" = v."ProductId"
+LEFT JOIN "Vendor" n ON n."Id" = v."VendorId";
+
+CREATE VIEW "viewInvStoreQtyProductDetail" AS
+SELECT q."Id", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended", p."Description", p."Size1", p."Size2", p."Color",
+    COALESCE(q."DeffectiveQuantity", 0) AS "DefectiveQty", p."AverageCost"
+FROM "InvStoreQty" q
+JOIN "Product" p ON p."Id" = q."ProductId";
+
+-- a product of the company with its department, category and sub-category
+CREATE VIEW "viewCompanyProductSearch" AS
+SELECT p."Id", p."Id" AS "ProductId", p."IsVariablePrice", p."VariableMinPrice", p."Price", p."Description", p."IsUOM", p."IsFood",
+    p."IsTobacco", p."SupplementalTaxRequired", p."UseAltTaxRate", p."IsFlashItem", p."AverageCost", dp."DepartmentCode",
+    dp."Description" AS "Department", c."Description" AS "Category", c."CategoryCode", sc."Description" AS "SubCategory", p."IsTaxable",
+    p."UDF1" AS "Udf1", p."UDF2" AS "Udf2", p."UDF3" AS "Udf3", p."UDF4" AS "Udf4", p."UDF5" AS "Udf5", p."UDF6" AS "Udf6",
+    p."UDF7" AS "Udf7", p."UDF8" AS "Udf8", p."PrimaryImageUrl", p."PrimaryVendor", p."VariableMaxPrice", p."NonCommission",
+    p."IsAgeRestricted", p."Sku", p."SkuExtended", p."Size1", p."Size2", p."Color", p."PromoTag", dp."LoyaltyMultiplier" AS "DeptLoyaltyMultiplier"
+FROM "Product" p
+LEFT JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+LEFT JOIN "Category" c ON c."Id" = p."CategoryId"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryId";
+
+-- the styles (skus) stocked in a store, with how many active items each has there
+CREATE FUNCTION "procGetStylesByInvGroupId"("FromInvGroupId" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "StyleItems" integer, "Sku" text, "Description" text) LANGUAGE sql STABLE AS $$
+SELECT MIN(p."Id"), COUNT(*)::integer, p."Sku", MIN(p."Description")
+FROM "InvStoreQty" q JOIN "Product" p ON p."Id" = q."ProductId"
+WHERE ($1 IS NULL OR q."InvGroupId" = $1) AND NOT COALESCE(p."Inactive", false) AND p."Sku" IS NOT NULL
+GROUP BY p."Sku" ORDER BY p."Sku"
+$$;
