@@ -2452,18 +2452,6 @@ CREATE TABLE "procInvQtyAuditsByDept" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procNextRMASequence" (
-    "Id" bigint PRIMARY KEY,
-    "NextId" bigint
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procNextTransactionNumberGetAndIncrement" (
-    "Id" bigint PRIMARY KEY,
-    "TransactionNumber" bigint
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procNonUOMItemUOMQty" (
     "Id" bigint PRIMARY KEY
 );
@@ -2507,12 +2495,6 @@ CREATE TABLE "procRetailOrbitSalesByDateRange" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "Department" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procTotalSalesByDateRange" (
-    "Id" bigint PRIMARY KEY,
-    "Total" numeric(19,4)
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2621,13 +2603,6 @@ LEFT JOIN "CustomerAddress" a ON a."CustomerId" = c."Id" AND a."IsPrimary";
 -- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewEmployeePermissions" (
-    "Id" bigint PRIMARY KEY,
-    "PrimaryKey" text,
-    "Display" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 
 -- the category tax rules of each store
 CREATE VIEW "viewInvGroupCategoryTaxExemptions" AS
@@ -2681,19 +2656,6 @@ CREATE TABLE "viewOpenToBuy" (
     "OnOrderQty" integer,
     "OnOrderCost" numeric(19,4),
     "OnOrderRetail" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPOCountsToCombine" (
-    "Id" bigint PRIMARY KEY,
-    "DestinationInvGroupId" bigint,
-    "VendorId" bigint,
-    "PONumber" text,
-    "Quantity" integer,
-    "POId" bigint,
-    "VendorName" text,
-    "StoreName" text,
-    "VendorPOs" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2904,28 +2866,6 @@ CREATE TABLE "viewVendorProductCounts" (
     "ProductCount" integer,
     "POCount" integer,
     "ReceivingCount" integer
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewWorkOrderFlattened" (
-    "Id" bigint PRIMARY KEY,
-    "WorkOrderStatus" integer,
-    "WOCustomerFirstName" text,
-    "WOCustomerLastName" text,
-    "LineItemCustomerFirstName" text,
-    "LineItemCustomerLastName" text,
-    "WorkOrderTechId" bigint,
-    "CreatedDate" timestamp,
-    "WorkOrderNum" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "Notes" text,
-    "UnitPrice" numeric(19,4),
-    "DiscountAmount" numeric(19,4),
-    "Quantity" integer,
-    "TotalLineItemPrice" numeric(19,4)
 );
 
 CREATE TABLE "FullCatalogSearchConfig" (
@@ -3339,17 +3279,6 @@ CREATE TABLE "viewUomSubItemQty" (
     "Id" bigint PRIMARY KEY,
     "Sku" text,
     "LinkProductId" bigint
-);
-
-CREATE TABLE "viewSerialNumberAudit" (
-    "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "viewReceivingCostsByDay" (
-    "Id" bigint PRIMARY KEY,
-    "Quantity" numeric(19,4),
-    "ProductId" bigint,
-    "InvGroupId" bigint
 );
 
 CREATE TABLE "viewQuickBooksCustomerArVoids" (
@@ -3906,3 +3835,74 @@ CREATE VIEW "viewPriceChangeAuditDetail" AS
 SELECT a."Id", a."ProductId", a."CreateDate", p."UomBaseProductId"
 FROM "PriceChangeAudit" a
 LEFT JOIN "Product" p ON p."Id" = a."ProductId";
+
+-- views: vmisc
+-- A work order's lines: the detail rows of the transaction it was written on.
+CREATE VIEW "viewWorkOrderFlattened" AS
+SELECT d."Id", NULL::integer AS "WorkOrderStatus", c."FirstName" AS "WOCustomerFirstName", c."LastName" AS "WOCustomerLastName",
+       lc."FirstName" AS "LineItemCustomerFirstName", lc."LastName" AS "LineItemCustomerLastName",
+       NULL::bigint AS "WorkOrderTechId", COALESCE(t."StartDate", t."EndDate") AS "CreatedDate", t."TransactionNumber" AS "WorkOrderNum",
+       COALESCE(p."Description", d."FlashDescription") AS "Description", COALESCE(p."Size1", d."FlashSize1") AS "Size1",
+       COALESCE(p."Size2", d."FlashSize2") AS "Size2", COALESCE(p."Color", d."FlashColor") AS "Color", d."Notes",
+       d."UnitPrice", d."DiscountAmount", d."Quantity"::integer AS "Quantity", d."TotalLineItemPrice"
+FROM "WorkOrder" w
+JOIN "TransactionDetail" d ON d."TransactionId" = w."TransactionId"
+LEFT JOIN "Transaction" t ON t."Id" = w."TransactionId"
+LEFT JOIN "Customer" c ON c."CustomerCode" = COALESCE(w."CustomerCode", t."CustomerCode")
+LEFT JOIN "Customer" lc ON lc."CustomerCode" = d."LineItemCustomerCode"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId";
+
+-- The permissions an employee holds through the security group named on the employee.
+CREATE VIEW "viewEmployeePermissions" AS
+SELECT e."Id" * 1000000 + gp."Id" AS "Id", e."Id" || '-' || ap."Id" AS "PrimaryKey", ap."Display", e."Id" AS "EmployeeId"
+FROM "Employee" e
+JOIN "SecurityGroup" g ON g."GroupName" = e."SecurityGroupName" AND g."CompanyCode" IS NOT DISTINCT FROM e."CompanyCode"
+JOIN "SecurityGroupPermission" gp ON gp."SecurityGroupId" = g."Id"
+JOIN "AppPermission" ap ON ap."Id" = COALESCE(gp."AppPermissionId", gp."PermissionId");
+
+CREATE VIEW "viewSerialNumberAudit" AS
+SELECT a."Id" FROM "SerialNumberAudit" a;
+
+-- Quantities received per store, product and day, from receivings not reversed.
+CREATE VIEW "viewReceivingCostsByDay" AS
+SELECT min(d."Id") AS "Id", sum(COALESCE(d."Quantity", 0))::numeric(19,4) AS "Quantity", d."ProductId",
+       COALESCE(d."InvGroupId", r."InvGroupId") AS "InvGroupId"
+FROM "ReceivingDetail" d
+JOIN "Receiving" r ON r."Id" = d."ReceivingId"
+WHERE NOT COALESCE(r."IsReversed", false) AND d."ProductId" IS NOT NULL
+GROUP BY d."ProductId", COALESCE(d."InvGroupId", r."InvGroupId"), r."ReceiveDateTime"::date;
+
+-- Open purchase orders (not cancelled, locked or received) that could be merged with another order of the same
+-- vendor and destination: VendorPOs counts those others.
+CREATE VIEW "viewPOCountsToCombine" AS
+SELECT o."Id", o."DestinationInvGroupId", o."VendorId", o."PONumber",
+       (SELECT COALESCE(sum(pd."OrderQuantity"), 0) FROM "PurchaseOrderDetail" pd WHERE pd."PurchaseOrderId" = o."Id")::integer AS "Quantity",
+       o."Id" AS "POId", COALESCE(v."DisplayName", v."Name") AS "VendorName", g."DisplayName" AS "StoreName",
+       (count(*) OVER (PARTITION BY o."VendorId", o."DestinationInvGroupId") - 1)::integer AS "VendorPOs"
+FROM "PurchaseOrder" o
+LEFT JOIN "Vendor" v ON v."Id" = o."VendorId"
+LEFT JOIN "InvGroup" g ON g."Id" = o."DestinationInvGroupId"
+WHERE o."CancelledDate" IS NULL AND NOT COALESCE(o."IsLocked", false)
+  AND NOT EXISTS (SELECT 1 FROM "Receiving" r WHERE r."POId" = o."Id");
+
+-- A company's sales before tax of transactions with a status, ended in [StartDate, EndDate).
+CREATE FUNCTION "procTotalSalesByDateRange"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
+    "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Total" numeric(19,4))
+LANGUAGE sql STABLE AS $$
+SELECT 0::bigint, COALESCE(sum(l."Sales"), 0)::numeric(19,4) FROM "vsalesLines"($1, $3, $4, $2) l
+$$;
+
+-- Takes a workstation's next transaction number (the first is 1001); each row has its own Id, the number taken.
+CREATE FUNCTION "procNextTransactionNumberGetAndIncrement"("WorkstationId" bigint)
+RETURNS TABLE ("Id" bigint, "TransactionNumber" bigint)
+LANGUAGE sql AS $$
+SELECT n."NextValue", n."NextValue" FROM "procNextId"('TransactionNumber', 'Workstation:' || $1) n
+$$;
+
+-- Takes a workstation's next RMA sequence number (the first is 1001).
+CREATE FUNCTION "procNextRMASequence"("WorkstationId" bigint)
+RETURNS TABLE ("Id" bigint, "NextId" bigint)
+LANGUAGE sql AS $$
+SELECT n."NextValue", n."NextValue" FROM "procNextId"('RMASequence', 'Workstation:' || $1) n
+$$;
