@@ -2368,50 +2368,6 @@ CREATE TABLE "WorkstationPrinterLayout" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procCurrentYearSalesTotal" (
-    "Id" bigint PRIMARY KEY,
-    "TotalToday" numeric,
-    "TotalWtd" numeric,
-    "TotalMtd" numeric,
-    "TotalYtd" numeric
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesMtd" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesMtdLY" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesQtd" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesQtdLY" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesTodayYest" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesYtd" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesYtdLY" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDistinctDCSC" (
     "Id" bigint PRIMARY KEY,
     "Department" text,
@@ -3198,10 +3154,6 @@ CREATE TABLE "viewEmployeeUsername" (
     "UserName" text
 );
 
-CREATE TABLE "procDashboardSalesComp" (
-    "Id" bigint PRIMARY KEY
-);
-
 CREATE TABLE "viewWorkstationName" (
     "Id" bigint PRIMARY KEY,
     "WorkstationName" text,
@@ -3905,4 +3857,41 @@ CREATE FUNCTION "procNextRMASequence"("WorkstationId" bigint)
 RETURNS TABLE ("Id" bigint, "NextId" bigint)
 LANGUAGE sql AS $$
 SELECT n."NextValue", n."NextValue" FROM "procNextId"('RMASequence', 'Workstation:' || $1) n
+$$;
+
+-- The stores (all, or the one asked for) with sales in [StartDate, EndDate): the rows of the dashboard's period functions.
+CREATE FUNCTION "vmiscStoresWithSales"("InvGroupId" bigint, "StartDate" timestamp, "EndDate" timestamp)
+RETURNS TABLE ("Id" bigint)
+LANGUAGE sql STABLE AS $$
+SELECT DISTINCT l."InvGroupId" FROM "vsalesLines"(NULL, $2, $3, 'Complete') l WHERE l."InvGroupId" IS NOT NULL AND ($1 IS NULL OR l."InvGroupId" = $1)
+$$;
+
+CREATE FUNCTION "procDashboardSalesTodayYest"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, current_date - 1, current_date + 1) $$;
+CREATE FUNCTION "procDashboardSalesMtd"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('month', current_date)::timestamp, current_date + 1) $$;
+CREATE FUNCTION "procDashboardSalesMtdLY"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('month', current_date)::timestamp - interval '1 year', current_date + 1 - interval '1 year') $$;
+CREATE FUNCTION "procDashboardSalesQtd"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('quarter', current_date)::timestamp, current_date + 1) $$;
+CREATE FUNCTION "procDashboardSalesQtdLY"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('quarter', current_date)::timestamp - interval '1 year', current_date + 1 - interval '1 year') $$;
+CREATE FUNCTION "procDashboardSalesYtd"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('year', current_date)::timestamp, current_date + 1) $$;
+CREATE FUNCTION "procDashboardSalesYtdLY"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('year', current_date)::timestamp - interval '1 year', current_date + 1 - interval '1 year') $$;
+-- Stores with sales this year or in the same part of last year.
+CREATE FUNCTION "procDashboardSalesComp"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "procDashboardSalesYtd"($1) UNION SELECT * FROM "procDashboardSalesYtdLY"($1) $$;
+
+-- Sales before tax of transactions with a status, today, this week (from Sunday), this month and this year.
+CREATE FUNCTION "procCurrentYearSalesTotal"("TransactionStatus" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "TotalToday" numeric(19,4), "TotalWtd" numeric(19,4), "TotalMtd" numeric(19,4), "TotalYtd" numeric(19,4))
+LANGUAGE sql STABLE AS $$
+SELECT 0::bigint,
+       COALESCE(sum(l."Sales") FILTER (WHERE t."EndDate" >= current_date), 0)::numeric(19,4),
+       COALESCE(sum(l."Sales") FILTER (WHERE t."EndDate" >= current_date - extract(dow FROM current_date)::integer), 0)::numeric(19,4),
+       COALESCE(sum(l."Sales") FILTER (WHERE t."EndDate" >= date_trunc('month', current_date)::timestamp), 0)::numeric(19,4),
+       COALESCE(sum(l."Sales"), 0)::numeric(19,4)
+FROM "vsalesLines"(NULL, date_trunc('year', current_date)::timestamp, current_date + 1, $1) l JOIN "Transaction" t ON t."Id" = l."TransactionId"
 $$;
