@@ -2413,12 +2413,6 @@ CREATE TABLE "procNonUOMItemUOMQty" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procProductLastRcvdFix" (
-    "Id" bigint PRIMARY KEY,
-    "UpdateCount" integer
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
     "Id" bigint PRIMARY KEY,
     "ProductId" bigint,
@@ -2593,26 +2587,6 @@ CREATE TABLE "viewInvStoreQtyProductDetail" (
 -- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewOpenToBuy" (
-    "Id" bigint PRIMARY KEY,
-    "Pk" bigint,
-    "Store" text,
-    "Department" text,
-    "Category" text,
-    "SubCategory" text,
-    "TotalSales" numeric(19,4),
-    "MonthString" text,
-    "MonthNumeric" integer,
-    "YearNumeric" integer,
-    "OnHandQty" integer,
-    "OnHandCost" numeric(19,4),
-    "OnHandRetail" numeric(19,4),
-    "OnOrderQty" integer,
-    "OnOrderCost" numeric(19,4),
-    "OnOrderRetail" numeric(19,4)
-);
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewPrimaryVendorMismatch" (
@@ -3190,25 +3164,6 @@ CREATE TABLE "viewProductSizeColorCombination" (
 );
 
 CREATE TABLE "viewCustomerSalesHistoryTotal" (
-    "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "procUOMFix" (
-    "Id" bigint PRIMARY KEY,
-    "IdCount" integer
-);
-
-CREATE TABLE "procOnOrderQtyFix_UOM" (
-    "Id" bigint PRIMARY KEY,
-    "UpdateRowCount" integer
-);
-
-CREATE TABLE "procOnOrderQtyFix" (
-    "Id" bigint PRIMARY KEY,
-    "UpdateRowCount" integer
-);
-
-CREATE TABLE "procFixBlankTransactionNumbers" (
     "Id" bigint PRIMARY KEY
 );
 
@@ -3895,3 +3850,76 @@ SELECT 0::bigint,
        COALESCE(sum(l."Sales"), 0)::numeric(19,4)
 FROM "vsalesLines"(NULL, date_trunc('year', current_date)::timestamp, current_date + 1, $1) l JOIN "Transaction" t ON t."Id" = l."TransactionId"
 $$;
+
+-- The technician's fix-ups: each sets stored figures again from their sources and reports how many rows it changed.
+-- A store's on-order quantity: what its open (not cancelled) purchase orders still await of the product.
+CREATE FUNCTION "vmiscOnOrder"()
+RETURNS TABLE ("ProductId" bigint, "InvGroupId" bigint, "Qty" numeric, "UOMQty" numeric)
+LANGUAGE sql STABLE AS $$
+SELECT d."ProductId", o."DestinationInvGroupId", sum(GREATEST(COALESCE(d."OrderQuantity", 0) - COALESCE(d."QuantityReceived", 0), 0)),
+       sum(GREATEST(COALESCE(d."UOMOrderQuantity", 0) - COALESCE(d."UOMQtyReceived", 0), 0))
+FROM "PurchaseOrderDetail" d JOIN "PurchaseOrder" o ON o."Id" = d."PurchaseOrderId"
+WHERE o."CancelledDate" IS NULL GROUP BY d."ProductId", o."DestinationInvGroupId"
+$$;
+
+CREATE FUNCTION "procOnOrderQtyFix"() RETURNS TABLE ("Id" bigint, "UpdateRowCount" integer) LANGUAGE sql AS $$
+WITH done AS (
+    UPDATE "InvStoreQty" q SET "OnOrderQty" = COALESCE(o."Qty", 0)::integer
+    FROM "InvStoreQty" q2 LEFT JOIN "vmiscOnOrder"() o ON o."ProductId" = q2."ProductId" AND o."InvGroupId" = q2."InvGroupId"
+    WHERE q2."Id" = q."Id" AND NOT COALESCE(q."IsUOM", false) AND q."OnOrderQty" IS DISTINCT FROM COALESCE(o."Qty", 0)::integer
+    RETURNING q."Id")
+SELECT 0::bigint, count(*)::integer FROM done
+$$;
+
+CREATE FUNCTION "procOnOrderQtyFix_UOM"() RETURNS TABLE ("Id" bigint, "UpdateRowCount" integer) LANGUAGE sql AS $$
+WITH done AS (
+    UPDATE "InvStoreQty" q SET "UOMOnOrderQty" = COALESCE(o."UOMQty", 0)
+    FROM "InvStoreQty" q2 LEFT JOIN "vmiscOnOrder"() o ON o."ProductId" = q2."ProductId" AND o."InvGroupId" = q2."InvGroupId"
+    WHERE q2."Id" = q."Id" AND COALESCE(q."IsUOM", false) AND q."UOMOnOrderQty" IS DISTINCT FROM COALESCE(o."UOMQty", 0)
+    RETURNING q."Id")
+SELECT 0::bigint, count(*)::integer FROM done
+$$;
+
+-- A product's last received date: its latest receiving not reversed; up to batchSize products a call.
+CREATE FUNCTION "procProductLastRcvdFix"("batchSize" integer DEFAULT 1000) RETURNS TABLE ("Id" bigint, "UpdateCount" integer) LANGUAGE sql AS $$
+WITH last AS (
+    SELECT d."ProductId", max(r."ReceiveDateTime") AS "At" FROM "ReceivingDetail" d JOIN "Receiving" r ON r."Id" = d."ReceivingId"
+    WHERE NOT COALESCE(r."IsReversed", false) AND r."ReceiveDateTime" IS NOT NULL GROUP BY d."ProductId"),
+batch AS (
+    SELECT p."Id", l."At" FROM "Product" p JOIN last l ON l."ProductId" = p."Id"
+    WHERE p."LastRcvd" IS DISTINCT FROM l."At" ORDER BY p."Id" LIMIT $1),
+done AS (UPDATE "Product" p SET "LastRcvd" = b."At" FROM batch b WHERE p."Id" = b."Id" RETURNING p."Id")
+SELECT 0::bigint, count(*)::integer FROM done
+$$;
+
+-- A store's stock row takes its product's unit-of-measure settings.
+CREATE FUNCTION "procUOMFix"() RETURNS TABLE ("Id" bigint, "IdCount" integer) LANGUAGE sql AS $$
+WITH done AS (
+    UPDATE "InvStoreQty" q SET "IsUOM" = p."IsUOM", "UomBaseProductId" = p."UomBaseProductId"
+    FROM "Product" p WHERE p."Id" = q."ProductId"
+      AND (q."IsUOM" IS DISTINCT FROM p."IsUOM" OR q."UomBaseProductId" IS DISTINCT FROM p."UomBaseProductId")
+    RETURNING q."Id")
+SELECT 0::bigint, count(*)::integer FROM done
+$$;
+
+-- A company's transactions with no number take their workstation's next one; a row per transaction numbered.
+CREATE FUNCTION "procFixBlankTransactionNumbers"("CompanyCode" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql AS $$
+UPDATE "Transaction" t
+SET "TransactionNumber" = (SELECT n."NextValue"::text FROM "procNextId"('TransactionNumber', 'Workstation:' || t."WorkstationId") n)
+WHERE NULLIF(btrim(t."TransactionNumber"), '') IS NULL AND ($1 IS NULL OR t."CompanyCode" = $1)
+RETURNING t."Id"
+$$;
+
+-- The open-to-buy snapshots with their store, department, category and subcategory named (a product's SubCategoryCode is its
+-- subcategory's Id).
+CREATE VIEW "viewOpenToBuy" AS
+SELECT s."Id", s."Id" AS "Pk", g."DisplayName" AS "Store", d."Description" AS "Department", c."Description" AS "Category",
+       sc."Description" AS "SubCategory", s."TotalSales", s."MonthString", s."MonthNumeric", s."YearNumeric", s."OnHandQty", s."OnHandCost",
+       s."OnHandRetail", s."OnOrderQty", s."OnOrderCost", s."OnOrderRetail"
+FROM "OpenToBuySnapshot" s
+LEFT JOIN "InvGroup" g ON g."Id" = s."InvGroupId"
+LEFT JOIN LATERAL (SELECT x."Description" FROM "Department" x WHERE x."DepartmentCode" = s."DepartmentCode"
+    AND x."CompanyCode" IS NOT DISTINCT FROM g."CompanyCode" ORDER BY x."Id" LIMIT 1) d ON true
+LEFT JOIN LATERAL (SELECT x."Description" FROM "Category" x WHERE x."CategoryCode" = s."CategoryCode" AND x."DepartmentCode" = s."DepartmentCode"
+    AND x."CompanyCode" IS NOT DISTINCT FROM g."CompanyCode" ORDER BY x."Id" LIMIT 1) c ON true
+LEFT JOIN "SubCategory" sc ON sc."Id" = s."SubCategoryCode";
