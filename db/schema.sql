@@ -2368,50 +2368,6 @@ CREATE TABLE "WorkstationPrinterLayout" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procCurrentYearSalesTotal" (
-    "Id" bigint PRIMARY KEY,
-    "TotalToday" numeric,
-    "TotalWtd" numeric,
-    "TotalMtd" numeric,
-    "TotalYtd" numeric
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesMtd" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesMtdLY" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesQtd" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesQtdLY" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesTodayYest" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesYtd" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDashboardSalesYtdLY" (
-    "Id" bigint PRIMARY KEY
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procDistinctDCSC" (
     "Id" bigint PRIMARY KEY,
     "Department" text,
@@ -2428,24 +2384,6 @@ CREATE TABLE "procDistinctDCSC" (
 CREATE TABLE "procGetNextAvailableSku" (
     "Id" bigint PRIMARY KEY,
     "NextSku" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procNextRMASequence" (
-    "Id" bigint PRIMARY KEY,
-    "NextId" bigint
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procNextTransactionNumberGetAndIncrement" (
-    "Id" bigint PRIMARY KEY,
-    "TransactionNumber" bigint
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procProductLastRcvdFix" (
-    "Id" bigint PRIMARY KEY,
-    "UpdateCount" integer
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2473,12 +2411,6 @@ CREATE TABLE "procRetailOrbitSalesByDateRange" (
     "Id" bigint PRIMARY KEY,
     "InvGroupId" bigint,
     "Department" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procTotalSalesByDateRange" (
-    "Id" bigint PRIMARY KEY,
-    "Total" numeric(19,4)
 );
 
 CREATE TABLE "qty" (
@@ -2533,13 +2465,6 @@ LEFT JOIN "CustomerAddress" a ON a."CustomerId" = c."Id" AND a."IsPrimary";
 -- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewEmployeePermissions" (
-    "Id" bigint PRIMARY KEY,
-    "PrimaryKey" text,
-    "Display" text
-);
-
--- stands in for the view/procedure of the same name, as a table for now
 
 -- the category tax rules of each store
 CREATE VIEW "viewInvGroupCategoryTaxExemptions" AS
@@ -2553,39 +2478,6 @@ FROM "InvGroupCategoryTaxRule";
 -- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewOpenToBuy" (
-    "Id" bigint PRIMARY KEY,
-    "Pk" bigint,
-    "Store" text,
-    "Department" text,
-    "Category" text,
-    "SubCategory" text,
-    "TotalSales" numeric(19,4),
-    "MonthString" text,
-    "MonthNumeric" integer,
-    "YearNumeric" integer,
-    "OnHandQty" integer,
-    "OnHandCost" numeric(19,4),
-    "OnHandRetail" numeric(19,4),
-    "OnOrderQty" integer,
-    "OnOrderCost" numeric(19,4),
-    "OnOrderRetail" numeric(19,4)
-);
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewPOCountsToCombine" (
-    "Id" bigint PRIMARY KEY,
-    "DestinationInvGroupId" bigint,
-    "VendorId" bigint,
-    "PONumber" text,
-    "Quantity" integer,
-    "POId" bigint,
-    "VendorName" text,
-    "StoreName" text,
-    "VendorPOs" integer
-);
 
 -- the catalogue: each product with its brand, department, category and sub-category names
 CREATE VIEW "viewProductCatalog" AS
@@ -2690,28 +2582,6 @@ CREATE TABLE "viewTransferDefective" (
 -- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
-
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewWorkOrderFlattened" (
-    "Id" bigint PRIMARY KEY,
-    "WorkOrderStatus" integer,
-    "WOCustomerFirstName" text,
-    "WOCustomerLastName" text,
-    "LineItemCustomerFirstName" text,
-    "LineItemCustomerLastName" text,
-    "WorkOrderTechId" bigint,
-    "CreatedDate" timestamp,
-    "WorkOrderNum" text,
-    "Description" text,
-    "Size1" text,
-    "Size2" text,
-    "Color" text,
-    "Notes" text,
-    "UnitPrice" numeric(19,4),
-    "DiscountAmount" numeric(19,4),
-    "Quantity" integer,
-    "TotalLineItemPrice" numeric(19,4)
-);
 
 CREATE TABLE "FullCatalogSearchConfig" (
     "Id" bigserial PRIMARY KEY,
@@ -3043,10 +2913,6 @@ CREATE TABLE "viewEmployeeUsername" (
     "UserName" text
 );
 
-CREATE TABLE "procDashboardSalesComp" (
-    "Id" bigint PRIMARY KEY
-);
-
 CREATE TABLE "viewWorkstationName" (
     "Id" bigint PRIMARY KEY,
     "WorkstationName" text,
@@ -3071,25 +2937,6 @@ CREATE TABLE "viewCustomerSalesHistoryTotal" (
     "Id" bigint PRIMARY KEY
 );
 
-CREATE TABLE "procUOMFix" (
-    "Id" bigint PRIMARY KEY,
-    "IdCount" integer
-);
-
-CREATE TABLE "procOnOrderQtyFix_UOM" (
-    "Id" bigint PRIMARY KEY,
-    "UpdateRowCount" integer
-);
-
-CREATE TABLE "procOnOrderQtyFix" (
-    "Id" bigint PRIMARY KEY,
-    "UpdateRowCount" integer
-);
-
-CREATE TABLE "procFixBlankTransactionNumbers" (
-    "Id" bigint PRIMARY KEY
-);
-
 CREATE TABLE "QbExportSet" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -3104,17 +2951,6 @@ SELECT s."Id", s."CompanyCode", s."DisplayName", s."ExportType",
 FROM "QbExportSet" s;
 
 
-
-CREATE TABLE "viewSerialNumberAudit" (
-    "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "viewReceivingCostsByDay" (
-    "Id" bigint PRIMARY KEY,
-    "Quantity" numeric(19,4),
-    "ProductId" bigint,
-    "InvGroupId" bigint
-);
 
 CREATE TABLE "viewQuickBooksCustomerArVoids" (
     "Id" bigint PRIMARY KEY
@@ -3833,3 +3669,184 @@ FROM "InvStoreQty" q JOIN "Product" p ON p."Id" = q."ProductId"
 WHERE ($1 IS NULL OR q."InvGroupId" = $1) AND NOT COALESCE(p."Inactive", false) AND p."Sku" IS NOT NULL
 GROUP BY p."Sku" ORDER BY p."Sku"
 $$;
+
+-- views: vmisc
+-- A work order's lines: the detail rows of the transaction it was written on.
+CREATE VIEW "viewWorkOrderFlattened" AS
+SELECT d."Id", NULL::integer AS "WorkOrderStatus", c."FirstName" AS "WOCustomerFirstName", c."LastName" AS "WOCustomerLastName",
+       lc."FirstName" AS "LineItemCustomerFirstName", lc."LastName" AS "LineItemCustomerLastName",
+       NULL::bigint AS "WorkOrderTechId", COALESCE(t."StartDate", t."EndDate") AS "CreatedDate", t."TransactionNumber" AS "WorkOrderNum",
+       COALESCE(p."Description", d."FlashDescription") AS "Description", COALESCE(p."Size1", d."FlashSize1") AS "Size1",
+       COALESCE(p."Size2", d."FlashSize2") AS "Size2", COALESCE(p."Color", d."FlashColor") AS "Color", d."Notes",
+       d."UnitPrice", d."DiscountAmount", d."Quantity"::integer AS "Quantity", d."TotalLineItemPrice"
+FROM "WorkOrder" w
+JOIN "TransactionDetail" d ON d."TransactionId" = w."TransactionId"
+LEFT JOIN "Transaction" t ON t."Id" = w."TransactionId"
+LEFT JOIN "Customer" c ON c."CustomerCode" = COALESCE(w."CustomerCode", t."CustomerCode")
+LEFT JOIN "Customer" lc ON lc."CustomerCode" = d."LineItemCustomerCode"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId";
+
+-- The permissions an employee holds through the security group named on the employee.
+CREATE VIEW "viewEmployeePermissions" AS
+SELECT e."Id" * 1000000 + gp."Id" AS "Id", e."Id" || '-' || ap."Id" AS "PrimaryKey", ap."Display", e."Id" AS "EmployeeId"
+FROM "Employee" e
+JOIN "SecurityGroup" g ON g."GroupName" = e."SecurityGroupName" AND g."CompanyCode" IS NOT DISTINCT FROM e."CompanyCode"
+JOIN "SecurityGroupPermission" gp ON gp."SecurityGroupId" = g."Id"
+JOIN "AppPermission" ap ON ap."Id" = COALESCE(gp."AppPermissionId", gp."PermissionId");
+
+CREATE VIEW "viewSerialNumberAudit" AS
+SELECT a."Id" FROM "SerialNumberAudit" a;
+
+-- Quantities received per store, product and day, from receivings not reversed.
+CREATE VIEW "viewReceivingCostsByDay" AS
+SELECT min(d."Id") AS "Id", sum(COALESCE(d."Quantity", 0))::numeric(19,4) AS "Quantity", d."ProductId",
+       COALESCE(d."InvGroupId", r."InvGroupId") AS "InvGroupId"
+FROM "ReceivingDetail" d
+JOIN "Receiving" r ON r."Id" = d."ReceivingId"
+WHERE NOT COALESCE(r."IsReversed", false) AND d."ProductId" IS NOT NULL
+GROUP BY d."ProductId", COALESCE(d."InvGroupId", r."InvGroupId"), r."ReceiveDateTime"::date;
+
+-- Open purchase orders (not cancelled, locked or received) that could be merged with another order of the same
+-- vendor and destination: VendorPOs counts those others.
+CREATE VIEW "viewPOCountsToCombine" AS
+SELECT o."Id", o."DestinationInvGroupId", o."VendorId", o."PONumber",
+       (SELECT COALESCE(sum(pd."OrderQuantity"), 0) FROM "PurchaseOrderDetail" pd WHERE pd."PurchaseOrderId" = o."Id")::integer AS "Quantity",
+       o."Id" AS "POId", COALESCE(v."DisplayName", v."Name") AS "VendorName", g."DisplayName" AS "StoreName",
+       (count(*) OVER (PARTITION BY o."VendorId", o."DestinationInvGroupId") - 1)::integer AS "VendorPOs"
+FROM "PurchaseOrder" o
+LEFT JOIN "Vendor" v ON v."Id" = o."VendorId"
+LEFT JOIN "InvGroup" g ON g."Id" = o."DestinationInvGroupId"
+WHERE o."CancelledDate" IS NULL AND NOT COALESCE(o."IsLocked", false)
+  AND NOT EXISTS (SELECT 1 FROM "Receiving" r WHERE r."POId" = o."Id");
+
+-- A company's sales before tax of transactions with a status, ended in [StartDate, EndDate).
+CREATE FUNCTION "procTotalSalesByDateRange"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
+    "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Total" numeric(19,4))
+LANGUAGE sql STABLE AS $$
+SELECT 0::bigint, COALESCE(sum(l."Sales"), 0)::numeric(19,4) FROM "vsalesLines"($1, $3, $4, $2) l
+$$;
+
+-- Takes a workstation's next transaction number (the first is 1001); each row has its own Id, the number taken.
+CREATE FUNCTION "procNextTransactionNumberGetAndIncrement"("WorkstationId" bigint)
+RETURNS TABLE ("Id" bigint, "TransactionNumber" bigint)
+LANGUAGE sql AS $$
+SELECT n."NextValue", n."NextValue" FROM "procNextId"('TransactionNumber', 'Workstation:' || $1) n
+$$;
+
+-- Takes a workstation's next RMA sequence number (the first is 1001).
+CREATE FUNCTION "procNextRMASequence"("WorkstationId" bigint)
+RETURNS TABLE ("Id" bigint, "NextId" bigint)
+LANGUAGE sql AS $$
+SELECT n."NextValue", n."NextValue" FROM "procNextId"('RMASequence', 'Workstation:' || $1) n
+$$;
+
+-- The stores (all, or the one asked for) with sales in [StartDate, EndDate): the rows of the dashboard's period functions.
+CREATE FUNCTION "vmiscStoresWithSales"("InvGroupId" bigint, "StartDate" timestamp, "EndDate" timestamp)
+RETURNS TABLE ("Id" bigint)
+LANGUAGE sql STABLE AS $$
+SELECT DISTINCT l."InvGroupId" FROM "vsalesLines"(NULL, $2, $3, 'Complete') l WHERE l."InvGroupId" IS NOT NULL AND ($1 IS NULL OR l."InvGroupId" = $1)
+$$;
+
+CREATE FUNCTION "procDashboardSalesTodayYest"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, current_date - 1, current_date + 1) $$;
+CREATE FUNCTION "procDashboardSalesMtd"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('month', current_date)::timestamp, current_date + 1) $$;
+CREATE FUNCTION "procDashboardSalesMtdLY"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('month', current_date)::timestamp - interval '1 year', current_date + 1 - interval '1 year') $$;
+CREATE FUNCTION "procDashboardSalesQtd"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('quarter', current_date)::timestamp, current_date + 1) $$;
+CREATE FUNCTION "procDashboardSalesQtdLY"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('quarter', current_date)::timestamp - interval '1 year', current_date + 1 - interval '1 year') $$;
+CREATE FUNCTION "procDashboardSalesYtd"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('year', current_date)::timestamp, current_date + 1) $$;
+CREATE FUNCTION "procDashboardSalesYtdLY"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "vmiscStoresWithSales"($1, date_trunc('year', current_date)::timestamp - interval '1 year', current_date + 1 - interval '1 year') $$;
+-- Stores with sales this year or in the same part of last year.
+CREATE FUNCTION "procDashboardSalesComp"("TestVal" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
+SELECT * FROM "procDashboardSalesYtd"($1) UNION SELECT * FROM "procDashboardSalesYtdLY"($1) $$;
+
+-- Sales before tax of transactions with a status, today, this week (from Sunday), this month and this year.
+CREATE FUNCTION "procCurrentYearSalesTotal"("TransactionStatus" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "TotalToday" numeric(19,4), "TotalWtd" numeric(19,4), "TotalMtd" numeric(19,4), "TotalYtd" numeric(19,4))
+LANGUAGE sql STABLE AS $$
+SELECT 0::bigint,
+       COALESCE(sum(l."Sales") FILTER (WHERE t."EndDate" >= current_date), 0)::numeric(19,4),
+       COALESCE(sum(l."Sales") FILTER (WHERE t."EndDate" >= current_date - extract(dow FROM current_date)::integer), 0)::numeric(19,4),
+       COALESCE(sum(l."Sales") FILTER (WHERE t."EndDate" >= date_trunc('month', current_date)::timestamp), 0)::numeric(19,4),
+       COALESCE(sum(l."Sales"), 0)::numeric(19,4)
+FROM "vsalesLines"(NULL, date_trunc('year', current_date)::timestamp, current_date + 1, $1) l JOIN "Transaction" t ON t."Id" = l."TransactionId"
+$$;
+
+-- The technician's fix-ups: each sets stored figures again from their sources and reports how many rows it changed.
+-- A store's on-order quantity: what its open (not cancelled) purchase orders still await of the product.
+CREATE FUNCTION "vmiscOnOrder"()
+RETURNS TABLE ("ProductId" bigint, "InvGroupId" bigint, "Qty" numeric, "UOMQty" numeric)
+LANGUAGE sql STABLE AS $$
+SELECT d."ProductId", o."DestinationInvGroupId", sum(GREATEST(COALESCE(d."OrderQuantity", 0) - COALESCE(d."QuantityReceived", 0), 0)),
+       sum(GREATEST(COALESCE(d."UOMOrderQuantity", 0) - COALESCE(d."UOMQtyReceived", 0), 0))
+FROM "PurchaseOrderDetail" d JOIN "PurchaseOrder" o ON o."Id" = d."PurchaseOrderId"
+WHERE o."CancelledDate" IS NULL GROUP BY d."ProductId", o."DestinationInvGroupId"
+$$;
+
+CREATE FUNCTION "procOnOrderQtyFix"() RETURNS TABLE ("Id" bigint, "UpdateRowCount" integer) LANGUAGE sql AS $$
+WITH done AS (
+    UPDATE "InvStoreQty" q SET "OnOrderQty" = COALESCE(o."Qty", 0)::integer
+    FROM "InvStoreQty" q2 LEFT JOIN "vmiscOnOrder"() o ON o."ProductId" = q2."ProductId" AND o."InvGroupId" = q2."InvGroupId"
+    WHERE q2."Id" = q."Id" AND NOT COALESCE(q."IsUOM", false) AND q."OnOrderQty" IS DISTINCT FROM COALESCE(o."Qty", 0)::integer
+    RETURNING q."Id")
+SELECT 0::bigint, count(*)::integer FROM done
+$$;
+
+CREATE FUNCTION "procOnOrderQtyFix_UOM"() RETURNS TABLE ("Id" bigint, "UpdateRowCount" integer) LANGUAGE sql AS $$
+WITH done AS (
+    UPDATE "InvStoreQty" q SET "UOMOnOrderQty" = COALESCE(o."UOMQty", 0)
+    FROM "InvStoreQty" q2 LEFT JOIN "vmiscOnOrder"() o ON o."ProductId" = q2."ProductId" AND o."InvGroupId" = q2."InvGroupId"
+    WHERE q2."Id" = q."Id" AND COALESCE(q."IsUOM", false) AND q."UOMOnOrderQty" IS DISTINCT FROM COALESCE(o."UOMQty", 0)
+    RETURNING q."Id")
+SELECT 0::bigint, count(*)::integer FROM done
+$$;
+
+-- A product's last received date: its latest receiving not reversed; up to batchSize products a call.
+CREATE FUNCTION "procProductLastRcvdFix"("batchSize" integer DEFAULT 1000) RETURNS TABLE ("Id" bigint, "UpdateCount" integer) LANGUAGE sql AS $$
+WITH last AS (
+    SELECT d."ProductId", max(r."ReceiveDateTime") AS "At" FROM "ReceivingDetail" d JOIN "Receiving" r ON r."Id" = d."ReceivingId"
+    WHERE NOT COALESCE(r."IsReversed", false) AND r."ReceiveDateTime" IS NOT NULL GROUP BY d."ProductId"),
+batch AS (
+    SELECT p."Id", l."At" FROM "Product" p JOIN last l ON l."ProductId" = p."Id"
+    WHERE p."LastRcvd" IS DISTINCT FROM l."At" ORDER BY p."Id" LIMIT $1),
+done AS (UPDATE "Product" p SET "LastRcvd" = b."At" FROM batch b WHERE p."Id" = b."Id" RETURNING p."Id")
+SELECT 0::bigint, count(*)::integer FROM done
+$$;
+
+-- A store's stock row takes its product's unit-of-measure settings.
+CREATE FUNCTION "procUOMFix"() RETURNS TABLE ("Id" bigint, "IdCount" integer) LANGUAGE sql AS $$
+WITH done AS (
+    UPDATE "InvStoreQty" q SET "IsUOM" = p."IsUOM", "UomBaseProductId" = p."UomBaseProductId"
+    FROM "Product" p WHERE p."Id" = q."ProductId"
+      AND (q."IsUOM" IS DISTINCT FROM p."IsUOM" OR q."UomBaseProductId" IS DISTINCT FROM p."UomBaseProductId")
+    RETURNING q."Id")
+SELECT 0::bigint, count(*)::integer FROM done
+$$;
+
+-- A company's transactions with no number take their workstation's next one; a row per transaction numbered.
+CREATE FUNCTION "procFixBlankTransactionNumbers"("CompanyCode" bigint DEFAULT NULL) RETURNS TABLE ("Id" bigint) LANGUAGE sql AS $$
+UPDATE "Transaction" t
+SET "TransactionNumber" = (SELECT n."NextValue"::text FROM "procNextId"('TransactionNumber', 'Workstation:' || t."WorkstationId") n)
+WHERE NULLIF(btrim(t."TransactionNumber"), '') IS NULL AND ($1 IS NULL OR t."CompanyCode" = $1)
+RETURNING t."Id"
+$$;
+
+-- The open-to-buy snapshots with their store, department, category and subcategory named (a product's SubCategoryCode is its
+-- subcategory's Id).
+CREATE VIEW "viewOpenToBuy" AS
+SELECT s."Id", s."Id" AS "Pk", g."DisplayName" AS "Store", d."Description" AS "Department", c."Description" AS "Category",
+       sc."Description" AS "SubCategory", s."TotalSales", s."MonthString", s."MonthNumeric", s."YearNumeric", s."OnHandQty", s."OnHandCost",
+       s."OnHandRetail", s."OnOrderQty", s."OnOrderCost", s."OnOrderRetail"
+FROM "OpenToBuySnapshot" s
+LEFT JOIN "InvGroup" g ON g."Id" = s."InvGroupId"
+LEFT JOIN LATERAL (SELECT x."Description" FROM "Department" x WHERE x."DepartmentCode" = s."DepartmentCode"
+    AND x."CompanyCode" IS NOT DISTINCT FROM g."CompanyCode" ORDER BY x."Id" LIMIT 1) d ON true
+LEFT JOIN LATERAL (SELECT x."Description" FROM "Category" x WHERE x."CategoryCode" = s."CategoryCode" AND x."DepartmentCode" = s."DepartmentCode"
+    AND x."CompanyCode" IS NOT DISTINCT FROM g."CompanyCode" ORDER BY x."Id" LIMIT 1) c ON true
+LEFT JOIN "SubCategory" sc ON sc."Id" = s."SubCategoryCode";
