@@ -2832,15 +2832,6 @@ CREATE TABLE "viewQuickBooksCustomerArSalesOrder" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewQuickBooksReceiving" (
-    "Id" bigint PRIMARY KEY,
-    "TotalCost" numeric(19,4),
-    "StoreName" text,
-    "Vendor" text,
-    "ReceivingNum" text,
-    "ReceiveDateTime" timestamp
-);
-
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewRetailOrbitClassMapping" (
     "Id" bigint PRIMARY KEY,
@@ -3252,21 +3243,8 @@ JOIN "Customer" c ON c."CustomerCode"::text = t."CustomerCode"::text
 JOIN "Product" p ON p."Id" = d."ProductId"
 WHERE NOT COALESCE(t."IsVoided", false);
 
-CREATE TABLE "viewEmployeeUsername" (
-    "Id" bigint PRIMARY KEY,
-    "EmployeeId" bigint,
-    "UserName" text
-);
-
 CREATE TABLE "procDashboardSalesComp" (
     "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "viewWorkstationName" (
-    "Id" bigint PRIMARY KEY,
-    "WorkstationName" text,
-    "WorkstationId" bigint,
-    "InvGroupId" bigint
 );
 
 
@@ -3278,14 +3256,6 @@ CREATE TABLE "viewSuggestedOrder" (
 
 CREATE TABLE "viewQuickBooksUnpaidInvoice" (
     "Id" bigint PRIMARY KEY
-);
-
-CREATE TABLE "viewQuickBooksTender" (
-    "Id" bigint PRIMARY KEY,
-    "TenderTimeStamp" timestamp,
-    "StoreName" text,
-    "TenderType" text,
-    "Amount" numeric(19,4)
 );
 
 CREATE TABLE "viewProductSizeColorCombination" (
@@ -3906,3 +3876,26 @@ CREATE VIEW "viewPriceChangeAuditDetail" AS
 SELECT a."Id", a."ProductId", a."CreateDate", p."UomBaseProductId"
 FROM "PriceChangeAudit" a
 LEFT JOIN "Product" p ON p."Id" = a."ProductId";
+
+-- views: vqbweb
+
+-- each receiving as a QuickBooks bill: its store and vendor by name
+CREATE VIEW "viewQuickBooksReceiving" AS
+SELECT r."Id", r."TotalCost", g."DisplayName" AS "StoreName", v."Name" AS "Vendor", r."ReceivingNum", r."ReceiveDateTime"
+FROM "Receiving" r
+LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
+LEFT JOIN "Vendor" v ON v."Id" = r."VendorId";
+
+CREATE VIEW "viewWorkstationName" AS
+SELECT w."WorkstationId" AS "Id", w."WorkstationName", w."WorkstationId", w."InvGroupId" FROM "Workstation" w;
+
+CREATE VIEW "viewEmployeeUsername" AS
+SELECT e."Id", e."Id" AS "EmployeeId", e."UserName" FROM "Employee" e;
+
+-- the tenders of the completed, unvoided sales, by store, for the daily QuickBooks summary
+CREATE VIEW "viewQuickBooksTender" AS
+SELECT r."Id", r."TenderTimeStamp", g."DisplayName" AS "StoreName", r."TenderType", r."Amount"
+FROM "ReceiptTender" r
+JOIN "Transaction" t ON t."Id" = r."TransactionId"
+LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(r."InvGroupId", t."InvGroupId")
+WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false);
