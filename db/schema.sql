@@ -2412,18 +2412,6 @@ CREATE TABLE "procDashboardSalesYtdLY" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procDistinctDCSC" (
-    "Id" bigint PRIMARY KEY,
-    "Department" text,
-    "DepartmentCode" bigint,
-    "Category" text,
-    "CategoryCode" bigint,
-    "SubCategory" text,
-    "SubCategoryCode" bigint,
-    "CombinationCode" text,
-    "CombinationPath" text
-);
-
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetNextAvailableSku" (
     "Id" bigint PRIMARY KEY,
@@ -2483,32 +2471,7 @@ CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procRetailOrbitData" (
-    "Id" bigint PRIMARY KEY,
-    "CategoryCode" bigint,
-    "SubCategoryCode" bigint,
-    "DepartmentCode" bigint,
-    "InvGroupId" bigint,
-    "OnOrderPrice" numeric(19,4),
-    "ClassCode" text,
-    "InventoryAdjustment" numeric(19,4),
-    "InvGroupName" text,
-    "TotalDiscounts" numeric(19,4),
-    "OnOrderCost" numeric(19,4),
-    "VendorReturnRetail" numeric(19,4),
-    "VendorReturnCost" numeric(19,4),
-    "TransferIn" bigint,
-    "TransferOut" bigint,
-    "Department" text
-);
-
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "procRetailOrbitSalesByDateRange" (
-    "Id" bigint PRIMARY KEY,
-    "InvGroupId" bigint,
-    "Department" text
-);
-
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTotalSalesByDateRange" (
     "Id" bigint PRIMARY KEY,
@@ -2833,21 +2796,6 @@ CREATE TABLE "viewQuickBooksCustomerArSalesOrder" (
 
 -- stands in for the view/procedure of the same name, as a table for now
 -- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewRetailOrbitClassMapping" (
-    "Id" bigint PRIMARY KEY,
-    "MappingId" bigint,
-    "ClassId" bigint,
-    "ClassCode" text,
-    "ClassName" text,
-    "Department" text,
-    "DepartmentCode" bigint,
-    "Category" text,
-    "CategoryCode" bigint,
-    "SubCategory" text,
-    "SubCategoryCode" bigint,
-    "CombinedPath" text
-);
-
 -- stands in for the view/procedure of the same name, as a table for now
 
 CREATE VIEW "viewSpeedMenuPageItemFullDetail" AS
@@ -3899,3 +3847,95 @@ FROM "ReceiptTender" r
 JOIN "Transaction" t ON t."Id" = r."TransactionId"
 LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(r."InvGroupId", t."InvGroupId")
 WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false);
+
+-- Retail Orbit: a store's month by department, category and subcategory (Month and Year default to this month;
+-- InvGroupIds lists the stores by id, joined by commas). On order: what open purchase orders still await, at cost and at
+-- price; inventory adjustment: the cost of store quantity changes made by hand (no sale, receiving, transfer, order or work
+-- order); vendor returns: receiving lines of negative quantity; transfers: the quantities received in and shipped out.
+-- ClassCode has no source in the base tables (a class mapping names no class), and Option is not read.
+CREATE FUNCTION "procRetailOrbitData"("CompanyCode" bigint DEFAULT NULL, "Month" integer DEFAULT NULL, "Year" integer DEFAULT NULL,
+                                      "InvGroupIds" text DEFAULT NULL, "Option" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "CategoryCode" bigint, "SubCategoryCode" bigint, "DepartmentCode" bigint, "InvGroupId" bigint,
+               "OnOrderPrice" numeric(19,4), "ClassCode" text, "InventoryAdjustment" numeric(19,4), "InvGroupName" text,
+               "TotalDiscounts" numeric(19,4), "OnOrderCost" numeric(19,4), "VendorReturnRetail" numeric(19,4),
+               "VendorReturnCost" numeric(19,4), "TransferIn" bigint, "TransferOut" bigint, "Department" text)
+LANGUAGE sql STABLE AS $$
+WITH b AS (SELECT m AS s, m + interval '1 month' AS e
+           FROM make_timestamp(COALESCE($3, extract(year FROM now())::int), COALESCE($2, extract(month FROM now())::int), 1, 0, 0, 0) m),
+l ("InvGroupId", "ProductId", ooc, oop, adj, disc, rc, rr, tin, tout) AS (
+    SELECT o."DestinationInvGroupId", d."ProductId", q.n * COALESCE(d."UnitCost", 0), q.n * COALESCE(p."Price", 0), 0, 0, 0, 0, 0, 0
+    FROM "PurchaseOrder" o JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id" LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+    CROSS JOIN LATERAL (SELECT GREATEST(COALESCE(d."OrderQuantity", 0) - COALESCE(d."QuantityReceived", 0), 0) AS n) q, b
+    WHERE ($1 IS NULL OR o."CompanyCode" = $1) AND COALESCE(o."OrderStatusId", 0) <> 5 AND o."CancelledDate" IS NULL
+      AND (o."OrderDate" IS NULL OR o."OrderDate" < b.e)
+    UNION ALL
+    SELECT a."InvGroupId", a."ProductId", 0, 0, COALESCE(a."ResultingQty" - a."InitialQty", a."QuantityChanged", 0) * COALESCE(a."AverageCost", 0), 0, 0, 0, 0, 0
+    FROM "InvStoreQtyAudit" a, b
+    WHERE ($1 IS NULL OR a."CompanyCode" = $1) AND a."CreateDate" >= b.s AND a."CreateDate" < b.e AND a."TransactionId" IS NULL
+      AND a."ReceivingId" IS NULL AND a."TransferId" IS NULL AND a."POId" IS NULL AND a."WorkOrderId" IS NULL
+    UNION ALL
+    SELECT t."InvGroupId", d."ProductId", 0, 0, 0, COALESCE(d."DiscountAmount", 0), 0, 0, 0, 0
+    FROM "Transaction" t JOIN "TransactionDetail" d ON d."TransactionId" = t."Id", b
+    WHERE ($1 IS NULL OR t."CompanyCode" = $1) AND t."EndDate" >= b.s AND t."EndDate" < b.e
+      AND t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false)
+    UNION ALL
+    SELECT COALESCE(d."InvGroupId", r."InvGroupId"), d."ProductId", 0, 0, 0, 0, -d."Quantity" * COALESCE(d."Cost", 0), -d."Quantity" * COALESCE(p."Price", 0), 0, 0
+    FROM "Receiving" r JOIN "ReceivingDetail" d ON d."ReceivingId" = r."Id" LEFT JOIN "Product" p ON p."Id" = d."ProductId", b
+    WHERE ($1 IS NULL OR r."CompanyCode" = $1) AND r."ReceiveDateTime" >= b.s AND r."ReceiveDateTime" < b.e AND d."Quantity" < 0
+    UNION ALL
+    SELECT CASE WHEN k.i THEN t."DestinationInvGroupId" ELSE t."SourceInvGroupId" END, d."ProductId", 0, 0, 0, 0, 0, 0,
+           CASE WHEN k.i THEN COALESCE(d."QuantityReceived", 0) ELSE 0 END, CASE WHEN k.i THEN 0 ELSE COALESCE(d."QtyShipped", 0) END
+    FROM "Transfer" t JOIN "TransferDetail" d ON d."TransferId" = t."Id" CROSS JOIN (VALUES (true), (false)) k (i), b
+    WHERE ($1 IS NULL OR t."CompanyCode" = $1) AND NOT COALESCE(t."IsCanceled", false)
+      AND CASE WHEN k.i THEN t."IsReceived" AND t."ReceiveTimeStamp" >= b.s AND t."ReceiveTimeStamp" < b.e
+               ELSE t."IsShipped" AND t."ShipTimeStamp" >= b.s AND t."ShipTimeStamp" < b.e END)
+SELECT row_number() OVER (ORDER BY l."InvGroupId", p."DepartmentCode", p."CategoryCode", p."SubCategoryCode")::bigint,
+       p."CategoryCode", p."SubCategoryCode", p."DepartmentCode", l."InvGroupId", sum(l.oop)::numeric(19,4), NULL::text,
+       sum(l.adj)::numeric(19,4), g."DisplayName", sum(l.disc)::numeric(19,4), sum(l.ooc)::numeric(19,4), sum(l.rr)::numeric(19,4),
+       sum(l.rc)::numeric(19,4), sum(l.tin)::bigint, sum(l.tout)::bigint, dp."Description"
+FROM l
+JOIN "InvGroup" g ON g."Id" = l."InvGroupId"
+LEFT JOIN "Product" p ON p."Id" = l."ProductId"
+LEFT JOIN "Department" dp ON dp."DepartmentCode" = p."DepartmentCode" AND dp."CompanyCode" = p."CompanyCode"
+WHERE $4 IS NULL OR l."InvGroupId"::text = ANY (string_to_array(replace($4, ' ', ''), ','))
+GROUP BY l."InvGroupId", g."DisplayName", p."DepartmentCode", p."CategoryCode", p."SubCategoryCode", dp."Description"
+$$;
+
+-- the departments each store sold in between the dates (EndDate counts whole); TransactionType is not read
+CREATE FUNCTION "procRetailOrbitSalesByDateRange"("CompanyCode" bigint DEFAULT NULL, "TransactionType" text DEFAULT NULL,
+                                                  "TransactionStatus" text DEFAULT NULL, "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "Department" text)
+LANGUAGE sql STABLE AS $$
+SELECT row_number() OVER (ORDER BY l."InvGroupId", dp."Description")::bigint, l."InvGroupId", dp."Description"
+FROM "vsalesLines"($1, $4, $5::date + 1, $3) l JOIN "Department" dp ON dp."Id" = l."DepartmentId"
+WHERE l."InvGroupId" IS NOT NULL
+GROUP BY l."InvGroupId", dp."Description"
+$$;
+
+-- a department/category/subcategory path as the class mappings and procDistinctDCSC both give it
+CREATE FUNCTION "vqbwebDcscPath"(department text, category text, subcategory text) RETURNS text
+LANGUAGE sql IMMUTABLE AS $$ SELECT concat_ws(' / ', $1, $2, $3) $$;
+
+-- each department/category/subcategory combination that products use
+CREATE FUNCTION "procDistinctDCSC"()
+RETURNS TABLE ("Id" bigint, "Department" text, "DepartmentCode" bigint, "Category" text, "CategoryCode" bigint, "SubCategory" text,
+               "SubCategoryCode" bigint, "CombinationCode" text, "CombinationPath" text)
+LANGUAGE sql STABLE AS $$
+SELECT row_number() OVER (ORDER BY p."DepartmentCode", p."CategoryCode", p."SubCategoryCode", p."CompanyCode")::bigint,
+       d."Description", p."DepartmentCode", c."Description", p."CategoryCode", sc."Description", p."SubCategoryCode",
+       concat_ws('-', p."DepartmentCode", p."CategoryCode", p."SubCategoryCode"), "vqbwebDcscPath"(d."Description", c."Description", sc."Description")
+FROM (SELECT DISTINCT "CompanyCode", "DepartmentCode", "CategoryCode", "SubCategoryCode" FROM "Product" WHERE "DepartmentCode" IS NOT NULL) p
+LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode"
+$$;
+
+-- each class mapping with its names; ClassId, ClassCode and ClassName have no source (a mapping names no class)
+CREATE VIEW "viewRetailOrbitClassMapping" AS
+SELECT m."Id", m."Id" AS "MappingId", NULL::bigint AS "ClassId", NULL::text AS "ClassCode", NULL::text AS "ClassName",
+       n.d AS "Department", m."DepartmentCode", n.c AS "Category", m."CategoryCode", n.s AS "SubCategory",
+       COALESCE(m."SubCategoryCode", m."SubCatetgoryCode") AS "SubCategoryCode", COALESCE(m."CombinedPath", "vqbwebDcscPath"(n.d, n.c, n.s)) AS "CombinedPath"
+FROM "RetailOrbitClassMapping" m
+CROSS JOIN LATERAL (SELECT (SELECT "Description" FROM "Department" WHERE "DepartmentCode" = m."DepartmentCode" ORDER BY "Id" LIMIT 1) AS d,
+                           (SELECT "Description" FROM "Category" WHERE "CategoryCode" = m."CategoryCode" ORDER BY "Id" LIMIT 1) AS c,
+                           (SELECT "Description" FROM "SubCategory" WHERE "Id" = COALESCE(m."SubCategoryCode", m."SubCatetgoryCode")) AS s) n;
