@@ -2412,7 +2412,6 @@ CREATE TABLE "procDashboardSalesYtdLY" (
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
--- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procGetNextAvailableSku" (
     "Id" bigint PRIMARY KEY,
     "NextSku" text
@@ -2470,7 +2469,6 @@ CREATE TABLE "procProductSalesByVendorInvGroupAndDate" (
     "UOMQtySold" numeric(19,4)
 );
 
--- stands in for the view/procedure of the same name, as a table for now
 -- stands in for the view/procedure of the same name, as a table for now
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "procTotalSalesByDateRange" (
@@ -2794,7 +2792,6 @@ CREATE TABLE "viewQuickBooksCustomerArSalesOrder" (
     "Id" bigint PRIMARY KEY
 );
 
--- stands in for the view/procedure of the same name, as a table for now
 -- stands in for the view/procedure of the same name, as a table for now
 -- stands in for the view/procedure of the same name, as a table for now
 
