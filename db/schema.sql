@@ -2422,22 +2422,10 @@ SELECT c."Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."
 FROM "Customer" c
 LEFT JOIN "CustomerAddress" a ON a."CustomerId" = c."Id" AND a."IsPrimary";
 
--- stands in for the view/procedure of the same name, as a table for now
-
--- stands in for the view/procedure of the same name, as a table for now
-
 -- the category tax rules of each store
 CREATE VIEW "viewInvGroupCategoryTaxExemptions" AS
 SELECT "Id", "InvGroupId", "CategoryCode", "IsFarmRule", "UseExemption", "ExemptUnder", "ExemptLocal", "ExemptState", "TaxWholeAmount"
 FROM "InvGroupCategoryTaxRule";
-
--- stands in for the view/procedure of the same name, as a table for now
-
--- stands in for the view/procedure of the same name, as a table for now
-
--- stands in for the view/procedure of the same name, as a table for now
-
--- stands in for the view/procedure of the same name, as a table for now
 
 -- the catalogue: each product with its brand, department, category and sub-category names
 CREATE VIEW "viewProductCatalog" AS
@@ -2464,8 +2452,6 @@ LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."Compa
 LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
 LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
 
--- stands in for the view/procedure of the same name, as a table for now
-
 -- a purchase order with each of its lines and the line's product; an order without lines gives one row with PODId 0
 CREATE VIEW "viewPurchaseOrdersFullDetail" AS
 SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", o."OrderStatusId"::integer AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
@@ -2484,8 +2470,6 @@ CREATE TABLE "viewQuickBooksCustomerArSalesOrder" (
     "Id" bigint PRIMARY KEY
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-
 CREATE VIEW "viewSpeedMenuPageItemFullDetail" AS
 SELECT COALESCE(i."Id", -2 * p."Id", -2 * m."Id" - 1) AS "Id", m."Id" AS "SpeedMenuId", m."CompanyCode", m."DisplayName", m."Inactive",
        p."Id" AS "SpeedMenuPageId", p."PageName", i."Id" AS "SpeedMenuPageItemId", i."ProductId", i."ItemIndex", i."ColorARGB",
@@ -2495,8 +2479,6 @@ FROM "SpeedMenu" m
 LEFT JOIN "SpeedMenuPage" p ON p."SpeedMenuId" = m."Id"
 LEFT JOIN "SpeedMenuPageItem" i ON i."SpeedMenuPageId" = p."Id"
 LEFT JOIN "Product" pr ON pr."Id" = i."ProductId";
-
--- stands in for the view/procedure of the same name, as a table for now
 
 -- stands in for the view/procedure of the same name, as a table for now
 CREATE TABLE "viewTransferDefective" (
@@ -2512,10 +2494,6 @@ CREATE TABLE "viewTransferDefective" (
     "CreateDate" timestamp,
     "TransferDefectiveNumber" text
 );
-
--- stands in for the view/procedure of the same name, as a table for now
-
--- stands in for the view/procedure of the same name, as a table for now
 
 CREATE TABLE "FullCatalogSearchConfig" (
     "Id" bigserial PRIMARY KEY,
