@@ -2972,12 +2972,17 @@ WHERE COALESCE(d."SpiffAmount", 0) <> 0 AND NOT COALESCE(t."IsVoided", false);
 
 -- One row per store and day of completed sales; EndDate is the day.
 CREATE VIEW "viewQuickBooksStoreDailySummary" AS
-SELECT g."Id" * 100000 + (t."EndDate"::date - DATE '2000-01-01') AS "Id", g."DisplayName" AS "StoreName",
-       g."Id" || '-' || to_char(t."EndDate"::date, 'YYYYMMDD') AS "PkId", t."EndDate"::date::timestamp AS "EndDate"
+SELECT g."Id" * 100000 + (t."EndDate"::date - DATE '2000-01-01') AS "Id", g."CompanyCode", g."DisplayName" AS "StoreName",
+       (g."Id" * 100000 + (t."EndDate"::date - DATE '2000-01-01'))::text AS "PkId", t."EndDate"::date::timestamp AS "EndDate",
+       string_agg(DISTINCT w."WorkstationName", ', ') AS "WorkstationName", sum(COALESCE(t."Subtotal", 0)) AS "TransactionSubTotal",
+       sum(COALESCE(t."Taxes", 0)) AS "Tax", sum(COALESCE(t."TotalDiscounts", 0)) AS "TotalDiscounts", 0::numeric AS "ShippingCharge",
+       sum((SELECT COALESCE(sum(COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0))), 0)
+            FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id")) AS "CostOfGoodsSold", sum(COALESCE(t."Total", 0)) AS "TransactionTotal"
 FROM "Transaction" t
 JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
 WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false) AND t."EndDate" IS NOT NULL
-GROUP BY g."Id", g."DisplayName", t."EndDate"::date;
+GROUP BY g."Id", g."CompanyCode", g."DisplayName", t."EndDate"::date;
 
 -- Transactions that charged or paid a customer's account.
 CREATE VIEW "viewQuickBooksCustomerAr" AS
@@ -3759,7 +3764,7 @@ SELECT e."Id", e."Id" AS "EmployeeId", e."UserName" FROM "Employee" e;
 
 -- the tenders of the completed, unvoided sales, by store, for the daily QuickBooks summary
 CREATE VIEW "viewQuickBooksTender" AS
-SELECT r."Id", r."TenderTimeStamp", g."DisplayName" AS "StoreName", r."TenderType", r."Amount"
+SELECT r."Id", t."CompanyCode", r."TenderTimeStamp", g."DisplayName" AS "StoreName", r."TenderType", r."Amount"
 FROM "ReceiptTender" r
 JOIN "Transaction" t ON t."Id" = r."TransactionId"
 LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(r."InvGroupId", t."InvGroupId")

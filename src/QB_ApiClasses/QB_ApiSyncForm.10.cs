@@ -61,10 +61,9 @@ namespace HeadOffice2_5.QB_ApiClasses
                         var syncItem = new viewQuickBooksStoreDailySummaryViewModel(summaryRecord);
                         using (var tenderService = new viewQuickBooksTenderService())
                         {
-                            // When EndDate does not parse, endDate stays DateTime.MinValue. The
-                            // tender search then covers that first day and returns no tenders for
-                            // the real date.
-                            DateTime.TryParse(summaryRecord.EndDate, out var endDate);
+                            // A summary with no EndDate has endDate DateTime.MinValue. The tender
+                            // search then covers that first day and returns no tenders.
+                            var endDate = summaryRecord.EndDate.GetValueOrDefault();
                             var searchDto = new viewQuickBooksTenderSearchDTO(GlobalPM.Instance.CompanyCode)
                             {
                                 DateRangeStart = endDate,

@@ -127,6 +127,7 @@ namespace HeadOffice2_5.QB_ApiClasses
             base.ShowInTaskbar = false;
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "QuickBooks Online Sync Form";
+            this.Load += new EventHandler(this.QB_ApiSyncForm_Load);
             ((ISupportInitialize)this.tablePanel1).EndInit();
             tablePanel1.ResumeLayout(false);
             tablePanel1.PerformLayout();

@@ -414,8 +414,8 @@ namespace HeadOffice2_5.QB_ApiClasses
         }
 
         /// <summary>
-        /// Creates or links a store daily summary as a journal entry and queues history or error
-        /// rows in a local list. Returns an empty string unless an exception is thrown; then it
+        /// Creates or links a store daily summary as a journal entry and saves its history or error
+        /// rows. Returns an empty string unless an exception is thrown; then it
         /// holds a newline-prefixed message. A history match, a missing account and a rejected push
         /// all return an empty string too.
         /// </summary>
@@ -555,6 +555,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                         }
                     }
                 }
+                if (entityList.Count > 0) pm.SaveChanges(entityList);
             }
             catch (Exception ex)
             {

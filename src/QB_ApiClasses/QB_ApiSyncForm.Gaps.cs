@@ -152,6 +152,17 @@ namespace HeadOffice2_5.QB_ApiClasses
             chkSyncPayments.Checked = _qbCredential.SyncPayments;
         }
 
+        // The form opens on what is stored: the imported lists its lookups offer, then the
+        // company's saved credential, so that the syncs and Save work on it.
+        private void QB_ApiSyncForm_Load(object sender, EventArgs e)
+        {
+            LoadItemVMs();
+            LoadTaxCodeVMs();
+            LoadDepositAccountVMs();
+            LoadQBCredential();
+            _loadDone = true;
+        }
+
         private EntityList<T> CompanyRows<T>(EntityColumn companyCodeColumn) where T : Entity
         {
             var query = new RdbQuery(typeof(T));
@@ -188,6 +199,9 @@ namespace HeadOffice2_5.QB_ApiClasses
 
         private void LoadItemVMs()
         {
+            _salesItemList = CompanyRows<QB_ItemMaster>(QB_ItemMasterDataRow.CompanyCodeEntityColumn).Where(i => i.Active).Select(i => new QB_ItemMasterViewModel(i)).ToList();
+            _receivingItemList = _salesItemList.ToList();
+            _discountItemList = _salesItemList.ToList();
             bsSalesItemList.DataSource = _salesItemList;
             bsReceivingItemList.DataSource = _receivingItemList;
             bsDiscountItemList.DataSource = _discountItemList;

@@ -8,7 +8,7 @@ namespace RT2_5.Models
     public abstract partial class QB_ItemMasterDataRow : Entity
     {
         protected QB_ItemMasterDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_ItemMaster), "Id", typeof(long), true);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(QB_ItemMaster), "Id", typeof(long), true, true);
         public static readonly EntityColumn QuickBookIdEntityColumn = new EntityColumn(typeof(QB_ItemMaster), "QuickBookId", typeof(int));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_ItemMaster), "CompanyCode", typeof(long));
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(QB_ItemMaster), "Name", typeof(string));

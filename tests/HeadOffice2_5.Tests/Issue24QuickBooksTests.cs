@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Newtonsoft.Json.Linq;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    // QuickBooks jobs from their screens to the QuickBooks Online stand-in (or the database).
+    [Collection("db")]
+    public class Issue24QuickBooksTests
+    {
+        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+        readonly TestDatabase _db;
+
+        public Issue24QuickBooksTests(TestDatabase db) { _db = db; }
+
+        static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            var port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        static object Call(object target, string method, params object[] args) => target.GetType().GetMethod(method, Private).Invoke(target, args);
+
+        static object Field(object target, string name) => target.GetType().GetField(name, Private).GetValue(target);
+
+        // A company behind the licence check with its QuickBooks Online credential at the stand-in.
+        GlobalPM Company(long code, int port, string extraSql = "")
+        {
+            _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({code}, 'QB {code}');" +
+                        $"INSERT INTO \"QBCredential\" (\"CompanyCode\", \"RealmId\", \"AccessToken\", \"ApiUrl\", \"ItemId\", \"ReceivingItemId\", \"CogsAccountId\", \"InventoryAssetAccountId\", \"SubTotalAccountId\", \"TaxCollectedAccountId\", \"MerchandiseSalesAccountId\", \"TendersAccountId\", \"TenderCounterAccountId\", \"LastSyncArTime\", \"LastSyncBillTime\") " +
+                        $"VALUES ({code}, 'R{code}', 't', 'http://127.0.0.1:{port}/', '7', '8', '51', '12', '40', '22', '41', '10', '11', now() - interval '3 days', now() - interval '3 days');" + extraSql);
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == code);
+            return g;
+        }
+
+        // What the stand-in keeps of one kind for the realm.
+        static List<JObject> Sent(int port, long code, string kind)
+        {
+            using (var web = new WebClient())
+            {
+                var json = JObject.Parse(web.DownloadString($"http://127.0.0.1:{port}/v3/company/R{code}/query?query=" + Uri.EscapeDataString("select * from " + kind)));
+                return (json.SelectToken("QueryResponse." + kind) as JArray)?.OfType<JObject>().ToList() ?? new List<JObject>();
+            }
+        }
+
+        static void Post(int port, long code, string kind, JObject body)
+        {
+            using (var web = new WebClient())
+            {
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                web.UploadString($"http://127.0.0.1:{port}/v3/company/R{code}/{kind.ToLowerInvariant()}", body.ToString());
+            }
+        }
+
+        // Answers each dialog a job raises, on whichever thread shows it: a date prompt and a message box with OK.
+        static void Run(Func<bool> done)
+        {
+            for (var i = 0; i < 1000 && !done(); i++)
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                {
+                    Action a = null;
+                    if (f.GetType().Name == "MessageBoxForm") a = () => f.DialogResult = DialogResult.OK;
+                    else if (f.GetType().Name == "QbExportThroughDatePrompt") a = () => Call(f, "btnOk_Click", null, EventArgs.Empty);
+                    if (a == null) continue;
+                    if (f.InvokeRequired) f.BeginInvoke(a); else a();
+                }
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(done());
+        }
+
+        // Runs a click handler that may show message boxes on this thread: a timer answers them.
+        static void Click(object form, string handler, object args)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) f.DialogResult = DialogResult.OK; };
+            timer.Start();
+            try { Call(form, handler, null, args); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        static Form SyncForm() => (Form)Activator.CreateInstance(typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.QB_ApiClasses.QB_ApiSyncForm", true));
+
+        static void WithServer(Action<int> test)
+        {
+            var port = FreePort();
+            var server = new QuickBooksServer.Server(port);
+            server.Start();
+            try { test(port); }
+            finally { server.Stop(); }
+        }
+
+        // Get Items with two items in QuickBooks saves both, each with its QuickBooks id and name.
+        [Fact]
+        public void GetItemsSavesEachQuickBooksItem()
+        {
+            WithServer(port =>
+            {
+                Company(2401, port);
+                Post(port, 2401, "Item", new JObject { ["Name"] = "Sales", ["Type"] = "Service", ["Active"] = true });
+                Post(port, 2401, "Item", new JObject { ["Name"] = "Receiving", ["Type"] = "NonInventory", ["Active"] = true });
+                var ids = Sent(port, 2401, "Item").ToDictionary(i => (string)i["Name"], i => int.Parse((string)i["Id"]));
+                using (var form = SyncForm())
+                {
+                    form.Show();
+                    Click(form, "tileGetItems_ItemClick", null);
+                }
+                var items = new PersistenceManager(true, string.Empty).GetEntities<QB_ItemMaster>(QueryStrategy.DataSourceOnly).Where(i => i.CompanyCode == 2401).ToList();
+                Assert.Equal(ids.OrderBy(i => i.Value).Select(i => (i.Value, i.Key)), items.OrderBy(i => i.QuickBookId).Select(i => (i.QuickBookId, i.Name)));
+            });
+        }
+
+        // The form opens on the saved credential: its realm is shown, and Save changes that row.
+        [Fact]
+        public void SyncFormLoadsTheSavedCredentialWhenItOpens()
+        {
+            WithServer(port =>
+            {
+                Company(2402, port);
+                using (var form = SyncForm())
+                {
+                    form.Show();
+                    Assert.Equal("R2402", ((Control)Field(form, "txtRealmId")).Text);
+                    ((Control)Field(form, "txtClientId")).Text = "client-9";
+                    Click(form, "btnSaveCredentials_Click", EventArgs.Empty);
+                }
+                var saved = Assert.Single(new PersistenceManager(true, string.Empty).GetEntities<QBCredential>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2402));
+                Assert.Equal("client-9", saved.ClientId);
+                Assert.Equal("R2402", saved.RealmId);
+            });
+        }
+
+        // Sync Invoices for yesterday sends the store's day as one journal entry: cost of goods,
+        // subtotal, tax, sales and tenders of its two sales, each on its account.
+        [Fact]
+        public void SyncInvoicesSendsYesterdaysStoreJournal()
+        {
+            WithServer(port =>
+            {
+                Company(2403, port,
+                    "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (2403, 2403, 'Main');" +
+                    "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (2403, 2403, 2403, 'FRONT');" +
+                    "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"WorkstationId\", \"TransactionStatus\", \"EndDate\", \"Subtotal\", \"Taxes\", \"Total\", \"TotalDiscounts\") VALUES " +
+                    "(24031, 2403, 2403, 2403, 'Complete', current_date - 1 + time '10:00', 100, 8, 108, 0), (24032, 2403, 2403, 2403, 'Complete', current_date - 1 + time '15:00', 50, 4, 54, 0);" +
+                    "INSERT INTO \"TransactionDetail\" (\"TransactionId\", \"Quantity\", \"Cost\", \"TotalLineItemPrice\") VALUES (24031, 2, 20, 100), (24032, 1, 20, 50);" +
+                    "INSERT INTO \"ReceiptTender\" (\"TransactionId\", \"CompanyCode\", \"TenderType\", \"Amount\", \"TenderTimeStamp\") VALUES " +
+                    "(24031, 2403, 'CASH', 108, current_date - 1 + time '10:00'), (24032, 2403, 'VISA', 54, current_date - 1 + time '15:00');");
+                using (var form = SyncForm())
+                {
+                    form.Show();
+                    Call(form, "tileSyncInvoices_ItemClick", null, null);
+                    Run(() => Field(form, "_bgSyncInvoice") == null);
+                }
+                var journal = Assert.Single(Sent(port, 2403, "JournalEntry"));
+                Assert.Equal(DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"), (string)journal["TxnDate"]);
+                Assert.Equal("FRONT", (string)journal["PrivateNote"]);
+                Assert.Equal(new[] { "Debit 51 60", "Credit 12 60", "Credit 40 150", "Credit 22 12", "Debit 41 162", "Debit 10 162", "Credit 11 162" },
+                    journal["Line"].Select(l => $"{l.SelectToken("JournalEntryLineDetail.PostingType")} {l.SelectToken("JournalEntryLineDetail.AccountRef.value")} {(decimal)l["Amount"]:0.##}"));
+                var history = new PersistenceManager(true, string.Empty).GetEntities<QB_SyncHistory>(QueryStrategy.DataSourceOnly).Single(h => h.CompanyCode == 2403);
+                Assert.Equal((string)journal["Id"], history.TxnID);
+            });
+        }
+    }
+}
