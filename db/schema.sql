@@ -2465,10 +2465,41 @@ FROM "PurchaseOrder" o
 LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewQuickBooksCustomerArSalesOrder" (
-    "Id" bigint PRIMARY KEY
-);
+-- Transactions that charged or paid a customer's account: the charges and payments, the store, the customer and the
+-- QuickBooks customer mapped to it (else "full name - customer id"). A negative charge is a return. A voided transaction
+-- reverses its charges and payments on the day it was voided; a sales order is one whose type's name says so.
+CREATE FUNCTION "vqbCustomerAr"()
+RETURNS TABLE ("Id" bigint, "CompanyCode" bigint, "TransactionNumber" text, "EndDate" timestamp, "StoreName" text,
+               "ArCharges" numeric, "ArPayments" numeric, "RtCustomerCode" bigint, "CustomerId" text, "CustomerFirstName" text,
+               "CustomerLastName" text, "CustomerFullName" text, "CustomerEmail" text, "CustomerPhone" text, "CustomerCompany" text,
+               "CustomerAddress1" text, "CustomerAddress2" text, "CustomerCity" text, "CustomerState" text, "CustomerZip" text,
+               "CustomerQbDisplayName" text, "IsVoided" boolean, "IsOrder" boolean, "VoidedDate" timestamp)
+LANGUAGE sql STABLE AS $$
+SELECT t."Id", t."CompanyCode", t."TransactionNumber", t."EndDate", g."DisplayName", a.charges,
+       COALESCE(NULLIF(a.payments, 0), (SELECT sum(COALESCE(d."TotalLineItemPrice", 0)) FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id" AND d."IsArPayment"), 0),
+       c."CustomerCode", c."CustomerId", c."FirstName", c."LastName", n.full, c."Email", c."Phone", c."CustomerCompany",
+       ad."Address1", ad."Address2", ad."City", ad."State", ad."Zip",
+       COALESCE((SELECT m."DisplayName" FROM "QB_CustomerMaster" m WHERE m."RtCustomerCode" = c."CustomerCode"
+                 AND m."CompanyCode" IS NOT DISTINCT FROM t."CompanyCode" ORDER BY m."Id" LIMIT 1), n.full || ' - ' || c."CustomerId"),
+       COALESCE(t."IsVoided", false), COALESCE(tt."Display" ILIKE '%order%', false), t."VoidedDate"
+FROM "Transaction" t
+CROSS JOIN LATERAL (SELECT COALESCE(sum(x."ChargeAmount"), 0) AS charges, COALESCE(sum(x."PaymentAmount"), 0) AS payments, min(x."CustomerCode") AS code
+                    FROM "ArAudit" x WHERE x."TransactionId" = t."Id") a
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "TransactionType" tt ON tt."Id" = t."TransactionTypeId"
+LEFT JOIN "Customer" c ON c."CustomerCode" = COALESCE(t."CustomerCode", a.code)
+LEFT JOIN "CustomerAddress" ad ON ad."Id" = (SELECT y."Id" FROM "CustomerAddress" y WHERE y."CustomerCode" = c."CustomerCode" ORDER BY y."IsPrimary" DESC NULLS LAST, y."Id" LIMIT 1)
+CROSS JOIN LATERAL (SELECT COALESCE(c."FullName", trim(COALESCE(c."FirstName", '') || ' ' || COALESCE(c."LastName", ''))) AS full) n
+WHERE EXISTS (SELECT 1 FROM "ArAudit" x WHERE x."TransactionId" = t."Id")
+   OR EXISTS (SELECT 1 FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id" AND d."IsArPayment")
+$$;
+
+CREATE VIEW "viewQuickBooksCustomerArSalesOrder" AS
+SELECT "Id", "CompanyCode", "TransactionNumber", CASE WHEN "ArCharges" < 0 THEN 'Return' ELSE 'Sales' END AS "TransactionType", "EndDate",
+       "StoreName", "ArCharges", "ArPayments", "RtCustomerCode", "CustomerId", "CustomerFirstName", "CustomerLastName", "CustomerFullName",
+       "CustomerEmail", "CustomerPhone", "CustomerCompany", "CustomerAddress1", "CustomerAddress2", "CustomerCity", "CustomerState",
+       "CustomerZip", "CustomerQbDisplayName"
+FROM "vqbCustomerAr"() WHERE NOT "IsVoided" AND "IsOrder";
 
 CREATE VIEW "viewSpeedMenuPageItemFullDetail" AS
 SELECT COALESCE(i."Id", -2 * p."Id", -2 * m."Id" - 1) AS "Id", m."Id" AS "SpeedMenuId", m."CompanyCode", m."DisplayName", m."Inactive",
@@ -2843,9 +2874,12 @@ FROM "QbExportSet" s;
 
 
 
-CREATE TABLE "viewQuickBooksCustomerArVoids" (
-    "Id" bigint PRIMARY KEY
-);
+CREATE VIEW "viewQuickBooksCustomerArVoids" AS
+SELECT "Id", "CompanyCode", "TransactionNumber", CASE WHEN "ArCharges" > 0 THEN 'Return' ELSE 'Sales' END AS "TransactionType",
+       COALESCE("VoidedDate", "EndDate") AS "EndDate", "StoreName", -"ArCharges" AS "ArCharges", -"ArPayments" AS "ArPayments", "RtCustomerCode",
+       "CustomerId", "CustomerFirstName", "CustomerLastName", "CustomerFullName", "CustomerEmail", "CustomerPhone", "CustomerCompany",
+       "CustomerAddress1", "CustomerAddress2", "CustomerCity", "CustomerState", "CustomerZip", "CustomerQbDisplayName"
+FROM "vqbCustomerAr"() WHERE "IsVoided";
 
 CREATE TABLE "viewQbExportHistory" (
     "Id" bigint PRIMARY KEY
@@ -2984,12 +3018,13 @@ LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
 WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false) AND t."EndDate" IS NOT NULL
 GROUP BY g."Id", g."CompanyCode", g."DisplayName", t."EndDate"::date;
 
--- Transactions that charged or paid a customer's account.
+-- Transactions that charged or paid a customer's account (see "vqbCustomerAr").
 CREATE VIEW "viewQuickBooksCustomerAr" AS
-SELECT t."Id"
-FROM "Transaction" t
-WHERE EXISTS (SELECT 1 FROM "ArAudit" a WHERE a."TransactionId" = t."Id")
-   OR EXISTS (SELECT 1 FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id" AND d."IsArPayment");
+SELECT "Id", "CompanyCode", "TransactionNumber", CASE WHEN "ArCharges" < 0 THEN 'Return' ELSE 'Sales' END AS "TransactionType", "EndDate",
+       "StoreName", "ArCharges", "ArPayments", "RtCustomerCode", "CustomerId", "CustomerFirstName", "CustomerLastName", "CustomerFullName",
+       "CustomerEmail", "CustomerPhone", "CustomerCompany", "CustomerAddress1", "CustomerAddress2", "CustomerCity", "CustomerState",
+       "CustomerZip", "CustomerQbDisplayName"
+FROM "vqbCustomerAr"() WHERE NOT "IsVoided" AND NOT "IsOrder";
 
 -- The sale lines of a company's transactions with a status, ended in [StartDate, EndDate).
 CREATE FUNCTION "vsalesLines"("CompanyCode" bigint, "StartDate" timestamp, "EndDate" timestamp, "TransactionStatus" text)

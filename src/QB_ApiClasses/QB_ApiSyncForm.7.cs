@@ -257,6 +257,11 @@ namespace HeadOffice2_5.QB_ApiClasses
             _bgSyncAr.ProgressChanged -= _bgSyncAr_ProgressChanged;
             _bgSyncAr.Dispose();
             _bgSyncAr = null;
+            if (e.Error != null)
+            {
+                LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo, false);
+                XtraMessageBox.Show("AR Sync Error: " + e.Error.Message);
+            }
 
             progressAction.Hide();
             LockActionUI(false);

@@ -176,5 +176,33 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal((string)journal["Id"], history.TxnID);
             });
         }
+
+        // Sync AR sends Ann's charge as an invoice and Bob's payment as a payment, each to the
+        // QuickBooks customer the sync creates for them.
+        [Fact]
+        public void SyncArSendsTheChargeAsAnInvoiceAndThePaymentAsAPayment()
+        {
+            WithServer(port =>
+            {
+                Company(2404, port,
+                    "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (2404, 2404, 'Main');" +
+                    "INSERT INTO \"Customer\" (\"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"CustomerId\") VALUES (2404, 24041, 'Ann', 'Lee', 'A1'), (2404, 24042, 'Bob', 'Ray', 'B1');" +
+                    "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\", \"CustomerCode\", \"Total\") VALUES " +
+                    "(24041, 2404, 2404, 'S-1', 'Complete', now() - interval '1 hour', 24041, 40), (24042, 2404, 2404, 'S-2', 'Complete', now() - interval '1 hour', 24042, 25);" +
+                    "INSERT INTO \"ArAudit\" (\"TransactionId\", \"CustomerCode\", \"ChargeAmount\", \"PaymentAmount\") VALUES (24041, 24041, 40, 0), (24042, 24042, 0, 25);");
+                using (var form = SyncForm())
+                {
+                    form.Show();
+                    Call(form, "tileSyncAr_ItemClick", null, null);
+                    Run(() => Field(form, "_bgSyncAr") == null);
+                }
+                var customers = Sent(port, 2404, "Customer").ToDictionary(c => (string)c["DisplayName"], c => (string)c["Id"]);
+                Assert.Equal(new[] { "Ann Lee - A1", "Bob Ray - B1" }, customers.Keys.OrderBy(k => k));
+                var invoice = Assert.Single(Sent(port, 2404, "Invoice"));
+                Assert.Equal(("S-1", customers["Ann Lee - A1"], 40m, "7"), ((string)invoice["DocNumber"], (string)invoice["CustomerRef"]["value"], (decimal)invoice["Line"][0]["Amount"], (string)invoice["Line"][0]["SalesItemLineDetail"]["ItemRef"]["value"]));
+                var payment = Assert.Single(Sent(port, 2404, "Payment"));
+                Assert.Equal(("S-2", customers["Bob Ray - B1"], 25m), ((string)payment["PaymentRefNum"], (string)payment["CustomerRef"]["value"], (decimal)payment["TotalAmt"]));
+            });
+        }
     }
 }

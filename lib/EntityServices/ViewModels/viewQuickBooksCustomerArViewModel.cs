@@ -14,14 +14,74 @@ namespace EntityServices.ViewModels
             Workstation = workstation;
             Memo = memo;
         }
-        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerAr viewQuickBooksCustomerAr)
+        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerAr row)
         {
+            TransactionNumber = row.TransactionNumber;
+            TransactionType = row.TransactionType;
+            EndDate = row.EndDate;
+            StoreName = row.StoreName;
+            ArCharges = row.ArCharges;
+            ArPayments = row.ArPayments;
+            RtCustomerCode = row.RtCustomerCode;
+            CustomerId = row.CustomerId;
+            CustomerFirstName = row.CustomerFirstName;
+            CustomerLastName = row.CustomerLastName;
+            CustomerFullName = row.CustomerFullName;
+            CustomerEmail = row.CustomerEmail;
+            CustomerPhone = row.CustomerPhone;
+            CustomerCompany = row.CustomerCompany;
+            CustomerAddress1 = row.CustomerAddress1;
+            CustomerAddress2 = row.CustomerAddress2;
+            CustomerCity = row.CustomerCity;
+            CustomerState = row.CustomerState;
+            CustomerZip = row.CustomerZip;
+            CustomerQbDisplayName = row.CustomerQbDisplayName;
         }
         public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArVoids row)
         {
+            TransactionNumber = row.TransactionNumber;
+            TransactionType = row.TransactionType;
+            EndDate = row.EndDate;
+            StoreName = row.StoreName;
+            ArCharges = row.ArCharges;
+            ArPayments = row.ArPayments;
+            RtCustomerCode = row.RtCustomerCode;
+            CustomerId = row.CustomerId;
+            CustomerFirstName = row.CustomerFirstName;
+            CustomerLastName = row.CustomerLastName;
+            CustomerFullName = row.CustomerFullName;
+            CustomerEmail = row.CustomerEmail;
+            CustomerPhone = row.CustomerPhone;
+            CustomerCompany = row.CustomerCompany;
+            CustomerAddress1 = row.CustomerAddress1;
+            CustomerAddress2 = row.CustomerAddress2;
+            CustomerCity = row.CustomerCity;
+            CustomerState = row.CustomerState;
+            CustomerZip = row.CustomerZip;
+            CustomerQbDisplayName = row.CustomerQbDisplayName;
         }
-        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArSalesOrder viewQuickBooksCustomerArSalesOrder)
+        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArSalesOrder row)
         {
+            TransactionNumber = row.TransactionNumber;
+            TransactionType = row.TransactionType;
+            EndDate = row.EndDate;
+            StoreName = row.StoreName;
+            ArCharges = row.ArCharges;
+            ArPayments = row.ArPayments;
+            RtCustomerCode = row.RtCustomerCode;
+            CustomerId = row.CustomerId;
+            CustomerFirstName = row.CustomerFirstName;
+            CustomerLastName = row.CustomerLastName;
+            CustomerFullName = row.CustomerFullName;
+            CustomerEmail = row.CustomerEmail;
+            CustomerPhone = row.CustomerPhone;
+            CustomerCompany = row.CustomerCompany;
+            CustomerAddress1 = row.CustomerAddress1;
+            CustomerAddress2 = row.CustomerAddress2;
+            CustomerCity = row.CustomerCity;
+            CustomerState = row.CustomerState;
+            CustomerZip = row.CustomerZip;
+            CustomerQbDisplayName = row.CustomerQbDisplayName;
         }
         public decimal? ArCharges { get => Get<decimal?>(); set => Set(value); }
         public string ArInvoiceBlob { get => Get<string>(); set => Set(value); }

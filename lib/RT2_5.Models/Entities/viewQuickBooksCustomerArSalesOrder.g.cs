@@ -1,4 +1,5 @@
 // Generated entity columns of viewQuickBooksCustomerArSalesOrder (DevForce Classic shape).
+using System;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -8,7 +9,49 @@ namespace RT2_5.Models
     {
         protected viewQuickBooksCustomerArSalesOrderDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CompanyCode", typeof(long));
+        public static readonly EntityColumn TransactionNumberEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "TransactionNumber", typeof(string));
+        public static readonly EntityColumn TransactionTypeEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "TransactionType", typeof(string));
+        public static readonly EntityColumn EndDateEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "EndDate", typeof(DateTime?));
+        public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "StoreName", typeof(string));
+        public static readonly EntityColumn ArChargesEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "ArCharges", typeof(decimal?));
+        public static readonly EntityColumn ArPaymentsEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "ArPayments", typeof(decimal?));
+        public static readonly EntityColumn RtCustomerCodeEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "RtCustomerCode", typeof(long?));
+        public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerId", typeof(string));
+        public static readonly EntityColumn CustomerFirstNameEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerFirstName", typeof(string));
+        public static readonly EntityColumn CustomerLastNameEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerLastName", typeof(string));
+        public static readonly EntityColumn CustomerFullNameEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerFullName", typeof(string));
+        public static readonly EntityColumn CustomerEmailEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerEmail", typeof(string));
+        public static readonly EntityColumn CustomerPhoneEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerPhone", typeof(string));
+        public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerCompany", typeof(string));
+        public static readonly EntityColumn CustomerAddress1EntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerAddress1", typeof(string));
+        public static readonly EntityColumn CustomerAddress2EntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerAddress2", typeof(string));
+        public static readonly EntityColumn CustomerCityEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerCity", typeof(string));
+        public static readonly EntityColumn CustomerStateEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerState", typeof(string));
+        public static readonly EntityColumn CustomerZipEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerZip", typeof(string));
+        public static readonly EntityColumn CustomerQbDisplayNameEntityColumn = new EntityColumn(typeof(viewQuickBooksCustomerArSalesOrder), "CustomerQbDisplayName", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual string TransactionNumber { get => GetColumnValue<string>(TransactionNumberEntityColumn); set => SetColumnValue(TransactionNumberEntityColumn, value); }
+        public virtual string TransactionType { get => GetColumnValue<string>(TransactionTypeEntityColumn); set => SetColumnValue(TransactionTypeEntityColumn, value); }
+        public virtual DateTime? EndDate { get => GetColumnValue<DateTime?>(EndDateEntityColumn); set => SetColumnValue(EndDateEntityColumn, value); }
+        public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
+        public virtual decimal? ArCharges { get => GetColumnValue<decimal?>(ArChargesEntityColumn); set => SetColumnValue(ArChargesEntityColumn, value); }
+        public virtual decimal? ArPayments { get => GetColumnValue<decimal?>(ArPaymentsEntityColumn); set => SetColumnValue(ArPaymentsEntityColumn, value); }
+        public virtual long? RtCustomerCode { get => GetColumnValue<long?>(RtCustomerCodeEntityColumn); set => SetColumnValue(RtCustomerCodeEntityColumn, value); }
+        public virtual string CustomerId { get => GetColumnValue<string>(CustomerIdEntityColumn); set => SetColumnValue(CustomerIdEntityColumn, value); }
+        public virtual string CustomerFirstName { get => GetColumnValue<string>(CustomerFirstNameEntityColumn); set => SetColumnValue(CustomerFirstNameEntityColumn, value); }
+        public virtual string CustomerLastName { get => GetColumnValue<string>(CustomerLastNameEntityColumn); set => SetColumnValue(CustomerLastNameEntityColumn, value); }
+        public virtual string CustomerFullName { get => GetColumnValue<string>(CustomerFullNameEntityColumn); set => SetColumnValue(CustomerFullNameEntityColumn, value); }
+        public virtual string CustomerEmail { get => GetColumnValue<string>(CustomerEmailEntityColumn); set => SetColumnValue(CustomerEmailEntityColumn, value); }
+        public virtual string CustomerPhone { get => GetColumnValue<string>(CustomerPhoneEntityColumn); set => SetColumnValue(CustomerPhoneEntityColumn, value); }
+        public virtual string CustomerCompany { get => GetColumnValue<string>(CustomerCompanyEntityColumn); set => SetColumnValue(CustomerCompanyEntityColumn, value); }
+        public virtual string CustomerAddress1 { get => GetColumnValue<string>(CustomerAddress1EntityColumn); set => SetColumnValue(CustomerAddress1EntityColumn, value); }
+        public virtual string CustomerAddress2 { get => GetColumnValue<string>(CustomerAddress2EntityColumn); set => SetColumnValue(CustomerAddress2EntityColumn, value); }
+        public virtual string CustomerCity { get => GetColumnValue<string>(CustomerCityEntityColumn); set => SetColumnValue(CustomerCityEntityColumn, value); }
+        public virtual string CustomerState { get => GetColumnValue<string>(CustomerStateEntityColumn); set => SetColumnValue(CustomerStateEntityColumn, value); }
+        public virtual string CustomerZip { get => GetColumnValue<string>(CustomerZipEntityColumn); set => SetColumnValue(CustomerZipEntityColumn, value); }
+        public virtual string CustomerQbDisplayName { get => GetColumnValue<string>(CustomerQbDisplayNameEntityColumn); set => SetColumnValue(CustomerQbDisplayNameEntityColumn, value); }
     }
 
     public partial class viewQuickBooksCustomerArSalesOrder : viewQuickBooksCustomerArSalesOrderDataRow
