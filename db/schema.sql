@@ -3784,9 +3784,11 @@ LEFT JOIN "SubCategory" sc ON sc."Id" = s."SubCategoryCode";
 
 -- views: vqbweb
 
--- each receiving as a QuickBooks bill: its store and vendor by name
+-- each receiving as a QuickBooks bill: its store and vendor by name, its invoice, freight and the quantity it received
 CREATE VIEW "viewQuickBooksReceiving" AS
-SELECT r."Id", r."TotalCost", g."DisplayName" AS "StoreName", v."Name" AS "Vendor", r."ReceivingNum", r."ReceiveDateTime"
+SELECT r."Id", r."CompanyCode", r."TotalCost", g."DisplayName" AS "StoreName", v."Name" AS "Vendor", r."ReceivingNum", r."InvoiceNum",
+       r."TotalFreight", (SELECT sum(COALESCE(d."Quantity", 0))::integer FROM "ReceivingDetail" d WHERE d."ReceivingId" = r."Id") AS "ReceivedQty",
+       r."ReceiveDateTime"
 FROM "Receiving" r
 LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
 LEFT JOIN "Vendor" v ON v."Id" = r."VendorId";

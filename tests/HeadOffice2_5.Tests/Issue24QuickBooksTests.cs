@@ -204,5 +204,33 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(("S-2", customers["Bob Ray - B1"], 25m), ((string)payment["PaymentRefNum"], (string)payment["CustomerRef"]["value"], (decimal)payment["TotalAmt"]));
             });
         }
+
+        // Sync Bills for yesterday sends the receiving of 250 as a bill and the one of -30 as a
+        // vendor credit of 30, both to the vendor the sync creates, on the receiving item.
+        [Fact]
+        public void SyncBillsSendsABillAndAVendorCredit()
+        {
+            WithServer(port =>
+            {
+                Company(2405, port,
+                    "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (2405, 2405, 'Main');" +
+                    "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (2405, 2405, 'Acme Supply');" +
+                    "INSERT INTO \"Receiving\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"VendorId\", \"ReceivingNum\", \"TotalCost\", \"ReceiveDateTime\") VALUES " +
+                    "(24051, 2405, 2405, 2405, 'R-1', 250, current_date - 1 + time '10:00'), (24052, 2405, 2405, 2405, 'R-2', -30, current_date - 1 + time '11:00');" +
+                    "INSERT INTO \"ReceivingDetail\" (\"ReceivingId\", \"Quantity\") VALUES (24051, 5), (24052, -1);");
+                using (var form = SyncForm())
+                {
+                    form.Show();
+                    Call(form, "tileSyncBills_ItemClick", null, null);
+                    Run(() => Field(form, "_bgSyncBill") == null);
+                }
+                var vendor = (string)Assert.Single(Sent(port, 2405, "Vendor"))["Id"];
+                var bill = Assert.Single(Sent(port, 2405, "Bill"));
+                Assert.Equal(("R-1", vendor, 250m, 5m, "8"), ((string)bill["DocNumber"], (string)bill["VendorRef"]["value"], (decimal)bill["Line"][0]["Amount"],
+                    (decimal)bill["Line"][0]["ItemBasedExpenseLineDetail"]["Qty"], (string)bill["Line"][0]["ItemBasedExpenseLineDetail"]["ItemRef"]["value"]));
+                var credit = Assert.Single(Sent(port, 2405, "VendorCredit"));
+                Assert.Equal(("R-2", vendor, 30m), ((string)credit["DocNumber"], (string)credit["VendorRef"]["value"], (decimal)credit["Line"][0]["Amount"]));
+            });
+        }
     }
 }
