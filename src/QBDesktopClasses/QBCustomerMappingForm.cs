@@ -325,9 +325,9 @@ namespace HeadOffice2_5.QBDesktopClasses
                 //find updated & removed entities and add to list to be saved
                 foreach (var qbCustomer in _qbCustomers)
                 {
-                    // Pairs each view model with its entity by CustomerId. Rows whose entity
-                    // cannot be found, or is a null entity, are skipped and never saved.
-                    var qbEntity = _qbCustomersEntities.FirstOrDefault(f => f.CustomerId.Equals(qbCustomer.CustomerId));
+                    // Pairs each view model with its entity by Id. Rows whose entity cannot be
+                    // found, or is a null entity, are skipped and never saved.
+                    var qbEntity = _qbCustomersEntities.FirstOrDefault(f => f.Id == qbCustomer.Id);
                     if (qbEntity is not null && !qbEntity.IsNullEntity)
                     {
                         if (qbCustomer.MarkForDelete)
@@ -401,7 +401,7 @@ namespace HeadOffice2_5.QBDesktopClasses
                 // The phone is reduced with AlphaNumOnly and spaces are removed. Tiers that
                 // compare phones must reduce the Rt phone the same way, or equal numbers written
                 // differently will not match.
-                string? phone = StringTools.AlphaNumOnly(qbCustomer.PrimaryPhone).Replace(" ", "");
+                string? phone = StringTools.AlphaNumOnly(qbCustomer.PrimaryPhone)?.Replace(" ", "");
                 string? email = qbCustomer.PrimaryEmailAddr;
                 string? postalCode = qbCustomer.PostalCode;
 

@@ -232,5 +232,28 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(("R-2", vendor, 30m), ((string)credit["DocNumber"], (string)credit["VendorRef"]["value"], (decimal)credit["Line"][0]["Amount"]));
             });
         }
+
+        // Auto Match All pairs each QuickBooks customer (neither with a phone) with the local
+        // customer of the same e-mail, and Save keeps each pair on its own row.
+        [Fact]
+        public void CustomerMappingSavesEachAutoMatchOnItsOwnRow()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (2406, 'Map Co');" +
+                        "INSERT INTO \"Customer\" (\"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"CustomerId\", \"Email\", \"Phone\") VALUES " +
+                        "(2406, 24061, 'Ann', 'Lee', 'A6', 'ann@map.example', '555-0101'), (2406, 24062, 'Bob', 'Ray', 'B6', 'bob@map.example', '555-0102');" +
+                        "INSERT INTO \"QB_CustomerMaster\" (\"CompanyCode\", \"QuickBookId\", \"DisplayName\", \"PrimaryEmailAddr\") VALUES (2406, 61, 'Ann L', 'ann@map.example'), (2406, 62, 'Bob R', 'bob@map.example');");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2406);
+            using (var form = (Form)Activator.CreateInstance(typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.QBDesktopClasses.QBCustomerMappingForm", true)))
+            {
+                form.Show();
+                Run(() => !((System.ComponentModel.BackgroundWorker)Field(form, "bgwLoadData")).IsBusy && ((System.Collections.IList)Field(form, "_qbCustomers")).Count > 0);
+                Call(form, "btnAutoMatchAll_Click", null, EventArgs.Empty);
+                Click(form, "btnSaveChanges_Click", EventArgs.Empty);
+            }
+            var rows = new PersistenceManager(true, string.Empty).GetEntities<QB_CustomerMaster>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2406);
+            Assert.Equal(new long?[] { 24061, 24062 }, rows.OrderBy(r => r.QuickBookId).Select(r => r.RtCustomerCode));
+        }
     }
 }

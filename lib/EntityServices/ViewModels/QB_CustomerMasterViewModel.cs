@@ -6,6 +6,7 @@ namespace EntityServices.ViewModels
     {
         public QB_CustomerMasterViewModel(QB_CustomerMaster qBCustomerMaster)
         {
+            Id = qBCustomerMaster.Id;
             CompanyName = qBCustomerMaster.CompanyName;
             CustomerDId = qBCustomerMaster.CustomerDId;
             DisplayName = qBCustomerMaster.DisplayName;
@@ -18,6 +19,7 @@ namespace EntityServices.ViewModels
             QuickBookId = qBCustomerMaster.QuickBookId;
             RtCustomerCode = qBCustomerMaster.RtCustomerCode;
         }
+        public long Id { get => Get<long>(); set => Set(value); }
         public string CompanyName { get => Get<string>(); set => Set(value); }
         public string CustomerDId { get => Get<string>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
