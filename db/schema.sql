@@ -1589,6 +1589,9 @@ CREATE TABLE "QbExportHistory" (
 
 CREATE TABLE "QbExportInvGroup" (
     "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "QbExportSetId" bigint,
+    "Inactive" boolean DEFAULT false,
     "InvGroupId" bigint
 );
 
@@ -2881,9 +2884,12 @@ SELECT "Id", "CompanyCode", "TransactionNumber", CASE WHEN "ArCharges" > 0 THEN 
        "CustomerAddress1", "CustomerAddress2", "CustomerCity", "CustomerState", "CustomerZip", "CustomerQbDisplayName"
 FROM "vqbCustomerAr"() WHERE "IsVoided";
 
-CREATE TABLE "viewQbExportHistory" (
-    "Id" bigint PRIMARY KEY
-);
+-- each export batch of a set with the user who ran it
+CREATE VIEW "viewQbExportHistory" AS
+SELECT h."Id", h."CompanyCode", h."QbExportSetId", h."BatchId"::integer AS "BatchId", h."DateRangeStart" AS "StartDate",
+       h."DateRangeEnd" AS "EndDate", e."UserName" AS "Username"
+FROM "QbExportHistory" h
+LEFT JOIN "Employee" e ON e."Id" = h."CreatedBy";
 
 CREATE TABLE "Zout" (
     "Id" bigserial PRIMARY KEY,

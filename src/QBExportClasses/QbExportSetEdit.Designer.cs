@@ -23,6 +23,8 @@ namespace HeadOffice2_5.QBExportClasses
             this.cboExportType = new DevExpress.XtraEditors.ComboBoxEdit();
             this.btnOk = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.lblStores = new DevExpress.XtraEditors.LabelControl();
+            this.lstStores = new System.Windows.Forms.CheckedListBox();
             this.SuspendLayout();
             // 
             // lblDisplayName
@@ -50,9 +52,22 @@ namespace HeadOffice2_5.QBExportClasses
             this.cboExportType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cboExportType.Size = new System.Drawing.Size(248, 24);
             // 
+            // lblStores
+            // 
+            this.lblStores.Location = new System.Drawing.Point(12, 86);
+            this.lblStores.Name = "lblStores";
+            this.lblStores.Text = "Stores";
+            // 
+            // lstStores
+            // 
+            this.lstStores.CheckOnClick = true;
+            this.lstStores.Location = new System.Drawing.Point(100, 83);
+            this.lstStores.Name = "lstStores";
+            this.lstStores.Size = new System.Drawing.Size(248, 112);
+            // 
             // btnOk
             // 
-            this.btnOk.Location = new System.Drawing.Point(192, 88);
+            this.btnOk.Location = new System.Drawing.Point(192, 206);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size(75, 28);
             this.btnOk.Text = "OK";
@@ -61,7 +76,7 @@ namespace HeadOffice2_5.QBExportClasses
             // btnCancel
             // 
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new System.Drawing.Point(273, 88);
+            this.btnCancel.Location = new System.Drawing.Point(273, 206);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 28);
             this.btnCancel.Text = "Cancel";
@@ -72,9 +87,11 @@ namespace HeadOffice2_5.QBExportClasses
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(360, 128);
+            this.ClientSize = new System.Drawing.Size(360, 246);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOk);
+            this.Controls.Add(this.lstStores);
+            this.Controls.Add(this.lblStores);
             this.Controls.Add(this.cboExportType);
             this.Controls.Add(this.lblExportType);
             this.Controls.Add(this.txtDisplayName);
@@ -94,5 +111,7 @@ namespace HeadOffice2_5.QBExportClasses
         private DevExpress.XtraEditors.ComboBoxEdit cboExportType;
         private DevExpress.XtraEditors.SimpleButton btnOk;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
+        private DevExpress.XtraEditors.LabelControl lblStores;
+        private System.Windows.Forms.CheckedListBox lstStores;
     }
 }

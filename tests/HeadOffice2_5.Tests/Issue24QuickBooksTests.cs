@@ -33,7 +33,12 @@ namespace HeadOffice2_5.Tests
 
         static object Call(object target, string method, params object[] args) => target.GetType().GetMethod(method, Private).Invoke(target, args);
 
-        static object Field(object target, string name) => target.GetType().GetField(name, Private).GetValue(target);
+        static object Field(object target, string name)
+        {
+            for (var t = target.GetType(); t != null; t = t.BaseType)
+                if (t.GetField(name, Private) is FieldInfo f) return f.GetValue(target);
+            return null;
+        }
 
         // A company behind the licence check with its QuickBooks Online credential at the stand-in.
         GlobalPM Company(long code, int port, string extraSql = "")
@@ -66,30 +71,40 @@ namespace HeadOffice2_5.Tests
             }
         }
 
-        // Answers each dialog a job raises, on whichever thread shows it: a date prompt and a message box with OK.
+        // Answers each dialog a job raises, on whichever thread shows it: a date prompt and a
+        // message box with OK, a folder browser with the test's folder.
+        static string _folder;
+
+        static void Answer()
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                Action a = null;
+                if (f.GetType().Name == "MessageBoxForm") a = () => f.DialogResult = DialogResult.OK;
+                else if (f.GetType().Name == "QbExportThroughDatePrompt") a = () => Call(f, "btnOk_Click", null, EventArgs.Empty);
+                else if (f.GetType().Name == "DialogForm" && Field(f, "owner") is FolderBrowserDialog browser)
+                    a = () => { typeof(FolderBrowserDialog).GetField("selectedPath", Private).SetValue(browser, _folder); f.DialogResult = DialogResult.OK; };
+                if (a == null) continue;
+                if (f.InvokeRequired) f.BeginInvoke(a); else a();
+            }
+        }
+
         static void Run(Func<bool> done)
         {
             for (var i = 0; i < 1000 && !done(); i++)
             {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-                {
-                    Action a = null;
-                    if (f.GetType().Name == "MessageBoxForm") a = () => f.DialogResult = DialogResult.OK;
-                    else if (f.GetType().Name == "QbExportThroughDatePrompt") a = () => Call(f, "btnOk_Click", null, EventArgs.Empty);
-                    if (a == null) continue;
-                    if (f.InvokeRequired) f.BeginInvoke(a); else a();
-                }
+                Answer();
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
             Assert.True(done());
         }
 
-        // Runs a click handler that may show message boxes on this thread: a timer answers them.
+        // Runs a click handler whose dialogs show on this thread: a timer answers them.
         static void Click(object form, string handler, object args)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) f.DialogResult = DialogResult.OK; };
+            timer.Tick += (s, e) => Answer();
             timer.Start();
             try { Call(form, handler, null, args); }
             finally { timer.Stop(); timer.Dispose(); }
@@ -254,6 +269,63 @@ namespace HeadOffice2_5.Tests
             }
             var rows = new PersistenceManager(true, string.Empty).GetEntities<QB_CustomerMaster>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2406);
             Assert.Equal(new long?[] { 24061, 24062 }, rows.OrderBy(r => r.QuickBookId).Select(r => r.RtCustomerCode));
+        }
+
+        // Run Export on a CSV set and an IIF set of the store writes each set's store-sales and
+        // payables files from yesterday's sale and receiving, and a history row that View History lists.
+        [Fact]
+        public void RunExportWritesTheFilesAndAHistoryThatViewHistoryShows()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (2407, 'Export Co');" +
+                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\") VALUES (2407, 2407, 'clerk7');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (2407, 2407, 'Main'), (24072, 2407, 'Annex');" +
+                        "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (2407, 2407, 'Acme');" +
+                        "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionStatus\", \"EndDate\", \"Subtotal\", \"Taxes\", \"Total\", \"TotalDiscounts\") VALUES " +
+                        "(2407, 2407, 2407, 'Complete', current_date - 1 + time '10:00', 100, 8, 108, 0), (24072, 2407, 24072, 'Complete', current_date - 1 + time '10:00', 70, 0, 70, 0);" +
+                        "INSERT INTO \"TransactionDetail\" (\"TransactionId\", \"Quantity\", \"Cost\") VALUES (2407, 2, 20);" +
+                        "INSERT INTO \"Receiving\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"VendorId\", \"ReceivingNum\", \"TotalCost\", \"ReceiveDateTime\") VALUES (2407, 2407, 2407, 2407, 'R-7', 250, current_date - 1 + time '11:00');");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2407);
+            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.UserName == "clerk7");
+            _folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "qbexport" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(_folder);
+            var screens = typeof(GlobalPM).Assembly;
+            foreach (var (name, type) in new[] { ("Daily CSV", ".csv File"), ("Daily IIF", ".iif File") })
+                using (var edit = (Form)Activator.CreateInstance(screens.GetType("HeadOffice2_5.QBExportClasses.QbExportSetEdit", true), new object[] { null }))
+                {
+                    edit.Show();
+                    ((Control)Field(edit, "txtDisplayName")).Text = name;
+                    ((DevExpress.XtraEditors.BaseEdit)Field(edit, "cboExportType")).EditValue = type;
+                    var stores = (CheckedListBox)Field(edit, "lstStores");
+                    stores.SetItemChecked(Enumerable.Range(0, stores.Items.Count).Single(i => stores.Items[i].ToString() == "Main"), true);
+                    Call(edit, "btnOk_Click", null, EventArgs.Empty);
+                }
+            using (var list = (Form)Activator.CreateInstance(screens.GetType("HeadOffice2_5.QBExportClasses.QbExportSetList", true)))
+            {
+                list.Show();
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field(list, "gvExportSets");
+                for (var row = 0; row < 2; row++)
+                {
+                    view.FocusedRowHandle = row;
+                    Click(list, "btnRunExport_Click", EventArgs.Empty);
+                }
+            }
+            string File(string name) => System.IO.File.ReadAllText(System.IO.Path.Combine(_folder, name)).Replace("\r", "");
+            var csv = File("Daily CSV_POS_0.csv");
+            Assert.Contains("SubTotal,100.00", csv);
+            Assert.Contains("Cost Of Goods Sold,40.00", csv);
+            Assert.DoesNotContain("70.00", csv);
+            Assert.Contains("Accounts Payable,-250.0000,Acme", File("Daily CSV_AP_0.csv"));
+            Assert.Contains("Merchandise Sales", File("Daily IIF_POS_0.iif"));
+
+            var exportSet = new EntityServices.ViewModels.QBExportSetViewModel(new PersistenceManager(true, string.Empty).GetEntities<viewQbExportSet>(QueryStrategy.DataSourceOnly).Single(s => s.DisplayName == "Daily CSV" && s.CompanyCode == 2407));
+            using (var history = (Form)Activator.CreateInstance(screens.GetType("HeadOffice2_5.QBExportClasses.QbExportHistoryList", true), exportSet))
+            {
+                history.Show();
+                var batch = Assert.Single((List<EntityServices.ViewModels.QbExportHistoryViewModel>)Field(history, "_exportHistoryList"));
+                Assert.Equal((0, DateTime.Today.AddDays(-1), "clerk7"), (batch.BatchId, batch.StartDate, batch.Username));
+            }
         }
     }
 }
