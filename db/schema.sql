@@ -2854,9 +2854,14 @@ JOIN "Product" p ON p."Id" = d."ProductId"
 WHERE NOT COALESCE(t."IsVoided", false);
 
 
-CREATE TABLE "viewQuickBooksUnpaidInvoice" (
-    "Id" bigint PRIMARY KEY
-);
+-- the open invoices pulled from QuickBooks, each with the local customer its QuickBooks customer is mapped to;
+-- ExcludeFullyPaid holds for an invoice with a balance left, the rows that criterion keeps
+CREATE VIEW "viewQuickBooksUnpaidInvoice" AS
+SELECT i."Id", i."CompanyCode", m."RtCustomerCode" AS "CustomerCode", COALESCE(i."Balance", 0) <> 0 AS "ExcludeFullyPaid",
+       i."Customer", i."DocNumber", i."DueDate", i."TotalAmt", i."Balance", COALESCE(i."TotalAmt", 0) - COALESCE(i."Balance", 0) AS "AmountPaid",
+       i."LastUpdatedTime" AS "LastUpdateTime"
+FROM "QB_UnPaidInvoice" i
+LEFT JOIN "QB_CustomerMaster" m ON m."QuickBookId" = i."CustomerID" AND m."CompanyCode" IS NOT DISTINCT FROM i."CompanyCode";
 
 CREATE TABLE "viewCustomerSalesHistoryTotal" (
     "Id" bigint PRIMARY KEY
