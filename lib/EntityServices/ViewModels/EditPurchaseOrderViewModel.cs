@@ -11,6 +11,8 @@ namespace EntityServices.ViewModels
         public EditPurchaseOrderViewModel(PurchaseOrder purchaseOrder, viewPurchaseOrdersFullDetail header, List<viewPurchaseOrdersFullDetail> details, Dictionary<long, string> vendorItemNums,
             viewInvGroupDetails destination, viewInvGroupDetails billTo, viewInvGroupDetails creatingStore, Workstation createdOn, Vendor vendor, OrderStatus orderStatus)
         {
+            vendor = vendor ?? purchaseOrder.Vendor;
+            orderStatus = orderStatus ?? purchaseOrder.OrderStatus;
             Id = purchaseOrder.Id;
             PurchaseOrderNum = purchaseOrder.PONumber;
             VendorId = purchaseOrder.VendorId;
@@ -31,7 +33,7 @@ namespace EntityServices.ViewModels
             SeasonCode = purchaseOrder.SeasonCode;
             ShipToWarehouse = purchaseOrder.ShipToWarehouse;
             Terms = purchaseOrder.Terms;
-            if (orderStatus != null) OrderStatus = new OrderStatusViewModel(orderStatus);
+            if (orderStatus != null && !orderStatus.IsNullEntity) OrderStatus = new OrderStatusViewModel(orderStatus);
             ProductsToOrder = details.Where(d => d.PODId != 0).Select(d => new VendorProductOrderViewModel(d,
                 vendorItemNums != null && vendorItemNums.TryGetValue(d.PODProductVendorId, out var num) ? num : null, destination?.InvGroupName)).ToList();
         }

@@ -78,7 +78,6 @@ namespace EntityServices.ViewModels
             PurchaseOrderDetailId = other.PurchaseOrderDetailId;
             QtyOnPallet = other.QtyOnPallet;
             Quantity = other.Quantity;
-            Quantity_Int = other.Quantity_Int;
             SelectTimeStamp = other.SelectTimeStamp;
             Size1 = other.Size1;
             Size2 = other.Size2;
@@ -86,7 +85,6 @@ namespace EntityServices.ViewModels
             SkuExtended = other.SkuExtended;
             TotalSoldInRange = other.TotalSoldInRange;
             UOMAvailableQty = other.UOMAvailableQty;
-            UOMQuantity = other.UOMQuantity;
             UomBaseProductId = other.UomBaseProductId;
             UomBaseQtyMultiplier = other.UomBaseQtyMultiplier;
             VarMinPrice = other.VarMinPrice;
@@ -176,7 +174,7 @@ namespace EntityServices.ViewModels
         public long PurchaseOrderDetailId { get => Get<long>(); set => Set(value); }
         public decimal QtyOnPallet { get => Get<decimal>(); set => Set(value); }
         public decimal Quantity { get => Get<decimal>(); set => Set(value); }
-        public int Quantity_Int { get => Get<int>(); set => Set(value); }
+        public int Quantity_Int => IsUOM ? 0 : (int)Quantity;
         public DateTime? SelectTimeStamp { get => Get<DateTime?>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }
@@ -185,7 +183,7 @@ namespace EntityServices.ViewModels
         public decimal StoreQty { get => Get<decimal>(); set => Set(value); }
         public decimal TotalSoldInRange { get => Get<decimal>(); set => Set(value); }
         public decimal UOMAvailableQty { get => Get<decimal>(); set => Set(value); }
-        public decimal UOMQuantity { get => Get<decimal>(); set => Set(value); }
+        public decimal UOMQuantity => IsUOM ? Quantity : 0;
         public long? UomBaseProductId { get => Get<long?>(); set => Set(value); }
         public decimal UomBaseQtyMultiplier { get => Get<decimal>(); set => Set(value); }
         public decimal VarMinPrice { get => Get<decimal>(); set => Set(value); }

@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EntityServices.ViewModels;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class PoTests
+    {
+        readonly TestDatabase _db;
+
+        public PoTests(TestDatabase db) { _db = db; }
+
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        // Company c: stores c1 (Main Street) and c2 (Oak Avenue), vendors c1 and c2, products c01..c03 linked to vendor c1 (c03 also to c2),
+        // 10 of each in store c1; PO-c (id c00) OPEN to c1 for 5 of c01 and 3 of c02 (on order in c1), PO-c-2 (id c01) to c2 for 2 of c03.
+        // GlobalPM set up behind the licence check, with a buyer whose group may modify locked orders.
+        PurchaseOrder SetUp(int c, int status = 3)
+        {
+            _db.Execute(string.Format(
+                "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({0}, 'Buy Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({0});" +
+                "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({0}1, {0}, 'Main Street'), ({0}2, {0}, 'Oak Avenue');" +
+                "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({0}, {0}, {0}1, 'BACK');" +
+                "INSERT INTO \"AppPermission\" (\"Id\", \"Display\") VALUES ({0}, 'MODIFY_LOCKED_PURCHASE_ORDER');" +
+                "INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES ({0}, {0}, 'Buyers{0}');" +
+                "INSERT INTO \"SecurityGroupPermission\" (\"CompanyCode\", \"SecurityGroupId\", \"AppPermissionId\") VALUES ({0}, {0}, {0});" +
+                "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"FirstName\", \"SecurityGroupName\") VALUES ({0}, {0}, 'buyer{0}', 'Bo', 'Buyers{0}');" +
+                "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({0}1, {0}, 'Acme'), ({0}2, {0}, 'Bolt');" +
+                "INSERT INTO \"OrderStatus\" (\"Id\", \"CompanyCode\", \"StatusName\", \"Inactive\") VALUES (1, {0}, 'BUILDING', false), (2, {0}, 'PLANNED', false), (3, {0}, 'OPEN', false), (6, {0}, 'CANCELLED', false) ON CONFLICT (\"Id\") DO UPDATE SET \"CompanyCode\" = EXCLUDED.\"CompanyCode\";" +
+                "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"AverageCost\", \"Price\", \"IsUOM\") VALUES ({0}01, {0}, 'W1', 'W1', 'Widget', 2.5, 5, false), ({0}02, {0}, 'G1', 'G1', 'Gadget', 4, 8, false), ({0}03, {0}, 'S1', 'S1', 'Sprocket', 1, 2, false);" +
+                "INSERT INTO \"ProductVendor\" (\"Id\", \"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\", \"IsPrimaryVendor\") VALUES ({0}01, {0}, {0}1, {0}01, 2.5, true), ({0}02, {0}, {0}1, {0}02, 4, true), ({0}03, {0}, {0}1, {0}03, 1, true), ({0}04, {0}, {0}2, {0}03, 1.2, false);" +
+                "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"BillToInvGroupId\", \"CreatingInvGroupId\", \"CreatingWorkstationId\", \"OrderStatusId\", \"PONumber\", \"OrderTotal\", \"CreateDate\", \"OrderDate\") " +
+                "VALUES ({0}00, {0}, {0}1, {0}1, {0}1, {0}1, {0}, {1}, 'PO-{0}', 24.5, now(), now()), ({0}01, {0}, {0}1, {0}2, {0}2, {0}1, {0}, 3, 'PO-{0}-2', 2, now(), now());" +
+                "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"ProductVendorId\", \"SkuExtended\", \"OrderQuantity\", \"UOMOrderQuantity\", \"UnitCost\", \"QuantityReceived\", \"UOMQtyReceived\") " +
+                "VALUES ({0}01, {0}, {0}00, {0}01, {0}01, 'W1', 5, 0, 2.5, 0, 0), ({0}02, {0}, {0}00, {0}02, {0}02, 'G1', 3, 0, 4, 0, 0), ({0}03, {0}, {0}01, {0}03, {0}03, 'S1', 2, 0, 1, 0, 0);" +
+                "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"OnOrderQty\", \"UOMStoreQty\", \"UOMOnOrderQty\") VALUES " +
+                "({0}01, {0}, {0}01, {0}1, 'W1', 10, 5, 0, 0), ({0}02, {0}, {0}02, {0}1, 'G1', 10, 3, 0, 0), ({0}03, {0}, {0}03, {0}1, 'S1', 10, 0, 0, 0), ({0}04, {0}, {0}03, {0}2, 'S1', 0, 2, 0, 0);" +
+                "INSERT INTO \"InvStoreQtyAudit\" (\"CompanyCode\", \"InvGroupId\", \"InvStoreQtyId\", \"ProductId\", \"ProductVendorId\", \"QtyTypeId\", \"QuantityChanged\", \"UOMQtyChanged\", \"POId\") VALUES " +
+                "({0}, {0}1, {0}01, {0}01, {0}01, 3, 5, 0, {0}00), ({0}, {0}1, {0}02, {0}02, {0}02, 3, 3, 0, {0}00);", c, status));
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == c);
+            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == c);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == c * 10 + 1);
+            return g.PersistenceManager.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == c * 100);
+        }
+
+        // Answers every message box with the given answer while the action runs, and returns their texts.
+        static List<string> Answering(DialogResult answer, Action action)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                {
+                    texts.Add(string.Join(" ", box.Controls.Cast<Control>().Select(x => x.Text)));
+                    box.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+            return texts;
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        static void Click(object o, string handler) => o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty });
+
+        static EditPurchaseOrder Open(PurchaseOrder order)
+        {
+            var form = new EditPurchaseOrder(order);
+            form.Show();
+            var worker = Field<System.ComponentModel.BackgroundWorker>(form, "bgwGetPODetails");
+            for (var i = 0; i < 500 && (worker.IsBusy || Field<EditPurchaseOrderViewModel>(form, "_vm") == null || Field<object>(form, "_startingCounts") == null); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Application.DoEvents();
+            return form;
+        }
+
+        // PO-c, still BUILDING with nothing on order, opened from the Purchase Orders screen: its lines show; 5 widgets become 8,
+        // the status becomes OPEN, and Save writes the line and the status and puts 8 widgets and 3 gadgets on order at Main Street.
+        [Fact]
+        public void EditingAnOrderSavesTheQuantityStatusAndOnOrder()
+        {
+            var order = SetUp(2601, 1);
+            _db.Execute("UPDATE \"InvStoreQty\" SET \"OnOrderQty\" = 0 WHERE \"CompanyCode\" = 2601");
+            Answering(DialogResult.Yes, () =>
+            {
+                using (var form = Open(order))
+                {
+                    var vm = Field<EditPurchaseOrderViewModel>(form, "_vm");
+                    Assert.Equal(new[] { ("W1", 5m), ("G1", 3m) }, vm.ProductsToOrder.Select(p => (p.SkuExtended, p.Quantity)).ToArray());
+                    Assert.Equal(("Acme", "BUILDING"), (vm.VendorName, vm.OrderStatus.StatusName));
+                    vm.ProductsToOrder[0].Quantity = 8;
+                    form.GetType().GetMethod("lookupPOStatus_CloseUp", Any).Invoke(form, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(3L, true) });
+                    Click(form, "btnSaveONly_Click");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(3, pm.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 260100).OrderStatusId);
+            Assert.Equal(8, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 260101).OrderQuantity);
+            Assert.Equal(new[] { 8, 3 }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.Id == 260101 || q.Id == 260102).OrderBy(q => q.Id).Select(q => q.OnOrderQty).ToArray());
+        }
+    }
+}
