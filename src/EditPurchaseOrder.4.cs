@@ -256,6 +256,7 @@ namespace HeadOffice2_5
                             audit.TransactionId = null;
 
                             saveList.AddSafe(audit);
+                            saveList.AddSafe(item.InvStoreQty);
                         }
                     }
 

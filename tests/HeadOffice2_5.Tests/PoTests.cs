@@ -62,7 +62,7 @@ namespace HeadOffice2_5.Tests
             {
                 foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
                 {
-                    texts.Add(string.Join(" ", box.Controls.Cast<Control>().Select(x => x.Text)));
+                    texts.Add(string.Join(" ", All(box).Select(x => x.Text)));
                     box.DialogResult = answer;
                 }
             };
@@ -71,6 +71,7 @@ namespace HeadOffice2_5.Tests
             return texts;
         }
 
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
         static void Click(object o, string handler) => o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty });
 
@@ -108,6 +109,24 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(3, pm.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 260100).OrderStatusId);
             Assert.Equal(8, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 260101).OrderQuantity);
             Assert.Equal(new[] { 8, 3 }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.Id == 260101 || q.Id == 260102).OrderBy(q => q.Id).Select(q => q.OnOrderQty).ToArray());
+        }
+
+        // Cancel PO on the open PO-c, answered Yes: the order is CANCELLED and its 5 widgets and 3 gadgets leave Main Street's on-order.
+        [Fact]
+        public void CancellingAnOrderTakesItsQuantitiesOffOrder()
+        {
+            var order = SetUp(2602);
+            Answering(DialogResult.Yes, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Click(form, "btnCancelPO_Click");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(6, pm.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 260200).OrderStatusId);
+            Assert.Equal(new[] { 0, 0 }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.Id == 260201 || q.Id == 260202).OrderBy(q => q.Id).Select(q => q.OnOrderQty).ToArray());
         }
     }
 }
