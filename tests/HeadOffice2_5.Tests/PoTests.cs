@@ -53,22 +53,19 @@ namespace HeadOffice2_5.Tests
             return g.PersistenceManager.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == c * 100);
         }
 
-        // Answers every message box with the given answer while the action runs, and returns their texts.
-        static List<string> Answering(DialogResult answer, Action action)
+        // Answers every message box with the given answer while the action runs; any other dialog that opens is handed to fill once.
+        static void Answering(DialogResult answer, Action action, Action<Form> fill = null)
         {
-            var texts = new List<string>();
+            var seen = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-                {
-                    texts.Add(string.Join(" ", All(box).Select(x => x.Text)));
-                    box.DialogResult = answer;
-                }
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    if (box.GetType().Name == "MessageBoxForm") box.DialogResult = answer;
+                    else if (seen.Add(box)) fill?.Invoke(box);
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); }
-            return texts;
         }
 
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
@@ -127,6 +124,30 @@ namespace HeadOffice2_5.Tests
             var pm = new PersistenceManager(true, string.Empty);
             Assert.Equal(6, pm.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 260200).OrderStatusId);
             Assert.Equal(new[] { 0, 0 }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.Id == 260201 || q.Id == 260202).OrderBy(q => q.Id).Select(q => q.OnOrderQty).ToArray());
+        }
+
+        // Invoices on PO-c: the stored INV-1 shows; Add saves INV-2 for the order, and Update renames INV-1 to INV-1A.
+        [Fact]
+        public void InvoicesAreAddedAndUpdatedOnTheOrder()
+        {
+            var order = SetUp(2603);
+            _db.Execute("INSERT INTO \"POInvoice\" (\"Id\", \"PurchaseOrderId\", \"InvoiceNumber\", \"InvoiceReceivedOn\") VALUES (260301, 260300, 'INV-1', now())");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Assert.Equal("INV-1", Assert.Single(Field<EditPurchaseOrderViewModel>(form, "_vm").Invoices).InvoiceNumber);
+                    Click(form, "btnUpdateInvoice_Click");
+                    Click(form, "btnAddInvoice_Click");
+                }
+            }, dialog =>
+            {
+                var number = Field<DevExpress.XtraEditors.TextEdit>(dialog, "txtInvoiceNumber");
+                number.Text = number.Text == "INV-1" ? "INV-1A" : "INV-2";
+                Click(dialog, "btnOk_Click");
+            });
+            var invoices = new PersistenceManager(true, string.Empty).GetEntities<POInvoice>(QueryStrategy.DataSourceOnly).Where(i => i.PurchaseOrderId == 260300);
+            Assert.Equal(new[] { "INV-1A", "INV-2" }, invoices.Select(i => i.InvoiceNumber).OrderBy(n => n).ToArray());
         }
     }
 }

@@ -33,6 +33,7 @@ namespace EntityServices.ViewModels
             SeasonCode = purchaseOrder.SeasonCode;
             ShipToWarehouse = purchaseOrder.ShipToWarehouse;
             Terms = purchaseOrder.Terms;
+            Invoices = purchaseOrder.POInvoices.Select(i => new POInvoiceViewModel(i)).ToList();
             if (orderStatus != null && !orderStatus.IsNullEntity) OrderStatus = new OrderStatusViewModel(orderStatus);
             ProductsToOrder = details.Where(d => d.PODId != 0).Select(d => new VendorProductOrderViewModel(d,
                 vendorItemNums != null && vendorItemNums.TryGetValue(d.PODProductVendorId, out var num) ? num : null, destination?.InvGroupName)).ToList();
