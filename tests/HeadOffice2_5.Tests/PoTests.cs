@@ -72,13 +72,18 @@ namespace HeadOffice2_5.Tests
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
         static void Click(object o, string handler) => o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty });
 
+        // Waits for the form's worker to finish and its completion to run.
+        static void Await(Form form, string worker, string loaded)
+        {
+            for (var i = 0; i < 500 && (Field<System.ComponentModel.BackgroundWorker>(form, worker).IsBusy || Field<object>(form, loaded) == null); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Application.DoEvents();
+        }
+
         static EditPurchaseOrder Open(PurchaseOrder order)
         {
             var form = new EditPurchaseOrder(order);
             form.Show();
-            var worker = Field<System.ComponentModel.BackgroundWorker>(form, "bgwGetPODetails");
-            for (var i = 0; i < 500 && (worker.IsBusy || Field<EditPurchaseOrderViewModel>(form, "_vm") == null || Field<object>(form, "_startingCounts") == null); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-            Application.DoEvents();
+            Await(form, "bgwGetPODetails", "_startingCounts");
             return form;
         }
 
@@ -148,6 +153,31 @@ namespace HeadOffice2_5.Tests
             });
             var invoices = new PersistenceManager(true, string.Empty).GetEntities<POInvoice>(QueryStrategy.DataSourceOnly).Where(i => i.PurchaseOrderId == 260300);
             Assert.Equal(new[] { "INV-1A", "INV-2" }, invoices.Select(i => i.InvoiceNumber).OrderBy(n => n).ToArray());
+        }
+
+        // Open Products on PO-c lists the vendor's products; 4 sprockets picked there and saved become a line of the order and go on order at Main Street.
+        [Fact]
+        public void ProductsPickedFromTheVendorListAreOrdered()
+        {
+            var order = SetUp(2604);
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Click(form, "btnAddFromProductList_Click");
+                    Click(form, "btnSaveONly_Click");
+                }
+            }, list =>
+            {
+                Await(list, "bgwFetchData", "_viewProductVendorsResults");
+                var products = Field<System.Collections.ObjectModel.ObservableCollection<VendorProductOrderViewModel>>(list, "_internalProductSelection");
+                Assert.Equal(new[] { "G1", "S1", "W1" }, products.Select(p => p.SkuExtended).OrderBy(x => x).ToArray());
+                products.Single(p => p.SkuExtended == "S1").Quantity = 4;
+                Click(list, "btnAddSelectedQuantities_Click");
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(4, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260400 && d.ProductId == 260403).OrderQuantity);
+            Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 260403).OnOrderQty);
         }
     }
 }
