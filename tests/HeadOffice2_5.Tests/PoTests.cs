@@ -20,7 +20,7 @@ namespace HeadOffice2_5.Tests
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Instance;
 
         // Company c: stores c1 (Main Street) and c2 (Oak Avenue), vendors c1 and c2, products c01..c03 linked to vendor c1 (c03 also to c2),
-        // 10 of each in store c1; PO-c (id c00) OPEN to c1 for 5 of c01 and 3 of c02 (on order in c1), PO-c-2 (id c01) to c2 for 2 of c03.
+        // 10 of each in store c1; PO-c (id c00) OPEN to c1 for 5 of c01 and 3 of c02 (on order in c1), PO-c-2 (id c01) from vendor c2 to c2 for 2 of c03.
         // GlobalPM set up behind the licence check, with a buyer whose group may modify locked orders.
         PurchaseOrder SetUp(int c, int status = 3)
         {
@@ -34,12 +34,12 @@ namespace HeadOffice2_5.Tests
                 "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"FirstName\", \"SecurityGroupName\") VALUES ({0}, {0}, 'buyer{0}', 'Bo', 'Buyers{0}');" +
                 "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({0}1, {0}, 'Acme'), ({0}2, {0}, 'Bolt');" +
                 "INSERT INTO \"OrderStatus\" (\"Id\", \"CompanyCode\", \"StatusName\", \"Inactive\") VALUES (1, {0}, 'BUILDING', false), (2, {0}, 'PLANNED', false), (3, {0}, 'OPEN', false), (6, {0}, 'CANCELLED', false) ON CONFLICT (\"Id\") DO UPDATE SET \"CompanyCode\" = EXCLUDED.\"CompanyCode\";" +
-                "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"AverageCost\", \"Price\", \"IsUOM\") VALUES ({0}01, {0}, 'W1', 'W1', 'Widget', 2.5, 5, false), ({0}02, {0}, 'G1', 'G1', 'Gadget', 4, 8, false), ({0}03, {0}, 'S1', 'S1', 'Sprocket', 1, 2, false);" +
+                "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"AverageCost\", \"Price\", \"IsUOM\", \"Inactive\") VALUES ({0}01, {0}, 'W1', 'W1', 'Widget', 2.5, 5, false, false), ({0}02, {0}, 'G1', 'G1', 'Gadget', 4, 8, false, false), ({0}03, {0}, 'S1', 'S1', 'Sprocket', 1, 2, false, false);" +
                 "INSERT INTO \"ProductVendor\" (\"Id\", \"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\", \"IsPrimaryVendor\") VALUES ({0}01, {0}, {0}1, {0}01, 2.5, true), ({0}02, {0}, {0}1, {0}02, 4, true), ({0}03, {0}, {0}1, {0}03, 1, true), ({0}04, {0}, {0}2, {0}03, 1.2, false);" +
                 "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"BillToInvGroupId\", \"CreatingInvGroupId\", \"CreatingWorkstationId\", \"OrderStatusId\", \"PONumber\", \"OrderTotal\", \"CreateDate\", \"OrderDate\") " +
-                "VALUES ({0}00, {0}, {0}1, {0}1, {0}1, {0}1, {0}, {1}, 'PO-{0}', 24.5, now(), now()), ({0}01, {0}, {0}1, {0}2, {0}2, {0}1, {0}, 3, 'PO-{0}-2', 2, now(), now());" +
+                "VALUES ({0}00, {0}, {0}1, {0}1, {0}1, {0}1, {0}, {1}, 'PO-{0}', 24.5, now(), now()), ({0}01, {0}, {0}2, {0}2, {0}2, {0}1, {0}, 3, 'PO-{0}-2', 2, now(), now());" +
                 "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"ProductVendorId\", \"SkuExtended\", \"OrderQuantity\", \"UOMOrderQuantity\", \"UnitCost\", \"QuantityReceived\", \"UOMQtyReceived\") " +
-                "VALUES ({0}01, {0}, {0}00, {0}01, {0}01, 'W1', 5, 0, 2.5, 0, 0), ({0}02, {0}, {0}00, {0}02, {0}02, 'G1', 3, 0, 4, 0, 0), ({0}03, {0}, {0}01, {0}03, {0}03, 'S1', 2, 0, 1, 0, 0);" +
+                "VALUES ({0}01, {0}, {0}00, {0}01, {0}01, 'W1', 5, 0, 2.5, 0, 0), ({0}02, {0}, {0}00, {0}02, {0}02, 'G1', 3, 0, 4, 0, 0), ({0}03, {0}, {0}01, {0}03, {0}04, 'S1', 2, 0, 1.2, 0, 0);" +
                 "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"OnOrderQty\", \"UOMStoreQty\", \"UOMOnOrderQty\") VALUES " +
                 "({0}01, {0}, {0}01, {0}1, 'W1', 10, 5, 0, 0), ({0}02, {0}, {0}02, {0}1, 'G1', 10, 3, 0, 0), ({0}03, {0}, {0}03, {0}1, 'S1', 10, 0, 0, 0), ({0}04, {0}, {0}03, {0}2, 'S1', 0, 2, 0, 0);" +
                 "INSERT INTO \"InvStoreQtyAudit\" (\"CompanyCode\", \"InvGroupId\", \"InvStoreQtyId\", \"ProductId\", \"ProductVendorId\", \"QtyTypeId\", \"QuantityChanged\", \"UOMQtyChanged\", \"POId\") VALUES " +
@@ -178,6 +178,42 @@ namespace HeadOffice2_5.Tests
             var pm = new PersistenceManager(true, string.Empty);
             Assert.Equal(4, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260400 && d.ProductId == 260403).OrderQuantity);
             Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 260403).OnOrderQty);
+        }
+
+        // Search Full Catalog on PO-c-2 (vendor Bolt) finds the widget, which Bolt does not sell: Add Products to Vendor links it at 2.75,
+        // and Save orders 1 widget from Bolt, on order at Oak Avenue.
+        [Fact]
+        public void ACatalogProductIsAddedToTheVendorAndOrdered()
+        {
+            SetUp(2605);
+            var order = GlobalPM.Instance.PersistenceManager.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 260501);
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Click(form, "btnSearchFullCatalog_Click");
+                    Click(form, "btnSaveONly_Click");
+                }
+            }, dialog =>
+            {
+                if (dialog is RT_CoreUi.Forms.SearchProductCatalogFlexible search)
+                {
+                    All(search).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = "Widget";
+                    search.GetType().GetMethod("Find", Any).Invoke(search, null);
+                    var found = All(search).OfType<ListView>().Single();
+                    Assert.Equal("W1", Assert.Single(found.Items.Cast<ListViewItem>()).Text);
+                    found.Items[0].Selected = true;
+                    search.DialogResult = DialogResult.OK;
+                    return;
+                }
+                Field<List<ProductAddToVendorViewModel>>(dialog, "_productList").Single().Cost = 2.75m;
+                Click(dialog, "btnAddToVendor_Click");
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var link = pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Single(v => v.VendorId == 26052 && v.ProductId == 260501);
+            Assert.Equal(2.75m, link.Cost);
+            Assert.Equal(1, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260501 && d.ProductVendorId == link.Id).OrderQuantity);
+            Assert.Equal(1, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 260501 && q.InvGroupId == 26052).OnOrderQty);
         }
     }
 }

@@ -4,6 +4,7 @@ namespace EntityServices.ViewModels
     {
         public ProductAddToVendorViewModel(SelectProductCatalogViewModel selectProductCatalogViewModel)
         {
+            Id = selectProductCatalogViewModel.ProductId ?? 0;
             SkuExtended = selectProductCatalogViewModel.SkuExtended;
         }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }

@@ -11,6 +11,10 @@ namespace EntityServices.ViewModels
             Cost = productVendor.Cost;
             PalletPrice = productVendor.PalletPrice;
             ProductId = productVendor.ProductId;
+            Sku = productVendor.Product.Sku;
+            SkuExtended = productVendor.Product.SkuExtended;
+            Description = productVendor.Product.Description;
+            IsUOM = productVendor.Product.IsUOM;
             QtyOnPallet = productVendor.QtyOnPallet;
             Quantity = productVendor.Quantity;
             VendorItemNum = productVendor.VendorItemNum;
