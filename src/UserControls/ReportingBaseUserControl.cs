@@ -7,6 +7,11 @@ namespace HeadOffice2_5.UserControls
 {
     public partial class ReportingBaseUserControl : DevExpress.XtraEditors.XtraUserControl
     {
+        public ReportingBaseUserControl()
+        {
+            InitializeComponent();
+        }
+
         #region Instantiate Forms
 
         /// <summary>
