@@ -1,0 +1,96 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using EntityServices.Utilities;
+using EntityServices.ViewModels;
+using HeadOffice2_5.UserControls;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class Issue19ReportingTests
+    {
+        const BindingFlags Flags = BindingFlags.NonPublic | BindingFlags.Instance;
+        readonly TestDatabase _db;
+
+        // Behind the licence check with an employee logged in: two stores, two products, and in each store
+        // sales this week, one sale two months ago and one voided sale.
+        public Issue19ReportingTests(TestDatabase db)
+        {
+            _db = db;
+            var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
+            var old = DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd");
+            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer" }
+                .Select(t => $"DELETE FROM \"{t}\" WHERE \"CompanyCode\" = 1901;")) +
+                "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (1901, 'Main Co');" +
+                "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (1901);" +
+                "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"City\") VALUES (1901, 1901, 'North', 'Oslo'), (1902, 1901, 'South', 'Bergen');" +
+                "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (1901, 1901, 1901, 'BACK');" +
+                "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES (1901, 1901, 'reporter', 'pw', 'Bo');" +
+                "INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"StoreCredit\") VALUES (1901, 1901, 501, 'Ann', 'Lee', 7);" +
+                "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\", \"AverageCost\") VALUES " +
+                "(1901, 1901, 'HAT', 'HAT-R', 'Red hat', 20, 8), (1902, 1901, 'CAP', 'CAP-B', 'Blue cap', 10, 4);" +
+                "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"WorkstationId\", \"EmployeeId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\", \"CustomerCode\", \"IsVoided\") VALUES " +
+                $"(1901, 1901, 1901, 1901, 1901, 'T1', 'Complete', '{week} 10:00', 501, false), (1902, 1901, 1902, 1901, 1901, 'T2', 'Complete', '{week} 11:00', NULL, false), " +
+                $"(1903, 1901, 1901, 1901, 1901, 'T3', 'Complete', '{old} 10:00', NULL, false), (1904, 1901, 1901, 1901, 1901, 'T4', 'Complete', '{week} 12:00', NULL, true);" +
+                "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"ProductId\", \"Quantity\", \"UnitPrice\", \"OrigPrice\", \"TotalLineItemPrice\", \"Tax\", \"Cost\") VALUES " +
+                "(1901, 1901, 1901, 1901, 2, 20, 20, 40, 2.4, 8), (1902, 1901, 1901, 1902, 1, 10, 10, 10, 0.6, 4), (1903, 1901, 1902, 1901, 1, 18, 20, 18, 1.08, 8), " +
+                "(1904, 1901, 1903, 1901, 5, 20, 20, 100, 6, 8), (1905, 1901, 1904, 1902, 3, 10, 10, 30, 1.8, 4);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 1901);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 1901);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == 1901);
+            using (var login = new LoginControl(g.CompanyCode.ToString()))
+                Assert.True(login.Login("reporter", "pw"));
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Flags).GetValue(o);
+
+        // Clicks a tile of the Reporting screen as a user does; when its report form is up, clicks the
+        // form's refresh button, waits for the rows and hands back the form's data source.
+        static IList RunTile(ReportingBaseUserControl screen, string tile, string list = "bsDataList", string refresh = "btnRefreshData")
+        {
+            IList rows = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (form == null) return;
+                timer.Stop();
+                Field<Button>(form, refresh).PerformClick();
+                var source = Field<BindingSource>(form, list);
+                for (var i = 0; i < 300 && (source.DataSource as IList)?.Count is int n && n == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                for (var i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                rows = source.DataSource as IList;
+                form.Close();
+            };
+            timer.Start();
+            Field<TileItem>(screen, tile).PerformItemClick();
+            timer.Dispose();
+            return rows;
+        }
+
+        // The Reporting bar button's screen builds its tiles, and the Sales By Item tile's report holds this
+        // week's completed, unvoided sales of both stores, with their products', stores' and customers' values.
+        [Fact]
+        public void ProductSalesTileShowsTheWeeksSales()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                Assert.Equal("Sales By Item Report", Field<TileItem>(screen, "tileSalesByItem").Text);
+                var rows = RunTile(screen, "tileSalesByItem").Cast<viewProductSalesViewModel>().OrderBy(r => r.Id).ToList();
+                Assert.Equal(new[] { ("T1", "HAT-R", "North", 2m, 40m, 24m, "Lee"), ("T1", "CAP-B", "North", 1m, 10m, 6m, "Lee"), ("T2", "HAT-R", "South", 1m, 18m, 10m, null) },
+                    rows.Select(r => (r.TransactionNumber, r.SkuExtended, r.DisplayName, r.Quantity, r.TotalLineItemPrice, r.Margin, r.CustLastName)).ToArray());
+                Assert.Equal(7m, rows[0].CustomerStoreCredit);
+                Assert.Equal(3m, rows.Where(r => r.DisplayName == "North").Sum(r => r.TotalWithTax - r.TotalLineItemPrice));
+            }
+        }
+    }
+}
