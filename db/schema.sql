@@ -3063,10 +3063,41 @@ WHERE d."ProductId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false);
 
 -- Lines that earn their salesperson a commission.
 CREATE VIEW "viewCommissionDetail" AS
-SELECT d."Id"
+SELECT d."Id",
+       t."CompanyCode",
+       t."Id" AS "TransactionId",
+       t."TransactionNumber",
+       t."TransactionStatus",
+       tt."Display" AS "TransactionType",
+       t."EndDate" AS "Timestamp",
+       t."InvGroupId",
+       g."DisplayName" AS "StoreName",
+       w."WorkstationName",
+       t."SalespersonId" AS "EmployeeId",
+       e."UserName",
+       e."FirstName" AS "EmpFirstName",
+       e."LastName" AS "EmpLastName",
+       d."ProductId",
+       p."Sku",
+       (COALESCE(p."SkuExtended", d."FlashBarcode"))::text AS "SkuExtended",
+       (COALESCE(p."Description", d."FlashDescription"))::text AS "Description",
+       (COALESCE(p."Size1", d."FlashSize1"))::text AS "Size1",
+       (COALESCE(p."Size2", d."FlashSize2"))::text AS "Size2",
+       (COALESCE(p."Color", d."FlashColor"))::text AS "Color",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0))::numeric(19,4) AS "Quantity",
+       (COALESCE(d."UnitPrice", 0))::numeric(19,4) AS "UnitPrice",
+       (COALESCE(d."TotalLineItemPrice", 0))::numeric(19,4) AS "TotalLineItemPrice",
+       (COALESCE(ci."DefaultCommissionRate", 0))::numeric(19,4) AS "CommissionRate",
+       (1)::numeric(19,4) AS "SplitPercentage",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(ci."DefaultCommissionRate", 0))::numeric(19,4) AS "CommissionAmount"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "TransactionType" tt ON tt."Id" = t."TransactionTypeId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
+LEFT JOIN "Employee" e ON e."Id" = t."SalespersonId"
+LEFT JOIN "CompanyInfo" ci ON ci."CompanyCode" = t."CompanyCode"
 WHERE t."SalespersonId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false)
   AND NOT COALESCE(p."NonCommission", d."FlashIsNonCommission", false);
 
@@ -3153,13 +3184,29 @@ FROM "InvStoreQty" q
 WHERE ($1 IS NULL OR q."CompanyCode" = $1) AND (COALESCE($3, 0) = 0 OR q."InvGroupId" = $3)
 $$;
 
--- Gift cards sold between the dates.
+-- Gift cards sold, and gift-card tenders taken or refunded, between the dates.
 CREATE FUNCTION "procGiftCardHistory"("CompanyCode" bigint DEFAULT NULL, "GetStartDate" timestamp DEFAULT NULL, "GetEndDate" timestamp DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT d."Id" FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
-WHERE d."IsGiftItem" AND NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."CompanyCode" = $1)
-  AND ($2 IS NULL OR t."EndDate" >= $2) AND ($3 IS NULL OR t."EndDate" <= $3)
-ORDER BY t."EndDate", d."Id"
+RETURNS TABLE ("Id" bigint, "CompanyCode" bigint, "TransactionNumber" text, "TenderTimeStamp" timestamp, "ActionType" text, "TenderType" text,
+    "Description" text, "Amount" numeric(19,4), "CardLast4" text, "Reason" text, "StoreName" text, "WorkstationName" text, "UserName" text)
+LANGUAGE sql STABLE AS $$
+SELECT h.* FROM (
+SELECT d."Id", t."CompanyCode", t."TransactionNumber", t."EndDate", 'Sold'::text, NULL::text, COALESCE(p."Description", d."FlashDescription"),
+       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4), NULL::text, d."Notes", g."DisplayName", w."WorkstationName", e."UserName"
+FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId" LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId" LEFT JOIN "Employee" e ON e."Id" = t."EmployeeId"
+WHERE d."IsGiftItem" AND NOT COALESCE(t."IsVoided", false)
+UNION ALL
+SELECT -r."Id", COALESCE(t."CompanyCode", r."CompanyCode"), t."TransactionNumber", COALESCE(r."TenderTimeStamp", t."EndDate"),
+       CASE WHEN COALESCE(r."IsRefunded", false) OR r."Amount" < 0 THEN 'Refunded' ELSE 'Redeemed' END, r."TenderType", r."TenderType",
+       COALESCE(r."Amount", 0)::numeric(19,4), NULL::text, NULL::text, g."DisplayName", w."WorkstationName", e."UserName"
+FROM "ReceiptTender" r LEFT JOIN "Transaction" t ON t."Id" = r."TransactionId"
+LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(r."InvGroupId", t."InvGroupId")
+LEFT JOIN "Workstation" w ON w."WorkstationId" = COALESCE(r."WorkstationId", t."WorkstationId")
+LEFT JOIN "Employee" e ON e."Id" = COALESCE(r."CreatedBy", t."EmployeeId")
+WHERE r."TenderType" ILIKE '%GIFT%' AND NOT COALESCE(t."IsVoided", false)) h("Id", "CompanyCode", "TransactionNumber", "TenderTimeStamp")
+WHERE ($1 IS NULL OR h."CompanyCode" = $1) AND ($2 IS NULL OR h."TenderTimeStamp" >= $2) AND ($3 IS NULL OR h."TenderTimeStamp" <= $3)
+ORDER BY h."TenderTimeStamp", h."Id"
 $$;
 
 -- Transactions that charged or paid a customer's account between the dates and that no QuickBooks sync has recorded.
@@ -3693,7 +3740,39 @@ JOIN "SecurityGroupPermission" gp ON gp."SecurityGroupId" = g."Id"
 JOIN "AppPermission" ap ON ap."Id" = COALESCE(gp."AppPermissionId", gp."PermissionId");
 
 CREATE VIEW "viewSerialNumberAudit" AS
-SELECT a."Id" FROM "SerialNumberAudit" a;
+SELECT a."Id",
+       a."CompanyCode",
+       a."InvGroupId",
+       g."DisplayName" AS "StoreName",
+       a."ProductId",
+       p."SkuExtended",
+       p."Description" AS "ProductDescription",
+       a."SerialNumber",
+       a."ActionType",
+       a."CreateDate" AS "ActionTimeStamp",
+       a."Memo",
+       e."UserName",
+       r."ReceivingNum",
+       tr."TransferNum",
+       s."TransactionNumber",
+       c."CustomerId",
+       c."FirstName" AS "CustomerFirstName",
+       c."LastName" AS "CustomerLastName",
+       c."Email" AS "CustomerEmail",
+       c."Phone" AS "CustomerPhone",
+       c."Mobile" AS "CustomerMobile"
+FROM "SerialNumberAudit" a
+LEFT JOIN "InvGroup" g ON g."Id" = a."InvGroupId"
+LEFT JOIN "Product" p ON p."Id" = a."ProductId"
+LEFT JOIN "Employee" e ON e."Id" = a."EmployeeId"
+LEFT JOIN "ReceivingDetail" rd ON rd."Id" = a."ReceivingDetailId"
+LEFT JOIN "Receiving" r ON r."Id" = rd."ReceivingId"
+LEFT JOIN "TransferDetail" td ON td."Id" = CASE WHEN a."Memo" ~ '^TransferDetail:[0-9]+$' THEN substring(a."Memo" from 16)::bigint END
+LEFT JOIN "Transfer" tr ON tr."Id" = td."TransferId"
+LEFT JOIN LATERAL (SELECT t."TransactionNumber", t."CustomerCode" FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+    WHERE a."ActionType" IN ('Sold', 'Returned') AND d."SerialNumberId" = a."SerialNumberId"
+    ORDER BY abs(extract(epoch FROM t."EndDate" - a."CreateDate")) LIMIT 1) s ON true
+LEFT JOIN "Customer" c ON c."CustomerCode" = s."CustomerCode";
 
 -- Quantities received per store, product and day, from receivings not reversed.
 CREATE VIEW "viewReceivingCostsByDay" AS

@@ -26,9 +26,9 @@ namespace HeadOffice2_5.Tests
             _db = db;
             var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
             var old = DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd");
-            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer" }
+            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender" }
                 .Select(t => $"DELETE FROM \"{t}\" WHERE \"CompanyCode\" = 1901;")) +
-                "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (1901, 'Main Co');" +
+                "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"DefaultCommissionRate\") VALUES (1901, 'Main Co', 0.05);" +
                 "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (1901);" +
                 "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"City\") VALUES (1901, 1901, 'North', 'Oslo'), (1902, 1901, 'South', 'Bergen');" +
                 "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (1901, 1901, 1901, 'BACK');" +
@@ -36,12 +36,16 @@ namespace HeadOffice2_5.Tests
                 "INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"StoreCredit\") VALUES (1901, 1901, 501, 'Ann', 'Lee', 7);" +
                 "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\", \"AverageCost\") VALUES " +
                 "(1901, 1901, 'HAT', 'HAT-R', 'Red hat', 20, 8), (1902, 1901, 'CAP', 'CAP-B', 'Blue cap', 10, 4);" +
-                "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"WorkstationId\", \"EmployeeId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\", \"CustomerCode\", \"IsVoided\") VALUES " +
-                $"(1901, 1901, 1901, 1901, 1901, 'T1', 'Complete', '{week} 10:00', 501, false), (1902, 1901, 1902, 1901, 1901, 'T2', 'Complete', '{week} 11:00', NULL, false), " +
-                $"(1903, 1901, 1901, 1901, 1901, 'T3', 'Complete', '{old} 10:00', NULL, false), (1904, 1901, 1901, 1901, 1901, 'T4', 'Complete', '{week} 12:00', NULL, true);" +
-                "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"ProductId\", \"Quantity\", \"UnitPrice\", \"OrigPrice\", \"TotalLineItemPrice\", \"Tax\", \"Cost\") VALUES " +
-                "(1901, 1901, 1901, 1901, 2, 20, 20, 40, 2.4, 8), (1902, 1901, 1901, 1902, 1, 10, 10, 10, 0.6, 4), (1903, 1901, 1902, 1901, 1, 18, 20, 18, 1.08, 8), " +
-                "(1904, 1901, 1903, 1901, 5, 20, 20, 100, 6, 8), (1905, 1901, 1904, 1902, 3, 10, 10, 30, 1.8, 4);");
+                "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"WorkstationId\", \"EmployeeId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\", \"CustomerCode\", \"IsVoided\", \"SalespersonId\") VALUES " +
+                $"(1901, 1901, 1901, 1901, 1901, 'T1', 'Complete', '{week} 10:00', 501, false, 1901), (1902, 1901, 1902, 1901, 1901, 'T2', 'Complete', '{week} 11:00', NULL, false, NULL), " +
+                $"(1903, 1901, 1901, 1901, 1901, 'T3', 'Complete', '{old} 10:00', NULL, false, 1901), (1904, 1901, 1901, 1901, 1901, 'T4', 'Complete', '{week} 12:00', NULL, true, 1901);" +
+                "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"ProductId\", \"Quantity\", \"UnitPrice\", \"OrigPrice\", \"TotalLineItemPrice\", \"Tax\", \"Cost\", \"SerialNumberId\") VALUES " +
+                "(1901, 1901, 1901, 1901, 2, 20, 20, 40, 2.4, 8, 1901), (1902, 1901, 1901, 1902, 1, 10, 10, 10, 0.6, 4, NULL), (1903, 1901, 1902, 1901, 1, 18, 20, 18, 1.08, 8, NULL), " +
+                "(1904, 1901, 1903, 1901, 5, 20, 20, 100, 6, 8, NULL), (1905, 1901, 1904, 1902, 3, 10, 10, 30, 1.8, 4, NULL);" +
+                "INSERT INTO \"SerialNumberAudit\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"EmployeeId\", \"SerialNumberId\", \"ProductId\", \"SerialNumber\", \"ActionType\", \"CreateDate\") VALUES " +
+                $"(1901, 1901, 1901, 1901, 1901, 1901, 'SN-1', 'Sold', '{week} 10:00'), (1902, 1901, 1901, 1901, 1901, 1901, 'SN-1', 'Received', '{old} 09:00');" +
+                "INSERT INTO \"ReceiptTender\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"TenderType\", \"Amount\", \"TenderTimeStamp\") VALUES " +
+                $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00');");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 1901);
@@ -90,6 +94,21 @@ namespace HeadOffice2_5.Tests
                     rows.Select(r => (r.TransactionNumber, r.SkuExtended, r.DisplayName, r.Quantity, r.TotalLineItemPrice, r.Margin, r.CustLastName)).ToArray());
                 Assert.Equal(7m, rows[0].CustomerStoreCredit);
                 Assert.Equal(3m, rows.Where(r => r.DisplayName == "North").Sum(r => r.TotalWithTax - r.TotalLineItemPrice));
+            }
+        }
+
+        // Commission Detail pays the salesperson the company's rate on each line of this week's sales;
+        // Gift Card History gives the gift-card tender, not the cash one.
+        [Fact]
+        public void CommissionAndGiftCardTilesShowTheirRows()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var commissions = RunTile(screen, "tileCommissionDetail").Cast<viewCommissionDetailViewModel>().OrderBy(r => r.Id).ToList();
+                Assert.Equal(new[] { ("T1", "HAT-R", "reporter", 40m, 2m), ("T1", "CAP-B", "reporter", 10m, 0.5m) },
+                    commissions.Select(r => (r.TransactionNumber, r.SkuExtended, r.UserName, r.TotalLineItemPrice, r.CommissionAmount)).ToArray());
+                var gifts = RunTile(screen, "tileGiftCardHistory").Cast<procGiftCardHistoryViewModel>().ToList();
+                Assert.Equal(new[] { ("T2", "Redeemed", 15m, "South") }, gifts.Select(r => (r.TransactionNumber, r.ActionType, r.Amount, r.StoreName)).ToArray());
             }
         }
     }
