@@ -3171,17 +3171,30 @@ GROUP BY l."ProductId" ORDER BY sum(l."Qty") DESC LIMIT $5
 $$;
 
 -- A store's quantity of each product as the selected day began: the result of the last change before it, else what
--- the first change from it started from, else the quantity now. No store (0) gives every store.
+-- the first change from it started from, else the quantity now; with the product, the store and the values at cost and
+-- at catalog price. No store (0) gives every store.
 CREATE FUNCTION "procBeginQtyByDate"("CompanyCode" bigint DEFAULT NULL, "SelectedDate" timestamp DEFAULT NULL, "InvGroupId" bigint DEFAULT NULL)
-RETURNS TABLE ("Id" bigint, "QtyStart" numeric(19,4)) LANGUAGE sql STABLE AS $$
-SELECT q."Id", COALESCE(
+RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "StoreName" text, "ProductId" bigint, "Sku" text, "SkuExtended" text, "Description" text,
+    "Description2" text, "Description3" text, "Description4" text, "Size1" text, "Size2" text, "Color" text, "Department" text, "Category" text,
+    "SubCategory" text, "DateStart" timestamp, "QtyStart" numeric(19,4), "AverageCost" numeric(19,4), "CatalogPrice" numeric(19,4),
+    "ExtAverageCost" numeric(19,4), "ExtCatalogPrice" numeric(19,4)) LANGUAGE sql STABLE AS $$
+SELECT b."Id", b."InvGroupId", g."DisplayName", p."Id", p."Sku", p."SkuExtended", p."Description", p."Description2", p."Description3",
+       p."Description4", p."Size1", p."Size2", p."Color",
+       (SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1),
+       (SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1),
+       (SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1),
+       $2, b."QtyStart", COALESCE(p."AverageCost", 0)::numeric(19,4), COALESCE(p."Price", 0)::numeric(19,4),
+       (b."QtyStart" * COALESCE(p."AverageCost", 0))::numeric(19,4), (b."QtyStart" * COALESCE(p."Price", 0))::numeric(19,4)
+FROM (SELECT q."Id", q."InvGroupId", q."ProductId", COALESCE(
     (SELECT COALESCE(a."ResultingQty", 0) + COALESCE(a."UOMResultingQTY", 0) FROM "InvStoreQtyAudit" a
      WHERE a."InvStoreQtyId" = q."Id" AND a."CreateDate" < $2 ORDER BY a."CreateDate" DESC, a."Id" DESC LIMIT 1),
     (SELECT COALESCE(a."InitialQty", 0) + COALESCE(a."UOMInitialQty", 0) FROM "InvStoreQtyAudit" a
      WHERE a."InvStoreQtyId" = q."Id" AND a."CreateDate" >= $2 ORDER BY a."CreateDate", a."Id" LIMIT 1),
-    COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4)
+    COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4) AS "QtyStart"
 FROM "InvStoreQty" q
-WHERE ($1 IS NULL OR q."CompanyCode" = $1) AND (COALESCE($3, 0) = 0 OR q."InvGroupId" = $3)
+WHERE ($1 IS NULL OR q."CompanyCode" = $1) AND (COALESCE($3, 0) = 0 OR q."InvGroupId" = $3)) b
+LEFT JOIN "Product" p ON p."Id" = b."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = b."InvGroupId"
 $$;
 
 -- Gift cards sold, and gift-card tenders taken or refunded, between the dates.
@@ -3436,13 +3449,80 @@ GROUP BY d."ProductId", o."DestinationInvGroupId";
 
 -- a receiving with each of its lines; a receiving without lines gives one row with no quantity
 CREATE VIEW "viewReceivingFullDetail" AS
-SELECT COALESCE(d."Id", -r."Id") AS "Id", ci."CompanyName", r."InvGroupId", r."Id" AS "ReceivingId", r."ReceiveDateTime",
-       COALESCE(r."IsReversed", false) AS "IsReversed", COALESCE(p."SkuExtended", d."VendorItemNum") AS "SkuExtended",
-       p."SkuExtended" AS "ProductSkuExtended", r."Id" || '-' || COALESCE(d."Id", 0) AS "Key", COALESCE(d."Quantity", 0) AS "ReceivedQty"
+SELECT (COALESCE(d."Id", -r."Id"))::bigint AS "Id",
+       ci."CompanyName",
+       r."InvGroupId",
+       r."Id" AS "ReceivingId",
+       r."ReceiveDateTime",
+       (COALESCE(r."IsReversed", false))::boolean AS "IsReversed",
+       (COALESCE(p."SkuExtended", d."VendorItemNum"))::text AS "SkuExtended",
+       p."SkuExtended" AS "ProductSkuExtended",
+       (r."Id" || '-' || COALESCE(d."Id", 0))::text AS "Key",
+       (COALESCE(d."Quantity", 0))::integer AS "ReceivedQty",
+       r."CompanyCode",
+       r."ReceivingNum",
+       (COALESCE(r."PONum", po."PONumber"))::text AS "PONum",
+       r."InvoiceNum",
+       (COALESCE(r."TotalFreight", 0))::numeric(19,4) AS "TotalFreight",
+       w."WorkstationName",
+       g."DisplayName" AS "LocationName",
+       g."Address1" AS "InvGroupAddress1",
+       g."Address2" AS "InvGroupAddress2",
+       g."City" AS "InvGroupCity",
+       g."State" AS "InvGroupState",
+       g."Zip" AS "InvGroupZip",
+       d."ProductId",
+       p."Sku",
+       (COALESCE(p."Description", d."Description"))::text AS "ProductDescription",
+       p."Description2" AS "ProductDescription2",
+       p."Description3" AS "ProductDescription3",
+       p."Description4" AS "ProductDescription4",
+       p."Size1",
+       p."Size1Description",
+       p."Size2",
+       p."Size2Description",
+       p."Color",
+       ((SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Department",
+       ((SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Category",
+       ((SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1))::text AS "SubCategory",
+       p."UDF1" AS "Udf1",
+       p."UDF2" AS "Udf2",
+       p."UDF3" AS "Udf3",
+       p."UDF4" AS "Udf4",
+       p."UDF5" AS "Udf5",
+       p."UDF6" AS "Udf6",
+       (COALESCE(p."AverageCost", 0))::numeric(19,4) AS "AverageCost",
+       (COALESCE(p."LastCost", 0))::numeric(19,4) AS "LastCost",
+       (COALESCE(p."Price", 0))::numeric(19,4) AS "CatalogPrice",
+       (COALESCE(d."Cost", 0))::numeric(19,4) AS "UnitCost",
+       (COALESCE(pv."Cost", d."Cost", 0))::numeric(19,4) AS "VendorCost",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQuantity", 0))::numeric(19,4) AS "ReceivedQtyDisplay",
+       (COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQuantity", 0)))::numeric(19,4) AS "CostExtDisplay",
+       (COALESCE(d."PreviousOnHand", 0) + COALESCE(d."UOMPreviousOnHand", 0))::numeric(19,4) AS "PreviousOnHand",
+       (COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4) AS "LocationQuantity",
+       (COALESCE((SELECT sum(COALESCE(x."Quantity", 0)) FROM "ReceivingDetail" x JOIN "Receiving" y ON y."Id" = x."ReceivingId" WHERE x."PurchaseOrderDetailId" = d."PurchaseOrderDetailId" AND (y."ReceiveDateTime" < r."ReceiveDateTime" OR (y."ReceiveDateTime" = r."ReceiveDateTime" AND y."Id" < r."Id")) AND NOT COALESCE(y."IsReversed", false)), 0))::numeric(19,4) AS "PreviouslyReceived",
+       v."Name" AS "Vendor",
+       v."AbvName" AS "VendorAcctNum",
+       v."Address1" AS "VendorAddress1",
+       v."Address2" AS "VendorAddress2",
+       v."City" AS "VendorCity",
+       v."State" AS "VendorState",
+       v."Zip" AS "VendorZip",
+       v."Phone" AS "VendorPhone",
+       NULL::text AS "VendorPhoneExt",
+       NULL::text AS "VendorCell",
+       v."BillingTerms" AS "VendorBillingTerms",
+       pv."VendorStyleGroup"
 FROM "Receiving" r
 LEFT JOIN "CompanyInfo" ci ON ci."CompanyCode" = r."CompanyCode"
 LEFT JOIN "ReceivingDetail" d ON d."ReceivingId" = r."Id"
-LEFT JOIN "Product" p ON p."Id" = d."ProductId";
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "PurchaseOrder" po ON po."Id" = r."POId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = r."WorkstationId"
+LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
+LEFT JOIN "Vendor" v ON v."Id" = r."VendorId"
+LEFT JOIN "ProductVendor" pv ON pv."Id" = d."ProductVendorId"
+LEFT JOIN "InvStoreQty" q ON q."ProductId" = d."ProductId" AND q."InvGroupId" = r."InvGroupId";
 
 CREATE VIEW "viewPurchaseOrder" AS
 SELECT o."Id" FROM "PurchaseOrder" o;

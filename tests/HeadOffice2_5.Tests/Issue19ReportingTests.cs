@@ -26,7 +26,7 @@ namespace HeadOffice2_5.Tests
             _db = db;
             var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
             var old = DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd");
-            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender" }
+            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail" }
                 .Select(t => $"DELETE FROM \"{t}\" WHERE \"CompanyCode\" = 1901;")) +
                 "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"DefaultCommissionRate\") VALUES (1901, 'Main Co', 0.05);" +
                 "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (1901);" +
@@ -45,7 +45,13 @@ namespace HeadOffice2_5.Tests
                 "INSERT INTO \"SerialNumberAudit\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"EmployeeId\", \"SerialNumberId\", \"ProductId\", \"SerialNumber\", \"ActionType\", \"CreateDate\") VALUES " +
                 $"(1901, 1901, 1901, 1901, 1901, 1901, 'SN-1', 'Sold', '{week} 10:00'), (1902, 1901, 1901, 1901, 1901, 1901, 'SN-1', 'Received', '{old} 09:00');" +
                 "INSERT INTO \"ReceiptTender\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"TenderType\", \"Amount\", \"TenderTimeStamp\") VALUES " +
-                $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00');");
+                $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00');" +
+                "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (1901, 1901, 1901, 1901, 6), (1902, 1901, 1902, 1902, 3);" +
+                "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"CompanyCode\", \"InvStoreQtyId\", \"InitialQty\", \"ResultingQty\", \"CreateDate\") VALUES (1901, 1901, 1901, 5, 6, now());" +
+                "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (1901, 1901, 'Acme');" +
+                "INSERT INTO \"Receiving\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"VendorId\", \"ReceivingNum\", \"ReceiveDateTime\") VALUES " +
+                $"(1901, 1901, 1902, 1901, 'R1', '{week} 09:00'), (1902, 1901, 1902, 1901, 'R0', '{old} 09:00');" +
+                "INSERT INTO \"ReceivingDetail\" (\"Id\", \"CompanyCode\", \"ReceivingId\", \"ProductId\", \"Quantity\", \"Cost\") VALUES (1901, 1901, 1901, 1902, 4, 4), (1902, 1901, 1902, 1902, 9, 4);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 1901);
@@ -109,6 +115,22 @@ namespace HeadOffice2_5.Tests
                     commissions.Select(r => (r.TransactionNumber, r.SkuExtended, r.UserName, r.TotalLineItemPrice, r.CommissionAmount)).ToArray());
                 var gifts = RunTile(screen, "tileGiftCardHistory").Cast<procGiftCardHistoryViewModel>().ToList();
                 Assert.Equal(new[] { ("T2", "Redeemed", 15m, "South") }, gifts.Select(r => (r.TransactionNumber, r.ActionType, r.Amount, r.StoreName)).ToArray());
+            }
+        }
+
+        // Past Inventory Valuation gives each store's quantity as today began (before today's change from 5 to
+        // 6) at the product's average cost; Receiving Detail gives this week's receiving with its vendor and cost.
+        [Fact]
+        public void InventoryValuationAndReceivingTilesShowTheirRows()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var stock = RunTile(screen, "tilePastInvValuation").Cast<procBeginQtyByDateViewModel>().OrderBy(r => r.Id).ToList();
+                Assert.Equal(new[] { ("HAT-R", "North", 5m, 40m), ("CAP-B", "South", 3m, 12m) },
+                    stock.Select(r => (r.SkuExtended, r.StoreName, r.QtyStart, r.ExtAverageCost)).ToArray());
+                var received = RunTile(screen, "tileReceivingDetail").Cast<viewReceivingFullDetailViewModel>().ToList();
+                Assert.Equal(new[] { ("R1", "CAP-B", "Acme", "South", 4m, 16m) },
+                    received.Select(r => (r.ReceivingNum, r.SkuExtended, r.Vendor, r.LocationName, r.ReceivedQtyDisplay, r.CostExtDisplay)).ToArray());
             }
         }
     }
