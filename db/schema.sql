@@ -2994,17 +2994,155 @@ LEFT JOIN "Product" p ON p."Id" = d."ProductId"
 WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false);
 
 CREATE VIEW "viewProductSales" AS
-SELECT d."Id"
+SELECT d."Id",
+       t."CompanyCode",
+       t."Id" AS "TransactionId",
+       t."TransactionNumber",
+       t."TransactionStatus",
+       tt."Display" AS "TransactionType",
+       t."EndDate",
+       (current_date - t."EndDate"::date)::integer AS "TransactionAge",
+       t."InvGroupId",
+       g."DisplayName",
+       g."Address1" AS "StoreAddress1",
+       g."Address2" AS "StoreAddress2",
+       g."City" AS "StoreCity",
+       g."State" AS "StoreState",
+       g."Zip" AS "StoreZip",
+       w."WorkstationName",
+       ce."UserName" AS "Cashier",
+       e."FirstName" AS "EmpFirstName",
+       e."LastName" AS "EmpLastName",
+       e."UserName" AS "EmpUsername",
+       t."CustomerCode",
+       c."CustomerId" AS "CustId",
+       c."FirstName" AS "CustFirstName",
+       c."LastName" AS "CustLastName",
+       c."FullName" AS "CustFullName",
+       c."CustomerCompany",
+       c."Email" AS "CustEmail",
+       c."Phone" AS "CustPhone",
+       c."Mobile" AS "CustMobile",
+       NULL::text AS "CustFax",
+       ca."Address1" AS "CustAddress1",
+       ca."Address2" AS "CustAddress2",
+       ca."City" AS "CustCity",
+       ca."State" AS "CustState",
+       ca."Zip" AS "CustZip",
+       NULL::text AS "CustCountry",
+       (concat_ws(' ', ca."City" || ',', ca."State", ca."Zip"))::text AS "CustCityStateZip",
+       (COALESCE(c."IsTaxExempt", false))::boolean AS "CustTaxExempt",
+       (COALESCE(c."StoreCredit", 0))::numeric(19,4) AS "CustomerStoreCredit",
+       NULL::timestamp AS "CustomerCreateDate",
+       d."ProductId",
+       p."Sku",
+       (COALESCE(p."SkuExtended", d."FlashBarcode"))::text AS "SkuExtended",
+       (COALESCE(p."Description", d."FlashDescription"))::text AS "Description",
+       p."Description2",
+       p."Description3",
+       p."Description4",
+       p."Description" AS "StyleDescription",
+       (COALESCE(p."Size1", d."FlashSize1"))::text AS "Size1",
+       (COALESCE(p."Size2", d."FlashSize2"))::text AS "Size2",
+       (COALESCE(p."Color", d."FlashColor"))::text AS "Color",
+       (COALESCE((SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1), d."FlashDepartment"))::text AS "Department",
+       ((SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Category",
+       ((SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1))::text AS "SubCategory",
+       b."DisplayName" AS "Brand",
+       (COALESCE(d."PrimaryVendor", p."PrimaryVendor"))::text AS "PrimaryVendor",
+       p."PrimaryVendorItemNum",
+       p."MfgPartNum",
+       p."ProductStatusName",
+       p."UDF1" AS "ProductUdf1",
+       p."UDF2" AS "ProductUdf2",
+       p."UDF3" AS "ProductUdf3",
+       p."UDF4" AS "ProductUdf4",
+       p."UDF5" AS "ProductUdf5",
+       p."UDF6" AS "ProductUdf6",
+       (COALESCE(p."IsTaxable", d."FlashIsTaxable", false))::boolean AS "IsTaxable",
+       (COALESCE(p."Msrp", 0))::numeric(19,4) AS "Msrp",
+       (COALESCE(p."LastCost", 0))::numeric(19,4) AS "LastCost",
+       p."LastRcvd",
+       ((SELECT max(x."EndDate") FROM "Transaction" x JOIN "TransactionDetail" y ON y."TransactionId" = x."Id" WHERE y."ProductId" = d."ProductId" AND x."TransactionStatus" = 'Complete'))::timestamp AS "LastSold",
+       d."Notes",
+       d."ReturnReason",
+       (d."ReturnTypeId"::text)::text AS "ReturnType",
+       ((SELECT x."Name" FROM "Coupon" x WHERE x."Id" = d."CouponId"))::text AS "PromotionName",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0))::numeric(19,4) AS "Quantity",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0))::numeric(19,4) AS "SoldQty",
+       (COALESCE(d."UnitPrice", 0))::numeric(19,4) AS "UnitPrice",
+       (COALESCE(d."OrigPrice", 0))::numeric(19,4) AS "OrigPrice",
+       (COALESCE(d."UnitPrice", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "ExtUnitPrice",
+       (COALESCE(d."OrigPrice", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "ExtOrigPrice",
+       (COALESCE(d."OrigPrice", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "LineOrigPrice",
+       (COALESCE(d."DiscountAmount", 0))::numeric(19,4) AS "DiscountAmount",
+       (COALESCE(d."DiscountAmount", 0))::numeric(19,4) AS "AverageDiscountAmount",
+       (COALESCE(d."TotalLineItemPrice", 0))::numeric(19,4) AS "TotalLineItemPrice",
+       (COALESCE(d."Tax", 0))::numeric(19,4) AS "Tax",
+       (COALESCE(d."Tax", 0))::numeric(19,4) AS "EffectiveTax",
+       (COALESCE(d."TotalLineItemPrice", 0) + COALESCE(d."Tax", 0))::numeric(19,4) AS "TotalWithTax",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."StateTaxRate", 0))::numeric(19,4) AS "StateTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."CountyTaxRate", 0))::numeric(19,4) AS "CountyTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."CityTaxRate", 0))::numeric(19,4) AS "CityTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."SpecialTaxRate", 0))::numeric(19,4) AS "SpecialTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."FoodTaxRate", 0))::numeric(19,4) AS "FoodTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."TobaccoTaxRate", 0))::numeric(19,4) AS "TobaccoTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."WholesaleTaxRate", 0))::numeric(19,4) AS "WholesaleTaxAmount",
+       (COALESCE(d."Cost", 0))::numeric(19,4) AS "UnitCost",
+       (COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "Cost",
+       (COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "EffectiveCost",
+       (COALESCE(d."TotalLineItemPrice", 0) - COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "Margin",
+       (COALESCE(d."TotalLineItemPrice", 0) - COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "LineItemMargin"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "TransactionType" tt ON tt."Id" = t."TransactionTypeId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
+LEFT JOIN "Employee" e ON e."Id" = t."EmployeeId"
+LEFT JOIN "Employee" ce ON ce."Id" = t."Cashier"
+LEFT JOIN "Customer" c ON c."CustomerCode" = t."CustomerCode"
+LEFT JOIN LATERAL (SELECT a.* FROM "CustomerAddress" a WHERE a."CustomerCode" = c."CustomerCode" ORDER BY a."IsPrimary" DESC NULLS LAST, a."Id" LIMIT 1) ca ON true
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
 WHERE d."ProductId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false);
 
 -- Lines that earn their salesperson a commission.
 CREATE VIEW "viewCommissionDetail" AS
-SELECT d."Id"
+SELECT d."Id",
+       t."CompanyCode",
+       t."Id" AS "TransactionId",
+       t."TransactionNumber",
+       t."TransactionStatus",
+       tt."Display" AS "TransactionType",
+       t."EndDate" AS "Timestamp",
+       t."InvGroupId",
+       g."DisplayName" AS "StoreName",
+       w."WorkstationName",
+       t."SalespersonId" AS "EmployeeId",
+       e."UserName",
+       e."FirstName" AS "EmpFirstName",
+       e."LastName" AS "EmpLastName",
+       d."ProductId",
+       p."Sku",
+       (COALESCE(p."SkuExtended", d."FlashBarcode"))::text AS "SkuExtended",
+       (COALESCE(p."Description", d."FlashDescription"))::text AS "Description",
+       (COALESCE(p."Size1", d."FlashSize1"))::text AS "Size1",
+       (COALESCE(p."Size2", d."FlashSize2"))::text AS "Size2",
+       (COALESCE(p."Color", d."FlashColor"))::text AS "Color",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0))::numeric(19,4) AS "Quantity",
+       (COALESCE(d."UnitPrice", 0))::numeric(19,4) AS "UnitPrice",
+       (COALESCE(d."TotalLineItemPrice", 0))::numeric(19,4) AS "TotalLineItemPrice",
+       (COALESCE(ci."DefaultCommissionRate", 0))::numeric(19,4) AS "CommissionRate",
+       (1)::numeric(19,4) AS "SplitPercentage",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(ci."DefaultCommissionRate", 0))::numeric(19,4) AS "CommissionAmount"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "TransactionType" tt ON tt."Id" = t."TransactionTypeId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
+LEFT JOIN "Employee" e ON e."Id" = t."SalespersonId"
+LEFT JOIN "CompanyInfo" ci ON ci."CompanyCode" = t."CompanyCode"
 WHERE t."SalespersonId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false)
   AND NOT COALESCE(p."NonCommission", d."FlashIsNonCommission", false);
 
@@ -3084,26 +3222,55 @@ GROUP BY l."ProductId" ORDER BY sum(l."Qty") DESC LIMIT $5
 $$;
 
 -- A store's quantity of each product as the selected day began: the result of the last change before it, else what
--- the first change from it started from, else the quantity now. No store (0) gives every store.
+-- the first change from it started from, else the quantity now; with the product, the store and the values at cost and
+-- at catalog price. No store (0) gives every store.
 CREATE FUNCTION "procBeginQtyByDate"("CompanyCode" bigint DEFAULT NULL, "SelectedDate" timestamp DEFAULT NULL, "InvGroupId" bigint DEFAULT NULL)
-RETURNS TABLE ("Id" bigint, "QtyStart" numeric(19,4)) LANGUAGE sql STABLE AS $$
-SELECT q."Id", COALESCE(
+RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "StoreName" text, "ProductId" bigint, "Sku" text, "SkuExtended" text, "Description" text,
+    "Description2" text, "Description3" text, "Description4" text, "Size1" text, "Size2" text, "Color" text, "Department" text, "Category" text,
+    "SubCategory" text, "DateStart" timestamp, "QtyStart" numeric(19,4), "AverageCost" numeric(19,4), "CatalogPrice" numeric(19,4),
+    "ExtAverageCost" numeric(19,4), "ExtCatalogPrice" numeric(19,4)) LANGUAGE sql STABLE AS $$
+SELECT b."Id", b."InvGroupId", g."DisplayName", p."Id", p."Sku", p."SkuExtended", p."Description", p."Description2", p."Description3",
+       p."Description4", p."Size1", p."Size2", p."Color",
+       (SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1),
+       (SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1),
+       (SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1),
+       $2, b."QtyStart", COALESCE(p."AverageCost", 0)::numeric(19,4), COALESCE(p."Price", 0)::numeric(19,4),
+       (b."QtyStart" * COALESCE(p."AverageCost", 0))::numeric(19,4), (b."QtyStart" * COALESCE(p."Price", 0))::numeric(19,4)
+FROM (SELECT q."Id", q."InvGroupId", q."ProductId", COALESCE(
     (SELECT COALESCE(a."ResultingQty", 0) + COALESCE(a."UOMResultingQTY", 0) FROM "InvStoreQtyAudit" a
      WHERE a."InvStoreQtyId" = q."Id" AND a."CreateDate" < $2 ORDER BY a."CreateDate" DESC, a."Id" DESC LIMIT 1),
     (SELECT COALESCE(a."InitialQty", 0) + COALESCE(a."UOMInitialQty", 0) FROM "InvStoreQtyAudit" a
      WHERE a."InvStoreQtyId" = q."Id" AND a."CreateDate" >= $2 ORDER BY a."CreateDate", a."Id" LIMIT 1),
-    COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4)
+    COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4) AS "QtyStart"
 FROM "InvStoreQty" q
-WHERE ($1 IS NULL OR q."CompanyCode" = $1) AND (COALESCE($3, 0) = 0 OR q."InvGroupId" = $3)
+WHERE ($1 IS NULL OR q."CompanyCode" = $1) AND (COALESCE($3, 0) = 0 OR q."InvGroupId" = $3)) b
+LEFT JOIN "Product" p ON p."Id" = b."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = b."InvGroupId"
 $$;
 
--- Gift cards sold between the dates.
+-- Gift cards sold, and gift-card tenders taken or refunded, between the dates.
 CREATE FUNCTION "procGiftCardHistory"("CompanyCode" bigint DEFAULT NULL, "GetStartDate" timestamp DEFAULT NULL, "GetEndDate" timestamp DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT d."Id" FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
-WHERE d."IsGiftItem" AND NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."CompanyCode" = $1)
-  AND ($2 IS NULL OR t."EndDate" >= $2) AND ($3 IS NULL OR t."EndDate" <= $3)
-ORDER BY t."EndDate", d."Id"
+RETURNS TABLE ("Id" bigint, "CompanyCode" bigint, "TransactionNumber" text, "TenderTimeStamp" timestamp, "ActionType" text, "TenderType" text,
+    "Description" text, "Amount" numeric(19,4), "CardLast4" text, "Reason" text, "StoreName" text, "WorkstationName" text, "UserName" text)
+LANGUAGE sql STABLE AS $$
+SELECT h.* FROM (
+SELECT d."Id", t."CompanyCode", t."TransactionNumber", t."EndDate", 'Sold'::text, NULL::text, COALESCE(p."Description", d."FlashDescription"),
+       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4), NULL::text, d."Notes", g."DisplayName", w."WorkstationName", e."UserName"
+FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId" LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId" LEFT JOIN "Employee" e ON e."Id" = t."EmployeeId"
+WHERE d."IsGiftItem" AND NOT COALESCE(t."IsVoided", false)
+UNION ALL
+SELECT -r."Id", COALESCE(t."CompanyCode", r."CompanyCode"), t."TransactionNumber", COALESCE(r."TenderTimeStamp", t."EndDate"),
+       CASE WHEN COALESCE(r."IsRefunded", false) OR r."Amount" < 0 THEN 'Refunded' ELSE 'Redeemed' END, r."TenderType", r."TenderType",
+       COALESCE(r."Amount", 0)::numeric(19,4), NULL::text, NULL::text, g."DisplayName", w."WorkstationName", e."UserName"
+FROM "ReceiptTender" r LEFT JOIN "Transaction" t ON t."Id" = r."TransactionId"
+LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(r."InvGroupId", t."InvGroupId")
+LEFT JOIN "Workstation" w ON w."WorkstationId" = COALESCE(r."WorkstationId", t."WorkstationId")
+LEFT JOIN "Employee" e ON e."Id" = COALESCE(r."CreatedBy", t."EmployeeId")
+WHERE r."TenderType" ILIKE '%GIFT%' AND NOT COALESCE(t."IsVoided", false)) h("Id", "CompanyCode", "TransactionNumber", "TenderTimeStamp")
+WHERE ($1 IS NULL OR h."CompanyCode" = $1) AND ($2 IS NULL OR h."TenderTimeStamp" >= $2) AND ($3 IS NULL OR h."TenderTimeStamp" <= $3)
+ORDER BY h."TenderTimeStamp", h."Id"
 $$;
 
 -- Transactions that charged or paid a customer's account between the dates and that no QuickBooks sync has recorded.
@@ -3333,13 +3500,80 @@ GROUP BY d."ProductId", o."DestinationInvGroupId";
 
 -- a receiving with each of its lines; a receiving without lines gives one row with no quantity
 CREATE VIEW "viewReceivingFullDetail" AS
-SELECT COALESCE(d."Id", -r."Id") AS "Id", ci."CompanyName", r."InvGroupId", r."Id" AS "ReceivingId", r."ReceiveDateTime",
-       COALESCE(r."IsReversed", false) AS "IsReversed", COALESCE(p."SkuExtended", d."VendorItemNum") AS "SkuExtended",
-       p."SkuExtended" AS "ProductSkuExtended", r."Id" || '-' || COALESCE(d."Id", 0) AS "Key", COALESCE(d."Quantity", 0) AS "ReceivedQty"
+SELECT (COALESCE(d."Id", -r."Id"))::bigint AS "Id",
+       ci."CompanyName",
+       r."InvGroupId",
+       r."Id" AS "ReceivingId",
+       r."ReceiveDateTime",
+       (COALESCE(r."IsReversed", false))::boolean AS "IsReversed",
+       (COALESCE(p."SkuExtended", d."VendorItemNum"))::text AS "SkuExtended",
+       p."SkuExtended" AS "ProductSkuExtended",
+       (r."Id" || '-' || COALESCE(d."Id", 0))::text AS "Key",
+       (COALESCE(d."Quantity", 0))::integer AS "ReceivedQty",
+       r."CompanyCode",
+       r."ReceivingNum",
+       (COALESCE(r."PONum", po."PONumber"))::text AS "PONum",
+       r."InvoiceNum",
+       (COALESCE(r."TotalFreight", 0))::numeric(19,4) AS "TotalFreight",
+       w."WorkstationName",
+       g."DisplayName" AS "LocationName",
+       g."Address1" AS "InvGroupAddress1",
+       g."Address2" AS "InvGroupAddress2",
+       g."City" AS "InvGroupCity",
+       g."State" AS "InvGroupState",
+       g."Zip" AS "InvGroupZip",
+       d."ProductId",
+       p."Sku",
+       (COALESCE(p."Description", d."Description"))::text AS "ProductDescription",
+       p."Description2" AS "ProductDescription2",
+       p."Description3" AS "ProductDescription3",
+       p."Description4" AS "ProductDescription4",
+       p."Size1",
+       p."Size1Description",
+       p."Size2",
+       p."Size2Description",
+       p."Color",
+       ((SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Department",
+       ((SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Category",
+       ((SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1))::text AS "SubCategory",
+       p."UDF1" AS "Udf1",
+       p."UDF2" AS "Udf2",
+       p."UDF3" AS "Udf3",
+       p."UDF4" AS "Udf4",
+       p."UDF5" AS "Udf5",
+       p."UDF6" AS "Udf6",
+       (COALESCE(p."AverageCost", 0))::numeric(19,4) AS "AverageCost",
+       (COALESCE(p."LastCost", 0))::numeric(19,4) AS "LastCost",
+       (COALESCE(p."Price", 0))::numeric(19,4) AS "CatalogPrice",
+       (COALESCE(d."Cost", 0))::numeric(19,4) AS "UnitCost",
+       (COALESCE(pv."Cost", d."Cost", 0))::numeric(19,4) AS "VendorCost",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQuantity", 0))::numeric(19,4) AS "ReceivedQtyDisplay",
+       (COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQuantity", 0)))::numeric(19,4) AS "CostExtDisplay",
+       (COALESCE(d."PreviousOnHand", 0) + COALESCE(d."UOMPreviousOnHand", 0))::numeric(19,4) AS "PreviousOnHand",
+       (COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4) AS "LocationQuantity",
+       (COALESCE((SELECT sum(COALESCE(x."Quantity", 0)) FROM "ReceivingDetail" x JOIN "Receiving" y ON y."Id" = x."ReceivingId" WHERE x."PurchaseOrderDetailId" = d."PurchaseOrderDetailId" AND (y."ReceiveDateTime" < r."ReceiveDateTime" OR (y."ReceiveDateTime" = r."ReceiveDateTime" AND y."Id" < r."Id")) AND NOT COALESCE(y."IsReversed", false)), 0))::numeric(19,4) AS "PreviouslyReceived",
+       v."Name" AS "Vendor",
+       v."AbvName" AS "VendorAcctNum",
+       v."Address1" AS "VendorAddress1",
+       v."Address2" AS "VendorAddress2",
+       v."City" AS "VendorCity",
+       v."State" AS "VendorState",
+       v."Zip" AS "VendorZip",
+       v."Phone" AS "VendorPhone",
+       NULL::text AS "VendorPhoneExt",
+       NULL::text AS "VendorCell",
+       v."BillingTerms" AS "VendorBillingTerms",
+       pv."VendorStyleGroup"
 FROM "Receiving" r
 LEFT JOIN "CompanyInfo" ci ON ci."CompanyCode" = r."CompanyCode"
 LEFT JOIN "ReceivingDetail" d ON d."ReceivingId" = r."Id"
-LEFT JOIN "Product" p ON p."Id" = d."ProductId";
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "PurchaseOrder" po ON po."Id" = r."POId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = r."WorkstationId"
+LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
+LEFT JOIN "Vendor" v ON v."Id" = r."VendorId"
+LEFT JOIN "ProductVendor" pv ON pv."Id" = d."ProductVendorId"
+LEFT JOIN "InvStoreQty" q ON q."ProductId" = d."ProductId" AND q."InvGroupId" = r."InvGroupId";
 
 CREATE VIEW "viewPurchaseOrder" AS
 SELECT o."Id" FROM "PurchaseOrder" o;
@@ -3637,7 +3871,39 @@ JOIN "SecurityGroupPermission" gp ON gp."SecurityGroupId" = g."Id"
 JOIN "AppPermission" ap ON ap."Id" = COALESCE(gp."AppPermissionId", gp."PermissionId");
 
 CREATE VIEW "viewSerialNumberAudit" AS
-SELECT a."Id" FROM "SerialNumberAudit" a;
+SELECT a."Id",
+       a."CompanyCode",
+       a."InvGroupId",
+       g."DisplayName" AS "StoreName",
+       a."ProductId",
+       p."SkuExtended",
+       p."Description" AS "ProductDescription",
+       a."SerialNumber",
+       a."ActionType",
+       a."CreateDate" AS "ActionTimeStamp",
+       a."Memo",
+       e."UserName",
+       r."ReceivingNum",
+       tr."TransferNum",
+       s."TransactionNumber",
+       c."CustomerId",
+       c."FirstName" AS "CustomerFirstName",
+       c."LastName" AS "CustomerLastName",
+       c."Email" AS "CustomerEmail",
+       c."Phone" AS "CustomerPhone",
+       c."Mobile" AS "CustomerMobile"
+FROM "SerialNumberAudit" a
+LEFT JOIN "InvGroup" g ON g."Id" = a."InvGroupId"
+LEFT JOIN "Product" p ON p."Id" = a."ProductId"
+LEFT JOIN "Employee" e ON e."Id" = a."EmployeeId"
+LEFT JOIN "ReceivingDetail" rd ON rd."Id" = a."ReceivingDetailId"
+LEFT JOIN "Receiving" r ON r."Id" = rd."ReceivingId"
+LEFT JOIN "TransferDetail" td ON td."Id" = CASE WHEN a."Memo" ~ '^TransferDetail:[0-9]+$' THEN substring(a."Memo" from 16)::bigint END
+LEFT JOIN "Transfer" tr ON tr."Id" = td."TransferId"
+LEFT JOIN LATERAL (SELECT t."TransactionNumber", t."CustomerCode" FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+    WHERE a."ActionType" IN ('Sold', 'Returned') AND d."SerialNumberId" = a."SerialNumberId"
+    ORDER BY abs(extract(epoch FROM t."EndDate" - a."CreateDate")) LIMIT 1) s ON true
+LEFT JOIN "Customer" c ON c."CustomerCode" = s."CustomerCode";
 
 -- Quantities received per store, product and day, from receivings not reversed.
 CREATE VIEW "viewReceivingCostsByDay" AS
