@@ -179,9 +179,15 @@ namespace EntityServices.ViewModels
             Brand = viewProductCatalog.Brand;
             BrandId = viewProductCatalog.BrandId;
             CatalogPrice = viewProductCatalog.CatalogPrice;
+            CalculatedPrice = viewProductCatalog.IsVariablePrice ? viewProductCatalog.VariableMinPrice ?? default(decimal) : viewProductCatalog.CatalogPrice;
+            Orig_CatalogPrice = CalculatedPrice;
+            Category = viewProductCatalog.CategoryName;
+            CategoryCode = viewProductCatalog.CategoryCode;
             Color = viewProductCatalog.Color;
             DefaultMax = viewProductCatalog.DefaultMax;
             DefaultMin = viewProductCatalog.DefaultMin;
+            Department = viewProductCatalog.DepartmentName;
+            DepartmentCode = viewProductCatalog.DepartmentCode;
             Description = viewProductCatalog.Description;
             Description2 = viewProductCatalog.Description2;
             Description3 = viewProductCatalog.Description3;
@@ -198,6 +204,7 @@ namespace EntityServices.ViewModels
             IsWebItem = viewProductCatalog.IsWebItem;
             ItemDimensions = viewProductCatalog.ItemDimensions;
             Margin = viewProductCatalog.Margin;
+            MSRP = viewProductCatalog.Msrp;
             MfgPartNum = viewProductCatalog.MfgPartNum;
             MinAdvertisedPrice = viewProductCatalog.MinAdvertisedPrice;
             NonCommission = viewProductCatalog.NonCommission;
@@ -217,6 +224,8 @@ namespace EntityServices.ViewModels
             SkuExtended = viewProductCatalog.SkuExtended;
             SoldAs = viewProductCatalog.SoldAs;
             SpiffAmount = viewProductCatalog.SpiffAmount;
+            SubCategory = viewProductCatalog.SubCategoryName;
+            SubCategoryCode = viewProductCatalog.SubCategoryCode;
             SupplementalTaxRequired = viewProductCatalog.SupplementalTaxRequired;
             VariableMaxPrice = viewProductCatalog.VariableMaxPrice ?? default(decimal);
             VariableMinPrice = viewProductCatalog.VariableMinPrice ?? default(decimal);

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using EntityServices.ViewModels;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class Issue22ProductsTests
+    {
+        readonly TestDatabase _db;
+
+        public Issue22ProductsTests(TestDatabase db) { _db = db; }
+
+        // Company c (ids c*10+n): stores c*10+1 and c*10+2, vendors, a brand, department 5 "Shoes", category 7 "Boots", and three
+        // products (two of style "RUN", one variable-priced "GIFT") with quantities in both stores; the employee logs in
+        // at store c*10+1 with the permissions given.
+        static GlobalPM LogIn(TestDatabase db, long c, params string[] permissions)
+        {
+            db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({c}, 'Co');" +
+                       $"INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({c});" +
+                       $"INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({c}1, {c}, 'North'), ({c}2, {c}, 'South');" +
+                       $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({c}1, {c}, {c}1, 'BACK');" +
+                       $"INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({c}, 'u{c}', 'pw', 'Bo');" +
+                       $"INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\", \"DisplayName\") VALUES ({c}1, {c}, 'Acme', 'Acme'), ({c}2, {c}, 'Bolt', 'Bolt');" +
+                       $"INSERT INTO \"Brand\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({c}1, {c}, 'Fleet');" +
+                       $"INSERT INTO \"Department\" (\"CompanyCode\", \"Description\", \"DepartmentCode\") VALUES ({c}, 'Shoes', 5);" +
+                       $"INSERT INTO \"Category\" (\"CompanyCode\", \"Description\", \"CategoryCode\", \"DepartmentCode\") VALUES ({c}, 'Boots', 7, 5);" +
+                       "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Color\", \"Price\", \"IsVariablePrice\", \"VariableMinPrice\", " +
+                       "\"DepartmentCode\", \"CategoryCode\", \"BrandId\", \"PrimaryVendorId\", \"PrimaryVendor\", \"PrimaryVendorCost\", \"Inactive\") VALUES " +
+                       $"({c}1, {c}, 'RUN', 'RUN-RED', 'Runner', 'Red', 40, false, null, 5, 7, {c}1, {c}1, 'Acme', 20, false), " +
+                       $"({c}2, {c}, 'RUN', 'RUN-BLU', 'Runner', 'Blue', 42, false, null, 5, 7, {c}1, {c}1, 'Acme', 21, false), " +
+                       $"({c}3, {c}, 'GIFT', 'GIFT-1', 'Gift card', null, 0, true, 10, null, null, null, {c}2, 'Bolt', 0, false);" +
+                       "INSERT INTO \"InvStoreQty\" (\"Id\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"CompanyCode\", \"StoreQuantity\") VALUES " +
+                       $"({c}1, {c}1, {c}1, 'RUN-RED', {c}, 6), ({c}2, {c}1, {c}2, 'RUN-RED', {c}, 3), ({c}3, {c}2, {c}1, 'RUN-BLU', {c}, 4), ({c}4, {c}2, {c}2, 'RUN-BLU', {c}, 1);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
+            g.CompanySettings = g.PersistenceManager.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == c * 10 + 1);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == c * 10 + 1);
+            using (var login = new UserControls.LoginControl(c.ToString()))
+                Assert.True(login.Login("u" + c, "pw"));
+            g.EmployeePermissions.AddRange(permissions);
+            return g;
+        }
+
+        static T Find<T>(Control root, string name) where T : class => root.Controls.Find(name, true).Cast<T>().Single();
+
+        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+
+        static void WaitFor(Func<bool> done)
+        {
+            for (var until = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < until;) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            Assert.True(done());
+        }
+
+        static UserControls.ViewProducts OpenCatalog(Form host)
+        {
+            var catalog = new UserControls.ViewProducts { Dock = DockStyle.Fill };
+            host.Controls.Add(catalog);
+            host.Show();
+            WaitFor(() => Field<List<ProductViewModel>>(catalog, "_productVMs").Count > 0);
+            return catalog;
+        }
+
+        // The product catalog: each row shows its catalog price (a variable-priced item its minimum price), department and category.
+        [Fact]
+        public void CatalogRowsShowPriceDepartmentAndCategory()
+        {
+            LogIn(_db, 2201);
+            using (var host = new Form())
+            {
+                var rows = Field<List<ProductViewModel>>(OpenCatalog(host), "_productVMs").OrderBy(r => r.SkuExtended).ToList();
+                Assert.Equal(new[] { "GIFT-1:10.00::", "RUN-BLU:42.00:Shoes:Boots", "RUN-RED:40.00:Shoes:Boots" },
+                    rows.Select(r => $"{r.SkuExtended}:{r.CalculatedPrice:0.00}:{r.Department}:{r.Category}"));
+            }
+        }
+    }
+}
