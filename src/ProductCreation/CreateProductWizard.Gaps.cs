@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraWizard;
 using EntityServices.Services;
+using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using HeadOffice2_5.Web.Shopify_Forms;
 using IdeaBlade.Persistence;
@@ -178,6 +179,23 @@ namespace HeadOffice2_5.ProductCreation
                         return;
                     }
                     wizardControl1.SelectedPage = wizardPageInvStoreQuantities;
+                }
+                else if (e.Page == wizardPageInvStoreQuantities)
+                {
+                    // The store rows that Apply laid out for the created products, with the quantities entered in the grid.
+                    var entities = new EntityList<Entity>();
+                    foreach (var item in _vm.InvStoreQuantitiesToCreate.Where(i => i.Selected))
+                    {
+                        var isq = InvStoreQtyUtil.CreateStoreQuantity(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, item.InvGroupId, item.ProductId, item.SkuExtended,
+                            item.Min != 0 ? item.Min : GlobalPM.Instance.CompanyInfo.DefaultCompanyMin, item.Max != 0 ? item.Max : GlobalPM.Instance.CompanyInfo.DefaultCompanyMax, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                        isq.StoreQuantity = item.StoreQuantity;
+                        isq.OnOrderQty = (int)item.OnOrderQty;
+                        isq.IsOrderable = item.IsOrderable;
+                        isq.UseStorePrice = item.UseStorePrice;
+                        isq.StorePrice = item.StorePrice;
+                        entities.Add(isq);
+                    }
+                    if (entities.Any()) GlobalPM.Instance.SaveEntitesSafely(entities, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                 }
             }
             catch (Exception ex)

@@ -80,5 +80,43 @@ namespace HeadOffice2_5.Tests
                     rows.Select(r => $"{r.SkuExtended}:{r.CalculatedPrice:0.00}:{r.Department}:{r.Category}"));
             }
         }
+
+        // The create-product wizard, run to Finish: a style of two colours, auto SKU, price 55, stocked 3 in both stores.
+        [Fact]
+        public void CreateProductWizardSavesTwoColoursWithTheirStoreRows()
+        {
+            LogIn(_db, 2202, "CREATE_NEW_PRODUCT");
+            using (var wiz = new ProductCreation.CreateProductWizard(null))
+            {
+                wiz.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(wiz, "bgwLoadCoreData").IsBusy);
+                var w = Field<DevExpress.XtraWizard.WizardControl>(wiz, "wizardControl1");
+                Action next = () => { w.Controls.OfType<FlowLayoutPanel>().SelectMany(f => f.Controls.OfType<Button>()).Single(b => b.Text.StartsWith("Next") || b.Text == "Finish").PerformClick(); for (int k = 0; k < 20; k++) Application.DoEvents(); };
+                Field<DevExpress.XtraEditors.RadioGroup>(wiz, "rgSkuCreation").EditValue = "AUTO";
+                Field<DevExpress.XtraEditors.RadioGroup>(wiz, "rgProductOptions").SelectedIndex = 1;
+                next();
+                Field<DevExpress.XtraEditors.TextEdit>(wiz, "txtDescription").Text = "Trail shoe";
+                Field<DevExpress.XtraEditors.TextEdit>(wiz, "txtInitialPrice").Text = "55";
+                foreach (var (color, code) in new[] { ("Red", "RD"), ("Blue", "BL") })
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(wiz, "txtColor").Text = color;
+                    Field<DevExpress.XtraEditors.TextEdit>(wiz, "txtColorShort").Text = code;
+                    Field<DevExpress.XtraEditors.SimpleButton>(wiz, "btnAddColor").PerformClick();
+                }
+                next(); next(); next();
+                Assert.Equal("wizardPageInvStoreQuantities", w.SelectedPage.Name);
+                foreach (var store in Field<BindingSource>(wiz, "bsInvGroups").List.Cast<object>()) store.GetType().GetProperty("Selected").SetValue(store, true);
+                Field<DevExpress.XtraEditors.SimpleButton>(wiz, "btnApply").PerformClick();
+                foreach (var row in Field<BindingSource>(wiz, "bsInvStoreQuantities").List.Cast<InvStoreQtyViewModel>()) row.StoreQuantity = 3;
+                next();
+                Assert.Equal("completionWizardPage1", w.SelectedPage.Name);
+            }
+            var pm = new PersistenceManager(true, string.Empty);
+            var made = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 2202 && p.Description == "Trail shoe").OrderBy(p => p.SkuExtended).ToList();
+            Assert.Equal(new[] { "-001:Red:55.00", "-002:Blue:55.00" }, made.Select(p => $"{p.SkuExtended.Substring(p.Sku.Length)}:{p.Color}:{p.Price:0.00}"));
+            Assert.Equal(new[] { "-001@22021:3", "-001@22022:3", "-002@22021:3", "-002@22022:3" },
+                pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => made.Any(p => p.Id == q.ProductId))
+                    .Select(q => $"{q.SkuExtended.Substring(made[0].Sku.Length)}@{q.InvGroupId}:{q.StoreQuantity}").OrderBy(x => x));
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace EntityServices.ViewModels
         }
         public ColorTemplateItemViewModel(string name, string shortName, bool selected)
         {
-            Name = name;
+            Name = Description = name;
             ShortName = shortName;
             Selected = selected;
         }
