@@ -2416,11 +2416,11 @@ CREATE TABLE "viewCustomerPriceBook" (
 );
 
 CREATE VIEW "viewCustomerPrimaryDetail" AS
-SELECT c."Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."FirstName", c."LastName", c."CustomerId",
+SELECT c."CustomerCode" AS "Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."FirstName", c."LastName", c."CustomerId",
        c."Email", c."Phone", c."CustomerCompany" AS "CompanyName", a."Address1", a."Address2", a."City", a."State", a."Zip",
-       c."CustomerCode", c."CompanyCode"
+       c."CustomerCode", c."CompanyCode", c."ARBalance"
 FROM "Customer" c
-LEFT JOIN "CustomerAddress" a ON a."CustomerId" = c."Id" AND a."IsPrimary";
+LEFT JOIN "CustomerAddress" a ON a."CustomerCode" = c."CustomerCode" AND a."IsPrimary";
 
 -- the category tax rules of each store
 CREATE VIEW "viewInvGroupCategoryTaxExemptions" AS
@@ -3327,8 +3327,9 @@ LEFT JOIN LATERAL (SELECT * FROM "CustomerAddress" x WHERE x."CustomerId" = c."I
 CREATE VIEW "viewArAudit" AS
 SELECT a."Id", a."CustomerCode", a."TransactionId", a."CreateDate", COALESCE(a."ChargeAmount", 0) AS "ChargeAmount",
        COALESCE(a."PaymentAmount", 0) AS "PaymentAmount", COALESCE(a."InitialBalance", 0) AS "InitialBalance",
-       COALESCE(a."ResultingBalance", 0) AS "ResultingBalance", a."LocalTimeStamp"
-FROM "ArAudit" a;
+       COALESCE(a."ResultingBalance", 0) AS "ResultingBalance", a."LocalTimeStamp", c."CompanyCode"
+FROM "ArAudit" a
+LEFT JOIN "Customer" c ON c."CustomerCode" = a."CustomerCode";
 
 CREATE VIEW "viewWorkOrderLite" AS
 SELECT w."Id", t."CompanyCode", w."TransactionId", w."Id" AS "WorkOrderId", t."TransactionNumber" AS "WorkOrderNum"

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using EntityServices.Reports;
 using EntityServices.Services;
+using EntityServices.Utilities;
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -96,6 +97,16 @@ namespace HeadOffice2_5.CustomerForms
                     XtraMessageBox.Show("Enter a first name, last name or company.", "Customer", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
+                if (string.IsNullOrWhiteSpace(_vm.CustomerId) && _isNewCustomer)
+                {
+                    // A blank number takes the next one from the customer sequence.
+                    var sequence = EntityTools.GetCurrentCustomerSequenceNumber(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo);
+                    if (sequence != null && !sequence.IsNullEntity) _vm.CustomerId = (sequence.CustomerIdSequence++).ToString();
+                }
+                _customer.CustomerId = _vm.CustomerId;
+                _customer.Suffix = _vm.Suffix;
+                _customer.Mobile = _vm.Mobile;
+                _customer.TaxCertificateNumber = _vm.TaxCertificateNum;
                 _customer.FirstName = _vm.FirstName;
                 _customer.LastName = _vm.LastName;
                 _customer.CustomerCompany = _vm.CustomerCompany;

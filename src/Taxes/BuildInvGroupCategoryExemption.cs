@@ -267,8 +267,7 @@ namespace HeadOffice2_5.Taxes
                     impliedRow.IsFarmRule = row.IsFarmRule;
                     impliedRow.InvGroupId = row.InvGroupId;
                     // Entities whose copied values equal the stored ones stay Unchanged and are
-                    // left out of the save list. An empty list still reaches SaveEntitesSafely,
-                    // and its result then decides whether the form closes.
+                    // left out of the save list; with nothing left to save the form closes.
                     if (impliedRow.RowState == DataRowState.Added ||
                         impliedRow.RowState == DataRowState.Modified)
                     {
@@ -279,6 +278,12 @@ namespace HeadOffice2_5.Taxes
                 var result = GlobalPM.Instance.SaveEntitesSafely(
                     updates, LoggingService.Instance,
                     GlobalPM.Instance.ExCoreInfo.LoggingLevel);
+
+                if (updates.Count == 0)
+                {
+                    DialogResult = DialogResult.OK;
+                    return;
+                }
 
                 // The dialog closes with OK only when a save result exists and reports some
                 // operation. A null or None result keeps the form open so the edits are not lost.

@@ -55,6 +55,7 @@ namespace HeadOffice2_5.Taxes
             btnUpdateTaxRate = new DevExpress.XtraEditors.SimpleButton();
             btnImportTaxRates = new DevExpress.XtraEditors.SimpleButton();
             btnRemoveTaxRate = new DevExpress.XtraEditors.SimpleButton();
+            btnManageTaxExemptions = new DevExpress.XtraEditors.SimpleButton();
             colSupplementalTaxRate = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)tablePanel1).BeginInit();
             tablePanel1.SuspendLayout();
@@ -300,6 +301,7 @@ namespace HeadOffice2_5.Taxes
             stackPanel2.Controls.Add(btnUpdateTaxRate);
             stackPanel2.Controls.Add(btnImportTaxRates);
             stackPanel2.Controls.Add(btnRemoveTaxRate);
+            stackPanel2.Controls.Add(btnManageTaxExemptions);
             stackPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             stackPanel2.LayoutDirection = DevExpress.Utils.Layout.StackPanelLayoutDirection.TopDown;
             stackPanel2.Location = new System.Drawing.Point(1053, 3);
@@ -352,6 +354,14 @@ namespace HeadOffice2_5.Taxes
             btnRemoveTaxRate.Text = "Remove Tax Rate";
             btnRemoveTaxRate.Click += btnRemoveTaxRate_Click;
             // 
+            // btnManageTaxExemptions
+            // 
+            btnManageTaxExemptions.Location = new System.Drawing.Point(3, 135);
+            btnManageTaxExemptions.Name = "btnManageTaxExemptions";
+            btnManageTaxExemptions.Size = new System.Drawing.Size(170, 27);
+            btnManageTaxExemptions.Text = "Manage Tax Exemptions";
+            btnManageTaxExemptions.Click += btnManageTaxExemptions_Click;
+            // 
             // colSupplementalTaxRate
             // 
             colSupplementalTaxRate.FieldName = "SupplementalTaxRate";
@@ -389,6 +399,7 @@ namespace HeadOffice2_5.Taxes
         private DevExpress.XtraEditors.SimpleButton btnAddTaxRate;
         private DevExpress.XtraEditors.SimpleButton btnUpdateTaxRate;
         private DevExpress.XtraEditors.SimpleButton btnRemoveTaxRate;
+        private DevExpress.XtraEditors.SimpleButton btnManageTaxExemptions;
         private DevExpress.XtraGrid.GridControl gcTaxRates;
         private DevExpress.XtraGrid.Views.Grid.GridView gvTaxRates;
         private System.Windows.Forms.BindingSource bsTaxRates;

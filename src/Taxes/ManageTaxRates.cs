@@ -289,7 +289,7 @@ namespace HeadOffice2_5.Taxes
 
         private void btnManageTaxExemptions_Click(object sender, EventArgs e)
         {
-
+            using (var exemptions = new ManageTaxExemptionsByDept()) exemptions.ShowDialog();
         }
 
         #endregion Private Methods

@@ -182,7 +182,7 @@ namespace HeadOffice2_5.ViewModels
         {
             return InvGroupCategories?.FirstOrDefault(i =>
                 i.InvGroupId.Equals(SelectedInvGroup?.Id) &&
-                i.CategoryCode.Equals(SelectedCategory?.Id) &&
+                i.CategoryCode == SelectedCategory?.Id.ToString() &&
                 i.IsFarmRule.Equals(IsFarmRule));
         }
 

@@ -203,8 +203,7 @@ namespace HeadOffice2_5.ViewModels
 
         #region methods
         /// <summary>
-        /// Returns an error result with the exception when any rule creation throws; rules created
-        /// before the failure are not rolled back here.
+        /// Returns an error result with the exception when any rule creation or the save throws.
         /// </summary>
         internal MethodResult<IdeaBlade.Persistence.Entity> Save()
         {
@@ -216,6 +215,7 @@ namespace HeadOffice2_5.ViewModels
 
             try
             {
+                var created = new EntityList<Entity>();
                 var sis = SelectedInvGroups?.ToList();
                 var cats = SelectedCategories?.ToList();
                 // Creates groups times categories rules, for example 3 groups and 4 categories
@@ -228,8 +228,11 @@ namespace HeadOffice2_5.ViewModels
                     {
                         var itc = InvGroupCategoryTaxRule.Create(GlobalPM.Instance.PersistenceManager, compCode, sis[i].InvGroupId, cats[j].Id, 
                             UseExemption , ExemptUnder, ExemptLocal, ExemptState, TaxWholeAmount, IsFarmRule, LoggingService.Instance, exInfo.LoggingLevel);
+                        created.Add(itc);
+                        ExistingINVTC.Add(new InvGroupCategoryTaxRuleViewModel(itc));
                     }
                 }
+                gpm.SaveEntitesSafely(created, LoggingService.Instance, exInfo.LoggingLevel);
             }
             catch (Exception ex)
             {

@@ -34,7 +34,7 @@ namespace EntityServices.ViewModels
         public long CompanyCode { get => Get<long>(); set => Set(value); }
         public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
-        public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public long EmployeeId { get => Get<long>(); set => Set(value); }
         public string EmployeeUsername { get => Get<string>(); set => Set(value); }

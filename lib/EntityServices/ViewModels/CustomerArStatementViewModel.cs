@@ -7,8 +7,10 @@ namespace EntityServices.ViewModels
     {
         public CustomerArStatementViewModel(viewCustomerPrimaryDetail viewCustomerPrimaryDetail)
         {
+            ARBalance = viewCustomerPrimaryDetail.ARBalance;
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
             CustomerCode = viewCustomerPrimaryDetail.CustomerCode ?? default(long);
+            CustomerId = viewCustomerPrimaryDetail.CustomerId;
             Email = viewCustomerPrimaryDetail.Email;
             FirstName = viewCustomerPrimaryDetail.FirstName;
             LastName = viewCustomerPrimaryDetail.LastName;
@@ -22,7 +24,7 @@ namespace EntityServices.ViewModels
         public string BillingCompanyName { get => Get<string>(); set => Set(value); }
         public string BillingStoreName { get => Get<string>(); set => Set(value); }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
-        public long CustomerId { get => Get<long>(); set => Set(value); }
+        public string CustomerId { get => Get<string>(); set => Set(value); }
         public string Email { get => Get<string>(); set => Set(value); }
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }

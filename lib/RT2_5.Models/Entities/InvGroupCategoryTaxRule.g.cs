@@ -37,7 +37,7 @@ namespace RT2_5.Models
         public InvGroupCategoryTaxRule(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static InvGroupCategoryTaxRule Create(PersistenceManager manager, long companyCode, long invGroupId, long categoryId, bool useExemption, decimal exemptUnder, bool exemptLocal, bool exemptState, bool taxWholeAmount, bool isFarmRule, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<InvGroupCategoryTaxRule>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.CategoryId = categoryId; e.UseExemption = useExemption; e.ExemptUnder = exemptUnder; e.ExemptLocal = exemptLocal; e.ExemptState = exemptState; e.TaxWholeAmount = taxWholeAmount; e.IsFarmRule = isFarmRule; });
+            return EntityFactory.Add<InvGroupCategoryTaxRule>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.InvGroupId = invGroupId; e.CategoryId = categoryId; e.CategoryCode = categoryId.ToString(); e.UseExemption = useExemption; e.ExemptUnder = exemptUnder; e.ExemptLocal = exemptLocal; e.ExemptState = exemptState; e.TaxWholeAmount = taxWholeAmount; e.IsFarmRule = isFarmRule; });
         }
     }
 }

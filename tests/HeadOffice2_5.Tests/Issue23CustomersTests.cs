@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using HeadOffice2_5.CustomerForms;
+using HeadOffice2_5.Taxes;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class Issue23CustomersTests
+    {
+        readonly TestDatabase _db;
+
+        public Issue23CustomersTests(TestDatabase db) { _db = db; }
+
+        // Behind the licence check: the company, its store, workstation and a logged-in employee, as the start-up code leaves GlobalPM.
+        GlobalPM Behind(long code, string sql = "")
+        {
+            _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({code}, 'Co {code}');" +
+                        $"INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({code}); INSERT INTO \"CompanyLabel\" (\"CompanyCode\") VALUES ({code});" +
+                        $"INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({code}, {code}, 'Store {code}');" +
+                        $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({code}, {code}, {code}, 'BACK');" +
+                        $"INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({code}, 'e{code}', 'pw', 'Eve');" + sql);
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == code);
+            g.CompanySettings = g.PersistenceManager.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == code);
+            g.CompanyLabel = g.PersistenceManager.GetEntities<CompanyLabel>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == code);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == code);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == code);
+            using (var login = new UserControls.LoginControl(code.ToString()))
+                Assert.True(login.Login($"e{code}", "pw"));
+            return g;
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        // Pumps messages until the condition holds.
+        static void Until(Func<bool> done)
+        {
+            for (var end = DateTime.Now.AddSeconds(20); !done() && DateTime.Now < end;)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.True(done());
+        }
+
+        // Clicks the button (on a page not shown, too), answering with answer each dialog it opens (until answer returns true for one).
+        static void Click(SimpleButton button, Func<Form, bool> answer)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null || !answer(dialog)) timer.Start();
+            };
+            timer.Start();
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+            timer.Dispose();
+        }
+
+        // Add Customer: the number, suffix, mobile and tax certificate typed in are saved; a blank number takes the sequence's next.
+        [Fact]
+        public void AddCustomerSavesTheNumberTypedOrTheSequencesNext()
+        {
+            var g = Behind(2301, "INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (5000);");
+            foreach (var (id, first) in new[] { ("C200", "Cara"), ("", "Dan") })
+                using (var form = new AddOrUpdateCustomer())
+                {
+                    form.Show();
+                    Field<TextEdit>(form, "txtCustomerId").EditValue = id;
+                    Field<TextEdit>(form, "txtFirstName").EditValue = first;
+                    Field<TextEdit>(form, "txtLastName").EditValue = "Cole";
+                    Field<TextEdit>(form, "txtSuffix").EditValue = "Jr";
+                    Field<TextEdit>(form, "txtMobilePhone").EditValue = "555-0101";
+                    Field<TextEdit>(form, "txtTaxCertificateNum").EditValue = "TX-9";
+                    Field<SimpleButton>(form, "btnSave").PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<Customer>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2301).ToDictionary(c => c.FirstName);
+            Assert.Equal("C200", saved["Cara"].CustomerId);
+            Assert.Equal(("Jr", "555-0101", "TX-9"), (saved["Cara"].Suffix, saved["Cara"].Mobile, saved["Cara"].TaxCertificateNumber));
+            Assert.Equal("5000", saved["Dan"].CustomerId);
+            Assert.Equal(5001L, new PersistenceManager(true, string.Empty).GetEntities<NextCustomerIdSequence>(QueryStrategy.DataSourceOnly).Single().CustomerIdSequence);
+        }
+
+        // Customer → AR Statement → OK: the preview shows the customer's number and AR balance.
+        [Fact]
+        public void ArStatementPreviewShowsTheCustomersNumberAndBalance()
+        {
+            var g = Behind(2302, "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"CustomerId\", \"AREnabled\", \"ARBalance\") VALUES (2302, 'Ann', 'Arbor', 'C101', true, 120.25);");
+            var customer = g.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2302);
+            string preview = null;
+            using (var form = new AddOrUpdateCustomer(customer, false))
+            {
+                form.Show();
+                Click(Field<SimpleButton>(form, "btnArStatement"), f =>
+                {
+                    if (f is Prompts.ArStatementPrompt p) { Field<SimpleButton>(p, "btnOk").PerformClick(); return false; }
+                    preview = f.Controls.OfType<TextBox>().Single().Text;
+                    f.Close();
+                    return true;
+                });
+            }
+            Assert.Contains("C101", preview);
+            Assert.Contains("120.25", preview);
+        }
+
+        // Tax Rates → Manage Tax Exemptions: a department's categories, ticked for a store, get the exemption saved.
+        [Fact]
+        public void ManageTaxExemptionsSavesTheDepartmentsExemption()
+        {
+            var g = Behind(2303, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\", \"Inactive\") VALUES (2303, 23, 'Food', false);" +
+                                 "INSERT INTO \"Category\" (\"CompanyCode\", \"CategoryCode\", \"DepartmentCode\", \"Description\") VALUES (2303, 231, 23, 'Bread');");
+            using (var rates = new ManageTaxRates())
+            {
+                ManageTaxExemptionsByDept form = null;
+                Click(Field<SimpleButton>(rates, "btnManageTaxExemptions"), f =>
+                {
+                    form = f as ManageTaxExemptionsByDept;
+                    if (form == null || Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy) return false;
+                    var state = Field<CheckEdit>(form, "chkStateTaxExempt");
+                    state.Focus();
+                    state.Checked = true;
+                    Field<SimpleButton>(form, "btnSave").Focus();
+                    Field<UserControls.Widgets.MultiSelectInvGroups>(form, "multiSelectInvGroups1").InvGroups.Single().Selected = true;
+                    typeof(ManageTaxExemptionsByDept).GetMethod("lookupDepartments_CloseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(form, new object[] { null, new CloseUpEventArgs(23L, true, PopupCloseMode.Normal) });
+                    Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadCategories").IsBusy);
+                    Application.DoEvents();
+                    Field<SimpleButton>(form, "btnSave").PerformClick();
+                    Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwSave").IsBusy);
+                    form.Close();
+                    return true;
+                });
+            }
+            var rule = new PersistenceManager(true, string.Empty).GetEntities<InvGroupCategoryTaxRule>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 2303);
+            Assert.Equal((2303L, "231", true, false), (rule.InvGroupId, rule.CategoryCode, rule.ExemptState, rule.ExemptLocal));
+        }
+
+        // Settings → location/category tax exemption: store, category, state-exempt, Add Pair, Save: the rule is saved with its category.
+        [Fact]
+        public void LocationCategoryExemptionSavesThePairWithItsCategory()
+        {
+            var g = Behind(2304, "INSERT INTO \"Category\" (\"CompanyCode\", \"CategoryCode\", \"Description\") VALUES (2304, 100, 'Candy');");
+            using (var form = new BuildInvGroupCategoryExemption(null))
+            {
+                form.Show();
+                Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy);
+                Application.DoEvents();
+                var vm = Field<ViewModels.BuildInvGroupCategoryExemptionViewModel>(form, "_vm");
+                foreach (var (lookup, value) in new[] { ("lookupInvGroup_CloseUp", 2304L), ("lookupCategory_CloseUp", 100L) })
+                    typeof(BuildInvGroupCategoryExemption).GetMethod(lookup, BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(form, new object[] { null, new CloseUpEventArgs(value, true, PopupCloseMode.Normal) });
+                Field<CheckEdit>(form, "chkStateTaxExempt").Checked = true;
+                Field<SimpleButton>(form, "btnAddPair").PerformClick();
+                Field<SimpleButton>(form, "btnSave").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            var rule = new PersistenceManager(true, string.Empty).GetEntities<InvGroupCategoryTaxRule>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 2304);
+            Assert.Equal((2304L, "100", true), (rule.InvGroupId, rule.CategoryCode, rule.ExemptState));
+        }
+    }
+}
