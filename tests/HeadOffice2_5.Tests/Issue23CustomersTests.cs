@@ -169,5 +169,43 @@ namespace HeadOffice2_5.Tests
             var rule = new PersistenceManager(true, string.Empty).GetEntities<InvGroupCategoryTaxRule>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 2304);
             Assert.Equal((2304L, "100", true), (rule.InvGroupId, rule.CategoryCode, rule.ExemptState));
         }
+        // Settings → Company Settings: two price level names and a level's formula edited and saved show again on reopening.
+        [Fact]
+        public void CompanySettingsSavesPriceLevelsAndFormulas()
+        {
+            Behind(2305, "INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (1); INSERT INTO \"SmsConfig\" (\"ProviderId\") VALUES (0); INSERT INTO \"Shift4Setting\" (\"AccessToken\") VALUES ('t');" +
+                         "INSERT INTO \"PriceLevelLabel\" (\"CompanyCode\", \"PL1Label\", \"PL2Label\") VALUES (2305, 'Price Level 1', 'Price Level 2');" +
+                         "INSERT INTO \"PriceLevelFormula\" (\"PriceLevel\", \"BaseFieldEnum\", \"OperatorEnum\", \"PercentModifier\", \"Round\", \"RoundToNearest\", \"CompanyCode\") VALUES (1, 0, 0, 5, false, 0, 2305);");
+            EntityServices.Filtering.CompanyInfoProperties Open(Action<EntityServices.Filtering.CompanyInfoProperties, Setup.CompanySettingsForm> edit)
+            {
+                EntityServices.Filtering.CompanyInfoProperties props = null;
+                using (var form = new Setup.CompanySettingsForm())
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        if (Field<DevExpress.XtraTab.XtraTabPage>(form, "tabPageLoading").PageVisible) return;
+                        timer.Stop();
+                        props = Field<EntityServices.Filtering.CompanyInfoProperties>(form, "_companyInfoProperties");
+                        edit(props, form);
+                    };
+                    form.Shown += (s, e) => timer.Start();
+                    form.ShowDialog();
+                }
+                return props;
+            }
+            Open((p, form) =>
+            {
+                p.PriceLevel1Label = "Wholesale";
+                p.PriceLevel2Label = "Member";
+                p.PriceLevel1.Percent = 15m;
+                p.PriceLevel1.UseRoundUpTo = true;
+                Field<SimpleButton>(form, "btnSaveChanges").PerformClick();
+            });
+            GlobalPM.Instance.PersistenceManager = new PersistenceManager(true, string.Empty);
+            var reopened = Open((p, form) => form.Close());
+            Assert.Equal(("Wholesale", "Member"), (reopened.PriceLevel1Label, reopened.PriceLevel2Label));
+            Assert.Equal((15m, true), (reopened.PriceLevel1.Percent, reopened.PriceLevel1.UseRoundUpTo));
+        }
     }
 }
