@@ -261,6 +261,7 @@ namespace HeadOffice2_5.Estimates
 
         private void RecalculateTotals()
         {
+            _vm.RecalculateEstimate();
             lblTotalDiscounts.Text = $"{_vm.TotalDiscounts:C}";
             lblSubtotal.Text = $"{_vm.SubTotal:C}";
             lblTaxes.Text = $"{_vm.Tax:C}";
@@ -417,6 +418,7 @@ namespace HeadOffice2_5.Estimates
 
             _vm.EstimateItems.Add(evm);
 
+            RecalculateTotals();
             gvItems.RefreshData();
             
         }
@@ -462,6 +464,7 @@ namespace HeadOffice2_5.Estimates
             var evm = new EstimateItemViewModel(td, product, storeQty);
 
             _vm.EstimateItems.Add(evm);
+            RecalculateTotals();
         }
 
         private void navUpdateExistingProduct_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)

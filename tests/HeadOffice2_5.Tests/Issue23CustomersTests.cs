@@ -207,5 +207,45 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(("Wholesale", "Member"), (reopened.PriceLevel1Label, reopened.PriceLevel2Label));
             Assert.Equal((15m, true), (reopened.PriceLevel1.Percent, reopened.PriceLevel1.UseRoundUpTo));
         }
+        // Customer → Create Estimate: a workstation chosen, two products added and saved; reopened, the estimate shows both lines with their tax.
+        [Fact]
+        public void EstimateFromTheCustomerFormIsSavedAndReopened()
+        {
+            var g = Behind(2306, "UPDATE \"InvGroup\" SET \"State\" = 'TX', \"Zip\" = '75006', \"TaxAfterDiscount\" = false WHERE \"Id\" = 2306;" +
+                                 "INSERT INTO \"TaxRate\" (\"CompanyCode\", \"State\", \"ZipCode\", \"StateRate\", \"EstimatedCityRate\") VALUES (2306, 'TX', '75006', 0.06, 0);" +
+                                 "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"IsTaxExempt\") VALUES (2306, 'Eli', 'Estes', false);" +
+                                 "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\", \"IsTaxable\", \"IsUOM\") VALUES (23061, 2306, 'SAW', 'SAW', 'Saw', 20, true, false), (23062, 2306, 'AXE', 'AXE', 'Axe', 10, true, false);");
+            var customer = g.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2306);
+            using (var form = new AddOrUpdateCustomer(customer, false))
+            {
+                form.Show();
+                Click(Field<SimpleButton>(form, "btnCreateEstimate"), f =>
+                {
+                    if (f is Prompts.SelectWorkstationPrompt prompt)
+                    {
+                        Field<ListBoxControl>(prompt, "listItems").SelectedIndex = 0;
+                        Field<SimpleButton>(prompt, "btnOk").PerformClick();
+                        return false;
+                    }
+                    foreach (var id in new[] { 23061L, 23062L })
+                        typeof(Estimates.AddOrUpdateEstimate).GetMethod("lookupProduct_CloseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, new CloseUpEventArgs(id, true) });
+                    typeof(Estimates.AddOrUpdateEstimate).GetMethod("navSave_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                    Until(() => !Field<System.ComponentModel.BackgroundWorker>(f, "bgwSaveEstimate").IsBusy);
+                    f.Close();
+                    return true;
+                });
+            }
+            var estimate = new PersistenceManager(true, string.Empty).GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Single(t => t.CompanyCode == 2306);
+            Assert.Equal((7L, 1.80m, 31.80m), (estimate.TransactionTypeId, estimate.Taxes, estimate.Total));
+            using (var reopened = new Estimates.AddOrUpdateEstimate(estimate))
+            {
+                reopened.Show();
+                Until(() => !Field<System.ComponentModel.BackgroundWorker>(reopened, "bgwLoadTransaction").IsBusy);
+                Application.DoEvents();
+                var vm = Field<ViewModels.AddOrUpdateEstimateViewModel>(reopened, "_vm");
+                Assert.Equal(new[] { 23061L, 23062L }, vm.EstimateItems.Select(i => i.ProductId).OrderBy(i => i));
+                Assert.Equal((1.80m, 31.80m), (vm.Tax, vm.Total));
+            }
+        }
     }
 }
