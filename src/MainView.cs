@@ -573,7 +573,7 @@ namespace HeadOffice2_5
                 if (admin == null) return;
                 if (store == null) return;
 
-                var url = "https://" + store.StoreURL + "/admin/api/2025-10/graphql.json";
+                var url = (RT_Shopify_Integration.GraphQL.Models.ShopifyClient.BaseUrl ?? "https://" + store.StoreURL) + "/admin/api/2025-10/graphql.json";
                 using (var f = new Web.Shopify_Forms.ShopifyGraphQL(store.Id, url, admin.AdminApiAccessToken))
                 {
                     if (f.ShowDialog() == DialogResult.OK)

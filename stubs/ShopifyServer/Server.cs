@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Newtonsoft.Json.Linq;
 
@@ -31,6 +32,7 @@ namespace ShopifyServer
             _listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             var q = _gql.Query;
             q["products"] = a => new JArray(_products.Where(p => Matches(p, (string)a["query"])));
+            q["productVariants"] = a => new JArray(Variants.Where(v => Matches(v, (string)a["query"])));
             q["product"] = a => _products.FirstOrDefault(p => (string)p["id"] == (string)a["id"]);
             q["node"] = a => Node((string)a["id"]);
             q["nodes"] = a => new JArray(((JArray)a["ids"] ?? new JArray()).Select(id => (JToken)Node((string)id) ?? JValue.CreateNull()));
@@ -100,10 +102,10 @@ namespace ShopifyServer
             _products.Concat(Variants).Concat(_locations).Concat(_orders).FirstOrDefault(o => (string)o["id"] == id)
             ?? Variants.Select(v => (JObject)v["inventoryItem"]).FirstOrDefault(i => (string)i["id"] == id);
 
-        // Shopify's search syntax, as far as "field:value" terms joined by spaces go.
+        // Shopify's search syntax, as far as "field:value" terms joined by spaces go; * matches any text.
         static bool Matches(JObject p, string query) =>
             string.IsNullOrWhiteSpace(query) || query.Split(' ').Where(t => t.Contains(':')).All(t =>
-                string.Equals((string)p[t.Split(':')[0]], t.Split(':')[1].Trim('"', '\''), StringComparison.OrdinalIgnoreCase));
+                Regex.IsMatch((string)p[t.Split(':')[0]] ?? "", "^" + Regex.Escape(t.Split(':')[1].Trim('"', '\'')).Replace("\\*", ".*") + "$", RegexOptions.IgnoreCase));
 
         JToken Computed(JObject o, string field, JObject args)
         {

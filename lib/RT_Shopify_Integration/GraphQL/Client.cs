@@ -26,6 +26,9 @@ namespace RT_Shopify_Integration.GraphQL.Models
         public string Endpoint { get; }
         readonly string _token;
 
+        // The shop's address on this machine (setting ShopifyBaseUrl), in place of https:// and the store's own address.
+        public static string BaseUrl = ConfigurationManager.AppSettings["ShopifyBaseUrl"];
+
         public ShopifyClient(string baseUrl, string accessToken)
         {
             var b = (baseUrl ?? "").TrimEnd('/');
@@ -36,7 +39,7 @@ namespace RT_Shopify_Integration.GraphQL.Models
 
         // Takes the shop from the settings ShopifyBaseUrl and ShopifyAccessToken.
         public ShopifyClient(bool fromSettings)
-            : this(ConfigurationManager.AppSettings["ShopifyBaseUrl"] ?? "http://127.0.0.1:8742", ConfigurationManager.AppSettings["ShopifyAccessToken"]) { }
+            : this(BaseUrl ?? "http://127.0.0.1:8742", ConfigurationManager.AppSettings["ShopifyAccessToken"]) { }
 
         public async Task<string> PostAsync(GraphQLRequest request)
         {

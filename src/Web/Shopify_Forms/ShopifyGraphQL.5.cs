@@ -344,10 +344,10 @@ namespace HeadOffice2_5.Web.Shopify_Forms
 
                                 foreach (var variant in variants)
                                 {
-                                    // A created variant is linked locally only when its barcode
-                                    // equals a selected row's style SKU. Created variants with no
+                                    // A created variant is linked locally to the selected row
+                                    // whose extended SKU is its barcode. Created variants with no
                                     // such match get no local record.
-                                    var web = skuGroupKeyValuePair.Value.FirstOrDefault(x => x.Sku == variant.Barcode);
+                                    var web = skuGroupKeyValuePair.Value.FirstOrDefault(x => x.SkuExtended == variant.Barcode);
                                     if (web != null)
                                     {
                                         ShopifyVariant sv = ShopifyVariant.Create(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
@@ -560,7 +560,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
 
                                 foreach (var variant in variants)
                                 {
-                                    var web = skuGroupKeyValuePair.Value.FirstOrDefault(x => x.Sku == variant.Barcode);
+                                    var web = skuGroupKeyValuePair.Value.FirstOrDefault(x => x.SkuExtended == variant.Barcode);
                                     if (web != null)
                                     {
                                         ShopifyVariant sv = ShopifyVariant.Create(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);

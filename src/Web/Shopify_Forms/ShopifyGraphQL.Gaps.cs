@@ -8,6 +8,10 @@ using RT_Shopify_Integration.GraphQL;
 using RT_Shopify_Integration.GraphQL.Models;
 using RT_Shopify_Integration.GraphQL.Models.Input;
 using RT_Shopify_Integration.GraphQL.Models.Response;
+using RT_Shopify_Integration.GraphQL.Models.Response.Data;
+using EntityServices.Services;
+using Newtonsoft.Json;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -61,6 +65,56 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             foreach (var sku in _webItems.Select(i => i.Sku).Distinct().ToList()) RefreshSkuGroupDetails(sku);
             bsAvailableWebItems.ResetBindings(false);
         }
+
+        // Search Products: the shop's products whose title (or else vendor) matches, a page of the size chosen.
+        private async void btnSearch_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                var query = $"{{ products(first: {(int)spinProductsPageSize.Value}, query: {BuildSearchQuery(txtSearchTitle.Text, txtSearchVendor.Text)}) {{ nodes {{ id title vendor status createdAt updatedAt totalInventory variantsCount {{ count }} }} pageInfo {{ hasNextPage endCursor }} }} }}";
+                var response = JsonConvert.DeserializeObject<ShopifyApiResponse>(await DataService.RunGQLQueryAsync(query, shopifyClient, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo));
+                if (!chkAppendPages.Checked) _productData.Clear();
+                _productData.AddRange(response?.Data?.Products?.Nodes ?? new List<ProductNode>());
+                lastCursor = response?.Data?.Products?.PageInfo?.EndCursor;
+                bsProducts.ResetBindings(false);
+            }
+            catch (Exception ex)
+            {
+                LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+            }
+        }
+
+        // Search Variants: the shop's variants with the SKU typed, or else the barcode.
+        private async void btnSearchVariants_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                _searchSku = txtSearchSku.Text;
+                var filter = !string.IsNullOrWhiteSpace(_searchSku) ? $"sku:{Esc(_searchSku)}" : $"barcode:{Esc(txtSearchBarcode.Text)}";
+                var query = $"{{ productVariants(first: 250, query: \"{filter}\") {{ nodes {{ id title sku barcode price inventoryQuantity inventoryItem {{ id }} }} }} }}";
+                _productVariantResponse = JsonConvert.DeserializeObject<ProductVariantsResponse>(await DataService.RunGQLQueryAsync(query, shopifyClient, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo));
+                _variantData.Clear();
+                _variantData.AddRange(_productVariantResponse?.Data?.ProductVariants?.Nodes ?? new List<ProductVariant>());
+                bsVariants.ResetBindings(false);
+            }
+            catch (Exception ex)
+            {
+                LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+            }
+        }
+
+        // Search RT: the company's products of the SKU typed, to set as web items.
+        private void btnSearchRT_Click(object sender, EventArgs e)
+        {
+            var query = new RdbQuery(typeof(Product));
+            query.AddClause(ProductDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, GlobalPM.Instance.CompanyCode);
+            query.AddClause(ProductDataRow.SkuEntityColumn, EntityQueryOp.EQ, txtSearchSku.Text.Trim());
+            _rt_products.Clear();
+            _rt_products.AddRange(GlobalPM.Instance.GetEntities<Product>(query, QueryStrategy.DataSourceOnly).Select(p => new ProductBaseViewModel(p)));
+            bsRealtimeProducts.ResetBindings(false);
+        }
+
+        private async void btnFetchOrders_Click(object sender, EventArgs e) => await FetchOrdersAsync(shopifyClient, chkUseMinDateToSync.Checked);
 
         private void RefreshSkuGroupDetails(string sku)
         {
