@@ -72,7 +72,7 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void AddCustomerSavesTheNumberTypedOrTheSequencesNext()
         {
-            var g = Behind(2301, "INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (5000);");
+            var g = Behind(2301, "DELETE FROM \"NextCustomerIdSequence\"; INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (5000);");
             foreach (var (id, first) in new[] { ("C200", "Cara"), ("", "Dan") })
                 using (var form = new AddOrUpdateCustomer())
                 {
@@ -173,7 +173,7 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void CompanySettingsSavesPriceLevelsAndFormulas()
         {
-            Behind(2305, "INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (1); INSERT INTO \"SmsConfig\" (\"ProviderId\") VALUES (0); INSERT INTO \"Shift4Setting\" (\"AccessToken\") VALUES ('t');" +
+            Behind(2305, "DELETE FROM \"NextCustomerIdSequence\"; INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (1); INSERT INTO \"SmsConfig\" (\"ProviderId\") VALUES (0); INSERT INTO \"Shift4Setting\" (\"AccessToken\") VALUES ('t');" +
                          "INSERT INTO \"PriceLevelLabel\" (\"CompanyCode\", \"PL1Label\", \"PL2Label\") VALUES (2305, 'Price Level 1', 'Price Level 2');" +
                          "INSERT INTO \"PriceLevelFormula\" (\"PriceLevel\", \"BaseFieldEnum\", \"OperatorEnum\", \"PercentModifier\", \"Round\", \"RoundToNearest\", \"CompanyCode\") VALUES (1, 0, 0, 5, false, 0, 2305);");
             EntityServices.Filtering.CompanyInfoProperties Open(Action<EntityServices.Filtering.CompanyInfoProperties, Setup.CompanySettingsForm> edit)

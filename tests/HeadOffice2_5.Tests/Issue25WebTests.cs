@@ -83,12 +83,12 @@ namespace HeadOffice2_5.Tests
             ShopifyClient.BaseUrl = url;
             try
             {
-                SignIn(7501);
-                _db.Execute("INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\") VALUES (7501, 'Shopify');" +
-                            "INSERT INTO \"ShopifyAdminAccount\" (\"Id\", \"AdminApiAccessToken\") VALUES (7501, 'shpat_test');" +
-                            $"INSERT INTO \"ShopifyStore\" (\"Id\", \"ShopifyAdminAccount\", \"StoreName\", \"StoreURL\") VALUES (7501, 7501, 'Shop', '127.0.0.1:{port}');" +
+                SignIn(2501);
+                _db.Execute("INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\") VALUES (2501, 'Shopify');" +
+                            "INSERT INTO \"ShopifyAdminAccount\" (\"Id\", \"AdminApiAccessToken\") VALUES (2501, 'shpat_test');" +
+                            $"INSERT INTO \"ShopifyStore\" (\"Id\", \"ShopifyAdminAccount\", \"StoreName\", \"StoreURL\") VALUES (2501, 2501, 'Shop', '127.0.0.1:{port}');" +
                             "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"PrimaryVendor\", \"IsWebItem\", \"IsTaxable\") VALUES " +
-                            "(7501, 7501, 'TEE', '7501001', 'Tee', 'S', 'ACME', true, true), (7502, 7501, 'TEE', '7501002', 'Tee', 'M', 'ACME', true, true);");
+                            "(2501, 2501, 'TEE', '7501001', 'Tee', 'S', 'ACME', true, true), (2502, 2501, 'TEE', '7501002', 'Tee', 'M', 'ACME', true, true);");
                 DataService.RunGQLMutationAsync(new GraphQLRequest { Query = "mutation locationAdd($input: LocationAddInput!) { locationAdd(input: $input) { location { id } } }", Variables = new { input = new { name = "Main" } } }, new ShopifyClient(url, "shpat_test")).Wait();
 
                 List<ProductNode> products = null;
@@ -119,7 +119,7 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(new[] { "7501001", "7501002" }, variants.Select(v => v.Barcode).OrderBy(b => b));
                 Assert.All(variants, v => Assert.Equal("TEE", v.Sku));
                 var links = new PersistenceManager(true, string.Empty).GetEntities<ShopifyVariant>(QueryStrategy.DataSourceOnly).OrderBy(v => v.RTProductFKId).ToList();
-                Assert.Equal(new long?[] { 7501, 7502 }, links.Select(v => v.RTProductFKId));
+                Assert.Equal(new long?[] { 2501, 2502 }, links.Select(v => v.RTProductFKId));
                 Assert.Equal(new[] { "7501001", "7501002" }, links.Select(v => v.Barcode));
                 Assert.Equal(variants.OrderBy(v => v.Barcode).Select(v => v.Id), links.Select(v => $"gid://shopify/ProductVariant/{v.ShopifyVariantId}"));
             }

@@ -28,7 +28,7 @@ namespace HeadOffice2_5.Tests
             _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"ZoutDepartmentLimit\") VALUES (4291, 'Settings Co', 5);" +
                         "INSERT INTO \"CompanySettings\" (\"CompanyCode\", \"NewCustomerArLimit\") VALUES (4291, 250);" +
                         "INSERT INTO \"CompanyLabel\" (\"CompanyCode\", \"TaxLabel\") VALUES (4291, 'Tax');" +
-                        "INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (100);" +
+                        "DELETE FROM \"NextCustomerIdSequence\"; INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (100);" +
                         "INSERT INTO \"SmsConfig\" (\"ProviderId\") VALUES (0); INSERT INTO \"Shift4Setting\" (\"AccessToken\") VALUES ('t');" +
                         "INSERT INTO \"TransactionType\" (\"Id\", \"ReceiptTitleText\") VALUES (1, 'Receipt');" +
                         "INSERT INTO \"DocTrailerTemplate\" (\"Id\", \"DocTypeId\", \"DocTrailer\") VALUES (4291, 1, 'Thanks');");
