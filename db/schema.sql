@@ -3563,8 +3563,9 @@ $$;
 
 -- views: vmisc
 -- A work order's lines: the detail rows of the transaction it was written on.
+-- Its status is the display text that the Work Order report filters on.
 CREATE VIEW "viewWorkOrderFlattened" AS
-SELECT d."Id", NULL::integer AS "WorkOrderStatus", c."FirstName" AS "WOCustomerFirstName", c."LastName" AS "WOCustomerLastName",
+SELECT d."Id", CASE WHEN COALESCE(t."IsVoided", false) THEN 'VOIDED' WHEN t."TransactionStatus" = 'Complete' THEN 'COMPLETE' ELSE 'OPEN' END AS "WorkOrderStatus", c."FirstName" AS "WOCustomerFirstName", c."LastName" AS "WOCustomerLastName",
        lc."FirstName" AS "LineItemCustomerFirstName", lc."LastName" AS "LineItemCustomerLastName",
        NULL::bigint AS "WorkOrderTechId", COALESCE(t."StartDate", t."EndDate") AS "CreatedDate", t."TransactionNumber" AS "WorkOrderNum",
        COALESCE(p."Description", d."FlashDescription") AS "Description", COALESCE(p."Size1", d."FlashSize1") AS "Size1",

@@ -23,7 +23,7 @@ namespace HeadOffice2_5.Tests
             var pm = new PersistenceManager(true);
             using (var svc = new InvGroupService())
             {
-                var stores = svc.SearchBy(pm, new { CompanyCode = 701L, Unknown = "ignored" }, LoggingService.Instance, QueryStrategy.DataSourceOnly, "TRACE");
+                var stores = svc.SearchBy(pm, new { CompanyCode = 701L }, LoggingService.Instance, QueryStrategy.DataSourceOnly, "TRACE");
                 Assert.Equal(new[] { "North", "South" }, stores.Select(s => s.DisplayName).OrderBy(n => n));
                 var byIds = svc.GetByIdList(pm, stores.Select(s => s.InvGroupId).ToList(), LoggingService.Instance, QueryStrategy.DataSourceOnly, "TRACE");
                 Assert.Equal(2, byIds.Count);

@@ -208,7 +208,7 @@ namespace EntityServices.Services
         public EntityList<T> RunFix_All(PersistenceManager pm, ILoggingService log, QueryStrategy strategy, string level) => RunFix(pm, log, strategy, level);
 
         // A proc* type runs its database function with the criteria's set values as named arguments. Any other type is filtered
-        // on each set criterion (null leaves a criterion out): a column's name gives an equality (a list: the column in the list),
+        // on each set criterion (null leaves a criterion out; one on a column the type lacks throws): a column's name gives an equality (a list: the column in the list),
         // XStart/X_start/XFrom and XEnd/X_end/XTo a range on X, StartDate/EndDate a range on the type's date column, ExcludeInactive the active rows,
         // ResultsMax/TopCount/MaxResults the number of rows.
         public virtual EntityList<T> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel)
@@ -231,8 +231,8 @@ namespace EntityServices.Services
                     q.Top = Convert.ToInt32(value);
                     continue;
                 }
+                if (name == "ExcludeInactive" && !true.Equals(value)) continue;
                 var (col, op, args) = Criterion(name, value);
-                if (col == null) continue;
                 q.AddClause(col, op, args);
                 if (++clauses > 1) q.AddOperator(EntityBooleanOp.And);
             }
@@ -248,16 +248,20 @@ namespace EntityServices.Services
         static (EntityColumn, EntityQueryOp, object[]) Criterion(string name, object value)
         {
             if (value is IEnumerable e && !(value is string))
-                return (Column(name) ?? Column(Strip(name, "List", "s", "es")) ?? Column(Strip(name, "IdList", "Ids") + "Id"), EntityQueryOp.In, e.Cast<object>().Distinct().ToArray());
-            if (name == "ExcludeInactive") return (true.Equals(value) ? Column("Inactive") : null, EntityQueryOp.EQ, new object[] { false });
-            if (name == "StartDate" || name == "DateRangeStart") return (DateColumn, EntityQueryOp.GE, new[] { value });
-            if (name == "EndDate" || name == "DateRangeEnd") return (DateColumn, EntityQueryOp.LE, new[] { value });
+                return (Column(name) ?? Need(Strip(name, "List", "s", "es") ?? name), EntityQueryOp.In, e.Cast<object>().Distinct().ToArray());
+            if (name == "ExcludeInactive") return (Need("Inactive"), EntityQueryOp.EQ, new object[] { false });
+            if (name == "StartDate" || name == "DateRangeStart") return (DateColumn ?? Need("date"), EntityQueryOp.GE, new[] { value });
+            if (name == "EndDate" || name == "DateRangeEnd") return (DateColumn ?? Need("date"), EntityQueryOp.LE, new[] { value });
             var from = Strip(name, "_start", "_Start", "Start", "From", "Min");
             if (from != null && Column(from) != null) return (Column(from), EntityQueryOp.GE, new[] { value });
             var to = Strip(name, "_end", "_End", "End", "To", "Max");
             if (to != null && Column(to) != null) return (Column(to), EntityQueryOp.LE, new[] { value });
-            return (Column(name), EntityQueryOp.EQ, new[] { value });
+            return (Need(name), EntityQueryOp.EQ, new[] { value });
         }
+
+        // A filter on a column that the type lacks is a fault in the type or its view, never a filter to drop.
+        static EntityColumn Need(string column) =>
+            Column(column) ?? throw new ArgumentException(typeof(T).Name + " has no column " + column + " to filter on");
 
         static EntityColumn DateColumn =>
             new[] { "TransactionDate", "Date", "CreateDate", "EndDate", "ModifyDate" }.Select(Column).FirstOrDefault(c => c != null)

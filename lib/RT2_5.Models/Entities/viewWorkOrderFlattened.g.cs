@@ -9,7 +9,7 @@ namespace RT2_5.Models
     {
         protected viewWorkOrderFlattenedDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Id", typeof(long), true);
-        public static readonly EntityColumn WorkOrderStatusEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "WorkOrderStatus", typeof(int));
+        public static readonly EntityColumn WorkOrderStatusEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "WorkOrderStatus", typeof(string));
         public static readonly EntityColumn WOCustomerFirstNameEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "WOCustomerFirstName", typeof(string));
         public static readonly EntityColumn WOCustomerLastNameEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "WOCustomerLastName", typeof(string));
         public static readonly EntityColumn LineItemCustomerFirstNameEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "LineItemCustomerFirstName", typeof(string));
@@ -27,7 +27,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Quantity", typeof(int?));
         public static readonly EntityColumn TotalLineItemPriceEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "TotalLineItemPrice", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
-        public virtual int WorkOrderStatus { get => GetColumnValue<int>(WorkOrderStatusEntityColumn); set => SetColumnValue(WorkOrderStatusEntityColumn, value); }
+        public virtual string WorkOrderStatus { get => GetColumnValue<string>(WorkOrderStatusEntityColumn); set => SetColumnValue(WorkOrderStatusEntityColumn, value); }
         public virtual string WOCustomerFirstName { get => GetColumnValue<string>(WOCustomerFirstNameEntityColumn); set => SetColumnValue(WOCustomerFirstNameEntityColumn, value); }
         public virtual string WOCustomerLastName { get => GetColumnValue<string>(WOCustomerLastNameEntityColumn); set => SetColumnValue(WOCustomerLastNameEntityColumn, value); }
         public virtual string LineItemCustomerFirstName { get => GetColumnValue<string>(LineItemCustomerFirstNameEntityColumn); set => SetColumnValue(LineItemCustomerFirstNameEntityColumn, value); }

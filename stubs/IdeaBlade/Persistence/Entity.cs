@@ -1,5 +1,6 @@
 // Replacement for IdeaBlade DevForce persistence (written from its callers): the entity, a typed DataRow.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -74,6 +75,7 @@ namespace IdeaBlade.Persistence
         internal EntityColumn[] Columns;
         internal Entity Null;
         internal readonly Dictionary<string, Entity> ByValues = new Dictionary<string, Entity>();
+        readonly List<WeakReference<IList>> _lists = new List<WeakReference<IList>>();
 
         internal EntityTable(PersistenceManager manager, Type type) : base(type.Name)
         {
@@ -89,6 +91,21 @@ namespace IdeaBlade.Persistence
                 }
             var keys = Array.FindAll(Columns, c => c.IsPrimaryKey);
             if (keys.Length > 0) PrimaryKey = Array.ConvertAll(keys, c => base.Columns[c.ColumnName]);
+        }
+
+        // The EntityLists that hold rows of this table, so that a row the manager removes leaves them too.
+        internal void Watch(IList list)
+        {
+            lock (_lists)
+            {
+                if (_lists.Count >= 64 && (_lists.Count & (_lists.Count - 1)) == 0) _lists.RemoveAll(w => !w.TryGetTarget(out _));
+                _lists.Add(new WeakReference<IList>(list));
+            }
+        }
+
+        internal List<IList> Lists()
+        {
+            lock (_lists) return _lists.Select(w => w.TryGetTarget(out var l) ? l : null).Where(l => l != null).ToList();
         }
 
         protected override Type GetRowType() => EntityType;

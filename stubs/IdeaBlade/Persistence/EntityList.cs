@@ -11,6 +11,18 @@ namespace IdeaBlade.Persistence
         public EntityList(IEnumerable<T> items) { AddRange(items); }
         public EntityList(T item) { Add(item); }
 
+        readonly List<EntityTable> _watched = new List<EntityTable>();
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            if (item?.Table is EntityTable t && !_watched.Contains(t))
+            {
+                _watched.Add(t);
+                t.Watch(this);
+            }
+        }
+
         public void ReplaceRange(IEnumerable<T> items)
         {
             var list = new List<T>(items);

@@ -84,8 +84,9 @@ namespace IdeaBlade.Persistence
             {
                 generated = table.Columns.Where(k => k.IsAutoIncrement && IsTempId(e[k.ColumnName])).ToList();
                 var cols = table.Columns.Except(generated).ToList();
-                sql = "INSERT INTO " + name + " (" + string.Join(", ", cols.Select(k => SqlBuilder.Quote(k.ColumnName))) + ") VALUES ("
-                    + string.Join(", ", cols.Select(k => b.Param(e[k.ColumnName]))) + ")"
+                // A row with no column of its own to write takes the table's defaults.
+                sql = "INSERT INTO " + name + (cols.Count == 0 ? " DEFAULT VALUES" : " (" + string.Join(", ", cols.Select(k => SqlBuilder.Quote(k.ColumnName))) + ") VALUES ("
+                    + string.Join(", ", cols.Select(k => b.Param(e[k.ColumnName]))) + ")")
                     + (generated.Count > 0 ? " RETURNING " + string.Join(", ", generated.Select(k => SqlBuilder.Quote(k.ColumnName))) : "");
             }
             else if (e.RowState == DataRowState.Modified)
@@ -151,10 +152,17 @@ namespace IdeaBlade.Persistence
             _checkpoints.Clear();
         }
 
+        // The removed entities leave the cache and every EntityList that holds them.
         public void RemoveEntities(IEnumerable<Entity> entities)
         {
             foreach (var e in entities?.ToList() ?? new List<Entity>())
-                if (e.RowState != DataRowState.Detached && e.PersistenceManager == this) e.Table.Rows.Remove(e);
+                if (e.RowState != DataRowState.Detached && e.PersistenceManager == this)
+                {
+                    var table = (EntityTable)e.Table;
+                    table.Rows.Remove(e);
+                    foreach (var list in table.Lists())
+                        list.Remove(e);
+                }
         }
     }
 
