@@ -3683,22 +3683,46 @@ RETURNING q."Id"
 $$;
 
 -- a store's size run of each style: per product, its size and what sold between the dates, is on order, in stock and
--- needed to replace what sold; empty id lists (comma-separated) take every store and vendor
+-- needed to replace what sold, with the product's values, what was returned, received and transferred in and out between
+-- the dates, and its last order, receiving and sale; empty id lists (comma-separated) take every store and vendor
 CREATE FUNCTION "procStockSizeData"("DateStart" timestamp DEFAULT NULL, "DateEnd" timestamp DEFAULT NULL,
     "InvGroupIdString" text DEFAULT NULL, "VendorIdString" text DEFAULT NULL)
 RETURNS TABLE ("Id" bigint, "Inactive" boolean, "InvGroupId" bigint, "NeededLabel" text, "OrderLabel" text, "SizeLabel" text,
-    "Sku" text, "SoldLabel" text, "StockLabel" text) LANGUAGE sql STABLE AS $$
+    "Sku" text, "SoldLabel" text, "StockLabel" text, "StoreName" text, "SkuExtended" text, "Description" text, "Size1" text, "Size2" text,
+    "Color" text, "PrimaryVendor" text, "AverageCost" numeric(19,4), "Price" numeric(19,4), "QuantitySold" integer, "ReturnQty" integer,
+    "OrderQty" integer, "ReceiveQty" integer, "TransferQtyIn" integer, "TransferQtyOut" integer, "StoreQuantity" integer,
+    "LastOrderDate" timestamp, "MaxReceiveDate" timestamp, "LastSaleDate" timestamp, "AgeDays" integer) LANGUAGE sql STABLE AS $$
 SELECT x."Id", x."Inactive", x."InvGroupId", GREATEST(x.sold - x.stock - x.ordered, 0)::text, x.ordered::text, x.size, x."Sku",
-    x.sold::text, x.stock::text
-FROM (SELECT q."Id", COALESCE(p."Inactive", false) AS "Inactive", q."InvGroupId", p."Sku",
+    x.sold::text, x.stock::text, g."DisplayName", p."SkuExtended", p."Description", p."Size1", p."Size2", p."Color", p."PrimaryVendor",
+    COALESCE(p."AverageCost", 0)::numeric(19,4), COALESCE(p."Price", 0)::numeric(19,4), x.sold, x.returned, x.ordered,
+    COALESCE((SELECT SUM(d."Quantity") FROM "ReceivingDetail" d JOIN "Receiving" r ON r."Id" = d."ReceivingId"
+        WHERE d."ProductId" = x."ProductId" AND r."InvGroupId" = x."InvGroupId" AND NOT COALESCE(r."IsReversed", false)
+          AND ($1 IS NULL OR r."ReceiveDateTime" >= $1) AND ($2 IS NULL OR r."ReceiveDateTime" <= $2)), 0)::integer,
+    COALESCE((SELECT SUM(COALESCE(d."QuantityReceived", 0)) FROM "TransferDetail" d JOIN "Transfer" t ON t."Id" = d."TransferId"
+        WHERE d."ProductId" = x."ProductId" AND t."DestinationInvGroupId" = x."InvGroupId" AND t."IsReceived"
+          AND ($1 IS NULL OR t."ReceiveTimeStamp" >= $1) AND ($2 IS NULL OR t."ReceiveTimeStamp" <= $2)), 0)::integer,
+    COALESCE((SELECT SUM(COALESCE(d."QtyShipped", 0)) FROM "TransferDetail" d JOIN "Transfer" t ON t."Id" = d."TransferId"
+        WHERE d."ProductId" = x."ProductId" AND t."SourceInvGroupId" = x."InvGroupId" AND t."IsShipped"
+          AND ($1 IS NULL OR t."ShipTimeStamp" >= $1) AND ($2 IS NULL OR t."ShipTimeStamp" <= $2)), 0)::integer,
+    x.stock,
+    (SELECT MAX(o."OrderDate") FROM "PurchaseOrderDetail" d JOIN "PurchaseOrder" o ON o."Id" = d."PurchaseOrderId"
+        WHERE d."ProductId" = x."ProductId" AND o."DestinationInvGroupId" = x."InvGroupId"),
+    r.received, x.lastsale, (current_date - r.received::date)::integer
+FROM (SELECT q."Id", COALESCE(p."Inactive", false) AS "Inactive", q."InvGroupId", p."Sku", q."ProductId",
         CONCAT_WS(' ', p."Size1", p."Size2") AS size, COALESCE(q."StoreQuantity", 0) AS stock, COALESCE(q."OnOrderQty", 0)::integer AS ordered,
-        COALESCE((SELECT SUM(d."Quantity") FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
-            WHERE d."ProductId" = q."ProductId" AND t."InvGroupId" = q."InvGroupId" AND NOT COALESCE(t."IsVoided", false)
-              AND ($1 IS NULL OR t."EndDate" >= $1) AND ($2 IS NULL OR t."EndDate" <= $2)), 0)::integer AS sold
+        COALESCE(s.sold, 0)::integer AS sold, COALESCE(s.returned, 0)::integer AS returned, s.lastsale
     FROM "InvStoreQty" q JOIN "Product" p ON p."Id" = q."ProductId"
+    LEFT JOIN LATERAL (SELECT SUM(d."Quantity") AS sold, -SUM(LEAST(d."Quantity", 0)) AS returned, MAX(t."EndDate") AS lastsale
+        FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+        WHERE d."ProductId" = q."ProductId" AND t."InvGroupId" = q."InvGroupId" AND NOT COALESCE(t."IsVoided", false)
+          AND ($1 IS NULL OR t."EndDate" >= $1) AND ($2 IS NULL OR t."EndDate" <= $2)) s ON true
     WHERE (COALESCE($3, '') = '' OR q."InvGroupId" = ANY (string_to_array(replace($3, ' ', ''), ',')::bigint[]))
       AND (COALESCE($4, '') = '' OR EXISTS (SELECT 1 FROM "ProductVendor" v WHERE v."ProductId" = p."Id"
             AND v."VendorId" = ANY (string_to_array(replace($4, ' ', ''), ',')::bigint[])))) x
+JOIN "Product" p ON p."Id" = x."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = x."InvGroupId"
+LEFT JOIN LATERAL (SELECT MAX(r."ReceiveDateTime") AS received FROM "ReceivingDetail" d JOIN "Receiving" r ON r."Id" = d."ReceivingId"
+    WHERE d."ProductId" = x."ProductId" AND r."InvGroupId" = x."InvGroupId" AND NOT COALESCE(r."IsReversed", false)) r ON true
 ORDER BY x."InvGroupId", x."Sku", x.size
 $$;
 

@@ -133,5 +133,18 @@ namespace HeadOffice2_5.Tests
                     received.Select(r => (r.ReceivingNum, r.SkuExtended, r.Vendor, r.LocationName, r.ReceivedQtyDisplay, r.CostExtDisplay)).ToArray());
             }
         }
+
+        // Sales By Size gives a row per store and style with the style's values and what sold, is in stock and was
+        // received this week.
+        [Fact]
+        public void StockSizeTileShowsEachStoresStyles()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var groups = RunTile(screen, "tileStockSizeReport", "bsGroupData", "btnLoadData").Cast<procStockSizeDataGroupViewModel>().ToList();
+                Assert.Equal(new[] { ("North", "HAT", "Red hat", 2, 6, 0), ("South", "CAP", "Blue cap", 0, 3, 4) },
+                    groups.Select(r => (r.StoreName, r.Sku, r.Description, r.QuantitySold, r.StoreQuantity, r.ReceiveQty)).ToArray());
+            }
+        }
     }
 }

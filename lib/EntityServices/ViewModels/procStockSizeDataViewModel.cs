@@ -1,3 +1,4 @@
+using System;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -14,6 +15,26 @@ namespace EntityServices.ViewModels
             Sku = row.Sku;
             SoldLabel = row.SoldLabel;
             StockLabel = row.StockLabel;
+            StoreName = row.StoreName;
+            SkuExtended = row.SkuExtended;
+            Description = row.Description;
+            Size1 = row.Size1;
+            Size2 = row.Size2;
+            Color = row.Color;
+            PrimaryVendor = row.PrimaryVendor;
+            AverageCost = row.AverageCost;
+            Price = row.Price;
+            QuantitySold = row.QuantitySold;
+            ReturnQty = row.ReturnQty;
+            OrderQty = row.OrderQty;
+            ReceiveQty = row.ReceiveQty;
+            TransferQtyIn = row.TransferQtyIn;
+            TransferQtyOut = row.TransferQtyOut;
+            StoreQuantity = row.StoreQuantity;
+            LastOrderDate = row.LastOrderDate;
+            MaxReceiveDate = row.MaxReceiveDate;
+            LastSaleDate = row.LastSaleDate;
+            AgeDays = row.AgeDays;
         }
         public procStockSizeDataViewModel(procStockSizeDataViewModel other, string sizeLabel, string soldLabel, string orderLabel, string stockLabel, string neededLabel)
         {
@@ -34,5 +55,25 @@ namespace EntityServices.ViewModels
         public string Sku { get => Get<string>(); set => Set(value); }
         public string SoldLabel { get => Get<string>(); set => Set(value); }
         public string StockLabel { get => Get<string>(); set => Set(value); }
+        public string StoreName { get => Get<string>(); set => Set(value); }
+        public string SkuExtended { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public string Size1 { get => Get<string>(); set => Set(value); }
+        public string Size2 { get => Get<string>(); set => Set(value); }
+        public string Color { get => Get<string>(); set => Set(value); }
+        public string PrimaryVendor { get => Get<string>(); set => Set(value); }
+        public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
+        public decimal Price { get => Get<decimal>(); set => Set(value); }
+        public int QuantitySold { get => Get<int>(); set => Set(value); }
+        public int ReturnQty { get => Get<int>(); set => Set(value); }
+        public int OrderQty { get => Get<int>(); set => Set(value); }
+        public int ReceiveQty { get => Get<int>(); set => Set(value); }
+        public int TransferQtyIn { get => Get<int>(); set => Set(value); }
+        public int TransferQtyOut { get => Get<int>(); set => Set(value); }
+        public int StoreQuantity { get => Get<int>(); set => Set(value); }
+        public DateTime? LastOrderDate { get => Get<DateTime?>(); set => Set(value); }
+        public DateTime? MaxReceiveDate { get => Get<DateTime?>(); set => Set(value); }
+        public DateTime? LastSaleDate { get => Get<DateTime?>(); set => Set(value); }
+        public int? AgeDays { get => Get<int?>(); set => Set(value); }
     }
 }

@@ -171,7 +171,7 @@ namespace HeadOffice2_5.Reports.Forms
                 {
                     if (col.Name.Equals(propertyName))
                     {
-                        if (col.Visible == true && col.Tag.Equals("-1") == false)
+                        if (col.Visible == true && Equals(col.Tag, "-1") == false)
                         {
                             item.Visible = true;
                         }
