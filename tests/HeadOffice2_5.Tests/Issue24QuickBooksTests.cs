@@ -229,7 +229,7 @@ namespace HeadOffice2_5.Tests
             {
                 Company(2405, port,
                     "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (2405, 2405, 'Main');" +
-                    "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (2405, 2405, 'Acme Supply');" +
+                    "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (2405, 2405, 'Bolt Traders');" +
                     "INSERT INTO \"Receiving\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"VendorId\", \"ReceivingNum\", \"TotalCost\", \"ReceiveDateTime\") VALUES " +
                     "(24051, 2405, 2405, 2405, 'R-1', 250, current_date - 1 + time '10:00'), (24052, 2405, 2405, 2405, 'R-2', -30, current_date - 1 + time '11:00');" +
                     "INSERT INTO \"ReceivingDetail\" (\"ReceivingId\", \"Quantity\") VALUES (24051, 5), (24052, -1);");

@@ -8,9 +8,9 @@ namespace EntityServices.ViewModels
         {
             QuickBookId = qBVendorMaster.QuickBookId;
             CustomerDId = qBVendorMaster.QuickBookId.ToString();
-            DisplayNameCompare = qBVendorMaster.DisplayName;
-            CompanyNameCompare = qBVendorMaster.CompanyName;
-            GivenNameCompare = qBVendorMaster.GivenName;
+            DisplayNameCompare = qBVendorMaster.DisplayName ?? string.Empty;
+            CompanyNameCompare = qBVendorMaster.CompanyName ?? string.Empty;
+            GivenNameCompare = qBVendorMaster.GivenName ?? string.Empty;
         }
         public string CompanyNameCompare { get => Get<string>(); set => Set(value); }
         public string CustomerDId { get => Get<string>(); set => Set(value); }
