@@ -18,10 +18,11 @@ su postgres -c "psql -qtAc \"SELECT 1 FROM pg_roles WHERE rolname='headoffice'\"
 export MONO_IOMAP=all
 dotnet build HeadOffice2_5.sln -nologo -v q -clp:NoSummary
 # Mono's test host now and then dies at random on its Windows Forms threads ("Test Run Aborted");
-# such a run is started again, up to twice. A failed test is not.
+# such a run is started again, up to twice. A failed test is not, nor a run that a modal box held
+# past 40 minutes.
 for try in 1 2 3; do
   set +e
-  xvfb-run -a dotnet test tests/HeadOffice2_5.Tests/HeadOffice2_5.Tests.csproj --no-build -nologo 2>&1 | tee /tmp/headoffice-test.log
+  timeout 2400 xvfb-run -a dotnet test tests/HeadOffice2_5.Tests/HeadOffice2_5.Tests.csproj --no-build -nologo 2>&1 | tee /tmp/headoffice-test.log
   rc=${PIPESTATUS[0]}
   set -e
   [ "$rc" -eq 0 ] && exit 0
