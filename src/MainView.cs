@@ -1037,12 +1037,24 @@ namespace HeadOffice2_5
                 {
                     _ucViewProduct = new ViewProducts();
                     _ucViewProduct.SendMessage += MainMessagePump;
+                    _ucViewProduct.ProductSelected += ViewProductSelected;
                     _ucViewProduct.Dock = DockStyle.Fill;
                 }
                 dockPanel.Controls.Add(_ucViewProduct);
             }
 
             Application.DoEvents();
+        }
+
+        // A double-click on a catalogue row opens that product, read-only unless the employee may edit product details.
+        private void ViewProductSelected(long productId)
+        {
+            var query = new RdbQuery(typeof(Product));
+            query.AddClause(ProductDataRow.IdEntityColumn, EntityQueryOp.EQ, productId);
+            var product = GlobalPM.Instance.GetEntity<Product>(query);
+            if (product.IsNullEntity) return;
+            using (var f = new ProductEdit(product, !GlobalPM.Instance.EmployeeHasPermission("EDIT_PRODUCT_DETAILS")))
+                f.ShowDialog(this);
         }
 
         private void LoadProductOptions()

@@ -52,6 +52,11 @@ namespace HeadOffice2_5.UserControls
         public ViewProducts()
         {
             InitializeComponent();
+            // Each bulk-edit panel is shown only to employees holding its permission; the designer hides them.
+            stackPriceEdits.Visible = GlobalPM.Instance.EmployeeHasPermission("CAN_EDIT_CATALOG_PRICE_IN_LIST");
+            pnlSetInactive.Visible = GlobalPM.Instance.EmployeeHasPermission("CAN_MASS_EDIT_INACTIVE_STATUS");
+            stackPanelVendorCost.Visible = GlobalPM.Instance.EmployeeHasPermission("CAN_SEE_PRODUCT_COST");
+            btnEditPrices.Width = btnEditVendorCost.Width = btnMarkInactive.Width = btnPrintGrid.Width;
         }
 
         private void ViewProduct_Load(object sender, EventArgs e)

@@ -49,6 +49,8 @@ namespace HeadOffice2_5.Tests
             return g;
         }
 
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
         static T Find<T>(Control root, string name) where T : class => root.Controls.Find(name, true).Cast<T>().Single();
 
         static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
@@ -117,6 +119,52 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { "-001@22021:3", "-001@22022:3", "-002@22021:3", "-002@22022:3" },
                 pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => made.Any(p => p.Id == q.ProductId))
                     .Select(q => $"{q.SkuExtended.Substring(made[0].Sku.Length)}@{q.InvGroupId}:{q.StoreQuantity}").OrderBy(x => x));
+        }
+
+        // Product Catalog, from the main window: a double-click on a row opens that product's edit screen.
+        [Fact]
+        public void CatalogDoubleClickOpensTheProduct()
+        {
+            LogIn(_db, 2203, "EDIT_PRODUCT_DETAILS");
+            using (var main = new MainView())
+            {
+                All(main).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(b => b.Name == "btnProduct").PerformClick();
+                Field<DevExpress.XtraEditors.TileItem>(All(main).OfType<UserControls.ProductOptions>().Single(), "tileViewProduct").PerformItemClick();
+                var catalog = Find<UserControls.ViewProducts>(main, "ViewProducts");
+                typeof(UserControl).GetMethod("OnLoad", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(catalog, new object[] { EventArgs.Empty });
+                WaitFor(() => Field<List<ProductViewModel>>(catalog, "_productVMs").Count > 0);
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(catalog, "gvProducts");
+                view.FocusedRowHandle = view.GetRowHandle(Field<List<ProductViewModel>>(catalog, "_productVMs").FindIndex(r => r.SkuExtended == "RUN-BLU"));
+                string opened = null;
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) => { foreach (var f in Application.OpenForms.OfType<ProductEdit>().ToList()) { opened = Field<Product>(f, "_product")?.SkuExtended ?? f.Text; f.Close(); } };
+                    timer.Start();
+                    typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Field<Control>(catalog, "gcProductList"), new object[] { EventArgs.Empty });
+                }
+                Assert.Equal("RUN-BLU", opened);
+            }
+        }
+
+        // Product Catalog → Edit Prices, shown to an employee who may edit catalog prices in the list: two prices edited in the grid and saved.
+        [Fact]
+        public void CatalogEditPricesSavesTwoPrices()
+        {
+            LogIn(_db, 2204, "CAN_EDIT_CATALOG_PRICE_IN_LIST");
+            using (var host = new Form())
+            {
+                var catalog = OpenCatalog(host);
+                Assert.True(Field<Control>(catalog, "stackPriceEdits").Visible);
+                Assert.False(Field<Control>(catalog, "pnlSetInactive").Visible);
+                Field<DevExpress.XtraEditors.SimpleButton>(catalog, "btnEditPrices").PerformClick();
+                var rows = Field<List<ProductViewModel>>(catalog, "_productVMs");
+                rows.Single(r => r.SkuExtended == "RUN-RED").CalculatedPrice = 45m;
+                rows.Single(r => r.SkuExtended == "RUN-BLU").CalculatedPrice = 47.5m;
+                Field<DevExpress.XtraEditors.SimpleButton>(catalog, "btnSaveEdits").PerformClick();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(catalog, "bgwSavePriceEdits").IsBusy && Field<DevExpress.XtraEditors.SimpleButton>(catalog, "btnEditPrices").Visible);
+            }
+            Assert.Equal(new[] { "GIFT-1:0.00", "RUN-BLU:47.50", "RUN-RED:45.00" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
+                .Where(p => p.CompanyCode == 2204).OrderBy(p => p.SkuExtended).Select(p => $"{p.SkuExtended}:{p.Price:0.00}"));
         }
     }
 }

@@ -29,11 +29,12 @@ namespace EntityServices.ViewModels
             PrimaryImage = other.PrimaryImage;
             SkuGenerationType = other.SkuGenerationType;
             VendorCost = other.VendorCost;
-            VendorCostHasChanged = other.VendorCostHasChanged;
         }
         public ProductViewModel(viewProductCatalog viewProductCatalog) : base(viewProductCatalog)
         {
             IsUOM = viewProductCatalog.IsUOM;
+            OrigInactiveStatus = viewProductCatalog.Inactive;
+            VendorCost = Orig_VendorCost = viewProductCatalog.PrimaryVendorCost ?? default(decimal);
         }
         public ProductViewModel(viewProductPriceChange viewProductPriceChange)
         {
@@ -54,7 +55,7 @@ namespace EntityServices.ViewModels
         public int CompanyQty { get => Get<int>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
         public decimal VendorCost { get => Get<decimal>(); set => Set(value); }
-        public bool VendorCostHasChanged { get => Get<bool>(); set => Set(value); }
+        public bool VendorCostHasChanged => VendorCost != Orig_VendorCost;
         public void Update(Product product)
         {
             AllowPriceChange = product.AllowPriceChange;
