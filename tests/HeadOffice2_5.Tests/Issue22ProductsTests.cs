@@ -166,5 +166,29 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { "GIFT-1:0.00", "RUN-BLU:47.50", "RUN-RED:45.00" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
                 .Where(p => p.CompanyCode == 2204).OrderBy(p => p.SkuExtended).Select(p => $"{p.SkuExtended}:{p.Price:0.00}"));
         }
+
+        // Edit product → Pricing tab with no company default formula: no error box; level 2 shows the product's own +10% formula on 40.00, level 1 the (empty) default.
+        [Fact]
+        public void PricingTabShowsProductFormulaWithoutCompanyDefault()
+        {
+            LogIn(_db, 2205, "EDIT_PRODUCT_DETAILS");
+            _db.Execute("INSERT INTO \"PriceLevelFormula\" (\"CompanyCode\", \"ProductId\", \"PriceLevel\", \"BaseFieldEnum\", \"OperatorEnum\", \"PercentModifier\", \"Round\", \"RoundToNearest\") VALUES (2205, 22051, 2, 0, 1, 0.10, false, 0);");
+            var product = GlobalPM.Instance.PersistenceManager.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 22051);
+            var boxes = 0;
+            using (var timer = new Timer { Interval = 50 })
+            using (var edit = new ProductEdit(product, false))
+            {
+                timer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) { boxes++; box.Close(); } };
+                timer.Start();
+                edit.Show();
+                var tabs = Field<DevExpress.XtraTab.XtraTabControl>(edit, "tabControl");
+                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(edit, "tabPagePricing");
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(edit, "bgwLoadPricing").IsBusy);
+                Application.DoEvents();
+                Assert.Equal(0, boxes);
+                Assert.Equal(44m.ToString("C"), Field<Control>(Field<Control>(edit, "priceLevelFormulaEditor2"), "lblOutput").Text);
+                Assert.Equal("[COMPANY DEFAULT]", Field<Control>(Field<Control>(edit, "priceLevelFormulaEditor1"), "lblDefault").Text);
+            }
+        }
     }
 }

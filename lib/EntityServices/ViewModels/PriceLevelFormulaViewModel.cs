@@ -6,7 +6,16 @@ namespace EntityServices.ViewModels
     {
         public PriceLevelFormulaViewModel(PriceLevelFormula priceLevelFormula, long productId, decimal averageCost, decimal catalogPrice)
         {
-            Round = priceLevelFormula.Round;
+            // No formula (no company default for the level) leaves the editor's values empty.
+            if (priceLevelFormula != null)
+            {
+                BaseField = (EntityServices.Enums.BaseFieldEnum)(int)priceLevelFormula.BaseFieldEnum;
+                Operator = (EntityServices.Enums.OperatorEnum)(int)priceLevelFormula.OperatorEnum;
+                Percent = priceLevelFormula.PercentModifier * 100;
+                PriceLevelEnum = (EntityServices.Enums.PriceLevelEnum)priceLevelFormula.PriceLevel;
+                Round = priceLevelFormula.Round;
+                RoundTo = priceLevelFormula.RoundToNearest;
+            }
             ProductId = productId;
             AverageCost = averageCost;
             CatalogPrice = catalogPrice;
