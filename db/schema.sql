@@ -3131,11 +3131,39 @@ LEFT JOIN "InvGroup" s ON s."Id" = t."SourceInvGroupId"
 LEFT JOIN "InvGroup" ds ON ds."Id" = t."DestinationInvGroupId"
 WHERE COALESCE(t."IsShipped", false) AND NOT COALESCE(t."IsReceived", false) AND NOT COALESCE(t."IsCanceled", false);
 
+-- a product's stock at each store, with the store's name
 CREATE VIEW "viewInventoryStockLevel" AS
-SELECT q."Id" FROM "InvStoreQty" q;
+SELECT q."Id", q."ProductId", q."InvGroupId", g."DisplayName" AS "InvGroupName", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended",
+       COALESCE(q."StoreQuantity", 0) AS "StoreQuantity", COALESCE(q."UOMStoreQty", 0) AS "UOMStoreQty", COALESCE(q."IsUOM", p."IsUOM", false) AS "IsUOM",
+       COALESCE(q."OnOrderQty", 0) AS "OnOrderQty", COALESCE(q."Min", 0) AS "Min", COALESCE(q."Max", 0) AS "Max", COALESCE(q."StorePrice", 0) AS "StorePrice",
+       COALESCE(q."UseStorePrice", false) AS "UseStorePrice", COALESCE(q."IsOrderable", false) AS "IsOrderable", q."BinInfo"
+FROM "InvStoreQty" q
+LEFT JOIN "Product" p ON p."Id" = q."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId";
 
+-- each stock audit with its store, product, document numbers, employee, workstation and vendor; quantities in units of measure for a UOM item
 CREATE VIEW "viewStoreQtyAudit" AS
-SELECT a."Id" FROM "InvStoreQtyAudit" a;
+SELECT a."Id", COALESCE(a."CompanyCode", p."CompanyCode") AS "CompanyCode", COALESCE(a."InvGroupId", q."InvGroupId") AS "InvGroupId", g."DisplayName" AS "InvGroupName",
+       a."InvStoreQtyId", COALESCE(a."ProductId", q."ProductId") AS "ProductId", p."Sku", COALESCE(a."SkuExtended", q."SkuExtended", p."SkuExtended") AS "SkuExtended",
+       p."Description", p."Color", p."Size1", p."Size2", a."CreateDate", a."DocType", COALESCE(a."Increment", false) AS "Increment",
+       CASE COALESCE(a."QtyTypeId", a."QuantityType") WHEN 1 THEN 'Units' WHEN 2 THEN 'SalesAllocatedAmount' WHEN 3 THEN 'OnOrder' END AS "QuantityType",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMInitialQty" ELSE a."InitialQty" END::numeric AS "DisplayInitQty",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMQtyChanged" ELSE a."QuantityChanged" END::numeric AS "DisplayQtyChanged",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMResultingQTY" ELSE a."ResultingQty" END::numeric AS "DisplayResultingQty",
+       t."TransactionNumber" AS "TransactionNum", o."PONumber" AS "PurchaseOrderNum", r."ReceivingNum", tr."TransferNum",
+       e."UserName", w."WorkstationName", COALESCE(v."Name", pv."VendorName") AS "VendorName"
+FROM "InvStoreQtyAudit" a
+LEFT JOIN "InvStoreQty" q ON q."Id" = a."InvStoreQtyId"
+LEFT JOIN "Product" p ON p."Id" = COALESCE(a."ProductId", q."ProductId")
+LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(a."InvGroupId", q."InvGroupId")
+LEFT JOIN "Transaction" t ON t."Id" = a."TransactionId"
+LEFT JOIN "PurchaseOrder" o ON o."Id" = a."POId"
+LEFT JOIN "Receiving" r ON r."Id" = a."ReceivingId"
+LEFT JOIN "Transfer" tr ON tr."Id" = a."TransferId"
+LEFT JOIN "Employee" e ON e."Id" = a."CreatedBy"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = a."WorkstationId"
+LEFT JOIN "ProductVendor" pv ON pv."Id" = a."ProductVendorId"
+LEFT JOIN "Vendor" v ON v."Id" = pv."VendorId";
 
 CREATE VIEW "viewManageDefectiveItemInfo" AS
 SELECT q."Id", q."InvGroupId", q."DeffectiveQuantity", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended",

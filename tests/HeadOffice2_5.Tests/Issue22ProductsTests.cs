@@ -190,5 +190,23 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("[COMPANY DEFAULT]", Field<Control>(Field<Control>(edit, "priceLevelFormulaEditor1"), "lblDefault").Text);
             }
         }
+
+        // Store Quantity Audits over the last week: today's 6→8 adjustment with its store, product and employee; the month-old audit is left out.
+        [Fact]
+        public void StoreQuantityAuditsListTheWeeksAuditsWithTheirFields()
+        {
+            LogIn(_db, 2206);
+            _db.Execute("INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"CompanyCode\", \"InvStoreQtyId\", \"InvGroupId\", \"ProductId\", \"CreateDate\", \"InitialQty\", \"QuantityChanged\", \"ResultingQty\", \"Increment\", \"QtyTypeId\", \"CreatedBy\", \"DocType\") " +
+                        $"SELECT 22061, 2206, 22061, 22061, 22061, now(), 6, 2, 8, true, 1, e.\"Id\", 'Adjustment' FROM \"Employee\" e WHERE e.\"UserName\" = 'u2206' " +
+                        "UNION ALL SELECT 22062, 2206, 22063, 22061, 22062, now() - interval '30 days', 4, 1, 3, false, 1, null, 'Sale';");
+            using (var form = new ViewInvStoreQtyAudits(-7))
+            {
+                form.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadDataset").IsBusy);
+                Application.DoEvents();
+                var row = Assert.Single(Field<System.Collections.ObjectModel.ObservableCollection<InvStoreQtyAuditViewModel>>(form, "_auditViewModels"));
+                Assert.Equal("North RUN-RED Runner Red 6>8 +2 Units u2206 Adjustment", $"{row.InvGroupName} {row.SkuExtended} {row.Description} {row.Color} {row.DisplayInitQty:0}>{row.DisplayResultingQty:0} +{row.DisplayQtyChanged:0} {row.QuantityType} {row.UserName} {row.DocType}");
+            }
+        }
     }
 }

@@ -87,6 +87,21 @@ namespace EntityServices.ViewModels
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
+            BinInfo = viewInventoryStockLevel.BinInfo;
+            Id = viewInventoryStockLevel.Id;
+            InvGroupId = viewInventoryStockLevel.InvGroupId;
+            InvGroupName = viewInventoryStockLevel.InvGroupName;
+            IsOrderable = viewInventoryStockLevel.IsOrderable;
+            Max = (int)viewInventoryStockLevel.Max;
+            Min = (int)viewInventoryStockLevel.Min;
+            OnOrderQty = viewInventoryStockLevel.OnOrderQty;
+            ProductId = viewInventoryStockLevel.ProductId;
+            SkuExtended = viewInventoryStockLevel.SkuExtended;
+            StorePrice = viewInventoryStockLevel.StorePrice;
+            StoreQuantity = viewInventoryStockLevel.StoreQuantity;
+            StoreQuantity_Decimal = viewInventoryStockLevel.IsUOM ? viewInventoryStockLevel.UOMStoreQty.ToString("0.####") : viewInventoryStockLevel.StoreQuantity.ToString();
+            UOMStoreQty = viewInventoryStockLevel.UOMStoreQty;
+            UseStorePrice = viewInventoryStockLevel.UseStorePrice;
         }
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public string BinInfo { get => Get<string>(); set => Set(value); }
