@@ -3258,10 +3258,16 @@ WHERE (p."Sku" ILIKE '%' || $1 || '%' OR p."SkuExtended" ILIKE '%' || $1 || '%' 
 ORDER BY p."SkuExtended" OFFSET $3 LIMIT $4
 $$;
 
--- the one product asked for, when it is stocked at the store asked for (or at no store yet)
+-- the one product asked for, when it is stocked at the store asked for (or at no store yet), with its stock there
 CREATE FUNCTION "procProductSearchResult"("InvGroupId" bigint DEFAULT NULL, "ProductId" bigint DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT p."Id" FROM "Product" p
+RETURNS TABLE ("Id" bigint, "Sku" text, "SkuExtended" text, "Description" text, "Description2" text, "Description3" text, "Description4" text,
+               "Size1" text, "Size2" text, "Color" text, "Price" numeric, "PrimaryVendor" text, "AverageCost" numeric, "IsUOM" boolean, "StoreQty" numeric,
+               "UDF1" text, "UDF2" text, "UDF3" text, "UDF4" text, "UDF5" text, "UDF6" text, "UDF7" text, "UDF8" text) LANGUAGE sql STABLE AS $$
+SELECT p."Id", p."Sku", p."SkuExtended", p."Description", p."Description2", p."Description3", p."Description4", p."Size1", p."Size2", p."Color",
+       COALESCE(p."Price", 0), p."PrimaryVendor", COALESCE(p."AverageCost", 0), COALESCE(p."IsUOM", false),
+       COALESCE((SELECT SUM(COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0)) FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $1), 0),
+       p."UDF1", p."UDF2", p."UDF3", p."UDF4", p."UDF5", p."UDF6", p."UDF7", p."UDF8"
+FROM "Product" p
 WHERE p."Id" = $2 AND ($1 IS NULL OR EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $1)
        OR NOT EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id"))
 $$;

@@ -79,7 +79,9 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                         ReasonId = 16,
                         DocType = "Quantity Adjustment"
                     };
-                    entitiesToSave.Add(InvStoreQtyAudit.Create(g.PersistenceManager, auditParams, LoggingService.Instance, g.LoggingLevel));
+                    var audit = InvStoreQtyAudit.Create(g.PersistenceManager, auditParams, LoggingService.Instance, g.LoggingLevel);
+                    audit.SkuExtended = row.SkuExtended;
+                    entitiesToSave.Add(audit);
 
                     row.StoreQty.StoreQuantity = (int)row.CountedQty;
                     row.StoreQty.ModifyDate = DateTime.Now;

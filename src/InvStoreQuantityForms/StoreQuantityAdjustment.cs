@@ -194,7 +194,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                 {
                     procProductSearchResultSearchDTO searchDTO = new procProductSearchResultSearchDTO()
                     {
-                        InvGroupId = GlobalPM.Instance.InvGroupId,
+                        InvGroupId = _invGroup?.Id ?? GlobalPM.Instance.InvGroupId,
                         ProductId = id
                     };
                     var prod = service.SearchBy(GlobalPM.Instance.PersistenceManager, searchDTO, LoggingService.Instance,
@@ -359,6 +359,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                                 auditEntity.ReceivingId = null;
                                 auditEntity.POId = null;
                                 auditEntity.TransactionId = null;
+                                auditEntity.SkuExtended = storeQty.SkuExtended ?? item.SkuExtended;
                                 entitiesToSave.Add(auditEntity);
 
                                 storeQty.StoreQuantity = item.IsUOM ? 0 : Convert.ToInt32(updatedQty);

@@ -208,5 +208,31 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("North RUN-RED Runner Red 6>8 +2 Units u2206 Adjustment", $"{row.InvGroupName} {row.SkuExtended} {row.Description} {row.Color} {row.DisplayInitQty:0}>{row.DisplayResultingQty:0} +{row.DisplayQtyChanged:0} {row.QuantityType} {row.UserName} {row.DocType}");
             }
         }
+
+        // Quick quantity adjustment at the South store (not the logged-in North): RUN-RED picked holds its SKU and South's 3, set to 8; the audit says 3→8 with the SKU.
+        [Fact]
+        public void QuickQuantityAdjustmentAuditsFromTheChosenStoresStock()
+        {
+            LogIn(_db, 2207);
+            using (var timer = new Timer { Interval = 50 })
+            using (var form = new InvStoreQuantityForms.StoreQuantityAdjustment())
+            {
+                timer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.Yes; };
+                timer.Start();
+                form.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadInvGroups").IsBusy);
+                Field<DevExpress.XtraEditors.LookUpEdit>(form, "lookupInvGroup").EditValue = 22072L;
+                form.GetType().GetMethod("lookupProduct_CloseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(form, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(22071L, true) });
+                var picked = Assert.Single(form.GetSelectedProducts());
+                Assert.Equal("RUN-RED:3", $"{picked.SkuExtended}:{picked.StoreQty:0}");
+                picked.Quantity = 8;
+                Field<DevExpress.XtraEditors.SimpleButton>(form, "btnSaveQuantities").PerformClick();
+            }
+            var pm = new PersistenceManager(true, string.Empty);
+            var audit = Assert.Single(pm.GetEntities<InvStoreQtyAudit>(QueryStrategy.DataSourceOnly).Where(a => a.CompanyCode == 2207));
+            Assert.Equal("RUN-RED@22072:3>8", $"{audit.SkuExtended}@{audit.InvGroupId}:{audit.InitialQty}>{audit.ResultingQty}");
+            Assert.Equal(8, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 22072).StoreQuantity);
+        }
     }
 }

@@ -9,7 +9,29 @@ namespace EntityServices.ViewModels
         }
         public ProductSearchResultsViewModel(procProductSearchResult procProductSearchResult)
         {
+            AverageCost = procProductSearchResult.AverageCost;
+            Color = procProductSearchResult.Color;
+            Description = procProductSearchResult.Description;
+            Description2 = procProductSearchResult.Description2;
+            Description3 = procProductSearchResult.Description3;
+            Description4 = procProductSearchResult.Description4;
             Id = procProductSearchResult.Id;
+            IsUOM = procProductSearchResult.IsUOM;
+            Price = procProductSearchResult.Price;
+            PrimaryVendor = procProductSearchResult.PrimaryVendor;
+            Size1 = procProductSearchResult.Size1;
+            Size2 = procProductSearchResult.Size2;
+            Sku = procProductSearchResult.Sku;
+            SkuExtended = procProductSearchResult.SkuExtended;
+            StoreQty = procProductSearchResult.StoreQty;
+            UDF1 = procProductSearchResult.UDF1;
+            UDF2 = procProductSearchResult.UDF2;
+            UDF3 = procProductSearchResult.UDF3;
+            UDF4 = procProductSearchResult.UDF4;
+            UDF5 = procProductSearchResult.UDF5;
+            UDF6 = procProductSearchResult.UDF6;
+            Udf7 = procProductSearchResult.UDF7;
+            UDF8 = procProductSearchResult.UDF8;
         }
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
