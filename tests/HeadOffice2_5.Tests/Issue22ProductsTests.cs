@@ -234,5 +234,22 @@ namespace HeadOffice2_5.Tests
             Assert.Equal("RUN-RED@22072:3>8", $"{audit.SkuExtended}@{audit.InvGroupId}:{audit.InitialQty}>{audit.ResultingQty}");
             Assert.Equal(8, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 22072).StoreQuantity);
         }
+
+        // Departments → Add, twice: each new department gets the next code after the company's highest (5, "Shoes").
+        [Fact]
+        public void AddedDepartmentsGetTheNextCodes()
+        {
+            LogIn(_db, 2208);
+            foreach (var name in new[] { "Hats", "Bags" })
+                using (var form = new ProductCreation.CreateDepartment())
+                {
+                    form.Show();
+                    Field<DevExpress.XtraEditors.TextEdit>(form, "txtDescription").Text = name;
+                    Field<DevExpress.XtraEditors.SimpleButton>(form, "btnOk").PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            Assert.Equal(new[] { "Shoes:5", "Hats:6", "Bags:7" }, new PersistenceManager(true, string.Empty).GetEntities<Department>(QueryStrategy.DataSourceOnly)
+                .Where(d => d.CompanyCode == 2208).OrderBy(d => d.Id).Select(d => $"{d.Description}:{d.DepartmentCode}"));
+        }
     }
 }

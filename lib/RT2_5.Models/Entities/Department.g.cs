@@ -1,5 +1,6 @@
 // Generated entity columns of Department (DevForce Classic shape).
 using System.Data;
+using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models.Interfaces;
 
@@ -27,13 +28,20 @@ namespace RT2_5.Models
     public partial class Department : DepartmentDataRow
     {
         public Department(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        // Products and categories name a department by its code: one past the highest the company has, saved or pending.
+        static long NextDepartmentCode(PersistenceManager manager, long companyCode)
+        {
+            var query = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(Department));
+            query.AddClause(CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
+            return manager.GetEntities<Department>(query, QueryStrategy.DataSourceThenCache).Select(d => d.DepartmentCode).DefaultIfEmpty(0).Max() + 1;
+        }
         public static Department Create(PersistenceManager manager, string description, long companyCode, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<Department>(manager, logger, logging, e => { e.Description = description; e.CompanyCode = companyCode; });
+            return EntityFactory.Add<Department>(manager, logger, logging, e => { e.Description = description; e.CompanyCode = companyCode; e.DepartmentCode = NextDepartmentCode(manager, companyCode); });
         }
         public static Department Create(PersistenceManager manager, string description, string shortName, long companyCode, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<Department>(manager, logger, logging, e => { e.Description = description; e.ShortName = shortName; e.CompanyCode = companyCode; });
+            return EntityFactory.Add<Department>(manager, logger, logging, e => { e.Description = description; e.ShortName = shortName; e.CompanyCode = companyCode; e.DepartmentCode = NextDepartmentCode(manager, companyCode); });
         }
     }
 }
