@@ -251,5 +251,30 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { "Shoes:5", "Hats:6", "Bags:7" }, new PersistenceManager(true, string.Empty).GetEntities<Department>(QueryStrategy.DataSourceOnly)
                 .Where(d => d.CompanyCode == 2208).OrderBy(d => d.Id).Select(d => $"{d.Description}:{d.DepartmentCode}"));
         }
+
+        // Bulk Product Creation's first-run settings: they open without a binding error, and the new-product defaults UOM and variable price save.
+        [Fact]
+        public void BulkCreationSettingsBindAndSaveNewProductDefaults()
+        {
+            LogIn(_db, 2209);
+            var boxes = 0;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) { boxes++; box.Close(); } };
+                timer.Start();
+                using (var form = new ProductCreation.BELRELIOSettingsForm(null, new List<GeneralLookupViewModel>(), new List<GeneralLookupViewModel>(), new List<GeneralLookupViewModel>()))
+                {
+                    form.Show();
+                    Field<DevExpress.XtraEditors.CheckEdit>(form, "chkIsUOM").Checked = true;
+                    Field<DevExpress.XtraEditors.CheckEdit>(form, "chkIsVariablePrice").Checked = true;
+                    form.ValidateChildren();
+                    Field<DevExpress.XtraEditors.SimpleButton>(form, "btnSave").PerformClick();
+                }
+                Application.DoEvents();
+            }
+            Assert.Equal(0, boxes);
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<BELRELIOSettings>(QueryStrategy.DataSourceOnly).Single(b => b.CompanyCode == 2209);
+            Assert.Equal("True True False", $"{saved.NPDIsUOM} {saved.NPDIsVariablePrice} {saved.NPDIsWebItem}");
+        }
     }
 }

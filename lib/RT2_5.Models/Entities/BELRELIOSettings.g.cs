@@ -48,6 +48,16 @@ namespace RT2_5.Models
         public static readonly EntityColumn NPDIsFoodEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDIsFood", typeof(bool));
         public static readonly EntityColumn NPDIsTobaccoEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDIsTobacco", typeof(bool));
         public static readonly EntityColumn NPDSupplementalTaxRequiredEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDSupplementalTaxRequired", typeof(bool));
+        public static readonly EntityColumn NPDIsUOMEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDIsUOM", typeof(bool));
+        public static readonly EntityColumn NPDIsVariablePriceEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDIsVariablePrice", typeof(bool));
+        public static readonly EntityColumn NPDIsCaseProductEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDIsCaseProduct", typeof(bool));
+        public static readonly EntityColumn NPDNonCommissionEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDNonCommission", typeof(bool));
+        public static readonly EntityColumn NPDNonDiscountableEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDNonDiscountable", typeof(bool));
+        public static readonly EntityColumn NPDNonInventoryEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDNonInventory", typeof(bool));
+        public static readonly EntityColumn NPDNonReturnableEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDNonReturnable", typeof(bool));
+        public static readonly EntityColumn NPDIsWebItemEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDIsWebItem", typeof(bool));
+        public static readonly EntityColumn NPDVariablePriceMinEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDVariablePriceMin", typeof(decimal));
+        public static readonly EntityColumn NPDVariablePriceMaxEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "NPDVariablePriceMax", typeof(decimal));
         public static readonly EntityColumn CreateReceivingDocumentsEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "CreateReceivingDocuments", typeof(bool));
         public static readonly EntityColumn PromptBeforeCloseEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "PromptBeforeClose", typeof(bool));
         public static readonly EntityColumn WarnOnDeleteEntityColumn = new EntityColumn(typeof(BELRELIOSettings), "WarnOnDelete", typeof(bool));
@@ -97,6 +107,16 @@ namespace RT2_5.Models
         public virtual bool NPDIsFood { get => GetColumnValue<bool>(NPDIsFoodEntityColumn); set => SetColumnValue(NPDIsFoodEntityColumn, value); }
         public virtual bool NPDIsTobacco { get => GetColumnValue<bool>(NPDIsTobaccoEntityColumn); set => SetColumnValue(NPDIsTobaccoEntityColumn, value); }
         public virtual bool NPDSupplementalTaxRequired { get => GetColumnValue<bool>(NPDSupplementalTaxRequiredEntityColumn); set => SetColumnValue(NPDSupplementalTaxRequiredEntityColumn, value); }
+        public virtual bool NPDIsUOM { get => GetColumnValue<bool>(NPDIsUOMEntityColumn); set => SetColumnValue(NPDIsUOMEntityColumn, value); }
+        public virtual bool NPDIsVariablePrice { get => GetColumnValue<bool>(NPDIsVariablePriceEntityColumn); set => SetColumnValue(NPDIsVariablePriceEntityColumn, value); }
+        public virtual bool NPDIsCaseProduct { get => GetColumnValue<bool>(NPDIsCaseProductEntityColumn); set => SetColumnValue(NPDIsCaseProductEntityColumn, value); }
+        public virtual bool NPDNonCommission { get => GetColumnValue<bool>(NPDNonCommissionEntityColumn); set => SetColumnValue(NPDNonCommissionEntityColumn, value); }
+        public virtual bool NPDNonDiscountable { get => GetColumnValue<bool>(NPDNonDiscountableEntityColumn); set => SetColumnValue(NPDNonDiscountableEntityColumn, value); }
+        public virtual bool NPDNonInventory { get => GetColumnValue<bool>(NPDNonInventoryEntityColumn); set => SetColumnValue(NPDNonInventoryEntityColumn, value); }
+        public virtual bool NPDNonReturnable { get => GetColumnValue<bool>(NPDNonReturnableEntityColumn); set => SetColumnValue(NPDNonReturnableEntityColumn, value); }
+        public virtual bool NPDIsWebItem { get => GetColumnValue<bool>(NPDIsWebItemEntityColumn); set => SetColumnValue(NPDIsWebItemEntityColumn, value); }
+        public virtual decimal NPDVariablePriceMin { get => GetColumnValue<decimal>(NPDVariablePriceMinEntityColumn); set => SetColumnValue(NPDVariablePriceMinEntityColumn, value); }
+        public virtual decimal NPDVariablePriceMax { get => GetColumnValue<decimal>(NPDVariablePriceMaxEntityColumn); set => SetColumnValue(NPDVariablePriceMaxEntityColumn, value); }
         public virtual bool CreateReceivingDocuments { get => GetColumnValue<bool>(CreateReceivingDocumentsEntityColumn); set => SetColumnValue(CreateReceivingDocumentsEntityColumn, value); }
         public virtual bool PromptBeforeClose { get => GetColumnValue<bool>(PromptBeforeCloseEntityColumn); set => SetColumnValue(PromptBeforeCloseEntityColumn, value); }
         public virtual bool WarnOnDelete { get => GetColumnValue<bool>(WarnOnDeleteEntityColumn); set => SetColumnValue(WarnOnDeleteEntityColumn, value); }
