@@ -75,11 +75,14 @@ namespace HeadOffice2_5.ProductCreation
 
         private void btnAddProductStatus_Click(object sender, EventArgs e)
         {
-            // The grid is not refreshed after this dialog, so a new status appears only when the
-            // form is reopened.
+            // A saved new status is added to the list at once, as an updated one is.
             using (NewProductStatus newProductStatus = new NewProductStatus())
             {
-                newProductStatus.ShowDialog();
+                if (newProductStatus.ShowDialog() == DialogResult.OK)
+                {
+                    _productStatuses.Add(new ProductStatusViewModel(newProductStatus.NewStatus));
+                    gvProductStatuses.RefreshData();
+                }
             }
         }
 

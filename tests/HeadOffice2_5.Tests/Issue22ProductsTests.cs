@@ -276,5 +276,33 @@ namespace HeadOffice2_5.Tests
             var saved = new PersistenceManager(true, string.Empty).GetEntities<BELRELIOSettings>(QueryStrategy.DataSourceOnly).Single(b => b.CompanyCode == 2209);
             Assert.Equal("True True False", $"{saved.NPDIsUOM} {saved.NPDIsVariablePrice} {saved.NPDIsWebItem}");
         }
+
+        // Product Statuses → Add "Clearance": saved, and listed straight away.
+        [Fact]
+        public void AddedProductStatusIsListedAtOnce()
+        {
+            LogIn(_db, 2210);
+            using (var timer = new Timer { Interval = 50 })
+            using (var form = new ProductCreation.ManageProductStatuses())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var add in Application.OpenForms.OfType<ProductCreation.NewProductStatus>().ToList())
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(add, "txtName").Text = "Clearance";
+                        Field<DevExpress.XtraEditors.SimpleButton>(add, "btnOk").PerformClick();
+                    }
+                };
+                form.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwGetData").IsBusy);
+                Application.DoEvents();
+                timer.Start();
+                Field<DevExpress.XtraEditors.SimpleButton>(form, "btnAddProductStatus").PerformClick();
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvProductStatuses");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("Clearance", ((ProductStatusViewModel)view.GetRow(0)).DisplayName);
+            }
+            Assert.Equal("Clearance", new PersistenceManager(true, string.Empty).GetEntities<ProductStatus>(QueryStrategy.DataSourceOnly).Single(p => p.CompanyCode == 2210).Name);
+        }
     }
 }
