@@ -3311,8 +3311,19 @@ SELECT p."Id", p."ModifyDate", p."Sku", p."SkuExtended", p."Description", p."Siz
        COALESCE(p."DefaultMax", 0) AS "DefaultMax", COALESCE(v."Name", p."PrimaryVendor") AS "PrimaryVendor"
 FROM "Product" p LEFT JOIN "Vendor" v ON v."Id" = p."PrimaryVendorId";
 
+-- each product with the names and the prices and costs the catalog price-change wizard lists and works from
 CREATE VIEW "viewProductPriceChange" AS
-SELECT p."Id", p."ModifyDate", COALESCE(p."Inactive", false) AS "Inactive" FROM "Product" p;
+SELECT p."Id", p."ModifyDate", COALESCE(p."Inactive", false) AS "Inactive", p."CompanyCode", p."Sku", p."SkuExtended", p."Description",
+       p."Description2", p."Description3", p."Description4", p."Size1", p."Size2", p."Color", b."DisplayName" AS "Brand",
+       d."Description" AS "Department", c."Description" AS "Category", sc."Description" AS "SubCategory",
+       COALESCE(p."AverageCost", 0) AS "AverageCost", COALESCE(p."Price", 0) AS "CatalogPrice", COALESCE(p."InitialPrice", 0) AS "InitialPrice",
+       COALESCE(p."LastCost", 0) AS "LastCost", COALESCE(p."MinAdvertisedPrice", 0) AS "MinAdvertisedPrice", COALESCE(p."WholesalePrice", 0) AS "WholesalePrice",
+       COALESCE(p."IsVariablePrice", false) AS "IsVariablePrice", COALESCE(p."IsWebItem", false) AS "IsWebItem"
+FROM "Product" p
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
+LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
 
 -- what is still to come in on the open (not cancelled) purchase orders, per product and destination store
 CREATE VIEW "viewProductOnOrderQty" AS

@@ -55,6 +55,17 @@ namespace HeadOffice2_5.Tests
 
         static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
 
+        static void CloseUp(object form, string handler, object value) => form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+            .Invoke(form, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(value, true) });
+
+        static Timer Answer(DialogResult answer)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = answer; };
+            timer.Start();
+            return timer;
+        }
+
         static void WaitFor(Func<bool> done)
         {
             for (var until = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < until;) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
@@ -303,6 +314,36 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("Clearance", ((ProductStatusViewModel)view.GetRow(0)).DisplayName);
             }
             Assert.Equal("Clearance", new PersistenceManager(true, string.Empty).GetEntities<ProductStatus>(QueryStrategy.DataSourceOnly).Single(p => p.CompanyCode == 2210).Name);
+        }
+
+        // Catalog price-change wizard on the two RUN items: catalog price plus 10% of itself, saved with their audits.
+        [Fact]
+        public void CatalogPriceChangeWizardRaisesTwoPrices()
+        {
+            LogIn(_db, 2211);
+            _db.Execute("UPDATE \"Product\" SET \"Sku\" = 'RUN2211' WHERE \"CompanyCode\" = 2211 AND \"Sku\" = 'RUN';");
+            using (Answer(DialogResult.Yes))
+            using (var wizard = new Wizards.CatalogPriceChangeWizard())
+            {
+                wizard.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(wizard, "bgwFetchProducts").IsBusy);
+                Application.DoEvents();
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(wizard, "gvProductsToModify").ActiveFilterString = "[Sku] = 'RUN2211'";
+                var next = Field<DevExpress.XtraEditors.SimpleButton>(wizard, "btnNext");
+                next.PerformClick();
+                CloseUp(wizard, "lookAvalilableFields_CloseUp", 0);
+                CloseUp(wizard, "lookUpBaseField_CloseUp", 0);
+                CloseUp(wizard, "lookupOperator_CloseUp", 0);
+                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgDollarOrPercent").SelectedIndex = 1;
+                Field<DevExpress.XtraEditors.SpinEdit>(wizard, "spinValue").EditValue = 10m;
+                next.PerformClick();
+                next.PerformClick();
+                WaitFor(() => wizard.DialogResult == DialogResult.OK);
+            }
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(new[] { "RUN-BLU:46.20", "RUN-RED:44.00" }, pm.GetEntities<Product>(QueryStrategy.DataSourceOnly)
+                .Where(p => p.CompanyCode == 2211 && p.Sku == "RUN2211").OrderBy(p => p.SkuExtended).Select(p => $"{p.SkuExtended}:{p.Price:0.00}"));
+            Assert.Equal(2, pm.GetEntities<PriceChangeAudit>(QueryStrategy.DataSourceOnly).Count(a => a.ProductId == 22111 || a.ProductId == 22112));
         }
     }
 }

@@ -38,7 +38,30 @@ namespace EntityServices.ViewModels
         }
         public ProductViewModel(viewProductPriceChange viewProductPriceChange)
         {
+            AverageCost = viewProductPriceChange.AverageCost;
+            Brand = viewProductPriceChange.Brand;
+            CalculatedPrice = viewProductPriceChange.CatalogPrice;
+            CatalogPrice = viewProductPriceChange.CatalogPrice;
+            Category = viewProductPriceChange.Category;
+            Color = viewProductPriceChange.Color;
+            Department = viewProductPriceChange.Department;
+            Description = viewProductPriceChange.Description;
+            Description2 = viewProductPriceChange.Description2;
+            Description3 = viewProductPriceChange.Description3;
+            Description4 = viewProductPriceChange.Description4;
             Inactive = viewProductPriceChange.Inactive;
+            InitialPrice = viewProductPriceChange.InitialPrice;
+            IsVariablePrice = viewProductPriceChange.IsVariablePrice;
+            IsWebItem = viewProductPriceChange.IsWebItem;
+            LastCost = viewProductPriceChange.LastCost;
+            MinAdvertisedPrice = viewProductPriceChange.MinAdvertisedPrice;
+            ProductId = viewProductPriceChange.Id;
+            Size1 = viewProductPriceChange.Size1;
+            Size2 = viewProductPriceChange.Size2;
+            Sku = viewProductPriceChange.Sku;
+            SkuExtended = viewProductPriceChange.SkuExtended;
+            SubCategory = viewProductPriceChange.SubCategory;
+            WholesalePrice = viewProductPriceChange.WholesalePrice;
         }
         public ProductViewModel(viewProductQuickInfo viewProductQuickInfo)
         {
