@@ -503,7 +503,8 @@ namespace HeadOffice2_5.Wizards
                 bgwUpdatePrices.ReportProgress(0, "Retrieving Entities");
                 using (InvStoreQtyService invStoreQtyService = new InvStoreQtyService())
                 {
-                    invStoreQuantities = invStoreQtyService.GetByProductIdListStore(GlobalPM.Instance.PersistenceManager, productIds.ToList(), GlobalPM.Instance.InvGroupId, LoggingService.Instance, QueryStrategy.DataSourceThenCache, GlobalPM.Instance.LoggingLevel);
+                    // The rows of every store the changes name, not only the logged-in one.
+                    invStoreQuantities = invStoreQtyService.GetByProductIdList(GlobalPM.Instance.PersistenceManager, productIds.ToList(), _pricesToChange.Select(p => p.InvGroupId).Distinct().ToList(), LoggingService.Instance, QueryStrategy.DataSourceThenCache, GlobalPM.Instance.LoggingLevel);
                 }
                 var selectedPrices = _pricesToChange?.Where(i => i.Selected == true)?.ToList();
                 int index = 0;

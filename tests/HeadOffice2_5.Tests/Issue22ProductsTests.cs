@@ -345,5 +345,38 @@ namespace HeadOffice2_5.Tests
                 .Where(p => p.CompanyCode == 2211 && p.Sku == "RUN2211").OrderBy(p => p.SkuExtended).Select(p => $"{p.SkuExtended}:{p.Price:0.00}"));
             Assert.Equal(2, pm.GetEntities<PriceChangeAudit>(QueryStrategy.DataSourceOnly).Count(a => a.ProductId == 22111 || a.ProductId == 22112));
         }
+
+        // Store price-change wizard, both stores, the two RUN items: store price = catalog price plus 10%, used at each store, with audits.
+        [Fact]
+        public void StorePriceChangeWizardSetsBothStoresPrices()
+        {
+            LogIn(_db, 2212);
+            using (Answer(DialogResult.OK))
+            using (var wizard = new Wizards.StorePriceChangeWizard())
+            {
+                wizard.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(wizard, "bgwLoadStores").IsBusy);
+                Application.DoEvents();
+                foreach (var store in Field<BindingSource>(wizard, "bsStores").List.Cast<InvGroupViewModel>()) store.Selected = true;
+                var next = Field<DevExpress.XtraEditors.SimpleButton>(wizard, "btnNext");
+                next.PerformClick();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(wizard, "bgwLoadProducts").IsBusy);
+                Application.DoEvents();
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(wizard, "gvProductsToSelect").ActiveFilterString = "[Sku] = 'RUN'";
+                Field<DevExpress.XtraEditors.CheckEdit>(wizard, "chkUseStorePrice").Checked = true;
+                next.PerformClick();
+                CloseUp(wizard, "lookupModifierField_CloseUp", 0L);
+                CloseUp(wizard, "lookupOperator_CloseUp", 0L);
+                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgDollarOrPercent").SelectedIndex = 1;
+                Field<DevExpress.XtraEditors.SpinEdit>(wizard, "spinValue").EditValue = 10m;
+                next.PerformClick();
+                next.PerformClick();
+                WaitFor(() => wizard.DialogResult == DialogResult.OK);
+            }
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(new[] { "RUN-BLU@22121:46.20", "RUN-BLU@22122:46.20", "RUN-RED@22121:44.00", "RUN-RED@22122:44.00" }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly)
+                .Where(q => q.CompanyCode == 2212 && q.UseStorePrice).Select(q => $"{q.SkuExtended}@{q.InvGroupId}:{q.StorePrice:0.00}").OrderBy(x => x));
+            Assert.Equal(4, pm.GetEntities<PriceChangeAudit>(QueryStrategy.DataSourceOnly).Count(a => a.ProductId == 22121 || a.ProductId == 22122));
+        }
     }
 }
