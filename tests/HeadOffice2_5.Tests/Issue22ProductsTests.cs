@@ -378,5 +378,33 @@ namespace HeadOffice2_5.Tests
                 .Where(q => q.CompanyCode == 2212 && q.UseStorePrice).Select(q => $"{q.SkuExtended}@{q.InvGroupId}:{q.StorePrice:0.00}").OrderBy(x => x));
             Assert.Equal(4, pm.GetEntities<PriceChangeAudit>(QueryStrategy.DataSourceOnly).Count(a => a.ProductId == 22121 || a.ProductId == 22122));
         }
+
+        // Vendor cost-adjustment wizard, by hand, vendor Acme: the two RUN items' costs 20/21 become 22/23, on the vendor rows and as the products' primary vendor cost.
+        [Fact]
+        public void VendorCostAdjustmentWizardSavesTwoCosts()
+        {
+            LogIn(_db, 2213);
+            _db.Execute("INSERT INTO \"ProductVendor\" (\"Id\", \"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\", \"IsPrimaryVendor\", \"Inactive\") VALUES " +
+                        "(22131, 2213, 22131, 22131, 20, true, false), (22132, 2213, 22131, 22132, 21, true, false);");
+            using (Answer(DialogResult.OK))
+            using (var wizard = new Wizards.VendorCostAdjustmentWizard())
+            {
+                wizard.Show();
+                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "radioGroup1").SelectedIndex = 1;
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(wizard, "bgwLoadData").IsBusy);
+                Application.DoEvents();
+                Field<DevExpress.XtraEditors.LookUpEdit>(wizard, "lookupVendors").EditValue = 22131L;
+                wizard.GetType().GetMethod("lookupVendors_Leave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(wizard, new object[] { null, EventArgs.Empty });
+                var next = Field<DevExpress.XtraEditors.SimpleButton>(wizard, "btnNext");
+                next.PerformClick();
+                foreach (var item in Field<BindingSource>(wizard, "bsProductVendors").List.Cast<ViewModels.VendorCostAdjustmentItemViewModel>()) { item.Selected = true; item.Cost += 2; }
+                next.PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(wizard, "btnFinish").PerformClick();
+                Assert.Equal(DialogResult.OK, wizard.DialogResult);
+            }
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(new[] { "22131:22.00", "22132:23.00" }, pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.CompanyCode == 2213).OrderBy(v => v.Id).Select(v => $"{v.Id}:{v.Cost:0.00}"));
+            Assert.Equal(new[] { "RUN-RED:22.00", "RUN-BLU:23.00" }, pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.Id == 22131 || p.Id == 22132).OrderBy(p => p.Id).Select(p => $"{p.SkuExtended}:{p.PrimaryVendorCost:0.00}"));
+        }
     }
 }
