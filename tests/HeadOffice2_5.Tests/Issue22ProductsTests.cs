@@ -406,5 +406,31 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { "22131:22.00", "22132:23.00" }, pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.CompanyCode == 2213).OrderBy(v => v.Id).Select(v => $"{v.Id}:{v.Cost:0.00}"));
             Assert.Equal(new[] { "RUN-RED:22.00", "RUN-BLU:23.00" }, pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.Id == 22131 || p.Id == 22132).OrderBy(p => p.Id).Select(p => $"{p.SkuExtended}:{p.PrimaryVendorCost:0.00}"));
         }
+
+        // Detail-change wizard: the two RUN items ticked, their colour changed to Green and saved; the gift card is left alone.
+        [Fact]
+        public void DetailChangeWizardRecoloursTwoProducts()
+        {
+            LogIn(_db, 2214);
+            using (Answer(DialogResult.Yes))
+            using (var wizard = new Wizards.ProductDetailChangeWizard())
+            {
+                wizard.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(wizard, "bgwLoadProductCatalog").IsBusy);
+                Application.DoEvents();
+                var next = Field<DevExpress.XtraEditors.SimpleButton>(wizard, "btnNext");
+                next.PerformClick();
+                foreach (var product in Field<BindingSource>(wizard, "bsProducts").List.Cast<ProductViewModel>().Where(p => p.Sku == "RUN")) product.Selected = true;
+                next.PerformClick();
+                Field<DevExpress.XtraEditors.CheckEdit>(wizard, "chkColor").Checked = true;
+                Field<DevExpress.XtraEditors.TextEdit>(wizard, "txtColor").Text = "Green";
+                wizard.ValidateChildren();
+                next.PerformClick();
+                next.PerformClick();
+                Assert.Equal("tabFinished", Field<DevExpress.XtraTab.XtraTabControl>(wizard, "tabControl").SelectedTabPage.Name);
+            }
+            Assert.Equal(new[] { "GIFT-1:", "RUN-BLU:Green", "RUN-RED:Green" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
+                .Where(p => p.CompanyCode == 2214).OrderBy(p => p.SkuExtended).Select(p => $"{p.SkuExtended}:{p.Color}"));
+        }
     }
 }
