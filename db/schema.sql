@@ -1821,7 +1821,9 @@ CREATE TABLE "SecurityGroupPermission" (
 
 CREATE TABLE "SerialNumber" (
     "Id" bigserial PRIMARY KEY,
-    "IsLostItem" boolean,
+    "IsLostItem" boolean DEFAULT false,
+    "IsSold" boolean DEFAULT false,
+    "IsDefective" boolean DEFAULT false,
     "SerialNumber" text,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
@@ -3413,7 +3415,8 @@ CREATE VIEW "viewRMADocsLite" AS
 SELECT r."Id" FROM "RMA" r;
 
 CREATE VIEW "viewSerialNumbersLite" AS
-SELECT s."Id", p."SkuExtended"
+SELECT s."Id", p."SkuExtended", s."CompanyCode", s."InvGroupId", s."ProductId", s."SerialNumber", p."Sku", p."Description", p."Size1", p."Size2", p."Color",
+       COALESCE(s."IsSold", false) AS "IsSold", COALESCE(s."IsDefective", false) AS "IsDefective", COALESCE(s."IsLostItem", false) AS "IsLostItem"
 FROM "SerialNumber" s
 LEFT JOIN "Product" p ON p."Id" = s."ProductId";
 

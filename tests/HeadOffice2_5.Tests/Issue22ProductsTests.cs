@@ -432,5 +432,27 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { "GIFT-1:", "RUN-BLU:Green", "RUN-RED:Green" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
                 .Where(p => p.CompanyCode == 2214).OrderBy(p => p.SkuExtended).Select(p => $"{p.SkuExtended}:{p.Color}"));
         }
+
+        // Serial number count at North: SN-A scanned, the unscanned SN-B marked lost and saved; its audit is filed and RUN-RED's stock goes 6→5.
+        [Fact]
+        public void SerialNumberCountMarksTheUnscannedLost()
+        {
+            LogIn(_db, 2215);
+            _db.Execute("INSERT INTO \"SerialNumber\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SerialNumber\") VALUES (22151, 2215, 22151, 22151, 'SN-A'), (22152, 2215, 22151, 22151, 'SN-B');");
+            using (Answer(DialogResult.Yes))
+            using (var form = new SerialNumbers.SerialNumberQtyAdjustForm(22151))
+            {
+                form.Show();
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtSerialNumber").Text = "sn-a";
+                form.GetType().GetMethod("txtSerialNumber_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Enter) });
+                Field<DevExpress.XtraEditors.SimpleButton>(form, "btnMarkUnscannedLost").PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(form, "btnSaveScans").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(new[] { "SN-A:False", "SN-B:True" }, pm.GetEntities<SerialNumber>(QueryStrategy.DataSourceOnly).Where(n => n.CompanyCode == 2215).OrderBy(n => n.Id).Select(n => $"{n.SerialNumber}:{n.IsLostItem}"));
+            Assert.Equal("Marked Lost", pm.GetEntities<SerialNumberAudit>(QueryStrategy.DataSourceOnly).Single(a => a.SerialNumberId == 22152).ActionType);
+            Assert.Equal(5, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 22151).StoreQuantity);
+        }
     }
 }

@@ -10,6 +10,8 @@ namespace RT2_5.Models
         protected SerialNumberDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SerialNumber), "Id", typeof(long), true, true);
         public static readonly EntityColumn IsLostItemEntityColumn = new EntityColumn(typeof(SerialNumber), "IsLostItem", typeof(bool));
+        public static readonly EntityColumn IsSoldEntityColumn = new EntityColumn(typeof(SerialNumber), "IsSold", typeof(bool));
+        public static readonly EntityColumn IsDefectiveEntityColumn = new EntityColumn(typeof(SerialNumber), "IsDefective", typeof(bool));
         public static readonly EntityColumn SerialNumberEntityColumn = new EntityColumn(typeof(SerialNumber), "SerialNumber", typeof(string));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SerialNumber), "InvGroupId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SerialNumber), "CompanyCode", typeof(long));
@@ -18,6 +20,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(SerialNumber), "ReceivingDetailId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool IsLostItem { get => GetColumnValue<bool>(IsLostItemEntityColumn); set => SetColumnValue(IsLostItemEntityColumn, value); }
+        public virtual bool IsSold { get => GetColumnValue<bool>(IsSoldEntityColumn); set => SetColumnValue(IsSoldEntityColumn, value); }
+        public virtual bool IsDefective { get => GetColumnValue<bool>(IsDefectiveEntityColumn); set => SetColumnValue(IsDefectiveEntityColumn, value); }
         public virtual string SerialNumber { get => GetColumnValue<string>(SerialNumberEntityColumn); set => SetColumnValue(SerialNumberEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
