@@ -3290,7 +3290,9 @@ SELECT v."Id", COALESCE(v."Inactive", false) AS "Inactive", v."Name", v."Id" AS 
 
 -- the catalog by the key its caller (a receipt import) matches products on: the extended SKU; products without one can't match
 CREATE VIEW "viewProductMinimal" AS
-SELECT p."Id", p."SkuExtended" AS "Sku" FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
+SELECT p."Id", p."SkuExtended" AS "Sku", p."CompanyCode", p."SkuExtended", p."Description", p."Description2", p."Description3", p."Description4",
+       p."Size1", p."Size2", p."Color", COALESCE(p."IsCaseProduct", false) AS "IsCaseProduct"
+FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
 
 CREATE VIEW "viewProductListLite" AS
 SELECT p."Id", p."Price" AS "CatalogPrice", p."SkuExtended", COALESCE(p."IsUOM", false) AS "IsUOM" FROM "Product" p;

@@ -454,5 +454,45 @@ namespace HeadOffice2_5.Tests
             Assert.Equal("Marked Lost", pm.GetEntities<SerialNumberAudit>(QueryStrategy.DataSourceOnly).Single(a => a.SerialNumberId == 22152).ActionType);
             Assert.Equal(5, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 22151).StoreQuantity);
         }
+
+        // Case units: RUN-BLU made a case of 12 RUN-RED units, picked from the unit list, shown and saved.
+        [Fact]
+        public void CaseProductTakesItsUnitProduct()
+        {
+            LogIn(_db, 2216);
+            var product = GlobalPM.Instance.PersistenceManager.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 22162);
+            var listed = new List<long>();
+            using (Answer(DialogResult.OK))
+            using (var timer = new Timer { Interval = 50 })
+            using (var edit = new ProductEdit(product, false))
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var pick in Application.OpenForms.OfType<ProductCreation.SelectCaseUnitProductForm>().Where(f => !Field<System.ComponentModel.BackgroundWorker>(f, "bgwProductList").IsBusy).ToList())
+                    {
+                        var units = (List<ProductBaseViewModel>)Field<BindingSource>(pick, "bsProductList").List;
+                        listed.AddRange(units.Select(u => u.ProductId));
+                        var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(pick, "gvProductList");
+                        view.FocusedRowHandle = view.GetRowHandle(units.FindIndex(u => u.ProductId == 22161));
+                        Field<DevExpress.XtraEditors.SimpleButton>(pick, "btnSelect").PerformClick();
+                    }
+                };
+                edit.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(edit, "bgwLoadData").IsBusy);
+                Application.DoEvents();
+                Field<DevExpress.XtraEditors.CheckEdit>(edit, "chkIsCaseProduct").Checked = true;
+                Field<DevExpress.XtraTab.XtraTabControl>(edit, "tabControl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(edit, "tabpageCaseProduct");
+                timer.Start();
+                Field<DevExpress.XtraEditors.SimpleButton>(edit, "btnSetCaseUnitProduct").PerformClick();
+                timer.Stop();
+                Assert.Contains(22161L, listed);
+                Assert.DoesNotContain(22162L, listed);
+                Assert.Equal("RUN-RED", Field<Control>(edit, "lblUnitSkuExtended").Text);
+                Field<DevExpress.XtraEditors.SpinEdit>(edit, "spinCaseQty").EditValue = 12m;
+                Field<DevExpress.XtraEditors.SimpleButton>(edit, "btnSave").PerformClick();
+            }
+            var def = new PersistenceManager(true, string.Empty).GetEntities<ProductCaseDef>(QueryStrategy.DataSourceOnly).Single(d => d.CompanyCode == 2216);
+            Assert.Equal("22162>22161x12", $"{def.CaseProductId}>{def.UnitProductId}x{def.CaseQty:0}");
+        }
     }
 }

@@ -237,6 +237,26 @@ namespace EntityServices.Services
 
 namespace EntityServices.Services
 {
+    public partial class viewProductMinimalService
+    {
+        // The products other than the one excluded, without the case products when asked.
+        public override EntityList<viewProductMinimal> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel)
+        {
+            if (!(criteria is DTO.viewProductMinimalSearchDTO dto)) return base.SearchBy(pm, criteria, log, strategy, loggingLevel);
+            var query = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(viewProductMinimal));
+            query.AddClause(viewProductMinimalDataRow.IdEntityColumn, EntityQueryOp.NE, dto.ExcludeId);
+            if (dto.ExcludeCaseProducts == true)
+            {
+                query.AddClause(viewProductMinimalDataRow.IsCaseProductEntityColumn, EntityQueryOp.EQ, false);
+                query.AddOperator(EntityBooleanOp.And);
+            }
+            return ToEntityList(pm, log, query, strategy, loggingLevel);
+        }
+    }
+}
+
+namespace EntityServices.Services
+{
     public partial class procSearchProductsService
     {
         public EntityList<procSearchProducts> SearchBy(PersistenceManager pm, string searchValue, int maxResults, ILoggingService log, QueryStrategy strategy, string level) =>

@@ -237,6 +237,13 @@ namespace EntityServices.ViewModels
             Sku = viewProductMinimal.Sku;
             SkuExtended = viewProductMinimal.Sku;
             ProductId = viewProductMinimal.Id;
+            Color = viewProductMinimal.Color;
+            Description = viewProductMinimal.Description;
+            Description2 = viewProductMinimal.Description2;
+            Description3 = viewProductMinimal.Description3;
+            Description4 = viewProductMinimal.Description4;
+            Size1 = viewProductMinimal.Size1;
+            Size2 = viewProductMinimal.Size2;
         }
         public bool AgeValidated { get => Get<bool>(); set => Set(value); }
         public bool AllowOnNormPo { get => Get<bool>(); set => Set(value); }
