@@ -494,5 +494,22 @@ namespace HeadOffice2_5.Tests
             var def = new PersistenceManager(true, string.Empty).GetEntities<ProductCaseDef>(QueryStrategy.DataSourceOnly).Single(d => d.CompanyCode == 2216);
             Assert.Equal("22162>22161x12", $"{def.CaseProductId}>{def.UnitProductId}x{def.CaseQty:0}");
         }
+
+        // Style matrix of the RUN style: each colour's quantity and price at each store.
+        [Fact]
+        public void StyleMatrixShowsTheStyleByStore()
+        {
+            LogIn(_db, 2217);
+            _db.Execute("UPDATE \"Product\" SET \"Sku\" = 'RUN2217' WHERE \"CompanyCode\" = 2217 AND \"Sku\" = 'RUN';");
+            using (var matrix = new StyleMatrix("RUN2217"))
+            {
+                matrix.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(matrix, "bgwLoadMatrix").IsBusy);
+                Application.DoEvents();
+                Assert.Equal(new[] { "RUN-BLU Blue North 4 42", "RUN-BLU Blue South 1 42", "RUN-RED Red North 6 40", "RUN-RED Red South 3 40" },
+                    Field<BindingSource>(matrix, "bsStyleMatrixItems").List.Cast<ViewModels.StyleMatrixItemViewModel>()
+                        .Select(i => $"{i.SkuExtended} {i.Color} {i.InvGroupName} {i.StoreQuantity} {i.CatalogPrice:0}").OrderBy(x => x));
+            }
+        }
     }
 }
