@@ -3581,8 +3581,11 @@ JOIN "Product" p ON p."Id" = q."ProductId"
 JOIN "ProductVendor" v ON v."ProductId" = q."ProductId" AND NOT COALESCE(v."Inactive", false)
 LEFT JOIN "Brand" b ON b."Id" = p."BrandId";
 
+-- each product's sizes and colour (blank where it has none), by company and style
 CREATE VIEW "viewProductSizeColorCombination" AS
-SELECT p."Id", p."Size2", p."Size1", p."PrimaryVendorItemNum", p."PrimaryVendorCost", p."Color" FROM "Product" p;
+SELECT p."Id", COALESCE(p."Size2", '') AS "Size2", COALESCE(p."Size1", '') AS "Size1", p."PrimaryVendorItemNum", p."PrimaryVendorCost", COALESCE(p."Color", '') AS "Color",
+       p."CompanyCode", p."Sku"
+FROM "Product" p;
 
 -- a product's vendor line, flagged where it is the primary vendor line but not the product's recorded primary vendor
 CREATE VIEW "viewPrimaryVendorMismatch" AS

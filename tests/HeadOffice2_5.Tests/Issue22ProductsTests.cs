@@ -511,5 +511,32 @@ namespace HeadOffice2_5.Tests
                         .Select(i => $"{i.SkuExtended} {i.Color} {i.InvGroupName} {i.StoreQuantity} {i.CatalogPrice:0}").OrderBy(x => x));
             }
         }
+
+        // Add to style: colours Green and Black added to the RUN style from vendor Acme, ticked, reviewed and saved as two new style items.
+        [Fact]
+        public void AddToStyleCreatesTwoColours()
+        {
+            LogIn(_db, 2218);
+            using (Answer(DialogResult.OK))
+            using (var wizard = new Wizards.AddToStyleGroupSimple("RUN", "Acme"))
+            {
+                wizard.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(wizard, "bgwLoadStyle").IsBusy);
+                Application.DoEvents();
+                foreach (var color in new[] { "Green", "Black" })
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(wizard, "txtColor").Text = color;
+                    Field<DevExpress.XtraEditors.SimpleButton>(wizard, "btnAddColor").PerformClick();
+                }
+                foreach (var option in Field<BindingSource>(wizard, "bsStyles").List.Cast<ViewModels.StyleSize1Size2Color>().Where(o => !o.Exists)) option.Selected = true;
+                var next = Field<DevExpress.XtraEditors.SimpleButton>(wizard, "btnNext");
+                next.PerformClick();
+                Assert.Equal(new[] { "Black", "Green" }, Field<BindingSource>(wizard, "bsReviewData").List.Cast<ProductViewModel>().Select(p => p.Color).OrderBy(c => c));
+                next.PerformClick();
+                Assert.Equal(DialogResult.OK, wizard.DialogResult);
+            }
+            Assert.Equal(new[] { "Black:True:Acme", "Blue:True:Acme", "Green:True:Acme", "Red:True:Acme" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
+                .Where(p => p.CompanyCode == 2218 && p.Sku == "RUN").Select(p => $"{p.Color}:{p.IsStyleItem}:{p.PrimaryVendor}").OrderBy(x => x));
+        }
     }
 }
