@@ -1824,7 +1824,9 @@ CREATE TABLE "SecurityGroupPermission" (
 
 CREATE TABLE "SerialNumber" (
     "Id" bigserial PRIMARY KEY,
-    "IsLostItem" boolean,
+    "IsLostItem" boolean DEFAULT false,
+    "IsSold" boolean DEFAULT false,
+    "IsDefective" boolean DEFAULT false,
     "SerialNumber" text,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
@@ -2604,6 +2606,16 @@ CREATE TABLE "BELRELIOSettings" (
     "NPDIsFood" boolean,
     "NPDIsTobacco" boolean,
     "NPDSupplementalTaxRequired" boolean,
+    "NPDIsUOM" boolean,
+    "NPDIsVariablePrice" boolean,
+    "NPDIsCaseProduct" boolean,
+    "NPDNonCommission" boolean,
+    "NPDNonDiscountable" boolean,
+    "NPDNonInventory" boolean,
+    "NPDNonReturnable" boolean,
+    "NPDIsWebItem" boolean,
+    "NPDVariablePriceMin" numeric(19,4),
+    "NPDVariablePriceMax" numeric(19,4),
     "CreateReceivingDocuments" boolean,
     "PromptBeforeClose" boolean,
     "WarnOnDelete" boolean,
@@ -3349,11 +3361,39 @@ LEFT JOIN "InvGroup" s ON s."Id" = t."SourceInvGroupId"
 LEFT JOIN "InvGroup" ds ON ds."Id" = t."DestinationInvGroupId"
 WHERE COALESCE(t."IsShipped", false) AND NOT COALESCE(t."IsReceived", false) AND NOT COALESCE(t."IsCanceled", false);
 
+-- a product's stock at each store, with the store's name
 CREATE VIEW "viewInventoryStockLevel" AS
-SELECT q."Id" FROM "InvStoreQty" q;
+SELECT q."Id", q."ProductId", q."InvGroupId", g."DisplayName" AS "InvGroupName", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended",
+       COALESCE(q."StoreQuantity", 0) AS "StoreQuantity", COALESCE(q."UOMStoreQty", 0) AS "UOMStoreQty", COALESCE(q."IsUOM", p."IsUOM", false) AS "IsUOM",
+       COALESCE(q."OnOrderQty", 0) AS "OnOrderQty", COALESCE(q."Min", 0) AS "Min", COALESCE(q."Max", 0) AS "Max", COALESCE(q."StorePrice", 0) AS "StorePrice",
+       COALESCE(q."UseStorePrice", false) AS "UseStorePrice", COALESCE(q."IsOrderable", false) AS "IsOrderable", q."BinInfo"
+FROM "InvStoreQty" q
+LEFT JOIN "Product" p ON p."Id" = q."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId";
 
+-- each stock audit with its store, product, document numbers, employee, workstation and vendor; quantities in units of measure for a UOM item
 CREATE VIEW "viewStoreQtyAudit" AS
-SELECT a."Id" FROM "InvStoreQtyAudit" a;
+SELECT a."Id", COALESCE(a."CompanyCode", p."CompanyCode") AS "CompanyCode", COALESCE(a."InvGroupId", q."InvGroupId") AS "InvGroupId", g."DisplayName" AS "InvGroupName",
+       a."InvStoreQtyId", COALESCE(a."ProductId", q."ProductId") AS "ProductId", p."Sku", COALESCE(a."SkuExtended", q."SkuExtended", p."SkuExtended") AS "SkuExtended",
+       p."Description", p."Color", p."Size1", p."Size2", a."CreateDate", a."DocType", COALESCE(a."Increment", false) AS "Increment",
+       CASE COALESCE(a."QtyTypeId", a."QuantityType") WHEN 1 THEN 'Units' WHEN 2 THEN 'SalesAllocatedAmount' WHEN 3 THEN 'OnOrder' END AS "QuantityType",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMInitialQty" ELSE a."InitialQty" END::numeric AS "DisplayInitQty",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMQtyChanged" ELSE a."QuantityChanged" END::numeric AS "DisplayQtyChanged",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMResultingQTY" ELSE a."ResultingQty" END::numeric AS "DisplayResultingQty",
+       t."TransactionNumber" AS "TransactionNum", o."PONumber" AS "PurchaseOrderNum", r."ReceivingNum", tr."TransferNum",
+       e."UserName", w."WorkstationName", COALESCE(v."Name", pv."VendorName") AS "VendorName"
+FROM "InvStoreQtyAudit" a
+LEFT JOIN "InvStoreQty" q ON q."Id" = a."InvStoreQtyId"
+LEFT JOIN "Product" p ON p."Id" = COALESCE(a."ProductId", q."ProductId")
+LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(a."InvGroupId", q."InvGroupId")
+LEFT JOIN "Transaction" t ON t."Id" = a."TransactionId"
+LEFT JOIN "PurchaseOrder" o ON o."Id" = a."POId"
+LEFT JOIN "Receiving" r ON r."Id" = a."ReceivingId"
+LEFT JOIN "Transfer" tr ON tr."Id" = a."TransferId"
+LEFT JOIN "Employee" e ON e."Id" = a."CreatedBy"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = a."WorkstationId"
+LEFT JOIN "ProductVendor" pv ON pv."Id" = a."ProductVendorId"
+LEFT JOIN "Vendor" v ON v."Id" = pv."VendorId";
 
 CREATE VIEW "viewManageDefectiveItemInfo" AS
 SELECT q."Id", q."InvGroupId", q."DeffectiveQuantity", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended",
@@ -3448,10 +3488,16 @@ WHERE (p."Sku" ILIKE '%' || $1 || '%' OR p."SkuExtended" ILIKE '%' || $1 || '%' 
 ORDER BY p."SkuExtended" OFFSET $3 LIMIT $4
 $$;
 
--- the one product asked for, when it is stocked at the store asked for (or at no store yet)
+-- the one product asked for, when it is stocked at the store asked for (or at no store yet), with its stock there
 CREATE FUNCTION "procProductSearchResult"("InvGroupId" bigint DEFAULT NULL, "ProductId" bigint DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT p."Id" FROM "Product" p
+RETURNS TABLE ("Id" bigint, "Sku" text, "SkuExtended" text, "Description" text, "Description2" text, "Description3" text, "Description4" text,
+               "Size1" text, "Size2" text, "Color" text, "Price" numeric, "PrimaryVendor" text, "AverageCost" numeric, "IsUOM" boolean, "StoreQty" numeric,
+               "UDF1" text, "UDF2" text, "UDF3" text, "UDF4" text, "UDF5" text, "UDF6" text, "UDF7" text, "UDF8" text) LANGUAGE sql STABLE AS $$
+SELECT p."Id", p."Sku", p."SkuExtended", p."Description", p."Description2", p."Description3", p."Description4", p."Size1", p."Size2", p."Color",
+       COALESCE(p."Price", 0), p."PrimaryVendor", COALESCE(p."AverageCost", 0), COALESCE(p."IsUOM", false),
+       COALESCE((SELECT SUM(COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0)) FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $1), 0),
+       p."UDF1", p."UDF2", p."UDF3", p."UDF4", p."UDF5", p."UDF6", p."UDF7", p."UDF8"
+FROM "Product" p
 WHERE p."Id" = $2 AND ($1 IS NULL OR EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $1)
        OR NOT EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id"))
 $$;
@@ -3462,7 +3508,9 @@ SELECT v."Id", COALESCE(v."Inactive", false) AS "Inactive", v."Name", v."Id" AS 
 
 -- the catalog by the key its caller (a receipt import) matches products on: the extended SKU; products without one can't match
 CREATE VIEW "viewProductMinimal" AS
-SELECT p."Id", p."SkuExtended" AS "Sku" FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
+SELECT p."Id", p."SkuExtended" AS "Sku", p."CompanyCode", p."SkuExtended", p."Description", p."Description2", p."Description3", p."Description4",
+       p."Size1", p."Size2", p."Color", COALESCE(p."IsCaseProduct", false) AS "IsCaseProduct"
+FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
 
 CREATE VIEW "viewProductListLite" AS
 SELECT p."Id", p."Price" AS "CatalogPrice", p."SkuExtended", COALESCE(p."IsUOM", false) AS "IsUOM" FROM "Product" p;
@@ -3485,8 +3533,19 @@ SELECT p."Id", p."ModifyDate", p."Sku", p."SkuExtended", p."Description", p."Siz
        COALESCE(p."DefaultMax", 0) AS "DefaultMax", COALESCE(v."Name", p."PrimaryVendor") AS "PrimaryVendor"
 FROM "Product" p LEFT JOIN "Vendor" v ON v."Id" = p."PrimaryVendorId";
 
+-- each product with the names and the prices and costs the catalog price-change wizard lists and works from
 CREATE VIEW "viewProductPriceChange" AS
-SELECT p."Id", p."ModifyDate", COALESCE(p."Inactive", false) AS "Inactive" FROM "Product" p;
+SELECT p."Id", p."ModifyDate", COALESCE(p."Inactive", false) AS "Inactive", p."CompanyCode", p."Sku", p."SkuExtended", p."Description",
+       p."Description2", p."Description3", p."Description4", p."Size1", p."Size2", p."Color", b."DisplayName" AS "Brand",
+       d."Description" AS "Department", c."Description" AS "Category", sc."Description" AS "SubCategory",
+       COALESCE(p."AverageCost", 0) AS "AverageCost", COALESCE(p."Price", 0) AS "CatalogPrice", COALESCE(p."InitialPrice", 0) AS "InitialPrice",
+       COALESCE(p."LastCost", 0) AS "LastCost", COALESCE(p."MinAdvertisedPrice", 0) AS "MinAdvertisedPrice", COALESCE(p."WholesalePrice", 0) AS "WholesalePrice",
+       COALESCE(p."IsVariablePrice", false) AS "IsVariablePrice", COALESCE(p."IsWebItem", false) AS "IsWebItem"
+FROM "Product" p
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
+LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
 
 -- what is still to come in on the open (not cancelled) purchase orders, per product and destination store
 CREATE VIEW "viewProductOnOrderQty" AS
@@ -3644,7 +3703,8 @@ CREATE VIEW "viewRMADocsLite" AS
 SELECT r."Id" FROM "RMA" r;
 
 CREATE VIEW "viewSerialNumbersLite" AS
-SELECT s."Id", p."SkuExtended"
+SELECT s."Id", p."SkuExtended", s."CompanyCode", s."InvGroupId", s."ProductId", s."SerialNumber", p."Sku", p."Description", p."Size1", p."Size2", p."Color",
+       COALESCE(s."IsSold", false) AS "IsSold", COALESCE(s."IsDefective", false) AS "IsDefective", COALESCE(s."IsLostItem", false) AS "IsLostItem"
 FROM "SerialNumber" s
 LEFT JOIN "Product" p ON p."Id" = s."ProductId";
 
@@ -3831,8 +3891,11 @@ JOIN "Product" p ON p."Id" = q."ProductId"
 JOIN "ProductVendor" v ON v."ProductId" = q."ProductId" AND NOT COALESCE(v."Inactive", false)
 LEFT JOIN "Brand" b ON b."Id" = p."BrandId";
 
+-- each product's sizes and colour (blank where it has none), by company and style
 CREATE VIEW "viewProductSizeColorCombination" AS
-SELECT p."Id", p."Size2", p."Size1", p."PrimaryVendorItemNum", p."PrimaryVendorCost", p."Color" FROM "Product" p;
+SELECT p."Id", COALESCE(p."Size2", '') AS "Size2", COALESCE(p."Size1", '') AS "Size1", p."PrimaryVendorItemNum", p."PrimaryVendorCost", COALESCE(p."Color", '') AS "Color",
+       p."CompanyCode", p."Sku"
+FROM "Product" p;
 
 -- a product's vendor line, flagged where it is the primary vendor line but not the product's recorded primary vendor
 CREATE VIEW "viewPrimaryVendorMismatch" AS
