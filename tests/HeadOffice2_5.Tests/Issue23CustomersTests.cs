@@ -53,26 +53,36 @@ namespace HeadOffice2_5.Tests
             Assert.True(done());
         }
 
-        // Clicks the button (on a page not shown, too), answering with answer each dialog it opens (until answer returns true for one).
-        static void Click(SimpleButton button, Func<Form, bool> answer)
+        // Clicks the button (on a page not shown, too), handing each dialog it opens, once, to answer. A dialog's answer
+        // is watched by a timer of its own, as a timer does not tick again while its own tick runs.
+        static void Click(SimpleButton button, Action<Form> answer)
         {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            var seen = new HashSet<Form>();
+            var timers = new List<Timer>();
+            void Watch()
             {
-                timer.Stop();
-                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (dialog == null || !answer(dialog)) timer.Start();
-            };
-            timer.Start();
+                var timer = new Timer { Interval = 50 };
+                timers.Add(timer);
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null || !seen.Add(dialog)) return;
+                    timer.Stop();
+                    Watch();
+                    answer(dialog);
+                };
+                timer.Start();
+            }
+            Watch();
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
-            timer.Dispose();
+            timers.ForEach(t => t.Dispose());
         }
 
         // Add Customer: the number, suffix, mobile and tax certificate typed in are saved; a blank number takes the sequence's next.
         [Fact]
         public void AddCustomerSavesTheNumberTypedOrTheSequencesNext()
         {
-            var g = Behind(2301, "INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (5000);");
+            var g = Behind(2301, "DELETE FROM \"NextCustomerIdSequence\"; INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (5000);");
             foreach (var (id, first) in new[] { ("C200", "Cara"), ("", "Dan") })
                 using (var form = new AddOrUpdateCustomer())
                 {
@@ -105,10 +115,9 @@ namespace HeadOffice2_5.Tests
                 form.Show();
                 Click(Field<SimpleButton>(form, "btnArStatement"), f =>
                 {
-                    if (f is Prompts.ArStatementPrompt p) { Field<SimpleButton>(p, "btnOk").PerformClick(); return false; }
+                    if (f is Prompts.ArStatementPrompt p) { Field<SimpleButton>(p, "btnOk").PerformClick(); return; }
                     preview = f.Controls.OfType<TextBox>().Single().Text;
                     f.Close();
-                    return true;
                 });
             }
             Assert.Contains("C101", preview);
@@ -126,8 +135,8 @@ namespace HeadOffice2_5.Tests
                 ManageTaxExemptionsByDept form = null;
                 Click(Field<SimpleButton>(rates, "btnManageTaxExemptions"), f =>
                 {
-                    form = f as ManageTaxExemptionsByDept;
-                    if (form == null || Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy) return false;
+                    form = (ManageTaxExemptionsByDept)f;
+                    Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy);
                     var state = Field<CheckEdit>(form, "chkStateTaxExempt");
                     state.Focus();
                     state.Checked = true;
@@ -140,7 +149,6 @@ namespace HeadOffice2_5.Tests
                     Field<SimpleButton>(form, "btnSave").PerformClick();
                     Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwSave").IsBusy);
                     form.Close();
-                    return true;
                 });
             }
             var rule = new PersistenceManager(true, string.Empty).GetEntities<InvGroupCategoryTaxRule>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 2303);
@@ -225,14 +233,13 @@ namespace HeadOffice2_5.Tests
                     {
                         Field<ListBoxControl>(prompt, "listItems").SelectedIndex = 0;
                         Field<SimpleButton>(prompt, "btnOk").PerformClick();
-                        return false;
+                        return;
                     }
                     foreach (var id in new[] { 23061L, 23062L })
                         typeof(Estimates.AddOrUpdateEstimate).GetMethod("lookupProduct_CloseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, new CloseUpEventArgs(id, true) });
                     typeof(Estimates.AddOrUpdateEstimate).GetMethod("navSave_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
                     Until(() => !Field<System.ComponentModel.BackgroundWorker>(f, "bgwSaveEstimate").IsBusy);
                     f.Close();
-                    return true;
                 });
             }
             var estimate = new PersistenceManager(true, string.Empty).GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Single(t => t.CompanyCode == 2306);
@@ -246,6 +253,46 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(new[] { 23061L, 23062L }, vm.EstimateItems.Select(i => i.ProductId).OrderBy(i => i));
                 Assert.Equal((1.80m, 31.80m), (vm.Tax, vm.Total));
             }
+        }
+        // Speed menus → Add: a named menu, a page named in the page-name dialog, two product tiles, saved with the page and items.
+        [Fact]
+        public void SpeedMenuIsSavedWithItsPageAndTwoItems()
+        {
+            Behind(2307, "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\") VALUES (23071, 2307, 'TEA', 'TEA', 'Tea', 2), (23072, 2307, 'BUN', 'BUN', 'Bun', 3);");
+            var products = new Queue<long>(new[] { 23071L, 23072L });
+            using (var screen = new SpeedMenu.ManageSpeedMenu())
+                Click(Field<SimpleButton>(screen, "btnAddSpeedMenu"), f =>
+                {
+                    if (f is SpeedMenu.GetSpeedMenuPageNameForm names)
+                    {
+                        Field<TextEdit>(names, "txtPageName").Text = "Drinks";
+                        Field<SimpleButton>(names, "btnOk").PerformClick();
+                    }
+                    else if (f is SpeedMenu.AddOrUpdateSpeedMenuItem item)
+                    {
+                        typeof(SpeedMenu.AddOrUpdateSpeedMenuItem).GetMethod("lookupProduct_CloseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { null, new CloseUpEventArgs(products.Dequeue(), true) });
+                        Field<SimpleButton>(item, "btnSave").PerformClick();
+                    }
+                    else
+                    {
+                        Field<TextEdit>(f, "txtName").Text = "Cafe";
+                        var tabs = Field<DevExpress.XtraTab.XtraTabControl>(f, "speedMenuTabControl");
+                        if (tabs.TabPages.Count < 2) tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(f, "_tabPageNew");
+                        tabs.SelectedTabPage = tabs.TabPages.Single(t => t.Name == "Drinks");
+                        for (var i = 0; i < 2; i++)
+                        {
+                            ((DevExpress.XtraEditors.TileItem)tabs.SelectedTabPage.Controls.OfType<DevExpress.XtraEditors.TileControl>().Single().Groups[0].Items[i]).PerformItemClick();
+                            Application.DoEvents();
+                        }
+                        Field<SimpleButton>(f, "btnSave").PerformClick();
+                        Until(() => f.DialogResult == DialogResult.OK);
+                    }
+                });
+            var pm = new PersistenceManager(true, string.Empty);
+            var menu = pm.GetEntities<RT2_5.Models.SpeedMenu>(QueryStrategy.DataSourceOnly).Single(m => m.CompanyCode == 2307);
+            var page = pm.GetEntities<SpeedMenuPage>(QueryStrategy.DataSourceOnly).Single(p => p.CompanyCode == 2307);
+            Assert.Equal(("Cafe", menu.Id, "Drinks"), (menu.DisplayName, page.SpeedMenuId, page.PageName));
+            Assert.Equal(new[] { 23071L, 23072L }, pm.GetEntities<SpeedMenuPageItem>(QueryStrategy.DataSourceOnly).Where(i => i.SpeedMenuPageId == page.Id).OrderBy(i => i.ItemIndex).Select(i => i.ProductId));
         }
     }
 }
