@@ -17,6 +17,7 @@ dotnet build HeadOffice2_5.sln -nologo -v q -clp:NoSummary
 export MONO_IOMAP=all
 mono stubs/LicenseServer/bin/Debug/net48/LicenseServer.exe & 
 mono stubs/QuickBooksServer/bin/Debug/net48/QuickBooksServer.exe 8741 &
+mono stubs/QuickBooksDesktopServer/bin/Debug/net48/QuickBooksDesktopServer.exe 8743 &
 mono stubs/ShopifyServer/bin/Debug/net48/ShopifyServer.exe 8742 &
 mono stubs/Api2CartServer/bin/Debug/net48/Api2CartServer.exe 8744 &
 mono stubs/AspDnsfServer/bin/Debug/net48/AspDnsfServer.exe 8745 &

@@ -1420,6 +1420,18 @@ CREATE TABLE "QBD_Config" (
     "CreateDate" timestamp
 );
 
+-- The QuickBooks Desktop connection settings procedure: Insert adds a row, UpdateConfig changes row ID, Select lists them.
+CREATE FUNCTION "SP_QBD_Config"("Mode" text, "ID" integer DEFAULT NULL, "Path" text DEFAULT NULL, "Year" text DEFAULT NULL, "Version" text DEFAULT NULL)
+RETURNS SETOF "QBD_Config" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QBD_Config" ("Path", "Year", "Version", "CreateDate") VALUES ($3, $4, $5, now());
+    ELSIF $1 = 'UpdateConfig' THEN
+        UPDATE "QBD_Config" c SET "Path" = $3, "Year" = $4, "Version" = $5 WHERE c."Id" = $2;
+    END IF;
+    RETURN QUERY SELECT c.* FROM "QBD_Config" c WHERE $1 = 'Select' ORDER BY c."Id";
+END $$;
+
 CREATE TABLE "QB_AccountMaster" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,

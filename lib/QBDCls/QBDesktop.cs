@@ -37,7 +37,7 @@ namespace QBDCls
     {
         static readonly HttpClient Http = new HttpClient();
 
-        static string Url => ConfigurationManager.AppSettings["QuickBooksDesktopUrl"] ?? "http://127.0.0.1:8743/qbxml";
+        public static string Url { get; set; } = ConfigurationManager.AppSettings["QuickBooksDesktopUrl"] ?? "http://127.0.0.1:8743/qbxml";
 
         // One qbXML request; the answer's first response element, or an exception with its status message.
         public static XElement Send(string request)

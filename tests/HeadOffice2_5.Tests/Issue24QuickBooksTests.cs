@@ -327,5 +327,58 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal((0, DateTime.Today.AddDays(-1), "clerk7"), (batch.BatchId, batch.StartDate, batch.Username));
             }
         }
+
+        // QuickBooks Desktop stand-in with a company file open, on a free port, and the config form of a company.
+        Form DesktopForm(long code, string path, out QuickBooksDesktopServer.Server server, out string companyFile)
+        {
+            var port = FreePort();
+            companyFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"Stores{code}.qbw");
+            server = new QuickBooksDesktopServer.Server(port, companyFile);
+            server.Start();
+            QBDCls.QBDConnection.Url = $"http://127.0.0.1:{port}/qbxml";
+            _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({code}, 'Desk Co');" +
+                        $"INSERT INTO \"QBD_Config\" (\"CompanyCode\", \"Year\", \"Version\", \"Path\") VALUES ({code}, '2022', '15', '{path ?? companyFile}');");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == code);
+            var form = (Form)Activator.CreateInstance(typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.QBDesktopClasses.QBD_ConfigForm", true));
+            form.Show();
+            return form;
+        }
+
+        // Get Access opens a session on the company file QuickBooks has open and shows its path and version.
+        [Fact]
+        public void DesktopGetAccessShowsTheOpenCompanyFile()
+        {
+            using (var form = DesktopForm(2408, "", out var server, out var companyFile))
+                try
+                {
+                    Call(form, "btnGetAccess_Click", null, EventArgs.Empty);
+                    Assert.Equal("QuickBookDetails Save Successfully", ((Control)Field(form, "lblMessage")).Text);
+                    Assert.Equal((companyFile, "15"), (((Control)Field(form, "txtQBPath")).Text, ((Control)Field(form, "txtVersion")).Text));
+                }
+                finally { server.Stop(); }
+        }
+
+        // Get Accounts lists the accounts that the company file in QuickBooks holds.
+        [Fact]
+        public void DesktopGetAccountsReadsTheCompanyFilesAccounts()
+        {
+            using (var form = DesktopForm(2409, null, out var server, out var companyFile))
+                try
+                {
+                    QBDCls.HelpClass.QBCompanyFile = companyFile;
+                    QBDCls.QBDConnection.OpenConnection_anyMode("");
+                    QBDCls.QBDConnection.Send("<AccountAddRq><AccountAdd><Name>Store Sales</Name><AccountType>Income</AccountType></AccountAdd></AccountAddRq>");
+                    QBDCls.QBDConnection.Send("<AccountAddRq><AccountAdd><Name>Undeposited Funds</Name><AccountType>OtherCurrentAsset</AccountType></AccountAdd></AccountAddRq>");
+                    QBDCls.QBDConnection.Close_QBConnection();
+
+                    Call(form, "btnGetAccounts_Click", null, EventArgs.Empty);
+                    Assert.Equal("2 Accounts Retrieved", ((Control)Field(form, "lblMessage")).Text);
+                    Assert.Equal(new[] { "Store Sales Income", "Undeposited Funds OtherCurrentAsset" },
+                        QBDCls.HelpClass.dtAccount.Rows.Cast<System.Data.DataRow>().Select(r => r["Name"] + " " + r["AccountType"]));
+                }
+                finally { server.Stop(); }
+        }
     }
 }
