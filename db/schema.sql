@@ -1406,6 +1406,17 @@ CREATE TABLE "QBCredential" (
     "LastUnpaidInvoiceTime" timestamp
 );
 
+-- The QuickBooks credentials procedure of the console classes: Insert adds the realm, client and tokens, Select lists them.
+CREATE FUNCTION "Sp_QBCredentials"("Mode" text, "RealmId" text DEFAULT NULL, "ClientId" text DEFAULT NULL, "ClientSecretKey" text DEFAULT NULL,
+                                   "AccessToken" text DEFAULT NULL, "RefreshToken" text DEFAULT NULL)
+RETURNS SETOF "QBCredential" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QBCredential" ("RealmId", "ClientId", "ClientSecretKey", "AccessToken", "RefreshToken") VALUES ($2, $3, $4, $5, $6);
+    END IF;
+    RETURN QUERY SELECT c.* FROM "QBCredential" c WHERE $1 = 'Select' ORDER BY c."Id";
+END $$;
+
 CREATE TABLE "QBD_Config" (
     "Id" bigserial PRIMARY KEY,
     "LastSyncArTime" timestamp,
@@ -1432,6 +1443,43 @@ BEGIN
     RETURN QUERY SELECT c.* FROM "QBD_Config" c WHERE $1 = 'Select' ORDER BY c."Id";
 END $$;
 
+-- The QuickBooks Desktop sync history: Insert adds a type's last sync, Update moves row ID's date, Select and SelectByType list them.
+CREATE TABLE "QBD_History" (
+    "Id" bigserial PRIMARY KEY,
+    "Type" text,
+    "Operation" text,
+    "SyncDate" timestamp
+);
+
+CREATE FUNCTION "SP_QBD_History"("Mode" text, "ID" integer DEFAULT NULL, "Type" text DEFAULT NULL, "Operation" text DEFAULT NULL, "SyncDate" timestamp DEFAULT NULL)
+RETURNS SETOF "QBD_History" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QBD_History" ("Type", "Operation", "SyncDate") VALUES ($3, $4, $5);
+    ELSIF $1 = 'Update' THEN
+        UPDATE "QBD_History" h SET "SyncDate" = $5 WHERE h."Id" = $2;
+    END IF;
+    RETURN QUERY SELECT h.* FROM "QBD_History" h
+        WHERE $1 = 'Select' OR ($1 = 'SelectByType' AND h."Type" IS NOT DISTINCT FROM $3 AND h."Operation" IS NOT DISTINCT FROM $4) ORDER BY h."Id";
+END $$;
+
+-- The account mapping of each document type and operation: Insert adds one, Select lists them.
+CREATE TABLE "QB_Mapping" (
+    "Id" bigserial PRIMARY KEY,
+    "Type" text,
+    "AccountId" text,
+    "Operation" text
+);
+
+CREATE FUNCTION "Sp_Mapping"("Mode" text, "Type" text DEFAULT NULL, "AccountId" text DEFAULT NULL, "Operation" text DEFAULT NULL)
+RETURNS SETOF "QB_Mapping" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_Mapping" ("Type", "AccountId", "Operation") VALUES ($2, $3, $4);
+    END IF;
+    RETURN QUERY SELECT m.* FROM "QB_Mapping" m WHERE $1 = 'Select' ORDER BY m."Id";
+END $$;
+
 CREATE TABLE "QB_AccountMaster" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -1443,6 +1491,20 @@ CREATE TABLE "QB_AccountMaster" (
     "PkId" text
 );
 
+-- The account master procedure: Insert keeps an Online account by its id, InsertD a Desktop account by its list id (as PkId).
+CREATE FUNCTION "Sp_QBAccount"("Mode" text, "QuickBookId" text DEFAULT NULL, "Name" text DEFAULT NULL, "AccountType" text DEFAULT NULL,
+                               "AccountSubType" text DEFAULT NULL, "Active" boolean DEFAULT NULL, "QuickBookDId" text DEFAULT NULL,
+                               "AccountTypeD" text DEFAULT NULL, "ParentAccountD" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_AccountMaster" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_AccountMaster" ("QuickBookId", "Name", "AccountType", "AccountSubType", "Active") VALUES (CASE WHEN $2 ~ '^[0-9]+$' THEN $2::integer END, $3, $4, $5, $6);
+    ELSIF $1 = 'InsertD' THEN
+        INSERT INTO "QB_AccountMaster" ("PkId", "Name", "AccountType", "AccountSubType", "Active") VALUES ($7, $3, $8, $9, $10);
+    END IF;
+    RETURN QUERY SELECT a.* FROM "QB_AccountMaster" a WHERE $1 = 'Select' ORDER BY a."Id";
+END $$;
+
 CREATE TABLE "QB_ClassMaster" (
     "Id" bigserial PRIMARY KEY,
     "Name" text,
@@ -1451,6 +1513,19 @@ CREATE TABLE "QB_ClassMaster" (
     "QuickBookId" text,
     "CompanyCode" bigint
 );
+
+-- The class master procedure: Insert keeps an Online class, InsertD a Desktop class by its list id.
+CREATE FUNCTION "Sp_QBClass"("Mode" text, "QuickBookId" text DEFAULT NULL, "Name" text DEFAULT NULL, "SubClass" text DEFAULT NULL,
+                             "Active" boolean DEFAULT NULL, "QuickBookDId" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_ClassMaster" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_ClassMaster" ("QuickBookId", "Name", "SubClass", "Active") VALUES ($2, $3, $4, $5);
+    ELSIF $1 = 'InsertD' THEN
+        INSERT INTO "QB_ClassMaster" ("QuickBookId", "Name", "Active") VALUES ($6, $3, $7);
+    END IF;
+    RETURN QUERY SELECT c.* FROM "QB_ClassMaster" c WHERE $1 = 'Select' ORDER BY c."Id";
+END $$;
 
 CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
@@ -1487,6 +1562,25 @@ CREATE TABLE "QB_CustomerMaster" (
     "CompanyCode" bigint
 );
 
+-- The customer master procedure: Insert keeps an Online customer by its id, InsertD a Desktop customer by its list id,
+-- SelectByCustomer finds one by display name.
+CREATE FUNCTION "Sp_QBCustomer"("Mode" text, "QuickBookId" text DEFAULT NULL, "Title" text DEFAULT NULL, "GivenName" text DEFAULT NULL, "FamilyName" text DEFAULT NULL, "Suffix" text DEFAULT NULL,
+    "CompanyName" text DEFAULT NULL, "DisplayName" text DEFAULT NULL, "Mobile" text DEFAULT NULL, "PrimaryPhone" text DEFAULT NULL,
+    "PrimaryEmailAddr" text DEFAULT NULL, "Line1" text DEFAULT NULL, "Line2" text DEFAULT NULL, "City" text DEFAULT NULL, "Country" text DEFAULT NULL,
+    "PostalCode" text DEFAULT NULL,
+    "Balance" numeric DEFAULT NULL, "Active" boolean DEFAULT NULL, "CustomerDId" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_CustomerMaster" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_CustomerMaster" ("QuickBookId", "Title", "GivenName", "FamilyName", "Suffix", "CompanyName", "DisplayName", "Mobile", "PrimaryPhone", "PrimaryEmailAddr", "Line1", "Line2", "City", "Country", "PostalCode", "Balance", "Active", "ModifyDate")
+        VALUES (CASE WHEN $2 ~ '^[0-9]+$' THEN $2::integer END, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, now());
+    ELSIF $1 = 'InsertD' THEN
+        INSERT INTO "QB_CustomerMaster" ("CustomerDId", "Title", "GivenName", "FamilyName", "Suffix", "CompanyName", "DisplayName", "Mobile", "PrimaryPhone", "PrimaryEmailAddr", "Line1", "Line2", "City", "Country", "PostalCode", "Balance", "Active", "ModifyDate")
+        VALUES ($19, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $20, now());
+    END IF;
+    RETURN QUERY SELECT c.* FROM "QB_CustomerMaster" c WHERE $1 = 'Select' OR ($1 = 'SelectByCustomer' AND c."DisplayName" = $8) ORDER BY c."Id";
+END $$;
+
 CREATE TABLE "QB_ErrorLog" (
     "Id" bigserial PRIMARY KEY,
     "PkId" text,
@@ -1499,6 +1593,16 @@ CREATE TABLE "QB_ErrorLog" (
     "Error" text,
     "CompanyCode" bigint
 );
+
+-- The error log procedure: Insert logs an operation's error on a record now.
+CREATE FUNCTION "SP_ErrorLog"("Mode" text, "PkId" text DEFAULT NULL, "Operation" text DEFAULT NULL, "Error" text DEFAULT NULL)
+RETURNS SETOF "QB_ErrorLog" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_ErrorLog" ("PkId", "Operation", "Error", "Date") VALUES ($2, $3, $4, now());
+    END IF;
+    RETURN QUERY SELECT e.* FROM "QB_ErrorLog" e WHERE $1 = 'Select' ORDER BY e."Id";
+END $$;
 
 CREATE TABLE "QB_Payment" (
     "Id" bigserial PRIMARY KEY,
@@ -1533,6 +1637,16 @@ CREATE TABLE "QB_SyncHistory" (
     "CompanyCode" bigint
 );
 
+-- The sync history procedure: Insert records a record's document sent now.
+CREATE FUNCTION "SP_SyncHistory"("Mode" text, "PkId" text DEFAULT NULL, "TxnID" text DEFAULT NULL, "SyncToken" text DEFAULT NULL, "Type" text DEFAULT NULL)
+RETURNS SETOF "QB_SyncHistory" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_SyncHistory" ("PkId", "TxnID", "SyncToken", "Type", "SyncDate") VALUES ($2, $3, CASE WHEN $4 ~ '^[0-9]+$' THEN $4::integer END, $5, now());
+    END IF;
+    RETURN QUERY SELECT h.* FROM "QB_SyncHistory" h WHERE $1 = 'Select' ORDER BY h."Id";
+END $$;
+
 CREATE TABLE "QB_TaxCode" (
     "Id" bigserial PRIMARY KEY,
     "Name" text,
@@ -1540,6 +1654,19 @@ CREATE TABLE "QB_TaxCode" (
     "QuickBookId" text,
     "CompanyCode" bigint
 );
+
+-- The tax code procedure: Insert keeps an Online tax code, InsertD a Desktop one by its list id.
+CREATE FUNCTION "Sp_QBTaxCode"("Mode" text, "QuickBookId" text DEFAULT NULL, "Name" text DEFAULT NULL, "Active" boolean DEFAULT NULL,
+                               "QuickBookDId" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_TaxCode" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_TaxCode" ("QuickBookId", "Name", "Active") VALUES ($2, $3, $4);
+    ELSIF $1 = 'InsertD' THEN
+        INSERT INTO "QB_TaxCode" ("QuickBookId", "Name", "Active") VALUES ($5, $3, $6);
+    END IF;
+    RETURN QUERY SELECT t.* FROM "QB_TaxCode" t WHERE $1 = 'Select' ORDER BY t."Id";
+END $$;
 
 CREATE TABLE "QB_UnPaidInvoice" (
     "Id" bigserial PRIMARY KEY,
@@ -1558,6 +1685,27 @@ CREATE TABLE "QB_UnPaidInvoice" (
     "ChildNodes" text,
     "CompanyCode" bigint
 );
+
+-- The unpaid invoice procedure: Insert keeps an Online invoice, InsertD a Desktop one.
+CREATE FUNCTION "Sp_QBUnPaidInvoice"("Mode" text, "QuickBookId" text DEFAULT NULL, "SyncToken" text DEFAULT NULL, "DocNumber" text DEFAULT NULL,
+    "TxnDate" text DEFAULT NULL, "DueDate" text DEFAULT NULL, "CreateTime" timestamp DEFAULT NULL, "LastUpdatedTime" timestamp DEFAULT NULL,
+    "CustomerID" text DEFAULT NULL, "Customer" text DEFAULT NULL, "TotalAmt" text DEFAULT NULL, "Balance" text DEFAULT NULL,
+    "QuickBookDId" text DEFAULT NULL, "TxnDateD" text DEFAULT NULL, "DueDateD" text DEFAULT NULL, "CreateTimeD" timestamp DEFAULT NULL,
+    "LastUpdatedTimeD" timestamp DEFAULT NULL, "CustomerDID" text DEFAULT NULL, "CustomerD" text DEFAULT NULL, "TotalAmtD" text DEFAULT NULL,
+    "BalanceD" text DEFAULT NULL)
+RETURNS SETOF "QB_UnPaidInvoice" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 IN ('Insert', 'InsertD') THEN
+        INSERT INTO "QB_UnPaidInvoice" ("QuickBookId", "SyncToken", "DocNumber", "TxnDate", "DueDate", "CreateTime", "LastUpdatedTime",
+                                        "CustomerID", "Customer", "TotalAmt", "Balance", "Name")
+        SELECT CASE WHEN v.id ~ '^[0-9]+$' THEN v.id::integer END, CASE WHEN $3 ~ '^[0-9]+$' THEN $3::integer END, $4, v.txn, v.due, v.created, v.updated, CASE WHEN v.cust ~ '^[0-9]+$' THEN v.cust::integer END, v.custname,
+               NULLIF(v.total, '')::numeric, NULLIF(v.balance, '')::numeric, CASE WHEN $1 = 'InsertD' THEN v.id END
+        FROM (SELECT CASE WHEN $1 = 'Insert' THEN $2 ELSE $13 END AS id, COALESCE($5, $14) AS txn, COALESCE($6, $15) AS due,
+                     COALESCE($7, $16) AS created, COALESCE($8, $17) AS updated, COALESCE($9, $18) AS cust, COALESCE($10, $19) AS custname,
+                     COALESCE($11, $20) AS total, COALESCE($12, $21) AS balance) v;
+    END IF;
+    RETURN QUERY SELECT i.* FROM "QB_UnPaidInvoice" i WHERE $1 = 'Select' ORDER BY i."Id";
+END $$;
 
 CREATE TABLE "QB_VendorMaster" (
     "Id" bigserial PRIMARY KEY,
@@ -1581,6 +1729,22 @@ CREATE TABLE "QB_VendorMaster" (
     "QuickBookId" integer,
     "CompanyCode" bigint
 );
+
+-- The vendor master procedure: Insert keeps an Online vendor by its id, InsertD a Desktop vendor, SelectByVendor finds one by
+-- display name.
+CREATE FUNCTION "Sp_QBVendor"("Mode" text, "QuickBookId" text DEFAULT NULL, "Title" text DEFAULT NULL, "GivenName" text DEFAULT NULL, "FamilyName" text DEFAULT NULL, "Suffix" text DEFAULT NULL,
+    "CompanyName" text DEFAULT NULL, "DisplayName" text DEFAULT NULL, "Mobile" text DEFAULT NULL, "PrimaryPhone" text DEFAULT NULL,
+    "PrimaryEmailAddr" text DEFAULT NULL, "Line1" text DEFAULT NULL, "Line2" text DEFAULT NULL, "City" text DEFAULT NULL, "Country" text DEFAULT NULL,
+    "PostalCode" text DEFAULT NULL,
+    "Active" boolean DEFAULT NULL, "QuickBookDId" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_VendorMaster" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 IN ('Insert', 'InsertD') THEN
+        INSERT INTO "QB_VendorMaster" ("QuickBookId", "Title", "GivenName", "FamilyName", "Suffix", "CompanyName", "DisplayName", "Mobile", "PrimaryPhone", "PrimaryEmailAddr", "Line1", "Line2", "City", "Country", "PostalCode", "Active", "CreateDate")
+        VALUES (CASE WHEN $2 ~ '^[0-9]+$' THEN $2::integer END, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, COALESCE($17, $19), now());
+    END IF;
+    RETURN QUERY SELECT v.* FROM "QB_VendorMaster" v WHERE $1 = 'Select' OR ($1 = 'SelectByVendor' AND v."DisplayName" = $8) ORDER BY v."Id";
+END $$;
 
 CREATE TABLE "QbExportAccount" (
     "Id" bigserial PRIMARY KEY,
@@ -2945,6 +3109,17 @@ CREATE TABLE "QB_ItemMaster" (
     "Active" boolean
 );
 
+-- The item master procedure: Insert keeps an Online item by its id, InsertD a Desktop item.
+CREATE FUNCTION "Sp_QBItem"("Mode" text, "QuickBookId" text DEFAULT NULL, "Name" text DEFAULT NULL, "ItemType" text DEFAULT NULL,
+                            "Active" boolean DEFAULT NULL, "QuickBookDId" text DEFAULT NULL, "ItemTypeD" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_ItemMaster" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 IN ('Insert', 'InsertD') THEN
+        INSERT INTO "QB_ItemMaster" ("QuickBookId", "Name", "ItemType", "Active") VALUES (CASE WHEN $2 ~ '^[0-9]+$' THEN $2::integer END, $3, COALESCE($4, $7), COALESCE($5, $8));
+    END IF;
+    RETURN QUERY SELECT i.* FROM "QB_ItemMaster" i WHERE $1 = 'Select' ORDER BY i."Id";
+END $$;
+
 CREATE TABLE "SerialNumberAudit" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -3041,6 +3216,11 @@ LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
 WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false) AND t."EndDate" IS NOT NULL
 GROUP BY g."Id", g."CompanyCode", g."DisplayName", t."EndDate"::date;
 
+-- The store daily summaries for QuickBooks, as the console's procedure lists them.
+CREATE FUNCTION "SP_QuickBooksStoreDailySummary"("Mode" text DEFAULT 'Select') RETURNS SETOF "viewQuickBooksStoreDailySummary" LANGUAGE sql STABLE AS $$
+SELECT * FROM "viewQuickBooksStoreDailySummary" ORDER BY "EndDate", "Id"
+$$;
+
 -- Transactions that charged or paid a customer's account (see "vqbCustomerAr").
 CREATE VIEW "viewQuickBooksCustomerAr" AS
 SELECT "Id", "CompanyCode", "TransactionNumber", CASE WHEN "ArCharges" < 0 THEN 'Return' ELSE 'Sales' END AS "TransactionType", "EndDate",
@@ -3048,6 +3228,11 @@ SELECT "Id", "CompanyCode", "TransactionNumber", CASE WHEN "ArCharges" < 0 THEN 
        "CustomerEmail", "CustomerPhone", "CustomerCompany", "CustomerAddress1", "CustomerAddress2", "CustomerCity", "CustomerState",
        "CustomerZip", "CustomerQbDisplayName"
 FROM "vqbCustomerAr"() WHERE NOT "IsVoided" AND NOT "IsOrder";
+
+-- The AR transactions for QuickBooks, as the console's procedure lists them.
+CREATE FUNCTION "SP_QuickBooksCustomerAR"("Mode" text DEFAULT 'Select') RETURNS SETOF "viewQuickBooksCustomerAr" LANGUAGE sql STABLE AS $$
+SELECT * FROM "viewQuickBooksCustomerAr" ORDER BY "EndDate", "Id"
+$$;
 
 -- The sale lines of a company's transactions with a status, ended in [StartDate, EndDate).
 CREATE FUNCTION "vsalesLines"("CompanyCode" bigint, "StartDate" timestamp, "EndDate" timestamp, "TransactionStatus" text)
@@ -3815,6 +4000,11 @@ SELECT r."Id", r."CompanyCode", r."TotalCost", g."DisplayName" AS "StoreName", v
 FROM "Receiving" r
 LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
 LEFT JOIN "Vendor" v ON v."Id" = r."VendorId";
+
+-- The receivings as QuickBooks bills, as the console's procedure lists them.
+CREATE FUNCTION "SP_QuickBooksVendorAP"("Mode" text DEFAULT 'Select') RETURNS SETOF "viewQuickBooksReceiving" LANGUAGE sql STABLE AS $$
+SELECT * FROM "viewQuickBooksReceiving" ORDER BY "ReceiveDateTime", "Id"
+$$;
 
 CREATE VIEW "viewWorkstationName" AS
 SELECT w."WorkstationId" AS "Id", w."WorkstationName", w."WorkstationId", w."InvGroupId" FROM "Workstation" w;
