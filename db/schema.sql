@@ -1748,6 +1748,8 @@ END $$;
 
 CREATE TABLE "QbExportAccount" (
     "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "QbExportSetId" bigint,
     "RtAccountName" text,
     "QbAccountName" text,
     "QbAccountNum" text
