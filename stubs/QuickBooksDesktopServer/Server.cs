@@ -54,12 +54,6 @@ namespace QuickBooksDesktopServer
 
         public void Stop() => _listener.Close();
 
-        // What the company file holds, e.g. for a test: the XRet elements of one kind.
-        public List<XElement> Held(string companyFile, string kind)
-        {
-            lock (_files) return Objects(companyFile).Where(o => o.Name.LocalName == kind + "Ret").Select(o => new XElement(o)).ToList();
-        }
-
         void Handle(HttpListenerContext ctx)
         {
             var answer = new XElement("QBXMLMsgsRs");
