@@ -85,6 +85,7 @@ namespace HeadOffice2_5
 
 
         private WebOrderOptions _ucWebOrderOptions;
+        private Web.Octopus_Forms.OctopusOrders _ucOctopusOrders;
 
         //Defects RT5
         private ViewDefectiveTransfers _ucViewDefectiveTransfers;
@@ -495,6 +496,12 @@ namespace HeadOffice2_5
                         _lastActivity = DateTime.Now;
                         ClearControls();
                         SetWebOrderOptions();
+                        break;
+
+                    case ScreenChangeEnum.ViewOctopusWebOrders:
+                        _lastActivity = DateTime.Now;
+                        ClearControls();
+                        SetOctopusOrders();
                         break;
 
                     case ScreenChangeEnum.ViewDefectiveTransfers:
@@ -945,6 +952,14 @@ namespace HeadOffice2_5
             dockPanel.Controls.Clear();
             dockPanel.Controls.Add(_ucWebOrderOptions);
             Application.DoEvents();
+        }
+        private void SetOctopusOrders()
+        {
+            _ucOctopusOrders = new Web.Octopus_Forms.OctopusOrders();
+            _ucOctopusOrders.SendMessage += MainMessagePump;
+            _ucOctopusOrders.Dock = DockStyle.Fill;
+            dockPanel.Controls.Clear();
+            dockPanel.Controls.Add(_ucOctopusOrders);
         }
         private void SetReportingBaseUserControl()
         {
@@ -1587,6 +1602,12 @@ namespace HeadOffice2_5
             {
                 CleanUpUserControlRefs(_ucWebOrderOptions);
                 _ucWebOrderOptions = null;
+            }
+
+            if (_ucOctopusOrders != null)
+            {
+                CleanUpUserControlRefs(_ucOctopusOrders);
+                _ucOctopusOrders = null;
             }
 
 

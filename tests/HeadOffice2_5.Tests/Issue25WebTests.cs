@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using HeadOffice2_5.Web.Shopify_Forms;
+using EntityServices.Utilities;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT_CoreUi.Forms;
@@ -59,16 +60,23 @@ namespace HeadOffice2_5.Tests
             for (var i = 0; i < 500 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
 
-        // Sends the screen message as a tile does, and hands each dialog it opens to handle.
-        static void OpenFromMainView(ScreenChangeEnum screen, Func<Form, bool> handle)
+        // Hands each dialog that opens, once, to handle; message boxes are closed.
+        static Timer HandleDialogs(Action<Form> handle)
         {
+            var handled = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) if (handle(f)) timer.Stop(); };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Visible && handled.Add(f)) { if (f.GetType().Name == "MessageBoxForm") f.Close(); else f.BeginInvoke(new Action(() => handle(f))); }
+            };
             timer.Start();
-            using (var main = new MainView())
-                typeof(MainView).GetMethod("MainMessagePump", Flags).Invoke(main, new object[] { screen, null });
-            timer.Stop();
+            return timer;
         }
+
+        static void Send(MainView main, ScreenChangeEnum screen) => typeof(MainView).GetMethod("MainMessagePump", Flags).Invoke(main, new object[] { screen, null });
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Flags).GetValue(o);
 
         // Web Orders, Shopify GraphQL tile: the form reaches the shop at its setting's address; Map
         // Selected creates the style with a variant per item, linked locally by barcode; Search and
@@ -93,27 +101,27 @@ namespace HeadOffice2_5.Tests
 
                 List<ProductNode> products = null;
                 List<ProductVariant> variants = null;
-                OpenFromMainView(ScreenChangeEnum.ShopifyGraphQL, f =>
+                using (var timer = HandleDialogs(f =>
                 {
                     if (f is SelectShopifyAdminAccount) f.DialogResult = DialogResult.OK;
-                    if (!(f is ShopifyGraphQL form)) return false;
-                    T Field<T>(string name) => (T)typeof(ShopifyGraphQL).GetField(name, Flags).GetValue(form);
-                    Field<XtraTabControl>("tabControl").SelectedTabPage = Field<XtraTabPage>("tabPageRTWebItems");
-                    Field<GridView>("gvRTShopifyItems").SelectRow(0);
-                    Field<GridView>("gvRTShopifyItems").SelectRow(1);
-                    Field<SimpleButton>("btnMapSelected").PerformClick();
-                    Pump(() => Field<SimpleButton>("btnMapSelected").Enabled);
-                    Field<TextEdit>("txtSearchTitle").Text = "Te";
-                    Field<SimpleButton>("btnSearch").PerformClick();
-                    Pump(() => Field<List<ProductNode>>("_productData").Count > 0);
-                    Field<TextEdit>("txtSearchSku").Text = "TEE";
-                    Field<SimpleButton>("btnSearchVariants").PerformClick();
-                    Pump(() => Field<List<ProductVariant>>("_variantData").Count > 0);
-                    products = Field<List<ProductNode>>("_productData").ToList();
-                    variants = Field<List<ProductVariant>>("_variantData").ToList();
+                    if (!(f is ShopifyGraphQL form)) return;
+                    Field<XtraTabControl>(form, "tabControl").SelectedTabPage = Field<XtraTabPage>(form, "tabPageRTWebItems");
+                    Field<GridView>(form, "gvRTShopifyItems").SelectRow(0);
+                    Field<GridView>(form, "gvRTShopifyItems").SelectRow(1);
+                    Field<SimpleButton>(form, "btnMapSelected").PerformClick();
+                    Pump(() => Field<SimpleButton>(form, "btnMapSelected").Enabled);
+                    Field<TextEdit>(form, "txtSearchTitle").Text = "Te";
+                    Field<SimpleButton>(form, "btnSearch").PerformClick();
+                    Pump(() => Field<List<ProductNode>>(form, "_productData").Count > 0);
+                    Field<TextEdit>(form, "txtSearchSku").Text = "TEE";
+                    Field<SimpleButton>(form, "btnSearchVariants").PerformClick();
+                    Pump(() => Field<List<ProductVariant>>(form, "_variantData").Count > 0);
+                    products = Field<List<ProductNode>>(form, "_productData").ToList();
+                    variants = Field<List<ProductVariant>>(form, "_variantData").ToList();
                     form.Close();
-                    return true;
-                });
+                }))
+                using (var main = new MainView())
+                    Send(main, ScreenChangeEnum.ShopifyGraphQL);
 
                 Assert.Equal("Tee", Assert.Single(products).Title);
                 Assert.Equal(new[] { "7501001", "7501002" }, variants.Select(v => v.Barcode).OrderBy(b => b));
@@ -124,6 +132,67 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(variants.OrderBy(v => v.Barcode).Select(v => v.Id), links.Select(v => $"gid://shopify/ProductVariant/{v.ShopifyVariantId}"));
             }
             finally { server.Stop(); ShopifyClient.BaseUrl = null; }
+        }
+    
+        // 24SevenCommerce, Web Orders tile: the orders on record are listed; from there Web Products,
+        // Add Web Products pushes the item picked, and Re-Sync Quantities its web store's quantity.
+        [Fact]
+        public void TwentyFourSevenWebOrdersListsOrdersAndPushesProductsAndQuantities()
+        {
+            var port = FreePort();
+            var server = new TwentyFourSevenServer.Server(port);
+            server.Start();
+            TwentyFourSevenApiUtility.BaseUrl = $"http://127.0.0.1:{port}";
+            try
+            {
+                SignIn(7502);
+                _db.Execute("UPDATE \"InvGroup\" SET \"IsWebInventory\" = true WHERE \"Id\" = 7502;" +
+                            "INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\", \"Selected\", \"MerchantId\", \"AccessId\") VALUES (7502, '24SevenCommerce', true, 75, 9);" +
+                            "INSERT INTO \"OctopusOrder\" (\"CompanyCode\", \"OrderNumber\") VALUES (7502, 1001), (7502, 1002);" +
+                            "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"IsWebItem\") VALUES (7511, 7502, 'CAP', '7502001', 'Cap', 'L', false);" +
+                            "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (7502, 7502, 'ACME');" +
+                            "INSERT INTO \"ProductVendor\" (\"CompanyCode\", \"VendorId\", \"ProductId\", \"IsPrimaryVendor\") VALUES (7502, 7502, 7511, true);" +
+                            "INSERT INTO \"InvStoreQty\" (\"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (7511, 7502, 6);" +
+                            "INSERT INTO \"OctopusInvGroupToLocationMap\" (\"InvGroupId\", \"OctopusLocationId\") VALUES (7502, 31);");
+                List<long> orders;
+                using (var timer = HandleDialogs(f =>
+                {
+                    if (f is Web.Octopus_Forms.OctopusProducts products)
+                    {
+                        Field<SimpleButton>(products, "btnAddWebProducts").PerformClick();
+                        Pump(() => Field<EntityServices.ViewModels.OctopusProductsViewModel>(products, "_vm").WebProducts?.Count > 0);
+                        Field<SimpleButton>(products, "btnReSyncWebQuantities").PerformClick();
+                        Pump(() => Field<SimpleButton>(products, "btnReSyncWebQuantities").Enabled);
+                        products.Close();
+                    }
+                    if (f is Web.Octopus_Forms.AddWebProducts add)
+                    {
+                        Pump(() => Field<SimpleButton>(add, "btnMarkAsWebItems").Enabled);
+                        Field<HeadOffice2_5.ViewModels.AddWebProductsViewModel>(add, "_vm").Products.Single(p => p.SkuExtended == "7502001").Selected = true;
+                        typeof(Web.Octopus_Forms.AddWebProducts).GetMethod("btnMarkAsWebItems_Click", Flags).Invoke(add, new object[] { null, EventArgs.Empty });
+                        Pump(() => add.DialogResult == DialogResult.OK);
+                        add.Close();
+                    }
+                }))
+                using (var main = new MainView())
+                {
+                    Send(main, ScreenChangeEnum.ViewOctopusWebOrders);
+                    var screen = (Web.Octopus_Forms.OctopusOrders)Field<Control>(main, "_ucOctopusOrders");
+                    var grid = Field<GridView>(screen, "gvOctopusOrders");
+                    Pump(() => grid.RowCount == 2);
+                    orders = Enumerable.Range(0, grid.RowCount).Select(i => ((RT_CoreUi.ViewModels.OctopusOrderViewModel)grid.GetRow(i)).OrderNumber).ToList();
+                    typeof(Web.Octopus_Forms.OctopusOrders).GetMethod("btnViewWebProducts_Click", Flags).Invoke(screen, new object[] { null, EventArgs.Empty });
+                }
+
+                Assert.Equal(new long[] { 1002, 1001 }, orders);
+                var product = Assert.Single(TwentyFourSevenApiUtility.GetAllProducts(75, 9).Result);
+                Assert.Equal("Cap", product.Title);
+                var variant = Assert.Single(product.Variants);
+                Assert.Equal("7502001", variant.Sku);
+                Assert.Equal("L", variant.Option1);
+                Assert.Equal(6, variant.InventoryQuantity);
+            }
+            finally { server.Stop(); }
         }
     }
 }

@@ -69,7 +69,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
             // March, an order closed on 2 March or still open is shown, and one closed on 28
             // February is hidden.
             bsOctopusOrders.DataSource = _vm.Orders
-                                            .Where(x => x.ClosedAt > dateCompleteFilter.DateTime || x.ClosedAt == null);
+                                            .Where(x => x.ClosedAt > dateCompleteFilter.DateTime || x.ClosedAt == null).ToList();
             gvOctopusOrders.RefreshData();
             progressPanel1.Hide();
             intervalTimer.Start();
