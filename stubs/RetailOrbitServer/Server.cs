@@ -1,5 +1,5 @@
 // Stand-in for the Retail Orbit upload service on this machine: keeps the data files each client uploads
-// (PUT /upload/{client}/{file}, with the client's GUID) and lists them (GET /upload/{client}). Usage: RetailOrbitServer [port]
+// (PUT /upload/{client}/{file}, with the client's GUID) and lists them (GET /upload/{client}) or gives one back (GET /upload/{client}/{file}). Usage: RetailOrbitServer [port]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -56,7 +56,7 @@ namespace RetailOrbitServer
                 }
             }
             else if (ctx.Request.HttpMethod == "GET")
-                lock (_files) answer = _files.TryGetValue(parts[1], out var files) ? string.Join("\n", files.Keys) : "";
+                lock (_files) answer = !_files.TryGetValue(parts[1], out var files) ? "" : parts.Length == 3 ? (files.TryGetValue(parts[2], out var f) ? Encoding.UTF8.GetString(f) : "") : string.Join("\n", files.Keys);
             else ctx.Response.StatusCode = 400;
             var bytes = Encoding.UTF8.GetBytes(answer);
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);

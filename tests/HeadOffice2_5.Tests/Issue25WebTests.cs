@@ -194,5 +194,41 @@ namespace HeadOffice2_5.Tests
             }
             finally { server.Stop(); }
         }
+    
+        // Retail Orbit (nothing in the program opens its screen): the month's snapshot of store 14,
+        // written to its file and uploaded under the client's code, arrives at the stand-in row by row.
+        [Fact]
+        public void RetailOrbitSnapshotFileReachesTheUploadService()
+        {
+            var port = FreePort();
+            var server = new RetailOrbitServer.Server(port);
+            server.Start();
+            RetailOrbitUtility.BaseUrl = $"http://127.0.0.1:{port}";
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ro7503.txt");
+            try
+            {
+                SignIn(7503);
+                _db.Execute("INSERT INTO \"RetailOrbitSetting\" (\"ClientCode\", \"ClientGuid\") VALUES ('RO75', '0b1c2d3e-0000-4000-8000-000000007503');" +
+                            "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (14, 7503, 'North');" +
+                            "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\") VALUES (7531, 7503, 'RO', '7503001', 10);" +
+                            "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"DestinationInvGroupId\") VALUES (7531, 7503, 14);" +
+                            "INSERT INTO \"PurchaseOrderDetail\" (\"PurchaseOrderId\", \"ProductId\", \"OrderQuantity\", \"UnitCost\") VALUES (7531, 7531, 5, 4);");
+                using (var module = new UserControls.RetailOrbitModule())
+                {
+                    typeof(UserControls.RetailOrbitModule).GetField("_snapshotMonth", Flags).SetValue(module, DateTime.Today.Month);
+                    typeof(UserControls.RetailOrbitModule).GetField("_snapshotYear", Flags).SetValue(module, DateTime.Today.Year);
+                    typeof(UserControls.RetailOrbitModule).GetField("_fileName", Flags).SetValue(module, file);
+                    var worker = Field<System.ComponentModel.BackgroundWorker>(module, "bgwCreateSnapshot");
+                    worker.RunWorkerAsync();
+                    Pump(() => !worker.IsBusy);
+                    typeof(UserControls.RetailOrbitModule).GetMethod("btnPushSnapshot_Click", Flags).Invoke(module, new object[] { null, EventArgs.Empty });
+                }
+
+                var row = Assert.Single(new WebClient().DownloadString($"http://127.0.0.1:{port}/upload/RO75/ro7503.txt").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries)).Split('|');
+                Assert.Equal(new[] { "2", "RO75" }, row.Take(2));
+                Assert.Equal("20.0000", row[8]);
+            }
+            finally { server.Stop(); System.IO.File.Delete(file); }
+        }
     }
 }

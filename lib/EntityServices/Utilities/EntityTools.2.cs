@@ -185,8 +185,9 @@ namespace EntityServices.Utilities
             return all;
         }
 
+        // RetailOrbitSetting has no company column: the database holds one client's settings.
         public static RetailOrbitSetting GetRetailOrbitSettings(PersistenceManager pm, long companyCode, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
-            First<RetailOrbitSetting>(pm, strategy, log, info?.LoggingLevel, ("CompanyCode", companyCode));
+            First<RetailOrbitSetting>(pm, strategy, log, info?.LoggingLevel);
 
         // The first enabled layout of the purchase order printer.
         public static PrinterLayout GetPrinterLayout_PurchaseOrderPrinter(PersistenceManager pm, QueryStrategy strategy, ILoggingService log, ExCoreInfo info)
