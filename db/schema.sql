@@ -3160,7 +3160,7 @@ WHERE NOT COALESCE(v."Inactive", false)
 -- a product's vendor line (one row per ProductVendor) with the product's fields and its quantities summed over the stores;
 -- the two Inactive columns are 0/1, as the callers compare them with 0
 CREATE VIEW "viewProductVendorSimple" AS
-SELECT pv."Id", pv."VendorId", COALESCE(ps."AllowOnNormPo", true) AS "AllowOnNormPo", CASE WHEN p."Inactive" THEN 1 ELSE 0 END AS "ProductInactive",
+SELECT pv."Id", pv."CompanyCode", pv."VendorId", COALESCE(ps."AllowOnNormPo", true) AS "AllowOnNormPo", CASE WHEN p."Inactive" THEN 1 ELSE 0 END AS "ProductInactive",
        CASE WHEN pv."Inactive" THEN 1 ELSE 0 END AS "ProductVendorInactive", COALESCE(p."IsNonInventory", false) AS "IsNonInventory", pv."ProductId",
        COALESCE(q."StoreQuantity", 0)::integer AS "StoreQuantity", COALESCE(q."UOMStoreQty", 0)::numeric(19,4) AS "UOMStoreQty",
        COALESCE(q."Min", p."DefaultMin", 0)::integer AS "Min", COALESCE(q."Max", p."DefaultMax", 0)::integer AS "Max", q."OnOrderQty"::integer AS "OnOrderQty",

@@ -215,5 +215,31 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(1, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260501 && d.ProductVendorId == link.Id).OrderQuantity);
             Assert.Equal(1, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 260501 && q.InvGroupId == 26052).OnOrderQty);
         }
+
+        // Import Quantities on PO-c reads a file of SKUs and quantities: its 6 sprockets become a line of the order, on order at Main Street at the vendor's cost.
+        [Fact]
+        public void ImportedQuantitiesAreOrdered()
+        {
+            var order = SetUp(2606);
+            var file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "SkuExtended,Quantity\nS1,6\nNOPE,2\n");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Click(form, "btnImportQuantities_Click");
+                    Await(form, "bgwImportCounts", "_importItems");
+                    Click(form, "btnSaveONly_Click");
+                }
+            }, dialog =>
+            {
+                All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = file;
+                All(dialog).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var line = pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260600 && d.ProductId == 260603);
+            Assert.Equal((6, 1m), (line.OrderQuantity, line.UnitCost));
+            Assert.Equal(6, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 260603).OnOrderQty);
+        }
     }
 }

@@ -107,6 +107,7 @@ namespace EntityServices.ViewModels
         {
             AverageCost = viewProductVendorSimple.AverageCost;
             CatalogPrice = viewProductVendorSimple.CatalogPrice;
+            Cost = viewProductVendorSimple.ProductVendorCost;
             Color = viewProductVendorSimple.Color;
             Description = viewProductVendorSimple.Description;
             IsNonInventory = viewProductVendorSimple.IsNonInventory;
@@ -126,6 +127,7 @@ namespace EntityServices.ViewModels
         {
             AverageCost = viewProductVendorSimple.AverageCost;
             CatalogPrice = viewProductVendorSimple.CatalogPrice;
+            Cost = viewProductVendorSimple.ProductVendorCost;
             Color = viewProductVendorSimple.Color;
             Description = viewProductVendorSimple.Description;
             IsNonInventory = viewProductVendorSimple.IsNonInventory;
