@@ -53,7 +53,7 @@ namespace HeadOffice2_5.Tests
             return g.PersistenceManager.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == c * 100);
         }
 
-        // Answers every message box with the given answer while the action runs; any other dialog that opens is handed to fill once.
+        // Answers every message box with the given answer while the action runs; any other dialog that opens is handed to fill once (posted, so the dialogs it opens are seen too).
         static void Answering(DialogResult answer, Action action, Action<Form> fill = null)
         {
             var seen = new HashSet<Form>();
@@ -62,7 +62,7 @@ namespace HeadOffice2_5.Tests
             {
                 foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                     if (box.GetType().Name == "MessageBoxForm") box.DialogResult = answer;
-                    else if (seen.Add(box)) fill?.Invoke(box);
+                    else if (seen.Add(box) && fill != null) box.BeginInvoke(new Action(() => fill(box)));
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); }
@@ -240,6 +240,50 @@ namespace HeadOffice2_5.Tests
             var line = pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260600 && d.ProductId == 260603);
             Assert.Equal((6, 1m), (line.OrderQuantity, line.UnitCost));
             Assert.Equal(6, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 260603).OnOrderQty);
+        }
+
+        // Manage Defective: the given RMA button opens its dialog, WID1's one defective unit at Main Street (of 2) is picked, and the
+        // dialog's create button makes the document. Returns the RMA's item, after checking that it hangs on the saved RMA of that type.
+        RMAItem ReturnOneDefective(int c, string button, string rmaType, Action<Form> pick)
+        {
+            SetUp(c);
+            _db.Execute(string.Format("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"AverageCost\", \"Price\", \"IsUOM\", \"Inactive\") VALUES ({0}09, {0}, 'WID1', 'WID1', 'Broken widget', 3, 6, false, false);" +
+                "INSERT INTO \"ProductVendor\" (\"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\") VALUES ({0}, {0}1, {0}09, 3.5);" +
+                "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"DeffectiveQuantity\") VALUES ({0}09, {0}, {0}09, {0}1, 'WID1', 4, 2);" +
+                "INSERT INTO \"DefectiveItem\" (\"Id\", \"ProductId\", \"InvGroupId\", \"Processed\", \"Comment\") VALUES ({0}09, {0}09, {0}1, false, 'cracked');", c));
+            Answering(DialogResult.OK, () =>
+            {
+                using (var screen = new RTV.ManageDefectiveProducts())
+                    Click(screen, button);
+            }, dialog =>
+            {
+                if (dialog is RTV.DefectiveProductDetails list)
+                {
+                    var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvDefective");
+                    grid.SelectRow(0);
+                    Click(list, "btnOk_Click");
+                }
+                else pick(dialog);
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var item = pm.GetEntities<RMAItem>(QueryStrategy.DataSourceOnly).Single(i => i.ProductId == c * 100 + 9);
+            var rma = pm.GetEntities<RMA>(QueryStrategy.DataSourceOnly).Single(r => r.Id == item.RMAId);
+            Assert.Equal((rmaType, 1m), (rma.RMAType, item.Quantity));
+            Assert.Equal(1, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == c * 100 + 9).DeffectiveQuantity);
+            Assert.True(pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Single(d => d.Id == c * 100 + 9).Processed);
+            return item;
+        }
+
+        // Charity RMA for WID1's one defective unit: the RMA item is saved under the RMA's real key.
+        [Fact]
+        public void CharityRmaSavesItsItemUnderTheRma()
+        {
+            ReturnOneDefective(2607, "btnBuildCharityRMA_Click", "DESTROY", dialog =>
+            {
+                if (!(dialog is RTV.CreateCharityRMA)) { dialog.Close(); return; }
+                Click(dialog, "btnSelectFromDefectiveList_Click");
+                Click(dialog, "btnCreateCharityRMA_Click");
+            });
         }
     }
 }
