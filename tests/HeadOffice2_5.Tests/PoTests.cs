@@ -285,5 +285,17 @@ namespace HeadOffice2_5.Tests
                 Click(dialog, "btnCreateCharityRMA_Click");
             });
         }
+
+        // Destroy RMA for WID1's one defective unit: the RMA item is saved under the RMA's real key.
+        [Fact]
+        public void DestroyRmaSavesItsItemUnderTheRma()
+        {
+            ReturnOneDefective(2608, "btnDestroyDefective_Click", "DESTROY", dialog =>
+            {
+                if (!(dialog is RTV.CreateDestroyProductRMA)) { dialog.Close(); return; }
+                Click(dialog, "btnSelectFromDefectiveList_Click");
+                Click(dialog, "btnCreateDestroyRMA_Click");
+            });
+        }
     }
 }
