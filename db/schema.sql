@@ -3145,15 +3145,15 @@ JOIN "Product" p ON p."Id" = q."ProductId"
 WHERE COALESCE(q."DeffectiveQuantity", 0) > 0;
 
 CREATE VIEW "viewDefectiveQtyByVendor" AS
-SELECT v."Id", v."VendorId", COALESCE(n."Name", v."VendorName") AS "VendorName", v."ProductId", p."SkuExtended", p."Description",
-    p."Size1", p."Size2", p."Color",
-    (SELECT SUM(q."DeffectiveQuantity") FROM "InvStoreQty" q WHERE q."ProductId" = v."ProductId")::integer AS "DeffectiveQuantity",
+SELECT v."Id", p."CompanyCode", q."InvGroupId", v."VendorId", COALESCE(n."Name", v."VendorName") AS "VendorName", v."ProductId", p."SkuExtended", p."Description",
+    p."Size1", p."Size2", p."Color", q."DeffectiveQuantity",
+    LEAST(q."DeffectiveQuantity", 1) AS "MinQuantity",
     v."Cost", v."VendorItemNum", v."VendorUPC"
 FROM "ProductVendor" v
 JOIN "Product" p ON p."Id" = v."ProductId"
+JOIN "InvStoreQty" q ON q."ProductId" = v."ProductId" AND q."DeffectiveQuantity" > 0
 LEFT JOIN "Vendor" n ON n."Id" = v."VendorId"
-WHERE NOT COALESCE(v."Inactive", false)
-  AND EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = v."ProductId" AND q."DeffectiveQuantity" > 0);
+WHERE NOT COALESCE(v."Inactive", false);
 
 -- views: vproducts
 

@@ -57,15 +57,17 @@ namespace HeadOffice2_5.Tests
         static void Answering(DialogResult answer, Action action, Action<Form> fill = null)
         {
             var seen = new HashSet<Form>();
+            Exception failure = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                     if (box.GetType().Name == "MessageBoxForm") box.DialogResult = answer;
-                    else if (seen.Add(box) && fill != null) box.BeginInvoke(new Action(() => fill(box)));
+                    else if (seen.Add(box) && fill != null) box.BeginInvoke(new Action(() => { try { fill(box); } catch (Exception ex) { failure = failure ?? ex; box.Close(); } }));
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); }
+            if (failure != null) throw failure;
         }
 
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
@@ -73,7 +75,7 @@ namespace HeadOffice2_5.Tests
         static void Click(object o, string handler) => o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty });
 
         // Waits for the form's worker to finish and its completion to run.
-        static void Await(Form form, string worker, string loaded)
+        static void Await(Control form, string worker, string loaded)
         {
             for (var i = 0; i < 500 && (Field<System.ComponentModel.BackgroundWorker>(form, worker).IsBusy || Field<object>(form, loaded) == null); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             Application.DoEvents();
@@ -254,7 +256,10 @@ namespace HeadOffice2_5.Tests
             Answering(DialogResult.OK, () =>
             {
                 using (var screen = new RTV.ManageDefectiveProducts())
+                {
+                    Await(screen, "bgwLoadData", "_vm");
                     Click(screen, button);
+                }
             }, dialog =>
             {
                 if (dialog is RTV.DefectiveProductDetails list)
@@ -297,5 +302,37 @@ namespace HeadOffice2_5.Tests
                 Click(dialog, "btnCreateDestroyRMA_Click");
             });
         }
+
+        // Vendor RMA to Acme for WID1's one defective unit, reference VR-9: the RMA item is saved under the RMA's real key and the
+        // defective unit points at the item.
+        [Fact]
+        public void VendorRmaSavesItsItemUnderTheRma()
+        {
+            var item = ReturnOneDefective(2609, "btnBuildVendorRMA_Click", "VENDOR", dialog =>
+            {
+                if (dialog is RTV.SelectVendorForRMA vendors)
+                {
+                    var list = Field<DevExpress.XtraEditors.ListBoxControl>(vendors, "listItems");
+                    list.SelectedIndex = 0;
+                    Click(vendors, "btnOk_Click");
+                }
+                else if (dialog is RTV.CreateVendorRMADocument document)
+                {
+                    Click(document, "btnSelectFromDefectiveList_Click");
+                    Click(document, "btnCreateDocument_Click");
+                }
+                else if (dialog is RTV.RMARefNumEntry entry)
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(entry, "txtRefNum").Text = "VR-9";
+                    Click(entry, "btnOk_Click");
+                }
+                else dialog.Close();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var rma = pm.GetEntities<RMA>(QueryStrategy.DataSourceOnly).Single(r => r.Id == item.RMAId);
+            Assert.Equal(("VR-9", (long?)26091), (rma.RMARefNum, rma.VendorId));
+            Assert.Equal(item.Id, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 260909).RMAItemsId);
+        }
     }
 }
+

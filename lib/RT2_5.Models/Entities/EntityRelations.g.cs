@@ -65,6 +65,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation PurchaseOrder_Receiving = new EntityRelation("PurchaseOrder_Receiving", PurchaseOrderDataRow.IdEntityColumn, ReceivingDataRow.POIdEntityColumn);
         public static readonly EntityRelation PurchaseOrder_WarehouseInvGroup = new EntityRelation("PurchaseOrder_WarehouseInvGroup", InvGroupDataRow.IdEntityColumn, PurchaseOrderDataRow.WarehouseInvGroupIdEntityColumn);
         public static readonly EntityRelation RMA_RMAItem = new EntityRelation("RMA_RMAItem", RMADataRow.IdEntityColumn, RMAItemDataRow.RMAIdEntityColumn);
+        public static readonly EntityRelation RMAItem_DefectiveItem = new EntityRelation("RMAItem_DefectiveItem", RMAItemDataRow.IdEntityColumn, DefectiveItemDataRow.RMAItemsIdEntityColumn);
         public static readonly EntityRelation Receiving_Notification = new EntityRelation("Receiving_Notification", ReceivingDataRow.IdEntityColumn, NotificationDataRow.ReceivingIdEntityColumn);
         public static readonly EntityRelation Receiving_ReceivingDetail = new EntityRelation("Receiving_ReceivingDetail", ReceivingDataRow.IdEntityColumn, ReceivingDetailDataRow.ReceivingIdEntityColumn);
         public static readonly EntityRelation SecurityGroup_Employee = new EntityRelation("SecurityGroup_Employee", SecurityGroupDataRow.GroupNameEntityColumn, EmployeeDataRow.SecurityGroupNameEntityColumn);
