@@ -3602,22 +3602,22 @@ JOIN "Product" p ON p."Id" = q."ProductId"
 WHERE COALESCE(q."DeffectiveQuantity", 0) > 0;
 
 CREATE VIEW "viewDefectiveQtyByVendor" AS
-SELECT v."Id", v."VendorId", COALESCE(n."Name", v."VendorName") AS "VendorName", v."ProductId", p."SkuExtended", p."Description",
-    p."Size1", p."Size2", p."Color",
-    (SELECT SUM(q."DeffectiveQuantity") FROM "InvStoreQty" q WHERE q."ProductId" = v."ProductId")::integer AS "DeffectiveQuantity",
+SELECT v."Id", p."CompanyCode", q."InvGroupId", v."VendorId", COALESCE(n."Name", v."VendorName") AS "VendorName", v."ProductId", p."SkuExtended", p."Description",
+    p."Size1", p."Size2", p."Color", q."DeffectiveQuantity",
+    LEAST(q."DeffectiveQuantity", 1) AS "MinQuantity",
     v."Cost", v."VendorItemNum", v."VendorUPC"
 FROM "ProductVendor" v
 JOIN "Product" p ON p."Id" = v."ProductId"
+JOIN "InvStoreQty" q ON q."ProductId" = v."ProductId" AND q."DeffectiveQuantity" > 0
 LEFT JOIN "Vendor" n ON n."Id" = v."VendorId"
-WHERE NOT COALESCE(v."Inactive", false)
-  AND EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = v."ProductId" AND q."DeffectiveQuantity" > 0);
+WHERE NOT COALESCE(v."Inactive", false);
 
 -- views: vproducts
 
 -- a product's vendor line (one row per ProductVendor) with the product's fields and its quantities summed over the stores;
 -- the two Inactive columns are 0/1, as the callers compare them with 0
 CREATE VIEW "viewProductVendorSimple" AS
-SELECT pv."Id", pv."VendorId", COALESCE(ps."AllowOnNormPo", true) AS "AllowOnNormPo", CASE WHEN p."Inactive" THEN 1 ELSE 0 END AS "ProductInactive",
+SELECT pv."Id", pv."CompanyCode", pv."VendorId", COALESCE(ps."AllowOnNormPo", true) AS "AllowOnNormPo", CASE WHEN p."Inactive" THEN 1 ELSE 0 END AS "ProductInactive",
        CASE WHEN pv."Inactive" THEN 1 ELSE 0 END AS "ProductVendorInactive", COALESCE(p."IsNonInventory", false) AS "IsNonInventory", pv."ProductId",
        COALESCE(q."StoreQuantity", 0)::integer AS "StoreQuantity", COALESCE(q."UOMStoreQty", 0)::numeric(19,4) AS "UOMStoreQty",
        COALESCE(q."Min", p."DefaultMin", 0)::integer AS "Min", COALESCE(q."Max", p."DefaultMax", 0)::integer AS "Max", q."OnOrderQty"::integer AS "OnOrderQty",

@@ -53,19 +53,21 @@ namespace HeadOffice2_5.Tests
             return g.PersistenceManager.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == c * 100);
         }
 
-        // Answers every message box with the given answer while the action runs; any other dialog that opens is handed to fill once.
+        // Answers every message box with the given answer while the action runs; any other dialog that opens is handed to fill once (posted, so the dialogs it opens are seen too).
         static void Answering(DialogResult answer, Action action, Action<Form> fill = null)
         {
             var seen = new HashSet<Form>();
+            Exception failure = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                     if (box.GetType().Name == "MessageBoxForm") box.DialogResult = answer;
-                    else if (seen.Add(box)) fill?.Invoke(box);
+                    else if (seen.Add(box) && fill != null) box.BeginInvoke(new Action(() => { try { fill(box); } catch (Exception ex) { failure = failure ?? ex; box.Close(); } }));
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); }
+            if (failure != null) throw failure;
         }
 
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
@@ -73,7 +75,7 @@ namespace HeadOffice2_5.Tests
         static void Click(object o, string handler) => o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty });
 
         // Waits for the form's worker to finish and its completion to run.
-        static void Await(Form form, string worker, string loaded)
+        static void Await(Control form, string worker, string loaded)
         {
             for (var i = 0; i < 500 && (Field<System.ComponentModel.BackgroundWorker>(form, worker).IsBusy || Field<object>(form, loaded) == null); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             Application.DoEvents();
@@ -215,5 +217,122 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(1, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260501 && d.ProductVendorId == link.Id).OrderQuantity);
             Assert.Equal(1, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 260501 && q.InvGroupId == 26052).OnOrderQty);
         }
+
+        // Import Quantities on PO-c reads a file of SKUs and quantities: its 6 sprockets become a line of the order, on order at Main Street at the vendor's cost.
+        [Fact]
+        public void ImportedQuantitiesAreOrdered()
+        {
+            var order = SetUp(2606);
+            var file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "SkuExtended,Quantity\nS1,6\nNOPE,2\n");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Click(form, "btnImportQuantities_Click");
+                    Await(form, "bgwImportCounts", "_importItems");
+                    Click(form, "btnSaveONly_Click");
+                }
+            }, dialog =>
+            {
+                All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = file;
+                All(dialog).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var line = pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260600 && d.ProductId == 260603);
+            Assert.Equal((6, 1m), (line.OrderQuantity, line.UnitCost));
+            Assert.Equal(6, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 260603).OnOrderQty);
+        }
+
+        // Manage Defective: the given RMA button opens its dialog, WID1's one defective unit at Main Street (of 2) is picked, and the
+        // dialog's create button makes the document. Returns the RMA's item, after checking that it hangs on the saved RMA of that type.
+        RMAItem ReturnOneDefective(int c, string button, string rmaType, Action<Form> pick)
+        {
+            SetUp(c);
+            _db.Execute(string.Format("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"AverageCost\", \"Price\", \"IsUOM\", \"Inactive\") VALUES ({0}09, {0}, 'WID1', 'WID1', 'Broken widget', 3, 6, false, false);" +
+                "INSERT INTO \"ProductVendor\" (\"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\") VALUES ({0}, {0}1, {0}09, 3.5);" +
+                "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"DeffectiveQuantity\") VALUES ({0}09, {0}, {0}09, {0}1, 'WID1', 4, 2);" +
+                "INSERT INTO \"DefectiveItem\" (\"Id\", \"ProductId\", \"InvGroupId\", \"Processed\", \"Comment\") VALUES ({0}09, {0}09, {0}1, false, 'cracked');", c));
+            Answering(DialogResult.OK, () =>
+            {
+                using (var screen = new RTV.ManageDefectiveProducts())
+                {
+                    Await(screen, "bgwLoadData", "_vm");
+                    Click(screen, button);
+                }
+            }, dialog =>
+            {
+                if (dialog is RTV.DefectiveProductDetails list)
+                {
+                    var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvDefective");
+                    grid.SelectRow(0);
+                    Click(list, "btnOk_Click");
+                }
+                else pick(dialog);
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var item = pm.GetEntities<RMAItem>(QueryStrategy.DataSourceOnly).Single(i => i.ProductId == c * 100 + 9);
+            var rma = pm.GetEntities<RMA>(QueryStrategy.DataSourceOnly).Single(r => r.Id == item.RMAId);
+            Assert.Equal((rmaType, 1m), (rma.RMAType, item.Quantity));
+            Assert.Equal(1, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == c * 100 + 9).DeffectiveQuantity);
+            Assert.True(pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Single(d => d.Id == c * 100 + 9).Processed);
+            return item;
+        }
+
+        // Charity RMA for WID1's one defective unit: the RMA item is saved under the RMA's real key.
+        [Fact]
+        public void CharityRmaSavesItsItemUnderTheRma()
+        {
+            ReturnOneDefective(2607, "btnBuildCharityRMA_Click", "DESTROY", dialog =>
+            {
+                if (!(dialog is RTV.CreateCharityRMA)) { dialog.Close(); return; }
+                Click(dialog, "btnSelectFromDefectiveList_Click");
+                Click(dialog, "btnCreateCharityRMA_Click");
+            });
+        }
+
+        // Destroy RMA for WID1's one defective unit: the RMA item is saved under the RMA's real key.
+        [Fact]
+        public void DestroyRmaSavesItsItemUnderTheRma()
+        {
+            ReturnOneDefective(2608, "btnDestroyDefective_Click", "DESTROY", dialog =>
+            {
+                if (!(dialog is RTV.CreateDestroyProductRMA)) { dialog.Close(); return; }
+                Click(dialog, "btnSelectFromDefectiveList_Click");
+                Click(dialog, "btnCreateDestroyRMA_Click");
+            });
+        }
+
+        // Vendor RMA to Acme for WID1's one defective unit, reference VR-9: the RMA item is saved under the RMA's real key and the
+        // defective unit points at the item.
+        [Fact]
+        public void VendorRmaSavesItsItemUnderTheRma()
+        {
+            var item = ReturnOneDefective(2609, "btnBuildVendorRMA_Click", "VENDOR", dialog =>
+            {
+                if (dialog is RTV.SelectVendorForRMA vendors)
+                {
+                    var list = Field<DevExpress.XtraEditors.ListBoxControl>(vendors, "listItems");
+                    list.SelectedIndex = 0;
+                    Click(vendors, "btnOk_Click");
+                }
+                else if (dialog is RTV.CreateVendorRMADocument document)
+                {
+                    Click(document, "btnSelectFromDefectiveList_Click");
+                    Click(document, "btnCreateDocument_Click");
+                }
+                else if (dialog is RTV.RMARefNumEntry entry)
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(entry, "txtRefNum").Text = "VR-9";
+                    Click(entry, "btnOk_Click");
+                }
+                else dialog.Close();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var rma = pm.GetEntities<RMA>(QueryStrategy.DataSourceOnly).Single(r => r.Id == item.RMAId);
+            Assert.Equal(("VR-9", (long?)26091), (rma.RMARefNum, rma.VendorId));
+            Assert.Equal(item.Id, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 260909).RMAItemsId);
+        }
     }
 }
+
