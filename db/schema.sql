@@ -636,7 +636,8 @@ CREATE TABLE "DocTrailerTemplate" (
     "TransactionTypeId" bigint,
     "DocTitle" text,
     "ProductId" bigint,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "EmailConfig" (
@@ -883,6 +884,16 @@ CREATE TABLE "Notification" (
     "InvGroupId" bigint,
     "Priority" integer
 );
+
+-- the notifications not yet read and not marked for deletion that reach a user at a store's workstation, newest first
+CREATE FUNCTION "procCheckNewNotifications"("userId" bigint DEFAULT NULL, "invGroupId" bigint DEFAULT NULL, "wkstId" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "NotificationTitle" text, "NotificationBody" text, "Priority" integer) LANGUAGE sql STABLE AS $$
+SELECT n."Id", n."NotificationTitle", n."NotificationBody", n."Priority" FROM "Notification" n
+WHERE n."ReceivingInvGroupId" = $2 AND NOT COALESCE(n."MarkedForDeletion", false) AND NOT COALESCE(n."HasBeenRead", false)
+  AND (NOT COALESCE(n."ForSpecificUser", false) OR n."ReceivingUserId" = $1)
+  AND (NOT COALESCE(n."ForSpecificWorkstation", false) OR n."ReceivingWorkstationId" = $3)
+ORDER BY n."ModifyDate" DESC
+$$;
 
 CREATE TABLE "OTBPSDeptAllotment" (
     "Id" bigserial PRIMARY KEY,
@@ -1697,7 +1708,8 @@ CREATE TABLE "ReportDefinition" (
     "ReportLayout" text,
     "ReportName" text,
     "ReportType" integer,
-    "ObjectDataSource" text
+    "ObjectDataSource" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "RetailOrbitClass" (
@@ -1836,7 +1848,8 @@ CREATE TABLE "ServicedItem" (
 
 CREATE TABLE "Shift4Setting" (
     "Id" bigserial PRIMARY KEY,
-    "AccessToken" text
+    "AccessToken" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "ShippingMethod" (
@@ -1912,7 +1925,8 @@ CREATE TABLE "SmsConfig" (
     "AccountSID" text,
     "FromPhoneNumber" text,
     "ProviderId" bigint,
-    "AuthToken" text
+    "AuthToken" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "SmsTemplate" (
@@ -2184,7 +2198,11 @@ CREATE TABLE "TransactionShippingDetail" (
 CREATE TABLE "TransactionType" (
     "Id" bigserial PRIMARY KEY,
     "ReceiptTitleText" text,
-    "Display" text
+    "Display" text,
+    "CompanyCode" bigint,
+    "IsNonReceipt" boolean NOT NULL DEFAULT false,
+    "IsWebOrder" boolean NOT NULL DEFAULT false,
+    "IsWorkOrder" boolean NOT NULL DEFAULT false
 );
 
 CREATE TABLE "Transfer" (
@@ -2403,16 +2421,19 @@ CREATE VIEW "viewDepartmentProductCount" AS
 SELECT "DepartmentCode" AS "Id", "DepartmentCode", count(*)::integer AS "ProductCount"
 FROM "Product" WHERE "DepartmentCode" IS NOT NULL GROUP BY "DepartmentCode";
 
--- stands in for the view/procedure of the same name, as a table for now
+-- a customer's price book: the customer screen adds its entries here, so it stays a table
 CREATE TABLE "viewCustomerPriceBook" (
-    "Id" bigint PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "CustomerCode" text,
     "ProductId" bigint,
     "CustomerEmail" text,
     "TransactionNumber" text,
     "TransactionTypeId" bigint,
     "TotalPayments" numeric(19,4),
-    "AmountDue" numeric(19,4)
+    "AmountDue" numeric(19,4),
+    "CustomerPrice" numeric(19,4),
+    "PercentOffCatalog" numeric(19,4),
+    "UsePercentCalc" boolean
 );
 
 CREATE VIEW "viewCustomerPrimaryDetail" AS
@@ -3010,6 +3031,14 @@ FROM "vsalesLines"($1, $3, $4, $2) l LEFT JOIN "InvGroup" g ON g."Id" = l."InvGr
 GROUP BY l."InvGroupId", g."StoreAbvName", g."DisplayName" ORDER BY sum(l."Sales") DESC
 $$;
 
+-- the dashboard's pass-through call of procStoreSales: its columns by position (store id, store code, before tax, tax, total, count)
+CREATE FUNCTION "procStoreSalesPS"("pCompanyCode" bigint DEFAULT NULL, "pStartDate" timestamp DEFAULT NULL,
+    "pEndDate" timestamp DEFAULT NULL, "pTransactionStatus" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "StoreCode" text, "BeforeTax" numeric(19,4), "Tax" numeric(19,4), "Total" numeric(19,4), "Transactions" integer)
+LANGUAGE sql STABLE AS $$
+SELECT * FROM "procStoreSales"($1, $4, $2, $3)
+$$;
+
 CREATE FUNCTION "procTopDepartmentsBySales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
     "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "TopCount" integer DEFAULT NULL)
 RETURNS TABLE ("Id" bigint, "Department" text, "Quantity" integer, "ExtPrice" numeric(19,4)) LANGUAGE sql STABLE AS $$
@@ -3111,14 +3140,30 @@ SELECT q."Id", q."InvGroupId", q."ProductId", q."StoreQuantity", q."UOMStoreQty"
 FROM "InvStoreQty" q;
 
 CREATE VIEW "viewProductsForTransfer" AS
-SELECT p."Id", p."Id" AS "ProductId" FROM "Product" p;
+SELECT p."Id", p."Id" AS "ProductId", COALESCE(p."IsUOM", false) AS "IsUOM", p."Sku", p."SkuExtended", p."Description", p."Description2",
+    p."Description3", p."Description4", p."Size1", p."Size2", p."Color", COALESCE(p."AverageCost", 0) AS "AverageCost",
+    COALESCE(p."Price", 0) AS "CatalogPrice", COALESCE(p."EnforceSN", false) AS "EnforceSN"
+FROM "Product" p;
 
 CREATE VIEW "viewTransferFullDetail" AS
-SELECT d."Id", d."TransferId" FROM "TransferDetail" d;
+SELECT d."Id", d."TransferId", t."TransferNum", t."Notes", t."SourceInvGroupId", s."DisplayName" AS "SourceStoreName",
+    t."DestinationInvGroupId", COALESCE(ds."DisplayName", t."DestinationInvGroupName") AS "DestinationStoreName", t."TransferDateTime",
+    COALESCE(t."IsRequested", false) AS "IsRequested", COALESCE(t."IsShipped", false) AS "IsShipped", COALESCE(t."IsReceived", false) AS "IsReceived",
+    COALESCE(t."IsCanceled", false) AS "IsCanceled", t."ShipTimeStamp", t."ReceiveTimeStamp", d."ProductId", p."Sku", p."SkuExtended",
+    p."Description", p."Color", p."Size1", p."Size2", d."QtyRequested", d."QtyShipped", d."QuantityReceived", d."UnitCost"
+FROM "TransferDetail" d
+JOIN "Transfer" t ON t."Id" = d."TransferId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "InvGroup" s ON s."Id" = t."SourceInvGroupId"
+LEFT JOIN "InvGroup" ds ON ds."Id" = t."DestinationInvGroupId";
 
 CREATE VIEW "viewInTransitQty" AS
-SELECT q."Id", (COALESCE(q."InboundTransitQty", 0) + COALESCE(q."OutboundTransitQty", 0))::integer AS "TotalInTransitQty"
-FROM "InvStoreQty" q;
+SELECT q."Id", (COALESCE(q."InboundTransitQty", 0) + COALESCE(q."OutboundTransitQty", 0))::integer AS "TotalInTransitQty",
+    g."DisplayName" AS "StoreName", p."Sku", p."SkuExtended", p."Description", p."Color", p."Size1", p."Size2",
+    COALESCE(q."InboundTransitQty", 0)::numeric(19,4) AS "InboundTransitQty", COALESCE(q."OutboundTransitQty", 0)::numeric(19,4) AS "OutboundTransitQty"
+FROM "InvStoreQty" q
+LEFT JOIN "Product" p ON p."Id" = q."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId";
 
 CREATE VIEW "viewTransferShipQty" AS
 SELECT d."Id", s."DisplayName" AS "SourceStoreName", p."Color", p."Size1", p."Size2", p."Description",
@@ -3244,7 +3289,19 @@ SELECT v."Id", COALESCE(v."Inactive", false) AS "Inactive", v."Name", v."Id" AS 
 
 -- the catalog by the key its caller (a receipt import) matches products on: the extended SKU; products without one can't match
 CREATE VIEW "viewProductMinimal" AS
-SELECT p."Id", p."SkuExtended" AS "Sku" FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
+SELECT p."Id", p."SkuExtended" AS "Sku", p."Description", p."Description2", p."Description3", p."Description4", p."Color", p."Size1", p."Size2",
+    p."Size1Description", p."Size2Description", p."UDF1", p."UDF2", p."UDF3", p."UDF4", p."UDF5", p."UDF6", d."Description" AS "Department",
+    c."Description" AS "Category", sc."Description" AS "SubCategory", b."DisplayName" AS "Brand", COALESCE(p."AverageCost", 0) AS "AverageCost",
+    COALESCE(p."LastCost", 0) AS "LastCost", COALESCE(p."Price", 0) AS "CatalogPrice", COALESCE(p."Msrp", 0) AS "MSRP",
+    COALESCE(p."WholesalePrice", 0) AS "WholesalePrice", p."Notes", p."NotesInternal" AS "InternalNotes", p."PrimaryVendor", p."SoldAs",
+    COALESCE(p."DefaultMin", 0) AS "DefaultMin", COALESCE(p."DefaultMax", 0) AS "DefaultMax", COALESCE(p."Inactive", false) AS "Inactive",
+    COALESCE(p."IsCaseProduct", false) AS "IsCaseProduct", COALESCE(p."EnforceSN", false) AS "EnforceSN"
+FROM "Product" p
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
+LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode"
+WHERE p."SkuExtended" IS NOT NULL;
 
 CREATE VIEW "viewProductListLite" AS
 SELECT p."Id", p."Price" AS "CatalogPrice", p."SkuExtended", COALESCE(p."IsUOM", false) AS "IsUOM" FROM "Product" p;
@@ -3309,13 +3366,15 @@ CREATE VIEW "viewCustomerLite" AS
 SELECT c."Id", c."CustomerCode", NULL::bigint AS "EmployeeId", c."CustomerCode"::text AS "Key", NULL::double precision AS "TotalMilliseconds",
        c."CustomerId", c."FirstName" AS "CustomerFirstName", c."LastName" AS "CustomerLastName", c."Email", c."FirstName", c."LastName",
        COALESCE(c."PrimaryEmailAddr", c."Email") AS "CustomerEmailPrimary",
-       COALESCE(c."FullName", NULLIF(TRIM(COALESCE(c."FirstName", '') || ' ' || COALESCE(c."LastName", '')), '')) AS "FullName"
+       COALESCE(c."FullName", NULLIF(TRIM(COALESCE(c."FirstName", '') || ' ' || COALESCE(c."LastName", '')), '')) AS "FullName", c."CompanyCode"
 FROM "Customer" c;
 
 CREATE VIEW "viewCustomerAddress" AS
-SELECT a."Id", COALESCE(a."CustomerCode", c."CustomerCode") AS "CustomerCode", a."Address1", a."Address2", a."City", a."State", a."Zip"
+SELECT a."Id", COALESCE(a."CustomerCode", c."CustomerCode") AS "CustomerCode", a."Address1", a."Address2", a."City", a."State", a."Zip",
+       o."CompanyCode", COALESCE(o."Inactive", false) AS "Inactive"
 FROM "CustomerAddress" a
-LEFT JOIN "Customer" c ON c."Id" = a."CustomerId";
+LEFT JOIN "Customer" c ON c."Id" = a."CustomerId"
+LEFT JOIN "Customer" o ON o."CustomerCode" = COALESCE(a."CustomerCode", c."CustomerCode");
 
 -- a customer with its primary address
 CREATE VIEW "viewCustomerReportData" AS
@@ -3357,8 +3416,13 @@ LEFT JOIN "Customer" lc ON lc."CustomerCode" = d."LineItemCustomerCode";
 CREATE VIEW "viewRMADocsLite" AS
 SELECT r."Id" FROM "RMA" r;
 
+-- sold: its net quantity on completed, not voided sales is above zero; defective: it stands on a defective item
 CREATE VIEW "viewSerialNumbersLite" AS
-SELECT s."Id", p."SkuExtended"
+SELECT s."Id", p."SkuExtended", s."CompanyCode", s."InvGroupId", s."ProductId", s."SerialNumber", p."Sku", p."Description", p."Color",
+    p."Size1", p."Size2", COALESCE(s."IsLostItem", false) AS "IsLostItem",
+    COALESCE((SELECT sum(d."Quantity") FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+              WHERE d."SerialNumberId" = s."Id" AND t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false)), 0) > 0 AS "IsSold",
+    EXISTS (SELECT 1 FROM "DefectiveItem" di WHERE di."SerialNumberId" = s."Id") AS "IsDefective"
 FROM "SerialNumber" s
 LEFT JOIN "Product" p ON p."Id" = s."ProductId";
 
@@ -3505,8 +3569,10 @@ SELECT v."Id", v."Id" AS "VendorId", v."Name", v."ContactName", v."Address1", v.
 FROM "Vendor" v;
 
 -- a UOM sub-item's sku with the product whose quantity it counts in
+-- a UOM sub-item at each store of its company
 CREATE VIEW "viewUomSubItemQty" AS
-SELECT p."Id", p."Sku", p."UomBaseProductId" AS "LinkProductId" FROM "Product" p WHERE p."UomBaseProductId" IS NOT NULL;
+SELECT p."Id" * 1000000 + g."Id" AS "Id", p."Sku", p."UomBaseProductId" AS "LinkProductId", g."Id" AS "InvGroupId"
+FROM "Product" p JOIN "InvGroup" g ON g."CompanyCode" = p."CompanyCode" WHERE p."UomBaseProductId" IS NOT NULL;
 
 -- a store's quantities of each product of a vendor, with the product's details and the vendor's cost
 CREATE VIEW "viewProductVendorQtyDetailsByInvGroup" AS

@@ -337,6 +337,7 @@ namespace HeadOffice2_5.ViewModels
             if (SmsConfig != null)
                 return;
             SmsConfig = Pm.CreateEntity<SmsConfig>();
+            SmsConfig.CompanyCode = GlobalPM.Instance.CompanyCode;
             Pm.AddEntity(SmsConfig);
         }
     }

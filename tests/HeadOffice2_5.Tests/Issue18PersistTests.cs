@@ -110,5 +110,67 @@ namespace HeadOffice2_5.Tests
             var names = new PersistenceManager(true, string.Empty).GetEntities<PrinterLayout>(QueryStrategy.DataSourceOnly).Select(l => l.Name).ToList();
             Assert.Equal(new[] { "Shelf 18401" }, names);
         }
+
+        // In-transit quantities show each store's product with its inbound and outbound quantities.
+        [Fact]
+        public void InTransitQuantitiesShowTheProductAndStore()
+        {
+            Behind(_db, 18501);
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Color\") VALUES (18511, 18501, 'TR-18511', 'TR-18511-R', 'Scarf', 'Red');" +
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"ProductId\", \"InvGroupId\", \"InboundTransitQty\", \"OutboundTransitQty\") VALUES (18521, 18511, 18501, 3, 1);");
+            var vm = new ViewModels.ViewInTransitQuantitiesViewModel(LoggingService.Instance, "TRACE");
+            vm.FetchInTransitQuantities();
+            var row = Assert.Single(vm.InTransitQuantities, r => r.Sku == "TR-18511");
+            Assert.Equal(("Main", "TR-18511-R", "Scarf", "Red", 3m, 1m), (row.StoreName, row.SkuExtended, row.Description, row.Color, row.InboundTransitQty, row.OutboundTransitQty));
+        }
+
+        // The serial count lists the store's serial numbers that are neither sold, defective nor lost.
+        [Fact]
+        public void SerialCountListsTheStoresSerialsInStock()
+        {
+            Behind(_db, 18601);
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES (18611, 18601, 'SN-18611', 'SN-18611-X', 'Phone');" +
+                        "INSERT INTO \"SerialNumber\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"ProductId\", \"SerialNumber\", \"IsLostItem\") VALUES " +
+                        "(18621, 18601, 18601, 18611, 'A-1', false), (18622, 18601, 18601, 18611, 'A-2', false), (18623, 18601, 18602, 18611, 'A-3', false), " +
+                        "(18624, 18601, 18601, 18611, 'A-4', false), (18625, 18601, 18601, 18611, 'A-5', true);" +
+                        "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionStatus\") VALUES (18631, 18601, 'Complete');" +
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"TransactionId\", \"ProductId\", \"Quantity\", \"SerialNumberId\") VALUES (18632, 18631, 18611, 1, 18622);" +
+                        "INSERT INTO \"DefectiveItem\" (\"Id\", \"ProductId\", \"SerialNumberId\") VALUES (18633, 18611, 18624);");
+            using (var form = new SerialNumbers.SerialNumberQtyAdjustForm(18601))
+            {
+                var row = Assert.Single(Field<List<SerialNumberQtyAdjustViewModel>>(form, "_systemSNs"));
+                Assert.Equal(("A-1", "a-1", 18611L, "SN-18611", "SN-18611-X", "Phone"), (row.SerialNumber, row.SerialNumberCompare, row.ProductId, row.Sku, row.SkuExtended, row.Description));
+            }
+        }
+
+        // The unit product of a case is chosen among the products other than itself and other cases.
+        [Fact]
+        public void CaseUnitChoiceLeavesOutItselfAndCases()
+        {
+            Behind(_db, 18701);
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"SkuExtended\", \"Description\", \"IsCaseProduct\", \"Price\") VALUES " +
+                        "(18711, 18701, 'CU-18711', 'Case of 6', false, 30), (18712, 18701, 'CU-18712', 'Other case', true, 20), (18713, 18701, 'CU-18713', 'Single', false, 5);");
+            using (var form = new ProductCreation.SelectCaseUnitProductForm(18711))
+            {
+                var e = new System.ComponentModel.DoWorkEventArgs(null);
+                Call(form, "bgwProductList_DoWork", null, e);
+                var row = Assert.Single(((List<ProductBaseViewModel>)e.Result).Where(p => p.SkuExtended.StartsWith("CU-")));
+                Assert.Equal(("CU-18713", "Single", 5m), (row.SkuExtended, row.Description, row.CatalogPrice));
+            }
+        }
+
+        // The dashboard's store sales: today's completed sales of each store of the company.
+        [Fact]
+        public void DashboardStoreSalesSumTodaysSalesByStore()
+        {
+            Behind(_db, 18801);
+            _db.Execute("INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionStatus\", \"EndDate\") VALUES " +
+                        $"(18811, 18801, 18801, 'Complete', '{DateTime.Today.AddHours(10):yyyy-MM-dd HH:mm}'), (18812, 18801, 18801, 'Complete', '{DateTime.Today.AddDays(-1):yyyy-MM-dd}');" +
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"TransactionId\", \"TotalLineItemPrice\", \"Tax\") VALUES (18821, 18811, 40, 2), (18822, 18811, 10, 1), (18823, 18812, 99, 9);");
+            var vm = new ViewModels.DashboardViewModel();
+            Call(vm, "LoadStoreSalesPassThru");
+            var row = Assert.Single(vm.StoreSales);
+            Assert.Equal(("Main", 50m, 3m, 53m, 1), (row.StoreCode, row.SalesBeforeTax, row.Tax, row.Total, row.Transactions));
+        }
     }
 }

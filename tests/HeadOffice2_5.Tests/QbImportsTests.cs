@@ -165,7 +165,7 @@ namespace HeadOffice2_5.Tests
             _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (385, 'Receipt Co');" +
                         "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (3851, 385, 'Main');" +
                         "INSERT INTO \"Workstation\" (\"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (385, 3851, 'FRONT');" +
-                        "INSERT INTO \"TransactionType\" (\"Id\", \"Display\") VALUES (3851, 'Sale');");
+                        "INSERT INTO \"TransactionType\" (\"Id\", \"Display\", \"CompanyCode\") VALUES (3851, 'Sale', 385);");
             // The cashier is not on file, so the sale is rung up by the employee signed in.
             var g = Company(385);
             g.Employee = g.PersistenceManager.CreateEntity<Employee>();

@@ -29,9 +29,9 @@ namespace HeadOffice2_5.Tests
                         "INSERT INTO \"CompanySettings\" (\"CompanyCode\", \"NewCustomerArLimit\") VALUES (4291, 250);" +
                         "INSERT INTO \"CompanyLabel\" (\"CompanyCode\", \"TaxLabel\") VALUES (4291, 'Tax');" +
                         "INSERT INTO \"NextCustomerIdSequence\" (\"CustomerIdSequence\") VALUES (100);" +
-                        "INSERT INTO \"SmsConfig\" (\"ProviderId\") VALUES (0); INSERT INTO \"Shift4Setting\" (\"AccessToken\") VALUES ('t');" +
-                        "INSERT INTO \"TransactionType\" (\"Id\", \"ReceiptTitleText\") VALUES (1, 'Receipt');" +
-                        "INSERT INTO \"DocTrailerTemplate\" (\"Id\", \"DocTypeId\", \"DocTrailer\") VALUES (4291, 1, 'Thanks');");
+                        "INSERT INTO \"SmsConfig\" (\"ProviderId\", \"CompanyCode\") VALUES (0, 4291); INSERT INTO \"Shift4Setting\" (\"AccessToken\", \"CompanyCode\") VALUES ('t', 4291);" +
+                        "INSERT INTO \"TransactionType\" (\"Id\", \"ReceiptTitleText\", \"CompanyCode\") VALUES (1, 'Receipt', 4291);" +
+                        "INSERT INTO \"DocTrailerTemplate\" (\"Id\", \"DocTypeId\", \"DocTrailer\", \"CompanyCode\") VALUES (4291, 1, 'Thanks', 4291);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 4291);

@@ -209,7 +209,8 @@ namespace EntityServices.Services
 
         // A proc* type runs its database function with the criteria's set values as named arguments. Any other type is filtered
         // on each set criterion (null leaves a criterion out; one on a column the type lacks throws): a column's name gives an equality (a list: the column in the list),
-        // XStart/X_start/XFrom and XEnd/X_end/XTo a range on X, StartDate/EndDate a range on the type's date column, ExcludeInactive the active rows,
+        // XStart/X_start/XFrom and XEnd/X_end/XTo a range on X, StartDate/EndDate a range on the type's date column, ExcludeInactive the active rows
+        // (ExcludeX: the rows whose X or IsX is false; with a value, the rows whose X is not that value; OnlyNullX: the rows without an X),
         // ResultsMax/TopCount/MaxResults the number of rows.
         public virtual EntityList<T> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel)
         {
@@ -231,7 +232,7 @@ namespace EntityServices.Services
                     q.Top = Convert.ToInt32(value);
                     continue;
                 }
-                if (name == "ExcludeInactive" && !true.Equals(value)) continue;
+                if ((name.StartsWith("Exclude") || name.StartsWith("OnlyNull")) && false.Equals(value)) continue;
                 var (col, op, args) = Criterion(name, value);
                 q.AddClause(col, op, args);
                 if (++clauses > 1) q.AddOperator(EntityBooleanOp.And);
@@ -249,7 +250,10 @@ namespace EntityServices.Services
         {
             if (value is IEnumerable e && !(value is string))
                 return (Column(name) ?? Need(Strip(name, "List", "s", "es") ?? name), EntityQueryOp.In, e.Cast<object>().Distinct().ToArray());
-            if (name == "ExcludeInactive") return (Need("Inactive"), EntityQueryOp.EQ, new object[] { false });
+            if (name.StartsWith("OnlyNull")) return (Need(name.Substring(8)), EntityQueryOp.EQ, new object[] { null });
+            var excluded = name.StartsWith("Exclude") && name.Length > 7 ? name.Substring(7) : null;
+            if (excluded != null && value is bool) return (Column(excluded) ?? Column("Is" + (Strip(excluded, "s") ?? excluded)) ?? Need(excluded), EntityQueryOp.EQ, new object[] { false });
+            if (excluded != null) return (Need(excluded), EntityQueryOp.NE, new[] { value });
             if (name == "StartDate" || name == "DateRangeStart") return (DateColumn ?? Need("date"), EntityQueryOp.GE, new[] { value });
             if (name == "EndDate" || name == "DateRangeEnd") return (DateColumn ?? Need("date"), EntityQueryOp.LE, new[] { value });
             var from = Strip(name, "_start", "_Start", "Start", "From", "Min");

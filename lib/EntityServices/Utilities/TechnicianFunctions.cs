@@ -120,17 +120,19 @@ namespace EntityServices.Utilities
             Ensure(pm, strategy, log, info, () =>
             {
                 var c = pm.CreateEntity<SmsConfig>();
+                c.CompanyCode = companyCode;
                 c.ProviderId = (long)SmsProviderEnum.None;
                 return c;
-            });
+            }, ("CompanyCode", companyCode));
 
         public static void ConfirmDefaultShift4Setting(PersistenceManager pm, long companyCode, long employeeId, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
             Ensure(pm, strategy, log, info, () =>
             {
                 var s = pm.CreateEntity<Shift4Setting>();
+                s.CompanyCode = companyCode;
                 s.AccessToken = string.Empty;
                 return s;
-            });
+            }, ("CompanyCode", companyCode));
     }
 
     // Gives every store quantity row without a store price its product's price, a batch at a time, through the database function procStorePriceMigrate.

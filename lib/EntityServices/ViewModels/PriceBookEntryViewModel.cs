@@ -7,6 +7,9 @@ namespace EntityServices.ViewModels
         public PriceBookEntryViewModel(viewCustomerPriceBook viewCustomerPriceBook, decimal catalogPrice)
         {
             CatalogPrice = catalogPrice;
+            CustomerPrice = viewCustomerPriceBook.CustomerPrice;
+            PercentOffCatalog = viewCustomerPriceBook.PercentOffCatalog;
+            UsePercentCalc = viewCustomerPriceBook.UsePercentCalc;
         }
         public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }

@@ -228,6 +228,39 @@ namespace EntityServices.ViewModels
             Sku = viewProductMinimal.Sku;
             SkuExtended = viewProductMinimal.Sku;
             ProductId = viewProductMinimal.Id;
+            Description = viewProductMinimal.Description;
+            Description2 = viewProductMinimal.Description2;
+            Description3 = viewProductMinimal.Description3;
+            Description4 = viewProductMinimal.Description4;
+            Color = viewProductMinimal.Color;
+            Size1 = viewProductMinimal.Size1;
+            Size2 = viewProductMinimal.Size2;
+            Size1Description = viewProductMinimal.Size1Description;
+            Size2Description = viewProductMinimal.Size2Description;
+            UDF1 = viewProductMinimal.UDF1;
+            UDF2 = viewProductMinimal.UDF2;
+            UDF3 = viewProductMinimal.UDF3;
+            UDF4 = viewProductMinimal.UDF4;
+            UDF5 = viewProductMinimal.UDF5;
+            UDF6 = viewProductMinimal.UDF6;
+            Department = viewProductMinimal.Department;
+            Category = viewProductMinimal.Category;
+            SubCategory = viewProductMinimal.SubCategory;
+            Brand = viewProductMinimal.Brand;
+            AverageCost = viewProductMinimal.AverageCost;
+            LastCost = viewProductMinimal.LastCost;
+            CatalogPrice = viewProductMinimal.CatalogPrice;
+            MSRP = viewProductMinimal.MSRP;
+            WholesalePrice = viewProductMinimal.WholesalePrice;
+            Notes = viewProductMinimal.Notes;
+            InternalNotes = viewProductMinimal.InternalNotes;
+            PrimaryVendor = viewProductMinimal.PrimaryVendor;
+            SoldAs = viewProductMinimal.SoldAs;
+            DefaultMin = viewProductMinimal.DefaultMin;
+            DefaultMax = viewProductMinimal.DefaultMax;
+            Inactive = viewProductMinimal.Inactive;
+            IsCaseProduct = viewProductMinimal.IsCaseProduct;
+            EnforceSN = viewProductMinimal.EnforceSN;
         }
         public bool AgeValidated { get => Get<bool>(); set => Set(value); }
         public bool AllowOnNormPo { get => Get<bool>(); set => Set(value); }

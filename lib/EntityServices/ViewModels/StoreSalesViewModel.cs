@@ -13,6 +13,7 @@ namespace EntityServices.ViewModels
         {
             StoreCode = storeCode;
             BeforeTax = beforeTax;
+            SalesBeforeTax = beforeTax;
             Tax = tax;
             Total = total;
             Transactions = transactions;

@@ -44,6 +44,21 @@ namespace EntityServices.ViewModels
         {
             DetailList = detailList;
             PrinterLayout = printerLayout;
+            Id = viewTransferFullDetail.TransferId;
+            TransferNum = viewTransferFullDetail.TransferNum;
+            Notes = viewTransferFullDetail.Notes;
+            SourceInvGroupId = viewTransferFullDetail.SourceInvGroupId;
+            SourceInvGroupName = viewTransferFullDetail.SourceStoreName;
+            DestinationInvGroupId = viewTransferFullDetail.DestinationInvGroupId;
+            DestinationInvGroupName = viewTransferFullDetail.DestinationStoreName;
+            IsRequested = viewTransferFullDetail.IsRequested;
+            IsShipped = viewTransferFullDetail.IsShipped;
+            IsReceived = viewTransferFullDetail.IsReceived;
+            IsCanceled = viewTransferFullDetail.IsCanceled;
+            StartDate = viewTransferFullDetail.TransferDateTime;
+            ShipDate = IsShipped ? viewTransferFullDetail.ShipTimeStamp : null;
+            ReceiveDate = IsReceived ? viewTransferFullDetail.ReceiveTimeStamp : null;
+            CurrentStatus = IsCanceled ? "Canceled" : IsReceived ? "Received" : IsShipped ? "Shipped" : IsRequested ? "Requested" : "New";
         }
         private static string InvGroupName(PersistenceManager pm, long invGroupId)
         {

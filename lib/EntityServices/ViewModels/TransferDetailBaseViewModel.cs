@@ -46,7 +46,19 @@ namespace EntityServices.ViewModels
         public TransferDetailBaseViewModel(viewProductsForTransfer viewProductsForTransfer, decimal quantity, PrinterLayout printerLayout)
         {
             ProductId = viewProductsForTransfer.ProductId;
-            SetProduct(viewProductsForTransfer.PersistenceManager);
+            IsUOM = viewProductsForTransfer.IsUOM;
+            Sku = viewProductsForTransfer.Sku;
+            SkuExtended = viewProductsForTransfer.SkuExtended;
+            Description = viewProductsForTransfer.Description;
+            Description2 = viewProductsForTransfer.Description2;
+            Description3 = viewProductsForTransfer.Description3;
+            Description4 = viewProductsForTransfer.Description4;
+            Size1 = viewProductsForTransfer.Size1;
+            Size2 = viewProductsForTransfer.Size2;
+            Color = viewProductsForTransfer.Color;
+            AverageCost = viewProductsForTransfer.AverageCost;
+            CatalogPrice = viewProductsForTransfer.CatalogPrice;
+            EnforceSN = viewProductsForTransfer.EnforceSN;
             Quantity = quantity;
             PrinterLayout = printerLayout;
         }

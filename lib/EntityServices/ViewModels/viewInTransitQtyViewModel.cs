@@ -9,6 +9,15 @@ namespace EntityServices.ViewModels
         }
         public viewInTransitQtyViewModel(viewInTransitQty viewInTransitQty)
         {
+            StoreName = viewInTransitQty.StoreName;
+            Sku = viewInTransitQty.Sku;
+            SkuExtended = viewInTransitQty.SkuExtended;
+            Description = viewInTransitQty.Description;
+            Color = viewInTransitQty.Color;
+            Size1 = viewInTransitQty.Size1;
+            Size2 = viewInTransitQty.Size2;
+            InboundTransitQty = viewInTransitQty.InboundTransitQty;
+            OutboundTransitQty = viewInTransitQty.OutboundTransitQty;
         }
         public string Color { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }

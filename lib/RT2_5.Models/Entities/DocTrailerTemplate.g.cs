@@ -14,6 +14,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn DocTitleEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "DocTitle", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "ProductId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "InvGroupId", typeof(long));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(DocTrailerTemplate), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string DocTrailer { get => GetColumnValue<string>(DocTrailerEntityColumn); set => SetColumnValue(DocTrailerEntityColumn, value); }
         public virtual long DocTypeId { get => GetColumnValue<long>(DocTypeIdEntityColumn); set => SetColumnValue(DocTypeIdEntityColumn, value); }
@@ -21,6 +22,7 @@ namespace RT2_5.Models
         public virtual string DocTitle { get => GetColumnValue<string>(DocTitleEntityColumn); set => SetColumnValue(DocTitleEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class DocTrailerTemplate : DocTrailerTemplateDataRow

@@ -14,6 +14,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn FromPhoneNumberEntityColumn = new EntityColumn(typeof(SmsConfig), "FromPhoneNumber", typeof(string));
         public static readonly EntityColumn ProviderIdEntityColumn = new EntityColumn(typeof(SmsConfig), "ProviderId", typeof(long));
         public static readonly EntityColumn AuthTokenEntityColumn = new EntityColumn(typeof(SmsConfig), "AuthToken", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SmsConfig), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string ClientId { get => GetColumnValue<string>(ClientIdEntityColumn); set => SetColumnValue(ClientIdEntityColumn, value); }
         public virtual string ClientSecret { get => GetColumnValue<string>(ClientSecretEntityColumn); set => SetColumnValue(ClientSecretEntityColumn, value); }
@@ -21,6 +22,7 @@ namespace RT2_5.Models
         public virtual string FromPhoneNumber { get => GetColumnValue<string>(FromPhoneNumberEntityColumn); set => SetColumnValue(FromPhoneNumberEntityColumn, value); }
         public virtual long ProviderId { get => GetColumnValue<long>(ProviderIdEntityColumn); set => SetColumnValue(ProviderIdEntityColumn, value); }
         public virtual string AuthToken { get => GetColumnValue<string>(AuthTokenEntityColumn); set => SetColumnValue(AuthTokenEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class SmsConfig : SmsConfigDataRow

@@ -8,7 +8,47 @@ namespace RT2_5.Models
     {
         protected procSearchProductsDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procSearchProducts), "Id", typeof(long), true);
+        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(procSearchProducts), "Sku", typeof(string));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(procSearchProducts), "SkuExtended", typeof(string));
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(procSearchProducts), "Description", typeof(string));
+        public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(procSearchProducts), "Description2", typeof(string));
+        public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(procSearchProducts), "Description3", typeof(string));
+        public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(procSearchProducts), "Description4", typeof(string));
+        public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(procSearchProducts), "Size1", typeof(string));
+        public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(procSearchProducts), "Size2", typeof(string));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(procSearchProducts), "Color", typeof(string));
+        public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(procSearchProducts), "Price", typeof(decimal));
+        public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(procSearchProducts), "PrimaryVendor", typeof(string));
+        public static readonly EntityColumn UDF1EntityColumn = new EntityColumn(typeof(procSearchProducts), "UDF1", typeof(string));
+        public static readonly EntityColumn UDF2EntityColumn = new EntityColumn(typeof(procSearchProducts), "UDF2", typeof(string));
+        public static readonly EntityColumn UDF3EntityColumn = new EntityColumn(typeof(procSearchProducts), "UDF3", typeof(string));
+        public static readonly EntityColumn UDF4EntityColumn = new EntityColumn(typeof(procSearchProducts), "UDF4", typeof(string));
+        public static readonly EntityColumn UDF5EntityColumn = new EntityColumn(typeof(procSearchProducts), "UDF5", typeof(string));
+        public static readonly EntityColumn UDF6EntityColumn = new EntityColumn(typeof(procSearchProducts), "UDF6", typeof(string));
+        public static readonly EntityColumn UDF7EntityColumn = new EntityColumn(typeof(procSearchProducts), "UDF7", typeof(string));
+        public static readonly EntityColumn UDF8EntityColumn = new EntityColumn(typeof(procSearchProducts), "UDF8", typeof(string));
+        public static readonly EntityColumn StoreQtyEntityColumn = new EntityColumn(typeof(procSearchProducts), "StoreQty", typeof(decimal?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
+        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual string Description { get => GetColumnValue<string>(DescriptionEntityColumn); set => SetColumnValue(DescriptionEntityColumn, value); }
+        public virtual string Description2 { get => GetColumnValue<string>(Description2EntityColumn); set => SetColumnValue(Description2EntityColumn, value); }
+        public virtual string Description3 { get => GetColumnValue<string>(Description3EntityColumn); set => SetColumnValue(Description3EntityColumn, value); }
+        public virtual string Description4 { get => GetColumnValue<string>(Description4EntityColumn); set => SetColumnValue(Description4EntityColumn, value); }
+        public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
+        public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
+        public virtual decimal Price { get => GetColumnValue<decimal>(PriceEntityColumn); set => SetColumnValue(PriceEntityColumn, value); }
+        public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
+        public virtual string UDF1 { get => GetColumnValue<string>(UDF1EntityColumn); set => SetColumnValue(UDF1EntityColumn, value); }
+        public virtual string UDF2 { get => GetColumnValue<string>(UDF2EntityColumn); set => SetColumnValue(UDF2EntityColumn, value); }
+        public virtual string UDF3 { get => GetColumnValue<string>(UDF3EntityColumn); set => SetColumnValue(UDF3EntityColumn, value); }
+        public virtual string UDF4 { get => GetColumnValue<string>(UDF4EntityColumn); set => SetColumnValue(UDF4EntityColumn, value); }
+        public virtual string UDF5 { get => GetColumnValue<string>(UDF5EntityColumn); set => SetColumnValue(UDF5EntityColumn, value); }
+        public virtual string UDF6 { get => GetColumnValue<string>(UDF6EntityColumn); set => SetColumnValue(UDF6EntityColumn, value); }
+        public virtual string UDF7 { get => GetColumnValue<string>(UDF7EntityColumn); set => SetColumnValue(UDF7EntityColumn, value); }
+        public virtual string UDF8 { get => GetColumnValue<string>(UDF8EntityColumn); set => SetColumnValue(UDF8EntityColumn, value); }
+        public virtual decimal? StoreQty { get => GetColumnValue<decimal?>(StoreQtyEntityColumn); set => SetColumnValue(StoreQtyEntityColumn, value); }
     }
 
     public partial class procSearchProducts : procSearchProductsDataRow

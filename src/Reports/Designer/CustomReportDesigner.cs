@@ -57,6 +57,7 @@ namespace HeadOffice2_5.Reports.Designer
                     _definition.ReportId = pm.GetEntities<ReportDefinition>(QueryStrategy.Normal).Select(r => r.ReportId).DefaultIfEmpty().Max() + 1;
                     _definition.ReportType = _reportType;
                     _definition.IsCustomReport = true;
+                    _definition.CompanyCode = GlobalPM.Instance.CompanyCode;
                     pm.AddEntity(_definition);
                 }
                 _report.Name = txtReportName.Text.Trim();
