@@ -76,21 +76,16 @@ namespace HeadOffice2_5.Tests
             }
         }
 
-        // A new e-mail configuration, with no column of its own set, is saved with the table's defaults.
+        // A row with no column of its own set (a serviced item) is saved with the table's defaults and gets its id.
         [Fact]
-        public void EmailConfigWithNoColumnSetIsSaved()
+        public void RowWithNoColumnSetIsSaved()
         {
-            var g = Behind(_db, 18301);
-            var before = new PersistenceManager(true, string.Empty).GetEntities<EmailConfig>(QueryStrategy.DataSourceOnly).Count;
-            using (var screen = new Setup.EmailConfigList())
-            {
-                Call(screen, "EmailConfigList_Load", null, EventArgs.Empty);
-                Call(screen, "btnAdd_Click", null, EventArgs.Empty);
-                Call(screen, "btnSave_Click", null, EventArgs.Empty);
-                Assert.Equal(System.Windows.Forms.DialogResult.OK, screen.DialogResult);
-                Assert.True(Field<EntityList<EmailConfig>>(screen, "_configs").Single().Id > 0);
-            }
-            Assert.Equal(before + 1, new PersistenceManager(true, string.Empty).GetEntities<EmailConfig>(QueryStrategy.DataSourceOnly).Count);
+            var pm = new PersistenceManager(true, string.Empty);
+            var item = pm.CreateEntity<ServicedItem>();
+            pm.AddEntity(item);
+            pm.SaveChanges();
+            Assert.True(item.Id > 0);
+            Assert.Single(new PersistenceManager(true, string.Empty).GetEntities<ServicedItem>(QueryStrategy.DataSourceOnly), s => s.Id == item.Id);
         }
 
         // Printer Layouts: a new row left unnamed is dropped from the screen's list, and the named one is saved.

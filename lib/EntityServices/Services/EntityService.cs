@@ -210,8 +210,8 @@ namespace EntityServices.Services
         // A proc* type runs its database function with the criteria's set values as named arguments. Any other type is filtered
         // on each set criterion (null leaves a criterion out; one on a column the type lacks throws): a column's name gives an equality (a list: the column in the list),
         // XStart/X_start/XFrom and XEnd/X_end/XTo a range on X, StartDate/EndDate a range on the type's date column, ExcludeInactive the active rows
-        // (ExcludeX: the rows whose X or IsX is false; with a value, the rows whose X is not that value; OnlyNullX: the rows without an X),
-        // ResultsMax/TopCount/MaxResults the number of rows.
+        // (ExcludeX: the rows whose X or IsX is false; with a value, the rows whose X is not that value; IncludeX false as ExcludeX; OnlyNullX/XNullOnly: the rows without an X),
+        // ResultsMax/TopCount/MaxResults/ResultsPerPage the number of rows.
         public virtual EntityList<T> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel)
         {
             var set = (criteria?.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance) ?? new PropertyInfo[0])
@@ -227,12 +227,12 @@ namespace EntityServices.Services
             var clauses = 0;
             foreach (var (name, _, value) in set)
             {
-                if (name == "ResultsMax" || name == "TopCount" || name == "MaxResults")
+                if (name == "ResultsMax" || name == "TopCount" || name == "MaxResults" || name == "ResultsPerPage")
                 {
                     q.Top = Convert.ToInt32(value);
                     continue;
                 }
-                if ((name.StartsWith("Exclude") || name.StartsWith("OnlyNull")) && false.Equals(value)) continue;
+                if ((name.StartsWith("Exclude") || name.StartsWith("OnlyNull") || name.EndsWith("NullOnly")) && false.Equals(value) || name.StartsWith("Include") && true.Equals(value)) continue;
                 var (col, op, args) = Criterion(name, value);
                 q.AddClause(col, op, args);
                 if (++clauses > 1) q.AddOperator(EntityBooleanOp.And);
@@ -249,16 +249,17 @@ namespace EntityServices.Services
         static (EntityColumn, EntityQueryOp, object[]) Criterion(string name, object value)
         {
             if (value is IEnumerable e && !(value is string))
-                return (Column(name) ?? Need(Strip(name, "List", "s", "es") ?? name), EntityQueryOp.In, e.Cast<object>().Distinct().ToArray());
-            if (name.StartsWith("OnlyNull")) return (Need(name.Substring(8)), EntityQueryOp.EQ, new object[] { null });
-            var excluded = name.StartsWith("Exclude") && name.Length > 7 ? name.Substring(7) : null;
+                return (Column(name) ?? new[] { "List", "_list", "es", "s" }.Select(s => Column(Strip(name, s))).FirstOrDefault(c => c != null) ?? Need(Strip(name, "List", "_list", "s") ?? name),
+                    EntityQueryOp.In, e.Cast<object>().Distinct().ToArray());
+            if (name.StartsWith("OnlyNull") || name.EndsWith("NullOnly")) return (Need(Strip(name, "NullOnly") ?? name.Substring(8)), EntityQueryOp.EQ, new object[] { null });
+            var excluded = name.StartsWith("Exclude") && name.Length > 7 ? name.Substring(7) : name.StartsWith("Include") && value is bool ? name.Substring(7) : null;
             if (excluded != null && value is bool) return (Column(excluded) ?? Column("Is" + (Strip(excluded, "s") ?? excluded)) ?? Need(excluded), EntityQueryOp.EQ, new object[] { false });
             if (excluded != null) return (Need(excluded), EntityQueryOp.NE, new[] { value });
             if (name == "StartDate" || name == "DateRangeStart") return (DateColumn ?? Need("date"), EntityQueryOp.GE, new[] { value });
             if (name == "EndDate" || name == "DateRangeEnd") return (DateColumn ?? Need("date"), EntityQueryOp.LE, new[] { value });
-            var from = Strip(name, "_start", "_Start", "Start", "From", "Min");
+            var from = Strip(name, "_start", "_Start", "Start", "From", "Min", "_GE");
             if (from != null && Column(from) != null) return (Column(from), EntityQueryOp.GE, new[] { value });
-            var to = Strip(name, "_end", "_End", "End", "To", "Max");
+            var to = Strip(name, "_end", "_End", "End", "To", "Max", "_LE");
             if (to != null && Column(to) != null) return (Column(to), EntityQueryOp.LE, new[] { value });
             return (Need(name), EntityQueryOp.EQ, new[] { value });
         }

@@ -17,6 +17,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn InitialBalanceEntityColumn = new EntityColumn(typeof(viewArAudit), "InitialBalance", typeof(decimal));
         public static readonly EntityColumn ResultingBalanceEntityColumn = new EntityColumn(typeof(viewArAudit), "ResultingBalance", typeof(decimal));
         public static readonly EntityColumn LocalTimeStampEntityColumn = new EntityColumn(typeof(viewArAudit), "LocalTimeStamp", typeof(DateTime));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewArAudit), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CustomerCode { get => GetColumnValue<long>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
@@ -26,6 +27,7 @@ namespace RT2_5.Models
         public virtual decimal InitialBalance { get => GetColumnValue<decimal>(InitialBalanceEntityColumn); set => SetColumnValue(InitialBalanceEntityColumn, value); }
         public virtual decimal ResultingBalance { get => GetColumnValue<decimal>(ResultingBalanceEntityColumn); set => SetColumnValue(ResultingBalanceEntityColumn, value); }
         public virtual DateTime LocalTimeStamp { get => GetColumnValue<DateTime>(LocalTimeStampEntityColumn); set => SetColumnValue(LocalTimeStampEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class viewArAudit : viewArAuditDataRow

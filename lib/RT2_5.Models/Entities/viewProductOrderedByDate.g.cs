@@ -1,4 +1,5 @@
 // Generated entity columns of viewProductOrderedByDate (DevForce Classic shape).
+using System;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -10,9 +11,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewProductOrderedByDate), "Id", typeof(long), true);
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewProductOrderedByDate), "ProductId", typeof(long));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewProductOrderedByDate), "InvGroupId", typeof(long));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewProductOrderedByDate), "CompanyCode", typeof(long));
+        public static readonly EntityColumn DateEntityColumn = new EntityColumn(typeof(viewProductOrderedByDate), "Date", typeof(DateTime?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual DateTime? Date { get => GetColumnValue<DateTime?>(DateEntityColumn); set => SetColumnValue(DateEntityColumn, value); }
     }
 
     public partial class viewProductOrderedByDate : viewProductOrderedByDateDataRow
