@@ -43,7 +43,15 @@ CREATE TABLE "ASPDNSF_Order" (
 
 CREATE TABLE "ASPDNSF_OrderItem" (
     "Id" bigserial PRIMARY KEY,
-    "ASPDNSF_OrderId" bigint
+    "ASPDNSF_OrderId" bigint,
+    "OrderedProductSKU" text,
+    "OrderedProductName" text,
+    "OrderedProductPrice" numeric(19,4),
+    "Quantity" integer,
+    "ChosenColor" text,
+    "ChosenSize" text,
+    "WebProductId" bigint,
+    "WebVariantId" bigint
 );
 
 CREATE TABLE "ASPDNSF_Product" (
@@ -2401,21 +2409,23 @@ CREATE TABLE "qty" (
     "Id" bigserial PRIMARY KEY
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewASPDNSF_AutoMapOrderItem" (
-    "Id" bigint PRIMARY KEY
-);
+-- each web order line with the store's web product and variant it names, and the item that variant is mapped to
+CREATE VIEW "viewASPDNSF_AutoMapOrderItem" AS
+SELECT i."Id", o."CompanyCode", o."OrderGUID"::text AS "OrderGUID", i."OrderedProductSKU", i."OrderedProductName", i."OrderedProductPrice",
+       i."ChosenColor", i."ChosenSize", COALESCE(i."WebProductId", 0) AS "WebProductId", COALESCE(i."WebVariantId", 0) AS "WebVariantId",
+       (SELECT min(v."Id") FROM "ASPDNSF_Variant" v WHERE v."CompanyCode" = o."CompanyCode" AND v."WebVariantId" = i."WebVariantId"::text) AS "VariantId",
+       COALESCE((SELECT min(ap."Id") FROM "ASPDNSF_Product" ap WHERE ap."CompanyCode" = o."CompanyCode" AND ap."WebProductId" = i."WebProductId"::text), 0) AS "AspdnsfProductId",
+       (SELECT min(v."ProductId") FROM "ASPDNSF_Variant" v WHERE v."CompanyCode" = o."CompanyCode" AND v."WebVariantId" = i."WebVariantId"::text) AS "ProductId",
+       (SELECT min(v."ProductId") FROM "ASPDNSF_Variant" v WHERE v."CompanyCode" = o."CompanyCode" AND v."WebVariantId" = i."WebVariantId"::text) AS "MappedProductId"
+FROM "ASPDNSF_OrderItem" i
+JOIN "ASPDNSF_Order" o ON o."Id" = i."ASPDNSF_OrderId";
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewASPDNSF_OrderItemMapping" (
-    "Id" bigint PRIMARY KEY,
-    "Quantity" integer,
-    "ProductId" bigint,
-    "OrderedProductPrice" numeric(19,4),
-    "Key" text,
-    "InvGroupId" bigint,
-    "SkuExtended" text
-);
+-- each web order line with the item it is mapped to; a web order names no store
+CREATE VIEW "viewASPDNSF_OrderItemMapping" AS
+SELECT m."Id", COALESCE(m."Quantity", 0) AS "Quantity", m."ProductId", m."OrderedProductPrice", m."OrderedProductSKU" AS "Key",
+       NULL::bigint AS "InvGroupId", p."SkuExtended", m."CompanyCode", m."OrderGUID"
+FROM (SELECT a.*, i."Quantity" FROM "viewASPDNSF_AutoMapOrderItem" a JOIN "ASPDNSF_OrderItem" i ON i."Id" = a."Id") m
+LEFT JOIN "Product" p ON p."Id" = m."ProductId";
 
 -- the store's variants that are mapped to an item
 CREATE VIEW "viewApi2Cart_AutoMapVariant" AS

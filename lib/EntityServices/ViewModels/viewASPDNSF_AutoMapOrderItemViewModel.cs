@@ -6,6 +6,17 @@ namespace EntityServices.ViewModels
     {
         public viewASPDNSF_AutoMapOrderItemViewModel(viewASPDNSF_AutoMapOrderItem viewASPDNSFAutoMapOrderItem)
         {
+            AspdnsfProductId = viewASPDNSFAutoMapOrderItem.AspdnsfProductId;
+            ChosenColor = viewASPDNSFAutoMapOrderItem.ChosenColor;
+            ChosenSize = viewASPDNSFAutoMapOrderItem.ChosenSize;
+            MappedProductId = viewASPDNSFAutoMapOrderItem.MappedProductId;
+            OrderedProductName = viewASPDNSFAutoMapOrderItem.OrderedProductName;
+            OrderedProductPrice = viewASPDNSFAutoMapOrderItem.OrderedProductPrice;
+            OrderedProductSKU = viewASPDNSFAutoMapOrderItem.OrderedProductSKU;
+            ProductId = viewASPDNSFAutoMapOrderItem.ProductId;
+            VariantId = viewASPDNSFAutoMapOrderItem.VariantId;
+            WebProductId = viewASPDNSFAutoMapOrderItem.WebProductId;
+            WebVariantId = viewASPDNSFAutoMapOrderItem.WebVariantId;
         }
         public long AspdnsfProductId { get => Get<long>(); set => Set(value); }
         public string ChosenColor { get => Get<string>(); set => Set(value); }

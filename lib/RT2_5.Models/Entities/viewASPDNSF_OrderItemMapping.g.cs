@@ -14,6 +14,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn KeyEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "Key", typeof(string));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "InvGroupId", typeof(long));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "SkuExtended", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "CompanyCode", typeof(long));
+        public static readonly EntityColumn OrderGUIDEntityColumn = new EntityColumn(typeof(viewASPDNSF_OrderItemMapping), "OrderGUID", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual int Quantity { get => GetColumnValue<int>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual long? ProductId { get => GetColumnValue<long?>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
@@ -21,6 +23,8 @@ namespace RT2_5.Models
         public virtual string Key { get => GetColumnValue<string>(KeyEntityColumn); set => SetColumnValue(KeyEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual string OrderGUID { get => GetColumnValue<string>(OrderGUIDEntityColumn); set => SetColumnValue(OrderGUIDEntityColumn, value); }
     }
 
     public partial class viewASPDNSF_OrderItemMapping : viewASPDNSF_OrderItemMappingDataRow
