@@ -22,6 +22,8 @@ namespace EntityServices.ViewModels
         public ArAuditViewModel(viewArAudit row)
         {
             ChargeAmount = row.ChargeAmount;
+            CompanyCode = row.CompanyCode;
+            CustomerCode = row.CustomerCode;
             CreateDate = row.CreateDate;
             Id = row.Id;
             InitialBalance = row.InitialBalance;

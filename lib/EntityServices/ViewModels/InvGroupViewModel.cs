@@ -28,11 +28,13 @@ namespace EntityServices.ViewModels
         {
             InvGroupId = viewInvGroupDetails.InvGroupId;
             Name = viewInvGroupDetails.InvGroupName;
+            Zip = viewInvGroupDetails.Zip;
         }
         public InvGroupViewModel(viewInvGroupDetails viewInvGroupDetails, EntityServices.Services.LoggingService logger, string loggingLevel)
         {
             InvGroupId = viewInvGroupDetails.InvGroupId;
             Name = viewInvGroupDetails.InvGroupName;
+            Zip = viewInvGroupDetails.Zip;
         }
         public string AbbreviatedName { get => Get<string>(); set => Set(value); }
         public string Address { get => Get<string>(); set => Set(value); }

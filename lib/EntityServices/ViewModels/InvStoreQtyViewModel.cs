@@ -84,6 +84,7 @@ namespace EntityServices.ViewModels
             SkuExtended = viewInvStoreQty.SkuExtended;
             StorePrice = viewInvStoreQty.StorePrice;
             UOMStoreQty = viewInvStoreQty.UOMStoreQty;
+            StoreQuantity = viewInvStoreQty.StoreQuantity;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {

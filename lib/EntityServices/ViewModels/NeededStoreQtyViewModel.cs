@@ -14,6 +14,7 @@ namespace EntityServices.ViewModels
         {
             InvGroupId = viewInvStoreQty.InvGroupId;
             ProductId = viewInvStoreQty.ProductId;
+            StoreQuantity = viewInvStoreQty.StoreQuantity;
         }
         public bool EnoughQtyOnHand { get => Get<bool>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }

@@ -53,6 +53,7 @@ namespace EntityServices.ViewModels
         {
             Id = viewPurchaseOrdersFullDetail.POId;
             PONumber = viewPurchaseOrdersFullDetail.PONumber;
+            ReferenceNumber = viewPurchaseOrdersFullDetail.ReferenceNumber;
             DestinationInvGroupName = destinationInvGroup?.InvGroupName;
             BillToInvGroupName = billingInvGroup?.InvGroupName;
             WorkstationName = creatingWorkstation?.WorkstationName;

@@ -97,6 +97,15 @@ namespace EntityServices.ViewModels
             AverageCost = viewProductVendorFullDetail.AverageCost;
             ProductId = viewProductVendorFullDetail.ProductId;
             ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
+            SkuExtended = viewProductVendorFullDetail.ProductSkuExtended;
+            Description = viewProductVendorFullDetail.ProductDescription;
+            IsNonInventory = viewProductVendorFullDetail.ProductIsNonInventory;
+            Cost = viewProductVendorFullDetail.ProductVendorCost;
+            ByPalletOnly = viewProductVendorFullDetail.ProductVendorByPalletOnly;
+            QtyOnPallet = viewProductVendorFullDetail.ProductVendorQtyOnPallet;
+            PalletPrice = viewProductVendorFullDetail.ProductVendorPalletPrice;
+            CatalogPrice = viewProductVendorFullDetail.ProductCatelogPrice;
+            VendorItemNum = viewProductVendorFullDetail.ProductVendorVendorItemNum;
             InvGroupId = invGroupId;
             InvGroupName = invGroupName;
             CanSeeCost = canSeeCost;
@@ -116,6 +125,8 @@ namespace EntityServices.ViewModels
             Size2 = viewProductVendorSimple.Size2;
             Sku = viewProductVendorSimple.Sku;
             SkuExtended = viewProductVendorSimple.SkuExtended;
+            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? 0;
+            TotalSoldInRange = viewProductVendorSimple.TotalSoldInRange;
             StoreQty = storeQty;
             Min = min;
             Max = max;
@@ -135,6 +146,8 @@ namespace EntityServices.ViewModels
             Size2 = viewProductVendorSimple.Size2;
             Sku = viewProductVendorSimple.Sku;
             SkuExtended = viewProductVendorSimple.SkuExtended;
+            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? 0;
+            TotalSoldInRange = viewProductVendorSimple.TotalSoldInRange;
             StoreQty = storeQty;
             Min = min;
             Max = max;
