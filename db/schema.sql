@@ -87,7 +87,8 @@ CREATE TABLE "ASPDNSF_Variant" (
     "WebVariantGUID" text,
     "CompanyCode" bigint,
     "ASPDNSF_ProductId" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "Inactive" boolean NOT NULL DEFAULT false
 );
 
 CREATE TABLE "AWSS3" (
@@ -1867,7 +1868,8 @@ CREATE TABLE "Shift4Setting" (
 CREATE TABLE "ShippingMethod" (
     "Id" bigserial PRIMARY KEY,
     "Name" text,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "DisplayName" text
 );
 
 CREATE TABLE "ShopifyAdminAccount" (
@@ -2386,7 +2388,8 @@ CREATE TABLE "Workstation" (
     "EstimateLayoutId" bigint,
     "AllowHeadOffice" boolean,
     "PrinterLayout" text,
-    "UserComputerNameHO" text
+    "UserComputerNameHO" text,
+    "IsWebModule" boolean NOT NULL DEFAULT false
 );
 
 CREATE TABLE "WorkstationPrinterLayout" (

@@ -15,6 +15,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "CompanyCode", typeof(long));
         public static readonly EntityColumn ASPDNSF_ProductIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "ASPDNSF_ProductId", typeof(long));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "ProductId", typeof(long));
+        public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(ASPDNSF_Variant), "Inactive", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string WebProductId { get => GetColumnValue<string>(WebProductIdEntityColumn); set => SetColumnValue(WebProductIdEntityColumn, value); }
         public virtual string WebVariantId { get => GetColumnValue<string>(WebVariantIdEntityColumn); set => SetColumnValue(WebVariantIdEntityColumn, value); }
@@ -22,6 +23,7 @@ namespace RT2_5.Models
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long ASPDNSF_ProductId { get => GetColumnValue<long>(ASPDNSF_ProductIdEntityColumn); set => SetColumnValue(ASPDNSF_ProductIdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
+        public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
     }
 
     public partial class ASPDNSF_Variant : ASPDNSF_VariantDataRow

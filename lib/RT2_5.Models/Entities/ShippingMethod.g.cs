@@ -11,9 +11,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ShippingMethod), "Id", typeof(long), true, true);
         public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(ShippingMethod), "Name", typeof(string));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ShippingMethod), "CompanyCode", typeof(long));
+        public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(ShippingMethod), "DisplayName", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Name { get => GetColumnValue<string>(NameEntityColumn); set => SetColumnValue(NameEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual string DisplayName { get => GetColumnValue<string>(DisplayNameEntityColumn); set => SetColumnValue(DisplayNameEntityColumn, value); }
     }
 
     public partial class ShippingMethod : ShippingMethodDataRow

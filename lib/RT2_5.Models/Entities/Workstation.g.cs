@@ -18,6 +18,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn AllowHeadOfficeEntityColumn = new EntityColumn(typeof(Workstation), "AllowHeadOffice", typeof(bool?));
         public static readonly EntityColumn PrinterLayoutEntityColumn = new EntityColumn(typeof(Workstation), "PrinterLayout", typeof(string));
         public static readonly EntityColumn UserComputerNameHOEntityColumn = new EntityColumn(typeof(Workstation), "UserComputerNameHO", typeof(string));
+        public static readonly EntityColumn IsWebModuleEntityColumn = new EntityColumn(typeof(Workstation), "IsWebModule", typeof(bool));
         public virtual long WorkstationId { get => GetColumnValue<long>(WorkstationIdEntityColumn); set => SetColumnValue(WorkstationIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
@@ -29,6 +30,7 @@ namespace RT2_5.Models
         public virtual bool? AllowHeadOffice { get => GetColumnValue<bool?>(AllowHeadOfficeEntityColumn); set => SetColumnValue(AllowHeadOfficeEntityColumn, value); }
         public virtual string PrinterLayout { get => GetColumnValue<string>(PrinterLayoutEntityColumn); set => SetColumnValue(PrinterLayoutEntityColumn, value); }
         public virtual string UserComputerNameHO { get => GetColumnValue<string>(UserComputerNameHOEntityColumn); set => SetColumnValue(UserComputerNameHOEntityColumn, value); }
+        public virtual bool IsWebModule { get => GetColumnValue<bool>(IsWebModuleEntityColumn); set => SetColumnValue(IsWebModuleEntityColumn, value); }
         public InvGroup InvGroup { get => GetParent<InvGroup>(EntityRelations.InvGroup_Workstation); set => SetColumnValue(InvGroupIdEntityColumn, value == null || value.IsNullEntity ? null : (object)value.Id); }
     }
 

@@ -485,6 +485,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                     EntityServices.Services.LoggingService.Instance,
                                                     GlobalPM.Instance.LoggingLevel);
                                                 shipMethod.Name = "Web Shipment";
+                                                shipMethod.DisplayName = "Web Shipment";
                                                 entitiesToSave.Add(shipMethod);
                                             }
 

@@ -557,6 +557,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                                 shipping = ShippingMethod.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
                                 shipping.Name = "Web Shipment";
+                                shipping.DisplayName = "Web Shipment";
 
                                 entities.Add(shipping);
                             }
