@@ -3660,13 +3660,19 @@ SELECT d."Id", CASE WHEN COALESCE(t."IsVoided", false) THEN 'VOIDED' WHEN t."Tra
        NULL::bigint AS "WorkOrderTechId", COALESCE(t."StartDate", t."EndDate") AS "CreatedDate", t."TransactionNumber" AS "WorkOrderNum",
        COALESCE(p."Description", d."FlashDescription") AS "Description", COALESCE(p."Size1", d."FlashSize1") AS "Size1",
        COALESCE(p."Size2", d."FlashSize2") AS "Size2", COALESCE(p."Color", d."FlashColor") AS "Color", d."Notes",
-       d."UnitPrice", d."DiscountAmount", d."Quantity"::integer AS "Quantity", d."TotalLineItemPrice"
+       d."UnitPrice", d."DiscountAmount", d."Quantity"::integer AS "Quantity", d."TotalLineItemPrice",
+       g."DisplayName" AS "StoreName", COALESCE(d."Cost", 0) AS "Cost", COALESCE(d."OrigPrice", 0) AS "OrigPrice", p."Sku", p."SkuExtended", t."Status",
+       COALESCE(d."Tax", 0) AS "Tax", t."EndDate", COALESCE(dp."Description", d."FlashDepartment") AS "Department",
+       a."Address1" AS "CustomerAddress1", a."Address2" AS "CustomerAddress2", a."City" AS "CustomerCity", a."State" AS "CustomerState", a."Zip" AS "CustomerZip"
 FROM "WorkOrder" w
 JOIN "TransactionDetail" d ON d."TransactionId" = w."TransactionId"
 LEFT JOIN "Transaction" t ON t."Id" = w."TransactionId"
 LEFT JOIN "Customer" c ON c."CustomerCode" = COALESCE(w."CustomerCode", t."CustomerCode")
 LEFT JOIN "Customer" lc ON lc."CustomerCode" = d."LineItemCustomerCode"
-LEFT JOIN "Product" p ON p."Id" = d."ProductId";
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN LATERAL (SELECT x.* FROM "CustomerAddress" x WHERE x."CustomerCode" = c."CustomerCode" ORDER BY COALESCE(x."IsPrimary", false) DESC, x."Id" LIMIT 1) a ON true;
 
 -- The permissions an employee holds through the security group named on the employee.
 CREATE VIEW "viewEmployeePermissions" AS

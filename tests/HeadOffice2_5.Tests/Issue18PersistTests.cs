@@ -61,8 +61,8 @@ namespace HeadOffice2_5.Tests
         {
             Behind(_db, 18201);
             var now = DateTime.Now;
-            _db.Execute("INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionStatus\", \"IsVoided\", \"StartDate\") VALUES " +
-                        $"(18211, 18201, 'Held', false, '{now:yyyy-MM-dd}'), (18212, 18201, 'Complete', false, '{now:yyyy-MM-dd}');" +
+            _db.Execute("INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionNumber\", \"TransactionStatus\", \"IsVoided\", \"StartDate\", \"InvGroupId\") VALUES " +
+                        $"(18211, 18201, 'WO-1', 'Held', false, '{now:yyyy-MM-dd}', 18201), (18212, 18201, 'WO-2', 'Complete', false, '{now:yyyy-MM-dd}', 18201);" +
                         "INSERT INTO \"WorkOrder\" (\"Id\", \"TransactionId\") VALUES (18221, 18211), (18222, 18212);" +
                         "INSERT INTO \"TransactionDetail\" (\"Id\", \"TransactionId\", \"Quantity\", \"TotalLineItemPrice\") VALUES (18231, 18211, 2, 20), (18232, 18212, 5, 50);");
             using (var report = new WorkOrders.WorkOrderReport())
@@ -72,7 +72,7 @@ namespace HeadOffice2_5.Tests
                 typeof(WorkOrders.WorkOrderReport).GetField("_endDate", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(report, now.AddDays(1));
                 Call(report, "bgwLoadData_DoWork", null, null);
                 var row = Assert.Single(Field<ObservableCollection<FlattenedWorkOrderViewModel>>(report, "_workOrders"));
-                Assert.Equal((2, 20m), (row.Quantity, row.TotalLineItemPrice));
+                Assert.Equal(("WO-1", "OPEN", "Main", 2, 20m), (row.WorkOrderNum, row.WorkOrderStatus, row.StoreName, row.Quantity, row.TotalLineItemPrice));
             }
         }
 

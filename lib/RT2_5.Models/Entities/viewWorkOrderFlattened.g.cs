@@ -26,6 +26,20 @@ namespace RT2_5.Models
         public static readonly EntityColumn DiscountAmountEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "DiscountAmount", typeof(decimal));
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Quantity", typeof(int?));
         public static readonly EntityColumn TotalLineItemPriceEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "TotalLineItemPrice", typeof(decimal));
+        public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "StoreName", typeof(string));
+        public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Cost", typeof(decimal));
+        public static readonly EntityColumn OrigPriceEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "OrigPrice", typeof(decimal));
+        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Sku", typeof(string));
+        public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "SkuExtended", typeof(string));
+        public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Status", typeof(string));
+        public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Tax", typeof(decimal));
+        public static readonly EntityColumn EndDateEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "EndDate", typeof(DateTime?));
+        public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "Department", typeof(string));
+        public static readonly EntityColumn CustomerAddress1EntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "CustomerAddress1", typeof(string));
+        public static readonly EntityColumn CustomerAddress2EntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "CustomerAddress2", typeof(string));
+        public static readonly EntityColumn CustomerCityEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "CustomerCity", typeof(string));
+        public static readonly EntityColumn CustomerStateEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "CustomerState", typeof(string));
+        public static readonly EntityColumn CustomerZipEntityColumn = new EntityColumn(typeof(viewWorkOrderFlattened), "CustomerZip", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string WorkOrderStatus { get => GetColumnValue<string>(WorkOrderStatusEntityColumn); set => SetColumnValue(WorkOrderStatusEntityColumn, value); }
         public virtual string WOCustomerFirstName { get => GetColumnValue<string>(WOCustomerFirstNameEntityColumn); set => SetColumnValue(WOCustomerFirstNameEntityColumn, value); }
@@ -44,6 +58,20 @@ namespace RT2_5.Models
         public virtual decimal DiscountAmount { get => GetColumnValue<decimal>(DiscountAmountEntityColumn); set => SetColumnValue(DiscountAmountEntityColumn, value); }
         public virtual int? Quantity { get => GetColumnValue<int?>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual decimal TotalLineItemPrice { get => GetColumnValue<decimal>(TotalLineItemPriceEntityColumn); set => SetColumnValue(TotalLineItemPriceEntityColumn, value); }
+        public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
+        public virtual decimal Cost { get => GetColumnValue<decimal>(CostEntityColumn); set => SetColumnValue(CostEntityColumn, value); }
+        public virtual decimal OrigPrice { get => GetColumnValue<decimal>(OrigPriceEntityColumn); set => SetColumnValue(OrigPriceEntityColumn, value); }
+        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+        public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
+        public virtual string Status { get => GetColumnValue<string>(StatusEntityColumn); set => SetColumnValue(StatusEntityColumn, value); }
+        public virtual decimal Tax { get => GetColumnValue<decimal>(TaxEntityColumn); set => SetColumnValue(TaxEntityColumn, value); }
+        public virtual DateTime? EndDate { get => GetColumnValue<DateTime?>(EndDateEntityColumn); set => SetColumnValue(EndDateEntityColumn, value); }
+        public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
+        public virtual string CustomerAddress1 { get => GetColumnValue<string>(CustomerAddress1EntityColumn); set => SetColumnValue(CustomerAddress1EntityColumn, value); }
+        public virtual string CustomerAddress2 { get => GetColumnValue<string>(CustomerAddress2EntityColumn); set => SetColumnValue(CustomerAddress2EntityColumn, value); }
+        public virtual string CustomerCity { get => GetColumnValue<string>(CustomerCityEntityColumn); set => SetColumnValue(CustomerCityEntityColumn, value); }
+        public virtual string CustomerState { get => GetColumnValue<string>(CustomerStateEntityColumn); set => SetColumnValue(CustomerStateEntityColumn, value); }
+        public virtual string CustomerZip { get => GetColumnValue<string>(CustomerZipEntityColumn); set => SetColumnValue(CustomerZipEntityColumn, value); }
     }
 
     public partial class viewWorkOrderFlattened : viewWorkOrderFlattenedDataRow
