@@ -3295,6 +3295,14 @@ WHERE (p."Sku" ILIKE '%' || $1 || '%' OR p."SkuExtended" ILIKE '%' || $1 || '%' 
 ORDER BY p."SkuExtended" OFFSET $3 LIMIT $4
 $$;
 
+-- the same search as the toolkit's service asks it: the first MaxResults matches at any store
+CREATE FUNCTION "procSearchProducts"("SearchValue" text, "MaxResults" integer DEFAULT 50)
+RETURNS TABLE ("Id" bigint, "Sku" text, "SkuExtended" text, "Description" text, "Description2" text, "Description3" text,
+    "Description4" text, "Size1" text, "Size2" text, "Color" text, "Price" numeric, "PrimaryVendor" text, "UDF1" text, "UDF2" text,
+    "UDF3" text, "UDF4" text, "UDF5" text, "UDF6" text, "UDF7" text, "UDF8" text, "StoreQty" numeric) LANGUAGE sql STABLE AS $$
+SELECT * FROM "procSearchProducts"($1, NULL::bigint, 0, $2)
+$$;
+
 -- the one product asked for, when it is stocked at the store asked for (or at no store yet)
 CREATE FUNCTION "procProductSearchResult"("InvGroupId" bigint DEFAULT NULL, "ProductId" bigint DEFAULT NULL)
 RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
