@@ -43,7 +43,15 @@ CREATE TABLE "ASPDNSF_Order" (
 
 CREATE TABLE "ASPDNSF_OrderItem" (
     "Id" bigserial PRIMARY KEY,
-    "ASPDNSF_OrderId" bigint
+    "ASPDNSF_OrderId" bigint,
+    "OrderedProductSKU" text,
+    "OrderedProductName" text,
+    "OrderedProductPrice" numeric(19,4),
+    "Quantity" integer,
+    "ChosenColor" text,
+    "ChosenSize" text,
+    "WebProductId" bigint,
+    "WebVariantId" bigint
 );
 
 CREATE TABLE "ASPDNSF_Product" (
@@ -79,7 +87,8 @@ CREATE TABLE "ASPDNSF_Variant" (
     "WebVariantGUID" text,
     "CompanyCode" bigint,
     "ASPDNSF_ProductId" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "Inactive" boolean NOT NULL DEFAULT false
 );
 
 CREATE TABLE "AWSS3" (
@@ -636,11 +645,14 @@ CREATE TABLE "DocTrailerTemplate" (
     "TransactionTypeId" bigint,
     "DocTitle" text,
     "ProductId" bigint,
-    "InvGroupId" bigint
+    "InvGroupId" bigint,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "EmailConfig" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "EmailTemplate" (
@@ -883,6 +895,16 @@ CREATE TABLE "Notification" (
     "InvGroupId" bigint,
     "Priority" integer
 );
+
+-- the notifications not yet read and not marked for deletion that reach a user at a store's workstation, newest first
+CREATE FUNCTION "procCheckNewNotifications"("userId" bigint DEFAULT NULL, "invGroupId" bigint DEFAULT NULL, "wkstId" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "NotificationTitle" text, "NotificationBody" text, "Priority" integer) LANGUAGE sql STABLE AS $$
+SELECT n."Id", n."NotificationTitle", n."NotificationBody", n."Priority" FROM "Notification" n
+WHERE n."ReceivingInvGroupId" = $2 AND NOT COALESCE(n."MarkedForDeletion", false) AND NOT COALESCE(n."HasBeenRead", false)
+  AND (NOT COALESCE(n."ForSpecificUser", false) OR n."ReceivingUserId" = $1)
+  AND (NOT COALESCE(n."ForSpecificWorkstation", false) OR n."ReceivingWorkstationId" = $3)
+ORDER BY n."ModifyDate" DESC
+$$;
 
 CREATE TABLE "OTBPSDeptAllotment" (
     "Id" bigserial PRIMARY KEY,
@@ -1878,7 +1900,8 @@ CREATE TABLE "ReportDefinition" (
     "ReportLayout" text,
     "ReportName" text,
     "ReportType" integer,
-    "ObjectDataSource" text
+    "ObjectDataSource" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "RetailOrbitClass" (
@@ -2010,7 +2033,9 @@ CREATE TABLE "SerialNumber" (
     "CompanyCode" bigint,
     "ProductId" bigint,
     "CreateDate" timestamp,
-    "ReceivingDetailId" bigint
+    "ReceivingDetailId" bigint,
+    "IsSold" boolean NOT NULL DEFAULT false,
+    "IsDefective" boolean NOT NULL DEFAULT false
 );
 
 CREATE TABLE "ServicedItem" (
@@ -2019,13 +2044,15 @@ CREATE TABLE "ServicedItem" (
 
 CREATE TABLE "Shift4Setting" (
     "Id" bigserial PRIMARY KEY,
-    "AccessToken" text
+    "AccessToken" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "ShippingMethod" (
     "Id" bigserial PRIMARY KEY,
     "Name" text,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "DisplayName" text
 );
 
 CREATE TABLE "ShopifyAdminAccount" (
@@ -2095,7 +2122,8 @@ CREATE TABLE "SmsConfig" (
     "AccountSID" text,
     "FromPhoneNumber" text,
     "ProviderId" bigint,
-    "AuthToken" text
+    "AuthToken" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "SmsTemplate" (
@@ -2367,7 +2395,11 @@ CREATE TABLE "TransactionShippingDetail" (
 CREATE TABLE "TransactionType" (
     "Id" bigserial PRIMARY KEY,
     "ReceiptTitleText" text,
-    "Display" text
+    "Display" text,
+    "CompanyCode" bigint,
+    "IsNonReceipt" boolean NOT NULL DEFAULT false,
+    "IsWebOrder" boolean NOT NULL DEFAULT false,
+    "IsWorkOrder" boolean NOT NULL DEFAULT false
 );
 
 CREATE TABLE "Transfer" (
@@ -2468,7 +2500,8 @@ CREATE TABLE "WebQtyPushRequest" (
     "CompanyCode" bigint,
     "InvGroupId" bigint,
     "InvStoreQtyId" bigint,
-    "ProductId" bigint
+    "ProductId" bigint,
+    "IsProcessed" boolean
 );
 
 CREATE TABLE "WebStoreProvider" (
@@ -2538,7 +2571,8 @@ CREATE TABLE "Workstation" (
     "EstimateLayoutId" bigint,
     "AllowHeadOffice" boolean,
     "PrinterLayout" text,
-    "UserComputerNameHO" text
+    "UserComputerNameHO" text,
+    "IsWebModule" boolean NOT NULL DEFAULT false
 );
 
 CREATE TABLE "WorkstationPrinterLayout" (
@@ -2547,7 +2581,8 @@ CREATE TABLE "WorkstationPrinterLayout" (
     "PrimaryKey" text,
     "CompanyCode" bigint,
     "WorkstationId" bigint,
-    "CreatedBy" bigint
+    "CreatedBy" bigint,
+    "IsEnabled" boolean
 );
 
 -- stands in for the view/procedure of the same name, as a table for now
@@ -2560,21 +2595,23 @@ CREATE TABLE "qty" (
     "Id" bigserial PRIMARY KEY
 );
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewASPDNSF_AutoMapOrderItem" (
-    "Id" bigint PRIMARY KEY
-);
+-- each web order line with the store's web product and variant it names, and the item that variant is mapped to
+CREATE VIEW "viewASPDNSF_AutoMapOrderItem" AS
+SELECT i."Id", o."CompanyCode", o."OrderGUID"::text AS "OrderGUID", i."OrderedProductSKU", i."OrderedProductName", i."OrderedProductPrice",
+       i."ChosenColor", i."ChosenSize", COALESCE(i."WebProductId", 0) AS "WebProductId", COALESCE(i."WebVariantId", 0) AS "WebVariantId",
+       (SELECT min(v."Id") FROM "ASPDNSF_Variant" v WHERE v."CompanyCode" = o."CompanyCode" AND v."WebVariantId" = i."WebVariantId"::text) AS "VariantId",
+       COALESCE((SELECT min(ap."Id") FROM "ASPDNSF_Product" ap WHERE ap."CompanyCode" = o."CompanyCode" AND ap."WebProductId" = i."WebProductId"::text), 0) AS "AspdnsfProductId",
+       (SELECT min(v."ProductId") FROM "ASPDNSF_Variant" v WHERE v."CompanyCode" = o."CompanyCode" AND v."WebVariantId" = i."WebVariantId"::text) AS "ProductId",
+       (SELECT min(v."ProductId") FROM "ASPDNSF_Variant" v WHERE v."CompanyCode" = o."CompanyCode" AND v."WebVariantId" = i."WebVariantId"::text) AS "MappedProductId"
+FROM "ASPDNSF_OrderItem" i
+JOIN "ASPDNSF_Order" o ON o."Id" = i."ASPDNSF_OrderId";
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewASPDNSF_OrderItemMapping" (
-    "Id" bigint PRIMARY KEY,
-    "Quantity" integer,
-    "ProductId" bigint,
-    "OrderedProductPrice" numeric(19,4),
-    "Key" text,
-    "InvGroupId" bigint,
-    "SkuExtended" text
-);
+-- each web order line with the item it is mapped to; a web order names no store
+CREATE VIEW "viewASPDNSF_OrderItemMapping" AS
+SELECT m."Id", COALESCE(m."Quantity", 0) AS "Quantity", m."ProductId", m."OrderedProductPrice", m."OrderedProductSKU" AS "Key",
+       NULL::bigint AS "InvGroupId", p."SkuExtended", m."CompanyCode", m."OrderGUID"
+FROM (SELECT a.*, i."Quantity" FROM "viewASPDNSF_AutoMapOrderItem" a JOIN "ASPDNSF_OrderItem" i ON i."Id" = a."Id") m
+LEFT JOIN "Product" p ON p."Id" = m."ProductId";
 
 -- the store's variants that are mapped to an item
 CREATE VIEW "viewApi2Cart_AutoMapVariant" AS
@@ -2586,16 +2623,19 @@ CREATE VIEW "viewDepartmentProductCount" AS
 SELECT "DepartmentCode" AS "Id", "DepartmentCode", count(*)::integer AS "ProductCount"
 FROM "Product" WHERE "DepartmentCode" IS NOT NULL GROUP BY "DepartmentCode";
 
--- stands in for the view/procedure of the same name, as a table for now
+-- a customer's price book: the customer screen adds its entries here, so it stays a table
 CREATE TABLE "viewCustomerPriceBook" (
-    "Id" bigint PRIMARY KEY,
+    "Id" bigserial PRIMARY KEY,
     "CustomerCode" text,
     "ProductId" bigint,
     "CustomerEmail" text,
     "TransactionNumber" text,
     "TransactionTypeId" bigint,
     "TotalPayments" numeric(19,4),
-    "AmountDue" numeric(19,4)
+    "AmountDue" numeric(19,4),
+    "CustomerPrice" numeric(19,4),
+    "PercentOffCatalog" numeric(19,4),
+    "UsePercentCalc" boolean
 );
 
 CREATE VIEW "viewCustomerPrimaryDetail" AS
@@ -3177,7 +3217,8 @@ SELECT d."Id", t."CompanyCode", t."TransactionTypeId", d."UOMUsed", false AS "Is
        COALESCE(d."Quantity", 0)::integer AS "Quantity", COALESCE(d."UOMQty", 0)::numeric(19,4) AS "UOMQty",
        COALESCE(dp."Description", d."FlashDepartment") AS "Department", t."EndDate", t."Cashier",
        COALESCE(t."EmployeeId", 0) AS "CreatedBy", e."UserName" AS "EmployeeUsername", COALESCE(d."ProductId", 0) AS "ProductId",
-       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "ExtPrice"
+       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "ExtPrice", COALESCE(t."EndDate", t."StartDate") AS "FilterDate", t."InvGroupId",
+       t."TransactionStatus", t."WorkstationId"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"
@@ -3410,6 +3451,14 @@ FROM "vsalesLines"($1, $3, $4, $2) l LEFT JOIN "InvGroup" g ON g."Id" = l."InvGr
 GROUP BY l."InvGroupId", g."StoreAbvName", g."DisplayName" ORDER BY sum(l."Sales") DESC
 $$;
 
+-- the dashboard's pass-through call of procStoreSales: its columns by position (store id, store code, before tax, tax, total, count)
+CREATE FUNCTION "procStoreSalesPS"("pCompanyCode" bigint DEFAULT NULL, "pStartDate" timestamp DEFAULT NULL,
+    "pEndDate" timestamp DEFAULT NULL, "pTransactionStatus" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "StoreCode" text, "BeforeTax" numeric(19,4), "Tax" numeric(19,4), "Total" numeric(19,4), "Transactions" integer)
+LANGUAGE sql STABLE AS $$
+SELECT * FROM "procStoreSales"($1, $4, $2, $3)
+$$;
+
 CREATE FUNCTION "procTopDepartmentsBySales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
     "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "TopCount" integer DEFAULT NULL)
 RETURNS TABLE ("Id" bigint, "Department" text, "Quantity" integer, "ExtPrice" numeric(19,4)) LANGUAGE sql STABLE AS $$
@@ -3531,7 +3580,7 @@ LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId";
 
 CREATE VIEW "viewInvGroupDetails" AS
 SELECT g."Id", g."CompanyCode", g."Id" AS "InvGroupId", g."IsWebInventory",
-    COALESCE(g."DisplayName", g."LabelName") AS "InvGroupName"
+    COALESCE(g."DisplayName", g."LabelName") AS "InvGroupName", g."DisplayName", g."Zip"
 FROM "InvGroup" g;
 
 CREATE VIEW "viewSimpleInvGroupQtyList" AS
@@ -3540,14 +3589,30 @@ SELECT q."Id", q."InvGroupId", q."ProductId", q."StoreQuantity", q."UOMStoreQty"
 FROM "InvStoreQty" q;
 
 CREATE VIEW "viewProductsForTransfer" AS
-SELECT p."Id", p."Id" AS "ProductId" FROM "Product" p;
+SELECT p."Id", p."Id" AS "ProductId", COALESCE(p."IsUOM", false) AS "IsUOM", p."Sku", p."SkuExtended", p."Description", p."Description2",
+    p."Description3", p."Description4", p."Size1", p."Size2", p."Color", COALESCE(p."AverageCost", 0) AS "AverageCost",
+    COALESCE(p."Price", 0) AS "CatalogPrice", COALESCE(p."EnforceSN", false) AS "EnforceSN"
+FROM "Product" p;
 
 CREATE VIEW "viewTransferFullDetail" AS
-SELECT d."Id", d."TransferId" FROM "TransferDetail" d;
+SELECT d."Id", d."TransferId", t."TransferNum", t."Notes", t."SourceInvGroupId", s."DisplayName" AS "SourceStoreName",
+    t."DestinationInvGroupId", COALESCE(ds."DisplayName", t."DestinationInvGroupName") AS "DestinationStoreName", t."TransferDateTime",
+    COALESCE(t."IsRequested", false) AS "IsRequested", COALESCE(t."IsShipped", false) AS "IsShipped", COALESCE(t."IsReceived", false) AS "IsReceived",
+    COALESCE(t."IsCanceled", false) AS "IsCanceled", t."ShipTimeStamp", t."ReceiveTimeStamp", d."ProductId", p."Sku", p."SkuExtended",
+    p."Description", p."Color", p."Size1", p."Size2", d."QtyRequested", d."QtyShipped", d."QuantityReceived", d."UnitCost"
+FROM "TransferDetail" d
+JOIN "Transfer" t ON t."Id" = d."TransferId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "InvGroup" s ON s."Id" = t."SourceInvGroupId"
+LEFT JOIN "InvGroup" ds ON ds."Id" = t."DestinationInvGroupId";
 
 CREATE VIEW "viewInTransitQty" AS
-SELECT q."Id", (COALESCE(q."InboundTransitQty", 0) + COALESCE(q."OutboundTransitQty", 0))::integer AS "TotalInTransitQty"
-FROM "InvStoreQty" q;
+SELECT q."Id", (COALESCE(q."InboundTransitQty", 0) + COALESCE(q."OutboundTransitQty", 0))::integer AS "TotalInTransitQty",
+    g."DisplayName" AS "StoreName", p."Sku", p."SkuExtended", p."Description", p."Color", p."Size1", p."Size2",
+    COALESCE(q."InboundTransitQty", 0)::numeric(19,4) AS "InboundTransitQty", COALESCE(q."OutboundTransitQty", 0)::numeric(19,4) AS "OutboundTransitQty"
+FROM "InvStoreQty" q
+LEFT JOIN "Product" p ON p."Id" = q."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId";
 
 CREATE VIEW "viewTransferShipQty" AS
 SELECT d."Id", s."DisplayName" AS "SourceStoreName", p."Color", p."Size1", p."Size2", p."Description",
@@ -3642,7 +3707,7 @@ SELECT pv."Id", p."CompanyCode" AS "ProductCompanyCode", pv."ProductId", COALESC
        p."SkuExtended" AS "ProductSkuExtended", COALESCE(p."IsNonInventory", false) AS "ProductIsNonInventory", p."Description" AS "ProductDescription",
        pv."Cost" AS "ProductVendorCost", COALESCE(pv."ByPalletOnly", false) AS "ProductVendorByPalletOnly", pv."QtyOnPallet" AS "ProductVendorQtyOnPallet",
        pv."PalletPrice" AS "ProductVendorPalletPrice", p."Price" AS "ProductCatelogPrice", p."AverageCost", pv."VendorItemNum" AS "ProductVendorVendorItemNum",
-       pv."Id" AS "ProductVendorId"
+       pv."Id" AS "ProductVendorId", p."CompanyCode", COALESCE(pv."Inactive", false) AS "Inactive", p."SkuExtended", pv."VendorId"
 FROM "ProductVendor" pv
 JOIN "Product" p ON p."Id" = pv."ProductId";
 
@@ -3707,12 +3772,22 @@ SELECT v."Id", COALESCE(v."Inactive", false) AS "Inactive", v."Name", v."Id" AS 
 
 -- the catalog by the key its caller (a receipt import) matches products on: the extended SKU; products without one can't match
 CREATE VIEW "viewProductMinimal" AS
-SELECT p."Id", p."SkuExtended" AS "Sku", p."CompanyCode", p."SkuExtended", p."Description", p."Description2", p."Description3", p."Description4",
-       p."Size1", p."Size2", p."Color", COALESCE(p."IsCaseProduct", false) AS "IsCaseProduct"
-FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
+SELECT p."Id", p."SkuExtended" AS "Sku", p."CompanyCode", p."SkuExtended", p."Description", p."Description2", p."Description3", p."Description4", p."Color", p."Size1", p."Size2",
+    p."Size1Description", p."Size2Description", p."UDF1", p."UDF2", p."UDF3", p."UDF4", p."UDF5", p."UDF6", d."Description" AS "Department",
+    c."Description" AS "Category", sc."Description" AS "SubCategory", b."DisplayName" AS "Brand", COALESCE(p."AverageCost", 0) AS "AverageCost",
+    COALESCE(p."LastCost", 0) AS "LastCost", COALESCE(p."Price", 0) AS "CatalogPrice", COALESCE(p."Msrp", 0) AS "MSRP",
+    COALESCE(p."WholesalePrice", 0) AS "WholesalePrice", p."Notes", p."NotesInternal" AS "InternalNotes", p."PrimaryVendor", p."SoldAs",
+    COALESCE(p."DefaultMin", 0) AS "DefaultMin", COALESCE(p."DefaultMax", 0) AS "DefaultMax", COALESCE(p."Inactive", false) AS "Inactive",
+    COALESCE(p."IsCaseProduct", false) AS "IsCaseProduct", COALESCE(p."EnforceSN", false) AS "EnforceSN"
+FROM "Product" p
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
+LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode"
+WHERE p."SkuExtended" IS NOT NULL;
 
 CREATE VIEW "viewProductListLite" AS
-SELECT p."Id", p."Price" AS "CatalogPrice", p."SkuExtended", COALESCE(p."IsUOM", false) AS "IsUOM" FROM "Product" p;
+SELECT p."Id", p."Price" AS "CatalogPrice", p."SkuExtended", COALESCE(p."IsUOM", false) AS "IsUOM", p."CompanyCode" FROM "Product" p;
 
 -- the products its callers key by extended SKU (a quantity import), those without one left out
 CREATE VIEW "viewProductQuickInfo" AS
@@ -3841,7 +3916,9 @@ CREATE VIEW "viewCombinePOData" AS
 SELECT d."Id", o."PONumber", o."Id" AS "POId", o."Comment" AS "POComment", o."InternalNotes" AS "POInternalNotes", o."DestinationInvGroupId",
        o."VendorId", d."ProductId", d."Notes1", d."Notes2", COALESCE(p."Description", d."Description") AS "Description",
        COALESCE(p."IsUOM", false) AS "IsUOM", COALESCE(p."SkuExtended", d."SkuExtended") AS "SkuExtended", d."VendorItemNum",
-       CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END::numeric(19,4) AS "Quantity"
+       CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END::numeric(19,4) AS "Quantity",
+       COALESCE(o."IsAutoGenerated", false) AS "IsAutoPO", o."SalesOrderNumber" IS NOT NULL AS "IsFromSO",
+       NOT COALESCE(o."IsAutoGenerated", false) AND o."SalesOrderNumber" IS NULL AS "IsManualCreation"
 FROM "PurchaseOrder" o
 JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"
@@ -3852,13 +3929,15 @@ CREATE VIEW "viewCustomerLite" AS
 SELECT c."Id", c."CustomerCode", NULL::bigint AS "EmployeeId", c."CustomerCode"::text AS "Key", NULL::double precision AS "TotalMilliseconds",
        c."CustomerId", c."FirstName" AS "CustomerFirstName", c."LastName" AS "CustomerLastName", c."Email", c."FirstName", c."LastName",
        COALESCE(c."PrimaryEmailAddr", c."Email") AS "CustomerEmailPrimary",
-       COALESCE(c."FullName", NULLIF(TRIM(COALESCE(c."FirstName", '') || ' ' || COALESCE(c."LastName", '')), '')) AS "FullName"
+       COALESCE(c."FullName", NULLIF(TRIM(COALESCE(c."FirstName", '') || ' ' || COALESCE(c."LastName", '')), '')) AS "FullName", c."CompanyCode"
 FROM "Customer" c;
 
 CREATE VIEW "viewCustomerAddress" AS
-SELECT a."Id", COALESCE(a."CustomerCode", c."CustomerCode") AS "CustomerCode", a."Address1", a."Address2", a."City", a."State", a."Zip"
+SELECT a."Id", COALESCE(a."CustomerCode", c."CustomerCode") AS "CustomerCode", a."Address1", a."Address2", a."City", a."State", a."Zip",
+       o."CompanyCode", COALESCE(o."Inactive", false) AS "Inactive"
 FROM "CustomerAddress" a
-LEFT JOIN "Customer" c ON c."Id" = a."CustomerId";
+LEFT JOIN "Customer" c ON c."Id" = a."CustomerId"
+LEFT JOIN "Customer" o ON o."CustomerCode" = COALESCE(a."CustomerCode", c."CustomerCode");
 
 -- a customer with its primary address
 CREATE VIEW "viewCustomerReportData" AS
@@ -3901,9 +3980,13 @@ LEFT JOIN "Customer" lc ON lc."CustomerCode" = d."LineItemCustomerCode";
 CREATE VIEW "viewRMADocsLite" AS
 SELECT r."Id" FROM "RMA" r;
 
+-- sold: marked so, or its net quantity on completed, not voided sales is above zero; defective: marked so, or it stands on a defective item
 CREATE VIEW "viewSerialNumbersLite" AS
-SELECT s."Id", p."SkuExtended", s."CompanyCode", s."InvGroupId", s."ProductId", s."SerialNumber", p."Sku", p."Description", p."Size1", p."Size2", p."Color",
-       COALESCE(s."IsSold", false) AS "IsSold", COALESCE(s."IsDefective", false) AS "IsDefective", COALESCE(s."IsLostItem", false) AS "IsLostItem"
+SELECT s."Id", p."SkuExtended", s."CompanyCode", s."InvGroupId", s."ProductId", s."SerialNumber", p."Sku", p."Description", p."Color",
+    p."Size1", p."Size2", COALESCE(s."IsLostItem", false) AS "IsLostItem",
+    s."IsSold" OR COALESCE((SELECT sum(d."Quantity") FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+              WHERE d."SerialNumberId" = s."Id" AND t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false)), 0) > 0 AS "IsSold",
+    s."IsDefective" OR EXISTS (SELECT 1 FROM "DefectiveItem" di WHERE di."SerialNumberId" = s."Id") AS "IsDefective"
 FROM "SerialNumber" s
 LEFT JOIN "Product" p ON p."Id" = s."ProductId";
 
@@ -3949,13 +4032,14 @@ FROM "InvStoreQty" q
 JOIN "Product" p ON p."Id" = q."ProductId"
 JOIN "ProductVendor" v ON v."ProductId" = q."ProductId" AND NOT COALESCE(v."Inactive", false);
 
--- each product on order for a store, one row per product and store
+-- each product on order for a store, one row per product, store and order day
 CREATE VIEW "viewProductOrderedByDate" AS
-SELECT MIN(d."Id") AS "Id", d."ProductId", o."DestinationInvGroupId" AS "InvGroupId"
+SELECT MIN(d."Id") AS "Id", d."ProductId", o."DestinationInvGroupId" AS "InvGroupId", o."CompanyCode",
+       COALESCE(o."OrderDate", o."CreateDate")::date::timestamp AS "Date"
 FROM "PurchaseOrderDetail" d
 JOIN "PurchaseOrder" o ON o."Id" = d."PurchaseOrderId"
 WHERE d."ProductId" IS NOT NULL AND o."DestinationInvGroupId" IS NOT NULL
-GROUP BY d."ProductId", o."DestinationInvGroupId";
+GROUP BY d."ProductId", o."DestinationInvGroupId", o."CompanyCode", COALESCE(o."OrderDate", o."CreateDate")::date;
 
 CREATE VIEW "viewProductListHO" AS
 SELECT p."Id", COALESCE(p."Inactive", false) AS "Inactive" FROM "Product" p;
@@ -4074,8 +4158,10 @@ SELECT v."Id", v."Id" AS "VendorId", v."Name", v."ContactName", v."Address1", v.
 FROM "Vendor" v;
 
 -- a UOM sub-item's sku with the product whose quantity it counts in
+-- a UOM sub-item at each store of its company
 CREATE VIEW "viewUomSubItemQty" AS
-SELECT p."Id", p."Sku", p."UomBaseProductId" AS "LinkProductId" FROM "Product" p WHERE p."UomBaseProductId" IS NOT NULL;
+SELECT p."Id" * 1000000 + g."Id" AS "Id", p."Sku", p."UomBaseProductId" AS "LinkProductId", g."Id" AS "InvGroupId"
+FROM "Product" p JOIN "InvGroup" g ON g."CompanyCode" = p."CompanyCode" WHERE p."UomBaseProductId" IS NOT NULL;
 
 -- a store's quantities of each product of a vendor, with the product's details and the vendor's cost
 CREATE VIEW "viewProductVendorQtyDetailsByInvGroup" AS
@@ -4142,13 +4228,19 @@ SELECT d."Id", CASE WHEN COALESCE(t."IsVoided", false) THEN 'VOIDED' WHEN t."Tra
        NULL::bigint AS "WorkOrderTechId", COALESCE(t."StartDate", t."EndDate") AS "CreatedDate", t."TransactionNumber" AS "WorkOrderNum",
        COALESCE(p."Description", d."FlashDescription") AS "Description", COALESCE(p."Size1", d."FlashSize1") AS "Size1",
        COALESCE(p."Size2", d."FlashSize2") AS "Size2", COALESCE(p."Color", d."FlashColor") AS "Color", d."Notes",
-       d."UnitPrice", d."DiscountAmount", d."Quantity"::integer AS "Quantity", d."TotalLineItemPrice"
+       d."UnitPrice", d."DiscountAmount", d."Quantity"::integer AS "Quantity", d."TotalLineItemPrice",
+       g."DisplayName" AS "StoreName", COALESCE(d."Cost", 0) AS "Cost", COALESCE(d."OrigPrice", 0) AS "OrigPrice", p."Sku", p."SkuExtended", t."Status",
+       COALESCE(d."Tax", 0) AS "Tax", t."EndDate", COALESCE(dp."Description", d."FlashDepartment") AS "Department",
+       a."Address1" AS "CustomerAddress1", a."Address2" AS "CustomerAddress2", a."City" AS "CustomerCity", a."State" AS "CustomerState", a."Zip" AS "CustomerZip"
 FROM "WorkOrder" w
 JOIN "TransactionDetail" d ON d."TransactionId" = w."TransactionId"
 LEFT JOIN "Transaction" t ON t."Id" = w."TransactionId"
 LEFT JOIN "Customer" c ON c."CustomerCode" = COALESCE(w."CustomerCode", t."CustomerCode")
 LEFT JOIN "Customer" lc ON lc."CustomerCode" = d."LineItemCustomerCode"
-LEFT JOIN "Product" p ON p."Id" = d."ProductId";
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN LATERAL (SELECT x.* FROM "CustomerAddress" x WHERE x."CustomerCode" = c."CustomerCode" ORDER BY COALESCE(x."IsPrimary", false) DESC, x."Id" LIMIT 1) a ON true;
 
 -- The permissions an employee holds through the security group named on the employee.
 CREATE VIEW "viewEmployeePermissions" AS
@@ -4196,11 +4288,11 @@ LEFT JOIN "Customer" c ON c."CustomerCode" = s."CustomerCode";
 -- Quantities received per store, product and day, from receivings not reversed.
 CREATE VIEW "viewReceivingCostsByDay" AS
 SELECT min(d."Id") AS "Id", sum(COALESCE(d."Quantity", 0))::numeric(19,4) AS "Quantity", d."ProductId",
-       COALESCE(d."InvGroupId", r."InvGroupId") AS "InvGroupId"
+       COALESCE(d."InvGroupId", r."InvGroupId") AS "InvGroupId", r."CompanyCode", r."ReceiveDateTime"::date::timestamp AS "Date"
 FROM "ReceivingDetail" d
 JOIN "Receiving" r ON r."Id" = d."ReceivingId"
 WHERE NOT COALESCE(r."IsReversed", false) AND d."ProductId" IS NOT NULL
-GROUP BY d."ProductId", COALESCE(d."InvGroupId", r."InvGroupId"), r."ReceiveDateTime"::date;
+GROUP BY d."ProductId", COALESCE(d."InvGroupId", r."InvGroupId"), r."CompanyCode", r."ReceiveDateTime"::date;
 
 -- Open purchase orders (not cancelled, locked or received) that could be merged with another order of the same
 -- vendor and destination: VendorPOs counts those others.
@@ -4364,10 +4456,10 @@ SELECT * FROM "viewQuickBooksReceiving" ORDER BY "ReceiveDateTime", "Id"
 $$;
 
 CREATE VIEW "viewWorkstationName" AS
-SELECT w."WorkstationId" AS "Id", w."WorkstationName", w."WorkstationId", w."InvGroupId" FROM "Workstation" w;
+SELECT w."WorkstationId" AS "Id", w."WorkstationName", w."WorkstationId", w."InvGroupId", w."CompanyCode" FROM "Workstation" w;
 
 CREATE VIEW "viewEmployeeUsername" AS
-SELECT e."Id", e."Id" AS "EmployeeId", e."UserName" FROM "Employee" e;
+SELECT e."Id", e."Id" AS "EmployeeId", e."UserName", e."CompanyCode" FROM "Employee" e;
 
 -- the tenders of the completed, unvoided sales, by store, for the daily QuickBooks summary
 CREATE VIEW "viewQuickBooksTender" AS

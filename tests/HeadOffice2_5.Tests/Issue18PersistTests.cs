@@ -61,8 +61,8 @@ namespace HeadOffice2_5.Tests
         {
             Behind(_db, 18201);
             var now = DateTime.Now;
-            _db.Execute("INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionStatus\", \"IsVoided\", \"StartDate\") VALUES " +
-                        $"(18211, 18201, 'Held', false, '{now:yyyy-MM-dd}'), (18212, 18201, 'Complete', false, '{now:yyyy-MM-dd}');" +
+            _db.Execute("INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionNumber\", \"TransactionStatus\", \"IsVoided\", \"StartDate\", \"InvGroupId\") VALUES " +
+                        $"(18211, 18201, 'WO-1', 'Held', false, '{now:yyyy-MM-dd}', 18201), (18212, 18201, 'WO-2', 'Complete', false, '{now:yyyy-MM-dd}', 18201);" +
                         "INSERT INTO \"WorkOrder\" (\"Id\", \"TransactionId\") VALUES (18221, 18211), (18222, 18212);" +
                         "INSERT INTO \"TransactionDetail\" (\"Id\", \"TransactionId\", \"Quantity\", \"TotalLineItemPrice\") VALUES (18231, 18211, 2, 20), (18232, 18212, 5, 50);");
             using (var report = new WorkOrders.WorkOrderReport())
@@ -72,25 +72,20 @@ namespace HeadOffice2_5.Tests
                 typeof(WorkOrders.WorkOrderReport).GetField("_endDate", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(report, now.AddDays(1));
                 Call(report, "bgwLoadData_DoWork", null, null);
                 var row = Assert.Single(Field<ObservableCollection<FlattenedWorkOrderViewModel>>(report, "_workOrders"));
-                Assert.Equal((2, 20m), (row.Quantity, row.TotalLineItemPrice));
+                Assert.Equal(("WO-1", "OPEN", "Main", 2, 20m), (row.WorkOrderNum, row.WorkOrderStatus, row.StoreName, row.Quantity, row.TotalLineItemPrice));
             }
         }
 
-        // A new e-mail configuration, with no column of its own set, is saved with the table's defaults.
+        // A row with no column of its own set (a serviced item) is saved with the table's defaults and gets its id.
         [Fact]
-        public void EmailConfigWithNoColumnSetIsSaved()
+        public void RowWithNoColumnSetIsSaved()
         {
-            var g = Behind(_db, 18301);
-            var before = new PersistenceManager(true, string.Empty).GetEntities<EmailConfig>(QueryStrategy.DataSourceOnly).Count;
-            using (var screen = new Setup.EmailConfigList())
-            {
-                Call(screen, "EmailConfigList_Load", null, EventArgs.Empty);
-                Call(screen, "btnAdd_Click", null, EventArgs.Empty);
-                Call(screen, "btnSave_Click", null, EventArgs.Empty);
-                Assert.Equal(System.Windows.Forms.DialogResult.OK, screen.DialogResult);
-                Assert.True(Field<EntityList<EmailConfig>>(screen, "_configs").Single().Id > 0);
-            }
-            Assert.Equal(before + 1, new PersistenceManager(true, string.Empty).GetEntities<EmailConfig>(QueryStrategy.DataSourceOnly).Count);
+            var pm = new PersistenceManager(true, string.Empty);
+            var item = pm.CreateEntity<ServicedItem>();
+            pm.AddEntity(item);
+            pm.SaveChanges();
+            Assert.True(item.Id > 0);
+            Assert.Single(new PersistenceManager(true, string.Empty).GetEntities<ServicedItem>(QueryStrategy.DataSourceOnly), s => s.Id == item.Id);
         }
 
         // Printer Layouts: a new row left unnamed is dropped from the screen's list, and the named one is saved.
@@ -109,6 +104,68 @@ namespace HeadOffice2_5.Tests
             }
             var names = new PersistenceManager(true, string.Empty).GetEntities<PrinterLayout>(QueryStrategy.DataSourceOnly).Select(l => l.Name).ToList();
             Assert.Equal(new[] { "Shelf 18401" }, names);
+        }
+
+        // In-transit quantities show each store's product with its inbound and outbound quantities.
+        [Fact]
+        public void InTransitQuantitiesShowTheProductAndStore()
+        {
+            Behind(_db, 18501);
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Color\") VALUES (18511, 18501, 'TR-18511', 'TR-18511-R', 'Scarf', 'Red');" +
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"ProductId\", \"InvGroupId\", \"InboundTransitQty\", \"OutboundTransitQty\") VALUES (18521, 18511, 18501, 3, 1);");
+            var vm = new ViewModels.ViewInTransitQuantitiesViewModel(LoggingService.Instance, "TRACE");
+            vm.FetchInTransitQuantities();
+            var row = Assert.Single(vm.InTransitQuantities, r => r.Sku == "TR-18511");
+            Assert.Equal(("Main", "TR-18511-R", "Scarf", "Red", 3m, 1m), (row.StoreName, row.SkuExtended, row.Description, row.Color, row.InboundTransitQty, row.OutboundTransitQty));
+        }
+
+        // The serial count lists the store's serial numbers that are neither sold, defective nor lost.
+        [Fact]
+        public void SerialCountListsTheStoresSerialsInStock()
+        {
+            Behind(_db, 18601);
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES (18611, 18601, 'SN-18611', 'SN-18611-X', 'Phone');" +
+                        "INSERT INTO \"SerialNumber\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"ProductId\", \"SerialNumber\", \"IsLostItem\") VALUES " +
+                        "(18621, 18601, 18601, 18611, 'A-1', false), (18622, 18601, 18601, 18611, 'A-2', false), (18623, 18601, 18602, 18611, 'A-3', false), " +
+                        "(18624, 18601, 18601, 18611, 'A-4', false), (18625, 18601, 18601, 18611, 'A-5', true);" +
+                        "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionStatus\") VALUES (18631, 18601, 'Complete');" +
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"TransactionId\", \"ProductId\", \"Quantity\", \"SerialNumberId\") VALUES (18632, 18631, 18611, 1, 18622);" +
+                        "INSERT INTO \"DefectiveItem\" (\"Id\", \"ProductId\", \"SerialNumberId\") VALUES (18633, 18611, 18624);");
+            using (var form = new SerialNumbers.SerialNumberQtyAdjustForm(18601))
+            {
+                var row = Assert.Single(Field<List<SerialNumberQtyAdjustViewModel>>(form, "_systemSNs"));
+                Assert.Equal(("A-1", "a-1", 18611L, "SN-18611", "SN-18611-X", "Phone"), (row.SerialNumber, row.SerialNumberCompare, row.ProductId, row.Sku, row.SkuExtended, row.Description));
+            }
+        }
+
+        // The unit product of a case is chosen among the products other than itself and other cases.
+        [Fact]
+        public void CaseUnitChoiceLeavesOutItselfAndCases()
+        {
+            Behind(_db, 18701);
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"SkuExtended\", \"Description\", \"IsCaseProduct\", \"Price\") VALUES " +
+                        "(18711, 18701, 'CU-18711', 'Case of 6', false, 30), (18712, 18701, 'CU-18712', 'Other case', true, 20), (18713, 18701, 'CU-18713', 'Single', false, 5);");
+            using (var form = new ProductCreation.SelectCaseUnitProductForm(18711))
+            {
+                var e = new System.ComponentModel.DoWorkEventArgs(null);
+                Call(form, "bgwProductList_DoWork", null, e);
+                var row = Assert.Single(((List<ProductBaseViewModel>)e.Result).Where(p => p.SkuExtended.StartsWith("CU-")));
+                Assert.Equal(("CU-18713", "Single", 5m), (row.SkuExtended, row.Description, row.CatalogPrice));
+            }
+        }
+
+        // The dashboard's store sales: today's completed sales of each store of the company.
+        [Fact]
+        public void DashboardStoreSalesSumTodaysSalesByStore()
+        {
+            Behind(_db, 18801);
+            _db.Execute("INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionStatus\", \"EndDate\") VALUES " +
+                        $"(18811, 18801, 18801, 'Complete', '{DateTime.Today.AddHours(10):yyyy-MM-dd HH:mm}'), (18812, 18801, 18801, 'Complete', '{DateTime.Today.AddDays(-1):yyyy-MM-dd}');" +
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"TransactionId\", \"TotalLineItemPrice\", \"Tax\") VALUES (18821, 18811, 40, 2), (18822, 18811, 10, 1), (18823, 18812, 99, 9);");
+            var vm = new ViewModels.DashboardViewModel();
+            Call(vm, "LoadStoreSalesPassThru");
+            var row = Assert.Single(vm.StoreSales);
+            Assert.Equal(("Main", 50m, 3m, 53m, 1), (row.StoreCode, row.SalesBeforeTax, row.Tax, row.Total, row.Transactions));
         }
     }
 }

@@ -99,6 +99,15 @@ namespace EntityServices.ViewModels
             AverageCost = viewProductVendorFullDetail.AverageCost;
             ProductId = viewProductVendorFullDetail.ProductId;
             ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
+            SkuExtended = viewProductVendorFullDetail.ProductSkuExtended;
+            Description = viewProductVendorFullDetail.ProductDescription;
+            IsNonInventory = viewProductVendorFullDetail.ProductIsNonInventory;
+            Cost = viewProductVendorFullDetail.ProductVendorCost;
+            ByPalletOnly = viewProductVendorFullDetail.ProductVendorByPalletOnly;
+            QtyOnPallet = viewProductVendorFullDetail.ProductVendorQtyOnPallet;
+            PalletPrice = viewProductVendorFullDetail.ProductVendorPalletPrice;
+            CatalogPrice = viewProductVendorFullDetail.ProductCatelogPrice;
+            VendorItemNum = viewProductVendorFullDetail.ProductVendorVendorItemNum;
             InvGroupId = invGroupId;
             InvGroupName = invGroupName;
             CanSeeCost = canSeeCost;
@@ -119,6 +128,8 @@ namespace EntityServices.ViewModels
             Size2 = viewProductVendorSimple.Size2;
             Sku = viewProductVendorSimple.Sku;
             SkuExtended = viewProductVendorSimple.SkuExtended;
+            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? 0;
+            TotalSoldInRange = viewProductVendorSimple.TotalSoldInRange;
             StoreQty = storeQty;
             Min = min;
             Max = max;
@@ -139,6 +150,8 @@ namespace EntityServices.ViewModels
             Size2 = viewProductVendorSimple.Size2;
             Sku = viewProductVendorSimple.Sku;
             SkuExtended = viewProductVendorSimple.SkuExtended;
+            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? 0;
+            TotalSoldInRange = viewProductVendorSimple.TotalSoldInRange;
             StoreQty = storeQty;
             Min = min;
             Max = max;
