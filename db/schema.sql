@@ -2942,11 +2942,12 @@ CREATE VIEW "viewStoreTransactionAmounts" AS
 SELECT d."Id", t."Id" AS "TransactionId",
        (COALESCE(p."AverageCost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "ProductAverageCost",
        COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "TotalLineItemPrice", COALESCE(d."Tax", 0)::numeric(19,4) AS "Tax",
-       COALESCE(d."Quantity", 0)::integer AS "Quantity", COALESCE(d."UOMQty", 0)::numeric(19,4) AS "UOMQty"
+       COALESCE(d."Quantity", 0)::integer AS "Quantity", COALESCE(d."UOMQty", 0)::numeric(19,4) AS "UOMQty",
+       t."CompanyCode", t."EndDate", t."TransactionStatus"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"
-WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false);
+WHERE NOT COALESCE(t."IsVoided", false);
 
 CREATE VIEW "viewProductSales" AS
 SELECT d."Id"
@@ -3020,9 +3021,10 @@ $$;
 
 CREATE FUNCTION "procTopProductSales"("CompanyCode" bigint DEFAULT NULL, "TransactionStatus" text DEFAULT NULL,
     "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "TopCount" integer DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT l."ProductId" FROM "vsalesLines"($1, $3, $4, $2) l WHERE l."ProductId" IS NOT NULL
-GROUP BY l."ProductId" ORDER BY sum(l."Sales") DESC LIMIT $5
+RETURNS TABLE ("Id" bigint, "Sku" text, "Description" text, "Quantity" integer, "ExtPrice" numeric(19,4)) LANGUAGE sql STABLE AS $$
+SELECT l."ProductId", p."Sku", p."Description", sum(l."Qty")::integer, sum(l."Sales")
+FROM "vsalesLines"($1, $3, $4, $2) l LEFT JOIN "Product" p ON p."Id" = l."ProductId" WHERE l."ProductId" IS NOT NULL
+GROUP BY l."ProductId", p."Sku", p."Description" ORDER BY sum(l."Sales") DESC LIMIT $5
 $$;
 
 CREATE FUNCTION "procTotalProductQuantitiesSoldByDateRange"("CompanyCode" bigint DEFAULT NULL, "StartDate" timestamp DEFAULT NULL,

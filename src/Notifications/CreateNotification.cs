@@ -21,7 +21,8 @@ namespace HeadOffice2_5.Notifications
             InitializeComponent();
             _vm = new CreateNotificationViewModel(
                 EntityServices.Services.LoggingService.Instance,
-                GlobalPM.Instance.LoggingLevel);
+                GlobalPM.Instance.LoggingLevel,
+                GlobalPM.Instance.ExCoreInfo);
 
             // The three check edits share RadioGroupIndex 0, so checking one clears the others.
             // Each is two-way bound to its own flag on NotificationVM.

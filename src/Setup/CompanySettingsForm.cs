@@ -64,6 +64,20 @@ namespace HeadOffice2_5.Setup
             InitializeComponent();
             try
             {
+                // A company with no settings or labels row yet gets new ones, saved with the changes.
+                var gpm = GlobalPM.Instance;
+                if (gpm.CompanySettings == null)
+                {
+                    gpm.CompanySettings = gpm.PersistenceManager.CreateEntity<CompanySettings>();
+                    gpm.CompanySettings.CompanyCode = gpm.CompanyCode;
+                    gpm.PersistenceManager.AddEntity(gpm.CompanySettings);
+                }
+                if (gpm.CompanyLabel == null)
+                {
+                    gpm.CompanyLabel = gpm.PersistenceManager.CreateEntity<CompanyLabel>();
+                    gpm.CompanyLabel.CompanyCode = gpm.CompanyCode;
+                    gpm.PersistenceManager.AddEntity(gpm.CompanyLabel);
+                }
                 // Exceptions thrown inside DoWork are not caught here. BackgroundWorker hands them
                 // to RunWorkerCompleted in e.Error. This catch only covers starting the worker.
                 bgwLoadData.RunWorkerAsync();
@@ -1344,11 +1358,11 @@ namespace HeadOffice2_5.Setup
         }
 
         /// <summary>
-        /// If no SMS record was loaded, the first assignment throws. The exception is logged and
-        /// null is returned.
+        /// If no SMS record was loaded, null is returned.
         /// </summary>
         private SmsConfig UpdateSMSConfig()
         {
+            if (_smsConfig == null) return null;
             try
             {
                 _smsConfig.FromPhoneNumber = _companyInfoProperties.SMSFromPhoneNumber;
@@ -1728,6 +1742,7 @@ namespace HeadOffice2_5.Setup
 
         private Shift4Setting UpdateShift4Settings()
         {
+            if (_shift4Setting == null) return null;
             try
             {
                 _shift4Setting.AccessToken = _companyInfoProperties.Shift4AccessToken;

@@ -37,6 +37,9 @@ namespace HeadOffice2_5.ViewModels
             Notifications.Clear();
             Notifications.AddRange(NotificationEntities.Select(n => new NotificationViewModel
             {
+                Id = n.Id,
+                CreateDate = n.ModifyDate,
+                SendingUserName = n.SendingEmployee.UserName,
                 ForSpecificStore = n.ForSpecificStore,
                 ForSpecificUser = n.ForSpecificUser,
                 ForSpecificWorkstation = n.ForSpecificWorkstation,

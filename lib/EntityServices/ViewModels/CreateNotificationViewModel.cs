@@ -4,6 +4,7 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Unmapped;
 
 namespace EntityServices.ViewModels
 {
@@ -11,11 +12,13 @@ namespace EntityServices.ViewModels
     {
         private readonly ILoggingService _logger;
         private readonly string _loggingLevel;
+        private readonly ExCoreInfo _sender;
 
-        public CreateNotificationViewModel(ILoggingService logger, string loggingLevel)
+        public CreateNotificationViewModel(ILoggingService logger, string loggingLevel, ExCoreInfo sender = null)
         {
             _logger = logger;
             _loggingLevel = loggingLevel;
+            _sender = sender;
             NotificationVM = new NotificationViewModel { Priority = 1 };
             Priorities = new[] { 1, 2, 3 }.Select(p => new PriorityViewModel { Priority = p }).ToList();
         }
@@ -53,7 +56,7 @@ namespace EntityServices.ViewModels
                 .Select(w => new GeneralLookupViewModel(w.WorkstationId, w.WorkstationName)).ToList();
         }
 
-        // The notification saved for its store, workstation or user (whichever it is for), its text cut to 500 characters; false when the save fails.
+        // The notification saved for its store, workstation or user (whichever it is for), from the sender's employee, workstation and store, its text cut to 500 characters; false when the save fails.
         public bool CreateNotification()
         {
             var vm = NotificationVM;
@@ -69,6 +72,9 @@ namespace EntityServices.ViewModels
             notification.ReceivingWorkstationId = vm.ForSpecificWorkstation ? vm.ReceivingWorkstationId : null;
             notification.ReceivingUserId = vm.ForSpecificUser ? vm.ReceivingUserId : null;
             notification.ModifyDate = DateTime.Now;
+            notification.SendingEmployeeId = _sender?.Employee?.EmployeeId;
+            notification.SendingWorkstationId = _sender?.Workstation?.WorkstationId;
+            notification.SendingInvGroupName = _sender?.InvGroup?.DisplayName;
             try
             {
                 if (Manager.SaveChanges(new[] { notification }).Ok) return true;

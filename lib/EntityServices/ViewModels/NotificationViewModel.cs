@@ -1,3 +1,4 @@
+using System;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -21,6 +22,7 @@ namespace EntityServices.ViewModels
             ReceivingWorkstationId = notification.ReceivingWorkstationId;
             ReceivingUserId = notification.ReceivingUserId;
         }
+        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
         public bool ForSpecificStore { get => Get<bool>(); set => Set(value); }
         public bool ForSpecificUser { get => Get<bool>(); set => Set(value); }
         public bool ForSpecificWorkstation { get => Get<bool>(); set => Set(value); }
@@ -35,5 +37,6 @@ namespace EntityServices.ViewModels
         public string ReceivingUserName { get => Get<string>(); set => Set(value); }
         public long? ReceivingWorkstationId { get => Get<long?>(); set => Set(value); }
         public string ReceivingWorkstationName { get => Get<string>(); set => Set(value); }
+        public string SendingUserName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -6,6 +6,14 @@ namespace EntityServices.ViewModels
     {
         public TopProductSalesViewModel(procTopProductSales procTopProductSales)
         {
+            Sku = procTopProductSales.Sku;
+            Description = procTopProductSales.Description;
+            Quantity = procTopProductSales.Quantity;
+            ExtPrice = procTopProductSales.ExtPrice;
         }
+        public string Sku { get => Get<string>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
+        public int Quantity { get => Get<int>(); set => Set(value); }
+        public decimal ExtPrice { get => Get<decimal>(); set => Set(value); }
     }
 }

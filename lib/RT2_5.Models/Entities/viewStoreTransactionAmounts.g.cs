@@ -1,4 +1,5 @@
 // Generated entity columns of viewStoreTransactionAmounts (DevForce Classic shape).
+using System;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -14,6 +15,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(viewStoreTransactionAmounts), "Tax", typeof(decimal));
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewStoreTransactionAmounts), "Quantity", typeof(int));
         public static readonly EntityColumn UOMQtyEntityColumn = new EntityColumn(typeof(viewStoreTransactionAmounts), "UOMQty", typeof(decimal));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewStoreTransactionAmounts), "CompanyCode", typeof(long));
+        public static readonly EntityColumn EndDateEntityColumn = new EntityColumn(typeof(viewStoreTransactionAmounts), "EndDate", typeof(DateTime));
+        public static readonly EntityColumn TransactionStatusEntityColumn = new EntityColumn(typeof(viewStoreTransactionAmounts), "TransactionStatus", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long TransactionId { get => GetColumnValue<long>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
         public virtual decimal ProductAverageCost { get => GetColumnValue<decimal>(ProductAverageCostEntityColumn); set => SetColumnValue(ProductAverageCostEntityColumn, value); }
@@ -21,6 +25,9 @@ namespace RT2_5.Models
         public virtual decimal Tax { get => GetColumnValue<decimal>(TaxEntityColumn); set => SetColumnValue(TaxEntityColumn, value); }
         public virtual int Quantity { get => GetColumnValue<int>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
         public virtual decimal UOMQty { get => GetColumnValue<decimal>(UOMQtyEntityColumn); set => SetColumnValue(UOMQtyEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual DateTime EndDate { get => GetColumnValue<DateTime>(EndDateEntityColumn); set => SetColumnValue(EndDateEntityColumn, value); }
+        public virtual string TransactionStatus { get => GetColumnValue<string>(TransactionStatusEntityColumn); set => SetColumnValue(TransactionStatusEntityColumn, value); }
     }
 
     public partial class viewStoreTransactionAmounts : viewStoreTransactionAmountsDataRow

@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using EntityServices.Filtering;
+using HeadOffice2_5.Setup;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    // Issue 21: the home, dashboard, notification and settings screens, tried behind the licence check as a
+    // new user: one company, two stores, an employee logged in at a workstation.
+    [Collection("db")]
+    public class Issue21HomeTests
+    {
+        readonly TestDatabase _db;
+
+        public Issue21HomeTests(TestDatabase db) { _db = db; }
+
+        // GlobalPM as the start-up code, LoadingScreen and the login leave it for company `code`: stores code and
+        // code + 1, workstation code at the first, employee code logged in.
+        static GlobalPM Behind(TestDatabase db, long code)
+        {
+            db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"ClientId\") VALUES ({code}, 'Home Co', 'abcdefgh12');" +
+                       $"INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({code}, {code}, 'North'), ({code + 1}, {code}, 'South');" +
+                       $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({code}, {code}, {code}, 'BACK');" +
+                       $"INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"Password\") VALUES ({code}, {code}, 'ann', 'pw');");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == code);
+            g.CompanyLabel = g.CompanyInfo.CompanyLabels.FirstOrDefault();
+            g.CompanySettings = g.CompanyInfo.CompanySettingses.FirstOrDefault();
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == code);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == code);
+            using (var login = new UserControls.LoginControl(code.ToString()))
+                Assert.True(login.Login("ann", "pw"));
+            return g;
+        }
+
+        // The captions of message boxes open beside `main`, each closed.
+        static IEnumerable<string> CloseBoxes(Form main)
+        {
+            var boxes = Application.OpenForms.Cast<Form>().Where(f => f != main && !(f is XtraForm)).ToList();
+            foreach (var b in boxes) b.Close();
+            return boxes.Select(b => b.Text + ": " + string.Join(" ", b.Controls.Cast<Control>().Select(c => c.Text)));
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        // A notification sent to the store carries its sender; in the Notifications screen, View on its row
+        // opens it from the sender, and Mark As Read saves it read.
+        [Fact]
+        public void NotificationSentThenViewedAndRead()
+        {
+            var g = Behind(_db, 2111);
+            var create = new EntityServices.ViewModels.CreateNotificationViewModel(EntityServices.Services.LoggingService.Instance, g.LoggingLevel, g.ExCoreInfo);
+            create.NotificationVM.ForSpecificStore = true;
+            create.NotificationVM.ReceivingInvGroupId = 2111;
+            create.NotificationVM.NotificationTitle = "Stock count";
+            create.NotificationVM.NotificationBody = "Count aisle 4";
+            Assert.True(create.CreateNotification());
+
+            string from = null, title = null;
+            var boxes = new List<string>();
+            int ticks = 0;
+            using (var form = new Form())
+            using (var screen = new UserControls.Notifications(null))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Controls.Add(screen);
+                timer.Tick += (s, e) =>
+                {
+                    boxes.AddRange(CloseBoxes(form));
+                    if (++ticks > 200) form.Close();
+                    var view = Application.OpenForms.OfType<Notifications.ViewNotification>().FirstOrDefault();
+                    if (view != null)
+                    {
+                        from = Field<TextEdit>(view, "txtFrom").Text;
+                        title = Field<TextEdit>(view, "txtTitle").Text;
+                        Field<SimpleButton>(view, "btnMarkAsRead").PerformClick();
+                    }
+                    else if (from != null) form.Close();
+                    else if (Field<System.Windows.Forms.BindingSource>(screen, "bsNotifications").Count == 1)
+                        form.BeginInvoke((Action)Field<SimpleButton>(screen, "btnViewNotification").PerformClick); // outside the tick: a timer is not fired again inside its own tick
+                };
+                form.Shown += (s, e) => timer.Start();
+                form.ShowDialog();
+            }
+            Assert.Empty(boxes);
+            Assert.Equal("North BACK ann", from);
+            Assert.Equal("Stock count", title);
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<Notification>(QueryStrategy.DataSourceOnly).Single(n => n.NotificationTitle == "Stock count");
+            Assert.True(saved.HasBeenRead);
+            Assert.Equal(2111L, saved.SendingEmployeeId);
+            Assert.Equal(2111L, saved.SendingWorkstationId);
+        }
+
+        // The dashboard counts today's completed sales only (not a voided, open or 400-day-old one), and lists
+        // the top sellers with their values.
+        [Fact]
+        public void DashboardShowsTodaysFigures()
+        {
+            var g = Behind(_db, 2121);
+            string At(int days) => DateTime.Today.AddDays(days).AddHours(10).ToString("yyyy-MM-dd HH:mm:ss");
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"Description\") VALUES (2121, 2121, 'A1', 'Mug'), (2122, 2121, 'B2', 'Cap');" +
+                        "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"EndDate\", \"TransactionStatus\", \"IsVoided\") VALUES " +
+                        $"(2121, 2121, 2121, '{At(0)}', 'Complete', false), (2122, 2121, 2122, '{At(0)}', 'Complete', false), (2123, 2121, 2121, '{At(0)}', 'Complete', false)," +
+                        $"(2124, 2121, 2121, '{At(0)}', 'Complete', true), (2125, 2121, 2121, '{At(-400)}', 'Complete', false), (2126, 2121, 2121, '{At(0)}', 'Open', false);" +
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"TransactionId\", \"ProductId\", \"Quantity\", \"TotalLineItemPrice\", \"Tax\") VALUES " +
+                        "(2121, 2121, 2121, 2, 100, 8), (2122, 2122, 2122, 1, 60, 4.8), (2123, 2123, 2122, 1, 30, 2.4), (2124, 2124, 2121, 5, 500, 40), (2125, 2125, 2121, 3, 300, 24), (2126, 2126, 2122, 1, 90, 7.2);");
+            using (var dashboard = new UserControls.Dashboard())
+            {
+                Assert.Equal("Receipts today: 3", Field<Control>(dashboard, "lblReceipts").Text);
+                Assert.Equal($"Average sale: {68.40m.ToString(g.CostFormatString)}", Field<Control>(dashboard, "lblAverageSale").Text);
+                var top = ((IEnumerable<EntityServices.ViewModels.TopProductSalesViewModel>)Field<DevExpress.XtraGrid.GridControl>(dashboard, "gridTopSellers").DataSource).ToList();
+                Assert.Equal(new[] { "A1 Mug 2 100", "B2 Cap 2 90" }, top.Select(t => $"{t.Sku} {t.Description} {t.Quantity} {t.ExtPrice:0.##}"));
+            }
+        }
+
+        // Company settings with no SMS or Shift4 row: it opens with no error box; a value changed and saved is
+        // there when the screen is opened again.
+        [Fact]
+        public void CompanySettingsSaveAndReopen()
+        {
+            var g = Behind(_db, 2101);
+            var boxes = new List<string>();
+            int Open(Action<CompanyInfoProperties> change)
+            {
+                int loaded = -1, ticks = 0;
+                using (var form = new CompanySettingsForm())
+                using (var timer = new Timer { Interval = 50 })
+                using (var boxTimer = new Timer { Interval = 100 })
+                {
+                    boxTimer.Tick += (s, e) => boxes.AddRange(CloseBoxes(form));
+                    T Field<T>(string name) => (T)typeof(CompanySettingsForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    timer.Tick += (s, e) =>
+                    {
+                        if (++ticks > 400) form.Close();
+                        if (Field<XtraTabPage>("tabPageLoading").PageVisible) return;
+                        timer.Stop();
+                        var props = Field<CompanyInfoProperties>("_companyInfoProperties");
+                        loaded = props.ZoutDepartmentLimit;
+                        change(props);
+                        Field<SimpleButton>("btnSaveChanges").PerformClick();
+                        form.Close();
+                    };
+                    form.Shown += (s, e) => { timer.Start(); boxTimer.Start(); };
+                    form.ShowDialog();
+                }
+                return loaded;
+            }
+            Open(p => p.ZoutDepartmentLimit = 9);
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2101);
+            g.CompanySettings = g.PersistenceManager.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2101);
+            Assert.Equal(9, Open(p => { }));
+            Assert.Empty(boxes);
+        }
+    }
+}
