@@ -640,7 +640,9 @@ CREATE TABLE "DocTrailerTemplate" (
 );
 
 CREATE TABLE "EmailConfig" (
-    "Id" bigserial PRIMARY KEY
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "InvGroupId" bigint
 );
 
 CREATE TABLE "EmailTemplate" (

@@ -30,6 +30,7 @@ namespace HeadOffice2_5.Setup
         private void btnAdd_Click(object sender, EventArgs e)
         {
             var config = GlobalPM.Instance.PersistenceManager.CreateEntity<EmailConfig>();
+            config.CompanyCode = GlobalPM.Instance.CompanyCode;
             GlobalPM.Instance.PersistenceManager.AddEntity(config);
             _configs.Add(config);
             bsItems.ResetBindings(false);

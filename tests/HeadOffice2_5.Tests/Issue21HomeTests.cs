@@ -122,6 +122,28 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // Settings → Email Configuration → Add, the store typed into the new row → Save: the row is saved for the
+        // company and store, and the callers' lookup by company and store finds it.
+        [Fact]
+        public void EmailConfigAddedAndSaved()
+        {
+            var g = Behind(_db, 2131);
+            using (var form = new EmailConfigList())
+            {
+                form.Show();
+                Field<SimpleButton>(form, "btnAdd").PerformClick();
+                var grid = Field<DevExpress.XtraGrid.GridControl>(form, "gcItems").Controls.OfType<DataGridView>().Single();
+                var column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText.Replace(" ", "") == "InvGroupId");
+                grid.Rows[0].Cells[column.Index].Value = "2132";
+                Field<SimpleButton>(form, "btnSave").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            var dto = new EntityServices.DTO.EmailConfigSearchDTO(2131) { InvGroupId = 2132 };
+            var found = new EntityServices.Services.EmailConfigService().GetByInvGroupId(new PersistenceManager(true, string.Empty), dto, null, QueryStrategy.DataSourceOnly, null, null);
+            Assert.Equal(new long?[] { 2132 }, found.Select(c => c.InvGroupId));
+            Assert.Equal(2131L, found.Single().CompanyCode);
+        }
+
         // Company settings with no SMS or Shift4 row: it opens with no error box; a value changed and saved is
         // there when the screen is opened again.
         [Fact]
