@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # The README's start command: starts PostgreSQL (with the headoffice database made from db/schema.sql
 # when it is missing), the stand-ins of stubs/ (licence server, QuickBooks Online, Shopify, Api2Cart,
-# AspDotNetStorefront, Retail Orbit, 24SevenCommerce, Sakari SMS), builds
+# AspDotNetStorefront, Retail Orbit, 24SevenCommerce, Sakari SMS, the local S3 server), builds
 # and opens the program (under Xvfb when no DISPLAY is set).
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -23,6 +23,8 @@ mono stubs/AspDnsfServer/bin/Debug/net48/AspDnsfServer.exe 8745 &
 mono stubs/RetailOrbitServer/bin/Debug/net48/RetailOrbitServer.exe 8746 &
 mono stubs/TwentyFourSevenServer/bin/Debug/net48/TwentyFourSevenServer.exe 8747 &
 mono stubs/SakariServer/bin/Debug/net48/SakariServer.exe 8748 &
+[ -d stubs/S3Server/node_modules ] || (cd stubs/S3Server && npm install --no-audit --no-fund -s)
+node stubs/S3Server/start.js 8750 &
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 cd src/bin/Debug/net48
 if [ ! -f HeadOffice2_5.exe ]; then

@@ -90,6 +90,9 @@ CREATE TABLE "AWSS3" (
     "UseTheseCredentials" boolean,
     "SecretAccessKey" text
 );
+-- The default S3 settings: the bucket that stubs/S3Server makes, with its keys.
+INSERT INTO "AWSS3" ("IsDefault", "AccessKey", "S3BucketName", "UseTheseCredentials", "SecretAccessKey")
+VALUES (true, 'S3RVER', 'headoffice-images', true, 'S3RVER');
 
 CREATE TABLE "Api2Cart_Order" (
     "Id" bigserial PRIMARY KEY,

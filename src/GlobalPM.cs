@@ -1329,9 +1329,9 @@ namespace HeadOffice2_5
             // input as given.
             if (!string.IsNullOrWhiteSpace(s3Key) && !string.IsNullOrWhiteSpace(currentUrl) && !currentUrl.Contains(this._awss3.AccessKey))
             {
-                // The client always targets the USEast1 region whatever the bucket's region. If
+                // The client targets the S3ServiceUrl endpoint, else USEast1 whatever the bucket's region. If
                 // signing yields an empty string, the original URL is kept.
-                string publicUrl = AWSImageTools.GeneratePreSignedURL(this._awss3.S3BucketName, s3Key, new AmazonS3Client(this._awss3.AccessKey, this._awss3.SecretAccessKey, RegionEndpoint.USEast1));
+                string publicUrl = AWSImageTools.GeneratePreSignedURL(this._awss3.S3BucketName, s3Key, AWSImageTools.NewClient(this._awss3.AccessKey, this._awss3.SecretAccessKey));
                 if (!string.IsNullOrWhiteSpace(publicUrl))
                 {
                     currentUrl = publicUrl;

@@ -178,7 +178,7 @@ namespace HeadOffice2_5
                     string s3Key = string.Join("_", GlobalPM.Instance.CompanyCode, sfile);
                     try
                     {
-                        var client = new AmazonS3Client(_awsSettings.AccessKey, _awsSettings.SecretAccessKey, RegionEndpoint.USEast1);
+                        var client = AWSImageTools.NewClient(_awsSettings.AccessKey, _awsSettings.SecretAccessKey);
                         string imageUrl = await AWSImageTools.UploadImageOnly(wholePath, s3Key, client, _awsSettings.S3BucketName, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
 
                         ProductImage pi = ProductImage.Create(GlobalPM.Instance.PersistenceManager, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);

@@ -333,7 +333,7 @@ namespace HeadOffice2_5
                                     productId: _product.Id,
                                     file_location: imagePath,
                                     s3Key: s3Key,
-                                    awsClient: new Amazon.S3.AmazonS3Client(awsSettings.AccessKey, awsSettings.SecretAccessKey, Amazon.RegionEndpoint.USEast1),
+                                    awsClient: AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
                                     bucketName: awsSettings.S3BucketName,
                                     LoggingService.Instance,
                                     loggingLevel: GlobalPM.Instance.LoggingLevel);

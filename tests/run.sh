@@ -7,6 +7,7 @@ need=""
 for p in mono-complete libgdiplus xvfb xauth postgresql; do
   dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
 done
+command -v npm >/dev/null || need="$need nodejs npm"
 if [ -n "$need" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
@@ -17,6 +18,7 @@ su postgres -c "psql -qtAc \"SELECT 1 FROM pg_roles WHERE rolname='headoffice'\"
   su postgres -c "psql -qc \"CREATE ROLE headoffice LOGIN SUPERUSER PASSWORD 'headoffice'\""
 export MONO_IOMAP=all
 dotnet build HeadOffice2_5.sln -nologo -v q -clp:NoSummary
+(cd stubs/S3Server && npm install --no-audit --no-fund -s)
 # Mono's test host now and then dies at random on its Windows Forms threads ("Test Run Aborted");
 # such a run is started again, up to twice. A failed test is not.
 for try in 1 2 3; do

@@ -400,10 +400,7 @@ namespace HeadOffice2_5.Coupons
                             string s3Obj = await AWSImageTools.UploadImageOnly(
                                 imagePath: imagePath,
                                 s3Key: s3Key,
-                                s3Client: new AmazonS3Client(
-                                    awsAccessKeyId: awsSettings.AccessKey,
-                                    awsSecretAccessKey: awsSettings.SecretAccessKey,
-                                    region: RegionEndpoint.USEast1),
+                                s3Client: AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
                                 bucketName: awsSettings.S3BucketName,
                                 loggingService: LoggingService.Instance,
                                 exCoreInfo: GlobalPM.Instance.ExCoreInfo);

@@ -41,7 +41,7 @@ namespace HeadOffice2_5.PoleDisplayConfigurations
                 var s3 = GlobalPM.Instance.BuildS3Settings();
                 string key = string.Join("_", GlobalPM.Instance.CompanyCode, "PoleDisplayImage", Guid.NewGuid().ToString("N")) + Path.GetExtension(txtImageFile.Text);
                 string url = await AWSImageTools.UploadImageOnly(txtImageFile.Text, key,
-                    new AmazonS3Client(s3.AccessKey, s3.SecretAccessKey, RegionEndpoint.USEast1), s3.S3BucketName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                    AWSImageTools.NewClient(s3.AccessKey, s3.SecretAccessKey), s3.S3BucketName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
                 if (string.IsNullOrWhiteSpace(url))
                 {
                     btnSave.Enabled = true;

@@ -198,10 +198,10 @@ namespace HeadOffice2_5.PoleDisplayConfigurations
 
 
 
-                            // The region is fixed to US East 1 regardless of which credentials
+                            // The endpoint is S3ServiceUrl, else US East 1, regardless of which credentials
                             // were chosen, so the bucket named in the settings must be reachable
                             // there.
-                            var client = new AmazonS3Client(s3Settings.AccessKey, s3Settings.SecretAccessKey, RegionEndpoint.USEast1);
+                            var client = AWSImageTools.NewClient(s3Settings.AccessKey, s3Settings.SecretAccessKey);
                             // The storage object is deleted before the database row, so if this
                             // call throws, the entity and grid row stay intact and the delete can
                             // be retried.

@@ -280,8 +280,8 @@ namespace HeadOffice2_5.ProductCreation
                             try
                             {
 
-                                // The region is always USEast1, whatever bucket the settings name.
-                                string imageUrl = await AWSImageTools.UploadImageOnly(pi.FilePath, s3Key, new AmazonS3Client(awsSettings.AccessKey, awsSettings.SecretAccessKey, RegionEndpoint.USEast1),
+                                // The endpoint is S3ServiceUrl, else USEast1, whatever bucket the settings name.
+                                string imageUrl = await AWSImageTools.UploadImageOnly(pi.FilePath, s3Key, AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
                                                                awsSettings.S3BucketName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
 
                                 // Dictionary.Add throws on a repeated key. For a file image, the
@@ -304,7 +304,7 @@ namespace HeadOffice2_5.ProductCreation
                         string s3Key = string.Join("_", new object[] { GlobalPM.Instance.CompanyCode, key2 });
 
                         ///Using Async version of this so it doesn't lock up the UI thread.
-                        string imageUrl = await AWSImageTools.UploadImage(pi.ProductImage, s3Key, new AmazonS3Client(awsSettings.AccessKey, awsSettings.SecretAccessKey, RegionEndpoint.USEast1),
+                        string imageUrl = await AWSImageTools.UploadImage(pi.ProductImage, s3Key, AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
                                                     awsSettings.S3BucketName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
 
                         // A clipboard upload has no inner catch, so any failure here ends the

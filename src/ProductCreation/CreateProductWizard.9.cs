@@ -65,10 +65,7 @@ namespace HeadOffice2_5.ProductCreation
           {
             var s3Response2 = await AWSImageTools.UploadImageOnly(i.FilePath,
               blogId,
-              new AmazonS3Client(
-                awsSettings.AccessKey,
-                awsSettings.SecretAccessKey,
-                RegionEndpoint.USEast1),
+              AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
               awsSettings.S3BucketName,
               LoggingService.Instance,
               GlobalPM.Instance.ExCoreInfo);

@@ -369,7 +369,7 @@ namespace HeadOffice2_5.Setup
                         (
                             imagePath,
                             s3Key,
-                            new Amazon.S3.AmazonS3Client(awsS3.AccessKey, awsS3.SecretAccessKey, Amazon.RegionEndpoint.USEast1),
+                            AWSImageTools.NewClient(awsS3.AccessKey, awsS3.SecretAccessKey),
                             awsS3.S3BucketName,
                             LoggingService.Instance,
                             GlobalPM.Instance.ExCoreInfo

@@ -602,7 +602,7 @@ namespace HeadOffice2_5.Setup
                         try
                         {
                             var imageUrl = await AWSImageTools.UploadLogo(GlobalPM.Instance.PersistenceManager, 
-                                GlobalPM.Instance.CompanyCode, imagePath, key2, new Amazon.S3.AmazonS3Client(awsSettings.AccessKey, awsSettings.SecretAccessKey, Amazon.RegionEndpoint.USEast1), 
+                                GlobalPM.Instance.CompanyCode, imagePath, key2, AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey), 
                                 awsSettings.S3BucketName,
                                 LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             // A blank URL from the upload leaves the result as an empty string.

@@ -222,7 +222,7 @@ namespace HeadOffice2_5.Setup
 
                             var imageUrl = await AWSImageTools.UploadLogo(GlobalPM.Instance.PersistenceManager,
                                 GlobalPM.Instance.CompanyCode, imagePath: imagePath, key: key2,
-                                new AmazonS3Client(awsSettings.AccessKey, awsSettings.SecretAccessKey, RegionEndpoint.USEast1),
+                                AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
                                 awsSettings.S3BucketName, LoggingService.Instance,
                                 GlobalPM.Instance.LoggingLevel);
 
@@ -304,7 +304,7 @@ namespace HeadOffice2_5.Setup
 
                             var imageUrl = await AWSImageTools.UploadLogo(GlobalPM.Instance.PersistenceManager,
                                 GlobalPM.Instance.CompanyCode, imagePath: imagePath, key: key2,
-                                new AmazonS3Client(awsSettings.AccessKey, awsSettings.SecretAccessKey, RegionEndpoint.USEast1),
+                                AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
                                 awsSettings.S3BucketName, LoggingService.Instance,
                                 GlobalPM.Instance.LoggingLevel);
 

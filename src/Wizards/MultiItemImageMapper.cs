@@ -78,7 +78,7 @@ namespace HeadOffice2_5.Wizards
                             // The upload finishes before any ProductImage is created, so a failed
                             // upload leaves the database untouched; the failure lands in the catch
                             // below.
-                            string imageUrl = await AWSImageTools.UploadImageOnly(imagePath, s3Key, new AmazonS3Client(awsSettings.AccessKey, awsSettings.SecretAccessKey, RegionEndpoint.USEast1), awsSettings.S3BucketName, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                            string imageUrl = await AWSImageTools.UploadImageOnly(imagePath, s3Key, AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey), awsSettings.S3BucketName, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
                             EntityList<Entity> eList = new EntityList<Entity>();
                             // Only rows ticked in the grid's Selected column get an image; with
                             // none ticked, an empty list is saved.

@@ -144,6 +144,53 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(2131L, found.Single().CompanyCode);
         }
 
+        // Settings → Inactive Pole Display Images → Add a PNG → Save: the image is stored in the local S3 server
+        // (stubs/S3Server, on a free port) under the default settings' bucket, and its row is saved with its URL.
+        [Fact]
+        public void PoleDisplayImageGoesToS3()
+        {
+            var g = Behind(_db, 2141);
+            var dir = new System.IO.DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!System.IO.File.Exists(System.IO.Path.Combine(dir.FullName, "HeadOffice2_5.sln"))) dir = dir.Parent;
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var store = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s3-" + Guid.NewGuid().ToString("N"));
+            var start = new System.Diagnostics.ProcessStartInfo("node", $"start.js {port} {store}") { WorkingDirectory = System.IO.Path.Combine(dir.FullName, "stubs", "S3Server"), UseShellExecute = false, RedirectStandardOutput = true };
+            var png = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (var bitmap = new System.Drawing.Bitmap(3, 2)) bitmap.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            using (var server = System.Diagnostics.Process.Start(start))
+            {
+                try
+                {
+                    server.StandardOutput.ReadLine();
+                    RT_CoreUi.AWS.AWSImageTools.ServiceUrl = $"http://127.0.0.1:{port}";
+                    var boxes = new List<string>();
+                    using (var form = new PoleDisplayConfigurations.AddOrUpdatePoleDisplayInactiveImage())
+                    using (var boxTimer = new Timer { Interval = 100 })
+                    {
+                        boxTimer.Tick += (s, e) => boxes.AddRange(CloseBoxes(form));
+                        boxTimer.Start();
+                        form.Show();
+                        Field<TextEdit>(form, "txtImageFile").Text = png;
+                        Field<SimpleButton>(form, "btnSave").PerformClick();
+                        for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                    }
+                    Assert.Empty(boxes);
+                    var row = new PersistenceManager(true, string.Empty).GetEntities<PoleDisplayInactiveImage>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 2141);
+                    Assert.StartsWith("2141_PoleDisplayImage_", row.AWSS3Key);
+                    Assert.Equal($"http://127.0.0.1:{port}/headoffice-images/{row.AWSS3Key}", row.ImageUrl);
+                    Assert.Equal(System.IO.File.ReadAllBytes(png), new System.Net.WebClient().DownloadData(row.ImageUrl));
+                }
+                finally
+                {
+                    server.Kill();
+                    RT_CoreUi.AWS.AWSImageTools.ServiceUrl = null;
+                }
+            }
+        }
+
         // Company settings with no SMS or Shift4 row: it opens with no error box; a value changed and saved is
         // there when the screen is opened again.
         [Fact]

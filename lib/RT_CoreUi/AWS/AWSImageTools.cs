@@ -1,4 +1,5 @@
 // RT_CoreUi's S3 image tools, through the AWSSDK client that the caller hands in: upload, download, pre-signed links, images from URLs.
+using Amazon;
 using Amazon.S3;
 using Amazon.S3.Model;
 using EntityServices.Services;
@@ -6,6 +7,7 @@ using IdeaBlade.Persistence;
 using RT2_5.Models;
 using RT2_5.Models.Unmapped;
 using System;
+using System.Configuration;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -22,12 +24,22 @@ namespace RT_CoreUi.AWS
 
     public static class AWSImageTools
     {
+        // The S3 endpoint (setting S3ServiceUrl, a local S3 server on this machine), path-style; empty: Amazon's US East 1.
+        public static string ServiceUrl = ConfigurationManager.AppSettings["S3ServiceUrl"];
+
+        public static AmazonS3Client NewClient(string accessKey, string secretKey) => string.IsNullOrEmpty(ServiceUrl)
+            ? new AmazonS3Client(accessKey, secretKey, RegionEndpoint.USEast1)
+            : new AmazonS3Client(accessKey, secretKey, new AmazonS3Config { ServiceURL = ServiceUrl, ForcePathStyle = true });
+
+        // The local S3 server reads no aws-chunked bodies: uploads to it go in one signed piece.
+        static bool Chunked => string.IsNullOrEmpty(ServiceUrl);
+
         // Puts the file under s3Key, readable by all; returns its public URL.
         public static async Task<string> UploadImageOnly(string imagePath, string s3Key, IAmazonS3 s3Client, string bucketName, LoggingService loggingService, ExCoreInfo exCoreInfo)
         {
             try
             {
-                await s3Client.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = s3Key, FilePath = imagePath, CannedACL = S3CannedACL.PublicRead });
+                await s3Client.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = s3Key, FilePath = imagePath, CannedACL = S3CannedACL.PublicRead, UseChunkEncoding = Chunked });
                 return PublicUrl(s3Client, bucketName, s3Key);
             }
             catch (Exception ex)
@@ -43,7 +55,7 @@ namespace RT_CoreUi.AWS
         {
             try
             {
-                await awsClient.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = s3Key, FilePath = file_location, CannedACL = S3CannedACL.PublicRead });
+                await awsClient.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = s3Key, FilePath = file_location, CannedACL = S3CannedACL.PublicRead, UseChunkEncoding = Chunked });
             }
             catch (Exception ex)
             {
@@ -67,7 +79,7 @@ namespace RT_CoreUi.AWS
                 {
                     image.Save(stream, ImageFormat.Png);
                     stream.Position = 0;
-                    await s3Client.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = s3Key, InputStream = stream, ContentType = "image/png", CannedACL = S3CannedACL.PublicRead });
+                    await s3Client.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = s3Key, InputStream = stream, ContentType = "image/png", CannedACL = S3CannedACL.PublicRead, UseChunkEncoding = Chunked });
                 }
                 return PublicUrl(s3Client, bucketName, s3Key);
             }
@@ -87,7 +99,7 @@ namespace RT_CoreUi.AWS
         {
             try
             {
-                await s3Client.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = key, FilePath = imagePath, CannedACL = S3CannedACL.PublicRead });
+                await s3Client.PutObjectAsync(new PutObjectRequest { BucketName = bucketName, Key = key, FilePath = imagePath, CannedACL = S3CannedACL.PublicRead, UseChunkEncoding = Chunked });
                 return PublicUrl(s3Client, bucketName, key);
             }
             catch (Exception ex)

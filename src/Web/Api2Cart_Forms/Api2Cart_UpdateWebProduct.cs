@@ -541,8 +541,8 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                 Directory.CreateDirectory(destination);
             }
 
-            // The client is fixed to the US East 1 region, so the bucket must be in that region.
-            var amazonS3 = new Amazon.S3.AmazonS3Client(s3Settings.AccessKey, s3Settings.SecretAccessKey, Amazon.RegionEndpoint.USEast1);
+            // The client goes to S3ServiceUrl, else the US East 1 region, so the bucket must be there.
+            var amazonS3 = RT_CoreUi.AWS.AWSImageTools.NewClient(s3Settings.AccessKey, s3Settings.SecretAccessKey);
             var downloadItem = await RT_CoreUi.AWS.AWSImageTools.DownloadItem(s3Image, destination, amazonS3, bucket);
 
             return downloadItem;

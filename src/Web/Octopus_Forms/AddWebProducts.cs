@@ -800,8 +800,8 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                 Directory.CreateDirectory(destination);
             }
 
-            // The S3 client always uses the US East 1 region, whatever the bucket.
-            var result = await AWSImageTools.DownloadItem(s3Image, destination, new AmazonS3Client(awss3.AccessKey, awss3.SecretAccessKey, RegionEndpoint.USEast1),bucket);
+            // The S3 client uses S3ServiceUrl, else the US East 1 region, whatever the bucket.
+            var result = await AWSImageTools.DownloadItem(s3Image, destination, AWSImageTools.NewClient(awss3.AccessKey, awss3.SecretAccessKey),bucket);
 
             return result;
         }
