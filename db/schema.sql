@@ -1804,6 +1804,14 @@ CREATE TABLE "SalesArchive" (
     "ReturnReason" text
 );
 
+CREATE TABLE "ScheduleBooking" (
+    "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "WorkOrderId" bigint,
+    "Subject" text,
+    "Start" timestamp
+);
+
 CREATE TABLE "SecurityGroup" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,

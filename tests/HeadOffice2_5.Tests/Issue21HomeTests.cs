@@ -191,6 +191,34 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // Employees → Schedule: a work order booked into a slot is saved, and shows there when the schedule is
+        // opened again.
+        [Fact]
+        public void ScheduleBookingSavedAndShownOnReopen()
+        {
+            var g = Behind(_db, 2151);
+            var monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+            DataGridView Open(RT_CoreUi.RtSchedulingClasses.RtScheduleCalendarForm f)
+            {
+                f.SetWorkingHours(9, 17);
+                f.SetViewType(DevExpress.XtraScheduler.SchedulerViewType.FullWeek);
+                f.SetWorkOrderInfo(new List<EntityServices.ViewModels.GeneralLookupViewModel> { new EntityServices.ViewModels.GeneralLookupViewModel(77, "WO-77") });
+                f.Show();
+                return Field<DataGridView>(f, "calendar");
+            }
+            using (var f = new RT_CoreUi.RtSchedulingClasses.RtScheduleCalendarForm(g.PersistenceManager, 2151, EntityServices.Services.LoggingService.Instance, g.ExCoreInfo))
+            {
+                var calendar = Open(f);
+                Field<ListBox>(f, "workOrders").SelectedIndex = 0;
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(calendar, new object[] { new DataGridViewCellEventArgs(2, 1) });
+            }
+            var pm = new PersistenceManager(true, string.Empty);
+            var saved = pm.GetEntities<ScheduleBooking>(QueryStrategy.DataSourceOnly).Single(b => b.CompanyCode == 2151);
+            Assert.Equal((77L, "WO-77", monday.AddDays(2).AddHours(10)), (saved.WorkOrderId, saved.Subject, saved.Start));
+            using (var f = new RT_CoreUi.RtSchedulingClasses.RtScheduleCalendarForm(pm, 2151, EntityServices.Services.LoggingService.Instance, g.ExCoreInfo))
+                Assert.Equal("WO-77", Open(f).Rows[1].Cells[2].Value);
+        }
+
         // Company settings with no SMS or Shift4 row: it opens with no error box; a value changed and saved is
         // there when the screen is opened again.
         [Fact]

@@ -3,6 +3,8 @@ using DevExpress.XtraScheduler;
 using EntityServices.Services;
 using EntityServices.ViewModels;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using RT2_5.Models;
 using RT2_5.Models.Unmapped;
 using RT_CoreUi.Forms;
 using System;
@@ -16,7 +18,7 @@ namespace RT_CoreUi.RtSchedulingClasses
     {
         readonly DataGridView calendar = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, ReadOnly = true, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, SelectionMode = DataGridViewSelectionMode.CellSelect };
         readonly ListBox workOrders = new ListBox { Dock = DockStyle.Left, Width = 160, IntegralHeight = false, DisplayMember = nameof(GeneralLookupViewModel.Display) };
-        readonly Dictionary<(DateTime, int), string> booked = new Dictionary<(DateTime, int), string>();
+        readonly Dictionary<(DateTime, int), ScheduleBooking> booked = new Dictionary<(DateTime, int), ScheduleBooking>();
         int startHour = 9, endHour = 21;
         SchedulerViewType view = SchedulerViewType.Week;
 
@@ -27,11 +29,33 @@ namespace RT_CoreUi.RtSchedulingClasses
             Controls.Add(calendar);
             Controls.Add(workOrders);
             calendar.BringToFront();
+            var query = new RdbQuery(typeof(ScheduleBooking));
+            query.AddClause(ScheduleBookingDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
+            foreach (var b in pm.GetEntities<ScheduleBooking>(query, QueryStrategy.DataSourceOnly)) booked[(b.Start.Date, b.Start.Hour)] = b;
             calendar.CellDoubleClick += (s, e) =>
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(workOrders.SelectedItem is GeneralLookupViewModel wo)) return;
                 var slot = ((DateTime)calendar.Columns[e.ColumnIndex].Tag, startHour + e.RowIndex);
-                calendar.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = booked[slot] = wo.Display;
+                if (!booked.TryGetValue(slot, out var booking))
+                {
+                    booking = pm.CreateEntity<ScheduleBooking>();
+                    booking.CompanyCode = companyCode;
+                    booking.Start = slot.Item1.AddHours(slot.Item2);
+                    pm.AddEntity(booking);
+                }
+                booking.WorkOrderId = wo.Id;
+                booking.Subject = wo.Display;
+                try
+                {
+                    if (!pm.SaveChanges(new[] { booking }).Ok) return;
+                }
+                catch (Exception ex)
+                {
+                    logger?.LogException(ex, info);
+                    return;
+                }
+                booked[slot] = booking;
+                calendar.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = booking.Subject;
             };
             Lay();
         }
@@ -70,7 +94,7 @@ namespace RT_CoreUi.RtSchedulingClasses
             {
                 var row = calendar.Rows[calendar.Rows.Add()];
                 row.HeaderCell.Value = new DateTime(2000, 1, 1, h, 0, 0).ToString("h tt");
-                for (int d = 0; d < days; d++) row.Cells[d].Value = booked.TryGetValue((first.AddDays(d), h), out var w) ? w : null;
+                for (int d = 0; d < days; d++) row.Cells[d].Value = booked.TryGetValue((first.AddDays(d), h), out var w) ? w.Subject : null;
             }
         }
     }
