@@ -1411,6 +1411,17 @@ CREATE TABLE "QBCredential" (
     "LastUnpaidInvoiceTime" timestamp
 );
 
+-- The QuickBooks credentials procedure of the console classes: Insert adds the realm, client and tokens, Select lists them.
+CREATE FUNCTION "Sp_QBCredentials"("Mode" text, "RealmId" text DEFAULT NULL, "ClientId" text DEFAULT NULL, "ClientSecretKey" text DEFAULT NULL,
+                                   "AccessToken" text DEFAULT NULL, "RefreshToken" text DEFAULT NULL)
+RETURNS SETOF "QBCredential" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QBCredential" ("RealmId", "ClientId", "ClientSecretKey", "AccessToken", "RefreshToken") VALUES ($2, $3, $4, $5, $6);
+    END IF;
+    RETURN QUERY SELECT c.* FROM "QBCredential" c WHERE $1 = 'Select' ORDER BY c."Id";
+END $$;
+
 CREATE TABLE "QBD_Config" (
     "Id" bigserial PRIMARY KEY,
     "LastSyncArTime" timestamp,
@@ -1425,6 +1436,55 @@ CREATE TABLE "QBD_Config" (
     "CreateDate" timestamp
 );
 
+-- The QuickBooks Desktop connection settings procedure: Insert adds a row, UpdateConfig changes row ID, Select lists them.
+CREATE FUNCTION "SP_QBD_Config"("Mode" text, "ID" integer DEFAULT NULL, "Path" text DEFAULT NULL, "Year" text DEFAULT NULL, "Version" text DEFAULT NULL)
+RETURNS SETOF "QBD_Config" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QBD_Config" ("Path", "Year", "Version", "CreateDate") VALUES ($3, $4, $5, now());
+    ELSIF $1 = 'UpdateConfig' THEN
+        UPDATE "QBD_Config" c SET "Path" = $3, "Year" = $4, "Version" = $5 WHERE c."Id" = $2;
+    END IF;
+    RETURN QUERY SELECT c.* FROM "QBD_Config" c WHERE $1 = 'Select' ORDER BY c."Id";
+END $$;
+
+-- The QuickBooks Desktop sync history: Insert adds a type's last sync, Update moves row ID's date, Select and SelectByType list them.
+CREATE TABLE "QBD_History" (
+    "Id" bigserial PRIMARY KEY,
+    "Type" text,
+    "Operation" text,
+    "SyncDate" timestamp
+);
+
+CREATE FUNCTION "SP_QBD_History"("Mode" text, "ID" integer DEFAULT NULL, "Type" text DEFAULT NULL, "Operation" text DEFAULT NULL, "SyncDate" timestamp DEFAULT NULL)
+RETURNS SETOF "QBD_History" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QBD_History" ("Type", "Operation", "SyncDate") VALUES ($3, $4, $5);
+    ELSIF $1 = 'Update' THEN
+        UPDATE "QBD_History" h SET "SyncDate" = $5 WHERE h."Id" = $2;
+    END IF;
+    RETURN QUERY SELECT h.* FROM "QBD_History" h
+        WHERE $1 = 'Select' OR ($1 = 'SelectByType' AND h."Type" IS NOT DISTINCT FROM $3 AND h."Operation" IS NOT DISTINCT FROM $4) ORDER BY h."Id";
+END $$;
+
+-- The account mapping of each document type and operation: Insert adds one, Select lists them.
+CREATE TABLE "QB_Mapping" (
+    "Id" bigserial PRIMARY KEY,
+    "Type" text,
+    "AccountId" text,
+    "Operation" text
+);
+
+CREATE FUNCTION "Sp_Mapping"("Mode" text, "Type" text DEFAULT NULL, "AccountId" text DEFAULT NULL, "Operation" text DEFAULT NULL)
+RETURNS SETOF "QB_Mapping" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_Mapping" ("Type", "AccountId", "Operation") VALUES ($2, $3, $4);
+    END IF;
+    RETURN QUERY SELECT m.* FROM "QB_Mapping" m WHERE $1 = 'Select' ORDER BY m."Id";
+END $$;
+
 CREATE TABLE "QB_AccountMaster" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
@@ -1436,6 +1496,20 @@ CREATE TABLE "QB_AccountMaster" (
     "PkId" text
 );
 
+-- The account master procedure: Insert keeps an Online account by its id, InsertD a Desktop account by its list id (as PkId).
+CREATE FUNCTION "Sp_QBAccount"("Mode" text, "QuickBookId" text DEFAULT NULL, "Name" text DEFAULT NULL, "AccountType" text DEFAULT NULL,
+                               "AccountSubType" text DEFAULT NULL, "Active" boolean DEFAULT NULL, "QuickBookDId" text DEFAULT NULL,
+                               "AccountTypeD" text DEFAULT NULL, "ParentAccountD" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_AccountMaster" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_AccountMaster" ("QuickBookId", "Name", "AccountType", "AccountSubType", "Active") VALUES (CASE WHEN $2 ~ '^[0-9]+$' THEN $2::integer END, $3, $4, $5, $6);
+    ELSIF $1 = 'InsertD' THEN
+        INSERT INTO "QB_AccountMaster" ("PkId", "Name", "AccountType", "AccountSubType", "Active") VALUES ($7, $3, $8, $9, $10);
+    END IF;
+    RETURN QUERY SELECT a.* FROM "QB_AccountMaster" a WHERE $1 = 'Select' ORDER BY a."Id";
+END $$;
+
 CREATE TABLE "QB_ClassMaster" (
     "Id" bigserial PRIMARY KEY,
     "Name" text,
@@ -1444,6 +1518,19 @@ CREATE TABLE "QB_ClassMaster" (
     "QuickBookId" text,
     "CompanyCode" bigint
 );
+
+-- The class master procedure: Insert keeps an Online class, InsertD a Desktop class by its list id.
+CREATE FUNCTION "Sp_QBClass"("Mode" text, "QuickBookId" text DEFAULT NULL, "Name" text DEFAULT NULL, "SubClass" text DEFAULT NULL,
+                             "Active" boolean DEFAULT NULL, "QuickBookDId" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_ClassMaster" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_ClassMaster" ("QuickBookId", "Name", "SubClass", "Active") VALUES ($2, $3, $4, $5);
+    ELSIF $1 = 'InsertD' THEN
+        INSERT INTO "QB_ClassMaster" ("QuickBookId", "Name", "Active") VALUES ($6, $3, $7);
+    END IF;
+    RETURN QUERY SELECT c.* FROM "QB_ClassMaster" c WHERE $1 = 'Select' ORDER BY c."Id";
+END $$;
 
 CREATE TABLE "QB_CustomerMaster" (
     "Id" bigserial PRIMARY KEY,
@@ -1480,6 +1567,25 @@ CREATE TABLE "QB_CustomerMaster" (
     "CompanyCode" bigint
 );
 
+-- The customer master procedure: Insert keeps an Online customer by its id, InsertD a Desktop customer by its list id,
+-- SelectByCustomer finds one by display name.
+CREATE FUNCTION "Sp_QBCustomer"("Mode" text, "QuickBookId" text DEFAULT NULL, "Title" text DEFAULT NULL, "GivenName" text DEFAULT NULL, "FamilyName" text DEFAULT NULL, "Suffix" text DEFAULT NULL,
+    "CompanyName" text DEFAULT NULL, "DisplayName" text DEFAULT NULL, "Mobile" text DEFAULT NULL, "PrimaryPhone" text DEFAULT NULL,
+    "PrimaryEmailAddr" text DEFAULT NULL, "Line1" text DEFAULT NULL, "Line2" text DEFAULT NULL, "City" text DEFAULT NULL, "Country" text DEFAULT NULL,
+    "PostalCode" text DEFAULT NULL,
+    "Balance" numeric DEFAULT NULL, "Active" boolean DEFAULT NULL, "CustomerDId" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_CustomerMaster" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_CustomerMaster" ("QuickBookId", "Title", "GivenName", "FamilyName", "Suffix", "CompanyName", "DisplayName", "Mobile", "PrimaryPhone", "PrimaryEmailAddr", "Line1", "Line2", "City", "Country", "PostalCode", "Balance", "Active", "ModifyDate")
+        VALUES (CASE WHEN $2 ~ '^[0-9]+$' THEN $2::integer END, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, now());
+    ELSIF $1 = 'InsertD' THEN
+        INSERT INTO "QB_CustomerMaster" ("CustomerDId", "Title", "GivenName", "FamilyName", "Suffix", "CompanyName", "DisplayName", "Mobile", "PrimaryPhone", "PrimaryEmailAddr", "Line1", "Line2", "City", "Country", "PostalCode", "Balance", "Active", "ModifyDate")
+        VALUES ($19, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $20, now());
+    END IF;
+    RETURN QUERY SELECT c.* FROM "QB_CustomerMaster" c WHERE $1 = 'Select' OR ($1 = 'SelectByCustomer' AND c."DisplayName" = $8) ORDER BY c."Id";
+END $$;
+
 CREATE TABLE "QB_ErrorLog" (
     "Id" bigserial PRIMARY KEY,
     "PkId" text,
@@ -1492,6 +1598,16 @@ CREATE TABLE "QB_ErrorLog" (
     "Error" text,
     "CompanyCode" bigint
 );
+
+-- The error log procedure: Insert logs an operation's error on a record now.
+CREATE FUNCTION "SP_ErrorLog"("Mode" text, "PkId" text DEFAULT NULL, "Operation" text DEFAULT NULL, "Error" text DEFAULT NULL)
+RETURNS SETOF "QB_ErrorLog" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_ErrorLog" ("PkId", "Operation", "Error", "Date") VALUES ($2, $3, $4, now());
+    END IF;
+    RETURN QUERY SELECT e.* FROM "QB_ErrorLog" e WHERE $1 = 'Select' ORDER BY e."Id";
+END $$;
 
 CREATE TABLE "QB_Payment" (
     "Id" bigserial PRIMARY KEY,
@@ -1526,6 +1642,16 @@ CREATE TABLE "QB_SyncHistory" (
     "CompanyCode" bigint
 );
 
+-- The sync history procedure: Insert records a record's document sent now.
+CREATE FUNCTION "SP_SyncHistory"("Mode" text, "PkId" text DEFAULT NULL, "TxnID" text DEFAULT NULL, "SyncToken" text DEFAULT NULL, "Type" text DEFAULT NULL)
+RETURNS SETOF "QB_SyncHistory" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_SyncHistory" ("PkId", "TxnID", "SyncToken", "Type", "SyncDate") VALUES ($2, $3, CASE WHEN $4 ~ '^[0-9]+$' THEN $4::integer END, $5, now());
+    END IF;
+    RETURN QUERY SELECT h.* FROM "QB_SyncHistory" h WHERE $1 = 'Select' ORDER BY h."Id";
+END $$;
+
 CREATE TABLE "QB_TaxCode" (
     "Id" bigserial PRIMARY KEY,
     "Name" text,
@@ -1533,6 +1659,19 @@ CREATE TABLE "QB_TaxCode" (
     "QuickBookId" text,
     "CompanyCode" bigint
 );
+
+-- The tax code procedure: Insert keeps an Online tax code, InsertD a Desktop one by its list id.
+CREATE FUNCTION "Sp_QBTaxCode"("Mode" text, "QuickBookId" text DEFAULT NULL, "Name" text DEFAULT NULL, "Active" boolean DEFAULT NULL,
+                               "QuickBookDId" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_TaxCode" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 = 'Insert' THEN
+        INSERT INTO "QB_TaxCode" ("QuickBookId", "Name", "Active") VALUES ($2, $3, $4);
+    ELSIF $1 = 'InsertD' THEN
+        INSERT INTO "QB_TaxCode" ("QuickBookId", "Name", "Active") VALUES ($5, $3, $6);
+    END IF;
+    RETURN QUERY SELECT t.* FROM "QB_TaxCode" t WHERE $1 = 'Select' ORDER BY t."Id";
+END $$;
 
 CREATE TABLE "QB_UnPaidInvoice" (
     "Id" bigserial PRIMARY KEY,
@@ -1551,6 +1690,27 @@ CREATE TABLE "QB_UnPaidInvoice" (
     "ChildNodes" text,
     "CompanyCode" bigint
 );
+
+-- The unpaid invoice procedure: Insert keeps an Online invoice, InsertD a Desktop one.
+CREATE FUNCTION "Sp_QBUnPaidInvoice"("Mode" text, "QuickBookId" text DEFAULT NULL, "SyncToken" text DEFAULT NULL, "DocNumber" text DEFAULT NULL,
+    "TxnDate" text DEFAULT NULL, "DueDate" text DEFAULT NULL, "CreateTime" timestamp DEFAULT NULL, "LastUpdatedTime" timestamp DEFAULT NULL,
+    "CustomerID" text DEFAULT NULL, "Customer" text DEFAULT NULL, "TotalAmt" text DEFAULT NULL, "Balance" text DEFAULT NULL,
+    "QuickBookDId" text DEFAULT NULL, "TxnDateD" text DEFAULT NULL, "DueDateD" text DEFAULT NULL, "CreateTimeD" timestamp DEFAULT NULL,
+    "LastUpdatedTimeD" timestamp DEFAULT NULL, "CustomerDID" text DEFAULT NULL, "CustomerD" text DEFAULT NULL, "TotalAmtD" text DEFAULT NULL,
+    "BalanceD" text DEFAULT NULL)
+RETURNS SETOF "QB_UnPaidInvoice" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 IN ('Insert', 'InsertD') THEN
+        INSERT INTO "QB_UnPaidInvoice" ("QuickBookId", "SyncToken", "DocNumber", "TxnDate", "DueDate", "CreateTime", "LastUpdatedTime",
+                                        "CustomerID", "Customer", "TotalAmt", "Balance", "Name")
+        SELECT CASE WHEN v.id ~ '^[0-9]+$' THEN v.id::integer END, CASE WHEN $3 ~ '^[0-9]+$' THEN $3::integer END, $4, v.txn, v.due, v.created, v.updated, CASE WHEN v.cust ~ '^[0-9]+$' THEN v.cust::integer END, v.custname,
+               NULLIF(v.total, '')::numeric, NULLIF(v.balance, '')::numeric, CASE WHEN $1 = 'InsertD' THEN v.id END
+        FROM (SELECT CASE WHEN $1 = 'Insert' THEN $2 ELSE $13 END AS id, COALESCE($5, $14) AS txn, COALESCE($6, $15) AS due,
+                     COALESCE($7, $16) AS created, COALESCE($8, $17) AS updated, COALESCE($9, $18) AS cust, COALESCE($10, $19) AS custname,
+                     COALESCE($11, $20) AS total, COALESCE($12, $21) AS balance) v;
+    END IF;
+    RETURN QUERY SELECT i.* FROM "QB_UnPaidInvoice" i WHERE $1 = 'Select' ORDER BY i."Id";
+END $$;
 
 CREATE TABLE "QB_VendorMaster" (
     "Id" bigserial PRIMARY KEY,
@@ -1575,8 +1735,26 @@ CREATE TABLE "QB_VendorMaster" (
     "CompanyCode" bigint
 );
 
+-- The vendor master procedure: Insert keeps an Online vendor by its id, InsertD a Desktop vendor, SelectByVendor finds one by
+-- display name.
+CREATE FUNCTION "Sp_QBVendor"("Mode" text, "QuickBookId" text DEFAULT NULL, "Title" text DEFAULT NULL, "GivenName" text DEFAULT NULL, "FamilyName" text DEFAULT NULL, "Suffix" text DEFAULT NULL,
+    "CompanyName" text DEFAULT NULL, "DisplayName" text DEFAULT NULL, "Mobile" text DEFAULT NULL, "PrimaryPhone" text DEFAULT NULL,
+    "PrimaryEmailAddr" text DEFAULT NULL, "Line1" text DEFAULT NULL, "Line2" text DEFAULT NULL, "City" text DEFAULT NULL, "Country" text DEFAULT NULL,
+    "PostalCode" text DEFAULT NULL,
+    "Active" boolean DEFAULT NULL, "QuickBookDId" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_VendorMaster" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 IN ('Insert', 'InsertD') THEN
+        INSERT INTO "QB_VendorMaster" ("QuickBookId", "Title", "GivenName", "FamilyName", "Suffix", "CompanyName", "DisplayName", "Mobile", "PrimaryPhone", "PrimaryEmailAddr", "Line1", "Line2", "City", "Country", "PostalCode", "Active", "CreateDate")
+        VALUES (CASE WHEN $2 ~ '^[0-9]+$' THEN $2::integer END, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, COALESCE($17, $19), now());
+    END IF;
+    RETURN QUERY SELECT v.* FROM "QB_VendorMaster" v WHERE $1 = 'Select' OR ($1 = 'SelectByVendor' AND v."DisplayName" = $8) ORDER BY v."Id";
+END $$;
+
 CREATE TABLE "QbExportAccount" (
     "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "QbExportSetId" bigint,
     "RtAccountName" text,
     "QbAccountName" text,
     "QbAccountNum" text
@@ -1594,6 +1772,9 @@ CREATE TABLE "QbExportHistory" (
 
 CREATE TABLE "QbExportInvGroup" (
     "Id" bigserial PRIMARY KEY,
+    "CompanyCode" bigint,
+    "QbExportSetId" bigint,
+    "Inactive" boolean DEFAULT false,
     "InvGroupId" bigint
 );
 
@@ -1834,7 +2015,9 @@ CREATE TABLE "SecurityGroupPermission" (
 
 CREATE TABLE "SerialNumber" (
     "Id" bigserial PRIMARY KEY,
-    "IsLostItem" boolean,
+    "IsLostItem" boolean DEFAULT false,
+    "IsSold" boolean DEFAULT false,
+    "IsDefective" boolean DEFAULT false,
     "SerialNumber" text,
     "InvGroupId" bigint,
     "CompanyCode" bigint,
@@ -2429,11 +2612,11 @@ CREATE TABLE "viewCustomerPriceBook" (
 );
 
 CREATE VIEW "viewCustomerPrimaryDetail" AS
-SELECT c."Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."FirstName", c."LastName", c."CustomerId",
+SELECT c."CustomerCode" AS "Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."FirstName", c."LastName", c."CustomerId",
        c."Email", c."Phone", c."CustomerCompany" AS "CompanyName", a."Address1", a."Address2", a."City", a."State", a."Zip",
-       c."CustomerCode", c."CompanyCode"
+       c."CustomerCode", c."CompanyCode", c."ARBalance"
 FROM "Customer" c
-LEFT JOIN "CustomerAddress" a ON a."CustomerId" = c."Id" AND a."IsPrimary";
+LEFT JOIN "CustomerAddress" a ON a."CustomerCode" = c."CustomerCode" AND a."IsPrimary";
 
 -- the category tax rules of each store
 CREATE VIEW "viewInvGroupCategoryTaxExemptions" AS
@@ -2478,10 +2661,41 @@ FROM "PurchaseOrder" o
 LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewQuickBooksCustomerArSalesOrder" (
-    "Id" bigint PRIMARY KEY
-);
+-- Transactions that charged or paid a customer's account: the charges and payments, the store, the customer and the
+-- QuickBooks customer mapped to it (else "full name - customer id"). A negative charge is a return. A voided transaction
+-- reverses its charges and payments on the day it was voided; a sales order is one whose type's name says so.
+CREATE FUNCTION "vqbCustomerAr"()
+RETURNS TABLE ("Id" bigint, "CompanyCode" bigint, "TransactionNumber" text, "EndDate" timestamp, "StoreName" text,
+               "ArCharges" numeric, "ArPayments" numeric, "RtCustomerCode" bigint, "CustomerId" text, "CustomerFirstName" text,
+               "CustomerLastName" text, "CustomerFullName" text, "CustomerEmail" text, "CustomerPhone" text, "CustomerCompany" text,
+               "CustomerAddress1" text, "CustomerAddress2" text, "CustomerCity" text, "CustomerState" text, "CustomerZip" text,
+               "CustomerQbDisplayName" text, "IsVoided" boolean, "IsOrder" boolean, "VoidedDate" timestamp)
+LANGUAGE sql STABLE AS $$
+SELECT t."Id", t."CompanyCode", t."TransactionNumber", t."EndDate", g."DisplayName", a.charges,
+       COALESCE(NULLIF(a.payments, 0), (SELECT sum(COALESCE(d."TotalLineItemPrice", 0)) FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id" AND d."IsArPayment"), 0),
+       c."CustomerCode", c."CustomerId", c."FirstName", c."LastName", n.full, c."Email", c."Phone", c."CustomerCompany",
+       ad."Address1", ad."Address2", ad."City", ad."State", ad."Zip",
+       COALESCE((SELECT m."DisplayName" FROM "QB_CustomerMaster" m WHERE m."RtCustomerCode" = c."CustomerCode"
+                 AND m."CompanyCode" IS NOT DISTINCT FROM t."CompanyCode" ORDER BY m."Id" LIMIT 1), n.full || ' - ' || c."CustomerId"),
+       COALESCE(t."IsVoided", false), COALESCE(tt."Display" ILIKE '%order%', false), t."VoidedDate"
+FROM "Transaction" t
+CROSS JOIN LATERAL (SELECT COALESCE(sum(x."ChargeAmount"), 0) AS charges, COALESCE(sum(x."PaymentAmount"), 0) AS payments, min(x."CustomerCode") AS code
+                    FROM "ArAudit" x WHERE x."TransactionId" = t."Id") a
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "TransactionType" tt ON tt."Id" = t."TransactionTypeId"
+LEFT JOIN "Customer" c ON c."CustomerCode" = COALESCE(t."CustomerCode", a.code)
+LEFT JOIN "CustomerAddress" ad ON ad."Id" = (SELECT y."Id" FROM "CustomerAddress" y WHERE y."CustomerCode" = c."CustomerCode" ORDER BY y."IsPrimary" DESC NULLS LAST, y."Id" LIMIT 1)
+CROSS JOIN LATERAL (SELECT COALESCE(c."FullName", trim(COALESCE(c."FirstName", '') || ' ' || COALESCE(c."LastName", ''))) AS full) n
+WHERE EXISTS (SELECT 1 FROM "ArAudit" x WHERE x."TransactionId" = t."Id")
+   OR EXISTS (SELECT 1 FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id" AND d."IsArPayment")
+$$;
+
+CREATE VIEW "viewQuickBooksCustomerArSalesOrder" AS
+SELECT "Id", "CompanyCode", "TransactionNumber", CASE WHEN "ArCharges" < 0 THEN 'Return' ELSE 'Sales' END AS "TransactionType", "EndDate",
+       "StoreName", "ArCharges", "ArPayments", "RtCustomerCode", "CustomerId", "CustomerFirstName", "CustomerLastName", "CustomerFullName",
+       "CustomerEmail", "CustomerPhone", "CustomerCompany", "CustomerAddress1", "CustomerAddress2", "CustomerCity", "CustomerState",
+       "CustomerZip", "CustomerQbDisplayName"
+FROM "vqbCustomerAr"() WHERE NOT "IsVoided" AND "IsOrder";
 
 CREATE VIEW "viewSpeedMenuPageItemFullDetail" AS
 SELECT COALESCE(i."Id", -2 * p."Id", -2 * m."Id" - 1) AS "Id", m."Id" AS "SpeedMenuId", m."CompanyCode", m."DisplayName", m."Inactive",
@@ -2583,6 +2797,16 @@ CREATE TABLE "BELRELIOSettings" (
     "NPDIsFood" boolean,
     "NPDIsTobacco" boolean,
     "NPDSupplementalTaxRequired" boolean,
+    "NPDIsUOM" boolean,
+    "NPDIsVariablePrice" boolean,
+    "NPDIsCaseProduct" boolean,
+    "NPDNonCommission" boolean,
+    "NPDNonDiscountable" boolean,
+    "NPDNonInventory" boolean,
+    "NPDNonReturnable" boolean,
+    "NPDIsWebItem" boolean,
+    "NPDVariablePriceMin" numeric(19,4),
+    "NPDVariablePriceMax" numeric(19,4),
     "CreateReceivingDocuments" boolean,
     "PromptBeforeClose" boolean,
     "WarnOnDelete" boolean,
@@ -2833,9 +3057,14 @@ JOIN "Product" p ON p."Id" = d."ProductId"
 WHERE NOT COALESCE(t."IsVoided", false);
 
 
-CREATE TABLE "viewQuickBooksUnpaidInvoice" (
-    "Id" bigint PRIMARY KEY
-);
+-- the open invoices pulled from QuickBooks, each with the local customer its QuickBooks customer is mapped to;
+-- ExcludeFullyPaid holds for an invoice with a balance left, the rows that criterion keeps
+CREATE VIEW "viewQuickBooksUnpaidInvoice" AS
+SELECT i."Id", i."CompanyCode", m."RtCustomerCode" AS "CustomerCode", COALESCE(i."Balance", 0) <> 0 AS "ExcludeFullyPaid",
+       i."Customer", i."DocNumber", i."DueDate", i."TotalAmt", i."Balance", COALESCE(i."TotalAmt", 0) - COALESCE(i."Balance", 0) AS "AmountPaid",
+       i."LastUpdatedTime" AS "LastUpdateTime"
+FROM "QB_UnPaidInvoice" i
+LEFT JOIN "QB_CustomerMaster" m ON m."QuickBookId" = i."CustomerID" AND m."CompanyCode" IS NOT DISTINCT FROM i."CompanyCode";
 
 CREATE TABLE "viewCustomerSalesHistoryTotal" (
     "Id" bigint PRIMARY KEY
@@ -2856,13 +3085,19 @@ FROM "QbExportSet" s;
 
 
 
-CREATE TABLE "viewQuickBooksCustomerArVoids" (
-    "Id" bigint PRIMARY KEY
-);
+CREATE VIEW "viewQuickBooksCustomerArVoids" AS
+SELECT "Id", "CompanyCode", "TransactionNumber", CASE WHEN "ArCharges" > 0 THEN 'Return' ELSE 'Sales' END AS "TransactionType",
+       COALESCE("VoidedDate", "EndDate") AS "EndDate", "StoreName", -"ArCharges" AS "ArCharges", -"ArPayments" AS "ArPayments", "RtCustomerCode",
+       "CustomerId", "CustomerFirstName", "CustomerLastName", "CustomerFullName", "CustomerEmail", "CustomerPhone", "CustomerCompany",
+       "CustomerAddress1", "CustomerAddress2", "CustomerCity", "CustomerState", "CustomerZip", "CustomerQbDisplayName"
+FROM "vqbCustomerAr"() WHERE "IsVoided";
 
-CREATE TABLE "viewQbExportHistory" (
-    "Id" bigint PRIMARY KEY
-);
+-- each export batch of a set with the user who ran it
+CREATE VIEW "viewQbExportHistory" AS
+SELECT h."Id", h."CompanyCode", h."QbExportSetId", h."BatchId"::integer AS "BatchId", h."DateRangeStart" AS "StartDate",
+       h."DateRangeEnd" AS "EndDate", e."UserName" AS "Username"
+FROM "QbExportHistory" h
+LEFT JOIN "Employee" e ON e."Id" = h."CreatedBy";
 
 CREATE TABLE "Zout" (
     "Id" bigserial PRIMARY KEY,
@@ -2900,6 +3135,17 @@ CREATE TABLE "QB_ItemMaster" (
     "ItemType" text,
     "Active" boolean
 );
+
+-- The item master procedure: Insert keeps an Online item by its id, InsertD a Desktop item.
+CREATE FUNCTION "Sp_QBItem"("Mode" text, "QuickBookId" text DEFAULT NULL, "Name" text DEFAULT NULL, "ItemType" text DEFAULT NULL,
+                            "Active" boolean DEFAULT NULL, "QuickBookDId" text DEFAULT NULL, "ItemTypeD" text DEFAULT NULL, "ActiveD" boolean DEFAULT NULL)
+RETURNS SETOF "QB_ItemMaster" LANGUAGE plpgsql AS $$
+BEGIN
+    IF $1 IN ('Insert', 'InsertD') THEN
+        INSERT INTO "QB_ItemMaster" ("QuickBookId", "Name", "ItemType", "Active") VALUES (CASE WHEN $2 ~ '^[0-9]+$' THEN $2::integer END, $3, COALESCE($4, $7), COALESCE($5, $8));
+    END IF;
+    RETURN QUERY SELECT i.* FROM "QB_ItemMaster" i WHERE $1 = 'Select' ORDER BY i."Id";
+END $$;
 
 CREATE TABLE "SerialNumberAudit" (
     "Id" bigserial PRIMARY KEY,
@@ -2963,17 +3209,155 @@ LEFT JOIN "Product" p ON p."Id" = d."ProductId"
 WHERE NOT COALESCE(t."IsVoided", false);
 
 CREATE VIEW "viewProductSales" AS
-SELECT d."Id"
+SELECT d."Id",
+       t."CompanyCode",
+       t."Id" AS "TransactionId",
+       t."TransactionNumber",
+       t."TransactionStatus",
+       tt."Display" AS "TransactionType",
+       t."EndDate",
+       (current_date - t."EndDate"::date)::integer AS "TransactionAge",
+       t."InvGroupId",
+       g."DisplayName",
+       g."Address1" AS "StoreAddress1",
+       g."Address2" AS "StoreAddress2",
+       g."City" AS "StoreCity",
+       g."State" AS "StoreState",
+       g."Zip" AS "StoreZip",
+       w."WorkstationName",
+       ce."UserName" AS "Cashier",
+       e."FirstName" AS "EmpFirstName",
+       e."LastName" AS "EmpLastName",
+       e."UserName" AS "EmpUsername",
+       t."CustomerCode",
+       c."CustomerId" AS "CustId",
+       c."FirstName" AS "CustFirstName",
+       c."LastName" AS "CustLastName",
+       c."FullName" AS "CustFullName",
+       c."CustomerCompany",
+       c."Email" AS "CustEmail",
+       c."Phone" AS "CustPhone",
+       c."Mobile" AS "CustMobile",
+       NULL::text AS "CustFax",
+       ca."Address1" AS "CustAddress1",
+       ca."Address2" AS "CustAddress2",
+       ca."City" AS "CustCity",
+       ca."State" AS "CustState",
+       ca."Zip" AS "CustZip",
+       NULL::text AS "CustCountry",
+       (concat_ws(' ', ca."City" || ',', ca."State", ca."Zip"))::text AS "CustCityStateZip",
+       (COALESCE(c."IsTaxExempt", false))::boolean AS "CustTaxExempt",
+       (COALESCE(c."StoreCredit", 0))::numeric(19,4) AS "CustomerStoreCredit",
+       NULL::timestamp AS "CustomerCreateDate",
+       d."ProductId",
+       p."Sku",
+       (COALESCE(p."SkuExtended", d."FlashBarcode"))::text AS "SkuExtended",
+       (COALESCE(p."Description", d."FlashDescription"))::text AS "Description",
+       p."Description2",
+       p."Description3",
+       p."Description4",
+       p."Description" AS "StyleDescription",
+       (COALESCE(p."Size1", d."FlashSize1"))::text AS "Size1",
+       (COALESCE(p."Size2", d."FlashSize2"))::text AS "Size2",
+       (COALESCE(p."Color", d."FlashColor"))::text AS "Color",
+       (COALESCE((SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1), d."FlashDepartment"))::text AS "Department",
+       ((SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Category",
+       ((SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1))::text AS "SubCategory",
+       b."DisplayName" AS "Brand",
+       (COALESCE(d."PrimaryVendor", p."PrimaryVendor"))::text AS "PrimaryVendor",
+       p."PrimaryVendorItemNum",
+       p."MfgPartNum",
+       p."ProductStatusName",
+       p."UDF1" AS "ProductUdf1",
+       p."UDF2" AS "ProductUdf2",
+       p."UDF3" AS "ProductUdf3",
+       p."UDF4" AS "ProductUdf4",
+       p."UDF5" AS "ProductUdf5",
+       p."UDF6" AS "ProductUdf6",
+       (COALESCE(p."IsTaxable", d."FlashIsTaxable", false))::boolean AS "IsTaxable",
+       (COALESCE(p."Msrp", 0))::numeric(19,4) AS "Msrp",
+       (COALESCE(p."LastCost", 0))::numeric(19,4) AS "LastCost",
+       p."LastRcvd",
+       ((SELECT max(x."EndDate") FROM "Transaction" x JOIN "TransactionDetail" y ON y."TransactionId" = x."Id" WHERE y."ProductId" = d."ProductId" AND x."TransactionStatus" = 'Complete'))::timestamp AS "LastSold",
+       d."Notes",
+       d."ReturnReason",
+       (d."ReturnTypeId"::text)::text AS "ReturnType",
+       ((SELECT x."Name" FROM "Coupon" x WHERE x."Id" = d."CouponId"))::text AS "PromotionName",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0))::numeric(19,4) AS "Quantity",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0))::numeric(19,4) AS "SoldQty",
+       (COALESCE(d."UnitPrice", 0))::numeric(19,4) AS "UnitPrice",
+       (COALESCE(d."OrigPrice", 0))::numeric(19,4) AS "OrigPrice",
+       (COALESCE(d."UnitPrice", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "ExtUnitPrice",
+       (COALESCE(d."OrigPrice", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "ExtOrigPrice",
+       (COALESCE(d."OrigPrice", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "LineOrigPrice",
+       (COALESCE(d."DiscountAmount", 0))::numeric(19,4) AS "DiscountAmount",
+       (COALESCE(d."DiscountAmount", 0))::numeric(19,4) AS "AverageDiscountAmount",
+       (COALESCE(d."TotalLineItemPrice", 0))::numeric(19,4) AS "TotalLineItemPrice",
+       (COALESCE(d."Tax", 0))::numeric(19,4) AS "Tax",
+       (COALESCE(d."Tax", 0))::numeric(19,4) AS "EffectiveTax",
+       (COALESCE(d."TotalLineItemPrice", 0) + COALESCE(d."Tax", 0))::numeric(19,4) AS "TotalWithTax",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."StateTaxRate", 0))::numeric(19,4) AS "StateTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."CountyTaxRate", 0))::numeric(19,4) AS "CountyTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."CityTaxRate", 0))::numeric(19,4) AS "CityTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."SpecialTaxRate", 0))::numeric(19,4) AS "SpecialTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."FoodTaxRate", 0))::numeric(19,4) AS "FoodTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."TobaccoTaxRate", 0))::numeric(19,4) AS "TobaccoTaxAmount",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(d."WholesaleTaxRate", 0))::numeric(19,4) AS "WholesaleTaxAmount",
+       (COALESCE(d."Cost", 0))::numeric(19,4) AS "UnitCost",
+       (COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "Cost",
+       (COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "EffectiveCost",
+       (COALESCE(d."TotalLineItemPrice", 0) - COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "Margin",
+       (COALESCE(d."TotalLineItemPrice", 0) - COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "LineItemMargin"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "TransactionType" tt ON tt."Id" = t."TransactionTypeId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
+LEFT JOIN "Employee" e ON e."Id" = t."EmployeeId"
+LEFT JOIN "Employee" ce ON ce."Id" = t."Cashier"
+LEFT JOIN "Customer" c ON c."CustomerCode" = t."CustomerCode"
+LEFT JOIN LATERAL (SELECT a.* FROM "CustomerAddress" a WHERE a."CustomerCode" = c."CustomerCode" ORDER BY a."IsPrimary" DESC NULLS LAST, a."Id" LIMIT 1) ca ON true
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
 WHERE d."ProductId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false);
 
 -- Lines that earn their salesperson a commission.
 CREATE VIEW "viewCommissionDetail" AS
-SELECT d."Id"
+SELECT d."Id",
+       t."CompanyCode",
+       t."Id" AS "TransactionId",
+       t."TransactionNumber",
+       t."TransactionStatus",
+       tt."Display" AS "TransactionType",
+       t."EndDate" AS "Timestamp",
+       t."InvGroupId",
+       g."DisplayName" AS "StoreName",
+       w."WorkstationName",
+       t."SalespersonId" AS "EmployeeId",
+       e."UserName",
+       e."FirstName" AS "EmpFirstName",
+       e."LastName" AS "EmpLastName",
+       d."ProductId",
+       p."Sku",
+       (COALESCE(p."SkuExtended", d."FlashBarcode"))::text AS "SkuExtended",
+       (COALESCE(p."Description", d."FlashDescription"))::text AS "Description",
+       (COALESCE(p."Size1", d."FlashSize1"))::text AS "Size1",
+       (COALESCE(p."Size2", d."FlashSize2"))::text AS "Size2",
+       (COALESCE(p."Color", d."FlashColor"))::text AS "Color",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0))::numeric(19,4) AS "Quantity",
+       (COALESCE(d."UnitPrice", 0))::numeric(19,4) AS "UnitPrice",
+       (COALESCE(d."TotalLineItemPrice", 0))::numeric(19,4) AS "TotalLineItemPrice",
+       (COALESCE(ci."DefaultCommissionRate", 0))::numeric(19,4) AS "CommissionRate",
+       (1)::numeric(19,4) AS "SplitPercentage",
+       (COALESCE(d."TotalLineItemPrice", 0) * COALESCE(ci."DefaultCommissionRate", 0))::numeric(19,4) AS "CommissionAmount"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "TransactionType" tt ON tt."Id" = t."TransactionTypeId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
+LEFT JOIN "Employee" e ON e."Id" = t."SalespersonId"
+LEFT JOIN "CompanyInfo" ci ON ci."CompanyCode" = t."CompanyCode"
 WHERE t."SalespersonId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false)
   AND NOT COALESCE(p."NonCommission", d."FlashIsNonCommission", false);
 
@@ -2986,19 +3370,35 @@ WHERE COALESCE(d."SpiffAmount", 0) <> 0 AND NOT COALESCE(t."IsVoided", false);
 
 -- One row per store and day of completed sales; EndDate is the day.
 CREATE VIEW "viewQuickBooksStoreDailySummary" AS
-SELECT g."Id" * 100000 + (t."EndDate"::date - DATE '2000-01-01') AS "Id", g."DisplayName" AS "StoreName",
-       g."Id" || '-' || to_char(t."EndDate"::date, 'YYYYMMDD') AS "PkId", t."EndDate"::date::timestamp AS "EndDate"
+SELECT g."Id" * 100000 + (t."EndDate"::date - DATE '2000-01-01') AS "Id", g."CompanyCode", g."DisplayName" AS "StoreName",
+       (g."Id" * 100000 + (t."EndDate"::date - DATE '2000-01-01'))::text AS "PkId", t."EndDate"::date::timestamp AS "EndDate",
+       string_agg(DISTINCT w."WorkstationName", ', ') AS "WorkstationName", sum(COALESCE(t."Subtotal", 0)) AS "TransactionSubTotal",
+       sum(COALESCE(t."Taxes", 0)) AS "Tax", sum(COALESCE(t."TotalDiscounts", 0)) AS "TotalDiscounts", 0::numeric AS "ShippingCharge",
+       sum((SELECT COALESCE(sum(COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0))), 0)
+            FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id")) AS "CostOfGoodsSold", sum(COALESCE(t."Total", 0)) AS "TransactionTotal"
 FROM "Transaction" t
 JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId"
 WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false) AND t."EndDate" IS NOT NULL
-GROUP BY g."Id", g."DisplayName", t."EndDate"::date;
+GROUP BY g."Id", g."CompanyCode", g."DisplayName", t."EndDate"::date;
 
--- Transactions that charged or paid a customer's account.
+-- The store daily summaries for QuickBooks, as the console's procedure lists them.
+CREATE FUNCTION "SP_QuickBooksStoreDailySummary"("Mode" text DEFAULT 'Select') RETURNS SETOF "viewQuickBooksStoreDailySummary" LANGUAGE sql STABLE AS $$
+SELECT * FROM "viewQuickBooksStoreDailySummary" ORDER BY "EndDate", "Id"
+$$;
+
+-- Transactions that charged or paid a customer's account (see "vqbCustomerAr").
 CREATE VIEW "viewQuickBooksCustomerAr" AS
-SELECT t."Id"
-FROM "Transaction" t
-WHERE EXISTS (SELECT 1 FROM "ArAudit" a WHERE a."TransactionId" = t."Id")
-   OR EXISTS (SELECT 1 FROM "TransactionDetail" d WHERE d."TransactionId" = t."Id" AND d."IsArPayment");
+SELECT "Id", "CompanyCode", "TransactionNumber", CASE WHEN "ArCharges" < 0 THEN 'Return' ELSE 'Sales' END AS "TransactionType", "EndDate",
+       "StoreName", "ArCharges", "ArPayments", "RtCustomerCode", "CustomerId", "CustomerFirstName", "CustomerLastName", "CustomerFullName",
+       "CustomerEmail", "CustomerPhone", "CustomerCompany", "CustomerAddress1", "CustomerAddress2", "CustomerCity", "CustomerState",
+       "CustomerZip", "CustomerQbDisplayName"
+FROM "vqbCustomerAr"() WHERE NOT "IsVoided" AND NOT "IsOrder";
+
+-- The AR transactions for QuickBooks, as the console's procedure lists them.
+CREATE FUNCTION "SP_QuickBooksCustomerAR"("Mode" text DEFAULT 'Select') RETURNS SETOF "viewQuickBooksCustomerAr" LANGUAGE sql STABLE AS $$
+SELECT * FROM "viewQuickBooksCustomerAr" ORDER BY "EndDate", "Id"
+$$;
 
 -- The sale lines of a company's transactions with a status, ended in [StartDate, EndDate).
 CREATE FUNCTION "vsalesLines"("CompanyCode" bigint, "StartDate" timestamp, "EndDate" timestamp, "TransactionStatus" text)
@@ -3048,26 +3448,55 @@ GROUP BY l."ProductId" ORDER BY sum(l."Qty") DESC LIMIT $5
 $$;
 
 -- A store's quantity of each product as the selected day began: the result of the last change before it, else what
--- the first change from it started from, else the quantity now. No store (0) gives every store.
+-- the first change from it started from, else the quantity now; with the product, the store and the values at cost and
+-- at catalog price. No store (0) gives every store.
 CREATE FUNCTION "procBeginQtyByDate"("CompanyCode" bigint DEFAULT NULL, "SelectedDate" timestamp DEFAULT NULL, "InvGroupId" bigint DEFAULT NULL)
-RETURNS TABLE ("Id" bigint, "QtyStart" numeric(19,4)) LANGUAGE sql STABLE AS $$
-SELECT q."Id", COALESCE(
+RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "StoreName" text, "ProductId" bigint, "Sku" text, "SkuExtended" text, "Description" text,
+    "Description2" text, "Description3" text, "Description4" text, "Size1" text, "Size2" text, "Color" text, "Department" text, "Category" text,
+    "SubCategory" text, "DateStart" timestamp, "QtyStart" numeric(19,4), "AverageCost" numeric(19,4), "CatalogPrice" numeric(19,4),
+    "ExtAverageCost" numeric(19,4), "ExtCatalogPrice" numeric(19,4)) LANGUAGE sql STABLE AS $$
+SELECT b."Id", b."InvGroupId", g."DisplayName", p."Id", p."Sku", p."SkuExtended", p."Description", p."Description2", p."Description3",
+       p."Description4", p."Size1", p."Size2", p."Color",
+       (SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1),
+       (SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1),
+       (SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1),
+       $2, b."QtyStart", COALESCE(p."AverageCost", 0)::numeric(19,4), COALESCE(p."Price", 0)::numeric(19,4),
+       (b."QtyStart" * COALESCE(p."AverageCost", 0))::numeric(19,4), (b."QtyStart" * COALESCE(p."Price", 0))::numeric(19,4)
+FROM (SELECT q."Id", q."InvGroupId", q."ProductId", COALESCE(
     (SELECT COALESCE(a."ResultingQty", 0) + COALESCE(a."UOMResultingQTY", 0) FROM "InvStoreQtyAudit" a
      WHERE a."InvStoreQtyId" = q."Id" AND a."CreateDate" < $2 ORDER BY a."CreateDate" DESC, a."Id" DESC LIMIT 1),
     (SELECT COALESCE(a."InitialQty", 0) + COALESCE(a."UOMInitialQty", 0) FROM "InvStoreQtyAudit" a
      WHERE a."InvStoreQtyId" = q."Id" AND a."CreateDate" >= $2 ORDER BY a."CreateDate", a."Id" LIMIT 1),
-    COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4)
+    COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4) AS "QtyStart"
 FROM "InvStoreQty" q
-WHERE ($1 IS NULL OR q."CompanyCode" = $1) AND (COALESCE($3, 0) = 0 OR q."InvGroupId" = $3)
+WHERE ($1 IS NULL OR q."CompanyCode" = $1) AND (COALESCE($3, 0) = 0 OR q."InvGroupId" = $3)) b
+LEFT JOIN "Product" p ON p."Id" = b."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = b."InvGroupId"
 $$;
 
--- Gift cards sold between the dates.
+-- Gift cards sold, and gift-card tenders taken or refunded, between the dates.
 CREATE FUNCTION "procGiftCardHistory"("CompanyCode" bigint DEFAULT NULL, "GetStartDate" timestamp DEFAULT NULL, "GetEndDate" timestamp DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT d."Id" FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
-WHERE d."IsGiftItem" AND NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."CompanyCode" = $1)
-  AND ($2 IS NULL OR t."EndDate" >= $2) AND ($3 IS NULL OR t."EndDate" <= $3)
-ORDER BY t."EndDate", d."Id"
+RETURNS TABLE ("Id" bigint, "CompanyCode" bigint, "TransactionNumber" text, "TenderTimeStamp" timestamp, "ActionType" text, "TenderType" text,
+    "Description" text, "Amount" numeric(19,4), "CardLast4" text, "Reason" text, "StoreName" text, "WorkstationName" text, "UserName" text)
+LANGUAGE sql STABLE AS $$
+SELECT h.* FROM (
+SELECT d."Id", t."CompanyCode", t."TransactionNumber", t."EndDate", 'Sold'::text, NULL::text, COALESCE(p."Description", d."FlashDescription"),
+       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4), NULL::text, d."Notes", g."DisplayName", w."WorkstationName", e."UserName"
+FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId" LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = t."WorkstationId" LEFT JOIN "Employee" e ON e."Id" = t."EmployeeId"
+WHERE d."IsGiftItem" AND NOT COALESCE(t."IsVoided", false)
+UNION ALL
+SELECT -r."Id", COALESCE(t."CompanyCode", r."CompanyCode"), t."TransactionNumber", COALESCE(r."TenderTimeStamp", t."EndDate"),
+       CASE WHEN COALESCE(r."IsRefunded", false) OR r."Amount" < 0 THEN 'Refunded' ELSE 'Redeemed' END, r."TenderType", r."TenderType",
+       COALESCE(r."Amount", 0)::numeric(19,4), NULL::text, NULL::text, g."DisplayName", w."WorkstationName", e."UserName"
+FROM "ReceiptTender" r LEFT JOIN "Transaction" t ON t."Id" = r."TransactionId"
+LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(r."InvGroupId", t."InvGroupId")
+LEFT JOIN "Workstation" w ON w."WorkstationId" = COALESCE(r."WorkstationId", t."WorkstationId")
+LEFT JOIN "Employee" e ON e."Id" = COALESCE(r."CreatedBy", t."EmployeeId")
+WHERE r."TenderType" ILIKE '%GIFT%' AND NOT COALESCE(t."IsVoided", false)) h("Id", "CompanyCode", "TransactionNumber", "TenderTimeStamp")
+WHERE ($1 IS NULL OR h."CompanyCode" = $1) AND ($2 IS NULL OR h."TenderTimeStamp" >= $2) AND ($3 IS NULL OR h."TenderTimeStamp" <= $3)
+ORDER BY h."TenderTimeStamp", h."Id"
 $$;
 
 -- Transactions that charged or paid a customer's account between the dates and that no QuickBooks sync has recorded.
@@ -3146,11 +3575,39 @@ LEFT JOIN "InvGroup" s ON s."Id" = t."SourceInvGroupId"
 LEFT JOIN "InvGroup" ds ON ds."Id" = t."DestinationInvGroupId"
 WHERE COALESCE(t."IsShipped", false) AND NOT COALESCE(t."IsReceived", false) AND NOT COALESCE(t."IsCanceled", false);
 
+-- a product's stock at each store, with the store's name
 CREATE VIEW "viewInventoryStockLevel" AS
-SELECT q."Id" FROM "InvStoreQty" q;
+SELECT q."Id", q."ProductId", q."InvGroupId", g."DisplayName" AS "InvGroupName", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended",
+       COALESCE(q."StoreQuantity", 0) AS "StoreQuantity", COALESCE(q."UOMStoreQty", 0) AS "UOMStoreQty", COALESCE(q."IsUOM", p."IsUOM", false) AS "IsUOM",
+       COALESCE(q."OnOrderQty", 0) AS "OnOrderQty", COALESCE(q."Min", 0) AS "Min", COALESCE(q."Max", 0) AS "Max", COALESCE(q."StorePrice", 0) AS "StorePrice",
+       COALESCE(q."UseStorePrice", false) AS "UseStorePrice", COALESCE(q."IsOrderable", false) AS "IsOrderable", q."BinInfo"
+FROM "InvStoreQty" q
+LEFT JOIN "Product" p ON p."Id" = q."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId";
 
+-- each stock audit with its store, product, document numbers, employee, workstation and vendor; quantities in units of measure for a UOM item
 CREATE VIEW "viewStoreQtyAudit" AS
-SELECT a."Id" FROM "InvStoreQtyAudit" a;
+SELECT a."Id", COALESCE(a."CompanyCode", p."CompanyCode") AS "CompanyCode", COALESCE(a."InvGroupId", q."InvGroupId") AS "InvGroupId", g."DisplayName" AS "InvGroupName",
+       a."InvStoreQtyId", COALESCE(a."ProductId", q."ProductId") AS "ProductId", p."Sku", COALESCE(a."SkuExtended", q."SkuExtended", p."SkuExtended") AS "SkuExtended",
+       p."Description", p."Color", p."Size1", p."Size2", a."CreateDate", a."DocType", COALESCE(a."Increment", false) AS "Increment",
+       CASE COALESCE(a."QtyTypeId", a."QuantityType") WHEN 1 THEN 'Units' WHEN 2 THEN 'SalesAllocatedAmount' WHEN 3 THEN 'OnOrder' END AS "QuantityType",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMInitialQty" ELSE a."InitialQty" END::numeric AS "DisplayInitQty",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMQtyChanged" ELSE a."QuantityChanged" END::numeric AS "DisplayQtyChanged",
+       CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMResultingQTY" ELSE a."ResultingQty" END::numeric AS "DisplayResultingQty",
+       t."TransactionNumber" AS "TransactionNum", o."PONumber" AS "PurchaseOrderNum", r."ReceivingNum", tr."TransferNum",
+       e."UserName", w."WorkstationName", COALESCE(v."Name", pv."VendorName") AS "VendorName"
+FROM "InvStoreQtyAudit" a
+LEFT JOIN "InvStoreQty" q ON q."Id" = a."InvStoreQtyId"
+LEFT JOIN "Product" p ON p."Id" = COALESCE(a."ProductId", q."ProductId")
+LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(a."InvGroupId", q."InvGroupId")
+LEFT JOIN "Transaction" t ON t."Id" = a."TransactionId"
+LEFT JOIN "PurchaseOrder" o ON o."Id" = a."POId"
+LEFT JOIN "Receiving" r ON r."Id" = a."ReceivingId"
+LEFT JOIN "Transfer" tr ON tr."Id" = a."TransferId"
+LEFT JOIN "Employee" e ON e."Id" = a."CreatedBy"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = a."WorkstationId"
+LEFT JOIN "ProductVendor" pv ON pv."Id" = a."ProductVendorId"
+LEFT JOIN "Vendor" v ON v."Id" = pv."VendorId";
 
 CREATE VIEW "viewManageDefectiveItemInfo" AS
 SELECT q."Id", q."InvGroupId", q."DeffectiveQuantity", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended",
@@ -3160,22 +3617,22 @@ JOIN "Product" p ON p."Id" = q."ProductId"
 WHERE COALESCE(q."DeffectiveQuantity", 0) > 0;
 
 CREATE VIEW "viewDefectiveQtyByVendor" AS
-SELECT v."Id", v."VendorId", COALESCE(n."Name", v."VendorName") AS "VendorName", v."ProductId", p."SkuExtended", p."Description",
-    p."Size1", p."Size2", p."Color",
-    (SELECT SUM(q."DeffectiveQuantity") FROM "InvStoreQty" q WHERE q."ProductId" = v."ProductId")::integer AS "DeffectiveQuantity",
+SELECT v."Id", p."CompanyCode", q."InvGroupId", v."VendorId", COALESCE(n."Name", v."VendorName") AS "VendorName", v."ProductId", p."SkuExtended", p."Description",
+    p."Size1", p."Size2", p."Color", q."DeffectiveQuantity",
+    LEAST(q."DeffectiveQuantity", 1) AS "MinQuantity",
     v."Cost", v."VendorItemNum", v."VendorUPC"
 FROM "ProductVendor" v
 JOIN "Product" p ON p."Id" = v."ProductId"
+JOIN "InvStoreQty" q ON q."ProductId" = v."ProductId" AND q."DeffectiveQuantity" > 0
 LEFT JOIN "Vendor" n ON n."Id" = v."VendorId"
-WHERE NOT COALESCE(v."Inactive", false)
-  AND EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = v."ProductId" AND q."DeffectiveQuantity" > 0);
+WHERE NOT COALESCE(v."Inactive", false);
 
 -- views: vproducts
 
 -- a product's vendor line (one row per ProductVendor) with the product's fields and its quantities summed over the stores;
 -- the two Inactive columns are 0/1, as the callers compare them with 0
 CREATE VIEW "viewProductVendorSimple" AS
-SELECT pv."Id", pv."VendorId", COALESCE(ps."AllowOnNormPo", true) AS "AllowOnNormPo", CASE WHEN p."Inactive" THEN 1 ELSE 0 END AS "ProductInactive",
+SELECT pv."Id", pv."CompanyCode", pv."VendorId", COALESCE(ps."AllowOnNormPo", true) AS "AllowOnNormPo", CASE WHEN p."Inactive" THEN 1 ELSE 0 END AS "ProductInactive",
        CASE WHEN pv."Inactive" THEN 1 ELSE 0 END AS "ProductVendorInactive", COALESCE(p."IsNonInventory", false) AS "IsNonInventory", pv."ProductId",
        COALESCE(q."StoreQuantity", 0)::integer AS "StoreQuantity", COALESCE(q."UOMStoreQty", 0)::numeric(19,4) AS "UOMStoreQty",
        COALESCE(q."Min", p."DefaultMin", 0)::integer AS "Min", COALESCE(q."Max", p."DefaultMax", 0)::integer AS "Max", q."OnOrderQty"::integer AS "OnOrderQty",
@@ -3245,10 +3702,16 @@ WHERE (p."Sku" ILIKE '%' || $1 || '%' OR p."SkuExtended" ILIKE '%' || $1 || '%' 
 ORDER BY p."SkuExtended" OFFSET $3 LIMIT $4
 $$;
 
--- the one product asked for, when it is stocked at the store asked for (or at no store yet)
+-- the one product asked for, when it is stocked at the store asked for (or at no store yet), with its stock there
 CREATE FUNCTION "procProductSearchResult"("InvGroupId" bigint DEFAULT NULL, "ProductId" bigint DEFAULT NULL)
-RETURNS TABLE ("Id" bigint) LANGUAGE sql STABLE AS $$
-SELECT p."Id" FROM "Product" p
+RETURNS TABLE ("Id" bigint, "Sku" text, "SkuExtended" text, "Description" text, "Description2" text, "Description3" text, "Description4" text,
+               "Size1" text, "Size2" text, "Color" text, "Price" numeric, "PrimaryVendor" text, "AverageCost" numeric, "IsUOM" boolean, "StoreQty" numeric,
+               "UDF1" text, "UDF2" text, "UDF3" text, "UDF4" text, "UDF5" text, "UDF6" text, "UDF7" text, "UDF8" text) LANGUAGE sql STABLE AS $$
+SELECT p."Id", p."Sku", p."SkuExtended", p."Description", p."Description2", p."Description3", p."Description4", p."Size1", p."Size2", p."Color",
+       COALESCE(p."Price", 0), p."PrimaryVendor", COALESCE(p."AverageCost", 0), COALESCE(p."IsUOM", false),
+       COALESCE((SELECT SUM(COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0)) FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $1), 0),
+       p."UDF1", p."UDF2", p."UDF3", p."UDF4", p."UDF5", p."UDF6", p."UDF7", p."UDF8"
+FROM "Product" p
 WHERE p."Id" = $2 AND ($1 IS NULL OR EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id" AND q."InvGroupId" = $1)
        OR NOT EXISTS (SELECT 1 FROM "InvStoreQty" q WHERE q."ProductId" = p."Id"))
 $$;
@@ -3259,7 +3722,9 @@ SELECT v."Id", COALESCE(v."Inactive", false) AS "Inactive", v."Name", v."Id" AS 
 
 -- the catalog by the key its caller (a receipt import) matches products on: the extended SKU; products without one can't match
 CREATE VIEW "viewProductMinimal" AS
-SELECT p."Id", p."SkuExtended" AS "Sku" FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
+SELECT p."Id", p."SkuExtended" AS "Sku", p."CompanyCode", p."SkuExtended", p."Description", p."Description2", p."Description3", p."Description4",
+       p."Size1", p."Size2", p."Color", COALESCE(p."IsCaseProduct", false) AS "IsCaseProduct"
+FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
 
 CREATE VIEW "viewProductListLite" AS
 SELECT p."Id", p."Price" AS "CatalogPrice", p."SkuExtended", COALESCE(p."IsUOM", false) AS "IsUOM" FROM "Product" p;
@@ -3282,8 +3747,19 @@ SELECT p."Id", p."ModifyDate", p."Sku", p."SkuExtended", p."Description", p."Siz
        COALESCE(p."DefaultMax", 0) AS "DefaultMax", COALESCE(v."Name", p."PrimaryVendor") AS "PrimaryVendor"
 FROM "Product" p LEFT JOIN "Vendor" v ON v."Id" = p."PrimaryVendorId";
 
+-- each product with the names and the prices and costs the catalog price-change wizard lists and works from
 CREATE VIEW "viewProductPriceChange" AS
-SELECT p."Id", p."ModifyDate", COALESCE(p."Inactive", false) AS "Inactive" FROM "Product" p;
+SELECT p."Id", p."ModifyDate", COALESCE(p."Inactive", false) AS "Inactive", p."CompanyCode", p."Sku", p."SkuExtended", p."Description",
+       p."Description2", p."Description3", p."Description4", p."Size1", p."Size2", p."Color", b."DisplayName" AS "Brand",
+       d."Description" AS "Department", c."Description" AS "Category", sc."Description" AS "SubCategory",
+       COALESCE(p."AverageCost", 0) AS "AverageCost", COALESCE(p."Price", 0) AS "CatalogPrice", COALESCE(p."InitialPrice", 0) AS "InitialPrice",
+       COALESCE(p."LastCost", 0) AS "LastCost", COALESCE(p."MinAdvertisedPrice", 0) AS "MinAdvertisedPrice", COALESCE(p."WholesalePrice", 0) AS "WholesalePrice",
+       COALESCE(p."IsVariablePrice", false) AS "IsVariablePrice", COALESCE(p."IsWebItem", false) AS "IsWebItem"
+FROM "Product" p
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
+LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
 
 -- what is still to come in on the open (not cancelled) purchase orders, per product and destination store
 CREATE VIEW "viewProductOnOrderQty" AS
@@ -3297,13 +3773,80 @@ GROUP BY d."ProductId", o."DestinationInvGroupId";
 
 -- a receiving with each of its lines; a receiving without lines gives one row with no quantity
 CREATE VIEW "viewReceivingFullDetail" AS
-SELECT COALESCE(d."Id", -r."Id") AS "Id", ci."CompanyName", r."InvGroupId", r."Id" AS "ReceivingId", r."ReceiveDateTime",
-       COALESCE(r."IsReversed", false) AS "IsReversed", COALESCE(p."SkuExtended", d."VendorItemNum") AS "SkuExtended",
-       p."SkuExtended" AS "ProductSkuExtended", r."Id" || '-' || COALESCE(d."Id", 0) AS "Key", COALESCE(d."Quantity", 0) AS "ReceivedQty"
+SELECT (COALESCE(d."Id", -r."Id"))::bigint AS "Id",
+       ci."CompanyName",
+       r."InvGroupId",
+       r."Id" AS "ReceivingId",
+       r."ReceiveDateTime",
+       (COALESCE(r."IsReversed", false))::boolean AS "IsReversed",
+       (COALESCE(p."SkuExtended", d."VendorItemNum"))::text AS "SkuExtended",
+       p."SkuExtended" AS "ProductSkuExtended",
+       (r."Id" || '-' || COALESCE(d."Id", 0))::text AS "Key",
+       (COALESCE(d."Quantity", 0))::integer AS "ReceivedQty",
+       r."CompanyCode",
+       r."ReceivingNum",
+       (COALESCE(r."PONum", po."PONumber"))::text AS "PONum",
+       r."InvoiceNum",
+       (COALESCE(r."TotalFreight", 0))::numeric(19,4) AS "TotalFreight",
+       w."WorkstationName",
+       g."DisplayName" AS "LocationName",
+       g."Address1" AS "InvGroupAddress1",
+       g."Address2" AS "InvGroupAddress2",
+       g."City" AS "InvGroupCity",
+       g."State" AS "InvGroupState",
+       g."Zip" AS "InvGroupZip",
+       d."ProductId",
+       p."Sku",
+       (COALESCE(p."Description", d."Description"))::text AS "ProductDescription",
+       p."Description2" AS "ProductDescription2",
+       p."Description3" AS "ProductDescription3",
+       p."Description4" AS "ProductDescription4",
+       p."Size1",
+       p."Size1Description",
+       p."Size2",
+       p."Size2Description",
+       p."Color",
+       ((SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Department",
+       ((SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Category",
+       ((SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1))::text AS "SubCategory",
+       p."UDF1" AS "Udf1",
+       p."UDF2" AS "Udf2",
+       p."UDF3" AS "Udf3",
+       p."UDF4" AS "Udf4",
+       p."UDF5" AS "Udf5",
+       p."UDF6" AS "Udf6",
+       (COALESCE(p."AverageCost", 0))::numeric(19,4) AS "AverageCost",
+       (COALESCE(p."LastCost", 0))::numeric(19,4) AS "LastCost",
+       (COALESCE(p."Price", 0))::numeric(19,4) AS "CatalogPrice",
+       (COALESCE(d."Cost", 0))::numeric(19,4) AS "UnitCost",
+       (COALESCE(pv."Cost", d."Cost", 0))::numeric(19,4) AS "VendorCost",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQuantity", 0))::numeric(19,4) AS "ReceivedQtyDisplay",
+       (COALESCE(d."Cost", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQuantity", 0)))::numeric(19,4) AS "CostExtDisplay",
+       (COALESCE(d."PreviousOnHand", 0) + COALESCE(d."UOMPreviousOnHand", 0))::numeric(19,4) AS "PreviousOnHand",
+       (COALESCE(q."StoreQuantity", 0) + COALESCE(q."UOMStoreQty", 0))::numeric(19,4) AS "LocationQuantity",
+       (COALESCE((SELECT sum(COALESCE(x."Quantity", 0)) FROM "ReceivingDetail" x JOIN "Receiving" y ON y."Id" = x."ReceivingId" WHERE x."PurchaseOrderDetailId" = d."PurchaseOrderDetailId" AND (y."ReceiveDateTime" < r."ReceiveDateTime" OR (y."ReceiveDateTime" = r."ReceiveDateTime" AND y."Id" < r."Id")) AND NOT COALESCE(y."IsReversed", false)), 0))::numeric(19,4) AS "PreviouslyReceived",
+       v."Name" AS "Vendor",
+       v."AbvName" AS "VendorAcctNum",
+       v."Address1" AS "VendorAddress1",
+       v."Address2" AS "VendorAddress2",
+       v."City" AS "VendorCity",
+       v."State" AS "VendorState",
+       v."Zip" AS "VendorZip",
+       v."Phone" AS "VendorPhone",
+       NULL::text AS "VendorPhoneExt",
+       NULL::text AS "VendorCell",
+       v."BillingTerms" AS "VendorBillingTerms",
+       pv."VendorStyleGroup"
 FROM "Receiving" r
 LEFT JOIN "CompanyInfo" ci ON ci."CompanyCode" = r."CompanyCode"
 LEFT JOIN "ReceivingDetail" d ON d."ReceivingId" = r."Id"
-LEFT JOIN "Product" p ON p."Id" = d."ProductId";
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "PurchaseOrder" po ON po."Id" = r."POId"
+LEFT JOIN "Workstation" w ON w."WorkstationId" = r."WorkstationId"
+LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
+LEFT JOIN "Vendor" v ON v."Id" = r."VendorId"
+LEFT JOIN "ProductVendor" pv ON pv."Id" = d."ProductVendorId"
+LEFT JOIN "InvStoreQty" q ON q."ProductId" = d."ProductId" AND q."InvGroupId" = r."InvGroupId";
 
 CREATE VIEW "viewPurchaseOrder" AS
 SELECT o."Id" FROM "PurchaseOrder" o;
@@ -3342,8 +3885,9 @@ LEFT JOIN LATERAL (SELECT * FROM "CustomerAddress" x WHERE x."CustomerId" = c."I
 CREATE VIEW "viewArAudit" AS
 SELECT a."Id", a."CustomerCode", a."TransactionId", a."CreateDate", COALESCE(a."ChargeAmount", 0) AS "ChargeAmount",
        COALESCE(a."PaymentAmount", 0) AS "PaymentAmount", COALESCE(a."InitialBalance", 0) AS "InitialBalance",
-       COALESCE(a."ResultingBalance", 0) AS "ResultingBalance", a."LocalTimeStamp"
-FROM "ArAudit" a;
+       COALESCE(a."ResultingBalance", 0) AS "ResultingBalance", a."LocalTimeStamp", c."CompanyCode"
+FROM "ArAudit" a
+LEFT JOIN "Customer" c ON c."CustomerCode" = a."CustomerCode";
 
 CREATE VIEW "viewWorkOrderLite" AS
 SELECT w."Id", t."CompanyCode", w."TransactionId", w."Id" AS "WorkOrderId", t."TransactionNumber" AS "WorkOrderNum"
@@ -3373,7 +3917,8 @@ CREATE VIEW "viewRMADocsLite" AS
 SELECT r."Id" FROM "RMA" r;
 
 CREATE VIEW "viewSerialNumbersLite" AS
-SELECT s."Id", p."SkuExtended"
+SELECT s."Id", p."SkuExtended", s."CompanyCode", s."InvGroupId", s."ProductId", s."SerialNumber", p."Sku", p."Description", p."Size1", p."Size2", p."Color",
+       COALESCE(s."IsSold", false) AS "IsSold", COALESCE(s."IsDefective", false) AS "IsDefective", COALESCE(s."IsLostItem", false) AS "IsLostItem"
 FROM "SerialNumber" s
 LEFT JOIN "Product" p ON p."Id" = s."ProductId";
 
@@ -3464,22 +4009,46 @@ RETURNING q."Id"
 $$;
 
 -- a store's size run of each style: per product, its size and what sold between the dates, is on order, in stock and
--- needed to replace what sold; empty id lists (comma-separated) take every store and vendor
+-- needed to replace what sold, with the product's values, what was returned, received and transferred in and out between
+-- the dates, and its last order, receiving and sale; empty id lists (comma-separated) take every store and vendor
 CREATE FUNCTION "procStockSizeData"("DateStart" timestamp DEFAULT NULL, "DateEnd" timestamp DEFAULT NULL,
     "InvGroupIdString" text DEFAULT NULL, "VendorIdString" text DEFAULT NULL)
 RETURNS TABLE ("Id" bigint, "Inactive" boolean, "InvGroupId" bigint, "NeededLabel" text, "OrderLabel" text, "SizeLabel" text,
-    "Sku" text, "SoldLabel" text, "StockLabel" text) LANGUAGE sql STABLE AS $$
+    "Sku" text, "SoldLabel" text, "StockLabel" text, "StoreName" text, "SkuExtended" text, "Description" text, "Size1" text, "Size2" text,
+    "Color" text, "PrimaryVendor" text, "AverageCost" numeric(19,4), "Price" numeric(19,4), "QuantitySold" integer, "ReturnQty" integer,
+    "OrderQty" integer, "ReceiveQty" integer, "TransferQtyIn" integer, "TransferQtyOut" integer, "StoreQuantity" integer,
+    "LastOrderDate" timestamp, "MaxReceiveDate" timestamp, "LastSaleDate" timestamp, "AgeDays" integer) LANGUAGE sql STABLE AS $$
 SELECT x."Id", x."Inactive", x."InvGroupId", GREATEST(x.sold - x.stock - x.ordered, 0)::text, x.ordered::text, x.size, x."Sku",
-    x.sold::text, x.stock::text
-FROM (SELECT q."Id", COALESCE(p."Inactive", false) AS "Inactive", q."InvGroupId", p."Sku",
+    x.sold::text, x.stock::text, g."DisplayName", p."SkuExtended", p."Description", p."Size1", p."Size2", p."Color", p."PrimaryVendor",
+    COALESCE(p."AverageCost", 0)::numeric(19,4), COALESCE(p."Price", 0)::numeric(19,4), x.sold, x.returned, x.ordered,
+    COALESCE((SELECT SUM(d."Quantity") FROM "ReceivingDetail" d JOIN "Receiving" r ON r."Id" = d."ReceivingId"
+        WHERE d."ProductId" = x."ProductId" AND r."InvGroupId" = x."InvGroupId" AND NOT COALESCE(r."IsReversed", false)
+          AND ($1 IS NULL OR r."ReceiveDateTime" >= $1) AND ($2 IS NULL OR r."ReceiveDateTime" <= $2)), 0)::integer,
+    COALESCE((SELECT SUM(COALESCE(d."QuantityReceived", 0)) FROM "TransferDetail" d JOIN "Transfer" t ON t."Id" = d."TransferId"
+        WHERE d."ProductId" = x."ProductId" AND t."DestinationInvGroupId" = x."InvGroupId" AND t."IsReceived"
+          AND ($1 IS NULL OR t."ReceiveTimeStamp" >= $1) AND ($2 IS NULL OR t."ReceiveTimeStamp" <= $2)), 0)::integer,
+    COALESCE((SELECT SUM(COALESCE(d."QtyShipped", 0)) FROM "TransferDetail" d JOIN "Transfer" t ON t."Id" = d."TransferId"
+        WHERE d."ProductId" = x."ProductId" AND t."SourceInvGroupId" = x."InvGroupId" AND t."IsShipped"
+          AND ($1 IS NULL OR t."ShipTimeStamp" >= $1) AND ($2 IS NULL OR t."ShipTimeStamp" <= $2)), 0)::integer,
+    x.stock,
+    (SELECT MAX(o."OrderDate") FROM "PurchaseOrderDetail" d JOIN "PurchaseOrder" o ON o."Id" = d."PurchaseOrderId"
+        WHERE d."ProductId" = x."ProductId" AND o."DestinationInvGroupId" = x."InvGroupId"),
+    r.received, x.lastsale, (current_date - r.received::date)::integer
+FROM (SELECT q."Id", COALESCE(p."Inactive", false) AS "Inactive", q."InvGroupId", p."Sku", q."ProductId",
         CONCAT_WS(' ', p."Size1", p."Size2") AS size, COALESCE(q."StoreQuantity", 0) AS stock, COALESCE(q."OnOrderQty", 0)::integer AS ordered,
-        COALESCE((SELECT SUM(d."Quantity") FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
-            WHERE d."ProductId" = q."ProductId" AND t."InvGroupId" = q."InvGroupId" AND NOT COALESCE(t."IsVoided", false)
-              AND ($1 IS NULL OR t."EndDate" >= $1) AND ($2 IS NULL OR t."EndDate" <= $2)), 0)::integer AS sold
+        COALESCE(s.sold, 0)::integer AS sold, COALESCE(s.returned, 0)::integer AS returned, s.lastsale
     FROM "InvStoreQty" q JOIN "Product" p ON p."Id" = q."ProductId"
+    LEFT JOIN LATERAL (SELECT SUM(d."Quantity") AS sold, -SUM(LEAST(d."Quantity", 0)) AS returned, MAX(t."EndDate") AS lastsale
+        FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+        WHERE d."ProductId" = q."ProductId" AND t."InvGroupId" = q."InvGroupId" AND NOT COALESCE(t."IsVoided", false)
+          AND ($1 IS NULL OR t."EndDate" >= $1) AND ($2 IS NULL OR t."EndDate" <= $2)) s ON true
     WHERE (COALESCE($3, '') = '' OR q."InvGroupId" = ANY (string_to_array(replace($3, ' ', ''), ',')::bigint[]))
       AND (COALESCE($4, '') = '' OR EXISTS (SELECT 1 FROM "ProductVendor" v WHERE v."ProductId" = p."Id"
             AND v."VendorId" = ANY (string_to_array(replace($4, ' ', ''), ',')::bigint[])))) x
+JOIN "Product" p ON p."Id" = x."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = x."InvGroupId"
+LEFT JOIN LATERAL (SELECT MAX(r."ReceiveDateTime") AS received FROM "ReceivingDetail" d JOIN "Receiving" r ON r."Id" = d."ReceivingId"
+    WHERE d."ProductId" = x."ProductId" AND r."InvGroupId" = x."InvGroupId" AND NOT COALESCE(r."IsReversed", false)) r ON true
 ORDER BY x."InvGroupId", x."Sku", x.size
 $$;
 
@@ -3536,8 +4105,11 @@ JOIN "Product" p ON p."Id" = q."ProductId"
 JOIN "ProductVendor" v ON v."ProductId" = q."ProductId" AND NOT COALESCE(v."Inactive", false)
 LEFT JOIN "Brand" b ON b."Id" = p."BrandId";
 
+-- each product's sizes and colour (blank where it has none), by company and style
 CREATE VIEW "viewProductSizeColorCombination" AS
-SELECT p."Id", p."Size2", p."Size1", p."PrimaryVendorItemNum", p."PrimaryVendorCost", p."Color" FROM "Product" p;
+SELECT p."Id", COALESCE(p."Size2", '') AS "Size2", COALESCE(p."Size1", '') AS "Size1", p."PrimaryVendorItemNum", p."PrimaryVendorCost", COALESCE(p."Color", '') AS "Color",
+       p."CompanyCode", p."Sku"
+FROM "Product" p;
 
 -- a product's vendor line, flagged where it is the primary vendor line but not the product's recorded primary vendor
 CREATE VIEW "viewPrimaryVendorMismatch" AS
@@ -3578,8 +4150,9 @@ $$;
 
 -- views: vmisc
 -- A work order's lines: the detail rows of the transaction it was written on.
+-- Its status is the display text that the Work Order report filters on.
 CREATE VIEW "viewWorkOrderFlattened" AS
-SELECT d."Id", NULL::integer AS "WorkOrderStatus", c."FirstName" AS "WOCustomerFirstName", c."LastName" AS "WOCustomerLastName",
+SELECT d."Id", CASE WHEN COALESCE(t."IsVoided", false) THEN 'VOIDED' WHEN t."TransactionStatus" = 'Complete' THEN 'COMPLETE' ELSE 'OPEN' END AS "WorkOrderStatus", c."FirstName" AS "WOCustomerFirstName", c."LastName" AS "WOCustomerLastName",
        lc."FirstName" AS "LineItemCustomerFirstName", lc."LastName" AS "LineItemCustomerLastName",
        NULL::bigint AS "WorkOrderTechId", COALESCE(t."StartDate", t."EndDate") AS "CreatedDate", t."TransactionNumber" AS "WorkOrderNum",
        COALESCE(p."Description", d."FlashDescription") AS "Description", COALESCE(p."Size1", d."FlashSize1") AS "Size1",
@@ -3601,7 +4174,39 @@ JOIN "SecurityGroupPermission" gp ON gp."SecurityGroupId" = g."Id"
 JOIN "AppPermission" ap ON ap."Id" = COALESCE(gp."AppPermissionId", gp."PermissionId");
 
 CREATE VIEW "viewSerialNumberAudit" AS
-SELECT a."Id" FROM "SerialNumberAudit" a;
+SELECT a."Id",
+       a."CompanyCode",
+       a."InvGroupId",
+       g."DisplayName" AS "StoreName",
+       a."ProductId",
+       p."SkuExtended",
+       p."Description" AS "ProductDescription",
+       a."SerialNumber",
+       a."ActionType",
+       a."CreateDate" AS "ActionTimeStamp",
+       a."Memo",
+       e."UserName",
+       r."ReceivingNum",
+       tr."TransferNum",
+       s."TransactionNumber",
+       c."CustomerId",
+       c."FirstName" AS "CustomerFirstName",
+       c."LastName" AS "CustomerLastName",
+       c."Email" AS "CustomerEmail",
+       c."Phone" AS "CustomerPhone",
+       c."Mobile" AS "CustomerMobile"
+FROM "SerialNumberAudit" a
+LEFT JOIN "InvGroup" g ON g."Id" = a."InvGroupId"
+LEFT JOIN "Product" p ON p."Id" = a."ProductId"
+LEFT JOIN "Employee" e ON e."Id" = a."EmployeeId"
+LEFT JOIN "ReceivingDetail" rd ON rd."Id" = a."ReceivingDetailId"
+LEFT JOIN "Receiving" r ON r."Id" = rd."ReceivingId"
+LEFT JOIN "TransferDetail" td ON td."Id" = CASE WHEN a."Memo" ~ '^TransferDetail:[0-9]+$' THEN substring(a."Memo" from 16)::bigint END
+LEFT JOIN "Transfer" tr ON tr."Id" = td."TransferId"
+LEFT JOIN LATERAL (SELECT t."TransactionNumber", t."CustomerCode" FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+    WHERE a."ActionType" IN ('Sold', 'Returned') AND d."SerialNumberId" = a."SerialNumberId"
+    ORDER BY abs(extract(epoch FROM t."EndDate" - a."CreateDate")) LIMIT 1) s ON true
+LEFT JOIN "Customer" c ON c."CustomerCode" = s."CustomerCode";
 
 -- Quantities received per store, product and day, from receivings not reversed.
 CREATE VIEW "viewReceivingCostsByDay" AS
@@ -3759,12 +4364,19 @@ LEFT JOIN "SubCategory" sc ON sc."Id" = s."SubCategoryCode";
 
 -- views: vqbweb
 
--- each receiving as a QuickBooks bill: its store and vendor by name
+-- each receiving as a QuickBooks bill: its store and vendor by name, its invoice, freight and the quantity it received
 CREATE VIEW "viewQuickBooksReceiving" AS
-SELECT r."Id", r."TotalCost", g."DisplayName" AS "StoreName", v."Name" AS "Vendor", r."ReceivingNum", r."ReceiveDateTime"
+SELECT r."Id", r."CompanyCode", r."TotalCost", g."DisplayName" AS "StoreName", v."Name" AS "Vendor", r."ReceivingNum", r."InvoiceNum",
+       r."TotalFreight", (SELECT sum(COALESCE(d."Quantity", 0))::integer FROM "ReceivingDetail" d WHERE d."ReceivingId" = r."Id") AS "ReceivedQty",
+       r."ReceiveDateTime"
 FROM "Receiving" r
 LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
 LEFT JOIN "Vendor" v ON v."Id" = r."VendorId";
+
+-- The receivings as QuickBooks bills, as the console's procedure lists them.
+CREATE FUNCTION "SP_QuickBooksVendorAP"("Mode" text DEFAULT 'Select') RETURNS SETOF "viewQuickBooksReceiving" LANGUAGE sql STABLE AS $$
+SELECT * FROM "viewQuickBooksReceiving" ORDER BY "ReceiveDateTime", "Id"
+$$;
 
 CREATE VIEW "viewWorkstationName" AS
 SELECT w."WorkstationId" AS "Id", w."WorkstationName", w."WorkstationId", w."InvGroupId" FROM "Workstation" w;
@@ -3774,7 +4386,7 @@ SELECT e."Id", e."Id" AS "EmployeeId", e."UserName" FROM "Employee" e;
 
 -- the tenders of the completed, unvoided sales, by store, for the daily QuickBooks summary
 CREATE VIEW "viewQuickBooksTender" AS
-SELECT r."Id", r."TenderTimeStamp", g."DisplayName" AS "StoreName", r."TenderType", r."Amount"
+SELECT r."Id", t."CompanyCode", r."TenderTimeStamp", g."DisplayName" AS "StoreName", r."TenderType", r."Amount"
 FROM "ReceiptTender" r
 JOIN "Transaction" t ON t."Id" = r."TransactionId"
 LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(r."InvGroupId", t."InvGroupId")

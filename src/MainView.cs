@@ -85,6 +85,7 @@ namespace HeadOffice2_5
 
 
         private WebOrderOptions _ucWebOrderOptions;
+        private Web.Octopus_Forms.OctopusOrders _ucOctopusOrders;
 
         //Defects RT5
         private ViewDefectiveTransfers _ucViewDefectiveTransfers;
@@ -497,6 +498,12 @@ namespace HeadOffice2_5
                         SetWebOrderOptions();
                         break;
 
+                    case ScreenChangeEnum.ViewOctopusWebOrders:
+                        _lastActivity = DateTime.Now;
+                        ClearControls();
+                        SetOctopusOrders();
+                        break;
+
                     case ScreenChangeEnum.ViewDefectiveTransfers:
                         _lastActivity = DateTime.Now;
                         ClearControls();
@@ -573,7 +580,7 @@ namespace HeadOffice2_5
                 if (admin == null) return;
                 if (store == null) return;
 
-                var url = "https://" + store.StoreURL + "/admin/api/2025-10/graphql.json";
+                var url = (RT_Shopify_Integration.GraphQL.Models.ShopifyClient.BaseUrl ?? "https://" + store.StoreURL) + "/admin/api/2025-10/graphql.json";
                 using (var f = new Web.Shopify_Forms.ShopifyGraphQL(store.Id, url, admin.AdminApiAccessToken))
                 {
                     if (f.ShowDialog() == DialogResult.OK)
@@ -946,6 +953,14 @@ namespace HeadOffice2_5
             dockPanel.Controls.Add(_ucWebOrderOptions);
             Application.DoEvents();
         }
+        private void SetOctopusOrders()
+        {
+            _ucOctopusOrders = new Web.Octopus_Forms.OctopusOrders();
+            _ucOctopusOrders.SendMessage += MainMessagePump;
+            _ucOctopusOrders.Dock = DockStyle.Fill;
+            dockPanel.Controls.Clear();
+            dockPanel.Controls.Add(_ucOctopusOrders);
+        }
         private void SetReportingBaseUserControl()
         {
             if (_ucReportingBase == null || _ucReportingBase.IsDisposed)
@@ -1037,12 +1052,24 @@ namespace HeadOffice2_5
                 {
                     _ucViewProduct = new ViewProducts();
                     _ucViewProduct.SendMessage += MainMessagePump;
+                    _ucViewProduct.ProductSelected += ViewProductSelected;
                     _ucViewProduct.Dock = DockStyle.Fill;
                 }
                 dockPanel.Controls.Add(_ucViewProduct);
             }
 
             Application.DoEvents();
+        }
+
+        // A double-click on a catalogue row opens that product, read-only unless the employee may edit product details.
+        private void ViewProductSelected(long productId)
+        {
+            var query = new RdbQuery(typeof(Product));
+            query.AddClause(ProductDataRow.IdEntityColumn, EntityQueryOp.EQ, productId);
+            var product = GlobalPM.Instance.GetEntity<Product>(query);
+            if (product.IsNullEntity) return;
+            using (var f = new ProductEdit(product, !GlobalPM.Instance.EmployeeHasPermission("EDIT_PRODUCT_DETAILS")))
+                f.ShowDialog(this);
         }
 
         private void LoadProductOptions()
@@ -1587,6 +1614,12 @@ namespace HeadOffice2_5
             {
                 CleanUpUserControlRefs(_ucWebOrderOptions);
                 _ucWebOrderOptions = null;
+            }
+
+            if (_ucOctopusOrders != null)
+            {
+                CleanUpUserControlRefs(_ucOctopusOrders);
+                _ucOctopusOrders = null;
             }
 
 

@@ -257,6 +257,11 @@ namespace HeadOffice2_5.QB_ApiClasses
             _bgSyncAr.ProgressChanged -= _bgSyncAr_ProgressChanged;
             _bgSyncAr.Dispose();
             _bgSyncAr = null;
+            if (e.Error != null)
+            {
+                LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo, false);
+                XtraMessageBox.Show("AR Sync Error: " + e.Error.Message);
+            }
 
             progressAction.Hide();
             LockActionUI(false);
@@ -414,8 +419,8 @@ namespace HeadOffice2_5.QB_ApiClasses
         }
 
         /// <summary>
-        /// Creates or links a store daily summary as a journal entry and queues history or error
-        /// rows in a local list. Returns an empty string unless an exception is thrown; then it
+        /// Creates or links a store daily summary as a journal entry and saves its history or error
+        /// rows. Returns an empty string unless an exception is thrown; then it
         /// holds a newline-prefixed message. A history match, a missing account and a rejected push
         /// all return an empty string too.
         /// </summary>
@@ -555,6 +560,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                         }
                     }
                 }
+                if (entityList.Count > 0) pm.SaveChanges(entityList);
             }
             catch (Exception ex)
             {

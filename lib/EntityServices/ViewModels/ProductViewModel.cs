@@ -29,15 +29,39 @@ namespace EntityServices.ViewModels
             PrimaryImage = other.PrimaryImage;
             SkuGenerationType = other.SkuGenerationType;
             VendorCost = other.VendorCost;
-            VendorCostHasChanged = other.VendorCostHasChanged;
         }
         public ProductViewModel(viewProductCatalog viewProductCatalog) : base(viewProductCatalog)
         {
             IsUOM = viewProductCatalog.IsUOM;
+            OrigInactiveStatus = viewProductCatalog.Inactive;
+            VendorCost = Orig_VendorCost = viewProductCatalog.PrimaryVendorCost ?? default(decimal);
         }
         public ProductViewModel(viewProductPriceChange viewProductPriceChange)
         {
+            AverageCost = viewProductPriceChange.AverageCost;
+            Brand = viewProductPriceChange.Brand;
+            CalculatedPrice = viewProductPriceChange.CatalogPrice;
+            CatalogPrice = viewProductPriceChange.CatalogPrice;
+            Category = viewProductPriceChange.Category;
+            Color = viewProductPriceChange.Color;
+            Department = viewProductPriceChange.Department;
+            Description = viewProductPriceChange.Description;
+            Description2 = viewProductPriceChange.Description2;
+            Description3 = viewProductPriceChange.Description3;
+            Description4 = viewProductPriceChange.Description4;
             Inactive = viewProductPriceChange.Inactive;
+            InitialPrice = viewProductPriceChange.InitialPrice;
+            IsVariablePrice = viewProductPriceChange.IsVariablePrice;
+            IsWebItem = viewProductPriceChange.IsWebItem;
+            LastCost = viewProductPriceChange.LastCost;
+            MinAdvertisedPrice = viewProductPriceChange.MinAdvertisedPrice;
+            ProductId = viewProductPriceChange.Id;
+            Size1 = viewProductPriceChange.Size1;
+            Size2 = viewProductPriceChange.Size2;
+            Sku = viewProductPriceChange.Sku;
+            SkuExtended = viewProductPriceChange.SkuExtended;
+            SubCategory = viewProductPriceChange.SubCategory;
+            WholesalePrice = viewProductPriceChange.WholesalePrice;
         }
         public ProductViewModel(viewProductQuickInfo viewProductQuickInfo)
         {
@@ -54,7 +78,7 @@ namespace EntityServices.ViewModels
         public int CompanyQty { get => Get<int>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
         public decimal VendorCost { get => Get<decimal>(); set => Set(value); }
-        public bool VendorCostHasChanged { get => Get<bool>(); set => Set(value); }
+        public bool VendorCostHasChanged => VendorCost != Orig_VendorCost;
         public void Update(Product product)
         {
             AllowPriceChange = product.AllowPriceChange;

@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EntityServices.ViewModels;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class PoTests
+    {
+        readonly TestDatabase _db;
+
+        public PoTests(TestDatabase db) { _db = db; }
+
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        // Company c: stores c1 (Main Street) and c2 (Oak Avenue), vendors c1 and c2, products c01..c03 linked to vendor c1 (c03 also to c2),
+        // 10 of each in store c1; PO-c (id c00) OPEN to c1 for 5 of c01 and 3 of c02 (on order in c1), PO-c-2 (id c01) from vendor c2 to c2 for 2 of c03.
+        // GlobalPM set up behind the licence check, with a buyer whose group may modify locked orders.
+        PurchaseOrder SetUp(int c, int status = 3)
+        {
+            _db.Execute(string.Format(
+                "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({0}, 'Buy Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({0});" +
+                "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({0}1, {0}, 'Main Street'), ({0}2, {0}, 'Oak Avenue');" +
+                "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({0}, {0}, {0}1, 'BACK');" +
+                "INSERT INTO \"AppPermission\" (\"Id\", \"Display\") VALUES ({0}, 'MODIFY_LOCKED_PURCHASE_ORDER');" +
+                "INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES ({0}, {0}, 'Buyers{0}');" +
+                "INSERT INTO \"SecurityGroupPermission\" (\"CompanyCode\", \"SecurityGroupId\", \"AppPermissionId\") VALUES ({0}, {0}, {0});" +
+                "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"FirstName\", \"SecurityGroupName\") VALUES ({0}, {0}, 'buyer{0}', 'Bo', 'Buyers{0}');" +
+                "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({0}1, {0}, 'Acme'), ({0}2, {0}, 'Bolt');" +
+                "INSERT INTO \"OrderStatus\" (\"Id\", \"CompanyCode\", \"StatusName\", \"Inactive\") VALUES (1, {0}, 'BUILDING', false), (2, {0}, 'PLANNED', false), (3, {0}, 'OPEN', false), (6, {0}, 'CANCELLED', false) ON CONFLICT (\"Id\") DO UPDATE SET \"CompanyCode\" = EXCLUDED.\"CompanyCode\";" +
+                "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"AverageCost\", \"Price\", \"IsUOM\", \"Inactive\") VALUES ({0}01, {0}, 'W1', 'W1', 'Widget', 2.5, 5, false, false), ({0}02, {0}, 'G1', 'G1', 'Gadget', 4, 8, false, false), ({0}03, {0}, 'S1', 'S1', 'Sprocket', 1, 2, false, false);" +
+                "INSERT INTO \"ProductVendor\" (\"Id\", \"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\", \"IsPrimaryVendor\") VALUES ({0}01, {0}, {0}1, {0}01, 2.5, true), ({0}02, {0}, {0}1, {0}02, 4, true), ({0}03, {0}, {0}1, {0}03, 1, true), ({0}04, {0}, {0}2, {0}03, 1.2, false);" +
+                "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"BillToInvGroupId\", \"CreatingInvGroupId\", \"CreatingWorkstationId\", \"OrderStatusId\", \"PONumber\", \"OrderTotal\", \"CreateDate\", \"OrderDate\") " +
+                "VALUES ({0}00, {0}, {0}1, {0}1, {0}1, {0}1, {0}, {1}, 'PO-{0}', 24.5, now(), now()), ({0}01, {0}, {0}2, {0}2, {0}2, {0}1, {0}, 3, 'PO-{0}-2', 2, now(), now());" +
+                "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"ProductVendorId\", \"SkuExtended\", \"OrderQuantity\", \"UOMOrderQuantity\", \"UnitCost\", \"QuantityReceived\", \"UOMQtyReceived\") " +
+                "VALUES ({0}01, {0}, {0}00, {0}01, {0}01, 'W1', 5, 0, 2.5, 0, 0), ({0}02, {0}, {0}00, {0}02, {0}02, 'G1', 3, 0, 4, 0, 0), ({0}03, {0}, {0}01, {0}03, {0}04, 'S1', 2, 0, 1.2, 0, 0);" +
+                "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"OnOrderQty\", \"UOMStoreQty\", \"UOMOnOrderQty\") VALUES " +
+                "({0}01, {0}, {0}01, {0}1, 'W1', 10, 5, 0, 0), ({0}02, {0}, {0}02, {0}1, 'G1', 10, 3, 0, 0), ({0}03, {0}, {0}03, {0}1, 'S1', 10, 0, 0, 0), ({0}04, {0}, {0}03, {0}2, 'S1', 0, 2, 0, 0);" +
+                "INSERT INTO \"InvStoreQtyAudit\" (\"CompanyCode\", \"InvGroupId\", \"InvStoreQtyId\", \"ProductId\", \"ProductVendorId\", \"QtyTypeId\", \"QuantityChanged\", \"UOMQtyChanged\", \"POId\") VALUES " +
+                "({0}, {0}1, {0}01, {0}01, {0}01, 3, 5, 0, {0}00), ({0}, {0}1, {0}02, {0}02, {0}02, 3, 3, 0, {0}00);", c, status));
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == c);
+            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.Id == c);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == c * 10 + 1);
+            return g.PersistenceManager.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == c * 100);
+        }
+
+        // Answers every message box with the given answer while the action runs; any other dialog that opens is handed to fill once (posted, so the dialogs it opens are seen too).
+        static void Answering(DialogResult answer, Action action, Action<Form> fill = null)
+        {
+            var seen = new HashSet<Form>();
+            Exception failure = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    if (box.GetType().Name == "MessageBoxForm") box.DialogResult = answer;
+                    else if (seen.Add(box) && fill != null) box.BeginInvoke(new Action(() => { try { fill(box); } catch (Exception ex) { failure = failure ?? ex; box.Close(); } }));
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+            if (failure != null) throw failure;
+        }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        static void Click(object o, string handler) => o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty });
+
+        // Waits for the form's worker to finish and its completion to run.
+        static void Await(Control form, string worker, string loaded)
+        {
+            for (var i = 0; i < 500 && (Field<System.ComponentModel.BackgroundWorker>(form, worker).IsBusy || Field<object>(form, loaded) == null); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Application.DoEvents();
+        }
+
+        static EditPurchaseOrder Open(PurchaseOrder order)
+        {
+            var form = new EditPurchaseOrder(order);
+            form.Show();
+            Await(form, "bgwGetPODetails", "_startingCounts");
+            return form;
+        }
+
+        // PO-c, still BUILDING with nothing on order, opened from the Purchase Orders screen: its lines show; 5 widgets become 8,
+        // the status becomes OPEN, and Save writes the line and the status and puts 8 widgets and 3 gadgets on order at Main Street.
+        [Fact]
+        public void EditingAnOrderSavesTheQuantityStatusAndOnOrder()
+        {
+            var order = SetUp(2601, 1);
+            _db.Execute("UPDATE \"InvStoreQty\" SET \"OnOrderQty\" = 0 WHERE \"CompanyCode\" = 2601");
+            Answering(DialogResult.Yes, () =>
+            {
+                using (var form = Open(order))
+                {
+                    var vm = Field<EditPurchaseOrderViewModel>(form, "_vm");
+                    Assert.Equal(new[] { ("W1", 5m), ("G1", 3m) }, vm.ProductsToOrder.Select(p => (p.SkuExtended, p.Quantity)).ToArray());
+                    Assert.Equal(("Acme", "BUILDING"), (vm.VendorName, vm.OrderStatus.StatusName));
+                    vm.ProductsToOrder[0].Quantity = 8;
+                    form.GetType().GetMethod("lookupPOStatus_CloseUp", Any).Invoke(form, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(3L, true) });
+                    Click(form, "btnSaveONly_Click");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(3, pm.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 260100).OrderStatusId);
+            Assert.Equal(8, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 260101).OrderQuantity);
+            Assert.Equal(new[] { 8, 3 }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.Id == 260101 || q.Id == 260102).OrderBy(q => q.Id).Select(q => q.OnOrderQty).ToArray());
+        }
+
+        // Cancel PO on the open PO-c, answered Yes: the order is CANCELLED and its 5 widgets and 3 gadgets leave Main Street's on-order.
+        [Fact]
+        public void CancellingAnOrderTakesItsQuantitiesOffOrder()
+        {
+            var order = SetUp(2602);
+            Answering(DialogResult.Yes, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Click(form, "btnCancelPO_Click");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(6, pm.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 260200).OrderStatusId);
+            Assert.Equal(new[] { 0, 0 }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.Id == 260201 || q.Id == 260202).OrderBy(q => q.Id).Select(q => q.OnOrderQty).ToArray());
+        }
+
+        // Invoices on PO-c: the stored INV-1 shows; Add saves INV-2 for the order, and Update renames INV-1 to INV-1A.
+        [Fact]
+        public void InvoicesAreAddedAndUpdatedOnTheOrder()
+        {
+            var order = SetUp(2603);
+            _db.Execute("INSERT INTO \"POInvoice\" (\"Id\", \"PurchaseOrderId\", \"InvoiceNumber\", \"InvoiceReceivedOn\") VALUES (260301, 260300, 'INV-1', now())");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Assert.Equal("INV-1", Assert.Single(Field<EditPurchaseOrderViewModel>(form, "_vm").Invoices).InvoiceNumber);
+                    Click(form, "btnUpdateInvoice_Click");
+                    Click(form, "btnAddInvoice_Click");
+                }
+            }, dialog =>
+            {
+                var number = Field<DevExpress.XtraEditors.TextEdit>(dialog, "txtInvoiceNumber");
+                number.Text = number.Text == "INV-1" ? "INV-1A" : "INV-2";
+                Click(dialog, "btnOk_Click");
+            });
+            var invoices = new PersistenceManager(true, string.Empty).GetEntities<POInvoice>(QueryStrategy.DataSourceOnly).Where(i => i.PurchaseOrderId == 260300);
+            Assert.Equal(new[] { "INV-1A", "INV-2" }, invoices.Select(i => i.InvoiceNumber).OrderBy(n => n).ToArray());
+        }
+
+        // Open Products on PO-c lists the vendor's products; 4 sprockets picked there and saved become a line of the order and go on order at Main Street.
+        [Fact]
+        public void ProductsPickedFromTheVendorListAreOrdered()
+        {
+            var order = SetUp(2604);
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Click(form, "btnAddFromProductList_Click");
+                    Click(form, "btnSaveONly_Click");
+                }
+            }, list =>
+            {
+                Await(list, "bgwFetchData", "_viewProductVendorsResults");
+                var products = Field<System.Collections.ObjectModel.ObservableCollection<VendorProductOrderViewModel>>(list, "_internalProductSelection");
+                Assert.Equal(new[] { "G1", "S1", "W1" }, products.Select(p => p.SkuExtended).OrderBy(x => x).ToArray());
+                products.Single(p => p.SkuExtended == "S1").Quantity = 4;
+                Click(list, "btnAddSelectedQuantities_Click");
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(4, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260400 && d.ProductId == 260403).OrderQuantity);
+            Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 260403).OnOrderQty);
+        }
+
+        // Search Full Catalog on PO-c-2 (vendor Bolt) finds the widget, which Bolt does not sell: Add Products to Vendor links it at 2.75,
+        // and Save orders 1 widget from Bolt, on order at Oak Avenue.
+        [Fact]
+        public void ACatalogProductIsAddedToTheVendorAndOrdered()
+        {
+            SetUp(2605);
+            var order = GlobalPM.Instance.PersistenceManager.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 260501);
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Click(form, "btnSearchFullCatalog_Click");
+                    Click(form, "btnSaveONly_Click");
+                }
+            }, dialog =>
+            {
+                if (dialog is RT_CoreUi.Forms.SearchProductCatalogFlexible search)
+                {
+                    All(search).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = "Widget";
+                    search.GetType().GetMethod("Find", Any).Invoke(search, null);
+                    var found = All(search).OfType<ListView>().Single();
+                    Assert.Equal("W1", Assert.Single(found.Items.Cast<ListViewItem>()).Text);
+                    found.Items[0].Selected = true;
+                    search.DialogResult = DialogResult.OK;
+                    return;
+                }
+                Field<List<ProductAddToVendorViewModel>>(dialog, "_productList").Single().Cost = 2.75m;
+                Click(dialog, "btnAddToVendor_Click");
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var link = pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Single(v => v.VendorId == 26052 && v.ProductId == 260501);
+            Assert.Equal(2.75m, link.Cost);
+            Assert.Equal(1, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260501 && d.ProductVendorId == link.Id).OrderQuantity);
+            Assert.Equal(1, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 260501 && q.InvGroupId == 26052).OnOrderQty);
+        }
+
+        // Import Quantities on PO-c reads a file of SKUs and quantities: its 6 sprockets become a line of the order, on order at Main Street at the vendor's cost.
+        [Fact]
+        public void ImportedQuantitiesAreOrdered()
+        {
+            var order = SetUp(2606);
+            var file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "SkuExtended,Quantity\nS1,6\nNOPE,2\n");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Click(form, "btnImportQuantities_Click");
+                    Await(form, "bgwImportCounts", "_importItems");
+                    Click(form, "btnSaveONly_Click");
+                }
+            }, dialog =>
+            {
+                All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = file;
+                All(dialog).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var line = pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260600 && d.ProductId == 260603);
+            Assert.Equal((6, 1m), (line.OrderQuantity, line.UnitCost));
+            Assert.Equal(6, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 260603).OnOrderQty);
+        }
+
+        // Manage Defective: the given RMA button opens its dialog, WID1's one defective unit at Main Street (of 2) is picked, and the
+        // dialog's create button makes the document. Returns the RMA's item, after checking that it hangs on the saved RMA of that type.
+        RMAItem ReturnOneDefective(int c, string button, string rmaType, Action<Form> pick)
+        {
+            SetUp(c);
+            _db.Execute(string.Format("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"AverageCost\", \"Price\", \"IsUOM\", \"Inactive\") VALUES ({0}09, {0}, 'WID1', 'WID1', 'Broken widget', 3, 6, false, false);" +
+                "INSERT INTO \"ProductVendor\" (\"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\") VALUES ({0}, {0}1, {0}09, 3.5);" +
+                "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"DeffectiveQuantity\") VALUES ({0}09, {0}, {0}09, {0}1, 'WID1', 4, 2);" +
+                "INSERT INTO \"DefectiveItem\" (\"Id\", \"ProductId\", \"InvGroupId\", \"Processed\", \"Comment\") VALUES ({0}09, {0}09, {0}1, false, 'cracked');", c));
+            Answering(DialogResult.OK, () =>
+            {
+                using (var screen = new RTV.ManageDefectiveProducts())
+                {
+                    Await(screen, "bgwLoadData", "_vm");
+                    Click(screen, button);
+                }
+            }, dialog =>
+            {
+                if (dialog is RTV.DefectiveProductDetails list)
+                {
+                    var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvDefective");
+                    grid.SelectRow(0);
+                    Click(list, "btnOk_Click");
+                }
+                else pick(dialog);
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var item = pm.GetEntities<RMAItem>(QueryStrategy.DataSourceOnly).Single(i => i.ProductId == c * 100 + 9);
+            var rma = pm.GetEntities<RMA>(QueryStrategy.DataSourceOnly).Single(r => r.Id == item.RMAId);
+            Assert.Equal((rmaType, 1m), (rma.RMAType, item.Quantity));
+            Assert.Equal(1, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == c * 100 + 9).DeffectiveQuantity);
+            Assert.True(pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Single(d => d.Id == c * 100 + 9).Processed);
+            return item;
+        }
+
+        // Charity RMA for WID1's one defective unit: the RMA item is saved under the RMA's real key.
+        [Fact]
+        public void CharityRmaSavesItsItemUnderTheRma()
+        {
+            ReturnOneDefective(2607, "btnBuildCharityRMA_Click", "DESTROY", dialog =>
+            {
+                if (!(dialog is RTV.CreateCharityRMA)) { dialog.Close(); return; }
+                Click(dialog, "btnSelectFromDefectiveList_Click");
+                Click(dialog, "btnCreateCharityRMA_Click");
+            });
+        }
+
+        // Destroy RMA for WID1's one defective unit: the RMA item is saved under the RMA's real key.
+        [Fact]
+        public void DestroyRmaSavesItsItemUnderTheRma()
+        {
+            ReturnOneDefective(2608, "btnDestroyDefective_Click", "DESTROY", dialog =>
+            {
+                if (!(dialog is RTV.CreateDestroyProductRMA)) { dialog.Close(); return; }
+                Click(dialog, "btnSelectFromDefectiveList_Click");
+                Click(dialog, "btnCreateDestroyRMA_Click");
+            });
+        }
+
+        // Vendor RMA to Acme for WID1's one defective unit, reference VR-9: the RMA item is saved under the RMA's real key and the
+        // defective unit points at the item.
+        [Fact]
+        public void VendorRmaSavesItsItemUnderTheRma()
+        {
+            var item = ReturnOneDefective(2609, "btnBuildVendorRMA_Click", "VENDOR", dialog =>
+            {
+                if (dialog is RTV.SelectVendorForRMA vendors)
+                {
+                    var list = Field<DevExpress.XtraEditors.ListBoxControl>(vendors, "listItems");
+                    list.SelectedIndex = 0;
+                    Click(vendors, "btnOk_Click");
+                }
+                else if (dialog is RTV.CreateVendorRMADocument document)
+                {
+                    Click(document, "btnSelectFromDefectiveList_Click");
+                    Click(document, "btnCreateDocument_Click");
+                }
+                else if (dialog is RTV.RMARefNumEntry entry)
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(entry, "txtRefNum").Text = "VR-9";
+                    Click(entry, "btnOk_Click");
+                }
+                else dialog.Close();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var rma = pm.GetEntities<RMA>(QueryStrategy.DataSourceOnly).Single(r => r.Id == item.RMAId);
+            Assert.Equal(("VR-9", (long?)26091), (rma.RMARefNum, rma.VendorId));
+            Assert.Equal(item.Id, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 260909).RMAItemsId);
+        }
+    }
+}
+
