@@ -64,6 +64,20 @@ namespace HeadOffice2_5.Setup
             InitializeComponent();
             try
             {
+                // A company with no settings or labels row yet gets new ones, saved with the changes.
+                var gpm = GlobalPM.Instance;
+                if (gpm.CompanySettings == null)
+                {
+                    gpm.CompanySettings = gpm.PersistenceManager.CreateEntity<CompanySettings>();
+                    gpm.CompanySettings.CompanyCode = gpm.CompanyCode;
+                    gpm.PersistenceManager.AddEntity(gpm.CompanySettings);
+                }
+                if (gpm.CompanyLabel == null)
+                {
+                    gpm.CompanyLabel = gpm.PersistenceManager.CreateEntity<CompanyLabel>();
+                    gpm.CompanyLabel.CompanyCode = gpm.CompanyCode;
+                    gpm.PersistenceManager.AddEntity(gpm.CompanyLabel);
+                }
                 // Exceptions thrown inside DoWork are not caught here. BackgroundWorker hands them
                 // to RunWorkerCompleted in e.Error. This catch only covers starting the worker.
                 bgwLoadData.RunWorkerAsync();
@@ -588,7 +602,7 @@ namespace HeadOffice2_5.Setup
                         try
                         {
                             var imageUrl = await AWSImageTools.UploadLogo(GlobalPM.Instance.PersistenceManager, 
-                                GlobalPM.Instance.CompanyCode, imagePath, key2, new Amazon.S3.AmazonS3Client(awsSettings.AccessKey, awsSettings.SecretAccessKey, Amazon.RegionEndpoint.USEast1), 
+                                GlobalPM.Instance.CompanyCode, imagePath, key2, AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey), 
                                 awsSettings.S3BucketName,
                                 LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             // A blank URL from the upload leaves the result as an empty string.
@@ -1344,11 +1358,11 @@ namespace HeadOffice2_5.Setup
         }
 
         /// <summary>
-        /// If no SMS record was loaded, the first assignment throws. The exception is logged and
-        /// null is returned.
+        /// If no SMS record was loaded, null is returned.
         /// </summary>
         private SmsConfig UpdateSMSConfig()
         {
+            if (_smsConfig == null) return null;
             try
             {
                 _smsConfig.FromPhoneNumber = _companyInfoProperties.SMSFromPhoneNumber;
@@ -1728,6 +1742,7 @@ namespace HeadOffice2_5.Setup
 
         private Shift4Setting UpdateShift4Settings()
         {
+            if (_shift4Setting == null) return null;
             try
             {
                 _shift4Setting.AccessToken = _companyInfoProperties.Shift4AccessToken;
