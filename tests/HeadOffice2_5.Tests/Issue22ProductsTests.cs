@@ -53,7 +53,12 @@ namespace HeadOffice2_5.Tests
 
         static T Find<T>(Control root, string name) where T : class => root.Controls.Find(name, true).Cast<T>().Single();
 
-        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+        static T Field<T>(object owner, string name)
+        {
+            var type = owner.GetType();
+            while (type.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance) == null) type = type.BaseType;
+            return (T)type.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+        }
 
         static void CloseUp(object form, string handler, object value) => form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
             .Invoke(form, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(value, true) });
@@ -64,6 +69,15 @@ namespace HeadOffice2_5.Tests
             timer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = answer; };
             timer.Start();
             return timer;
+        }
+
+        // Fills a template editor's name and rows (its grid's entry row left aside), then presses OK.
+        static void FillTemplate<TRow>(Form form, string name, params TRow[] rows)
+        {
+            Field<DevExpress.XtraEditors.TextEdit>(form, "NameEdit").Text = name;
+            form.Controls.OfType<DataGridView>().Single().AllowUserToAddRows = false;
+            foreach (var row in rows) Field<System.ComponentModel.BindingList<TRow>>(form, "Rows").Add(row);
+            form.DialogResult = DialogResult.OK;
         }
 
         static void WaitFor(Func<bool> done)
@@ -537,6 +551,42 @@ namespace HeadOffice2_5.Tests
             }
             Assert.Equal(new[] { "Black:True:Acme", "Blue:True:Acme", "Green:True:Acme", "Red:True:Acme" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
                 .Where(p => p.CompanyCode == 2218 && p.Sku == "RUN").Select(p => $"{p.Color}:{p.IsStyleItem}:{p.PrimaryVendor}").OrderBy(x => x));
+        }
+
+        // Size and colour templates: "Kids" with sizes S and M, and "Basics" with Red/RD and Blue/BL, added and listed with their rows.
+        [Fact]
+        public void SizeAndColourTemplatesAreAddedWithTheirRows()
+        {
+            LogIn(_db, 2219);
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var size in Application.OpenForms.OfType<RT_CoreUi.Forms.ProductForms.AddOrUpdateSizeTemplate>().Where(f => f.DialogResult == DialogResult.None).ToList())
+                        FillTemplate(size, "Kids", new RT_CoreUi.Forms.ProductForms.SizeTemplateItemRow { Size = "S" }, new RT_CoreUi.Forms.ProductForms.SizeTemplateItemRow { Size = "M" });
+                    foreach (var color in Application.OpenForms.OfType<RT_CoreUi.Forms.ProductForms.AddOrUpdateColorTemplate>().Where(f => f.DialogResult == DialogResult.None).ToList())
+                        FillTemplate(color, "Basics", new RT_CoreUi.Forms.ProductForms.ColorTemplateItemRow { Description = "Red", ShortName = "RD" }, new RT_CoreUi.Forms.ProductForms.ColorTemplateItemRow { Description = "Blue", ShortName = "BL" });
+                };
+                timer.Start();
+                using (var host = new Form())
+                {
+                    var sizes = new UserControls.SizeTemplates { Dock = DockStyle.Fill };
+                    host.Controls.Add(sizes);
+                    host.Show();
+                    Field<DevExpress.XtraEditors.SimpleButton>(sizes, "btnAddSizeTemplate").PerformClick();
+                    var listed = Field<BindingSource>(sizes, "bsSizeTemplates").List.Cast<SizeTemplateViewModel>().Single();
+                    Assert.Equal("Kids: S M", listed.Name + ":" + string.Concat(listed.SizeTemplateItems.Select(i => " " + i.Size)));
+                }
+                using (var host = new Form())
+                {
+                    var colors = new UserControls.ColorTemplates { Dock = DockStyle.Fill };
+                    host.Controls.Add(colors);
+                    host.Show();
+                    Field<DevExpress.XtraEditors.SimpleButton>(colors, "btnAddColorTemplate").PerformClick();
+                    var listed = Field<BindingSource>(colors, "bsColorTemplates").List.Cast<ColorTemplateViewModel>().Single();
+                    Assert.Equal("Basics: Blue/BL Red/RD", listed.Name + ":" + string.Concat(listed.ColorTemplateItems.OrderBy(i => i.Description).Select(i => $" {i.Description}/{i.ShortName}")));
+                }
+            }
         }
     }
 }
