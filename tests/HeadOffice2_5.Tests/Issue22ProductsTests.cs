@@ -588,5 +588,25 @@ namespace HeadOffice2_5.Tests
                 }
             }
         }
+
+        // SKU group configuration: the two RUN items given a new description and price in the grid and submitted.
+        [Fact]
+        public void SkuGroupConfigurationSubmitsTwoEditedItems()
+        {
+            LogIn(_db, 2220);
+            var pm = GlobalPM.Instance.PersistenceManager;
+            using (Answer(DialogResult.OK))
+            using (var form = new SkuGroupConfiguration())
+            {
+                form.Show();
+                foreach (var product in pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 2220 && p.Sku == "RUN"))
+                    form.AddProduct(new CatalogStyleViewModel(product));
+                foreach (var row in Field<BindingSource>(form, "bsSkuGroup").List.Cast<CatalogStyleViewModel>()) { row.Description = "Trail runner"; row.CatalogPrice = 45m; }
+                Field<DevExpress.XtraEditors.SimpleButton>(form, "btnSubmitChanges").PerformClick();
+                WaitFor(() => Field<BindingSource>(form, "bsSkuGroup").Count == 0);
+            }
+            Assert.Equal(new[] { "RUN-BLU:Trail runner:45.00", "RUN-RED:Trail runner:45.00" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
+                .Where(p => p.CompanyCode == 2220 && p.Sku == "RUN").OrderBy(p => p.SkuExtended).Select(p => $"{p.SkuExtended}:{p.Description}:{p.Price:0.00}"));
+        }
     }
 }

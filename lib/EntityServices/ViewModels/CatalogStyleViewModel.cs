@@ -32,6 +32,7 @@ namespace EntityServices.ViewModels
             WeightUnit = product.WeightUnit;
             CatalogPrice = product.Price;
             _origSkuExtended = SkuExtended;
+            PropertyChanged += MarkChanged;
         }
         public CatalogStyleViewModel(ProductBaseViewModel product)
         {
@@ -61,6 +62,7 @@ namespace EntityServices.ViewModels
             WeightUnit = product.WeightUnit;
             CatalogPrice = product.CatalogPrice;
             _origSkuExtended = SkuExtended;
+            PropertyChanged += MarkChanged;
         }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
@@ -94,6 +96,12 @@ namespace EntityServices.ViewModels
         private string _origSkuExtended;
 
         public bool SkuExtHasChanged => SkuExtended != _origSkuExtended;
+
+        // An edit of any of the product's own fields after loading marks the row for Submit.
+        void MarkChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName != nameof(HasChanges) && e.PropertyName != nameof(Selected)) HasChanges = true;
+        }
 
         public void ResetSkuExtToOrig()
         {
