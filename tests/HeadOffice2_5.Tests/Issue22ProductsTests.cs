@@ -213,6 +213,8 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(0, boxes);
                 Assert.Equal(44m.ToString("C"), Field<Control>(Field<Control>(edit, "priceLevelFormulaEditor2"), "lblOutput").Text);
                 Assert.Equal("[COMPANY DEFAULT]", Field<Control>(Field<Control>(edit, "priceLevelFormulaEditor1"), "lblDefault").Text);
+                // The tab's stock grid: the product's quantity at each store (viewInventoryStockLevel).
+                Assert.Equal(new[] { "North:6", "South:3" }, Field<BindingSource>(edit, "bsStoreQuantities").List.Cast<InvStoreQtyViewModel>().Select(q => $"{q.InvGroupName}:{q.StoreQuantity_Decimal}").OrderBy(x => x));
             }
         }
 
