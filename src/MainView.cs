@@ -85,6 +85,7 @@ namespace HeadOffice2_5
 
 
         private WebOrderOptions _ucWebOrderOptions;
+        private Web.Octopus_Forms.OctopusOrders _ucOctopusOrders;
 
         //Defects RT5
         private ViewDefectiveTransfers _ucViewDefectiveTransfers;
@@ -497,6 +498,12 @@ namespace HeadOffice2_5
                         SetWebOrderOptions();
                         break;
 
+                    case ScreenChangeEnum.ViewOctopusWebOrders:
+                        _lastActivity = DateTime.Now;
+                        ClearControls();
+                        SetOctopusOrders();
+                        break;
+
                     case ScreenChangeEnum.ViewDefectiveTransfers:
                         _lastActivity = DateTime.Now;
                         ClearControls();
@@ -573,7 +580,7 @@ namespace HeadOffice2_5
                 if (admin == null) return;
                 if (store == null) return;
 
-                var url = "https://" + store.StoreURL + "/admin/api/2025-10/graphql.json";
+                var url = (RT_Shopify_Integration.GraphQL.Models.ShopifyClient.BaseUrl ?? "https://" + store.StoreURL) + "/admin/api/2025-10/graphql.json";
                 using (var f = new Web.Shopify_Forms.ShopifyGraphQL(store.Id, url, admin.AdminApiAccessToken))
                 {
                     if (f.ShowDialog() == DialogResult.OK)
@@ -945,6 +952,14 @@ namespace HeadOffice2_5
             dockPanel.Controls.Clear();
             dockPanel.Controls.Add(_ucWebOrderOptions);
             Application.DoEvents();
+        }
+        private void SetOctopusOrders()
+        {
+            _ucOctopusOrders = new Web.Octopus_Forms.OctopusOrders();
+            _ucOctopusOrders.SendMessage += MainMessagePump;
+            _ucOctopusOrders.Dock = DockStyle.Fill;
+            dockPanel.Controls.Clear();
+            dockPanel.Controls.Add(_ucOctopusOrders);
         }
         private void SetReportingBaseUserControl()
         {
@@ -1599,6 +1614,12 @@ namespace HeadOffice2_5
             {
                 CleanUpUserControlRefs(_ucWebOrderOptions);
                 _ucWebOrderOptions = null;
+            }
+
+            if (_ucOctopusOrders != null)
+            {
+                CleanUpUserControlRefs(_ucOctopusOrders);
+                _ucOctopusOrders = null;
             }
 
 
