@@ -3753,10 +3753,10 @@ LEFT JOIN "InvGroup" g ON g."Id" = r."InvGroupId"
 LEFT JOIN "Vendor" v ON v."Id" = r."VendorId";
 
 CREATE VIEW "viewWorkstationName" AS
-SELECT w."WorkstationId" AS "Id", w."WorkstationName", w."WorkstationId", w."InvGroupId" FROM "Workstation" w;
+SELECT w."WorkstationId" AS "Id", w."WorkstationName", w."WorkstationId", w."InvGroupId", w."CompanyCode" FROM "Workstation" w;
 
 CREATE VIEW "viewEmployeeUsername" AS
-SELECT e."Id", e."Id" AS "EmployeeId", e."UserName" FROM "Employee" e;
+SELECT e."Id", e."Id" AS "EmployeeId", e."UserName", e."CompanyCode" FROM "Employee" e;
 
 -- the tenders of the completed, unvoided sales, by store, for the daily QuickBooks summary
 CREATE VIEW "viewQuickBooksTender" AS

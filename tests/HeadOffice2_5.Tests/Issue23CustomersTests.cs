@@ -294,5 +294,70 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(("Cafe", menu.Id, "Drinks"), (menu.DisplayName, page.SpeedMenuId, page.PageName));
             Assert.Equal(new[] { 23071L, 23072L }, pm.GetEntities<SpeedMenuPageItem>(QueryStrategy.DataSourceOnly).Where(i => i.SpeedMenuPageId == page.Id).OrderBy(i => i.ItemIndex).Select(i => i.ProductId));
         }
+        // Settings → Work Order Statuses: two statuses typed and added are saved for the company on OK.
+        [Fact]
+        public void WorkOrderStatusesAreSavedForTheCompany()
+        {
+            Behind(2308, "UPDATE \"CompanyInfo\" SET \"EnableWorkOrder\" = true WHERE \"CompanyCode\" = 2308; UPDATE \"Employee\" SET \"SecurityGroupName\" = 'Boss' WHERE \"CompanyCode\" = 2308;" +
+                         "INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES (2308, 2308, 'Boss'); INSERT INTO \"AppPermission\" (\"Id\", \"Display\") VALUES (2308, 'CAN_EDIT_WORK_ORDER_STATUSES');" +
+                         "INSERT INTO \"SecurityGroupPermission\" (\"SecurityGroupId\", \"AppPermissionId\", \"CompanyCode\") VALUES (2308, 2308, 2308);");
+            using (var settings = new UserControls.ManageSettings(null))
+            {
+                var tile = Field<TileItem>(settings, "tileWorkOrderStatuses");
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<RT_CoreUi.Forms.WorkOrders.ManageWorkOrderStatuses>().FirstOrDefault();
+                    if (form == null) return;
+                    timer.Stop();
+                    var buttons = form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<SimpleButton>().ToList();
+                    foreach (var name in new[] { "Waiting on parts", "Ready" })
+                    {
+                        form.Controls.OfType<TextEdit>().Single().Text = name;
+                        buttons.Single(b => b.Text == "Add").PerformClick();
+                    }
+                    buttons.Single(b => b.Text == "OK").PerformClick();
+                };
+                timer.Start();
+                tile.PerformItemClick();
+                timer.Dispose();
+            }
+            var names = new PersistenceManager(true, string.Empty).GetEntities<WorkOrderDetailStatus>(QueryStrategy.DataSourceOnly).Where(w => w.CompanyCode == 2308).Select(w => w.Name);
+            Assert.Equal(new[] { "Ready", "Waiting on parts" }, names.OrderBy(n => n));
+        }
+
+        // Reports → Z-out list: the store's Z-outs of the last days, with their totals, workstation and cashier; an older one is left out.
+        [Fact]
+        public void ZoutListShowsTheZoutsOfTheChosenDays()
+        {
+            Behind(2309, "INSERT INTO \"Zout\" (\"WorkstationId\", \"InvGroupId\", \"EmployeeId\", \"CompanyCode\", \"StartTime\", \"EndTime\", \"CashTotal\", \"CreditCardTotal\") VALUES " +
+                         "(2309, 2309, (SELECT \"Id\" FROM \"Employee\" WHERE \"CompanyCode\" = 2309), 2309, now() - interval '1 day 8 hours', now() - interval '1 day', 150.5, 80)," +
+                         "(2309, 2309, NULL, 2309, now() - interval '2 days 8 hours', now() - interval '2 days', 99, 10), (2309, 2309, NULL, 2309, now() - interval '20 days', now() - interval '20 days', 5, 5);");
+            using (var form = new ZoutForms.ZoutList())
+            {
+                form.Show();
+                Application.DoEvents();
+                Field<UserControls.Widgets.MultiSelectInvGroups>(form, "multiSelectInvGroups1").InvGroups.Single().Selected = true;
+                Field<UserControls.Widgets.DateRangeWidget>(form, "dateRangeWidget1").SetDates(System.DateTime.Today.AddDays(-3), System.DateTime.Today);
+                Field<SimpleButton>(form, "btnRefreshData").PerformClick();
+                Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy);
+                Application.DoEvents();
+                var zouts = Field<List<EntityServices.ViewModels.ZoutViewModel>>(form, "_zouts").OrderByDescending(z => z.EndTime).ToList();
+                Assert.Equal(new[] { 150.5m, 99m }, zouts.Select(z => z.CashTotal));
+                Assert.Equal(("Store 2309", "BACK", "e2309", 80m), (zouts[0].InvGroupName, zouts[0].WorkstationName, zouts[0].EmployeeUsername, zouts[0].CreditCardTotal));
+            }
+        }
+
+        // Promotions: the list shows each store's promotions with the promotion, the store and whether it is active.
+        [Fact]
+        public void PromotionListShowsTheStoresPromotions()
+        {
+            Behind(2310, "INSERT INTO \"InvGroupPromotion\" (\"InvGroupId\", \"PromotionId\", \"IsActive\") VALUES (2310, 71, true), (2310, 72, false), (9999, 73, true);");
+            using (var screen = new Promotions.PromotionManager())
+            {
+                var rows = ((List<ViewModels.InvGroupPromotionViewModel>)Field<DevExpress.XtraGrid.GridControl>(screen, "gridPromotions").DataSource).OrderBy(r => r.PromotionId).ToList();
+                Assert.Equal(new[] { (71L, 2310L, true), (72L, 2310L, false) }, rows.Select(r => (r.PromotionId, r.InvGroupId, r.IsActive)));
+            }
+        }
     }
 }

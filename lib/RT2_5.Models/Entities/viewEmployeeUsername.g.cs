@@ -10,9 +10,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewEmployeeUsername), "Id", typeof(long), true);
         public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(viewEmployeeUsername), "EmployeeId", typeof(long));
         public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(viewEmployeeUsername), "UserName", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewEmployeeUsername), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long EmployeeId { get => GetColumnValue<long>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
         public virtual string UserName { get => GetColumnValue<string>(UserNameEntityColumn); set => SetColumnValue(UserNameEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class viewEmployeeUsername : viewEmployeeUsernameDataRow

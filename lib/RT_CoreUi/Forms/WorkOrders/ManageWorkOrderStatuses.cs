@@ -58,7 +58,10 @@ namespace RT_CoreUi.Forms.WorkOrders
 
         void Add()
         {
+            // Clearing the selection blanks the name box, so the typed name is put back.
+            var typed = name.Text;
             statuses.ClearSelected();
+            name.Text = typed;
             if (!Named(out var n)) return;
             var status = pm.CreateEntity<WorkOrderDetailStatus>();
             status.CompanyCode = CompanyCode;
