@@ -2824,9 +2824,9 @@ CREATE TABLE "viewQuickBooksUnpaidInvoice" (
     "Id" bigint PRIMARY KEY
 );
 
-CREATE TABLE "viewCustomerSalesHistoryTotal" (
-    "Id" bigint PRIMARY KEY
-);
+-- each customer, keyed by its customer code, as the load test looks its sales-history total up
+CREATE VIEW "viewCustomerSalesHistoryTotal" AS
+SELECT c."CustomerCode" AS "Id" FROM "Customer" c;
 
 CREATE TABLE "QbExportSet" (
     "Id" bigserial PRIMARY KEY,
