@@ -278,6 +278,8 @@ namespace HeadOffice2_5.Imports
                             {
                                 long _catCode = _product.CategoryCode.GetValueOrDefault();
                                 var _NewSub = SubCategory.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, _catCode, item.SubCategory.Trim(), LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                // The product keeps the sub-category's id, so the id is made permanent now.
+                                GlobalPM.Instance.PersistenceManager.ForceIdFixup();
                                 // The new sub-category goes into the lookup list so later rows
                                 // with the same name in the same category reuse it instead of
                                 // creating another one.

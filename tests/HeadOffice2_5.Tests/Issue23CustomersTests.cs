@@ -42,6 +42,43 @@ namespace HeadOffice2_5.Tests
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        // Types the path into an open-file dialog's name box and clicks Open.
+        static void PickFile(Form dialog, string path)
+        {
+            var label = All(dialog).OfType<Label>().Single(l => l.Text == "File name:");
+            All(dialog).OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
+            All(dialog).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+        }
+
+        // Opens the importer as the toolkit does (a dialog), picks the file in its Browse dialog, clicks the buttons and waits
+        // for the worker; returns the captions of the messages it shows, each closed.
+        static List<string> Import(Func<Form> open, string csv, string worker, params string[] buttons)
+        {
+            var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            System.IO.File.WriteAllText(path, csv);
+            var messages = new List<string>();
+            Form importer = null;
+            Run(() => { using (importer = open()) importer.ShowDialog(); }, f =>
+            {
+                if (f == importer)
+                {
+                    foreach (var button in new[] { "btnBrowse" }.Concat(buttons))
+                    {
+                        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Control>(f, button), new object[] { EventArgs.Empty });
+                        Application.DoEvents();
+                    }
+                    Until(() => !Field<System.ComponentModel.BackgroundWorker>(f, worker).IsBusy);
+                    Application.DoEvents();
+                    f.Close();
+                }
+                else if (f.Controls.OfType<Label>().Any(l => l.Text == "File name:")) PickFile(f, path);
+                else { messages.Add(f.Text); f.Close(); }
+            });
+            return messages;
+        }
+
         // Pumps messages until the condition holds.
         static void Until(Func<bool> done)
         {
@@ -53,9 +90,12 @@ namespace HeadOffice2_5.Tests
             Assert.True(done());
         }
 
-        // Clicks the button (on a page not shown, too), handing each dialog it opens, once, to answer. A dialog's answer
-        // is watched by a timer of its own, as a timer does not tick again while its own tick runs.
-        static void Click(SimpleButton button, Action<Form> answer)
+        // Clicks the button (on a page not shown, too), or runs act, handing each dialog it opens, once, to answer. A
+        // dialog's answer is watched by a timer of its own, as a timer does not tick again while its own tick runs.
+        static void Click(SimpleButton button, Action<Form> answer) =>
+            Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty }), answer);
+
+        static void Run(Action act, Action<Form> answer)
         {
             var seen = new HashSet<Form>();
             var timers = new List<Timer>();
@@ -74,7 +114,7 @@ namespace HeadOffice2_5.Tests
                 timer.Start();
             }
             Watch();
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+            act();
             timers.ForEach(t => t.Dispose());
         }
 
@@ -358,6 +398,41 @@ namespace HeadOffice2_5.Tests
                 var rows = ((List<ViewModels.InvGroupPromotionViewModel>)Field<DevExpress.XtraGrid.GridControl>(screen, "gridPromotions").DataSource).OrderBy(r => r.PromotionId).ToList();
                 Assert.Equal(new[] { (71L, 2310L, true), (72L, 2310L, false) }, rows.Select(r => (r.PromotionId, r.InvGroupId, r.IsActive)));
             }
+        }
+        // Toolkit → category import: two rows make their categories under the named department and move the products
+        // to them; the row of an unknown SKU is left out.
+        [Fact]
+        public void CategoryImportMakesCategoriesUnderTheirDepartmentAndMovesTheProducts()
+        {
+            Behind(2320, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (2320, 4, 'Tools');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES (23201, 2320, 'C20HAM', 'C20HAM', 'Hammer'), (23202, 2320, 'C20SAW', 'C20SAW', 'Saw');");
+            var messages = Import(() => new Imports.ProductCategoryImporter(), "SkuExtended,Department,Category\nC20HAM,Tools,Hand Tools\nC20SAW,Tools,Power Tools\nC20NONE,Tools,Ghost\n", "bgwImport", "btnSave");
+            Assert.Empty(messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var department = pm.GetEntities<Department>(QueryStrategy.DataSourceOnly).Single(d => d.CompanyCode == 2320);
+            var categories = pm.GetEntities<Category>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2320).OrderBy(c => c.Description).ToList();
+            Assert.Equal(new[] { "Hand Tools", "Power Tools" }, categories.Select(c => c.Description));
+            Assert.All(categories, c => Assert.Equal((department.Id, 4L), (c.DepartmentId.Value, c.DepartmentCode.Value)));
+            var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 2320).OrderBy(p => p.Id).ToList();
+            Assert.Equal(categories.Select(c => (long?)c.CategoryCode), products.Select(p => p.CategoryCode));
+            Assert.NotEqual(categories[0].CategoryCode, categories[1].CategoryCode);
+        }
+
+        // Toolkit → sub-category import: two rows make sub-categories of the products' category and link the products to them.
+        [Fact]
+        public void SubCategoryImportMakesSubCategoriesOfTheProductsCategory()
+        {
+            Behind(2321, "INSERT INTO \"Category\" (\"CompanyCode\", \"CategoryCode\", \"Description\") VALUES (2321, 7, 'Tea');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"CategoryCode\") VALUES (23211, 2321, 'S21GRN', 'S21GRN', 'Green', 7), (23212, 2321, 'S21BLK', 'S21BLK', 'Black', 7);");
+            var messages = Import(() => new Imports.ProductSubCategoryImporter(), "SkuExtended,SubCategory\nS21GRN,Green Tea\nS21BLK,Black Tea\nS21NONE,Ghost\n", "bgwImport", "btnSave");
+            Assert.Empty(messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var category = pm.GetEntities<Category>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2321);
+            var subs = pm.GetEntities<SubCategory>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2321).OrderBy(c => c.Description).ToList();
+            Assert.Equal(new[] { "Black Tea", "Green Tea" }, subs.Select(c => c.Description));
+            Assert.All(subs, c => Assert.Equal((category.Id, 7L), (c.CategoryId.Value, c.CategoryCode.Value)));
+            var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 2321).OrderBy(p => p.Id).ToList();
+            Assert.Equal(new long?[] { subs[1].Id, subs[0].Id }, products.Select(p => p.SubCategoryCode));
         }
     }
 }

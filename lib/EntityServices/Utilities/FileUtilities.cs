@@ -52,7 +52,8 @@ namespace EntityServices.Utilities
             }
         }
 
-        // The rows of a delimited file with a header line, matched to T's properties by name, case and spaces aside.
+        // The rows of a delimited file with a header line, matched to T's properties by name, case and spaces aside;
+        // rows that do not convert are left out.
         public static List<T> ParseFile<T>(string fileName, ILoggingService log, ExCoreInfo info, string delimiter = ",")
         {
             try
@@ -64,7 +65,13 @@ namespace EntityServices.Utilities
                     MissingFieldFound = null,
                     BadDataFound = null,
                     TrimOptions = TrimOptions.Trim,
-                    PrepareHeaderForMatch = a => new string(a.Header.Where(c => !char.IsWhiteSpace(c) && c != '_').ToArray()).ToLowerInvariant()
+                    PrepareHeaderForMatch = a => new string(a.Header.Where(c => !char.IsWhiteSpace(c) && c != '_').ToArray()).ToLowerInvariant(),
+                    // A row with a value that does not convert is set aside, and named in the log, rather than losing the file.
+                    ReadingExceptionOccurred = a =>
+                    {
+                        log?.LogWarning("The row " + a.Exception.Context?.Parser?.Row + " of " + fileName + " was set aside: " + a.Exception.Message, info?.LoggingLevel);
+                        return false;
+                    }
                 };
                 using (var reader = new StreamReader(fileName))
                 using (var csv = new CsvReader(reader, config))

@@ -1,5 +1,6 @@
 // Generated entity columns of Category (DevForce Classic shape).
 using System.Data;
+using System.Linq;
 using IdeaBlade.Persistence;
 using RT2_5.Models.Interfaces;
 
@@ -94,9 +95,17 @@ namespace RT2_5.Models
     public partial class Category : CategoryDataRow
     {
         public Category(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        // A new category takes the company's next category code and the id of the department of that code.
         public static Category Create(PersistenceManager manager, long companyCode, long departmentCode, string description, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<Category>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.DepartmentCode = departmentCode; e.Description = description; });
+            var categories = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(Category));
+            categories.AddClause(CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
+            var code = manager.GetEntities<Category>(categories).Select(c => c.CategoryCode).DefaultIfEmpty().Max() + 1;
+            var departments = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(Department));
+            departments.AddClause(DepartmentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
+            departments.AddClause(DepartmentDataRow.DepartmentCodeEntityColumn, EntityQueryOp.EQ, departmentCode);
+            var department = manager.GetEntity<Department>(departments);
+            return EntityFactory.Add<Category>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.DepartmentCode = departmentCode; e.Description = description; e.CategoryCode = code; e.DepartmentId = department.IsNullEntity ? (long?)null : department.Id; });
         }
     }
 }

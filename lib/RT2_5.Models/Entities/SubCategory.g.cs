@@ -26,9 +26,14 @@ namespace RT2_5.Models
     public partial class SubCategory : SubCategoryDataRow
     {
         public SubCategory(DataRowBuilder rowBuilder) : base(rowBuilder) { }
+        // A new sub-category takes the id of the category of that code.
         public static SubCategory Create(PersistenceManager manager, long companyCode, long? categoryCode, string description, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<SubCategory>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.CategoryCode = categoryCode; e.Description = description; });
+            var categories = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(Category));
+            categories.AddClause(CategoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
+            categories.AddClause(CategoryDataRow.CategoryCodeEntityColumn, EntityQueryOp.EQ, categoryCode ?? 0);
+            var category = manager.GetEntity<Category>(categories);
+            return EntityFactory.Add<SubCategory>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.CategoryCode = categoryCode; e.Description = description; e.CategoryId = category.IsNullEntity ? (long?)null : category.Id; });
         }
     }
 }
