@@ -54,7 +54,7 @@ namespace HeadOffice2_5.Tests
 
         // Opens the importer as the toolkit does (a dialog), picks the file in its Browse dialog, clicks the buttons and waits
         // for the worker; returns the captions of the messages it shows, each closed.
-        static List<string> Import(Func<Form> open, string csv, string worker, params string[] buttons)
+        static List<string> Import(Func<Form> open, string csv, params string[] buttons)
         {
             var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".csv");
             System.IO.File.WriteAllText(path, csv);
@@ -64,17 +64,19 @@ namespace HeadOffice2_5.Tests
             {
                 if (f == importer)
                 {
+                    var workers = f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(w => w.FieldType == typeof(System.ComponentModel.BackgroundWorker)).Select(w => (System.ComponentModel.BackgroundWorker)w.GetValue(f)).ToList();
                     foreach (var button in new[] { "btnBrowse" }.Concat(buttons))
                     {
+                        Until(() => workers.All(w => !w.IsBusy));
                         typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Control>(f, button), new object[] { EventArgs.Empty });
                         Application.DoEvents();
                     }
-                    Until(() => !Field<System.ComponentModel.BackgroundWorker>(f, worker).IsBusy);
+                    Until(() => workers.All(w => !w.IsBusy));
                     Application.DoEvents();
                     f.Close();
                 }
-                else if (f.Controls.OfType<Label>().Any(l => l.Text == "File name:")) PickFile(f, path);
-                else { messages.Add(f.Text); f.Close(); }
+                else if (All(f).OfType<Label>().Any(l => l.Text == "File name:")) PickFile(f, path);
+                else { messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) ?? f.Text); f.Close(); }
             });
             return messages;
         }
@@ -406,7 +408,7 @@ namespace HeadOffice2_5.Tests
         {
             Behind(2320, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (2320, 4, 'Tools');" +
                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES (23201, 2320, 'C20HAM', 'C20HAM', 'Hammer'), (23202, 2320, 'C20SAW', 'C20SAW', 'Saw');");
-            var messages = Import(() => new Imports.ProductCategoryImporter(), "SkuExtended,Department,Category\nC20HAM,Tools,Hand Tools\nC20SAW,Tools,Power Tools\nC20NONE,Tools,Ghost\n", "bgwImport", "btnSave");
+            var messages = Import(() => new Imports.ProductCategoryImporter(), "SkuExtended,Department,Category\nC20HAM,Tools,Hand Tools\nC20SAW,Tools,Power Tools\nC20NONE,Tools,Ghost\n", "btnSave");
             Assert.Empty(messages);
             var pm = new PersistenceManager(true, string.Empty);
             var department = pm.GetEntities<Department>(QueryStrategy.DataSourceOnly).Single(d => d.CompanyCode == 2320);
@@ -424,7 +426,7 @@ namespace HeadOffice2_5.Tests
         {
             Behind(2321, "INSERT INTO \"Category\" (\"CompanyCode\", \"CategoryCode\", \"Description\") VALUES (2321, 7, 'Tea');" +
                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"CategoryCode\") VALUES (23211, 2321, 'S21GRN', 'S21GRN', 'Green', 7), (23212, 2321, 'S21BLK', 'S21BLK', 'Black', 7);");
-            var messages = Import(() => new Imports.ProductSubCategoryImporter(), "SkuExtended,SubCategory\nS21GRN,Green Tea\nS21BLK,Black Tea\nS21NONE,Ghost\n", "bgwImport", "btnSave");
+            var messages = Import(() => new Imports.ProductSubCategoryImporter(), "SkuExtended,SubCategory\nS21GRN,Green Tea\nS21BLK,Black Tea\nS21NONE,Ghost\n", "btnSave");
             Assert.Empty(messages);
             var pm = new PersistenceManager(true, string.Empty);
             var category = pm.GetEntities<Category>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2321);
@@ -433,6 +435,23 @@ namespace HeadOffice2_5.Tests
             Assert.All(subs, c => Assert.Equal((category.Id, 7L), (c.CategoryId.Value, c.CategoryCode.Value)));
             var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 2321).OrderBy(p => p.Id).ToList();
             Assert.Equal(new long?[] { subs[1].Id, subs[0].Id }, products.Select(p => p.SubCategoryCode));
+        }
+        // Toolkit → inventory 1.3 import: two products made with their vendor, department, category and sub-category; the
+        // row whose price does not convert is set aside.
+        [Fact]
+        public void Inventory13ImportMakesProductsWithTheirCategories()
+        {
+            Behind(2322, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (2322, 9, 'Garden');");
+            var messages = Import(() => new Imports.Inventory_1_3DataImporter(),
+                "Sku,SkuExtended,Description,Department,Category,SubCategory,CatalogPrice,Cost,PrimaryVendor\n" +
+                "I22RAKE,I22RAKE,Rake,Garden,Hand Tools,Rakes,19.99,8,Acme\nI22HOE,I22HOE,Hoe,Garden,Hand Tools,Hoes,14.50,6,Acme\nI22BAD,I22BAD,Bad,Garden,Hand Tools,Hoes,abc,1,Acme\n", "btnSave");
+            Assert.Equal(new[] { "Saved Import Successfully!" }, messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var category = pm.GetEntities<Category>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2322);
+            Assert.Equal(("Hand Tools", pm.GetEntities<Department>(QueryStrategy.DataSourceOnly).Single(d => d.CompanyCode == 2322).Id), (category.Description, category.DepartmentId.Value));
+            var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.SkuExtended.StartsWith("I22")).OrderBy(p => p.Description).ToList();
+            Assert.Equal(new[] { ("Hoe", 14.50m), ("Rake", 19.99m) }, products.Select(p => (p.Description, p.Price)));
+            Assert.All(products, p => Assert.Equal((9L, category.CategoryCode), (p.DepartmentCode.Value, p.CategoryCode.Value)));
         }
     }
 }
