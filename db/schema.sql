@@ -3309,7 +3309,7 @@ CREATE VIEW "viewCustomerLite" AS
 SELECT c."Id", c."CustomerCode", NULL::bigint AS "EmployeeId", c."CustomerCode"::text AS "Key", NULL::double precision AS "TotalMilliseconds",
        c."CustomerId", c."FirstName" AS "CustomerFirstName", c."LastName" AS "CustomerLastName", c."Email", c."FirstName", c."LastName",
        COALESCE(c."PrimaryEmailAddr", c."Email") AS "CustomerEmailPrimary",
-       COALESCE(c."FullName", NULLIF(TRIM(COALESCE(c."FirstName", '') || ' ' || COALESCE(c."LastName", '')), '')) AS "FullName"
+       COALESCE(c."FullName", NULLIF(TRIM(COALESCE(c."FirstName", '') || ' ' || COALESCE(c."LastName", '')), '')) AS "FullName", c."CompanyCode"
 FROM "Customer" c;
 
 CREATE VIEW "viewCustomerAddress" AS

@@ -523,7 +523,7 @@ namespace HeadOffice2_5.Imports
                             // The customer must match on id, first name and last name exactly, and
                             // the comparison is case-sensitive. A miss only leaves CustomerCode
                             // null; the receipt is still imported.
-                            customer = customerRecords?.Find(x => x.CustomerId.Equals(first.CustomerId) && x.FirstName.Equals(first.CustomerFirstName) && x.LastName.Equals(first.CustomerLastName));
+                            customer = customerRecords?.Find(x => string.Equals(x.CustomerId, first.CustomerId) && string.Equals(x.FirstName, first.CustomerFirstName) && string.Equals(x.LastName, first.CustomerLastName));
 
                             if (customer == null)
                             {

@@ -453,5 +453,26 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { ("Hoe", 14.50m), ("Rake", 19.99m) }, products.Select(p => (p.Description, p.Price)));
             Assert.All(products, p => Assert.Equal((9L, category.CategoryCode), (p.DepartmentCode.Value, p.CategoryCode.Value)));
         }
+        // Toolkit → receipts 1.3 import: two receipts saved with their lines (one a unit), the first to its customer, though another
+        // customer has no number; the row whose price does not convert is set aside.
+        [Fact]
+        public void Receipt13ImportSavesReceiptsToTheirCustomers()
+        {
+            Behind(2323, "INSERT INTO \"TransactionType\" (\"Id\", \"Display\") VALUES (2323, 'Sale2323');" +
+                         "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"CustomerId\") VALUES (2323, 'No', 'Number', NULL), (2323, 'Rita', 'Reed', 'C2323');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\") VALUES (23231, 2323, 'R23MUG', 'R23MUG', 'Mug', 5);");
+            const string head = "ReceiptNum,TransactionType,TransactionStatus,StoreName,CustomerId,CustomerFirstName,CustomerLastName,CashierUserName,StartDate,EndDate,SubTotal,Tax,Total,Sku,SkuExtended,ProductDescription,DetailOrigPrice,DetailPrice,DetailQuantity,TenderType,TenderTotal\n";
+            var messages = Import(() => new Imports.ReceiptImporter1_3(), head +
+                "R23-1,Sale2323,Complete,Store 2323,C2323,Rita,Reed,e2323,2026-01-02 10:00,2026-01-02 10:05,10,0,10,R23MUG,R23MUG,Mug,5,5,2,Cash,10\n" +
+                "R23-2,Sale2323,Complete,Store 2323,NULL,,,e2323,2026-01-03 10:00,2026-01-03 10:05,5,0,5,R23MUG,R23MUG,Mug,5,5,1,Cash,5\n" +
+                "R23-3,Sale2323,Complete,Store 2323,NULL,,,e2323,2026-01-04 10:00,2026-01-04 10:05,5,0,5,R23MUG,R23MUG,Mug,5,xyz,1,Cash,5\n", "btnSave");
+            Assert.Empty(messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var rita = pm.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerId == "C2323");
+            var receipts = pm.GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Where(t => t.CompanyCode == 2323).OrderBy(t => t.TransactionNumber).ToList();
+            Assert.Equal(new[] { ("R23-1", (long?)rita.CustomerCode, 10m), ("R23-2", null, 5m) }, receipts.Select(t => (t.TransactionNumber, (long?)t.CustomerCode, t.Total)));
+            var lines = pm.GetEntities<TransactionDetail>(QueryStrategy.DataSourceOnly).Where(d => d.TransactionId == receipts[0].Id).ToList();
+            Assert.Equal(new[] { (23231L, 1m), (23231L, 1m) }, lines.Select(d => (d.ProductId, d.Quantity)));
+        }
     }
 }

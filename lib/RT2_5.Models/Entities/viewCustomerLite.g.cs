@@ -20,6 +20,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(viewCustomerLite), "LastName", typeof(string));
         public static readonly EntityColumn CustomerEmailPrimaryEntityColumn = new EntityColumn(typeof(viewCustomerLite), "CustomerEmailPrimary", typeof(string));
         public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(viewCustomerLite), "FullName", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewCustomerLite), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CustomerCode { get => GetColumnValue<long>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long EmployeeId { get => GetColumnValue<long>(EmployeeIdEntityColumn); set => SetColumnValue(EmployeeIdEntityColumn, value); }
@@ -33,6 +34,7 @@ namespace RT2_5.Models
         public virtual string LastName { get => GetColumnValue<string>(LastNameEntityColumn); set => SetColumnValue(LastNameEntityColumn, value); }
         public virtual string CustomerEmailPrimary { get => GetColumnValue<string>(CustomerEmailPrimaryEntityColumn); set => SetColumnValue(CustomerEmailPrimaryEntityColumn, value); }
         public virtual string FullName { get => GetColumnValue<string>(FullNameEntityColumn); set => SetColumnValue(FullNameEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class viewCustomerLite : viewCustomerLiteDataRow
