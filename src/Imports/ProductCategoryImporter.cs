@@ -272,7 +272,7 @@ namespace HeadOffice2_5.Imports
                     // linear scan of the whole catalog for every import record, so the cost grows
                     // as records times products. When more than one product matches, the first one
                     // in load order wins.
-                    var productEntity = productEntities.FirstOrDefault(x => x.SkuExtended.Trim().ToLower().Equals(item.SkuExtended.Trim().ToLower()));
+                    var productEntity = productEntities.FirstOrDefault(x => x.SkuExtended?.Trim().ToLower().Equals(item.SkuExtended.Trim().ToLower()) == true);
                     if (productEntity != null && !productEntity.IsNullEntity)
                         {
                         foundCount++;

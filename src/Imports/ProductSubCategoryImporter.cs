@@ -248,7 +248,7 @@ namespace HeadOffice2_5.Imports
                     bgwImport.ReportProgress(0, $"Process record {_currentLine} of {_lineCount}");
                     // SKUs are compared trimmed and case-insensitive, and the first matching
                     // product is used.
-                    var _product = _products.FirstOrDefault(x => x.SkuExtended.Trim().ToLower().Equals(item.SkuExtended.Trim().ToLower()));
+                    var _product = _products.FirstOrDefault(x => x.SkuExtended?.Trim().ToLower().Equals(item.SkuExtended.Trim().ToLower()) == true);
                     // A product that has no category is counted as not found, because a
                     // sub-category cannot be placed without one.
                     if (_product != null && !_product.IsNullEntity && _product.CategoryCode > 0)

@@ -449,7 +449,7 @@ namespace HeadOffice2_5.Tests
             var pm = new PersistenceManager(true, string.Empty);
             var category = pm.GetEntities<Category>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2322);
             Assert.Equal(("Hand Tools", pm.GetEntities<Department>(QueryStrategy.DataSourceOnly).Single(d => d.CompanyCode == 2322).Id), (category.Description, category.DepartmentId.Value));
-            var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.SkuExtended.StartsWith("I22")).OrderBy(p => p.Description).ToList();
+            var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 2322).OrderBy(p => p.Description).ToList();
             Assert.Equal(new[] { ("Hoe", 14.50m), ("Rake", 19.99m) }, products.Select(p => (p.Description, p.Price)));
             Assert.All(products, p => Assert.Equal((9L, category.CategoryCode), (p.DepartmentCode.Value, p.CategoryCode.Value)));
         }
