@@ -258,10 +258,10 @@ namespace HeadOffice2_5.Imports
                         // SkuExtended, compared exactly against the trimmed import value. A SKU
                         // that differs only in case or inner spacing counts as no match, and the
                         // code falls through to creating a new link.
-                        var productVendor = productVendors.FirstOrDefault(i => i.VendorId.Equals(vendor.VendorId) && i.Product.SkuExtended.Equals(importSkuExtended));
+                        var productVendor = productVendors.FirstOrDefault(i => i.VendorId.Equals(vendor.VendorId) && importSkuExtended.Equals(i.Product.SkuExtended));
                         if (productVendor == null || productVendor.IsNullEntity)
                         {
-                            var product = products.FirstOrDefault(f => f.SkuExtended.Equals(importSkuExtended));
+                            var product = products.FirstOrDefault(f => importSkuExtended.Equals(f.SkuExtended));
                             if (product != null && !product.IsNullEntity)
                             {
                                 //Create New Product Vendor
@@ -290,7 +290,7 @@ namespace HeadOffice2_5.Imports
                         {
                             //Update Existing Product Vendor
                             bgwUpdateProductVendors.ReportProgress(0, "ProductVendor for " + productVendor.Product.SkuExtended + " Found");
-                            productVendor.VendorStyleGroup = importVendorItemNum;
+                            productVendor.VendorItemNum = importVendorItemNum;
                             // Assigning the same value leaves the row unmodified, so unchanged
                             // links are not queued. The Contains check keeps a link that appears
                             // in several import rows from being queued twice.

@@ -474,5 +474,21 @@ namespace HeadOffice2_5.Tests
             var lines = pm.GetEntities<TransactionDetail>(QueryStrategy.DataSourceOnly).Where(d => d.TransactionId == receipts[0].Id).ToList();
             Assert.Equal(new[] { (23231L, 1m), (23231L, 1m) }, lines.Select(d => (d.ProductId, d.Quantity)));
         }
+        // Toolkit → vendor item numbers (a tab file): an existing product-vendor link gets its new item number, a product
+        // without one gets a link; the row of an unknown SKU is left out.
+        [Fact]
+        public void VendorItemNumberImportSetsTheProductVendorsNumbers()
+        {
+            Behind(2324, "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (2324, 2324, 'Acme2324');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES (23241, 2324, 'V24A', 'V24A', 'Anvil'), (23242, 2324, 'V24B', 'V24B', 'Bolt');" +
+                         "INSERT INTO \"ProductVendor\" (\"CompanyCode\", \"ProductId\", \"VendorId\", \"VendorItemNum\") VALUES (2324, 23241, 2324, 'OLD');");
+            var messages = Import(() => new Imports.VendorItemNumImport(), "Id1_3\tSkuExtended\tVendorName\tVendorAbvName\tVendorItemNum\tDisplay\tMfgPartNum\n" +
+                "1\tV24A\tAcme2324\tAC\tAN-100\tAnvil\t\n2\tV24B\tAcme2324\tAC\tBO-200\tBolt\tMP-2\n3\tV24NONE\tAcme2324\tAC\tX-1\tNone\t\n", "btnUpdateProductVendors");
+            Assert.Equal(new[] { "Saved Import Successfully!" }, messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var links = pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.VendorId == 2324).OrderBy(v => v.ProductId).ToList();
+            Assert.Equal(new[] { (23241L, "AN-100"), (23242L, "BO-200") }, links.Select(v => (v.ProductId, v.VendorItemNum)));
+            Assert.Equal("MP-2", pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 23242).MfgPartNum);
+        }
     }
 }
