@@ -3104,9 +3104,9 @@ SELECT i."Id", i."CompanyCode", m."RtCustomerCode" AS "CustomerCode", COALESCE(i
 FROM "QB_UnPaidInvoice" i
 LEFT JOIN "QB_CustomerMaster" m ON m."QuickBookId" = i."CustomerID" AND m."CompanyCode" IS NOT DISTINCT FROM i."CompanyCode";
 
-CREATE TABLE "viewCustomerSalesHistoryTotal" (
-    "Id" bigint PRIMARY KEY
-);
+-- each customer, keyed by its customer code, as the load test looks its sales-history total up
+CREATE VIEW "viewCustomerSalesHistoryTotal" AS
+SELECT c."CustomerCode" AS "Id" FROM "Customer" c;
 
 CREATE TABLE "QbExportSet" (
     "Id" bigserial PRIMARY KEY,

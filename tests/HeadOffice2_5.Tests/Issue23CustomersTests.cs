@@ -42,6 +42,45 @@ namespace HeadOffice2_5.Tests
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        // Types the path into an open-file dialog's name box and clicks Open.
+        static void PickFile(Form dialog, string path)
+        {
+            var label = All(dialog).OfType<Label>().Single(l => l.Text == "File name:");
+            All(dialog).OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
+            All(dialog).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+        }
+
+        // Opens the importer as the toolkit does (a dialog), picks the file in its Browse dialog, clicks the buttons and waits
+        // for the worker; returns the captions of the messages it shows, each closed.
+        static List<string> Import(Func<Form> open, string csv, params string[] buttons)
+        {
+            var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            System.IO.File.WriteAllText(path, csv);
+            var messages = new List<string>();
+            Form importer = null;
+            Run(() => { using (importer = open()) importer.ShowDialog(); }, f =>
+            {
+                if (f == importer)
+                {
+                    var workers = f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(w => w.FieldType == typeof(System.ComponentModel.BackgroundWorker)).Select(w => (System.ComponentModel.BackgroundWorker)w.GetValue(f)).ToList();
+                    foreach (var button in new[] { "btnBrowse" }.Concat(buttons))
+                    {
+                        Until(() => workers.All(w => !w.IsBusy));
+                        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Control>(f, button), new object[] { EventArgs.Empty });
+                        Application.DoEvents();
+                    }
+                    Until(() => workers.All(w => !w.IsBusy));
+                    Application.DoEvents();
+                    f.Close();
+                }
+                else if (All(f).OfType<Label>().Any(l => l.Text == "File name:")) PickFile(f, path);
+                else { messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) ?? f.Text); f.Close(); }
+            });
+            return messages;
+        }
+
         // Pumps messages until the condition holds.
         static void Until(Func<bool> done)
         {
@@ -53,9 +92,12 @@ namespace HeadOffice2_5.Tests
             Assert.True(done());
         }
 
-        // Clicks the button (on a page not shown, too), handing each dialog it opens, once, to answer. A dialog's answer
-        // is watched by a timer of its own, as a timer does not tick again while its own tick runs.
-        static void Click(SimpleButton button, Action<Form> answer)
+        // Clicks the button (on a page not shown, too), or runs act, handing each dialog it opens, once, to answer. A
+        // dialog's answer is watched by a timer of its own, as a timer does not tick again while its own tick runs.
+        static void Click(SimpleButton button, Action<Form> answer) =>
+            Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty }), answer);
+
+        static void Run(Action act, Action<Form> answer)
         {
             var seen = new HashSet<Form>();
             var timers = new List<Timer>();
@@ -74,7 +116,7 @@ namespace HeadOffice2_5.Tests
                 timer.Start();
             }
             Watch();
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+            act();
             timers.ForEach(t => t.Dispose());
         }
 
@@ -293,6 +335,160 @@ namespace HeadOffice2_5.Tests
             var page = pm.GetEntities<SpeedMenuPage>(QueryStrategy.DataSourceOnly).Single(p => p.CompanyCode == 2307);
             Assert.Equal(("Cafe", menu.Id, "Drinks"), (menu.DisplayName, page.SpeedMenuId, page.PageName));
             Assert.Equal(new[] { 23071L, 23072L }, pm.GetEntities<SpeedMenuPageItem>(QueryStrategy.DataSourceOnly).Where(i => i.SpeedMenuPageId == page.Id).OrderBy(i => i.ItemIndex).Select(i => i.ProductId));
+        }
+        // Settings → Work Order Statuses: two statuses typed and added are saved for the company on OK.
+        [Fact]
+        public void WorkOrderStatusesAreSavedForTheCompany()
+        {
+            Behind(2308, "UPDATE \"CompanyInfo\" SET \"EnableWorkOrder\" = true WHERE \"CompanyCode\" = 2308; UPDATE \"Employee\" SET \"SecurityGroupName\" = 'Boss' WHERE \"CompanyCode\" = 2308;" +
+                         "INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES (2308, 2308, 'Boss'); INSERT INTO \"AppPermission\" (\"Id\", \"Display\") VALUES (2308, 'CAN_EDIT_WORK_ORDER_STATUSES');" +
+                         "INSERT INTO \"SecurityGroupPermission\" (\"SecurityGroupId\", \"AppPermissionId\", \"CompanyCode\") VALUES (2308, 2308, 2308);");
+            using (var settings = new UserControls.ManageSettings(null))
+            {
+                var tile = Field<TileItem>(settings, "tileWorkOrderStatuses");
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<RT_CoreUi.Forms.WorkOrders.ManageWorkOrderStatuses>().FirstOrDefault();
+                    if (form == null) return;
+                    timer.Stop();
+                    var buttons = form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<SimpleButton>().ToList();
+                    foreach (var name in new[] { "Waiting on parts", "Ready" })
+                    {
+                        form.Controls.OfType<TextEdit>().Single().Text = name;
+                        buttons.Single(b => b.Text == "Add").PerformClick();
+                    }
+                    buttons.Single(b => b.Text == "OK").PerformClick();
+                };
+                timer.Start();
+                tile.PerformItemClick();
+                timer.Dispose();
+            }
+            var names = new PersistenceManager(true, string.Empty).GetEntities<WorkOrderDetailStatus>(QueryStrategy.DataSourceOnly).Where(w => w.CompanyCode == 2308).Select(w => w.Name);
+            Assert.Equal(new[] { "Ready", "Waiting on parts" }, names.OrderBy(n => n));
+        }
+
+        // Reports → Z-out list: the store's Z-outs of the last days, with their totals, workstation and cashier; an older one is left out.
+        [Fact]
+        public void ZoutListShowsTheZoutsOfTheChosenDays()
+        {
+            Behind(2309, "INSERT INTO \"Zout\" (\"WorkstationId\", \"InvGroupId\", \"EmployeeId\", \"CompanyCode\", \"StartTime\", \"EndTime\", \"CashTotal\", \"CreditCardTotal\") VALUES " +
+                         "(2309, 2309, (SELECT \"Id\" FROM \"Employee\" WHERE \"CompanyCode\" = 2309), 2309, now() - interval '1 day 8 hours', now() - interval '1 day', 150.5, 80)," +
+                         "(2309, 2309, NULL, 2309, now() - interval '2 days 8 hours', now() - interval '2 days', 99, 10), (2309, 2309, NULL, 2309, now() - interval '20 days', now() - interval '20 days', 5, 5);");
+            using (var form = new ZoutForms.ZoutList())
+            {
+                form.Show();
+                Application.DoEvents();
+                Field<UserControls.Widgets.MultiSelectInvGroups>(form, "multiSelectInvGroups1").InvGroups.Single().Selected = true;
+                Field<UserControls.Widgets.DateRangeWidget>(form, "dateRangeWidget1").SetDates(System.DateTime.Today.AddDays(-3), System.DateTime.Today);
+                Field<SimpleButton>(form, "btnRefreshData").PerformClick();
+                Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy);
+                Application.DoEvents();
+                var zouts = Field<List<EntityServices.ViewModels.ZoutViewModel>>(form, "_zouts").OrderByDescending(z => z.EndTime).ToList();
+                Assert.Equal(new[] { 150.5m, 99m }, zouts.Select(z => z.CashTotal));
+                Assert.Equal(("Store 2309", "BACK", "e2309", 80m), (zouts[0].InvGroupName, zouts[0].WorkstationName, zouts[0].EmployeeUsername, zouts[0].CreditCardTotal));
+            }
+        }
+
+        // Promotions: the list shows each store's promotions with the promotion, the store and whether it is active.
+        [Fact]
+        public void PromotionListShowsTheStoresPromotions()
+        {
+            Behind(2310, "INSERT INTO \"InvGroupPromotion\" (\"InvGroupId\", \"PromotionId\", \"IsActive\") VALUES (2310, 71, true), (2310, 72, false), (9999, 73, true);");
+            using (var screen = new Promotions.PromotionManager())
+            {
+                var rows = ((List<ViewModels.InvGroupPromotionViewModel>)Field<DevExpress.XtraGrid.GridControl>(screen, "gridPromotions").DataSource).OrderBy(r => r.PromotionId).ToList();
+                Assert.Equal(new[] { (71L, 2310L, true), (72L, 2310L, false) }, rows.Select(r => (r.PromotionId, r.InvGroupId, r.IsActive)));
+            }
+        }
+        // Toolkit → category import: two rows make their categories under the named department and move the products
+        // to them; the row of an unknown SKU is left out.
+        [Fact]
+        public void CategoryImportMakesCategoriesUnderTheirDepartmentAndMovesTheProducts()
+        {
+            Behind(2320, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (2320, 4, 'Tools');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES (23201, 2320, 'C20HAM', 'C20HAM', 'Hammer'), (23202, 2320, 'C20SAW', 'C20SAW', 'Saw');");
+            var messages = Import(() => new Imports.ProductCategoryImporter(), "SkuExtended,Department,Category\nC20HAM,Tools,Hand Tools\nC20SAW,Tools,Power Tools\nC20NONE,Tools,Ghost\n", "btnSave");
+            Assert.Empty(messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var department = pm.GetEntities<Department>(QueryStrategy.DataSourceOnly).Single(d => d.CompanyCode == 2320);
+            var categories = pm.GetEntities<Category>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2320).OrderBy(c => c.Description).ToList();
+            Assert.Equal(new[] { "Hand Tools", "Power Tools" }, categories.Select(c => c.Description));
+            Assert.All(categories, c => Assert.Equal((department.Id, 4L), (c.DepartmentId.Value, c.DepartmentCode.Value)));
+            var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 2320).OrderBy(p => p.Id).ToList();
+            Assert.Equal(categories.Select(c => (long?)c.CategoryCode), products.Select(p => p.CategoryCode));
+            Assert.NotEqual(categories[0].CategoryCode, categories[1].CategoryCode);
+        }
+
+        // Toolkit → sub-category import: two rows make sub-categories of the products' category and link the products to them.
+        [Fact]
+        public void SubCategoryImportMakesSubCategoriesOfTheProductsCategory()
+        {
+            Behind(2321, "INSERT INTO \"Category\" (\"CompanyCode\", \"CategoryCode\", \"Description\") VALUES (2321, 7, 'Tea');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"CategoryCode\") VALUES (23211, 2321, 'S21GRN', 'S21GRN', 'Green', 7), (23212, 2321, 'S21BLK', 'S21BLK', 'Black', 7);");
+            var messages = Import(() => new Imports.ProductSubCategoryImporter(), "SkuExtended,SubCategory\nS21GRN,Green Tea\nS21BLK,Black Tea\nS21NONE,Ghost\n", "btnSave");
+            Assert.Empty(messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var category = pm.GetEntities<Category>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2321);
+            var subs = pm.GetEntities<SubCategory>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2321).OrderBy(c => c.Description).ToList();
+            Assert.Equal(new[] { "Black Tea", "Green Tea" }, subs.Select(c => c.Description));
+            Assert.All(subs, c => Assert.Equal((category.Id, 7L), (c.CategoryId.Value, c.CategoryCode.Value)));
+            var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 2321).OrderBy(p => p.Id).ToList();
+            Assert.Equal(new long?[] { subs[1].Id, subs[0].Id }, products.Select(p => p.SubCategoryCode));
+        }
+        // Toolkit → inventory 1.3 import: two products made with their vendor, department, category and sub-category; the
+        // row whose price does not convert is set aside.
+        [Fact]
+        public void Inventory13ImportMakesProductsWithTheirCategories()
+        {
+            Behind(2322, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (2322, 9, 'Garden');");
+            var messages = Import(() => new Imports.Inventory_1_3DataImporter(),
+                "Sku,SkuExtended,Description,Department,Category,SubCategory,CatalogPrice,Cost,PrimaryVendor\n" +
+                "I22RAKE,I22RAKE,Rake,Garden,Hand Tools,Rakes,19.99,8,Acme\nI22HOE,I22HOE,Hoe,Garden,Hand Tools,Hoes,14.50,6,Acme\nI22BAD,I22BAD,Bad,Garden,Hand Tools,Hoes,abc,1,Acme\n", "btnSave");
+            Assert.Equal(new[] { "Saved Import Successfully!" }, messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var category = pm.GetEntities<Category>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2322);
+            Assert.Equal(("Hand Tools", pm.GetEntities<Department>(QueryStrategy.DataSourceOnly).Single(d => d.CompanyCode == 2322).Id), (category.Description, category.DepartmentId.Value));
+            var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 2322).OrderBy(p => p.Description).ToList();
+            Assert.Equal(new[] { ("Hoe", 14.50m), ("Rake", 19.99m) }, products.Select(p => (p.Description, p.Price)));
+            Assert.All(products, p => Assert.Equal((9L, category.CategoryCode), (p.DepartmentCode.Value, p.CategoryCode.Value)));
+        }
+        // Toolkit → receipts 1.3 import: two receipts saved with their lines (one a unit), the first to its customer, though another
+        // customer has no number; the row whose price does not convert is set aside.
+        [Fact]
+        public void Receipt13ImportSavesReceiptsToTheirCustomers()
+        {
+            Behind(2323, "INSERT INTO \"TransactionType\" (\"Id\", \"Display\") VALUES (2323, 'Sale2323');" +
+                         "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"CustomerId\") VALUES (2323, 'No', 'Number', NULL), (2323, 'Rita', 'Reed', 'C2323');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\") VALUES (23231, 2323, 'R23MUG', 'R23MUG', 'Mug', 5);");
+            const string head = "ReceiptNum,TransactionType,TransactionStatus,StoreName,CustomerId,CustomerFirstName,CustomerLastName,CashierUserName,StartDate,EndDate,SubTotal,Tax,Total,Sku,SkuExtended,ProductDescription,DetailOrigPrice,DetailPrice,DetailQuantity,TenderType,TenderTotal\n";
+            var messages = Import(() => new Imports.ReceiptImporter1_3(), head +
+                "R23-1,Sale2323,Complete,Store 2323,C2323,Rita,Reed,e2323,2026-01-02 10:00,2026-01-02 10:05,10,0,10,R23MUG,R23MUG,Mug,5,5,2,Cash,10\n" +
+                "R23-2,Sale2323,Complete,Store 2323,NULL,,,e2323,2026-01-03 10:00,2026-01-03 10:05,5,0,5,R23MUG,R23MUG,Mug,5,5,1,Cash,5\n" +
+                "R23-3,Sale2323,Complete,Store 2323,NULL,,,e2323,2026-01-04 10:00,2026-01-04 10:05,5,0,5,R23MUG,R23MUG,Mug,5,xyz,1,Cash,5\n", "btnSave");
+            Assert.Empty(messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var rita = pm.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerId == "C2323");
+            var receipts = pm.GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Where(t => t.CompanyCode == 2323).OrderBy(t => t.TransactionNumber).ToList();
+            Assert.Equal(new[] { ("R23-1", (long?)rita.CustomerCode, 10m), ("R23-2", null, 5m) }, receipts.Select(t => (t.TransactionNumber, (long?)t.CustomerCode, t.Total)));
+            var lines = pm.GetEntities<TransactionDetail>(QueryStrategy.DataSourceOnly).Where(d => d.TransactionId == receipts[0].Id).ToList();
+            Assert.Equal(new[] { (23231L, 1m), (23231L, 1m) }, lines.Select(d => (d.ProductId, d.Quantity)));
+        }
+        // Toolkit → vendor item numbers (a tab file): an existing product-vendor link gets its new item number, a product
+        // without one gets a link; the row of an unknown SKU is left out.
+        [Fact]
+        public void VendorItemNumberImportSetsTheProductVendorsNumbers()
+        {
+            Behind(2324, "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (2324, 2324, 'Acme2324');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES (23241, 2324, 'V24A', 'V24A', 'Anvil'), (23242, 2324, 'V24B', 'V24B', 'Bolt');" +
+                         "INSERT INTO \"ProductVendor\" (\"CompanyCode\", \"ProductId\", \"VendorId\", \"VendorItemNum\") VALUES (2324, 23241, 2324, 'OLD');");
+            var messages = Import(() => new Imports.VendorItemNumImport(), "Id1_3\tSkuExtended\tVendorName\tVendorAbvName\tVendorItemNum\tDisplay\tMfgPartNum\n" +
+                "1\tV24A\tAcme2324\tAC\tAN-100\tAnvil\t\n2\tV24B\tAcme2324\tAC\tBO-200\tBolt\tMP-2\n3\tV24NONE\tAcme2324\tAC\tX-1\tNone\t\n", "btnUpdateProductVendors");
+            Assert.Equal(new[] { "Saved Import Successfully!" }, messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var links = pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.VendorId == 2324).OrderBy(v => v.ProductId).ToList();
+            Assert.Equal(new[] { (23241L, "AN-100"), (23242L, "BO-200") }, links.Select(v => (v.ProductId, v.VendorItemNum)));
+            Assert.Equal("MP-2", pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 23242).MfgPartNum);
         }
     }
 }
