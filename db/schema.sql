@@ -816,6 +816,7 @@ CREATE TABLE "InvStoreQtyAudit" (
     "TransactionId" bigint,
     "InvGroupId" bigint,
     "CreateDate" timestamp,
+    "ModifyDate" timestamp,
     "QuantityType" numeric(19,4),
     "TransferId" bigint,
     "ProductVendorId" bigint,

@@ -302,6 +302,11 @@ namespace HeadOffice2_5.Technician
         private void tileLoadTestForm_ItemClick(object sender, TileItemEventArgs e)
         {
             SaveTest();
+            // SaveTest does nothing; the tile opens the load test form, which nothing else opens.
+            using (var frm = new HeadOffice2_5.Technician.TestForms.LoadTestForm())
+            {
+                frm.ShowDialog();
+            }
         }
 
         #region InvClearance

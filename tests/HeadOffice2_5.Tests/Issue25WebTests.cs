@@ -60,7 +60,7 @@ namespace HeadOffice2_5.Tests
             for (var i = 0; i < 500 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
 
-        // Hands each dialog that opens, once, to handle; message boxes are closed.
+        // Hands each dialog that opens, once, to handle; message boxes are answered Yes (or OK).
         static Timer HandleDialogs(Action<Form> handle)
         {
             var handled = new HashSet<Form>();
@@ -68,7 +68,7 @@ namespace HeadOffice2_5.Tests
             timer.Tick += (s, e) =>
             {
                 foreach (var f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Visible && handled.Add(f)) { if (f.GetType().Name == "MessageBoxForm") f.Close(); else f.BeginInvoke(new Action(() => handle(f))); }
+                    if (f.Visible && handled.Add(f)) { if (f.GetType().Name == "MessageBoxForm") (f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes" || b.Text == "OK") ?? f.Controls.OfType<Button>().First()).PerformClick(); else f.BeginInvoke(new Action(() => handle(f))); }
             };
             timer.Start();
             return timer;
@@ -91,12 +91,12 @@ namespace HeadOffice2_5.Tests
             ShopifyClient.BaseUrl = url;
             try
             {
-                SignIn(7501);
-                _db.Execute("INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\") VALUES (7501, 'Shopify');" +
-                            "INSERT INTO \"ShopifyAdminAccount\" (\"Id\", \"AdminApiAccessToken\") VALUES (7501, 'shpat_test');" +
-                            $"INSERT INTO \"ShopifyStore\" (\"Id\", \"ShopifyAdminAccount\", \"StoreName\", \"StoreURL\") VALUES (7501, 7501, 'Shop', '127.0.0.1:{port}');" +
+                SignIn(92501);
+                _db.Execute("INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\") VALUES (92501, 'Shopify');" +
+                            "INSERT INTO \"ShopifyAdminAccount\" (\"Id\", \"AdminApiAccessToken\") VALUES (92501, 'shpat_test');" +
+                            $"INSERT INTO \"ShopifyStore\" (\"Id\", \"ShopifyAdminAccount\", \"StoreName\", \"StoreURL\") VALUES (92501, 92501, 'Shop', '127.0.0.1:{port}');" +
                             "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"PrimaryVendor\", \"IsWebItem\", \"IsTaxable\") VALUES " +
-                            "(7501, 7501, 'TEE', '7501001', 'Tee', 'S', 'ACME', true, true), (7502, 7501, 'TEE', '7501002', 'Tee', 'M', 'ACME', true, true);");
+                            "(92501, 92501, 'TEE', '7501001', 'Tee', 'S', 'ACME', true, true), (92502, 92501, 'TEE', '7501002', 'Tee', 'M', 'ACME', true, true);");
                 DataService.RunGQLMutationAsync(new GraphQLRequest { Query = "mutation locationAdd($input: LocationAddInput!) { locationAdd(input: $input) { location { id } } }", Variables = new { input = new { name = "Main" } } }, new ShopifyClient(url, "shpat_test")).Wait();
 
                 List<ProductNode> products = null;
@@ -127,7 +127,7 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(new[] { "7501001", "7501002" }, variants.Select(v => v.Barcode).OrderBy(b => b));
                 Assert.All(variants, v => Assert.Equal("TEE", v.Sku));
                 var links = new PersistenceManager(true, string.Empty).GetEntities<ShopifyVariant>(QueryStrategy.DataSourceOnly).OrderBy(v => v.RTProductFKId).ToList();
-                Assert.Equal(new long?[] { 7501, 7502 }, links.Select(v => v.RTProductFKId));
+                Assert.Equal(new long?[] { 92501, 92502 }, links.Select(v => v.RTProductFKId));
                 Assert.Equal(new[] { "7501001", "7501002" }, links.Select(v => v.Barcode));
                 Assert.Equal(variants.OrderBy(v => v.Barcode).Select(v => v.Id), links.Select(v => $"gid://shopify/ProductVariant/{v.ShopifyVariantId}"));
             }
@@ -145,15 +145,15 @@ namespace HeadOffice2_5.Tests
             TwentyFourSevenApiUtility.BaseUrl = $"http://127.0.0.1:{port}";
             try
             {
-                SignIn(7502);
-                _db.Execute("UPDATE \"InvGroup\" SET \"IsWebInventory\" = true WHERE \"Id\" = 7502;" +
-                            "INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\", \"Selected\", \"MerchantId\", \"AccessId\") VALUES (7502, '24SevenCommerce', true, 75, 9);" +
-                            "INSERT INTO \"OctopusOrder\" (\"CompanyCode\", \"OrderNumber\") VALUES (7502, 1001), (7502, 1002);" +
-                            "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"IsWebItem\") VALUES (7511, 7502, 'CAP', '7502001', 'Cap', 'L', false);" +
-                            "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (7502, 7502, 'ACME');" +
-                            "INSERT INTO \"ProductVendor\" (\"CompanyCode\", \"VendorId\", \"ProductId\", \"IsPrimaryVendor\") VALUES (7502, 7502, 7511, true);" +
-                            "INSERT INTO \"InvStoreQty\" (\"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (7511, 7502, 6);" +
-                            "INSERT INTO \"OctopusInvGroupToLocationMap\" (\"InvGroupId\", \"OctopusLocationId\") VALUES (7502, 31);");
+                SignIn(92502);
+                _db.Execute("UPDATE \"InvGroup\" SET \"IsWebInventory\" = true WHERE \"Id\" = 92502;" +
+                            "INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\", \"Selected\", \"MerchantId\", \"AccessId\") VALUES (92502, '24SevenCommerce', true, 75, 9);" +
+                            "INSERT INTO \"OctopusOrder\" (\"CompanyCode\", \"OrderNumber\") VALUES (92502, 1001), (92502, 1002);" +
+                            "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"IsWebItem\") VALUES (92511, 92502, 'CAP', '7502001', 'Cap', 'L', false);" +
+                            "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (92502, 92502, 'ACME');" +
+                            "INSERT INTO \"ProductVendor\" (\"CompanyCode\", \"VendorId\", \"ProductId\", \"IsPrimaryVendor\") VALUES (92502, 92502, 92511, true);" +
+                            "INSERT INTO \"InvStoreQty\" (\"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (92511, 92502, 6);" +
+                            "INSERT INTO \"OctopusInvGroupToLocationMap\" (\"InvGroupId\", \"OctopusLocationId\") VALUES (92502, 31);");
                 List<long> orders;
                 using (var timer = HandleDialogs(f =>
                 {
@@ -207,12 +207,12 @@ namespace HeadOffice2_5.Tests
             var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ro7503.txt");
             try
             {
-                SignIn(7503);
+                SignIn(92503);
                 _db.Execute("INSERT INTO \"RetailOrbitSetting\" (\"ClientCode\", \"ClientGuid\") VALUES ('RO75', '0b1c2d3e-0000-4000-8000-000000007503');" +
-                            "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (14, 7503, 'North');" +
-                            "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\") VALUES (7531, 7503, 'RO', '7503001', 10);" +
-                            "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"DestinationInvGroupId\") VALUES (7531, 7503, 14);" +
-                            "INSERT INTO \"PurchaseOrderDetail\" (\"PurchaseOrderId\", \"ProductId\", \"OrderQuantity\", \"UnitCost\") VALUES (7531, 7531, 5, 4);");
+                            "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (14, 92503, 'North');" +
+                            "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\") VALUES (92531, 92503, 'RO', '7503001', 10);" +
+                            "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"DestinationInvGroupId\") VALUES (92531, 92503, 14);" +
+                            "INSERT INTO \"PurchaseOrderDetail\" (\"PurchaseOrderId\", \"ProductId\", \"OrderQuantity\", \"UnitCost\") VALUES (92531, 92531, 5, 4);");
                 using (var module = new UserControls.RetailOrbitModule())
                 {
                     typeof(UserControls.RetailOrbitModule).GetField("_snapshotMonth", Flags).SetValue(module, DateTime.Today.Month);
@@ -229,6 +229,34 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("20.0000", row[8]);
             }
             finally { server.Stop(); System.IO.File.Delete(file); }
+        }
+    
+        // The technician's toolkit runs the program's own SQL Server SQL on PostgreSQL: Duplicate
+        // Product Fix gives the newer of two products sharing a SKU a new one, Handle Duplicate Qty
+        // Records moves the audits of the newer quantity row to the older and deletes it, Default UOM
+        // Base Qty Multiplier sets the zero multipliers to 1; Load Test Form opens its form.
+        [Fact]
+        public void ToolkitToolsRunTheirSqlOnTheDatabase()
+        {
+            SignIn(92601);
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"IsArPayment\", \"IsLabor\", \"Inactive\", \"UomBaseQtyMultiplier\") VALUES " +
+                        "(92611, 92601, 'DUP1', 'DUP1', false, false, false, 1), (92612, 92601, 'DUP1', 'DUP1', false, false, false, 0), (92613, 92601, 'ONE', 'ONE', false, false, false, 2);" +
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"ProductId\", \"InvGroupId\", \"CompanyCode\", \"StoreQuantity\") VALUES (92621, 92613, 92601, 92601, 4), (92622, 92613, 92601, 92601, 1);" +
+                        "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"InvStoreQtyId\", \"ProductId\", \"InvGroupId\") VALUES (92631, 92622, 92613, 92601);");
+            var opened = new List<string>();
+            using (var timer = HandleDialogs(f => { opened.Add(f.GetType().Name); f.Close(); }))
+            using (var toolkit = new Technician.TechniciansToolkit())
+                foreach (var tile in new[] { "tileDuplicateProductFix", "tileHandleDuplicateQtyRecords", "tileDefaultUomBaseQtyMultiplier", "tileLoadTestForm" })
+                    typeof(Technician.TechniciansToolkit).GetMethod(tile + "_ItemClick", Flags).Invoke(toolkit, new object[] { null, null });
+
+            var pm = new PersistenceManager(true, string.Empty);
+            var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 92601).OrderBy(p => p.Id).ToList();
+            Assert.Equal("DUP1", products[0].SkuExtended);
+            Assert.NotEqual("DUP1", products[1].SkuExtended);
+            Assert.Equal(new[] { 1m, 1m, 2m }, products.Select(p => p.UomBaseQtyMultiplier));
+            Assert.Equal(new[] { 92621L }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.ProductId == 92613).Select(q => q.Id));
+            Assert.Equal(92621L, pm.GetEntities<InvStoreQtyAudit>(QueryStrategy.DataSourceOnly).Single(a => a.Id == 92631).InvStoreQtyId);
+            Assert.Contains("LoadTestForm", opened);
         }
     }
 }

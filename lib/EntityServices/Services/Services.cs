@@ -240,6 +240,6 @@ namespace EntityServices.Services
     public partial class procSearchProductsService
     {
         public EntityList<procSearchProducts> SearchBy(PersistenceManager pm, string searchValue, int maxResults, ILoggingService log, QueryStrategy strategy, string level) =>
-            SearchBy(pm, new { SearchValue = searchValue, MaxResults = maxResults }, log, strategy, level);
+            SearchBy(pm, new { pSearchValue = searchValue, pFetchRows = maxResults }, log, strategy, level);
     }
 }

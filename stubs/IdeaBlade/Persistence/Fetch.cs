@@ -117,16 +117,34 @@ namespace IdeaBlade.Persistence
         }
 
         // A pass-through call written for SQL Server ("DECLARE @r int EXEC @r = [dbo].[procX] @a = 1, @b = N'x'") runs as the
-        // PostgreSQL function of that name with the same arguments by name; other pass-through SQL runs as it is.
-        static string Passthru(string sql)
+        // PostgreSQL function of that name with the same arguments by name; other pass-through SQL runs in PostgreSQL's terms (TSql).
+        string Passthru(string sql)
         {
             var call = Regex.Match(sql, @"^\s*(?:DECLARE\s+@\w+\s+\w+\s+)?EXEC\s+(?:@\w+\s*=\s*)?(?:\[?dbo\]?\.)?\[?(\w+)\]?(.*)$",
                 RegexOptions.Singleline | RegexOptions.IgnoreCase);
-            if (!call.Success) return sql;
+            if (!call.Success) return TSql.ToPostgres(sql, Catalog());
             var args = Regex.Matches(call.Groups[2].Value, @"@(\w+)\s*=\s*(N?'(?:[^']|'')*'|[^,\s]+)")
                 .Cast<Match>()
                 .Select(a => "\"" + a.Groups[1].Value + "\" => " + (a.Groups[2].Value.StartsWith("N'") ? a.Groups[2].Value.Substring(1) : a.Groups[2].Value));
             return "SELECT * FROM \"" + call.Groups[1].Value + "\"(" + string.Join(", ", args) + ")";
+        }
+
+        static Dictionary<string, Dictionary<string, string>> _catalog;
+
+        // The schema's tables and views, each with its columns' names and types.
+        Dictionary<string, Dictionary<string, string>> Catalog()
+        {
+            if (_catalog != null) return _catalog;
+            var tables = new Dictionary<string, Dictionary<string, string>>();
+            using (var c = Open())
+            using (var cmd = new NpgsqlCommand("SELECT table_name, column_name, data_type FROM information_schema.columns WHERE table_schema = 'public'", c))
+            using (var r = cmd.ExecuteReader())
+                while (r.Read())
+                {
+                    if (!tables.TryGetValue(r.GetString(0), out var columns)) tables[r.GetString(0)] = columns = new Dictionary<string, string>();
+                    columns[r.GetString(1)] = r.GetString(2);
+                }
+            return _catalog = tables;
         }
 
         void FetchSpan(Type type, List<Entity> rows, EntityRelation span)
