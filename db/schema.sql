@@ -817,7 +817,7 @@ CREATE TABLE "InvStoreQtyAudit" (
     "InvGroupId" bigint,
     "CreateDate" timestamp,
     "ModifyDate" timestamp,
-    "QuantityType" numeric(19,4),
+    "QuantityType" text,
     "TransferId" bigint,
     "ProductVendorId" bigint,
     "WorkOrderId" bigint,
@@ -2455,7 +2455,7 @@ LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
 
 -- a purchase order with each of its lines and the line's product; an order without lines gives one row with PODId 0
 CREATE VIEW "viewPurchaseOrdersFullDetail" AS
-SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", o."OrderStatusId"::integer AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
+SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", (SELECT s."StatusName" FROM "OrderStatus" s WHERE s."Id" = o."OrderStatusId") AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
        o."CreatingInvGroupId" AS "POCreatingInvGroupId", o."BillToInvGroupId" AS "POBillToInvGroupId", o."CreatingWorkstationId" AS "POCreatingWorkstationId",
        COALESCE(d."Id", 0) AS "PODId", COALESCE(p."SkuExtended", d."SkuExtended") AS "ProductSkuExtended", COALESCE(d."QuantityReceived", 0)::integer AS "PODQtyReceivied",
        o."PONumber", o."Id" AS "POId", d."ProductVendorId" AS "PODProductVendorId", d."ProductId" AS "PODProductId", p."Sku" AS "ProductSku",

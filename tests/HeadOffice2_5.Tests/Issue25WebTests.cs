@@ -234,7 +234,8 @@ namespace HeadOffice2_5.Tests
         // The technician's toolkit runs the program's own SQL Server SQL on PostgreSQL: Duplicate
         // Product Fix gives the newer of two products sharing a SKU a new one, Handle Duplicate Qty
         // Records moves the audits of the newer quantity row to the older and deletes it, Default UOM
-        // Base Qty Multiplier sets the zero multipliers to 1; Load Test Form opens its form.
+        // Base Qty Multiplier sets the zero multipliers to 1; Load Test Form opens its form; Verify On
+        // Order Qty sets the quantity row's on-order quantity from the open "Ordered" purchase order.
         [Fact]
         public void ToolkitToolsRunTheirSqlOnTheDatabase()
         {
@@ -242,19 +243,27 @@ namespace HeadOffice2_5.Tests
             _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"IsArPayment\", \"IsLabor\", \"Inactive\", \"UomBaseQtyMultiplier\") VALUES " +
                         "(92611, 92601, 'DUP1', 'DUP1', false, false, false, 1), (92612, 92601, 'DUP1', 'DUP1', false, false, false, 0), (92613, 92601, 'ONE', 'ONE', false, false, false, 2);" +
                         "INSERT INTO \"InvStoreQty\" (\"Id\", \"ProductId\", \"InvGroupId\", \"CompanyCode\", \"StoreQuantity\") VALUES (92621, 92613, 92601, 92601, 4), (92622, 92613, 92601, 92601, 1);" +
-                        "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"InvStoreQtyId\", \"ProductId\", \"InvGroupId\") VALUES (92631, 92622, 92613, 92601);");
+                        "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"InvStoreQtyId\", \"ProductId\", \"InvGroupId\") VALUES (92631, 92622, 92613, 92601);" +
+                        "INSERT INTO \"OrderStatus\" (\"Id\", \"StatusName\") VALUES (92641, 'Ordered');" +
+                        "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"OrderStatusId\", \"DestinationInvGroupId\") VALUES (92641, 92601, 92641, 92601);" +
+                        "INSERT INTO \"PurchaseOrderDetail\" (\"PurchaseOrderId\", \"ProductId\", \"OrderQuantity\", \"QuantityReceived\") VALUES (92641, 92613, 5, 1);");
             var opened = new List<string>();
             using (var timer = HandleDialogs(f => { opened.Add(f.GetType().Name); f.Close(); }))
             using (var toolkit = new Technician.TechniciansToolkit())
-                foreach (var tile in new[] { "tileDuplicateProductFix", "tileHandleDuplicateQtyRecords", "tileDefaultUomBaseQtyMultiplier", "tileLoadTestForm" })
+                foreach (var tile in new[] { "tileDuplicateProductFix", "tileHandleDuplicateQtyRecords", "tileDefaultUomBaseQtyMultiplier", "tileLoadTestForm", "tileVerifyOnOrderQty" })
+                {
                     typeof(Technician.TechniciansToolkit).GetMethod(tile + "_ItemClick", Flags).Invoke(toolkit, new object[] { null, null });
+                    Pump(() => Field<DevExpress.XtraEditors.TileItem>(toolkit, "tileVerifyOnOrderQty").Enabled);
+                }
 
             var pm = new PersistenceManager(true, string.Empty);
             var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 92601).OrderBy(p => p.Id).ToList();
             Assert.Equal("DUP1", products[0].SkuExtended);
             Assert.NotEqual("DUP1", products[1].SkuExtended);
             Assert.Equal(new[] { 1m, 1m, 2m }, products.Select(p => p.UomBaseQtyMultiplier));
-            Assert.Equal(new[] { 92621L }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.ProductId == 92613).Select(q => q.Id));
+            var quantity = Assert.Single(pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.ProductId == 92613));
+            Assert.Equal(92621L, quantity.Id);
+            Assert.Equal(4, quantity.OnOrderQty);
             Assert.Equal(92621L, pm.GetEntities<InvStoreQtyAudit>(QueryStrategy.DataSourceOnly).Single(a => a.Id == 92631).InvStoreQtyId);
             Assert.Contains("LoadTestForm", opened);
         }

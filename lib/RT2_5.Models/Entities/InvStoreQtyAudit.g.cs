@@ -25,7 +25,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn TransactionIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "TransactionId", typeof(long?));
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "InvGroupId", typeof(long));
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "CreateDate", typeof(DateTime));
-        public static readonly EntityColumn QuantityTypeEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QuantityType", typeof(decimal));
+        public static readonly EntityColumn QuantityTypeEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "QuantityType", typeof(string));
         public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "TransferId", typeof(long?));
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "ProductVendorId", typeof(long?));
         public static readonly EntityColumn WorkOrderIdEntityColumn = new EntityColumn(typeof(InvStoreQtyAudit), "WorkOrderId", typeof(long?));
@@ -59,7 +59,7 @@ namespace RT2_5.Models
         public virtual long? TransactionId { get => GetColumnValue<long?>(TransactionIdEntityColumn); set => SetColumnValue(TransactionIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual DateTime CreateDate { get => GetColumnValue<DateTime>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
-        public virtual decimal QuantityType { get => GetColumnValue<decimal>(QuantityTypeEntityColumn); set => SetColumnValue(QuantityTypeEntityColumn, value); }
+        public virtual string QuantityType { get => GetColumnValue<string>(QuantityTypeEntityColumn); set => SetColumnValue(QuantityTypeEntityColumn, value); }
         public virtual long? TransferId { get => GetColumnValue<long?>(TransferIdEntityColumn); set => SetColumnValue(TransferIdEntityColumn, value); }
         public virtual long? ProductVendorId { get => GetColumnValue<long?>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual long? WorkOrderId { get => GetColumnValue<long?>(WorkOrderIdEntityColumn); set => SetColumnValue(WorkOrderIdEntityColumn, value); }
