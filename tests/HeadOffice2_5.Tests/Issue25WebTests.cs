@@ -79,8 +79,8 @@ namespace HeadOffice2_5.Tests
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Flags).GetValue(o);
 
         // Web Orders, Shopify GraphQL tile: the form reaches the shop at its setting's address; Map
-        // Selected creates the style with a variant per item, linked locally by barcode; Search and
-        // Search Variants list what the shop holds.
+        // Selected creates the style with a variant per item, linked locally by barcode; Search,
+        // Search Variants and Fetch Orders list what the shop holds, Search RT the style's items.
         [Fact]
         public void ShopifyTileMapsWebItemsAndSearchesTheShop()
         {
@@ -99,7 +99,10 @@ namespace HeadOffice2_5.Tests
                             "(92501, 92501, 'TEE', '7501001', 'Tee', 'S', 'ACME', true, true), (92502, 92501, 'TEE', '7501002', 'Tee', 'M', 'ACME', true, true);");
                 DataService.RunGQLMutationAsync(new GraphQLRequest { Query = "mutation locationAdd($input: LocationAddInput!) { locationAdd(input: $input) { location { id } } }", Variables = new { input = new { name = "Main" } } }, new ShopifyClient(url, "shpat_test")).Wait();
 
+                DataService.RunGQLMutationAsync(new GraphQLRequest { Query = "mutation orderCreate($order: OrderCreateOrderInput!) { orderCreate(order: $order) { order { id } } }", Variables = new { order = new { email = "ann@example.com", taxesIncluded = false } } }, new ShopifyClient(url, "shpat_test")).Wait();
                 List<ProductNode> products = null;
+                List<HeadOffice2_5.ViewModels.ShopifyOrderViewModel> orders = null;
+                List<string> rtSkus = null;
                 List<ProductVariant> variants = null;
                 using (var timer = HandleDialogs(f =>
                 {
@@ -116,6 +119,11 @@ namespace HeadOffice2_5.Tests
                     Field<TextEdit>(form, "txtSearchSku").Text = "TEE";
                     Field<SimpleButton>(form, "btnSearchVariants").PerformClick();
                     Pump(() => Field<List<ProductVariant>>(form, "_variantData").Count > 0);
+                    Field<SimpleButton>(form, "btnSearchRT").PerformClick();
+                    rtSkus = Field<List<EntityServices.ViewModels.ProductBaseViewModel>>(form, "_rt_products").Select(p => p.SkuExtended).ToList();
+                    Field<SimpleButton>(form, "btnFetchOrders").PerformClick();
+                    Pump(() => Field<List<HeadOffice2_5.ViewModels.ShopifyOrderViewModel>>(form, "_orders").Count > 0);
+                    orders = Field<List<HeadOffice2_5.ViewModels.ShopifyOrderViewModel>>(form, "_orders");
                     products = Field<List<ProductNode>>(form, "_productData").ToList();
                     variants = Field<List<ProductVariant>>(form, "_variantData").ToList();
                     form.Close();
@@ -124,6 +132,8 @@ namespace HeadOffice2_5.Tests
                     Send(main, ScreenChangeEnum.ShopifyGraphQL);
 
                 Assert.Equal("Tee", Assert.Single(products).Title);
+                Assert.Equal(new[] { "7501001", "7501002" }, rtSkus.OrderBy(x => x));
+                Assert.Equal("ann@example.com", Assert.Single(orders).Email);
                 Assert.Equal(new[] { "7501001", "7501002" }, variants.Select(v => v.Barcode).OrderBy(b => b));
                 Assert.All(variants, v => Assert.Equal("TEE", v.Sku));
                 var links = new PersistenceManager(true, string.Empty).GetEntities<ShopifyVariant>(QueryStrategy.DataSourceOnly).OrderBy(v => v.RTProductFKId).ToList();
