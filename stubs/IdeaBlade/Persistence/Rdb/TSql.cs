@@ -24,6 +24,8 @@ namespace IdeaBlade.Persistence
         // tables: each table's name with its columns' names and types, as the schema spells them.
         internal static string ToPostgres(string sql, Dictionary<string, Dictionary<string, string>> tables)
         {
+            // SQL that already names things in PostgreSQL's quotes was written for it and runs as it is.
+            if (sql.Contains("\"")) return sql;
             var statements = Split(Tokens.Matches(sql).Cast<Match>().Select(m => m.Value).Where(t => !t.StartsWith("--")).ToList());
             var names = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             var booleans = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
