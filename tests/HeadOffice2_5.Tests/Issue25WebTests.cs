@@ -129,7 +129,10 @@ namespace HeadOffice2_5.Tests
                     form.Close();
                 }))
                 using (var main = new MainView())
-                    Send(main, ScreenChangeEnum.ShopifyGraphQL);
+                {
+                    Send(main, ScreenChangeEnum.WebOrderOptions);
+                    typeof(UserControls.WebOrderOptions).GetMethod("tileItemGraphQLShopify_ItemClick", Flags).Invoke(Field<UserControls.WebOrderOptions>(main, "_ucWebOrderOptions"), new object[] { null, null });
+                }
 
                 Assert.Equal("Tee", Assert.Single(products).Title);
                 Assert.Equal(new[] { "7501001", "7501002" }, rtSkus.OrderBy(x => x));
@@ -186,7 +189,8 @@ namespace HeadOffice2_5.Tests
                 }))
                 using (var main = new MainView())
                 {
-                    Send(main, ScreenChangeEnum.ViewOctopusWebOrders);
+                    Send(main, ScreenChangeEnum.WebOrderOptions);
+                    typeof(UserControls.WebOrderOptions).GetMethod("tileViewWebOrders_ItemClick", Flags).Invoke(Field<UserControls.WebOrderOptions>(main, "_ucWebOrderOptions"), new object[] { null, null });
                     var screen = (Web.Octopus_Forms.OctopusOrders)Field<Control>(main, "_ucOctopusOrders");
                     var grid = Field<GridView>(screen, "gvOctopusOrders");
                     Pump(() => grid.RowCount == 2);
