@@ -2932,7 +2932,7 @@ SELECT d."Id", t."CompanyCode", t."TransactionTypeId", d."UOMUsed", false AS "Is
        COALESCE(d."Quantity", 0)::integer AS "Quantity", COALESCE(d."UOMQty", 0)::numeric(19,4) AS "UOMQty",
        COALESCE(dp."Description", d."FlashDepartment") AS "Department", t."EndDate", t."Cashier",
        COALESCE(t."EmployeeId", 0) AS "CreatedBy", e."UserName" AS "EmployeeUsername", COALESCE(d."ProductId", 0) AS "ProductId",
-       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "ExtPrice"
+       COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "ExtPrice", t."InvGroupId", t."TransactionStatus"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"

@@ -23,6 +23,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn EmployeeUsernameEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "EmployeeUsername", typeof(string));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "ProductId", typeof(long));
         public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "ExtPrice", typeof(decimal));
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "InvGroupId", typeof(long?));
+        public static readonly EntityColumn TransactionStatusEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "TransactionStatus", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long TransactionTypeId { get => GetColumnValue<long>(TransactionTypeIdEntityColumn); set => SetColumnValue(TransactionTypeIdEntityColumn, value); }
@@ -38,6 +40,8 @@ namespace RT2_5.Models
         public virtual string EmployeeUsername { get => GetColumnValue<string>(EmployeeUsernameEntityColumn); set => SetColumnValue(EmployeeUsernameEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual decimal ExtPrice { get => GetColumnValue<decimal>(ExtPriceEntityColumn); set => SetColumnValue(ExtPriceEntityColumn, value); }
+        public virtual long? InvGroupId { get => GetColumnValue<long?>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
+        public virtual string TransactionStatus { get => GetColumnValue<string>(TransactionStatusEntityColumn); set => SetColumnValue(TransactionStatusEntityColumn, value); }
     }
 
     public partial class viewTransactionFullDetail : viewTransactionFullDetailDataRow
