@@ -3355,7 +3355,7 @@ LEFT JOIN "Customer" c ON c."CustomerCode" = COALESCE(w."CustomerCode", t."Custo
 LEFT JOIN "Customer" lc ON lc."CustomerCode" = d."LineItemCustomerCode";
 
 CREATE VIEW "viewRMADocsLite" AS
-SELECT r."Id" FROM "RMA" r;
+SELECT r."Id", r."CompanyCode", COALESCE(r."VendorId", 0) AS "VendorId", r."RMASequenceNumber", r."RMAType", r."RMARefNum" FROM "RMA" r;
 
 CREATE VIEW "viewSerialNumbersLite" AS
 SELECT s."Id", p."SkuExtended"

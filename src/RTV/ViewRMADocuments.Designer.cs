@@ -22,6 +22,9 @@ namespace HeadOffice2_5.RTV
             this.gvRMADocs = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colVendorName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colVendorId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRMASequenceNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRMAType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRMARefNum = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.gridRMADocs)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvRMADocs)).BeginInit();
             this.pnlTop.SuspendLayout();
@@ -67,6 +70,9 @@ namespace HeadOffice2_5.RTV
             // gvRMADocs
             // 
             this.gvRMADocs.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colRMASequenceNumber,
+            this.colRMAType,
+            this.colRMARefNum,
             this.colVendorName,
             this.colVendorId});
             this.gvRMADocs.GridControl = this.gridRMADocs;
@@ -74,13 +80,37 @@ namespace HeadOffice2_5.RTV
             this.gvRMADocs.OptionsBehavior.Editable = false;
             this.gvRMADocs.OptionsView.ShowGroupPanel = false;
             // 
+            // colRMASequenceNumber
+            // 
+            this.colRMASequenceNumber.Caption = "RMA #";
+            this.colRMASequenceNumber.FieldName = "RMASequenceNumber";
+            this.colRMASequenceNumber.Name = "colRMASequenceNumber";
+            this.colRMASequenceNumber.Visible = true;
+            this.colRMASequenceNumber.VisibleIndex = 0;
+            // 
+            // colRMAType
+            // 
+            this.colRMAType.Caption = "Type";
+            this.colRMAType.FieldName = "RMAType";
+            this.colRMAType.Name = "colRMAType";
+            this.colRMAType.Visible = true;
+            this.colRMAType.VisibleIndex = 1;
+            // 
+            // colRMARefNum
+            // 
+            this.colRMARefNum.Caption = "Reference";
+            this.colRMARefNum.FieldName = "RMARefNum";
+            this.colRMARefNum.Name = "colRMARefNum";
+            this.colRMARefNum.Visible = true;
+            this.colRMARefNum.VisibleIndex = 2;
+            // 
             // colVendorName
             // 
             this.colVendorName.Caption = "Vendor";
             this.colVendorName.FieldName = "VendorName";
             this.colVendorName.Name = "colVendorName";
             this.colVendorName.Visible = true;
-            this.colVendorName.VisibleIndex = 0;
+            this.colVendorName.VisibleIndex = 3;
             // 
             // colVendorId
             // 
@@ -88,7 +118,7 @@ namespace HeadOffice2_5.RTV
             this.colVendorId.FieldName = "VendorId";
             this.colVendorId.Name = "colVendorId";
             this.colVendorId.Visible = true;
-            this.colVendorId.VisibleIndex = 1;
+            this.colVendorId.VisibleIndex = 4;
             // 
             // ViewRMADocuments
             // 
@@ -109,5 +139,8 @@ namespace HeadOffice2_5.RTV
         private DevExpress.XtraGrid.Views.Grid.GridView gvRMADocs;
         private DevExpress.XtraGrid.Columns.GridColumn colVendorName;
         private DevExpress.XtraGrid.Columns.GridColumn colVendorId;
+        private DevExpress.XtraGrid.Columns.GridColumn colRMASequenceNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colRMAType;
+        private DevExpress.XtraGrid.Columns.GridColumn colRMARefNum;
     }
 }

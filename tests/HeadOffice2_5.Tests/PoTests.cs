@@ -333,6 +333,20 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(("VR-9", (long?)26091), (rma.RMARefNum, rma.VendorId));
             Assert.Equal(item.Id, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 260909).RMAItemsId);
         }
+
+        // Products > RMA documents lists the company's two RMAs with their numbers, types, references and vendors.
+        [Fact]
+        public void RmaDocumentsListTheRmas()
+        {
+            SetUp(2610);
+            _db.Execute("INSERT INTO \"RMA\" (\"CompanyCode\", \"InvGroupId\", \"VendorId\", \"RMAType\", \"RMASequenceNumber\", \"RMARefNum\") VALUES " +
+                "(2610, 26101, 26101, 'VENDOR', 'RMA-BACK-1', 'VR-1'), (2610, 26101, NULL, 'DESTROY', 'RMA-BACK-2', '')");
+            using (var screen = new RTV.ViewRMADocuments())
+            {
+                var docs = (IEnumerable<RMADocLiteViewModel>)Field<DevExpress.XtraGrid.GridControl>(screen, "gridRMADocs").DataSource;
+                Assert.Equal(new[] { ("RMA-BACK-1", "VENDOR", "VR-1", 26101L, "Acme"), ("RMA-BACK-2", "DESTROY", "", 0L, null) },
+                    docs.Select(d => (d.RMASequenceNumber, d.RMAType, d.RMARefNum, d.VendorId, d.VendorName)).OrderBy(d => d.RMASequenceNumber).ToArray());
+            }
+        }
     }
 }
-
