@@ -2222,7 +2222,8 @@ CREATE TABLE "TransferDefective" (
     "ReceivedOn" timestamp,
     "DestinationInvGroup" bigint,
     "OriginatingInvGroup" bigint,
-    "OrigInvGroupId" bigint
+    "OrigInvGroupId" bigint,
+    "CreateDate" timestamp DEFAULT now()
 );
 
 CREATE TABLE "TransferDefectiveItem" (
@@ -2480,20 +2481,14 @@ LEFT JOIN "SpeedMenuPage" p ON p."SpeedMenuId" = m."Id"
 LEFT JOIN "SpeedMenuPageItem" i ON i."SpeedMenuPageId" = p."Id"
 LEFT JOIN "Product" pr ON pr."Id" = i."ProductId";
 
--- stands in for the view/procedure of the same name, as a table for now
-CREATE TABLE "viewTransferDefective" (
-    "Id" bigint PRIMARY KEY,
-    "TransferDefectiveId" bigint,
-    "DestinationInvGroup" bigint,
-    "OriginatingInvGroup" bigint,
-    "OriginatingName" text,
-    "OriginatingPhone" text,
-    "TotalQuantity" integer,
-    "SentBy" text,
-    "ModifyDate" timestamp,
-    "CreateDate" timestamp,
-    "TransferDefectiveNumber" text
-);
+-- the defective transfers not yet received, one row each, with the sending store and the units sent
+CREATE VIEW "viewTransferDefective" AS
+SELECT t."Id", t."Id" AS "TransferDefectiveId", t."DestinationInvGroup", t."OriginatingInvGroup", o."DisplayName" AS "OriginatingName",
+       o."Phone" AS "OriginatingPhone", (SELECT SUM(i."Quantity") FROM "TransferDefectiveItem" i WHERE i."TransferDefectiveId" = t."Id")::integer AS "TotalQuantity",
+       NULL::text AS "SentBy", t."CreateDate" AS "ModifyDate", t."CreateDate", t."Id"::text AS "TransferDefectiveNumber"
+FROM "TransferDefective" t
+LEFT JOIN "InvGroup" o ON o."Id" = t."OriginatingInvGroup"
+WHERE COALESCE(t."ReceivedBy", 0) = 0;
 
 CREATE TABLE "FullCatalogSearchConfig" (
     "Id" bigserial PRIMARY KEY,

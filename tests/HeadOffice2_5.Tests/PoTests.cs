@@ -348,5 +348,29 @@ namespace HeadOffice2_5.Tests
                     docs.Select(d => (d.RMASequenceNumber, d.RMAType, d.RMARefNum, d.VendorId, d.VendorName)).OrderBy(d => d.RMASequenceNumber).ToArray());
             }
         }
+
+        // Products > Defective Transfers at Main Street lists the transfer of 2 broken sprockets from Oak Avenue; Receive Defective
+        // takes them into Main Street's defective stock and the transfer leaves the list.
+        [Fact]
+        public void ADefectiveTransferIsListedAndReceived()
+        {
+            SetUp(2611);
+            _db.Execute("INSERT INTO \"TransferDefective\" (\"Id\", \"DestinationInvGroup\", \"OriginatingInvGroup\") VALUES (261101, 26111, 26112);" +
+                "INSERT INTO \"TransferDefectiveItem\" (\"CompanyCode\", \"TransferDefectiveId\", \"ProductId\", \"SkuExtended\", \"Quantity\", \"Cost\") VALUES (2611, 261101, 261103, 'S1', 2, 1)");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var screen = new RTV.ViewDefectiveTransfers())
+                {
+                    var vm = Field<HeadOffice2_5.ViewModels.ViewDefectiveTransfersViewModel>(screen, "_vm");
+                    Await(screen, "bgwFetchTransfers", "_vm");
+                    var transfer = Assert.Single(vm.DefectiveTransfers);
+                    Assert.Equal(("Oak Avenue", 2m), (transfer.OriginatingName, transfer.TotalQuantity));
+                    Click(screen, "btnReceiveTransfer_Click");
+                    Await(screen, "bgwFetchTransfers", "_vm");
+                    Assert.Empty(vm.DefectiveTransfers);
+                }
+            }, dialog => Click(dialog, "btnAccept_Click"));
+            Assert.Equal(2, new PersistenceManager(true, string.Empty).GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 261103).DeffectiveQuantity);
+        }
     }
 }

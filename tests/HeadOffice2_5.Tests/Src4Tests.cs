@@ -16,14 +16,14 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void DefectiveTransfersAreThisStoresNewestFirst()
         {
-            _db.Execute("INSERT INTO \"viewTransferDefective\" (\"Id\", \"TransferDefectiveId\", \"DestinationInvGroup\", \"CreateDate\", \"TransferDefectiveNumber\") VALUES " +
-                        "(1, 11, 3, '2026-01-01', 'TD-OLD'), (2, 12, 4, '2026-03-01', 'TD-OTHER'), (3, 13, 3, '2026-02-01', 'TD-NEW');");
+            _db.Execute("INSERT INTO \"TransferDefective\" (\"Id\", \"DestinationInvGroup\", \"CreateDate\") VALUES " +
+                        "(11, 3, '2026-01-01'), (12, 4, '2026-03-01'), (13, 3, '2026-02-01');");
             GlobalPM.Instance.PersistenceManager = new PersistenceManager(true, string.Empty);
 
             var vm = new ViewDefectiveTransfersViewModel();
             vm.GetDefectiveTransfersForInvGroup(3, 77);
 
-            Assert.Equal(new[] { "TD-NEW", "TD-OLD" }, vm.DefectiveTransfers.Select(t => t.TransferNum));
+            Assert.Equal(new[] { "13", "11" }, vm.DefectiveTransfers.Select(t => t.TransferNum));
             Assert.Equal(13L, vm.SelectedTransfer.Id);
         }
     }
