@@ -372,5 +372,34 @@ namespace HeadOffice2_5.Tests
             }, dialog => Click(dialog, "btnAccept_Click"));
             Assert.Equal(2, new PersistenceManager(true, string.Empty).GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 261103).DeffectiveQuantity);
         }
+
+        // Products > Create Transfer, outbound from Main Street to Oak Avenue, 2 widgets scanned: the line is requested at the widget's
+        // average cost of 2.50.
+        [Fact]
+        public void ANewTransferLineKeepsTheUnitCost()
+        {
+            SetUp(2612);
+            Answering(DialogResult.OK, () =>
+            {
+                using (var options = new UserControls.ProductOptions(null))
+                    options.GetType().GetMethod("tileCreateTransfer_ItemClick", Any).Invoke(options, new object[] { null, null });
+            }, dialog =>
+            {
+                if (dialog is RT_CoreUi.Forms.TransferForms.AddNewTransfer transfer)
+                {
+                    var store = All(transfer).OfType<ComboBox>().Single();
+                    store.SelectedItem = store.Items.Cast<InvGroup>().Single(g => g.DisplayName == "Oak Avenue");
+                    var add = transfer.GetType().GetMethod("AddItem", Any);
+                    add.Invoke(transfer, new object[] { "W1" });
+                    add.Invoke(transfer, new object[] { "W1" });
+                }
+                All(dialog).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "OK").PerformClick();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var moved = pm.GetEntities<Transfer>(QueryStrategy.DataSourceOnly).Single(t => t.SourceInvGroupId == 26121);
+            Assert.Equal(26122, moved.DestinationInvGroupId);
+            var line = pm.GetEntities<TransferDetail>(QueryStrategy.DataSourceOnly).Single(d => d.TransferId == moved.Id);
+            Assert.Equal((261201L, 2, 2.5m), (line.ProductId, line.QtyRequested, line.UnitCost));
+        }
     }
 }

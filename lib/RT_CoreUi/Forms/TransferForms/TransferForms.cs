@@ -133,9 +133,9 @@ namespace RT_CoreUi.Forms.TransferForms
             query.AddOperator(EntityBooleanOp.And);
             var product = pm.GetEntities<Product>(query, strategy).FirstOrDefault();
             if (product == null) { XtraMessageBox.Show("No product has the SKU " + text + "."); return; }
-            var row = items.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (long)r.Tag == product.Id);
+            var row = items.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((Product)r.Tag).Id == product.Id);
             if (row != null) row.Cells[2].Value = Convert.ToDecimal(row.Cells[2].Value) + 1;
-            else items.Rows[items.Rows.Add(product.SkuExtended ?? product.Sku, product.Description, 1m)].Tag = product.Id;
+            else items.Rows[items.Rows.Add(product.SkuExtended ?? product.Sku, product.Description, 1m)].Tag = product;
         }
 
         void Save()
@@ -156,9 +156,10 @@ namespace RT_CoreUi.Forms.TransferForms
                 transfer.IsRequested = true;
                 foreach (DataGridViewRow r in items.Rows)
                 {
-                    var detail = TransferDetail.Create(pm, info.CompanyCode, transfer, (long)r.Tag, logger, info.LoggingLevel);
+                    var detail = TransferDetail.Create(pm, info.CompanyCode, transfer, ((Product)r.Tag).Id, logger, info.LoggingLevel);
                     detail.QtyRequested = Convert.ToInt32(r.Cells[2].Value);
                     detail.TransferQuantity = (int)detail.QtyRequested;
+                    detail.UnitCost = ((Product)r.Tag).AverageCost;
                 }
                 pm.SaveChanges();
                 DialogResult = DialogResult.OK;
