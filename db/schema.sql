@@ -3288,13 +3288,18 @@ LEFT JOIN "Product" p ON p."Id" = d."ProductId";
 CREATE VIEW "viewPurchaseOrder" AS
 SELECT o."Id" FROM "PurchaseOrder" o;
 
--- each line of the purchase orders still open (neither closed nor cancelled), for merging
+-- each line of the purchase orders still open (neither closed nor cancelled), for merging; the search's three Include flags:
+-- a PO made for special orders (a line a fill request points at) shows only when IncludeFromSO is asked, any other PO for
+-- manual and automatic POs alike (no column tells those two apart)
 CREATE VIEW "viewCombinePOData" AS
 SELECT d."Id", o."PONumber", o."Id" AS "POId", o."Comment" AS "POComment", o."InternalNotes" AS "POInternalNotes", o."DestinationInvGroupId",
        o."VendorId", d."ProductId", d."Notes1", d."Notes2", COALESCE(p."Description", d."Description") AS "Description",
        COALESCE(p."IsUOM", false) AS "IsUOM", COALESCE(p."SkuExtended", d."SkuExtended") AS "SkuExtended", d."VendorItemNum",
-       CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END::numeric(19,4) AS "Quantity"
+       CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END::numeric(19,4) AS "Quantity",
+       so."FromSO" AS "IncludeFromSO", NOT so."FromSO" AS "IncludeManualCreation", NOT so."FromSO" AS "IncludeAutoPO"
 FROM "PurchaseOrder" o
+CROSS JOIN LATERAL (SELECT EXISTS (SELECT 1 FROM "FillRequestSo" f JOIN "PurchaseOrderDetail" fd ON fd."Id" = f."PurchaseOrderDetailId"
+                                   WHERE fd."PurchaseOrderId" = o."Id") AS "FromSO") so
 JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"
 WHERE COALESCE(o."OrderStatusId", 0) <> 5 AND o."CancelledDate" IS NULL;

@@ -26,7 +26,7 @@ namespace HeadOffice2_5.Tests
         {
             _db.Execute(string.Format(
                 "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({0}, 'Buy Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({0});" +
-                "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({0}1, {0}, 'Main Street'), ({0}2, {0}, 'Oak Avenue');" +
+                "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"StoreAbvName\") VALUES ({0}1, {0}, 'Main Street', 'MS'), ({0}2, {0}, 'Oak Avenue', 'OA');" +
                 "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({0}, {0}, {0}1, 'BACK');" +
                 "INSERT INTO \"AppPermission\" (\"Id\", \"Display\") VALUES ({0}, 'MODIFY_LOCKED_PURCHASE_ORDER');" +
                 "INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES ({0}, {0}, 'Buyers{0}');" +
@@ -400,6 +400,38 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(26122, moved.DestinationInvGroupId);
             var line = pm.GetEntities<TransferDetail>(QueryStrategy.DataSourceOnly).Single(d => d.TransferId == moved.Id);
             Assert.Equal((261201L, 2, 2.5m), (line.ProductId, line.QtyRequested, line.UnitCost));
+        }
+
+        // Merge POs: PO-c and a second order from Acme to Main Street for 2 more widgets are merged into one new BUILDING order
+        // MS-PO-1001 for 7 widgets and 3 gadgets at Acme's costs, and both are closed.
+        [Fact]
+        public void MergingTwoOrdersMakesOneOrderOfTheirLines()
+        {
+            SetUp(2613);
+            _db.Execute("INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"OrderStatusId\", \"PONumber\") VALUES (261302, 2613, 26131, 26131, 1, 'PO-2613-3');" +
+                "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"ProductVendorId\", \"SkuExtended\", \"OrderQuantity\", \"UOMOrderQuantity\") VALUES (261309, 2613, 261302, 261301, 261301, 'W1', 2, 0)");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = new PurchaseOrderForms.SelectAndMergePOs())
+                {
+                    form.Show();
+                    Await(form, "bgwLoadData", "_dataList");
+                    form.GetType().GetMethod("lookupDestination_CloseUp", Any).Invoke(form, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(26131L, true) });
+                    Await(form, "bgwPopulateVendors", "_vendors");
+                    form.GetType().GetMethod("lookupVendor_CloseUp", Any).Invoke(form, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(26131L, true) });
+                    Await(form, "bgwLoadPOData", "_purchaseOrders");
+                    Click(form, "btnSelectAllPOs_Click");
+                    Click(form, "btnMergeSelected_Click");
+                    Await(form, "bgwSaveMerges", "_selectedPOs");
+                }
+            }, dialog => dialog.DialogResult = DialogResult.OK);
+            var pm = new PersistenceManager(true, string.Empty);
+            var orders = pm.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Where(o => o.CompanyCode == 2613).ToList();
+            Assert.Equal(new long?[] { 5, 5 }, orders.Where(o => o.Id == 261300 || o.Id == 261302).Select(o => (long?)o.OrderStatusId).ToArray());
+            var merged = orders.Single(o => o.PONumber == "MS-PO-1001");
+            Assert.Equal((1L, 26131L, 29.5m), (merged.OrderStatusId, merged.VendorId, merged.OrderTotal));
+            Assert.Equal(new[] { (261301L, 7), (261302L, 3) }, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly)
+                .Where(d => d.PurchaseOrderId == merged.Id).Select(d => (d.ProductId, d.OrderQuantity)).OrderBy(d => d.ProductId).ToArray());
         }
     }
 }
