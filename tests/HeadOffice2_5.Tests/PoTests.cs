@@ -433,5 +433,22 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { (261301L, 7), (261302L, 3) }, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly)
                 .Where(d => d.PurchaseOrderId == merged.Id).Select(d => (d.ProductId, d.OrderQuantity)).OrderBy(d => d.ProductId).ToArray());
         }
+
+        // Primary-vendor fix-up: the widget names no primary vendor and the sprocket names Bolt, though Acme is the primary vendor of
+        // both; Start writes Acme and its style group onto both products.
+        [Fact]
+        public void PrimaryVendorFixUpWritesThePrimaryVendorOnTheProducts()
+        {
+            SetUp(2614);
+            _db.Execute("UPDATE \"Product\" SET \"PrimaryVendorId\" = 26142, \"PrimaryVendor\" = 'Bolt' WHERE \"Id\" = 261403; UPDATE \"ProductVendor\" SET \"VendorStyleGroup\" = 'AC-' || \"Id\" WHERE \"CompanyCode\" = 2614");
+            using (var form = new Technician.ProductPrimaryVendorFixUp())
+            {
+                form.Show();
+                Click(form, "btnStart_Click");
+                Await(form, "bgwGetProducts", "_log");
+            }
+            var products = new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.Id == 261401 || p.Id == 261403).OrderBy(p => p.Id);
+            Assert.Equal(new[] { (26141L, "Acme", "AC-261401"), (26141L, "Acme", "AC-261403") }, products.Select(p => (p.PrimaryVendorId ?? 0, p.PrimaryVendor, p.PrimaryVendorItemNum)).ToArray());
+        }
     }
 }
