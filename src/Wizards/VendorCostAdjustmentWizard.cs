@@ -234,6 +234,7 @@ namespace HeadOffice2_5.Wizards
                             if (record.IsPrimaryVendor)
                             {
                                 record.Product.PrimaryVendorCost = item.Cost;
+                                entitiesToSave.Add(record.Product);
                             }
                             entitiesToSave.Add(record);
                         }

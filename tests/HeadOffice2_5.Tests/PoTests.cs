@@ -450,5 +450,38 @@ namespace HeadOffice2_5.Tests
             var products = new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.Id == 261401 || p.Id == 261403).OrderBy(p => p.Id);
             Assert.Equal(new[] { (26141L, "Acme", "AC-261401"), (26141L, "Acme", "AC-261403") }, products.Select(p => (p.PrimaryVendorId ?? 0, p.PrimaryVendor, p.PrimaryVendorItemNum)).ToArray());
         }
+
+        // Vendor cost adjustment, entered by hand for Acme: the widget goes from 2.50 to 2.75 and the sprocket from 1 to 1.10; Finish
+        // saves both vendor costs and, Acme being their primary vendor, the products' primary vendor costs.
+        [Fact]
+        public void VendorCostAdjustmentSavesTheNewCosts()
+        {
+            SetUp(2615);
+            Answering(DialogResult.OK, () =>
+            {
+                using (var wizard = new Wizards.VendorCostAdjustmentWizard())
+                {
+                    wizard.Show();
+                    Await(wizard, "bgwLoadData", "_vm");
+                    var vm = Field<HeadOffice2_5.ViewModels.VendorCostAdjustmentWizardViewModel>(wizard, "_vm");
+                    Field<DevExpress.XtraEditors.RadioGroup>(wizard, "radioGroup1").SelectedIndex = 1;
+                    Field<DevExpress.XtraEditors.LookUpEdit>(wizard, "lookupVendors").EditValue = vm.Vendors.Single(v => v.Display == "Acme").Id;
+                    Click(wizard, "lookupVendors_Leave");
+                    Click(wizard, "btnNext_Click");
+                    foreach (var (sku, cost) in new[] { ("W1", 2.75m), ("S1", 1.10m) })
+                    {
+                        var line = vm.ProductVendors.Single(p => p.SkuExtended == sku);
+                        line.Cost = cost;
+                        line.Selected = true;
+                    }
+                    Click(wizard, "btnNext_Click");
+                    Click(wizard, "btnFinish_Click");
+                    Assert.Equal(DialogResult.OK, wizard.DialogResult);
+                }
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(new[] { 2.75m, 4m, 1.10m }, pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.VendorId == 26151).OrderBy(v => v.Id).Select(v => v.Cost).ToArray());
+            Assert.Equal(new[] { 2.75m, 1.10m }, pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.Id == 261501 || p.Id == 261503).OrderBy(p => p.Id).Select(p => p.PrimaryVendorCost ?? 0).ToArray());
+        }
     }
 }
