@@ -19,6 +19,7 @@ namespace HeadOffice2_5.PurchaseOrderForms
             this.bsCoverLetters = new System.Windows.Forms.BindingSource(this.components);
             this.gridCoverLetters = new DevExpress.XtraGrid.GridControl();
             this.gvCoverLetters = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colReportName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
@@ -35,9 +36,18 @@ namespace HeadOffice2_5.PurchaseOrderForms
             // 
             // gvCoverLetters
             // 
+            this.gvCoverLetters.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colReportName });
             this.gvCoverLetters.GridControl = this.gridCoverLetters;
             this.gvCoverLetters.Name = "gvCoverLetters";
             this.gvCoverLetters.OptionsView.ShowGroupPanel = false;
+            // 
+            // colReportName
+            // 
+            this.colReportName.Caption = "Cover Letter";
+            this.colReportName.FieldName = "ReportName";
+            this.colReportName.Name = "colReportName";
+            this.colReportName.Visible = true;
+            this.colReportName.VisibleIndex = 0;
             // 
             // btnSave
             // 
@@ -79,6 +89,7 @@ namespace HeadOffice2_5.PurchaseOrderForms
         private System.Windows.Forms.BindingSource bsCoverLetters;
         private DevExpress.XtraGrid.GridControl gridCoverLetters;
         private DevExpress.XtraGrid.Views.Grid.GridView gvCoverLetters;
+        private DevExpress.XtraGrid.Columns.GridColumn colReportName;
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.SimpleButton btnDelete;
         private DevExpress.XtraEditors.SimpleButton btnClose;

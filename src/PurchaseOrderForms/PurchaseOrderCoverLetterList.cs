@@ -47,8 +47,10 @@ namespace HeadOffice2_5.PurchaseOrderForms
             if (gvCoverLetters.GetFocusedRow() is ReportDefinition letter
                 && XtraMessageBox.Show($"Delete {letter.ReportName}?", "Confirm Deletion", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
+                // SaveEntitesSafely sends added and modified rows only, so the deletion is saved directly.
                 letter.Delete();
-                Save(new EntityList<Entity> { letter });
+                GlobalPM.Instance.PersistenceManager.SaveChanges(new Entity[] { letter });
+                LoadData();
             }
         }
 

@@ -483,5 +483,29 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { 2.75m, 4m, 1.10m }, pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.VendorId == 26151).OrderBy(v => v.Id).Select(v => v.Cost).ToArray());
             Assert.Equal(new[] { 2.75m, 1.10m }, pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.Id == 261501 || p.Id == 261503).OrderBy(p => p.Id).Select(p => p.PrimaryVendorCost ?? 0).ToArray());
         }
+
+        // PO cover letters: of the two letters listed, the first is renamed and saved and the second deleted.
+        [Fact]
+        public void CoverLettersAreRenamedAndDeleted()
+        {
+            SetUp(2616);
+            _db.Execute("INSERT INTO \"ReportDefinition\" (\"Id\", \"ReportName\", \"ReportLayout\") VALUES (261601, 'Letter A', '<a/>'), (261602, 'Letter B', '<b/>')");
+            Answering(DialogResult.Yes, () =>
+            {
+                using (var form = new PurchaseOrderForms.PurchaseOrderCoverLetterList())
+                {
+                    form.Show();
+                    var letters = Field<EntityList<ReportDefinition>>(form, "_coverLetters");
+                    Assert.Equal(new[] { "Letter A", "Letter B" }, letters.Where(l => l.Id > 261600 && l.Id < 261603).Select(l => l.ReportName).ToArray());
+                    letters.Single(l => l.Id == 261601).ReportName = "Spring letter";
+                    Click(form, "btnSave_Click");
+                    var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvCoverLetters");
+                    grid.FocusedRowHandle = Field<EntityList<ReportDefinition>>(form, "_coverLetters").ToList().FindIndex(l => l.Id == 261602);
+                    Click(form, "btnDelete_Click");
+                }
+            });
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<ReportDefinition>(QueryStrategy.DataSourceOnly).Where(l => l.Id > 261600 && l.Id < 261603);
+            Assert.Equal(new[] { "Spring letter" }, saved.Select(l => l.ReportName).ToArray());
+        }
     }
 }
