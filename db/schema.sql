@@ -3180,7 +3180,7 @@ SELECT pv."Id", p."CompanyCode" AS "ProductCompanyCode", pv."ProductId", COALESC
        p."SkuExtended" AS "ProductSkuExtended", COALESCE(p."IsNonInventory", false) AS "ProductIsNonInventory", p."Description" AS "ProductDescription",
        pv."Cost" AS "ProductVendorCost", COALESCE(pv."ByPalletOnly", false) AS "ProductVendorByPalletOnly", pv."QtyOnPallet" AS "ProductVendorQtyOnPallet",
        pv."PalletPrice" AS "ProductVendorPalletPrice", p."Price" AS "ProductCatelogPrice", p."AverageCost", pv."VendorItemNum" AS "ProductVendorVendorItemNum",
-       pv."Id" AS "ProductVendorId"
+       pv."Id" AS "ProductVendorId", pv."VendorId"
 FROM "ProductVendor" pv
 JOIN "Product" p ON p."Id" = pv."ProductId";
 

@@ -507,5 +507,35 @@ namespace HeadOffice2_5.Tests
             var saved = new PersistenceManager(true, string.Empty).GetEntities<ReportDefinition>(QueryStrategy.DataSourceOnly).Where(l => l.Id > 261600 && l.Id < 261603);
             Assert.Equal(new[] { "Spring letter" }, saved.Select(l => l.ReportName).ToArray());
         }
+
+        // View product vendors of the sprocket lists Acme at 1.00 and Bolt at 1.20; updating Bolt to 1.15 as primary vendor moves the
+        // product's primary vendor to Bolt and takes it off Acme.
+        [Fact]
+        public void ProductVendorsAreListedAndThePrimaryOneUpdated()
+        {
+            SetUp(2617);
+            _db.Execute("UPDATE \"Product\" SET \"SkuExtended\" = 'SPR-2617' WHERE \"Id\" = 261703");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = new ViewProductVendors("SPR-2617"))
+                {
+                    form.Show();
+                    var vendors = Field<System.Collections.ObjectModel.ObservableCollection<ProductVendorViewModel>>(form, "_productVendors");
+                    Assert.Equal(new[] { ("Acme", 1m), ("Bolt", 1.2m) }, vendors.Select(v => (v.Vendor.Name, v.Cost)).OrderBy(v => v.Item1).ToArray());
+                    form.GetType().GetField("_selectedProductVendor", Any).SetValue(form, vendors.Single(v => v.Vendor.Name == "Bolt"));
+                    Click(form, "btnUpdateProductVendor_Click");
+                }
+            }, dialog =>
+            {
+                All(dialog).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 1.15m;
+                All(dialog).OfType<DevExpress.XtraEditors.CheckEdit>().Single(c => c.Text == "Primary vendor").Checked = true;
+                All(dialog).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "Save").PerformClick();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(new[] { (26171L, 1m, false), (26172L, 1.15m, true) }, pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.ProductId == 261703)
+                .OrderBy(v => v.VendorId).Select(v => (v.VendorId, v.Cost, v.IsPrimaryVendor)).ToArray());
+            var product = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 261703);
+            Assert.Equal((26172L, "Bolt", 1.15m), (product.PrimaryVendorId ?? 0, product.PrimaryVendor, product.PrimaryVendorCost ?? 0));
+        }
     }
 }

@@ -77,7 +77,7 @@ namespace EntityServices.Services
         }
 
         public string LogException(Exception ex, ExCoreInfo exCoreInfo, bool causesRollback, string methodName, string location, int lineNumber) =>
-            LogException(ex, exCoreInfo, false, methodName, location, lineNumber);
+            LogException(ex, exCoreInfo, showMsgBox: false, methodName: methodName, filePath: location, lineNumber: lineNumber);
 
         public void LogException(Exception ex, string loggingLevel) => LogException(ex, null, false);
 

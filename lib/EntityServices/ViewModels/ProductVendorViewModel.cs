@@ -10,6 +10,7 @@ namespace EntityServices.ViewModels
             SkuExtended = viewProductVendorFullDetail.ProductSkuExtended;
             Cost = viewProductVendorFullDetail.ProductVendorCost;
             VendorItemNum = viewProductVendorFullDetail.ProductVendorVendorItemNum;
+            Vendor = Utilities.EntityTools.GetVendorById(viewProductVendorFullDetail.PersistenceManager, IdeaBlade.Persistence.QueryStrategy.Normal, viewProductVendorFullDetail.VendorId, null, null);
         }
         public ProductVendorViewModel(ProductVendor productVendor, long invGroupId, string displayName)
         {
