@@ -537,5 +537,32 @@ namespace HeadOffice2_5.Tests
             var product = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 261703);
             Assert.Equal((26172L, "Bolt", 1.15m), (product.PrimaryVendorId ?? 0, product.PrimaryVendor, product.PrimaryVendorCost ?? 0));
         }
+
+        // Send in Email on PO-c with 4 gadgets instead of 3: the order is saved (one more gadget on order at Main Street) and the
+        // e-mail prompt comes up addressed to Acme's orders address, with the default subject.
+        [Fact]
+        public void SendingAnOrderByEmailSavesItAndAddressesTheVendor()
+        {
+            var order = SetUp(2618);
+            _db.Execute("UPDATE \"Vendor\" SET \"Email\" = 'orders@acme.test' WHERE \"Id\" = 26181; UPDATE \"CompanyInfo\" SET \"ClientId\" = 'C0FFEE0012345678' WHERE \"CompanyCode\" = 2618");
+            GlobalPM.Instance.CompanyInfo = GlobalPM.Instance.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2618);
+            string address = null, subject = null;
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Field<EditPurchaseOrderViewModel>(form, "_vm").ProductsToOrder[1].Quantity = 4;
+                    Click(form, "btnSendInEmail_Click");
+                }
+            }, prompt =>
+            {
+                (address, subject) = (Field<DevExpress.XtraEditors.TextEdit>(prompt, "txtAddress").Text, Field<DevExpress.XtraEditors.TextEdit>(prompt, "txtSubject").Text);
+                prompt.DialogResult = DialogResult.Cancel;
+            });
+            Assert.Equal(("orders@acme.test", "Purchase Order"), (address, subject));
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(4, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 261802).OrderQuantity);
+            Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 261802).OnOrderQty);
+        }
     }
 }

@@ -53,6 +53,10 @@ namespace EntityServices.ViewModels
         {
             Id = viewPurchaseOrdersFullDetail.POId;
             PONumber = viewPurchaseOrdersFullDetail.PONumber;
+            // The vendor comes from the order the row belongs to.
+            var vendor = Utilities.EntityTools.First<PurchaseOrder>(viewPurchaseOrdersFullDetail.PersistenceManager, IdeaBlade.Persistence.QueryStrategy.Normal, null, null, ("Id", Id))?.Vendor;
+            Vendor = vendor?.Name;
+            VendorEmail = vendor?.Email;
             DestinationInvGroupName = destinationInvGroup?.InvGroupName;
             BillToInvGroupName = billingInvGroup?.InvGroupName;
             WorkstationName = creatingWorkstation?.WorkstationName;
