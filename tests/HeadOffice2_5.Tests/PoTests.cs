@@ -182,8 +182,8 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 260403).OnOrderQty);
         }
 
-        // Search Full Catalog on PO-c-2 (vendor Bolt) finds the widget, which Bolt does not sell: Add Products to Vendor links it at 2.75,
-        // and Save orders 1 widget from Bolt, on order at Oak Avenue.
+        // Search Full Catalog on PO-c-2 (vendor Bolt) for "1", picking the widget, which Bolt does not sell, and the sprocket, which it
+        // sells at 1.20: Add Products to Vendor links the widget at 2.75, and Save orders 1 of each from Bolt, on order at Oak Avenue.
         [Fact]
         public void ACatalogProductIsAddedToTheVendorAndOrdered()
         {
@@ -200,11 +200,10 @@ namespace HeadOffice2_5.Tests
             {
                 if (dialog is RT_CoreUi.Forms.SearchProductCatalogFlexible search)
                 {
-                    All(search).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = "Widget";
+                    All(search).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = "1";
                     search.GetType().GetMethod("Find", Any).Invoke(search, null);
-                    var found = All(search).OfType<ListView>().Single();
-                    Assert.Equal("W1", Assert.Single(found.Items.Cast<ListViewItem>()).Text);
-                    found.Items[0].Selected = true;
+                    foreach (var item in All(search).OfType<ListView>().Single().Items.Cast<ListViewItem>().Where(i => ((viewProductCatalog)i.Tag).CompanyCode == 2605 && i.Text != "G1"))
+                        item.Selected = true;
                     search.DialogResult = DialogResult.OK;
                     return;
                 }
@@ -216,6 +215,8 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(2.75m, link.Cost);
             Assert.Equal(1, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260501 && d.ProductVendorId == link.Id).OrderQuantity);
             Assert.Equal(1, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 260501 && q.InvGroupId == 26052).OnOrderQty);
+            var sprockets = pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Where(d => d.PurchaseOrderId == 260501 && d.ProductId == 260503).OrderBy(d => d.OrderQuantity);
+            Assert.Equal(new[] { ("S1", 1, 1.2m), ("S1", 2, 1.2m) }, sprockets.Select(d => (d.SkuExtended, d.OrderQuantity, d.UnitCost)).ToArray());
         }
 
         // Import Quantities on PO-c reads a file of SKUs and quantities: its 6 sprockets become a line of the order, on order at Main Street at the vendor's cost.

@@ -99,6 +99,15 @@ namespace EntityServices.ViewModels
             AverageCost = viewProductVendorFullDetail.AverageCost;
             ProductId = viewProductVendorFullDetail.ProductId;
             ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
+            SkuExtended = viewProductVendorFullDetail.ProductSkuExtended;
+            Description = viewProductVendorFullDetail.ProductDescription;
+            Cost = viewProductVendorFullDetail.ProductVendorCost;
+            IsNonInventory = viewProductVendorFullDetail.ProductIsNonInventory;
+            ByPalletOnly = viewProductVendorFullDetail.ProductVendorByPalletOnly;
+            QtyOnPallet = viewProductVendorFullDetail.ProductVendorQtyOnPallet;
+            PalletPrice = viewProductVendorFullDetail.ProductVendorPalletPrice;
+            CatalogPrice = viewProductVendorFullDetail.ProductCatelogPrice;
+            VendorItemNum = viewProductVendorFullDetail.ProductVendorVendorItemNum;
             InvGroupId = invGroupId;
             InvGroupName = invGroupName;
             CanSeeCost = canSeeCost;
