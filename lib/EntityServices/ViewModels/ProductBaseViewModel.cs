@@ -179,9 +179,15 @@ namespace EntityServices.ViewModels
             Brand = viewProductCatalog.Brand;
             BrandId = viewProductCatalog.BrandId;
             CatalogPrice = viewProductCatalog.CatalogPrice;
+            CalculatedPrice = viewProductCatalog.IsVariablePrice ? viewProductCatalog.VariableMinPrice ?? default(decimal) : viewProductCatalog.CatalogPrice;
+            Orig_CatalogPrice = CalculatedPrice;
+            Category = viewProductCatalog.CategoryName;
+            CategoryCode = viewProductCatalog.CategoryCode;
             Color = viewProductCatalog.Color;
             DefaultMax = viewProductCatalog.DefaultMax;
             DefaultMin = viewProductCatalog.DefaultMin;
+            Department = viewProductCatalog.DepartmentName;
+            DepartmentCode = viewProductCatalog.DepartmentCode;
             Description = viewProductCatalog.Description;
             Description2 = viewProductCatalog.Description2;
             Description3 = viewProductCatalog.Description3;
@@ -198,6 +204,7 @@ namespace EntityServices.ViewModels
             IsWebItem = viewProductCatalog.IsWebItem;
             ItemDimensions = viewProductCatalog.ItemDimensions;
             Margin = viewProductCatalog.Margin;
+            MSRP = viewProductCatalog.Msrp;
             MfgPartNum = viewProductCatalog.MfgPartNum;
             MinAdvertisedPrice = viewProductCatalog.MinAdvertisedPrice;
             NonCommission = viewProductCatalog.NonCommission;
@@ -217,6 +224,8 @@ namespace EntityServices.ViewModels
             SkuExtended = viewProductCatalog.SkuExtended;
             SoldAs = viewProductCatalog.SoldAs;
             SpiffAmount = viewProductCatalog.SpiffAmount;
+            SubCategory = viewProductCatalog.SubCategoryName;
+            SubCategoryCode = viewProductCatalog.SubCategoryCode;
             SupplementalTaxRequired = viewProductCatalog.SupplementalTaxRequired;
             VariableMaxPrice = viewProductCatalog.VariableMaxPrice ?? default(decimal);
             VariableMinPrice = viewProductCatalog.VariableMinPrice ?? default(decimal);
@@ -228,6 +237,13 @@ namespace EntityServices.ViewModels
             Sku = viewProductMinimal.Sku;
             SkuExtended = viewProductMinimal.Sku;
             ProductId = viewProductMinimal.Id;
+            Color = viewProductMinimal.Color;
+            Description = viewProductMinimal.Description;
+            Description2 = viewProductMinimal.Description2;
+            Description3 = viewProductMinimal.Description3;
+            Description4 = viewProductMinimal.Description4;
+            Size1 = viewProductMinimal.Size1;
+            Size2 = viewProductMinimal.Size2;
         }
         public bool AgeValidated { get => Get<bool>(); set => Set(value); }
         public bool AllowOnNormPo { get => Get<bool>(); set => Set(value); }
