@@ -53,10 +53,6 @@ namespace EntityServices.ViewModels
         {
             Id = viewPurchaseOrdersFullDetail.POId;
             PONumber = viewPurchaseOrdersFullDetail.PONumber;
-            // The vendor comes from the order the row belongs to.
-            var vendor = Utilities.EntityTools.First<PurchaseOrder>(viewPurchaseOrdersFullDetail.PersistenceManager, IdeaBlade.Persistence.QueryStrategy.Normal, null, null, ("Id", Id))?.Vendor;
-            Vendor = vendor?.Name;
-            VendorEmail = vendor?.Email;
             DestinationInvGroupName = destinationInvGroup?.InvGroupName;
             BillToInvGroupName = billingInvGroup?.InvGroupName;
             WorkstationName = creatingWorkstation?.WorkstationName;
@@ -67,6 +63,10 @@ namespace EntityServices.ViewModels
             CreatingWorkstation = creatingWorkstation;
             LockingEmployee = lockingEmployee;
             LockingWorkstation = lockingWorkstation;
+            // The vendor comes from the order the row belongs to.
+            var vendor = Utilities.EntityTools.First<PurchaseOrder>(viewPurchaseOrdersFullDetail.PersistenceManager, IdeaBlade.Persistence.QueryStrategy.Normal, null, null, ("Id", Id))?.Vendor;
+            Vendor = vendor?.Name;
+            VendorEmail = vendor?.Email;
         }
         static string CityStateZip(InvGroup invGroup) => (invGroup.City + ", " + invGroup.State + " " + invGroup.Zip).Trim(' ', ',');
         public string BillToAddress { get => Get<string>(); set => Set(value); }

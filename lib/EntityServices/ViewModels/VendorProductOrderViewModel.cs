@@ -101,8 +101,8 @@ namespace EntityServices.ViewModels
             ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
             SkuExtended = viewProductVendorFullDetail.ProductSkuExtended;
             Description = viewProductVendorFullDetail.ProductDescription;
-            Cost = viewProductVendorFullDetail.ProductVendorCost;
             IsNonInventory = viewProductVendorFullDetail.ProductIsNonInventory;
+            Cost = viewProductVendorFullDetail.ProductVendorCost;
             ByPalletOnly = viewProductVendorFullDetail.ProductVendorByPalletOnly;
             QtyOnPallet = viewProductVendorFullDetail.ProductVendorQtyOnPallet;
             PalletPrice = viewProductVendorFullDetail.ProductVendorPalletPrice;

@@ -22,9 +22,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewCombinePOData), "SkuExtended", typeof(string));
         public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(viewCombinePOData), "VendorItemNum", typeof(string));
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewCombinePOData), "Quantity", typeof(decimal));
-        public static readonly EntityColumn IncludeFromSOEntityColumn = new EntityColumn(typeof(viewCombinePOData), "IncludeFromSO", typeof(bool));
-        public static readonly EntityColumn IncludeManualCreationEntityColumn = new EntityColumn(typeof(viewCombinePOData), "IncludeManualCreation", typeof(bool));
-        public static readonly EntityColumn IncludeAutoPOEntityColumn = new EntityColumn(typeof(viewCombinePOData), "IncludeAutoPO", typeof(bool));
+        public static readonly EntityColumn IsAutoPOEntityColumn = new EntityColumn(typeof(viewCombinePOData), "IsAutoPO", typeof(bool));
+        public static readonly EntityColumn IsFromSOEntityColumn = new EntityColumn(typeof(viewCombinePOData), "IsFromSO", typeof(bool));
+        public static readonly EntityColumn IsManualCreationEntityColumn = new EntityColumn(typeof(viewCombinePOData), "IsManualCreation", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string PONumber { get => GetColumnValue<string>(PONumberEntityColumn); set => SetColumnValue(PONumberEntityColumn, value); }
         public virtual long POId { get => GetColumnValue<long>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
@@ -40,9 +40,9 @@ namespace RT2_5.Models
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
         public virtual decimal Quantity { get => GetColumnValue<decimal>(QuantityEntityColumn); set => SetColumnValue(QuantityEntityColumn, value); }
-        public virtual bool IncludeFromSO { get => GetColumnValue<bool>(IncludeFromSOEntityColumn); set => SetColumnValue(IncludeFromSOEntityColumn, value); }
-        public virtual bool IncludeManualCreation { get => GetColumnValue<bool>(IncludeManualCreationEntityColumn); set => SetColumnValue(IncludeManualCreationEntityColumn, value); }
-        public virtual bool IncludeAutoPO { get => GetColumnValue<bool>(IncludeAutoPOEntityColumn); set => SetColumnValue(IncludeAutoPOEntityColumn, value); }
+        public virtual bool IsAutoPO { get => GetColumnValue<bool>(IsAutoPOEntityColumn); set => SetColumnValue(IsAutoPOEntityColumn, value); }
+        public virtual bool IsFromSO { get => GetColumnValue<bool>(IsFromSOEntityColumn); set => SetColumnValue(IsFromSOEntityColumn, value); }
+        public virtual bool IsManualCreation { get => GetColumnValue<bool>(IsManualCreationEntityColumn); set => SetColumnValue(IsManualCreationEntityColumn, value); }
     }
 
     public partial class viewCombinePOData : viewCombinePODataDataRow
