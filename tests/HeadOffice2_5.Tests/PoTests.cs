@@ -26,7 +26,7 @@ namespace HeadOffice2_5.Tests
         {
             _db.Execute(string.Format(
                 "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({0}, 'Buy Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({0});" +
-                "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({0}1, {0}, 'Main Street'), ({0}2, {0}, 'Oak Avenue');" +
+                "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"StoreAbvName\") VALUES ({0}1, {0}, 'Main Street', 'MS'), ({0}2, {0}, 'Oak Avenue', 'OA');" +
                 "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({0}, {0}, {0}1, 'BACK');" +
                 "INSERT INTO \"AppPermission\" (\"Id\", \"Display\") VALUES ({0}, 'MODIFY_LOCKED_PURCHASE_ORDER');" +
                 "INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES ({0}, {0}, 'Buyers{0}');" +
@@ -182,8 +182,8 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 260403).OnOrderQty);
         }
 
-        // Search Full Catalog on PO-c-2 (vendor Bolt) finds the widget, which Bolt does not sell: Add Products to Vendor links it at 2.75,
-        // and Save orders 1 widget from Bolt, on order at Oak Avenue.
+        // Search Full Catalog on PO-c-2 (vendor Bolt) for "1", picking the widget, which Bolt does not sell, and the sprocket, which it
+        // sells at 1.20: Add Products to Vendor links the widget at 2.75, and Save orders 1 of each from Bolt, on order at Oak Avenue.
         [Fact]
         public void ACatalogProductIsAddedToTheVendorAndOrdered()
         {
@@ -200,11 +200,10 @@ namespace HeadOffice2_5.Tests
             {
                 if (dialog is RT_CoreUi.Forms.SearchProductCatalogFlexible search)
                 {
-                    All(search).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = "Widget";
+                    All(search).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = "1";
                     search.GetType().GetMethod("Find", Any).Invoke(search, null);
-                    var found = All(search).OfType<ListView>().Single();
-                    Assert.Equal("W1", Assert.Single(found.Items.Cast<ListViewItem>()).Text);
-                    found.Items[0].Selected = true;
+                    foreach (var item in All(search).OfType<ListView>().Single().Items.Cast<ListViewItem>().Where(i => ((viewProductCatalog)i.Tag).CompanyCode == 2605 && i.Text != "G1"))
+                        item.Selected = true;
                     search.DialogResult = DialogResult.OK;
                     return;
                 }
@@ -216,6 +215,8 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(2.75m, link.Cost);
             Assert.Equal(1, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.PurchaseOrderId == 260501 && d.ProductVendorId == link.Id).OrderQuantity);
             Assert.Equal(1, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 260501 && q.InvGroupId == 26052).OnOrderQty);
+            var sprockets = pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Where(d => d.PurchaseOrderId == 260501 && d.ProductId == 260503).OrderBy(d => d.OrderQuantity);
+            Assert.Equal(new[] { ("S1", 1, 1.2m), ("S1", 2, 1.2m) }, sprockets.Select(d => (d.SkuExtended, d.OrderQuantity, d.UnitCost)).ToArray());
         }
 
         // Import Quantities on PO-c reads a file of SKUs and quantities: its 6 sprockets become a line of the order, on order at Main Street at the vendor's cost.
@@ -333,6 +334,236 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(("VR-9", (long?)26091), (rma.RMARefNum, rma.VendorId));
             Assert.Equal(item.Id, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 260909).RMAItemsId);
         }
+
+        // Products > RMA documents lists the company's two RMAs with their numbers, types, references and vendors.
+        [Fact]
+        public void RmaDocumentsListTheRmas()
+        {
+            SetUp(2610);
+            _db.Execute("INSERT INTO \"RMA\" (\"CompanyCode\", \"InvGroupId\", \"VendorId\", \"RMAType\", \"RMASequenceNumber\", \"RMARefNum\") VALUES " +
+                "(2610, 26101, 26101, 'VENDOR', 'RMA-BACK-1', 'VR-1'), (2610, 26101, NULL, 'DESTROY', 'RMA-BACK-2', '')");
+            using (var screen = new RTV.ViewRMADocuments())
+            {
+                var docs = (IEnumerable<RMADocLiteViewModel>)Field<DevExpress.XtraGrid.GridControl>(screen, "gridRMADocs").DataSource;
+                Assert.Equal(new[] { ("RMA-BACK-1", "VENDOR", "VR-1", 26101L, "Acme"), ("RMA-BACK-2", "DESTROY", "", 0L, null) },
+                    docs.Select(d => (d.RMASequenceNumber, d.RMAType, d.RMARefNum, d.VendorId, d.VendorName)).OrderBy(d => d.RMASequenceNumber).ToArray());
+            }
+        }
+
+        // Products > Defective Transfers at Main Street lists the transfer of 2 broken sprockets from Oak Avenue; Receive Defective
+        // takes them into Main Street's defective stock and the transfer leaves the list.
+        [Fact]
+        public void ADefectiveTransferIsListedAndReceived()
+        {
+            SetUp(2611);
+            _db.Execute("INSERT INTO \"TransferDefective\" (\"Id\", \"DestinationInvGroup\", \"OriginatingInvGroup\") VALUES (261101, 26111, 26112);" +
+                "INSERT INTO \"TransferDefectiveItem\" (\"CompanyCode\", \"TransferDefectiveId\", \"ProductId\", \"SkuExtended\", \"Quantity\", \"Cost\") VALUES (2611, 261101, 261103, 'S1', 2, 1)");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var screen = new RTV.ViewDefectiveTransfers())
+                {
+                    var vm = Field<HeadOffice2_5.ViewModels.ViewDefectiveTransfersViewModel>(screen, "_vm");
+                    Await(screen, "bgwFetchTransfers", "_vm");
+                    var transfer = Assert.Single(vm.DefectiveTransfers);
+                    Assert.Equal(("Oak Avenue", 2m), (transfer.OriginatingName, transfer.TotalQuantity));
+                    Click(screen, "btnReceiveTransfer_Click");
+                    Await(screen, "bgwFetchTransfers", "_vm");
+                    Assert.Empty(vm.DefectiveTransfers);
+                }
+            }, dialog => Click(dialog, "btnAccept_Click"));
+            Assert.Equal(2, new PersistenceManager(true, string.Empty).GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 261103).DeffectiveQuantity);
+        }
+
+        // Products > Create Transfer, outbound from Main Street to Oak Avenue, 2 widgets scanned: the line is requested at the widget's
+        // average cost of 2.50.
+        [Fact]
+        public void ANewTransferLineKeepsTheUnitCost()
+        {
+            SetUp(2612);
+            Answering(DialogResult.OK, () =>
+            {
+                using (var options = new UserControls.ProductOptions(null))
+                    options.GetType().GetMethod("tileCreateTransfer_ItemClick", Any).Invoke(options, new object[] { null, null });
+            }, dialog =>
+            {
+                if (dialog is RT_CoreUi.Forms.TransferForms.AddNewTransfer transfer)
+                {
+                    var store = All(transfer).OfType<ComboBox>().Single();
+                    store.SelectedItem = store.Items.Cast<InvGroup>().Single(g => g.DisplayName == "Oak Avenue");
+                    var add = transfer.GetType().GetMethod("AddItem", Any);
+                    add.Invoke(transfer, new object[] { "W1" });
+                    add.Invoke(transfer, new object[] { "W1" });
+                }
+                All(dialog).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "OK").PerformClick();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var moved = pm.GetEntities<Transfer>(QueryStrategy.DataSourceOnly).Single(t => t.SourceInvGroupId == 26121);
+            Assert.Equal(26122, moved.DestinationInvGroupId);
+            var line = pm.GetEntities<TransferDetail>(QueryStrategy.DataSourceOnly).Single(d => d.TransferId == moved.Id);
+            Assert.Equal((261201L, 2, 2.5m), (line.ProductId, line.QtyRequested, line.UnitCost));
+        }
+
+        // Merge POs: PO-c and a second order from Acme to Main Street for 2 more widgets are merged into one new BUILDING order
+        // MS-PO-1001 for 7 widgets and 3 gadgets at Acme's costs, and both are closed.
+        [Fact]
+        public void MergingTwoOrdersMakesOneOrderOfTheirLines()
+        {
+            SetUp(2613);
+            _db.Execute("INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"OrderStatusId\", \"PONumber\") VALUES (261302, 2613, 26131, 26131, 1, 'PO-2613-3');" +
+                "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"ProductVendorId\", \"SkuExtended\", \"OrderQuantity\", \"UOMOrderQuantity\") VALUES (261309, 2613, 261302, 261301, 261301, 'W1', 2, 0)");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = new PurchaseOrderForms.SelectAndMergePOs())
+                {
+                    form.Show();
+                    Await(form, "bgwLoadData", "_dataList");
+                    form.GetType().GetMethod("lookupDestination_CloseUp", Any).Invoke(form, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(26131L, true) });
+                    Await(form, "bgwPopulateVendors", "_vendors");
+                    form.GetType().GetMethod("lookupVendor_CloseUp", Any).Invoke(form, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(26131L, true) });
+                    Await(form, "bgwLoadPOData", "_purchaseOrders");
+                    Click(form, "btnSelectAllPOs_Click");
+                    Click(form, "btnMergeSelected_Click");
+                    Await(form, "bgwSaveMerges", "_selectedPOs");
+                }
+            }, dialog => dialog.DialogResult = DialogResult.OK);
+            var pm = new PersistenceManager(true, string.Empty);
+            var orders = pm.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Where(o => o.CompanyCode == 2613).ToList();
+            Assert.Equal(new long?[] { 5, 5 }, orders.Where(o => o.Id == 261300 || o.Id == 261302).Select(o => (long?)o.OrderStatusId).ToArray());
+            var merged = orders.Single(o => o.PONumber == "MS-PO-1001");
+            Assert.Equal((1L, 26131L, 29.5m), (merged.OrderStatusId, merged.VendorId, merged.OrderTotal));
+            Assert.Equal(new[] { (261301L, 7), (261302L, 3) }, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly)
+                .Where(d => d.PurchaseOrderId == merged.Id).Select(d => (d.ProductId, d.OrderQuantity)).OrderBy(d => d.ProductId).ToArray());
+        }
+
+        // Primary-vendor fix-up: the widget names no primary vendor and the sprocket names Bolt, though Acme is the primary vendor of
+        // both; Start writes Acme and its style group onto both products.
+        [Fact]
+        public void PrimaryVendorFixUpWritesThePrimaryVendorOnTheProducts()
+        {
+            SetUp(2614);
+            _db.Execute("UPDATE \"Product\" SET \"PrimaryVendorId\" = 26142, \"PrimaryVendor\" = 'Bolt' WHERE \"Id\" = 261403; UPDATE \"ProductVendor\" SET \"VendorStyleGroup\" = 'AC-' || \"Id\" WHERE \"CompanyCode\" = 2614");
+            using (var form = new Technician.ProductPrimaryVendorFixUp())
+            {
+                form.Show();
+                Click(form, "btnStart_Click");
+                Await(form, "bgwGetProducts", "_log");
+            }
+            var products = new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.Id == 261401 || p.Id == 261403).OrderBy(p => p.Id);
+            Assert.Equal(new[] { (26141L, "Acme", "AC-261401"), (26141L, "Acme", "AC-261403") }, products.Select(p => (p.PrimaryVendorId ?? 0, p.PrimaryVendor, p.PrimaryVendorItemNum)).ToArray());
+        }
+
+        // Vendor cost adjustment, entered by hand for Acme: the widget goes from 2.50 to 2.75 and the sprocket from 1 to 1.10; Finish
+        // saves both vendor costs and, Acme being their primary vendor, the products' primary vendor costs.
+        [Fact]
+        public void VendorCostAdjustmentSavesTheNewCosts()
+        {
+            SetUp(2615);
+            Answering(DialogResult.OK, () =>
+            {
+                using (var wizard = new Wizards.VendorCostAdjustmentWizard())
+                {
+                    wizard.Show();
+                    Await(wizard, "bgwLoadData", "_vm");
+                    var vm = Field<HeadOffice2_5.ViewModels.VendorCostAdjustmentWizardViewModel>(wizard, "_vm");
+                    Field<DevExpress.XtraEditors.RadioGroup>(wizard, "radioGroup1").SelectedIndex = 1;
+                    Field<DevExpress.XtraEditors.LookUpEdit>(wizard, "lookupVendors").EditValue = vm.Vendors.Single(v => v.Display == "Acme").Id;
+                    Click(wizard, "lookupVendors_Leave");
+                    Click(wizard, "btnNext_Click");
+                    foreach (var (sku, cost) in new[] { ("W1", 2.75m), ("S1", 1.10m) })
+                    {
+                        var line = vm.ProductVendors.Single(p => p.SkuExtended == sku);
+                        line.Cost = cost;
+                        line.Selected = true;
+                    }
+                    Click(wizard, "btnNext_Click");
+                    Click(wizard, "btnFinish_Click");
+                    Assert.Equal(DialogResult.OK, wizard.DialogResult);
+                }
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(new[] { 2.75m, 4m, 1.10m }, pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.VendorId == 26151).OrderBy(v => v.Id).Select(v => v.Cost).ToArray());
+            Assert.Equal(new[] { 2.75m, 1.10m }, pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.Id == 261501 || p.Id == 261503).OrderBy(p => p.Id).Select(p => p.PrimaryVendorCost ?? 0).ToArray());
+        }
+
+        // PO cover letters: of the two letters listed, the first is renamed and saved and the second deleted.
+        [Fact]
+        public void CoverLettersAreRenamedAndDeleted()
+        {
+            SetUp(2616);
+            _db.Execute("INSERT INTO \"ReportDefinition\" (\"Id\", \"ReportName\", \"ReportLayout\") VALUES (261601, 'Letter A', '<a/>'), (261602, 'Letter B', '<b/>')");
+            Answering(DialogResult.Yes, () =>
+            {
+                using (var form = new PurchaseOrderForms.PurchaseOrderCoverLetterList())
+                {
+                    form.Show();
+                    var letters = Field<EntityList<ReportDefinition>>(form, "_coverLetters");
+                    Assert.Equal(new[] { "Letter A", "Letter B" }, letters.Where(l => l.Id > 261600 && l.Id < 261603).Select(l => l.ReportName).ToArray());
+                    letters.Single(l => l.Id == 261601).ReportName = "Spring letter";
+                    Click(form, "btnSave_Click");
+                    var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvCoverLetters");
+                    grid.FocusedRowHandle = Field<EntityList<ReportDefinition>>(form, "_coverLetters").ToList().FindIndex(l => l.Id == 261602);
+                    Click(form, "btnDelete_Click");
+                }
+            });
+            var saved = new PersistenceManager(true, string.Empty).GetEntities<ReportDefinition>(QueryStrategy.DataSourceOnly).Where(l => l.Id > 261600 && l.Id < 261603);
+            Assert.Equal(new[] { "Spring letter" }, saved.Select(l => l.ReportName).ToArray());
+        }
+
+        // View product vendors of the sprocket lists Acme at 1.00 and Bolt at 1.20; updating Bolt to 1.15 as primary vendor moves the
+        // product's primary vendor to Bolt and takes it off Acme.
+        [Fact]
+        public void ProductVendorsAreListedAndThePrimaryOneUpdated()
+        {
+            SetUp(2617);
+            _db.Execute("UPDATE \"Product\" SET \"SkuExtended\" = 'SPR-2617' WHERE \"Id\" = 261703");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = new ViewProductVendors("SPR-2617"))
+                {
+                    form.Show();
+                    var vendors = Field<System.Collections.ObjectModel.ObservableCollection<ProductVendorViewModel>>(form, "_productVendors");
+                    Assert.Equal(new[] { ("Acme", 1m), ("Bolt", 1.2m) }, vendors.Select(v => (v.Vendor.Name, v.Cost)).OrderBy(v => v.Item1).ToArray());
+                    form.GetType().GetField("_selectedProductVendor", Any).SetValue(form, vendors.Single(v => v.Vendor.Name == "Bolt"));
+                    Click(form, "btnUpdateProductVendor_Click");
+                }
+            }, dialog =>
+            {
+                All(dialog).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 1.15m;
+                All(dialog).OfType<DevExpress.XtraEditors.CheckEdit>().Single(c => c.Text == "Primary vendor").Checked = true;
+                All(dialog).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "Save").PerformClick();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(new[] { (26171L, 1m, false), (26172L, 1.15m, true) }, pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.ProductId == 261703)
+                .OrderBy(v => v.VendorId).Select(v => (v.VendorId, v.Cost, v.IsPrimaryVendor)).ToArray());
+            var product = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 261703);
+            Assert.Equal((26172L, "Bolt", 1.15m), (product.PrimaryVendorId ?? 0, product.PrimaryVendor, product.PrimaryVendorCost ?? 0));
+        }
+
+        // Send in Email on PO-c with 4 gadgets instead of 3: the order is saved (one more gadget on order at Main Street) and the
+        // e-mail prompt comes up addressed to Acme's orders address, with the default subject.
+        [Fact]
+        public void SendingAnOrderByEmailSavesItAndAddressesTheVendor()
+        {
+            var order = SetUp(2618);
+            _db.Execute("UPDATE \"Vendor\" SET \"Email\" = 'orders@acme.test' WHERE \"Id\" = 26181; UPDATE \"CompanyInfo\" SET \"ClientId\" = 'C0FFEE0012345678' WHERE \"CompanyCode\" = 2618");
+            GlobalPM.Instance.CompanyInfo = GlobalPM.Instance.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2618);
+            string address = null, subject = null;
+            Answering(DialogResult.OK, () =>
+            {
+                using (var form = Open(order))
+                {
+                    Field<EditPurchaseOrderViewModel>(form, "_vm").ProductsToOrder[1].Quantity = 4;
+                    Click(form, "btnSendInEmail_Click");
+                }
+            }, prompt =>
+            {
+                (address, subject) = (Field<DevExpress.XtraEditors.TextEdit>(prompt, "txtAddress").Text, Field<DevExpress.XtraEditors.TextEdit>(prompt, "txtSubject").Text);
+                prompt.DialogResult = DialogResult.Cancel;
+            });
+            Assert.Equal(("orders@acme.test", "Purchase Order"), (address, subject));
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(4, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 261802).OrderQuantity);
+            Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 261802).OnOrderQty);
+        }
     }
 }
-
