@@ -2045,9 +2045,7 @@ CREATE TABLE "SerialNumber" (
     "CompanyCode" bigint,
     "ProductId" bigint,
     "CreateDate" timestamp,
-    "ReceivingDetailId" bigint,
-    "IsSold" boolean NOT NULL DEFAULT false,
-    "IsDefective" boolean NOT NULL DEFAULT false
+    "ReceivingDetailId" bigint
 );
 
 CREATE TABLE "ServicedItem" (
