@@ -3647,7 +3647,7 @@ CREATE VIEW "viewStoreQtyAudit" AS
 SELECT a."Id", COALESCE(a."CompanyCode", p."CompanyCode") AS "CompanyCode", COALESCE(a."InvGroupId", q."InvGroupId") AS "InvGroupId", g."DisplayName" AS "InvGroupName",
        a."InvStoreQtyId", COALESCE(a."ProductId", q."ProductId") AS "ProductId", p."Sku", COALESCE(a."SkuExtended", q."SkuExtended", p."SkuExtended") AS "SkuExtended",
        p."Description", p."Color", p."Size1", p."Size2", a."CreateDate", a."DocType", COALESCE(a."Increment", false) AS "Increment",
-       CASE COALESCE(a."QtyTypeId", a."QuantityType") WHEN 1 THEN 'Units' WHEN 2 THEN 'SalesAllocatedAmount' WHEN 3 THEN 'OnOrder' END AS "QuantityType",
+       COALESCE(a."QuantityType", CASE a."QtyTypeId" WHEN 1 THEN 'Units' WHEN 2 THEN 'SalesAllocatedAmount' WHEN 3 THEN 'OnOrder' END) AS "QuantityType",
        CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMInitialQty" ELSE a."InitialQty" END::numeric AS "DisplayInitQty",
        CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMQtyChanged" ELSE a."QuantityChanged" END::numeric AS "DisplayQtyChanged",
        CASE WHEN COALESCE(p."IsUOM", false) THEN a."UOMResultingQTY" ELSE a."ResultingQty" END::numeric AS "DisplayResultingQty",
