@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using HeadOffice2_5.Reports.Forms;
 using HeadOffice2_5.ZoutForms;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 
 namespace HeadOffice2_5.UserControls
@@ -74,7 +75,29 @@ namespace HeadOffice2_5.UserControls
             ShowReportForm(() => new EntityReportForm<ReceiptTender>("EPS History", ReceiptTenderDataRow.CompanyCodeEntityColumn, null, t => t.TenderType == "CREDIT/DEBIT"), reportName);
 
         private void SetReportType_TransactionTenderReport(string reportName) =>
-            ShowReportForm(() => new EntityReportForm<ReceiptTender>("Transaction Tenders", ReceiptTenderDataRow.CompanyCodeEntityColumn, null), reportName);
+            ShowReportForm(() => new EntityReportForm<ReceiptTender>("Transaction Tenders", ReceiptTenderDataRow.CompanyCodeEntityColumn, ReceiptTenderDataRow.TenderTimeStampEntityColumn, TenderFilter(reportName)), reportName);
+
+        // The tenders that a tile's report names: store credit, the company's custom tender types, or the deposits taken on
+        // transactions not yet complete; any other name takes every tender.
+        private static Func<ReceiptTender, bool> TenderFilter(string reportName)
+        {
+            PersistenceManager pm = GlobalPM.Instance.PersistenceManager;
+            switch (reportName)
+            {
+                case "rpt_StoreCredit":
+                    return t => t.TenderType == "STORE CREDIT";
+                case "rpt_CustomTenders":
+                    var custom = pm.GetEntities<TenderType>(GlobalPM.Instance.GetQueryStrategy()).Where(x => x.IsCustomTender).Select(x => x.Id).ToList();
+                    return t => custom.Contains(t.TenderTypeId);
+                case "rpt_TransactionDeposits":
+                    var query = new RdbQuery(typeof(Transaction));
+                    query.AddClause(TransactionDataRow.TransactionStatusEntityColumn, EntityQueryOp.EQ, "Complete");
+                    var complete = pm.GetEntities<Transaction>(query, GlobalPM.Instance.GetQueryStrategy()).Select(x => x.Id).ToList();
+                    return t => !complete.Contains(t.TransactionId);
+                default:
+                    return null;
+            }
+        }
 
         private void tileCurrentStockReport_ItemClick(object sender, TileItemEventArgs e) => SetReportType_StockSizeReport((sender as TileItem)?.Tag?.ToString());
 

@@ -26,7 +26,7 @@ namespace HeadOffice2_5.Tests
             _db = db;
             var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
             var old = DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd");
-            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail" }
+            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType" }
                 .Select(t => $"DELETE FROM \"{t}\" WHERE \"CompanyCode\" = 1901;")) +
                 "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"DefaultCommissionRate\") VALUES (1901, 'Main Co', 0.05);" +
                 "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (1901);" +
@@ -38,14 +38,18 @@ namespace HeadOffice2_5.Tests
                 "(1901, 1901, 'HAT', 'HAT-R', 'Red hat', 20, 8), (1902, 1901, 'CAP', 'CAP-B', 'Blue cap', 10, 4);" +
                 "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"WorkstationId\", \"EmployeeId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\", \"CustomerCode\", \"IsVoided\", \"SalespersonId\") VALUES " +
                 $"(1901, 1901, 1901, 1901, 1901, 'T1', 'Complete', '{week} 10:00', 501, false, 1901), (1902, 1901, 1902, 1901, 1901, 'T2', 'Complete', '{week} 11:00', NULL, false, NULL), " +
-                $"(1903, 1901, 1901, 1901, 1901, 'T3', 'Complete', '{old} 10:00', NULL, false, 1901), (1904, 1901, 1901, 1901, 1901, 'T4', 'Complete', '{week} 12:00', NULL, true, 1901);" +
+                $"(1903, 1901, 1901, 1901, 1901, 'T3', 'Complete', '{old} 10:00', NULL, false, 1901), (1904, 1901, 1901, 1901, 1901, 'T4', 'Complete', '{week} 12:00', NULL, true, 1901), " +
+                $"(1905, 1901, 1901, 1901, 1901, 'T5', 'Held', '{week} 13:00', 501, false, NULL);" +
                 "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"ProductId\", \"Quantity\", \"UnitPrice\", \"OrigPrice\", \"TotalLineItemPrice\", \"Tax\", \"Cost\", \"SerialNumberId\") VALUES " +
                 "(1901, 1901, 1901, 1901, 2, 20, 20, 40, 2.4, 8, 1901), (1902, 1901, 1901, 1902, 1, 10, 10, 10, 0.6, 4, NULL), (1903, 1901, 1902, 1901, 1, 18, 20, 18, 1.08, 8, NULL), " +
                 "(1904, 1901, 1903, 1901, 5, 20, 20, 100, 6, 8, NULL), (1905, 1901, 1904, 1902, 3, 10, 10, 30, 1.8, 4, NULL);" +
                 "INSERT INTO \"SerialNumberAudit\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"EmployeeId\", \"SerialNumberId\", \"ProductId\", \"SerialNumber\", \"ActionType\", \"CreateDate\") VALUES " +
                 $"(1901, 1901, 1901, 1901, 1901, 1901, 'SN-1', 'Sold', '{week} 10:00'), (1902, 1901, 1901, 1901, 1901, 1901, 'SN-1', 'Received', '{old} 09:00');" +
                 "INSERT INTO \"ReceiptTender\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"TenderType\", \"Amount\", \"TenderTimeStamp\") VALUES " +
-                $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00');" +
+                $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00'), " +
+                $"(1903, 1901, 1901, 'STORE CREDIT', 5, '{week} 10:00'), (1904, 1901, 1905, 'LAYAWAY CARD', 3, '{week} 13:00');" +
+                "UPDATE \"ReceiptTender\" SET \"TenderTypeId\" = 1901 WHERE \"Id\" = 1904;" +
+                "INSERT INTO \"TenderType\" (\"Id\", \"CompanyCode\", \"TenderType\", \"IsCustomTender\") VALUES (1901, 1901, 'LAYAWAY CARD', true);" +
                 "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (1901, 1901, 1901, 1901, 6), (1902, 1901, 1902, 1902, 3);" +
                 "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"CompanyCode\", \"InvStoreQtyId\", \"InitialQty\", \"ResultingQty\", \"CreateDate\") VALUES (1901, 1901, 1901, 5, 6, now());" +
                 "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (1901, 1901, 'Acme');" +
@@ -61,29 +65,43 @@ namespace HeadOffice2_5.Tests
                 Assert.True(login.Login("reporter", "pw"));
         }
 
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Flags).GetValue(o);
+        static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        static T Field<T>(object o, string name)
+        {
+            for (var t = o.GetType(); ; t = t.BaseType)
+                if (t.GetField(name, Flags) is FieldInfo f) return (T)f.GetValue(o);
+        }
 
         // Clicks a tile of the Reporting screen as a user does; when its report form is up, clicks the
         // form's refresh button, waits for the rows and hands back the form's data source.
         static IList RunTile(ReportingBaseUserControl screen, string tile, string list = "bsDataList", string refresh = "btnRefreshData")
         {
             IList rows = null;
+            string shown = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                 if (form == null) return;
                 timer.Stop();
-                Field<Button>(form, refresh).PerformClick();
-                var source = Field<BindingSource>(form, list);
-                for (var i = 0; i < 300 && (source.DataSource as IList)?.Count is int n && n == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                for (var i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-                rows = source.DataSource as IList;
-                form.Close();
+                try
+                {
+                    if (form.GetType().Name == "MessageBoxForm") { shown = string.Join(" ", All(form).Select(c => c.Text)); return; }
+                    Field<Button>(form, refresh).PerformClick();
+                    var source = Field<object>(form, list);
+                    IList Rows() => (source is BindingSource b ? b.DataSource : ((DevExpress.XtraPivotGrid.PivotGridControl)source).DataSource) as IList;
+                    for (var i = 0; i < 300 && Rows()?.Count is int n && n == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    for (var i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    rows = Rows();
+                }
+                catch (Exception ex) { shown = ex.ToString(); }
+                finally { foreach (var open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList()) open.Close(); }
             };
             timer.Start();
             Field<TileItem>(screen, tile).PerformItemClick();
             timer.Dispose();
+            Assert.True(shown == null, shown);
             return rows;
         }
 
@@ -144,6 +162,19 @@ namespace HeadOffice2_5.Tests
                 var groups = RunTile(screen, "tileStockSizeReport", "bsGroupData", "btnLoadData").Cast<procStockSizeDataGroupViewModel>().ToList();
                 Assert.Equal(new[] { ("North", "HAT", "Red hat", 2, 6, 0), ("South", "CAP", "Blue cap", 0, 3, 4) },
                     groups.Select(r => (r.StoreName, r.Sku, r.Description, r.QuantitySold, r.StoreQuantity, r.ReceiveQty)).ToArray());
+            }
+        }
+
+        // Store Credit, Custom Tenders and Transaction Deposits each list only their own tenders.
+        [Fact]
+        public void TenderTilesListTheirOwnTenders()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                (string, decimal)[] Tenders(string tile) => RunTile(screen, tile, "pivotReport").Cast<ReceiptTender>().Select(t => (t.TenderType, t.Amount)).ToArray();
+                Assert.Equal(new[] { ("STORE CREDIT", 5m) }, Tenders("tileStoreCreditRevenue"));
+                Assert.Equal(new[] { ("LAYAWAY CARD", 3m) }, Tenders("tileCustomTenderRevenue"));
+                Assert.Equal(new[] { ("LAYAWAY CARD", 3m) }, Tenders("tileDepositsRevenue"));
             }
         }
     }
