@@ -49,6 +49,8 @@ namespace HeadOffice2_5.Tests
                 $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00'), " +
                 $"(1903, 1901, 1901, 'STORE CREDIT', 5, '{week} 10:00'), (1904, 1901, 1905, 'LAYAWAY CARD', 3, '{week} 13:00');" +
                 "UPDATE \"ReceiptTender\" SET \"TenderTypeId\" = 1901 WHERE \"Id\" = 1904;" +
+                "DELETE FROM \"SalesArchive\" WHERE \"Id\" = 1901;" +
+                $"INSERT INTO \"SalesArchive\" (\"Id\", \"StoreName\", \"ReceiptNum\", \"Sku\", \"Price\", \"Quantity\", \"TransactionDate\") VALUES (1901, 'Old shop', 'A1', 'MUG', 5, 3, '{week} 09:00');" +
                 "INSERT INTO \"TenderType\" (\"Id\", \"CompanyCode\", \"TenderType\", \"IsCustomTender\") VALUES (1901, 1901, 'LAYAWAY CARD', true);" +
                 "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (1901, 1901, 1901, 1901, 6), (1902, 1901, 1902, 1902, 3);" +
                 "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"CompanyCode\", \"InvStoreQtyId\", \"InitialQty\", \"ResultingQty\", \"CreateDate\") VALUES (1901, 1901, 1901, 5, 6, now());" +
@@ -175,6 +177,19 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(new[] { ("STORE CREDIT", 5m) }, Tenders("tileStoreCreditRevenue"));
                 Assert.Equal(new[] { ("LAYAWAY CARD", 3m) }, Tenders("tileCustomTenderRevenue"));
                 Assert.Equal(new[] { ("LAYAWAY CARD", 3m) }, Tenders("tileDepositsRevenue"));
+            }
+        }
+
+        // Daily Sales gives this week's archived sales beside the lines of the program's own completed transactions.
+        [Fact]
+        public void DailySalesTileShowsArchivedAndCompletedSales()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var rows = RunTile(screen, "tileDailySalesReport_DSR").Cast<SalesArchiveViewModel>().Where(r => new[] { "Old shop", "North", "South" }.Contains(r.StoreName))
+                    .OrderBy(r => r.ReceiptNum).ThenBy(r => r.Sku).ToList();
+                Assert.Equal(new[] { ("A1", "MUG", "Old shop", 3, 15m), ("T1", "CAP", "North", 1, 10m), ("T1", "HAT", "North", 2, 40m), ("T2", "HAT", "South", 1, 18m) },
+                    rows.Select(r => (r.ReceiptNum, r.Sku, r.StoreName, r.Quantity, r.ExtPrice)).ToArray());
             }
         }
     }

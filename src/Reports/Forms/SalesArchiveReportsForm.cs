@@ -357,6 +357,21 @@ namespace HeadOffice2_5.Reports.Forms
                         results.Add(new SalesArchiveViewModel(ds));
                     }
                 }
+                // Beside the archive, the sale lines of the program's own transactions in the range: the complete ones, or
+                // for the open transaction list those not yet complete.
+                using (var svc = new viewProductSalesService())
+                {
+                    var search = new viewProductSalesSearchDTO(GlobalPM.Instance.CompanyCode)
+                    {
+                        StartDate = _dateStart,
+                        EndDate = _dateEnd,
+                        TransactionStatusList = _reportName == "rpt_OpenTransactionList" ? new List<string> { "Open", "Held" } : new List<string> { "Complete" }
+                    };
+                    foreach (var sale in svc.SearchBy(GlobalPM.Instance.PersistenceManager, search, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel))
+                    {
+                        results.Add(new SalesArchiveViewModel(sale));
+                    }
+                }
                 _tempData = new ObservableCollection<SalesArchiveViewModel>(results);
             }
             catch (Exception ex)
