@@ -107,6 +107,19 @@ namespace HeadOffice2_5.Imports
         {
         }
 
+        // The change of a customer's AR balance to the imported one, as an AR audit row queued with the customer.
+        private void AuditArBalance(Customer customer, decimal balance)
+        {
+            var change = balance - customer.ARBalance;
+            if (change == 0) return;
+            _eList.Add(ArAuditUtility.CreateArAuditRecord(new EntityServices.Models.ArAuditParams(GlobalPM.Instance.PersistenceManager, customer, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo)
+            {
+                ChargeAmount = Math.Max(change, 0), PaymentAmount = Math.Max(-change, 0), InvGroupId = GlobalPM.Instance.InvGroupId,
+                WorkstationId = GlobalPM.Instance.Workstation?.WorkstationId ?? 0, EmployeeId = GlobalPM.Instance.Employee?.EmployeeId ?? 0,
+                ArNonTransType = (int)EntityServices.Models.ArNonTransType.OnAccount,
+            }));
+        }
+
         /// <summary>
         /// Walks every parsed row on the background thread, changing tracked entities in place and
         /// queuing modified ones in _eList; nothing is saved here. A row with a CustomerId is
@@ -128,6 +141,7 @@ namespace HeadOffice2_5.Imports
 
                         if (customer != null && !customer.IsNullEntity)
                         {
+                            AuditArBalance(customer, row.ARBalance);
                             customer.ARBalance = row.ARBalance;
 
                             // A blank or unparseable ARLimit leaves the existing limit as it is;
@@ -184,6 +198,7 @@ namespace HeadOffice2_5.Imports
                             {
                                 _updateCount++;
 
+                                AuditArBalance(customer, row.ARBalance);
                                 customer.ARBalance = row.ARBalance;
 
                                 if (!string.IsNullOrWhiteSpace(row.ARLimit))

@@ -490,5 +490,35 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { (23241L, "AN-100"), (23242L, "BO-200") }, links.Select(v => (v.ProductId, v.VendorItemNum)));
             Assert.Equal("MP-2", pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 23242).MfgPartNum);
         }
+        // Toolkit → AR balance import: two customers found by number take their balances, each change with its AR audit row;
+        // the row whose balance does not convert is set aside.
+        [Fact]
+        public void ArBalanceImportSetsBalancesWithTheirAudits()
+        {
+            Behind(2325, "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"CustomerId\", \"ARBalance\") VALUES (2325, 'Al', 'One', 'A2325', 0), (2325, 'Bo', 'Two', 'B2325', 50), (2325, 'Cy', 'Three', 'D2325', 7);");
+            var messages = Import(() => new Imports.CustomerArBalanceImport(), "CustomerId,ARBalance,ARLimit\nA2325,120.25,500\nB2325,20,\nD2325,abc,\n", "btnSubmit");
+            Assert.Equal(new[] { "AR Balances Updated!" }, messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var customers = pm.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2325).OrderBy(c => c.CustomerId).ToList();
+            Assert.Equal(new[] { 120.25m, 20m, 7m }, customers.Select(c => c.ARBalance));
+            Assert.Equal(500m, customers[0].ARLimit);
+            var audits = pm.GetEntities<ArAudit>(QueryStrategy.DataSourceOnly).Where(a => a.CustomerCode == customers[0].CustomerCode || a.CustomerCode == customers[1].CustomerCode).OrderBy(a => a.CustomerCode).ToList();
+            Assert.Equal(new[] { (0m, 120.25m, 0m, 120.25m), (50m, 0m, 30m, 20m) }, audits.Select(a => (a.InitialBalance, a.ChargeAmount, a.PaymentAmount, a.ResultingBalance)));
+        }
+
+        // Toolkit → loyalty import: two customers found by number take their points, each change with its loyalty audit row;
+        // the row whose points do not convert is set aside.
+        [Fact]
+        public void LoyaltyImportSetsPointsWithTheirAudits()
+        {
+            Behind(2326, "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"CustomerId\", \"RtLoyaltyPointsBalance\", \"RtLoyaltyPointsEarned\") VALUES (2326, 'Al', 'One', 'A2326', 0, 0), (2326, 'Bo', 'Two', 'B2326', 10, 10), (2326, 'Cy', 'Three', 'D2326', 7, 7);");
+            var messages = Import(() => new Imports.CustomerLoyaltyImport(), "CustomerId,LoyaltyBalance\nA2326,40\nB2326,25\nD2326,lots\n", "btnSubmit");
+            Assert.Equal(new[] { "Loyalty Balances Updated!" }, messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var customers = pm.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2326).OrderBy(c => c.CustomerId).ToList();
+            Assert.Equal(new[] { 40m, 25m, 7m }, customers.Select(c => c.RtLoyaltyPointsBalance));
+            var audits = pm.GetEntities<LoyaltyAudit>(QueryStrategy.DataSourceOnly).Where(a => a.CustomerCode == customers[0].CustomerCode || a.CustomerCode == customers[1].CustomerCode).OrderBy(a => a.CustomerCode).ToList();
+            Assert.Equal(new[] { ("Loyalty Import", 0m, 40m, 40m), ("Loyalty Import", 10m, 15m, 25m) }, audits.Select(a => (a.AuditType, (decimal)a.PointsBefore, (decimal)a.PointsChanged, (decimal)a.PointsAfter)));
+        }
     }
 }

@@ -198,7 +198,7 @@ namespace EntityServices.Utilities
             First<Customer>(pm, strategy, log, level, ("Id", customerCode));
 
         public static Customer GetCustomerByCustomerId(PersistenceManager pm, string customerId, ILoggingService log, QueryStrategy strategy, string level) =>
-            First<Customer>(pm, strategy, log, level, ("CustomerCode", customerId));
+            First<Customer>(pm, strategy, log, level, ("CustomerId", customerId));
 
         public static Transaction GetTransactionById(PersistenceManager pm, QueryStrategy strategy, long id, ILoggingService log, ExCoreInfo info) =>
             First<Transaction>(pm, strategy, log, info?.LoggingLevel, ("Id", id));
