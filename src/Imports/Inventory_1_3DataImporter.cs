@@ -79,7 +79,7 @@ namespace HeadOffice2_5.Imports
 
             try
             {
-                result = FileUtilities.ParseFile<Inventory1_3ImportRecord>(mappedOutputFileName,LoggingService.Instance,GlobalPM.Instance.ExCoreInfo, _delimeter);
+                result = FileUtilities.ParseFile<Inventory1_3ImportRecord>(mappedOutputFileName,LoggingService.Instance,GlobalPM.Instance.ExCoreInfo, _delimeter, _badRecords);
 
                 // The checkbox is read when the file is loaded. Ticking it after browsing does not
                 // change rows already parsed, though the save step reads it again for new names.

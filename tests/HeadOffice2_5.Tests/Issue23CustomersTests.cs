@@ -54,7 +54,9 @@ namespace HeadOffice2_5.Tests
 
         // Opens the importer as the toolkit does (a dialog), picks the file in its Browse dialog, clicks the buttons and waits
         // for the worker; returns the captions of the messages it shows, each closed.
-        static List<string> Import(Func<Form> open, string csv, params string[] buttons)
+        static List<string> Import(Func<Form> open, string csv, params string[] buttons) => Import(open, csv, null, buttons);
+
+        static List<string> Import(Func<Form> open, string csv, Action<Form> check, params string[] buttons)
         {
             var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".csv");
             System.IO.File.WriteAllText(path, csv);
@@ -73,6 +75,7 @@ namespace HeadOffice2_5.Tests
                     }
                     Until(() => workers.All(w => !w.IsBusy));
                     Application.DoEvents();
+                    check?.Invoke(f);
                     f.Close();
                 }
                 else if (All(f).OfType<Label>().Any(l => l.Text == "File name:")) PickFile(f, path);
@@ -437,14 +440,15 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new long?[] { subs[1].Id, subs[0].Id }, products.Select(p => p.SubCategoryCode));
         }
         // Toolkit → inventory 1.3 import: two products made with their vendor, department, category and sub-category; the
-        // row whose price does not convert is set aside.
+        // row whose price does not convert is set aside in the bad-record list.
         [Fact]
         public void Inventory13ImportMakesProductsWithTheirCategories()
         {
             Behind(2322, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (2322, 9, 'Garden');");
             var messages = Import(() => new Imports.Inventory_1_3DataImporter(),
                 "Sku,SkuExtended,Description,Department,Category,SubCategory,CatalogPrice,Cost,PrimaryVendor\n" +
-                "I22RAKE,I22RAKE,Rake,Garden,Hand Tools,Rakes,19.99,8,Acme\nI22HOE,I22HOE,Hoe,Garden,Hand Tools,Hoes,14.50,6,Acme\nI22BAD,I22BAD,Bad,Garden,Hand Tools,Hoes,abc,1,Acme\n", "btnSave");
+                "I22RAKE,I22RAKE,Rake,Garden,Hand Tools,Rakes,19.99,8,Acme\nI22HOE,I22HOE,Hoe,Garden,Hand Tools,Hoes,14.50,6,Acme\nI22BAD,I22BAD,Bad,Garden,Hand Tools,Hoes,abc,1,Acme\n",
+                f => Assert.Equal(new[] { "I22BAD,I22BAD,Bad,Garden,Hand Tools,Hoes,abc,1,Acme" }, Field<List<string>>(f, "_badRecords")), "btnSave");
             Assert.Equal(new[] { "Saved Import Successfully!" }, messages);
             var pm = new PersistenceManager(true, string.Empty);
             var category = pm.GetEntities<Category>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2322);

@@ -53,8 +53,8 @@ namespace EntityServices.Utilities
         }
 
         // The rows of a delimited file with a header line, matched to T's properties by name, case and spaces aside;
-        // rows that do not convert are left out.
-        public static List<T> ParseFile<T>(string fileName, ILoggingService log, ExCoreInfo info, string delimiter = ",")
+        // rows that do not convert are left out, and their lines added to badRecords.
+        public static List<T> ParseFile<T>(string fileName, ILoggingService log, ExCoreInfo info, string delimiter = ",", List<string> badRecords = null)
         {
             try
             {
@@ -70,6 +70,7 @@ namespace EntityServices.Utilities
                     ReadingExceptionOccurred = a =>
                     {
                         log?.LogWarning("The row " + a.Exception.Context?.Parser?.Row + " of " + fileName + " was set aside: " + a.Exception.Message, info?.LoggingLevel);
+                        badRecords?.Add(a.Exception.Context?.Parser?.RawRecord?.TrimEnd());
                         return false;
                     }
                 };
