@@ -54,7 +54,9 @@ namespace HeadOffice2_5.Tests
 
         // Opens the importer as the toolkit does (a dialog), picks the file in its Browse dialog, clicks the buttons and waits
         // for the worker; returns the captions of the messages it shows, each closed.
-        static List<string> Import(Func<Form> open, string csv, params string[] buttons)
+        static List<string> Import(Func<Form> open, string csv, params string[] buttons) => Import(open, csv, null, buttons);
+
+        static List<string> Import(Func<Form> open, string csv, Action<Form> check, params string[] buttons)
         {
             var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".csv");
             System.IO.File.WriteAllText(path, csv);
@@ -73,6 +75,7 @@ namespace HeadOffice2_5.Tests
                     }
                     Until(() => workers.All(w => !w.IsBusy));
                     Application.DoEvents();
+                    check?.Invoke(f);
                     f.Close();
                 }
                 else if (All(f).OfType<Label>().Any(l => l.Text == "File name:")) PickFile(f, path);
@@ -437,14 +440,15 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new long?[] { subs[1].Id, subs[0].Id }, products.Select(p => p.SubCategoryCode));
         }
         // Toolkit → inventory 1.3 import: two products made with their vendor, department, category and sub-category; the
-        // row whose price does not convert is set aside.
+        // row whose price does not convert is set aside in the bad-record list.
         [Fact]
         public void Inventory13ImportMakesProductsWithTheirCategories()
         {
             Behind(2322, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (2322, 9, 'Garden');");
             var messages = Import(() => new Imports.Inventory_1_3DataImporter(),
                 "Sku,SkuExtended,Description,Department,Category,SubCategory,CatalogPrice,Cost,PrimaryVendor\n" +
-                "I22RAKE,I22RAKE,Rake,Garden,Hand Tools,Rakes,19.99,8,Acme\nI22HOE,I22HOE,Hoe,Garden,Hand Tools,Hoes,14.50,6,Acme\nI22BAD,I22BAD,Bad,Garden,Hand Tools,Hoes,abc,1,Acme\n", "btnSave");
+                "I22RAKE,I22RAKE,Rake,Garden,Hand Tools,Rakes,19.99,8,Acme\nI22HOE,I22HOE,Hoe,Garden,Hand Tools,Hoes,14.50,6,Acme\nI22BAD,I22BAD,Bad,Garden,Hand Tools,Hoes,abc,1,Acme\n",
+                f => Assert.Equal(new[] { "I22BAD,I22BAD,Bad,Garden,Hand Tools,Hoes,abc,1,Acme" }, Field<List<string>>(f, "_badRecords")), "btnSave");
             Assert.Equal(new[] { "Saved Import Successfully!" }, messages);
             var pm = new PersistenceManager(true, string.Empty);
             var category = pm.GetEntities<Category>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2322);
@@ -489,6 +493,36 @@ namespace HeadOffice2_5.Tests
             var links = pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.VendorId == 2324).OrderBy(v => v.ProductId).ToList();
             Assert.Equal(new[] { (23241L, "AN-100"), (23242L, "BO-200") }, links.Select(v => (v.ProductId, v.VendorItemNum)));
             Assert.Equal("MP-2", pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 23242).MfgPartNum);
+        }
+        // Toolkit → AR balance import: two customers found by number take their balances, each change with its AR audit row;
+        // the row whose balance does not convert is set aside.
+        [Fact]
+        public void ArBalanceImportSetsBalancesWithTheirAudits()
+        {
+            Behind(2325, "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"CustomerId\", \"ARBalance\") VALUES (2325, 'Al', 'One', 'A2325', 0), (2325, 'Bo', 'Two', 'B2325', 50), (2325, 'Cy', 'Three', 'D2325', 7);");
+            var messages = Import(() => new Imports.CustomerArBalanceImport(), "CustomerId,ARBalance,ARLimit\nA2325,120.25,500\nB2325,20,\nD2325,abc,\n", "btnSubmit");
+            Assert.Equal(new[] { "AR Balances Updated!" }, messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var customers = pm.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2325).OrderBy(c => c.CustomerId).ToList();
+            Assert.Equal(new[] { 120.25m, 20m, 7m }, customers.Select(c => c.ARBalance));
+            Assert.Equal(500m, customers[0].ARLimit);
+            var audits = pm.GetEntities<ArAudit>(QueryStrategy.DataSourceOnly).Where(a => a.CustomerCode == customers[0].CustomerCode || a.CustomerCode == customers[1].CustomerCode).OrderBy(a => a.CustomerCode).ToList();
+            Assert.Equal(new[] { (0m, 120.25m, 0m, 120.25m), (50m, 0m, 30m, 20m) }, audits.Select(a => (a.InitialBalance, a.ChargeAmount, a.PaymentAmount, a.ResultingBalance)));
+        }
+
+        // Toolkit → loyalty import: two customers found by number take their points, each change with its loyalty audit row;
+        // the row whose points do not convert is set aside.
+        [Fact]
+        public void LoyaltyImportSetsPointsWithTheirAudits()
+        {
+            Behind(2326, "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"CustomerId\", \"RtLoyaltyPointsBalance\", \"RtLoyaltyPointsEarned\") VALUES (2326, 'Al', 'One', 'A2326', 0, 0), (2326, 'Bo', 'Two', 'B2326', 10, 10), (2326, 'Cy', 'Three', 'D2326', 7, 7);");
+            var messages = Import(() => new Imports.CustomerLoyaltyImport(), "CustomerId,LoyaltyBalance\nA2326,40\nB2326,25\nD2326,lots\n", "btnSubmit");
+            Assert.Equal(new[] { "Loyalty Balances Updated!" }, messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var customers = pm.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2326).OrderBy(c => c.CustomerId).ToList();
+            Assert.Equal(new[] { 40m, 25m, 7m }, customers.Select(c => c.RtLoyaltyPointsBalance));
+            var audits = pm.GetEntities<LoyaltyAudit>(QueryStrategy.DataSourceOnly).Where(a => a.CustomerCode == customers[0].CustomerCode || a.CustomerCode == customers[1].CustomerCode).OrderBy(a => a.CustomerCode).ToList();
+            Assert.Equal(new[] { ("Loyalty Import", 0m, 40m, 40m), ("Loyalty Import", 10m, 15m, 25m) }, audits.Select(a => (a.AuditType, (decimal)a.PointsBefore, (decimal)a.PointsChanged, (decimal)a.PointsAfter)));
         }
     }
 }
