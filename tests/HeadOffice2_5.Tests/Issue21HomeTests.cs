@@ -57,10 +57,10 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void NotificationSentThenViewedAndRead()
         {
-            var g = Behind(_db, 2111);
+            var g = Behind(_db, 92111);
             var create = new EntityServices.ViewModels.CreateNotificationViewModel(EntityServices.Services.LoggingService.Instance, g.LoggingLevel, g.ExCoreInfo);
             create.NotificationVM.ForSpecificStore = true;
-            create.NotificationVM.ReceivingInvGroupId = 2111;
+            create.NotificationVM.ReceivingInvGroupId = 92111;
             create.NotificationVM.NotificationTitle = "Stock count";
             create.NotificationVM.NotificationBody = "Count aisle 4";
             Assert.True(create.CreateNotification());
@@ -96,8 +96,8 @@ namespace HeadOffice2_5.Tests
             Assert.Equal("Stock count", title);
             var saved = new PersistenceManager(true, string.Empty).GetEntities<Notification>(QueryStrategy.DataSourceOnly).Single(n => n.NotificationTitle == "Stock count");
             Assert.True(saved.HasBeenRead);
-            Assert.Equal(2111L, saved.SendingEmployeeId);
-            Assert.Equal(2111L, saved.SendingWorkstationId);
+            Assert.Equal(92111L, saved.SendingEmployeeId);
+            Assert.Equal(92111L, saved.SendingWorkstationId);
         }
 
         // The dashboard counts today's completed sales only (not a voided, open or 400-day-old one), and lists
@@ -105,14 +105,14 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void DashboardShowsTodaysFigures()
         {
-            var g = Behind(_db, 2121);
+            var g = Behind(_db, 92121);
             string At(int days) => DateTime.Today.AddDays(days).AddHours(10).ToString("yyyy-MM-dd HH:mm:ss");
-            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"Description\") VALUES (2121, 2121, 'A1', 'Mug'), (2122, 2121, 'B2', 'Cap');" +
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"Description\") VALUES (92121, 92121, 'A1', 'Mug'), (92122, 92121, 'B2', 'Cap');" +
                         "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"EndDate\", \"TransactionStatus\", \"IsVoided\") VALUES " +
-                        $"(2121, 2121, 2121, '{At(0)}', 'Complete', false), (2122, 2121, 2122, '{At(0)}', 'Complete', false), (2123, 2121, 2121, '{At(0)}', 'Complete', false)," +
-                        $"(2124, 2121, 2121, '{At(0)}', 'Complete', true), (2125, 2121, 2121, '{At(-400)}', 'Complete', false), (2126, 2121, 2121, '{At(0)}', 'Open', false);" +
+                        $"(92121, 92121, 92121, '{At(0)}', 'Complete', false), (92122, 92121, 92122, '{At(0)}', 'Complete', false), (92123, 92121, 92121, '{At(0)}', 'Complete', false)," +
+                        $"(92124, 92121, 92121, '{At(0)}', 'Complete', true), (92125, 92121, 92121, '{At(-400)}', 'Complete', false), (92126, 92121, 92121, '{At(0)}', 'Open', false);" +
                         "INSERT INTO \"TransactionDetail\" (\"Id\", \"TransactionId\", \"ProductId\", \"Quantity\", \"TotalLineItemPrice\", \"Tax\") VALUES " +
-                        "(2121, 2121, 2121, 2, 100, 8), (2122, 2122, 2122, 1, 60, 4.8), (2123, 2123, 2122, 1, 30, 2.4), (2124, 2124, 2121, 5, 500, 40), (2125, 2125, 2121, 3, 300, 24), (2126, 2126, 2122, 1, 90, 7.2);");
+                        "(92121, 92121, 92121, 2, 100, 8), (92122, 92122, 92122, 1, 60, 4.8), (92123, 92123, 92122, 1, 30, 2.4), (92124, 92124, 92121, 5, 500, 40), (92125, 92125, 92121, 3, 300, 24), (92126, 92126, 92122, 1, 90, 7.2);");
             using (var dashboard = new UserControls.Dashboard())
             {
                 Assert.Equal("Receipts today: 3", Field<Control>(dashboard, "lblReceipts").Text);
@@ -127,21 +127,21 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void EmailConfigAddedAndSaved()
         {
-            var g = Behind(_db, 2131);
+            var g = Behind(_db, 92131);
             using (var form = new EmailConfigList())
             {
                 form.Show();
                 Field<SimpleButton>(form, "btnAdd").PerformClick();
                 var grid = Field<DevExpress.XtraGrid.GridControl>(form, "gcItems").Controls.OfType<DataGridView>().Single();
                 var column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText.Replace(" ", "") == "InvGroupId");
-                grid.Rows[0].Cells[column.Index].Value = "2132";
+                grid.Rows[0].Cells[column.Index].Value = "92132";
                 Field<SimpleButton>(form, "btnSave").PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
-            var dto = new EntityServices.DTO.EmailConfigSearchDTO(2131) { InvGroupId = 2132 };
+            var dto = new EntityServices.DTO.EmailConfigSearchDTO(92131) { InvGroupId = 92132 };
             var found = new EntityServices.Services.EmailConfigService().GetByInvGroupId(new PersistenceManager(true, string.Empty), dto, null, QueryStrategy.DataSourceOnly, null, null);
-            Assert.Equal(new long?[] { 2132 }, found.Select(c => c.InvGroupId));
-            Assert.Equal(2131L, found.Single().CompanyCode);
+            Assert.Equal(new long?[] { 92132 }, found.Select(c => c.InvGroupId));
+            Assert.Equal(92131L, found.Single().CompanyCode);
         }
 
         // Settings → Inactive Pole Display Images → Add a PNG → Save: the image is stored in the local S3 server
@@ -149,7 +149,7 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void PoleDisplayImageGoesToS3()
         {
-            var g = Behind(_db, 2141);
+            var g = Behind(_db, 92141);
             var dir = new System.IO.DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!System.IO.File.Exists(System.IO.Path.Combine(dir.FullName, "HeadOffice2_5.sln"))) dir = dir.Parent;
             var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
@@ -178,8 +178,8 @@ namespace HeadOffice2_5.Tests
                         for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                     }
                     Assert.Empty(boxes);
-                    var row = new PersistenceManager(true, string.Empty).GetEntities<PoleDisplayInactiveImage>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 2141);
-                    Assert.StartsWith("2141_PoleDisplayImage_", row.AWSS3Key);
+                    var row = new PersistenceManager(true, string.Empty).GetEntities<PoleDisplayInactiveImage>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 92141);
+                    Assert.StartsWith("92141_PoleDisplayImage_", row.AWSS3Key);
                     Assert.Equal($"http://127.0.0.1:{port}/headoffice-images/{row.AWSS3Key}", row.ImageUrl);
                     Assert.Equal(System.IO.File.ReadAllBytes(png), new System.Net.WebClient().DownloadData(row.ImageUrl));
                 }
@@ -196,7 +196,7 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void ScheduleBookingSavedAndShownOnReopen()
         {
-            var g = Behind(_db, 2151);
+            var g = Behind(_db, 92151);
             var monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
             DataGridView Open(RT_CoreUi.RtSchedulingClasses.RtScheduleCalendarForm f)
             {
@@ -206,17 +206,42 @@ namespace HeadOffice2_5.Tests
                 f.Show();
                 return Field<DataGridView>(f, "calendar");
             }
-            using (var f = new RT_CoreUi.RtSchedulingClasses.RtScheduleCalendarForm(g.PersistenceManager, 2151, EntityServices.Services.LoggingService.Instance, g.ExCoreInfo))
+            using (var f = new RT_CoreUi.RtSchedulingClasses.RtScheduleCalendarForm(g.PersistenceManager, 92151, EntityServices.Services.LoggingService.Instance, g.ExCoreInfo))
             {
                 var calendar = Open(f);
                 Field<ListBox>(f, "workOrders").SelectedIndex = 0;
                 typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(calendar, new object[] { new DataGridViewCellEventArgs(2, 1) });
             }
             var pm = new PersistenceManager(true, string.Empty);
-            var saved = pm.GetEntities<ScheduleBooking>(QueryStrategy.DataSourceOnly).Single(b => b.CompanyCode == 2151);
+            var saved = pm.GetEntities<ScheduleBooking>(QueryStrategy.DataSourceOnly).Single(b => b.CompanyCode == 92151);
             Assert.Equal((77L, "WO-77", monday.AddDays(2).AddHours(10)), (saved.WorkOrderId, saved.Subject, saved.Start));
-            using (var f = new RT_CoreUi.RtSchedulingClasses.RtScheduleCalendarForm(pm, 2151, EntityServices.Services.LoggingService.Instance, g.ExCoreInfo))
+            using (var f = new RT_CoreUi.RtSchedulingClasses.RtScheduleCalendarForm(pm, 92151, EntityServices.Services.LoggingService.Instance, g.ExCoreInfo))
                 Assert.Equal("WO-77", Open(f).Rows[1].Cells[2].Value);
+        }
+
+        // Settings → Printer Layouts: two layouts added, one named and one left unnamed → Save: the named one is
+        // saved, the unnamed one dropped, with no error.
+        [Fact]
+        public void PrinterLayoutsSaveNamedDropUnnamed()
+        {
+            Behind(_db, 92161);
+            var before = new PersistenceManager(true, string.Empty).GetEntities<PrinterLayout>(QueryStrategy.DataSourceOnly).Select(l => l.Id).DefaultIfEmpty().Max();
+            var boxes = new List<string>();
+            using (var form = new Technician.PrinterLayoutsManage())
+            using (var boxTimer = new Timer { Interval = 100 })
+            {
+                boxTimer.Tick += (s, e) => boxes.AddRange(CloseBoxes(form));
+                boxTimer.Start();
+                form.Show();
+                Field<SimpleButton>(form, "btnAddItem").PerformClick();
+                Field<SimpleButton>(form, "btnAddItem").PerformClick();
+                Field<List<EntityServices.ViewModels.PrinterLayoutViewModel>>(form, "_printerLayouts")[0].Name = "Shelf tags";
+                form.BeginInvoke((Action)Field<SimpleButton>(form, "btnSaveChanges").PerformClick);
+                for (int i = 0; i < 100 && form.DialogResult != DialogResult.OK; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "Shelf tags" }, new PersistenceManager(true, string.Empty).GetEntities<PrinterLayout>(QueryStrategy.DataSourceOnly).Where(l => l.Id > before).Select(l => l.Name));
         }
 
         // Company settings with no SMS or Shift4 row: it opens with no error box; a value changed and saved is
@@ -224,7 +249,7 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void CompanySettingsSaveAndReopen()
         {
-            var g = Behind(_db, 2101);
+            var g = Behind(_db, 92101);
             var boxes = new List<string>();
             int Open(Action<CompanyInfoProperties> change)
             {
@@ -253,10 +278,12 @@ namespace HeadOffice2_5.Tests
             }
             Open(p => p.ZoutDepartmentLimit = 9);
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2101);
-            g.CompanySettings = g.PersistenceManager.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 2101);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 92101);
+            g.CompanySettings = g.PersistenceManager.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 92101);
             Assert.Equal(9, Open(p => { }));
             Assert.Empty(boxes);
+            // ImageUtils reads the first company settings row it finds; this company's is taken out again.
+            _db.Execute("DELETE FROM \"CompanySettings\" WHERE \"CompanyCode\" = 92101;");
         }
     }
 }
