@@ -2301,9 +2301,6 @@ CREATE TABLE "Transaction" (
     "PrimaryVendors" text
 );
 
--- The name under which the receipt importer's pass-through query reads the transaction numbers.
-CREATE VIEW transactions AS SELECT "TransactionNumber" AS transactionnumber FROM "Transaction";
-
 CREATE TABLE "TransactionAddress" (
     "Id" bigserial PRIMARY KEY,
     "IsBillAddress" boolean,

@@ -176,7 +176,7 @@ namespace HeadOffice2_5.Tests
             try
             {
                 var records = typeof(FileUtilities).GetMethod("ParseFile").MakeGenericMethod(typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.Imports.Models.ReceiptDetailImportRecord1_3", true))
-                    .Invoke(null, new object[] { file, null, null, "," });
+                    .Invoke(null, new object[] { file, null, null, ",", null });
                 for (int run = 0; run < 2; run++)
                     using (var form = Open("HeadOffice2_5.Imports.ReceiptImporter1_3"))
                     {
