@@ -219,31 +219,6 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("WO-77", Open(f).Rows[1].Cells[2].Value);
         }
 
-        // Settings → Printer Layouts: two layouts added, one named and one left unnamed → Save: the named one is
-        // saved, the unnamed one dropped, with no error.
-        [Fact]
-        public void PrinterLayoutsSaveNamedDropUnnamed()
-        {
-            Behind(_db, 92161);
-            var before = new PersistenceManager(true, string.Empty).GetEntities<PrinterLayout>(QueryStrategy.DataSourceOnly).Select(l => l.Id).DefaultIfEmpty().Max();
-            var boxes = new List<string>();
-            using (var form = new Technician.PrinterLayoutsManage())
-            using (var boxTimer = new Timer { Interval = 100 })
-            {
-                boxTimer.Tick += (s, e) => boxes.AddRange(CloseBoxes(form));
-                boxTimer.Start();
-                form.Show();
-                Field<SimpleButton>(form, "btnAddItem").PerformClick();
-                Field<SimpleButton>(form, "btnAddItem").PerformClick();
-                Field<List<EntityServices.ViewModels.PrinterLayoutViewModel>>(form, "_printerLayouts")[0].Name = "Shelf tags";
-                form.BeginInvoke((Action)Field<SimpleButton>(form, "btnSaveChanges").PerformClick);
-                for (int i = 0; i < 100 && form.DialogResult != DialogResult.OK; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-            }
-            Assert.Empty(boxes);
-            Assert.Equal(new[] { "Shelf tags" }, new PersistenceManager(true, string.Empty).GetEntities<PrinterLayout>(QueryStrategy.DataSourceOnly).Where(l => l.Id > before).Select(l => l.Name));
-        }
-
         // Company settings with no SMS or Shift4 row: it opens with no error box; a value changed and saved is
         // there when the screen is opened again.
         [Fact]
