@@ -3991,9 +3991,9 @@ SELECT r."Id", r."CompanyCode", COALESCE(r."VendorId", 0) AS "VendorId", r."RMAS
 CREATE VIEW "viewSerialNumbersLite" AS
 SELECT s."Id", p."SkuExtended", s."CompanyCode", s."InvGroupId", s."ProductId", s."SerialNumber", p."Sku", p."Description", p."Color",
     p."Size1", p."Size2", COALESCE(s."IsLostItem", false) AS "IsLostItem",
-    s."IsSold" OR COALESCE((SELECT sum(d."Quantity") FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+    COALESCE(s."IsSold", false) OR COALESCE((SELECT sum(d."Quantity") FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
               WHERE d."SerialNumberId" = s."Id" AND t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false)), 0) > 0 AS "IsSold",
-    s."IsDefective" OR EXISTS (SELECT 1 FROM "DefectiveItem" di WHERE di."SerialNumberId" = s."Id") AS "IsDefective"
+    COALESCE(s."IsDefective", false) OR EXISTS (SELECT 1 FROM "DefectiveItem" di WHERE di."SerialNumberId" = s."Id") AS "IsDefective"
 FROM "SerialNumber" s
 LEFT JOIN "Product" p ON p."Id" = s."ProductId";
 

@@ -117,6 +117,7 @@ namespace HeadOffice2_5.Tests
             vm.FetchInTransitQuantities();
             var row = Assert.Single(vm.InTransitQuantities, r => r.Sku == "TR-18511");
             Assert.Equal(("Main", "TR-18511-R", "Scarf", "Red", 3m, 1m), (row.StoreName, row.SkuExtended, row.Description, row.Color, row.InboundTransitQty, row.OutboundTransitQty));
+            _db.Execute("DELETE FROM \"InvStoreQty\" WHERE \"Id\" = 18521;");
         }
 
         // The serial count lists the store's serial numbers that are neither sold, defective nor lost.

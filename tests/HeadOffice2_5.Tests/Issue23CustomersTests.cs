@@ -458,7 +458,7 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void Receipt13ImportSavesReceiptsToTheirCustomers()
         {
-            Behind(2323, "INSERT INTO \"TransactionType\" (\"Id\", \"Display\") VALUES (2323, 'Sale2323');" +
+            Behind(2323, "INSERT INTO \"TransactionType\" (\"Id\", \"Display\", \"CompanyCode\") VALUES (2323, 'Sale2323', 2323);" +
                          "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"CustomerId\") VALUES (2323, 'No', 'Number', NULL), (2323, 'Rita', 'Reed', 'C2323');" +
                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\") VALUES (23231, 2323, 'R23MUG', 'R23MUG', 'Mug', 5);");
             const string head = "ReceiptNum,TransactionType,TransactionStatus,StoreName,CustomerId,CustomerFirstName,CustomerLastName,CashierUserName,StartDate,EndDate,SubTotal,Tax,Total,Sku,SkuExtended,ProductDescription,DetailOrigPrice,DetailPrice,DetailQuantity,TenderType,TenderTotal\n";
