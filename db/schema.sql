@@ -125,7 +125,8 @@ CREATE TABLE "Api2Cart_Order" (
     "CustomerLastName" text,
     "WebId" bigint,
     "ShippingPhone" text,
-    "TrackingCompany" text
+    "TrackingCompany" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "Api2Cart_Product" (
@@ -3149,7 +3150,8 @@ CREATE TABLE "Zout" (
 CREATE TABLE "TransfersPendingReceiving" (
     "Id" bigserial PRIMARY KEY,
     "DestinationInvGroupId" bigint,
-    "SourceInvGroupId" bigint
+    "SourceInvGroupId" bigint,
+    "POId" bigint
 );
 
 CREATE TABLE "RtImage" (

@@ -168,5 +168,19 @@ namespace HeadOffice2_5.Tests
             var row = Assert.Single(vm.StoreSales);
             Assert.Equal(("Main", 50m, 3m, 53m, 1), (row.StoreCode, row.SalesBeforeTax, row.Tax, row.Total, row.Transactions));
         }
+
+        // A store's tax widget finds the rate of its state and postal code.
+        [Fact]
+        public void StoreTaxWidgetFindsTheRateOfItsStateAndZip()
+        {
+            Behind(_db, 18901);
+            _db.Execute("INSERT INTO \"TaxRate\" (\"Id\", \"CompanyCode\", \"State\", \"ZipCode\", \"StateRate\") VALUES (18911, 18901, 'NY', '18901', 4), (18912, 18901, 'NY', '18902', 6);");
+            using (var widget = new UserControls.Widgets.InvGroupTaxRateWidget())
+            {
+                widget.LoadTaxes("NY", "18902", "North");
+                var rate = Field<TaxRate>(widget, "_taxRate");
+                Assert.Equal((18912L, 6m), (rate.Id, rate.StateRate));
+            }
+        }
     }
 }

@@ -28,6 +28,36 @@ namespace EntityServices.Services
     {
         public EntityList<Vendor> GetByAbvNameList(PersistenceManager pm, List<string> abvNames, ILoggingService log, QueryStrategy strategy, ExCoreInfo info) =>
             Where(pm, log, strategy, info?.LoggingLevel, ("AbvName", abvNames));
+
+        // A vendor named so (Vendor): its name, display name or company name is the one asked for.
+        public override EntityList<Vendor> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel)
+        {
+            if (!(criteria is DTO.VendorSearchDTO dto) || string.IsNullOrEmpty(dto.Vendor)) return base.SearchBy(pm, criteria, log, strategy, loggingLevel);
+            var q = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(Vendor));
+            q.AddClause(VendorDataRow.NameEntityColumn, EntityQueryOp.EQ, dto.Vendor);
+            q.AddClause(VendorDataRow.DisplayNameEntityColumn, EntityQueryOp.EQ, dto.DisplayName ?? dto.Vendor);
+            q.AddOperator(EntityBooleanOp.Or);
+            q.AddClause(VendorDataRow.CompanyNameEntityColumn, EntityQueryOp.EQ, dto.CompanyName ?? dto.Vendor);
+            q.AddOperator(EntityBooleanOp.Or);
+            if (dto.CompanyCode != 0)
+            {
+                q.AddClause(VendorDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, dto.CompanyCode);
+                q.AddOperator(EntityBooleanOp.And);
+            }
+            if (dto.ExcludeInactive == true)
+            {
+                q.AddClause(VendorDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
+                q.AddOperator(EntityBooleanOp.And);
+            }
+            return ToEntityList(pm, log, q, strategy, loggingLevel);
+        }
+    }
+
+    public partial class WebStoreProviderService
+    {
+        // The provider by its name (DisplayName).
+        public override EntityList<WebStoreProvider> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel) =>
+            base.SearchBy(pm, criteria is DTO.WebStoreProviderSearchDTO dto ? new { dto.CompanyCode, Name = dto.DisplayName, dto.Selected } : criteria, log, strategy, loggingLevel);
     }
 
     public partial class viewPurchaseOrderFullDetailService

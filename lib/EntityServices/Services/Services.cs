@@ -257,6 +257,30 @@ namespace EntityServices.Services
 
 namespace EntityServices.Services
 {
+    public partial class Api2Cart_OrderService
+    {
+        // The company's web orders; OnlyUnassigned: those not yet made a sale of a store.
+        public override EntityList<Api2Cart_Order> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel) =>
+            base.SearchBy(pm, criteria is DTO.Api2Cart_OrderSearchDTO dto ? new { dto.CompanyCode, OnlyNullTransactionId = dto.OnlyUnassigned } : criteria, log, strategy, loggingLevel);
+    }
+
+    public partial class TaxRateService
+    {
+        // The rates of a state and postal code: the criteria's Zip is the rate's ZipCode.
+        public override EntityList<TaxRate> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel) =>
+            base.SearchBy(pm, criteria is DTO.TaxRateSearchDTO dto ? new { dto.State, ZipCode = dto.Zip } : criteria, log, strategy, loggingLevel);
+    }
+
+    public partial class TransactionService
+    {
+        // The company's transactions begun since CreateDate_start: a transaction's creation is its StartDate.
+        public override EntityList<Transaction> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel) =>
+            base.SearchBy(pm, criteria is DTO.TransactionSearchDTO dto ? new { dto.CompanyCode, StartDate_start = dto.CreateDate_start } : criteria, log, strategy, loggingLevel);
+    }
+}
+
+namespace EntityServices.Services
+{
     public partial class procSearchProductsService
     {
         public EntityList<procSearchProducts> SearchBy(PersistenceManager pm, string searchValue, int maxResults, ILoggingService log, QueryStrategy strategy, string level) =>

@@ -29,6 +29,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn WebIdEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "WebId", typeof(long));
         public static readonly EntityColumn ShippingPhoneEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "ShippingPhone", typeof(string));
         public static readonly EntityColumn TrackingCompanyEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "TrackingCompany", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Api2Cart_Order), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string CustomerEmail { get => GetColumnValue<string>(CustomerEmailEntityColumn); set => SetColumnValue(CustomerEmailEntityColumn, value); }
         public virtual decimal OrderSubTotal { get => GetColumnValue<decimal>(OrderSubTotalEntityColumn); set => SetColumnValue(OrderSubTotalEntityColumn, value); }
@@ -51,6 +52,7 @@ namespace RT2_5.Models
         public virtual long WebId { get => GetColumnValue<long>(WebIdEntityColumn); set => SetColumnValue(WebIdEntityColumn, value); }
         public virtual string ShippingPhone { get => GetColumnValue<string>(ShippingPhoneEntityColumn); set => SetColumnValue(ShippingPhoneEntityColumn, value); }
         public virtual string TrackingCompany { get => GetColumnValue<string>(TrackingCompanyEntityColumn); set => SetColumnValue(TrackingCompanyEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class Api2Cart_Order : Api2Cart_OrderDataRow

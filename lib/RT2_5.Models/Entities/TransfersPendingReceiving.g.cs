@@ -10,9 +10,11 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransfersPendingReceiving), "Id", typeof(long), true);
         public static readonly EntityColumn DestinationInvGroupIdEntityColumn = new EntityColumn(typeof(TransfersPendingReceiving), "DestinationInvGroupId", typeof(long));
         public static readonly EntityColumn SourceInvGroupIdEntityColumn = new EntityColumn(typeof(TransfersPendingReceiving), "SourceInvGroupId", typeof(long));
+        public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(TransfersPendingReceiving), "POId", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long DestinationInvGroupId { get => GetColumnValue<long>(DestinationInvGroupIdEntityColumn); set => SetColumnValue(DestinationInvGroupIdEntityColumn, value); }
         public virtual long SourceInvGroupId { get => GetColumnValue<long>(SourceInvGroupIdEntityColumn); set => SetColumnValue(SourceInvGroupIdEntityColumn, value); }
+        public virtual long POId { get => GetColumnValue<long>(POIdEntityColumn); set => SetColumnValue(POIdEntityColumn, value); }
     }
 
     public partial class TransfersPendingReceiving : TransfersPendingReceivingDataRow
