@@ -2303,7 +2303,7 @@ CREATE TABLE "Transaction" (
 );
 
 -- The name under which the receipt importer's pass-through query reads the transaction numbers.
-CREATE VIEW transactions AS SELECT "TransactionNumber" AS transactionnumber FROM "Transaction";
+CREATE VIEW transactions AS SELECT "TransactionNumber" FROM "Transaction";
 
 CREATE TABLE "TransactionAddress" (
     "Id" bigserial PRIMARY KEY,
