@@ -149,7 +149,7 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void PoleDisplayImageGoesToS3()
         {
-            var g = Behind(_db, 2141);
+            var g = Behind(_db, 2159);
             var dir = new System.IO.DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!System.IO.File.Exists(System.IO.Path.Combine(dir.FullName, "HeadOffice2_5.sln"))) dir = dir.Parent;
             var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
@@ -178,8 +178,8 @@ namespace HeadOffice2_5.Tests
                         for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                     }
                     Assert.Empty(boxes);
-                    var row = new PersistenceManager(true, string.Empty).GetEntities<PoleDisplayInactiveImage>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 2141);
-                    Assert.StartsWith("2141_PoleDisplayImage_", row.AWSS3Key);
+                    var row = new PersistenceManager(true, string.Empty).GetEntities<PoleDisplayInactiveImage>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 2159);
+                    Assert.StartsWith("2159_PoleDisplayImage_", row.AWSS3Key);
                     Assert.Equal($"http://127.0.0.1:{port}/headoffice-images/{row.AWSS3Key}", row.ImageUrl);
                     Assert.Equal(System.IO.File.ReadAllBytes(png), new System.Net.WebClient().DownloadData(row.ImageUrl));
                 }
