@@ -3102,10 +3102,26 @@ WHERE t."SalespersonId" IS NOT NULL AND NOT COALESCE(t."IsVoided", false)
   AND NOT COALESCE(p."NonCommission", d."FlashIsNonCommission", false);
 
 CREATE VIEW "viewTransactionDetailSpiff" AS
-SELECT d."Id", COALESCE(t."InvGroupId", d."InvGroupId") AS "InvGroupId", t."StartDate" AS "TransactionStartDate",
-       t."EndDate" AS "TransactionEndDate"
+SELECT d."Id",
+       (COALESCE(t."InvGroupId", d."InvGroupId"))::bigint AS "InvGroupId",
+       t."StartDate" AS "TransactionStartDate",
+       t."EndDate" AS "TransactionEndDate",
+       t."TransactionNumber",
+       g."DisplayName" AS "StoreName",
+       e."UserName",
+       e."FirstName" AS "EmpFirstName",
+       e."LastName" AS "EmpLastName",
+       (COALESCE(p."SkuExtended", d."FlashBarcode"))::text AS "SkuExtended",
+       (COALESCE(p."Description", d."FlashDescription"))::text AS "Description",
+       (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0))::numeric(19,4) AS "Quantity",
+       (COALESCE(d."TotalLineItemPrice", 0))::numeric(19,4) AS "TotalLineItemPrice",
+       (COALESCE(d."SpiffAmount", 0))::numeric(19,4) AS "SpiffAmount",
+       (COALESCE(d."SpiffAmount", 0) * (COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0)))::numeric(19,4) AS "TotalSpiff"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
+LEFT JOIN "Product" p ON p."Id" = d."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(t."InvGroupId", d."InvGroupId")
+LEFT JOIN "Employee" e ON e."Id" = COALESCE(t."SalespersonId", t."EmployeeId")
 WHERE COALESCE(d."SpiffAmount", 0) <> 0 AND NOT COALESCE(t."IsVoided", false);
 
 -- One row per store and day of completed sales; EndDate is the day.

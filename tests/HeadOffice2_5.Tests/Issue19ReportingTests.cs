@@ -49,6 +49,7 @@ namespace HeadOffice2_5.Tests
                 $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00'), " +
                 $"(1903, 1901, 1901, 'STORE CREDIT', 5, '{week} 10:00'), (1904, 1901, 1905, 'LAYAWAY CARD', 3, '{week} 13:00');" +
                 "UPDATE \"ReceiptTender\" SET \"TenderTypeId\" = 1901 WHERE \"Id\" = 1904;" +
+                "UPDATE \"Transaction\" SET \"StartDate\" = \"EndDate\" WHERE \"CompanyCode\" = 1901; UPDATE \"TransactionDetail\" SET \"SpiffAmount\" = 1.5 WHERE \"Id\" = 1901;" +
                 "DELETE FROM \"SalesArchive\" WHERE \"Id\" = 1901;" +
                 $"INSERT INTO \"SalesArchive\" (\"Id\", \"StoreName\", \"ReceiptNum\", \"Sku\", \"Price\", \"Quantity\", \"TransactionDate\") VALUES (1901, 'Old shop', 'A1', 'MUG', 5, 3, '{week} 09:00');" +
                 "INSERT INTO \"TenderType\" (\"Id\", \"CompanyCode\", \"TenderType\", \"IsCustomTender\") VALUES (1901, 1901, 'LAYAWAY CARD', true);" +
@@ -190,6 +191,17 @@ namespace HeadOffice2_5.Tests
                     .OrderBy(r => r.ReceiptNum).ThenBy(r => r.Sku).ToList();
                 Assert.Equal(new[] { ("A1", "MUG", "Old shop", 3, 15m), ("T1", "CAP", "North", 1, 10m), ("T1", "HAT", "North", 2, 40m), ("T2", "HAT", "South", 1, 18m) },
                     rows.Select(r => (r.ReceiptNum, r.Sku, r.StoreName, r.Quantity, r.ExtPrice)).ToArray());
+            }
+        }
+
+        // The Spiff Report refreshes to the spiff earned on this week's completed line.
+        [Fact]
+        public void SpiffTileShowsTheSpiffsEarned()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var rows = RunTile(screen, "tileSpiffReportEmp", "bsSpiffs").Cast<TransactionDetailSpiffViewModel>().ToList();
+                Assert.Equal(new[] { ("T1", "HAT-R", "reporter", 2m, 3m) }, rows.Select(r => (r.TransactionNumber, r.SkuExtended, r.UserName, r.Quantity, r.TotalSpiff)).ToArray());
             }
         }
     }

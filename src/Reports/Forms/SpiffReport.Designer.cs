@@ -74,6 +74,10 @@ namespace HeadOffice2_5.Reports.Forms
             this.gridSpiffs.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridViewSpiffs});
             // 
+            // bsSpiffs
+            // 
+            this.bsSpiffs.DataSource = typeof(EntityServices.ViewModels.TransactionDetailSpiffViewModel);
+            // 
             // gridViewSpiffs
             // 
             this.gridViewSpiffs.GridControl = this.gridSpiffs;
