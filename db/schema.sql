@@ -1697,7 +1697,8 @@ CREATE TABLE "ReportDefinition" (
     "ReportLayout" text,
     "ReportName" text,
     "ReportType" integer,
-    "ObjectDataSource" text
+    "ObjectDataSource" text,
+    "CompanyCode" bigint
 );
 
 CREATE TABLE "RetailOrbitClass" (

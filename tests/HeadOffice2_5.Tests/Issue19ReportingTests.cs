@@ -26,7 +26,7 @@ namespace HeadOffice2_5.Tests
             _db = db;
             var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
             var old = DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd");
-            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType" }
+            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType", "ReportDefinition" }
                 .Select(t => $"DELETE FROM \"{t}\" WHERE \"CompanyCode\" = 1901;")) +
                 "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"DefaultCommissionRate\") VALUES (1901, 'Main Co', 0.05);" +
                 "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (1901);" +
@@ -202,6 +202,43 @@ namespace HeadOffice2_5.Tests
             {
                 var rows = RunTile(screen, "tileSpiffReportEmp", "bsSpiffs").Cast<TransactionDetailSpiffViewModel>().ToList();
                 Assert.Equal(new[] { ("T1", "HAT-R", "reporter", 2m, 3m) }, rows.Select(r => (r.TransactionNumber, r.SkuExtended, r.UserName, r.Quantity, r.TotalSpiff)).ToArray());
+            }
+        }
+
+        // Runs the action on the next modal form the program puts up, then closes what is left open.
+        static void OnDialog(Action<Form> action)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (form == null) return;
+                timer.Stop();
+                try { action(form); }
+                finally { if (form.Visible) form.Close(); timer.Dispose(); }
+            };
+            timer.Start();
+        }
+
+        // Custom labels: a new layout named and saved in the designer is listed, and opens again with its name and page.
+        [Fact]
+        public void DesignerSavesALayoutThatOpensAgain()
+        {
+            using (var list = new Reports.Forms.CustomLabelList())
+            {
+                list.Show();
+                Application.DoEvents();
+                OnDialog(designer => { Field<TextEdit>(designer, "txtReportName").Text = "Shelf tags"; Field<Button>(designer, "btnSave").PerformClick(); });
+                Field<Button>(list, "btnAddNew").PerformClick();
+                var saved = new PersistenceManager(true, string.Empty).GetEntities<ReportDefinition>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 1901);
+                Assert.Equal(("Shelf tags", true), (saved.ReportName, saved.IsCustomReport));
+
+                var reports = Field<System.Collections.Generic.List<ViewModels.ReportDefinitionViewModel>>(list, "_reportVMs");
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvReports").FocusedRowHandle = reports.FindIndex(r => r.ReportName == "Shelf tags");
+                (string, int) reopened = default;
+                OnDialog(designer => reopened = (Field<TextEdit>(designer, "txtReportName").Text, Field<DevExpress.XtraReports.UI.XtraReport>(designer, "_report").PageWidth));
+                Field<Button>(list, "btnEdit").PerformClick();
+                Assert.Equal(("Shelf tags", 125), reopened);
             }
         }
     }

@@ -14,6 +14,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ReportNameEntityColumn = new EntityColumn(typeof(ReportDefinition), "ReportName", typeof(string));
         public static readonly EntityColumn ReportTypeEntityColumn = new EntityColumn(typeof(ReportDefinition), "ReportType", typeof(int));
         public static readonly EntityColumn ObjectDataSourceEntityColumn = new EntityColumn(typeof(ReportDefinition), "ObjectDataSource", typeof(string));
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReportDefinition), "CompanyCode", typeof(long));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual int ReportId { get => GetColumnValue<int>(ReportIdEntityColumn); set => SetColumnValue(ReportIdEntityColumn, value); }
         public virtual bool IsCustomReport { get => GetColumnValue<bool>(IsCustomReportEntityColumn); set => SetColumnValue(IsCustomReportEntityColumn, value); }
@@ -21,6 +22,7 @@ namespace RT2_5.Models
         public virtual string ReportName { get => GetColumnValue<string>(ReportNameEntityColumn); set => SetColumnValue(ReportNameEntityColumn, value); }
         public virtual int ReportType { get => GetColumnValue<int>(ReportTypeEntityColumn); set => SetColumnValue(ReportTypeEntityColumn, value); }
         public virtual string ObjectDataSource { get => GetColumnValue<string>(ObjectDataSourceEntityColumn); set => SetColumnValue(ObjectDataSourceEntityColumn, value); }
+        public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public partial class ReportDefinition : ReportDefinitionDataRow

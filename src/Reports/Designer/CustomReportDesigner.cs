@@ -56,6 +56,7 @@ namespace HeadOffice2_5.Reports.Designer
                     _definition = pm.CreateEntity<ReportDefinition>();
                     _definition.ReportId = pm.GetEntities<ReportDefinition>(QueryStrategy.Normal).Select(r => r.ReportId).DefaultIfEmpty().Max() + 1;
                     _definition.ReportType = _reportType;
+                    _definition.CompanyCode = GlobalPM.Instance.CompanyCode;
                     _definition.IsCustomReport = true;
                     pm.AddEntity(_definition);
                 }
