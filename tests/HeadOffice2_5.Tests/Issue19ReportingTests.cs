@@ -73,12 +73,12 @@ namespace HeadOffice2_5.Tests
         static T Field<T>(object o, string name)
         {
             for (var t = o.GetType(); ; t = t.BaseType)
-                if (t.GetField(name, Flags) is FieldInfo f) return (T)f.GetValue(o);
+                if (t.GetField(name, Flags | BindingFlags.DeclaredOnly) is FieldInfo f) return (T)f.GetValue(o);
         }
 
         // Clicks a tile of the Reporting screen as a user does; when its report form is up, clicks the
         // form's refresh button, waits for the rows and hands back the form's data source.
-        static IList RunTile(ReportingBaseUserControl screen, string tile, string list = "bsDataList", string refresh = "btnRefreshData")
+        static IList RunTile(ReportingBaseUserControl screen, string tile, string list = "bsDataList", string refresh = "btnRefreshData", Action<Form> then = null)
         {
             IList rows = null;
             string shown = null;
@@ -97,6 +97,7 @@ namespace HeadOffice2_5.Tests
                     for (var i = 0; i < 300 && Rows()?.Count is int n && n == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                     for (var i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
                     rows = Rows();
+                    then?.Invoke(form);
                 }
                 catch (Exception ex) { shown = ex.ToString(); }
                 finally { foreach (var open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList()) open.Close(); }
@@ -240,6 +241,28 @@ namespace HeadOffice2_5.Tests
                 Field<Button>(list, "btnEdit").PerformClick();
                 Assert.Equal(("Shelf tags", 125), reopened);
             }
+        }
+
+        // The Product Sales report's export to CSV writes the sales the report shows.
+        [Fact]
+        public void ProductSalesExportWritesTheRowsShown()
+        {
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            using (var screen = new ReportingBaseUserControl())
+                RunTile(screen, "tileSalesByItem", then: form =>
+                {
+                    OnDialog(export =>
+                    {
+                        Field<RadioGroup>(export, "kind").SelectedIndex = 1;
+                        Field<ButtonEdit>(export, "path").Text = file;
+                        Field<Button>(export, "OkButton").PerformClick();
+                    });
+                    Field<Button>(form, "btnExportToFile").PerformClick();
+                });
+            var lines = System.IO.File.ReadAllLines(file);
+            System.IO.File.Delete(file);
+            Assert.Equal(new[] { "North,CAP-B", "North,HAT-R", "South,HAT-R" },
+                lines.Select(l => string.Join(",", l.Split(',').Take(2))).Where(l => !l.Contains("Total") && !l.StartsWith("Store")).ToArray());
         }
     }
 }
