@@ -3441,7 +3441,18 @@ FROM "Product" p WHERE p."SkuExtended" IS NOT NULL;
 
 -- each barcode of a product, with the product's extended SKU
 CREATE VIEW "viewProductBarcode" AS
-SELECT b."Id", b."ProductId", b."Barcode", p."SkuExtended" FROM "ProductBarcode" b JOIN "Product" p ON p."Id" = b."ProductId";
+SELECT b."Id",
+       b."ProductId",
+       b."Barcode",
+       p."SkuExtended",
+       p."CompanyCode",
+       (COALESCE(p."Inactive", false))::boolean AS "Inactive",
+       p."Sku",
+       p."Description",
+       p."Size1",
+       p."Size2",
+       p."Color"
+FROM "ProductBarcode" b JOIN "Product" p ON p."Id" = b."ProductId";
 
 CREATE VIEW "viewProductSkuExtendedList" AS
 SELECT p."Id", p."SkuExtended" FROM "Product" p;
@@ -3640,12 +3651,34 @@ WHERE ($1 IS NULL OR t."CompanyCode" = $1) AND ($2 IS NULL OR t."InvGroupId" = $
 GROUP BY d."ProductId"
 $$;
 
--- what a store must order of a product to reach its min and its max, counting what is on hand and on order
+-- what a store must order of a product to reach its min and its max, counting what is on hand and on order, with the
+-- product, the store and the product's sales there this month and this year
 CREATE VIEW "viewSuggestedOrder" AS
 SELECT q."Id",
-    GREATEST(COALESCE(q."Min", 0) - COALESCE(q."StoreQuantity", 0) - COALESCE(q."OnOrderQty", 0), 0)::numeric(19,4) AS "FillToMinQty",
-    GREATEST(COALESCE(q."Max", 0) - COALESCE(q."StoreQuantity", 0) - COALESCE(q."OnOrderQty", 0), 0)::numeric(19,4) AS "FillToMaxQty"
-FROM "InvStoreQty" q;
+       (GREATEST(COALESCE(q."Min", 0) - COALESCE(q."StoreQuantity", 0) - COALESCE(q."OnOrderQty", 0), 0))::numeric(19,4) AS "FillToMinQty",
+       (GREATEST(COALESCE(q."Max", 0) - COALESCE(q."StoreQuantity", 0) - COALESCE(q."OnOrderQty", 0), 0))::numeric(19,4) AS "FillToMaxQty",
+       q."CompanyCode",
+       q."InvGroupId",
+       g."DisplayName" AS "StoreName",
+       q."ProductId",
+       (COALESCE(p."Inactive", false))::boolean AS "Inactive",
+       p."SkuExtended",
+       p."Description",
+       p."Color",
+       ((SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Department",
+       ((SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Category",
+       ((SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1))::text AS "SubCategory",
+       p."PrimaryVendor",
+       p."PrimaryVendorItemNum",
+       (COALESCE(q."Min", 0))::numeric(19,4) AS "Min",
+       (COALESCE(q."Max", 0))::numeric(19,4) AS "Max",
+       (COALESCE(q."StoreQuantity", 0))::integer AS "StoreQuantity",
+       (COALESCE(q."OnOrderQty", 0))::integer AS "OnOrderQty",
+       (COALESCE((SELECT SUM(d."Quantity") FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId" WHERE d."ProductId" = q."ProductId" AND t."InvGroupId" = q."InvGroupId" AND t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false) AND t."EndDate" >= date_trunc('month', now())), 0))::numeric(19,4) AS "MtdSales",
+       (COALESCE((SELECT SUM(d."Quantity") FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId" WHERE d."ProductId" = q."ProductId" AND t."InvGroupId" = q."InvGroupId" AND t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false) AND t."EndDate" >= date_trunc('year', now())), 0))::numeric(19,4) AS "YtdSales"
+FROM "InvStoreQty" q
+LEFT JOIN "Product" p ON p."Id" = q."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId";
 
 -- a store's quantity of each product of a vendor
 CREATE VIEW "viewProductVendorQtySimple" AS

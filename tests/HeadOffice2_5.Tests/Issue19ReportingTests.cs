@@ -26,7 +26,7 @@ namespace HeadOffice2_5.Tests
             _db = db;
             var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
             var old = DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd");
-            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType", "ReportDefinition" }
+            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType", "ReportDefinition", "ProductBarcode" }
                 .Select(t => $"DELETE FROM \"{t}\" WHERE \"CompanyCode\" = 1901;")) +
                 "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"DefaultCommissionRate\") VALUES (1901, 'Main Co', 0.05);" +
                 "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (1901);" +
@@ -53,7 +53,8 @@ namespace HeadOffice2_5.Tests
                 "DELETE FROM \"SalesArchive\" WHERE \"Id\" = 1901;" +
                 $"INSERT INTO \"SalesArchive\" (\"Id\", \"StoreName\", \"ReceiptNum\", \"Sku\", \"Price\", \"Quantity\", \"TransactionDate\") VALUES (1901, 'Old shop', 'A1', 'MUG', 5, 3, '{week} 09:00');" +
                 "INSERT INTO \"TenderType\" (\"Id\", \"CompanyCode\", \"TenderType\", \"IsCustomTender\") VALUES (1901, 1901, 'LAYAWAY CARD', true);" +
-                "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (1901, 1901, 1901, 1901, 6), (1902, 1901, 1902, 1902, 3);" +
+                "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\", \"Min\", \"Max\") VALUES (1901, 1901, 1901, 1901, 6, 2, 6), (1902, 1901, 1902, 1902, 3, 5, 10);" +
+                "INSERT INTO \"ProductBarcode\" (\"Id\", \"CompanyCode\", \"ProductId\", \"Barcode\") VALUES (1901, 1901, 1901, '0001901');" +
                 "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"CompanyCode\", \"InvStoreQtyId\", \"InitialQty\", \"ResultingQty\", \"CreateDate\") VALUES (1901, 1901, 1901, 5, 6, now());" +
                 "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (1901, 1901, 'Acme');" +
                 "INSERT INTO \"Receiving\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"VendorId\", \"ReceivingNum\", \"ReceiveDateTime\") VALUES " +
@@ -263,6 +264,19 @@ namespace HeadOffice2_5.Tests
             System.IO.File.Delete(file);
             Assert.Equal(new[] { "North,CAP-B", "North,HAT-R", "South,HAT-R" },
                 lines.Select(l => string.Join(",", l.Split(',').Take(2))).Where(l => !l.Contains("Total") && !l.StartsWith("Store")).ToArray());
+        }
+
+        // The Barcode Report lists each barcode with its product; Suggested Order the store short of its min and max.
+        [Fact]
+        public void BarcodeAndSuggestedOrderTilesShowTheirRows()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var barcodes = RunTile(screen, "tileBarcodes").Cast<viewProductBarcodeViewModel>().Where(b => b.ProductId == 1901).ToList();
+                Assert.Equal(new[] { ("0001901", "HAT-R", "Red hat") }, barcodes.Select(b => (b.Barcode, b.SkuExtended, b.Description)).ToArray());
+                var orders = RunTile(screen, "tileSuggestedOrder").Cast<viewSuggestedOrderViewModel>().Where(o => o.CompanyCode == 1901).ToList();
+                Assert.Equal(new[] { ("CAP-B", "South", 3, 2m, 7m) }, orders.Select(o => (o.SkuExtended, o.StoreName, o.StoreQuantity, o.FillToMinQty, o.FillToMaxQty)).ToArray());
+            }
         }
     }
 }
