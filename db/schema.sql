@@ -3581,7 +3581,26 @@ LEFT JOIN "Customer" c ON c."Id" = a."CustomerId";
 
 -- a customer with its primary address
 CREATE VIEW "viewCustomerReportData" AS
-SELECT c."Id", a."Address1", a."Address2", a."City", a."State"
+SELECT c."Id",
+       a."Address1",
+       a."Address2",
+       a."City",
+       a."State",
+       a."Zip",
+       c."CompanyCode",
+       c."CustomerCode",
+       c."CustomerId",
+       c."FirstName",
+       c."LastName",
+       c."FullName",
+       c."CustomerCompany",
+       c."Email",
+       c."Phone",
+       (COALESCE(c."Inactive", false))::boolean AS "Inactive",
+       (COALESCE(c."AREnabled", false))::boolean AS "AREnabled",
+       (COALESCE(c."ARBalance", 0))::numeric(19,4) AS "ARBalance",
+       (COALESCE(c."ARLimit", 0))::numeric(19,4) AS "ARLimit",
+       (COALESCE(c."StoreCredit", 0))::numeric(19,4) AS "StoreCredit"
 FROM "Customer" c
 LEFT JOIN LATERAL (SELECT * FROM "CustomerAddress" x WHERE x."CustomerId" = c."Id" OR x."CustomerCode" = c."CustomerCode"
                    ORDER BY COALESCE(x."IsPrimary", false) DESC, x."Id" LIMIT 1) a ON true;

@@ -43,7 +43,7 @@ namespace HeadOffice2_5.ViewModels
             Address2 = customer.Address2;
             City = customer.City;
             State = customer.State;
-            Zip = customer.State;
+            Zip = customer.Zip;
         }
 
         public string Address1 { get => _address1; set { _address1 = value; NotifyPropertyChanged("Address1"); } }

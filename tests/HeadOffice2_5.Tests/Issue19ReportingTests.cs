@@ -33,7 +33,8 @@ namespace HeadOffice2_5.Tests
                 "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"City\") VALUES (1901, 1901, 'North', 'Oslo'), (1902, 1901, 'South', 'Bergen');" +
                 "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (1901, 1901, 1901, 'BACK');" +
                 "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES (1901, 1901, 'reporter', 'pw', 'Bo');" +
-                "INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"StoreCredit\") VALUES (1901, 1901, 501, 'Ann', 'Lee', 7);" +
+                "INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"StoreCredit\") VALUES (1901, 1901, 501, 'Ann', 'Lee', 7), (1902, 1901, 502, 'Bo', 'Nil', 0);" +
+                "DELETE FROM \"CustomerAddress\" WHERE \"Id\" = 1901; INSERT INTO \"CustomerAddress\" (\"Id\", \"CustomerCode\", \"IsPrimary\", \"City\", \"Zip\") VALUES (1901, 501, true, 'Oslo', '0150');" +
                 "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\", \"AverageCost\") VALUES " +
                 "(1901, 1901, 'HAT', 'HAT-R', 'Red hat', 20, 8), (1902, 1901, 'CAP', 'CAP-B', 'Blue cap', 10, 4);" +
                 "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"WorkstationId\", \"EmployeeId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\", \"CustomerCode\", \"IsVoided\", \"SalespersonId\") VALUES " +
@@ -276,6 +277,17 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(new[] { ("0001901", "HAT-R", "Red hat") }, barcodes.Select(b => (b.Barcode, b.SkuExtended, b.Description)).ToArray());
                 var orders = RunTile(screen, "tileSuggestedOrder").Cast<viewSuggestedOrderViewModel>().Where(o => o.CompanyCode == 1901).ToList();
                 Assert.Equal(new[] { ("CAP-B", "South", 3, 2m, 7m) }, orders.Select(o => (o.SkuExtended, o.StoreName, o.StoreQuantity, o.FillToMinQty, o.FillToMaxQty)).ToArray());
+            }
+        }
+
+        // The Current Store Credit List gives the customers who hold store credit, with their address.
+        [Fact]
+        public void StoreCreditListShowsTheCustomersWithCredit()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var customers = RunTile(screen, "tileStoreCreditList").Cast<ViewModels.CustomerReportViewModel>().Where(c => c.CustomerCode == 501 || c.CustomerCode == 502).ToList();
+                Assert.Equal(new[] { ("Lee", 7m, "Oslo", "0150") }, customers.Select(c => (c.LastName, c.StoreCredit.Value, c.City, c.Zip)).ToArray());
             }
         }
     }

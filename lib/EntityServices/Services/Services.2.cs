@@ -18,6 +18,18 @@ namespace EntityServices.Services
         }
     }
 
+    public partial class viewCustomerReportDataService
+    {
+        // Positive store credit only: the customers whose store credit is above zero; otherwise every customer.
+        public override EntityList<viewCustomerReportData> SearchBy(PersistenceManager pm, object criteria, ILoggingService log, QueryStrategy strategy, string loggingLevel)
+        {
+            var query = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(viewCustomerReportData));
+            if ((criteria as viewCustomerReportDataSearchDTO)?.PositiveStoreCreditOnly == true)
+                query.AddClause(viewCustomerReportDataDataRow.StoreCreditEntityColumn, EntityQueryOp.GT, 0m);
+            return ToEntityList(pm, log, query, strategy, loggingLevel);
+        }
+    }
+
     public partial class viewProductVendorSimpleService
     {
         public EntityList<viewProductVendorSimple> GetByProductIdListAndVendor(PersistenceManager pm, long companyCode, List<long> productIds, long vendorId, ILoggingService log, QueryStrategy strategy, string level) =>

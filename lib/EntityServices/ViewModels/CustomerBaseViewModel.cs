@@ -60,6 +60,19 @@ namespace EntityServices.ViewModels
         }
         public CustomerBaseViewModel(viewCustomerReportData viewCustomerReportData)
         {
+            ARBalance = viewCustomerReportData.ARBalance;
+            AREnabled = viewCustomerReportData.AREnabled;
+            ARLimit = viewCustomerReportData.ARLimit;
+            CustomerCode = viewCustomerReportData.CustomerCode;
+            CustomerCompany = viewCustomerReportData.CustomerCompany;
+            CustomerId = viewCustomerReportData.CustomerId;
+            Email = viewCustomerReportData.Email;
+            FirstName = viewCustomerReportData.FirstName;
+            FullName = viewCustomerReportData.FullName;
+            Inactive = viewCustomerReportData.Inactive;
+            LastName = viewCustomerReportData.LastName;
+            Phone = viewCustomerReportData.Phone;
+            StoreCredit = viewCustomerReportData.StoreCredit;
         }
         // The same customer row again, for the view models built on this one.
         protected CustomerBaseViewModel(CustomerBaseViewModel row)
