@@ -26,14 +26,15 @@ namespace HeadOffice2_5.Tests
             _db = db;
             var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
             var old = DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd");
-            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType" }
+            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType", "ReportDefinition", "ProductBarcode" }
                 .Select(t => $"DELETE FROM \"{t}\" WHERE \"CompanyCode\" = 1901;")) +
                 "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"DefaultCommissionRate\") VALUES (1901, 'Main Co', 0.05);" +
                 "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (1901);" +
                 "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"City\") VALUES (1901, 1901, 'North', 'Oslo'), (1902, 1901, 'South', 'Bergen');" +
                 "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (1901, 1901, 1901, 'BACK');" +
                 "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES (1901, 1901, 'reporter', 'pw', 'Bo');" +
-                "INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"StoreCredit\") VALUES (1901, 1901, 501, 'Ann', 'Lee', 7);" +
+                "INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"StoreCredit\") VALUES (1901, 1901, 501, 'Ann', 'Lee', 7), (1902, 1901, 502, 'Bo', 'Nil', 0);" +
+                "DELETE FROM \"CustomerAddress\" WHERE \"Id\" = 1901; INSERT INTO \"CustomerAddress\" (\"Id\", \"CustomerCode\", \"IsPrimary\", \"City\", \"Zip\") VALUES (1901, 501, true, 'Oslo', '0150');" +
                 "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\", \"AverageCost\") VALUES " +
                 "(1901, 1901, 'HAT', 'HAT-R', 'Red hat', 20, 8), (1902, 1901, 'CAP', 'CAP-B', 'Blue cap', 10, 4);" +
                 "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"WorkstationId\", \"EmployeeId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\", \"CustomerCode\", \"IsVoided\", \"SalespersonId\") VALUES " +
@@ -49,10 +50,12 @@ namespace HeadOffice2_5.Tests
                 $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00'), " +
                 $"(1903, 1901, 1901, 'STORE CREDIT', 5, '{week} 10:00'), (1904, 1901, 1905, 'LAYAWAY CARD', 3, '{week} 13:00');" +
                 "UPDATE \"ReceiptTender\" SET \"TenderTypeId\" = 1901 WHERE \"Id\" = 1904;" +
+                "UPDATE \"Transaction\" SET \"StartDate\" = \"EndDate\" WHERE \"CompanyCode\" = 1901; UPDATE \"TransactionDetail\" SET \"SpiffAmount\" = 1.5 WHERE \"Id\" = 1901;" +
                 "DELETE FROM \"SalesArchive\" WHERE \"Id\" = 1901;" +
                 $"INSERT INTO \"SalesArchive\" (\"Id\", \"StoreName\", \"ReceiptNum\", \"Sku\", \"Price\", \"Quantity\", \"TransactionDate\") VALUES (1901, 'Old shop', 'A1', 'MUG', 5, 3, '{week} 09:00');" +
                 "INSERT INTO \"TenderType\" (\"Id\", \"CompanyCode\", \"TenderType\", \"IsCustomTender\") VALUES (1901, 1901, 'LAYAWAY CARD', true);" +
-                "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (1901, 1901, 1901, 1901, 6), (1902, 1901, 1902, 1902, 3);" +
+                "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\", \"Min\", \"Max\") VALUES (1901, 1901, 1901, 1901, 6, 2, 6), (1902, 1901, 1902, 1902, 3, 5, 10);" +
+                "INSERT INTO \"ProductBarcode\" (\"Id\", \"CompanyCode\", \"ProductId\", \"Barcode\") VALUES (1901, 1901, 1901, '0001901');" +
                 "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"CompanyCode\", \"InvStoreQtyId\", \"InitialQty\", \"ResultingQty\", \"CreateDate\") VALUES (1901, 1901, 1901, 5, 6, now());" +
                 "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (1901, 1901, 'Acme');" +
                 "INSERT INTO \"Receiving\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"VendorId\", \"ReceivingNum\", \"ReceiveDateTime\") VALUES " +
@@ -72,12 +75,12 @@ namespace HeadOffice2_5.Tests
         static T Field<T>(object o, string name)
         {
             for (var t = o.GetType(); ; t = t.BaseType)
-                if (t.GetField(name, Flags) is FieldInfo f) return (T)f.GetValue(o);
+                if (t.GetField(name, Flags | BindingFlags.DeclaredOnly) is FieldInfo f) return (T)f.GetValue(o);
         }
 
         // Clicks a tile of the Reporting screen as a user does; when its report form is up, clicks the
         // form's refresh button, waits for the rows and hands back the form's data source.
-        static IList RunTile(ReportingBaseUserControl screen, string tile, string list = "bsDataList", string refresh = "btnRefreshData")
+        static IList RunTile(ReportingBaseUserControl screen, string tile, string list = "bsDataList", string refresh = "btnRefreshData", Action<Form> then = null)
         {
             IList rows = null;
             string shown = null;
@@ -96,6 +99,7 @@ namespace HeadOffice2_5.Tests
                     for (var i = 0; i < 300 && Rows()?.Count is int n && n == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                     for (var i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
                     rows = Rows();
+                    then?.Invoke(form);
                 }
                 catch (Exception ex) { shown = ex.ToString(); }
                 finally { foreach (var open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList()) open.Close(); }
@@ -190,6 +194,100 @@ namespace HeadOffice2_5.Tests
                     .OrderBy(r => r.ReceiptNum).ThenBy(r => r.Sku).ToList();
                 Assert.Equal(new[] { ("A1", "MUG", "Old shop", 3, 15m), ("T1", "CAP", "North", 1, 10m), ("T1", "HAT", "North", 2, 40m), ("T2", "HAT", "South", 1, 18m) },
                     rows.Select(r => (r.ReceiptNum, r.Sku, r.StoreName, r.Quantity, r.ExtPrice)).ToArray());
+            }
+        }
+
+        // The Spiff Report refreshes to the spiff earned on this week's completed line.
+        [Fact]
+        public void SpiffTileShowsTheSpiffsEarned()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var rows = RunTile(screen, "tileSpiffReportEmp", "bsSpiffs").Cast<TransactionDetailSpiffViewModel>().ToList();
+                Assert.Equal(new[] { ("T1", "HAT-R", "reporter", 2m, 3m) }, rows.Select(r => (r.TransactionNumber, r.SkuExtended, r.UserName, r.Quantity, r.TotalSpiff)).ToArray());
+            }
+        }
+
+        // Runs the action on the next modal form the program puts up, then closes what is left open.
+        static void OnDialog(Action<Form> action)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (form == null) return;
+                timer.Stop();
+                try { action(form); }
+                finally { if (form.Visible) form.Close(); timer.Dispose(); }
+            };
+            timer.Start();
+        }
+
+        // Custom labels: a new layout named and saved in the designer is listed, and opens again with its name and page.
+        [Fact]
+        public void DesignerSavesALayoutThatOpensAgain()
+        {
+            using (var list = new Reports.Forms.CustomLabelList())
+            {
+                list.Show();
+                Application.DoEvents();
+                OnDialog(designer => { Field<TextEdit>(designer, "txtReportName").Text = "Shelf tags"; Field<Button>(designer, "btnSave").PerformClick(); });
+                Field<Button>(list, "btnAddNew").PerformClick();
+                var saved = new PersistenceManager(true, string.Empty).GetEntities<ReportDefinition>(QueryStrategy.DataSourceOnly).Single(r => r.CompanyCode == 1901);
+                Assert.Equal(("Shelf tags", true), (saved.ReportName, saved.IsCustomReport));
+
+                var reports = Field<System.Collections.Generic.List<ViewModels.ReportDefinitionViewModel>>(list, "_reportVMs");
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvReports").FocusedRowHandle = reports.FindIndex(r => r.ReportName == "Shelf tags");
+                (string, int) reopened = default;
+                OnDialog(designer => reopened = (Field<TextEdit>(designer, "txtReportName").Text, Field<DevExpress.XtraReports.UI.XtraReport>(designer, "_report").PageWidth));
+                Field<Button>(list, "btnEdit").PerformClick();
+                Assert.Equal(("Shelf tags", 125), reopened);
+            }
+        }
+
+        // The Product Sales report's export to CSV writes the sales the report shows.
+        [Fact]
+        public void ProductSalesExportWritesTheRowsShown()
+        {
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            using (var screen = new ReportingBaseUserControl())
+                RunTile(screen, "tileSalesByItem", then: form =>
+                {
+                    OnDialog(export =>
+                    {
+                        Field<RadioGroup>(export, "kind").SelectedIndex = 1;
+                        Field<ButtonEdit>(export, "path").Text = file;
+                        Field<Button>(export, "OkButton").PerformClick();
+                    });
+                    Field<Button>(form, "btnExportToFile").PerformClick();
+                });
+            var lines = System.IO.File.ReadAllLines(file);
+            System.IO.File.Delete(file);
+            Assert.Equal(new[] { "North,CAP-B", "North,HAT-R", "South,HAT-R" },
+                lines.Select(l => string.Join(",", l.Split(',').Take(2))).Where(l => !l.Contains("Total") && !l.StartsWith("Store")).ToArray());
+        }
+
+        // The Barcode Report lists each barcode with its product; Suggested Order the store short of its min and max.
+        [Fact]
+        public void BarcodeAndSuggestedOrderTilesShowTheirRows()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var barcodes = RunTile(screen, "tileBarcodes").Cast<viewProductBarcodeViewModel>().Where(b => b.ProductId == 1901).ToList();
+                Assert.Equal(new[] { ("0001901", "HAT-R", "Red hat") }, barcodes.Select(b => (b.Barcode, b.SkuExtended, b.Description)).ToArray());
+                var orders = RunTile(screen, "tileSuggestedOrder").Cast<viewSuggestedOrderViewModel>().Where(o => o.CompanyCode == 1901).ToList();
+                Assert.Equal(new[] { ("CAP-B", "South", 3, 2m, 7m) }, orders.Select(o => (o.SkuExtended, o.StoreName, o.StoreQuantity, o.FillToMinQty, o.FillToMaxQty)).ToArray());
+            }
+        }
+
+        // The Current Store Credit List gives the customers who hold store credit, with their address.
+        [Fact]
+        public void StoreCreditListShowsTheCustomersWithCredit()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var customers = RunTile(screen, "tileStoreCreditList").Cast<ViewModels.CustomerReportViewModel>().Where(c => c.CustomerCode == 501 || c.CustomerCode == 502).ToList();
+                Assert.Equal(new[] { ("Lee", 7m, "Oslo", "0150") }, customers.Select(c => (c.LastName, c.StoreCredit.Value, c.City, c.Zip)).ToArray());
             }
         }
     }
