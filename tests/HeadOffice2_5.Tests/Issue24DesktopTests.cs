@@ -21,17 +21,27 @@ namespace HeadOffice2_5.Tests
 
         static object Field(object target, string name) => target.GetType().GetField(name, Private).GetValue(target);
 
-        // Runs a click handler; a timer answers the message box it shows with OK.
-        static void Click(Form form, string handler)
+        static void Call(Form form, string handler) => form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
+
+        // Clicks a System Settings tile; a timer hands the dialog it opens to the test's steps once, and answers each message box with OK.
+        static void Tile(string handler, Action<Form> steps)
         {
+            var done = false;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList()) f.DialogResult = DialogResult.OK;
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                    if (f.GetType().Name == "MessageBoxForm") f.DialogResult = DialogResult.OK;
+                    else if (!done && f.Modal) { done = true; f.BeginInvoke(steps, f); }
             };
             timer.Start();
-            try { form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty }); }
+            try
+            {
+                using (var settings = (Control)Activator.CreateInstance(typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.UserControls.SystemSettingsOptions", true)))
+                    settings.GetType().GetMethod(handler, Private).Invoke(settings, new object[] { null, null });
+            }
             finally { timer.Stop(); timer.Dispose(); }
+            Assert.True(done);
         }
 
         // A company with accounting on and no saved Desktop settings, the stand-in with a company file open.
@@ -59,15 +69,12 @@ namespace HeadOffice2_5.Tests
             var server = Desktop(_db, 6101, out var companyFile);
             try
             {
-                using (var form = (Form)Activator.CreateInstance(typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.QBDesktopClasses.QBD_ConfigForm", true)))
+                Tile("tileQBDesktop_ItemClick", form =>
                 {
-                    GlobalPM.Instance.BeginCheckpoint();
-                    form.Show();
                     ((DevExpress.XtraEditors.BaseEdit)Field(form, "lookupYear")).EditValue = "2022";
-                    Click(form, "btnGetAccess_Click");
-                    Click(form, "btnSave_Click");
-                    Assert.Equal(DialogResult.OK, form.DialogResult);
-                }
+                    Call(form, "btnGetAccess_Click");
+                    Call(form, "btnSave_Click");
+                });
                 var saved = new PersistenceManager(true, string.Empty).GetEntities<QBD_Config>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 6101).ToList();
                 Assert.Equal(new[] { (companyFile, "2022", "15") }, saved.Select(c => (c.Path, c.Year, c.Version)));
             }
