@@ -3213,9 +3213,10 @@ CREATE TABLE "OctopusOrderLineItem" (
 );
 
 -- views: vsales
--- A sale line: a detail row of a completed transaction that was not voided.
+-- A sale line: a detail row of a completed transaction that was not voided; allocated when a sales-order allocation audit (QtyTypeId 2) names its transaction and product.
 CREATE VIEW "viewTransactionFullDetail" AS
-SELECT d."Id", t."CompanyCode", t."TransactionTypeId", d."UOMUsed", false AS "IsAllocated", t."Id" AS "TransactionId",
+SELECT d."Id", t."CompanyCode", t."TransactionTypeId", d."UOMUsed",
+       EXISTS (SELECT 1 FROM "InvStoreQtyAudit" a WHERE a."TransactionId" = t."Id" AND a."ProductId" = d."ProductId" AND a."QtyTypeId" = 2) AS "IsAllocated", t."Id" AS "TransactionId",
        COALESCE(d."Quantity", 0)::integer AS "Quantity", COALESCE(d."UOMQty", 0)::numeric(19,4) AS "UOMQty",
        COALESCE(dp."Description", d."FlashDepartment") AS "Department", t."EndDate", t."Cashier",
        COALESCE(t."EmployeeId", 0) AS "CreatedBy", e."UserName" AS "EmployeeUsername", COALESCE(d."ProductId", 0) AS "ProductId",
@@ -4055,7 +4056,7 @@ FROM "Product" p;
 
 CREATE VIEW "viewInvStoreQtyAudits" AS
 SELECT a."Id", q."ProductId", a."TransactionId", COALESCE(a."QuantityChanged", 0) AS "QuantityChanged",
-    COALESCE(a."UOMQtyChanged", 0) AS "UOMQtyChanged"
+    COALESCE(a."UOMQtyChanged", 0) AS "UOMQtyChanged", a."CompanyCode", q."InvGroupId", a."CreateDate", a."QtyTypeId", a."Increment"
 FROM "InvStoreQtyAudit" a
 JOIN "InvStoreQty" q ON q."Id" = a."InvStoreQtyId";
 
