@@ -3090,7 +3090,7 @@ WHERE NOT COALESCE(t."IsVoided", false);
 -- the open invoices pulled from QuickBooks, each with the local customer its QuickBooks customer is mapped to;
 -- ExcludeFullyPaid holds for an invoice with a balance left, the rows that criterion keeps
 CREATE VIEW "viewQuickBooksUnpaidInvoice" AS
-SELECT i."Id", i."CompanyCode", m."RtCustomerCode" AS "CustomerCode", COALESCE(i."Balance", 0) <> 0 AS "ExcludeFullyPaid",
+SELECT i."Id", i."CompanyCode", m."RtCustomerCode" AS "CustomerCode", COALESCE(i."Balance", 0) = 0 AS "FullyPaid",
        i."Customer", i."DocNumber", i."DueDate", i."TotalAmt", i."Balance", COALESCE(i."TotalAmt", 0) - COALESCE(i."Balance", 0) AS "AmountPaid",
        i."LastUpdatedTime" AS "LastUpdateTime"
 FROM "QB_UnPaidInvoice" i

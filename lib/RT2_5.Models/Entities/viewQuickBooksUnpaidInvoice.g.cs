@@ -11,7 +11,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewQuickBooksUnpaidInvoice), "Id", typeof(long), true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewQuickBooksUnpaidInvoice), "CompanyCode", typeof(long));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewQuickBooksUnpaidInvoice), "CustomerCode", typeof(long));
-        public static readonly EntityColumn ExcludeFullyPaidEntityColumn = new EntityColumn(typeof(viewQuickBooksUnpaidInvoice), "ExcludeFullyPaid", typeof(bool));
+        public static readonly EntityColumn FullyPaidEntityColumn = new EntityColumn(typeof(viewQuickBooksUnpaidInvoice), "FullyPaid", typeof(bool));
         public static readonly EntityColumn CustomerEntityColumn = new EntityColumn(typeof(viewQuickBooksUnpaidInvoice), "Customer", typeof(string));
         public static readonly EntityColumn DocNumberEntityColumn = new EntityColumn(typeof(viewQuickBooksUnpaidInvoice), "DocNumber", typeof(string));
         public static readonly EntityColumn DueDateEntityColumn = new EntityColumn(typeof(viewQuickBooksUnpaidInvoice), "DueDate", typeof(string));
@@ -22,7 +22,7 @@ namespace RT2_5.Models
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long CustomerCode { get => GetColumnValue<long>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
-        public virtual bool ExcludeFullyPaid { get => GetColumnValue<bool>(ExcludeFullyPaidEntityColumn); set => SetColumnValue(ExcludeFullyPaidEntityColumn, value); }
+        public virtual bool FullyPaid { get => GetColumnValue<bool>(FullyPaidEntityColumn); set => SetColumnValue(FullyPaidEntityColumn, value); }
         public virtual string Customer { get => GetColumnValue<string>(CustomerEntityColumn); set => SetColumnValue(CustomerEntityColumn, value); }
         public virtual string DocNumber { get => GetColumnValue<string>(DocNumberEntityColumn); set => SetColumnValue(DocNumberEntityColumn, value); }
         public virtual string DueDate { get => GetColumnValue<string>(DueDateEntityColumn); set => SetColumnValue(DueDateEntityColumn, value); }
