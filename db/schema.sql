@@ -2783,13 +2783,16 @@ LEFT JOIN "Workstation" w ON w."WorkstationId" = s."WorkstationId";
 
 CREATE VIEW "viewSalesOnHandReport" AS
 SELECT d."Id", d."CompanyCode", t."EndDate" AS "TransactionDate", g."DisplayName" AS "StoreName", dp."Description" AS "Department",
-       p."SkuExtended", p."Description", d."Quantity" AS "QtySold", d."TotalLineItemPrice" AS "SalesAmount", q."StoreQuantity" AS "OnHand"
+       p."SkuExtended", p."Description", d."Quantity" AS "QtySold", d."TotalLineItemPrice" AS "SalesAmount", q."StoreQuantity" AS "OnHand",
+       b."DisplayName" AS "Brand", p."PrimaryVendor" AS "Vendor", c."Description" AS "Category", p."Sku", q."OnOrderQty"::numeric AS "OnOrder"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 JOIN "Product" p ON p."Id" = d."ProductId"
 LEFT JOIN "Department" dp ON dp."DepartmentCode" = p."DepartmentCode" AND dp."CompanyCode" = p."CompanyCode"
-LEFT JOIN "InvStoreQty" q ON q."ProductId" = d."ProductId" AND q."InvGroupId" = d."InvGroupId"
-LEFT JOIN "InvGroup" g ON g."Id" = d."InvGroupId"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
+LEFT JOIN "InvStoreQty" q ON q."ProductId" = d."ProductId" AND q."InvGroupId" = COALESCE(d."InvGroupId", t."InvGroupId")
+LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(d."InvGroupId", t."InvGroupId")
 WHERE NOT COALESCE(t."IsVoided", false);
 
 CREATE VIEW "viewServicedItemAuditReport" AS

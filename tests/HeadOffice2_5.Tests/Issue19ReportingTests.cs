@@ -50,7 +50,7 @@ namespace HeadOffice2_5.Tests
                 $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00'), " +
                 $"(1903, 1901, 1901, 'STORE CREDIT', 5, '{week} 10:00'), (1904, 1901, 1905, 'LAYAWAY CARD', 3, '{week} 13:00');" +
                 "UPDATE \"ReceiptTender\" SET \"TenderTypeId\" = 1901 WHERE \"Id\" = 1904;" +
-                "UPDATE \"Transaction\" SET \"StartDate\" = \"EndDate\" WHERE \"CompanyCode\" = 1901; UPDATE \"TransactionDetail\" SET \"SpiffAmount\" = 1.5 WHERE \"Id\" = 1901;" +
+                "UPDATE \"Product\" SET \"PrimaryVendor\" = 'Acme' WHERE \"Id\" = 1901; UPDATE \"Transaction\" SET \"StartDate\" = \"EndDate\" WHERE \"CompanyCode\" = 1901; UPDATE \"TransactionDetail\" SET \"SpiffAmount\" = 1.5 WHERE \"Id\" = 1901;" +
                 "DELETE FROM \"SalesArchive\" WHERE \"Id\" = 1901;" +
                 $"INSERT INTO \"SalesArchive\" (\"Id\", \"StoreName\", \"ReceiptNum\", \"Sku\", \"Price\", \"Quantity\", \"TransactionDate\") VALUES (1901, 'Old shop', 'A1', 'MUG', 5, 3, '{week} 09:00');" +
                 "INSERT INTO \"TenderType\" (\"Id\", \"CompanyCode\", \"TenderType\", \"IsCustomTender\") VALUES (1901, 1901, 'LAYAWAY CARD', true);" +
@@ -288,6 +288,24 @@ namespace HeadOffice2_5.Tests
             {
                 var customers = RunTile(screen, "tileStoreCreditList").Cast<ViewModels.CustomerReportViewModel>().Where(c => c.CustomerCode == 501 || c.CustomerCode == 502).ToList();
                 Assert.Equal(new[] { ("Lee", 7m, "Oslo", "0150") }, customers.Select(c => (c.LastName, c.StoreCredit.Value, c.City, c.Zip)).ToArray());
+            }
+        }
+
+        // Vendor Scorecard groups this week's sales by vendor, Sales Summary By Store by store.
+        [Fact]
+        public void StockSalesComparisonTilesGroupAsTheirReportsName()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                foreach (var (tile, field, values) in new[] { ("tileVendorScorecard", "Vendor", new[] { "Acme", null, "Acme" }), ("tileSalesSummaryByStore", "StoreName", new[] { "North", "North", "South" }) })
+                {
+                    string[] rowFields = null;
+                    var rows = RunTile(screen, tile, "pivotReport", then: form => rowFields = Field<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivotReport").Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>()
+                        .Where(f => f.Visible && f.Area == DevExpress.XtraPivotGrid.PivotArea.RowArea).Select(f => f.FieldName).ToArray())
+                        .Cast<Reports.Models.viewSalesOnHandReport>().OrderBy(r => r.Id).ToList();
+                    Assert.Equal(new[] { field }, rowFields);
+                    Assert.Equal(values, rows.Select(r => field == "Vendor" ? r.Vendor : r.StoreName).ToArray());
+                }
             }
         }
     }

@@ -14,6 +14,11 @@ namespace HeadOffice2_5.Reports.Forms
             this.fieldOnHand = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldStoreName = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldDescription = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fieldBrand = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fieldVendor = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fieldCategory = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fieldSku = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fieldOnOrder = new DevExpress.XtraPivotGrid.PivotGridField();
             this.SuspendLayout();
             // 
             // pivotReport
@@ -26,7 +31,12 @@ namespace HeadOffice2_5.Reports.Forms
             this.fieldSalesAmount,
             this.fieldOnHand,
             this.fieldStoreName,
-            this.fieldDescription});
+            this.fieldDescription,
+            this.fieldBrand,
+            this.fieldVendor,
+            this.fieldCategory,
+            this.fieldSku,
+            this.fieldOnOrder});
             // 
             // fieldTransactionDate
             // 
@@ -95,6 +105,52 @@ namespace HeadOffice2_5.Reports.Forms
             this.fieldDescription.Name = "fieldDescription";
             this.fieldDescription.Visible = false;
             // 
+            // fieldBrand
+            // 
+            this.fieldBrand.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.fieldBrand.AreaIndex = 0;
+            this.fieldBrand.Caption = "Brand";
+            this.fieldBrand.FieldName = "Brand";
+            this.fieldBrand.Name = "fieldBrand";
+            this.fieldBrand.Visible = false;
+            // 
+            // fieldVendor
+            // 
+            this.fieldVendor.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.fieldVendor.AreaIndex = 0;
+            this.fieldVendor.Caption = "Vendor";
+            this.fieldVendor.FieldName = "Vendor";
+            this.fieldVendor.Name = "fieldVendor";
+            this.fieldVendor.Visible = false;
+            // 
+            // fieldCategory
+            // 
+            this.fieldCategory.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.fieldCategory.AreaIndex = 0;
+            this.fieldCategory.Caption = "Category";
+            this.fieldCategory.FieldName = "Category";
+            this.fieldCategory.Name = "fieldCategory";
+            this.fieldCategory.Visible = false;
+            // 
+            // fieldSku
+            // 
+            this.fieldSku.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.fieldSku.AreaIndex = 0;
+            this.fieldSku.Caption = "SKU Group";
+            this.fieldSku.FieldName = "Sku";
+            this.fieldSku.Name = "fieldSku";
+            this.fieldSku.Visible = false;
+            // 
+            // fieldOnOrder
+            // 
+            this.fieldOnOrder.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.fieldOnOrder.AreaIndex = 0;
+            this.fieldOnOrder.Caption = "On Order";
+            this.fieldOnOrder.FieldName = "OnOrder";
+            this.fieldOnOrder.Name = "fieldOnOrder";
+            this.fieldOnOrder.SummaryType = DevExpress.Data.PivotGrid.PivotSummaryType.Max;
+            this.fieldOnOrder.Visible = false;
+            // 
             // StockSalesComparisonReportsForm
             // 
             this.Name = "StockSalesComparisonReportsForm";
@@ -111,5 +167,10 @@ namespace HeadOffice2_5.Reports.Forms
         private DevExpress.XtraPivotGrid.PivotGridField fieldOnHand;
         private DevExpress.XtraPivotGrid.PivotGridField fieldStoreName;
         private DevExpress.XtraPivotGrid.PivotGridField fieldDescription;
+        private DevExpress.XtraPivotGrid.PivotGridField fieldBrand;
+        private DevExpress.XtraPivotGrid.PivotGridField fieldVendor;
+        private DevExpress.XtraPivotGrid.PivotGridField fieldCategory;
+        private DevExpress.XtraPivotGrid.PivotGridField fieldSku;
+        private DevExpress.XtraPivotGrid.PivotGridField fieldOnOrder;
     }
 }

@@ -206,6 +206,11 @@ namespace HeadOffice2_5.Reports.Models
         public static readonly EntityColumn QtySoldEntityColumn = new EntityColumn(typeof(viewSalesOnHandReport), "QtySold", typeof(decimal));
         public static readonly EntityColumn SalesAmountEntityColumn = new EntityColumn(typeof(viewSalesOnHandReport), "SalesAmount", typeof(decimal));
         public static readonly EntityColumn OnHandEntityColumn = new EntityColumn(typeof(viewSalesOnHandReport), "OnHand", typeof(decimal));
+        public static readonly EntityColumn BrandEntityColumn = new EntityColumn(typeof(viewSalesOnHandReport), "Brand", typeof(string));
+        public static readonly EntityColumn VendorEntityColumn = new EntityColumn(typeof(viewSalesOnHandReport), "Vendor", typeof(string));
+        public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(viewSalesOnHandReport), "Category", typeof(string));
+        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewSalesOnHandReport), "Sku", typeof(string));
+        public static readonly EntityColumn OnOrderEntityColumn = new EntityColumn(typeof(viewSalesOnHandReport), "OnOrder", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual DateTime? TransactionDate { get => GetColumnValue<DateTime?>(TransactionDateEntityColumn); set => SetColumnValue(TransactionDateEntityColumn, value); }
@@ -216,6 +221,11 @@ namespace HeadOffice2_5.Reports.Models
         public virtual decimal QtySold { get => GetColumnValue<decimal>(QtySoldEntityColumn); set => SetColumnValue(QtySoldEntityColumn, value); }
         public virtual decimal SalesAmount { get => GetColumnValue<decimal>(SalesAmountEntityColumn); set => SetColumnValue(SalesAmountEntityColumn, value); }
         public virtual decimal OnHand { get => GetColumnValue<decimal>(OnHandEntityColumn); set => SetColumnValue(OnHandEntityColumn, value); }
+        public virtual string Brand { get => GetColumnValue<string>(BrandEntityColumn); set => SetColumnValue(BrandEntityColumn, value); }
+        public virtual string Vendor { get => GetColumnValue<string>(VendorEntityColumn); set => SetColumnValue(VendorEntityColumn, value); }
+        public virtual string Category { get => GetColumnValue<string>(CategoryEntityColumn); set => SetColumnValue(CategoryEntityColumn, value); }
+        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+        public virtual decimal OnOrder { get => GetColumnValue<decimal>(OnOrderEntityColumn); set => SetColumnValue(OnOrderEntityColumn, value); }
     }
 
     public partial class viewSalesOnHandReport : viewSalesOnHandReportDataRow
