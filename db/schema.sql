@@ -2453,7 +2453,8 @@ LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."Compa
 LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
 LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
 
--- a purchase order with each of its lines and the line's product; an order without lines gives one row with PODId 0
+-- a purchase order with each of its lines and the line's product, vendor and store; an order without lines gives one row
+-- with PODId 0
 CREATE VIEW "viewPurchaseOrdersFullDetail" AS
 SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", o."OrderStatusId"::integer AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
        o."CreatingInvGroupId" AS "POCreatingInvGroupId", o."BillToInvGroupId" AS "POBillToInvGroupId", o."CreatingWorkstationId" AS "POCreatingWorkstationId",
@@ -2462,6 +2463,9 @@ SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", o."OrderStatusId"::in
        COALESCE(p."Description", d."Description") AS "ProductDescription", p."Size1" AS "ProductSize1", p."Size2" AS "ProductSize2", p."Color" AS "ProductColor",
        CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END AS "PODQuantity", d."UnitCost" AS "PODCost",
        d."Notes1" AS "PODNotes1", d."Notes2" AS "PODNotes2", COALESCE(p."IsUOM", false) AS "PODIsUOM", o."ReferenceNumber"
+       , o."OrderDate", (SELECT v."Name" FROM "Vendor" v WHERE v."Id" = o."VendorId") AS "Vendor", d."VendorItemNum",
+       (SELECT g."DisplayName" FROM "InvGroup" g WHERE g."Id" = o."DestinationInvGroupId") AS "DestinationInvGroupName",
+       COALESCE(p."Price", 0) AS "ProductCatalogPrice", o."Terms", o."Comment", o."ShipByDate", o."CancelAfterDate"
 FROM "PurchaseOrder" o
 LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId";

@@ -26,7 +26,7 @@ namespace HeadOffice2_5.Tests
             _db = db;
             var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
             var old = DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd");
-            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType", "ReportDefinition", "ProductBarcode" }
+            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType", "ReportDefinition", "ProductBarcode", "PurchaseOrder", "PurchaseOrderDetail" }
                 .Select(t => $"DELETE FROM \"{t}\" WHERE \"CompanyCode\" = 1901;")) +
                 "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"DefaultCommissionRate\") VALUES (1901, 'Main Co', 0.05);" +
                 "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (1901);" +
@@ -58,6 +58,8 @@ namespace HeadOffice2_5.Tests
                 "INSERT INTO \"ProductBarcode\" (\"Id\", \"CompanyCode\", \"ProductId\", \"Barcode\") VALUES (1901, 1901, 1901, '0001901');" +
                 "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"CompanyCode\", \"InvStoreQtyId\", \"InitialQty\", \"ResultingQty\", \"CreateDate\") VALUES (1901, 1901, 1901, 5, 6, now());" +
                 "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (1901, 1901, 'Acme');" +
+                $"INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"PONumber\", \"OrderDate\") VALUES (1901, 1901, 1901, 1902, 'PO-1', '{week} 08:00');" +
+                "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"OrderQuantity\", \"QuantityReceived\", \"UnitCost\") VALUES (1901, 1901, 1901, 1902, 10, 4, 4);" +
                 "INSERT INTO \"Receiving\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"VendorId\", \"ReceivingNum\", \"ReceiveDateTime\") VALUES " +
                 $"(1901, 1901, 1902, 1901, 'R1', '{week} 09:00'), (1902, 1901, 1902, 1901, 'R0', '{old} 09:00');" +
                 "INSERT INTO \"ReceivingDetail\" (\"Id\", \"CompanyCode\", \"ReceivingId\", \"ProductId\", \"Quantity\", \"Cost\") VALUES (1901, 1901, 1901, 1902, 4, 4), (1902, 1901, 1902, 1902, 9, 4);");
@@ -306,6 +308,18 @@ namespace HeadOffice2_5.Tests
                     Assert.Equal(new[] { field }, rowFields);
                     Assert.Equal(values, rows.Select(r => field == "Vendor" ? r.Vendor : r.StoreName).ToArray());
                 }
+            }
+        }
+
+        // Purchasing Summary gives this week's order line with its vendor, store, quantities and the cost still to come.
+        [Fact]
+        public void PurchasingTileShowsTheWeeksOrders()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var lines = RunTile(screen, "tilePurchasingSummary").Cast<viewPurchaseOrderFullDetailViewModel>().Where(l => l.ProductId == 1902).ToList();
+                Assert.Equal(new[] { ("PO-1", "CAP-B", "Acme", "South", 10m, 4m, 24m) },
+                    lines.Select(l => (l.PONumber, l.SkuExtended, l.Vendor, l.DestinationInvGroupName, l.OrderQuantity, l.QuantityReceived, l.CostRemainingExt)).ToArray());
             }
         }
     }

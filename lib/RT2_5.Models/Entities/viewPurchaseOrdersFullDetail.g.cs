@@ -1,4 +1,5 @@
 // Generated entity columns of viewPurchaseOrdersFullDetail (DevForce Classic shape).
+using System;
 using System.Data;
 using IdeaBlade.Persistence;
 
@@ -32,6 +33,15 @@ namespace RT2_5.Models
         public static readonly EntityColumn PODNotes2EntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODNotes2", typeof(string));
         public static readonly EntityColumn PODIsUOMEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "PODIsUOM", typeof(bool));
         public static readonly EntityColumn ReferenceNumberEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ReferenceNumber", typeof(string));
+        public static readonly EntityColumn OrderDateEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "OrderDate", typeof(DateTime?));
+        public static readonly EntityColumn VendorEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "Vendor", typeof(string));
+        public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "VendorItemNum", typeof(string));
+        public static readonly EntityColumn DestinationInvGroupNameEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "DestinationInvGroupName", typeof(string));
+        public static readonly EntityColumn ProductCatalogPriceEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductCatalogPrice", typeof(decimal));
+        public static readonly EntityColumn TermsEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "Terms", typeof(string));
+        public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "Comment", typeof(string));
+        public static readonly EntityColumn ShipByDateEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ShipByDate", typeof(DateTime?));
+        public static readonly EntityColumn CancelAfterDateEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "CancelAfterDate", typeof(DateTime?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual int POOrderStatus { get => GetColumnValue<int>(POOrderStatusEntityColumn); set => SetColumnValue(POOrderStatusEntityColumn, value); }
@@ -57,6 +67,15 @@ namespace RT2_5.Models
         public virtual string PODNotes2 { get => GetColumnValue<string>(PODNotes2EntityColumn); set => SetColumnValue(PODNotes2EntityColumn, value); }
         public virtual bool PODIsUOM { get => GetColumnValue<bool>(PODIsUOMEntityColumn); set => SetColumnValue(PODIsUOMEntityColumn, value); }
         public virtual string ReferenceNumber { get => GetColumnValue<string>(ReferenceNumberEntityColumn); set => SetColumnValue(ReferenceNumberEntityColumn, value); }
+        public virtual DateTime? OrderDate { get => GetColumnValue<DateTime?>(OrderDateEntityColumn); set => SetColumnValue(OrderDateEntityColumn, value); }
+        public virtual string Vendor { get => GetColumnValue<string>(VendorEntityColumn); set => SetColumnValue(VendorEntityColumn, value); }
+        public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
+        public virtual string DestinationInvGroupName { get => GetColumnValue<string>(DestinationInvGroupNameEntityColumn); set => SetColumnValue(DestinationInvGroupNameEntityColumn, value); }
+        public virtual decimal ProductCatalogPrice { get => GetColumnValue<decimal>(ProductCatalogPriceEntityColumn); set => SetColumnValue(ProductCatalogPriceEntityColumn, value); }
+        public virtual string Terms { get => GetColumnValue<string>(TermsEntityColumn); set => SetColumnValue(TermsEntityColumn, value); }
+        public virtual string Comment { get => GetColumnValue<string>(CommentEntityColumn); set => SetColumnValue(CommentEntityColumn, value); }
+        public virtual DateTime? ShipByDate { get => GetColumnValue<DateTime?>(ShipByDateEntityColumn); set => SetColumnValue(ShipByDateEntityColumn, value); }
+        public virtual DateTime? CancelAfterDate { get => GetColumnValue<DateTime?>(CancelAfterDateEntityColumn); set => SetColumnValue(CancelAfterDateEntityColumn, value); }
     }
 
     public partial class viewPurchaseOrdersFullDetail : viewPurchaseOrdersFullDetailDataRow
