@@ -14,7 +14,7 @@ using Xunit;
 namespace HeadOffice2_5.Tests
 {
     [Collection("db")]
-    public class Issue19ReportingTests
+    public class Issue19ReportingTests : IDisposable
     {
         const BindingFlags Flags = BindingFlags.NonPublic | BindingFlags.Instance;
         readonly TestDatabase _db;
@@ -71,6 +71,9 @@ namespace HeadOffice2_5.Tests
             using (var login = new LoginControl(g.CompanyCode.ToString()))
                 Assert.True(login.Login("reporter", "pw"));
         }
+
+        // The employee logs out again, so that the tests after these find no one logged in.
+        public void Dispose() => GlobalPM.Instance.IsLoggedIn = false;
 
         static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
