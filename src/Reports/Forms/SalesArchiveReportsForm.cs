@@ -358,7 +358,8 @@ namespace HeadOffice2_5.Reports.Forms
                     }
                 }
                 // Beside the archive, the sale lines of the program's own transactions in the range: the complete ones, or
-                // for the open transaction list those not yet complete.
+                // for the open transaction list those not yet complete, where the archive's completed sales have no place.
+                if (_reportName == "rpt_OpenTransactionList") results.Clear();
                 using (var svc = new viewProductSalesService())
                 {
                     var search = new viewProductSalesSearchDTO(GlobalPM.Instance.CompanyCode)
