@@ -2684,7 +2684,8 @@ LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."Compa
 LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
 LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
 
--- a purchase order with each of its lines and the line's product; an order without lines gives one row with PODId 0
+-- a purchase order with each of its lines and the line's product, vendor and store; an order without lines gives one row
+-- with PODId 0
 CREATE VIEW "viewPurchaseOrdersFullDetail" AS
 SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", (SELECT s."StatusName" FROM "OrderStatus" s WHERE s."Id" = o."OrderStatusId") AS "POOrderStatus", o."DestinationInvGroupId" AS "PODestInvGroupId",
        o."CreatingInvGroupId" AS "POCreatingInvGroupId", o."BillToInvGroupId" AS "POBillToInvGroupId", o."CreatingWorkstationId" AS "POCreatingWorkstationId",
@@ -2693,6 +2694,9 @@ SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", (SELECT s."StatusName
        COALESCE(p."Description", d."Description") AS "ProductDescription", p."Size1" AS "ProductSize1", p."Size2" AS "ProductSize2", p."Color" AS "ProductColor",
        CASE WHEN COALESCE(p."IsUOM", false) THEN d."UOMOrderQuantity" ELSE d."OrderQuantity" END AS "PODQuantity", d."UnitCost" AS "PODCost",
        d."Notes1" AS "PODNotes1", d."Notes2" AS "PODNotes2", COALESCE(p."IsUOM", false) AS "PODIsUOM", o."ReferenceNumber"
+       , o."OrderDate", (SELECT v."Name" FROM "Vendor" v WHERE v."Id" = o."VendorId") AS "Vendor", d."VendorItemNum",
+       (SELECT g."DisplayName" FROM "InvGroup" g WHERE g."Id" = o."DestinationInvGroupId") AS "DestinationInvGroupName",
+       COALESCE(p."Price", 0) AS "ProductCatalogPrice", o."Terms", o."Comment", o."ShipByDate", o."CancelAfterDate"
 FROM "PurchaseOrder" o
 LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId";
@@ -3049,13 +3053,16 @@ LEFT JOIN "Workstation" w ON w."WorkstationId" = s."WorkstationId";
 
 CREATE VIEW "viewSalesOnHandReport" AS
 SELECT d."Id", d."CompanyCode", t."EndDate" AS "TransactionDate", g."DisplayName" AS "StoreName", dp."Description" AS "Department",
-       p."SkuExtended", p."Description", d."Quantity" AS "QtySold", d."TotalLineItemPrice" AS "SalesAmount", q."StoreQuantity" AS "OnHand"
+       p."SkuExtended", p."Description", d."Quantity" AS "QtySold", d."TotalLineItemPrice" AS "SalesAmount", q."StoreQuantity" AS "OnHand",
+       b."DisplayName" AS "Brand", p."PrimaryVendor" AS "Vendor", c."Description" AS "Category", p."Sku", q."OnOrderQty"::numeric AS "OnOrder"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 JOIN "Product" p ON p."Id" = d."ProductId"
 LEFT JOIN "Department" dp ON dp."DepartmentCode" = p."DepartmentCode" AND dp."CompanyCode" = p."CompanyCode"
-LEFT JOIN "InvStoreQty" q ON q."ProductId" = d."ProductId" AND q."InvGroupId" = d."InvGroupId"
-LEFT JOIN "InvGroup" g ON g."Id" = d."InvGroupId"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
+LEFT JOIN "InvStoreQty" q ON q."ProductId" = d."ProductId" AND q."InvGroupId" = COALESCE(d."InvGroupId", t."InvGroupId")
+LEFT JOIN "InvGroup" g ON g."Id" = COALESCE(d."InvGroupId", t."InvGroupId")
 WHERE NOT COALESCE(t."IsVoided", false);
 
 CREATE VIEW "viewServicedItemAuditReport" AS

@@ -14,7 +14,7 @@ using Xunit;
 namespace HeadOffice2_5.Tests
 {
     [Collection("db")]
-    public class Issue19ReportingTests
+    public class Issue19ReportingTests : IDisposable
     {
         const BindingFlags Flags = BindingFlags.NonPublic | BindingFlags.Instance;
         readonly TestDatabase _db;
@@ -26,7 +26,7 @@ namespace HeadOffice2_5.Tests
             _db = db;
             var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
             var old = DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd");
-            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType", "ReportDefinition", "ProductBarcode" }
+            db.Execute(string.Concat(new[] { "CompanyInfo", "CompanySettings", "InvGroup", "Workstation", "Employee", "Product", "Transaction", "TransactionDetail", "Customer", "SerialNumberAudit", "ReceiptTender", "InvStoreQty", "InvStoreQtyAudit", "Vendor", "Receiving", "ReceivingDetail", "TenderType", "ReportDefinition", "ProductBarcode", "PurchaseOrder", "PurchaseOrderDetail" }
                 .Select(t => $"DELETE FROM \"{t}\" WHERE \"CompanyCode\" = 1901;")) +
                 "INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"DefaultCommissionRate\") VALUES (1901, 'Main Co', 0.05);" +
                 "INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (1901);" +
@@ -50,7 +50,7 @@ namespace HeadOffice2_5.Tests
                 $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00'), " +
                 $"(1903, 1901, 1901, 'STORE CREDIT', 5, '{week} 10:00'), (1904, 1901, 1905, 'LAYAWAY CARD', 3, '{week} 13:00');" +
                 "UPDATE \"ReceiptTender\" SET \"TenderTypeId\" = 1901 WHERE \"Id\" = 1904;" +
-                "UPDATE \"Transaction\" SET \"StartDate\" = \"EndDate\" WHERE \"CompanyCode\" = 1901; UPDATE \"TransactionDetail\" SET \"SpiffAmount\" = 1.5 WHERE \"Id\" = 1901;" +
+                "UPDATE \"Product\" SET \"PrimaryVendor\" = 'Acme' WHERE \"Id\" = 1901; UPDATE \"Transaction\" SET \"StartDate\" = \"EndDate\" WHERE \"CompanyCode\" = 1901; UPDATE \"TransactionDetail\" SET \"SpiffAmount\" = 1.5 WHERE \"Id\" = 1901;" +
                 "DELETE FROM \"SalesArchive\" WHERE \"Id\" = 1901;" +
                 $"INSERT INTO \"SalesArchive\" (\"Id\", \"StoreName\", \"ReceiptNum\", \"Sku\", \"Price\", \"Quantity\", \"TransactionDate\") VALUES (1901, 'Old shop', 'A1', 'MUG', 5, 3, '{week} 09:00');" +
                 "INSERT INTO \"TenderType\" (\"Id\", \"CompanyCode\", \"TenderType\", \"IsCustomTender\") VALUES (1901, 1901, 'LAYAWAY CARD', true);" +
@@ -58,6 +58,8 @@ namespace HeadOffice2_5.Tests
                 "INSERT INTO \"ProductBarcode\" (\"Id\", \"CompanyCode\", \"ProductId\", \"Barcode\") VALUES (1901, 1901, 1901, '0001901');" +
                 "INSERT INTO \"InvStoreQtyAudit\" (\"Id\", \"CompanyCode\", \"InvStoreQtyId\", \"InitialQty\", \"ResultingQty\", \"CreateDate\") VALUES (1901, 1901, 1901, 5, 6, now());" +
                 "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (1901, 1901, 'Acme');" +
+                $"INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"PONumber\", \"OrderDate\") VALUES (1901, 1901, 1901, 1902, 'PO-1', '{week} 08:00');" +
+                "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"OrderQuantity\", \"QuantityReceived\", \"UnitCost\") VALUES (1901, 1901, 1901, 1902, 10, 4, 4);" +
                 "INSERT INTO \"Receiving\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"VendorId\", \"ReceivingNum\", \"ReceiveDateTime\") VALUES " +
                 $"(1901, 1901, 1902, 1901, 'R1', '{week} 09:00'), (1902, 1901, 1902, 1901, 'R0', '{old} 09:00');" +
                 "INSERT INTO \"ReceivingDetail\" (\"Id\", \"CompanyCode\", \"ReceivingId\", \"ProductId\", \"Quantity\", \"Cost\") VALUES (1901, 1901, 1901, 1902, 4, 4), (1902, 1901, 1902, 1902, 9, 4);");
@@ -69,6 +71,9 @@ namespace HeadOffice2_5.Tests
             using (var login = new LoginControl(g.CompanyCode.ToString()))
                 Assert.True(login.Login("reporter", "pw"));
         }
+
+        // The employee logs out again, so that the tests after these find no one logged in.
+        public void Dispose() => GlobalPM.Instance.IsLoggedIn = false;
 
         static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
@@ -288,6 +293,36 @@ namespace HeadOffice2_5.Tests
             {
                 var customers = RunTile(screen, "tileStoreCreditList").Cast<ViewModels.CustomerReportViewModel>().Where(c => c.CustomerCode == 501 || c.CustomerCode == 502).ToList();
                 Assert.Equal(new[] { ("Lee", 7m, "Oslo", "0150") }, customers.Select(c => (c.LastName, c.StoreCredit.Value, c.City, c.Zip)).ToArray());
+            }
+        }
+
+        // Vendor Scorecard groups this week's sales by vendor, Sales Summary By Store by store.
+        [Fact]
+        public void StockSalesComparisonTilesGroupAsTheirReportsName()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                foreach (var (tile, field, values) in new[] { ("tileVendorScorecard", "Vendor", new[] { "Acme", null, "Acme" }), ("tileSalesSummaryByStore", "StoreName", new[] { "North", "North", "South" }) })
+                {
+                    string[] rowFields = null;
+                    var rows = RunTile(screen, tile, "pivotReport", then: form => rowFields = Field<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivotReport").Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>()
+                        .Where(f => f.Visible && f.Area == DevExpress.XtraPivotGrid.PivotArea.RowArea).Select(f => f.FieldName).ToArray())
+                        .Cast<Reports.Models.viewSalesOnHandReport>().OrderBy(r => r.Id).ToList();
+                    Assert.Equal(new[] { field }, rowFields);
+                    Assert.Equal(values, rows.Select(r => field == "Vendor" ? r.Vendor : r.StoreName).ToArray());
+                }
+            }
+        }
+
+        // Purchasing Summary gives this week's order line with its vendor, store, quantities and the cost still to come.
+        [Fact]
+        public void PurchasingTileShowsTheWeeksOrders()
+        {
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var lines = RunTile(screen, "tilePurchasingSummary").Cast<viewPurchaseOrderFullDetailViewModel>().Where(l => l.ProductId == 1902).ToList();
+                Assert.Equal(new[] { ("PO-1", "CAP-B", "Acme", "South", 10m, 4m, 24m) },
+                    lines.Select(l => (l.PONumber, l.SkuExtended, l.Vendor, l.DestinationInvGroupName, l.OrderQuantity, l.QuantityReceived, l.CostRemainingExt)).ToArray());
             }
         }
     }
