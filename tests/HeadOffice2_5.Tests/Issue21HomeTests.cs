@@ -24,7 +24,7 @@ namespace HeadOffice2_5.Tests
 
         // GlobalPM as the start-up code, LoadingScreen and the login leave it for company `code`: stores code and
         // code + 1, workstation code at the first, employee code logged in.
-        static GlobalPM Behind(TestDatabase db, long code)
+        internal static GlobalPM Behind(TestDatabase db, long code)
         {
             db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\", \"ClientId\") VALUES ({code}, 'Home Co', 'abcdefgh12');" +
                        $"INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({code}, {code}, 'North'), ({code + 1}, {code}, 'South');" +
@@ -43,14 +43,14 @@ namespace HeadOffice2_5.Tests
         }
 
         // The captions of message boxes open beside `main`, each closed.
-        static IEnumerable<string> CloseBoxes(Form main)
+        internal static IEnumerable<string> CloseBoxes(Form main)
         {
             var boxes = Application.OpenForms.Cast<Form>().Where(f => f != main && !(f is XtraForm)).ToList();
             foreach (var b in boxes) b.Close();
             return boxes.Select(b => b.Text + ": " + string.Join(" ", b.Controls.Cast<Control>().Select(c => c.Text)));
         }
 
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        internal static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         // A notification sent to the store carries its sender; in the Notifications screen, View on its row
         // opens it from the sender, and Mark As Read saves it read.

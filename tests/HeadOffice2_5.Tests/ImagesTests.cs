@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+using static HeadOffice2_5.Tests.Issue21HomeTests;
+
+namespace HeadOffice2_5.Tests
+{
+    // Product, coupon and Api2Cart images, uploaded from their screens to the local S3 server (stubs/S3Server, on a
+    // free port) behind the licence check, as PoleDisplayImageGoesToS3 does.
+    [Collection("db")]
+    public class ImagesTests
+    {
+        readonly TestDatabase _db;
+
+        public ImagesTests(TestDatabase db) { _db = db; }
+
+        // Runs job with the S3 server up and the program's clients pointed at it; job gets the server's URL and a
+        // 3x2 PNG file to pick.
+        static void WithS3(Action<string, string> job)
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "HeadOffice2_5.sln"))) dir = dir.Parent;
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var store = Path.Combine(Path.GetTempPath(), "s3-" + Guid.NewGuid().ToString("N"));
+            var start = new System.Diagnostics.ProcessStartInfo("node", $"start.js {port} {store}") { WorkingDirectory = Path.Combine(dir.FullName, "stubs", "S3Server"), UseShellExecute = false, RedirectStandardOutput = true };
+            var png = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (var bitmap = new System.Drawing.Bitmap(3, 2)) bitmap.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            using (var server = System.Diagnostics.Process.Start(start))
+            {
+                try
+                {
+                    server.StandardOutput.ReadLine();
+                    RT_CoreUi.AWS.AWSImageTools.ServiceUrl = $"http://127.0.0.1:{port}";
+                    job(RT_CoreUi.AWS.AWSImageTools.ServiceUrl, png);
+                }
+                finally
+                {
+                    server.Kill();
+                    RT_CoreUi.AWS.AWSImageTools.ServiceUrl = null;
+                }
+            }
+        }
+
+        // Clicks button on form; the file dialog it opens gets file typed in and Open clicked; message boxes are
+        // closed into boxes. Returns when done() holds.
+        static void ClickAndPick(Form form, SimpleButton button, string file, Func<bool> done, List<string> boxes)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Namespace == "System.Windows.Forms");
+                    if (dialog == null) { boxes.AddRange(CloseBoxes(form)); return; }
+                    IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => All(x).Prepend(x));
+                    All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                };
+                timer.Start();
+                form.BeginInvoke((Action)button.PerformClick);
+                for (int i = 0; i < 200 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            }
+        }
+
+        // Product → Images → Add Image, a PNG picked: it is stored in S3 under the company's and product's key and its
+        // row saved with its URL; the tile's Delete removes the row.
+        [Fact]
+        public void ProductImageAddedToS3AndRemoved()
+        {
+            var g = Behind(_db, 6201);
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES (6201, 6201, 'IM1', 'IM1-S', 'Mug');");
+            WithS3((url, png) =>
+            {
+                var boxes = new List<string>();
+                var product = g.PersistenceManager.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 6201);
+                using (var form = new ProductEdit(product, false))
+                {
+                    form.Show();
+                    Field<DevExpress.XtraTab.XtraTabControl>(form, "tabControl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "tabPageImages");
+                    var stack = Field<Control>(form, "stackImages");
+                    ClickAndPick(form, Field<SimpleButton>(form, "btnAddImage"), png, () => stack.Controls.Count > 0, boxes);
+                    var row = new PersistenceManager(true, string.Empty).GetEntities<ProductImage>(QueryStrategy.DataSourceOnly).Single(i => i.ProductId == 6201);
+                    Assert.StartsWith("6201_6201_", row.S3Key);
+                    Assert.Equal((Path.GetFileName(png), $"{url}/headoffice-images/{row.S3Key}"), (row.Name, row.ImageUrl));
+                    Assert.Equal(File.ReadAllBytes(png), new System.Net.WebClient().DownloadData(row.ImageUrl));
+                    Field<SimpleButton>(stack.Controls[0], "btnDelete").PerformClick();
+                }
+                Assert.Empty(boxes);
+                Assert.DoesNotContain(new PersistenceManager(true, string.Empty).GetEntities<ProductImage>(QueryStrategy.DataSourceOnly), i => i.ProductId == 6201);
+            });
+        }
+    }
+}
