@@ -385,8 +385,8 @@ namespace HeadOffice2_5.Coupons
                     string imagePath = dialog.FileName;
                     // The upload name joins its parts with "_", and the extension keeps its dot.
                     // For example, product 12 with file time 133000000000000000 and a .png file
-                    // gives "Coupon_12_133000000000000000_.png".
-                    string uploadFilePath = string.Join("_", "Coupon", this._vm.SelectedProduct.ProductId, DateTime.Now.ToFileTimeUtc(), Path.GetExtension(imagePath));
+                    // gives "Coupon_12_133000000000000000_.png"; a coupon with no product "Coupon__133000000000000000_.png".
+                    string uploadFilePath = string.Join("_", "Coupon", this._vm.SelectedProduct?.ProductId, DateTime.Now.ToFileTimeUtc(), Path.GetExtension(imagePath));
                     if (File.Exists(imagePath))
                     {
                         Image img = Image.FromFile(imagePath);

@@ -97,5 +97,34 @@ namespace HeadOffice2_5.Tests
                 Assert.DoesNotContain(new PersistenceManager(true, string.Empty).GetEntities<ProductImage>(QueryStrategy.DataSourceOnly), i => i.ProductId == 6201);
             });
         }
+
+        // Coupons → Add, a whole-receipt coupon: Add New Image picks a PNG, stored in S3 under the company's coupon key;
+        // Save keeps its URL on the coupon row.
+        [Fact]
+        public void CouponImageGoesToS3AndIsSaved()
+        {
+            Behind(_db, 6211);
+            WithS3((url, png) =>
+            {
+                var boxes = new List<string>();
+                using (var form = new Coupons.AddOrUpdateCoupon())
+                {
+                    form.Show();
+                    Field<TextEdit>(form, "txtName").Text = "Spring";
+                    Field<CheckEdit>(form, "chkWholeReceiptCoupon").Checked = true;
+                    Field<SpinEdit>(form, "spinDollarValue").EditValue = 5m;
+                    Field<MemoEdit>(form, "memoCouponTerms").Text = "One a visit";
+                    var vm = Field<EntityServices.ViewModels.AddOrUpdateCouponViewModel>(form, "_vm");
+                    ClickAndPick(form, Field<SimpleButton>(form, "btnAddNewImage"), png, () => vm.CouponImageUrl != null, boxes);
+                    Field<SimpleButton>(form, "btnSaveCoupon").PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                Assert.Empty(boxes);
+                var coupon = new PersistenceManager(true, string.Empty).GetEntities<Coupon>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 6211);
+                Assert.Equal(("Spring", 5m), (coupon.Name, coupon.DollarValue));
+                Assert.Matches($"^{url}/headoffice-images/6211_Coupon__[0-9]+_.png$", coupon.CouponImageUrl);
+                Assert.Equal(File.ReadAllBytes(png), new System.Net.WebClient().DownloadData(coupon.CouponImageUrl));
+            });
+        }
     }
 }
