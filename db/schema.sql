@@ -548,6 +548,7 @@ CREATE TABLE "Coupon" (
 CREATE TABLE "Customer" (
     "Id" bigserial PRIMARY KEY,
     "CompanyCode" bigint,
+    "CreateDate" timestamp DEFAULT now(),
     "AREnabled" boolean,
     "Inactive" boolean,
     "ARBalance" numeric(19,4),
@@ -2648,7 +2649,7 @@ CREATE TABLE "viewCustomerPriceBook" (
 );
 
 CREATE VIEW "viewCustomerPrimaryDetail" AS
-SELECT c."CustomerCode" AS "Id", c."Inactive", c."AREnabled", NULL::timestamp AS "CreateDate", c."FirstName", c."LastName", c."CustomerId",
+SELECT c."CustomerCode" AS "Id", c."Inactive", c."AREnabled", c."CreateDate", c."FirstName", c."LastName", c."CustomerId",
        c."Email", c."Phone", c."CustomerCompany" AS "CompanyName", a."Address1", a."Address2", a."City", a."State", a."Zip",
        c."CustomerCode", c."CompanyCode", c."ARBalance"
 FROM "Customer" c
@@ -3288,7 +3289,7 @@ SELECT d."Id",
        (concat_ws(' ', ca."City" || ',', ca."State", ca."Zip"))::text AS "CustCityStateZip",
        (COALESCE(c."IsTaxExempt", false))::boolean AS "CustTaxExempt",
        (COALESCE(c."StoreCredit", 0))::numeric(19,4) AS "CustomerStoreCredit",
-       NULL::timestamp AS "CustomerCreateDate",
+       c."CreateDate" AS "CustomerCreateDate",
        d."ProductId",
        p."Sku",
        (COALESCE(p."SkuExtended", d."FlashBarcode"))::text AS "SkuExtended",

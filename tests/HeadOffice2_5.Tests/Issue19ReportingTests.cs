@@ -45,7 +45,7 @@ namespace HeadOffice2_5.Tests
                 "(1901, 1901, 1901, 1901, 2, 20, 20, 40, 2.4, 8, 1901), (1902, 1901, 1901, 1902, 1, 10, 10, 10, 0.6, 4, NULL), (1903, 1901, 1902, 1901, 1, 18, 20, 18, 1.08, 8, NULL), " +
                 "(1904, 1901, 1903, 1901, 5, 20, 20, 100, 6, 8, NULL), (1905, 1901, 1904, 1902, 3, 10, 10, 30, 1.8, 4, NULL);" +
                 "INSERT INTO \"SerialNumberAudit\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"EmployeeId\", \"SerialNumberId\", \"ProductId\", \"SerialNumber\", \"ActionType\", \"CreateDate\") VALUES " +
-                $"(1901, 1901, 1901, 1901, 1901, 1901, 'SN-1', 'Sold', '{week} 10:00'), (1902, 1901, 1901, 1901, 1901, 1901, 'SN-1', 'Received', '{old} 09:00');" +
+                $"(1901, 1901, 1901, 1901, 1901, 1901, 'SN-1', 'Sold', '{week} 10:00'), (1902, 1901, 1901, 1901, 1901, 1901, 'SN-1', 'Received', '{old} 09:00'), (1903, 1901, 1901, 1901, NULL, 1902, 'SN-2', 'Held', '{week} 09:00');" +
                 "INSERT INTO \"ReceiptTender\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"TenderType\", \"Amount\", \"TenderTimeStamp\") VALUES " +
                 $"(1901, 1901, 1902, 'GIFT CARD', 15, '{week} 11:00'), (1902, 1901, 1902, 'CASH', 4.08, '{week} 11:00'), " +
                 $"(1903, 1901, 1901, 'STORE CREDIT', 5, '{week} 10:00'), (1904, 1901, 1905, 'LAYAWAY CARD', 3, '{week} 13:00');" +
@@ -101,7 +101,7 @@ namespace HeadOffice2_5.Tests
                     Field<Button>(form, refresh).PerformClick();
                     var source = Field<object>(form, list);
                     IList Rows() => (source is BindingSource b ? b.DataSource : ((DevExpress.XtraPivotGrid.PivotGridControl)source).DataSource) as IList;
-                    for (var i = 0; i < 300 && Rows()?.Count is int n && n == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    for (var i = 0; i < 300 && (Rows()?.Count ?? 0) == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                     for (var i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
                     rows = Rows();
                     then?.Invoke(form);
@@ -324,6 +324,94 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(new[] { ("PO-1", "CAP-B", "Acme", "South", 10m, 4m, 24m) },
                     lines.Select(l => (l.PONumber, l.SkuExtended, l.Vendor, l.DestinationInvGroupName, l.OrderQuantity, l.QuantityReceived, l.CostRemainingExt)).ToArray());
             }
+        }
+
+        // Both Serial Number Sale History tiles give this week's sale of the serial number, with its store, product, user,
+        // transaction and customer; not the receiving of two months ago, nor the held one whose action type is not ticked.
+        [Fact]
+        public void SerialNumberTilesShowTheWeeksSale()
+        {
+            using (var screen = new ReportingBaseUserControl())
+                foreach (var tile in new[] { "tileSerialNumberSaleHistory", "tileSerialNumberSaleHistory_Sales" })
+                    Assert.Equal(new[] { ("SN-1", "Sold", "North", "HAT-R", "reporter", "T1", "Lee") }, RunTile(screen, tile).Cast<viewSerialNumberAuditViewModel>()
+                        .Where(r => r.CompanyCode == 1901).Select(r => (r.SerialNumber, r.ActionType, r.StoreName, r.SkuExtended, r.UserName, r.TransactionNumber, r.CustomerLastName)).ToArray());
+        }
+
+        // The Customer Creation Report lists the customer created yesterday, with its creation date, and not the one created two months ago.
+        [Fact]
+        public void CustomerCreationTileListsYesterdaysCustomers()
+        {
+            var yesterday = DateTime.Today.AddDays(-1).AddHours(10);
+            _db.Execute($"UPDATE \"Customer\" SET \"CreateDate\" = '{yesterday:yyyy-MM-dd HH:mm}' WHERE \"Id\" = 1901; UPDATE \"Customer\" SET \"CreateDate\" = now() - interval '2 months' WHERE \"Id\" = 1902;");
+            using (var screen = new ReportingBaseUserControl())
+            {
+                var customers = RunTile(screen, "tileItem_CustomerCreationReport", "bsCustomers", "btnApplyFilter").Cast<CustomerBaseViewModel>().Where(c => c.CustomerCode == 501 || c.CustomerCode == 502);
+                Assert.Equal(new[] { ("Ann Lee", yesterday) }, customers.Select(c => (c.FullName, c.CreateDate)).ToArray());
+            }
+        }
+
+        // Customer Open AR lists the QuickBooks invoice with a balance left, with its amounts, and not the one paid off.
+        [Fact]
+        public void OpenArTileListsTheUnpaidInvoice()
+        {
+            _db.Execute("DELETE FROM \"QB_UnPaidInvoice\" WHERE \"CompanyCode\" = 1901; INSERT INTO \"QB_UnPaidInvoice\" (\"Id\", \"CompanyCode\", \"Customer\", \"DocNumber\", \"TotalAmt\", \"Balance\") VALUES " +
+                "(1901, 1901, 'Ann Lee', 'INV-1', 100, 40), (1902, 1901, 'Ann Lee', 'INV-2', 50, 0);");
+            using (var screen = new ReportingBaseUserControl())
+                Assert.Equal(new[] { ("Ann Lee", "INV-1", 100m, 40m, 60m) }, RunTile(screen, "tileOpenArReport_Revenue").Cast<QB_UnPaidInvoiceViewModel>()
+                    .Select(r => (r.Customer, r.DocNumber, r.TotalAmt.Value, r.Balance.Value, r.AmountPaid.Value)).ToArray());
+        }
+
+        // Work Order Summary gives the open work order's line as it opens; with every status ticked, the completed one's too.
+        [Fact]
+        public void WorkOrderTileFiltersByStatus()
+        {
+            var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
+            _db.Execute("DELETE FROM \"WorkOrder\" WHERE \"Id\" IN (6401, 6402); DELETE FROM \"TransactionDetail\" WHERE \"CompanyCode\" = 6400; DELETE FROM \"Transaction\" WHERE \"CompanyCode\" = 6400;" +
+                $"INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionNumber\", \"TransactionStatus\", \"StartDate\", \"CustomerCode\") VALUES (6401, 6400, 'WO-1', 'Held', '{week} 10:00', 501), (6402, 6400, 'WO-2', 'Complete', '{week} 11:00', 501);" +
+                "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"FlashDescription\", \"Quantity\", \"UnitPrice\", \"TotalLineItemPrice\") VALUES (6401, 6400, 6401, 'Resole', 1, 30, 30), (6402, 6400, 6402, 'Tune up', 2, 45, 90);" +
+                "INSERT INTO \"WorkOrder\" (\"Id\", \"TransactionId\") VALUES (6401, 6401), (6402, 6402);");
+            (string, string, string, int, decimal)[] open = null;
+            using (var screen = new ReportingBaseUserControl())
+            {
+                (string, string, string, int, decimal)[] Ours(IList rows) => rows.Cast<FlattenedWorkOrderViewModel>().Where(r => r.WorkOrderNum.StartsWith("WO-"))
+                    .OrderBy(r => r.WorkOrderNum).Select(r => (r.WorkOrderNum, r.WorkOrderStatus, r.Description, r.Quantity, r.TotalLineItemPrice)).ToArray();
+                var all = RunTile(screen, "tileWorkOrderSummary", "bsWorkOrderDetails", then: form =>
+                {
+                    open = Ours(Field<IList>(form, "_workOrders"));
+                    Field<Button>(form, "btnSelectAll").PerformClick();
+                    Field<Button>(form, "btnRefreshData").PerformClick();
+                    for (var i = 0; i < 300 && Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    Application.DoEvents();
+                });
+                Assert.Equal(new[] { ("WO-1", "OPEN", "Resole", 1, 30m) }, open);
+                Assert.Equal(new[] { ("WO-1", "OPEN", "Resole", 1, 30m), ("WO-2", "COMPLETE", "Tune up", 2, 90m) }, Ours(all));
+            }
+        }
+
+        // The Prod Sales By Cust export writes, for each customer and extended SKU of this week's sales, the quantity, total and average price.
+        [Fact]
+        public void CustomerSalesExportWritesEachCustomersSkus()
+        {
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            using (var screen = new ReportingBaseUserControl())
+            {
+                OnDialog(export =>
+                {
+                    OnDialog(save =>
+                    {
+                        OnDialog(done => { });
+                        All(save).OfType<ComboBox>().First(c => c.Text == "CustomerSalesBySkuExtended.csv").Text = file;
+                        All(save).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
+                    });
+                    Field<Button>(export, "btnExport").PerformClick();
+                });
+                Field<TileItem>(screen, "tileCustomerSalesBySkuExtended").PerformItemClick();
+            }
+            var lines = System.IO.File.ReadAllLines(file);
+            System.IO.File.Delete(file);
+            Assert.Equal("FirstName,LastName,Email,SkuExtended,Description,Quantity,Total,AveragePrice", lines[0]);
+            Assert.Equal(new[] { ("Lee", "CAP-B", 1m, 10m, 10m), ("Lee", "HAT-R", 2m, 40m, 20m) }, lines.Skip(1).Select(l => l.Split(','))
+                .Select(c => (c[1], c[3], decimal.Parse(c[5], System.Globalization.CultureInfo.InvariantCulture), decimal.Parse(c[6], System.Globalization.CultureInfo.InvariantCulture), decimal.Parse(c[7], System.Globalization.CultureInfo.InvariantCulture))).ToArray());
         }
     }
 }

@@ -51,6 +51,7 @@ namespace EntityServices.ViewModels
             CustomerCompany = viewCustomerPrimaryDetail.CompanyName;
             FullName = $"{viewCustomerPrimaryDetail.FirstName} {viewCustomerPrimaryDetail.LastName}".Trim();
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
+            CreateDate = viewCustomerPrimaryDetail.CreateDate;
             CustomerCode = viewCustomerPrimaryDetail.CustomerCode.GetValueOrDefault();
             Email = viewCustomerPrimaryDetail.Email;
             FirstName = viewCustomerPrimaryDetail.FirstName;
@@ -95,6 +96,7 @@ namespace EntityServices.ViewModels
         public decimal ARBalance { get => Get<decimal>(); set => Set(value); }
         public bool AREnabled { get => Get<bool>(); set => Set(value); }
         public decimal ARLimit { get => Get<decimal>(); set => Set(value); }
+        public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }
         public long CustomerCode { get => Get<long>(); set => Set(value); }
         public string CustomerCompany { get => Get<string>(); set => Set(value); }
         public string CustomerId { get => Get<string>(); set => Set(value); }
