@@ -126,5 +126,48 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(File.ReadAllBytes(png), new System.Net.WebClient().DownloadData(coupon.CouponImageUrl));
             });
         }
+
+        // Api2Cart → a pushed web product → Update → Save: the item's image, stored in S3, is read from there and added
+        // to the store's product with its name and URL.
+        [Fact]
+        public void Api2CartProductGetsItsS3Image()
+        {
+            var g = Behind(_db, 6221);
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var cart = new Api2CartServer.Server(port);
+            cart.Start();
+            EntityServices.Api2Cart.a2cSimpleConnector.BaseUrl = $"http://127.0.0.1:{port}";
+            _db.Execute("INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\", \"Selected\", \"AccessId\", \"MerchantId\") VALUES (6221, 'Api2Cart', true, 6, 9);" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"IsWebItem\", \"Inactive\") VALUES (6221, 6221, 'HT1', 'HT1-M', 'Hat', 'M', true, false);");
+            try
+            {
+                WithS3((url, png) =>
+                {
+                    var item = g.PersistenceManager.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 6221);
+                    using (var add = new Web.Api2Cart_Forms.Api2Cart_AddWebProducts(new List<EntityServices.ViewModels.Api2Cart_ProductViewModel>()))
+                        Assert.True(add.PushProducts(new List<Product> { item }));
+                    System.Threading.Tasks.Task.Run(() => RT_CoreUi.AWS.AWSImageTools.UploadItem(g.PersistenceManager, 6221, png, "6221_HT1.png", RT_CoreUi.AWS.AWSImageTools.NewClient("S3RVER", "S3RVER"), "headoffice-images", null, null)).Wait();
+                    g.PersistenceManager.SaveChanges();
+                    var linked = g.PersistenceManager.GetEntities<Api2Cart_Product>(QueryStrategy.DataSourceOnly).Single(p => p.CompanyCode == 6221);
+                    using (var form = new Web.Api2Cart_Forms.Api2Cart_UpdateWebProduct(new EntityServices.ViewModels.Api2Cart_ProductViewModel(linked, true), linked))
+                    using (var timer = new Timer { Interval = 100 })
+                    {
+                        timer.Tick += (s, e) => CloseBoxes(form).ToList(); // the success box
+                        timer.Start();
+                        form.Show();
+                        Field<SimpleButton>(form, "btnSave").PerformClick();
+                        for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                        Assert.Equal(DialogResult.OK, form.DialogResult);
+                    }
+                    var provider = g.PersistenceManager.GetEntities<WebStoreProvider>(QueryStrategy.DataSourceOnly).Single(p => p.CompanyCode == 6221);
+                    var stored = Assert.Single(Assert.Single(EntityServices.Api2Cart.a2cInterface.getProductList(g.PersistenceManager, new EntityServices.ViewModels.WebStoreProviderViewModel(provider), null, null)).images[0].item);
+                    Assert.Equal(("6221_HT1.png", $"{url}/headoffice-images/6221_HT1.png", "base"), ((string)stored["image_name"], (string)stored["url"], (string)stored["type"]));
+                });
+            }
+            finally { cart.Stop(); }
+        }
     }
 }
