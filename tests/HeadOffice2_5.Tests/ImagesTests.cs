@@ -116,6 +116,7 @@ namespace HeadOffice2_5.Tests
                     Field<MemoEdit>(form, "memoCouponTerms").Text = "One a visit";
                     var vm = Field<EntityServices.ViewModels.AddOrUpdateCouponViewModel>(form, "_vm");
                     ClickAndPick(form, Field<SimpleButton>(form, "btnAddNewImage"), png, () => vm.CouponImageUrl != null, boxes);
+                    Assert.Equal(vm.CouponImageUrl, Field<PictureBox>(form, "pictureCoupon").ImageLocation);
                     Field<SimpleButton>(form, "btnSaveCoupon").PerformClick();
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                 }

@@ -54,11 +54,24 @@ namespace EntityServices.Utilities
             Find<T>(pm, strategy, log, level, where).FirstOrDefault() ?? pm.GetNullEntity<T>();
 
         public static Binding NewDataBinding<T, TProperty>(string propertyName, T dataSource, Expression<Func<T, TProperty>> member) =>
-            new Binding(propertyName, dataSource, GetMemberName(member), true, DataSourceUpdateMode.OnPropertyChanged);
+            Refreshed(new Binding(propertyName, dataSource, GetMemberName(member), true, DataSourceUpdateMode.OnPropertyChanged), dataSource);
 
         // The same member named on a data source of another type (a view model of the entity T).
         public static Binding NewDataBinding<T, TProperty>(string propertyName, object dataSource, Expression<Func<T, TProperty>> member) =>
-            new Binding(propertyName, dataSource, GetMemberName(member), true, DataSourceUpdateMode.OnPropertyChanged);
+            Refreshed(new Binding(propertyName, dataSource, GetMemberName(member), true, DataSourceUpdateMode.OnPropertyChanged), dataSource);
+
+        // Mono's Windows Forms binding does not listen to INotifyPropertyChanged on a plain object (.NET's does), so a
+        // value the view model changes is read into the control here.
+        static Binding Refreshed(Binding binding, object dataSource)
+        {
+            if (dataSource is System.ComponentModel.INotifyPropertyChanged source)
+                source.PropertyChanged += (s, e) =>
+                {
+                    if (binding.IsBinding && (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == binding.BindingMemberInfo.BindingMember.Split('.')[0]))
+                        binding.ReadValue();
+                };
+            return binding;
+        }
 
         public static string GetMemberName<T, TProperty>(Expression<Func<T, TProperty>> member)
         {
