@@ -122,7 +122,7 @@ namespace HeadOffice2_5.CustomerForms
             // colCompanyName
             // 
             this.colCompanyName.Caption = "Company";
-            this.colCompanyName.FieldName = "CompanyName";
+            this.colCompanyName.FieldName = "CustomerCompany";
             this.colCompanyName.Name = "colCompanyName";
             this.colCompanyName.Visible = true;
             this.colCompanyName.VisibleIndex = 3;

@@ -95,7 +95,7 @@ namespace HeadOffice2_5.UserControls
             // colSecurityGroup
             // 
             this.colSecurityGroup.Caption = "Security Group";
-            this.colSecurityGroup.FieldName = "SecurityGroup";
+            this.colSecurityGroup.FieldName = "SecurityGroupName";
             this.colSecurityGroup.Name = "colSecurityGroup";
             this.colSecurityGroup.Visible = true;
             this.colSecurityGroup.VisibleIndex = 2;

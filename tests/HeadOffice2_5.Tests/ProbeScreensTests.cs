@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    [Collection("db")]
+    public class ProbeScreensTests
+    {
+        readonly TestDatabase _db;
+
+        public ProbeScreensTests(TestDatabase db) { _db = db; }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        // From the main window: the Customers screen's Company column shows the customer's company, and the Employees tile's
+        // list shows the employee's security group by name.
+        [Fact]
+        public void CustomerCompanyAndEmployeeSecurityGroupShowInTheirLists()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (6601, 'Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (6601);" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (66011, 6601, 'Main');" +
+                        "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (6601, 6601, 66011, 'BACK');" +
+                        "INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\", \"SecurityGroupName\") VALUES (6601, 'u6601', 'pw', 'Bo', 'Buyers');" +
+                        "INSERT INTO \"Customer\" (\"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"CustomerCompany\") VALUES (6601, 66011, 'Ann', 'Lee', 'Lee Farms');");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == 6601);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 6601);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == 66011);
+            using (var login = new UserControls.LoginControl("6601"))
+                Assert.True(login.Login("u6601", "pw"));
+            g.EmployeePermissions.Add("CAN_ACCESS_HO_EMPLOYEE_LIST");
+            using (var main = new MainView())
+            {
+                var buttons = All(main).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).ToList();
+                buttons.Single(b => b.Name == "btnCustomers").PerformClick();
+                var customers = All(main).OfType<DevExpress.XtraGrid.GridControl>().Single(x => x.Name == "gridCustomers");
+                Assert.Equal("Lee Farms", ((DevExpress.XtraGrid.Views.Grid.GridView)customers.MainView).GetRowCellValue(0, "CustomerCompany"));
+                Assert.Equal("CustomerCompany", ((DevExpress.XtraGrid.Views.Grid.GridView)customers.MainView).Columns.Single(c => c.Caption == "Company").FieldName);
+
+                buttons.Single(b => b.Name == "btnEmployees").PerformClick();
+                var options = All(main).OfType<UserControls.EmployeeOptions>().Single();
+                ((DevExpress.XtraEditors.TileItem)typeof(UserControls.EmployeeOptions).GetField("tileEmployees", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(options)).PerformItemClick();
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(main).OfType<DevExpress.XtraGrid.GridControl>().Single(x => x.Name == "gridEmployees").MainView;
+                Assert.Equal("Buyers", view.GetRowCellValue(0, view.Columns.Single(c => c.Caption == "Security Group")));
+            }
+        }
+    }
+}
