@@ -73,8 +73,10 @@ namespace EntityServices.ViewModels
             Description = viewInvStoreQty.Description;
             Id = viewInvStoreQty.Id;
             InvGroupId = viewInvStoreQty.InvGroupId;
+            InvGroupName = viewInvStoreQty.StoreName;
             LastCost = viewInvStoreQty.LastCost;
             Min = viewInvStoreQty.Min;
+            Max = viewInvStoreQty.Max;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
             OnOrderQty = viewInvStoreQty.OnOrderQty;
             ProductId = viewInvStoreQty.ProductId;
