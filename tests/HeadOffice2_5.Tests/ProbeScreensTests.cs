@@ -50,14 +50,14 @@ namespace HeadOffice2_5.Tests
             }
         }
 
-        // Products > Store Inv Update: the loaded rows show their store's name and their maximum as well as their minimum.
+        // Products > Store Inv Update: the loaded rows show their store's name, their maximum as well as their minimum, and whether the store price is used.
         [Fact]
-        public void StoreInvUpdateRowsShowStoreNameAndMax()
+        public void StoreInvUpdateRowsShowStoreNameMaxAndStorePrice()
         {
             _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (6602, 'Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (6602);" +
                         "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (66021, 6602, 'North');" +
                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\") VALUES (66021, 6602, 'W1', 'W1', 5);" +
-                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"Min\", \"Max\") VALUES (66021, 6602, 66021, 66021, 'W1', 4, 2, 9);");
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"Min\", \"Max\", \"UseStorePrice\", \"StorePrice\") VALUES (66021, 6602, 66021, 66021, 'W1', 4, 2, 9, true, 7);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == 6602);
@@ -70,7 +70,7 @@ namespace HeadOffice2_5.Tests
                 form.GetType().GetMethod("btnRefreshData_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, System.EventArgs.Empty });
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(form).OfType<DevExpress.XtraGrid.GridControl>().Single(x => x.Name == "gcInvStoreQuantityRecords").MainView;
                 for (var until = System.DateTime.Now.AddSeconds(30); view.RowCount == 0 && System.DateTime.Now < until;) Application.DoEvents();
-                Assert.Equal("W1:North:2:9", $"{view.GetRowCellValue(0, "SkuExtended")}:{view.GetRowCellValue(0, "InvGroupName")}:{view.GetRowCellValue(0, "Min")}:{view.GetRowCellValue(0, "Max")}");
+                Assert.Equal("W1:North:2:9:True:7.00", $"{view.GetRowCellValue(0, "SkuExtended")}:{view.GetRowCellValue(0, "InvGroupName")}:{view.GetRowCellValue(0, "Min")}:{view.GetRowCellValue(0, "Max")}:{view.GetRowCellValue(0, "UseStorePrice")}:{view.GetRowCellValue(0, "StorePrice"):0.00}");
             }
         }
     }

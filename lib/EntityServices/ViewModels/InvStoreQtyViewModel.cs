@@ -85,6 +85,7 @@ namespace EntityServices.ViewModels
             Sku = viewInvStoreQty.Sku;
             SkuExtended = viewInvStoreQty.SkuExtended;
             StorePrice = viewInvStoreQty.StorePrice;
+            UseStorePrice = viewInvStoreQty.UseStorePrice;
             UOMStoreQty = viewInvStoreQty.UOMStoreQty;
             StoreQuantity = viewInvStoreQty.StoreQuantity;
         }
