@@ -169,7 +169,7 @@ namespace HeadOffice2_5
             var sw = Stopwatch.StartNew();
             // The date returned by the fetch is kept in _modifyDate, and each refresh overwrites
             // it.
-            _modifyDate = _vm.FetchStyleData(_productId);
+            _modifyDate = _vm.FetchStyleData(_productId, GlobalPM.Instance.CompanyCode);
             sw.Stop();
             EntityServices.Services.LoggingService.Instance.LogTrace($"OnHandQuantities FetchData TotalMilliseconds: {sw.Elapsed.TotalMilliseconds}", GlobalPM.Instance.LoggingLevel);
         }
@@ -238,7 +238,7 @@ namespace HeadOffice2_5
         private void bgwFetchData2_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             var sw = Stopwatch.StartNew();
-            _vm.FetchStyleData(_productId, _modifyDate);
+            _vm.FetchStyleData(_productId, GlobalPM.Instance.CompanyCode, _modifyDate);
             sw.Stop();
             EntityServices.Services.LoggingService.Instance.LogTrace($"OnHandQuantities FetchData2 TotalMilliseconds: {sw.Elapsed.TotalMilliseconds}", GlobalPM.Instance.LoggingLevel);
         }

@@ -73,5 +73,25 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("W1:North:2:9:True:7.00", $"{view.GetRowCellValue(0, "SkuExtended")}:{view.GetRowCellValue(0, "InvGroupName")}:{view.GetRowCellValue(0, "Min")}:{view.GetRowCellValue(0, "Max")}:{view.GetRowCellValue(0, "UseStorePrice")}:{view.GetRowCellValue(0, "StorePrice"):0.00}");
             }
         }
+
+        // Products > View Company Quantities: the quantities of the signed-in company's products only, by store.
+        [Fact]
+        public void ViewCompanyQuantitiesShowsTheCompanysStockOnly()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (6603, 'Co'), (6604, 'Other');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (66031, 6603, 'North'), (66041, 6604, 'Elsewhere');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\") VALUES (66031, 6603, 'W1', 'W1-6603', 5), (66041, 6604, 'W1', 'W1-6604', 5);" +
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\") VALUES (66031, 6603, 66031, 66031, 'W1-6603', 4), (66041, 6604, 66041, 66041, 'W1-6604', 8);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == 6603);
+            using (var form = new OnHandQuantitiesFilterable(0))
+            {
+                form.Show();
+                var vm = (EntityServices.ViewModels.OnHandQuantitiesFilterableViewModel)typeof(OnHandQuantitiesFilterable).GetField("_vm", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                for (var until = System.DateTime.Now.AddSeconds(30); vm.Styles == null && System.DateTime.Now < until;) Application.DoEvents();
+                Assert.Equal(new[] { "W1-6603@North:4" }, vm.Styles.Select(s => $"{s.SkuExtended}@{s.InvGroupName}:{s.StoreQuantity_Decimal:0}"));
+            }
+        }
     }
 }
