@@ -74,14 +74,14 @@ namespace HeadOffice2_5.Tests
             }
         }
 
-        // Products > View Company Quantities: the quantities of the signed-in company's products only, by store.
+        // Products > View Company Quantities: the quantities (and min/max) of the signed-in company's products only, by store.
         [Fact]
         public void ViewCompanyQuantitiesShowsTheCompanysStockOnly()
         {
             _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (6603, 'Co'), (6604, 'Other');" +
                         "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (66031, 6603, 'North'), (66041, 6604, 'Elsewhere');" +
                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\") VALUES (66031, 6603, 'W1', 'W1-6603', 5), (66041, 6604, 'W1', 'W1-6604', 5);" +
-                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\") VALUES (66031, 6603, 66031, 66031, 'W1-6603', 4), (66041, 6604, 66041, 66041, 'W1-6604', 8);");
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"Min\", \"Max\") VALUES (66031, 6603, 66031, 66031, 'W1-6603', 4, 1, 6), (66041, 6604, 66041, 66041, 'W1-6604', 8, 0, 0);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == 6603);
@@ -90,7 +90,7 @@ namespace HeadOffice2_5.Tests
                 form.Show();
                 var vm = (EntityServices.ViewModels.OnHandQuantitiesFilterableViewModel)typeof(OnHandQuantitiesFilterable).GetField("_vm", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
                 for (var until = System.DateTime.Now.AddSeconds(30); vm.Styles == null && System.DateTime.Now < until;) Application.DoEvents();
-                Assert.Equal(new[] { "W1-6603@North:4" }, vm.Styles.Select(s => $"{s.SkuExtended}@{s.InvGroupName}:{s.StoreQuantity_Decimal:0}"));
+                Assert.Equal(new[] { "W1-6603@North:4:1-6" }, vm.Styles.Select(s => $"{s.SkuExtended}@{s.InvGroupName}:{s.StoreQuantity_Decimal:0}:{s.Min}-{s.Max}"));
             }
         }
     }

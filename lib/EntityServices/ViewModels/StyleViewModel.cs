@@ -15,6 +15,7 @@ namespace EntityServices.ViewModels
             Color = row.Color;
             InvGroupName = row.StoreName;
             Min = row.Min;
+            Max = row.Max;
             StoreQuantity_Decimal = row.IsUOM ? row.UOMStoreQty : row.StoreQuantity;
             OutboundTransitQty_Decimal = row.IsUOM ? row.UOMOutboundTransitQty : row.OutboundTransitQty;
             OnOrderQty_Decimal = row.OnOrderQty;
@@ -37,6 +38,7 @@ namespace EntityServices.ViewModels
         public string Color { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
+        public int Max { get => Get<int>(); set => Set(value); }
         public int Min { get => Get<int>(); set => Set(value); }
         public decimal OnOrderQty_Decimal { get => Get<decimal>(); set => Set(value); }
         public decimal OutboundTransitQty_Decimal { get => Get<decimal>(); set => Set(value); }
