@@ -8,11 +8,13 @@ using Xunit;
 namespace HeadOffice2_5.Tests
 {
     [Collection("db")]
-    public class ProbeScreensTests
+    public class ProbeScreensTests : System.IDisposable
     {
         readonly TestDatabase _db;
 
         public ProbeScreensTests(TestDatabase db) { _db = db; }
+
+        public void Dispose() => GlobalPM.Instance.IsLoggedIn = false;
 
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
