@@ -19,6 +19,8 @@ su postgres -c "psql -qtAc \"SELECT 1 FROM pg_roles WHERE rolname='headoffice'\"
 export MONO_IOMAP=all
 dotnet build HeadOffice2_5.sln -nologo -v q -clp:NoSummary
 (cd stubs/S3Server && npm install --no-audit --no-fund -s)
+# Mono's file dialog opens on the Desktop folder (or the last one used) and stops on a modal box where it is missing.
+mkdir -p "$HOME/Desktop"
 # Mono's test host now and then dies at random on its Windows Forms threads ("Test Run Aborted");
 # such a run is started again, up to twice. A failed test is not, nor a run that a modal box held
 # past 40 minutes.
