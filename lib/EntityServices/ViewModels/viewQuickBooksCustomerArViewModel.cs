@@ -14,74 +14,34 @@ namespace EntityServices.ViewModels
             Workstation = workstation;
             Memo = memo;
         }
-        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerAr row)
+        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerAr row) => Copy(row);
+        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArVoids row) => Copy(row);
+        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArSalesOrder row) => Copy(row);
+
+        // The three AR views share their columns: a row of any of them is read by column name.
+        void Copy(System.Data.DataRow row)
         {
-            TransactionNumber = row.TransactionNumber;
-            TransactionType = row.TransactionType;
-            EndDate = row.EndDate;
-            StoreName = row.StoreName;
-            ArCharges = row.ArCharges;
-            ArPayments = row.ArPayments;
-            RtCustomerCode = row.RtCustomerCode;
-            CustomerId = row.CustomerId;
-            CustomerFirstName = row.CustomerFirstName;
-            CustomerLastName = row.CustomerLastName;
-            CustomerFullName = row.CustomerFullName;
-            CustomerEmail = row.CustomerEmail;
-            CustomerPhone = row.CustomerPhone;
-            CustomerCompany = row.CustomerCompany;
-            CustomerAddress1 = row.CustomerAddress1;
-            CustomerAddress2 = row.CustomerAddress2;
-            CustomerCity = row.CustomerCity;
-            CustomerState = row.CustomerState;
-            CustomerZip = row.CustomerZip;
-            CustomerQbDisplayName = row.CustomerQbDisplayName;
-        }
-        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArVoids row)
-        {
-            TransactionNumber = row.TransactionNumber;
-            TransactionType = row.TransactionType;
-            EndDate = row.EndDate;
-            StoreName = row.StoreName;
-            ArCharges = row.ArCharges;
-            ArPayments = row.ArPayments;
-            RtCustomerCode = row.RtCustomerCode;
-            CustomerId = row.CustomerId;
-            CustomerFirstName = row.CustomerFirstName;
-            CustomerLastName = row.CustomerLastName;
-            CustomerFullName = row.CustomerFullName;
-            CustomerEmail = row.CustomerEmail;
-            CustomerPhone = row.CustomerPhone;
-            CustomerCompany = row.CustomerCompany;
-            CustomerAddress1 = row.CustomerAddress1;
-            CustomerAddress2 = row.CustomerAddress2;
-            CustomerCity = row.CustomerCity;
-            CustomerState = row.CustomerState;
-            CustomerZip = row.CustomerZip;
-            CustomerQbDisplayName = row.CustomerQbDisplayName;
-        }
-        public viewQuickBooksCustomerArViewModel(viewQuickBooksCustomerArSalesOrder row)
-        {
-            TransactionNumber = row.TransactionNumber;
-            TransactionType = row.TransactionType;
-            EndDate = row.EndDate;
-            StoreName = row.StoreName;
-            ArCharges = row.ArCharges;
-            ArPayments = row.ArPayments;
-            RtCustomerCode = row.RtCustomerCode;
-            CustomerId = row.CustomerId;
-            CustomerFirstName = row.CustomerFirstName;
-            CustomerLastName = row.CustomerLastName;
-            CustomerFullName = row.CustomerFullName;
-            CustomerEmail = row.CustomerEmail;
-            CustomerPhone = row.CustomerPhone;
-            CustomerCompany = row.CustomerCompany;
-            CustomerAddress1 = row.CustomerAddress1;
-            CustomerAddress2 = row.CustomerAddress2;
-            CustomerCity = row.CustomerCity;
-            CustomerState = row.CustomerState;
-            CustomerZip = row.CustomerZip;
-            CustomerQbDisplayName = row.CustomerQbDisplayName;
+            T V<T>(string column) => row[column] is T value ? value : default;
+            TransactionNumber = V<string>(nameof(TransactionNumber));
+            TransactionType = V<string>(nameof(TransactionType));
+            EndDate = V<DateTime?>(nameof(EndDate));
+            StoreName = V<string>(nameof(StoreName));
+            ArCharges = V<decimal?>(nameof(ArCharges));
+            ArPayments = V<decimal?>(nameof(ArPayments));
+            RtCustomerCode = V<long?>(nameof(RtCustomerCode));
+            CustomerId = V<string>(nameof(CustomerId));
+            CustomerFirstName = V<string>(nameof(CustomerFirstName));
+            CustomerLastName = V<string>(nameof(CustomerLastName));
+            CustomerFullName = V<string>(nameof(CustomerFullName));
+            CustomerEmail = V<string>(nameof(CustomerEmail));
+            CustomerPhone = V<string>(nameof(CustomerPhone));
+            CustomerCompany = V<string>(nameof(CustomerCompany));
+            CustomerAddress1 = V<string>(nameof(CustomerAddress1));
+            CustomerAddress2 = V<string>(nameof(CustomerAddress2));
+            CustomerCity = V<string>(nameof(CustomerCity));
+            CustomerState = V<string>(nameof(CustomerState));
+            CustomerZip = V<string>(nameof(CustomerZip));
+            CustomerQbDisplayName = V<string>(nameof(CustomerQbDisplayName));
         }
         public decimal? ArCharges { get => Get<decimal?>(); set => Set(value); }
         public string ArInvoiceBlob { get => Get<string>(); set => Set(value); }
