@@ -664,10 +664,10 @@ namespace HeadOffice2_5.Imports
                                         if (product != null)
                                         {
                                             // Units still to flag as returned. For example, a
-                                            // quantity of 3 with a return quantity of 1 gives 2,
-                                            // so the first two unit lines get IsReturned true and
-                                            // the third gets false.
-                                            var qty = transactionDetail.DetailQuantity - transactionDetail.DetailReturnQty;
+                                            // quantity of 3 with a return quantity of 1 gives 1,
+                                            // so the first unit line gets IsReturned true and the
+                                            // other two get false.
+                                            var qty = transactionDetail.DetailReturnQty;
 
                                             // Each unit becomes its own detail line with Quantity
                                             // 1 and the unit price as its total. A quantity of
