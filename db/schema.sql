@@ -4289,9 +4289,9 @@ SELECT p."Id", p."Id" AS "ProductId", p."IsVariablePrice", p."VariableMinPrice",
     p."UDF7" AS "Udf7", p."UDF8" AS "Udf8", p."PrimaryImageUrl", p."PrimaryVendor", p."VariableMaxPrice", p."NonCommission",
     p."IsAgeRestricted", p."Sku", p."SkuExtended", p."Size1", p."Size2", p."Color", p."PromoTag", dp."LoyaltyMultiplier" AS "DeptLoyaltyMultiplier"
 FROM "Product" p
-LEFT JOIN "Department" dp ON dp."Id" = p."DepartmentId"
-LEFT JOIN "Category" c ON c."Id" = p."CategoryId"
-LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryId";
+LEFT JOIN "Department" dp ON dp."DepartmentCode" = p."DepartmentCode" AND dp."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
 
 -- the styles (skus) stocked in a store, with how many active items each has there
 CREATE FUNCTION "procGetStylesByInvGroupId"("FromInvGroupId" bigint DEFAULT NULL)

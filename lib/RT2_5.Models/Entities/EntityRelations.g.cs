@@ -12,7 +12,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation Bundle_BundleItem = new EntityRelation("Bundle_BundleItem", BundleDataRow.IdEntityColumn, BundleItemDataRow.BundleIdEntityColumn);
         public static readonly EntityRelation Brand_Product = new EntityRelation("Brand_Product", BrandDataRow.IdEntityColumn, ProductDataRow.BrandIdEntityColumn);
         public static readonly EntityRelation Cashier_Transaction = new EntityRelation("Cashier_Transaction", EmployeeDataRow.IdEntityColumn, TransactionDataRow.CashierEntityColumn);
-        public static readonly EntityRelation Category_Product = new EntityRelation("Category_Product", CategoryDataRow.IdEntityColumn, ProductDataRow.CategoryIdEntityColumn);
+        public static readonly EntityRelation Category_Product = new EntityRelation("Category_Product", new[] { CategoryDataRow.CompanyCodeEntityColumn, CategoryDataRow.CategoryCodeEntityColumn }, new[] { ProductDataRow.CompanyCodeEntityColumn, ProductDataRow.CategoryCodeEntityColumn });
         public static readonly EntityRelation Category_SubCategory = new EntityRelation("Category_SubCategory", CategoryDataRow.IdEntityColumn, SubCategoryDataRow.CategoryIdEntityColumn);
         public static readonly EntityRelation ColorTemplate_ColorTemplateItem = new EntityRelation("ColorTemplate_ColorTemplateItem", ColorTemplateDataRow.IdEntityColumn, ColorTemplateItemDataRow.ColorTemplateIdEntityColumn);
         public static readonly EntityRelation CompanyInfo_CompanyLabel = new EntityRelation("CompanyInfo_CompanyLabel", CompanyInfoDataRow.CompanyCodeEntityColumn, CompanyLabelDataRow.CompanyCodeEntityColumn);
@@ -25,7 +25,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation Customer_Transaction = new EntityRelation("Customer_Transaction", CustomerDataRow.IdEntityColumn, TransactionDataRow.CustomerIdEntityColumn);
         public static readonly EntityRelation Customer_TransactionDetail = new EntityRelation("Customer_TransactionDetail", CustomerDataRow.CustomerCodeEntityColumn, TransactionDetailDataRow.LineItemCustomerCodeEntityColumn);
         public static readonly EntityRelation Department_Category = new EntityRelation("Department_Category", DepartmentDataRow.IdEntityColumn, CategoryDataRow.DepartmentIdEntityColumn);
-        public static readonly EntityRelation Department_Product = new EntityRelation("Department_Product", DepartmentDataRow.IdEntityColumn, ProductDataRow.DepartmentIdEntityColumn);
+        public static readonly EntityRelation Department_Product = new EntityRelation("Department_Product", new[] { DepartmentDataRow.CompanyCodeEntityColumn, DepartmentDataRow.DepartmentCodeEntityColumn }, new[] { ProductDataRow.CompanyCodeEntityColumn, ProductDataRow.DepartmentCodeEntityColumn });
         public static readonly EntityRelation Employee_EmployeeAssignStore = new EntityRelation("Employee_EmployeeAssignStore", EmployeeDataRow.IdEntityColumn, EmployeeAssignStoreDataRow.EmployeeIdEntityColumn);
         public static readonly EntityRelation InvGroup_InvGroupVendor = new EntityRelation("InvGroup_InvGroupVendor", InvGroupDataRow.IdEntityColumn, InvGroupVendorDataRow.InvGroupIdEntityColumn);
         public static readonly EntityRelation InvGroup_Receiving = new EntityRelation("InvGroup_Receiving", InvGroupDataRow.IdEntityColumn, ReceivingDataRow.InvGroupIdEntityColumn);
@@ -75,7 +75,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation SizeTemplate_SizeTemplateItem = new EntityRelation("SizeTemplate_SizeTemplateItem", SizeTemplateDataRow.IdEntityColumn, SizeTemplateItemDataRow.SizeTemplateIdEntityColumn);
         public static readonly EntityRelation SpeedMenuPage_SpeedMenuPageItem = new EntityRelation("SpeedMenuPage_SpeedMenuPageItem", SpeedMenuPageDataRow.IdEntityColumn, SpeedMenuPageItemDataRow.SpeedMenuPageIdEntityColumn);
         public static readonly EntityRelation SpeedMenu_SpeedMenuPage = new EntityRelation("SpeedMenu_SpeedMenuPage", SpeedMenuDataRow.IdEntityColumn, SpeedMenuPageDataRow.SpeedMenuIdEntityColumn);
-        public static readonly EntityRelation SubCategory_Product = new EntityRelation("SubCategory_Product", SubCategoryDataRow.IdEntityColumn, ProductDataRow.SubCategoryIdEntityColumn);
+        public static readonly EntityRelation SubCategory_Product = new EntityRelation("SubCategory_Product", SubCategoryDataRow.IdEntityColumn, ProductDataRow.SubCategoryCodeEntityColumn);
         public static readonly EntityRelation TaxRate_TransactionDetail = new EntityRelation("TaxRate_TransactionDetail", TaxRateDataRow.IdEntityColumn, TransactionDetailDataRow.TaxRateIdEntityColumn);
         public static readonly EntityRelation TransactionDetail_TransactionCommission = new EntityRelation("TransactionDetail_TransactionCommission", TransactionDetailDataRow.IdEntityColumn, TransactionCommissionDataRow.TransactionDetailIdEntityColumn);
         public static readonly EntityRelation Transaction_Api2Cart_Order = new EntityRelation("Transaction_Api2Cart_Order", TransactionDataRow.IdEntityColumn, Api2Cart_OrderDataRow.TransactionIdEntityColumn);
