@@ -72,6 +72,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation SecurityGroup_SecurityGroupPermission = new EntityRelation("SecurityGroup_SecurityGroupPermission", SecurityGroupDataRow.IdEntityColumn, SecurityGroupPermissionDataRow.SecurityGroupIdEntityColumn);
         public static readonly EntityRelation SerialNumber_TransactionDetail = new EntityRelation("SerialNumber_TransactionDetail", SerialNumberDataRow.IdEntityColumn, TransactionDetailDataRow.SerialNumberIdEntityColumn);
         public static readonly EntityRelation ServicedItem_WorkOrder = new EntityRelation("ServicedItem_WorkOrder", ServicedItemDataRow.IdEntityColumn, WorkOrderDataRow.ServicedItemIdEntityColumn);
+        public static readonly EntityRelation ShopifyProduct_ShopifyVariant = new EntityRelation("ShopifyProduct_ShopifyVariant", ShopifyProductDataRow.RTPKIdEntityColumn, ShopifyVariantDataRow.RTShopifyProductFKIdEntityColumn);
         public static readonly EntityRelation SizeTemplate_SizeTemplateItem = new EntityRelation("SizeTemplate_SizeTemplateItem", SizeTemplateDataRow.IdEntityColumn, SizeTemplateItemDataRow.SizeTemplateIdEntityColumn);
         public static readonly EntityRelation SpeedMenuPage_SpeedMenuPageItem = new EntityRelation("SpeedMenuPage_SpeedMenuPageItem", SpeedMenuPageDataRow.IdEntityColumn, SpeedMenuPageItemDataRow.SpeedMenuPageIdEntityColumn);
         public static readonly EntityRelation SpeedMenu_SpeedMenuPage = new EntityRelation("SpeedMenu_SpeedMenuPage", SpeedMenuDataRow.IdEntityColumn, SpeedMenuPageDataRow.SpeedMenuIdEntityColumn);
