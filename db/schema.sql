@@ -4555,14 +4555,14 @@ WHERE t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false);
 -- Retail Orbit: a store's month by department, category and subcategory (Month and Year default to this month;
 -- InvGroupIds lists the stores by id, joined by commas). On order: what open purchase orders still await, at cost and at
 -- price; inventory adjustment: the cost of store quantity changes made by hand (no sale, receiving, transfer, order or work
--- order); vendor returns: receiving lines of negative quantity; transfers: the quantities received in and shipped out.
--- ClassCode has no source in the base tables (a class mapping names no class), and Option is not read.
+-- order); vendor returns: receiving lines of negative quantity; transfers: the quantities received in and shipped out;
+-- YearMonth: the month as yyMM. ClassCode has no source in the base tables (a class mapping names no class), and Option is not read.
 CREATE FUNCTION "procRetailOrbitData"("CompanyCode" bigint DEFAULT NULL, "Month" integer DEFAULT NULL, "Year" integer DEFAULT NULL,
                                       "InvGroupIds" text DEFAULT NULL, "Option" text DEFAULT NULL)
 RETURNS TABLE ("Id" bigint, "CategoryCode" bigint, "SubCategoryCode" bigint, "DepartmentCode" bigint, "InvGroupId" bigint,
                "OnOrderPrice" numeric(19,4), "ClassCode" text, "InventoryAdjustment" numeric(19,4), "InvGroupName" text,
                "TotalDiscounts" numeric(19,4), "OnOrderCost" numeric(19,4), "VendorReturnRetail" numeric(19,4),
-               "VendorReturnCost" numeric(19,4), "TransferIn" bigint, "TransferOut" bigint, "Department" text)
+               "VendorReturnCost" numeric(19,4), "TransferIn" bigint, "TransferOut" bigint, "Department" text, "YearMonth" text)
 LANGUAGE sql STABLE AS $$
 WITH b AS (SELECT m AS s, m + interval '1 month' AS e
            FROM make_timestamp(COALESCE($3, extract(year FROM now())::int), COALESCE($2, extract(month FROM now())::int), 1, 0, 0, 0) m),
@@ -4596,7 +4596,7 @@ l ("InvGroupId", "ProductId", ooc, oop, adj, disc, rc, rr, tin, tout) AS (
 SELECT row_number() OVER (ORDER BY l."InvGroupId", p."DepartmentCode", p."CategoryCode", p."SubCategoryCode")::bigint,
        p."CategoryCode", p."SubCategoryCode", p."DepartmentCode", l."InvGroupId", sum(l.oop)::numeric(19,4), NULL::text,
        sum(l.adj)::numeric(19,4), g."DisplayName", sum(l.disc)::numeric(19,4), sum(l.ooc)::numeric(19,4), sum(l.rr)::numeric(19,4),
-       sum(l.rc)::numeric(19,4), sum(l.tin)::bigint, sum(l.tout)::bigint, dp."Description"
+       sum(l.rc)::numeric(19,4), sum(l.tin)::bigint, sum(l.tout)::bigint, dp."Description", (SELECT to_char(b.s, 'YYMM') FROM b)
 FROM l
 JOIN "InvGroup" g ON g."Id" = l."InvGroupId"
 LEFT JOIN "Product" p ON p."Id" = l."ProductId"

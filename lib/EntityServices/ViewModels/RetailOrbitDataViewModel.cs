@@ -15,9 +15,14 @@ namespace EntityServices.ViewModels
             Entry = entry;
             Id = entry.Id;
             ClassCode = entry.ClassCode;
+            LocationCode = entry.InvGroupName;
             LocationName = entry.InvGroupName;
+            YearMonth = entry.YearMonth;
+            MarkdownAmount = entry.TotalDiscounts;
+            InventoryAdjustment = entry.InventoryAdjustment;
             OnOrderCost = entry.OnOrderCost;
             OnOrderPrice = (int)entry.OnOrderPrice;
+            OnOrderRetail = entry.OnOrderPrice;
             TransferredIn = entry.TransferIn ?? 0;
             TransferredOut = entry.TransferOut ?? 0;
             VendorReturnCost = entry.VendorReturnCost;

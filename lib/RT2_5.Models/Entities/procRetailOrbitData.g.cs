@@ -23,6 +23,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn TransferInEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "TransferIn", typeof(long?));
         public static readonly EntityColumn TransferOutEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "TransferOut", typeof(long?));
         public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "Department", typeof(string));
+        public static readonly EntityColumn YearMonthEntityColumn = new EntityColumn(typeof(procRetailOrbitData), "YearMonth", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long? CategoryCode { get => GetColumnValue<long?>(CategoryCodeEntityColumn); set => SetColumnValue(CategoryCodeEntityColumn, value); }
         public virtual long? SubCategoryCode { get => GetColumnValue<long?>(SubCategoryCodeEntityColumn); set => SetColumnValue(SubCategoryCodeEntityColumn, value); }
@@ -39,6 +40,7 @@ namespace RT2_5.Models
         public virtual long? TransferIn { get => GetColumnValue<long?>(TransferInEntityColumn); set => SetColumnValue(TransferInEntityColumn, value); }
         public virtual long? TransferOut { get => GetColumnValue<long?>(TransferOutEntityColumn); set => SetColumnValue(TransferOutEntityColumn, value); }
         public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
+        public virtual string YearMonth { get => GetColumnValue<string>(YearMonthEntityColumn); set => SetColumnValue(YearMonthEntityColumn, value); }
     }
 
     public partial class procRetailOrbitData : procRetailOrbitDataDataRow
