@@ -26,14 +26,14 @@ namespace HeadOffice2_5.Technician
             _transaction = GlobalPM.Instance.PersistenceManager.GetEntities<Transaction>(query, GlobalPM.Instance.GetQueryStrategy()).FirstOrDefault();
             btnSave.Enabled = _transaction != null;
             lblInfo.Text = _transaction == null ? "Transaction Not Found" : $"{_transaction.StartDate:g}  Total: {_transaction.Total:C}";
-            txtStatus.Text = _transaction?.Status;
+            txtStatus.Text = _transaction?.TransactionStatus;
             chkVoided.Checked = _transaction?.IsVoided ?? false;
         }
 
         // The status, and a void with who and when, are written back to the transaction.
         private void btnSave_Click(object sender, EventArgs e)
         {
-            _transaction.Status = txtStatus.Text;
+            _transaction.TransactionStatus = txtStatus.Text;
             if (chkVoided.Checked && !_transaction.IsVoided)
             {
                 _transaction.VoidedBy = GlobalPM.Instance.Employee?.EmployeeId;
