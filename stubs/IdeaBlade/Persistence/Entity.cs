@@ -1,12 +1,15 @@
 // Replacement for IdeaBlade DevForce persistence (written from its callers): the entity, a typed DataRow.
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 
 namespace IdeaBlade.Persistence
 {
+    [TypeDescriptionProvider(typeof(EntityTypeDescriptionProvider))]
     public abstract class Entity : DataRow
     {
         internal bool NullEntity;
@@ -56,6 +59,31 @@ namespace IdeaBlade.Persistence
         T NullOf<T>() where T : Entity => (PersistenceManager ?? PersistenceManager.DefaultManager).GetNullEntity<T>();
     }
 
+    // What binding sees of an entity: the members of DataRow and Entity (RowState, ItemArray, PersistenceManager, ...)
+    // are not browsable, so that a grid makes columns of the entity's own properties only.
+    internal sealed class EntityTypeDescriptionProvider : TypeDescriptionProvider
+    {
+        static readonly ConcurrentDictionary<Type, PropertyDescriptor[]> Marked = new ConcurrentDictionary<Type, PropertyDescriptor[]>();
+
+        public EntityTypeDescriptionProvider() : base(TypeDescriptor.GetProvider(typeof(DataRow))) { }
+
+        public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance) => new Descriptor(base.GetTypeDescriptor(objectType, instance), instance?.GetType() ?? objectType);
+
+        sealed class Descriptor : CustomTypeDescriptor
+        {
+            readonly Type _type;
+
+            internal Descriptor(ICustomTypeDescriptor parent, Type type) : base(parent) { _type = type; }
+
+            public override PropertyDescriptorCollection GetProperties() => GetProperties(null);
+
+            public override PropertyDescriptorCollection GetProperties(Attribute[] attributes)
+                => new PropertyDescriptorCollection(Marked.GetOrAdd(_type, t => base.GetProperties().Cast<PropertyDescriptor>()
+                        .Select(p => p.ComponentType.IsAssignableFrom(typeof(Entity)) ? TypeDescriptor.CreateProperty(p.ComponentType, p, BrowsableAttribute.No) : p).ToArray())
+                    .Where(p => attributes == null || attributes.All(a => p.Attributes[a.GetType()] is Attribute m ? a.Match(m) : a.IsDefaultAttribute())).ToArray(), true);
+        }
+    }
+
     public class PrimaryKey
     {
         readonly Type _type;
@@ -93,7 +121,7 @@ namespace IdeaBlade.Persistence
             if (keys.Length > 0) PrimaryKey = Array.ConvertAll(keys, c => base.Columns[c.ColumnName]);
         }
 
-        // The EntityLists that hold rows of this table, so that a row the manager removes leaves them too.
+        // The EntityLists that hold rows of this table, so that a new row the manager discards leaves them too.
         internal void Watch(IList list)
         {
             lock (_lists)

@@ -152,16 +152,19 @@ namespace IdeaBlade.Persistence
             _checkpoints.Clear();
         }
 
-        // The removed entities leave the cache and every EntityList that holds them.
+        // The removed entities leave the cache. A new one, never saved, is discarded: it leaves every EntityList that
+        // holds it too. A saved one stays in its lists.
         public void RemoveEntities(IEnumerable<Entity> entities)
         {
             foreach (var e in entities?.ToList() ?? new List<Entity>())
                 if (e.RowState != DataRowState.Detached && e.PersistenceManager == this)
                 {
                     var table = (EntityTable)e.Table;
+                    var discarded = e.RowState == DataRowState.Added;
                     table.Rows.Remove(e);
-                    foreach (var list in table.Lists())
-                        list.Remove(e);
+                    if (discarded)
+                        foreach (var list in table.Lists())
+                            list.Remove(e);
                 }
         }
     }

@@ -251,7 +251,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(focused); }
         public int GetRowHandle(int dataSourceIndex) { int h = rows.IndexOf(dataSourceIndex); return h >= 0 ? h : GridControl.InvalidRowHandle; }
         public int GetVisibleRowHandle(int rowVisibleIndex) { return IsValidRowHandle(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle; }
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? list[rows[rowHandle]] : null; }
+        public object GetRow(int rowHandle) { int i = GetDataSourceRowIndex(rowHandle); return i >= 0 && i < list.Count ? list[i] : null; }
         public object GetFocusedRow() { return GetRow(focused); }
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetListValue(GetDataSourceRowIndex(rowHandle), column); }
         public object GetRowCellValue(int rowHandle, string fieldName) { var c = Columns.ColumnByFieldName(fieldName); return c != null ? GetRowCellValue(rowHandle, c) : IsValidRowHandle(rowHandle) ? Walk(GetRow(rowHandle), fieldName) : null; }
@@ -422,10 +422,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         bool Shown { get { return GridControl != null && GridControl.MainView == this; } }
 
-        // What a DataGridView cell holds: a bool for a check box column, else the text the view shows.
+        // What a DataGridView cell holds: a bool for a check box column, the picture for a picture column, else the text the view shows.
         object CellValue(int listIndex, GridColumn c, DataGridViewColumn dc)
         {
             if (dc is DataGridViewCheckBoxColumn) return GetListValue(listIndex, c) is bool b && b;
+            if (dc is DataGridViewImageColumn) return GetListValue(listIndex, c) as Image;
             return DisplayText(listIndex, c);
         }
 
@@ -447,8 +448,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     foreach (var c in cols)
                     {
                         bool check = c.ColumnEdit is BaseRepositoryItemCheckEdit || c.ColumnEdit == null && (Nullable.GetUnderlyingType(Prop(c.FieldName)?.PropertyType ?? typeof(object)) ?? Prop(c.FieldName)?.PropertyType) == typeof(bool);
-                        var choices = check ? null : Choices(c);
-                        DataGridViewColumn dc = check ? new DataGridViewCheckBoxColumn() : choices != null ? new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                        bool picture = !check && (c.ColumnEdit is RepositoryItemPictureEdit || c.ColumnEdit == null && typeof(Image).IsAssignableFrom(Prop(c.FieldName)?.PropertyType ?? typeof(object)));
+                        var choices = check || picture ? null : Choices(c);
+                        DataGridViewColumn dc = check ? new DataGridViewCheckBoxColumn() : picture ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom, DefaultCellStyle = { NullValue = null } } : choices != null ? new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                         dc.HeaderText = c.GetCaption();
                         dc.Name = c.Name ?? c.FieldName;
                         dc.Width = c.Width > 0 ? c.Width : 75;
