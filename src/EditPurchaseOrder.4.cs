@@ -183,6 +183,7 @@ namespace HeadOffice2_5
         {
             try
             {
+                RefreshCounts();
             }
             catch (Exception ex1)
             {

@@ -79,7 +79,8 @@ namespace HeadOffice2_5.CustomerForms
             bgwMergeCustomers.ReportProgress(0, "Starting Merge");
             try
             {
-                // Duplicates are reloaded by code as entities instead of using the view models.
+                // Duplicates and the customer to keep are reloaded by customer code as entities
+                // instead of using the view models.
                 // The selected list is read here on the worker thread, and it has to be fixed
                 // before RunWorkerAsync.
                 var dupCustomerCodes = _selectedCustomers.Select(s => s.CustomerCode).ToList();
@@ -87,8 +88,8 @@ namespace HeadOffice2_5.CustomerForms
                 Customer customerToKeep = null;
                 using (CustomerService cs = new CustomerService())
                 {
-                    dupCustomers = cs.GetByIdList(GlobalPM.Instance.PersistenceManager, dupCustomerCodes.ToList(), LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo);
-                    customerToKeep = cs.GetById(GlobalPM.Instance.PersistenceManager, _customerVM.CustomerCode, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                    dupCustomers = cs.GetByCustomerCodeList(GlobalPM.Instance.PersistenceManager, dupCustomerCodes.ToList(), LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo);
+                    customerToKeep = cs.GetByCustomerCodeList(GlobalPM.Instance.PersistenceManager, new[] { _customerVM.CustomerCode }, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo).FirstOrDefault();
 				}
 
                 // The checkboxes are read on the worker thread. This relies on the UI being locked

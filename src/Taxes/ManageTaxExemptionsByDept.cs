@@ -28,6 +28,7 @@ namespace HeadOffice2_5.Taxes
             _vm = new ManageTaxExemptionsByDeptViewModel();
             bsExistingINVTC.DataSource = _vm.ExistingINVTC;
             spinExemptBelow.DataBindings.Add("EditValue", _vm, "ExemptUnder");
+            chkUseExemption.DataBindings.Add("Checked", _vm, "UseExemption");
             chkLocalTaxExempt.DataBindings.Add("Checked", _vm, "ExemptLocal");
             chkStateTaxExempt.DataBindings.Add("Checked", _vm, "ExemptState");
             chkTaxWholeAmount.DataBindings.Add("Checked", _vm, "TaxWholeAmount");

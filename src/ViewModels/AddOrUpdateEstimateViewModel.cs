@@ -299,7 +299,7 @@ namespace HeadOffice2_5.ViewModels
             if (GlobalPM.Instance.EnableTaxCatgExemptions)
             {
                 returnValue =
-                    InvGroupCategories?.FirstOrDefault(b => b.CategoryCode.Equals(categoryCode));
+                    InvGroupCategories?.FirstOrDefault(b => b.CategoryCode.Equals(categoryCode.ToString()));
             }
 
             return returnValue;

@@ -158,6 +158,7 @@ namespace HeadOffice2_5.ViewModels
 			this.NonCommission = productCatalog.NonCommission;
 			this.IsAgeRestricted = productCatalog.IsAgeRestricted;
 			this.IsTaxable = productCatalog.IsTaxable;
+			this.CategoryCode = productCatalog.CategoryCode;
 			this.IsTobacco = productCatalog.IsTobacco;
 
 			this.Price = td0.UnitPrice;
@@ -226,6 +227,7 @@ namespace HeadOffice2_5.ViewModels
 			this.NonCommission = productCatalog.NonCommission;
 			this.IsAgeRestricted = productCatalog.IsAgeRestricted;
 			this.IsTaxable = productCatalog.IsTaxable;
+			this.CategoryCode = productCatalog.CategoryCode;
 			this.IsTobacco = productCatalog.IsTobacco;
 
 			this.Price = transactionDetail.UnitPrice;

@@ -51,6 +51,7 @@ namespace EntityServices.ViewModels
             CustomerCompany = viewCustomerPrimaryDetail.CompanyName;
             FullName = $"{viewCustomerPrimaryDetail.FirstName} {viewCustomerPrimaryDetail.LastName}".Trim();
             AREnabled = viewCustomerPrimaryDetail.AREnabled;
+            ARBalance = viewCustomerPrimaryDetail.ARBalance;
             CreateDate = viewCustomerPrimaryDetail.CreateDate;
             CustomerCode = viewCustomerPrimaryDetail.CustomerCode.GetValueOrDefault();
             Email = viewCustomerPrimaryDetail.Email;
