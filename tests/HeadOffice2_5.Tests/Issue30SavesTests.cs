@@ -76,6 +76,8 @@ namespace HeadOffice2_5.Tests
         public void EditedQuantityRecalculatesTheOrderTotal()
         {
             Behind(8401, "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (84011, 8401, 'Acme');" +
+                "INSERT INTO \"AppPermission\" (\"Id\", \"Display\") VALUES (84011, 'MODIFY_LOCKED_PURCHASE_ORDER'); INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES (84011, 8401, 'Buyers8401');" +
+                "INSERT INTO \"SecurityGroupPermission\" (\"CompanyCode\", \"SecurityGroupId\", \"AppPermissionId\") VALUES (8401, 84011, 84011); UPDATE \"Employee\" SET \"SecurityGroupName\" = 'Buyers8401' WHERE \"CompanyCode\" = 8401;" +
                 "INSERT INTO \"OrderStatus\" (\"Id\", \"CompanyCode\", \"StatusName\", \"Inactive\") VALUES (1, 8401, 'BUILDING', false), (3, 8401, 'OPEN', false) ON CONFLICT (\"Id\") DO UPDATE SET \"CompanyCode\" = EXCLUDED.\"CompanyCode\";" +
                 "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"AverageCost\", \"IsUOM\", \"Inactive\") VALUES (84011, 8401, 'WID1', 'WID1', 'Widget', 4, false, false), (84012, 8401, 'GAD2', 'GAD2', 'Gadget', 7.5, false, false);" +
                 "INSERT INTO \"ProductVendor\" (\"Id\", \"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\", \"IsPrimaryVendor\") VALUES (84011, 8401, 84011, 84011, 4, true), (84012, 8401, 84011, 84012, 7.5, true);" +
