@@ -70,7 +70,7 @@ namespace HeadOffice2_5.Reports.Forms
                 .Select(r => _dataList[r.ListSourceRowIndex]?.CustomerCode.GetValueOrDefault() ?? 0).Where(c => c != 0));
             using (CustomerService custService = new CustomerService())
             {
-                return custService.GetByIdList(GlobalPM.Instance.PersistenceManager, customerCodes.ToList(), LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo)
+                return custService.GetByCustomerCodeList(GlobalPM.Instance.PersistenceManager, customerCodes.ToList(), LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo)
                     .Where(c => customerCodes.Contains(c.CustomerCode)).Select(c => new CustomerBaseViewModel(c, false)).ToList();
             }
         }
