@@ -3566,12 +3566,15 @@ $$;
 
 -- Transactions that charged or paid a customer's account between the dates and that no QuickBooks sync has recorded.
 CREATE FUNCTION "procQbUnsyncedAr"("GetStartDate_Unsynced" timestamp DEFAULT NULL, "GetEndDate_Unsynced" timestamp DEFAULT NULL)
-RETURNS TABLE ("Id" bigint, "TransactionNumber" text, "ArCharges" integer, "ArPayments" integer) LANGUAGE sql STABLE AS $$
-SELECT t."Id", t."TransactionNumber", sum(COALESCE(a."ChargeAmount", 0))::integer, sum(COALESCE(a."PaymentAmount", 0))::integer
+RETURNS TABLE ("Id" bigint, "TransactionNumber" text, "ArCharges" integer, "ArPayments" integer, "CustomerId" text, "CustomerCompany" text,
+    "EndDate" timestamp) LANGUAGE sql STABLE AS $$
+SELECT t."Id", t."TransactionNumber", sum(COALESCE(a."ChargeAmount", 0))::integer, sum(COALESCE(a."PaymentAmount", 0))::integer,
+    c."CustomerId", c."CustomerCompany", t."EndDate"
 FROM "ArAudit" a JOIN "Transaction" t ON t."Id" = a."TransactionId"
+LEFT JOIN "Customer" c ON c."CustomerCode" = t."CustomerCode"
 WHERE NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."EndDate" >= $1) AND ($2 IS NULL OR t."EndDate" <= $2)
   AND NOT EXISTS (SELECT 1 FROM "QB_SyncHistory" h WHERE h."PkId" = t."TransactionNumber")
-GROUP BY t."Id" ORDER BY t."EndDate", t."Id"
+GROUP BY t."Id", c."Id" ORDER BY t."EndDate", t."Id"
 $$;
 
 -- Each store's stock of a product with what it received and sold between the dates.

@@ -77,7 +77,7 @@ namespace HeadOffice2_5.QB_ApiClasses
         /// sync until a refresh reloads them.
         /// </summary>
         private List<QB_SyncHistoryViewModel> _syncHistory;
-        private List<procQbUnsyncedArViewModel> _unsyncedAr;
+        private List<procQbUnsyncedArViewModel> _unsyncedAr = new List<procQbUnsyncedArViewModel>();
         /// <summary>
         /// The result and error strings here carry text from a worker's DoWork to its completion
         /// handler. There is no locking, so each one should be written by only one running worker

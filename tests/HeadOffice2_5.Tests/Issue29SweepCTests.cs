@@ -1,0 +1,77 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    // Issue 29, the Reporting and Web Orders screens and the QuickBooks screens: their lists show in each bound column
+    // the value that the seeded row holds.
+    [Collection("db")]
+    public class Issue29SweepCTests : IDisposable
+    {
+        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+        readonly TestDatabase _db;
+
+        public Issue29SweepCTests(TestDatabase db) { _db = db; }
+
+        public void Dispose() => GlobalPM.Instance.IsLoggedIn = false;
+
+        static object Field(object o, string name)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+                if (t.GetField(name, Private | BindingFlags.DeclaredOnly) is FieldInfo f) return f.GetValue(o);
+            return null;
+        }
+
+        static void Call(object o, string method) => o.GetType().GetMethod(method, Private).Invoke(o, new object[] { null, EventArgs.Empty });
+
+        // The company behind the licence check, with a store, a workstation and an employee logged in.
+        void Company(long code, string sql)
+        {
+            _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({code}, 'Co {code}'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({code});" +
+                        $"INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({code}1, {code}, 'North');" +
+                        $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({code}1, {code}, {code}1, 'BACK');" +
+                        $"INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({code}1, {code}, 'u{code}', 'pw', 'Bo');" + sql);
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == code);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == code * 10 + 1);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == code * 10 + 1);
+            using (var login = new UserControls.LoginControl(code.ToString()))
+                Assert.True(login.Login("u" + code, "pw"));
+        }
+
+        static string Row(GridView view, int row, params string[] fields) => string.Join("|", fields.Select(f => Convert.ToString(view.GetRowCellValue(row, f), System.Globalization.CultureInfo.InvariantCulture)));
+
+        // QuickBooks sync form: the sync history shows each sync's token, amount, store, customer, document and date;
+        // the unsynced AR list each transaction's customer number, company and date.
+        [Fact]
+        public void QuickBooksSyncHistoryAndUnsyncedArShowTheirValues()
+        {
+            Company(8701, "INSERT INTO \"QB_SyncHistory\" (\"CompanyCode\", \"Type\", \"PkId\", \"TxnID\", \"SyncToken\", \"SyncAmount\", \"StoreName\", \"CustomerName\", \"VendorName\", \"DocNumber\", \"SyncDate\") " +
+                          "VALUES (8701, 'Invoice', 'T-87011', '55', 2, 40.5, 'North', 'Ann Lee', NULL, 'INV-8701', '2026-03-04 10:00');" +
+                          "INSERT INTO \"Customer\" (\"CompanyCode\", \"CustomerCode\", \"CustomerId\", \"FirstName\", \"LastName\", \"CustomerCompany\") VALUES (8701, 87011, 'C-87011', 'Ann', 'Lee', 'Lee Farms');" +
+                          "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\", \"CustomerCode\") VALUES (87011, 8701, 'T-87012', 'Complete', date_trunc('minute', now()), 87011);" +
+                          "INSERT INTO \"ArAudit\" (\"TransactionId\", \"CustomerCode\", \"ChargeAmount\", \"PaymentAmount\") VALUES (87011, 87011, 25, 0);");
+            using (var form = (Form)Activator.CreateInstance(typeof(GlobalPM).Assembly.GetType("HeadOffice2_5.QB_ApiClasses.QB_ApiSyncForm", true)))
+            {
+                form.Show();
+                Call(form, "btnRefreshSyncHistory_Click");
+                Assert.Equal("2|40.5000|North|Ann Lee|INV-8701|03/04/2026 10:00:00", Row((GridView)Field(form, "gvSyncHistory"), 0, "SyncToken", "SyncAmount", "StoreName", "CustomerName", "DocNumber", "SyncDate"));
+                ((DevExpress.XtraEditors.DateEdit)Field(form, "dateUnsynced_Start")).DateTime = DateTime.Today.AddDays(-1);
+                ((DevExpress.XtraEditors.DateEdit)Field(form, "dateUnsynced_End")).DateTime = DateTime.Today;
+                Call(form, "btnRefreshUnsynced_Click");
+                var unsynced = (GridView)Field(form, "gvUnsyncedAr");
+                var row = Enumerable.Range(0, unsynced.RowCount).Single(r => (string)unsynced.GetRowCellValue(r, "TransactionNumber") == "T-87012");
+                Assert.Equal("C-87011|Lee Farms|25", Row(unsynced, row, "CustomerId", "CustomerCompany", "ArCharges"));
+                Assert.Equal(DateTime.Today, ((DateTime)unsynced.GetRowCellValue(row, "EndDate")).Date);
+            }
+        }
+    }
+}
