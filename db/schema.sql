@@ -3231,12 +3231,18 @@ SELECT d."Id", t."CompanyCode", t."TransactionTypeId", d."UOMUsed",
        COALESCE(dp."Description", d."FlashDepartment") AS "Department", t."EndDate", t."Cashier",
        COALESCE(t."EmployeeId", 0) AS "CreatedBy", e."UserName" AS "EmployeeUsername", COALESCE(d."ProductId", 0) AS "ProductId",
        COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "ExtPrice", COALESCE(t."EndDate", t."StartDate") AS "FilterDate", t."InvGroupId",
-       t."TransactionStatus", t."WorkstationId"
+       t."TransactionStatus", t."WorkstationId", t."TransactionNumber", t."StartDate", COALESCE(t."Subtotal", 0)::numeric(19,4) AS "Subtotal",
+       COALESCE(t."TotalDiscounts", 0)::numeric(19,4) AS "TotalDiscounts", COALESCE(t."Taxes", 0)::numeric(19,4) AS "Taxes",
+       COALESCE(t."Total", 0)::numeric(19,4) AS "Total", tt."Display" AS "TransactionType", g."DisplayName" AS "InvGroupName",
+       NULLIF(CONCAT_WS(' ', c."FirstName", c."LastName"), '') AS "CustomerName", c."Email" AS "CustomerEmail"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"
 LEFT JOIN "Department" dp ON dp."Id" = p."DepartmentId"
-LEFT JOIN "Employee" e ON e."Id" = t."EmployeeId";
+LEFT JOIN "Employee" e ON e."Id" = t."EmployeeId"
+LEFT JOIN "TransactionType" tt ON tt."Id" = t."TransactionTypeId"
+LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
+LEFT JOIN "Customer" c ON c."CustomerCode" = t."CustomerCode";
 
 CREATE VIEW "viewStoreTransactionAmounts" AS
 SELECT d."Id", t."Id" AS "TransactionId",

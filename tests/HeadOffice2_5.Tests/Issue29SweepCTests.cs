@@ -73,5 +73,44 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(DateTime.Today, ((DateTime)unsynced.GetRowCellValue(row, "EndDate")).Date);
             }
         }
+
+        // Runs the action on the next modal form the program puts up, then closes it.
+        static void OnDialog(Action<Form> action)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (form == null) return;
+                timer.Stop();
+                try { action(form); }
+                finally { form.Close(); timer.Dispose(); }
+            };
+            timer.Start();
+        }
+
+        // Web Orders with Api2Cart the web store: the held web order's transaction shows its store, customer, status,
+        // type, number, total and start, beside its web order's number and ship-to.
+        [Fact]
+        public void Api2CartWebOrderTransactionsShowTheirValues()
+        {
+            Company(8702, "INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\", \"Selected\") VALUES (8702, 'Api2Cart', true);" +
+                          "INSERT INTO \"Customer\" (\"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"Email\") VALUES (8702, 87021, 'Ann', 'Lee', 'ann@lee.no');" +
+                          "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionTypeId\", \"TransactionNumber\", \"TransactionStatus\", \"StartDate\", \"Total\", \"CustomerCode\", \"EmployeeId\") " +
+                          "VALUES (87021, 8702, 87021, 4, 'W-87021', 'Held', '2026-03-04 10:00', 42.5, 87021, 87021);" +
+                          "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"Quantity\", \"TotalLineItemPrice\") VALUES (87021, 8702, 87021, 1, 40), (87022, 8702, 87021, 1, 2.5);" +
+                          "INSERT INTO \"Api2Cart_Order\" (\"CompanyCode\", \"TransactionId\", \"WebId\", \"ShippingCity\") VALUES (8702, 87021, 901, 'Oslo');");
+            string shown = null;
+            using (var options = new UserControls.WebOrderOptions())
+            {
+                OnDialog(list =>
+                {
+                    var view = (GridView)Field(list, "gvWebOrders");
+                    shown = view.RowCount + ":" + Row(view, 0, "InvGroupName", "CustomerName", "CustomerEmail", "TransactionStatus", "TransactionNumber", "Total", "StartDate", "WebOrderNumber", "WebShipCity");
+                });
+                ((DevExpress.XtraEditors.TileItem)Field(options, "tileWebOrderTransactions")).PerformItemClick();
+            }
+            Assert.Equal("1:North|Ann Lee|ann@lee.no|Held|W-87021|42.5000|03/04/2026 10:00:00|901|Oslo", shown);
+        }
     }
 }

@@ -25,16 +25,41 @@ namespace EntityServices.ViewModels
         }
         public TransactionWebOrderViewModel(viewTransactionFullDetail viewTransactionFullDetail, List<viewTransactionFullDetail> details, string cashierUsername, PrinterLayout printerLayout, bool isReceipt, bool isReprint)
         {
-            Id = viewTransactionFullDetail.Id;
+            Id = viewTransactionFullDetail.TransactionId;
             TransactionTypeId = viewTransactionFullDetail.TransactionTypeId;
             CashierUsername = cashierUsername;
             PrinterLayout = printerLayout;
             IsReceipt = isReceipt;
+            TransactionNumber = viewTransactionFullDetail.TransactionNumber;
+            TransactionStatus = viewTransactionFullDetail.TransactionStatus;
+            TransactionType = viewTransactionFullDetail.TransactionType;
+            StartDate = viewTransactionFullDetail.StartDate;
+            EndDate = viewTransactionFullDetail.EndDate;
+            InvGroupName = viewTransactionFullDetail.InvGroupName;
+            CustomerName = viewTransactionFullDetail.CustomerName;
+            CustomerEmail = viewTransactionFullDetail.CustomerEmail;
+            EmployeeUsername = viewTransactionFullDetail.EmployeeUsername;
+            Subtotal = viewTransactionFullDetail.Subtotal;
+            TotalDiscounts = viewTransactionFullDetail.TotalDiscounts;
+            Taxes = viewTransactionFullDetail.Taxes;
+            Total = viewTransactionFullDetail.Total;
         }
         public decimal AmountDue { get => Get<decimal>(); set => Set(value); }
         public AddressViewModel BillToAddress { get => Get<AddressViewModel>(); set => Set(value); }
         public string CashierUsername { get => Get<string>(); set => Set(value); }
         public string CreatedByUsername { get => Get<string>(); set => Set(value); }
+        public string CustomerEmail { get => Get<string>(); set => Set(value); }
+        public string CustomerName { get => Get<string>(); set => Set(value); }
+        public string EmployeeUsername { get => Get<string>(); set => Set(value); }
+        public System.DateTime? EndDate { get => Get<System.DateTime?>(); set => Set(value); }
+        public string InvGroupName { get => Get<string>(); set => Set(value); }
+        public System.DateTime? StartDate { get => Get<System.DateTime?>(); set => Set(value); }
+        public decimal Subtotal { get => Get<decimal>(); set => Set(value); }
+        public decimal Taxes { get => Get<decimal>(); set => Set(value); }
+        public decimal TotalDiscounts { get => Get<decimal>(); set => Set(value); }
+        public string TransactionNumber { get => Get<string>(); set => Set(value); }
+        public string TransactionStatus { get => Get<string>(); set => Set(value); }
+        public string TransactionType { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
         public bool IsReceipt { get => Get<bool>(); set => Set(value); }
         public PrinterLayout PrinterLayout { get => Get<PrinterLayout>(); set => Set(value); }
