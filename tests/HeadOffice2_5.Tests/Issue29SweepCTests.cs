@@ -112,5 +112,41 @@ namespace HeadOffice2_5.Tests
             }
             Assert.Equal("1:North|Ann Lee|ann@lee.no|Held|W-87021|42.5000|03/04/2026 10:00:00|901|Oslo", shown);
         }
+
+        // Clicks a Reporting tile as a user does; on its report form clicks refresh and hands back the rows it shows.
+        static IList RunTile(string tile)
+        {
+            IList rows = null;
+            using (var screen = new UserControls.ReportingBaseUserControl())
+            {
+                OnDialog(form =>
+                {
+                    ((Button)Field(form, "btnRefreshData")).PerformClick();
+                    for (var i = 0; i < 300 && ((Field(form, "bsDataList") as BindingSource)?.DataSource as IList)?.Count > 0 != true; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    rows = ((BindingSource)Field(form, "bsDataList")).DataSource as IList;
+                });
+                ((DevExpress.XtraEditors.TileItem)Field(screen, tile)).PerformItemClick();
+            }
+            return rows;
+        }
+
+        // Purchasing Summary: this week's order line carries its order's status, type, confirmation, total, notes and
+        // workstation, and its product's brand, second description and UDF, for the report's fields of those names.
+        [Fact]
+        public void PurchasingSummaryRowsCarryTheirOrdersAndProductsValues()
+        {
+            var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
+            Company(8703, "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (87031, 8703, 'Acme');" +
+                          "INSERT INTO \"Brand\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (87031, 8703, 'Tops');" +
+                          "INSERT INTO \"OrderStatus\" (\"Id\", \"StatusName\") VALUES (87031, 'Open');" +
+                          "INSERT INTO \"OrderType\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87031, 8703, 'Reorder');" +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Description2\", \"UDF1\", \"BrandId\") VALUES (87031, 8703, 'CAP', 'CAP-B', 'Blue cap', 'Wool', 'Winter', 87031);" +
+                          "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"PONumber\", \"OrderDate\", \"OrderStatusId\", \"OrderTypeId\", \"ConfirmationNumber\", \"OrderTotal\", \"InternalNotes\", \"CreatingWorkstationId\") " +
+                          $"VALUES (87031, 8703, 87031, 87031, 'PO-8703', '{week} 08:00', 87031, 87031, 'CF-9', 40, 'Rush', 87031);" +
+                          "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"OrderQuantity\", \"UnitCost\") VALUES (87031, 8703, 87031, 87031, 10, 4);");
+            var line = Assert.Single(RunTile("tilePurchasingSummary").Cast<EntityServices.ViewModels.viewPurchaseOrderFullDetailViewModel>().Where(l => l.ProductId == 87031));
+            Assert.Equal(("Open", "Reorder", "CF-9", 40m, "Rush", "BACK", "Tops", "Wool", "Winter"),
+                (line.OrderStatus, line.OrderType, line.ConfirmationNumber, line.OrderTotal.Value, line.InternalNotes, line.WorkstationName, line.Brand, line.ProductDescription2, line.UDF1));
+        }
     }
 }
