@@ -3591,7 +3591,11 @@ $$;
 
 -- Each store's stock of a product with what it received and sold between the dates.
 CREATE FUNCTION "procStoreMarkdownReportData"("CompanyCode" bigint DEFAULT NULL, "GetStartDate" timestamp DEFAULT NULL, "GetEndDate" timestamp DEFAULT NULL)
-RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "OnHand" text, "OnOrderQty" integer, "ProductId" bigint, "QtyReceived" text, "QuantitySold" integer)
+RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "OnHand" text, "OnOrderQty" integer, "ProductId" bigint, "QtyReceived" text, "QuantitySold" integer,
+    "StoreName" text, "SkuExtended" text, "Description" text, "Size1" text, "Size2" text, "Color" text, "Department" text, "PrimaryVendor" text,
+    "SumCost" numeric(19,4), "SumOrigPrice" numeric(19,4), "SumUnitPrice" numeric(19,4), "SumTotalLineItemPrice" numeric(19,4),
+    "SumDiscountAmount" numeric(19,4), "DiscountQuantity" numeric(19,4), "TransactionCount" integer, "MaxEndDate" timestamp, "LastDiscount" timestamp,
+    "SoldAverageCost" numeric(19,4), "SoldAveragePrice" numeric(19,4), "SoldMarginAmount" numeric(19,4))
 LANGUAGE sql STABLE AS $$
 SELECT q."Id", q."InvGroupId", COALESCE(q."StoreQuantity", 0)::text, COALESCE(q."OnOrderQty", 0), q."ProductId",
     (SELECT COALESCE(sum(COALESCE(r."Quantity", 0) + COALESCE(r."UOMQuantity", 0)), 0) FROM "ReceivingDetail" r
@@ -3599,8 +3603,22 @@ SELECT q."Id", q."InvGroupId", COALESCE(q."StoreQuantity", 0)::text, COALESCE(q.
      WHERE r."ProductId" = q."ProductId" AND COALESCE(r."InvGroupId", h."InvGroupId") = q."InvGroupId" AND NOT COALESCE(h."IsReversed", false)
        AND ($2 IS NULL OR h."ReceiveDateTime" >= $2) AND ($3 IS NULL OR h."ReceiveDateTime" <= $3))::text,
     (SELECT COALESCE(sum(l."Qty"), 0) FROM "vsalesLines"($1, $2, $3, 'Complete') l
-     WHERE l."ProductId" = q."ProductId" AND l."InvGroupId" = q."InvGroupId")::integer
+     WHERE l."ProductId" = q."ProductId" AND l."InvGroupId" = q."InvGroupId")::integer,
+    g."DisplayName", p."SkuExtended", p."Description", p."Size1", p."Size2", p."Color",
+    (SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId"), p."PrimaryVendor",
+    s.cost, s.orig, s.unit, s.total, s.discount, s.discqty, s.transactions, s.lastsale, s.lastdiscount,
+    (s.cost / NULLIF(s.qty, 0))::numeric(19,4), (s.total / NULLIF(s.qty, 0))::numeric(19,4), (s.total - s.cost)::numeric(19,4)
 FROM "InvStoreQty" q
+LEFT JOIN "Product" p ON p."Id" = q."ProductId"
+LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId"
+LEFT JOIN LATERAL (SELECT sum(x.qty) AS qty, COALESCE(sum(COALESCE(d."Cost", 0) * x.qty), 0) AS cost, COALESCE(sum(COALESCE(d."OrigPrice", 0) * x.qty), 0) AS orig,
+        COALESCE(sum(COALESCE(d."UnitPrice", 0) * x.qty), 0) AS unit, COALESCE(sum(COALESCE(d."TotalLineItemPrice", 0)), 0) AS total,
+        COALESCE(sum(COALESCE(d."DiscountAmount", 0)), 0) AS discount, COALESCE(sum(x.qty) FILTER (WHERE COALESCE(d."DiscountAmount", 0) <> 0), 0) AS discqty,
+        count(DISTINCT t."Id")::integer AS transactions, max(t."EndDate") AS lastsale, max(t."EndDate") FILTER (WHERE COALESCE(d."DiscountAmount", 0) <> 0) AS lastdiscount
+    FROM "TransactionDetail" d JOIN "Transaction" t ON t."Id" = d."TransactionId"
+    CROSS JOIN LATERAL (SELECT COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0) AS qty) x
+    WHERE d."ProductId" = q."ProductId" AND t."InvGroupId" = q."InvGroupId" AND t."TransactionStatus" = 'Complete' AND NOT COALESCE(t."IsVoided", false)
+      AND ($2 IS NULL OR t."EndDate" >= $2) AND ($3 IS NULL OR t."EndDate" < $3)) s ON true
 WHERE $1 IS NULL OR q."CompanyCode" = $1
 $$;
 -- views: vstock

@@ -148,5 +148,24 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(("Open", "Reorder", "CF-9", 40m, "Rush", "BACK", "Tops", "Wool", "Winter"),
                 (line.OrderStatus, line.OrderType, line.ConfirmationNumber, line.OrderTotal.Value, line.InternalNotes, line.WorkstationName, line.Brand, line.ProductDescription2, line.UDF1));
         }
+
+        // Markdown Sell Thru: the store's product row carries its store, product and department, and what this week's two
+        // completed sales of it took, cost and discounted.
+        [Fact]
+        public void MarkdownSellThruRowsCarryTheirProductAndSales()
+        {
+            var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
+            Company(8704, "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87041, 8704, 'Hats');" +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Color\", \"PrimaryVendor\", \"DepartmentId\") VALUES (87041, 8704, 'HAT', 'HAT-R', 'Red hat', 'Red', 'Acme', 87041);" +
+                          "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (87041, 8704, 87041, 87041, 5);" +
+                          "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\") VALUES " +
+                          $"(87041, 8704, 87041, 'T-87041', 'Complete', '{week} 10:00'), (87042, 8704, 87041, 'T-87042', 'Complete', '{week} 11:00');" +
+                          "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"ProductId\", \"Quantity\", \"UnitPrice\", \"OrigPrice\", \"TotalLineItemPrice\", \"Cost\", \"DiscountAmount\") VALUES " +
+                          "(87041, 8704, 87041, 87041, 2, 20, 20, 40, 8, 0), (87042, 8704, 87042, 87041, 1, 15, 20, 15, 8, 5);");
+            var row = Assert.Single(RunTile("tileMarkdownSellThruReport").Cast<EntityServices.ViewModels.procStoreMarkdownReportDataViewModel>().Where(r => r.ProductId == 87041));
+            Assert.Equal(("North", "HAT-R", "Red hat", "Red", "Hats", "Acme", 3, 55m, 24m, 60m, 5m, 1m, 2, 31m),
+                (row.StoreName, row.SkuExtended, row.Description, row.Color, row.Department, row.PrimaryVendor, row.QuantitySold, row.SumTotalLineItemPrice, row.SumCost, row.SumOrigPrice, row.SumDiscountAmount, row.DiscountQuantity, row.TransactionCount, row.SoldMarginAmount));
+            Assert.Equal(DateTime.Parse(week + " 11:00"), row.LastDiscount);
+        }
     }
 }
