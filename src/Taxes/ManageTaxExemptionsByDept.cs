@@ -149,6 +149,7 @@ namespace HeadOffice2_5.Taxes
         private void bgwSave_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             progressPanel1.Hide();
+            gvExisting.RefreshData();
             // An exception and a warning can both be shown for one save.
             if (_saveMethodResult?.Exception != null)
             {

@@ -1,3 +1,4 @@
+using IdeaBlade.Persistence;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -15,6 +16,11 @@ namespace EntityServices.ViewModels
             ExemptUnder = invGroupCategoryTaxRule.ExemptUnder;
             ExemptLocal = invGroupCategoryTaxRule.ExemptLocal;
             ExemptState = invGroupCategoryTaxRule.ExemptState;
+            // The store and the category (by its code, in the rule's company) by name.
+            var pm = invGroupCategoryTaxRule.PersistenceManager;
+            InvGroup = Utilities.EntityTools.GetInvGroupById(pm, InvGroupId, QueryStrategy.Normal).DisplayName;
+            if (long.TryParse(CategoryCode, out var categoryCode))
+                Category = Utilities.EntityTools.First<Category>(pm, QueryStrategy.Normal, null, null, ("CompanyCode", invGroupCategoryTaxRule.CompanyCode), ("CategoryCode", categoryCode)).Description;
             PropertyChanged += (s, e) => { if (e.PropertyName != nameof(ValuesChanged)) ValuesChanged = true; };
         }
         public InvGroupCategoryTaxRuleViewModel(long compCode, viewInvGroupCategoryTaxExemptions index)

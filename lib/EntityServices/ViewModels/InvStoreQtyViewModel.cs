@@ -88,6 +88,9 @@ namespace EntityServices.ViewModels
             UseStorePrice = viewInvStoreQty.UseStorePrice;
             UOMStoreQty = viewInvStoreQty.UOMStoreQty;
             StoreQuantity = viewInvStoreQty.StoreQuantity;
+            PrimaryVendor = viewInvStoreQty.PrimaryVendor;
+            Defective = viewInvStoreQty.IsUOM ? viewInvStoreQty.UOMDefectiveQty : viewInvStoreQty.DeffectiveQuantity;
+            IsOrderable = viewInvStoreQty.IsOrderable;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
@@ -111,6 +114,7 @@ namespace EntityServices.ViewModels
         public string BinInfo { get => Get<string>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
+        public decimal Defective { get => Get<decimal>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public int? FillToMaxQty { get => Get<int?>(); set => Set(value); }
@@ -125,6 +129,7 @@ namespace EntityServices.ViewModels
         public decimal MinAdvertisedPrice { get => Get<decimal>(); set => Set(value); }
         public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
+        public string PrimaryVendor { get => Get<string>(); set => Set(value); }
         public bool Selected { get => Get<bool>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }

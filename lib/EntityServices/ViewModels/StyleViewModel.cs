@@ -13,11 +13,15 @@ namespace EntityServices.ViewModels
             Size1 = row.Size1;
             Size2 = row.Size2;
             Color = row.Color;
+            Department = row.Department;
+            Category = row.Category;
             InvGroupName = row.StoreName;
             Min = row.Min;
             Max = row.Max;
             StoreQuantity_Decimal = row.IsUOM ? row.UOMStoreQty : row.StoreQuantity;
             OutboundTransitQty_Decimal = row.IsUOM ? row.UOMOutboundTransitQty : row.OutboundTransitQty;
+            InboundTransitQty_Decimal = row.IsUOM ? row.UOMInboundTransitQty : row.InboundTransitQty;
+            Defective = row.IsUOM ? row.UOMDefectiveQty : row.DeffectiveQuantity;
             OnOrderQty_Decimal = row.OnOrderQty;
             AllocatedForSo_decimal = row.AllocatedSalesOrderQty;
             AllocatedLayawayQty = row.AllocatedLayawayQty;
@@ -35,9 +39,13 @@ namespace EntityServices.ViewModels
         public int AllocatedLayawayQty { get => Get<int>(); set => Set(value); }
         public int AllocatedTransferQty { get => Get<int>(); set => Set(value); }
         public int AllocatedWebOrderQty { get => Get<int>(); set => Set(value); }
+        public string Category { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
+        public decimal Defective { get => Get<decimal>(); set => Set(value); }
+        public string Department { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
+        public decimal InboundTransitQty_Decimal { get => Get<decimal>(); set => Set(value); }
         public int Max { get => Get<int>(); set => Set(value); }
         public int Min { get => Get<int>(); set => Set(value); }
         public decimal OnOrderQty_Decimal { get => Get<decimal>(); set => Set(value); }

@@ -52,6 +52,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn AllocatedSalesOrderQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedSalesOrderQty", typeof(int));
         public static readonly EntityColumn AllocatedLayawayQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedLayawayQty", typeof(int));
         public static readonly EntityColumn AllocatedWebOrderQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllocatedWebOrderQty", typeof(int));
+        public static readonly EntityColumn DeffectiveQuantityEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "DeffectiveQuantity", typeof(int));
+        public static readonly EntityColumn UOMDefectiveQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "UOMDefectiveQty", typeof(decimal));
+        public static readonly EntityColumn InboundTransitQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "InboundTransitQty", typeof(int));
+        public static readonly EntityColumn UOMInboundTransitQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "UOMInboundTransitQty", typeof(decimal));
+        public static readonly EntityColumn IsOrderableEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "IsOrderable", typeof(bool));
+        public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "PrimaryVendor", typeof(string));
+        public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Department", typeof(string));
+        public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Category", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
@@ -97,6 +105,14 @@ namespace RT2_5.Models
         public virtual int AllocatedSalesOrderQty { get => GetColumnValue<int>(AllocatedSalesOrderQtyEntityColumn); set => SetColumnValue(AllocatedSalesOrderQtyEntityColumn, value); }
         public virtual int AllocatedLayawayQty { get => GetColumnValue<int>(AllocatedLayawayQtyEntityColumn); set => SetColumnValue(AllocatedLayawayQtyEntityColumn, value); }
         public virtual int AllocatedWebOrderQty { get => GetColumnValue<int>(AllocatedWebOrderQtyEntityColumn); set => SetColumnValue(AllocatedWebOrderQtyEntityColumn, value); }
+        public virtual int DeffectiveQuantity { get => GetColumnValue<int>(DeffectiveQuantityEntityColumn); set => SetColumnValue(DeffectiveQuantityEntityColumn, value); }
+        public virtual decimal UOMDefectiveQty { get => GetColumnValue<decimal>(UOMDefectiveQtyEntityColumn); set => SetColumnValue(UOMDefectiveQtyEntityColumn, value); }
+        public virtual int InboundTransitQty { get => GetColumnValue<int>(InboundTransitQtyEntityColumn); set => SetColumnValue(InboundTransitQtyEntityColumn, value); }
+        public virtual decimal UOMInboundTransitQty { get => GetColumnValue<decimal>(UOMInboundTransitQtyEntityColumn); set => SetColumnValue(UOMInboundTransitQtyEntityColumn, value); }
+        public virtual bool IsOrderable { get => GetColumnValue<bool>(IsOrderableEntityColumn); set => SetColumnValue(IsOrderableEntityColumn, value); }
+        public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
+        public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
+        public virtual string Category { get => GetColumnValue<string>(CategoryEntityColumn); set => SetColumnValue(CategoryEntityColumn, value); }
     }
 
     public partial class viewInvStoreQty : viewInvStoreQtyDataRow

@@ -23,6 +23,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn PONumEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "PONum", typeof(string));
         public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "InvoiceNum", typeof(string));
         public static readonly EntityColumn TotalFreightEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "TotalFreight", typeof(decimal));
+        public static readonly EntityColumn TotalCostEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "TotalCost", typeof(decimal));
+        public static readonly EntityColumn DiscountAmountEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "DiscountAmount", typeof(decimal));
         public static readonly EntityColumn WorkstationNameEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "WorkstationName", typeof(string));
         public static readonly EntityColumn LocationNameEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "LocationName", typeof(string));
         public static readonly EntityColumn InvGroupAddress1EntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "InvGroupAddress1", typeof(string));
@@ -87,6 +89,8 @@ namespace RT2_5.Models
         public virtual string PONum { get => GetColumnValue<string>(PONumEntityColumn); set => SetColumnValue(PONumEntityColumn, value); }
         public virtual string InvoiceNum { get => GetColumnValue<string>(InvoiceNumEntityColumn); set => SetColumnValue(InvoiceNumEntityColumn, value); }
         public virtual decimal TotalFreight { get => GetColumnValue<decimal>(TotalFreightEntityColumn); set => SetColumnValue(TotalFreightEntityColumn, value); }
+        public virtual decimal TotalCost { get => GetColumnValue<decimal>(TotalCostEntityColumn); set => SetColumnValue(TotalCostEntityColumn, value); }
+        public virtual decimal DiscountAmount { get => GetColumnValue<decimal>(DiscountAmountEntityColumn); set => SetColumnValue(DiscountAmountEntityColumn, value); }
         public virtual string WorkstationName { get => GetColumnValue<string>(WorkstationNameEntityColumn); set => SetColumnValue(WorkstationNameEntityColumn, value); }
         public virtual string LocationName { get => GetColumnValue<string>(LocationNameEntityColumn); set => SetColumnValue(LocationNameEntityColumn, value); }
         public virtual string InvGroupAddress1 { get => GetColumnValue<string>(InvGroupAddress1EntityColumn); set => SetColumnValue(InvGroupAddress1EntityColumn, value); }
