@@ -3943,7 +3943,10 @@ SELECT (COALESCE(d."Id", -r."Id"))::bigint AS "Id",
        NULL::text AS "VendorPhoneExt",
        NULL::text AS "VendorCell",
        v."BillingTerms" AS "VendorBillingTerms",
-       pv."VendorStyleGroup"
+       pv."VendorStyleGroup",
+       d."Comment",
+       d."VendorItemNum",
+       (COALESCE(d."MfgPartNum", p."MfgPartNum"))::text AS "MfgPartNum"
 FROM "Receiving" r
 LEFT JOIN "CompanyInfo" ci ON ci."CompanyCode" = r."CompanyCode"
 LEFT JOIN "ReceivingDetail" d ON d."ReceivingId" = r."Id"

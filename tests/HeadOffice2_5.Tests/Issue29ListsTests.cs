@@ -61,13 +61,19 @@ namespace HeadOffice2_5.Tests
         static IEnumerable<string> Rows(GridView view, params string[] fields) =>
             Enumerable.Range(0, view.RowCount).Select(h => string.Join("|", fields.Select(f => Text(view.GetRowCellValue(h, f))))).OrderBy(r => r);
 
-        // Purchase Orders → View Receiving, the two stores ticked, Apply Filters: each receiving of the last week shows its store,
-        // vendor, receiving, PO and invoice numbers, total cost, freight and discount.
+        // Purchase Orders → View Receiving, the two stores ticked, Apply Filters: each receiving of the last week at those stores
+        // (not another company's) shows its store, vendor, receiving, PO and invoice numbers, total cost, freight and discount;
+        // R-500 opened shows its line's product, quantities, vendor item and comment.
         [Fact]
         public void ViewReceivingRowsShowTheirStoreVendorNumbersAndCosts()
         {
             Behind(8101, "INSERT INTO \"Receiving\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"VendorId\", \"ReceivingNum\", \"PONum\", \"InvoiceNum\", \"TotalCost\", \"TotalFreight\", \"DiscountAmount\", \"IsReversed\", \"ReceiveDateTime\") VALUES " +
-                         "(810101, 8101, 81012, 81011, 'R-500', 'PO-1002', 'INV-77', 20, 1.5, 0.5, false, now() - interval '1 day'), (810102, 8101, 81011, 81012, 'R-501', 'PO-1001', 'INV-78', 16, 0, 0, false, now() - interval '2 days');");
+                         "(810101, 8101, 81012, 81011, 'R-500', 'PO-1002', 'INV-77', 20, 1.5, 0.5, false, now() - interval '1 day'), (810102, 8101, 81011, 81012, 'R-501', 'PO-1001', 'INV-78', 16, 0, 0, false, now() - interval '2 days')," +
+                         "(819901, 8199, 81991, 81991, 'R-9', 'PO-9', 'INV-9', 9, 0, 0, false, now());" +
+                         "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (8101, 81011, 'Tools'); INSERT INTO \"Category\" (\"CompanyCode\", \"CategoryCode\", \"Description\") VALUES (8101, 81011, 'Hand');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"Color\", \"DepartmentCode\", \"CategoryCode\") VALUES (810101, 8101, 'W1', 'W1-M', 'Widget', 'M', 'Red', 81011, 81011);" +
+                         "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (810101, 8101, 810101, 81012, 10);" +
+                         "INSERT INTO \"ReceivingDetail\" (\"Id\", \"CompanyCode\", \"ReceivingId\", \"ProductId\", \"Quantity\", \"PreviousOnHand\", \"VendorItemNum\", \"MfgPartNum\", \"Comment\") VALUES (810101, 8101, 810101, 810101, 4, 6, 'AC-1', 'MW-1', 'dented box');");
             using (var main = new MainView())
             {
                 All(main).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(b => b.Name == "btnPurchaseOrders").PerformClick();
@@ -79,8 +85,13 @@ namespace HeadOffice2_5.Tests
                 Await(screen, "bgwFetchReceiving");
                 Call(screen, "btnApplyFilters_Click");
                 Await(screen, "bgwFetchReceiving");
+                var view = Field<GridView>(screen, "gvReceiving");
                 Assert.Equal(new[] { "R-500|Oak Avenue|Acme|PO-1002|INV-77|20.00|1.50|0.50", "R-501|Main Street|Bolt|PO-1001|INV-78|16.00|0.00|0.00" },
-                    Rows(Field<GridView>(screen, "gvReceiving"), "ReceivingNum", "InvGroupName", "VendorName", "PurchaseOrderNum", "InvoiceNum", "TotalCost", "TotalFreight", "DiscountAmount"));
+                    Rows(view, "ReceivingNum", "InvGroupName", "VendorName", "PurchaseOrderNum", "InvoiceNum", "TotalCost", "TotalFreight", "DiscountAmount"));
+                var r500 = Enumerable.Range(0, view.RowCount).Single(h => (string)view.GetRowCellValue(h, "ReceivingNum") == "R-500");
+                view.SetMasterRowExpanded(r500, true);
+                Assert.Equal(new[] { "W1|W1-M|Widget|dented box|M|Red|Tools|Hand|6.00|0.00|10.00|4.00|AC-1|MW-1" }, Rows((GridView)view.GetDetailView(r500, 0), "Sku", "SkuExtended", "Description", "Comment",
+                    "Size1", "Color", "Department", "Category", "PreviousOnHand", "PreviouslyReceived", "LocationQuantity", "ReceivedQty", "VendorItemNum", "MfgPartNum"));
             }
         }
 

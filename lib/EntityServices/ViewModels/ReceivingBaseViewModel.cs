@@ -60,6 +60,7 @@ namespace EntityServices.ViewModels
             VendorZip = viewReceivingFullDetail.VendorZip;
             VendorBillingTerms = viewReceivingFullDetail.VendorBillingTerms;
             Details = details.Select(d => new ReceivingDetailBaseViewModel(d)).ToList();
+            ReceivingDetailsView = new ObservableCollection<ReceivingDetailBaseViewModel>(Details);
             UserSeesCost = userSeesCost;
             CostStringFormat = costStringFormat;
             PrinterLayout = printerLayout;

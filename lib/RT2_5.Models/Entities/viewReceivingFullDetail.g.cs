@@ -74,6 +74,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn VendorCellEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "VendorCell", typeof(string));
         public static readonly EntityColumn VendorBillingTermsEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "VendorBillingTerms", typeof(string));
         public static readonly EntityColumn VendorStyleGroupEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "VendorStyleGroup", typeof(string));
+        public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "Comment", typeof(string));
+        public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "VendorItemNum", typeof(string));
+        public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "MfgPartNum", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
@@ -140,6 +143,9 @@ namespace RT2_5.Models
         public virtual string VendorCell { get => GetColumnValue<string>(VendorCellEntityColumn); set => SetColumnValue(VendorCellEntityColumn, value); }
         public virtual string VendorBillingTerms { get => GetColumnValue<string>(VendorBillingTermsEntityColumn); set => SetColumnValue(VendorBillingTermsEntityColumn, value); }
         public virtual string VendorStyleGroup { get => GetColumnValue<string>(VendorStyleGroupEntityColumn); set => SetColumnValue(VendorStyleGroupEntityColumn, value); }
+        public virtual string Comment { get => GetColumnValue<string>(CommentEntityColumn); set => SetColumnValue(CommentEntityColumn, value); }
+        public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
+        public virtual string MfgPartNum { get => GetColumnValue<string>(MfgPartNumEntityColumn); set => SetColumnValue(MfgPartNumEntityColumn, value); }
     }
 
     public partial class viewReceivingFullDetail : viewReceivingFullDetailDataRow

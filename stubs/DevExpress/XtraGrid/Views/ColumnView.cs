@@ -251,7 +251,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(focused); }
         public int GetRowHandle(int dataSourceIndex) { int h = rows.IndexOf(dataSourceIndex); return h >= 0 ? h : GridControl.InvalidRowHandle; }
         public int GetVisibleRowHandle(int rowVisibleIndex) { return IsValidRowHandle(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle; }
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? list[rows[rowHandle]] : null; }
+        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) && rows[rowHandle] < list.Count ? list[rows[rowHandle]] : null; }
         public object GetFocusedRow() { return GetRow(focused); }
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetListValue(GetDataSourceRowIndex(rowHandle), column); }
         public object GetRowCellValue(int rowHandle, string fieldName) { var c = Columns.ColumnByFieldName(fieldName); return c != null ? GetRowCellValue(rowHandle, c) : IsValidRowHandle(rowHandle) ? Walk(GetRow(rowHandle), fieldName) : null; }
