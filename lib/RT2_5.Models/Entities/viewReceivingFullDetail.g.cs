@@ -23,6 +23,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn PONumEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "PONum", typeof(string));
         public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "InvoiceNum", typeof(string));
         public static readonly EntityColumn TotalFreightEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "TotalFreight", typeof(decimal));
+        public static readonly EntityColumn TotalCostEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "TotalCost", typeof(decimal));
+        public static readonly EntityColumn DiscountAmountEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "DiscountAmount", typeof(decimal));
         public static readonly EntityColumn WorkstationNameEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "WorkstationName", typeof(string));
         public static readonly EntityColumn LocationNameEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "LocationName", typeof(string));
         public static readonly EntityColumn InvGroupAddress1EntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "InvGroupAddress1", typeof(string));
@@ -72,6 +74,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn VendorCellEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "VendorCell", typeof(string));
         public static readonly EntityColumn VendorBillingTermsEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "VendorBillingTerms", typeof(string));
         public static readonly EntityColumn VendorStyleGroupEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "VendorStyleGroup", typeof(string));
+        public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "Comment", typeof(string));
+        public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "VendorItemNum", typeof(string));
+        public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(viewReceivingFullDetail), "MfgPartNum", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string CompanyName { get => GetColumnValue<string>(CompanyNameEntityColumn); set => SetColumnValue(CompanyNameEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
@@ -87,6 +92,8 @@ namespace RT2_5.Models
         public virtual string PONum { get => GetColumnValue<string>(PONumEntityColumn); set => SetColumnValue(PONumEntityColumn, value); }
         public virtual string InvoiceNum { get => GetColumnValue<string>(InvoiceNumEntityColumn); set => SetColumnValue(InvoiceNumEntityColumn, value); }
         public virtual decimal TotalFreight { get => GetColumnValue<decimal>(TotalFreightEntityColumn); set => SetColumnValue(TotalFreightEntityColumn, value); }
+        public virtual decimal TotalCost { get => GetColumnValue<decimal>(TotalCostEntityColumn); set => SetColumnValue(TotalCostEntityColumn, value); }
+        public virtual decimal DiscountAmount { get => GetColumnValue<decimal>(DiscountAmountEntityColumn); set => SetColumnValue(DiscountAmountEntityColumn, value); }
         public virtual string WorkstationName { get => GetColumnValue<string>(WorkstationNameEntityColumn); set => SetColumnValue(WorkstationNameEntityColumn, value); }
         public virtual string LocationName { get => GetColumnValue<string>(LocationNameEntityColumn); set => SetColumnValue(LocationNameEntityColumn, value); }
         public virtual string InvGroupAddress1 { get => GetColumnValue<string>(InvGroupAddress1EntityColumn); set => SetColumnValue(InvGroupAddress1EntityColumn, value); }
@@ -136,6 +143,9 @@ namespace RT2_5.Models
         public virtual string VendorCell { get => GetColumnValue<string>(VendorCellEntityColumn); set => SetColumnValue(VendorCellEntityColumn, value); }
         public virtual string VendorBillingTerms { get => GetColumnValue<string>(VendorBillingTermsEntityColumn); set => SetColumnValue(VendorBillingTermsEntityColumn, value); }
         public virtual string VendorStyleGroup { get => GetColumnValue<string>(VendorStyleGroupEntityColumn); set => SetColumnValue(VendorStyleGroupEntityColumn, value); }
+        public virtual string Comment { get => GetColumnValue<string>(CommentEntityColumn); set => SetColumnValue(CommentEntityColumn, value); }
+        public virtual string VendorItemNum { get => GetColumnValue<string>(VendorItemNumEntityColumn); set => SetColumnValue(VendorItemNumEntityColumn, value); }
+        public virtual string MfgPartNum { get => GetColumnValue<string>(MfgPartNumEntityColumn); set => SetColumnValue(MfgPartNumEntityColumn, value); }
     }
 
     public partial class viewReceivingFullDetail : viewReceivingFullDetailDataRow
