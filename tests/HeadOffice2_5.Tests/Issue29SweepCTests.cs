@@ -74,9 +74,12 @@ namespace HeadOffice2_5.Tests
             }
         }
 
-        // Runs the action on the next modal form the program puts up, then closes it.
+        static Exception failure;
+
+        // Runs the action on the next modal form the program puts up, then closes it; what the action throws is kept.
         static void OnDialog(Action<Form> action)
         {
+            failure = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -84,6 +87,7 @@ namespace HeadOffice2_5.Tests
                 if (form == null) return;
                 timer.Stop();
                 try { action(form); }
+                catch (Exception ex) { failure = ex; }
                 finally { form.Close(); timer.Dispose(); }
             };
             timer.Start();
@@ -110,6 +114,7 @@ namespace HeadOffice2_5.Tests
                 });
                 ((DevExpress.XtraEditors.TileItem)Field(options, "tileWebOrderTransactions")).PerformItemClick();
             }
+            Assert.Null(failure);
             Assert.Equal("1:North|Ann Lee|ann@lee.no|Held|W-87021|42.5000|03/04/2026 10:00:00|901|Oslo", shown);
         }
 
@@ -127,6 +132,7 @@ namespace HeadOffice2_5.Tests
                 });
                 ((DevExpress.XtraEditors.TileItem)Field(screen, tile)).PerformItemClick();
             }
+            Assert.Null(failure);
             return rows;
         }
 
@@ -166,6 +172,36 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(("North", "HAT-R", "Red hat", "Red", "Hats", "Acme", 3, 55m, 24m, 60m, 5m, 1m, 2, 31m),
                 (row.StoreName, row.SkuExtended, row.Description, row.Color, row.Department, row.PrimaryVendor, row.QuantitySold, row.SumTotalLineItemPrice, row.SumCost, row.SumOrigPrice, row.SumDiscountAmount, row.DiscountQuantity, row.TransactionCount, row.SoldMarginAmount));
             Assert.Equal(DateTime.Parse(week + " 11:00"), row.LastDiscount);
+        }
+
+        // Sales By Size: each style row's size cards (the grid's GroupItems level) show the caption card, then each size with
+        // what sold, is on order, in stock and is needed.
+        [Fact]
+        public void SalesBySizeCardsShowEachSizesQuantities()
+        {
+            var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
+            Company(8705, "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\") VALUES (87051, 8705, 'TEE', 'TEE-S', 'Tee', 'S');" +
+                          "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\", \"OnOrderQty\") VALUES (87051, 8705, 87051, 87051, 1, 0);" +
+                          $"INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\") VALUES (87051, 8705, 87051, 'T-87051', 'Complete', '{week} 10:00');" +
+                          "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"ProductId\", \"Quantity\", \"TotalLineItemPrice\") VALUES (87051, 8705, 87051, 87051, 2, 40);");
+            string[] cards = null;
+            using (var screen = new UserControls.ReportingBaseUserControl())
+            {
+                OnDialog(form =>
+                {
+                    ((Button)Field(form, "btnLoadData")).PerformClick();
+                    var source = (BindingSource)Field(form, "bsGroupData");
+                    for (var i = 0; i < 300 && (source.DataSource as IList)?.Count > 0 != true; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    var grid = (DevExpress.XtraGrid.GridControl)Field(form, "gcGroupData");
+                    var row = ((IList)source.DataSource).Cast<EntityServices.ViewModels.procStockSizeDataGroupViewModel>().Single(r => r.Sku == "TEE");
+                    var items = (IList)System.ComponentModel.TypeDescriptor.GetProperties(row).Find(grid.LevelTree.Nodes[0].RelationName, false).GetValue(row);
+                    var columns = ((DevExpress.XtraGrid.Views.Card.CardView)Field(form, "cvGroupItems")).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().OrderBy(c => c.VisibleIndex).ToList();
+                    cards = items.Cast<object>().Select(item => string.Join("|", columns.Select(c => System.ComponentModel.TypeDescriptor.GetProperties(item).Find(c.FieldName, false)?.GetValue(item)))).ToArray();
+                });
+                ((DevExpress.XtraEditors.TileItem)Field(screen, "tileStockSizeReport")).PerformItemClick();
+            }
+            Assert.Null(failure);
+            Assert.Equal(new[] { "Size|Needed|Qty Sold|Order Qty|Stock", "S|1|2|0|1" }, cards);
         }
     }
 }

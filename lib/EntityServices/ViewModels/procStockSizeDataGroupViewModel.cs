@@ -8,7 +8,7 @@ namespace EntityServices.ViewModels
     {
         public procStockSizeDataGroupViewModel(procStockSizeDataViewModel procStockSizeDataViewModel, List<procStockSizeDataViewModel> bandData)
         {
-            BandData = bandData;
+            GroupItems = bandData;
             InvGroupId = procStockSizeDataViewModel.InvGroupId;
             Sku = procStockSizeDataViewModel.Sku;
             StoreName = procStockSizeDataViewModel.StoreName;
@@ -54,6 +54,6 @@ namespace EntityServices.ViewModels
         public DateTime? MaxReceiveDate { get => Get<DateTime?>(); set => Set(value); }
         public DateTime? LastSaleDate { get => Get<DateTime?>(); set => Set(value); }
         public int? AgeDays { get => Get<int?>(); set => Set(value); }
-        public List<procStockSizeDataViewModel> BandData { get => GetList<List<procStockSizeDataViewModel>>(); set => Set(value); }
+        public List<procStockSizeDataViewModel> GroupItems { get => GetList<List<procStockSizeDataViewModel>>(); set => Set(value); }
     }
 }

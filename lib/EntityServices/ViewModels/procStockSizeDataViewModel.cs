@@ -9,12 +9,12 @@ namespace EntityServices.ViewModels
         {
             Inactive = row.Inactive;
             InvGroupId = row.InvGroupId;
-            NeededLabel = row.NeededLabel;
-            OrderLabel = row.OrderLabel;
+            Needed = row.NeededLabel;
+            OrderQtyString = row.OrderLabel;
             SizeLabel = row.SizeLabel;
             Sku = row.Sku;
-            SoldLabel = row.SoldLabel;
-            StockLabel = row.StockLabel;
+            QtySoldString = row.SoldLabel;
+            StoreQuantityString = row.StockLabel;
             StoreName = row.StoreName;
             SkuExtended = row.SkuExtended;
             Description = row.Description;
@@ -41,20 +41,20 @@ namespace EntityServices.ViewModels
             Inactive = other.Inactive;
             InvGroupId = other.InvGroupId;
             Sku = other.Sku;
-            SizeLabel = sizeLabel;
-            SoldLabel = soldLabel;
-            OrderLabel = orderLabel;
-            StockLabel = stockLabel;
-            NeededLabel = neededLabel;
+            Size1 = sizeLabel;
+            QtySoldString = soldLabel;
+            OrderQtyString = orderLabel;
+            StoreQuantityString = stockLabel;
+            Needed = neededLabel;
         }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
-        public string NeededLabel { get => Get<string>(); set => Set(value); }
-        public string OrderLabel { get => Get<string>(); set => Set(value); }
+        public string Needed { get => Get<string>(); set => Set(value); }
+        public string OrderQtyString { get => Get<string>(); set => Set(value); }
         public string SizeLabel { get => Get<string>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
-        public string SoldLabel { get => Get<string>(); set => Set(value); }
-        public string StockLabel { get => Get<string>(); set => Set(value); }
+        public string QtySoldString { get => Get<string>(); set => Set(value); }
+        public string StoreQuantityString { get => Get<string>(); set => Set(value); }
         public string StoreName { get => Get<string>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
