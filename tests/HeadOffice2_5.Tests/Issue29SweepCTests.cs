@@ -203,5 +203,18 @@ namespace HeadOffice2_5.Tests
             Assert.Null(failure);
             Assert.Equal(new[] { "Size|Needed|Qty Sold|Order Qty|Stock", "S|1|2|0|1" }, cards);
         }
+
+        // 24SevenCommerce web orders: the order assigned to a store shows as assigned, with the store's name; the other not.
+        [Fact]
+        public void OctopusOrdersShowTheStoreTheyAreAssignedTo()
+        {
+            Company(8706, "INSERT INTO \"OctopusOrder\" (\"CompanyCode\", \"OrderNumber\", \"AssignedInvGroupId\") VALUES (8706, 870601, 87061), (8706, 870602, NULL);");
+            using (var screen = new Web.Octopus_Forms.OctopusOrders())
+            {
+                var view = (GridView)Field(screen, "gvOctopusOrders");
+                for (var i = 0; i < 300 && view.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.Equal(new[] { "870602|False|", "870601|True|North" }, Enumerable.Range(0, view.RowCount).Select(r => Row(view, r, "OrderNumber", "Assigned", "AssignedInvGroup")).Where(r => r.StartsWith("8706")).ToArray());
+            }
+        }
     }
 }
