@@ -216,5 +216,27 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal(new[] { "870602|False|", "870601|True|North" }, Enumerable.Range(0, view.RowCount).Select(r => Row(view, r, "OrderNumber", "Assigned", "AssignedInvGroup")).Where(r => r.StartsWith("8706")).ToArray());
             }
         }
+
+        // Shopify: the web order's transaction lists each line with its product's SKUs, description, size, colour and
+        // department, its price, quantity, extended price and price with tax, and the line's customer.
+        [Fact]
+        public void ShopifyWebOrderLinesShowTheirProducts()
+        {
+            Company(8707, "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87071, 8707, 'Hats');" +
+                          "INSERT INTO \"Customer\" (\"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\") VALUES (8707, 87071, 'Ann', 'Lee');" +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"Color\", \"DepartmentId\") VALUES (87071, 8707, 'HAT', 'HAT-R', 'Red hat', 'L', 'Red', 87071);" +
+                          "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionNumber\") VALUES (87071, 8707, 87071, 'W-87071');" +
+                          "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionId\", \"ProductId\", \"Quantity\", \"UnitPrice\", \"TotalLineItemPrice\", \"Tax\", \"LineItemCustomerCode\") " +
+                          "VALUES (87071, 8707, 87071, 87071, 87071, 2, 20, 40, 3, 87071);");
+            var transaction = GlobalPM.Instance.PersistenceManager.GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 87071);
+            using (var form = new Web.Shopify_Forms.ViewWebOrder(new ViewModels.ShopifyOrderViewModel { Name = "#1001" }, transaction))
+            {
+                form.Show();
+                var view = (GridView)Field(form, "gvTransactionDetails");
+                for (var i = 0; i < 300 && view.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.Equal("HAT|HAT-R|Red hat|L|Red|Hats|20.0000|2.0000|40.0000|43.0000|Ann Lee|North",
+                    Row(view, 0, "ProductSku", "ProductSkuExtended", "ProductDescription", "ProductSize1", "ProductColor", "Department", "UnitPrice", "Quantity", "ExtPrice", "TotalWithTax", "LineItemCustomer", "StoreName"));
+            }
+        }
     }
 }
