@@ -238,5 +238,26 @@ namespace HeadOffice2_5.Tests
                     Row(view, 0, "ProductSku", "ProductSkuExtended", "ProductDescription", "ProductSize1", "ProductColor", "Department", "UnitPrice", "Quantity", "ExtPrice", "TotalWithTax", "LineItemCustomer", "StoreName"));
             }
         }
+
+        // 24SevenCommerce web orders, Assign: the store picker names each store that holds the order's item.
+        [Fact]
+        public void OctopusAssignStorePickerNamesTheStores()
+        {
+            Company(8708, "INSERT INTO \"OctopusOrder\" (\"Id\", \"CompanyCode\", \"OrderNumber\") VALUES (87081, 8708, 870801);" +
+                          "INSERT INTO \"OctopusOrderLineItem\" (\"OctopusOrderId\", \"Sku\", \"Quantity\") VALUES (87081, 'CAP-87081', 1);" +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\") VALUES (87081, 8708, 'CAP', 'CAP-87081');" +
+                          "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\") VALUES (87081, 8708, 87081, 87081, 'CAP-87081', 4);");
+            string[] stores = null;
+            using (var screen = new Web.Octopus_Forms.OctopusOrders())
+            {
+                var view = (GridView)Field(screen, "gvOctopusOrders");
+                for (var i = 0; i < 300 && view.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(r => (long)view.GetRowCellValue(r, "OrderNumber") == 870801);
+                OnDialog(picker => { var stores2 = (GridView)Field(picker, "gvStores"); stores = Enumerable.Range(0, stores2.RowCount).Select(r => Row(stores2, r, "InvGroupName")).ToArray(); });
+                Call(screen, "btnAssignSelected_Click");
+            }
+            Assert.Null(failure);
+            Assert.Equal(new[] { "North" }, stores);
+        }
     }
 }

@@ -9,12 +9,14 @@ namespace EntityServices.ViewModels
             InvGroupId = invStoreQty.InvGroupId;
             ProductId = invStoreQty.ProductId;
             Quantity = quantity;
+            InvGroupName = EntityServices.Utilities.EntityTools.GetInvGroupById(invStoreQty.PersistenceManager, invStoreQty.InvGroupId, IdeaBlade.Persistence.QueryStrategy.Normal)?.DisplayName;
         }
         public NeededStoreQtyViewModel(viewInvStoreQty viewInvStoreQty)
         {
             InvGroupId = viewInvStoreQty.InvGroupId;
             ProductId = viewInvStoreQty.ProductId;
             StoreQuantity = viewInvStoreQty.StoreQuantity;
+            InvGroupName = viewInvStoreQty.StoreName;
         }
         public bool EnoughQtyOnHand { get => Get<bool>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
