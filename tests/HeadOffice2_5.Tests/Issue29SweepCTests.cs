@@ -259,5 +259,25 @@ namespace HeadOffice2_5.Tests
             Assert.Null(failure);
             Assert.Equal(new[] { "North" }, stores);
         }
+
+        // Shopify, RTWeb Items tab: each web item shows its product's brand, descriptions, department, category and
+        // sub-category, and that it is a web item.
+        [Fact]
+        public void ShopifyWebItemsShowTheirProductsValues()
+        {
+            Company(8709, "INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\") VALUES (8709, 'Shopify');" +
+                          "INSERT INTO \"Brand\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (87091, 8709, 'Tops');" +
+                          "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87091, 8709, 'Hats');" +
+                          "INSERT INTO \"Category\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87091, 8709, 'Winter');" +
+                          "INSERT INTO \"SubCategory\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87091, 8709, 'Wool');" +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Description2\", \"IsWebItem\", \"BrandId\", \"DepartmentId\", \"CategoryId\", \"SubCategoryId\") " +
+                          "VALUES (87091, 8709, 'HAT', 'HAT-R', 'Red hat', 'Knit', true, 87091, 87091, 87091, 87091);");
+            using (var form = new Web.Shopify_Forms.ShopifyGraphQL(87091, "http://127.0.0.1:9", "shpat_test"))
+            {
+                form.Show();
+                ((DevExpress.XtraTab.XtraTabControl)Field(form, "tabControl")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Field(form, "tabPageRTWebItems");
+                Assert.Equal("HAT-R|Tops|Knit|Hats|Winter|Wool|True", Row((GridView)Field(form, "gvRTShopifyItems"), 0, "SkuExtended", "Brand", "Description2", "Department", "Category", "SubCategory", "IsWebItem"));
+            }
+        }
     }
 }

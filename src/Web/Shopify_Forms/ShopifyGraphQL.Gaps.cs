@@ -60,7 +60,9 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             _webItems.AddRange(GlobalPM.Instance.GetEntities<Product>(query, QueryStrategy.DataSourceOnly).Select(p => new ShopifyWebItemViewModel
             {
                 ProductId = p.Id, Sku = p.Sku, SkuExtended = p.SkuExtended, Description = p.Description, Color = p.Color, Size1 = p.Size1, Size2 = p.Size2,
-                PrimaryVendor = p.PrimaryVendor, IsTaxable = p.IsTaxable, IsNonInventory = p.IsNonInventory, RT_Shopify_Variant = new List<ShopifyVariant>()
+                PrimaryVendor = p.PrimaryVendor, IsTaxable = p.IsTaxable, IsNonInventory = p.IsNonInventory, RT_Shopify_Variant = new List<ShopifyVariant>(),
+                Description2 = p.Description2, Description3 = p.Description3, Description4 = p.Description4, IsWebItem = p.IsWebItem, Brand = p.Brand?.DisplayName,
+                Department = p.Department?.Description, Category = p.Category?.Description, SubCategory = p.SubCategory?.Description
             }));
             foreach (var sku in _webItems.Select(i => i.Sku).Distinct().ToList()) RefreshSkuGroupDetails(sku);
             bsAvailableWebItems.ResetBindings(false);
