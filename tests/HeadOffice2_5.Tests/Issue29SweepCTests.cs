@@ -74,9 +74,12 @@ namespace HeadOffice2_5.Tests
             }
         }
 
-        // Runs the action on the next modal form the program puts up, then closes it.
+        static Exception failure;
+
+        // Runs the action on the next modal form the program puts up, then closes it; what the action throws is kept.
         static void OnDialog(Action<Form> action)
         {
+            failure = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -84,6 +87,7 @@ namespace HeadOffice2_5.Tests
                 if (form == null) return;
                 timer.Stop();
                 try { action(form); }
+                catch (Exception ex) { failure = ex; }
                 finally { form.Close(); timer.Dispose(); }
             };
             timer.Start();
@@ -110,6 +114,7 @@ namespace HeadOffice2_5.Tests
                 });
                 ((DevExpress.XtraEditors.TileItem)Field(options, "tileWebOrderTransactions")).PerformItemClick();
             }
+            Assert.Null(failure);
             Assert.Equal("1:North|Ann Lee|ann@lee.no|Held|W-87021|42.5000|03/04/2026 10:00:00|901|Oslo", shown);
         }
 
@@ -127,6 +132,7 @@ namespace HeadOffice2_5.Tests
                 });
                 ((DevExpress.XtraEditors.TileItem)Field(screen, tile)).PerformItemClick();
             }
+            Assert.Null(failure);
             return rows;
         }
 
@@ -166,6 +172,112 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(("North", "HAT-R", "Red hat", "Red", "Hats", "Acme", 3, 55m, 24m, 60m, 5m, 1m, 2, 31m),
                 (row.StoreName, row.SkuExtended, row.Description, row.Color, row.Department, row.PrimaryVendor, row.QuantitySold, row.SumTotalLineItemPrice, row.SumCost, row.SumOrigPrice, row.SumDiscountAmount, row.DiscountQuantity, row.TransactionCount, row.SoldMarginAmount));
             Assert.Equal(DateTime.Parse(week + " 11:00"), row.LastDiscount);
+        }
+
+        // Sales By Size: each style row's size cards (the grid's GroupItems level) show the caption card, then each size with
+        // what sold, is on order, in stock and is needed.
+        [Fact]
+        public void SalesBySizeCardsShowEachSizesQuantities()
+        {
+            var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
+            Company(8705, "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\") VALUES (87051, 8705, 'TEE', 'TEE-S', 'Tee', 'S');" +
+                          "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\", \"OnOrderQty\") VALUES (87051, 8705, 87051, 87051, 1, 0);" +
+                          $"INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\") VALUES (87051, 8705, 87051, 'T-87051', 'Complete', '{week} 10:00');" +
+                          "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"ProductId\", \"Quantity\", \"TotalLineItemPrice\") VALUES (87051, 8705, 87051, 87051, 2, 40);");
+            string[] cards = null;
+            using (var screen = new UserControls.ReportingBaseUserControl())
+            {
+                OnDialog(form =>
+                {
+                    ((Button)Field(form, "btnLoadData")).PerformClick();
+                    var source = (BindingSource)Field(form, "bsGroupData");
+                    for (var i = 0; i < 300 && (source.DataSource as IList)?.Count > 0 != true; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    var grid = (DevExpress.XtraGrid.GridControl)Field(form, "gcGroupData");
+                    var row = ((IList)source.DataSource).Cast<EntityServices.ViewModels.procStockSizeDataGroupViewModel>().Single(r => r.Sku == "TEE");
+                    var items = (IList)System.ComponentModel.TypeDescriptor.GetProperties(row).Find(grid.LevelTree.Nodes[0].RelationName, false).GetValue(row);
+                    var columns = ((DevExpress.XtraGrid.Views.Card.CardView)Field(form, "cvGroupItems")).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().OrderBy(c => c.VisibleIndex).ToList();
+                    cards = items.Cast<object>().Select(item => string.Join("|", columns.Select(c => System.ComponentModel.TypeDescriptor.GetProperties(item).Find(c.FieldName, false)?.GetValue(item)))).ToArray();
+                });
+                ((DevExpress.XtraEditors.TileItem)Field(screen, "tileStockSizeReport")).PerformItemClick();
+            }
+            Assert.Null(failure);
+            Assert.Equal(new[] { "Size|Needed|Qty Sold|Order Qty|Stock", "S|1|2|0|1" }, cards);
+        }
+
+        // 24SevenCommerce web orders: the order assigned to a store shows as assigned, with the store's name; the other not.
+        [Fact]
+        public void OctopusOrdersShowTheStoreTheyAreAssignedTo()
+        {
+            Company(8706, "INSERT INTO \"OctopusOrder\" (\"CompanyCode\", \"OrderNumber\", \"AssignedInvGroupId\") VALUES (8706, 870601, 87061), (8706, 870602, NULL);");
+            using (var screen = new Web.Octopus_Forms.OctopusOrders())
+            {
+                var view = (GridView)Field(screen, "gvOctopusOrders");
+                for (var i = 0; i < 300 && view.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.Equal(new[] { "870602|False|", "870601|True|North" }, Enumerable.Range(0, view.RowCount).Select(r => Row(view, r, "OrderNumber", "Assigned", "AssignedInvGroup")).Where(r => r.StartsWith("8706")).ToArray());
+            }
+        }
+
+        // Shopify: the web order's transaction lists each line with its product's SKUs, description, size, colour and
+        // department, its price, quantity, extended price and price with tax, and the line's customer.
+        [Fact]
+        public void ShopifyWebOrderLinesShowTheirProducts()
+        {
+            Company(8707, "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87071, 8707, 'Hats');" +
+                          "INSERT INTO \"Customer\" (\"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\") VALUES (8707, 87071, 'Ann', 'Lee');" +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"Color\", \"DepartmentId\") VALUES (87071, 8707, 'HAT', 'HAT-R', 'Red hat', 'L', 'Red', 87071);" +
+                          "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionNumber\") VALUES (87071, 8707, 87071, 'W-87071');" +
+                          "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionId\", \"ProductId\", \"Quantity\", \"UnitPrice\", \"TotalLineItemPrice\", \"Tax\", \"LineItemCustomerCode\") " +
+                          "VALUES (87071, 8707, 87071, 87071, 87071, 2, 20, 40, 3, 87071);");
+            var transaction = GlobalPM.Instance.PersistenceManager.GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Single(t => t.Id == 87071);
+            using (var form = new Web.Shopify_Forms.ViewWebOrder(new ViewModels.ShopifyOrderViewModel { Name = "#1001" }, transaction))
+            {
+                form.Show();
+                var view = (GridView)Field(form, "gvTransactionDetails");
+                for (var i = 0; i < 300 && view.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.Equal("HAT|HAT-R|Red hat|L|Red|Hats|20.0000|2.0000|40.0000|43.0000|Ann Lee|North",
+                    Row(view, 0, "ProductSku", "ProductSkuExtended", "ProductDescription", "ProductSize1", "ProductColor", "Department", "UnitPrice", "Quantity", "ExtPrice", "TotalWithTax", "LineItemCustomer", "StoreName"));
+            }
+        }
+
+        // 24SevenCommerce web orders, Assign: the store picker names each store that holds the order's item.
+        [Fact]
+        public void OctopusAssignStorePickerNamesTheStores()
+        {
+            Company(8708, "INSERT INTO \"OctopusOrder\" (\"Id\", \"CompanyCode\", \"OrderNumber\") VALUES (87081, 8708, 870801);" +
+                          "INSERT INTO \"OctopusOrderLineItem\" (\"OctopusOrderId\", \"Sku\", \"Quantity\") VALUES (87081, 'CAP-87081', 1);" +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\") VALUES (87081, 8708, 'CAP', 'CAP-87081');" +
+                          "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\") VALUES (87081, 8708, 87081, 87081, 'CAP-87081', 4);");
+            string[] stores = null;
+            using (var screen = new Web.Octopus_Forms.OctopusOrders())
+            {
+                var view = (GridView)Field(screen, "gvOctopusOrders");
+                for (var i = 0; i < 300 && view.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(r => (long)view.GetRowCellValue(r, "OrderNumber") == 870801);
+                OnDialog(picker => { var stores2 = (GridView)Field(picker, "gvStores"); stores = Enumerable.Range(0, stores2.RowCount).Select(r => Row(stores2, r, "InvGroupName")).ToArray(); });
+                Call(screen, "btnAssignSelected_Click");
+            }
+            Assert.Null(failure);
+            Assert.Equal(new[] { "North" }, stores);
+        }
+
+        // Shopify, RTWeb Items tab: each web item shows its product's brand, descriptions, department, category and
+        // sub-category, and that it is a web item.
+        [Fact]
+        public void ShopifyWebItemsShowTheirProductsValues()
+        {
+            Company(8709, "INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\") VALUES (8709, 'Shopify');" +
+                          "INSERT INTO \"Brand\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (87091, 8709, 'Tops');" +
+                          "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87091, 8709, 'Hats');" +
+                          "INSERT INTO \"Category\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87091, 8709, 'Winter');" +
+                          "INSERT INTO \"SubCategory\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87091, 8709, 'Wool');" +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Description2\", \"IsWebItem\", \"BrandId\", \"DepartmentId\", \"CategoryId\", \"SubCategoryId\") " +
+                          "VALUES (87091, 8709, 'HAT', 'HAT-R', 'Red hat', 'Knit', true, 87091, 87091, 87091, 87091);");
+            using (var form = new Web.Shopify_Forms.ShopifyGraphQL(87091, "http://127.0.0.1:9", "shpat_test"))
+            {
+                form.Show();
+                ((DevExpress.XtraTab.XtraTabControl)Field(form, "tabControl")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Field(form, "tabPageRTWebItems");
+                Assert.Equal("HAT-R|Tops|Knit|Hats|Winter|Wool|True", Row((GridView)Field(form, "gvRTShopifyItems"), 0, "SkuExtended", "Brand", "Description2", "Department", "Category", "SubCategory", "IsWebItem"));
+            }
         }
     }
 }
