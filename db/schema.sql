@@ -3691,8 +3691,8 @@ LEFT JOIN "ProductVendor" pv ON pv."Id" = a."ProductVendorId"
 LEFT JOIN "Vendor" v ON v."Id" = pv."VendorId";
 
 CREATE VIEW "viewManageDefectiveItemInfo" AS
-SELECT q."Id", q."InvGroupId", q."DeffectiveQuantity", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended",
-    p."Description", p."Size1", p."Size2", p."Color", p."AverageCost"
+SELECT p."Id", q."InvGroupId", q."DeffectiveQuantity", COALESCE(q."SkuExtended", p."SkuExtended") AS "SkuExtended",
+    p."Description", p."Size1", p."Size2", p."Color", p."AverageCost", p."Sku", p."PrimaryVendor"
 FROM "InvStoreQty" q
 JOIN "Product" p ON p."Id" = q."ProductId"
 WHERE COALESCE(q."DeffectiveQuantity", 0) > 0;

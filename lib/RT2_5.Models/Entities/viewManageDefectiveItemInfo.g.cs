@@ -16,6 +16,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewManageDefectiveItemInfo), "Size2", typeof(string));
         public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewManageDefectiveItemInfo), "Color", typeof(string));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewManageDefectiveItemInfo), "AverageCost", typeof(decimal));
+        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewManageDefectiveItemInfo), "Sku", typeof(string));
+        public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewManageDefectiveItemInfo), "PrimaryVendor", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual int DeffectiveQuantity { get => GetColumnValue<int>(DeffectiveQuantityEntityColumn); set => SetColumnValue(DeffectiveQuantityEntityColumn, value); }
@@ -25,6 +27,8 @@ namespace RT2_5.Models
         public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
         public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
         public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
+        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+        public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
     }
 
     public partial class viewManageDefectiveItemInfo : viewManageDefectiveItemInfoDataRow
