@@ -2671,7 +2671,7 @@ SELECT p."Id", p."ModifyDate", p."CompanyCode", p."IsWebItem", p."Sku", p."SkuEx
        p."UDF8" AS "Udf8", p."VariableMinPrice", p."VariableMaxPrice", p."Price" AS "CatalogPrice",
        p."EnforceSN", p."NonReturnable", p."NonCommission", p."IsAgeRestricted", p."IsTaxable", p."IsTobacco",
        p."Size1Description", p."Size2Description", p."Id" AS "ProductId", NULL::text AS "AppPermission",
-       p."AverageCost", p."Notes", p."IsUOM", b."DisplayName" AS "Brand", p."BrandId",
+       p."AverageCost", p."LastCost", p."Notes", p."IsUOM", b."DisplayName" AS "Brand", p."BrandId",
        d."Description" AS "DepartmentName", c."Description" AS "CategoryName",
        sc."Description" AS "SubCategoryName", p."Msrp", p."WholesalePrice", p."MinAdvertisedPrice",
        p."NotesInternal", p."ItemDimensions", p."WeightUnit", p."PromoTag", p."SupplementalTaxRequired",

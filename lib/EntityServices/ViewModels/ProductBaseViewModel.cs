@@ -176,9 +176,11 @@ namespace EntityServices.ViewModels
             AllowPriceLevels = viewProductCatalog.AllowPriceLevels;
             ApplyRestockingFee = viewProductCatalog.ApplyRestockingFee;
             AverageCost = viewProductCatalog.AverageCost;
+            LastCost = viewProductCatalog.LastCost;
             Brand = viewProductCatalog.Brand;
             BrandId = viewProductCatalog.BrandId;
             CatalogPrice = viewProductCatalog.CatalogPrice;
+            Price = viewProductCatalog.CatalogPrice;
             CalculatedPrice = viewProductCatalog.IsVariablePrice ? viewProductCatalog.VariableMinPrice ?? default(decimal) : viewProductCatalog.CatalogPrice;
             Orig_CatalogPrice = CalculatedPrice;
             Category = viewProductCatalog.CategoryName;

@@ -8,6 +8,7 @@ namespace EntityServices.ViewModels
         {
             ProductVendorId = viewProductVendorFullDetail.ProductVendorId;
             SkuExtended = viewProductVendorFullDetail.ProductSkuExtended;
+            Description = viewProductVendorFullDetail.ProductDescription;
             Cost = viewProductVendorFullDetail.ProductVendorCost;
             VendorItemNum = viewProductVendorFullDetail.ProductVendorVendorItemNum;
             Vendor = Utilities.EntityTools.GetVendorById(viewProductVendorFullDetail.PersistenceManager, IdeaBlade.Persistence.QueryStrategy.Normal, viewProductVendorFullDetail.VendorId, null, null);
@@ -28,8 +29,13 @@ namespace EntityServices.ViewModels
             InvGroupId = invGroupId;
             DisplayName = displayName;
             SkuExtended = viewProductVendorFullDetail.ProductSkuExtended;
+            Description = viewProductVendorFullDetail.ProductDescription;
+            Cost = viewProductVendorFullDetail.ProductVendorCost;
+            VendorItemNum = viewProductVendorFullDetail.ProductVendorVendorItemNum;
+            Vendor = Utilities.EntityTools.GetVendorById(viewProductVendorFullDetail.PersistenceManager, IdeaBlade.Persistence.QueryStrategy.Normal, viewProductVendorFullDetail.VendorId, null, null);
         }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
+        public string Description { get => Get<string>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public long ProductVendorId { get => Get<long>(); set => Set(value); }

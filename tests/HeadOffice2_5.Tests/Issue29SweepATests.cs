@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using IdeaBlade.Persistence;
+using RT2_5.Models;
+using Xunit;
+
+namespace HeadOffice2_5.Tests
+{
+    // Issue 29, the lists behind Products, Customers, Employees, Transfers, Home and Notifications: bound columns show their rows' values.
+    [Collection("db")]
+    public class Issue29SweepATests
+    {
+        readonly TestDatabase _db;
+
+        public Issue29SweepATests(TestDatabase db) { _db = db; }
+
+        // Company c with store c1 "Main" and product c1 (Sku W1, WID1, Acme, price 6, last cost 2.5), the employee logged in there.
+        void LogIn(long c)
+        {
+            _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({c}, 'Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({c});" +
+                        $"INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({c}1, {c}, 'Main');" +
+                        $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({c}1, {c}, {c}1, 'BACK');" +
+                        $"INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({c}, 'u{c}', 'pw', 'Bo');" +
+                        $"INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({c}1, {c}, 'Acme');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"PrimaryVendor\", \"Price\", \"LastCost\", \"AverageCost\", \"IsUOM\", \"Inactive\") " +
+                        $"VALUES ({c}1, {c}, 'W1', 'WID1', 'Widget', 'Acme', 6, 2.5, 3, false, false);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
+            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == c * 10 + 1);
+            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == c * 10 + 1);
+            using (var login = new UserControls.LoginControl(c.ToString()))
+                Assert.True(login.Login("u" + c, "pw"));
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            var type = o.GetType();
+            while (type.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance) == null) type = type.BaseType;
+            return (T)type.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+        }
+
+        static void WaitFor(Func<bool> done)
+        {
+            for (var until = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < until;) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            Application.DoEvents();
+        }
+
+        static string Row(GridView view, int row, params string[] fields) => string.Join(":", fields.Select(f => string.Format("{0}", view.GetRowCellValue(row, f))));
+
+        // Products > Manage Bundles: an inactive bundle's Inactive box is ticked.
+        [Fact]
+        public void ManageBundlesShowsInactiveBundle()
+        {
+            LogIn(8201);
+            _db.Execute("INSERT INTO \"Bundle\" (\"Id\", \"BundleName\", \"BundlePrice\", \"Inactive\") VALUES (82011, 'Old kit 8201', 9, true);");
+            using (var form = new Bundle.ManageBundles())
+            {
+                form.Show();
+                var view = Field<GridView>(form, "gvBundles");
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwFetchBundles").IsBusy && view.RowCount > 0);
+                var row = Enumerable.Range(0, view.RowCount).Single(r => (string)view.GetRowCellValue(r, "BundleName") == "Old kit 8201");
+                Assert.Equal("Old kit 8201:True", Row(view, row, "BundleName", "Inactive"));
+            }
+        }
+
+        // Products > Manage Defective, a product whose store-quantity row has another id: its row shows the Sku and primary vendor, and its
+        // open defective item (comment "cracked") hangs under it.
+        [Fact]
+        public void ManageDefectiveRowsShowSkuVendorAndTheirItems()
+        {
+            LogIn(8202);
+            _db.Execute("INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"DeffectiveQuantity\") VALUES (82029, 8202, 82021, 82021, 'WID1', 4, 1);" +
+                        "INSERT INTO \"DefectiveItem\" (\"Id\", \"ProductId\", \"InvGroupId\", \"Processed\", \"Comment\") VALUES (82021, 82021, 82021, false, 'cracked');");
+            using (var host = new Form())
+            using (var screen = new RTV.ManageDefectiveProducts())
+            {
+                host.Controls.Add(screen);
+                host.Show();
+                var view = Field<GridView>(screen, "gvDefectiveItems");
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(screen, "bgwLoadData").IsBusy && view.RowCount > 0);
+                Assert.Equal("W1:WID1:Acme:1", Row(view, 0, "Sku", "SkuExtended", "PrimaryVendor", "Quantity"));
+                view.SetMasterRowExpanded(0, true);
+                var details = (GridView)view.GetDetailView(0, 0);
+                Assert.Equal("W1:WID1:Acme:cracked", Row(details, 0, "Sku", "SkuExtended", "PrimaryVendor", "Comment"));
+            }
+        }
+
+        // Products > Product Catalog (paged): the row shows the product's price and last cost; its Vendors tab shows the vendor line's cost,
+        // item number and the product's description.
+        [Fact]
+        public void ProductCatalogShowsPriceLastCostAndVendorLines()
+        {
+            LogIn(8203);
+            GlobalPM.Instance.EmployeePermissions.Add("CAN_SEE_PRODUCT_COST");
+            _db.Execute("INSERT INTO \"ProductVendor\" (\"Id\", \"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\", \"VendorItemNum\", \"Inactive\") VALUES (82031, 8203, 82031, 82031, 2.75, 'AC-9', false);");
+            using (var host = new Form())
+            using (var list = new UserControls.Products.ProductListWrapper())
+            {
+                host.Controls.Add(list);
+                host.Show();
+                var view = (GridView)host.Controls.Find("gridProducts", true).Cast<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                Assert.Equal("WID1:6.00:2.50", string.Format("{0}:{1:0.00}:{2:0.00}", view.GetRowCellValue(0, "SkuExtended"), view.GetRowCellValue(0, "Price"), view.GetRowCellValue(0, "LastCost")));
+            }
+            var product = GlobalPM.Instance.PersistenceManager.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 82031);
+            using (var edit = new ProductEdit(product, false))
+            {
+                edit.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(edit, "bgwLoadData").IsBusy);
+                Field<DevExpress.XtraTab.XtraTabControl>(edit, "tabControl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(edit, "tabProductVendors");
+                var view = Field<GridView>(edit, "gvProductVendors");
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(edit, "bgwLoadProductVendors").IsBusy && view.RowCount > 0);
+                Assert.Equal("WID1:Widget:2.75:AC-9:Acme", string.Format("{0}:{1}:{2:0.00}:{3}:{4}", view.GetRowCellValue(0, "SkuExtended"), view.GetRowCellValue(0, "Description"),
+                    view.GetRowCellValue(0, "Cost"), view.GetRowCellValue(0, "VendorItemNum"), ((Vendor)view.GetRowCellValue(0, "Vendor")).Name));
+            }
+        }
+
+        // Product > Serial Numbers: a sold serial number's Sold box is ticked.
+        [Fact]
+        public void SerialNumberManagerShowsSoldSerials()
+        {
+            LogIn(8204);
+            _db.Execute("INSERT INTO \"SerialNumber\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"ProductId\", \"SerialNumber\", \"IsSold\", \"CreateDate\") VALUES (82041, 8204, 82041, 82041, 'SN-1', true, now());");
+            using (var form = new SerialNumbers.SerialNumberManager())
+            {
+                form.Show();
+                form.LoadByProductId(82041, "WID1", "Widget");
+                var view = Field<GridView>(form, "gvSerialNumbers");
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy && view.RowCount > 0);
+                Assert.Equal("SN-1:Main:True", Row(view, 0, "SerialNumber", "StoreName", "IsSold"));
+            }
+        }
+    }
+}
