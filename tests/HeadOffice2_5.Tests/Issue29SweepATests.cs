@@ -16,7 +16,8 @@ namespace HeadOffice2_5.Tests
 
         public Issue29SweepATests(TestDatabase db) { _db = db; }
 
-        // Company c with store c1 "Main" and product c1 (Sku W1, WID1, Acme, price 6, last cost 2.5), the employee logged in there.
+        // Company c with store c1 "Main" and product c1 (Sku W1, WID1, Acme, department Tools, category Hand, price 6, last cost 2.5), the
+        // employee logged in there.
         void LogIn(long c)
         {
             _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({c}, 'Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({c});" +
@@ -24,8 +25,10 @@ namespace HeadOffice2_5.Tests
                         $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({c}1, {c}, {c}1, 'BACK');" +
                         $"INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({c}, 'u{c}', 'pw', 'Bo');" +
                         $"INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({c}1, {c}, 'Acme');" +
-                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"PrimaryVendor\", \"Price\", \"LastCost\", \"AverageCost\", \"IsUOM\", \"Inactive\") " +
-                        $"VALUES ({c}1, {c}, 'W1', 'WID1', 'Widget', 'Acme', 6, 2.5, 3, false, false);");
+                        $"INSERT INTO \"Department\" (\"CompanyCode\", \"Description\", \"DepartmentCode\") VALUES ({c}, 'Tools', 3);" +
+                        $"INSERT INTO \"Category\" (\"CompanyCode\", \"Description\", \"CategoryCode\", \"DepartmentCode\") VALUES ({c}, 'Hand', 4, 3);" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"PrimaryVendor\", \"DepartmentCode\", \"CategoryCode\", \"Price\", \"LastCost\", \"AverageCost\", \"IsUOM\", \"Inactive\") " +
+                        $"VALUES ({c}1, {c}, 'W1', 'WID1', 'Widget', 'Acme', 3, 4, 6, 2.5, 3, false, false);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
@@ -130,6 +133,33 @@ namespace HeadOffice2_5.Tests
                 var view = Field<GridView>(form, "gvSerialNumbers");
                 WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy && view.RowCount > 0);
                 Assert.Equal("SN-1:Main:True", Row(view, 0, "SerialNumber", "StoreName", "IsSold"));
+            }
+        }
+
+        // Products > Sku Group Configuration > Add from catalog: the picked product's row shows its department and category.
+        [Fact]
+        public void SkuGroupRowsFromCatalogShowDepartmentAndCategory()
+        {
+            LogIn(8205);
+            using (var timer = new Timer { Interval = 50 })
+            using (var form = new SkuGroupConfiguration())
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var pick in Application.OpenForms.OfType<Prompts.SearchProductsPagedForm>().ToList())
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(pick, "search").Text = "WID1";
+                        typeof(RT_CoreUi.Forms.SearchProductCatalogFlexible).GetMethod("Find", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(pick, null);
+                        var list = Field<ListView>(pick, "list");
+                        list.Items[0].Selected = true;
+                        pick.DialogResult = DialogResult.OK;
+                    }
+                };
+                form.Show();
+                timer.Start();
+                form.GetType().GetMethod("btnAddFromCatalog_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                timer.Stop();
+                Assert.Equal("WID1:Tools:Hand", Row(Field<GridView>(form, "gvItems"), 0, "SkuExtended", "Department", "Category"));
             }
         }
     }

@@ -36,8 +36,10 @@ namespace EntityServices.ViewModels
         }
         public CatalogStyleViewModel(ProductBaseViewModel product)
         {
+            Category = product.Category;
             CategoryCode = product.CategoryCode;
             Color = product.Color;
+            Department = product.Department;
             DepartmentCode = product.DepartmentCode;
             Description = product.Description;
             Description2 = product.Description2;
