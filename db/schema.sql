@@ -2671,8 +2671,8 @@ SELECT p."Id", p."ModifyDate", p."CompanyCode", p."IsWebItem", p."Sku", p."SkuEx
        p."UDF8" AS "Udf8", p."VariableMinPrice", p."VariableMaxPrice", p."Price" AS "CatalogPrice",
        p."EnforceSN", p."NonReturnable", p."NonCommission", p."IsAgeRestricted", p."IsTaxable", p."IsTobacco",
        p."Size1Description", p."Size2Description", p."Id" AS "ProductId", NULL::text AS "AppPermission",
-       p."AverageCost", p."LastCost", p."Notes", p."IsUOM", b."DisplayName" AS "Brand", p."BrandId",
-       d."Description" AS "DepartmentName", c."Description" AS "CategoryName",
+       p."AverageCost", p."LastCost", p."LastRcvd", p."Notes", p."IsUOM", b."DisplayName" AS "Brand", p."BrandId",
+       d."Description" AS "DepartmentName", d."ShortName" AS "DeptShortName", pvn."AbvName" AS "PrimaryVendorAbvName", c."Description" AS "CategoryName",
        sc."Description" AS "SubCategoryName", p."Msrp", p."WholesalePrice", p."MinAdvertisedPrice",
        p."NotesInternal", p."ItemDimensions", p."WeightUnit", p."PromoTag", p."SupplementalTaxRequired",
        p."MinAgeRestriction", p."IsStyleItem", p."IsFood", p."Nondiscount", p."IsNonInventory",
@@ -2683,7 +2683,8 @@ FROM "Product" p
 LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
 LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
 LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
-LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode";
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode"
+LEFT JOIN "Vendor" pvn ON pvn."Id" = p."PrimaryVendorId";
 
 -- a purchase order with each of its lines and the line's product, vendor and store; an order without lines gives one row
 -- with PODId 0

@@ -16,19 +16,19 @@ namespace HeadOffice2_5.Tests
 
         public Issue29SweepATests(TestDatabase db) { _db = db; }
 
-        // Company c with store c1 "Main" and product c1 (Sku W1, WID1, Acme, department Tools, category Hand, price 6, last cost 2.5), the
-        // employee logged in there.
+        // Company c with store c1 "Main" and product c1 (Sku W1, WID1, vendor Acme "ACM", department Tools "TL", category Hand, price 6,
+        // last cost 2.5, last received 2025-03-04), the employee logged in there.
         void LogIn(long c)
         {
             _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({c}, 'Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({c});" +
                         $"INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({c}1, {c}, 'Main');" +
                         $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({c}1, {c}, {c}1, 'BACK');" +
                         $"INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({c}, 'u{c}', 'pw', 'Bo');" +
-                        $"INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({c}1, {c}, 'Acme');" +
-                        $"INSERT INTO \"Department\" (\"CompanyCode\", \"Description\", \"DepartmentCode\") VALUES ({c}, 'Tools', 3);" +
+                        $"INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\", \"AbvName\") VALUES ({c}1, {c}, 'Acme', 'ACM');" +
+                        $"INSERT INTO \"Department\" (\"CompanyCode\", \"Description\", \"DepartmentCode\", \"ShortName\") VALUES ({c}, 'Tools', 3, 'TL');" +
                         $"INSERT INTO \"Category\" (\"CompanyCode\", \"Description\", \"CategoryCode\", \"DepartmentCode\") VALUES ({c}, 'Hand', 4, 3);" +
-                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"PrimaryVendor\", \"DepartmentCode\", \"CategoryCode\", \"Price\", \"LastCost\", \"AverageCost\", \"IsUOM\", \"Inactive\") " +
-                        $"VALUES ({c}1, {c}, 'W1', 'WID1', 'Widget', 'Acme', 3, 4, 6, 2.5, 3, false, false);");
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"PrimaryVendor\", \"PrimaryVendorId\", \"DepartmentCode\", \"CategoryCode\", \"Price\", \"LastCost\", \"AverageCost\", \"LastRcvd\", \"IsUOM\", \"Inactive\") " +
+                        $"VALUES ({c}1, {c}, 'W1', 'WID1', 'Widget', 'Acme', {c}1, 3, 4, 6, 2.5, 3, '2025-03-04', false, false);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
@@ -117,6 +117,24 @@ namespace HeadOffice2_5.Tests
                 WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(edit, "bgwLoadProductVendors").IsBusy && view.RowCount > 0);
                 Assert.Equal("WID1:Widget:2.75:AC-9:Acme", string.Format("{0}:{1}:{2:0.00}:{3}:{4}", view.GetRowCellValue(0, "SkuExtended"), view.GetRowCellValue(0, "Description"),
                     view.GetRowCellValue(0, "Cost"), view.GetRowCellValue(0, "VendorItemNum"), ((Vendor)view.GetRowCellValue(0, "Vendor")).Name));
+            }
+        }
+
+        // Products > Product Catalog (unpaged): the row shows when the product was last received, its department's short name and its
+        // primary vendor's abbreviation.
+        [Fact]
+        public void ProductCatalogListShowsLastReceivedDeptShortAndVendorAbv()
+        {
+            LogIn(8206);
+            using (var host = new Form())
+            using (var catalog = new UserControls.ViewProducts { Dock = DockStyle.Fill })
+            {
+                host.Controls.Add(catalog);
+                host.Show();
+                WaitFor(() => Field<System.Collections.Generic.List<EntityServices.ViewModels.ProductViewModel>>(catalog, "_productVMs").Count > 0);
+                var view = Field<GridView>(catalog, "gvProducts");
+                Assert.Equal("WID1:2025-03-04:TL:ACM", string.Format("{0}:{1:yyyy-MM-dd}:{2}:{3}", view.GetRowCellValue(0, "SkuExtended"), view.GetRowCellValue(0, "LastRcvd"),
+                    view.GetRowCellValue(0, "DeptShortName"), view.GetRowCellValue(0, "PrimaryVendorAbvName")));
             }
         }
 

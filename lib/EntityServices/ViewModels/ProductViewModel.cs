@@ -35,6 +35,9 @@ namespace EntityServices.ViewModels
             IsUOM = viewProductCatalog.IsUOM;
             OrigInactiveStatus = viewProductCatalog.Inactive;
             VendorCost = Orig_VendorCost = viewProductCatalog.PrimaryVendorCost ?? default(decimal);
+            LastRcvd = viewProductCatalog.LastRcvd;
+            DeptShortName = viewProductCatalog.DeptShortName;
+            PrimaryVendorAbvName = viewProductCatalog.PrimaryVendorAbvName;
         }
         public ProductViewModel(viewProductPriceChange viewProductPriceChange)
         {
@@ -76,6 +79,9 @@ namespace EntityServices.ViewModels
             SkuExtended = viewProductQuickInfo.SkuExtended;
         }
         public int CompanyQty { get => Get<int>(); set => Set(value); }
+        public string DeptShortName { get => Get<string>(); set => Set(value); }
+        public System.DateTime? LastRcvd { get => Get<System.DateTime?>(); set => Set(value); }
+        public string PrimaryVendorAbvName { get => Get<string>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
         public decimal VendorCost { get => Get<decimal>(); set => Set(value); }
         public bool VendorCostHasChanged => VendorCost != Orig_VendorCost;

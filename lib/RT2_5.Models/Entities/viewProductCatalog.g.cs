@@ -55,6 +55,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn AppPermissionEntityColumn = new EntityColumn(typeof(viewProductCatalog), "AppPermission", typeof(string));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductCatalog), "AverageCost", typeof(decimal));
         public static readonly EntityColumn LastCostEntityColumn = new EntityColumn(typeof(viewProductCatalog), "LastCost", typeof(decimal));
+        public static readonly EntityColumn LastRcvdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "LastRcvd", typeof(DateTime?));
+        public static readonly EntityColumn DeptShortNameEntityColumn = new EntityColumn(typeof(viewProductCatalog), "DeptShortName", typeof(string));
+        public static readonly EntityColumn PrimaryVendorAbvNameEntityColumn = new EntityColumn(typeof(viewProductCatalog), "PrimaryVendorAbvName", typeof(string));
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Notes", typeof(string));
         public static readonly EntityColumn IsUOMEntityColumn = new EntityColumn(typeof(viewProductCatalog), "IsUOM", typeof(bool));
         public static readonly EntityColumn BrandEntityColumn = new EntityColumn(typeof(viewProductCatalog), "Brand", typeof(string));
@@ -137,6 +140,9 @@ namespace RT2_5.Models
         public virtual string AppPermission { get => GetColumnValue<string>(AppPermissionEntityColumn); set => SetColumnValue(AppPermissionEntityColumn, value); }
         public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
         public virtual decimal LastCost { get => GetColumnValue<decimal>(LastCostEntityColumn); set => SetColumnValue(LastCostEntityColumn, value); }
+        public virtual DateTime? LastRcvd { get => GetColumnValue<DateTime?>(LastRcvdEntityColumn); set => SetColumnValue(LastRcvdEntityColumn, value); }
+        public virtual string DeptShortName { get => GetColumnValue<string>(DeptShortNameEntityColumn); set => SetColumnValue(DeptShortNameEntityColumn, value); }
+        public virtual string PrimaryVendorAbvName { get => GetColumnValue<string>(PrimaryVendorAbvNameEntityColumn); set => SetColumnValue(PrimaryVendorAbvNameEntityColumn, value); }
         public virtual string Notes { get => GetColumnValue<string>(NotesEntityColumn); set => SetColumnValue(NotesEntityColumn, value); }
         public virtual bool IsUOM { get => GetColumnValue<bool>(IsUOMEntityColumn); set => SetColumnValue(IsUOMEntityColumn, value); }
         public virtual string Brand { get => GetColumnValue<string>(BrandEntityColumn); set => SetColumnValue(BrandEntityColumn, value); }
