@@ -51,14 +51,15 @@ namespace HeadOffice2_5.Tests
             Application.DoEvents();
         }
 
-        static string Row(GridView view, int row, params string[] fields) => string.Join(":", fields.Select(f => string.Format("{0}", view.GetRowCellValue(row, f))));
+        static string Row(GridView view, int row, params string[] fields) => string.Join(":", fields.Select(f => string.Format("{0:0.##}", view.GetRowCellValue(row, f))));
 
-        // Products > Manage Bundles: an inactive bundle's Inactive box is ticked.
+        // Products > Manage Bundles: an inactive bundle's Inactive box is ticked, and its items hang under it.
         [Fact]
         public void ManageBundlesShowsInactiveBundle()
         {
             LogIn(8201);
-            _db.Execute("INSERT INTO \"Bundle\" (\"Id\", \"BundleName\", \"BundlePrice\", \"Inactive\") VALUES (82011, 'Old kit 8201', 9, true);");
+            _db.Execute("INSERT INTO \"Bundle\" (\"Id\", \"BundleName\", \"BundlePrice\", \"Inactive\") VALUES (82011, 'Old kit 8201', 9, true);" +
+                        "INSERT INTO \"BundleItem\" (\"Id\", \"BundleId\", \"ProductId\", \"ItemPrice\", \"Quantity\") VALUES (82011, 82011, 82011, 4.5, 2);");
             using (var form = new Bundle.ManageBundles())
             {
                 form.Show();
@@ -66,6 +67,8 @@ namespace HeadOffice2_5.Tests
                 WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwFetchBundles").IsBusy && view.RowCount > 0);
                 var row = Enumerable.Range(0, view.RowCount).Single(r => (string)view.GetRowCellValue(r, "BundleName") == "Old kit 8201");
                 Assert.Equal("Old kit 8201:True", Row(view, row, "BundleName", "Inactive"));
+                view.SetMasterRowExpanded(row, true);
+                Assert.Equal("WID1:Widget:4.5:2", Row((GridView)view.GetDetailView(row, 0), 0, "SkuExtended", "Description", "ItemPrice", "Quantity"));
             }
         }
 

@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -12,8 +15,16 @@ namespace EntityServices.ViewModels
             BundleName = bundle.BundleName;
             BundlePrice = bundle.BundlePrice;
             Inactive = bundle.Inactive;
-            TotalItemsInBundle = BundleItemViewModel.ItemsOf(bundle).Sum(i => i.Quantity);
+            var pm = bundle.PersistenceManager ?? PersistenceManager.DefaultManager;
+            foreach (var item in BundleItemViewModel.ItemsOf(bundle))
+            {
+                var query = new RdbQuery(typeof(Product));
+                query.AddClause(ProductDataRow.IdEntityColumn, EntityQueryOp.EQ, item.ProductId);
+                BundleItems.Add(new BundleItemViewModel(item, pm.GetEntity<Product>(query)));
+            }
+            TotalItemsInBundle = BundleItems.Sum(i => i.Quantity);
         }
+        public List<BundleItemViewModel> BundleItems { get => GetList<List<BundleItemViewModel>>(); set => Set(value); }
         public string BundleName { get => Get<string>(); set => Set(value); }
         public decimal BundlePrice { get => Get<decimal>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }
