@@ -72,6 +72,22 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // Products > Manage Bundles > edit a bundle of 9.00 holding WID1 ×2: the line shows its extended price, and the bundle stays inactive.
+        [Fact]
+        public void EditBundleShowsExtendedPriceAndInactive()
+        {
+            LogIn(8207);
+            _db.Execute("INSERT INTO \"Bundle\" (\"Id\", \"BundleName\", \"BundlePrice\", \"Inactive\") VALUES (82071, 'Kit 8207', 9, true);" +
+                        "INSERT INTO \"BundleItem\" (\"Id\", \"BundleId\", \"ProductId\", \"ItemPrice\", \"Quantity\") VALUES (82071, 82071, 82071, 4.5, 2);");
+            var bundle = GlobalPM.Instance.PersistenceManager.GetEntities<RT2_5.Models.Bundle>(QueryStrategy.DataSourceOnly).Single(b => b.Id == 82071);
+            using (var form = new Bundle.AddOrUpdateBundle(bundle))
+            {
+                form.Show();
+                Assert.Equal("WID1:4.5:2:9", Row(Field<GridView>(form, "gvBundleItems"), 0, "SkuExtended", "ItemPrice", "Quantity", "ExtPrice"));
+                Assert.True(Field<DevExpress.XtraEditors.CheckEdit>(form, "chkInactive").Checked);
+            }
+        }
+
         // Products > Manage Defective, a product whose store-quantity row has another id: its row shows the Sku and primary vendor, and its
         // open defective item (comment "cracked") hangs under it.
         [Fact]

@@ -17,6 +17,7 @@ namespace EntityServices.ViewModels
             _bundle = bundle;
             BundleName = bundle.BundleName;
             BundlePrice = bundle.BundlePrice;
+            Inactive = bundle.Inactive;
             var pm = bundle.PersistenceManager ?? PersistenceManager.DefaultManager;
             foreach (var item in BundleItemViewModel.ItemsOf(bundle))
             {

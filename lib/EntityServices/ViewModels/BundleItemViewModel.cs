@@ -9,7 +9,7 @@ namespace EntityServices.ViewModels
         public long BundleId { get => Get<long>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
-        public decimal ExtPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal ExtPrice => ItemPrice * Quantity;
         public long Id { get => Get<long>(); set => Set(value); }
         public bool IsNew { get => Get<bool>(); set => Set(value); }
         public decimal ItemPrice { get => Get<decimal>(); set => Set(value); }
