@@ -157,6 +157,22 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // Products > Product Catalog > Create Product with a Shopify store: the mapping log lists each entry with its number.
+        [Fact]
+        public void CreateProductMappingLogShowsIndexAndMessage()
+        {
+            LogIn(8208);
+            _db.Execute("INSERT INTO \"WebStoreProvider\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (82081, 8208, 'Shopify');");
+            using (var form = new ProductCreation.CreateProductWizard(null))
+            {
+                form.Show();
+                var log = (MulticastDelegate)typeof(ProductCreation.CreateProductWizard).GetField("AddLog", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                log.DynamicInvoke("2 Total SKU Groups");
+                log.DynamicInvoke("Data Retrieved from Shopify");
+                Assert.Equal("1:Data Retrieved from Shopify", Row(Field<GridView>(form, "gvMapItemsLogging"), 1, "Index", "Message"));
+            }
+        }
+
         // Product > Serial Numbers: a sold serial number's Sold box is ticked.
         [Fact]
         public void SerialNumberManagerShowsSoldSerials()

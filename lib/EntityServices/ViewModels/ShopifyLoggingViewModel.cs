@@ -4,10 +4,10 @@ namespace EntityServices.ViewModels
     {
         public ShopifyLoggingViewModel(int orderLogs, string entry)
         {
-            OrderLogs = orderLogs;
-            Entry = entry;
+            Index = orderLogs;
+            Message = entry;
         }
-        public string Entry { get => Get<string>(); set => Set(value); }
-        public int OrderLogs { get => Get<int>(); set => Set(value); }
+        public string Message { get => Get<string>(); set => Set(value); }
+        public int Index { get => Get<int>(); set => Set(value); }
     }
 }
