@@ -173,6 +173,23 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // Customers > a customer > Addresses > Add: the list shows the customer's primary address as primary beside the new one.
+        [Fact]
+        public void CustomerAddressListShowsPrimary()
+        {
+            LogIn(8209);
+            _db.Execute("INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"CustomerId\") VALUES (82091, 8209, 82091, 'Ann', 'Lee', 'C1');" +
+                        "INSERT INTO \"CustomerAddress\" (\"Id\", \"CustomerCode\", \"CustomerId\", \"Address1\", \"City\", \"IsPrimary\") VALUES (82091, 82091, 82091, '1 Oak St', 'Salem', true);");
+            var customer = GlobalPM.Instance.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerCode == 82091);
+            using (var form = new CustomerForms.AddOrUpdateCustomer(customer, false))
+            {
+                form.Show();
+                form.GetType().GetMethod("btnAddNewAddress_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                var view = Field<GridView>(form, "gvCustomerAddress");
+                Assert.Equal("1 Oak St:Salem:True|::False", Row(view, 0, "Address1", "City", "IsPrimary") + "|" + Row(view, 1, "Address1", "City", "IsPrimary"));
+            }
+        }
+
         // Product > Serial Numbers: a sold serial number's Sold box is ticked.
         [Fact]
         public void SerialNumberManagerShowsSoldSerials()

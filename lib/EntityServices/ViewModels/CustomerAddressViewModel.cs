@@ -12,6 +12,7 @@ namespace EntityServices.ViewModels
             City = customerAddress.City;
             State = customerAddress.State;
             Zip = customerAddress.Zip;
+            IsPrimary = customerAddress.IsPrimary;
             FullName = fullName;
         }
         public CustomerAddressViewModel(viewCustomerAddress row, string fullName)
@@ -28,6 +29,8 @@ namespace EntityServices.ViewModels
         public string Address2 { get => Get<string>(); set => Set(value); }
         public string City { get => Get<string>(); set => Set(value); }
         public string FullName { get => Get<string>(); set => Set(value); }
+        public bool IsPrimary { get => Get<bool>(); set => Set(value); }
+        public bool MarkedForDeletion { get => Get<bool>(); set => Set(value); }
         public string State { get => Get<string>(); set => Set(value); }
         public string Zip { get => Get<string>(); set => Set(value); }
     }
