@@ -175,6 +175,11 @@ namespace HeadOffice2_5.CustomerForms
             TransactionTypeId = t.TransactionTypeId,
             Total = t.Total,
             TotalPayments = t.TotalPayments,
+            StartDate = t.StartDate,
+            EndDate = t.EndDate,
+            InvGroupName = t.InvGroup.DisplayName,
+            TransactionStatus = t.TransactionStatus,
+            CashierUsername = t.CashierEmployee.UserName,
         };
 
         private void LoadCustomerReceipts()
@@ -190,8 +195,19 @@ namespace HeadOffice2_5.CustomerForms
             if (ids.Count == 0) return;
             RdbQuery query = new RdbQuery(typeof(TransactionDetail));
             query.AddClause(TransactionDetailDataRow.TransactionIdEntityColumn, EntityQueryOp.In, ids);
-            _purchasedProductsTemp = GlobalPM.Instance.GetEntities<TransactionDetail>(query).Select(d => d.ProductId).Distinct()
-                .Select(id => new PurchasedProductsViewModel { ProductId = id }).ToList();
+            var details = GlobalPM.Instance.GetEntities<TransactionDetail>(query).ToList();
+            RdbQuery productQuery = new RdbQuery(typeof(Product));
+            productQuery.AddClause(ProductDataRow.IdEntityColumn, EntityQueryOp.In, details.Select(d => d.ProductId).Distinct().ToList());
+            var products = GlobalPM.Instance.GetEntities<Product>(productQuery).ToDictionary(p => p.Id);
+            _purchasedProductsTemp = details.GroupBy(d => d.ProductId).Select(g =>
+            {
+                products.TryGetValue(g.Key, out Product p);
+                return new PurchasedProductsViewModel
+                {
+                    ProductId = g.Key, Quantity = g.Sum(d => d.Quantity), ProductSku = p?.Sku, ProductSkuExtended = p?.SkuExtended,
+                    ProductDescription = p?.Description, ProductSize1 = p?.Size1, ProductSize2 = p?.Size2, ProductColor = p?.Color
+                };
+            }).ToList();
         }
 
         private void LoadCustomerEstimates()

@@ -190,6 +190,34 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // Customers > a customer > Transactions and Products, Apply Filters: today's sale T-1 at Main by u8210 shows its dates, store, status
+        // and cashier; the product list shows WID1 with the quantity bought.
+        [Fact]
+        public void CustomerHistoryListsShowTransactionsAndProducts()
+        {
+            LogIn(8210);
+            var cashier = GlobalPM.Instance.Employee.Id;
+            _db.Execute("INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"CustomerId\") VALUES (82101, 8210, 82101, 'Ann', 'Lee', 'C1');" +
+                        "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"TransactionNumber\", \"TransactionTypeId\", \"InvGroupId\", \"WorkstationId\", \"Cashier\", \"TransactionStatus\", \"StartDate\", \"EndDate\", \"Total\", \"IsVoided\") " +
+                        $"VALUES (82101, 8210, 82101, 'T-1', 1, 82101, 82101, {cashier}, 'Completed', now(), now(), 12, false);" +
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"InvGroupId\", \"ProductId\", \"Quantity\", \"UnitPrice\") VALUES (82101, 8210, 82101, 82101, 82101, 2, 6);");
+            var customer = GlobalPM.Instance.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerCode == 82101);
+            using (var form = new CustomerForms.AddOrUpdateCustomer(customer, false))
+            {
+                form.Show();
+                foreach (var (button, worker) in new[] { ("btnApplyFiltersTransactions_Click", "bgwTransactions"), ("btnAplyFilters_Click", "bgwProducts") })
+                {
+                    form.GetType().GetMethod(button, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, worker).IsBusy);
+                }
+                var sales = Field<GridView>(form, "gridView1");
+                Assert.Equal($"T-1:{DateTime.Today:yyyy-MM-dd}:{DateTime.Today:yyyy-MM-dd}:Main:Completed:u8210", string.Format("{0}:{1:yyyy-MM-dd}:{2:yyyy-MM-dd}:{3}:{4}:{5}",
+                    sales.GetRowCellValue(0, "TransactionNumber"), sales.GetRowCellValue(0, "StartDate"), sales.GetRowCellValue(0, "EndDate"), sales.GetRowCellValue(0, "InvGroupName"),
+                    sales.GetRowCellValue(0, "TransactionStatus"), sales.GetRowCellValue(0, "CashierUsername")));
+                Assert.Equal("W1:WID1:Widget:2", Row(Field<GridView>(form, "gvProducts"), 0, "ProductSku", "ProductSkuExtended", "ProductDescription", "Quantity"));
+            }
+        }
+
         // Product > Serial Numbers: a sold serial number's Sold box is ticked.
         [Fact]
         public void SerialNumberManagerShowsSoldSerials()
