@@ -218,6 +218,30 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // Customers > a customer > Work Orders (voided included), Apply Filters: today's work order WO-1 shows its number, customer, notes and start.
+        [Fact]
+        public void CustomerWorkOrderHistoryShowsWorkOrderHeader()
+        {
+            LogIn(8211);
+            _db.Execute("INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"FullName\", \"CustomerId\") VALUES (82111, 8211, 82111, 'Ann', 'Lee', 'Ann Lee', 'C1');" +
+                        "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"TransactionNumber\", \"InvGroupId\", \"NotesLong\", \"StartDate\") VALUES (82111, 8211, 82111, 'WO-1', 82111, 'new chain', now());" +
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"ProductId\", \"Quantity\", \"UnitPrice\") VALUES (82111, 8211, 82111, 82111, 2, 6);" +
+                        "INSERT INTO \"WorkOrder\" (\"Id\", \"TransactionId\", \"CustomerCode\") VALUES (82111, 82111, 82111);");
+            var customer = GlobalPM.Instance.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerCode == 82111);
+            using (var form = new CustomerForms.AddOrUpdateCustomer(customer, false))
+            {
+                form.Show();
+                Field<DevExpress.XtraEditors.DateEdit>(form, "dateEditWOHistory_Start").DateTime = DateTime.Today.AddDays(-7);
+                Field<DevExpress.XtraEditors.DateEdit>(form, "dateEditWOHistory_End").DateTime = DateTime.Today;
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "chkIncludeVoided").Checked = true;
+                form.GetType().GetMethod("btnWOHistory_ApplyFilters_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwFetchWOData").IsBusy);
+                var view = Field<GridView>(form, "gvWOHistory");
+                Assert.Equal($"WO-1:Ann Lee:new chain:{DateTime.Today:yyyy-MM-dd}:12", string.Format("{0}:{1}:{2}:{3:yyyy-MM-dd}:{4:0.##}", view.GetRowCellValue(0, "WorkOrderNumber"),
+                    view.GetRowCellValue(0, "WO_CustomerName"), view.GetRowCellValue(0, "WO_Notes"), view.GetRowCellValue(0, "WO_StartDate"), view.GetRowCellValue(0, "SubTotal")));
+            }
+        }
+
         // Product > Serial Numbers: a sold serial number's Sold box is ticked.
         [Fact]
         public void SerialNumberManagerShowsSoldSerials()
