@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
 
 namespace EntityServices.ViewModels
@@ -11,10 +14,20 @@ namespace EntityServices.ViewModels
             _bundle = bundle;
             BundleName = bundle.BundleName;
             BundlePrice = bundle.BundlePrice;
-            TotalItemsInBundle = BundleItemViewModel.ItemsOf(bundle).Sum(i => i.Quantity);
+            Inactive = bundle.Inactive;
+            var pm = bundle.PersistenceManager ?? PersistenceManager.DefaultManager;
+            foreach (var item in BundleItemViewModel.ItemsOf(bundle))
+            {
+                var query = new RdbQuery(typeof(Product));
+                query.AddClause(ProductDataRow.IdEntityColumn, EntityQueryOp.EQ, item.ProductId);
+                BundleItems.Add(new BundleItemViewModel(item, pm.GetEntity<Product>(query)));
+            }
+            TotalItemsInBundle = BundleItems.Sum(i => i.Quantity);
         }
+        public List<BundleItemViewModel> BundleItems { get => GetList<List<BundleItemViewModel>>(); set => Set(value); }
         public string BundleName { get => Get<string>(); set => Set(value); }
         public decimal BundlePrice { get => Get<decimal>(); set => Set(value); }
+        public bool Inactive { get => Get<bool>(); set => Set(value); }
         public decimal TotalItemsInBundle { get => Get<decimal>(); set => Set(value); }
         public Bundle GetBundleEntity()
         {
