@@ -168,7 +168,7 @@ namespace HeadOffice2_5.CustomerForms
             return GlobalPM.Instance.GetEntities<Transaction>(query).Where(t => !t.IsVoided).ToList();
         }
 
-        private static TransactionViewModel ToViewModel(Transaction t) => new TransactionViewModel
+        private TransactionViewModel ToViewModel(Transaction t) => new TransactionViewModel
         {
             Id = t.Id,
             TransactionNumber = t.TransactionNumber,
@@ -180,6 +180,16 @@ namespace HeadOffice2_5.CustomerForms
             InvGroupName = t.InvGroup.DisplayName,
             TransactionStatus = t.TransactionStatus,
             CashierUsername = t.CashierEmployee.UserName,
+            CustomerName = _customer.FullName,
+            CustomerPhone = _customer.Phone,
+            Notes1 = t.Notes1,
+            Notes2 = t.Notes2,
+            Notes3 = t.Notes3,
+            Notes4 = t.Notes4,
+            NotesLong = t.NotesLong,
+            PrimaryVendors = t.PrimaryVendors,
+            Taxes = t.Taxes,
+            TotalDiscounts = t.TotalDiscounts,
         };
 
         private void LoadCustomerReceipts()

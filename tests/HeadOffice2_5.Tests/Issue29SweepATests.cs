@@ -191,16 +191,19 @@ namespace HeadOffice2_5.Tests
         }
 
         // Customers > a customer > Transactions and Products, Apply Filters: today's sale T-1 at Main by u8210 shows its dates, store, status
-        // and cashier; the product list shows WID1 with the quantity bought.
+        // and cashier; the product list shows WID1 with the quantity bought; the Estimates tab shows estimate E-1 with its customer, notes
+        // and taxes.
         [Fact]
         public void CustomerHistoryListsShowTransactionsAndProducts()
         {
             LogIn(8210);
             var cashier = GlobalPM.Instance.Employee.Id;
-            _db.Execute("INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"CustomerId\") VALUES (82101, 8210, 82101, 'Ann', 'Lee', 'C1');" +
+            _db.Execute("INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"FullName\", \"CustomerId\") VALUES (82101, 8210, 82101, 'Ann', 'Lee', 'Ann Lee', 'C1');" +
                         "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"TransactionNumber\", \"TransactionTypeId\", \"InvGroupId\", \"WorkstationId\", \"Cashier\", \"TransactionStatus\", \"StartDate\", \"EndDate\", \"Total\", \"IsVoided\") " +
                         $"VALUES (82101, 8210, 82101, 'T-1', 1, 82101, 82101, {cashier}, 'Completed', now(), now(), 12, false);" +
-                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"InvGroupId\", \"ProductId\", \"Quantity\", \"UnitPrice\") VALUES (82101, 8210, 82101, 82101, 82101, 2, 6);");
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"InvGroupId\", \"ProductId\", \"Quantity\", \"UnitPrice\") VALUES (82101, 8210, 82101, 82101, 82101, 2, 6);" +
+                        "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"TransactionNumber\", \"TransactionTypeId\", \"InvGroupId\", \"Notes1\", \"Taxes\", \"StartDate\", \"IsVoided\") " +
+                        "VALUES (82102, 8210, 82101, 'E-1', 7, 82101, 'call first', 0.5, now(), false);");
             var customer = GlobalPM.Instance.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerCode == 82101);
             using (var form = new CustomerForms.AddOrUpdateCustomer(customer, false))
             {
@@ -215,6 +218,10 @@ namespace HeadOffice2_5.Tests
                     sales.GetRowCellValue(0, "TransactionNumber"), sales.GetRowCellValue(0, "StartDate"), sales.GetRowCellValue(0, "EndDate"), sales.GetRowCellValue(0, "InvGroupName"),
                     sales.GetRowCellValue(0, "TransactionStatus"), sales.GetRowCellValue(0, "CashierUsername")));
                 Assert.Equal("W1:WID1:Widget:2", Row(Field<GridView>(form, "gvProducts"), 0, "ProductSku", "ProductSkuExtended", "ProductDescription", "Quantity"));
+                Field<DevExpress.XtraTab.XtraTabControl>(form, "tabControl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "tabPageEstimates");
+                var estimates = Field<GridView>(form, "gvEstimates");
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwEstimates").IsBusy && estimates.RowCount > 0);
+                Assert.Equal("E-1:Ann Lee:Main:call first:0.5", Row(estimates, 0, "TransactionNumber", "CustomerName", "InvGroupName", "Notes1", "Taxes"));
             }
         }
 
