@@ -100,7 +100,19 @@ namespace HeadOffice2_5.ViewModels
         public void LoadProducts()
         {
             Products.Clear();
-            Products.AddRange(ForCompany<Product>(ProductDataRow.CompanyCodeEntityColumn).OrderBy(p => p.SkuExtended).Select(p => new ProductViewModel(p)));
+            var names = ForCompany<viewProductCatalog>(viewProductCatalogDataRow.CompanyCodeEntityColumn).ToDictionary(v => v.Id);
+            Products.AddRange(ForCompany<Product>(ProductDataRow.CompanyCodeEntityColumn).OrderBy(p => p.SkuExtended).Select(p =>
+            {
+                var product = new ProductViewModel(p);
+                if (names.TryGetValue(p.Id, out viewProductCatalog v))
+                {
+                    product.Brand = v.Brand;
+                    product.Department = v.DepartmentName;
+                    product.Category = v.CategoryName;
+                    product.SubCategory = v.SubCategoryName;
+                }
+                return product;
+            }));
         }
 
         public void GetBrandViewModels()

@@ -16,7 +16,7 @@ namespace HeadOffice2_5.Tests
 
         public Issue29SweepATests(TestDatabase db) { _db = db; }
 
-        // Company c with store c1 "Main" and product c1 (Sku W1, WID1, vendor Acme "ACM", department Tools "TL", category Hand, price 6,
+        // Company c with store c1 "Main" and product c1 (Sku W1, WID1, brand Fleet, vendor Acme "ACM", department Tools "TL", category Hand, price 6,
         // last cost 2.5, last received 2025-03-04), the employee logged in there.
         void LogIn(long c)
         {
@@ -25,10 +25,11 @@ namespace HeadOffice2_5.Tests
                         $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({c}1, {c}, {c}1, 'BACK');" +
                         $"INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({c}, 'u{c}', 'pw', 'Bo');" +
                         $"INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\", \"AbvName\") VALUES ({c}1, {c}, 'Acme', 'ACM');" +
+                        $"INSERT INTO \"Brand\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({c}1, {c}, 'Fleet');" +
                         $"INSERT INTO \"Department\" (\"CompanyCode\", \"Description\", \"DepartmentCode\", \"ShortName\") VALUES ({c}, 'Tools', 3, 'TL');" +
                         $"INSERT INTO \"Category\" (\"CompanyCode\", \"Description\", \"CategoryCode\", \"DepartmentCode\") VALUES ({c}, 'Hand', 4, 3);" +
-                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"PrimaryVendor\", \"PrimaryVendorId\", \"DepartmentCode\", \"CategoryCode\", \"Price\", \"LastCost\", \"AverageCost\", \"LastRcvd\", \"IsUOM\", \"Inactive\") " +
-                        $"VALUES ({c}1, {c}, 'W1', 'WID1', 'Widget', 'Acme', {c}1, 3, 4, 6, 2.5, 3, '2025-03-04', false, false);");
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"PrimaryVendor\", \"PrimaryVendorId\", \"BrandId\", \"DepartmentCode\", \"CategoryCode\", \"Price\", \"LastCost\", \"AverageCost\", \"LastRcvd\", \"IsUOM\", \"Inactive\") " +
+                        $"VALUES ({c}1, {c}, 'W1', 'WID1', 'Widget', 'Acme', {c}1, {c}1, 3, 4, 6, 2.5, 3, '2025-03-04', false, false);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
@@ -246,6 +247,20 @@ namespace HeadOffice2_5.Tests
                 var view = Field<GridView>(form, "gvWOHistory");
                 Assert.Equal($"WO-1:Ann Lee:new chain:{DateTime.Today:yyyy-MM-dd}:12", string.Format("{0}:{1}:{2}:{3:yyyy-MM-dd}:{4:0.##}", view.GetRowCellValue(0, "WorkOrderNumber"),
                     view.GetRowCellValue(0, "WO_CustomerName"), view.GetRowCellValue(0, "WO_Notes"), view.GetRowCellValue(0, "WO_StartDate"), view.GetRowCellValue(0, "SubTotal")));
+            }
+        }
+
+        // Products > Misc Product Updates > Product Detail Change: the catalog rows show each product's brand, department and category.
+        [Fact]
+        public void ProductDetailChangeCatalogShowsBrandDepartmentAndCategory()
+        {
+            LogIn(8212);
+            using (var form = new Wizards.ProductDetailChangeWizard())
+            {
+                form.Show();
+                var view = Field<GridView>(form, "gvProductCatalog");
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadProductCatalog").IsBusy && view.RowCount > 0);
+                Assert.Equal("WID1:Fleet:Tools:Hand", Row(view, 0, "SkuExtended", "Brand", "Department", "Category"));
             }
         }
 
