@@ -35,6 +35,7 @@ namespace HeadOffice2_5.CustomerForms
                 _estimates = new List<TransactionViewModel>();
                 _customerAddresses = SetObservableListFromCustomer(_customer);
                 _vm = new AddOrUpdateCustomerViewModel(_customer, LoggingService.Instance, GlobalPM.Instance.LoggingLevel, true);
+                _vm.Addresses = _customerAddresses.Cast<AddressViewModel>().ToList();
                 DatabindControls(readOnly);
                 bgwSalesTotals.RunWorkerAsync();
                 dateStart_Transactions.DateTime = DateTime.Today.AddDays(-7);
@@ -314,6 +315,7 @@ namespace HeadOffice2_5.CustomerForms
             if (index < 0 || index >= _customerAddresses.Count) return;
             _customerAddressEntities[index].Delete();
             _customerAddresses.RemoveAt(index);
+            bsCustomerAddresses.DataSource = _customerAddresses;
             gvCustomerAddress.RefreshData();
         }
 

@@ -174,7 +174,7 @@ namespace HeadOffice2_5.Tests
             }
         }
 
-        // Customers > a customer > Addresses > Add: the list shows the customer's primary address as primary beside the new one.
+        // Customers > a customer > Addresses: the list shows the customer's primary address as primary, and, after Add, beside the new one.
         [Fact]
         public void CustomerAddressListShowsPrimary()
         {
@@ -185,8 +185,9 @@ namespace HeadOffice2_5.Tests
             using (var form = new CustomerForms.AddOrUpdateCustomer(customer, false))
             {
                 form.Show();
-                form.GetType().GetMethod("btnAddNewAddress_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
                 var view = Field<GridView>(form, "gvCustomerAddress");
+                Assert.Equal("1 Oak St:Salem:True", Row(view, 0, "Address1", "City", "IsPrimary"));
+                form.GetType().GetMethod("btnAddNewAddress_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
                 Assert.Equal("1 Oak St:Salem:True|::False", Row(view, 0, "Address1", "City", "IsPrimary") + "|" + Row(view, 1, "Address1", "City", "IsPrimary"));
             }
         }
