@@ -35,6 +35,7 @@ namespace HeadOffice2_5.CustomerForms
                 _estimates = new List<TransactionViewModel>();
                 _customerAddresses = SetObservableListFromCustomer(_customer);
                 _vm = new AddOrUpdateCustomerViewModel(_customer, LoggingService.Instance, GlobalPM.Instance.LoggingLevel, true);
+                _vm.Addresses = _customerAddresses.Cast<AddressViewModel>().ToList();
                 DatabindControls(readOnly);
                 bgwSalesTotals.RunWorkerAsync();
                 dateStart_Transactions.DateTime = DateTime.Today.AddDays(-7);
@@ -168,7 +169,7 @@ namespace HeadOffice2_5.CustomerForms
             return GlobalPM.Instance.GetEntities<Transaction>(query).Where(t => !t.IsVoided).ToList();
         }
 
-        private static TransactionViewModel ToViewModel(Transaction t) => new TransactionViewModel
+        private TransactionViewModel ToViewModel(Transaction t) => new TransactionViewModel
         {
             Id = t.Id,
             TransactionNumber = t.TransactionNumber,
@@ -180,6 +181,16 @@ namespace HeadOffice2_5.CustomerForms
             InvGroupName = t.InvGroup.DisplayName,
             TransactionStatus = t.TransactionStatus,
             CashierUsername = t.CashierEmployee.UserName,
+            CustomerName = _customer.FullName,
+            CustomerPhone = _customer.Phone,
+            Notes1 = t.Notes1,
+            Notes2 = t.Notes2,
+            Notes3 = t.Notes3,
+            Notes4 = t.Notes4,
+            NotesLong = t.NotesLong,
+            PrimaryVendors = t.PrimaryVendors,
+            Taxes = t.Taxes,
+            TotalDiscounts = t.TotalDiscounts,
         };
 
         private void LoadCustomerReceipts()
@@ -304,6 +315,7 @@ namespace HeadOffice2_5.CustomerForms
             if (index < 0 || index >= _customerAddresses.Count) return;
             _customerAddressEntities[index].Delete();
             _customerAddresses.RemoveAt(index);
+            bsCustomerAddresses.DataSource = _customerAddresses;
             gvCustomerAddress.RefreshData();
         }
 

@@ -16,7 +16,7 @@ namespace HeadOffice2_5.Tests
 
         public Issue29SweepATests(TestDatabase db) { _db = db; }
 
-        // Company c with store c1 "Main" and product c1 (Sku W1, WID1, vendor Acme "ACM", department Tools "TL", category Hand, price 6,
+        // Company c with store c1 "Main" and product c1 (Sku W1, WID1, brand Fleet, vendor Acme "ACM", department Tools "TL", category Hand, price 6,
         // last cost 2.5, last received 2025-03-04), the employee logged in there.
         void LogIn(long c)
         {
@@ -25,10 +25,11 @@ namespace HeadOffice2_5.Tests
                         $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({c}1, {c}, {c}1, 'BACK');" +
                         $"INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({c}, 'u{c}', 'pw', 'Bo');" +
                         $"INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\", \"AbvName\") VALUES ({c}1, {c}, 'Acme', 'ACM');" +
+                        $"INSERT INTO \"Brand\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({c}1, {c}, 'Fleet');" +
                         $"INSERT INTO \"Department\" (\"CompanyCode\", \"Description\", \"DepartmentCode\", \"ShortName\") VALUES ({c}, 'Tools', 3, 'TL');" +
                         $"INSERT INTO \"Category\" (\"CompanyCode\", \"Description\", \"CategoryCode\", \"DepartmentCode\") VALUES ({c}, 'Hand', 4, 3);" +
-                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"PrimaryVendor\", \"PrimaryVendorId\", \"DepartmentCode\", \"CategoryCode\", \"Price\", \"LastCost\", \"AverageCost\", \"LastRcvd\", \"IsUOM\", \"Inactive\") " +
-                        $"VALUES ({c}1, {c}, 'W1', 'WID1', 'Widget', 'Acme', {c}1, 3, 4, 6, 2.5, 3, '2025-03-04', false, false);");
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"PrimaryVendor\", \"PrimaryVendorId\", \"BrandId\", \"DepartmentCode\", \"CategoryCode\", \"Price\", \"LastCost\", \"AverageCost\", \"LastRcvd\", \"IsUOM\", \"Inactive\") " +
+                        $"VALUES ({c}1, {c}, 'W1', 'WID1', 'Widget', 'Acme', {c}1, {c}1, 3, 4, 6, 2.5, 3, '2025-03-04', false, false);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
@@ -173,7 +174,7 @@ namespace HeadOffice2_5.Tests
             }
         }
 
-        // Customers > a customer > Addresses > Add: the list shows the customer's primary address as primary beside the new one.
+        // Customers > a customer > Addresses: the list shows the customer's primary address as primary, and, after Add, beside the new one.
         [Fact]
         public void CustomerAddressListShowsPrimary()
         {
@@ -184,23 +185,27 @@ namespace HeadOffice2_5.Tests
             using (var form = new CustomerForms.AddOrUpdateCustomer(customer, false))
             {
                 form.Show();
-                form.GetType().GetMethod("btnAddNewAddress_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
                 var view = Field<GridView>(form, "gvCustomerAddress");
+                Assert.Equal("1 Oak St:Salem:True", Row(view, 0, "Address1", "City", "IsPrimary"));
+                form.GetType().GetMethod("btnAddNewAddress_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
                 Assert.Equal("1 Oak St:Salem:True|::False", Row(view, 0, "Address1", "City", "IsPrimary") + "|" + Row(view, 1, "Address1", "City", "IsPrimary"));
             }
         }
 
         // Customers > a customer > Transactions and Products, Apply Filters: today's sale T-1 at Main by u8210 shows its dates, store, status
-        // and cashier; the product list shows WID1 with the quantity bought.
+        // and cashier; the product list shows WID1 with the quantity bought; the Estimates tab shows estimate E-1 with its customer, notes
+        // and taxes.
         [Fact]
         public void CustomerHistoryListsShowTransactionsAndProducts()
         {
             LogIn(8210);
             var cashier = GlobalPM.Instance.Employee.Id;
-            _db.Execute("INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"CustomerId\") VALUES (82101, 8210, 82101, 'Ann', 'Lee', 'C1');" +
+            _db.Execute("INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"FullName\", \"CustomerId\") VALUES (82101, 8210, 82101, 'Ann', 'Lee', 'Ann Lee', 'C1');" +
                         "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"TransactionNumber\", \"TransactionTypeId\", \"InvGroupId\", \"WorkstationId\", \"Cashier\", \"TransactionStatus\", \"StartDate\", \"EndDate\", \"Total\", \"IsVoided\") " +
                         $"VALUES (82101, 8210, 82101, 'T-1', 1, 82101, 82101, {cashier}, 'Completed', now(), now(), 12, false);" +
-                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"InvGroupId\", \"ProductId\", \"Quantity\", \"UnitPrice\") VALUES (82101, 8210, 82101, 82101, 82101, 2, 6);");
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"InvGroupId\", \"ProductId\", \"Quantity\", \"UnitPrice\") VALUES (82101, 8210, 82101, 82101, 82101, 2, 6);" +
+                        "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"TransactionNumber\", \"TransactionTypeId\", \"InvGroupId\", \"Notes1\", \"Taxes\", \"StartDate\", \"IsVoided\") " +
+                        "VALUES (82102, 8210, 82101, 'E-1', 7, 82101, 'call first', 0.5, now(), false);");
             var customer = GlobalPM.Instance.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerCode == 82101);
             using (var form = new CustomerForms.AddOrUpdateCustomer(customer, false))
             {
@@ -215,6 +220,10 @@ namespace HeadOffice2_5.Tests
                     sales.GetRowCellValue(0, "TransactionNumber"), sales.GetRowCellValue(0, "StartDate"), sales.GetRowCellValue(0, "EndDate"), sales.GetRowCellValue(0, "InvGroupName"),
                     sales.GetRowCellValue(0, "TransactionStatus"), sales.GetRowCellValue(0, "CashierUsername")));
                 Assert.Equal("W1:WID1:Widget:2", Row(Field<GridView>(form, "gvProducts"), 0, "ProductSku", "ProductSkuExtended", "ProductDescription", "Quantity"));
+                Field<DevExpress.XtraTab.XtraTabControl>(form, "tabControl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "tabPageEstimates");
+                var estimates = Field<GridView>(form, "gvEstimates");
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwEstimates").IsBusy && estimates.RowCount > 0);
+                Assert.Equal("E-1:Ann Lee:Main:call first:0.5", Row(estimates, 0, "TransactionNumber", "CustomerName", "InvGroupName", "Notes1", "Taxes"));
             }
         }
 
@@ -239,6 +248,20 @@ namespace HeadOffice2_5.Tests
                 var view = Field<GridView>(form, "gvWOHistory");
                 Assert.Equal($"WO-1:Ann Lee:new chain:{DateTime.Today:yyyy-MM-dd}:12", string.Format("{0}:{1}:{2}:{3:yyyy-MM-dd}:{4:0.##}", view.GetRowCellValue(0, "WorkOrderNumber"),
                     view.GetRowCellValue(0, "WO_CustomerName"), view.GetRowCellValue(0, "WO_Notes"), view.GetRowCellValue(0, "WO_StartDate"), view.GetRowCellValue(0, "SubTotal")));
+            }
+        }
+
+        // Products > Misc Product Updates > Product Detail Change: the catalog rows show each product's brand, department and category.
+        [Fact]
+        public void ProductDetailChangeCatalogShowsBrandDepartmentAndCategory()
+        {
+            LogIn(8212);
+            using (var form = new Wizards.ProductDetailChangeWizard())
+            {
+                form.Show();
+                var view = Field<GridView>(form, "gvProductCatalog");
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadProductCatalog").IsBusy && view.RowCount > 0);
+                Assert.Equal("WID1:Fleet:Tools:Hand", Row(view, 0, "SkuExtended", "Brand", "Department", "Category"));
             }
         }
 
