@@ -4070,9 +4070,10 @@ SELECT w."Id", t."CompanyCode", w."TransactionId", w."Id" AS "WorkOrderId", t."T
 FROM "WorkOrder" w
 LEFT JOIN "Transaction" t ON t."Id" = w."TransactionId";
 
--- a work order with each line of its transaction; WorkOrderStatus, WODueDate, WODStatus and Technician have no source in the base tables
+-- a work order with each line of its transaction; its status is the text of viewWorkOrderFlattened's; WODueDate, WODStatus and Technician have no source in the base tables
 CREATE VIEW "viewWODMinimal" AS
-SELECT COALESCE(d."Id", -w."Id") AS "Id", t."StartDate" AS "WOStartDate", NULL::integer AS "WorkOrderStatus",
+SELECT COALESCE(d."Id", -w."Id") AS "Id", t."StartDate" AS "WOStartDate",
+       CASE WHEN COALESCE(t."IsVoided", false) THEN 'VOIDED' WHEN t."TransactionStatus" = 'Complete' THEN 'COMPLETE' ELSE 'OPEN' END AS "WorkOrderStatus",
        COALESCE(w."CustomerCode", t."CustomerCode")::text AS "CustomerCode", d."LineItemCustomerCode"::text AS "LineItemCustomerCode",
        w."Id" AS "WorkOrderId", t."TransactionNumber" AS "WorkOrderNum", c."FullName" AS "WOCustomerName", c."Phone" AS "WOCustomerPhone",
        c."Email" AS "WOCustomerEmail", c."CustomerCompany" AS "WOCustomerCompany", NULL::timestamp AS "WODueDate", t."NotesLong" AS "WONotes",

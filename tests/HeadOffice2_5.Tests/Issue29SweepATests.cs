@@ -227,7 +227,7 @@ namespace HeadOffice2_5.Tests
             }
         }
 
-        // Customers > a customer > Work Orders (voided included), Apply Filters: today's work order WO-1 shows its number, customer, notes and start.
+        // Customers > a customer > Work Orders, Apply Filters: today's open work order WO-1 shows its number, status, customer, notes and start.
         [Fact]
         public void CustomerWorkOrderHistoryShowsWorkOrderHeader()
         {
@@ -242,12 +242,11 @@ namespace HeadOffice2_5.Tests
                 form.Show();
                 Field<DevExpress.XtraEditors.DateEdit>(form, "dateEditWOHistory_Start").DateTime = DateTime.Today.AddDays(-7);
                 Field<DevExpress.XtraEditors.DateEdit>(form, "dateEditWOHistory_End").DateTime = DateTime.Today;
-                Field<DevExpress.XtraEditors.CheckEdit>(form, "chkIncludeVoided").Checked = true;
                 form.GetType().GetMethod("btnWOHistory_ApplyFilters_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
                 WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwFetchWOData").IsBusy);
                 var view = Field<GridView>(form, "gvWOHistory");
-                Assert.Equal($"WO-1:Ann Lee:new chain:{DateTime.Today:yyyy-MM-dd}:12", string.Format("{0}:{1}:{2}:{3:yyyy-MM-dd}:{4:0.##}", view.GetRowCellValue(0, "WorkOrderNumber"),
-                    view.GetRowCellValue(0, "WO_CustomerName"), view.GetRowCellValue(0, "WO_Notes"), view.GetRowCellValue(0, "WO_StartDate"), view.GetRowCellValue(0, "SubTotal")));
+                Assert.Equal($"WO-1:OPEN:Ann Lee:new chain:{DateTime.Today:yyyy-MM-dd}:12", string.Format("{0}:{1}:{2}:{3}:{4:yyyy-MM-dd}:{5:0.##}", view.GetRowCellValue(0, "WorkOrderNumber"),
+                    view.GetRowCellValue(0, "WorkOrderStatus"), view.GetRowCellValue(0, "WO_CustomerName"), view.GetRowCellValue(0, "WO_Notes"), view.GetRowCellValue(0, "WO_StartDate"), view.GetRowCellValue(0, "SubTotal")));
             }
         }
 

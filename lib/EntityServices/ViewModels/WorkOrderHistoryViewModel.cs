@@ -22,7 +22,7 @@ namespace EntityServices.ViewModels
         public List<WorkOrderMinimalViewModel> WorkOrderDetails { get => GetList<List<WorkOrderMinimalViewModel>>(); set => Set(value); }
         public long WorkOrderId { get => Get<long>(); set => Set(value); }
         public string WorkOrderNumber { get => Get<string>(); set => Set(value); }
-        public int WorkOrderStatus { get => Get<int>(); set => Set(value); }
+        public string WorkOrderStatus { get => Get<string>(); set => Set(value); }
         public string WO_CustomerCompany { get => Get<string>(); set => Set(value); }
         public string WO_CustomerEmail { get => Get<string>(); set => Set(value); }
         public string WO_CustomerName { get => Get<string>(); set => Set(value); }

@@ -35,6 +35,6 @@ namespace EntityServices.ViewModels
         public DateTime WO_StartDate { get => Get<DateTime>(); set => Set(value); }
         public long WorkOrderId { get => Get<long>(); set => Set(value); }
         public string WorkOrderNumber { get => Get<string>(); set => Set(value); }
-        public int WorkOrderStatus { get => Get<int>(); set => Set(value); }
+        public string WorkOrderStatus { get => Get<string>(); set => Set(value); }
     }
 }

@@ -10,7 +10,7 @@ namespace RT2_5.Models
         protected viewWODMinimalDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(viewWODMinimal), "Id", typeof(long), true);
         public static readonly EntityColumn WOStartDateEntityColumn = new EntityColumn(typeof(viewWODMinimal), "WOStartDate", typeof(DateTime));
-        public static readonly EntityColumn WorkOrderStatusEntityColumn = new EntityColumn(typeof(viewWODMinimal), "WorkOrderStatus", typeof(int));
+        public static readonly EntityColumn WorkOrderStatusEntityColumn = new EntityColumn(typeof(viewWODMinimal), "WorkOrderStatus", typeof(string));
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewWODMinimal), "CustomerCode", typeof(string));
         public static readonly EntityColumn LineItemCustomerCodeEntityColumn = new EntityColumn(typeof(viewWODMinimal), "LineItemCustomerCode", typeof(string));
         public static readonly EntityColumn WorkOrderIdEntityColumn = new EntityColumn(typeof(viewWODMinimal), "WorkOrderId", typeof(long));
@@ -44,7 +44,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(viewWODMinimal), "Quantity", typeof(int?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual DateTime WOStartDate { get => GetColumnValue<DateTime>(WOStartDateEntityColumn); set => SetColumnValue(WOStartDateEntityColumn, value); }
-        public virtual int WorkOrderStatus { get => GetColumnValue<int>(WorkOrderStatusEntityColumn); set => SetColumnValue(WorkOrderStatusEntityColumn, value); }
+        public virtual string WorkOrderStatus { get => GetColumnValue<string>(WorkOrderStatusEntityColumn); set => SetColumnValue(WorkOrderStatusEntityColumn, value); }
         public virtual string CustomerCode { get => GetColumnValue<string>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual string LineItemCustomerCode { get => GetColumnValue<string>(LineItemCustomerCodeEntityColumn); set => SetColumnValue(LineItemCustomerCodeEntityColumn, value); }
         public virtual long WorkOrderId { get => GetColumnValue<long>(WorkOrderIdEntityColumn); set => SetColumnValue(WorkOrderIdEntityColumn, value); }
