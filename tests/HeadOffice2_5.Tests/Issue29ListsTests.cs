@@ -190,5 +190,32 @@ namespace HeadOffice2_5.Tests
                     .Select(c => $"{row[pivot.Fields.Single(f => (f.DataBinding as DevExpress.XtraPivotGrid.DataSourceColumnBinding)?.ColumnName == c)]:0.##}")));
             }
         }
+
+        // Transfers → Select Products (Main Street to Oak Avenue) and Store Price Change's product list: each stock row shows its department and category.
+        [Fact]
+        public void TransferPickerAndStorePriceChangeShowDepartmentAndCategory()
+        {
+            Behind(8106, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (8106, 81061, 'Food');" +
+                         "INSERT INTO \"Category\" (\"CompanyCode\", \"CategoryCode\", \"DepartmentCode\", \"Description\") VALUES (8106, 81061, 81061, 'Bread');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\", \"DepartmentCode\", \"CategoryCode\") VALUES (810601, 8106, 'W1', 'W1', 5, 81061, 81061);" +
+                         "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\") VALUES (810601, 8106, 810601, 81061, 'W1', 4);");
+            using (var form = new Transfers.SelectProductsToTransfer(81061, 81062))
+            {
+                form.Show();
+                var view = Field<GridView>(form, "gvInvGroupProducts");
+                Until(() => view.RowCount > 0);
+                Assert.Equal("W1|Food|Bread", string.Join("|", new[] { "SkuExtended", "Department", "Category" }.Select(c => view.GetRowCellValue(0, c))));
+            }
+            using (var wizard = new Wizards.StorePriceChangeWizard())
+            {
+                wizard.Show();
+                Await(wizard, "bgwLoadStores");
+                foreach (var store in Field<BindingSource>(wizard, "bsStores").List.Cast<EntityServices.ViewModels.InvGroupViewModel>()) store.Selected = store.InvGroupId == 81061;
+                Field<SimpleButton>(wizard, "btnNext").PerformClick();
+                Await(wizard, "bgwLoadProducts");
+                var view = Field<GridView>(wizard, "gvProductsToSelect");
+                Assert.Equal("W1|Food|Bread", string.Join("|", new[] { "SkuExtended", "Department", "Category" }.Select(c => view.GetRowCellValue(0, c))));
+            }
+        }
     }
 }

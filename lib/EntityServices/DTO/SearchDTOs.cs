@@ -521,11 +521,11 @@ namespace EntityServices.DTO
         public ViewInvStoreQtySearchDTO(long companyCode, List<long> invIdList)
         {
             CompanyCode = companyCode;
-            InvIdList = invIdList;
+            InvGroupIdList = invIdList;
         }
         public bool? AllowOnTransfer { get; set; }
         public long CompanyCode { get; set; }
-        public List<long> InvIdList { get; set; }
+        public List<long> InvGroupIdList { get; set; }
         public bool? OnlyPositiveFillToMaxQty { get; set; }
         public bool? OnlyPositiveFillToMinQty { get; set; }
     }

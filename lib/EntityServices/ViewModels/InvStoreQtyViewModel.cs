@@ -24,6 +24,7 @@ namespace EntityServices.ViewModels
             CatalogPrice = other.CatalogPrice;
             Color = other.Color;
             Department = other.Department;
+            Category = other.Category;
             Description = other.Description;
             FillToMaxQty = other.FillToMaxQty;
             FillToMinQty = other.FillToMinQty;
@@ -70,6 +71,8 @@ namespace EntityServices.ViewModels
         {
             CatalogPrice = viewInvStoreQty.CatalogPrice;
             Color = viewInvStoreQty.Color;
+            Department = viewInvStoreQty.Department;
+            Category = viewInvStoreQty.Category;
             Description = viewInvStoreQty.Description;
             Id = viewInvStoreQty.Id;
             InvGroupId = viewInvStoreQty.InvGroupId;
@@ -91,6 +94,8 @@ namespace EntityServices.ViewModels
             PrimaryVendor = viewInvStoreQty.PrimaryVendor;
             Defective = viewInvStoreQty.IsUOM ? viewInvStoreQty.UOMDefectiveQty : viewInvStoreQty.DeffectiveQuantity;
             IsOrderable = viewInvStoreQty.IsOrderable;
+            FillToMinQty = viewInvStoreQty.FillToMinQty;
+            FillToMaxQty = viewInvStoreQty.FillToMaxQty;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {
@@ -113,6 +118,7 @@ namespace EntityServices.ViewModels
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public string BinInfo { get => Get<string>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public string Category { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public decimal Defective { get => Get<decimal>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }

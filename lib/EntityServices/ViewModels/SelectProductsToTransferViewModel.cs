@@ -13,12 +13,16 @@ namespace EntityServices.ViewModels
             Size1 = viewInvStoreQty.Size1;
             Size2 = viewInvStoreQty.Size2;
             Color = viewInvStoreQty.Color;
+            Department = viewInvStoreQty.Department;
+            Category = viewInvStoreQty.Category;
             StoreName = viewInvStoreQty.StoreName;
             OnOrderQty = viewInvStoreQty.OnOrderQty;
             StoreQuantity = viewInvStoreQty.StoreQuantity;
             StoreQuantity_Decimal = viewInvStoreQty.IsUOM ? viewInvStoreQty.UOMStoreQty : viewInvStoreQty.StoreQuantity;
         }
+        public string Category { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
+        public string Department { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public int DestinationQuantity { get => Get<int>(); set => Set(value); }
         public int OnOrderQty { get => Get<int>(); set => Set(value); }
