@@ -3240,7 +3240,10 @@ SELECT d."Id", t."CompanyCode", t."TransactionTypeId", d."UOMUsed",
        t."TransactionStatus", t."WorkstationId", t."TransactionNumber", t."StartDate", COALESCE(t."Subtotal", 0)::numeric(19,4) AS "Subtotal",
        COALESCE(t."TotalDiscounts", 0)::numeric(19,4) AS "TotalDiscounts", COALESCE(t."Taxes", 0)::numeric(19,4) AS "Taxes",
        COALESCE(t."Total", 0)::numeric(19,4) AS "Total", tt."Display" AS "TransactionType", g."DisplayName" AS "InvGroupName",
-       NULLIF(CONCAT_WS(' ', c."FirstName", c."LastName"), '') AS "CustomerName", c."Email" AS "CustomerEmail"
+       NULLIF(CONCAT_WS(' ', c."FirstName", c."LastName"), '') AS "CustomerName", c."Email" AS "CustomerEmail",
+       p."Sku" AS "ProductSku", p."SkuExtended" AS "ProductSkuExtended", COALESCE(p."Description", d."FlashDescription") AS "ProductDescription",
+       COALESCE(p."Size1", d."FlashSize1") AS "ProductSize1", COALESCE(p."Size2", d."FlashSize2") AS "ProductSize2", COALESCE(p."Color", d."FlashColor") AS "ProductColor",
+       COALESCE(d."UnitPrice", 0)::numeric(19,4) AS "UnitPrice", COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "TotalLineItemPrice"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"

@@ -43,6 +43,7 @@ namespace EntityServices.ViewModels
             TotalDiscounts = viewTransactionFullDetail.TotalDiscounts;
             Taxes = viewTransactionFullDetail.Taxes;
             Total = viewTransactionFullDetail.Total;
+            TransactionDetails = details;
         }
         public decimal AmountDue { get => Get<decimal>(); set => Set(value); }
         public AddressViewModel BillToAddress { get => Get<AddressViewModel>(); set => Set(value); }
@@ -58,6 +59,7 @@ namespace EntityServices.ViewModels
         public decimal Taxes { get => Get<decimal>(); set => Set(value); }
         public decimal TotalDiscounts { get => Get<decimal>(); set => Set(value); }
         public string TransactionNumber { get => Get<string>(); set => Set(value); }
+        public List<viewTransactionFullDetail> TransactionDetails { get => GetList<List<viewTransactionFullDetail>>(); set => Set(value); }
         public string TransactionStatus { get => Get<string>(); set => Set(value); }
         public string TransactionType { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }

@@ -37,6 +37,14 @@ namespace RT2_5.Models
         public static readonly EntityColumn InvGroupNameEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "InvGroupName", typeof(string));
         public static readonly EntityColumn CustomerNameEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "CustomerName", typeof(string));
         public static readonly EntityColumn CustomerEmailEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "CustomerEmail", typeof(string));
+        public static readonly EntityColumn ProductSkuEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "ProductSku", typeof(string));
+        public static readonly EntityColumn ProductSkuExtendedEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "ProductSkuExtended", typeof(string));
+        public static readonly EntityColumn ProductDescriptionEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "ProductDescription", typeof(string));
+        public static readonly EntityColumn ProductSize1EntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "ProductSize1", typeof(string));
+        public static readonly EntityColumn ProductSize2EntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "ProductSize2", typeof(string));
+        public static readonly EntityColumn ProductColorEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "ProductColor", typeof(string));
+        public static readonly EntityColumn UnitPriceEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "UnitPrice", typeof(decimal));
+        public static readonly EntityColumn TotalLineItemPriceEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "TotalLineItemPrice", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long TransactionTypeId { get => GetColumnValue<long>(TransactionTypeIdEntityColumn); set => SetColumnValue(TransactionTypeIdEntityColumn, value); }
@@ -66,6 +74,14 @@ namespace RT2_5.Models
         public virtual string InvGroupName { get => GetColumnValue<string>(InvGroupNameEntityColumn); set => SetColumnValue(InvGroupNameEntityColumn, value); }
         public virtual string CustomerName { get => GetColumnValue<string>(CustomerNameEntityColumn); set => SetColumnValue(CustomerNameEntityColumn, value); }
         public virtual string CustomerEmail { get => GetColumnValue<string>(CustomerEmailEntityColumn); set => SetColumnValue(CustomerEmailEntityColumn, value); }
+        public virtual string ProductSku { get => GetColumnValue<string>(ProductSkuEntityColumn); set => SetColumnValue(ProductSkuEntityColumn, value); }
+        public virtual string ProductSkuExtended { get => GetColumnValue<string>(ProductSkuExtendedEntityColumn); set => SetColumnValue(ProductSkuExtendedEntityColumn, value); }
+        public virtual string ProductDescription { get => GetColumnValue<string>(ProductDescriptionEntityColumn); set => SetColumnValue(ProductDescriptionEntityColumn, value); }
+        public virtual string ProductSize1 { get => GetColumnValue<string>(ProductSize1EntityColumn); set => SetColumnValue(ProductSize1EntityColumn, value); }
+        public virtual string ProductSize2 { get => GetColumnValue<string>(ProductSize2EntityColumn); set => SetColumnValue(ProductSize2EntityColumn, value); }
+        public virtual string ProductColor { get => GetColumnValue<string>(ProductColorEntityColumn); set => SetColumnValue(ProductColorEntityColumn, value); }
+        public virtual decimal UnitPrice { get => GetColumnValue<decimal>(UnitPriceEntityColumn); set => SetColumnValue(UnitPriceEntityColumn, value); }
+        public virtual decimal TotalLineItemPrice { get => GetColumnValue<decimal>(TotalLineItemPriceEntityColumn); set => SetColumnValue(TotalLineItemPriceEntityColumn, value); }
     }
 
     public partial class viewTransactionFullDetail : viewTransactionFullDetailDataRow
