@@ -3243,7 +3243,10 @@ SELECT d."Id", t."CompanyCode", t."TransactionTypeId", d."UOMUsed",
        NULLIF(CONCAT_WS(' ', c."FirstName", c."LastName"), '') AS "CustomerName", c."Email" AS "CustomerEmail",
        p."Sku" AS "ProductSku", p."SkuExtended" AS "ProductSkuExtended", COALESCE(p."Description", d."FlashDescription") AS "ProductDescription",
        COALESCE(p."Size1", d."FlashSize1") AS "ProductSize1", COALESCE(p."Size2", d."FlashSize2") AS "ProductSize2", COALESCE(p."Color", d."FlashColor") AS "ProductColor",
-       COALESCE(d."UnitPrice", 0)::numeric(19,4) AS "UnitPrice", COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "TotalLineItemPrice"
+       COALESCE(d."UnitPrice", 0)::numeric(19,4) AS "UnitPrice", COALESCE(d."TotalLineItemPrice", 0)::numeric(19,4) AS "TotalLineItemPrice",
+       COALESCE(t."TotalPayments", 0)::numeric(19,4) AS "TotalPayments", c."Phone" AS "CustomerPhone", c."CustomerCompany", COALESCE(t."IsVoided", false) AS "IsVoided",
+       t."VoidedDate", t."VoidedReason", (SELECT w."WorkstationName" FROM "Workstation" w WHERE w."WorkstationId" = t."WorkstationId") AS "WorkstationName",
+       t."Notes1", t."Notes2", t."Notes3", t."Notes4", t."NotesLong"
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"

@@ -94,14 +94,15 @@ namespace HeadOffice2_5.Tests
         }
 
         // Web Orders with Api2Cart the web store: the held web order's transaction shows its store, customer, status,
-        // type, number, total and start, beside its web order's number and ship-to; its lines level shows each line's product.
+        // number, total, start, workstation, payments and notes, beside its web order's number and ship-to; its lines level
+        // shows each line's product.
         [Fact]
         public void Api2CartWebOrderTransactionsShowTheirValues()
         {
             Company(8702, "INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\", \"Selected\") VALUES (8702, 'Api2Cart', true);" +
                           "INSERT INTO \"Customer\" (\"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\", \"Email\") VALUES (8702, 87021, 'Ann', 'Lee', 'ann@lee.no');" +
-                          "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionTypeId\", \"TransactionNumber\", \"TransactionStatus\", \"StartDate\", \"Total\", \"CustomerCode\", \"EmployeeId\") " +
-                          "VALUES (87021, 8702, 87021, 4, 'W-87021', 'Held', '2026-03-04 10:00', 42.5, 87021, 87021);" +
+                          "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionTypeId\", \"TransactionNumber\", \"TransactionStatus\", \"StartDate\", \"Total\", \"CustomerCode\", \"EmployeeId\", \"WorkstationId\", \"TotalPayments\", \"Notes1\") " +
+                          "VALUES (87021, 8702, 87021, 4, 'W-87021', 'Held', '2026-03-04 10:00', 42.5, 87021, 87021, 87021, 10, 'Gift wrap');" +
                           "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"Color\") VALUES (87021, 8702, 'HAT', 'HAT-R', 'Red hat', 'L', 'Red');" +
                           "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"ProductId\", \"Quantity\", \"UnitPrice\", \"TotalLineItemPrice\") VALUES (87021, 8702, 87021, 87021, 2, 20, 40), (87022, 8702, 87021, NULL, 1, 2.5, 2.5);" +
                           "INSERT INTO \"Api2Cart_Order\" (\"CompanyCode\", \"TransactionId\", \"WebId\", \"ShippingCity\") VALUES (8702, 87021, 901, 'Oslo');");
@@ -111,7 +112,7 @@ namespace HeadOffice2_5.Tests
                 OnDialog(list =>
                 {
                     var view = (GridView)Field(list, "gvWebOrders");
-                    shown = view.RowCount + ":" + Row(view, 0, "InvGroupName", "CustomerName", "CustomerEmail", "TransactionStatus", "TransactionNumber", "Total", "StartDate", "WebOrderNumber", "WebShipCity");
+                    shown = view.RowCount + ":" + Row(view, 0, "InvGroupName", "CustomerName", "CustomerEmail", "TransactionStatus", "TransactionNumber", "Total", "StartDate", "WebOrderNumber", "WebShipCity", "WorkstationName", "TotalPayments", "Notes1");
                     view.SetMasterRowExpanded(0, true);
                     var lines = (GridView)view.GetDetailView(0, 0);
                     shown += ":" + string.Join(";", Enumerable.Range(0, lines.RowCount).Select(r => Row(lines, r, "ProductSku", "ProductSkuExtended", "ProductDescription", "ProductSize1", "ProductColor", "UnitPrice", "Quantity")).OrderBy(r => r, StringComparer.Ordinal));
@@ -119,7 +120,7 @@ namespace HeadOffice2_5.Tests
                 ((DevExpress.XtraEditors.TileItem)Field(options, "tileWebOrderTransactions")).PerformItemClick();
             }
             Assert.Null(failure);
-            Assert.Equal("1:North|Ann Lee|ann@lee.no|Held|W-87021|42.5000|03/04/2026 10:00:00|901|Oslo:HAT|HAT-R|Red hat|L|Red|20.0000|2;|||||2.5000|1", shown);
+            Assert.Equal("1:North|Ann Lee|ann@lee.no|Held|W-87021|42.5000|03/04/2026 10:00:00|901|Oslo|BACK|10.0000|Gift wrap:HAT|HAT-R|Red hat|L|Red|20.0000|2;|||||2.5000|1", shown);
         }
 
         // Clicks a Reporting tile as a user does; on its report form clicks refresh and hands back the rows it shows.

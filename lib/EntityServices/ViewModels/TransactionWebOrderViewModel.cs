@@ -44,6 +44,18 @@ namespace EntityServices.ViewModels
             Taxes = viewTransactionFullDetail.Taxes;
             Total = viewTransactionFullDetail.Total;
             TransactionDetails = details;
+            TotalPayments = viewTransactionFullDetail.TotalPayments;
+            CustomerPhone = viewTransactionFullDetail.CustomerPhone;
+            CustomerCompany = viewTransactionFullDetail.CustomerCompany;
+            IsVoided = viewTransactionFullDetail.IsVoided;
+            VoidedDate = viewTransactionFullDetail.VoidedDate;
+            VoidedReason = viewTransactionFullDetail.VoidedReason;
+            WorkstationName = viewTransactionFullDetail.WorkstationName;
+            Notes1 = viewTransactionFullDetail.Notes1;
+            Notes2 = viewTransactionFullDetail.Notes2;
+            Notes3 = viewTransactionFullDetail.Notes3;
+            Notes4 = viewTransactionFullDetail.Notes4;
+            NotesLong = viewTransactionFullDetail.NotesLong;
         }
         public decimal AmountDue { get => Get<decimal>(); set => Set(value); }
         public AddressViewModel BillToAddress { get => Get<AddressViewModel>(); set => Set(value); }
@@ -60,6 +72,17 @@ namespace EntityServices.ViewModels
         public decimal TotalDiscounts { get => Get<decimal>(); set => Set(value); }
         public string TransactionNumber { get => Get<string>(); set => Set(value); }
         public List<viewTransactionFullDetail> TransactionDetails { get => GetList<List<viewTransactionFullDetail>>(); set => Set(value); }
+        public string CustomerPhone { get => Get<string>(); set => Set(value); }
+        public string CustomerCompany { get => Get<string>(); set => Set(value); }
+        public bool IsVoided { get => Get<bool>(); set => Set(value); }
+        public System.DateTime? VoidedDate { get => Get<System.DateTime?>(); set => Set(value); }
+        public string VoidedReason { get => Get<string>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
+        public string Notes1 { get => Get<string>(); set => Set(value); }
+        public string Notes2 { get => Get<string>(); set => Set(value); }
+        public string Notes3 { get => Get<string>(); set => Set(value); }
+        public string Notes4 { get => Get<string>(); set => Set(value); }
+        public string NotesLong { get => Get<string>(); set => Set(value); }
         public string TransactionStatus { get => Get<string>(); set => Set(value); }
         public string TransactionType { get => Get<string>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }

@@ -45,6 +45,18 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductColorEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "ProductColor", typeof(string));
         public static readonly EntityColumn UnitPriceEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "UnitPrice", typeof(decimal));
         public static readonly EntityColumn TotalLineItemPriceEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "TotalLineItemPrice", typeof(decimal));
+        public static readonly EntityColumn TotalPaymentsEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "TotalPayments", typeof(decimal));
+        public static readonly EntityColumn CustomerPhoneEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "CustomerPhone", typeof(string));
+        public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "CustomerCompany", typeof(string));
+        public static readonly EntityColumn IsVoidedEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "IsVoided", typeof(bool));
+        public static readonly EntityColumn VoidedDateEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "VoidedDate", typeof(DateTime?));
+        public static readonly EntityColumn VoidedReasonEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "VoidedReason", typeof(string));
+        public static readonly EntityColumn WorkstationNameEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "WorkstationName", typeof(string));
+        public static readonly EntityColumn Notes1EntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "Notes1", typeof(string));
+        public static readonly EntityColumn Notes2EntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "Notes2", typeof(string));
+        public static readonly EntityColumn Notes3EntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "Notes3", typeof(string));
+        public static readonly EntityColumn Notes4EntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "Notes4", typeof(string));
+        public static readonly EntityColumn NotesLongEntityColumn = new EntityColumn(typeof(viewTransactionFullDetail), "NotesLong", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long TransactionTypeId { get => GetColumnValue<long>(TransactionTypeIdEntityColumn); set => SetColumnValue(TransactionTypeIdEntityColumn, value); }
@@ -82,6 +94,18 @@ namespace RT2_5.Models
         public virtual string ProductColor { get => GetColumnValue<string>(ProductColorEntityColumn); set => SetColumnValue(ProductColorEntityColumn, value); }
         public virtual decimal UnitPrice { get => GetColumnValue<decimal>(UnitPriceEntityColumn); set => SetColumnValue(UnitPriceEntityColumn, value); }
         public virtual decimal TotalLineItemPrice { get => GetColumnValue<decimal>(TotalLineItemPriceEntityColumn); set => SetColumnValue(TotalLineItemPriceEntityColumn, value); }
+        public virtual decimal TotalPayments { get => GetColumnValue<decimal>(TotalPaymentsEntityColumn); set => SetColumnValue(TotalPaymentsEntityColumn, value); }
+        public virtual string CustomerPhone { get => GetColumnValue<string>(CustomerPhoneEntityColumn); set => SetColumnValue(CustomerPhoneEntityColumn, value); }
+        public virtual string CustomerCompany { get => GetColumnValue<string>(CustomerCompanyEntityColumn); set => SetColumnValue(CustomerCompanyEntityColumn, value); }
+        public virtual bool IsVoided { get => GetColumnValue<bool>(IsVoidedEntityColumn); set => SetColumnValue(IsVoidedEntityColumn, value); }
+        public virtual DateTime? VoidedDate { get => GetColumnValue<DateTime?>(VoidedDateEntityColumn); set => SetColumnValue(VoidedDateEntityColumn, value); }
+        public virtual string VoidedReason { get => GetColumnValue<string>(VoidedReasonEntityColumn); set => SetColumnValue(VoidedReasonEntityColumn, value); }
+        public virtual string WorkstationName { get => GetColumnValue<string>(WorkstationNameEntityColumn); set => SetColumnValue(WorkstationNameEntityColumn, value); }
+        public virtual string Notes1 { get => GetColumnValue<string>(Notes1EntityColumn); set => SetColumnValue(Notes1EntityColumn, value); }
+        public virtual string Notes2 { get => GetColumnValue<string>(Notes2EntityColumn); set => SetColumnValue(Notes2EntityColumn, value); }
+        public virtual string Notes3 { get => GetColumnValue<string>(Notes3EntityColumn); set => SetColumnValue(Notes3EntityColumn, value); }
+        public virtual string Notes4 { get => GetColumnValue<string>(Notes4EntityColumn); set => SetColumnValue(Notes4EntityColumn, value); }
+        public virtual string NotesLong { get => GetColumnValue<string>(NotesLongEntityColumn); set => SetColumnValue(NotesLongEntityColumn, value); }
     }
 
     public partial class viewTransactionFullDetail : viewTransactionFullDetailDataRow
