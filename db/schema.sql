@@ -2704,7 +2704,10 @@ SELECT COALESCE(d."Id", -o."Id") AS "Id", o."CompanyCode", (SELECT s."StatusName
        COALESCE(o."ShipToWarehouse", false) AS "ShipToWarehouse", (SELECT x."Description" FROM "OrderType" x WHERE x."Id" = o."OrderTypeId") AS "OrderType",
        (SELECT w."WorkstationName" FROM "Workstation" w WHERE w."WorkstationId" = o."CreatingWorkstationId") AS "WorkstationName",
        p."Description2" AS "ProductDescription2", p."Description3" AS "ProductDescription3", p."Description4" AS "ProductDescription4",
-       p."UDF1", p."UDF2", p."UDF3", p."UDF4", p."UDF5", p."UDF6"
+       p."UDF1", p."UDF2", p."UDF3", p."UDF4", p."UDF5", p."UDF6", p."MfgPartNum" AS "ProductMfgPartNum",
+       (SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1) AS "ProductDepartment",
+       (SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1) AS "ProductCategory",
+       (SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1) AS "ProductSubCategory"
 FROM "PurchaseOrder" o
 LEFT JOIN "PurchaseOrderDetail" d ON d."PurchaseOrderId" = o."Id"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId";

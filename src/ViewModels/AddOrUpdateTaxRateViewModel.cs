@@ -34,7 +34,6 @@ namespace HeadOffice2_5.ViewModels
         /// in.
         /// </summary>
         public bool IsNew { get; }
-        public decimal SupplementalTaxRate { get => SupplementalTax; set => SupplementalTax = value; }
         public ObservableCollection<United_StateViewModel> UnitedStates
         {
             get { return _unitedStates; }

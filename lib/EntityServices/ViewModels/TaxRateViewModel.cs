@@ -83,6 +83,7 @@ namespace EntityServices.ViewModels
         public string State { get => Get<string>(); set => Set(value); }
         public decimal StateRate { get => Get<decimal>(); set => Set(value); }
         public decimal SupplementalTax { get => Get<decimal>(); set => Set(value); }
+        public decimal SupplementalTaxRate { get => SupplementalTax; set => SupplementalTax = value; }
         public string TaxRegionName { get => Get<string>(); set => Set(value); }
         public string TaxSelectionName { get => Get<string>(); set => Set(value); }
         public decimal TobaccoTax { get => Get<decimal>(); set => Set(value); }

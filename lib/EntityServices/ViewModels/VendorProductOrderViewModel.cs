@@ -14,6 +14,19 @@ namespace EntityServices.ViewModels
             Sku = productVendor.Product.Sku;
             SkuExtended = productVendor.Product.SkuExtended;
             Description = productVendor.Product.Description;
+            Description2 = productVendor.Product.Description2;
+            Description3 = productVendor.Product.Description3;
+            Description4 = productVendor.Product.Description4;
+            Department = productVendor.Product.Department?.Description;
+            Category = productVendor.Product.Category?.Description;
+            SubCategory = productVendor.Product.SubCategory?.Description;
+            MfgPartNum = productVendor.Product.MfgPartNum;
+            UDF1 = productVendor.Product.UDF1;
+            UDF2 = productVendor.Product.UDF2;
+            UDF3 = productVendor.Product.UDF3;
+            UDF4 = productVendor.Product.UDF4;
+            UDF5 = productVendor.Product.UDF5;
+            UDF6 = productVendor.Product.UDF6;
             IsUOM = productVendor.Product.IsUOM;
             QtyOnPallet = productVendor.QtyOnPallet;
             Quantity = productVendor.Quantity;
@@ -35,6 +48,19 @@ namespace EntityServices.ViewModels
             Size1 = detail.ProductSize1;
             Size2 = detail.ProductSize2;
             Color = detail.ProductColor;
+            Description2 = detail.ProductDescription2;
+            Description3 = detail.ProductDescription3;
+            Description4 = detail.ProductDescription4;
+            Department = detail.ProductDepartment;
+            Category = detail.ProductCategory;
+            SubCategory = detail.ProductSubCategory;
+            MfgPartNum = detail.ProductMfgPartNum;
+            UDF1 = detail.UDF1;
+            UDF2 = detail.UDF2;
+            UDF3 = detail.UDF3;
+            UDF4 = detail.UDF4;
+            UDF5 = detail.UDF5;
+            UDF6 = detail.UDF6;
             Quantity = detail.PODQuantity;
             Cost = detail.PODCost;
             Notes1 = detail.PODNotes1;
@@ -54,10 +80,15 @@ namespace EntityServices.ViewModels
             CanSeeCost = other.CanSeeCost;
             CaseQty = other.CaseQty;
             CatalogPrice = other.CatalogPrice;
+            Category = other.Category;
             Color = other.Color;
             Cost = other.Cost;
             DeleteMe = other.DeleteMe;
+            Department = other.Department;
             Description = other.Description;
+            Description2 = other.Description2;
+            Description3 = other.Description3;
+            Description4 = other.Description4;
             DiscountSpreadAmount = other.DiscountSpreadAmount;
             EnforceSN = other.EnforceSN;
             ExtCost = other.ExtCost;
@@ -69,6 +100,7 @@ namespace EntityServices.ViewModels
             IsVariablePrice = other.IsVariablePrice;
             LocationName = other.LocationName;
             Max = other.Max;
+            MfgPartNum = other.MfgPartNum;
             Min = other.Min;
             Notes = other.Notes;
             Notes1 = other.Notes1;
@@ -87,8 +119,15 @@ namespace EntityServices.ViewModels
             Size2 = other.Size2;
             Sku = other.Sku;
             SkuExtended = other.SkuExtended;
+            SubCategory = other.SubCategory;
             TotalSoldInRange = other.TotalSoldInRange;
             UOMAvailableQty = other.UOMAvailableQty;
+            UDF1 = other.UDF1;
+            UDF2 = other.UDF2;
+            UDF3 = other.UDF3;
+            UDF4 = other.UDF4;
+            UDF5 = other.UDF5;
+            UDF6 = other.UDF6;
             UomBaseProductId = other.UomBaseProductId;
             UomBaseQtyMultiplier = other.UomBaseQtyMultiplier;
             VarMinPrice = other.VarMinPrice;
@@ -130,7 +169,7 @@ namespace EntityServices.ViewModels
             SkuExtended = viewProductVendorSimple.SkuExtended;
             OnOrderQty = viewProductVendorSimple.OnOrderQty ?? 0;
             TotalSoldInRange = viewProductVendorSimple.TotalSoldInRange;
-            StoreQty = storeQty;
+            AvailableQty = storeQty;
             Min = min;
             Max = max;
         }
@@ -152,12 +191,13 @@ namespace EntityServices.ViewModels
             SkuExtended = viewProductVendorSimple.SkuExtended;
             OnOrderQty = viewProductVendorSimple.OnOrderQty ?? 0;
             TotalSoldInRange = viewProductVendorSimple.TotalSoldInRange;
-            StoreQty = storeQty;
+            AvailableQty = storeQty;
             Min = min;
             Max = max;
             CanSeeCost = canSeeCost;
         }
         public decimal AvailableQty { get => Get<decimal>(); set => Set(value); }
+        public decimal AvailableQty_Display => AvailableQty + UOMAvailableQty;
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public bool ByPalletOnly { get => Get<bool>(); set => Set(value); }
         public decimal CalculatedPrice { get => Get<decimal>(); set => Set(value); }
@@ -165,10 +205,15 @@ namespace EntityServices.ViewModels
         public bool CanSeeCost { get => Get<bool>(); set => Set(value); }
         public decimal CaseQty { get => Get<decimal>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public string Category { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public bool DeleteMe { get => Get<bool>(); set => Set(value); }
+        public string Department { get => Get<string>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
+        public string Description2 { get => Get<string>(); set => Set(value); }
+        public string Description3 { get => Get<string>(); set => Set(value); }
+        public string Description4 { get => Get<string>(); set => Set(value); }
         public decimal DiscountSpreadAmount { get => Get<decimal>(); set => Set(value); }
         public string EnforceSN { get => Get<string>(); set => Set(value); }
         public decimal ExtCost { get => Get<decimal>(); set => Set(value); }
@@ -180,6 +225,7 @@ namespace EntityServices.ViewModels
         public bool IsVariablePrice { get => Get<bool>(); set => Set(value); }
         public string LocationName { get => Get<string>(); set => Set(value); }
         public decimal Max { get => Get<decimal>(); set => Set(value); }
+        public string MfgPartNum { get => Get<string>(); set => Set(value); }
         public decimal Min { get => Get<decimal>(); set => Set(value); }
         public string Notes { get => Get<string>(); set => Set(value); }
         public string Notes1 { get => Get<string>(); set => Set(value); }
@@ -199,9 +245,15 @@ namespace EntityServices.ViewModels
         public string Size2 { get => Get<string>(); set => Set(value); }
         public string Sku { get => Get<string>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }
-        public decimal StoreQty { get => Get<decimal>(); set => Set(value); }
+        public string SubCategory { get => Get<string>(); set => Set(value); }
         public decimal TotalSoldInRange { get => Get<decimal>(); set => Set(value); }
         public decimal UOMAvailableQty { get => Get<decimal>(); set => Set(value); }
+        public string UDF1 { get => Get<string>(); set => Set(value); }
+        public string UDF2 { get => Get<string>(); set => Set(value); }
+        public string UDF3 { get => Get<string>(); set => Set(value); }
+        public string UDF4 { get => Get<string>(); set => Set(value); }
+        public string UDF5 { get => Get<string>(); set => Set(value); }
+        public string UDF6 { get => Get<string>(); set => Set(value); }
         public decimal UOMQuantity => IsUOM ? Quantity : 0;
         public long? UomBaseProductId { get => Get<long?>(); set => Set(value); }
         public decimal UomBaseQtyMultiplier { get => Get<decimal>(); set => Set(value); }

@@ -62,6 +62,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn UDF4EntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "UDF4", typeof(string));
         public static readonly EntityColumn UDF5EntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "UDF5", typeof(string));
         public static readonly EntityColumn UDF6EntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "UDF6", typeof(string));
+        public static readonly EntityColumn ProductMfgPartNumEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductMfgPartNum", typeof(string));
+        public static readonly EntityColumn ProductDepartmentEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductDepartment", typeof(string));
+        public static readonly EntityColumn ProductCategoryEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductCategory", typeof(string));
+        public static readonly EntityColumn ProductSubCategoryEntityColumn = new EntityColumn(typeof(viewPurchaseOrdersFullDetail), "ProductSubCategory", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual string POOrderStatus { get => GetColumnValue<string>(POOrderStatusEntityColumn); set => SetColumnValue(POOrderStatusEntityColumn, value); }
@@ -116,6 +120,10 @@ namespace RT2_5.Models
         public virtual string UDF4 { get => GetColumnValue<string>(UDF4EntityColumn); set => SetColumnValue(UDF4EntityColumn, value); }
         public virtual string UDF5 { get => GetColumnValue<string>(UDF5EntityColumn); set => SetColumnValue(UDF5EntityColumn, value); }
         public virtual string UDF6 { get => GetColumnValue<string>(UDF6EntityColumn); set => SetColumnValue(UDF6EntityColumn, value); }
+        public virtual string ProductMfgPartNum { get => GetColumnValue<string>(ProductMfgPartNumEntityColumn); set => SetColumnValue(ProductMfgPartNumEntityColumn, value); }
+        public virtual string ProductDepartment { get => GetColumnValue<string>(ProductDepartmentEntityColumn); set => SetColumnValue(ProductDepartmentEntityColumn, value); }
+        public virtual string ProductCategory { get => GetColumnValue<string>(ProductCategoryEntityColumn); set => SetColumnValue(ProductCategoryEntityColumn, value); }
+        public virtual string ProductSubCategory { get => GetColumnValue<string>(ProductSubCategoryEntityColumn); set => SetColumnValue(ProductSubCategoryEntityColumn, value); }
     }
 
     public partial class viewPurchaseOrdersFullDetail : viewPurchaseOrdersFullDetailDataRow
