@@ -135,5 +135,21 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("Franklin|0.0125", Row(View(rates, "gcTaxRates"), 0, "TaxRegionName", "SupplementalTaxRate"));
             }
         }
+
+        // Manage Settings → Store Category Tax Rules: a saved rule shows its store, department and category by name.
+        [Fact]
+        public void CategoryTaxRulesShowStoreDepartmentAndCategory()
+        {
+            Behind(8307, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (8307, 5, 'Food');" +
+                         "INSERT INTO \"Category\" (\"CompanyCode\", \"CategoryCode\", \"DepartmentCode\", \"Description\") VALUES (8307, 6, 5, 'Bread');" +
+                         "INSERT INTO \"InvGroupCategoryTaxRule\" (\"CompanyCode\", \"InvGroupId\", \"CategoryCode\", \"IsFarmRule\", \"UseExemption\", \"ExemptUnder\") VALUES (8307, 83071, '6', false, true, 10);");
+            using (var form = new Taxes.BuildInvGroupCategoryExemption(null))
+            {
+                form.Show();
+                var view = View(form, "gcStateLuxuryDepts");
+                Until(() => view.RowCount > 0);
+                Assert.Equal("Main Street|Food|Bread|10", $"{Row(view, 0, "InvGroup", "Department", "Category")}|{view.GetRowCellValue(0, "ExemptUnder"):0}");
+            }
+        }
     }
 }

@@ -16,11 +16,15 @@ namespace EntityServices.ViewModels
             ExemptUnder = invGroupCategoryTaxRule.ExemptUnder;
             ExemptLocal = invGroupCategoryTaxRule.ExemptLocal;
             ExemptState = invGroupCategoryTaxRule.ExemptState;
-            // The store and the category (by its code, in the rule's company) by name.
+            // The store, the category (by its code, in the rule's company) and its department by name.
             var pm = invGroupCategoryTaxRule.PersistenceManager;
             InvGroup = Utilities.EntityTools.GetInvGroupById(pm, InvGroupId, QueryStrategy.Normal).DisplayName;
             if (long.TryParse(CategoryCode, out var categoryCode))
-                Category = Utilities.EntityTools.First<Category>(pm, QueryStrategy.Normal, null, null, ("CompanyCode", invGroupCategoryTaxRule.CompanyCode), ("CategoryCode", categoryCode)).Description;
+            {
+                var category = Utilities.EntityTools.First<Category>(pm, QueryStrategy.Normal, null, null, ("CompanyCode", invGroupCategoryTaxRule.CompanyCode), ("CategoryCode", categoryCode));
+                Category = category.Description;
+                Department = Utilities.EntityTools.First<Department>(pm, QueryStrategy.Normal, null, null, ("CompanyCode", invGroupCategoryTaxRule.CompanyCode), ("DepartmentCode", category.DepartmentCode)).Description;
+            }
             PropertyChanged += (s, e) => { if (e.PropertyName != nameof(ValuesChanged)) ValuesChanged = true; };
         }
         public InvGroupCategoryTaxRuleViewModel(long compCode, viewInvGroupCategoryTaxExemptions index)
@@ -46,6 +50,7 @@ namespace EntityServices.ViewModels
         public bool ExemptState { get => Get<bool>(); set => Set(value); }
         public string CategoryCode { get => Get<string>(); set => Set(value); }
         public long CompCode { get => Get<long>(); set => Set(value); }
+        public string Department { get => Get<string>(); set => Set(value); }
         public viewInvGroupCategoryTaxExemptions Index { get => Get<viewInvGroupCategoryTaxExemptions>(); set => Set(value); }
         public string InvGroup { get => Get<string>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
