@@ -3763,7 +3763,11 @@ SELECT pv."Id", pv."CompanyCode", pv."VendorId", COALESCE(ps."AllowOnNormPo", tr
        p."CategoryCode"::text AS "ProductCatCode", p."SubCategoryCode"::text AS "ProductSubCatCode", p."Sku", p."SkuExtended" AS "Key", p."Description",
        p."Price", p."Size1", p."Size2", p."Color", p."DepartmentCode"::text AS "DepartmentCode", p."CategoryCode"::text AS "CategoryCode",
        p."SubCategoryCode"::text AS "SubCategoryCode", p."Margin", pv."Id" AS "ProductVendorId", COALESCE(pv."IsPrimaryVendor", false) AS "ProductVendorIsPrimaryVendor",
-       pv."VendorItemNum" AS "ProductVendorVendorItemNum"
+       pv."VendorItemNum" AS "ProductVendorVendorItemNum", p."Description2", p."Description3", p."Description4",
+       p."UDF1", p."UDF2", p."UDF3", p."UDF4", p."UDF5", p."UDF6", p."MfgPartNum",
+       (SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1) AS "Department",
+       (SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1) AS "Category",
+       (SELECT x."Description" FROM "SubCategory" x WHERE x."Id" = COALESCE(p."SubCategoryId", p."SubCategoryCode") LIMIT 1) AS "SubCategory"
 FROM "ProductVendor" pv
 JOIN "Product" p ON p."Id" = pv."ProductId"
 LEFT JOIN "Vendor" v ON v."Id" = pv."VendorId"

@@ -51,7 +51,7 @@ namespace HeadOffice2_5.Tests
             return g;
         }
 
-        // Vendor Acme (c1) sells widget W1 (part MP-7, Hardware / Tools / Hand, "Blue trim", UDF1 Oak), 10 in store; PO-c (id c00, PLANNED) orders 5 at 2.50.
+        // Vendor Acme (c1) sells widget W1 (its item AC-1; part MP-7, Hardware / Tools / Hand, "Blue trim", UDF1 Oak), 10 in store; PO-c (id c00, PLANNED) orders 5 at 2.50.
         GlobalPM WithOrder(int c) => Behind(c, string.Format(
             "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({0}1, {0}, 'Acme');" +
             "INSERT INTO \"OrderStatus\" (\"Id\", \"CompanyCode\", \"StatusName\", \"Inactive\") VALUES (2, {0}, 'PLANNED', false) ON CONFLICT (\"Id\") DO NOTHING;" +
@@ -60,7 +60,7 @@ namespace HeadOffice2_5.Tests
             "INSERT INTO \"SubCategory\" (\"Id\", \"CompanyCode\", \"Description\") VALUES ({0}1, {0}, 'Hand');" +
             "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Description2\", \"UDF1\", \"MfgPartNum\", \"DepartmentCode\", \"CategoryCode\", \"SubCategoryCode\", \"AverageCost\", \"Price\", \"IsUOM\", \"Inactive\") " +
             "VALUES ({0}01, {0}, 'W1', 'W1-L', 'Widget', 'Blue trim', 'Oak', 'MP-7', 5, 6, {0}1, 2.5, 5, false, false);" +
-            "INSERT INTO \"ProductVendor\" (\"Id\", \"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\", \"IsPrimaryVendor\") VALUES ({0}01, {0}, {0}1, {0}01, 2.5, true);" +
+            "INSERT INTO \"ProductVendor\" (\"Id\", \"CompanyCode\", \"VendorId\", \"ProductId\", \"Cost\", \"IsPrimaryVendor\", \"VendorItemNum\") VALUES ({0}01, {0}, {0}1, {0}01, 2.5, true, 'AC-1');" +
             "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"OnOrderQty\", \"UOMStoreQty\", \"Min\", \"Max\") VALUES ({0}01, {0}, {0}01, {0}1, 'W1-L', 10, 5, 0, 2, 20);" +
             "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"BillToInvGroupId\", \"CreatingInvGroupId\", \"CreatingWorkstationId\", \"OrderStatusId\", \"PONumber\", \"OrderTotal\", \"CreateDate\", \"OrderDate\") " +
             "VALUES ({0}00, {0}, {0}1, {0}1, {0}1, {0}1, {0}, 2, 'PO-{0}', 12.5, now(), now());" +
@@ -68,7 +68,7 @@ namespace HeadOffice2_5.Tests
             "VALUES ({0}01, {0}, {0}00, {0}01, {0}01, 'W1-L', 5, 0, 2.5, 0, 0);", c));
 
         // Purchase Orders → an order: its line shows the product's part number, department, category, sub-category, second description
-        // and UDF1; the vendor's product list it opens shows the store's quantity.
+        // and UDF1; the vendor's product list it opens shows the vendor's item number, the department, UDF1 and the store's quantity.
         [Fact]
         public void PurchaseOrderProductGridsShowTheProductsFieldsAndStoreQuantity()
         {
@@ -86,7 +86,7 @@ namespace HeadOffice2_5.Tests
                 list.Show();
                 var view = View(list, "gcProductsByVendor");
                 Until(() => view.RowCount > 0);
-                Assert.Equal("W1-L|10", $"{view.GetRowCellValue(0, "SkuExtended")}|{view.GetRowCellValue(0, "AvailableQty_Display"):0.##}");
+                Assert.Equal("W1-L|AC-1|Hardware|Oak|10", $"{Row(view, 0, "SkuExtended", "VendorItemNum", "Department", "UDF1")}|{view.GetRowCellValue(0, "AvailableQty_Display"):0.##}");
             }
         }
 

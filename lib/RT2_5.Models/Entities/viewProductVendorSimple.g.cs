@@ -49,6 +49,19 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductVendorIdEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorId", typeof(long));
         public static readonly EntityColumn ProductVendorIsPrimaryVendorEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorIsPrimaryVendor", typeof(bool));
         public static readonly EntityColumn ProductVendorVendorItemNumEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductVendorVendorItemNum", typeof(string));
+        public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Description2", typeof(string));
+        public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Description3", typeof(string));
+        public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Description4", typeof(string));
+        public static readonly EntityColumn UDF1EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "UDF1", typeof(string));
+        public static readonly EntityColumn UDF2EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "UDF2", typeof(string));
+        public static readonly EntityColumn UDF3EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "UDF3", typeof(string));
+        public static readonly EntityColumn UDF4EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "UDF4", typeof(string));
+        public static readonly EntityColumn UDF5EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "UDF5", typeof(string));
+        public static readonly EntityColumn UDF6EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "UDF6", typeof(string));
+        public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "MfgPartNum", typeof(string));
+        public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Department", typeof(string));
+        public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "Category", typeof(string));
+        public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "SubCategory", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
@@ -91,6 +104,19 @@ namespace RT2_5.Models
         public virtual long ProductVendorId { get => GetColumnValue<long>(ProductVendorIdEntityColumn); set => SetColumnValue(ProductVendorIdEntityColumn, value); }
         public virtual bool ProductVendorIsPrimaryVendor { get => GetColumnValue<bool>(ProductVendorIsPrimaryVendorEntityColumn); set => SetColumnValue(ProductVendorIsPrimaryVendorEntityColumn, value); }
         public virtual string ProductVendorVendorItemNum { get => GetColumnValue<string>(ProductVendorVendorItemNumEntityColumn); set => SetColumnValue(ProductVendorVendorItemNumEntityColumn, value); }
+        public virtual string Description2 { get => GetColumnValue<string>(Description2EntityColumn); set => SetColumnValue(Description2EntityColumn, value); }
+        public virtual string Description3 { get => GetColumnValue<string>(Description3EntityColumn); set => SetColumnValue(Description3EntityColumn, value); }
+        public virtual string Description4 { get => GetColumnValue<string>(Description4EntityColumn); set => SetColumnValue(Description4EntityColumn, value); }
+        public virtual string UDF1 { get => GetColumnValue<string>(UDF1EntityColumn); set => SetColumnValue(UDF1EntityColumn, value); }
+        public virtual string UDF2 { get => GetColumnValue<string>(UDF2EntityColumn); set => SetColumnValue(UDF2EntityColumn, value); }
+        public virtual string UDF3 { get => GetColumnValue<string>(UDF3EntityColumn); set => SetColumnValue(UDF3EntityColumn, value); }
+        public virtual string UDF4 { get => GetColumnValue<string>(UDF4EntityColumn); set => SetColumnValue(UDF4EntityColumn, value); }
+        public virtual string UDF5 { get => GetColumnValue<string>(UDF5EntityColumn); set => SetColumnValue(UDF5EntityColumn, value); }
+        public virtual string UDF6 { get => GetColumnValue<string>(UDF6EntityColumn); set => SetColumnValue(UDF6EntityColumn, value); }
+        public virtual string MfgPartNum { get => GetColumnValue<string>(MfgPartNumEntityColumn); set => SetColumnValue(MfgPartNumEntityColumn, value); }
+        public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
+        public virtual string Category { get => GetColumnValue<string>(CategoryEntityColumn); set => SetColumnValue(CategoryEntityColumn, value); }
+        public virtual string SubCategory { get => GetColumnValue<string>(SubCategoryEntityColumn); set => SetColumnValue(SubCategoryEntityColumn, value); }
     }
 
     public partial class viewProductVendorSimple : viewProductVendorSimpleDataRow
