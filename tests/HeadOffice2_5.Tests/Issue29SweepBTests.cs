@@ -34,13 +34,13 @@ namespace HeadOffice2_5.Tests
 
         static string Row(GridView view, int row, params string[] fields) => string.Join("|", fields.Select(f => $"{view.GetRowCellValue(row, f)}"));
 
-        // Company c with store c1 (Main Street), workstation c, employee c signed in, and the given rows; behind the licence check.
+        // Company c with store c1 (Main Street), workstation c, employee c9 signed in, and the given rows; behind the licence check.
         GlobalPM Behind(int c, string sql)
         {
             _db.Execute(string.Format("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({0}, 'Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({0});" +
                         "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({0}1, {0}, 'Main Street');" +
                         "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({0}, {0}, {0}1, 'BACK');" +
-                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({0}, {0}, 'u{0}', 'pw', 'Bo');", c) + sql);
+                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({0}9, {0}, 'u{0}', 'pw', 'Bo');", c) + sql);
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
@@ -67,8 +67,8 @@ namespace HeadOffice2_5.Tests
             "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"ProductVendorId\", \"SkuExtended\", \"OrderQuantity\", \"UOMOrderQuantity\", \"UnitCost\", \"QuantityReceived\", \"UOMQtyReceived\") " +
             "VALUES ({0}01, {0}, {0}00, {0}01, {0}01, 'W1-L', 5, 0, 2.5, 0, 0);", c));
 
-        // Purchase Orders → an order: its line shows the product's part number, department, category, sub-category, second description
-        // and UDF1; the vendor's product list it opens shows the vendor's item number, the department, UDF1 and the store's quantity.
+        // Purchase Orders → an order: its line shows the product's part number, department, category, sub-category, second description,
+        // UDF1 and its extended cost (5 × 2.50); the vendor's product list it opens shows the vendor's item number, the department, UDF1 and the store's quantity.
         [Fact]
         public void PurchaseOrderProductGridsShowTheProductsFieldsAndStoreQuantity()
         {
@@ -79,7 +79,7 @@ namespace HeadOffice2_5.Tests
                 form.Show();
                 var lines = View(form, "gcProductsOnOrder");
                 Until(() => lines.RowCount > 0);
-                Assert.Equal("W1-L|MP-7|Hardware|Tools|Hand|Blue trim|Oak", Row(lines, 0, "SkuExtended", "MfgPartNum", "Department", "Category", "SubCategory", "Description2", "UDF1"));
+                Assert.Equal("W1-L|MP-7|Hardware|Tools|Hand|Blue trim|Oak|12.50", $"{Row(lines, 0, "SkuExtended", "MfgPartNum", "Department", "Category", "SubCategory", "Description2", "UDF1")}|{lines.GetRowCellValue(0, "ExtCost"):0.00}");
             }
             using (var list = new VendorProductList(g.PersistenceManager.GetEntities<Vendor>(QueryStrategy.DataSourceOnly).Single(v => v.Id == 83011), 83011))
             {
@@ -107,11 +107,11 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void SecurityGroupPermissionsShowTheirNames()
         {
-            var g = Behind(8303, "INSERT INTO \"AppPermission\" (\"Id\", \"Display\") VALUES (8303, 'CAN_VOID_8303');" +
-                                 "INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES (8303, 8303, 'Clerks');" +
-                                 "INSERT INTO \"SecurityGroupPermission\" (\"Id\", \"CompanyCode\", \"SecurityGroupId\", \"AppPermissionId\", \"PermissionId\") VALUES (8303, 8303, 8303, 8303, 8303);");
+            var g = Behind(8303, "INSERT INTO \"AppPermission\" (\"Id\", \"Display\") VALUES (83031, 'CAN_VOID_8303');" +
+                                 "INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES (83031, 8303, 'Clerks');" +
+                                 "INSERT INTO \"SecurityGroupPermission\" (\"Id\", \"CompanyCode\", \"SecurityGroupId\", \"AppPermissionId\", \"PermissionId\") VALUES (83031, 8303, 83031, 83031, 83031);");
             g.EmployeePermissions.Add("CAN_VOID_8303");
-            var group = g.PersistenceManager.GetEntities<SecurityGroup>(QueryStrategy.DataSourceOnly).Single(s => s.Id == 8303);
+            var group = g.PersistenceManager.GetEntities<SecurityGroup>(QueryStrategy.DataSourceOnly).Single(s => s.Id == 83031);
             using (var edit = new SecurityGroupScreens.EditSecurityGroup(group))
             {
                 edit.Show();

@@ -91,7 +91,6 @@ namespace EntityServices.ViewModels
             Description4 = other.Description4;
             DiscountSpreadAmount = other.DiscountSpreadAmount;
             EnforceSN = other.EnforceSN;
-            ExtCost = other.ExtCost;
             FreightSpreadAmount = other.FreightSpreadAmount;
             InvGroupId = other.InvGroupId;
             InvGroupName = other.InvGroupName;
@@ -244,7 +243,7 @@ namespace EntityServices.ViewModels
         public string Description4 { get => Get<string>(); set => Set(value); }
         public decimal DiscountSpreadAmount { get => Get<decimal>(); set => Set(value); }
         public string EnforceSN { get => Get<string>(); set => Set(value); }
-        public decimal ExtCost { get => Get<decimal>(); set => Set(value); }
+        public decimal ExtCost => Quantity * Cost;
         public decimal FreightSpreadAmount { get => Get<decimal>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
