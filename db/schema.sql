@@ -3254,7 +3254,7 @@ SELECT d."Id", t."CompanyCode", t."TransactionTypeId", d."UOMUsed",
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"
-LEFT JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+LEFT JOIN "Department" dp ON dp."Id" = (SELECT x."Id" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1)
 LEFT JOIN "Employee" e ON e."Id" = t."EmployeeId"
 LEFT JOIN "TransactionType" tt ON tt."Id" = t."TransactionTypeId"
 LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
@@ -3483,7 +3483,7 @@ $$;
 CREATE FUNCTION "vsalesLines"("CompanyCode" bigint, "StartDate" timestamp, "EndDate" timestamp, "TransactionStatus" text)
 RETURNS TABLE ("TransactionId" bigint, "InvGroupId" bigint, "ProductId" bigint, "DepartmentId" bigint, "Qty" numeric, "Sales" numeric, "Tax" numeric)
 LANGUAGE sql STABLE AS $$
-SELECT t."Id", t."InvGroupId", d."ProductId", p."DepartmentId", COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0),
+SELECT t."Id", t."InvGroupId", d."ProductId", (SELECT x."Id" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1), COALESCE(d."Quantity", 0) + COALESCE(d."UOMQty", 0),
        COALESCE(d."TotalLineItemPrice", 0), COALESCE(d."Tax", 0)
 FROM "TransactionDetail" d
 JOIN "Transaction" t ON t."Id" = d."TransactionId"
@@ -3615,7 +3615,7 @@ SELECT q."Id", q."InvGroupId", COALESCE(q."StoreQuantity", 0)::text, COALESCE(q.
     (SELECT COALESCE(sum(l."Qty"), 0) FROM "vsalesLines"($1, $2, $3, 'Complete') l
      WHERE l."ProductId" = q."ProductId" AND l."InvGroupId" = q."InvGroupId")::integer,
     g."DisplayName", p."SkuExtended", p."Description", p."Size1", p."Size2", p."Color",
-    (SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId"), p."PrimaryVendor",
+    (SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1), p."PrimaryVendor",
     s.cost, s.orig, s.unit, s.total, s.discount, s.discqty, s.transactions, s.lastsale, s.lastdiscount,
     (s.cost / NULLIF(s.qty, 0))::numeric(19,4), (s.total / NULLIF(s.qty, 0))::numeric(19,4), (s.total - s.cost)::numeric(19,4)
 FROM "InvStoreQty" q
@@ -4280,7 +4280,7 @@ SELECT MIN(a."Id"), CASE WHEN COALESCE($4, true) THEN a."InvGroupId" ELSE 0 END,
 FROM "InvStoreQtyAudit" a
 JOIN "InvStoreQty" q ON q."Id" = a."InvStoreQtyId"
 JOIN "Product" p ON p."Id" = q."ProductId"
-JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+JOIN "Department" dp ON dp."Id" = (SELECT x."Id" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1)
 WHERE ($1 IS NULL OR a."CompanyCode" = $1) AND ($2 IS NULL OR a."CreateDate" >= $2) AND ($3 IS NULL OR a."CreateDate" <= $3)
   AND (COALESCE($5, '') = '' OR a."InvGroupId" = ANY (string_to_array(replace($5, ' ', ''), ',')::bigint[]))
 GROUP BY 2, dp."Description"
@@ -4389,7 +4389,7 @@ LEFT JOIN "Transaction" t ON t."Id" = w."TransactionId"
 LEFT JOIN "Customer" c ON c."CustomerCode" = COALESCE(w."CustomerCode", t."CustomerCode")
 LEFT JOIN "Customer" lc ON lc."CustomerCode" = d."LineItemCustomerCode"
 LEFT JOIN "Product" p ON p."Id" = d."ProductId"
-LEFT JOIN "Department" dp ON dp."Id" = p."DepartmentId"
+LEFT JOIN "Department" dp ON dp."Id" = (SELECT x."Id" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1)
 LEFT JOIN "InvGroup" g ON g."Id" = t."InvGroupId"
 LEFT JOIN LATERAL (SELECT x.* FROM "CustomerAddress" x WHERE x."CustomerCode" = c."CustomerCode" ORDER BY COALESCE(x."IsPrimary", false) DESC, x."Id" LIMIT 1) a ON true;
 

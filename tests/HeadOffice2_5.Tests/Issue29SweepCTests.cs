@@ -166,8 +166,8 @@ namespace HeadOffice2_5.Tests
         public void MarkdownSellThruRowsCarryTheirProductAndSales()
         {
             var week = DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd");
-            Company(8704, "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87041, 8704, 'Hats');" +
-                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Color\", \"PrimaryVendor\", \"DepartmentId\") VALUES (87041, 8704, 'HAT', 'HAT-R', 'Red hat', 'Red', 'Acme', 87041);" +
+            Company(8704, "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (87041, 8704, 87041, 'Hats');" +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Color\", \"PrimaryVendor\", \"DepartmentCode\") VALUES (87041, 8704, 'HAT', 'HAT-R', 'Red hat', 'Red', 'Acme', 87041);" +
                           "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"StoreQuantity\") VALUES (87041, 8704, 87041, 87041, 5);" +
                           "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionNumber\", \"TransactionStatus\", \"EndDate\") VALUES " +
                           $"(87041, 8704, 87041, 'T-87041', 'Complete', '{week} 10:00'), (87042, 8704, 87041, 'T-87042', 'Complete', '{week} 11:00');" +
@@ -227,9 +227,9 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void ShopifyWebOrderLinesShowTheirProducts()
         {
-            Company(8707, "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87071, 8707, 'Hats');" +
+            Company(8707, "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (87071, 8707, 87071, 'Hats');" +
                           "INSERT INTO \"Customer\" (\"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\") VALUES (8707, 87071, 'Ann', 'Lee');" +
-                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"Color\", \"DepartmentId\") VALUES (87071, 8707, 'HAT', 'HAT-R', 'Red hat', 'L', 'Red', 87071);" +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"Color\", \"DepartmentCode\") VALUES (87071, 8707, 'HAT', 'HAT-R', 'Red hat', 'L', 'Red', 87071);" +
                           "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionNumber\") VALUES (87071, 8707, 87071, 'W-87071');" +
                           "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionId\", \"ProductId\", \"Quantity\", \"UnitPrice\", \"TotalLineItemPrice\", \"Tax\", \"LineItemCustomerCode\") " +
                           "VALUES (87071, 8707, 87071, 87071, 87071, 2, 20, 40, 3, 87071);");
@@ -272,10 +272,10 @@ namespace HeadOffice2_5.Tests
         {
             Company(8709, "INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\") VALUES (8709, 'Shopify');" +
                           "INSERT INTO \"Brand\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (87091, 8709, 'Tops');" +
-                          "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87091, 8709, 'Hats');" +
-                          "INSERT INTO \"Category\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87091, 8709, 'Winter');" +
+                          "INSERT INTO \"Department\" (\"Id\", \"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (87091, 8709, 87091, 'Hats');" +
+                          "INSERT INTO \"Category\" (\"Id\", \"CompanyCode\", \"CategoryCode\", \"Description\") VALUES (87091, 8709, 87091, 'Winter');" +
                           "INSERT INTO \"SubCategory\" (\"Id\", \"CompanyCode\", \"Description\") VALUES (87091, 8709, 'Wool');" +
-                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Description2\", \"IsWebItem\", \"BrandId\", \"DepartmentId\", \"CategoryId\", \"SubCategoryId\") " +
+                          "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Description2\", \"IsWebItem\", \"BrandId\", \"DepartmentCode\", \"CategoryCode\", \"SubCategoryCode\") " +
                           "VALUES (87091, 8709, 'HAT', 'HAT-R', 'Red hat', 'Knit', true, 87091, 87091, 87091, 87091);");
             using (var form = new Web.Shopify_Forms.ShopifyGraphQL(87091, "http://127.0.0.1:9", "shpat_test"))
             {
