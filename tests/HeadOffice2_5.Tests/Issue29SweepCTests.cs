@@ -244,7 +244,7 @@ namespace HeadOffice2_5.Tests
             }
         }
 
-        // 24SevenCommerce web orders, Assign: the store picker names each store that holds the order's item.
+        // 24SevenCommerce web orders, Assign: the store picker names each store that holds the order's item, and how many of its items it has in stock.
         [Fact]
         public void OctopusAssignStorePickerNamesTheStores()
         {
@@ -258,11 +258,11 @@ namespace HeadOffice2_5.Tests
                 var view = (GridView)Field(screen, "gvOctopusOrders");
                 for (var i = 0; i < 300 && view.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(r => (long)view.GetRowCellValue(r, "OrderNumber") == 870801);
-                OnDialog(picker => { var stores2 = (GridView)Field(picker, "gvStores"); stores = Enumerable.Range(0, stores2.RowCount).Select(r => Row(stores2, r, "InvGroupName")).ToArray(); });
+                OnDialog(picker => { var stores2 = (GridView)Field(picker, "gvStores"); stores = Enumerable.Range(0, stores2.RowCount).Select(r => Row(stores2, r, "InvGroupName", "ItemsInStock")).ToArray(); });
                 Call(screen, "btnAssignSelected_Click");
             }
             Assert.Null(failure);
-            Assert.Equal(new[] { "North" }, stores);
+            Assert.Equal(new[] { "North|1 of 1" }, stores);
         }
 
         // Shopify, RTWeb Items tab: each web item shows its product's brand, descriptions, department, category and
