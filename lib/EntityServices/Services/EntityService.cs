@@ -232,7 +232,7 @@ namespace EntityServices.Services
                     q.Top = Convert.ToInt32(value);
                     continue;
                 }
-                if ((name.StartsWith("Exclude") || name.StartsWith("OnlyNull") || name.EndsWith("NullOnly") || name.StartsWith("OnlyPositive")) && false.Equals(value) || name.StartsWith("Include") && true.Equals(value)) continue;
+                if ((name.StartsWith("Exclude") || name.StartsWith("OnlyNull") || name.EndsWith("NullOnly")) && false.Equals(value) || name.StartsWith("Include") && true.Equals(value)) continue;
                 var (col, op, args) = Criterion(name, value);
                 q.AddClause(col, op, args);
                 if (++clauses > 1) q.AddOperator(EntityBooleanOp.And);
@@ -251,7 +251,6 @@ namespace EntityServices.Services
             if (value is IEnumerable e && !(value is string))
                 return (Column(name) ?? new[] { "List", "_list", "es", "s" }.Select(s => Column(Strip(name, s))).FirstOrDefault(c => c != null) ?? Need(Strip(name, "List", "_list", "s") ?? name),
                     EntityQueryOp.In, e.Cast<object>().Distinct().ToArray());
-            if (name.StartsWith("OnlyPositive") && value is bool) return (Need(name.Substring(12)), EntityQueryOp.GT, new object[] { 0 });
             if (name.StartsWith("OnlyNull") || name.EndsWith("NullOnly")) return (Need(Strip(name, "NullOnly") ?? name.Substring(8)), EntityQueryOp.EQ, new object[] { null });
             var excluded = name.StartsWith("Exclude") && name.Length > 7 ? name.Substring(7) : name.StartsWith("Include") && value is bool ? name.Substring(7) : null;
             if (excluded != null && value is bool) return (Column(excluded) ?? Column("Is" + (Strip(excluded, "s") ?? excluded)) ?? Need(excluded), EntityQueryOp.EQ, new object[] { false });

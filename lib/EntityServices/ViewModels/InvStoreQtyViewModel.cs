@@ -94,8 +94,6 @@ namespace EntityServices.ViewModels
             PrimaryVendor = viewInvStoreQty.PrimaryVendor;
             Defective = viewInvStoreQty.IsUOM ? viewInvStoreQty.UOMDefectiveQty : viewInvStoreQty.DeffectiveQuantity;
             IsOrderable = viewInvStoreQty.IsOrderable;
-            FillToMinQty = viewInvStoreQty.FillToMinQty;
-            FillToMaxQty = viewInvStoreQty.FillToMaxQty;
         }
         public InvStoreQtyViewModel(viewInventoryStockLevel viewInventoryStockLevel)
         {

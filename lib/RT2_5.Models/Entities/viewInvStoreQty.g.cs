@@ -58,8 +58,6 @@ namespace RT2_5.Models
         public static readonly EntityColumn UOMInboundTransitQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "UOMInboundTransitQty", typeof(decimal));
         public static readonly EntityColumn IsOrderableEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "IsOrderable", typeof(bool));
         public static readonly EntityColumn AllowOnTransferEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AllowOnTransfer", typeof(bool));
-        public static readonly EntityColumn FillToMinQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "FillToMinQty", typeof(int?));
-        public static readonly EntityColumn FillToMaxQtyEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "FillToMaxQty", typeof(int?));
         public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "PrimaryVendor", typeof(string));
         public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Department", typeof(string));
         public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Category", typeof(string));
@@ -114,8 +112,6 @@ namespace RT2_5.Models
         public virtual decimal UOMInboundTransitQty { get => GetColumnValue<decimal>(UOMInboundTransitQtyEntityColumn); set => SetColumnValue(UOMInboundTransitQtyEntityColumn, value); }
         public virtual bool IsOrderable { get => GetColumnValue<bool>(IsOrderableEntityColumn); set => SetColumnValue(IsOrderableEntityColumn, value); }
         public virtual bool AllowOnTransfer { get => GetColumnValue<bool>(AllowOnTransferEntityColumn); set => SetColumnValue(AllowOnTransferEntityColumn, value); }
-        public virtual int? FillToMinQty { get => GetColumnValue<int?>(FillToMinQtyEntityColumn); set => SetColumnValue(FillToMinQtyEntityColumn, value); }
-        public virtual int? FillToMaxQty { get => GetColumnValue<int?>(FillToMaxQtyEntityColumn); set => SetColumnValue(FillToMaxQtyEntityColumn, value); }
         public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
         public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
         public virtual string Category { get => GetColumnValue<string>(CategoryEntityColumn); set => SetColumnValue(CategoryEntityColumn, value); }
