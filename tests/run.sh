@@ -23,12 +23,22 @@ dotnet build HeadOffice2_5.sln -nologo -v q -clp:NoSummary
 mkdir -p "$HOME/Desktop"
 # Mono's test host now and then dies at random on its Windows Forms threads ("Test Run Aborted");
 # such a run is started again, up to twice. A failed test is not, nor a run that a modal box held
-# past 40 minutes.
+# past 40 minutes. The host also now and then hangs at its exit after the summary: a minute after
+# the summary it is stopped, and the summary decides.
 for try in 1 2 3; do
   set +e
-  timeout 2400 xvfb-run -a dotnet test tests/HeadOffice2_5.Tests/HeadOffice2_5.Tests.csproj --no-build -nologo 2>&1 | tee /tmp/headoffice-test.log
-  rc=${PIPESTATUS[0]}
+  : > /tmp/headoffice-test.log
+  setsid timeout 2400 xvfb-run -a dotnet test tests/HeadOffice2_5.Tests/HeadOffice2_5.Tests.csproj --no-build -nologo > /tmp/headoffice-test.log 2>&1 &
+  pid=$!
+  tail -n +1 -f /tmp/headoffice-test.log --pid "$pid" &
+  while kill -0 "$pid" 2>/dev/null && ! grep -qE "^(Passed|Failed)! " /tmp/headoffice-test.log; do sleep 2; done
+  for i in $(seq 1 60); do kill -0 "$pid" 2>/dev/null || break; sleep 1; done
+  kill -0 "$pid" 2>/dev/null && { echo "test host did not exit after its summary; stopped"; kill -- -"$pid"; }
+  wait "$pid"
+  rc=$?
+  sleep 1
   set -e
+  grep -qE "^Passed! +- Failed: +0," /tmp/headoffice-test.log && exit 0
   [ "$rc" -eq 0 ] && exit 0
   grep -q "Test Run Aborted" /tmp/headoffice-test.log || exit "$rc"
   echo "test host aborted; running the tests again ($try)"

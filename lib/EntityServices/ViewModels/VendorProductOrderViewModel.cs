@@ -187,40 +187,8 @@ namespace EntityServices.ViewModels
             Max = max;
         }
         public VendorProductOrderViewModel(viewProductVendorSimple viewProductVendorSimple, decimal storeQty, decimal min, decimal max, bool canSeeCost)
+            : this(viewProductVendorSimple, storeQty, min, max)
         {
-            AverageCost = viewProductVendorSimple.AverageCost;
-            CatalogPrice = viewProductVendorSimple.CatalogPrice;
-            Cost = viewProductVendorSimple.ProductVendorCost;
-            Color = viewProductVendorSimple.Color;
-            Description = viewProductVendorSimple.Description;
-            IsNonInventory = viewProductVendorSimple.IsNonInventory;
-            Max = viewProductVendorSimple.Max;
-            Min = viewProductVendorSimple.Min;
-            ProductId = viewProductVendorSimple.ProductId;
-            ProductVendorId = viewProductVendorSimple.ProductVendorId;
-            Size1 = viewProductVendorSimple.Size1;
-            Size2 = viewProductVendorSimple.Size2;
-            Sku = viewProductVendorSimple.Sku;
-            SkuExtended = viewProductVendorSimple.SkuExtended;
-            OnOrderQty = viewProductVendorSimple.OnOrderQty ?? 0;
-            TotalSoldInRange = viewProductVendorSimple.TotalSoldInRange;
-            VendorItemNum = viewProductVendorSimple.ProductVendorVendorItemNum;
-            Description2 = viewProductVendorSimple.Description2;
-            Description3 = viewProductVendorSimple.Description3;
-            Description4 = viewProductVendorSimple.Description4;
-            UDF1 = viewProductVendorSimple.UDF1;
-            UDF2 = viewProductVendorSimple.UDF2;
-            UDF3 = viewProductVendorSimple.UDF3;
-            UDF4 = viewProductVendorSimple.UDF4;
-            UDF5 = viewProductVendorSimple.UDF5;
-            UDF6 = viewProductVendorSimple.UDF6;
-            MfgPartNum = viewProductVendorSimple.MfgPartNum;
-            Department = viewProductVendorSimple.Department;
-            Category = viewProductVendorSimple.Category;
-            SubCategory = viewProductVendorSimple.SubCategory;
-            AvailableQty = storeQty;
-            Min = min;
-            Max = max;
             CanSeeCost = canSeeCost;
         }
         public decimal AvailableQty { get => Get<decimal>(); set => Set(value); }
