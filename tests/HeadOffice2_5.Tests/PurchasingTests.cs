@@ -78,6 +78,9 @@ namespace HeadOffice2_5.Tests
                 answer.Stop();
                 Assert.NotNull(form.ReceivingDoc);
             }
+            // The next receiving opens on the number after the one this receiving took.
+            using (var next = new CreateReceivingDoc(order, lines))
+                Assert.EndsWith("-REC-1002", ((Control)typeof(CreateReceivingDoc).GetField("lblReceivingNumVal", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(next)).Text);
 
             var pm = new PersistenceManager(true, string.Empty);
             Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 49401).StoreQuantity);

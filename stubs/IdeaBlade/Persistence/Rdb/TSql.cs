@@ -30,10 +30,13 @@ namespace IdeaBlade.Persistence
             var names = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             var booleans = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             var mentioned = new HashSet<string>(statements.SelectMany(x => x).Select(x => x.Trim('[', ']')), StringComparer.OrdinalIgnoreCase);
-            // A column takes its spelling from a table the SQL names before any other table's.
-            foreach (var t in tables.OrderBy(t => mentioned.Contains(t.Key) || mentioned.Contains(t.Key + "s") ? 0 : 1))
+            var all = statements.SelectMany(x => x).Where(x => !string.IsNullOrWhiteSpace(x)).Select(x => x.Trim('[', ']')).ToList();
+            var named = new HashSet<string>(all.Where((w, i) => i > 0 && Regex.IsMatch(all[i - 1], "^(FROM|JOIN|INTO|UPDATE)$", RegexOptions.IgnoreCase)), StringComparer.OrdinalIgnoreCase);
+            // A column takes its spelling from a table the SQL names after FROM, JOIN, INTO or UPDATE before any other
+            // table's, then from a table whose name the SQL holds elsewhere; a table's name never hides such a column.
+            foreach (var t in tables.OrderBy(t => named.Contains(t.Key) || named.Contains(t.Key + "s") ? 0 : mentioned.Contains(t.Key) || mentioned.Contains(t.Key + "s") ? 1 : 2))
             {
-                names[t.Key] = t.Key;
+                if (!names.ContainsKey(t.Key) || named.Contains(t.Key)) names[t.Key] = t.Key;
                 if (!tables.Keys.Contains(t.Key + "s", StringComparer.OrdinalIgnoreCase)) names[t.Key + "s"] = t.Key;
                 foreach (var c in t.Value)
                 {
