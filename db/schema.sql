@@ -3766,7 +3766,7 @@ SELECT pv."Id", pv."CompanyCode", pv."VendorId", COALESCE(ps."AllowOnNormPo", tr
        COALESCE(q."StoreQuantity", 0)::integer AS "StoreQuantity", COALESCE(q."UOMStoreQty", 0)::numeric(19,4) AS "UOMStoreQty",
        COALESCE(q."Min", p."DefaultMin", 0)::integer AS "Min", COALESCE(q."Max", p."DefaultMax", 0)::integer AS "Max", q."OnOrderQty"::integer AS "OnOrderQty",
        NULL::numeric(19,4) AS "TotalSoldInRange", p."SkuExtended", p."SkuExtended" AS "ProductSkuExtended", COALESCE(v."Name", pv."VendorName") AS "VendorName",
-       pv."Cost" AS "ProductVendorCost", p."Sku" AS "ProductSku", p."Description" AS "ProductDescription", p."AverageCost", p."Price" AS "CatalogPrice",
+       pv."Cost" AS "ProductVendorCost", p."Sku" AS "ProductSku", p."Description" AS "ProductDescription", p."AverageCost", p."LastCost", p."Price" AS "CatalogPrice",
        p."Size1" AS "ProductSize1", p."Size2" AS "ProductSize2", p."Color" AS "ProductColor", p."DepartmentCode"::text AS "ProductDeptCode",
        p."CategoryCode"::text AS "ProductCatCode", p."SubCategoryCode"::text AS "ProductSubCatCode", p."Sku", p."SkuExtended" AS "Key", p."Description",
        p."Price", p."Size1", p."Size2", p."Color", p."DepartmentCode"::text AS "DepartmentCode", p."CategoryCode"::text AS "CategoryCode",

@@ -113,6 +113,7 @@ namespace HeadOffice2_5.ViewModels
             SubCategory = row.ProductSubCatCode;
             Cost = row.ProductVendorCost;
             AverageCost = row.AverageCost;
+            LastCost = row.LastCost;
             VendorItemNum = row.ProductVendorVendorItemNum;
             Size1 = row.ProductSize1;
             Size2 = row.ProductSize2;
@@ -128,6 +129,7 @@ namespace HeadOffice2_5.ViewModels
         public string SubCategory { get => Get<string>(); set => Set(value); }
         public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
+        public decimal LastCost { get => Get<decimal>(); set => Set(value); }
         public string VendorItemNum { get => Get<string>(); set => Set(value); }
         public string Size1 { get => Get<string>(); set => Set(value); }
         public string Size2 { get => Get<string>(); set => Set(value); }

@@ -28,6 +28,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn ProductSkuEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSku", typeof(string));
         public static readonly EntityColumn ProductDescriptionEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductDescription", typeof(string));
         public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "AverageCost", typeof(decimal));
+        public static readonly EntityColumn LastCostEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "LastCost", typeof(decimal));
         public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "CatalogPrice", typeof(decimal));
         public static readonly EntityColumn ProductSize1EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSize1", typeof(string));
         public static readonly EntityColumn ProductSize2EntityColumn = new EntityColumn(typeof(viewProductVendorSimple), "ProductSize2", typeof(string));
@@ -83,6 +84,7 @@ namespace RT2_5.Models
         public virtual string ProductSku { get => GetColumnValue<string>(ProductSkuEntityColumn); set => SetColumnValue(ProductSkuEntityColumn, value); }
         public virtual string ProductDescription { get => GetColumnValue<string>(ProductDescriptionEntityColumn); set => SetColumnValue(ProductDescriptionEntityColumn, value); }
         public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
+        public virtual decimal LastCost { get => GetColumnValue<decimal>(LastCostEntityColumn); set => SetColumnValue(LastCostEntityColumn, value); }
         public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
         public virtual string ProductSize1 { get => GetColumnValue<string>(ProductSize1EntityColumn); set => SetColumnValue(ProductSize1EntityColumn, value); }
         public virtual string ProductSize2 { get => GetColumnValue<string>(ProductSize2EntityColumn); set => SetColumnValue(ProductSize2EntityColumn, value); }
