@@ -2651,7 +2651,8 @@ CREATE TABLE "viewCustomerPriceBook" (
 CREATE VIEW "viewCustomerPrimaryDetail" AS
 SELECT c."CustomerCode" AS "Id", c."Inactive", c."AREnabled", c."CreateDate", c."FirstName", c."LastName", c."CustomerId",
        c."Email", c."Phone", c."CustomerCompany" AS "CompanyName", a."Address1", a."Address2", a."City", a."State", a."Zip",
-       c."CustomerCode", c."CompanyCode", c."ARBalance"
+       c."CustomerCode", c."CompanyCode", c."ARBalance", c."ARLimit", c."StoreCredit", c."Mobile", c."Suffix", c."TaxCertificateNumber", c."IsFarmer",
+       c."IsTaxExempt", c."IsWholesaler", c."InvGroupIdCreate", c."RtLoyaltyEnabled", c."RtLoyaltyPointsBalance", c."RtLoyaltyPointsEarned"
 FROM "Customer" c
 LEFT JOIN "CustomerAddress" a ON a."CustomerCode" = c."CustomerCode" AND a."IsPrimary";
 
@@ -4064,6 +4065,7 @@ SELECT c."Id",
        c."CustomerCompany",
        c."Email",
        c."Phone",
+       c."Suffix",
        (COALESCE(c."Inactive", false))::boolean AS "Inactive",
        (COALESCE(c."AREnabled", false))::boolean AS "AREnabled",
        (COALESCE(c."ARBalance", 0))::numeric(19,4) AS "ARBalance",

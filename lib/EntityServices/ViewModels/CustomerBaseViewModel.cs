@@ -59,6 +59,18 @@ namespace EntityServices.ViewModels
             Inactive = viewCustomerPrimaryDetail.Inactive;
             LastName = viewCustomerPrimaryDetail.LastName;
             Phone = viewCustomerPrimaryDetail.Phone;
+            ARLimit = viewCustomerPrimaryDetail.ARLimit;
+            StoreCredit = viewCustomerPrimaryDetail.StoreCredit;
+            Mobile = viewCustomerPrimaryDetail.Mobile;
+            Suffix = viewCustomerPrimaryDetail.Suffix;
+            TaxCertificateNum = viewCustomerPrimaryDetail.TaxCertificateNumber;
+            IsFarmer = viewCustomerPrimaryDetail.IsFarmer;
+            IsTaxExempt = viewCustomerPrimaryDetail.IsTaxExempt;
+            IsWholesaler = viewCustomerPrimaryDetail.IsWholesaler;
+            InvGroupIdCreate = viewCustomerPrimaryDetail.InvGroupIdCreate;
+            RtLoyaltyEnabled = viewCustomerPrimaryDetail.RtLoyaltyEnabled;
+            RtLoyaltyPointsBalance = viewCustomerPrimaryDetail.RtLoyaltyPointsBalance;
+            RtLoyaltyPointsEarned = viewCustomerPrimaryDetail.RtLoyaltyPointsEarned;
         }
         public CustomerBaseViewModel(viewCustomerReportData viewCustomerReportData)
         {
@@ -75,6 +87,7 @@ namespace EntityServices.ViewModels
             LastName = viewCustomerReportData.LastName;
             Phone = viewCustomerReportData.Phone;
             StoreCredit = viewCustomerReportData.StoreCredit;
+            Suffix = viewCustomerReportData.Suffix;
         }
         // The same customer row again, for the view models built on this one.
         protected CustomerBaseViewModel(CustomerBaseViewModel row)
@@ -110,10 +123,13 @@ namespace EntityServices.ViewModels
         public bool IsTaxExempt { get => Get<bool>(); set => Set(value); }
         public bool IsWholesaler { get => Get<bool>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }
+        public string Mobile { get => Get<string>(); set => Set(value); }
         public string Phone { get => Get<string>(); set => Set(value); }
         public bool RtLoyaltyEnabled { get => Get<bool>(); set => Set(value); }
         public decimal RtLoyaltyPointsBalance { get => Get<decimal>(); set => Set(value); }
         public decimal RtLoyaltyPointsEarned { get => Get<decimal>(); set => Set(value); }
         public decimal? StoreCredit { get => Get<decimal?>(); set => Set(value); }
+        public string Suffix { get => Get<string>(); set => Set(value); }
+        public string TaxCertificateNum { get => Get<string>(); set => Set(value); }
     }
 }

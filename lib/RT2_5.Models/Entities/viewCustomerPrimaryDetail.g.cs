@@ -26,6 +26,18 @@ namespace RT2_5.Models
         public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "CustomerCode", typeof(long?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "CompanyCode", typeof(long));
         public static readonly EntityColumn ARBalanceEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "ARBalance", typeof(decimal));
+        public static readonly EntityColumn ARLimitEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "ARLimit", typeof(decimal));
+        public static readonly EntityColumn StoreCreditEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "StoreCredit", typeof(decimal));
+        public static readonly EntityColumn MobileEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "Mobile", typeof(string));
+        public static readonly EntityColumn SuffixEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "Suffix", typeof(string));
+        public static readonly EntityColumn TaxCertificateNumberEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "TaxCertificateNumber", typeof(string));
+        public static readonly EntityColumn IsFarmerEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "IsFarmer", typeof(bool));
+        public static readonly EntityColumn IsTaxExemptEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "IsTaxExempt", typeof(bool));
+        public static readonly EntityColumn IsWholesalerEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "IsWholesaler", typeof(bool));
+        public static readonly EntityColumn InvGroupIdCreateEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "InvGroupIdCreate", typeof(long));
+        public static readonly EntityColumn RtLoyaltyEnabledEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "RtLoyaltyEnabled", typeof(bool));
+        public static readonly EntityColumn RtLoyaltyPointsBalanceEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "RtLoyaltyPointsBalance", typeof(decimal));
+        public static readonly EntityColumn RtLoyaltyPointsEarnedEntityColumn = new EntityColumn(typeof(viewCustomerPrimaryDetail), "RtLoyaltyPointsEarned", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual bool AREnabled { get => GetColumnValue<bool>(AREnabledEntityColumn); set => SetColumnValue(AREnabledEntityColumn, value); }
@@ -44,6 +56,18 @@ namespace RT2_5.Models
         public virtual long? CustomerCode { get => GetColumnValue<long?>(CustomerCodeEntityColumn); set => SetColumnValue(CustomerCodeEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual decimal ARBalance { get => GetColumnValue<decimal>(ARBalanceEntityColumn); set => SetColumnValue(ARBalanceEntityColumn, value); }
+        public virtual decimal ARLimit { get => GetColumnValue<decimal>(ARLimitEntityColumn); set => SetColumnValue(ARLimitEntityColumn, value); }
+        public virtual decimal StoreCredit { get => GetColumnValue<decimal>(StoreCreditEntityColumn); set => SetColumnValue(StoreCreditEntityColumn, value); }
+        public virtual string Mobile { get => GetColumnValue<string>(MobileEntityColumn); set => SetColumnValue(MobileEntityColumn, value); }
+        public virtual string Suffix { get => GetColumnValue<string>(SuffixEntityColumn); set => SetColumnValue(SuffixEntityColumn, value); }
+        public virtual string TaxCertificateNumber { get => GetColumnValue<string>(TaxCertificateNumberEntityColumn); set => SetColumnValue(TaxCertificateNumberEntityColumn, value); }
+        public virtual bool IsFarmer { get => GetColumnValue<bool>(IsFarmerEntityColumn); set => SetColumnValue(IsFarmerEntityColumn, value); }
+        public virtual bool IsTaxExempt { get => GetColumnValue<bool>(IsTaxExemptEntityColumn); set => SetColumnValue(IsTaxExemptEntityColumn, value); }
+        public virtual bool IsWholesaler { get => GetColumnValue<bool>(IsWholesalerEntityColumn); set => SetColumnValue(IsWholesalerEntityColumn, value); }
+        public virtual long InvGroupIdCreate { get => GetColumnValue<long>(InvGroupIdCreateEntityColumn); set => SetColumnValue(InvGroupIdCreateEntityColumn, value); }
+        public virtual bool RtLoyaltyEnabled { get => GetColumnValue<bool>(RtLoyaltyEnabledEntityColumn); set => SetColumnValue(RtLoyaltyEnabledEntityColumn, value); }
+        public virtual decimal RtLoyaltyPointsBalance { get => GetColumnValue<decimal>(RtLoyaltyPointsBalanceEntityColumn); set => SetColumnValue(RtLoyaltyPointsBalanceEntityColumn, value); }
+        public virtual decimal RtLoyaltyPointsEarned { get => GetColumnValue<decimal>(RtLoyaltyPointsEarnedEntityColumn); set => SetColumnValue(RtLoyaltyPointsEarnedEntityColumn, value); }
     }
 
     public partial class viewCustomerPrimaryDetail : viewCustomerPrimaryDetailDataRow

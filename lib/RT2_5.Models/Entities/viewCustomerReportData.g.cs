@@ -22,6 +22,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(viewCustomerReportData), "CustomerCompany", typeof(string));
         public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(viewCustomerReportData), "Email", typeof(string));
         public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(viewCustomerReportData), "Phone", typeof(string));
+        public static readonly EntityColumn SuffixEntityColumn = new EntityColumn(typeof(viewCustomerReportData), "Suffix", typeof(string));
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(viewCustomerReportData), "Inactive", typeof(bool));
         public static readonly EntityColumn AREnabledEntityColumn = new EntityColumn(typeof(viewCustomerReportData), "AREnabled", typeof(bool));
         public static readonly EntityColumn ARBalanceEntityColumn = new EntityColumn(typeof(viewCustomerReportData), "ARBalance", typeof(decimal));
@@ -42,6 +43,7 @@ namespace RT2_5.Models
         public virtual string CustomerCompany { get => GetColumnValue<string>(CustomerCompanyEntityColumn); set => SetColumnValue(CustomerCompanyEntityColumn, value); }
         public virtual string Email { get => GetColumnValue<string>(EmailEntityColumn); set => SetColumnValue(EmailEntityColumn, value); }
         public virtual string Phone { get => GetColumnValue<string>(PhoneEntityColumn); set => SetColumnValue(PhoneEntityColumn, value); }
+        public virtual string Suffix { get => GetColumnValue<string>(SuffixEntityColumn); set => SetColumnValue(SuffixEntityColumn, value); }
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual bool AREnabled { get => GetColumnValue<bool>(AREnabledEntityColumn); set => SetColumnValue(AREnabledEntityColumn, value); }
         public virtual decimal ARBalance { get => GetColumnValue<decimal>(ARBalanceEntityColumn); set => SetColumnValue(ARBalanceEntityColumn, value); }
