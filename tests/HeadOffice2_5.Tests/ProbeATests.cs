@@ -65,5 +65,30 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("V1:4.00:4.25", $"{view.GetRowCellValue(0, "Sku")}:{view.GetRowCellValue(0, "Cost"):0.00}:{view.GetRowCellValue(0, "LastCost"):0.00}");
             }
         }
+
+        // Product Modification > Store Price Change: a store price built on the average cost (plus 5) starts from the product's average cost.
+        [Fact]
+        public void StorePriceChangeOnAverageCostStartsFromTheAverageCost()
+        {
+            LogIn(_db, 9102, "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\", \"AverageCost\", \"WholesalePrice\") VALUES (91021, 9102, 'S1', 'S1', 50, 20, 30);" +
+                             "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\") VALUES (91021, 9102, 91021, 91021, 'S1', 4);");
+            using (var wizard = new Wizards.StorePriceChangeWizard())
+            {
+                wizard.Show();
+                var vm = Field<ViewModels.StorePriceChangeWizardViewModel>(wizard, "_vm");
+                WaitFor(() => vm.Stores.Any());
+                vm.Stores.Single(x => x.InvGroupId == 91021).Selected = true;
+                Action next = () => wizard.GetType().GetMethod("btnNext_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(wizard, new object[] { null, EventArgs.Empty });
+                next();
+                WaitFor(() => Field<DevExpress.XtraGrid.Views.Grid.GridView>(wizard, "gvProductsToSelect").RowCount > 0);
+                next();
+                Field<DevExpress.XtraEditors.CheckEdit>(wizard, "chkUseStorePrice").Checked = true;
+                foreach (var (handler, value) in new[] { ("lookupModifierField_CloseUp", 2L), ("lookupOperator_CloseUp", 0L) })
+                    wizard.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(wizard, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(value, true) });
+                Field<DevExpress.XtraEditors.SpinEdit>(wizard, "spinValue").EditValue = 5m;
+                next();
+                Assert.Equal("S1:50.00:25.00", string.Join(",", vm.StorePriceChangeList.Select(r => $"{r.SkuExtended}:{r.OriginalStorePrice:0.00}:{r.StorePrice:0.00}")));
+            }
+        }
     }
 }

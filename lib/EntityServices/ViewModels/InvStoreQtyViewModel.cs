@@ -78,6 +78,8 @@ namespace EntityServices.ViewModels
             InvGroupId = viewInvStoreQty.InvGroupId;
             InvGroupName = viewInvStoreQty.StoreName;
             LastCost = viewInvStoreQty.LastCost;
+            AverageCost = viewInvStoreQty.AverageCost;
+            WholesalePrice = viewInvStoreQty.WholesalePrice;
             Min = viewInvStoreQty.Min;
             Max = viewInvStoreQty.Max;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;

@@ -30,6 +30,8 @@ namespace RT2_5.Models
         public static readonly EntityColumn StorePriceEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "StorePrice", typeof(decimal));
         public static readonly EntityColumn CatalogPriceEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "CatalogPrice", typeof(decimal));
         public static readonly EntityColumn LastCostEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "LastCost", typeof(decimal));
+        public static readonly EntityColumn AverageCostEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "AverageCost", typeof(decimal));
+        public static readonly EntityColumn WholesalePriceEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "WholesalePrice", typeof(decimal));
         public static readonly EntityColumn MinAdvertisedPriceEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "MinAdvertisedPrice", typeof(decimal));
         public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Size1", typeof(string));
         public static readonly EntityColumn Size1DescriptionEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Size1Description", typeof(string));
@@ -84,6 +86,8 @@ namespace RT2_5.Models
         public virtual decimal StorePrice { get => GetColumnValue<decimal>(StorePriceEntityColumn); set => SetColumnValue(StorePriceEntityColumn, value); }
         public virtual decimal CatalogPrice { get => GetColumnValue<decimal>(CatalogPriceEntityColumn); set => SetColumnValue(CatalogPriceEntityColumn, value); }
         public virtual decimal LastCost { get => GetColumnValue<decimal>(LastCostEntityColumn); set => SetColumnValue(LastCostEntityColumn, value); }
+        public virtual decimal AverageCost { get => GetColumnValue<decimal>(AverageCostEntityColumn); set => SetColumnValue(AverageCostEntityColumn, value); }
+        public virtual decimal WholesalePrice { get => GetColumnValue<decimal>(WholesalePriceEntityColumn); set => SetColumnValue(WholesalePriceEntityColumn, value); }
         public virtual decimal MinAdvertisedPrice { get => GetColumnValue<decimal>(MinAdvertisedPriceEntityColumn); set => SetColumnValue(MinAdvertisedPriceEntityColumn, value); }
         public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
         public virtual string Size1Description { get => GetColumnValue<string>(Size1DescriptionEntityColumn); set => SetColumnValue(Size1DescriptionEntityColumn, value); }
