@@ -18,13 +18,7 @@ namespace EntityServices.ViewModels
             BundleName = bundle.BundleName;
             BundlePrice = bundle.BundlePrice;
             Inactive = bundle.Inactive;
-            var pm = bundle.PersistenceManager ?? PersistenceManager.DefaultManager;
-            foreach (var item in BundleItemViewModel.ItemsOf(bundle))
-            {
-                var query = new RdbQuery(typeof(Product));
-                query.AddClause(ProductDataRow.IdEntityColumn, EntityQueryOp.EQ, item.ProductId);
-                BundleItems.Add(new BundleItemViewModel(item, pm.GetEntity<Product>(query)));
-            }
+            BundleItems = BundleItemViewModel.ViewModelsOf(bundle);
         }
         public List<BundleItemViewModel> BundleItems { get => GetList<List<BundleItemViewModel>>(); set => Set(value); }
         public string BundleName { get => Get<string>(); set => Set(value); }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
@@ -37,6 +39,18 @@ namespace EntityServices.ViewModels
             var query = new RdbQuery(typeof(BundleItem));
             query.AddClause(BundleItemDataRow.BundleIdEntityColumn, EntityQueryOp.EQ, bundle.Id);
             return (bundle.PersistenceManager ?? PersistenceManager.DefaultManager).GetEntities<BundleItem>(query);
+        }
+
+        // The bundle's items, each with its product.
+        public static List<BundleItemViewModel> ViewModelsOf(Bundle bundle)
+        {
+            var pm = bundle.PersistenceManager ?? PersistenceManager.DefaultManager;
+            return ItemsOf(bundle).Select(item =>
+            {
+                var query = new RdbQuery(typeof(Product));
+                query.AddClause(ProductDataRow.IdEntityColumn, EntityQueryOp.EQ, item.ProductId);
+                return new BundleItemViewModel(item, pm.GetEntity<Product>(query));
+            }).ToList();
         }
     }
 }

@@ -15,13 +15,7 @@ namespace EntityServices.ViewModels
             BundleName = bundle.BundleName;
             BundlePrice = bundle.BundlePrice;
             Inactive = bundle.Inactive;
-            var pm = bundle.PersistenceManager ?? PersistenceManager.DefaultManager;
-            foreach (var item in BundleItemViewModel.ItemsOf(bundle))
-            {
-                var query = new RdbQuery(typeof(Product));
-                query.AddClause(ProductDataRow.IdEntityColumn, EntityQueryOp.EQ, item.ProductId);
-                BundleItems.Add(new BundleItemViewModel(item, pm.GetEntity<Product>(query)));
-            }
+            BundleItems = BundleItemViewModel.ViewModelsOf(bundle);
             TotalItemsInBundle = BundleItems.Sum(i => i.Quantity);
         }
         public List<BundleItemViewModel> BundleItems { get => GetList<List<BundleItemViewModel>>(); set => Set(value); }
