@@ -2679,7 +2679,8 @@ SELECT p."Id", p."ModifyDate", p."CompanyCode", p."IsWebItem", p."Sku", p."SkuEx
        p."MinAgeRestriction", p."IsStyleItem", p."IsFood", p."Nondiscount", p."IsNonInventory",
        p."ProductStatusId", p."ProductStatusName", p."AllowPriceChange", p."AllowPriceLevels", p."SpiffAmount",
        p."Margin", p."MfgPartNum", p."ApplyRestockingFee", p."SoldAs", p."DefaultMin", p."DefaultMax",
-       p."IsVariablePrice", p."PrimaryVendorId", p."PrimaryVendorCost", p."SkuGenerationType"
+       p."IsVariablePrice", p."PrimaryVendorId", p."PrimaryVendorCost", p."SkuGenerationType",
+       p."InitialPrice", p."PrimaryVendorItemNum", p."EnableSN"
 FROM "Product" p
 LEFT JOIN "Brand" b ON b."Id" = p."BrandId"
 LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"

@@ -194,11 +194,14 @@ namespace EntityServices.ViewModels
             Description2 = viewProductCatalog.Description2;
             Description3 = viewProductCatalog.Description3;
             Description4 = viewProductCatalog.Description4;
+            EnableSN = viewProductCatalog.EnableSN;
             EnforceSN = viewProductCatalog.EnforceSN;
             Inactive = viewProductCatalog.Inactive;
+            InitialPrice = viewProductCatalog.InitialPrice;
             IsAgeRestricted = viewProductCatalog.IsAgeRestricted;
             IsFood = viewProductCatalog.IsFood;
             IsNonInventory = viewProductCatalog.IsNonInventory;
+            IsNonReturnable = viewProductCatalog.NonReturnable;
             IsStyleItem = viewProductCatalog.IsStyleItem;
             IsTaxable = viewProductCatalog.IsTaxable;
             IsTobacco = viewProductCatalog.IsTobacco;
@@ -213,6 +216,7 @@ namespace EntityServices.ViewModels
             Notes = viewProductCatalog.Notes;
             PrimaryVendor = viewProductCatalog.PrimaryVendor;
             PrimaryVendorId = viewProductCatalog.PrimaryVendorId;
+            PrimaryVendorItemNum = viewProductCatalog.PrimaryVendorItemNum;
             ProductId = viewProductCatalog.ProductId;
             ProductStatusId = viewProductCatalog.ProductStatusId;
             ProductStatusName = viewProductCatalog.ProductStatusName;
@@ -229,6 +233,14 @@ namespace EntityServices.ViewModels
             SubCategory = viewProductCatalog.SubCategoryName;
             SubCategoryCode = viewProductCatalog.SubCategoryCode;
             SupplementalTaxRequired = viewProductCatalog.SupplementalTaxRequired;
+            UDF1 = viewProductCatalog.Udf1;
+            UDF2 = viewProductCatalog.Udf2;
+            UDF3 = viewProductCatalog.Udf3;
+            UDF4 = viewProductCatalog.Udf4;
+            UDF5 = viewProductCatalog.Udf5;
+            UDF6 = viewProductCatalog.Udf6;
+            UDF7 = viewProductCatalog.Udf7;
+            UDF8 = viewProductCatalog.Udf8;
             VariableMaxPrice = viewProductCatalog.VariableMaxPrice ?? default(decimal);
             VariableMinPrice = viewProductCatalog.VariableMinPrice ?? default(decimal);
             WeightUnit = viewProductCatalog.WeightUnit;

@@ -93,6 +93,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn PrimaryVendorIdEntityColumn = new EntityColumn(typeof(viewProductCatalog), "PrimaryVendorId", typeof(long?));
         public static readonly EntityColumn PrimaryVendorCostEntityColumn = new EntityColumn(typeof(viewProductCatalog), "PrimaryVendorCost", typeof(decimal?));
         public static readonly EntityColumn SkuGenerationTypeEntityColumn = new EntityColumn(typeof(viewProductCatalog), "SkuGenerationType", typeof(short));
+        public static readonly EntityColumn InitialPriceEntityColumn = new EntityColumn(typeof(viewProductCatalog), "InitialPrice", typeof(decimal));
+        public static readonly EntityColumn PrimaryVendorItemNumEntityColumn = new EntityColumn(typeof(viewProductCatalog), "PrimaryVendorItemNum", typeof(string));
+        public static readonly EntityColumn EnableSNEntityColumn = new EntityColumn(typeof(viewProductCatalog), "EnableSN", typeof(bool));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual DateTime ModifyDate { get => GetColumnValue<DateTime>(ModifyDateEntityColumn); set => SetColumnValue(ModifyDateEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
@@ -178,6 +181,9 @@ namespace RT2_5.Models
         public virtual long? PrimaryVendorId { get => GetColumnValue<long?>(PrimaryVendorIdEntityColumn); set => SetColumnValue(PrimaryVendorIdEntityColumn, value); }
         public virtual decimal? PrimaryVendorCost { get => GetColumnValue<decimal?>(PrimaryVendorCostEntityColumn); set => SetColumnValue(PrimaryVendorCostEntityColumn, value); }
         public virtual short SkuGenerationType { get => GetColumnValue<short>(SkuGenerationTypeEntityColumn); set => SetColumnValue(SkuGenerationTypeEntityColumn, value); }
+        public virtual decimal InitialPrice { get => GetColumnValue<decimal>(InitialPriceEntityColumn); set => SetColumnValue(InitialPriceEntityColumn, value); }
+        public virtual string PrimaryVendorItemNum { get => GetColumnValue<string>(PrimaryVendorItemNumEntityColumn); set => SetColumnValue(PrimaryVendorItemNumEntityColumn, value); }
+        public virtual bool EnableSN { get => GetColumnValue<bool>(EnableSNEntityColumn); set => SetColumnValue(EnableSNEntityColumn, value); }
     }
 
     public partial class viewProductCatalog : viewProductCatalogDataRow
