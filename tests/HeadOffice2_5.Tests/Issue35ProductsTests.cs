@@ -116,5 +116,21 @@ namespace HeadOffice2_5.Tests
                     "UDF1", "UDF2", "UDF3", "UDF4", "UDF5", "UDF6", "IsNonReturnable", "InitialPrice", "PrimaryVendorItemNum", "EnableSN"));
             }
         }
+
+        // Misc Product Updates → Product Detail Change: the product list shows the internal notes, dimensions, vendor item number,
+        // what the product's status allows and the non-returnable, non-discount and non-commission flags.
+        [Fact]
+        public void ProductDetailChangeListShowsNotesDimensionsVendorItemStatusAndFlags()
+        {
+            Behind(6503);
+            using (var form = new Wizards.ProductDetailChangeWizard())
+            {
+                form.Show();
+                var view = Field<GridView>(form, "gvProductCatalog");
+                Until(() => !Field<BackgroundWorker>(form, "bgwLoadProductCatalog").IsBusy && view.RowCount > 0);
+                Assert.Equal("Check seams|30x20x5|CW-778|True|False|False|False|False|True|True|True|True", Row(view, "InternalNotes", "Dimensions", "VendorItemNum",
+                    "AllowOnSales", "AllowOnSalesOrder", "AllowOnNormPo", "AllowOnSalesPo", "AllowOnServiceOrder", "AllowOnTransfer", "IsNonReturnable", "IsNonDiscount", "IsNonCommission"));
+            }
+        }
     }
 }

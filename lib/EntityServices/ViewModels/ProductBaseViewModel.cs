@@ -88,6 +88,12 @@ namespace EntityServices.ViewModels
         }
         public ProductBaseViewModel(ProductBaseViewModel other)
         {
+            AllowOnNormPo = other.AllowOnNormPo;
+            AllowOnSales = other.AllowOnSales;
+            AllowOnSalesOrder = other.AllowOnSalesOrder;
+            AllowOnSalesPo = other.AllowOnSalesPo;
+            AllowOnServiceOrder = other.AllowOnServiceOrder;
+            AllowOnTransfer = other.AllowOnTransfer;
             AllowPriceChange = other.AllowPriceChange;
             AllowPriceLevels = other.AllowPriceLevels;
             ApplyRestockingFee = other.ApplyRestockingFee;
@@ -315,7 +321,7 @@ namespace EntityServices.ViewModels
         public string Description2 { get => Get<string>(); set => Set(value); }
         public string Description3 { get => Get<string>(); set => Set(value); }
         public string Description4 { get => Get<string>(); set => Set(value); }
-        public string Dimensions { get => Get<string>(); set => Set(value); }
+        public string Dimensions { get => ItemDimensions; set => ItemDimensions = value; }
         public bool EnableSN { get => Get<bool>(); set => Set(value); }
         public bool EnforceSN { get => Get<bool>(); set => Set(value); }
         public bool Inactive { get => Get<bool>(); set => Set(value); }

@@ -80,13 +80,23 @@ namespace EntityServices.ViewModels
         }
         public int CompanyQty { get => Get<int>(); set => Set(value); }
         public string DeptShortName { get => Get<string>(); set => Set(value); }
+        public bool IsNonCommission { get => NonCommission; set => NonCommission = value; }
         public System.DateTime? LastRcvd { get => Get<System.DateTime?>(); set => Set(value); }
         public string PrimaryVendorAbvName { get => Get<string>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
         public decimal VendorCost { get => Get<decimal>(); set => Set(value); }
+        public string VendorItemNum { get => PrimaryVendorItemNum; set => PrimaryVendorItemNum = value; }
+        public decimal Weight { get => ItemWeight; set => ItemWeight = value; }
         public bool VendorCostHasChanged => VendorCost != Orig_VendorCost;
         public void Update(Product product)
         {
+            var status = product.ProductStatus;
+            AllowOnNormPo = status.AllowOnNormPo;
+            AllowOnSales = status.AllowOnSales;
+            AllowOnSalesOrder = status.AllowOnSalesOrder;
+            AllowOnSalesPo = status.AllowOnSalesPo;
+            AllowOnServiceOrder = status.AllowOnServiceOrder;
+            AllowOnTransfer = status.AllowOnTransfer;
             AllowPriceChange = product.AllowPriceChange;
             AllowPriceLevels = product.AllowPriceLevels;
             ApplyRestockingFee = product.ApplyRestockingFee;
@@ -104,10 +114,13 @@ namespace EntityServices.ViewModels
             EnforceSN = product.EnforceSN;
             Inactive = product.Inactive;
             InitialPrice = product.InitialPrice;
+            InternalNotes = product.NotesInternal;
             IsAgeRestricted = product.IsAgeRestricted;
             IsCaseProduct = product.IsCaseProduct;
             IsFood = product.IsFood;
+            IsNonDiscount = product.Nondiscount;
             IsNonInventory = product.IsNonInventory;
+            IsNonReturnable = product.NonReturnable;
             IsStyleItem = product.IsStyleItem;
             IsTaxable = product.IsTaxable;
             IsTobacco = product.IsTobacco;
