@@ -3653,7 +3653,8 @@ SELECT q."Id", p."Sku", q."ProductId", q."InvGroupId", q."CompanyCode",
     q."DeffectiveQuantity", q."UOMDefectiveQty", q."InboundTransitQty", q."UOMInboundTransitQty", COALESCE(q."IsOrderable", false) AS "IsOrderable", p."PrimaryVendor",
     ((SELECT x."Description" FROM "Department" x WHERE x."Id" = p."DepartmentId" OR (x."DepartmentCode" = p."DepartmentCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Department",
     ((SELECT x."Description" FROM "Category" x WHERE x."Id" = p."CategoryId" OR (x."CategoryCode" = p."CategoryCode" AND x."CompanyCode" = p."CompanyCode") LIMIT 1))::text AS "Category",
-    COALESCE(ps."AllowOnTransfer", true) AS "AllowOnTransfer"
+    COALESCE(ps."AllowOnTransfer", true) AS "AllowOnTransfer",
+    (SELECT b."DisplayName" FROM "Brand" b WHERE b."Id" = p."BrandId") AS "Brand", p."Msrp", p."InitialPrice"
 FROM "InvStoreQty" q
 JOIN "Product" p ON p."Id" = q."ProductId"
 LEFT JOIN "InvGroup" g ON g."Id" = q."InvGroupId"

@@ -132,5 +132,29 @@ namespace HeadOffice2_5.Tests
                     "AllowOnSales", "AllowOnSalesOrder", "AllowOnNormPo", "AllowOnSalesPo", "AllowOnServiceOrder", "AllowOnTransfer", "IsNonReturnable", "IsNonDiscount", "IsNonCommission"));
             }
         }
+
+        // Products → Store Price Change, Main Street, Next: the product shows its brand, MSRP and initial price; Transfers → Add Products
+        // (Main Street to Oak Avenue): its brand.
+        [Fact]
+        public void StorePriceChangeAndTransferPickerShowBrandAndPrices()
+        {
+            Behind(6504);
+            using (var wizard = new Wizards.StorePriceChangeWizard())
+            {
+                wizard.Show();
+                Until(() => !Field<BackgroundWorker>(wizard, "bgwLoadStores").IsBusy);
+                foreach (var store in Field<BindingSource>(wizard, "bsStores").List.Cast<InvGroupViewModel>()) store.Selected = store.InvGroupId == 65041;
+                Field<DevExpress.XtraEditors.SimpleButton>(wizard, "btnNext").PerformClick();
+                Until(() => !Field<BackgroundWorker>(wizard, "bgwLoadProducts").IsBusy);
+                Assert.Equal("JACKET-BLK-L|Zenith|120|99", Row(Field<GridView>(wizard, "gvProductsToSelect"), "SkuExtended", "Brand", "Msrp", "InitialPrice"));
+            }
+            using (var form = new Transfers.SelectProductsToTransfer(65041, 65042))
+            {
+                form.Show();
+                var view = Field<GridView>(form, "gvInvGroupProducts");
+                Until(() => view.RowCount > 0);
+                Assert.Equal("JACKET-BLK-L|Zenith", Row(view, "SkuExtended", "Brand"));
+            }
+        }
     }
 }

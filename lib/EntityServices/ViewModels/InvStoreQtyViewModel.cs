@@ -21,6 +21,7 @@ namespace EntityServices.ViewModels
         {
             AverageCost = other.AverageCost;
             BinInfo = other.BinInfo;
+            Brand = other.Brand;
             CatalogPrice = other.CatalogPrice;
             Color = other.Color;
             Department = other.Department;
@@ -29,6 +30,7 @@ namespace EntityServices.ViewModels
             FillToMaxQty = other.FillToMaxQty;
             FillToMinQty = other.FillToMinQty;
             Id = other.Id;
+            InitialPrice = other.InitialPrice;
             InvGroupId = other.InvGroupId;
             InvGroupName = other.InvGroupName;
             IsOrderable = other.IsOrderable;
@@ -36,6 +38,7 @@ namespace EntityServices.ViewModels
             Max = other.Max;
             Min = other.Min;
             MinAdvertisedPrice = other.MinAdvertisedPrice;
+            Msrp = other.Msrp;
             OnOrderQty = other.OnOrderQty;
             ProductId = other.ProductId;
             Selected = other.Selected;
@@ -69,6 +72,7 @@ namespace EntityServices.ViewModels
         }
         public InvStoreQtyViewModel(viewInvStoreQty viewInvStoreQty)
         {
+            Brand = viewInvStoreQty.Brand;
             CatalogPrice = viewInvStoreQty.CatalogPrice;
             Color = viewInvStoreQty.Color;
             Department = viewInvStoreQty.Department;
@@ -83,6 +87,8 @@ namespace EntityServices.ViewModels
             Min = viewInvStoreQty.Min;
             Max = viewInvStoreQty.Max;
             MinAdvertisedPrice = viewInvStoreQty.MinAdvertisedPrice;
+            Msrp = viewInvStoreQty.Msrp;
+            InitialPrice = viewInvStoreQty.InitialPrice;
             OnOrderQty = viewInvStoreQty.OnOrderQty;
             ProductId = viewInvStoreQty.ProductId;
             Size1 = viewInvStoreQty.Size1;
@@ -117,6 +123,7 @@ namespace EntityServices.ViewModels
         }
         public decimal AverageCost { get => Get<decimal>(); set => Set(value); }
         public string BinInfo { get => Get<string>(); set => Set(value); }
+        public string Brand { get => Get<string>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
@@ -126,6 +133,7 @@ namespace EntityServices.ViewModels
         public int? FillToMaxQty { get => Get<int?>(); set => Set(value); }
         public int? FillToMinQty { get => Get<int?>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
+        public decimal InitialPrice { get => Get<decimal>(); set => Set(value); }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
         public string InvGroupName { get => Get<string>(); set => Set(value); }
         public bool IsOrderable { get => Get<bool>(); set => Set(value); }
@@ -133,6 +141,7 @@ namespace EntityServices.ViewModels
         public int Max { get => Get<int>(); set => Set(value); }
         public int Min { get => Get<int>(); set => Set(value); }
         public decimal MinAdvertisedPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal Msrp { get => Get<decimal>(); set => Set(value); }
         public decimal OnOrderQty { get => Get<decimal>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
         public string PrimaryVendor { get => Get<string>(); set => Set(value); }

@@ -13,6 +13,7 @@ namespace EntityServices.ViewModels
             Size1 = viewInvStoreQty.Size1;
             Size2 = viewInvStoreQty.Size2;
             Color = viewInvStoreQty.Color;
+            Brand = viewInvStoreQty.Brand;
             Department = viewInvStoreQty.Department;
             Category = viewInvStoreQty.Category;
             StoreName = viewInvStoreQty.StoreName;
@@ -20,6 +21,7 @@ namespace EntityServices.ViewModels
             StoreQuantity = viewInvStoreQty.StoreQuantity;
             StoreQuantity_Decimal = viewInvStoreQty.IsUOM ? viewInvStoreQty.UOMStoreQty : viewInvStoreQty.StoreQuantity;
         }
+        public string Brand { get => Get<string>(); set => Set(value); }
         public string Category { get => Get<string>(); set => Set(value); }
         public string Color { get => Get<string>(); set => Set(value); }
         public string Department { get => Get<string>(); set => Set(value); }

@@ -63,6 +63,9 @@ namespace RT2_5.Models
         public static readonly EntityColumn PrimaryVendorEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "PrimaryVendor", typeof(string));
         public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Department", typeof(string));
         public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Category", typeof(string));
+        public static readonly EntityColumn BrandEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Brand", typeof(string));
+        public static readonly EntityColumn MsrpEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "Msrp", typeof(decimal));
+        public static readonly EntityColumn InitialPriceEntityColumn = new EntityColumn(typeof(viewInvStoreQty), "InitialPrice", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
@@ -119,6 +122,9 @@ namespace RT2_5.Models
         public virtual string PrimaryVendor { get => GetColumnValue<string>(PrimaryVendorEntityColumn); set => SetColumnValue(PrimaryVendorEntityColumn, value); }
         public virtual string Department { get => GetColumnValue<string>(DepartmentEntityColumn); set => SetColumnValue(DepartmentEntityColumn, value); }
         public virtual string Category { get => GetColumnValue<string>(CategoryEntityColumn); set => SetColumnValue(CategoryEntityColumn, value); }
+        public virtual string Brand { get => GetColumnValue<string>(BrandEntityColumn); set => SetColumnValue(BrandEntityColumn, value); }
+        public virtual decimal Msrp { get => GetColumnValue<decimal>(MsrpEntityColumn); set => SetColumnValue(MsrpEntityColumn, value); }
+        public virtual decimal InitialPrice { get => GetColumnValue<decimal>(InitialPriceEntityColumn); set => SetColumnValue(InitialPriceEntityColumn, value); }
     }
 
     public partial class viewInvStoreQty : viewInvStoreQtyDataRow
