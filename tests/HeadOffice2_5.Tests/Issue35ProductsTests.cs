@@ -156,5 +156,20 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("JACKET-BLK-L|Zenith", Row(view, "SkuExtended", "Brand"));
             }
         }
+
+        // Products → View Company Quantities: the store quantity's grand total is the sum over both stores (38), not the count of rows.
+        [Fact]
+        public void CompanyQuantitiesPivotSumsTheStoreQuantities()
+        {
+            Behind(6505);
+            using (var form = new OnHandQuantitiesFilterable(0))
+            {
+                form.Show();
+                var pivot = Field<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivotQuantitiesOnHand");
+                Until(() => pivot.CreateDrillDownDataSource().Count > 0);
+                var data = pivot.GetFieldsByArea(DevExpress.XtraPivotGrid.PivotArea.DataArea).FindIndex(f => f.Caption == "Store Quantity");
+                Assert.Equal(38m, Convert.ToDecimal(pivot.GetCellValue(data, pivot.Cells.RowCount - 1)));
+            }
+        }
     }
 }

@@ -88,7 +88,7 @@ namespace DevExpress.XtraPivotGrid
         public int Width { get { return width; } set { if (width == value) return; width = value; Owner?.OnFieldChanged(this, "Width"); } }
         public int MinWidth { get; set; }
         public PivotGridAllowedAreas AllowedAreas { get; set; }
-        public PivotSummaryType SummaryType { get; set; }
+        public PivotSummaryType SummaryType { get; set; } = PivotSummaryType.Sum;
         public PivotSummaryDisplayType SummaryDisplayType { get; set; }
         public PivotSortOrder SortOrder { get; set; }
         public PivotSortMode SortMode { get; set; }
