@@ -1662,7 +1662,8 @@ CREATE TABLE "QB_SyncHistory" (
     "VendorName" text,
     "DocNumber" text,
     "SyncDate" timestamp,
-    "CompanyCode" bigint
+    "CompanyCode" bigint,
+    "CreateDate" timestamp DEFAULT now()
 );
 
 -- The sync history procedure: Insert records a record's document sent now.

@@ -17,6 +17,7 @@ namespace EntityServices.ViewModels
             VendorName = qBSyncHistory.VendorName;
             DocNumber = qBSyncHistory.DocNumber;
             SyncDate = qBSyncHistory.SyncDate;
+            CreateDate = qBSyncHistory.CreateDate;
         }
         public string PkId { get => Get<string>(); set => Set(value); }
         public string TxnID { get => Get<string>(); set => Set(value); }
@@ -28,5 +29,6 @@ namespace EntityServices.ViewModels
         public string VendorName { get => Get<string>(); set => Set(value); }
         public string DocNumber { get => Get<string>(); set => Set(value); }
         public DateTime? SyncDate { get => Get<DateTime?>(); set => Set(value); }
+        public DateTime? CreateDate { get => Get<DateTime?>(); set => Set(value); }
     }
 }

@@ -21,6 +21,7 @@ namespace RT2_5.Models
         public static readonly EntityColumn DocNumberEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "DocNumber", typeof(string));
         public static readonly EntityColumn SyncDateEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "SyncDate", typeof(DateTime?));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "CompanyCode", typeof(long));
+        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(QB_SyncHistory), "CreateDate", typeof(DateTime?));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual string Type { get => GetColumnValue<string>(TypeEntityColumn); set => SetColumnValue(TypeEntityColumn, value); }
         public virtual string PkId { get => GetColumnValue<string>(PkIdEntityColumn); set => SetColumnValue(PkIdEntityColumn, value); }
@@ -33,6 +34,7 @@ namespace RT2_5.Models
         public virtual string DocNumber { get => GetColumnValue<string>(DocNumberEntityColumn); set => SetColumnValue(DocNumberEntityColumn, value); }
         public virtual DateTime? SyncDate { get => GetColumnValue<DateTime?>(SyncDateEntityColumn); set => SetColumnValue(SyncDateEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
+        public virtual DateTime? CreateDate { get => GetColumnValue<DateTime?>(CreateDateEntityColumn); set => SetColumnValue(CreateDateEntityColumn, value); }
     }
 
     public partial class QB_SyncHistory : QB_SyncHistoryDataRow
@@ -40,7 +42,7 @@ namespace RT2_5.Models
         public QB_SyncHistory(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static QB_SyncHistory Create(PersistenceManager manager, long companyCode, ILoggingService logger = null, object logging = null)
         {
-            return EntityFactory.Add<QB_SyncHistory>(manager, logger, logging, e => { e.CompanyCode = companyCode; });
+            return EntityFactory.Add<QB_SyncHistory>(manager, logger, logging, e => { e.CompanyCode = companyCode; e.CreateDate = DateTime.Now; });
         }
     }
 }
