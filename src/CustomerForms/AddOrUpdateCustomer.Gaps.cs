@@ -121,6 +121,18 @@ namespace HeadOffice2_5.CustomerForms
                 _customer.IsTaxExempt = _vm.IsTaxExempt;
                 _customer.IsWholesaler = _vm.IsWholesaler;
                 _customer.RtLoyaltyEnabled = _vm.RtLoyaltyEnabled;
+                // Each grid row is written back to its address row (the two lists run side by side).
+                for (int i = 0; i < _customerAddresses.Count; i++)
+                {
+                    CustomerAddressViewModel row = _customerAddresses[i];
+                    CustomerAddress address = _customerAddressEntities[i];
+                    address.Address1 = row.Address1;
+                    address.Address2 = row.Address2;
+                    address.City = row.City;
+                    address.State = row.State;
+                    address.Zip = row.Zip;
+                    address.IsPrimary = row.IsPrimary;
+                }
                 GlobalPM.Instance.PersistenceManager.SaveChanges();
                 ResultingCustomer = _customer;
                 DialogResult = DialogResult.OK;
@@ -297,6 +309,7 @@ namespace HeadOffice2_5.CustomerForms
             address.CustomerCode = _customer.CustomerCode;
             GlobalPM.Instance.PersistenceManager.AddEntity(address);
             address.IsPrimary = _customerAddressEntities.Count == 0;
+            _customerAddressEntities.Add(address);
             _customerAddresses.Add(new CustomerAddressViewModel(address, _customer.FullName));
             bsCustomerAddresses.DataSource = _customerAddresses;
             gvCustomerAddress.RefreshData();
@@ -314,6 +327,7 @@ namespace HeadOffice2_5.CustomerForms
             int index = gvCustomerAddress.GetFocusedDataSourceRowIndex();
             if (index < 0 || index >= _customerAddresses.Count) return;
             _customerAddressEntities[index].Delete();
+            _customerAddressEntities.RemoveAt(index);
             _customerAddresses.RemoveAt(index);
             bsCustomerAddresses.DataSource = _customerAddresses;
             gvCustomerAddress.RefreshData();

@@ -21,7 +21,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation CompanyInfo_PurchaseOrder = new EntityRelation("CompanyInfo_PurchaseOrder", CompanyInfoDataRow.CompanyCodeEntityColumn, PurchaseOrderDataRow.CompanyCodeEntityColumn);
         public static readonly EntityRelation CompanyInfo_Receiving = new EntityRelation("CompanyInfo_Receiving", CompanyInfoDataRow.CompanyCodeEntityColumn, ReceivingDataRow.CompanyCodeEntityColumn);
         public static readonly EntityRelation CustomerCompany_CustomerCompanyAddress = new EntityRelation("CustomerCompany_CustomerCompanyAddress", CustomerCompanyDataRow.IdEntityColumn, CustomerCompanyAddressDataRow.CustomerCompanyIdEntityColumn);
-        public static readonly EntityRelation Customer_CustomerAddress = new EntityRelation("Customer_CustomerAddress", CustomerDataRow.IdEntityColumn, CustomerAddressDataRow.CustomerIdEntityColumn);
+        public static readonly EntityRelation Customer_CustomerAddress = new EntityRelation("Customer_CustomerAddress", CustomerDataRow.CustomerCodeEntityColumn, CustomerAddressDataRow.CustomerCodeEntityColumn);
         public static readonly EntityRelation Customer_Transaction = new EntityRelation("Customer_Transaction", CustomerDataRow.IdEntityColumn, TransactionDataRow.CustomerIdEntityColumn);
         public static readonly EntityRelation Customer_TransactionDetail = new EntityRelation("Customer_TransactionDetail", CustomerDataRow.CustomerCodeEntityColumn, TransactionDetailDataRow.LineItemCustomerCodeEntityColumn);
         public static readonly EntityRelation Department_Category = new EntityRelation("Department_Category", DepartmentDataRow.IdEntityColumn, CategoryDataRow.DepartmentIdEntityColumn);
