@@ -186,6 +186,8 @@ namespace HeadOffice2_5.CustomerForms
             Id = t.Id,
             TransactionNumber = t.TransactionNumber,
             TransactionTypeId = t.TransactionTypeId,
+            TransactionType = EntityTools.First<TransactionType>(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.LoggingLevel, ("Id", t.TransactionTypeId)).Display,
+            WorkstationName = EntityTools.First<Workstation>(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.LoggingLevel, ("WorkstationId", t.WorkstationId)).WorkstationName,
             Total = t.Total,
             TotalPayments = t.TotalPayments,
             StartDate = t.StartDate,

@@ -41,6 +41,8 @@ namespace EntityServices.ViewModels
         public decimal TotalPayments { get => Get<decimal>(); set => Set(value); }
         public string TransactionNumber { get => Get<string>(); set => Set(value); }
         public string TransactionStatus { get => Get<string>(); set => Set(value); }
+        public string TransactionType { get => Get<string>(); set => Set(value); }
         public long TransactionTypeId { get => Get<long>(); set => Set(value); }
+        public string WorkstationName { get => Get<string>(); set => Set(value); }
     }
 }
