@@ -52,6 +52,7 @@ namespace EntityServices.ViewModels
                 SkuExtended = product.SkuExtended,
                 Description = product.Description,
                 CatalogPrice = product.CatalogPrice,
+                Cost = product.AverageCost,
                 ItemPrice = product.CatalogPrice,
                 Quantity = 1
             });

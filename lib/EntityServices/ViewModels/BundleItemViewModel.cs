@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using EntityServices.Utilities;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using RT2_5.Models;
@@ -8,8 +9,13 @@ namespace EntityServices.ViewModels
 {
     public class BundleItemViewModel : BaseViewModel
     {
+        public decimal AdjMargin => MathFunctions.AIsWhatPercentOfB(AdjMarginAmt, ItemPrice);
+        public decimal AdjMarginAmt => ItemPrice - Cost;
+        public decimal BaseMargin => MathFunctions.AIsWhatPercentOfB(BaseMarginAmt, CatalogPrice);
+        public decimal BaseMarginAmt => CatalogPrice - Cost;
         public long BundleId { get => Get<long>(); set => Set(value); }
         public decimal CatalogPrice { get => Get<decimal>(); set => Set(value); }
+        public decimal Cost { get => Get<decimal>(); set => Set(value); }
         public string Description { get => Get<string>(); set => Set(value); }
         public decimal ExtPrice => ItemPrice * Quantity;
         public long Id { get => Get<long>(); set => Set(value); }
@@ -32,6 +38,7 @@ namespace EntityServices.ViewModels
             SkuExtended = product.SkuExtended;
             Description = product.Description;
             CatalogPrice = product.Price;
+            Cost = product.AverageCost;
         }
 
         public static EntityList<BundleItem> ItemsOf(Bundle bundle)
