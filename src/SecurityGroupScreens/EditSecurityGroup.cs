@@ -91,7 +91,7 @@ namespace HeadOffice2_5.SecurityGroupScreens
 				{
 					// Permissions the group holds but that are not offered here get no row. They
 					// are never shown, unticked or deleted by this dialog.
-					var match = _securityGroupPermissions.FirstOrDefault(f => f.PermissionId == item.PermissionId);
+					var match = _securityGroupPermissions.FirstOrDefault(f => f.PermissionId == (item.AppPermissionId ?? item.PermissionId));
 					if (match != null)
 					{
 						match.Id = item.Id;
