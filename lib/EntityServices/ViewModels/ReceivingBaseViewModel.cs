@@ -91,6 +91,7 @@ namespace EntityServices.ViewModels
         public string ReceivingNum { get => Get<string>(); set => Set(value); }
         public string SerialNumbers { get => Get<string>(); set => Set(value); }
         public decimal TotalCost { get => Get<decimal>(); set => Set(value); }
+        public decimal TotalCostMinusDiscountPlusFreight => TotalCost - DiscountAmount + TotalFreight;
         public decimal TotalFreight { get => Get<decimal>(); set => Set(value); }
         public bool UserSeesCost { get => Get<bool>(); set => Set(value); }
         public string VendorAddress1 { get => Get<string>(); set => Set(value); }
