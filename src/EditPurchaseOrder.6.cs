@@ -534,7 +534,7 @@ namespace HeadOffice2_5
 
                             if (emptyVendorSelectionViewModels?.Count > 0)
                             {
-                                using (AddProductsToVendorForm apVendForm = new AddProductsToVendorForm(emptyVendorSelectionViewModels.Select(p => new SelectProductCatalogViewModel { ProductId = p.ProductId, Sku = p.Sku, SkuExtended = p.SkuExtended, Description = p.Description }).ToList(), _vm.VendorId, _vm.VendorName, _vm.DestinationInvGroupId, _vm.DestinationInvGroupName))
+                                using (AddProductsToVendorForm apVendForm = new AddProductsToVendorForm(emptyVendorSelectionViewModels.Select(p => new SelectProductCatalogViewModel(p)).ToList(), _vm.VendorId, _vm.VendorName, _vm.DestinationInvGroupId, _vm.DestinationInvGroupName))
                                 {
                                     if (apVendForm.ShowDialog().Equals(DialogResult.OK))
                                     {
