@@ -37,7 +37,7 @@ namespace RT_CoreUi.Forms.ProductForms
             vendor = Field("Vendor", new ComboBoxEdit());
             vendor.Properties.Items.AddRange(vendors.Select(v => v.Name).ToArray());
             vendor.SelectedIndex = vendors.FindIndex(v => v.Id == productVendor?.VendorId);
-            itemNum = Field("Vendor item #", productVendor?.VendorStyleGroup);
+            itemNum = Field("Vendor item #", productVendor?.VendorItemNum);
             cost = Field("Cost", new SpinEdit { Value = productVendor?.Cost ?? product?.PrimaryVendorCost ?? 0 });
             primary = Field("", new CheckEdit { Text = "Primary vendor", Checked = productVendor?.IsPrimaryVendor ?? product?.ProductVendors.Count == 0 });
         }
