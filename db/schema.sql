@@ -3600,19 +3600,16 @@ WHERE NOT COALESCE(t."IsVoided", false) AND ($1 IS NULL OR t."EndDate" >= $1) AN
 GROUP BY t."Id", c."Id" ORDER BY t."EndDate", t."Id"
 $$;
 
--- Each store's stock of a product with what it received and sold between the dates.
+-- Each store's product with what it sold between the dates; its stock, on-order and received quantities start at 0, the
+-- report adds them from viewGetOnHandQty, viewProductOrderedByDate and viewReceivingCostsByDay.
 CREATE FUNCTION "procStoreMarkdownReportData"("CompanyCode" bigint DEFAULT NULL, "GetStartDate" timestamp DEFAULT NULL, "GetEndDate" timestamp DEFAULT NULL)
-RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "OnHand" text, "OnOrderQty" integer, "ProductId" bigint, "QtyReceived" text, "QuantitySold" integer,
+RETURNS TABLE ("Id" bigint, "InvGroupId" bigint, "OnHand" numeric(19,4), "OnOrderQty" integer, "ProductId" bigint, "QtyReceived" numeric(19,4), "QuantitySold" integer,
     "StoreName" text, "SkuExtended" text, "Description" text, "Size1" text, "Size2" text, "Color" text, "Department" text, "PrimaryVendor" text,
     "SumCost" numeric(19,4), "SumOrigPrice" numeric(19,4), "SumUnitPrice" numeric(19,4), "SumTotalLineItemPrice" numeric(19,4),
     "SumDiscountAmount" numeric(19,4), "DiscountQuantity" numeric(19,4), "TransactionCount" integer, "MaxEndDate" timestamp, "LastDiscount" timestamp,
     "SoldAverageCost" numeric(19,4), "SoldAveragePrice" numeric(19,4), "SoldMarginAmount" numeric(19,4))
 LANGUAGE sql STABLE AS $$
-SELECT q."Id", q."InvGroupId", COALESCE(q."StoreQuantity", 0)::text, COALESCE(q."OnOrderQty", 0), q."ProductId",
-    (SELECT COALESCE(sum(COALESCE(r."Quantity", 0) + COALESCE(r."UOMQuantity", 0)), 0) FROM "ReceivingDetail" r
-     JOIN "Receiving" h ON h."Id" = r."ReceivingId"
-     WHERE r."ProductId" = q."ProductId" AND COALESCE(r."InvGroupId", h."InvGroupId") = q."InvGroupId" AND NOT COALESCE(h."IsReversed", false)
-       AND ($2 IS NULL OR h."ReceiveDateTime" >= $2) AND ($3 IS NULL OR h."ReceiveDateTime" <= $3))::text,
+SELECT q."Id", q."InvGroupId", 0::numeric(19,4), 0, q."ProductId", 0::numeric(19,4),
     (SELECT COALESCE(sum(l."Qty"), 0) FROM "vsalesLines"($1, $2, $3, 'Complete') l
      WHERE l."ProductId" = q."ProductId" AND l."InvGroupId" = q."InvGroupId")::integer,
     g."DisplayName", p."SkuExtended", p."Description", p."Size1", p."Size2", p."Color",
@@ -4184,13 +4181,14 @@ FROM "InvStoreQty" q
 JOIN "Product" p ON p."Id" = q."ProductId"
 JOIN "ProductVendor" v ON v."ProductId" = q."ProductId" AND NOT COALESCE(v."Inactive", false);
 
--- each product on order for a store, one row per product, store and order day
+-- each product on order for a store, one row per product, store and order day, with the quantity not yet received
 CREATE VIEW "viewProductOrderedByDate" AS
 SELECT MIN(d."Id") AS "Id", d."ProductId", o."DestinationInvGroupId" AS "InvGroupId", o."CompanyCode",
-       COALESCE(o."OrderDate", o."CreateDate")::date::timestamp AS "Date"
+       COALESCE(o."OrderDate", o."CreateDate")::date::timestamp AS "Date",
+       SUM(GREATEST(COALESCE(d."OrderQuantity", 0) - COALESCE(d."QuantityReceived", 0), 0))::integer AS "OnOrderQty"
 FROM "PurchaseOrderDetail" d
 JOIN "PurchaseOrder" o ON o."Id" = d."PurchaseOrderId"
-WHERE d."ProductId" IS NOT NULL AND o."DestinationInvGroupId" IS NOT NULL
+WHERE d."ProductId" IS NOT NULL AND o."DestinationInvGroupId" IS NOT NULL AND o."CancelledDate" IS NULL
 GROUP BY d."ProductId", o."DestinationInvGroupId", o."CompanyCode", COALESCE(o."OrderDate", o."CreateDate")::date;
 
 CREATE VIEW "viewProductListHO" AS
@@ -4208,7 +4206,7 @@ FROM "InvStoreQtyAudit" a
 JOIN "InvStoreQty" q ON q."Id" = a."InvStoreQtyId";
 
 CREATE VIEW "viewGetOnHandQty" AS
-SELECT q."Id", q."ProductId", q."InvGroupId" FROM "InvStoreQty" q;
+SELECT q."Id", q."ProductId", q."InvGroupId", COALESCE(q."StoreQuantity", 0) AS "OnHand" FROM "InvStoreQty" q;
 
 -- the number of products of each brand
 CREATE VIEW "viewBrandProductRefCount" AS

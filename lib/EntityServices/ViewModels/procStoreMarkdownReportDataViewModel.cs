@@ -38,10 +38,10 @@ namespace EntityServices.ViewModels
             SoldMarginAmount = row.SoldMarginAmount;
         }
         public long InvGroupId { get => Get<long>(); set => Set(value); }
-        public string OnHand { get => Get<string>(); set => Set(value); }
+        public decimal OnHand { get => Get<decimal>(); set => Set(value); }
         public int OnOrderQty { get => Get<int>(); set => Set(value); }
         public long ProductId { get => Get<long>(); set => Set(value); }
-        public string QtyReceived { get => Get<string>(); set => Set(value); }
+        public decimal QtyReceived { get => Get<decimal>(); set => Set(value); }
         public int QuantitySold { get => Get<int>(); set => Set(value); }
         public string StoreName { get => Get<string>(); set => Set(value); }
         public string SkuExtended { get => Get<string>(); set => Set(value); }

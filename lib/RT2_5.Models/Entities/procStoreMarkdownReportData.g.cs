@@ -10,10 +10,10 @@ namespace RT2_5.Models
         protected procStoreMarkdownReportDataDataRow(DataRowBuilder rowBuilder) : base(rowBuilder) { }
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "Id", typeof(long), true);
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "InvGroupId", typeof(long));
-        public static readonly EntityColumn OnHandEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "OnHand", typeof(string));
+        public static readonly EntityColumn OnHandEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "OnHand", typeof(decimal));
         public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "OnOrderQty", typeof(int));
         public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "ProductId", typeof(long));
-        public static readonly EntityColumn QtyReceivedEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "QtyReceived", typeof(string));
+        public static readonly EntityColumn QtyReceivedEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "QtyReceived", typeof(decimal));
         public static readonly EntityColumn QuantitySoldEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "QuantitySold", typeof(int));
         public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "StoreName", typeof(string));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "SkuExtended", typeof(string));
@@ -37,10 +37,10 @@ namespace RT2_5.Models
         public static readonly EntityColumn SoldMarginAmountEntityColumn = new EntityColumn(typeof(procStoreMarkdownReportData), "SoldMarginAmount", typeof(decimal));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
-        public virtual string OnHand { get => GetColumnValue<string>(OnHandEntityColumn); set => SetColumnValue(OnHandEntityColumn, value); }
+        public virtual decimal OnHand { get => GetColumnValue<decimal>(OnHandEntityColumn); set => SetColumnValue(OnHandEntityColumn, value); }
         public virtual int OnOrderQty { get => GetColumnValue<int>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
-        public virtual string QtyReceived { get => GetColumnValue<string>(QtyReceivedEntityColumn); set => SetColumnValue(QtyReceivedEntityColumn, value); }
+        public virtual decimal QtyReceived { get => GetColumnValue<decimal>(QtyReceivedEntityColumn); set => SetColumnValue(QtyReceivedEntityColumn, value); }
         public virtual int QuantitySold { get => GetColumnValue<int>(QuantitySoldEntityColumn); set => SetColumnValue(QuantitySoldEntityColumn, value); }
         public virtual string StoreName { get => GetColumnValue<string>(StoreNameEntityColumn); set => SetColumnValue(StoreNameEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }

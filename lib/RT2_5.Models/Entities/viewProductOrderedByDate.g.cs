@@ -13,11 +13,13 @@ namespace RT2_5.Models
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(viewProductOrderedByDate), "InvGroupId", typeof(long));
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(viewProductOrderedByDate), "CompanyCode", typeof(long));
         public static readonly EntityColumn DateEntityColumn = new EntityColumn(typeof(viewProductOrderedByDate), "Date", typeof(DateTime?));
+        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(viewProductOrderedByDate), "OnOrderQty", typeof(int));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
         public virtual long InvGroupId { get => GetColumnValue<long>(InvGroupIdEntityColumn); set => SetColumnValue(InvGroupIdEntityColumn, value); }
         public virtual long CompanyCode { get => GetColumnValue<long>(CompanyCodeEntityColumn); set => SetColumnValue(CompanyCodeEntityColumn, value); }
         public virtual DateTime? Date { get => GetColumnValue<DateTime?>(DateEntityColumn); set => SetColumnValue(DateEntityColumn, value); }
+        public virtual int OnOrderQty { get => GetColumnValue<int>(OnOrderQtyEntityColumn); set => SetColumnValue(OnOrderQtyEntityColumn, value); }
     }
 
     public partial class viewProductOrderedByDate : viewProductOrderedByDateDataRow

@@ -340,7 +340,7 @@ namespace HeadOffice2_5.Reports.Forms
 						var match = list.Find(x => x.ProductId == item.ProductId && x.InvGroupId == item.InvGroupId);
 						if (match != null)
 						{
-							match.OnHand += match.OnHand;
+							match.OnHand += item.OnHand;
 						}
 					}
 				}
@@ -360,7 +360,7 @@ namespace HeadOffice2_5.Reports.Forms
 						var match = list.Find(x => x.ProductId == item.ProductId && x.InvGroupId == item.InvGroupId);
 						if (match != null)
 						{
-							match.OnOrderQty += match.OnOrderQty;
+							match.OnOrderQty += item.OnOrderQty;
 						}
 					}
 				}
