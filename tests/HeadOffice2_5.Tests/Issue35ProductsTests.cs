@@ -101,7 +101,7 @@ namespace HeadOffice2_5.Tests
             Assert.Equal("Storm jacket:u1,u2,u3,u4,u5,u6,u7,u8", $"{p.Description}:{string.Join(",", p.UDF1, p.UDF2, p.UDF3, p.UDF4, p.UDF5, p.UDF6, p.UDF7, p.UDF8)}");
         }
 
-        // Products → catalog grid: the UDF, non-returnable, initial price, vendor item number and serial-number columns show the product's values.
+        // Products → catalog grid: the UDF, non-returnable, initial price, vendor item number, serial-number, margin and markup columns show the product's values.
         [Fact]
         public void CatalogGridShowsUdfsInitialPriceVendorItemAndFlags()
         {
@@ -112,8 +112,8 @@ namespace HeadOffice2_5.Tests
                 host.Controls.Add(catalog);
                 host.Show();
                 Until(() => Field<System.Collections.Generic.List<ProductViewModel>>(catalog, "_productVMs")?.Count > 0);
-                Assert.Equal("u1|u2|u3|u4|u5|u6|True|99|CW-778|True", Row(Field<GridView>(catalog, "gvProducts"),
-                    "UDF1", "UDF2", "UDF3", "UDF4", "UDF5", "UDF6", "IsNonReturnable", "InitialPrice", "PrimaryVendorItemNum", "EnableSN"));
+                Assert.Equal("u1|u2|u3|u4|u5|u6|True|99|CW-778|True|0.55|1.23", Row(Field<GridView>(catalog, "gvProducts"),
+                    "UDF1", "UDF2", "UDF3", "UDF4", "UDF5", "UDF6", "IsNonReturnable", "InitialPrice", "PrimaryVendorItemNum", "EnableSN", "MarginPerc", "MarkupPerc"));
             }
         }
 

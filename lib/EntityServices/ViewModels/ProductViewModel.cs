@@ -82,6 +82,9 @@ namespace EntityServices.ViewModels
         public string DeptShortName { get => Get<string>(); set => Set(value); }
         public bool IsNonCommission { get => NonCommission; set => NonCommission = value; }
         public System.DateTime? LastRcvd { get => Get<System.DateTime?>(); set => Set(value); }
+        // As the product editor shows them: the margin (price less average cost) over the price, and over the average cost.
+        public decimal MarginPerc => Price != 0 ? (Price - AverageCost) / Price : 0;
+        public decimal MarkupPerc => AverageCost != 0 ? (Price - AverageCost) / AverageCost : 0;
         public string PrimaryVendorAbvName { get => Get<string>(); set => Set(value); }
         public bool OrigInactiveStatus { get => Get<bool>(); set => Set(value); }
         public decimal VendorCost { get => Get<decimal>(); set => Set(value); }
