@@ -28,7 +28,7 @@ namespace HeadOffice2_5.Tests
         static void Click(Control button) => typeof(Control).GetMethod("OnClick", Any).Invoke(button, new object[] { EventArgs.Empty });
 
         // Behind the licence check: company c, its store c1 'Main Street', workstation c and employee e{c} logged in.
-        GlobalPM Behind(long c, string sql)
+        internal GlobalPM Behind(long c, string sql)
         {
             _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({c}, 'Co {c}'); INSERT INTO \"CompanySettings\" (\"CompanyCode\", \"EnableTaxCatgExemptions\") VALUES ({c}, true);" +
                         $"INSERT INTO \"CompanyLabel\" (\"CompanyCode\") VALUES ({c}); INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\", \"State\", \"Zip\", \"TaxAfterDiscount\") VALUES ({c}1, {c}, 'Main Street', 'TX', '7{c}', false);" +
@@ -47,7 +47,7 @@ namespace HeadOffice2_5.Tests
         }
 
         // Answers every message box with Yes while the action runs; any other dialog that opens is handed to fill once.
-        static void Answering(Action action, Action<Form> fill)
+        internal static void Answering(Action action, Action<Form> fill)
         {
             var seen = new HashSet<Form>();
             Exception failure = null;
@@ -63,9 +63,9 @@ namespace HeadOffice2_5.Tests
             if (failure != null) throw failure;
         }
 
-        static void Until(Func<bool> done)
+        internal static void Until(Func<bool> done)
         {
-            for (var end = DateTime.Now.AddSeconds(20); !done() && DateTime.Now < end;) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            for (var end = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < end;) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             Application.DoEvents();
             Assert.True(done());
         }

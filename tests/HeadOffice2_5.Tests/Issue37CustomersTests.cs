@@ -29,48 +29,10 @@ namespace HeadOffice2_5.Tests
         static DataGridView Grid(object form, string name) => Field<DevExpress.XtraGrid.GridControl>(form, name).Controls.OfType<DataGridView>().Single();
         static string Row(GridView view, int row, params string[] fields) => string.Join(":", fields.Select(f => string.Format("{0:0.##}", view.GetRowCellValue(row, f))));
 
-        // Behind the licence check: company c, its store c1 'Main', workstation c 'BACK' and employee e{c} logged in.
-        GlobalPM Behind(long c, string sql)
-        {
-            _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({c}, 'Co {c}'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({c});" +
-                        $"INSERT INTO \"CompanyLabel\" (\"CompanyCode\") VALUES ({c}); INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({c}1, {c}, 'Main');" +
-                        $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({c}, {c}, {c}1, 'BACK');" +
-                        $"INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({c}, 'e{c}', 'pw', 'Eve');" + sql);
-            var g = GlobalPM.Instance;
-            g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
-            g.CompanySettings = g.PersistenceManager.GetEntities<CompanySettings>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
-            g.CompanyLabel = g.PersistenceManager.GetEntities<CompanyLabel>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
-            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == c);
-            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == c * 10 + 1);
-            using (var login = new UserControls.LoginControl(c.ToString()))
-                Assert.True(login.Login($"e{c}", "pw"));
-            return g;
-        }
-
-        // Answers every message box with Yes while the action runs; any other dialog that opens is handed to fill once.
-        static void Answering(Action action, Action<Form> fill)
-        {
-            var seen = new HashSet<Form>();
-            Exception failure = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
-                    if (box.GetType().Name == "MessageBoxForm") box.DialogResult = DialogResult.Yes;
-                    else if (seen.Add(box)) box.BeginInvoke(new Action(() => { try { fill(box); } catch (Exception ex) { failure = failure ?? ex; box.Close(); } }));
-            };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); }
-            if (failure != null) throw failure;
-        }
-
-        static void Until(Func<bool> done)
-        {
-            for (var end = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < end;) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-            Application.DoEvents();
-            Assert.True(done());
-        }
+        // Behind the licence check (company c, its store c1, workstation c BACK, employee e{c}), with its dialogs answered, as the saves tests set them up.
+        GlobalPM Behind(long c, string sql) => new Issue30SavesTests(_db).Behind(c, sql);
+        static void Answering(Action action, Action<Form> fill) => Issue30SavesTests.Answering(action, fill);
+        static void Until(Func<bool> done) => Issue30SavesTests.Until(done);
 
         // The customer's address list, as Edit opens it on the customer read afresh.
         static List<string> Addresses(long customerCode)
