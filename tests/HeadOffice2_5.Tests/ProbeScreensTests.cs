@@ -91,7 +91,9 @@ namespace HeadOffice2_5.Tests
             {
                 form.Show();
                 var vm = (EntityServices.ViewModels.OnHandQuantitiesFilterableViewModel)typeof(OnHandQuantitiesFilterable).GetField("_vm", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-                for (var until = System.DateTime.Now.AddSeconds(90); (vm.Styles == null || !vm.Styles.Any()) && System.DateTime.Now < until;) Application.DoEvents();
+                // The worker sets the view model's list; the pivot is bound to it on this thread when the worker completes.
+                var pivot = (DevExpress.XtraPivotGrid.PivotGridControl)typeof(OnHandQuantitiesFilterable).GetField("pivotQuantitiesOnHand", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                for (var until = System.DateTime.Now.AddSeconds(90); pivot.CreateDrillDownDataSource().Count == 0 && System.DateTime.Now < until;) Application.DoEvents();
                 Assert.Equal(new[] { "W1-6603@North:4:1-6" }, vm.Styles.Select(s => $"{s.SkuExtended}@{s.InvGroupName}:{s.StoreQuantity_Decimal:0}:{s.Min}-{s.Max}"));
             }
         }
