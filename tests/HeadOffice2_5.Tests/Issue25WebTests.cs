@@ -173,7 +173,7 @@ namespace HeadOffice2_5.Tests
                     if (f is Web.Octopus_Forms.OctopusProducts products)
                     {
                         Field<SimpleButton>(products, "btnAddWebProducts").PerformClick();
-                        Pump(() => Field<EntityServices.ViewModels.OctopusProductsViewModel>(products, "_vm").WebProducts?.Count > 0);
+                        Pump(() => Field<BindingSource>(products, "bsWebProducts").Count > 0);
                         Field<SimpleButton>(products, "btnReSyncWebQuantities").PerformClick();
                         Pump(() => Field<SimpleButton>(products, "btnReSyncWebQuantities").Enabled);
                         products.Close();
