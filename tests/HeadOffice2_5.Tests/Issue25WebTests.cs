@@ -28,7 +28,7 @@ namespace HeadOffice2_5.Tests
 
         const BindingFlags Flags = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static int FreePort()
+        internal static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
@@ -38,7 +38,7 @@ namespace HeadOffice2_5.Tests
         }
 
         // Behind the licence check, as the start-up code and the login leave GlobalPM.
-        GlobalPM SignIn(long code)
+        internal GlobalPM SignIn(long code)
         {
             _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({code}, 'Web Co');" +
                         $"INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({code});" +
@@ -55,7 +55,7 @@ namespace HeadOffice2_5.Tests
             return g;
         }
 
-        static void Pump(Func<bool> done)
+        internal static void Pump(Func<bool> done)
         {
             for (var i = 0; i < 500 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
@@ -76,7 +76,7 @@ namespace HeadOffice2_5.Tests
 
         static void Send(MainView main, ScreenChangeEnum screen) => typeof(MainView).GetMethod("MainMessagePump", Flags).Invoke(main, new object[] { screen, null });
 
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Flags).GetValue(o);
+        internal static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Flags).GetValue(o);
 
         // Web Orders, Shopify GraphQL tile: the form reaches the shop at its setting's address; Map
         // Selected creates the style with a variant per item, linked locally by barcode; Search,

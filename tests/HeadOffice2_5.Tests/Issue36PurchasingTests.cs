@@ -24,23 +24,9 @@ namespace HeadOffice2_5.Tests
 
         public void Dispose() => GlobalPM.Instance.IsLoggedIn = false;
 
-        // Behind the licence check: company c with store c1 (Main Street), vendors c1 (Acme) and c2 (Bolt), a workstation and
-        // an employee logged in.
-        void Behind(int c, string sql)
-        {
-            _db.Execute(string.Format("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({0}, 'Co {0}'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({0});" +
-                "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({0}1, {0}, 'Main Street');" +
-                "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({0}, {0}, {0}1, 'BACK');" +
-                "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({0}, {0}, 'e{0}', 'pw', 'Eve');" +
-                "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({0}1, {0}, 'Acme'), ({0}2, {0}, 'Bolt');", c) + sql);
-            var g = GlobalPM.Instance;
-            g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == c);
-            g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == c);
-            g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == c * 10 + 1);
-            using (var login = new UserControls.LoginControl(c.ToString()))
-                Assert.True(login.Login($"e{c}", "pw"));
-        }
+        // Behind the licence check, as the saves tests set it up (company c, its store c1 Main Street, workstation c BACK, employee
+        // e{c} logged in), with vendors c1 (Acme) and c2 (Bolt).
+        void Behind(int c, string sql) => new Issue30SavesTests(_db).Behind(c, $"INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES ({c}1, {c}, 'Acme'), ({c}2, {c}, 'Bolt');" + sql);
 
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
@@ -53,12 +39,7 @@ namespace HeadOffice2_5.Tests
 
         static void Call(object o, string method) => o.GetType().GetMethod(method, Any).Invoke(o, new object[] { null, EventArgs.Empty });
 
-        static void Until(Func<bool> done)
-        {
-            for (var end = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < end;) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-            Application.DoEvents();
-            Assert.True(done());
-        }
+        static void Until(Func<bool> done) => Issue30SavesTests.Until(done);
 
         // Runs the action on each modal form the program puts up while the step runs (posted, so the dialogs it opens are seen
         // too); message boxes are answered No. What the action throws fails the test.

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -31,21 +29,10 @@ namespace HeadOffice2_5.Tests
 
         const BindingFlags Flags = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            var port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Flags).GetValue(o);
-
-        static void Pump(Func<bool> done)
-        {
-            for (var i = 0; i < 500 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-        }
+        // The web tests' free port, fields and message pump.
+        static int FreePort() => Issue25WebTests.FreePort();
+        static T Field<T>(object o, string name) => Issue25WebTests.Field<T>(o, name);
+        static void Pump(Func<bool> done) => Issue25WebTests.Pump(done);
 
         // Behind the licence check, with the company's Shopify store at the stand-in: Web Orders,
         // Shopify tile, the admin account picked; drive works the form, and message boxes are
@@ -60,21 +47,10 @@ namespace HeadOffice2_5.Tests
             var boxes = new List<string>();
             try
             {
-                _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({code}, 'Web Co');" +
-                            $"INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({code});" +
-                            $"INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({code}, {code}, 'Main');" +
-                            $"INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES ({code}, {code}, {code}, 'BACK');" +
-                            $"INSERT INTO \"Employee\" (\"CompanyCode\", \"UserName\", \"Password\", \"FirstName\") VALUES ({code}, 'boss{code}', 'pw', 'Bo');" +
-                            $"INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\") VALUES ({code}, 'Shopify');" +
+                new Issue25WebTests(_db).SignIn(code);
+                _db.Execute($"INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\") VALUES ({code}, 'Shopify');" +
                             $"INSERT INTO \"ShopifyAdminAccount\" (\"Id\", \"AdminApiAccessToken\") VALUES ({code}, 'shpat_test');" +
                             $"INSERT INTO \"ShopifyStore\" (\"Id\", \"ShopifyAdminAccount\", \"StoreName\", \"StoreURL\") VALUES ({code}, {code}, 'Shop', '127.0.0.1:{port}');" + products);
-                var g = GlobalPM.Instance;
-                g.PersistenceManager = new PersistenceManager(true, string.Empty);
-                g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == code);
-                g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == code);
-                g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == code);
-                using (var login = new UserControls.LoginControl(code.ToString()))
-                    Assert.True(login.Login("boss" + code, "pw"));
                 var client = new ShopifyClient(url, "shpat_test");
                 DataService.RunGQLMutationAsync(new GraphQLRequest { Query = "mutation locationAdd($input: LocationAddInput!) { locationAdd(input: $input) { location { id } } }", Variables = new { input = new { name = "Main" } } }, client).Wait();
                 DataService.RunGQLMutationAsync(new GraphQLRequest { Query = "mutation orderCreate($order: OrderCreateOrderInput!) { orderCreate(order: $order) { order { id } } }", Variables = new { order = new { email = "ann@example.com", taxesIncluded = false } } }, client).Wait();
