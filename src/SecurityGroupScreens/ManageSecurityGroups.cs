@@ -28,7 +28,7 @@ namespace HeadOffice2_5.SecurityGroupScreens
         {
             using (var form = new AddOrUpdateSecurityGroup())
             {
-                if (form.ShowDialog() == DialogResult.OK) _vm.LoadSecurityGroups();
+                if (form.ShowDialog() == DialogResult.OK) { _vm.LoadSecurityGroups(); bsItems.ResetBindings(false); }
             }
         }
 
@@ -38,7 +38,7 @@ namespace HeadOffice2_5.SecurityGroupScreens
             {
                 using (var form = new EditSecurityGroup(_vm.SecurityGroupEntities.FirstOrDefault(g => g.Id == group.Id)))
                 {
-                    if (form.ShowDialog() == DialogResult.OK) _vm.LoadSecurityGroups();
+                    if (form.ShowDialog() == DialogResult.OK) { _vm.LoadSecurityGroups(); bsItems.ResetBindings(false); }
                 }
             }
         }

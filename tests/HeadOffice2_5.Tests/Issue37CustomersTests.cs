@@ -166,5 +166,40 @@ namespace HeadOffice2_5.Tests
             Assert.Equal("CAN_ACCESS_HO_DASHBOARD:True|CAN_CREATE_CUSTOMER:True", ticked);
             Assert.Equal(new long?[] { 68051 }, new PersistenceManager(true, string.Empty).GetEntities<SecurityGroupPermission>(QueryStrategy.DataSourceOnly).Where(p => p.SecurityGroupId == 68051).Select(p => p.AppPermissionId));
         }
+
+        // Issue 41: Settings → Security Groups (Admin) → Add "Porters" with CAN_CREATE_CUSTOMER, Save: Porters is listed at once;
+        // Porters → Edit, renamed Doormen, Save: Doormen is listed in its place.
+        [Fact]
+        public void AddedAndRenamedGroupsAreListedAtOnce()
+        {
+            Behind(9401, "INSERT INTO \"AppPermission\" (\"Id\", \"Display\") VALUES (94011, 'CAN_CREATE_CUSTOMER');" +
+                "INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES (94011, 9401, 'Admin');");
+            using (var manage = new SecurityGroupScreens.ManageSecurityGroups())
+            {
+                manage.Show();
+                var groups = Field<GridView>(manage, "gvItems");
+                Func<string> listed = () => string.Join("|", Enumerable.Range(0, groups.RowCount).Select(r => Row(groups, r, "GroupName")));
+                Answering(() => Call(manage, "btnAdd_Click"), form =>
+                {
+                    if (form is SecurityGroupScreens.SelectAppPermission select)
+                    {
+                        Field<List<ViewModels.AppPermissionViewModel>>(select, "_permissions").Single(p => p.Id == 94011).Selected = true;
+                        Call(select, "btnSelect_Click");
+                        return;
+                    }
+                    Field<TextEdit>(form, "txtGroupName").EditValue = "Porters";
+                    Call(form, "btnAddPermission_Click");
+                    Field<SimpleButton>(form, "btnSave").PerformClick();
+                });
+                Assert.Equal("Admin|Porters", listed());
+                groups.FocusedRowHandle = 1;
+                Answering(() => Call(manage, "btnEdit_Click"), edit =>
+                {
+                    Field<SecurityGroupScreens.EditSecurityGroupProperties>(edit, "_properties").GroupName = "Doormen";
+                    Field<SimpleButton>(edit, "btnSave").PerformClick();
+                });
+                Assert.Equal("Admin|Doormen", listed());
+            }
+        }
     }
 }
