@@ -3785,15 +3785,21 @@ LEFT JOIN (SELECT "ProductId", SUM("StoreQuantity") AS "StoreQuantity", SUM("UOM
                   SUM("OnOrderQty") AS "OnOrderQty"
            FROM "InvStoreQty" GROUP BY "ProductId") q ON q."ProductId" = pv."ProductId";
 
--- a product's vendor line with the vendor's pallet terms and the product's prices
+-- a product's vendor line with the vendor's name and pallet terms, and the product's prices and catalogue columns
 CREATE VIEW "viewProductVendorFullDetail" AS
 SELECT pv."Id", p."CompanyCode" AS "ProductCompanyCode", pv."ProductId", COALESCE(pv."Inactive", false) AS "ProductVendorInactive",
        p."SkuExtended" AS "ProductSkuExtended", COALESCE(p."IsNonInventory", false) AS "ProductIsNonInventory", p."Description" AS "ProductDescription",
        pv."Cost" AS "ProductVendorCost", COALESCE(pv."ByPalletOnly", false) AS "ProductVendorByPalletOnly", pv."QtyOnPallet" AS "ProductVendorQtyOnPallet",
        pv."PalletPrice" AS "ProductVendorPalletPrice", p."Price" AS "ProductCatelogPrice", p."AverageCost", pv."VendorItemNum" AS "ProductVendorVendorItemNum",
-       pv."Id" AS "ProductVendorId", p."CompanyCode", COALESCE(pv."Inactive", false) AS "Inactive", p."SkuExtended", pv."VendorId"
+       pv."Id" AS "ProductVendorId", p."CompanyCode", COALESCE(pv."Inactive", false) AS "Inactive", p."SkuExtended", pv."VendorId",
+       p."Sku", p."Size1", p."Size2", p."Color", d."Description" AS "DepartmentName", c."Description" AS "CategoryName", sc."Description" AS "SubCategoryName",
+       p."Description2", p."Description3", p."Description4", p."UDF1", p."UDF2", p."UDF3", p."UDF4", p."UDF5", p."UDF6", v."Name" AS "VendorName"
 FROM "ProductVendor" pv
-JOIN "Product" p ON p."Id" = pv."ProductId";
+JOIN "Product" p ON p."Id" = pv."ProductId"
+LEFT JOIN "Department" d ON d."DepartmentCode" = p."DepartmentCode" AND d."CompanyCode" = p."CompanyCode"
+LEFT JOIN "Category" c ON c."CategoryCode" = p."CategoryCode" AND c."CompanyCode" = p."CompanyCode"
+LEFT JOIN "SubCategory" sc ON sc."Id" = p."SubCategoryCode"
+LEFT JOIN "Vendor" v ON v."Id" = pv."VendorId";
 
 -- every lookup list that the flags ask for, in one result; TypeEnum as procGetGeneralLookup.TypeEnumEnum/CoreLookupEnum number them
 -- (InvGroup 1, Department 2, Category 3, SubCategory 4, Vendor 5, Brand 6, Color 7, ProductType 8, ProductStatus 10)

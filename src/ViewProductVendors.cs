@@ -336,10 +336,10 @@ namespace HeadOffice2_5
                         }
                         _productVendors.Add(new ProductVendorViewModel(npv, GlobalPM.Instance.InvGroupId, GlobalPM.Instance.InvGroup.DisplayName));
 
-                        // The list is rebuilt as a new collection ordered by vendor name and rebound,
+                        // The list is rebuilt as a new collection ordered by Vendor and rebound,
                         // so _productVendors refers to this new instance from here on. The grid's
                         // own sort on UDF3 still applies on top of this order.
-                        _productVendors = new ObservableCollection<ProductVendorViewModel>(_productVendors.OrderBy(i => i.Vendor?.Name));
+                        _productVendors = new ObservableCollection<ProductVendorViewModel>(_productVendors.OrderBy(i => i.Vendor));
                         bsProductVendor.DataSource = _productVendors;
 
                         // The grid is pointed back at the binding source so it picks up the

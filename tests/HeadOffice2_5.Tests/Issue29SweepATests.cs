@@ -136,7 +136,7 @@ namespace HeadOffice2_5.Tests
                 var view = Field<GridView>(edit, "gvProductVendors");
                 WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(edit, "bgwLoadProductVendors").IsBusy && view.RowCount > 0);
                 Assert.Equal("WID1:Widget:2.75:AC-9:Acme", string.Format("{0}:{1}:{2:0.00}:{3}:{4}", view.GetRowCellValue(0, "SkuExtended"), view.GetRowCellValue(0, "Description"),
-                    view.GetRowCellValue(0, "Cost"), view.GetRowCellValue(0, "VendorItemNum"), ((Vendor)view.GetRowCellValue(0, "Vendor")).Name));
+                    view.GetRowCellValue(0, "Cost"), view.GetRowCellValue(0, "VendorItemNum"), view.GetRowCellValue(0, "Vendor")));
             }
         }
 

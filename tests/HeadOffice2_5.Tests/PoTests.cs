@@ -522,8 +522,8 @@ namespace HeadOffice2_5.Tests
                 {
                     form.Show();
                     var vendors = Field<System.Collections.ObjectModel.ObservableCollection<ProductVendorViewModel>>(form, "_productVendors");
-                    Assert.Equal(new[] { ("Acme", 1m), ("Bolt", 1.2m) }, vendors.Select(v => (v.Vendor.Name, v.Cost)).OrderBy(v => v.Item1).ToArray());
-                    form.GetType().GetField("_selectedProductVendor", Any).SetValue(form, vendors.Single(v => v.Vendor.Name == "Bolt"));
+                    Assert.Equal(new[] { ("Acme", 1m), ("Bolt", 1.2m) }, vendors.Select(v => (v.Vendor, v.Cost)).OrderBy(v => v.Item1).ToArray());
+                    form.GetType().GetField("_selectedProductVendor", Any).SetValue(form, vendors.Single(v => v.Vendor == "Bolt"));
                     Click(form, "btnUpdateProductVendor_Click");
                 }
             }, dialog =>

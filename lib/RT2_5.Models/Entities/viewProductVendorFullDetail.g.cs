@@ -26,6 +26,23 @@ namespace RT2_5.Models
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "Inactive", typeof(bool));
         public static readonly EntityColumn SkuExtendedEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "SkuExtended", typeof(string));
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "VendorId", typeof(long));
+        public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "Sku", typeof(string));
+        public static readonly EntityColumn Size1EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "Size1", typeof(string));
+        public static readonly EntityColumn Size2EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "Size2", typeof(string));
+        public static readonly EntityColumn ColorEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "Color", typeof(string));
+        public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "DepartmentName", typeof(string));
+        public static readonly EntityColumn CategoryNameEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "CategoryName", typeof(string));
+        public static readonly EntityColumn SubCategoryNameEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "SubCategoryName", typeof(string));
+        public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "Description2", typeof(string));
+        public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "Description3", typeof(string));
+        public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "Description4", typeof(string));
+        public static readonly EntityColumn UDF1EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "UDF1", typeof(string));
+        public static readonly EntityColumn UDF2EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "UDF2", typeof(string));
+        public static readonly EntityColumn UDF3EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "UDF3", typeof(string));
+        public static readonly EntityColumn UDF4EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "UDF4", typeof(string));
+        public static readonly EntityColumn UDF5EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "UDF5", typeof(string));
+        public static readonly EntityColumn UDF6EntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "UDF6", typeof(string));
+        public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(viewProductVendorFullDetail), "VendorName", typeof(string));
         public virtual long Id { get => GetColumnValue<long>(IdEntityColumn); set => SetColumnValue(IdEntityColumn, value); }
         public virtual long ProductCompanyCode { get => GetColumnValue<long>(ProductCompanyCodeEntityColumn); set => SetColumnValue(ProductCompanyCodeEntityColumn, value); }
         public virtual long ProductId { get => GetColumnValue<long>(ProductIdEntityColumn); set => SetColumnValue(ProductIdEntityColumn, value); }
@@ -45,6 +62,23 @@ namespace RT2_5.Models
         public virtual bool Inactive { get => GetColumnValue<bool>(InactiveEntityColumn); set => SetColumnValue(InactiveEntityColumn, value); }
         public virtual string SkuExtended { get => GetColumnValue<string>(SkuExtendedEntityColumn); set => SetColumnValue(SkuExtendedEntityColumn, value); }
         public virtual long VendorId { get => GetColumnValue<long>(VendorIdEntityColumn); set => SetColumnValue(VendorIdEntityColumn, value); }
+        public virtual string Sku { get => GetColumnValue<string>(SkuEntityColumn); set => SetColumnValue(SkuEntityColumn, value); }
+        public virtual string Size1 { get => GetColumnValue<string>(Size1EntityColumn); set => SetColumnValue(Size1EntityColumn, value); }
+        public virtual string Size2 { get => GetColumnValue<string>(Size2EntityColumn); set => SetColumnValue(Size2EntityColumn, value); }
+        public virtual string Color { get => GetColumnValue<string>(ColorEntityColumn); set => SetColumnValue(ColorEntityColumn, value); }
+        public virtual string DepartmentName { get => GetColumnValue<string>(DepartmentNameEntityColumn); set => SetColumnValue(DepartmentNameEntityColumn, value); }
+        public virtual string CategoryName { get => GetColumnValue<string>(CategoryNameEntityColumn); set => SetColumnValue(CategoryNameEntityColumn, value); }
+        public virtual string SubCategoryName { get => GetColumnValue<string>(SubCategoryNameEntityColumn); set => SetColumnValue(SubCategoryNameEntityColumn, value); }
+        public virtual string Description2 { get => GetColumnValue<string>(Description2EntityColumn); set => SetColumnValue(Description2EntityColumn, value); }
+        public virtual string Description3 { get => GetColumnValue<string>(Description3EntityColumn); set => SetColumnValue(Description3EntityColumn, value); }
+        public virtual string Description4 { get => GetColumnValue<string>(Description4EntityColumn); set => SetColumnValue(Description4EntityColumn, value); }
+        public virtual string UDF1 { get => GetColumnValue<string>(UDF1EntityColumn); set => SetColumnValue(UDF1EntityColumn, value); }
+        public virtual string UDF2 { get => GetColumnValue<string>(UDF2EntityColumn); set => SetColumnValue(UDF2EntityColumn, value); }
+        public virtual string UDF3 { get => GetColumnValue<string>(UDF3EntityColumn); set => SetColumnValue(UDF3EntityColumn, value); }
+        public virtual string UDF4 { get => GetColumnValue<string>(UDF4EntityColumn); set => SetColumnValue(UDF4EntityColumn, value); }
+        public virtual string UDF5 { get => GetColumnValue<string>(UDF5EntityColumn); set => SetColumnValue(UDF5EntityColumn, value); }
+        public virtual string UDF6 { get => GetColumnValue<string>(UDF6EntityColumn); set => SetColumnValue(UDF6EntityColumn, value); }
+        public virtual string VendorName { get => GetColumnValue<string>(VendorNameEntityColumn); set => SetColumnValue(VendorNameEntityColumn, value); }
     }
 
     public partial class viewProductVendorFullDetail : viewProductVendorFullDetailDataRow
