@@ -67,11 +67,12 @@ namespace HeadOffice2_5
         int min = 0, max = 0;
         using (MinMaxValuePrompt prompt = new MinMaxValuePrompt())
         {
-          if (prompt.ShowDialog() == DialogResult.OK)
+          if (prompt.ShowDialog() != DialogResult.OK)
           {
-            min = prompt.Min;
-            max = prompt.Max;
+            return;
           }
+          min = prompt.Min;
+          max = prompt.Max;
         }
 
         var selectedVmList =
@@ -240,9 +241,9 @@ namespace HeadOffice2_5
       }
       catch (Exception e)
       {
-        // Exceptions are only logged here. RunWorkerCompleted still runs and reports from whatever
-        // _eList holds.
+        // Exceptions are logged here and rethrown, so RunWorkerCompleted receives them in e.Error.
         LoggingService.Instance.LogException(e,GlobalPM.Instance.ExCoreInfo,false,nameof(SaveChanges));
+        throw;
       }
     }
     private void bgwSaveChanges_DoWork(object sender, DoWorkEventArgs e)
@@ -255,7 +256,11 @@ namespace HeadOffice2_5
     {
       // A non-empty _eList means the last save attempt either did not report SaveOperation.Save or
       // returned no SaveResult.
-      if ((_eList?.Any() ?? false))
+      if (e.Error != null)
+      {
+        XtraMessageBox.Show(e.Error.Message);
+      }
+      else if ((_eList?.Any() ?? false))
       {
         XtraMessageBox.Show($"Entites left unsaved:{_eList.Count()}!");
       }
@@ -281,6 +286,7 @@ namespace HeadOffice2_5
       {
         var visibleRow = gvBulkProducts.GetVisibleRowHandle(i);
         var indexNum = gvBulkProducts.GetDataSourceRowIndex(visibleRow);
+        if (indexNum < 0) continue;
         _vm.ProductsMinMaxVms[indexNum].Selected = state;
       }
       gvBulkProducts.RefreshData();
@@ -318,6 +324,10 @@ namespace HeadOffice2_5
 
     private void resetDataToOriginalToolStripMenuItem_Click(object sender, EventArgs e)
     {
+      if (bgwLoadProducts.IsBusy)
+      {
+        return;
+      }
       progressPanel1.Show();
       // The list is emptied and the grid refreshed before the reload starts, so old rows are not
       // shown while loading.
