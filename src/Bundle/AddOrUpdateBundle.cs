@@ -110,7 +110,7 @@ namespace HeadOffice2_5.Bundle
                     for (int i = 0; i < removeThese.Count; i++)
                     {
                         var item = updatedBundle.BundleItems.FirstOrDefault(o => o.Id.Equals(removeThese[i].Id));
-                        item.Delete();
+                        item?.Delete();
                     }
 
                     foreach (var item in saveThese)
