@@ -28,6 +28,14 @@ namespace HeadOffice2_5.Bundle
             // This handler runs back on the UI thread, so binding the list and hiding the panel
             // are done here and not in DoWork. The update and delete handlers index _vm.Bundles by
             // data-source row, and that depends on this binding.
+            if (e.Error != null)
+            {
+                EntityServices.Services.LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                progressPanel1.Hide();
+                XtraMessageBox.Show("The bundles could not be loaded.", "Manage Bundles", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             bsBundles.DataSource = _vm.Bundles;
             gvBundles.RefreshData();
             progressPanel1.Hide();
