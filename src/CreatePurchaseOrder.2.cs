@@ -364,7 +364,7 @@ namespace HeadOffice2_5
 							}
 							else
 							{
-								VendorProductOrderViewModel add = new(pvd, _vm.InvGroupId, _vm.InvGroupName, true)
+								VendorProductOrderViewModel add = new(pvd, _vm.InvGroupId, _vm.InvGroupName, _canSeeCost)
 								{
 									Cost = pvd.ProductVendorCost
 								};
