@@ -262,8 +262,10 @@ namespace HeadOffice2_5
             // filtering. It has to be mapped to the data source index before removing from
             // ProductsToOrder, or a different line would be deleted.
             var dataSourceRowIndex = gvProductsOnOrder.GetDataSourceRowIndex(rowHandle);
+            if (dataSourceRowIndex < 0) return;
             _vm.ProductsToOrder.RemoveAt(dataSourceRowIndex);
             gvProductsOnOrder.RefreshData();
+            RefreshCounts();
         }
 
         #region Save Users Layout
@@ -457,6 +459,8 @@ namespace HeadOffice2_5
             {
                 progressPanelCreatingPO.Hide();
                 GlobalPM.Instance.RollbackCheckpoint();
+                LockUI(false);
+                Enabled = true;
 
                 if (_result.Warn)
                 {
@@ -477,6 +481,9 @@ namespace HeadOffice2_5
                     {
                         XtraMessageBox.Show("No items were created to save!", "Issue Creating PO", MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
+                        LockUI(false);
+                        Enabled = true;
+                        progressPanelCreatingPO.Hide();
                         return;
                     }
 
@@ -566,7 +573,7 @@ namespace HeadOffice2_5
                         var pvInfo = prodInfos.Find(x => x.ProductSkuExtended == item.SkuExtended);
                         if (pvInfo != null && !pvInfo.IsNullEntity)
                         {
-                            var viewModel = new VendorProductOrderViewModel(pvInfo, decimal.Zero, 0, 0, true);
+                            var viewModel = new VendorProductOrderViewModel(pvInfo, decimal.Zero, 0, 0, _canSeeCost);
                             // The file's quantity overwrites the one from the constructor.
                             // AddItemSafely then decides how the line joins ProductsToOrder.
                             viewModel.Quantity = item.Quantity;
@@ -591,6 +598,13 @@ namespace HeadOffice2_5
         {
             // The panel is hidden before the refresh, so it goes away even if the refresh throws.
             progressImportCounts.Hide();
+
+            if (e.Error != null)
+            {
+                LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show("Error importing counts. Error: " + e.Error.Message,
+                    "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
             try
             {
