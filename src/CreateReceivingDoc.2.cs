@@ -438,6 +438,7 @@ namespace HeadOffice2_5
 
 				decimal totalReceived = _receivingDetails.Sum(i => i.QuantityReceived);
 				decimal totalOrder = _receivingDetails.Sum(i => i.OrderQuantity);
+				decimal totalPreviousReceived = _receivingDetails.Sum(i => i.PreviousReceived);
 				// These checks run after the buttons were disabled. The finally block re-enables
 				// them on every path, including these early returns.
 				if (totalReceived <= 0)
@@ -446,16 +447,16 @@ namespace HeadOffice2_5
 					return;
 				}
 				// This compares totals across all lines, not per line, and previously received
-				// quantities are not included. For example, order 10+10 with receipts 15+5 passes
+				// quantities are included. For example, order 10+10 with receipts 15+5 passes
 				// this check.
-				if (totalReceived > totalOrder)
+				if (totalReceived + totalPreviousReceived > totalOrder)
 				{
 					XtraMessageBox.Show("You have received more than the order called for! Cannot proceed!");
 					return;
 				}
 
 				// The whole form stays disabled while serial entry and the background save run.
-				// Only the no-save branch below re-enables it here.
+				// Only the no-save branch and the catch block below re-enable it here.
 				base.Enabled = false;
 				bool saveReceiving = true;
 				_snItems = new List<SerialNumber>();
@@ -505,6 +506,7 @@ namespace HeadOffice2_5
 				// Any exception before the worker starts discards all pending entity changes in
 				// the shared persistence manager, not only those made by this form.
 				GlobalPM.Instance.PersistenceManager.RejectChanges();
+				base.Enabled = true;
 				XtraMessageBox.Show(ex.Message);
 			}
 			finally
