@@ -31,6 +31,7 @@ namespace HeadOffice2_5
 
             try
             {
+                _quantitySaveFailed = false;
                 GlobalPM.Instance.PersistenceManager.BeginCheckpoint();
                 POInvoice newInvoice = null;
 
@@ -311,6 +312,7 @@ namespace HeadOffice2_5
                                         newAvgCost, rd.TotalQtyReceived, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
                                 }
                             }
+                            _companyQtyDictionary[rd.ProductId] = currentCompanyQty + rd.TotalQtyReceived;
 
                             // Spread values are only collected for lines that carry a freight or
                             // discount share, and they report the average cost after the update.
@@ -593,24 +595,25 @@ namespace HeadOffice2_5
                             }
                         }
                     }
+                }
 
-                    // Queues online-shop quantity updates in a single RPC after every line has
-                    // been processed. The flag is checked again here because the UOM and non-UOM
-                    // branches only add entries when web orders are allowed.
-                    if (!GlobalPM.Instance.IsApi2Cart_v1_1 && webQtyPushParams.Count > 0)
-                    {
-                        //Call to populate the WebQtyPushRequest table
-                        var result = WebQuantityPushRequestRPC.WebQtyPushRequests_CreateRPC(GlobalPM.Instance.PersistenceManager,
-                            webQtyPushParams, GlobalPM.Instance.CompanyCode);
-                    }
-
+                // Queues online-shop quantity updates in a single RPC after every line has
+                // been processed. The flag is checked again here because the UOM and non-UOM
+                // branches only add entries when web orders are allowed.
+                if (!GlobalPM.Instance.IsApi2Cart_v1_1 && webQtyPushParams.Count > 0)
+                {
+                    //Call to populate the WebQtyPushRequest table
+                    var result = WebQuantityPushRequestRPC.WebQtyPushRequests_CreateRPC(GlobalPM.Instance.PersistenceManager,
+                        webQtyPushParams, GlobalPM.Instance.CompanyCode);
                 }
             }
             catch (Exception ex)
             {
-                // Errors are logged and not rethrown, and the checkpoint is not rolled back on
-                // this path.
+                // Errors are logged and not rethrown. The checkpoint is rolled back and
+                // _quantitySaveFailed is set on this path.
                 EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                _quantitySaveFailed = true;
+                GlobalPM.Instance.RollbackCheckpoint();
             }
 
             EntityServices.Services.LoggingService.Instance.LogInfo(funcPerfMsg, GlobalPM.Instance.LoggingLevel);

@@ -88,6 +88,7 @@ namespace HeadOffice2_5
             if (_quantitySaveFailed)
             {
                 XtraMessageBox.Show("Error Creating Store Quantity Records, Changes Reverted. Please Try again.");
+                Enabled = true;
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 btnClear.Enabled = true;
