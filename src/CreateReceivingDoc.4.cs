@@ -158,10 +158,14 @@ namespace HeadOffice2_5
                         GlobalPM.Instance.LoggingLevel);
                     if (saveResult.SaveResult != null && saveResult.SaveResult.Ok)
                     {
-                        // The result of this second save is assigned but never checked before the
-                        // form reports success and closes.
+                        // A failed second save (the invoice) is reported before the form reports
+                        // the saved document and closes.
                         saveResult = GlobalPM.Instance.SaveEntitesSafely(_eList2, LoggingService.Instance,
                             Configuration.DebugSettings.Default.LoggingLevel);
+                        if (saveResult.SaveResult == null || !saveResult.SaveResult.Ok)
+                        {
+                            XtraMessageBox.Show("There was an error saving the Receiving Document's invoice!");
+                        }
 
                         ProcessSerialNumbers();
                         GlobalPM.Instance.RemoveQuantitiesFromCache();
