@@ -221,8 +221,8 @@ namespace HeadOffice2_5
 
 
             // Outstanding is OrderQuantity minus PreviousReceived. With 100 ordered and 40
-            // received before, the most allowed now is 60. Freight discount is only recalculated
-            // when the value fits.
+            // received before, the most allowed now is 60. Freight discount is recalculated for
+            // the accepted or clamped value.
             if (this._selectedReceivingDetail.QuantityReceived <= (this._selectedReceivingDetail.OrderQuantity - this._selectedReceivingDetail.PreviousReceived))
             {
                 CalculateFreightDiscount();
@@ -232,6 +232,7 @@ namespace HeadOffice2_5
                 DevExpress.XtraEditors.XtraMessageBox.Show("Cannot receive more than ordered!");
                 this._selectedReceivingDetail.QuantityReceived =
                     (this._selectedReceivingDetail.OrderQuantity - this._selectedReceivingDetail.PreviousReceived);
+                CalculateFreightDiscount();
             }
 
             // Counts are recalculated after every path, including the clamped ones, so totals
@@ -246,8 +247,8 @@ namespace HeadOffice2_5
             gvPOItems.PostEditor();
             this.gvPOItems.CloseEditor();
             this.gvPOItems.UpdateCurrentRow();
-            // This local variable shadows the field. The quantity below is read from the field,
-            // which holds the row last set by the received-quantity handler.
+            // This local variable shadows the field. The quantity below is read from the focused
+            // row held in this local variable.
             var _selectedReceivingDetail =
                 this._receivingDetails[this.gvPOItems.GetDataSourceRowIndex(focusedRowHandle)];
             if (_selectedReceivingDetail.ByPalletOnly)
@@ -256,8 +257,8 @@ namespace HeadOffice2_5
                 // Pallet-only quantity is pallets times units per pallet. When QtyOnPallet is zero
                 // or less, the result is zero.
                 _selectedReceivingDetail.QuantityReceived =
-                    this._selectedReceivingDetail.QuantityReceived_Pallet *
-                    (this._selectedReceivingDetail.QtyOnPallet > 0 ? this._selectedReceivingDetail.QtyOnPallet : 0);
+                    _selectedReceivingDetail.QuantityReceived_Pallet *
+                    (_selectedReceivingDetail.QtyOnPallet > 0 ? _selectedReceivingDetail.QtyOnPallet : 0);
                 this.RecalculateCounts();
             }
         }
