@@ -299,9 +299,13 @@ namespace HeadOffice2_5
             }
             catch (Exception ex)
             {
-                // Any failure during setup is logged and swallowed, so the form can still open
-                // with only part of its state set.
+                // Any failure during setup is logged, the checkpoint is rolled back, saving is
+                // disabled and the form closes (unlocking the order) as soon as it is shown.
                 EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                GlobalPM.Instance.RollbackCheckpoint();
+                _errorDurringCreation = true;
+                if (btnSave != null) btnSave.Enabled = false;
+                Shown += (s, e) => Close();
             }
         }
         #endregion
