@@ -361,9 +361,9 @@ namespace HeadOffice2_5
                                     // example, 2 pallets of 48 give a quantity of 96. A pallet
                                     // cost of 480 gives a unit cost of 480 / 48 = 10.
                                     add.CaseQty = (int)pMod.Quantity;
-                                    add.Quantity = add.CaseQty * add.QtyOnPallet;
+                                    add.Quantity = add.CaseQty * (add.QtyOnPallet > 0 ? add.QtyOnPallet : 1);
                                     add.PalletPrice = pMod.CaseCost;
-                                    add.Cost = pMod.CaseCost / add.QtyOnPallet;//calc by case qty
+                                    add.Cost = pMod.CaseCost / (add.QtyOnPallet > 0 ? add.QtyOnPallet : 1);//calc by case qty
                                 }
                                 else //case price
                                 {
