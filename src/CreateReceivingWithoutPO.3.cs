@@ -101,8 +101,8 @@ namespace HeadOffice2_5
                 var returnValCompanyQty =
                     InvStoreQtyUtil.RetrieveCompanyQuantities(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(),
                         _companyQtys, _procCompanyQtyModifyDate,false, GlobalPM.Instance.ExCoreInfo);
-                // The dictionary is copied, so the average cost lookups work from a snapshot taken
-                // at the start of the save.
+                // The dictionary is copied, so the average cost lookups start from a snapshot taken
+                // at the start of the save and each received line is added to the copy.
                 _companyQtyDictionary = new Dictionary<long, decimal>(returnValCompanyQty.Dictionary);
                 _companyQtyMaxModifyDate = returnValCompanyQty.MaxModifyDate;
 
@@ -193,6 +193,7 @@ namespace HeadOffice2_5
                                                                  totalQty, 2);
                             }
                         }
+                        _companyQtyDictionary[avgCostProductId] = companyQty + quantity + quantity_UOM;
 
 
                         // Vendor cost is synced only when this vendor is the product's primary
@@ -227,8 +228,7 @@ namespace HeadOffice2_5
 
                         tsGetStoreQtyTotal = tsGetStoreQtyTotal.Add(DateTime.Now.Subtract(tsGetStoreQty));
                         // A missing store quantity record aborts the whole receipt. Entities
-                        // already created stay unsaved until the checkpoint is rolled back by the
-                        // caller or by a later rollback.
+                        // already created are reverted by rolling back to the checkpoint.
                         if (storeQty == null || storeQty.IsNullEntity)
                         {
                             _createReceivingResult.ContinueOn = false;
@@ -236,6 +236,7 @@ namespace HeadOffice2_5
                             var errMessage = "Store Quantity Records was missing SkuExtended:" + product.SkuExtended;
                             _createReceivingResult.Log = _createReceivingResult.Log + Environment.NewLine + errMessage;
                             _createReceivingResult.WarningMessage = errMessage;
+                            GlobalPM.Instance.RollbackCheckpoint();
                             return;
                         }
                         #endregion
