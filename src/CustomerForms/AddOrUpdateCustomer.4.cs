@@ -120,14 +120,15 @@ namespace HeadOffice2_5.CustomerForms
 		}
 
 		/// <summary>
-		/// Runs on a worker thread and rebuilds the price book list from scratch, so the grid is
-		/// only refreshed once the worker completes.
+		/// Runs on a worker thread and builds the price book entries from scratch; they replace
+		/// the bound list and the grid is refreshed once the worker completes.
 		/// </summary>
 		private void bgwPriceBook_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
 		{
 			try
 			{
-				this._vm.PriceBookEntries.Clear();
+				List<PriceBookEntryViewModel> entries = new List<PriceBookEntryViewModel>();
+				e.Result = entries;
 				RdbQuery rdbQuery = new RdbQuery(typeof(viewCustomerPriceBook));
 				rdbQuery.AddClause(viewCustomerPriceBookDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, this._customer.CustomerCode);
 				EntityList<viewCustomerPriceBook> entityList = GlobalPM.Instance.GetEntities<viewCustomerPriceBook>(rdbQuery);
@@ -149,7 +150,7 @@ namespace HeadOffice2_5.CustomerForms
 						select p).FirstOrDefault<viewProductListLite>();
 						// An entry whose product is missing from the catalog query gets a catalog
 						// price of zero.
-						this._vm.PriceBookEntries.Add(new PriceBookEntryViewModel(item, (viewProductListLite != null) ? viewProductListLite.CatalogPrice : 0.0m));
+						entries.Add(new PriceBookEntryViewModel(item, (viewProductListLite != null) ? viewProductListLite.CatalogPrice : 0.0m));
 					}
 				}
 			}
@@ -161,6 +162,15 @@ namespace HeadOffice2_5.CustomerForms
 
 		private void bgwPriceBook_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
+			List<PriceBookEntryViewModel> entries = (e.Error == null) ? (e.Result as List<PriceBookEntryViewModel>) : null;
+			if (entries != null)
+			{
+				this._vm.PriceBookEntries.Clear();
+				foreach (PriceBookEntryViewModel entry in entries)
+				{
+					this._vm.PriceBookEntries.Add(entry);
+				}
+			}
 			this.gvPriceBook.RefreshData();
 		}
 
@@ -440,12 +450,17 @@ namespace HeadOffice2_5.CustomerForms
 										}
 										else
 										{
-											// Here the prompt value is used as a fraction with no
-											// conversion of whole percentages, so 0.2 takes 20
-											// percent off while 20 would give a negative price.
-											priceBookEntryViewModel.CalculatedPrice = priceBookEntryViewModel.CatalogPrice - priceBookEntryViewModel.CatalogPrice * priceOrPercentPrompt.ReturnValue;
+											// As in the per-cell edit, values above 1 are read as
+											// whole percentages, so 0.2 and 20 both take 20
+											// percent off.
+											decimal percent = priceOrPercentPrompt.ReturnValue;
+											if (percent > 1m)
+											{
+												percent /= 100m;
+											}
+											priceBookEntryViewModel.CalculatedPrice = priceBookEntryViewModel.CatalogPrice - priceBookEntryViewModel.CatalogPrice * percent;
 											priceBookEntryViewModel.UsePercentCalc = true;
-											priceBookEntryViewModel.PercentOffCatalog = priceOrPercentPrompt.ReturnValue;
+											priceBookEntryViewModel.PercentOffCatalog = percent;
 										}
 									}
 								}
