@@ -265,6 +265,7 @@ namespace HeadOffice2_5.CustomerForms
             catch(Exception ex)
             {
 				LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+				e.Result = ex;
 			}
 			// The trace holds whatever progress was recorded before any exception, so it shows how
 			// far the merge got.
@@ -283,7 +284,7 @@ namespace HeadOffice2_5.CustomerForms
             progressPanel1.Hide();
             UnlockUI();
             // Setting DialogResult closes a modal form, whatever the merge result.
-            this.DialogResult = DialogResult.OK;
+            this.DialogResult = (e.Error != null || e.Result is Exception) ? DialogResult.Abort : DialogResult.OK;
         }
         #endregion
 
