@@ -151,8 +151,13 @@ namespace HeadOffice2_5
                     if (adjustmentReasonId == 6)
                     {
                         // The cancel dialog saves and closes the form on success. If the user
-                        // declines, the status below is still set to the chosen value.
+                        // declines or the save fails, the editor goes back to the held status.
                         CancelPOQuestion();
+                        if (DialogResult != DialogResult.OK)
+                        {
+                            lookupPOStatus.EditValue = _vm.OrderStatus?.Id;
+                            return;
+                        }
                     }
 
                     // An order moved to status 3 needs an order date, so a missing or MinValue
@@ -401,7 +406,7 @@ namespace HeadOffice2_5
                         {
                             // Each matched line becomes a new order line with the file's quantity.
                             // How repeated SKUs in the file are merged depends on AddItemSafely.
-                            var vprod = new VendorProductOrderViewModel(productVendor, 0M, 0, 0, true);
+                            var vprod = new VendorProductOrderViewModel(productVendor, 0M, 0, 0, _canSeeCost);
 
                             vprod.Quantity = item.Quantity;
 
@@ -425,6 +430,12 @@ namespace HeadOffice2_5
             // The progress control is hidden before the refresh, so it is hidden even when the
             // refresh throws.
             progressImportCounts.Hide();
+
+            if (e.Error != null)
+            {
+                LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show($"The import did not complete. Error:{e.Error.Message}");
+            }
 
             try
             {
