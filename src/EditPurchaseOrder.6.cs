@@ -292,11 +292,10 @@ namespace HeadOffice2_5
                                 ProductVendor pv = pvained.FirstOrDefault();
 
 
-                                // The line is attributed to the logged-in user's inventory group,
-                                // not the order's destination group. This differs from the catalog
-                                // and new-product paths.
-                                AddItemSafely(new VendorProductOrderViewModel(pv, GlobalPM.Instance.InvGroupId,
-                                    ((InvGroupDataRow)GlobalPM.Instance.InvGroup).DisplayName, _canSeeCost));
+                                // The line is attributed to the order's destination group, as in
+                                // the catalog and new-product paths.
+                                AddItemSafely(new VendorProductOrderViewModel(pv, _vm.DestinationInvGroupId,
+                                    _vm.DestinationInvGroupName, _canSeeCost));
                             }
                         }
                     }
@@ -524,8 +523,8 @@ namespace HeadOffice2_5
                             foreach (viewProductVendorFullDetail pvfD in pvFulls)
                             {
                                 // Lines found through the catalog start with a quantity of 1 and
-                                // always show cost (true), whatever _canSeeCost is.
-                                vpos.Add(new VendorProductOrderViewModel(pvfD, _vm.DestinationInvGroupId, _vm.DestinationInvGroupName, true) { Quantity = 1 });
+                                // show cost only when _canSeeCost allows it.
+                                vpos.Add(new VendorProductOrderViewModel(pvfD, _vm.DestinationInvGroupId, _vm.DestinationInvGroupName, _canSeeCost) { Quantity = 1 });
                             }
                             var pids2 = vpos.Select((s => s.ProductId)).ToList();
                             // Selected products that have no vendor link to this order's vendor
