@@ -120,7 +120,7 @@ namespace HeadOffice2_5
             }
             // Lines at zero or below are only flagged for removal. They stay in the list until
             // something acts on DeleteMe.
-            if (vp.Quantity <= 0) { vp.DeleteMe = true; }
+            vp.DeleteMe = vp.Quantity <= 0;
             gvVendorProductOrderList.CloseEditor();
             gvVendorProductOrderList.UpdateCurrentRow();
             RefreshCounts();
@@ -141,7 +141,7 @@ namespace HeadOffice2_5
             if (vp == null) return;
 
             gvVendorProductOrderList.PostEditor();
-            if (vp.Quantity <= 0) { vp.DeleteMe = true; }
+            vp.DeleteMe = vp.Quantity <= 0;
             // Set CaseQty when Unit Input changed
             if (vp.ByPalletOnly && vp.Quantity > 0)
             {
