@@ -234,7 +234,7 @@ namespace HeadOffice2_5
             tablePanel4.Dock = System.Windows.Forms.DockStyle.Fill;
             tablePanel4.Location = new System.Drawing.Point(0, 0);
             tablePanel4.Name = "tablePanel4";
-            tablePanel4.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 26F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F) });
+            tablePanel4.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 26F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 26F) });
             tablePanel4.Size = new System.Drawing.Size(438, 309);
             tablePanel4.TabIndex = 0;
             //
