@@ -94,8 +94,8 @@ namespace HeadOffice2_5.Estimates
         }
         
         /// <summary>
-        /// Runs on a worker thread and fills the bound list directly; the grid is refreshed only
-        /// once loading has finished.
+        /// Runs on a worker thread and reads the comments; the bound list is replaced with them
+        /// and the grid refreshed once loading has finished.
         /// </summary>
         private void bgwLoadComments_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
@@ -104,10 +104,7 @@ namespace HeadOffice2_5.Estimates
                 EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
             
             // Materialises the query once before the results are wrapped.
-            foreach (var comment in comments.ToList())
-            {
-                _comments.Add(new CommentViewModel(comment));
-            }
+            e.Result = comments.Select(comment => new CommentViewModel(comment)).ToList();
         }
         
         /// <summary>
@@ -116,6 +113,14 @@ namespace HeadOffice2_5.Estimates
         /// </summary>
         private void bgwLoadComments_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error == null)
+            {
+                _comments.Clear();
+                foreach (var comment in (System.Collections.Generic.List<CommentViewModel>)e.Result)
+                {
+                    _comments.Add(comment);
+                }
+            }
             gvComments.RefreshData();
         }
         
