@@ -450,7 +450,7 @@ namespace HeadOffice2_5.FillRequestForms
                             entitiesForSave.Add(detail);
                             allTransferDetails.Add(detail);
                         }
-                        transfer.TotalCosts = transfer.TotalCosts + transfer.FreightCost;
+                        transfer.TotalCosts = transfer.OrderCost + transfer.FreightCost;
                     }
                 }
 
@@ -578,14 +578,14 @@ namespace HeadOffice2_5.FillRequestForms
                 else
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show($"Issue Creating Transfers, No entities were saved.{Environment.NewLine}{savestatus?.SaveResult?.Exception?.Message}");
-                    // A thrown exception is only logged; the checkpoint is not rolled back on that
-                    // path.
+                    // A thrown exception is logged and the checkpoint is rolled back in the catch.
                     gpm.RollbackCheckpoint();
                 }
             }
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                GlobalPM.Instance.RollbackCheckpoint();
             }
         }
 
