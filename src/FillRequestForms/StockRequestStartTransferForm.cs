@@ -338,6 +338,7 @@ namespace HeadOffice2_5.FillRequestForms
         }
         private void CreateTransfers()
         {
+            bool checkpointBegun = false;
             try
             {
                 var name = "btnCreateTransfer Clicked";
@@ -345,6 +346,7 @@ namespace HeadOffice2_5.FillRequestForms
 
                 // Start Checkpoint
                 globalPM.PersistenceManager.BeginCheckpoint();
+                checkpointBegun = true;
 
                 //Create and save Transfers for each source Store
                 var transferData = _transferData.Where(x => x.QtyToTransfer > 0).ToList();
@@ -506,6 +508,11 @@ namespace HeadOffice2_5.FillRequestForms
             catch (Exception ex)
             {
                 EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                if (checkpointBegun)
+                {
+                    GlobalPM.Instance.RollbackCheckpoint();
+                }
+                XtraMessageBox.Show("Issue Creating Transfers, No entities were saved." + System.Environment.NewLine + ex.Message);
             }
 
 
