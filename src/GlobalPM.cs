@@ -427,9 +427,11 @@ namespace HeadOffice2_5
         public SaveResultWrapper SaveEntitiesSafely(ILoggingService logger, string loggingLevel)
         {
             // Both save overloads share this mutex, so only one save runs at a time across
-            // threads. The mutex is released only on the normal path; an exception other than
-            // PersistenceManagerSaveException leaves it held by this thread.
+            // threads. The mutex is released in a finally block, so it is freed however the
+            // save ends.
             saveLock.WaitOne();
+            try
+            {
             SaveResultWrapper wrapper = new SaveResultWrapper();
             logger.LogInfo("Entering SaveEntitiesSafely", loggingLevel);
             // A failed connect is only logged, and the save is attempted anyway. The save then
@@ -477,13 +479,19 @@ namespace HeadOffice2_5
                 logger.LogInfo("Save failed Rejecting changes, Exception: " + ex.Message + ".", loggingLevel);
             }
 
-            saveLock.ReleaseMutex();
             return wrapper;
+            }
+            finally
+            {
+                saveLock.ReleaseMutex();
+            }
         }
 
         public SaveResultWrapper SaveEntitesSafely(EntityList<Entity> entites, ILoggingService logger, string loggingLevel)
         {
             saveLock.WaitOne();
+            try
+            {
             SaveResultWrapper wrapper = new SaveResultWrapper();
             logger.LogInfo("Entering SaveEntitiesSafely", loggingLevel);
             if (!Instance.PersistenceManager.IsConnected)
@@ -555,8 +563,12 @@ namespace HeadOffice2_5
                 logger.LogInfo("Save failed Rejecting changes, Exception: " + ex.Message + ".", loggingLevel);
             }
             
-            saveLock.ReleaseMutex();
             return wrapper;
+            }
+            finally
+            {
+                saveLock.ReleaseMutex();
+            }
         }
 
         /// <summary>
@@ -1020,9 +1032,8 @@ namespace HeadOffice2_5
 
                 if (this.IsConnectionException(ex) && attemptCount > 0)
                 {
-                    // The retry's result is discarded, and the first failure's SaveResult is
-                    // returned even when a retry succeeds.
-                    this.SaveChanges(attemptCount - 1);
+                    // The retry's result replaces the first failure's SaveResult.
+                    result = this.SaveChanges(attemptCount - 1);
                 }
             }
             return result;
