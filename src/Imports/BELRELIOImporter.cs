@@ -124,6 +124,7 @@ namespace HeadOffice2_5.Imports
                     // disk.
                     _bodyList = File.ReadAllLines(fileName).ToList();
                     var h = _bodyList.FirstOrDefault();
+                    if (h != null) SetSettings(h);
                     // Imports is replaced on every browse, so the caller only ever receives the
                     // last file loaded.
                     Imports = ParseFile(fileName);
