@@ -228,6 +228,7 @@ namespace HeadOffice2_5.Imports
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
         }
 
@@ -242,6 +243,13 @@ namespace HeadOffice2_5.Imports
             // Runs on the UI thread after DoWork finishes, so the save happens once for the whole
             // batch. The success message and DialogResult.OK are given only when the save reports
             // an Update operation; an empty list or a failed save leaves the form open.
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("AR Balance import did not finish; nothing was saved.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnlockUI();
+                return;
+            }
+
             var result = GlobalPM.Instance.SaveEntitesSafely(_eList, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
 
             if (result?.SaveResult != null && result.SaveResult.SaveOperation.Equals(SaveOperation.Update))
