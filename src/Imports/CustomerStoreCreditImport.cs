@@ -70,7 +70,7 @@ namespace HeadOffice2_5.Imports
                 cmbDelimiter.SelectedItem = _delimeter;
 
                 decimal matchCounter = 0;
-                var headerList = _headerRow.Split(new[] { _delimeter }, StringSplitOptions.None);
+                var headerList = _headerRow?.Split(new[] { _delimeter }, StringSplitOptions.None);
                 var headerRows = headerList != null ? headerList.ToList() : null;
                 if (headerRows != null)
                     foreach (var item in headerRows)
@@ -82,10 +82,11 @@ namespace HeadOffice2_5.Imports
                 // At least two header cells must exactly match an available column name, for
                 // example "CustomerId,StoreCredit". A header with only one match is imported as a
                 // data row.
+                _firstRowIsHeader = false;
                 if (matchCounter > 1)
                 {
-                    // Never reset to false, so a header detected in one file is also skipped in
-                    // any later file chosen on this form.
+                    // Set afresh for each file, so a later file without a header keeps its
+                    // first row.
                     _firstRowIsHeader = true;
                 }
 
@@ -219,11 +220,10 @@ namespace HeadOffice2_5.Imports
                 // Ticks gives a unique name for each run, for example 638000000000000000.csv.
                 var newPath = Path.Combine(currentPath, $"{DateTime.Now.Ticks}.csv");
 
-                // The rebuilt file is always comma-joined, yet it is parsed below with _delimeter.
-                // The two agree only when the detected delimiter is a comma.
+                // The rebuilt file is always comma-joined, so it is parsed below with a comma.
                 File.WriteAllLines(newPath, outputList);
 
-                var rawData = FileUtilities.ParseFile<CustomerStoreCredit>(newPath, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo, _delimeter);
+                var rawData = FileUtilities.ParseFile<CustomerStoreCredit>(newPath, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo, ",");
                 var dbExport = rawData?.ToList();
 
                 // Changes made after this point can be undone by Discard through
