@@ -325,16 +325,15 @@ namespace HeadOffice2_5.Imports
                 bgwSaveInventory.ReportProgress(0, "Creating Departments/Categories/SubCategories");
                 List<string> depts = _imports.Select(i => i.Department).Distinct().ToList();
 
-                // GroupBy accepts a null key but ToDictionary does not. If any record has a null
-                // Department, this throws, the outer catch runs, and the save returns false before
-                // anything is created.
-                Dictionary<string, List<string>> dictCats = _imports.GroupBy(g => g.Department)
+                // GroupBy accepts a null key but ToDictionary does not, so a null Department is
+                // grouped as blank.
+                Dictionary<string, List<string>> dictCats = _imports.GroupBy(g => g.Department ?? String.Empty)
                     .ToDictionary(x => x.Key, y => y.Select(z => z.Category).Distinct().ToList());
 
                 // Subcategories are grouped by category name alone. A category name used under two
                 // departments therefore gets the union of both subcategory lists in each
                 // department.
-                Dictionary<string, List<string>> dictSubCats = _imports.GroupBy(g => g.Category)
+                Dictionary<string, List<string>> dictSubCats = _imports.GroupBy(g => g.Category ?? String.Empty)
                     .ToDictionary(x => x.Key, y => y.Select(z => z.SubCategory).Distinct().ToList());
 
 
@@ -446,6 +445,8 @@ namespace HeadOffice2_5.Imports
                                     {
                                         var sCatg = su;
                                         var subCatg = _subcategories.FirstOrDefault(i =>
+                                            i.Category.Department.Description.Trim().ToUpper()
+                                                .Equals(department?.Trim()?.ToUpper()) &&
                                             i.Category.Description.Trim().ToUpper()
                                                 .Equals(existingCatg.Description?.Trim()?.ToUpper()) &&
                                             i.Description.Trim().ToUpper().Equals(sCatg?.Trim()?.ToUpper()));
@@ -716,7 +717,7 @@ namespace HeadOffice2_5.Imports
                         // missing category leaves CategoryCode null instead of failing.
                         Category catg = _categories?.FirstOrDefault(i => i.Department.Description.Trim().ToUpper().Equals(deptName) && i.Description.Trim().ToUpper().Equals(item.Category?.Trim()?.ToUpper() ?? String.Empty));
 
-                        SubCategory subCateg = _subcategories?.FirstOrDefault(i => i.Category.Description.Trim().ToUpper().Equals(catg?.Description ?? String.Empty) && i.Description.Trim().ToUpper().Equals(item.SubCategory?.Trim()?.ToUpper() ?? String.Empty));
+                        SubCategory subCateg = _subcategories?.FirstOrDefault(i => i.Category.Department.Description.Trim().ToUpper().Equals(deptName) && i.Category.Description.Trim().ToUpper().Equals(catg?.Description?.Trim()?.ToUpper() ?? String.Empty) && i.Description.Trim().ToUpper().Equals(item.SubCategory?.Trim()?.ToUpper() ?? String.Empty));
                         Brand brand = _brands?.FirstOrDefault(i => i.DisplayName.Trim().ToUpper().Equals(item.Brand?.Trim()?.ToUpper()));
 
                         // The product Id read later for the vendor link is taken from the new,
@@ -861,7 +862,13 @@ namespace HeadOffice2_5.Imports
                 if (eList.Count() > 0)
                 {
                     bgwSaveInventory.ReportProgress(0, $"Saving Entities");
-                    GlobalPM.Instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                    var productSave = GlobalPM.Instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                    if (productSave?.SaveResult?.Ok != true)
+                    {
+                        pResult += Environment.NewLine + $"Batch Save Failed. Exception: {productSave?.SaveResult?.Exception?.Message ?? String.Empty}";
+                        result = false;
+                        return result;
+                    }
                 }
 
                 count = 0;
@@ -895,7 +902,13 @@ namespace HeadOffice2_5.Imports
                     // barcodes are also written in batches.
                     if (eList.Where(w => w.RowState == DataRowState.Added).Count() > saveActionCount)
                     {
-                        GlobalPM.Instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                        var barcodeSave = GlobalPM.Instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                        if (barcodeSave?.SaveResult?.Ok != true)
+                        {
+                            pResult += Environment.NewLine + $"Batch Save Failed. Exception: {barcodeSave?.SaveResult?.Exception?.Message ?? String.Empty}";
+                            result = false;
+                            return result;
+                        }
                     }
 
                 }
@@ -904,7 +917,12 @@ namespace HeadOffice2_5.Imports
                 eList.ReplaceRange(eList.Where(w => rowStateList.Contains(w.RowState)).ToList());                
                 
                 // Final flush of the remaining barcodes and any rows still Added or Modified.
-                GlobalPM.Instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                var finalSave = GlobalPM.Instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                if (finalSave?.SaveResult?.Ok != true)
+                {
+                    pResult += Environment.NewLine + $"Batch Save Failed. Exception: {finalSave?.SaveResult?.Exception?.Message ?? String.Empty}";
+                    result = false;
+                }
                 
             }
             catch (Exception ex)
@@ -965,6 +983,7 @@ namespace HeadOffice2_5.Imports
             }
             catch (Exception ex)
             {
+                _viewProductCatalogEntities = null;
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);                
             }
         }
@@ -1138,8 +1157,8 @@ namespace HeadOffice2_5.Imports
 
         /// <summary>
         /// The lists load one after another. A failed load is logged and leaves that list as the
-        /// constructor's empty list, or null for the catalog. Everything in it then counts as
-        /// missing and is created.
+        /// constructor's empty list, so everything in it counts as missing and is created; a
+        /// failed catalog load keeps Save disabled.
         /// </summary>
         private void bgwLoadProducts_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -1157,8 +1176,8 @@ namespace HeadOffice2_5.Imports
         {
             progressPanel1.Hide();
             // Save becomes available only after all reference lists are loaded, since the save
-            // step matches names against them.
-            btnSave.Enabled = true;
+            // step matches names against them, and only when the product catalog loaded.
+            btnSave.Enabled = _viewProductCatalogEntities != null;
         }
 
         private void bgwSaveInventory_DoWork(object sender, DoWorkEventArgs e)
