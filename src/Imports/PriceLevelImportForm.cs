@@ -100,6 +100,9 @@ using System.Linq;
             }
             catch (Exception ex)
             {
+                txtFilePath.Text = String.Empty;
+                _imports = new List<PriceLevelImportData>();
+                bsImportRecords.DataSource = _imports;
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
             }
 
@@ -112,6 +115,10 @@ using System.Linq;
         /*******************************************************************/
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (bgwImport.IsBusy)
+            {
+                return;
+            }
             string message = "Are you sure you want to import these Price Level Amounts? This cannot be undone.";
 
             if (XtraMessageBox.Show(message, "Confirm", System.Windows.Forms.MessageBoxButtons.YesNo,
