@@ -252,6 +252,11 @@ namespace HeadOffice2_5.Imports
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (bgwImport.IsBusy)
+            {
+                return;
+            }
+
             _importProcessList = _imports;
             progressImport.Show();
             bgwImport.RunWorkerAsync();
@@ -302,7 +307,7 @@ namespace HeadOffice2_5.Imports
                     // On-order quantities are loaded up front for every catalog product in one
                     // call. A failure ends the worker here, and the completed handler reports the
                     // returned result.
-                    var result = InvStoreQtyUtil.RetrieveQuantityRecords(GlobalPM.Instance.PersistenceManager, pId, ig, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                    var result = InvStoreQtyUtil.RetrieveQuantityRecords(GlobalPM.Instance.PersistenceManager, pId, _invGroupId, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
                     if (!result.ContinueOn)
                     {
                         _result = result;
@@ -419,11 +424,12 @@ namespace HeadOffice2_5.Imports
                                             pvfd.ProductVendorId, skuExtended, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                                         t.PONumber = poNum;
 
-                                        // With a cost above zero, the line total is unit cost
+                                        // A file unit cost, or else the average cost when the
+                                        // file gives no total, makes the line total unit cost
                                         // times order quantity. Example: 2.50 × 4 = 10.00.
-                                        if (c > 0)
+                                        if (fg.UnitCost > 0 || (c > 0 && tc <= 0))
                                         {
-                                            t.UnitCost = fg.UnitCost;
+                                            t.UnitCost = c;
                                             t.TotalLineCost = t.UnitCost * Convert.ToDecimal(t.OrderQuantity);
                                         }
                                         else if (tc > 0)
@@ -495,6 +501,12 @@ namespace HeadOffice2_5.Imports
                                                 var c = fg.UnitCost;
                                                 var tc = fg.TotalLineCost;
 
+                                                var q = fg.Quantity - fg.QtyFulfilled;
+                                                // The ordered quantity is replaced with the
+                                                // outstanding amount from the file, not added to the
+                                                // existing quantity.
+                                                pod.OrderQuantity = q;
+
                                                 if (c > 0)
                                                 {
                                                     pod.UnitCost = fg.UnitCost;
@@ -508,11 +520,6 @@ namespace HeadOffice2_5.Imports
                                                     pod.UnitCost = unitCost;
                                                 }
 
-                                                var q = fg.Quantity - fg.QtyFulfilled;
-                                                // The ordered quantity is replaced with the
-                                                // outstanding amount from the file, not added to the
-                                                // existing quantity.
-                                                pod.OrderQuantity = q;
                                                 entities.Add(pod);
                                             }
                                         }
