@@ -108,6 +108,9 @@ namespace HeadOffice2_5.Imports
             {
                 LoggingService.Instance.LogException(exException, GlobalPM.Instance.ExCoreInfo,
                     false, MethodBase.GetCurrentMethod().Name);
+                _imports = new List<QtyImportRecord>();
+                bsImportRecords.DataSource = _imports;
+                txtFilePath.Text = string.Empty;
             }
         }
 
@@ -144,8 +147,8 @@ namespace HeadOffice2_5.Imports
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // btnSave stays enabled while the worker runs, and a second click calls RunWorkerAsync
-            // on a busy worker, which throws InvalidOperationException.
+            // btnSave stays enabled while the worker runs, so a click while it is busy is ignored.
+            if (bgwImport.IsBusy) return;
             _importProcessList = _imports;
             //Show Progress
             progressImport.Show();
@@ -290,9 +293,9 @@ namespace HeadOffice2_5.Imports
                         // outside the Int32 range, which ends the whole run in the catch below.
                         var quantity = Convert.ToInt32(Math.Truncate(qtyImport.Quantity));
                         // This is a linear search per row, so the cost grows with rows times
-                        // existing records. Records created by earlier rows are never added to
+                        // existing records. Records created by earlier rows are added to
                         // existingQuantities, so a product that appears twice in the file with no
-                        // stored record gets two new records.
+                        // stored record updates the record created for its first row.
                         var existingQty = existingQuantities.FirstOrDefault(f =>
                             f.ProductId.Equals(productId) &&
                             f.InvGroupId.Equals(_invGroupId));
@@ -302,6 +305,7 @@ namespace HeadOffice2_5.Imports
                             existingQty = InvStoreQtyUtil.CreateStoreQuantity(GlobalPM.Instance.PersistenceManager,
                                 GlobalPM.Instance.CompanyCode, _invGroupId, productId,
                                 sku, 0, 0, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                            existingQuantities.Add(existingQty);
                             existingQty.StoreQuantity = isUOM ? 0 : quantity;
                             existingQty.UOMStoreQty = isUOM ? qtyImport.Quantity : 0;
                             // A blank BinInfo in the file keeps the existing bin rather than
