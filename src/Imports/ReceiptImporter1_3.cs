@@ -245,6 +245,11 @@ namespace HeadOffice2_5.Imports
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (bgwImport.IsBusy)
+            {
+                return;
+            }
+
             this._importProcessList = this._imports;
             this.progressImport.Show();
             bgwImport.RunWorkerAsync();
