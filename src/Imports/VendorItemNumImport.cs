@@ -149,6 +149,8 @@ namespace HeadOffice2_5.Imports
                 // only on the error path; a successful run closes the form with DialogResult.OK.
                 btnBrowse.Enabled = false;
                 btnUpdateProductVendors.Enabled = false;
+                _error = false;
+                _exception = null;
                 progressPanel1.Show();
                 bgwUpdateProductVendors.RunWorkerAsync();
             }
@@ -328,10 +330,8 @@ namespace HeadOffice2_5.Imports
                         if (saveResult?.SaveResult != null && saveResult.SaveResult.SaveOperation.Equals(SaveOperation.Save))
                         {
                             bgwUpdateProductVendors.ReportProgress(0, string.Format("Updated:{0} Entities and saved successfully", entityListCount));
-                            // A successful batch resets the error state. _error and _exception
-                            // therefore describe only the most recent save.
-                            _error = false;
-                            _exception = null;
+                            // A successful batch leaves the error state as it is, so an earlier
+                            // failed batch is still reported.
                         }
                         else
                         {
@@ -354,15 +354,13 @@ namespace HeadOffice2_5.Imports
                 // The count is taken before saving so the log line can report how many entities
                 // this final save covered.
                 var ec = entities.Count();
-                if (entities.Count >= 0)
+                if (entities.Count > 0)
                 {
                     // This saves whatever is left over after the last full batch of 1000.
                     var saveResult = GlobalPM.Instance.SaveEntitesSafely(entities, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
                     if (saveResult?.SaveResult != null && saveResult.SaveResult.SaveOperation.Equals(SaveOperation.Save))
                     {
                         bgwUpdateProductVendors.ReportProgress(0, string.Format("Updated:{0} and saved successfully", ec));
-                        _error = false;
-                        _exception = null;
                     }
                     else
                     {
@@ -377,9 +375,11 @@ namespace HeadOffice2_5.Imports
             }
             catch (Exception ex)
             {
-                // An exception here is only logged. The completion handler then reports based on
-                // the flags as they stood when the exception was thrown.
+                // An exception here is logged and marks the import as failed, so the completion
+                // handler reports an error.
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                _error = true;
+                bgwUpdateProductVendors.ReportProgress(0, "Error:" + ex.Message + "\r\n" + ex.StackTrace);
             }
         }
 
@@ -397,8 +397,11 @@ namespace HeadOffice2_5.Imports
             if (_error)
             {
                 // This shows the exception kept from the last failed save.
-                XtraMessageBox.Show(_exception!.Message);
-                LoggingService.Instance.LogException(_exception, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show(_exception?.Message ?? "Error saving import");
+                if (_exception != null)
+                {
+                    LoggingService.Instance.LogException(_exception, GlobalPM.Instance.ExCoreInfo);
+                }
                 btnBrowse.Enabled = true;
                 btnUpdateProductVendors.Enabled = true;
             }
