@@ -126,6 +126,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
 					// through its row handle to the index in the view model list.
 					int visibleIndex = gvInvStoreQuantityRecords.GetVisibleRowHandle(i);
 					int index = gvInvStoreQuantityRecords.GetDataSourceRowIndex(visibleIndex);
+					if (index < 0) continue;
 					_vm.InvStoreQuantities[index].Selected = state;
 				}
 				gvInvStoreQuantityRecords.RefreshData();
@@ -150,7 +151,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
 
 				if (selectedRowHandle > -1)
 				{
-					var sku = this._vm.InvStoreQuantities[gvInvStoreQuantityRecords.GetVisibleRowHandle(selectedRowHandle)].Sku;
+					var sku = this._vm.InvStoreQuantities[gvInvStoreQuantityRecords.GetDataSourceRowIndex(selectedRowHandle)].Sku;
 					// BinaryOperator formats the Sku as a criteria operand rather than raw text in
 					// the filter string.
 					this.gvInvStoreQuantityRecords.ActiveFilterString = "(" + new DevExpress.Data.Filtering.BinaryOperator("Sku", sku).ToString() + ")";
@@ -165,6 +166,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
 
 		private void resetToOriginalToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			if (bgwRefreshData.IsBusy) return;
 			this.progressPanel1.Show();
 			// The list is emptied and the grid refreshed first so old rows are not shown while the
 			// reload runs. The filter is then dropped so every reloaded row is visible.
@@ -192,7 +194,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
 			// running.
 			if (selectedItems.Count() > 0)
 			{
-				if (!bgwFetchData.IsBusy && !bgwSaveChanges.IsBusy)
+				if (!bgwFetchData.IsBusy && !bgwSaveChanges.IsBusy && !bgwRefreshData.IsBusy)
 				{
 					this.progressSavePanel.Show();
 					bgwSaveChanges.RunWorkerAsync();
@@ -245,6 +247,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
 				// Ids are sent as In clauses of at most 500. For example, 1,234 selected rows give
 				// two queries of 500 inside the loop and one of 234 after it.
 				int batchSize = 500; //Fetch Batch Size for Backing Stores
+				_exitWithError = false;
 
 				this._eList = new EntityList<Entity>();
 				//Get Selected Quantities for an update
@@ -259,7 +262,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
 				int count = 0;
 
 				// Each selected Id appears once as a dictionary key. A repeated Id makes
-				// ToDictionary throw above, which the outer catch only logs, so nothing is saved.
+				// ToDictionary throw above, which the outer catch logs and flags as an error, so nothing is saved.
 				bgwSaveChanges.ReportProgress(0, "Fetching InvStoreQty Entities for update");
 				using (InvStoreQtyService service = new InvStoreQtyService())
 				{
@@ -370,8 +373,9 @@ namespace HeadOffice2_5.InvStoreQuantityForms
 			catch (Exception rtEx)
 			{
 				// Errors are logged but not rethrown, so the worker completes normally and the
-				// outcome is judged from _eList.
+				// outcome is judged from _eList and _exitWithError.
 				LoggingService.Instance.LogException(rtEx, GlobalPM.Instance.ExCoreInfo, false);
+				_exitWithError = true;
 			}
 		}
 
