@@ -51,6 +51,7 @@ namespace HeadOffice2_5
         /// </summary>
         public bool _pause = false;
         private bool _networkAvailable = false;
+        private bool _loadAborted = false;
         RT_License license = null;
         private RT2_5.Models.Unmapped.Form _languagePack;
 
@@ -189,7 +190,7 @@ namespace HeadOffice2_5
                 if (!_networkAvailable)
                 {
                     LoggingService.Instance.LogInfo("No network available,please check wifi settings or wired connection", GlobalPM.Instance.LoggingLevel);
-                    this.Close();
+                    _loadAborted = true;
                     return;
                 }
                 LoggingService.Instance.LogInfo("Network Available", GlobalPM.Instance.LoggingLevel);
@@ -202,7 +203,7 @@ namespace HeadOffice2_5
                 if (GlobalPM.Instance.PersistenceManager?.IsConnected == false)
                 {
                     LoggingService.Instance.LogInfo("PersistenceManager is not connected", GlobalPM.Instance.LoggingLevel);
-                    this.Close();
+                    _loadAborted = true;
                     return;
                 }
                 LoggingService.Instance.LogInfo("PersistenceManager Connected", GlobalPM.Instance.LoggingLevel);
@@ -703,14 +704,14 @@ namespace HeadOffice2_5
         }
 
         /// <summary>
-        /// Completion always sets DialogResult to OK and closes, including after an exception was
-        /// caught inside LoadingData.
+        /// Completion sets DialogResult to OK and closes, including after an exception was
+        /// caught inside LoadingData. It sets Abort when the network or connection check stopped the load.
         /// </summary>
         private void bgwLoading_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             LoggingService.Instance.LogInfo("bgwLoading_RunWorkerCompleted", GlobalPM.Instance.LoggingLevel);
             int exceptionCount = LoggingService.Instance.GetExceptionCount();
-            this.DialogResult = DialogResult.OK;
+            this.DialogResult = _loadAborted ? DialogResult.Abort : DialogResult.OK;
             this.Close();
         }
 
