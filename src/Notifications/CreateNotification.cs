@@ -65,6 +65,12 @@ namespace HeadOffice2_5.Notifications
         {
             // Until this runs, the four lookups stay empty, so an early choice has nothing to pick
             // from.
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show($"Issue Loading Notification Data: {e.Error.Message}");
+                return;
+            }
+
             bsStores.DataSource = _vm.InvGroups;
             bsWorkstations.DataSource = _vm.Workstations;
             bsEmployees.DataSource = _vm.Employees;
