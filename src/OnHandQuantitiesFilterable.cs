@@ -179,6 +179,13 @@ namespace HeadOffice2_5
             // The worker can finish after the form has closed. Touching disposed controls would
             // throw.
             if (IsDisposed) return;
+            if (e.Error != null)
+            {
+                this.progressPanel1.Hide();
+                EntityServices.Services.LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
             this.bsOnHandQuantities.DataSource = this._vm.Styles;
             this.pivotQuantitiesOnHand.RefreshData();
             // Collapse after RefreshData so freshly bound rows also start collapsed.
