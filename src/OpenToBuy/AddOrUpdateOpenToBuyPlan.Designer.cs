@@ -173,7 +173,7 @@ namespace HeadOffice2_5.OpenToBuy
             this.repositoryItemSpinEdit6.MaskSettings.Set("mask", "p");
             this.repositoryItemSpinEdit6.MaskSettings.Set("autoHideDecimalSeparator", true);
             this.repositoryItemSpinEdit6.MaskSettings.Set("hideInsignificantZeros", true);
-            this.repositoryItemSpinEdit6.MaxLength = 1;
+            this.repositoryItemSpinEdit6.MaxLength = 0;
             this.repositoryItemSpinEdit6.Name = "repositoryItemSpinEdit6";
             this.repositoryItemSpinEdit6.UseMaskAsDisplayFormat = true;
             // 
