@@ -298,7 +298,7 @@ namespace HeadOffice2_5.OpenToBuy
                     var shardToDelete = ((OpenToBuyPlanDataRow)plan).OpenToBuyPlanShards?.FirstOrDefault(y => ((OpenToBuyPlanShardDataRow)y).Id.Equals(copyList[i].Id));
                     if (shardToDelete != null && !shardToDelete.IsNullEntity)
                     {
-                        for (int j = 0; j < ((OpenToBuyPlanShardDataRow)shardToDelete).OTBPSDeptAllotments.Count; j++)
+                        for (int j = ((OpenToBuyPlanShardDataRow)shardToDelete).OTBPSDeptAllotments.Count - 1; j >= 0; j--)
                         {
                             OTBPSDeptAllotment allotmentToDelete = ((OpenToBuyPlanShardDataRow)shardToDelete).OTBPSDeptAllotments[j];
                             allotmentToDelete.Delete();
@@ -551,6 +551,17 @@ namespace HeadOffice2_5.OpenToBuy
                 }
                 // The deletes are saved immediately, without waiting for the Save button.
                 GlobalPM.Instance.SaveChanges();
+                for (int i = 0; i < _vm.OpenToBuyPlanShards.Count; i++)
+                {
+                    var deptAllotments = _vm.OpenToBuyPlanShards[i].DepartmentAllotments;
+                    for (int j = deptAllotments.Count - 1; j >= 0; j--)
+                    {
+                        if (deptAllotments[j].Selected)
+                        {
+                            deptAllotments.Remove(deptAllotments[j]);
+                        }
+                    }
+                }
                 gvShards.EndDataUpdate();
                 gvDepartments.EndDataUpdate();
                 gvShards.RefreshData();
