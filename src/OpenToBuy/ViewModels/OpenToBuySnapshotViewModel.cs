@@ -68,7 +68,7 @@ namespace HeadOffice2_5.OpenToBuy.ViewModels
                     // The department code comes from the snapshot itself. The category and
                     // sub-category codes below come from the looked-up entities instead.
                     DepartmentCode = openToBuySnapshot?.DepartmentCode ?? 0;
-                    Department = dept.Description;
+                    Department = dept?.Description;
                 }
                 if (openToBuySnapshot.CategoryCode > 0)
                 {
@@ -76,7 +76,7 @@ namespace HeadOffice2_5.OpenToBuy.ViewModels
                         openToBuySnapshot.CategoryCode.GetValueOrDefault(), GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
                     // If the lookup returns null, the code is set to 0.
                     CategoryCode = category?.CategoryCode ?? 0;
-                    Category = category.Description;
+                    Category = category?.Description;
                 }
                 if (openToBuySnapshot.SubCategoryCode > 0)
                 {
@@ -85,7 +85,7 @@ namespace HeadOffice2_5.OpenToBuy.ViewModels
                     // The sub-category code is read from the looked-up entity's CategoryCode
                     // property.
                     SubCategoryCode = subCategory?.CategoryCode ?? 0;
-                    SubCategory = subCategory.Description;
+                    SubCategory = subCategory?.Description;
                 }
 
                 OnHandQuantity = openToBuySnapshot.OnHandQty;
@@ -162,21 +162,21 @@ namespace HeadOffice2_5.OpenToBuy.ViewModels
                 var dept = EntityTools.GetDepartmentById(GlobalPM.Instance.PersistenceManager,
                     openToBuySnapshot.DepartmentCode.GetValueOrDefault(), GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
                 DepartmentCode = openToBuySnapshot?.DepartmentCode ?? 0;
-                Department = dept.Description;
+                Department = dept?.Description;
             }
             if (openToBuySnapshot.CategoryCode > 0)
             {
                 var category = EntityTools.GetCategoryById(GlobalPM.Instance.PersistenceManager,
                     openToBuySnapshot.CategoryCode.GetValueOrDefault(), GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
                 CategoryCode = category?.CategoryCode ?? 0;
-                Category = category.Description;
+                Category = category?.Description;
             }
             if (openToBuySnapshot.SubCategoryCode > 0)
             {
                 var subCategory = EntityTools.GetSubCategoryById(GlobalPM.Instance.PersistenceManager,
                     openToBuySnapshot.SubCategoryCode.GetValueOrDefault(), GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
                 SubCategoryCode = subCategory?.CategoryCode ?? 0;
-                SubCategory = subCategory.Description;
+                SubCategory = subCategory?.Description;
             }
 
             OnHandQuantity = openToBuySnapshot.OnHandQty;
