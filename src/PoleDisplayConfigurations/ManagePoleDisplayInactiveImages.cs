@@ -103,6 +103,13 @@ namespace HeadOffice2_5.PoleDisplayConfigurations
         {
             // Binding happens only after the load finishes, and the buttons are enabled only now,
             // so Add and Delete cannot act on a half-filled list.
+            if (e.Error != null)
+            {
+                this.progressPanel1.Hide();
+                XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
+
             this.bsImages.DataSource = this.InactiveImages;
             this.gvImages.RefreshData();
             this.progressPanel1.Hide();
