@@ -616,9 +616,8 @@ namespace HeadOffice2_5.ProductCreation
             if(string.IsNullOrWhiteSpace(txtDescription.Text))
             {
                 // The required-field message uses the company's own label for Description 1 when
-                // one is set. Note that label is read without a null check here, unlike in
-                // SetUpLabels.
-                errString += Environment.NewLine + (string.IsNullOrWhiteSpace(label.Description1Label) ? "Description" : label.Description1Label) + " is required";
+                // one is set.
+                errString += Environment.NewLine + (string.IsNullOrWhiteSpace(label?.Description1Label) ? "Description" : label.Description1Label) + " is required";
             }
             if(lookupVendor.EditValue == null)
             {
@@ -654,8 +653,9 @@ namespace HeadOffice2_5.ProductCreation
             {
                 foreach (var row in _vm.NestedSize1Size2ColorCombinations)
                 {
-                    // A blank SkuExt on any combination row stops the whole build quietly with no
-                    // message. The check covers every row, not only the selected ones.
+                    // A blank SkuExt on a selected combination row stops the whole build quietly
+                    // with no message. Deselected rows are skipped.
+                    if (!row.Selected) continue;
                     if(string.IsNullOrWhiteSpace(row.SkuExt)) return false;
                     // SKU availability is checked again at save time because another workstation
                     // may have claimed the value after the page check ran. The first conflict
