@@ -166,6 +166,8 @@ namespace HeadOffice2_5.ProductCreation
             if (chkAlternateTaxRate.Checked)
             {
                 chkTaxable.Checked = true;
+                chkTobacco.Checked = false;
+                chkFood.Checked = false;
             }
         }
 
