@@ -89,6 +89,7 @@ namespace HeadOffice2_5.ProductCreation
         /// </summary>
         private void btnSaveTemplate_Click(object sender, EventArgs e)
         {
+            var itemsToSave = new EntityList<Entity>();
             try
             {
                 if (string.IsNullOrEmpty(txtColorTemplateName.Text))
@@ -112,8 +113,6 @@ namespace HeadOffice2_5.ProductCreation
                    ResultingColorTemplate = ColorTemplate.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, txtColorTemplateName.Text, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);   
                 }
 
-                var itemsToSave = new EntityList<Entity>();
-
                 // Removed items are only matched against rows already on the template by Id, so an
                 // item that was added and removed before saving finds no row and nothing is
                 // deleted for it.
@@ -136,6 +135,7 @@ namespace HeadOffice2_5.ProductCreation
                     if (item.IsNew)
                     {
                         newRow = ColorTemplateItem.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, ResultingColorTemplate.Id, item.Description, item.ShortName, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                        itemsToSave.Add(newRow);
                     }
                     else
                     {
@@ -148,12 +148,13 @@ namespace HeadOffice2_5.ProductCreation
                     }
                 }
 
-                // All creates, updates and deletes above are pending until this call; an exception
-                // before it leaves them pending in the shared persistence manager.
+                // All creates, updates and deletes above are pending until this call; on failure
+                // the new item rows are rejected, so a retry does not create them twice.
                 var result = GlobalPM.Instance.PersistenceManager.SaveChanges();
 
                 if (result == null)
                 {
+                    RejectRows(itemsToSave);
                     XtraMessageBox.Show("Save Result returned null");
                 }
                 else if (result.Ok)
@@ -165,14 +166,24 @@ namespace HeadOffice2_5.ProductCreation
                 }
                 else
                 {
+                    RejectRows(itemsToSave);
                     XtraMessageBox.Show("Unknown Error saving");
                 }
 
             }
             catch (Exception ex)
             {
+                RejectRows(itemsToSave);
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
                 XtraMessageBox.Show("Error:" + ex.Message);
+            }
+        }
+
+        private static void RejectRows(IEnumerable<Entity> rows)
+        {
+            foreach (var row in rows.ToList())
+            {
+                row.RejectChanges();
             }
         }
 
