@@ -43,10 +43,10 @@ namespace HeadOffice2_5.ProductCreation {
                     .Where(o => Convert.ToBoolean(o.CreateCombination))?.ToList();
                 for (int i = 0; i < nestedCmbs.Count(); i++) {
                     var item = nestedCmbs[i];
-                    // A saved row matches only when Size1, Size2 and Color are all equal. Equals
-                    // is called on the saved row's values, so a saved row with a null Size1, Size2
-                    // or Color throws here.
-                    if (OrigStyle?.FirstOrDefault(d => d.Size1.Equals(item.Size1) && d.Size2.Equals(item.Size2) && d.Color.Equals(item.Color)) == null){
+                    // A saved row matches only when Size1, Size2 and Color are all equal. The
+                    // static Equals is used, so a null Size1, Size2 or Color compares without
+                    // throwing.
+                    if (OrigStyle?.FirstOrDefault(d => Equals(d.Size1, item.Size1) && Equals(d.Size2, item.Size2) && Equals(d.Color, item.Color)) == null){
                         var newStyle = new StyleMatrixItemViewModel() {
                             Sku = _vm.Sku,
                             SkuExtended = $"{_vm.Sku}-{(_vm.Styles.Count() + OrigStyle.Count() + 1)}",
@@ -219,10 +219,9 @@ namespace HeadOffice2_5.ProductCreation {
                     SelectedCategoryCode = null;
                     SelectedSubCategoryCode = null;
                     bsCategories.DataSource = _vm.Categories.Where(i => i.DepartmentCode.Equals(id));
-                    // This empties the view model's own Subcategories list, not just a filtered
-                    // view. The category handler then filters from that list, so it finds no
-                    // subcategories after any department change.
-                    _vm.Subcategories.Clear();
+                    // This empties only the bound view. The view model's own Subcategories list
+                    // is kept so the category handler can filter from it.
+                    bsSubcategories.DataSource = _vm.Subcategories.Where(i => false);
                 }
             } catch (Exception ex) {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
