@@ -142,9 +142,12 @@ namespace HeadOffice2_5.ProductCreation
 
                 // Suffix is the current style count plus the OrigStyle count plus one. For
                 // example, with 3 rows in Styles and 2 in OrigStyle, SKU "1000" gives "1000-6".
-                // Removing a row lowers the count, so a later row can be given a suffix that is
-                // already in use.
-                newStyle.SkuExtended = $"{_vm.Sku}-{_vm.Styles.Count() + OrigStyle.Count() + 1}";
+                // If that suffix is already used by a row in Styles or OrigStyle, the next free
+                // number is used.
+                var suffix = _vm.Styles.Count() + OrigStyle.Count() + 1;
+                while (_vm.Styles.Concat(OrigStyle).Any(s => s.SkuExtended == $"{_vm.Sku}-{suffix}"))
+                    suffix++;
+                newStyle.SkuExtended = $"{_vm.Sku}-{suffix}";
 
             }
             catch (Exception ex)
