@@ -47,6 +47,7 @@ namespace HeadOffice2_5.ProductCreation
                 // added to _erroredOut, and the loop carries on with the next row.
                 foreach (StyleMatrixItemViewModel item in _vm.Styles?.ToList())
                 {
+                    entityList = new EntityList<Entity>();
                     try
                     {
                         Product newItem = Product.Create(GlobalPM.Instance.PersistenceManager, item.Description,
