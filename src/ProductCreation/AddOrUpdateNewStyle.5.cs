@@ -30,6 +30,7 @@ namespace HeadOffice2_5.ProductCreation
                 // A product with a null Size1, Size2 or Color never matches; SingleOrDefault
                 // throws if two products match one row.
                 var orig =  all.SingleOrDefault(s => (s.Size1?.Equals(item.Size1) ?? false) && (s.Size2?.Equals(item.Size2) ?? false) && (s.Color?.Equals(item.Color) ?? false));
+                if (orig == null) continue;
                 orig.OriginalPrice = Math.Round(item.OriginalPrice,2);
             }
             Cursor = Cursors.Default;
