@@ -525,6 +525,7 @@ namespace HeadOffice2_5.ProductCreation
 								}
 								uPC = calcSku + "-" + idDup.ToString().PadLeft(3, '0');
 								_vm.Styles[i].SkuExtended = uPC;
+								idDup++;
 							}
 						}
 						// Both views show _vm.Styles, so they are refreshed after the SKU and
