@@ -192,7 +192,8 @@ namespace HeadOffice2_5.ProductCreation
                         proceed = true;
                     }
 
-                    if (proceed)
+                    // Nothing changes while a previous vendor load is still filling the grid.
+                    if (proceed && !bgwLoadProductsFromVendor.IsBusy)
                     {
                         if (focusedRow != null)
                         {
@@ -209,8 +210,6 @@ namespace HeadOffice2_5.ProductCreation
                             }
                             else
                             {
-                                // When the background loader is already busy, no new load starts,
-                                // but the grid has already been cleared above.
                                 if (!bgwLoadProductsFromVendor.IsBusy)
                                 {
                                     // The vendor id is stored in the field before RunWorkerAsync,
@@ -237,7 +236,7 @@ namespace HeadOffice2_5.ProductCreation
             {
                 AddNewVendor();
             }
-            else if (keyData == (Keys.Delete))
+            else if (keyData == (Keys.Delete) && !gvNewItems.IsEditing)
             {
                 DeleteFocusedNewItem();
             }
@@ -357,53 +356,53 @@ namespace HeadOffice2_5.ProductCreation
                             // to it.
                             case 0:
                                 inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col1InvGroupId));
-                                newRow.FirstInvGroupId = inv.InvGroupId;
-                                newRow.FirstStoreName = inv.Name;
+                                newRow.FirstInvGroupId = inv?.InvGroupId ?? 0;
+                                newRow.FirstStoreName = inv?.Name;
                                 break;
                             case 1:
                                 inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col2InvGroupId));
-                                newRow.SecondInvGroupId = inv.InvGroupId;
-                                newRow.SecondStoreName = inv.Name;
+                                newRow.SecondInvGroupId = inv?.InvGroupId ?? 0;
+                                newRow.SecondStoreName = inv?.Name;
                                 break;
                             case 2:
                                 inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col3InvGroupId));
-                                newRow.ThirdInvGroupId = inv.InvGroupId;
-                                newRow.ThirdStoreName = inv.Name;
+                                newRow.ThirdInvGroupId = inv?.InvGroupId ?? 0;
+                                newRow.ThirdStoreName = inv?.Name;
                                 break;
                             case 3:
                                 inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col4InvGroupId));
-                                newRow.FourthInvGroupId = inv.InvGroupId;
-                                newRow.FourthStoreName = inv.Name;
+                                newRow.FourthInvGroupId = inv?.InvGroupId ?? 0;
+                                newRow.FourthStoreName = inv?.Name;
                                 break;
                             case 4:
                                 inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col5InvGroupId));
-                                newRow.FifthInvGroupId = inv.InvGroupId;
-                                newRow.FifthStoreName = inv.Name;
+                                newRow.FifthInvGroupId = inv?.InvGroupId ?? 0;
+                                newRow.FifthStoreName = inv?.Name;
                                 break;
                             case 5:
                                 inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col6InvGroupId));
-                                newRow.SixthInvGroupId = inv.InvGroupId;
-                                newRow.SixthStoreName = inv.Name;
+                                newRow.SixthInvGroupId = inv?.InvGroupId ?? 0;
+                                newRow.SixthStoreName = inv?.Name;
                                 break;
                             case 6:
                                 inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col7InvGroupId));
-                                newRow.SeventhInvGroupId = inv.InvGroupId;
-                                newRow.SeventhStoreName = inv.Name;
+                                newRow.SeventhInvGroupId = inv?.InvGroupId ?? 0;
+                                newRow.SeventhStoreName = inv?.Name;
                                 break;
                             case 7:
                                 inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col8InvGroupId));
-                                newRow.EighthInvGroupId = inv.InvGroupId;
-                                newRow.EighthStoreName = inv.Name;
+                                newRow.EighthInvGroupId = inv?.InvGroupId ?? 0;
+                                newRow.EighthStoreName = inv?.Name;
                                 break;
                             case 8:
                                 inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col9InvGroupId));
-                                newRow.NinethInvGroupId = inv.InvGroupId;
-                                newRow.NinethStoreName = inv.Name;
+                                newRow.NinethInvGroupId = inv?.InvGroupId ?? 0;
+                                newRow.NinethStoreName = inv?.Name;
                                 break;
                             case 9:
                                 inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col10InvGroupId));
-                                newRow.TenthInvGroupId = inv.InvGroupId;
-                                newRow.TenthStoreName = inv.Name;
+                                newRow.TenthInvGroupId = inv?.InvGroupId ?? 0;
+                                newRow.TenthStoreName = inv?.Name;
                                 break;
                             default:
                                 break;

@@ -78,6 +78,7 @@ namespace DevExpress.XtraGrid.Views.Base
         // While a cell is edited: an editor of its column's repository item, holding the cell's value and sharing the
         // item's settings, so that what a ShownEditor handler sets on its Properties rules the value typed in the cell.
         public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; private set; }
+        public bool IsEditing => Shown && GridControl.Grid.IsCurrentCellInEditMode;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanged;
