@@ -368,7 +368,7 @@ namespace HeadOffice2_5.ProductCreation
                     {
                         try
                         {
-                            var find = _vm.BulkProducts.FirstOrDefault(i => i.Sku?.Equals(temp) ?? false);
+                            var find = _vm.BulkProducts.FirstOrDefault(i => i.SkuExtended?.Equals(temp) ?? false);
                             if (find != null)
                             {
                                 temp = newItem.Sku + "-" + (++counter).ToString().PadLeft(3, '0');
