@@ -24,6 +24,8 @@ namespace HeadOffice2_5.ProductCreation
 {
     public partial class BulkProductCreation : XtraForm
     {
+        private object _skuSearchRow;
+
         private void repositoryItemLookUpCategory_EditValueChanging_1(object sender, ChangingEventArgs e)
         {
             try
@@ -194,19 +196,20 @@ namespace HeadOffice2_5.ProductCreation
                     }
                     else if (_belrelioSettings.AutoGenSkuExtOnLeave) 
                     {
-                        // The count is taken before the new value is assigned. It counts rows
-                        // whose extended SKU equals this row's current one, including this row
-                        // when its value is not empty.
-                        int dupSkuIndex = _vm.BulkProducts.Count(i => i.SkuExtended?.Equals(selected.SkuExtended) ?? false);
+                        // The suffix is the lowest number that no other row already uses as an
+                        // extended SKU for this SKU.
+                        int dupSkuIndex = 0;
+                        while (_vm.BulkProducts.Any(i => !ReferenceEquals(i, selected) && (i.SkuExtended?.Equals(selected.Sku + "-" + dupSkuIndex.ToString().PadLeft(3, '0')) ?? false)))
+                            dupSkuIndex++;
                         if (_belrelioSettings?.SKUExtDefaultsToSKU ?? false)
                         {
                             selected.SkuExtended = selected.Sku;
                         }
                         else
                         {
-                            // The suffix is the count, zero-padded to three digits. For example,
-                            // SKU "ABC" with two matching rows gives "ABC-002". With no matches it
-                            // gives "ABC-000".
+                            // The suffix is zero-padded to three digits. For example, SKU "ABC"
+                            // with "ABC-000" and "ABC-001" taken by other rows gives "ABC-002".
+                            // With none taken it gives "ABC-000".
                             selected.SkuExtended = selected.Sku + "-" + dupSkuIndex++.ToString().PadLeft(3, '0');
                         }
                     }
@@ -342,12 +345,12 @@ namespace HeadOffice2_5.ProductCreation
                             // asks to clear them.
                             if (_belrelioSettings.ClearSearchOnNoRecords || string.IsNullOrWhiteSpace(_currentSku))
                             {
-                                _vm.ExistingSKUs.Clear();
+                                Invoke((Action)(() => _vm.ExistingSKUs.Clear()));
                             }
                             // Do not clear search results (aesthetic) when no records are found
                             return;
                         }
-                        _vm.ExistingSKUs.Clear();
+                        Invoke((Action)(() => _vm.ExistingSKUs.Clear()));
 
                         for (int i = 0; i < orderedList.Count(); i++)
                         {
@@ -360,14 +363,14 @@ namespace HeadOffice2_5.ProductCreation
                             }
                             var row = orderedList[i];
                             var item = new LiteProductViewModel(row);
-                            _vm.ExistingSKUs.Add(item);
+                            Invoke((Action)(() => _vm.ExistingSKUs.Add(item)));
                         }
                     }
                     else
                     {
                         if (_belrelioSettings.ClearSearchOnNoRecords || string.IsNullOrWhiteSpace(_currentSku))
                         {
-                            _vm.ExistingSKUs.Clear();
+                            Invoke((Action)(() => _vm.ExistingSKUs.Clear()));
                         }
                         // Do not clear search results (aesthetic) when no records are found
                     }
@@ -404,14 +407,14 @@ namespace HeadOffice2_5.ProductCreation
                         // The settings object may be null here, and null counts as not clearing.
                         if ((_belrelioSettings?.ClearSearchOnNoRecords ?? false) || string.IsNullOrWhiteSpace(_currentSkuExt))
                         {
-                            _vm.ExistingSKUs.Clear();
+                            Invoke((Action)(() => _vm.ExistingSKUs.Clear()));
                         }
                         // Do not clear search results (aesthetic) when no records are found
                         return;
                     }
                     else
                     {
-                        _vm.ExistingSKUs.Clear();
+                        Invoke((Action)(() => _vm.ExistingSKUs.Clear()));
                         for (int i = 0; i < orderedList.Count(); i++)
                         {
                             if (bgwLoadExistingSkuExtended.CancellationPending)
@@ -422,7 +425,7 @@ namespace HeadOffice2_5.ProductCreation
 
                             var item = new LiteProductViewModel(row);
 
-                            _vm.ExistingSKUs.Add(item);
+                            Invoke((Action)(() => _vm.ExistingSKUs.Add(item)));
                         }
                     }
                 }
@@ -464,7 +467,9 @@ namespace HeadOffice2_5.ProductCreation
                     progressPanel1.Hide();
                     // The conflict flag is set when any result equals the typed SKU exactly. A
                     // match on the prefix alone is not a conflict.
-                    _vm.BulkProducts[selectedIndex].ConflictSku = _vm.ExistingSKUs.Count(i => BoolCompare.IsEqual(i.Sku, _currentSku)) > 0;
+                    var searchedRow = _vm.BulkProducts.FirstOrDefault(i => ReferenceEquals(i, _skuSearchRow));
+                    if (searchedRow != null)
+                        searchedRow.ConflictSku = _vm.ExistingSKUs.Count(i => BoolCompare.IsEqual(i.Sku, _currentSku)) > 0;
                 }
 
                 gvNewItems.RefreshData();
@@ -505,6 +510,7 @@ namespace HeadOffice2_5.ProductCreation
                             if (!bgwLoadExistingSkus.IsBusy)
                             {
                                 _currentSku = e.NewValue?.ToString();
+                                _skuSearchRow = selected;
 
                                 progressPanel1.Description = "Searching Sku";
                                 progressPanel1.Show();
@@ -514,6 +520,7 @@ namespace HeadOffice2_5.ProductCreation
                             else
                             {
                                 _currentSku = e.NewValue?.ToString();
+                                _skuSearchRow = selected;
                                 _restartSkuSearch = true;
                             }
                         }
