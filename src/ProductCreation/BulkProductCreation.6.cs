@@ -81,16 +81,14 @@ namespace HeadOffice2_5.ProductCreation
                    
                     if (product != null && product.IsNullEntity == false)
                     {
-                        // With no default status, the status named exactly "CORE" is used. The
-                        // progress message reads its Description, so this step needs a CORE status
-                        // to exist.
+                        // With no default status, the status named exactly "CORE" is used.
                         if (productstatus == null || productstatus.IsNullEntity==true)
                         {
                           var lst =  EntityTools.GetProductStatuses(GlobalPM.Instance.PersistenceManager, cInfo.CompanyCode,
                                 GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
 
                             productstatus = lst?.FirstOrDefault(i => i.Name.Equals("CORE"));
-                            bgwSaveChanges.ReportProgress(0,$"Default Product Status was null {productstatus.Description} was used instead"); 
+                            bgwSaveChanges.ReportProgress(0,$"Default Product Status was null {productstatus?.Description} was used instead"); 
                         }
 
                         SetProductProperties(item, product, productstatus, department);
@@ -182,11 +180,11 @@ namespace HeadOffice2_5.ProductCreation
                         // Rows are matched back to saved products by SkuExtended, ignoring case
                         // and outer spaces. When two rows share a SkuExtended, both get the first
                         // matching product. When SKUExtDefaultsToSKU replaced SkuExtended with
-                        // Sku, a row may match nothing and is logged as unmapped.
+                        // Sku, the row's Sku is used for the match instead.
                         var product =
                             _pList.FirstOrDefault(
                                 j => j.SkuExtended?.ToUpper()?.Trim().Equals(
-                                         pvm.SkuExtended?.ToUpper().Trim() ?? string.Empty) == true);
+                                         (_belrelioSettings.SKUExtDefaultsToSKU ? pvm.Sku : pvm.SkuExtended)?.ToUpper().Trim() ?? string.Empty) == true);
                         // A row with no matching product is only logged. It gets no barcodes and
                         // keeps its ProductId.
                         if (product != null && product.IsNullEntity == false)
@@ -206,7 +204,7 @@ namespace HeadOffice2_5.ProductCreation
 
                             // This repeats the match used to find the product, so it is true
                             // whenever the product was found above.
-                            if (pvm.SkuExtended?.ToUpper()?.Trim()
+                            if ((_belrelioSettings.SKUExtDefaultsToSKU ? pvm.Sku : pvm.SkuExtended)?.ToUpper()?.Trim()
                                     .Equals(product.SkuExtended?.ToUpper().Trim() ?? string.Empty) == true)
                             {
                                 pvm.ProductId = product.Id;
