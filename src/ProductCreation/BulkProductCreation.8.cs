@@ -47,6 +47,7 @@ namespace HeadOffice2_5.ProductCreation
             try
             {
                 EntityList<Entity> entitiesToModify = new EntityList<Entity>();
+                bool docFailed = false;
 
                 // Only lines with a positive quantity produce documents. Zero or negative
                 // quantities are dropped here and in the stock query below, so a store whose lines
@@ -61,7 +62,7 @@ namespace HeadOffice2_5.ProductCreation
                     var invg = receivingDataList.Where(r => r.Quantity > 0).Select(s => s.InvGroupId).Distinct().ToList();
                     // Loads current store quantities once for every product and group involved, so
                     // the loop below updates these cached rows instead of querying per line. Rows
-                    // created later in the loop are not added to this list.
+                    // created later in the loop are added to this list.
                     storeQuantites = srv.GetByProductIdList(GlobalPM.Instance.PersistenceManager, productIds.ToList(), invg.ToList(), LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), logLevel);
                 }
                 foreach (var invgroupReceiving in receivingGroupedByInvGroup)
@@ -79,10 +80,11 @@ namespace HeadOffice2_5.ProductCreation
                          .ToDictionary(ott => ott.Key, ott => ott.ToList());
 
                     // One receiving document is created per store and vendor pair. A failure
-                    // inside one pair is logged and skipped, and the other pairs still go into the
-                    // shared save list.
+                    // inside one pair is logged and its entities leave the save list and the cache;
+                    // the other pairs still go into the shared save list.
                     foreach (var receiving in receivingsByVendor)
                     {
+                        var pairStart = entitiesToModify.Count;
                         try
                         {
                             var invgvendor = receiving.Value?.FirstOrDefault();
@@ -135,6 +137,10 @@ namespace HeadOffice2_5.ProductCreation
                                     {
                                         //create one
                                         invStoreQty = InvStoreQtyUtil.CreateStoreQuantity(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, invg.InvGroupId, prod.ProductId, prod.SkuExtended, 0, 0, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                                        if (invStoreQty != null && !invStoreQty.IsNullEntity)
+                                        {
+                                            storeQuantites.Add(invStoreQty);
+                                        }
                                     }
 
                                     //Create InvStoreQtyAudit
@@ -181,6 +187,14 @@ namespace HeadOffice2_5.ProductCreation
                         catch (Exception e)
                         {
                             LoggingService.Instance.LogException(e, GlobalPM.Instance.ExCoreInfo, true);
+                            var failed = entitiesToModify.Skip(pairStart).ToList();
+                            while (entitiesToModify.Count > pairStart)
+                            {
+                                entitiesToModify.RemoveAt(entitiesToModify.Count - 1);
+                            }
+                            instance.PersistenceManager.RemoveEntities(failed.Where(f => f.RowState == System.Data.DataRowState.Added).ToList());
+                            failed.Where(f => f.RowState == System.Data.DataRowState.Modified).ToList().ForEach(f => f.RejectChanges());
+                            docFailed = true;
                         }
                     }
 
@@ -191,10 +205,9 @@ namespace HeadOffice2_5.ProductCreation
                 // save, so they cover everything queued across all stores and vendors.
                 EntityServices.Api2Cart_v1_1.a2cUtilities.CreatePushRequests(GlobalPM.Instance.PersistenceManager, entitiesToModify, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
                 // All documents, details, links, quantities and audits are saved together in one
-                // call. _exitWithError is set only from this result, so errors caught per vendor
-                // do not show up as a failure.
+                // call. _exitWithError is set from this result and from errors caught per vendor.
                 SaveResultWrapper srw = GlobalPM.Instance.SaveEntitesSafely(entitiesToModify, EntityServices.Services.LoggingService.Instance, logLevel);
-                if (srw?.SaveResult?.Ok ?? false)
+                if ((srw?.SaveResult?.Ok ?? false) && !docFailed)
                 {
                     bgwSaveChanges.ReportProgress(0, $"Saved Successfully");
                     _exitWithError = false;
