@@ -25,6 +25,7 @@ namespace HeadOffice2_5.ProductCreation
     public partial class BulkProductCreation : XtraForm
     {
         private object _skuSearchRow;
+        private object _skuExtSearchRow;
 
         private void repositoryItemLookUpCategory_EditValueChanging_1(object sender, ChangingEventArgs e)
         {
@@ -571,6 +572,7 @@ namespace HeadOffice2_5.ProductCreation
                             if (!bgwLoadExistingSkuExtended.IsBusy)
                             {
                                 _currentSkuExt = e.NewValue?.ToString();
+                                _skuExtSearchRow = selected;
 
                                 progressPanel1.Show();
                                 progressPanel1.Description = "Searching SkuExtended";
@@ -581,6 +583,7 @@ namespace HeadOffice2_5.ProductCreation
                             else
                             {
                                 _currentSkuExt = e.NewValue?.ToString();
+                                _skuExtSearchRow = selected;
                                 _restartSkuExtSearch = true;
                             }
                         }

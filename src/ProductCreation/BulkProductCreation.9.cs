@@ -156,9 +156,11 @@ namespace HeadOffice2_5.ProductCreation
                 else
                 {
                     // The completed search matched against _currentSkuExt as it stands now; any
-                    // match with an existing SkuExtended marks the focused row as a conflict,
+                    // match with an existing SkuExtended marks the searched row as a conflict,
                     // which later locks its non-SKU columns and tints it pink.
-                    product.ConflictSku = _vm.ExistingSKUs.Count(i => i.SkuExtended.IsEqual(_currentSkuExt)) > 0;
+                    var searchedRow = _vm.BulkProducts.FirstOrDefault(i => ReferenceEquals(i, _skuExtSearchRow));
+                    if (searchedRow != null)
+                        searchedRow.ConflictSku = _vm.ExistingSKUs.Count(i => i.SkuExtended.IsEqual(_currentSkuExt)) > 0;
 
                     progressPanel1.Hide();
                     gvNewItems.RefreshData();
@@ -495,9 +497,11 @@ namespace HeadOffice2_5.ProductCreation
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
-                        // The grid is cleared as soon as the prompt returns OK, even when no
+                        // While a previous vendor load is still running nothing is changed.
+                        // Otherwise the grid is cleared as soon as the prompt returns OK, even when no
                         // vendor or a vendor id of 0 comes back, so the user can end up with an
                         // empty grid.
+                        if (bgwLoadProductsFromVendor.IsBusy) return;
                         _vm.BulkProducts.Clear();
                         var ci = GlobalPM.Instance.CompanyInfo;
                         var v = frm.SelectedVendor;
