@@ -92,7 +92,7 @@ namespace HeadOffice2_5.ProductCreation
                             else if (mappedCount > 0 && sList.Count > mappedCount && unMappedCount > 0)
                             {
                                 AddLog.Invoke($"It appears that some of the variants in SKU:{sku.Key} exist on shopify already and some do not yet.");
-                                parentShopifyProductId = sku.Value.FirstOrDefault()?.RT_Shopify_Variant?.FirstOrDefault()?.ShopifyProductId ?? 0;
+                                parentShopifyProductId = sku.Value.FirstOrDefault(o => o.Mapped == true)?.RT_Shopify_Variant?.FirstOrDefault()?.ShopifyProductId ?? 0;
                             }
                             else if (sList.Count == unMappedCount && parentShopifyProductId == 0)
                             {
@@ -127,11 +127,15 @@ namespace HeadOffice2_5.ProductCreation
                                     .DeserializeObject<ShopifyProductByIdResponse>(readResponse, settings);
                                 // If the reply has no data, the variant list stays empty and every
                                 // item in the group is treated as new.
+                                if (readBody?.Data != null && readBody.Data.Node == null)
+                                {
+                                    AddLog?.Invoke($"Product {parentShopifyProductId} was not found on Shopify for SKU:{sku.Key}");
+                                    continue;
+                                }
                                 if (readBody?.Data != null)
                                 {
                                     AddLog?.Invoke($"Data Retrieved from Shopify");
-                                    // Node is not null-checked; a missing product in the reply
-                                    // throws and ends the run through the outer catch.
+                                    // A missing product in the reply skips the group above.
                                     var nodes = readBody.Data.Node.Variants.Edges;
                                     foreach (var node in nodes.ToList())
                                         variantList.Add(node.Variant);
@@ -453,9 +457,14 @@ namespace HeadOffice2_5.ProductCreation
                                 var variantInputList = new List<ProductVariantsBulkInput>();
                                 foreach (var item in sList.ToList())
                                 {
-                                    // BuildVariant can return null, and the next line would then
-                                    // throw.
+                                    // BuildVariant can return null, in which case the item is
+                                    // only logged.
                                     var v = BuildVariant(item);
+                                    if (v == null)
+                                    {
+                                        AddLog?.Invoke($"Could not build variant for :{item.SkuExtended} {item.Description}");
+                                        continue;
+                                    }
                                     AddLog?.Invoke($"Variant Built: {v.barcode}");
                                     // Duplicate barcodes are dropped, since two variants with the
                                     // same barcode could not be matched back to one item.
@@ -494,8 +503,12 @@ namespace HeadOffice2_5.ProductCreation
                                     return;
                                 }
 
-                                // Data, ProductCreate and Product are not null-checked; a reply
-                                // with user errors but no product throws here.
+                                // A reply with no product is logged and the group is skipped.
+                                if (createResponse?.Data?.ProductCreate?.Product == null)
+                                {
+                                    AddLog?.Invoke($"Product was not created on Shopify for SKU:{sku.Key}\r\n{response}");
+                                    continue;
+                                }
                                 defaultProductId = createResponse.Data.ProductCreate.Product.Id;
                                 AddLog?.Invoke("Product created on Shopify with ID: " + defaultProductId);
                                 // The new product is read back with its options and variants, and
