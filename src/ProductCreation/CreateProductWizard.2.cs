@@ -226,9 +226,10 @@ namespace HeadOffice2_5.ProductCreation
 
                 #endregion
 
-                // Runs after chkIsTaxable was filled from _vm.IsTaxable, so the checkbox still
-                // shows the value read earlier.
+                // Runs after chkIsTaxable was filled from _vm.IsTaxable, so the checkbox is
+                // copied again to match the new value.
                 _vm.IsTaxable = true;
+                chkIsTaxable.Checked = _vm.IsTaxable;
 
                 SetCompanyLabels();
 
