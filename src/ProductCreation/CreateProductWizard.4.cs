@@ -276,10 +276,8 @@ namespace HeadOffice2_5.ProductCreation
             {
                 lookupProductStatus.EditValue = null;
                 _vm.SelectedProductStatus = null;
-                // Unlike the other clear handlers, this sets the whole ProductStatuses list to
-                // null, not just the selection. A later LaunchAddProductStatus would then throw on
-                // ProductStatuses.Add, and the catch there would show the message.
-                _vm.ProductStatuses = null;
+                // Like the other clear handlers, only the selection is cleared; the
+                // ProductStatuses list stays in place for a later LaunchAddProductStatus.
                 _vm.ProductStatusId = 0;
             }
             else if (e.Button.Kind == ButtonPredefines.Glyph)
@@ -318,9 +316,9 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                // With no brand selected, both buttons are ignored, including the one that adds a
-                // new brand.
-                if (_vm.SelectedBrand == null)
+                // With no brand selected, the delete button is ignored; adding a new brand is
+                // still allowed.
+                if (_vm.SelectedBrand == null && e.Button.Kind != ButtonPredefines.Glyph)
                 {
                     return; //conditions aren't satisfied - do nothing
                 }
