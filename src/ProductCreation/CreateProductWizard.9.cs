@@ -49,7 +49,8 @@ namespace HeadOffice2_5.ProductCreation
         // Images are uploaded once, before any product exists. Every product created below gets a
         // ProductImage row for each uploaded key, so all products in one run share the same
         // images.
-        foreach (var i in _vm.ProductImages?.ToList())
+        if (_vm.ProductImages != null)
+        foreach (var i in _vm.ProductImages.ToList())
         {
           // The key has the form Sku_filetime_extension. Path.GetExtension keeps the leading dot,
           // so "a.jpg" gives "SKU_133..._.jpg". Keys stay unique per upload because the file time
@@ -249,7 +250,8 @@ namespace HeadOffice2_5.ProductCreation
         }
         // These combinations come from the view model as a whole rather than from a single
         // product, and they carry their own Sku.
-        foreach (var i in _vm.ProductAttributeCombinations?.ToList())
+        if (_vm.ProductAttributeCombinations != null)
+        foreach (var i in _vm.ProductAttributeCombinations.ToList())
         {
           var pac = ProductAttributeCombination.Create(GlobalPM.Instance.PersistenceManager,
                                                        GlobalPM.Instance.CompanyCode,
