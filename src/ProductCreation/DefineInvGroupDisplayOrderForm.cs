@@ -26,8 +26,8 @@ namespace HeadOffice2_5.ProductCreation
     {
         #region Private Fields
         /// <summary>
-        /// Entries are kept in column slot order; an entry's position here decides which ColN it is
-        /// saved to.
+        /// Entries are kept in column slot order; an entry's Order, then its position here, decides
+        /// which ColN it is saved to.
         /// </summary>
         private List<InvGroupDisplayOrderViewModel> _invGroups;
 
@@ -75,7 +75,7 @@ namespace HeadOffice2_5.ProductCreation
                 // grids.
                 if (e.Action == DevExpress.Utils.DragDrop.DragDropActions.None || view != source) return;
 
-                DataTable dataTable = source.GridControl.DataSource as DataTable;
+                List<InvGroupDisplayOrderViewModel> dataList = bsInvGroupOrder.DataSource as List<InvGroupDisplayOrderViewModel>;
 
                 Point pt = view.GridControl.PointToClient(Control.MousePosition);
                 GridHitInfo info = view.CalcHitInfo(pt);
@@ -85,12 +85,12 @@ namespace HeadOffice2_5.ProductCreation
                 int[] indexes = e.GetData<int[]>();
                 int rowhandle = info.RowHandle;
                 int sourceIndex = view.GetDataSourceRowIndex(rowhandle);
-                List<DataRow> rows = new List<DataRow>();
+                List<InvGroupDisplayOrderViewModel> rows = new List<InvGroupDisplayOrderViewModel>();
 
                 foreach (var item in indexes)
                 {
                     int sourceRow = source.GetDataSourceRowIndex(item);
-                    var r = dataTable.Rows[sourceRow];
+                    var r = dataList[sourceRow];
                     rows.Add(r);
                 }
 
@@ -110,11 +110,9 @@ namespace HeadOffice2_5.ProductCreation
                         // dragged rows in their original relative order.
                         for (int i = rows.Count - 1; i >= 0; i--)
                         {
-                            var row = rows[i] as DataRow;
-                            DataRow d = dataTable.NewRow();
-                            d.ItemArray = row.ItemArray;
-                            dataTable.Rows.Remove(row);
-                            dataTable.Rows.InsertAt(d, index);
+                            var row = rows[i];
+                            dataList.Remove(row);
+                            dataList.Insert(index, row);
                         }
                         break;
 
@@ -126,11 +124,9 @@ namespace HeadOffice2_5.ProductCreation
 
                         for (int i = 0; i < rows.Count; i++)
                         {
-                            var row = rows[i] as DataRow;
-                            DataRow d = dataTable.NewRow();
-                            d.ItemArray = row.ItemArray;
-                            dataTable.Rows.Remove(row);
-                            dataTable.Rows.InsertAt(d, index);
+                            var row = rows[i];
+                            dataList.Remove(row);
+                            dataList.Insert(index, row);
                         }
 
                         break;
@@ -141,6 +137,7 @@ namespace HeadOffice2_5.ProductCreation
                         break;
                 }
 
+                bsInvGroupOrder.ResetBindings(false);
                 int insertedIndex = view.GetRowHandle(index);
                 view.FocusedRowHandle = insertedIndex;
                 view.SelectRow(view.FocusedRowHandle);
@@ -175,29 +172,25 @@ namespace HeadOffice2_5.ProductCreation
                 GridView source = gvOrder;
                 if (source == null) return;
 
-                var dT = gcOrder.DataSource as DataTable;
+                var dT = GetFilteredData<InvGroupDisplayOrderViewModel>(gvOrder);
                 List<OrderableInvGroup> OIGs = new List<OrderableInvGroup>();
 
                 int n = 1;
-                foreach (var row in dT.Rows)
+                foreach (var row in dT)
                 {
-                    if (row is DataRow)
+                    OIGs.Add(new OrderableInvGroup
                     {
-                        var dr = row as DataRow;
-                        OIGs.Add(new OrderableInvGroup
-                        {
-                            StoreName = dr["StoreName"]?.ToString(),
-                            Order = n++
-                        });
-                    }
+                        StoreName = row.StoreName,
+                        Order = n++
+                    });
                 }
 
                 _invGroups.Clear();
                 for (int i = 0; i < OIGs.Count; i++)
                 {
-                    // Every rebuilt entry has Selected set to true, so after a drag all groups are
-                    // marked as shown. Order becomes the row position, 1 to n.
-                    _invGroups.Add(new InvGroupDisplayOrderViewModel(OIGs[i].StoreName, i + 1, true));
+                    // Every rebuilt entry keeps the Selected value of its row. Order becomes the
+                    // row position, 1 to n.
+                    _invGroups.Add(new InvGroupDisplayOrderViewModel(OIGs[i].StoreName, i + 1, dT[i].Selected));
                 }
 
                 RebuildDataTable();
@@ -465,15 +458,15 @@ namespace HeadOffice2_5.ProductCreation
             {
                 for (int i = 0; i < _invGroups.Count(); i++)
                 {
-                    var row = _invGroups[i];
+                    var row = _invGroups.OrderBy(g => g.Order).ElementAt(i);
 
                     // If no group matches the store name, invgrp is null and the next assignment
                     // throws. Earlier slots then stay assigned in memory but unsaved, and the
                     // catch below reports the error.
                     var invgrp = _invGroupEntities?.FirstOrDefault(o => BoolCompare.IsEqual(o.DisplayName, row.StoreName));
 
-                    // The column slot comes from each entry's position in _invGroups, not from its
-                    // Order value. Only the first ten entries are written; any further groups get
+                    // The column slot comes from each entry's position when sorted by Order, as the
+                    // grid shows it. Only the first ten entries are written; any further groups get
                     // no slot. With groups [A, B, C] and Col1 set to C, the load gives [C, A, B],
                     // and that order is saved back as Col1 = C, Col2 = A, Col3 = B.
                     switch (i)
