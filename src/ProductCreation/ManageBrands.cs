@@ -55,6 +55,13 @@ namespace HeadOffice2_5.ProductCreation
         /// </summary>
         private void bgwLoadBrands_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                progressPanel1.Hide();
+                XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
             bsBrands.DataSource = _vm.Brands;
             gvBrands.RefreshData();
             progressPanel1.Hide();
@@ -232,10 +239,10 @@ namespace HeadOffice2_5.ProductCreation
                                         savableRecords,
                                         LoggingService.Instance,
                                         GlobalPM.Instance.LoggingLevel);
-                                    // A null result or a save that reports no operation counts as
-                                    // failure. The method then returns before the delete, so the
-                                    // brand is never deleted while this step has failed.
-                                    if (productSave == null || productSave.SaveResult == null ||
+                                    // A null result, a save that is not Ok or a save that reports no
+                                    // operation counts as failure. The method then returns before the
+                                    // delete, so the brand is never deleted while this step has failed.
+                                    if (productSave == null || productSave.SaveResult == null || !productSave.SaveResult.Ok ||
                                         productSave.SaveResult.SaveOperation == IdeaBlade.Persistence.SaveOperation.None)
                                     {
                                         XtraMessageBox.Show("Issue removing Brand from products, exiting remove attempt.");
