@@ -188,7 +188,7 @@ namespace HeadOffice2_5.ProductCreation
                         // old 10.00, new 12.50 gives ValueForFormula 2.50 with Add; old 12.50, new
                         // 10.00 gives 2.50 with Subtract. A zero difference is recorded as
                         // Subtract.
-                        var valueForFormula = pDiff.CatalogPrice - product.Price;
+                        var valueForFormula = pDiff.CatalogPrice - (pDiff.IsVariablePrice ? product.VariableMinPrice.GetValueOrDefault() : product.Price);
                         var model = new PriceChangeAuditPreview
                         {
                             CompanyCode = GlobalPM.Instance.CompanyCode,
@@ -210,11 +210,10 @@ namespace HeadOffice2_5.ProductCreation
                         // it is written by the same SaveChanges call as the product edits further
                         // down.
                         var i = PriceChangeAudit.Create(GlobalPM.Instance.PersistenceManager, model, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                        // The audited field name comes from the grid row's IsVariablePrice, but
-                        // which field gets the new price comes from the stored product's flag. If
-                        // IsVariablePrice is edited in the same save, the field is chosen by the
-                        // old value, because the IsVariablePrice change is applied further down.
-                        if (product.IsVariablePrice)
+                        // The audited field name and the field that gets the new price both come
+                        // from the grid row's IsVariablePrice, so an IsVariablePrice edit in the
+                        // same save is already taken into account here.
+                        if (pDiff.IsVariablePrice)
                         {
                             product.VariableMinPrice = pDiff.CatalogPrice;
                         }
@@ -507,10 +506,8 @@ namespace HeadOffice2_5.ProductCreation
 
         private void repositoryItemLookUpSubCategory_BeforePopup(object sender, EventArgs e)
         {
-            // The category popup sets the data source on the editor instance, while this handler
-            // sets it on the repository item shared by all cells, so the filter stays in place for
-            // later rows until the next popup.
-            if (sender is RepositoryItemLookUpEdit look)
+            // Like the category popup, this handler sets the data source on the editor instance.
+            if (sender is LookUpEdit look)
             {
                 //Get the Category Code of the current row.
                 var r = gvProducts.GetFocusedDataSourceRowIndex();
@@ -521,7 +518,7 @@ namespace HeadOffice2_5.ProductCreation
                     return;
                 }
 
-                look.DataSource = GetAvailableSubCategories(row.CategoryCode.GetValueOrDefault());
+                look.Properties.DataSource = GetAvailableSubCategories(row.CategoryCode.GetValueOrDefault());
             }
         }
 
