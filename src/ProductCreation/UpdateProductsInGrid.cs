@@ -473,6 +473,10 @@ namespace HeadOffice2_5.ProductCreation
                         gvProducts.BeginDataUpdate();
                         bgwFetchProducts.RunWorkerAsync();
                     }
+                    else
+                    {
+                        SetButtonState(true);
+                    }
                 }                
             }
             catch(Exception ex)
