@@ -152,10 +152,10 @@ namespace HeadOffice2_5
 
                     procGetGeneralLookupSearchDTO dto = new procGetGeneralLookupSearchDTO();
                     dto.CompanyCode = GlobalPM.Instance.CompanyCode;
-                    // ExcludeInactive asks the procedure to leave out inactive rows. The
-                    // department check below still tests Inactive for each row, so it does not
-                    // rely on this setting alone.
-                    dto.ExcludeInactive = true;
+                    // ExcludeInactive is off so that an inactive department the product uses is
+                    // returned. Inactive rows of the other types are left out below, and the
+                    // department check below tests Inactive for each row.
+                    dto.ExcludeInactive = false;
                     dto.IncludeBrand = true;
                     dto.IncludeCatg = true;
                     dto.IncludeColor = true;
@@ -171,7 +171,8 @@ namespace HeadOffice2_5
                     dto.IncludePromoTags = true;
                     dto.IncludeLabelLayouts = true;
 
-                    var generalLookups = procGetGeneralLookupService.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo);
+                    var allGeneralLookups = procGetGeneralLookupService.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo);
+                    var generalLookups = allGeneralLookups.Where(w => w.Inactive == false || w.TypeEnum.Equals(0)).ToList();
 
                     // Every step adds one line to _logStringLoadData, starting with a newline. For
                     // example, a call that takes 125.4 ms adds "Retrieve GeneralLookup Total
