@@ -196,9 +196,11 @@ namespace HeadOffice2_5
             }
             catch (Exception exception)
             {
-                // A failure part way through is only logged. Controls bound before the error stay
-                // bound, later ones stay empty, and the background load does not start.
+                // A failure part way through is logged and shown, and the form is closed so it is
+                // not left half bound with the background load never started.
                 LoggingService.Instance.LogException(exception, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show(exception.Message);
+                BeginInvoke(new MethodInvoker(Close));
             }
 
             // Load timings are added to _logStringLoadData. _timeBetween is reset so the next
