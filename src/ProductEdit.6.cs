@@ -235,10 +235,10 @@ namespace HeadOffice2_5
 
         private void memoInternalNotes_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            // The limit is 500 characters. Length is read from the memo's current text, which is
-            // the value before this change. For example, with 498 characters the label shows 2
+            // The limit is 500 characters. Length is read from the new value this change would
+            // produce. For example, with 498 characters after the change the label shows 2
             // remaining.
-            var remaining = 500 - memoInternalNotes.Text.Length;
+            var remaining = 500 - Convert.ToString(e.NewValue).Length;
             if (remaining < 0)
             {
                 // Cancelling rejects the edit, so the text stays at its previous value.
@@ -253,7 +253,7 @@ namespace HeadOffice2_5
         private void memoVisibleNotes_EditValueChanging(object sender, ChangingEventArgs e)
         {
             // Same 500-character rule as the internal notes.
-            var remaining = 500 - memoVisibleNotes.Text.Length;
+            var remaining = 500 - Convert.ToString(e.NewValue).Length;
             if (remaining < 0)
             {
                 e.Cancel = true;
