@@ -82,7 +82,7 @@ namespace HeadOffice2_5
             }
 
             //Prices By Price Level
-            if (e.Page == tabPagePricing)
+            if (e.Page == tabPagePricing && !bgwLoadPricing.IsBusy)
             {
                 //Load available pricelevels that have Description that are not empty
                 progressPricing.Show();
@@ -93,7 +93,7 @@ namespace HeadOffice2_5
             }
 
             //Product Vendors
-            if (e.Page == tabProductVendors)
+            if (e.Page == tabProductVendors && !bgwLoadProductVendors.IsBusy)
             {
                 progressProductVendors.Show();
                 bgwLoadProductVendors.RunWorkerAsync();
