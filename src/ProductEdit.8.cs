@@ -329,9 +329,9 @@ namespace HeadOffice2_5
                     var changeResult = GlobalPM.Instance.SaveEntitesSafely(changes, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                     if (changeResult?.SaveResult?.Ok != true)
                     {
-                        // On failure, pending changes in the shared persistence manager are rolled
-                        // back so the unsaved barcode does not go out with a later save.
-                        GlobalPM.Instance.PersistenceManager.RejectChanges();
+                        // On failure, only the new barcode's pending changes are rolled back so the
+                        // unsaved barcode does not go out with a later save.
+                        newBarcode.RejectChanges();
                         XtraMessageBox.Show("Save Failed for Short Barcode");
                         return;
                     }
