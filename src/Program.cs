@@ -48,7 +48,16 @@ namespace HeadOffice2_5
                             {
                                 LoggingService.Instance.LogTrace("Startup", "Is network deployed, checking for update", GlobalPM.Instance.LoggingLevel);
                                 ApplicationDeployment ad = ApplicationDeployment.CurrentDeployment;
-                                if (ad.CheckForUpdate())
+                                var updateAvailable = false;
+                                try
+                                {
+                                    updateAvailable = ad.CheckForUpdate();
+                                }
+                                catch (DeploymentException ex)
+                                {
+                                    LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                                }
+                                if (updateAvailable)
                                 {
                                     LoggingService.Instance.LogTrace("Startup", "Update found, starting update", GlobalPM.Instance.LoggingLevel);
                                     // When an update is found, the main window is not opened in
