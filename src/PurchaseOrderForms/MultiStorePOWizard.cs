@@ -400,7 +400,7 @@ namespace HeadOffice2_5.PurchaseOrderForms
 
                             committingEntities.Clear();
                         }
-                        else if (result?.SaveResult?.Exception != null)
+                        else
                         {
                             bgwCommitPOs.ReportProgress(i++,
                                 $"Save returned unexpected result, SaveOperation:{result?.SaveResult?.SaveOperation}.");
@@ -440,6 +440,7 @@ namespace HeadOffice2_5.PurchaseOrderForms
                 // Exceptions are logged without alerting and are not rethrown. The completion
                 // handler therefore reports based only on the failure flag.
                 _loggingService.LogException(ex, exCoreInfo, logAlert: false, methodSignature: nameof(bgwCommitPOs_DoWork));
+                _exitProcessWithFailure = true;
             }
             return;
         }
