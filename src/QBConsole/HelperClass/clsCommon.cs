@@ -62,10 +62,13 @@ namespace QBConsole.HelperClass
             }
             catch (Exception)
             {
-                // The fallback reads the input as month/day/year split on '/' and adds no zero
-                // padding. If there are fewer than three parts, it throws out of this method.
+                // The fallback reads the input split on '/' as month/day/year, or as day/month/year
+                // when the first part is above 12, and zero-pads month and day. If there are fewer
+                // than three parts, it throws out of this method.
                 string[] arrDate = Date.Split('/');
-                str = arrDate[2].ToString() + "-" + arrDate[0].ToString() + "-" + arrDate[1].ToString();
+                int firstPart;
+                bool dayFirst = int.TryParse(arrDate[0], out firstPart) && firstPart > 12;
+                str = arrDate[2].ToString() + "-" + (dayFirst ? arrDate[1] : arrDate[0]).PadLeft(2, '0') + "-" + (dayFirst ? arrDate[0] : arrDate[1]).PadLeft(2, '0');
             }
             return str;
         }
