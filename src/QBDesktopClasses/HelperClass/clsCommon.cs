@@ -51,11 +51,16 @@ namespace HeadOffice2_5.QBDesktopClasses.HelperClass
             }
             catch (Exception)
             {
-                // Fallback when parsing fails: treats the input as month/day/year and reorders the
-                // pieces without padding, so "3/5/2024" gives "2024-3-5". A null date, or one with
+                // Fallback when parsing fails: treats the input as month/day/year, or as
+                // day/month/year when the first piece is above 12, and zero-pads month and day, so
+                // "25/3/2024" gives "2024-03-25". A null date, or one with
                 // fewer than two slashes, throws from here.
                 string[] arDate = Date.Split('/');
-                ConvertedDate = arDate[2].ToString() + "-" + arDate[0].ToString() + "-" + arDate[1].ToString();
+                int firstPart;
+                bool dayFirst = int.TryParse(arDate[0], out firstPart) && firstPart > 12;
+                string monthPart = dayFirst ? arDate[1] : arDate[0];
+                string dayPart = dayFirst ? arDate[0] : arDate[1];
+                ConvertedDate = arDate[2].ToString() + "-" + monthPart.PadLeft(2, '0') + "-" + dayPart.PadLeft(2, '0');
             }
             return ConvertedDate;
         }
