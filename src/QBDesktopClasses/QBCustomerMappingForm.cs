@@ -384,6 +384,10 @@ namespace HeadOffice2_5.QBDesktopClasses
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                string n = "Save Failed. Reverting Changes.";
+                XtraMessageBox.Show(n);
+                globalPM.RollbackCheckpoint();
+                this.DialogResult = DialogResult.Cancel;
             }
         }
 
