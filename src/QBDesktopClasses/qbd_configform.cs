@@ -133,7 +133,7 @@ namespace HeadOffice2_5.QBDesktopClasses
 
         private void lookupYear_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            var newValue = e.NewValue.ToString();
+            var newValue = e.NewValue?.ToString();
             // Matches on the display text because ValueMember is "Display", so the edit value is
             // the year label such as "2022+", not the numeric Id.
             var lookupItem =_years.FirstOrDefault(f => f.Display.Equals(newValue));
