@@ -322,8 +322,16 @@ namespace HeadOffice2_5.QBExportClasses
                 string fileOutput = BuildExportFileHeader_Store();
 
                 // Process the daily summary data ...
+                _firstLineIif = true;
                 foreach (viewQuickBooksStoreDailySummaryViewModel dailySummaryRow in _storeDailySummary)
                 {
+                    // Each store-day is closed before the next one opens its own TRNS line.
+                    if (_exportVM.ExportType == ".iif File" && !_firstLineIif)
+                    {
+                        fileOutput += Environment.NewLine;
+                        fileOutput += "ENDTRNS\t\t\t\t\t\t\t\t\t";
+                    }
+                    _firstLineIif = true;
                     // Determine the date to use ...
                     DateTime effectiveDate = dailySummaryRow.EndDate ?? DateTime.Now;
 
@@ -585,8 +593,8 @@ namespace HeadOffice2_5.QBExportClasses
             // .iif file ...
             if (_exportVM.ExportType == ".iif File")
             {
-                // All lines since the first TRNS close here as one transaction, so every store-day
-                // ends up in a single journal entry.
+                // This closes the transaction of the last store-day. Earlier store-days are closed
+                // in the export loop.
                 result += Environment.NewLine;
                 result += "ENDTRNS\t\t\t\t\t\t\t\t\t";
             }
@@ -678,8 +686,8 @@ namespace HeadOffice2_5.QBExportClasses
 
             result += Environment.NewLine;
 
-            // Only the first line of the file is TRNS, and every later line becomes a split of
-            // that one transaction.
+            // Only the first line of each store-day is TRNS, and every later line becomes a split
+            // of that transaction.
             if (_firstLineIif)
             {
                 result += "TRNS";
