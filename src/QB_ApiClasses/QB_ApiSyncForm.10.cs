@@ -70,16 +70,17 @@ namespace HeadOffice2_5.QB_ApiClasses
                                 DateRangeEnd = endDate.AddDays(1).AddMilliseconds(-1)
                             };
                             var currentBusinessDateTenders = tenderService.SearchBy(GlobalPM.Instance.PersistenceManager, searchDto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
-                            // Tenders without a timestamp are excluded before grouping, so they
-                            // count in neither the per-tender totals nor dvCollected.
+                            // Tenders without a timestamp, or from another store, are excluded
+                            // before grouping, so they count in neither the per-tender totals nor
+                            // dvCollected.
                             var list = from x in currentBusinessDateTenders
-                                       where x.TenderTimeStamp != null
+                                       where x.TenderTimeStamp != null && x.StoreName == syncItem.StoreName
                                        group x by new { StoreName = x.StoreName, TimeStamp = x.TenderTimeStamp.Value.Date } into g
                                        select g;
                             
-                            // Each store and date group overwrites TendersCollected and
-                            // TendersBreakdown on the same syncItem. When the search returns
-                            // several stores or dates, only the last group's totals are sent.
+                            // Each date group overwrites TendersCollected and TendersBreakdown on
+                            // the same syncItem. When the search returns several dates, only the
+                            // last group's totals are sent.
                             foreach (var storeGroup in list)
                             {
                                 var timeStamp = storeGroup.Min(m => m.StoreName);
