@@ -406,8 +406,8 @@ namespace HeadOffice2_5.QB_ApiClasses
         /// </summary>
         private void invoicesUpdateVisibleCustomersToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The UI is locked before the worker starts. It is unlocked only in
-            // RunWorkerCompleted.
+            // The UI is locked before the worker starts. It is unlocked in RunWorkerCompleted, or
+            // below when no batch runs.
             LockActionUI(true, false);
             progressAction.Show();
 
@@ -455,6 +455,13 @@ namespace HeadOffice2_5.QB_ApiClasses
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+            }
+
+            // With no batch running, no completion handler will release the UI.
+            if (_bgwSyncArInvoiceBatch == null && _bgwSyncArPaymentBatch == null)
+            {
+                progressAction.Hide();
+                UnlockUI();
             }
         }
 
@@ -592,6 +599,13 @@ namespace HeadOffice2_5.QB_ApiClasses
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+            }
+
+            // With no batch running, no completion handler will release the UI.
+            if (_bgwSyncArInvoiceBatch == null && _bgwSyncArPaymentBatch == null)
+            {
+                progressAction.Hide();
+                UnlockUI();
             }
         }
     }
