@@ -124,6 +124,9 @@ namespace HeadOffice2_5.QB_ApiClasses
                         {
                             _resyncItem = syncItem;
                             QBCredentialViewModel qbCredVM = new QBCredentialViewModel(_qbCredential);
+                            // No worker is started here, so the UI is released at once.
+                            this.progressAction.Hide();
+                            UnlockUI();
                         }
                     }
                     else if (syncItem.Type.Equals("Bill"))
@@ -131,6 +134,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                         // Bill resyncs run on the UI thread, so the progress panel and UI lock are
                         // released straight after.
                         UpdateReceivingBill(syncItem);
+                        GlobalPM.Instance.PersistenceManager.SaveChanges();
                         this.progressAction.Hide();
                         UnlockUI();
                     }
@@ -143,10 +147,17 @@ namespace HeadOffice2_5.QB_ApiClasses
                         UnlockUI();
                     }
                 }
+                else
+                {
+                    this.progressAction.Hide();
+                    UnlockUI();
+                }
             }
             catch (Exception Ex)
             {
                 LoggingService.Instance.LogException(Ex, GlobalPM.Instance.ExCoreInfo, false);
+                this.progressAction.Hide();
+                UnlockUI();
             }
         }
 
