@@ -141,7 +141,7 @@ namespace HeadOffice2_5.QB_ApiClasses
 
             }
         // Every path ends here. Whatever eList holds at this point is saved, including entities
-        // added by earlier calls if the caller reuses the list. The save result is not acted on.
+        // added by earlier calls if the caller reuses the list. A failed save is logged as a warning.
         Continue:
 
             if (eList.Count > 0)
@@ -153,6 +153,10 @@ namespace HeadOffice2_5.QB_ApiClasses
                 {
 
 
+                }
+                else
+                {
+                    EntityServices.Services.LoggingService.Instance.LogWarning("Bill sync history could not be saved; Receiving Id: " + dr.Id.ToString() + "; TxnID: " + TxnID, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
                 }
             }
 
@@ -254,6 +258,10 @@ namespace HeadOffice2_5.QB_ApiClasses
                 {
 
 
+                }
+                else
+                {
+                    EntityServices.Services.LoggingService.Instance.LogWarning("Vendor credit sync history could not be saved; Receiving Id: " + dr.Id.ToString() + "; TxnID: " + TxnID, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
                 }
             }
 
@@ -402,7 +410,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 // Minus signs are stripped, so credits send magnitudes. Thousands separators are
                 // removed from the N2 text. For example, with item ref "A-1", qty -5 and cost
                 // -1234.5, the line is "A-1==5=1234.50=". The description is always empty here.
-                ItemInfos.Append(_qbReceivingItemId + "==" + dr.ReceivedQty.GetValueOrDefault().ToString().Replace("-", "") + "=" + toalCost.ToString("N2").Replace(",", "").Replace("-", "") + "=" + strdesc);
+                ItemInfos.Append(_qbReceivingItemId + "==" + dr.ReceivedQty.GetValueOrDefault().ToString().Replace("-", "") + "=" + toalCost.ToString("N2", System.Globalization.CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "") + "=" + strdesc);
                 retBoolean = true;
 
 
