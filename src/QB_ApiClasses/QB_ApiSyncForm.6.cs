@@ -247,17 +247,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                     }
                 }
 
-                // update the cache
-                if (_qbCustomerDictionary.ContainsKey(_qbCredential.RealmId))
-                {
-                    // Runs before the save. The cache therefore advances even when the save fails,
-                    // and the next incremental pull will not fetch these customers again.
-                    _qbCustomerDictionary[_qbCredential.RealmId] = _rawQbCustomers.ToList();
-                }
-                else
-                {
-                    _qbCustomerDictionary.Add(_qbCredential.RealmId, _rawQbCustomers.ToList());
-                }
+                var saveFailed = false;
 
                 // On the update path a row is added even when no value changed. Because of this,
                 // the count can be above zero with nothing actually modified.
@@ -271,12 +261,28 @@ namespace HeadOffice2_5.QB_ApiClasses
                     }
                     else
                     {
+                        saveFailed = true;
                         XtraMessageBox.Show("Customers Could Not Be Saved");
                     }
                 }
                 else
                 {
                     XtraMessageBox.Show("No New Customers to save.");
+                }
+
+                // update the cache
+                if (!saveFailed)
+                {
+                    if (_qbCustomerDictionary.ContainsKey(_qbCredential.RealmId))
+                    {
+                        // Runs after the save, and only when it did not fail, so the next
+                        // incremental pull fetches these customers again after a failed save.
+                        _qbCustomerDictionary[_qbCredential.RealmId] = _rawQbCustomers.ToList();
+                    }
+                    else
+                    {
+                        _qbCustomerDictionary.Add(_qbCredential.RealmId, _rawQbCustomers.ToList());
+                    }
                 }
             }
             catch (Exception ex)
