@@ -28,6 +28,7 @@ using QBCls.Models;
 using EntityServices.Interfaces;
 using DevExpress.XtraReports.UI;
 using System.Data;
+using System.Globalization;
 
 namespace HeadOffice2_5.QB_ApiClasses
 {
@@ -239,22 +240,22 @@ namespace HeadOffice2_5.QB_ApiClasses
                 var cogsType = dr.CostOfGoodsSold < 0 ? credVal : debVal;
                 // "N2" gives two decimals with group separators, for example 1234.5 becomes
                 // "1,234.50". Removing "," yields "1234.50". The separator and decimal mark follow
-                // the current culture.
-                if (ItemInfos.ToString() == "") ItemInfos.Append(cogsType + "=" + qbCredential.CogsAccountId + "=" + dr.StoreName + "=" + cogsAmt.ToString("N2").Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + cogsType + "=" + qbCredential.CogsAccountId + "=" + dr.StoreName + "=" + cogsAmt.ToString("N2").Replace(",", "").Replace("-", ""));
+                // the invariant culture.
+                if (ItemInfos.ToString() == "") ItemInfos.Append(cogsType + "=" + qbCredential.CogsAccountId + "=" + dr.StoreName + "=" + cogsAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + cogsType + "=" + qbCredential.CogsAccountId + "=" + dr.StoreName + "=" + cogsAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
 
                 var cogsAmt2 = Math.Abs(dr.CostOfGoodsSold.GetValueOrDefault());
                 var cogsType2 = dr.CostOfGoodsSold < 0 ? debVal : credVal;
-                if (ItemInfos.ToString() == "") ItemInfos.Append(cogsType2 + "=" + qbCredential.InventoryAssetAccountId + "=" + dr.StoreName + "=" + cogsAmt2.ToString("N2").Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + cogsType2 + "=" + qbCredential.InventoryAssetAccountId + "=" + dr.StoreName + "=" + cogsAmt2.ToString("N2").Replace(",", "").Replace("-", ""));
+                if (ItemInfos.ToString() == "") ItemInfos.Append(cogsType2 + "=" + qbCredential.InventoryAssetAccountId + "=" + dr.StoreName + "=" + cogsAmt2.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + cogsType2 + "=" + qbCredential.InventoryAssetAccountId + "=" + dr.StoreName + "=" + cogsAmt2.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
 
                 // Sales subtotal and tax are credits when positive. A null value posts as 0.00 on
                 // the credit side, because a null compared with < 0 is false.
                 var subTAmt = Math.Abs(dr.TransactionSubTotal.GetValueOrDefault());
                 var subTType = dr.TransactionSubTotal < 0 ? debVal : credVal;
-                if (ItemInfos.ToString() == "") ItemInfos.Append(subTType + "=" + qbCredential.SubTotalAccountId + "=" + dr.StoreName + "=" + subTAmt.ToString("N2").Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + subTType + "=" + qbCredential.SubTotalAccountId + "=" + dr.StoreName + "=" + subTAmt.ToString("N2").Replace(",", "").Replace("-", ""));
+                if (ItemInfos.ToString() == "") ItemInfos.Append(subTType + "=" + qbCredential.SubTotalAccountId + "=" + dr.StoreName + "=" + subTAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + subTType + "=" + qbCredential.SubTotalAccountId + "=" + dr.StoreName + "=" + subTAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
                                 
                 var taxAmt = Math.Abs(dr.Tax.GetValueOrDefault());
                 var taxType = dr.Tax < 0 ? debVal : credVal;
-                if (ItemInfos.ToString() == "") ItemInfos.Append(taxType + "=" + qbCredential.TaxCollectedAccountId + "=" + dr.StoreName + "=" + taxAmt.ToString("N2").Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + taxType + "=" + qbCredential.TaxCollectedAccountId + "=" + dr.StoreName + "=" + taxAmt.ToString("N2").Replace(",", "").Replace("-", ""));
+                if (ItemInfos.ToString() == "") ItemInfos.Append(taxType + "=" + qbCredential.TaxCollectedAccountId + "=" + dr.StoreName + "=" + taxAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + taxType + "=" + qbCredential.TaxCollectedAccountId + "=" + dr.StoreName + "=" + taxAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
 
 
                 // The sales account is debited with subtotal plus tax, which offsets the two
@@ -262,7 +263,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 var MerchantTotal = dr.TransactionSubTotal.GetValueOrDefault() + dr.Tax.GetValueOrDefault();
                 var mSalesAmt = Math.Abs(MerchantTotal);
                 var mSalesType = MerchantTotal < 0 ? credVal : debVal;
-                if (ItemInfos.ToString() == "") ItemInfos.Append(mSalesType + "=" + qbCredential.MerchandiseSalesAccountId + "=" + dr.StoreName + "=" + mSalesAmt.ToString("N2").Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + mSalesType + "=" + qbCredential.MerchandiseSalesAccountId + "=" + dr.StoreName + "=" + mSalesAmt.ToString("N2").Replace(",", "").Replace("-", ""));
+                if (ItemInfos.ToString() == "") ItemInfos.Append(mSalesType + "=" + qbCredential.MerchandiseSalesAccountId + "=" + dr.StoreName + "=" + mSalesAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + mSalesType + "=" + qbCredential.MerchandiseSalesAccountId + "=" + dr.StoreName + "=" + mSalesAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
 
                 // Tenders are posted one of two ways. The single tenders/counter pair takes
                 // priority when both ids are set; otherwise the per-tender breakdown is used when
@@ -274,11 +275,11 @@ namespace HeadOffice2_5.QB_ApiClasses
                     // credited to the counter account. A negative value swaps the sides.
                     var DaysTenders = Math.Abs(dr.TendersCollected);
                     var DaysTendersType = dr.TendersCollected < 0 ? credVal : debVal;
-                    if (ItemInfos.ToString() == "") ItemInfos.Append(DaysTendersType + "=" + qbCredential.TendersAccountId + "=" + dr.StoreName + "=" + DaysTenders.ToString("N2").Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + DaysTendersType + "=" + qbCredential.TendersAccountId + "=" + dr.StoreName + "=" + DaysTenders.ToString("N2").Replace(",", "").Replace("-", ""));
+                    if (ItemInfos.ToString() == "") ItemInfos.Append(DaysTendersType + "=" + qbCredential.TendersAccountId + "=" + dr.StoreName + "=" + DaysTenders.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + DaysTendersType + "=" + qbCredential.TendersAccountId + "=" + dr.StoreName + "=" + DaysTenders.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
 
                     var DaysTendersinOffset = Math.Abs(dr.TendersCollected);
                     var DaysTendersInOType = dr.TendersCollected < 0 ? debVal : credVal;
-                    if (ItemInfos.ToString() == "") ItemInfos.Append(DaysTendersInOType + "=" + qbCredential.TenderCounterAccountId + "=" + dr.StoreName + "=" + DaysTendersinOffset.ToString("N2").Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + DaysTendersInOType + "=" + qbCredential.TenderCounterAccountId + "=" + dr.StoreName + "=" + DaysTendersinOffset.ToString("N2").Replace(",", "").Replace("-", ""));
+                    if (ItemInfos.ToString() == "") ItemInfos.Append(DaysTendersInOType + "=" + qbCredential.TenderCounterAccountId + "=" + dr.StoreName + "=" + DaysTendersinOffset.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + DaysTendersInOType + "=" + qbCredential.TenderCounterAccountId + "=" + dr.StoreName + "=" + DaysTendersinOffset.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
                 }
                 else if(!string.IsNullOrWhiteSpace(qbCredential.CashCreditAccountId) && !string.IsNullOrWhiteSpace(qbCredential.CashDebitAccountId))
                 {
@@ -308,7 +309,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                         {
                             var creditAmt = Math.Abs(creditAg.Value);
                             var creditType = creditAg.Value < 0 ? debVal : credVal;
-                            if (ItemInfos.ToString() == "") ItemInfos.Append(creditType + "=" + creditAg.Key + "=" + dr.StoreName + "=" + creditAmt.ToString("N2").Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + creditType + "=" + creditAg.Key + "=" + dr.StoreName + "=" + creditAmt.ToString("N2").Replace(",", "").Replace("-", ""));
+                            if (ItemInfos.ToString() == "") ItemInfos.Append(creditType + "=" + creditAg.Key + "=" + dr.StoreName + "=" + creditAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + creditType + "=" + creditAg.Key + "=" + dr.StoreName + "=" + creditAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
                         }
 
                         // Debit all tendering account ids grouping and summing to reduce calls to QBS api
@@ -322,7 +323,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                         {
                             var creditAmt = Math.Abs(creditAg.Value);
                             var creditType = creditAg.Value > 0 ? debVal : credVal;
-                            if (ItemInfos.ToString() == "") ItemInfos.Append(creditType + "=" + creditAg.Key + "=" + dr.StoreName + "=" + creditAmt.ToString("N2").Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + creditType + "=" + creditAg.Key + "=" + dr.StoreName + "=" + creditAmt.ToString("N2").Replace(",", "").Replace("-", ""));
+                            if (ItemInfos.ToString() == "") ItemInfos.Append(creditType + "=" + creditAg.Key + "=" + dr.StoreName + "=" + creditAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + creditType + "=" + creditAg.Key + "=" + dr.StoreName + "=" + creditAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
                         }
                     }
                 }                
