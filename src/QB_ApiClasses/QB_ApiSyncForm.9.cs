@@ -229,6 +229,11 @@ namespace HeadOffice2_5.QB_ApiClasses
                         UnlockUI();
                     }
                 }
+                else
+                {
+                    progressAction.Hide();
+                    UnlockUI();
+                }
 
 
 
@@ -236,6 +241,8 @@ namespace HeadOffice2_5.QB_ApiClasses
             catch (Exception ex)
             {
                 EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
+                progressAction.Hide();
+                UnlockUI();
 
             }
         }
