@@ -84,10 +84,14 @@ namespace HeadOffice2_5.RTV
 
                 using (var service = new InvStoreQtyService())
                 {
-                    // If there is no connection, the method returns before saving. _srw stays
-                    // null, and the completion handler then shows no message.
+                    // If there is no connection, the pending changes are discarded and the method
+                    // returns before saving. The completion handler then reports that nothing was saved.
                     if (!GlobalPM.Instance.ConnectedToPM())
+                    {
+                        GlobalPM.Instance.PersistenceManager.RejectChanges();
+                        _nothingSaved = true;
                         return;
+                    }
 
                     storeQtys = service.GetByProductIdListStore(GlobalPM.Instance.PersistenceManager, ids, GlobalPM.Instance.InvGroupId, LoggingService.Instance, QueryStrategy.DataSourceThenCache, GlobalPM.Instance.LoggingLevel);
                 }
