@@ -236,6 +236,8 @@ namespace HeadOffice2_5.RTV
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                GlobalPM.Instance.RollbackCheckpoint();
+                _nothingSaved = true;
             }
         }
 
