@@ -508,6 +508,10 @@ namespace HeadOffice2_5.RTV
             else
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Error encountered; Nothing was saved.");
+
+                this.btnCancel.Enabled = true;
+                this.btnCreateDocument.Enabled = true;
+                this.btnSelectFromDefectiveList.Enabled = true;
             }
         }
     }
