@@ -73,7 +73,8 @@ namespace HeadOffice2_5.RTV
                 if (result == DialogResult.OK)
                 {
                     // Reloads only on OK, so a cancelled dialog leaves the grid as it was.
-                    bgwLoadData.RunWorkerAsync();
+                    if (!bgwLoadData.IsBusy)
+                        bgwLoadData.RunWorkerAsync();
                 }
             }
         }
@@ -86,7 +87,8 @@ namespace HeadOffice2_5.RTV
                 // RunWorkerAsync throws InvalidOperationException if the worker is still busy, for
                 // example when this dialog closes before the load started in the constructor has
                 // finished. This reload runs whatever the dialog result is.
-                bgwLoadData.RunWorkerAsync();
+                if (!bgwLoadData.IsBusy)
+                    bgwLoadData.RunWorkerAsync();
             }
         }
 
@@ -107,7 +109,8 @@ namespace HeadOffice2_5.RTV
                             var res = createVendorRMA.ShowDialog();
                             if(res == DialogResult.OK)
                             {
-                                bgwLoadData.RunWorkerAsync();
+                                if (!bgwLoadData.IsBusy)
+                                    bgwLoadData.RunWorkerAsync();
                             }
                         }
                     }
@@ -122,7 +125,8 @@ namespace HeadOffice2_5.RTV
                 addDefective.ShowDialog();
                 // This reload runs whatever the dialog result is, and the same busy-worker rule
                 // applies as for the destroy dialog.
-                bgwLoadData.RunWorkerAsync();
+                if (!bgwLoadData.IsBusy)
+                    bgwLoadData.RunWorkerAsync();
             }
         }
 
