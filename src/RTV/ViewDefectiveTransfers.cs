@@ -45,6 +45,12 @@ namespace HeadOffice2_5.RTV
 
         private void bgwFetchTransfers_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                progressPanel1.Hide();
+                XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             bsDefectiveTransfers.DataSource = _vm.DefectiveTransfers;
             progressPanel1.Hide();
             this.gvPendingTransfers.RefreshData();
