@@ -20,6 +20,7 @@ namespace HeadOffice2_5.Reports.Designer
 
             var designTool = new ReportDesignTool(report);
             IDesignForm form = designTool.DesignRibbonForm;
+            Embed(form);
         }
 
         /// <summary>
@@ -31,6 +32,20 @@ namespace HeadOffice2_5.Reports.Designer
 
             var designTool = new ReportDesignTool(report);
             IDesignForm form = designTool.DesignRibbonForm;
+            Embed(form);
+        }
+
+        /// <summary>
+        /// Shows the design form inside this window, filling it.
+        /// </summary>
+        private void Embed(IDesignForm form)
+        {
+            Form designForm = (Form)form;
+            designForm.TopLevel = false;
+            designForm.FormBorderStyle = FormBorderStyle.None;
+            designForm.Dock = DockStyle.Fill;
+            Controls.Add(designForm);
+            designForm.Show();
         }
 
         protected override void Dispose(bool disposing)
