@@ -61,7 +61,10 @@ namespace HeadOffice2_5.Reports.Designer
         public ReportSettingsPrompt(string reportName, List<ReportField> reportFilters)
         {
             InitializeComponent();
+            this.txtReportName.Text = reportName;
             _reportCache = new EntityList<ReportDefinition>();
+            _reportFilters = reportFilters ?? new List<ReportField>();
+            bsFilterFields.DataSource = _reportFilters;
         }
 
         public void _Setup(string reportName, List<ReportField> reportFilters)
