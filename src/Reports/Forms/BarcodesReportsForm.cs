@@ -102,12 +102,12 @@ namespace HeadOffice2_5.Reports.Forms {
 
         private void bgwFetchData_DoWork(object sender, DoWorkEventArgs e) {
             DateTime start = DateTime.Now;
-            _dataList.Clear();
+            Invoke((Action)_dataList.Clear);
             try {
                 List<viewProductBarcodeViewModel> dtoList = [];
                 using (viewProductBarcodeService service = new()) {
                     viewProductBarcodeSearchDTO dto = new(GlobalPM.Instance.CompanyCode) {
-                        Inactive = false
+                        Inactive = _includeInactive ? null : false
                     };
                     var ds = service.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance,
                         GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
