@@ -77,10 +77,10 @@ namespace HeadOffice2_5.Reports.Forms
             try
             {
                 var query = new RdbQuery(typeof(viewCustomerPrimaryDetail));
-                // Both clauses are inclusive (GE and LE), so records stamped exactly at either
-                // bound are included.
+                // The start is inclusive (GE) and the end runs through the whole end date (LT the
+                // following midnight), so records created during the end date are included.
                 query.AddClause(viewCustomerPrimaryDetailDataRow.CreateDateEntityColumn, EntityQueryOp.GE, startOfRange);
-                query.AddClause(viewCustomerPrimaryDetailDataRow.CreateDateEntityColumn, EntityQueryOp.LE, endOfRange);
+                query.AddClause(viewCustomerPrimaryDetailDataRow.CreateDateEntityColumn, EntityQueryOp.LT, endOfRange.Date.AddDays(1));
 
                 int pageSize = PagedQueries.Default.CustomerSyncPageSize;
                 int totalCount = 0;
@@ -96,15 +96,15 @@ namespace HeadOffice2_5.Reports.Forms
                     // across filter runs.
                     _customersEntityList.ReplaceRange(page);
                 }
-                // If the query throws before this line, _customers keeps the previous list and the
-                // grid shows the old results.
+                // If the query throws, the catch below clears _customers, so the grid never shows
+                // the old results.
                 _customers = new List<CustomerBaseViewModel>();
                 foreach (var customer in _customersEntityList?.ToList())
                 {
                     _customers.Add(new CustomerBaseViewModel(customer));
                 }
             }
-            catch (Exception ex) { LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, displayUser: false); }
+            catch (Exception ex) { _customers = new List<CustomerBaseViewModel>(); LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, displayUser: true); }
         }
 
         /// <summary>
