@@ -261,6 +261,7 @@ namespace HeadOffice2_5.Reports.Forms
             // it is still running, so extra clicks during a fetch are ignored.
             if (!bgwFetchData.IsBusy)
             {
+                _dataList.Clear();
                 progressPanel1.Show();
                 bgwFetchData.RunWorkerAsync();
             }
@@ -269,7 +270,6 @@ namespace HeadOffice2_5.Reports.Forms
         {
             var startTime = DateTime.Now;
      
-            _dataList.Clear();
             try
             {
                 var inventories = new List<QB_UnPaidInvoiceViewModel>();
@@ -287,13 +287,14 @@ namespace HeadOffice2_5.Reports.Forms
                 }
 
                 // _tempData is replaced only when the whole fetch succeeds. If the search throws,
-                // the previous _tempData stays in place, and the completion handler rebinds that
-                // earlier batch.
+                // the previous _tempData stays in place, and the completion handler reports the
+                // error without rebinding.
                 _tempData = new ObservableCollection<QB_UnPaidInvoiceViewModel>(inventories);
             }
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
+                throw;
             }
             LoggingService.Instance.LogTrace($"BarcodesReportForm FetchData Total Milliseconds: {DateTime.Now.Subtract(startTime).TotalMilliseconds}, Data Count: {_tempData.Count}", GlobalPM.Instance.LoggingLevel);
         }
@@ -301,6 +302,12 @@ namespace HeadOffice2_5.Reports.Forms
         {
             try
             {
+                if (e.Error != null)
+                {
+                    progressPanel1.Hide();
+                    XtraMessageBox.Show(e.Error.Message);
+                    return;
+                }
                 // Swap in the list built by the worker. This handler runs on the UI thread, so the
                 // binding source is pointed at the new collection here and not inside DoWork.
                 _dataList = _tempData;
