@@ -353,10 +353,10 @@ namespace HeadOffice2_5.Reports.Forms
         private void bgwFetchData_DoWork( object sender, DoWorkEventArgs e )
         {
             DateTime start = DateTime.Now;
-            // This clears the collection that is still bound to the grid, and it does so from the
-            // worker thread. A failed fetch leaves _tempData untouched, so the completed handler
-            // then shows the previous result again.
-            _dataList.Clear();
+            // This takes an unbound copy of the previous result, so the collection bound to the grid
+            // is not changed from the worker thread. A failed fetch leaves _tempData untouched, so
+            // the completed handler then shows the previous result again.
+            _tempData = new ObservableCollection<CustomerReportViewModel>( _dataList );
             try
             {
                 List<CustomerReportViewModel> vms = new List<CustomerReportViewModel>();
@@ -616,9 +616,9 @@ namespace HeadOffice2_5.Reports.Forms
             {
                 // The export name falls back from the report display name, to the layout name, to
                 // the default header. _currentLayout is null until a layout is restored, created
-                // or saved, and the exception that follows is logged and not shown to the user.
-                string targetName = string.IsNullOrWhiteSpace( _currentLayout.ReportDisplayName )
-                                  ? string.IsNullOrWhiteSpace( _currentLayout.LayoutName )
+                // or saved, and in that case the default header is used.
+                string targetName = string.IsNullOrWhiteSpace( _currentLayout?.ReportDisplayName )
+                                  ? string.IsNullOrWhiteSpace( _currentLayout?.LayoutName )
                                   ? _defaultHeader
                                   : _currentLayout.LayoutName
                                   : _currentLayout.ReportDisplayName;
