@@ -276,8 +276,8 @@ namespace HeadOffice2_5.Reports.Forms
         /// </summary>
         private void bgwFetchData_DoWork(object sender, DoWorkEventArgs e)
         {
-            // This clears the collection the grid is bound to, from the worker thread.
-            _dataList.Clear();
+            // This clears the collection the grid is bound to, on the UI thread.
+            this.Invoke((Action)(() => _dataList.Clear()));
             try
             {
                 List<procGiftCardHistoryViewModel> tempList = new List<procGiftCardHistoryViewModel>();
@@ -298,6 +298,7 @@ namespace HeadOffice2_5.Reports.Forms
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
         }
 
@@ -309,6 +310,12 @@ namespace HeadOffice2_5.Reports.Forms
         {
             try
             {
+                if (e.Error != null)
+                {
+                    progressPanel1.Hide();
+                    XtraMessageBox.Show(e.Error.Message);
+                    return;
+                }
                 _dataList = _tempData;
                 bsDataList.DataSource = _dataList;
                 progressPanel1.Hide();
