@@ -308,6 +308,7 @@ namespace HeadOffice2_5.Reports.Forms
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
 
             TimeSpan ts = DateTime.Now.Subtract(st);
@@ -320,6 +321,12 @@ namespace HeadOffice2_5.Reports.Forms
         {
             try
             {
+                if (e.Error != null)
+                {
+                    progressPanel1.Hide();
+                    XtraMessageBox.Show(e.Error.Message);
+                    return;
+                }
                 // _dataList and the binding source must point at the same list. The checklist uses
                 // drill-down source row indexes to index straight into _dataList.
                 _dataList = _tempData;
@@ -609,6 +616,7 @@ namespace HeadOffice2_5.Reports.Forms
             pivotReportInventory.Size = new Size(671, 433);
             pivotReportInventory.TabIndex = 1;
             pivotReportInventory.CustomSummary += pivotReportInventory_CustomSummary;
+            pivotReportInventory.CustomFieldSort += pivotReportInventory_CustomFieldSort;
             pivotReportInventory.CustomAppearance += pivotReportInventory_CustomAppearance;
             pivotReportInventory.ActiveFilterCriteriaChanged += pivotReportInventory_ActiveFilterCriteriaChanged;
             // 
