@@ -382,14 +382,15 @@ namespace HeadOffice2_5.Reports.Forms
                         // rule FirstDateOfWeekISO8601 uses, so the week number round-trips to its
                         // Monday.
                         weekOfYear = GetWeekNumber(today);
-                        startDate = FirstDateOfWeekISO8601(today.Year, weekOfYear);
+                        int weekYear = (today.Month == 1 && weekOfYear >= 52) ? today.Year - 1 : today.Year;
+                        startDate = FirstDateOfWeekISO8601(weekYear, weekOfYear);
                         endDate = DateTime.Now;
 
                         timeSpan = endDate.Subtract(startDate);
 
                         // Compares with the same week number a year earlier, not the same calendar
                         // dates. The elapsed span is then added so both windows are equally long.
-                        promotionStartDate = FirstDateOfWeekISO8601(today.Year - 1, weekOfYear);
+                        promotionStartDate = FirstDateOfWeekISO8601(weekYear - 1, weekOfYear);
                         promotionEndDate = promotionStartDate.Add(timeSpan);
                         break;
 
@@ -470,6 +471,7 @@ namespace HeadOffice2_5.Reports.Forms
                 // Hands the filled buffer to the binding source on the UI thread. Rebinding is
                 // needed because the collection was filled off the UI thread.
                 _dataList = _tempData;
+                _tempData = new ObservableCollection<EntityServices.ViewModels.viewProductSalesViewModel>();
                 bsDataList.DataSource = _dataList;
                 progressPanel1.Hide();
 
