@@ -143,6 +143,7 @@ namespace HeadOffice2_5.Reports.Forms
             catch (Exception ex)
             {
                 EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                e.Result = ex;
             }
 
             TimeSpan tsTotalTime = (DateTime.Now).Subtract(dtStart);
@@ -180,10 +181,19 @@ namespace HeadOffice2_5.Reports.Forms
         {
             try
             {
-                // _dataList and _tempData become the same list object, so the next refresh's
-                // Clear() also empties the list the grid is bound to until the new data is
-                // rebound.
+                Exception fetchError = e.Error ?? e.Result as Exception;
+                if (fetchError != null)
+                {
+                    this.progressPanel1.Hide();
+                    XtraMessageBox.Show(fetchError.Message);
+                    return;
+                }
+
+                // _dataList and _tempData are swapped, so the next refresh's Clear() empties
+                // the list the grid is no longer bound to.
+                var previousData = this._dataList;
                 this._dataList = this._tempData;
+                this._tempData = previousData;
                 this.bsDataList.DataSource = this._dataList;
                 this.progressPanel1.Hide();
 
