@@ -388,7 +388,6 @@ namespace HeadOffice2_5.Reports.Forms
             Stopwatch sw = Stopwatch.StartNew();
             string log = "Data Load Timing:";
 
-            _dataList.Clear();
             try
             {
                 var dataList = new List<viewReceivingFullDetailViewModel>();
@@ -408,7 +407,7 @@ namespace HeadOffice2_5.Reports.Forms
 
                 }
                 // Replaced only when the search succeeds. After an exception the previous
-                // _tempData is kept and the exception is only logged, so the completion handler
+                // _tempData is kept and the exception is logged and reported, so the completion handler
                 // binds whatever set was there before.
                 _tempData = new ObservableCollection<viewReceivingFullDetailViewModel>(dataList);
 
@@ -416,6 +415,7 @@ namespace HeadOffice2_5.Reports.Forms
             catch (Exception ex)
             {
                 EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                e.Result = ex;
             }
             log += EntityServices.LogLineUtil.Timing(Environment.NewLine + "Full Process", ref totals);
             LoggingService.Instance.LogTrace("Receiving Report", log, DebugSettings.Default.LoggingLevel);
@@ -443,6 +443,11 @@ namespace HeadOffice2_5.Reports.Forms
                 // loaded. The call is passed _currentLayout, which may still be null if no layout
                 // has been restored.
                 LayoutsManager.RestoreCollapsedState(pivotReportInventory, _currentLayout, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+
+                if (e.Error == null && e.Result is Exception fetchError)
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(fetchError.Message);
+                }
             }
             catch (Exception ex)
             {
