@@ -136,8 +136,6 @@ namespace HeadOffice2_5.Reports.Forms
         /// </summary>
         private void bgwFetchData_DoWork(object sender, DoWorkEventArgs e)
         {
-            this._dataList.Clear();
-
             try
             {
                 List<SalesArchiveViewModel> salesHistList = new List<SalesArchiveViewModel>();
@@ -172,6 +170,7 @@ namespace HeadOffice2_5.Reports.Forms
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
         }
 
@@ -182,6 +181,12 @@ namespace HeadOffice2_5.Reports.Forms
         {
             try
             {
+                if (e.Error != null)
+                {
+                    this.progressPanel1.Hide();
+                    XtraMessageBox.Show(e.Error.Message);
+                    return;
+                }
                 // The field now points at a new collection, so the BindingSource has to be rebound
                 // to it or the grid keeps showing the old list.
                 this._dataList = _tempData;
@@ -232,6 +237,7 @@ namespace HeadOffice2_5.Reports.Forms
                 _dateStart = GetStartDate();
                 _dateEnd = GetEndDate();
 
+                this._dataList.Clear();
                 this.progressPanel1.Show();
                 this.bgwFetchData.RunWorkerAsync();
             }
@@ -291,8 +297,16 @@ namespace HeadOffice2_5.Reports.Forms
                 {
                     // The export follows the view as shown, so hidden columns and the current
                     // grouping decide what is written.
-                    this.gvArchiveData.ExportToCsv(saveDialog.FileName);
-                    System.Windows.Forms.MessageBox.Show("Exported to " + saveDialog.FileName);
+                    try
+                    {
+                        this.gvArchiveData.ExportToCsv(saveDialog.FileName);
+                        System.Windows.Forms.MessageBox.Show("Exported to " + saveDialog.FileName);
+                    }
+                    catch (Exception ex)
+                    {
+                        LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                        System.Windows.Forms.MessageBox.Show("Export failed: " + ex.Message);
+                    }
                 }
             }
         }
