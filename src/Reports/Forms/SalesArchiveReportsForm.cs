@@ -327,10 +327,10 @@ namespace HeadOffice2_5.Reports.Forms
         }
         private void bgwFetchData_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Clearing the bound list runs on the worker thread while the grid still binds to it.
-            // If the search throws, the error is only logged and _tempData keeps the previous
-            // results, so the grid shows the prior data again.
-            _dataList.Clear();
+            // Clearing the bound list is passed to the UI thread because the grid still binds to it.
+            // If the search throws, the error is logged and passed on to the completion handler,
+            // which reports it instead of showing the prior data again.
+            this.Invoke((Action)(() => _dataList.Clear()));
             try
             {
                 var results = new List<SalesArchiveViewModel>();
@@ -378,12 +378,19 @@ namespace HeadOffice2_5.Reports.Forms
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
         }
         private void bgwFetchData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             try
             {
+                if (e.Error != null)
+                {
+                    progressPanel1.Hide();
+                    XtraMessageBox.Show(e.Error.Message);
+                    return;
+                }
                 // Swaps in the list built on the worker thread and rebinds it here on the UI
                 // thread; the grid is refreshed before collapsed groups are restored so the
                 // restore acts on the new rows.
@@ -457,9 +464,9 @@ namespace HeadOffice2_5.Reports.Forms
         private void btnExportToCSV_Click(object sender, EventArgs e)
         {
             // Header priority for the export is the layout's display name, then its layout name,
-            // then the default header. This needs a current layout to have been selected or saved.
-            string header = string.IsNullOrWhiteSpace(this._currentLayout.ReportDisplayName)
-                ? string.IsNullOrWhiteSpace(this._currentLayout.LayoutName)
+            // then the default header. Without a current layout the default header is used.
+            string header = string.IsNullOrWhiteSpace(this._currentLayout?.ReportDisplayName)
+                ? string.IsNullOrWhiteSpace(this._currentLayout?.LayoutName)
                     ? this._defaultHeader
                     : this._currentLayout.LayoutName
                 : this._currentLayout.ReportDisplayName;
