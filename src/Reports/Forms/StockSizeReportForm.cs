@@ -276,9 +276,17 @@ namespace HeadOffice2_5.Reports.Forms
         {
             try
             {
-                // _groupData is set to the same list as _tempData, not a copy. The Clear calls in
-                // btnLoadData_Click empty both names before the next fetch starts.
-                _groupData = _tempData;
+                if (e.Error != null)
+                {
+                    progressPanel1.Hide();
+                    LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                    XtraMessageBox.Show("The data could not be loaded.", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
+                // _groupData is set to a copy of _tempData, so the worker never fills the bound
+                // list. The Clear calls in btnLoadData_Click empty both lists before the next fetch starts.
+                _groupData = new List<procStockSizeDataGroupViewModel>(_tempData);
 
                 bsGroupData.DataSource = _groupData;
 
@@ -314,6 +322,7 @@ namespace HeadOffice2_5.Reports.Forms
                     _startDate = GetStartDate();
                     _endDate = GetEndDate();
                     _groupData.Clear();
+                    bsGroupData.ResetBindings(false);
                     _tempData.Clear();
                     bgwFetchData.RunWorkerAsync();
                 }
