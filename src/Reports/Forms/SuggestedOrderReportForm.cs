@@ -235,7 +235,7 @@ namespace HeadOffice2_5.Reports.Forms
         private void bgwFetchData_DoWork(object sender, DoWorkEventArgs e)
         {
             var searchDate = DateTime.Now;
-            _tempData.Clear();
+            _tempData = new ObservableCollection<viewSuggestedOrderViewModel>();
             LoadData();
             LoggingService.Instance.LogTrace($"InventoryReportsForm FetchData Total Milliseconds: {DateTime.Now.Subtract(searchDate).TotalMilliseconds}", GlobalPM.Instance.LoggingLevel);
         }
@@ -278,8 +278,8 @@ namespace HeadOffice2_5.Reports.Forms
                 if (this.IsDisposed) return;
 
 
-                // From here on _dataList and _tempData are the same collection, so the next
-                // refresh clears and refills the list the grid is bound to.
+                // From here on _dataList and _tempData are the same collection until the next
+                // refresh gives the worker a fresh list to fill.
                 _dataList = _tempData;
                 bsDataList.DataSource = _dataList;
                 progressPanel1.Hide();
@@ -377,8 +377,8 @@ namespace HeadOffice2_5.Reports.Forms
             try
             {
                 // Name fallback is the display name, then the layout name, then the header text.
-                string toFilePrefix = string.IsNullOrWhiteSpace(_currentLayout.ReportDisplayName) ?
-               string.IsNullOrWhiteSpace(_currentLayout.LayoutName) ? _defaultHeader : _currentLayout.LayoutName
+                string toFilePrefix = string.IsNullOrWhiteSpace(_currentLayout?.ReportDisplayName) ?
+               string.IsNullOrWhiteSpace(_currentLayout?.LayoutName) ? _defaultHeader : _currentLayout.LayoutName
                : _currentLayout.ReportDisplayName;
 
                 using (RT_CoreUi.Forms.ExportGridToFileForm frm = new RT_CoreUi.Forms.ExportGridToFileForm(toFilePrefix,LoggingService.Instance,GlobalPM.Instance.ExCoreInfo))
