@@ -123,9 +123,10 @@ namespace HeadOffice2_5.SecurityGroupScreens {
                 } else {
                     _securityGroup.GroupName = _vm.GroupName;
                     _securityGroup.MaxDiscPerc = _vm.MaxDiscPerc;
-                    _securityGroup.Inactive = _vm.Inactive;
                     _securityGroup.Priority = _vm.Priority;
                 }
+
+                _securityGroup.Inactive = _vm.Inactive;
 
                 _securityGroup.SalesAfterLogin = _vm.SalesAfterLogin;
                 _securityGroup.MaxReturnValue = _vm.MaxReturnValue;
@@ -166,8 +167,9 @@ namespace HeadOffice2_5.SecurityGroupScreens {
         }
 
         private void btnCancel_Click(object sender, EventArgs e) {
-            // Skips the discard prompt. Pending entity changes are left in the shared persistence
+            // Skips the discard prompt. Pending entity changes are rejected in the shared persistence
             // manager.
+            GlobalPM.Instance.PersistenceManager.RejectChanges();
             _forceClose = true;
             DialogResult = DialogResult.Cancel;
         }
