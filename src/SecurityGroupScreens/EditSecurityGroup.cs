@@ -33,6 +33,7 @@ namespace HeadOffice2_5.SecurityGroupScreens
 		EditSecurityGroupProperties _properties;
 		List<SecurityGroupPermissionViewModel> _securityGroupPermissions;
 		EntityList<Entity> _createdEntities;
+		List<Entity> _deletedEntities = new List<Entity>();
 		bool _loadDone = false;
 		List<string> _excludePerms;
 
@@ -187,6 +188,10 @@ namespace HeadOffice2_5.SecurityGroupScreens
 						// creates a fresh SecurityGroupPermission instead of reusing the deleted
 						// one.
 						sgvm.Entity = null;
+						if (!_createdEntities.Contains(entityToRemove))
+						{
+							_deletedEntities.Add(entityToRemove);
+						}
 						entityToRemove.Delete();
 					}
 				}
@@ -209,10 +214,19 @@ namespace HeadOffice2_5.SecurityGroupScreens
 
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
+			// Values copied to the group and permissions deleted by a failed save are rolled back.
+			if (!_createdEntities.Contains(_securityGroup))
+			{
+				_securityGroup.RejectChanges();
+			}
+			foreach (var deleted in _deletedEntities)
+			{
+				deleted.RejectChanges();
+			}
 			if (_createdEntities.Count > 0)
 			{
-				// Only entities created in this dialog are removed. Property edits live in
-				// _properties and reach the group only on save, so they need no undo.
+				// Entities created in this dialog are removed. Property edits live in
+				// _properties and reach the group only on save.
 				GlobalPM.Instance.PersistenceManager.RemoveEntities(_createdEntities);
 			}
 			this.DialogResult = DialogResult.Cancel;
