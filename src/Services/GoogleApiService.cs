@@ -56,9 +56,9 @@ namespace HeadOffice2_5.Services
 
 		public  async System.Threading.Tasks.Task<ICollection> QueryAsync(string searchText, CancellationToken cancellation)
 		{
-			// {0} takes the trimmed query with only spaces replaced by _space, {1} the API key. A
-			// null searchText throws on Trim.
-			string newUrl = string.Format(_textSearchUrl, searchText.Trim().Replace(" ", _space), _apiKey);
+			// {0} takes the trimmed query, escaped for the URL with spaces written as _space, {1} the
+			// API key. A null searchText throws on Trim.
+			string newUrl = string.Format(_textSearchUrl, Uri.EscapeDataString(searchText.Trim()).Replace("%20", _space), _apiKey);
 
 			Func<string, string, bool> contains = IgnoreCaseComparisonFunctions.GetContains(System.Globalization.CultureInfo.CurrentCulture.CompareInfo, System.Globalization.CompareOptions.IgnoreCase);
 			string response = await client.GetStringAsync(newUrl);
@@ -75,7 +75,7 @@ namespace HeadOffice2_5.Services
 		internal string FormatUrl(string text)
 		{
 			// Same formatting as QueryAsync; keep the two in step.
-			string rr = string.Format(this._textSearchUrl, text.Trim().Replace(" ", this._space), this._apiKey).ToString();
+			string rr = string.Format(this._textSearchUrl, Uri.EscapeDataString(text.Trim()).Replace("%20", this._space), this._apiKey).ToString();
 			return rr;
 		}
 	}
