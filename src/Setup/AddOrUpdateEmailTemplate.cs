@@ -30,6 +30,7 @@ namespace HeadOffice2_5.Setup
         private EmailTemplateViewModel _templateVm;
         private List<GeneralLookupViewModel> _orderTypes;
         private bool _cursorInSubject;
+        private EmailTemplate _emailTemplate;
 
         public AddOrUpdateEmailTemplate(string title, EmailTemplateViewModel templateVm)
         {
@@ -161,6 +162,7 @@ namespace HeadOffice2_5.Setup
                         // they are built after any temporary ids have been resolved.
                         GlobalPM.Instance.PersistenceManager.ForceIdFixup();
                     
+                        this._emailTemplate = emailTemplate;
                         var addImgResult = this.AddImageEntities();
                         if (addImgResult?.ResultList?.Count > 0)
                         {
@@ -280,7 +282,7 @@ namespace HeadOffice2_5.Setup
 
         /// <summary>
         /// Builds one image entity for each view-model image whose Id is 0 or less. Each entity is
-        /// keyed to the template Id held by the view model when this runs.
+        /// keyed to the Id of the template entity being saved when this runs.
         /// </summary>
         private MethodResult<Entity> AddImageEntities()
         {
@@ -298,7 +300,7 @@ namespace HeadOffice2_5.Setup
                                                 (
                                                     GlobalPM.Instance.PersistenceManager,
                                                     item.CompanyCode,
-                                                    this._templateVm.Id,
+                                                    this._emailTemplate.Id,
                                                     item.ImageUrl,
                                                     item.Name,
                                                     item.Caption,
@@ -387,7 +389,11 @@ namespace HeadOffice2_5.Setup
                         this._templateVm.EmailTemplateImages.Add(templateImageVm);
 
                         var imageDisplay = new EmailImageDisplay(templateImageVm, false);
-                        imageDisplay.DeleteImageFromProduct += this.Uc_DeleteImageFromProduct;
+                        imageDisplay.DeleteImageFromProduct += deletedId =>
+                        {
+                            this._templateVm.EmailTemplateImages.Remove(templateImageVm);
+                            imageDisplay.Hide();
+                        };
                         imageDisplay.EmailImageAction += this.Uc_EmailImageAction;
                         this.stackImages.Controls.Add(imageDisplay);
                     }
