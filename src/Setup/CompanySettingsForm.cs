@@ -195,6 +195,8 @@ namespace HeadOffice2_5.Setup
             // before the dialog is shown.
             var gpm = GlobalPM.Instance;
             EntityList<WorkOrderPrintSetting> workOrderPrintSettings = EntityTools.GetWorkOrderPrintSettings(gpm.PersistenceManager, gpm.GetQueryStrategy(), gpm.CompanyCode, LoggingService.Instance, gpm.ExCoreInfo);
+            if (workOrderPrintSettings == null)
+                workOrderPrintSettings = new EntityList<WorkOrderPrintSetting>();
 
             if (workOrderPrintSettings == null || workOrderPrintSettings.Count() == 0)
             {
@@ -276,8 +278,9 @@ namespace HeadOffice2_5.Setup
                 newprop.AddDisplayAttribute(tag);
                 this._docTrailerProps.Add(newprop);
                 // Rebuilds the grid rows so the new unbound row is picked up through
-                // CustomPropertyDescriptors.
-                this.propertyGridBehavior.RefreshAllProperties();
+                // CustomPropertyDescriptors. While loading, RunWorkerCompleted builds the rows.
+                if (!bgwLoadData.IsBusy)
+                    this.propertyGridBehavior.RefreshAllProperties();
             }
         }
 
@@ -479,7 +482,10 @@ namespace HeadOffice2_5.Setup
 
                 using (var stream = await resp.Content.ReadAsStreamAsync())
                 {
-                    return Image.FromStream(stream);
+                    var ms = new MemoryStream();
+                    await stream.CopyToAsync(ms);
+                    ms.Position = 0;
+                    return Image.FromStream(ms);
                 }
             }
         }
@@ -861,6 +867,13 @@ namespace HeadOffice2_5.Setup
                 // of a disposed form would throw.
                 if (this.IsDisposed || this.Disposing)
                     return;
+
+                if (e.Error != null)
+                {
+                    LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                    XtraMessageBox.Show("Could not load company settings.");
+                    return;
+                }
 
                 // SelectedObject has to be set before RetrieveFields so the rows are built from
                 // this model. That also raises CustomPropertyDescriptors and CustomRowCreated for
@@ -1273,7 +1286,7 @@ namespace HeadOffice2_5.Setup
                 }
 
                 // The logo image ids are read from the view models inside UpdateCompanySettings. A
-                // logo marked for deletion still passes its id here.
+                // logo marked for deletion passes no id here.
                 var cs = UpdateCompanySettings();
                 if (cs.RowState == DataRowState.Modified || cs.RowState == DataRowState.Added)
                 {
@@ -1592,8 +1605,8 @@ namespace HeadOffice2_5.Setup
                 cs.HideBarcodeOnReceipt = _companyInfoProperties.HideBarcodeOnReceipt;
                 cs.EnableTimecardPrintout = _companyInfoProperties.EnableTimecardPrintout;
                 cs.UseModernProductCreate = _companyInfoProperties.UseModernProductCreate;
-                cs.CompanyLogoImageId = _companyInfoProperties.CompanyLogoViewModel?.Entity?.Id;
-                cs.ReceiptLogoImageId = _companyInfoProperties.CompanyReceiptLogoViewModel?.Entity?.Id;
+                cs.CompanyLogoImageId = _companyInfoProperties.CompanyLogoViewModel?.MarkForDeletion == true ? null : _companyInfoProperties.CompanyLogoViewModel?.Entity?.Id;
+                cs.ReceiptLogoImageId = _companyInfoProperties.CompanyReceiptLogoViewModel?.MarkForDeletion == true ? null : _companyInfoProperties.CompanyReceiptLogoViewModel?.Entity?.Id;
                 cs.PageSizePOSProductList = _companyInfoProperties.PageSizePOSProductList;
                 cs.ModernSoCompleteWarnPickedUp = _companyInfoProperties.ModernSOCompleteWarnPickedUp;
                 // An unset lookup is stored as 0.
