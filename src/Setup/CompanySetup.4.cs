@@ -378,11 +378,11 @@ namespace HeadOffice2_5.Setup
         {
             try
             {
-                // The focused row index is converted to a data source index before indexing
-                // _vm.SpeedMenus. Any failure while picking the row or running the dialog is
+                // The focused row's data source index picks the entry in _vm.SpeedMenus.
+                // Any failure while picking the row or running the dialog is
                 // logged and shown.
                 var rowVisibleIndex = gvSpeedMenus.GetFocusedDataSourceRowIndex();
-                var sm = _vm.SpeedMenus[gvSpeedMenus.GetDataSourceRowIndex(rowVisibleIndex)];
+                var sm = _vm.SpeedMenus[rowVisibleIndex];
                 using (var dlg = new AddOrUpdateSpeedMenuV2(sm))
                 {
                     if (dlg.ShowDialog() == DialogResult.OK)
@@ -405,7 +405,7 @@ namespace HeadOffice2_5.Setup
             try
             {
                 var rowVisibleIndex = gvSpeedMenus.GetFocusedDataSourceRowIndex();
-                var sm = _vm.SpeedMenus[gvSpeedMenus.GetDataSourceRowIndex(rowVisibleIndex)];
+                var sm = _vm.SpeedMenus[rowVisibleIndex];
                 // Reloads the menu by Id through the persistence manager. The deletes therefore
                 // act on that entity and its pages and items, not on the grid's copy.
                 var db = EntityTools.GetSpeedMenuById(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(),sm.Id );
