@@ -230,7 +230,7 @@ namespace HeadOffice2_5.Setup
         /// </summary>
         private void lookupSmsProvider_EditValueChanged(object sender, EventArgs e)
         {
-            Enum.TryParse(lookupSmsProvider.EditValue.ToString(), out SmsProviderEnum selectEnJ);
+            Enum.TryParse(lookupSmsProvider.EditValue?.ToString(), out SmsProviderEnum selectEnJ);
             switch (selectEnJ)
             {
                 // Twilio uses the SID, auth token and sending number. The client id and secret are
