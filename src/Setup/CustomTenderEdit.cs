@@ -14,11 +14,17 @@ namespace HeadOffice2_5.Setup
         /// so the list's object changes as the user types.
         /// </summary>
         private TenderTypeViewModel _tenderVM;
+        private string _origTenderType;
+        private bool _origAccepted;
+        private bool _origUseCheckNumber;
 
         public CustomTenderEdit(TenderTypeViewModel tenderVM)
         {
             InitializeComponent();
             _tenderVM = tenderVM;
+            _origTenderType = _tenderVM.TenderType;
+            _origAccepted = _tenderVM.Accepted;
+            _origUseCheckNumber = _tenderVM.UseCheckNumber;
 
             txtTenderType.DataBindings.Add(EntityServices.Utilities.EntityTools.NewDataBinding<EntityServices.ViewModels.TenderTypeViewModel, string>("Text", _tenderVM, c => c.TenderType));
             chkAccepted.DataBindings.Add(EntityServices.Utilities.EntityTools.NewDataBinding<EntityServices.ViewModels.TenderTypeViewModel, bool>("Checked", _tenderVM, c => c.Accepted));
@@ -27,6 +33,9 @@ namespace HeadOffice2_5.Setup
         }
         private void btnClose_Click(object sender, EventArgs e)
         {
+            _tenderVM.TenderType = _origTenderType;
+            _tenderVM.Accepted = _origAccepted;
+            _tenderVM.UseCheckNumber = _origUseCheckNumber;
             this.DialogResult = DialogResult.Cancel;
         }
 
