@@ -142,7 +142,7 @@ namespace HeadOffice2_5.Setup
             // 
             // stackPanel1
             // 
-            this.tablePanel1.SetColumn(this.stackPanel1, 2);
+            this.tablePanel1.SetColumn(this.stackPanel1, 1);
             this.stackPanel1.Controls.Add(this.btnAddTender);
             this.stackPanel1.Controls.Add(this.btnEditTender);
             this.stackPanel1.Controls.Add(this.btnClose);
