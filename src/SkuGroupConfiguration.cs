@@ -132,6 +132,7 @@ namespace HeadOffice2_5
                     var ids = _products.Select(i=>i.Id).Distinct().ToList();
                     var products = EntityServices.Utilities.EntityTools.GetProductsByIds(pm, ids, instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                     var tl = _products.ToList();
+                    string saveError = null;
 
                     // The entity updates and saves run off the UI thread. tl is a snapshot taken
                     // beforehand, so grid edits made during the save do not affect it.
@@ -197,19 +198,36 @@ namespace HeadOffice2_5
                             if(eList.Count() >= 500)
                             {
                                 var result = instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                if(result?.SaveResult?.Ok != true)
+                                {
+                                    saveError = result?.SaveResult?.Exception?.Message ?? "Saving changes failed";
+                                    return;
+                                }
                                 eList.Clear();
                             }
                         }
                         if(eList.Count() > 0)
                         {
                             var result = instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                            if(result?.SaveResult?.Ok != true)
+                            {
+                                saveError = result?.SaveResult?.Exception?.Message ?? "Saving changes failed";
+                                return;
+                            }
                             eList.Clear();
                         }
                     });
                     // The grid is emptied after a successful run so the same rows cannot be
-                    // resubmitted. It is not emptied if an exception was thrown.
-                    _products.Clear();
-                    gvItems.RefreshData();
+                    // resubmitted. It is not emptied if an exception was thrown or a save failed.
+                    if(saveError != null)
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(saveError);
+                    }
+                    else
+                    {
+                        _products.Clear();
+                        gvItems.RefreshData();
+                    }
                 }
 
             }
@@ -485,7 +503,22 @@ namespace HeadOffice2_5
                                 //Now Save all modified entities
                                 loc += $"{Environment.NewLine}Saving {eList.Count()} Entites.";
                                 // All selected products are saved in one call, with no batching.
-                                GlobalPM.Instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                var saveResult = GlobalPM.Instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                if(saveResult?.SaveResult?.Ok != true)
+                                {
+                                    foreach(var changed in eList.ToList()) changed.RejectChanges();
+                                    foreach(var product in selectedGroupProducts.ToList())
+                                    {
+                                        var prod = products.FirstOrDefault(i => i.Id.Equals(product.Id));
+                                        if(prod is not null && !prod.IsNullEntity)
+                                        {
+                                            product.PrimaryVendor = prod.PrimaryVendor;
+                                            product.PrimaryVendorId = prod.PrimaryVendorId;
+                                        }
+                                    }
+                                    loc += $"{Environment.NewLine}Save failed.";
+                                    DevExpress.XtraEditors.XtraMessageBox.Show(saveResult?.SaveResult?.Exception?.Message ?? "Saving PrimaryVendor failed");
+                                }
                                 
                             }
                         }
@@ -881,7 +914,7 @@ namespace HeadOffice2_5
                 // so the next search starts from the last number taken. The list of existing
                 // barcodes is read only once, before the loop.
                 var num = 9;
-                var productIds = _products.Select(o => o.Id).ToList();
+                var productIds = _products.Where(o => o.Selected).Select(o => o.Id).ToList();
                 using (var svc = new viewProductBarcodeService())
                 {
                     var qry = new RdbQuery(typeof(viewProductBarcode));
