@@ -357,6 +357,7 @@ namespace HeadOffice2_5.SpeedMenu
 		private void btnUpdatePage_Click(object sender, EventArgs e)
 		{
 			var page = speedMenuTabControl.SelectedTabPage;
+			if (page == null) return;
 			// The tab's Text is the page name, so the first page with that name is the one edited.
 			var menu = _vm.Pages.FirstOrDefault((i => i.PageName.Equals(page.Text)));
 			if (menu == null) return;
@@ -593,6 +594,7 @@ namespace HeadOffice2_5.SpeedMenu
 				var menu = RT2_5.Models.SpeedMenu.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, _speedMenuName,
 				    LoggingService.Instance,
 				    GlobalPM.Instance.LoggingLevel);
+				menu.Inactive = _markInactive;
 				es.Add(menu);
 				var pagez = _vm.Pages?.Where(i => !i.MarkedForDeletion).ToList();
 				foreach (var p in pagez)
@@ -616,7 +618,7 @@ namespace HeadOffice2_5.SpeedMenu
 				                es.Add(pageItem);
 				            }
 				}
-              var r =  GlobalPM.Instance.SaveEntitesSafely(es, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+              _saveResult =  GlobalPM.Instance.SaveEntitesSafely(es, LoggingService.Instance, GlobalPM.Instance.LoggingLevel)?.SaveResult;
           }
 			else
 			{
@@ -625,7 +627,7 @@ namespace HeadOffice2_5.SpeedMenu
 					GlobalPM.Instance.GetQueryStrategy(), _vm.Id);
 				existingMenu.DisplayName = _vm.DisplayName;
 				existingMenu.Inactive = _markInactive;
-
+				var markStored = new System.Collections.Generic.List<Action>();
 
 				// Page deletions run and commit first, so the loop below only deals with pages
 				// that stay.
@@ -638,7 +640,8 @@ namespace HeadOffice2_5.SpeedMenu
 						var page = SpeedMenuPage.Create(GlobalPM.Instance.PersistenceManager,
 							GlobalPM.Instance.CompanyCode,
 							existingMenu.Id, p.PageName, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-						p.IsNew = false;
+						// IsNew is cleared once the save succeeds.
+						markStored.Add(() => p.IsNew = false);
 						var items = p?.PageItems.Where(i => !i.MarkedForDeletion).OrderBy(i => i.Index).ToList();
 						foreach (var item in items)
 						{
@@ -670,7 +673,7 @@ namespace HeadOffice2_5.SpeedMenu
 									pageItem.ColorARGB, pageItem.FontColorARGB, pageItem.TileSize,
 									pageItem.ShowImage, pageItem.ShowSKU, pageItem.ShowPrice, pageItem.ShowSize, pageItem.ShowColor, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 							    item.Visible = pageItem.VisibleOnMenu;
-								pageItem.IsNew = false;
+								markStored.Add(() => pageItem.IsNew = false);
 							}
 							else
 							{
@@ -712,6 +715,8 @@ namespace HeadOffice2_5.SpeedMenu
 				// One SaveChanges commits every entity created or changed above. Its result is
 				// read by the completion handler on the UI thread.
 				_saveResult = GlobalPM.Instance.PersistenceManager.SaveChanges();
+				if (_saveResult?.Ok ?? false)
+					markStored.ForEach(a => a());
 			}
 		}
 
@@ -728,7 +733,14 @@ namespace HeadOffice2_5.SpeedMenu
                 }
 			else
 			{
-				if (_saveResult?.Exception != null)
+				if (e.Error != null)
+				{
+					LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo, false);
+					// The rows this attempt added are dropped, so that saving again does not add them twice.
+					GlobalPM.Instance.PersistenceManager.RejectChanges();
+					XtraMessageBox.Show(e.Error.Message);
+				}
+				else if (_saveResult?.Exception != null)
 				{
 					XtraMessageBox.Show(_saveResult.Exception.Message);
 				}
