@@ -258,10 +258,10 @@ namespace HeadOffice2_5.SpeedMenu
                 }
                 else
                 {
-                    // If the editor is cancelled, only a tile still on its placeholder description
+                    // If the editor is cancelled, only a new tile still on its placeholder description
                     // counts as a failure. Cancelling an edit of an existing tile keeps it
                     // unchanged.
-                    if (frm.TileItem.Description == "New Title")
+                    if (item.IsNew && frm.TileItem.Description == "New Title")
                     {
                         return false;
                     }
