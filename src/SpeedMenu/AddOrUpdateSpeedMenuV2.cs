@@ -712,6 +712,7 @@ namespace HeadOffice2_5.SpeedMenu
                 var entities = new EntityList<Entity>();
                 var exists = DoesMenuNameExist(_speedMenuName);
                 var speedMenu = RT2_5.Models.SpeedMenu.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, _speedMenuName, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                speedMenu.Inactive = _markInactive;
                 entities.Add(speedMenu);
                 // Pages and items marked for deletion are never created for a new menu, and items
                 // are created in Index order.
@@ -737,6 +738,7 @@ namespace HeadOffice2_5.SpeedMenu
                 var dbMenu = EntityTools.GetSpeedMenuById(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), _vm.Id);
                 dbMenu.DisplayName = _vm.DisplayName;
                 dbMenu.Inactive = _markInactive;
+                var markStored = new List<Action>();
                 // Runs before the page loop so that deleted pages are already gone when the
                 // remaining pages are written.
                 HandlePageDeletions();
@@ -746,9 +748,9 @@ namespace HeadOffice2_5.SpeedMenu
                     if (p.IsNew)
                     {
                         var dbPage = SpeedMenuPage.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, dbMenu.Id, p.PageName, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                        // IsNew is cleared once the rows are queued, so the page is treated as
-                        // stored from here on.
-                        p.IsNew = false;
+                        // IsNew is cleared once the save succeeds, so the page is then treated as
+                        // stored.
+                        markStored.Add(() => p.IsNew = false);
                         var items = p?.PageItems.Where(i => !i.MarkedForDeletion).OrderBy(i => i.Index).ToList();
                         foreach (var i in items)
                         {
@@ -775,7 +777,7 @@ namespace HeadOffice2_5.SpeedMenu
                                     //add new item
                                     var dbItem = SpeedMenuPageItem.Create(GlobalPM.Instance.PersistenceManager, dbPage.Id, GlobalPM.Instance.CompanyCode, pageItem.ProductId, pageItem.Index, pageItem.ColorARGB, pageItem.FontColorARGB, pageItem.TileSize, pageItem.ShowImage, pageItem.ShowSKU, pageItem.ShowPrice, pageItem.ShowSize, pageItem.ShowColor, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                                     dbItem.Visible = pageItem.VisibleOnMenu;
-                                    pageItem.IsNew = false;
+                                    markStored.Add(() => pageItem.IsNew = false);
                                 }
                                 else if (pageItem.Id != 0)
                                 {
@@ -806,6 +808,10 @@ namespace HeadOffice2_5.SpeedMenu
                         }
                     }
                 _saveResult = GlobalPM.Instance.PersistenceManager.SaveChanges();
+                if (_saveResult?.Ok ?? false)
+                {
+                    markStored.ForEach(a => a());
+                }
             }
         }
 
@@ -816,6 +822,16 @@ namespace HeadOffice2_5.SpeedMenu
         private void bgwSave_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressPanel1.Hide();
+            if (e.Error != null)
+            {
+                LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo, false);
+                // The rows this attempt added are dropped, so that saving again does not add them twice.
+                GlobalPM.Instance.PersistenceManager.RejectChanges();
+                XtraMessageBox.Show(e.Error.Message);
+                btnCancel.Enabled = true;
+                btnSave.Enabled = true;
+                return;
+            }
             // A null _saveResult counts as a failure, so the dialog stays open.
             if (_saveResult?.Ok ?? false)
             {
