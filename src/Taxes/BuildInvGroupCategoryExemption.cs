@@ -67,6 +67,13 @@ namespace HeadOffice2_5.Taxes
 
         private void bgwLoadData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                progressPanel1.Hide();
+                XtraMessageBox.Show(e.Error.Message, "Load Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             bsInvGroupCategoryExemptions.DataSource = _vm.InvGroupCategories;
             bsCategories.DataSource = _vm.Categories;
             bsInvGroups.DataSource = _vm.InvGroups;
@@ -123,7 +130,7 @@ namespace HeadOffice2_5.Taxes
 
             if (long.TryParse(e.Value?.ToString(), out var value))
             {
-                _vm.SelectedInvGroup = _vm.InvGroups.FirstOrDefault(i => i.Id.Equals(value));
+                _vm.SelectedInvGroup = _vm.InvGroups?.FirstOrDefault(i => i.Id.Equals(value));
                 CheckForCombination();
             }
         }
@@ -132,7 +139,7 @@ namespace HeadOffice2_5.Taxes
         {
             if (long.TryParse(e.Value?.ToString(), out var value))
             {
-                _vm.SelectedCategory = _vm.Categories.FirstOrDefault(i => i.Id.Equals(value));
+                _vm.SelectedCategory = _vm.Categories?.FirstOrDefault(i => i.Id.Equals(value));
                 CheckForCombination();
             }
         }
