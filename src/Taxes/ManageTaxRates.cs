@@ -241,7 +241,6 @@ namespace HeadOffice2_5.Taxes
                     // _selectedTaxRate only carries the Id needed to find both.
                     var entity = _taxRateEntities.FirstOrDefault(i => i.Id.Equals(_selectedTaxRate.Id));
 
-                    _taxRates.Remove(_taxRates.FirstOrDefault(i => i.Id.Equals(_selectedTaxRate.Id)));
                     entity.Delete();
 
                     var removeResult = GlobalPM.Instance.SaveEntitesSafely(
@@ -252,10 +251,12 @@ namespace HeadOffice2_5.Taxes
                     // code.
                     if (removeResult != null && removeResult.SaveResult.SaveOperation.Equals (SaveOperation.Delete))
                     {
+                        _taxRates.Remove(_taxRates.FirstOrDefault(i => i.Id.Equals(_selectedTaxRate.Id)));
                         gvTaxRates.RefreshData();
                     }
                     else
                     {
+                        entity.RejectChanges();
                         XtraMessageBox.Show("Issue Removing Tax Rate!");
                         LoggingService.Instance.LogInfo("Issue Removing Tax Rate State:" + _selectedTaxRate.State + " Zipcode:" + _selectedTaxRate.ZipCode, GlobalPM.Instance.LoggingLevel);
                     }
