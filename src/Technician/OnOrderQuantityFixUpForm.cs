@@ -205,8 +205,8 @@ private void bgwCorrectAndSave_DoWork(object sender, DoWorkEventArgs e)
 		// One SaveChanges writes every edited record at the end, so rows are highlighted before
 		// the save is known to succeed.
 		var result = GlobalPM.Instance.PersistenceManager.SaveChanges();
-		if (result?.Ok != true && result.Exception is not null)
-			bgwSave_Exception = result.Exception;
+		if (result?.Ok != true)
+			bgwSave_Exception = result?.Exception ?? new Exception("The changes could not be saved.");
 
 	}
 	catch (Exception ex)
