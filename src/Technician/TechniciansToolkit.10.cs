@@ -349,9 +349,9 @@ namespace HeadOffice2_5.Technician
                     {
                         viewCustomerLite cust = null;
                         // The string comparisons are exact and case-sensitive. A customer whose
-                        // first or last name is null makes Equals throw.
-                        var selectedCusts = custs?.Where(w=>w.CustomerFirstName.Equals(item.CustomerFirstName) &&
-                                                               w.CustomerLastName.Equals(item.CustomerLastName))?.ToList() ?? new List<viewCustomerLite>();
+                        // first or last name is null simply does not match.
+                        var selectedCusts = custs?.Where(w=>string.Equals(w.CustomerFirstName, item.CustomerFirstName) &&
+                                                               string.Equals(w.CustomerLastName, item.CustomerLastName))?.ToList() ?? new List<viewCustomerLite>();
 
                         if(selectedCusts.Count == 1)
                         {
@@ -363,8 +363,8 @@ namespace HeadOffice2_5.Technician
                             if (!string.IsNullOrWhiteSpace(item.CustomerEmail))
                             {
                                 // Email only narrows the choice when the import row has one. A
-                                // customer with a null primary email makes this lambda throw.
-                                cust = selectedCusts.FirstOrDefault(w => w.CustomerEmailPrimary.Equals(item.CustomerEmail));
+                                // customer with a null primary email simply does not match.
+                                cust = selectedCusts.FirstOrDefault(w => string.Equals(w.CustomerEmailPrimary, item.CustomerEmail));
                             }
 
                             //If still nothing, try to narrow down by first and last name
