@@ -47,7 +47,7 @@ namespace HeadOffice2_5.Technician
                             else
                             {
                                 //SELECTOR 2 - by email
-                                result = relatedResults.FirstOrDefault<viewCustomerLite>(f => f.Email == item.CustomerEmail) as T;
+                                result = relatedResults.FirstOrDefault<viewCustomerLite>(f => !string.IsNullOrEmpty(f.Email) && f.Email == item.CustomerEmail) as T;
 
                                 if (result != null)
                                 {
