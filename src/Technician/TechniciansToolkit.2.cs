@@ -150,8 +150,9 @@ namespace HeadOffice2_5.Technician
         {
             progressPanel1.Show();
             // RunWorkerAsync throws if this worker is already running, so a second click during a
-            // run ends up in the click handler's caller rather than in a catch here.
-            bgwDefaultAverageCost.RunWorkerAsync();
+            // run does not start it again.
+            if (!bgwDefaultAverageCost.IsBusy)
+                bgwDefaultAverageCost.RunWorkerAsync();
         }
         #endregion
         #endregion
@@ -273,7 +274,8 @@ namespace HeadOffice2_5.Technician
         private void tileVendorDupInfo_ItemClick(object sender, TileItemEventArgs e)
         {
             progressPanel1.Show();
-            bgwVendorDupInfo.RunWorkerAsync();
+            if (!bgwVendorDupInfo.IsBusy)
+                bgwVendorDupInfo.RunWorkerAsync();
         }
         #endregion
         #endregion
@@ -474,11 +476,12 @@ namespace HeadOffice2_5.Technician
 
         private void bgwCreateDefectiveItems_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // _exception is only set on failure and never cleared here, so after one failure every
-            // later run takes this branch too.
+            // _exception is only set on failure and is cleared once shown, so a later run starts
+            // without the old error.
             if (_exception != null)
             {
                 XtraMessageBox.Show(this._exception.Message);
+                _exception = null;
                 tileDefectiveQuantities.Enabled = true;
             }
             else
