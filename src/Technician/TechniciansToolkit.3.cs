@@ -115,13 +115,14 @@ namespace HeadOffice2_5.Technician
                             // A stock row with no open order lines gets zero, so stale on-order
                             // quantities are cleared rather than left in place.
                             decimal newPOQty = POItemDict.ContainsKey(dkey) ? POItemDict[dkey] : decimal.Zero;
-                            if (invstoreitem.OnOrderQty != newPOQty)
+                            if (invstoreitem.Product.IsUOM
+                                    ? invstoreitem.UOMOnOrderQty != newPOQty
+                                    : invstoreitem.OnOrderQty != Math.Truncate(newPOQty))
                             {
                                 //this record needs to be updated
                                 testizdMessage += $"{Environment.NewLine}ProductId: {invstoreitem.ProductId}, InvGroupId: {invstoreitem.InvGroupId}, OldValue: {invstoreitem.OnOrderQty}, NewValue: {newPOQty}";
-                                // UOM products keep the decimal total in UOMOnOrderQty. The
-                                // comparison above still reads OnOrderQty, so these rows are
-                                // compared against a field this branch does not write.
+                                // UOM products keep the decimal total in UOMOnOrderQty, and the
+                                // comparison above reads that same field for them.
                                 if (invstoreitem.Product.IsUOM)
                                 {
                                     invstoreitem.UOMOnOrderQty = newPOQty;
@@ -130,8 +131,8 @@ namespace HeadOffice2_5.Technician
                                 {
                                     // Non-UOM products store a whole-number on-order quantity, so
                                     // the fraction is dropped toward zero. A total of 7.9 is
-                                    // written as 7, and on the next run the stored 7 still differs
-                                    // from 7.9, so the row is flagged again.
+                                    // written as 7, and the comparison above uses the same
+                                    // truncated value.
                                     invstoreitem.OnOrderQty = Convert.ToInt32(Math.Truncate(newPOQty));
                                 }
 
@@ -139,8 +140,8 @@ namespace HeadOffice2_5.Technician
                             }
                         }
 
-                        // The loop condition is checked after moving to the next page. When that
-                        // move lands on the last page, the loop exits before the body runs for it.
+                        // IsLastPage tells whether the page just read came back short; NextPage
+                        // does not change it, so the body has already run for the last page.
                         pagedQry.NextPage();
                     } while (!pagedQry.IsLastPage);
                 }
@@ -288,10 +289,15 @@ namespace HeadOffice2_5.Technician
                     int pageSize = 10000;
                     PagedRdbQuery pagedQuery = new PagedRdbQuery(qry) { PageSize = pageSize, PagesShouldOverlap = false };
                     EntityList<Product> products = new EntityList<Product>();
-                    // Only one page, the first 10000 active products, is loaded here. Products
-                    // beyond that page are never checked in this run.
-                    products = service.ToEntityListPaged(globalPm.PersistenceManager, LoggingService.Instance, pagedQuery,
-                        globalPm.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                    // Active products are loaded page by page, 10000 at a time, until the last page.
+                    EntityList<Product> tempPage;
+                    do
+                    {
+                        tempPage = service.ToEntityListPaged(globalPm.PersistenceManager, LoggingService.Instance, pagedQuery,
+                            globalPm.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                        products.AddRange(tempPage);
+                        pagedQuery.NextPage();
+                    } while (!pagedQuery.IsLastPage && tempPage.Count >= pageSize);
                     foreach (Product p in products)
                     {
                         //Filter for products without sku barcodes
