@@ -360,7 +360,7 @@ DEALLOCATE cursor_product;";
                                     {
                                         audit.InitialBalance = curBal;
 
-                                        decimal curBalShouldBe = curBal;
+                                        decimal curBalShouldBe = audit.ResultingBalance;
                                         // For example, a balance of 100 with a charge of 30 and a
                                         // payment of 10 becomes 120.
                                         decimal resultingBalIs = curBal + audit.ChargeAmount - audit.PaymentAmount;
