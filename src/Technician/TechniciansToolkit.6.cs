@@ -137,7 +137,7 @@ namespace HeadOffice2_5.Technician
                                     newestStart = false;
 
                                     //first reverse means its most recent, and is the end point.
-                                    if (!audit.TransactionId.HasValue && audit.ReceivingId.HasValue && audit.POId.HasValue && audit.TransferId.HasValue && audit.WorkOrderId.HasValue)
+                                    if (!audit.TransactionId.HasValue && !audit.ReceivingId.HasValue && !audit.POId.HasValue && !audit.TransferId.HasValue && !audit.WorkOrderId.HasValue)
                                     {
                                         break;
                                     }
@@ -150,7 +150,7 @@ namespace HeadOffice2_5.Technician
                                     // stop test matches. If nothing matches, the walk reaches the
                                     // oldest audit and the whole year's list is replayed.
                                     lastAuditWithoutTransaction = audit;
-                                    if (!audit.TransactionId.HasValue && audit.ReceivingId.HasValue && audit.POId.HasValue && audit.TransferId.HasValue && audit.WorkOrderId.HasValue)
+                                    if (!audit.TransactionId.HasValue && !audit.ReceivingId.HasValue && !audit.POId.HasValue && !audit.TransferId.HasValue && !audit.WorkOrderId.HasValue)
                                     {
                                         break;
                                     }
