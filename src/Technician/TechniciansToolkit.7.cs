@@ -381,8 +381,8 @@ namespace HeadOffice2_5.Technician
                         // The direction follows the sign of the remaining difference: negative
                         // means the store was already decremented more than the orders require, so
                         // the audit increments. Note the operand choice: with UOMUsed the
-                        // whole-unit total decides, otherwise the UOM total decides.
-                        bool increment = uomUsed ? transactionQtyTotal < 0 : transactionUomQtyTotal < 0;
+                        // UOM total decides, otherwise the whole-unit total decides.
+                        bool increment = uomUsed ? transactionUomQtyTotal < 0 : transactionQtyTotal < 0;
 
                         if ((qty + uomQty) > 0)
                         {
