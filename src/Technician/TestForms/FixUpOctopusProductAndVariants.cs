@@ -36,8 +36,8 @@ namespace HeadOffice2_5.Technician.TestForms
             _tfsProducts = new List<Product>();
             _octopusProducts = new List<OctopusProductViewModel>();
             _provider = EntityTools.GetWebProvider(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), "24SevenCommerce", LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-            // Loading starts as soon as the form is built. Until it completes, both lists are
-            // empty and the button reports nothing to add.
+            // Loading starts as soon as the form is built. Until it completes, the button
+            // reports that data is still loading.
             bgwLoadData.RunWorkerAsync();
         }
         #endregion
@@ -45,6 +45,11 @@ namespace HeadOffice2_5.Technician.TestForms
         #region event handler
         private void btnCreateMissing_Click(object sender, EventArgs e)
         {
+            if (bgwLoadData.IsBusy)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Data is still loading");
+                return;
+            }
             EntityList<Entity> missingEntities = new EntityList<Entity>();
             foreach (Product tfsProduct in _tfsProducts.ToList())
             {
