@@ -90,6 +90,10 @@ namespace HeadOffice2_5.Technician.TestForms
 
         private void btnRunTests_Click(object sender, EventArgs e)
         {
+            if (bgwNotifications.IsBusy || bgwGetWorkOrders.IsBusy || bgwGetCustomerSalesTotals.IsBusy
+                || bgwDashboardGetSalesCompData.IsBusy || bgwDashboardSales2.IsBusy || bgwGetInvStoreQty.IsBusy)
+                return;
+
             // The spin edit is limited to 1 through 10000 in the designer, so the truncated value
             // is at least 1 and fits easily in an int. Example: 12.7 becomes 12 runs.
             _testCyclesMax = (int)Math.Truncate(spinTotalRunCount.Value);
