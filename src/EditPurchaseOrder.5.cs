@@ -307,7 +307,7 @@ namespace HeadOffice2_5
 					var productVendors = viewProductVendorSimpleService.SearchBy(GlobalPM.Instance.PersistenceManager, criteria, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 					foreach (viewProductVendorSimple prdVend in productVendors)
 					{
-						_searchItems.Add(new VendorProductOrderViewModel(prdVend, 0.0m, 0, 0, true));
+						_searchItems.Add(new VendorProductOrderViewModel(prdVend, 0.0m, 0, 0, _canSeeCost));
 					}
 				}
 			}
