@@ -180,6 +180,7 @@ namespace HeadOffice2_5.Imports
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (bgwImport.IsBusy) return;
             // The import runs on the background worker. DoWork reads _imports directly, and the
             // result is returned through _saveResult rather than the event arguments.
             _importProcessList = _imports;
