@@ -179,6 +179,7 @@ namespace HeadOffice2_5.Imports
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (bgwImport.IsBusy) return;
             // The worker reads _imports directly. This list is kept in the field, but DoWork does
             // not use it.
             _importProcessList = _imports;
