@@ -352,6 +352,7 @@ namespace HeadOffice2_5.Reports.Forms
             // until completion re-enables it.
             if (!bgwFetchData.IsBusy)
             {
+                _dataList.Clear();
                 progressPanel1.Show();
                 btnRefreshData.Enabled = false;
                 bgwFetchData.RunWorkerAsync();
@@ -360,9 +361,7 @@ namespace HeadOffice2_5.Reports.Forms
 
         private void bgwFetchData_DoWork(object sender, DoWorkEventArgs e)
         {
-            // This clears the list the grid is bound to while on the worker thread; the new rows
-            // are built in a separate list and only swapped in when the work completes.
-            _dataList.Clear();
+            // The new rows are built in a separate list and only swapped in when the work completes.
             try
             {
                 List<viewPurchaseOrderFullDetailViewModel> dataList = new List<viewPurchaseOrderFullDetailViewModel>();
@@ -532,9 +531,8 @@ namespace HeadOffice2_5.Reports.Forms
             try
             {
                 // The export name falls back from the report display name, to the layout name, to
-                // the default header. This reads _currentLayout, which is set only once a layout
-                // has been restored, set or saved.
-                var exportName = string.IsNullOrWhiteSpace(_currentLayout.ReportDisplayName) ? string.IsNullOrWhiteSpace(_currentLayout.LayoutName) ? _defaultHeader : _currentLayout.LayoutName : _currentLayout.ReportDisplayName;
+                // the default header, which is used too while no layout has been restored, set or saved.
+                var exportName = string.IsNullOrWhiteSpace(_currentLayout?.ReportDisplayName) ? string.IsNullOrWhiteSpace(_currentLayout?.LayoutName) ? _defaultHeader : _currentLayout.LayoutName : _currentLayout.ReportDisplayName;
                 using (ExportGridToFileForm frm = new ExportGridToFileForm(exportName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo))
                 {
                     frm.LoadPivotGrid(pivotReportInventory);
