@@ -373,6 +373,9 @@ namespace HeadOffice2_5.Reports.Forms
             // Check if the BackgroundWorker is already busy
             if (!bgwFetchData.IsBusy)
             {
+                // Prepare the list for new data
+                _dataList.Clear();
+
                 // Show progress control
                 progressPanel1.Show();
                 btnRefreshData.Enabled = false;
@@ -390,9 +393,6 @@ namespace HeadOffice2_5.Reports.Forms
         /// </summary>
         private void bgwFetchData_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Prepare the list for new data
-            _dataList.Clear();
-
             // Perform the data loading and conversion in the background thread
             try
             {
