@@ -266,6 +266,7 @@ namespace HeadOffice2_5.Reports.Forms
             // started twice.
             if (!bgwFetchData.IsBusy)
             {
+                _dataList.Clear();
                 progressPanel1.Show();
                 bgwFetchData.RunWorkerAsync();
             }
@@ -276,7 +277,6 @@ namespace HeadOffice2_5.Reports.Forms
             DateTime startTme = DateTime.Now;
             // The result count logged below comes from _tempData. If the fetch throws, that is
             // whatever the previous successful fetch left there.
-            _dataList.Clear();
             try
             {
                 GlobalPM gpm = GlobalPM.Instance;              
