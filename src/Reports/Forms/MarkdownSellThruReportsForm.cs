@@ -298,6 +298,7 @@ namespace HeadOffice2_5.Reports.Forms
 			// ignored while a fetch is in progress.
 			if (!bgwFetchData.IsBusy)
 			{
+				_dataList.Clear();
 				progressPanel1.Show();
 				bgwFetchData.RunWorkerAsync();
 			}
@@ -309,7 +310,6 @@ namespace HeadOffice2_5.Reports.Forms
 		/// </summary>
 		private void bgwFetchData_DoWork(object sender, DoWorkEventArgs e)
 		{
-			_dataList.Clear();
 			try
 			{
 				var list = new List<procStoreMarkdownReportDataViewModel>();
