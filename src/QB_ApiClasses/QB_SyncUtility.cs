@@ -910,7 +910,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 // amount and tax type "NON", joined with "=". The amount is sent unsigned with no
                 // thousands separator, so -1,234.50 becomes "1234.50"; whether the record is a
                 // charge or a credit is carried by the document type, not by the amount's sign.
-                ItemInfos.Append(_qbItemId + "==1=" + Amt.ToString("N2").Replace(",", "").Replace("-", "") + "=" + QBTaxType);
+                ItemInfos.Append(_qbItemId + "==1=" + Amt.ToString("N2", System.Globalization.CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "") + "=" + QBTaxType);
                 r = true;
             }
             catch (Exception ex)
