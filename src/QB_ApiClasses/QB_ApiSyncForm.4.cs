@@ -342,7 +342,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                         retData.Add("Memo", clsCommon.RemoveSpecialCharacters(dr.TransactionNumber, "Memo"));
                         // The service takes a positive total. For example, -1234.5 becomes
                         // "1,234.50" with N2 and is sent as "1234.50".
-                        retData.Add("TotalAmt", Math.Abs(dr.ArCharges.GetValueOrDefault()).ToString("N2").Replace(",", "").Replace("-", ""));
+                        retData.Add("TotalAmt", Math.Abs(dr.ArCharges.GetValueOrDefault()).ToString("N2", System.Globalization.CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
 
                         if (!string.IsNullOrWhiteSpace(qbCredential.DepositId))
                         {
@@ -435,7 +435,7 @@ namespace HeadOffice2_5.QB_ApiClasses
 
                 // The quantity is always 1, and the sign is dropped, so the document type carries
                 // the direction.
-                ItemInfos.Append(_qbItemId + "==1=" + intAmt.ToString("N2").Replace(",", "").Replace("-", "") + "=" + strDesc);
+                ItemInfos.Append(_qbItemId + "==1=" + intAmt.ToString("N2", System.Globalization.CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "") + "=" + strDesc);
                 Result = true;
             }
             catch (Exception ex)
