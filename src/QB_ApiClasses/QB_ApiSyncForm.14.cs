@@ -349,13 +349,12 @@ namespace HeadOffice2_5.QB_ApiClasses
                             {
                                 // Each entry is written as id=amount with two decimals, and "^"
                                 // separates the entries. For example, "1001=25.00^1002=4.50". The
-                                // "N2" format follows the current culture, so it can add group
-                                // separators, such as 1,250.00.
-                                ItemInfos.Append(ii.Id + "=" + ii.Amount.ToString("N2"));
+                                // invariant "N2" format can add group separators, such as 1,250.00.
+                                ItemInfos.Append(ii.Id + "=" + ii.Amount.ToString("N2", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             else
                             {
-                                ItemInfos.Append("^" + ii.Id + "=" + ii.Amount.ToString("N2"));
+                                ItemInfos.Append("^" + ii.Id + "=" + ii.Amount.ToString("N2", System.Globalization.CultureInfo.InvariantCulture));
                             }
                         }
                     }
