@@ -86,8 +86,8 @@ namespace HeadOffice2_5.Technician
             // below.
             if (isqAudits.Count > 1)
             {
-              // Walks newest to oldest, collecting audits until one with no transaction but with
-              // receiving, PO, transfer and work order ids is reached; that audit becomes the
+              // Walks newest to oldest, collecting audits until one with no transaction,
+              // receiving, PO, transfer or work order id is reached; that audit becomes the
               // starting point. If none is found the whole trail is used and the oldest audit is
               // the start.
               for (int j = isqAudits.Count - 1; j >= 0; j--)
@@ -98,10 +98,10 @@ namespace HeadOffice2_5.Technician
                 {
                   assignInitial = false;
                   if (!audit.TransactionId.HasValue
-                    && audit.ReceivingId.HasValue
-                    && audit.POId.HasValue
-                    && audit.TransferId.HasValue
-                    && audit.WorkOrderId.HasValue)
+                    && !audit.ReceivingId.HasValue
+                    && !audit.POId.HasValue
+                    && !audit.TransferId.HasValue
+                    && !audit.WorkOrderId.HasValue)
                   {
                     // Stopping on the newest audit leaves the initial audit null, so nothing is
                     // recomputed for this row.
@@ -112,10 +112,10 @@ namespace HeadOffice2_5.Technician
                 {
                   invStoreQtyAuditInitial = audit;
                   if (!audit.TransactionId.HasValue
-                    && audit.ReceivingId.HasValue
-                    && audit.POId.HasValue
-                    && audit.TransferId.HasValue
-                    && audit.WorkOrderId.HasValue)
+                    && !audit.ReceivingId.HasValue
+                    && !audit.POId.HasValue
+                    && !audit.TransferId.HasValue
+                    && !audit.WorkOrderId.HasValue)
                   {
                     break;
                   }
