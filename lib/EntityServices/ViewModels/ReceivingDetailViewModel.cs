@@ -43,7 +43,7 @@ namespace EntityServices.ViewModels
             OrderQuantity = OrderQuantity,
             QuantityReceived = QuantityReceived,
             UOMQuantityReceived = Entity?.UOMQuantity ?? 0,
-            TotalQtyReceived = PreviousReceived + QuantityReceived,
+            TotalQtyReceived = QuantityReceived,
             Cost = Cost,
             FreightSpreadAmount = FreightSpreadAmount,
             FreightSpreadPercent = Entity?.FreightSpreadPercent ?? 0,
