@@ -350,6 +350,32 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // The Customer Creation Report's default range ends today and takes in the customers created today.
+        [Fact]
+        public void CustomerCreationTileListsTodaysCustomers()
+        {
+            using (var screen = new ReportingBaseUserControl())
+                Assert.Equal(new[] { "Ann Lee", "Bo Nil" }, RunTile(screen, "tileItem_CustomerCreationReport", "bsCustomers", "btnApplyFilter").Cast<CustomerBaseViewModel>()
+                    .Where(c => c.CustomerCode == 501 || c.CustomerCode == 502).Select(c => c.FullName).OrderBy(n => n).ToArray());
+        }
+
+        // The Barcode Report with Include Inactive checked lists the inactive product's barcode beside the active one's.
+        [Fact]
+        public void BarcodeTileListsInactiveProductsWhenAsked()
+        {
+            _db.Execute("UPDATE \"Product\" SET \"Inactive\" = true WHERE \"Id\" = 1902; INSERT INTO \"ProductBarcode\" (\"Id\", \"CompanyCode\", \"ProductId\", \"Barcode\") VALUES (98501, 1901, 1902, '0001902');");
+            IList rows = null;
+            using (var screen = new ReportingBaseUserControl())
+                RunTile(screen, "tileBarcodes", then: form =>
+                {
+                    Field<CheckEdit>(form, "chkIncludeInactive").Checked = true;
+                    Field<Button>(form, "btnRefreshData").PerformClick();
+                    Issue30SavesTests.Until(() => Field<Button>(form, "btnRefreshData").Enabled);
+                    rows = Field<BindingSource>(form, "bsDataList").DataSource as IList;
+                });
+            Assert.Equal(new[] { "0001901", "0001902" }, rows.Cast<viewProductBarcodeViewModel>().Select(r => r.Barcode).OrderBy(b => b).ToArray());
+        }
+
         // Customer Open AR lists the QuickBooks invoice with a balance left, with its amounts, and not the one paid off.
         [Fact]
         public void OpenArTileListsTheUnpaidInvoice()

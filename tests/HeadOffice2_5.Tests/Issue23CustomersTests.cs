@@ -457,6 +457,16 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { ("Hoe", 14.50m), ("Rake", 19.99m) }, products.Select(p => (p.Description, p.Price)));
             Assert.All(products, p => Assert.Equal((9L, category.CategoryCode), (p.DepartmentCode.Value, p.CategoryCode.Value)));
         }
+        // Toolkit → inventory 1.3 import of a file with no Department or Category column: its product is made under the
+        // "[DEFAULT]" department.
+        [Fact]
+        public void Inventory13ImportWithoutDepartmentColumnMakesTheProductUnderDefault()
+        {
+            Behind(9750, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\") VALUES (9750, 5, '[DEFAULT]');");
+            var messages = Import(() => new Imports.Inventory_1_3DataImporter(), "Sku,SkuExtended,Description,CatalogPrice,PrimaryVendor\nI97CUP,I97CUP,Cup,3.50,Acme9750\n", "btnSave");
+            Assert.Equal(new[] { "Saved Import Successfully!" }, messages);
+            Assert.Equal((long?)5, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.CompanyCode == 9750).DepartmentCode);
+        }
         // Toolkit → receipts 1.3 import: two receipts saved with their lines (one a unit), the first to its customer, though another
         // customer has no number; the row whose price does not convert is set aside.
         [Fact]
@@ -493,6 +503,50 @@ namespace HeadOffice2_5.Tests
             var links = pm.GetEntities<ProductVendor>(QueryStrategy.DataSourceOnly).Where(v => v.VendorId == 2324).OrderBy(v => v.ProductId).ToList();
             Assert.Equal(new[] { (23241L, "AN-100"), (23242L, "BO-200") }, links.Select(v => (v.ProductId, v.VendorItemNum)));
             Assert.Equal("MP-2", pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 23242).MfgPartNum);
+        }
+        // Toolkit → purchase order import for Uptown (not the session's store): new PO-9601A orders 7 of W9601 (10 less 3
+        // fulfilled) at the file's total of 35 with no unit cost, and puts the 7 on order at Uptown; PO-9601B's line of 4 at 2.50
+        // becomes 6 at 3.00, a total of 18.
+        [Fact]
+        public void PurchaseOrderImportCostsTheLinesAndPutsThemOnOrderAtTheChosenStore()
+        {
+            Behind(9601, "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (96012, 9601, 'Uptown');" +
+                         "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\", \"AbvName\") VALUES (9601, 9601, 'Acme9601', 'V9601');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"AverageCost\") VALUES (96011, 9601, 'W9601', 'W9601', 'Widget', 4);" +
+                         "INSERT INTO \"ProductVendor\" (\"Id\", \"CompanyCode\", \"ProductId\", \"VendorId\", \"Cost\") VALUES (96011, 9601, 96011, 9601, 4);" +
+                         "INSERT INTO \"PurchaseOrder\" (\"Id\", \"CompanyCode\", \"VendorId\", \"DestinationInvGroupId\", \"OrderStatusId\", \"PONumber\", \"CreateDate\") VALUES (96012, 9601, 9601, 96012, 3, 'PO-9601B', now());" +
+                         "INSERT INTO \"PurchaseOrderDetail\" (\"Id\", \"CompanyCode\", \"PurchaseOrderId\", \"ProductId\", \"ProductVendorId\", \"SkuExtended\", \"OrderQuantity\", \"UnitCost\", \"TotalLineCost\") VALUES (96012, 9601, 96012, 96011, 96011, 'W9601', 4, 2.5, 10);");
+            var messages = Import(() => new Imports.PurchaseOrderImporter(96012), "VendorCode,PONum,RefNum,OrderDate,ShipDate,CancelDate,SkuExtended,Quantity,QtyFulfilled,UnitCost,TotalLineCost\n" +
+                "V9601,PO-9601A,R1,2026-01-05,2026-01-20,2026-02-01,W9601,10,3,0,35\nV9601,PO-9601B,R2,2026-01-05,2026-01-20,2026-02-01,W9601,6,0,3,0\n", "btnSave");
+            Assert.Empty(messages);
+            var pm = new PersistenceManager(true, string.Empty);
+            var orders = pm.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Where(o => o.CompanyCode == 9601).ToDictionary(o => o.PONumber, o => o.Id);
+            var lines = pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Where(d => d.CompanyCode == 9601).ToDictionary(d => d.PurchaseOrderId);
+            Assert.Equal((7, 5m, 35m), (lines[orders["PO-9601A"]].OrderQuantity, lines[orders["PO-9601A"]].UnitCost, lines[orders["PO-9601A"]].TotalLineCost));
+            Assert.Equal((6, 3m, 18m), (lines[96012].OrderQuantity, lines[96012].UnitCost, lines[96012].TotalLineCost));
+            Assert.Equal(7, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 96011 && q.InvGroupId == 96012).OnOrderQty);
+        }
+        // Toolkit → vendor item numbers, imported again: a file whose numbers are all stored already says it saved.
+        [Fact]
+        public void VendorItemNumberImportOfStoredNumbersSaysSaved()
+        {
+            Behind(9751, "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (9751, 9751, 'Acme9751');" +
+                         "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\") VALUES (97511, 9751, 'V97A', 'V97A', 'Anvil');" +
+                         "INSERT INTO \"ProductVendor\" (\"CompanyCode\", \"ProductId\", \"VendorId\", \"VendorItemNum\") VALUES (9751, 97511, 9751, 'AN-100');");
+            var messages = Import(() => new Imports.VendorItemNumImport(), "Id1_3\tSkuExtended\tVendorName\tVendorAbvName\tVendorItemNum\tDisplay\tMfgPartNum\n" +
+                "1\tV97A\tAcme9751\tAC\tAN-100\tAnvil\t\n", "btnUpdateProductVendors");
+            Assert.Equal(new[] { "Saved Import Successfully!" }, messages);
+        }
+
+        // Toolkit → quantities, a file naming one product twice: the store keeps one quantity row for it, with the later count.
+        [Fact]
+        public void QuantityImportNamingAProductTwiceKeepsOneStoreRow()
+        {
+            Behind(9752, "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"IsUOM\") VALUES (97521, 9752, 'Q97', 'Q97', 'Quill', false);");
+            var messages = Import(() => new Imports.QuantityImporter(9752), "SkuExtended,Quantity\nQ97,12\nQ97,5\n", "btnSave");
+            Assert.Empty(messages);
+            var rows = new PersistenceManager(true, string.Empty).GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.ProductId == 97521).ToList();
+            Assert.Equal(new[] { (9752L, 5) }, rows.Select(q => (q.InvGroupId, q.StoreQuantity)));
         }
         // Toolkit → AR balance import: two customers found by number take their balances, each change with its AR audit row;
         // the row whose balance does not convert is set aside.

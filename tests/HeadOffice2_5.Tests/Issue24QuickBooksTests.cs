@@ -192,6 +192,39 @@ namespace HeadOffice2_5.Tests
             });
         }
 
+        // On a machine whose culture writes a decimal comma, Sync Invoices still sends each
+        // journal amount at its value.
+        [Fact]
+        public void SyncInvoicesSendsTheJournalAmountsUnderADecimalCommaCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            var german = new System.Globalization.CultureInfo("de-DE");
+            WithServer(port =>
+            {
+                Company(9903, port,
+                    "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (9903, 9903, 'Main');" +
+                    "INSERT INTO \"Workstation\" (\"WorkstationId\", \"CompanyCode\", \"InvGroupId\", \"WorkstationName\") VALUES (9903, 9903, 9903, 'FRONT');" +
+                    "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"WorkstationId\", \"TransactionStatus\", \"EndDate\", \"Subtotal\", \"Taxes\", \"Total\", \"TotalDiscounts\") VALUES " +
+                    "(9903, 9903, 9903, 9903, 'Complete', current_date - 1 + time '10:00', 100.50, 8, 108.50, 0);" +
+                    "INSERT INTO \"TransactionDetail\" (\"TransactionId\", \"Quantity\", \"Cost\", \"TotalLineItemPrice\") VALUES (9903, 2, 20, 100.50);" +
+                    "INSERT INTO \"ReceiptTender\" (\"TransactionId\", \"CompanyCode\", \"TenderType\", \"Amount\", \"TenderTimeStamp\") VALUES (9903, 9903, 'CASH', 108.50, current_date - 1 + time '10:00');");
+                try
+                {
+                    System.Globalization.CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = german;
+                    using (var form = SyncForm())
+                    {
+                        form.Show();
+                        Call(form, "tileSyncInvoices_ItemClick", null, null);
+                        Run(() => Field(form, "_bgSyncInvoice") == null);
+                    }
+                }
+                finally { System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null; Thread.CurrentThread.CurrentCulture = culture; }
+                var journal = Assert.Single(Sent(port, 9903, "JournalEntry"));
+                Assert.Equal(new[] { "Debit 51 40", "Credit 12 40", "Credit 40 100.5", "Credit 22 8", "Debit 41 108.5", "Debit 10 108.5", "Credit 11 108.5" },
+                    journal["Line"].Select(l => $"{l.SelectToken("JournalEntryLineDetail.PostingType")} {l.SelectToken("JournalEntryLineDetail.AccountRef.value")} {((decimal)l["Amount"]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)}"));
+            });
+        }
+
         // Sync AR sends Ann's charge as an invoice and Bob's payment as a payment, each to the
         // QuickBooks customer the sync creates for them.
         [Fact]
@@ -269,6 +302,40 @@ namespace HeadOffice2_5.Tests
             }
             var rows = new PersistenceManager(true, string.Empty).GetEntities<QB_CustomerMaster>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2406);
             Assert.Equal(new long?[] { 24061, 24062 }, rows.OrderBy(r => r.QuickBookId).Select(r => r.RtCustomerCode));
+        }
+
+        // Run Export on an IIF set of two stores writes each store's day as its own transaction.
+        [Fact]
+        public void RunExportWritesEachStoreDayAsItsOwnIifTransaction()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (9901, 'Iif Co');" +
+                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\") VALUES (9901, 9901, 'clerk9901');" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (9901, 9901, 'Main'), (9902, 9901, 'Annex');" +
+                        "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionStatus\", \"EndDate\", \"Subtotal\", \"Taxes\", \"Total\", \"TotalDiscounts\") VALUES " +
+                        "(9901, 9901, 9901, 'Complete', current_date - 1 + time '10:00', 100, 8, 108, 0), (9902, 9901, 9902, 'Complete', current_date - 1 + time '10:00', 70, 0, 70, 0);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 9901);
+            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.UserName == "clerk9901");
+            _folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "qbexport" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(_folder);
+            var screens = typeof(GlobalPM).Assembly;
+            using (var edit = (Form)Activator.CreateInstance(screens.GetType("HeadOffice2_5.QBExportClasses.QbExportSetEdit", true), new object[] { null }))
+            {
+                edit.Show();
+                ((Control)Field(edit, "txtDisplayName")).Text = "Two Stores";
+                ((DevExpress.XtraEditors.BaseEdit)Field(edit, "cboExportType")).EditValue = ".iif File";
+                var stores = (CheckedListBox)Field(edit, "lstStores");
+                for (var i = 0; i < stores.Items.Count; i++) stores.SetItemChecked(i, true);
+                Call(edit, "btnOk_Click", null, EventArgs.Empty);
+            }
+            using (var list = (Form)Activator.CreateInstance(screens.GetType("HeadOffice2_5.QBExportClasses.QbExportSetList", true)))
+            {
+                list.Show();
+                Click(list, "btnRunExport_Click", EventArgs.Empty);
+            }
+            var lines = System.IO.File.ReadAllLines(System.IO.Path.Combine(_folder, "Two Stores_POS_0.iif"));
+            Assert.Equal(new[] { "TRNS", "ENDTRNS", "TRNS", "ENDTRNS" }, lines.Select(l => l.Split('\t')[0]).Where(k => k == "TRNS" || k == "ENDTRNS"));
         }
 
         // Run Export on a CSV set and an IIF set of the store writes each set's store-sales and

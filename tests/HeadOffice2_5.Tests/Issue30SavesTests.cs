@@ -105,6 +105,29 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(65m, new PersistenceManager(true, string.Empty).GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 84010).OrderTotal);
         }
 
+        // Products → Bulk Min/Max, W9603 (min 2, max 8) filtered and selected, Set Selected Min/Max cancelled, Update Products:
+        // W9603 keeps 2 and 8.
+        [Fact]
+        public void CancellingTheMinMaxPromptKeepsTheSelectedProductsValues()
+        {
+            Behind(9603, "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"DefaultMin\", \"DefaultMax\", \"Inactive\") VALUES (96031, 9603, 'W9603', 'W9603', 'Widget', 2, 8, false);");
+            Answering(() =>
+            {
+                using (var form = new BulkProductMinMaxUpdate())
+                {
+                    form.Show();
+                    Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadProducts").IsBusy);
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvBulkProducts").ActiveFilterString = "[Sku] = 'W9603'";
+                    Click(Field<Control>(form, "btnSelectAll"));
+                    Click(Field<Control>(form, "btnSetSelectedMinMax"));
+                    Click(Field<Control>(form, "btnUpdateProducts"));
+                    Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwSaveChanges").IsBusy);
+                }
+            }, f => f.Close());
+            var product = new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 96031);
+            Assert.Equal((2, 8), (product.DefaultMin, product.DefaultMax));
+        }
+
         // Customers → C100 (store credit 10) focused → Merge: the prompt lists C102 but not C101, who owes 120.25; C102 (store
         // credit 7, one address) ticked, Merge, Yes: C100 has 17.00, C102 is inactive at 0 and its address is C100's.
         [Fact]

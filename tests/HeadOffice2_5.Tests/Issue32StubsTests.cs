@@ -159,5 +159,28 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { "Saved Changes. Quantities Updated: 1" }, boxes.Values);
             Assert.Equal(5, new PersistenceManager(true, string.Empty).GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 86311).OnOrderQty);
         }
+
+        // Verify On Order Qty, a unit-of-measure product with a stale on-order quantity of 2.5 and no open PO line: the
+        // quantity is saved as 0.
+        [Fact]
+        public void VerifyOnOrderQtyClearsAStaleUomQuantity()
+        {
+            Behind(_db, 9950);
+            _db.Execute("INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"IsUOM\") VALUES (99501, 9950, 'UO', 'UO', true);" +
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"ProductId\", \"InvGroupId\", \"CompanyCode\", \"OnOrderQty\", \"UOMOnOrderQty\") VALUES (99501, 99501, 9950, 9950, 0, 2.5);");
+            using (var timer = new Timer { Interval = 50 })
+            using (var toolkit = new Technician.TechniciansToolkit())
+            {
+                timer.Tick += (o, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
+                        f.Controls.OfType<Button>().First().PerformClick();
+                };
+                timer.Start();
+                typeof(Technician.TechniciansToolkit).GetMethod("tileVerifyOnOrderQty_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(toolkit, new object[] { null, null });
+                Pump(() => Field<TileItem>(toolkit, "tileVerifyOnOrderQty").Enabled);
+            }
+            Assert.Equal(0m, new PersistenceManager(true, string.Empty).GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 99501).UOMOnOrderQty);
+        }
     }
 }

@@ -133,6 +133,25 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { 0, 0 }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.Id == 260201 || q.Id == 260202).OrderBy(q => q.Id).Select(q => q.OnOrderQty).ToArray());
         }
 
+        // CANCELLED picked on the open PO-c and the question answered No, then Save Only: the order stays OPEN, its 5 widgets and
+        // 3 gadgets still on order at Main Street.
+        [Fact]
+        public void DecliningTheCancelKeepsTheOrderOpen()
+        {
+            var order = SetUp(9602);
+            Answering(DialogResult.No, () =>
+            {
+                using (var form = Open(order))
+                {
+                    form.GetType().GetMethod("lookupPOStatus_CloseUp", Any).Invoke(form, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(6L, true) });
+                    Click(form, "btnSaveONly_Click");
+                }
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(3, pm.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 960200).OrderStatusId);
+            Assert.Equal(new[] { 5, 3 }, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Where(q => q.Id == 960201 || q.Id == 960202).OrderBy(q => q.Id).Select(q => q.OnOrderQty).ToArray());
+        }
+
         // Invoices on PO-c: the stored INV-1 shows; Add saves INV-2 for the order, and Update renames INV-1 to INV-1A.
         [Fact]
         public void InvoicesAreAddedAndUpdatedOnTheOrder()

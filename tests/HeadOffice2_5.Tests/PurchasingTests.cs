@@ -86,5 +86,86 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 49401).StoreQuantity);
             Assert.Equal(2m, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 49401).QuantityReceived);
         }
+
+        // With web orders allowed and both products sold on the web, receiving 2 widgets and 3 gadgets queues one web quantity
+        // push for each store quantity row, not the widget's twice.
+        [Fact]
+        public void ReceivingQueuesOneWebPushPerStoreQuantity()
+        {
+            var order = SetUpOrder(9651);
+            _db.Execute("UPDATE \"Product\" SET \"IsWebItem\" = true WHERE \"CompanyCode\" = 9651;" +
+                "INSERT INTO \"InvStoreQty\" (\"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"OnOrderQty\", \"UOMStoreQty\", \"UOMOnOrderQty\") VALUES (9651, 965102, 9651, 'G1', 0, 3, 0, 0);");
+            GlobalPM.Instance.CompanyInfo.WebOrderAllowed = true;
+            var lines = new PurchaseOrderViewModel(order, true).PurchaseOrderDetails.ToList();
+            using (var form = new CreateReceivingDoc(order, lines) { FreightCost = 1, DiscountAmount = 1 })
+            {
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var receiving = (List<EntityServices.ViewModels.ReceivingDetailViewModel>)typeof(CreateReceivingDoc).GetField("_receivingDetails", flags).GetValue(form);
+                receiving.Single(r => r.ProductId == 965101).QuantityReceived = 2;
+                receiving.Single(r => r.ProductId == 965102).QuantityReceived = 3;
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.No; };
+                answer.Start();
+                typeof(CreateReceivingDoc).GetMethod("btnSave_Click", flags).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                for (var i = 0; i < 300 && form.ReceivingDoc == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                answer.Stop();
+                Assert.NotNull(form.ReceivingDoc);
+            }
+            var pushes = new PersistenceManager(true, string.Empty).GetEntities<WebQtyPushRequest>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 9651);
+            Assert.Equal(new[] { 965101L, 965102L }, pushes.Select(p => p.ProductId).OrderBy(p => p).ToArray());
+        }
+
+        // 2 of the order's 5 widgets were received before; receiving 2 more raises the store's widgets from 2 to 4, not by the 2
+        // received before as well, and the line then counts 4 received.
+        [Fact]
+        public void ReceivingMoreOfAPartlyReceivedLineAddsOnlyWhatIsReceivedNow()
+        {
+            var order = SetUpOrder(9652);
+            _db.Execute("UPDATE \"PurchaseOrderDetail\" SET \"QuantityReceived\" = 2 WHERE \"Id\" = 965201");
+            var lines = new PurchaseOrderViewModel(order, true).PurchaseOrderDetails.ToList();
+            using (var form = new CreateReceivingDoc(order, lines) { FreightCost = 1, DiscountAmount = 1 })
+            {
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var receiving = (List<EntityServices.ViewModels.ReceivingDetailViewModel>)typeof(CreateReceivingDoc).GetField("_receivingDetails", flags).GetValue(form);
+                receiving.Single(r => r.ProductId == 965201).QuantityReceived = 2;
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.No; };
+                answer.Start();
+                typeof(CreateReceivingDoc).GetMethod("btnSave_Click", flags).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                for (var i = 0; i < 300 && form.ReceivingDoc == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                answer.Stop();
+                Assert.NotNull(form.ReceivingDoc);
+            }
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 965201).StoreQuantity);
+            Assert.Equal(4m, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 965201).QuantityReceived);
+        }
+
+        // The order's 5 widgets were all received before; 4 more entered on that line (8 ordered, 5 received, 4 now) are refused:
+        // no receiving is saved and the store keeps its 2 widgets.
+        [Fact]
+        public void ReceivingPastTheOrderCountingEarlierReceiptsIsRefused()
+        {
+            var order = SetUpOrder(9650);
+            _db.Execute("UPDATE \"PurchaseOrderDetail\" SET \"QuantityReceived\" = 5 WHERE \"Id\" = 965001");
+            var lines = new PurchaseOrderViewModel(order, true).PurchaseOrderDetails.ToList();
+            using (var form = new CreateReceivingDoc(order, lines) { FreightCost = 1, DiscountAmount = 1 })
+            {
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var receiving = (List<EntityServices.ViewModels.ReceivingDetailViewModel>)typeof(CreateReceivingDoc).GetField("_receivingDetails", flags).GetValue(form);
+                receiving.Single(r => r.ProductId == 965001).QuantityReceived = 4;
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.No; };
+                answer.Start();
+                typeof(CreateReceivingDoc).GetMethod("btnSave_Click", flags).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                var worker = (System.ComponentModel.BackgroundWorker)typeof(CreateReceivingDoc).GetField("bgwSaveReceiving", flags).GetValue(form);
+                for (var i = 0; i < 300 && (worker.IsBusy || i < 25) && form.ReceivingDoc == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                answer.Stop();
+                Assert.Null(form.ReceivingDoc);
+            }
+            var pm = new PersistenceManager(true, string.Empty);
+            Assert.Empty(pm.GetEntities<Receiving>(QueryStrategy.DataSourceOnly).Where(r => r.CompanyCode == 9650));
+            Assert.Equal(2, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 965001).StoreQuantity);
+        }
     }
 }
