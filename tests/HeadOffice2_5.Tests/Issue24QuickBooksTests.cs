@@ -304,42 +304,9 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new long?[] { 24061, 24062 }, rows.OrderBy(r => r.QuickBookId).Select(r => r.RtCustomerCode));
         }
 
-        // Run Export on an IIF set of two stores writes each store's day as its own transaction.
-        [Fact]
-        public void RunExportWritesEachStoreDayAsItsOwnIifTransaction()
-        {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (9901, 'Iif Co');" +
-                        "INSERT INTO \"Employee\" (\"Id\", \"CompanyCode\", \"UserName\") VALUES (9901, 9901, 'clerk9901');" +
-                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (9901, 9901, 'Main'), (9902, 9901, 'Annex');" +
-                        "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"TransactionStatus\", \"EndDate\", \"Subtotal\", \"Taxes\", \"Total\", \"TotalDiscounts\") VALUES " +
-                        "(9901, 9901, 9901, 'Complete', current_date - 1 + time '10:00', 100, 8, 108, 0), (9902, 9901, 9902, 'Complete', current_date - 1 + time '10:00', 70, 0, 70, 0);");
-            var g = GlobalPM.Instance;
-            g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 9901);
-            g.Employee = g.PersistenceManager.GetEntities<Employee>(QueryStrategy.DataSourceOnly).Single(e => e.UserName == "clerk9901");
-            _folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "qbexport" + Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(_folder);
-            var screens = typeof(GlobalPM).Assembly;
-            using (var edit = (Form)Activator.CreateInstance(screens.GetType("HeadOffice2_5.QBExportClasses.QbExportSetEdit", true), new object[] { null }))
-            {
-                edit.Show();
-                ((Control)Field(edit, "txtDisplayName")).Text = "Two Stores";
-                ((DevExpress.XtraEditors.BaseEdit)Field(edit, "cboExportType")).EditValue = ".iif File";
-                var stores = (CheckedListBox)Field(edit, "lstStores");
-                for (var i = 0; i < stores.Items.Count; i++) stores.SetItemChecked(i, true);
-                Call(edit, "btnOk_Click", null, EventArgs.Empty);
-            }
-            using (var list = (Form)Activator.CreateInstance(screens.GetType("HeadOffice2_5.QBExportClasses.QbExportSetList", true)))
-            {
-                list.Show();
-                Click(list, "btnRunExport_Click", EventArgs.Empty);
-            }
-            var lines = System.IO.File.ReadAllLines(System.IO.Path.Combine(_folder, "Two Stores_POS_0.iif"));
-            Assert.Equal(new[] { "TRNS", "ENDTRNS", "TRNS", "ENDTRNS" }, lines.Select(l => l.Split('\t')[0]).Where(k => k == "TRNS" || k == "ENDTRNS"));
-        }
-
-        // Run Export on a CSV set and an IIF set of the store writes each set's store-sales and
-        // payables files from yesterday's sale and receiving, and a history row that View History lists.
+        // Run Export on a CSV set of the store and an IIF set of both stores writes each set's store-sales and
+        // payables files from yesterday's sale and receiving, each store's day its own IIF transaction, and a
+        // history row that View History lists.
         [Fact]
         public void RunExportWritesTheFilesAndAHistoryThatViewHistoryShows()
         {
@@ -358,14 +325,14 @@ namespace HeadOffice2_5.Tests
             _folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "qbexport" + Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(_folder);
             var screens = typeof(GlobalPM).Assembly;
-            foreach (var (name, type) in new[] { ("Daily CSV", ".csv File"), ("Daily IIF", ".iif File") })
+            foreach (var (name, type, bothStores) in new[] { ("Daily CSV", ".csv File", false), ("Daily IIF", ".iif File", true) })
                 using (var edit = (Form)Activator.CreateInstance(screens.GetType("HeadOffice2_5.QBExportClasses.QbExportSetEdit", true), new object[] { null }))
                 {
                     edit.Show();
                     ((Control)Field(edit, "txtDisplayName")).Text = name;
                     ((DevExpress.XtraEditors.BaseEdit)Field(edit, "cboExportType")).EditValue = type;
                     var stores = (CheckedListBox)Field(edit, "lstStores");
-                    stores.SetItemChecked(Enumerable.Range(0, stores.Items.Count).Single(i => stores.Items[i].ToString() == "Main"), true);
+                    for (var i = 0; i < stores.Items.Count; i++) stores.SetItemChecked(i, bothStores || stores.Items[i].ToString() == "Main");
                     Call(edit, "btnOk_Click", null, EventArgs.Empty);
                 }
             using (var list = (Form)Activator.CreateInstance(screens.GetType("HeadOffice2_5.QBExportClasses.QbExportSetList", true)))
@@ -385,6 +352,7 @@ namespace HeadOffice2_5.Tests
             Assert.DoesNotContain("70.00", csv);
             Assert.Contains("Accounts Payable,-250.0000,Acme", File("Daily CSV_AP_0.csv"));
             Assert.Contains("Merchandise Sales", File("Daily IIF_POS_0.iif"));
+            Assert.Equal(new[] { "TRNS", "ENDTRNS", "TRNS", "ENDTRNS" }, File("Daily IIF_POS_0.iif").Split('\n').Select(l => l.Split('\t')[0]).Where(k => k == "TRNS" || k == "ENDTRNS"));
 
             var exportSet = new EntityServices.ViewModels.QBExportSetViewModel(new PersistenceManager(true, string.Empty).GetEntities<viewQbExportSet>(QueryStrategy.DataSourceOnly).Single(s => s.DisplayName == "Daily CSV" && s.CompanyCode == 2407));
             using (var history = (Form)Activator.CreateInstance(screens.GetType("HeadOffice2_5.QBExportClasses.QbExportHistoryList", true), exportSet))

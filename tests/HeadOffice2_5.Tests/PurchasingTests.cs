@@ -45,6 +45,26 @@ namespace HeadOffice2_5.Tests
             return g.PersistenceManager.GetEntities<PurchaseOrder>(QueryStrategy.DataSourceOnly).Single(p => p.Id == c * 100);
         }
 
+        // Opens the receiving screen on the order's lines, enters each product's quantity received and presses Save, answering
+        // each question the save asks (view the spread costs? preview the document?) No; gives the receiving saved, or null.
+        static Receiving Receive(PurchaseOrder order, List<PurchaseOrderDetailViewModel> lines, params (long ProductId, int Quantity)[] quantities)
+        {
+            using (var form = new CreateReceivingDoc(order, lines) { FreightCost = 1, DiscountAmount = 1 })
+            {
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var receiving = (List<EntityServices.ViewModels.ReceivingDetailViewModel>)typeof(CreateReceivingDoc).GetField("_receivingDetails", flags).GetValue(form);
+                foreach (var q in quantities) receiving.Single(r => r.ProductId == q.ProductId).QuantityReceived = q.Quantity;
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.No; };
+                answer.Start();
+                typeof(CreateReceivingDoc).GetMethod("btnSave_Click", flags).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                var worker = (System.ComponentModel.BackgroundWorker)typeof(CreateReceivingDoc).GetField("bgwSaveReceiving", flags).GetValue(form);
+                for (var i = 0; i < 300 && (worker.IsBusy || i < 25) && form.ReceivingDoc == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                answer.Stop();
+                return form.ReceivingDoc;
+            }
+        }
+
         // The receiving screen opens the order and its grid shows the order's two lines.
         [Fact]
         public void ReceivePurchaseOrderShowsTheOrdersLines()
@@ -64,20 +84,7 @@ namespace HeadOffice2_5.Tests
         {
             var order = SetUpOrder(494);
             var lines = new PurchaseOrderViewModel(order, true).PurchaseOrderDetails.ToList();
-            using (var form = new CreateReceivingDoc(order, lines) { FreightCost = 1, DiscountAmount = 1 })
-            {
-                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-                var receiving = (List<EntityServices.ViewModels.ReceivingDetailViewModel>)typeof(CreateReceivingDoc).GetField("_receivingDetails", flags).GetValue(form);
-                receiving.Single(r => r.ProductId == 49401).QuantityReceived = 2;
-                // Each question the save asks (view the spread costs? preview the document?) is answered No.
-                var answer = new Timer { Interval = 100 };
-                answer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.No; };
-                answer.Start();
-                typeof(CreateReceivingDoc).GetMethod("btnSave_Click", flags).Invoke(form, new object[] { null, System.EventArgs.Empty });
-                for (var i = 0; i < 300 && form.ReceivingDoc == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                answer.Stop();
-                Assert.NotNull(form.ReceivingDoc);
-            }
+            Assert.NotNull(Receive(order, lines, (49401, 2)));
             // The next receiving opens on the number after the one this receiving took.
             using (var next = new CreateReceivingDoc(order, lines))
                 Assert.EndsWith("-REC-1002", ((Control)typeof(CreateReceivingDoc).GetField("lblReceivingNumVal", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(next)).Text);
@@ -97,20 +104,7 @@ namespace HeadOffice2_5.Tests
                 "INSERT INTO \"InvStoreQty\" (\"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"OnOrderQty\", \"UOMStoreQty\", \"UOMOnOrderQty\") VALUES (9651, 965102, 9651, 'G1', 0, 3, 0, 0);");
             GlobalPM.Instance.CompanyInfo.WebOrderAllowed = true;
             var lines = new PurchaseOrderViewModel(order, true).PurchaseOrderDetails.ToList();
-            using (var form = new CreateReceivingDoc(order, lines) { FreightCost = 1, DiscountAmount = 1 })
-            {
-                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-                var receiving = (List<EntityServices.ViewModels.ReceivingDetailViewModel>)typeof(CreateReceivingDoc).GetField("_receivingDetails", flags).GetValue(form);
-                receiving.Single(r => r.ProductId == 965101).QuantityReceived = 2;
-                receiving.Single(r => r.ProductId == 965102).QuantityReceived = 3;
-                var answer = new Timer { Interval = 100 };
-                answer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.No; };
-                answer.Start();
-                typeof(CreateReceivingDoc).GetMethod("btnSave_Click", flags).Invoke(form, new object[] { null, System.EventArgs.Empty });
-                for (var i = 0; i < 300 && form.ReceivingDoc == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                answer.Stop();
-                Assert.NotNull(form.ReceivingDoc);
-            }
+            Assert.NotNull(Receive(order, lines, (965101, 2), (965102, 3)));
             var pushes = new PersistenceManager(true, string.Empty).GetEntities<WebQtyPushRequest>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 9651);
             Assert.Equal(new[] { 965101L, 965102L }, pushes.Select(p => p.ProductId).OrderBy(p => p).ToArray());
         }
@@ -123,19 +117,7 @@ namespace HeadOffice2_5.Tests
             var order = SetUpOrder(9652);
             _db.Execute("UPDATE \"PurchaseOrderDetail\" SET \"QuantityReceived\" = 2 WHERE \"Id\" = 965201");
             var lines = new PurchaseOrderViewModel(order, true).PurchaseOrderDetails.ToList();
-            using (var form = new CreateReceivingDoc(order, lines) { FreightCost = 1, DiscountAmount = 1 })
-            {
-                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-                var receiving = (List<EntityServices.ViewModels.ReceivingDetailViewModel>)typeof(CreateReceivingDoc).GetField("_receivingDetails", flags).GetValue(form);
-                receiving.Single(r => r.ProductId == 965201).QuantityReceived = 2;
-                var answer = new Timer { Interval = 100 };
-                answer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.No; };
-                answer.Start();
-                typeof(CreateReceivingDoc).GetMethod("btnSave_Click", flags).Invoke(form, new object[] { null, System.EventArgs.Empty });
-                for (var i = 0; i < 300 && form.ReceivingDoc == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                answer.Stop();
-                Assert.NotNull(form.ReceivingDoc);
-            }
+            Assert.NotNull(Receive(order, lines, (965201, 2)));
             var pm = new PersistenceManager(true, string.Empty);
             Assert.Equal(4, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 965201).StoreQuantity);
             Assert.Equal(4m, pm.GetEntities<PurchaseOrderDetail>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 965201).QuantityReceived);
@@ -149,20 +131,7 @@ namespace HeadOffice2_5.Tests
             var order = SetUpOrder(9650);
             _db.Execute("UPDATE \"PurchaseOrderDetail\" SET \"QuantityReceived\" = 5 WHERE \"Id\" = 965001");
             var lines = new PurchaseOrderViewModel(order, true).PurchaseOrderDetails.ToList();
-            using (var form = new CreateReceivingDoc(order, lines) { FreightCost = 1, DiscountAmount = 1 })
-            {
-                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-                var receiving = (List<EntityServices.ViewModels.ReceivingDetailViewModel>)typeof(CreateReceivingDoc).GetField("_receivingDetails", flags).GetValue(form);
-                receiving.Single(r => r.ProductId == 965001).QuantityReceived = 4;
-                var answer = new Timer { Interval = 100 };
-                answer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.DialogResult = DialogResult.No; };
-                answer.Start();
-                typeof(CreateReceivingDoc).GetMethod("btnSave_Click", flags).Invoke(form, new object[] { null, System.EventArgs.Empty });
-                var worker = (System.ComponentModel.BackgroundWorker)typeof(CreateReceivingDoc).GetField("bgwSaveReceiving", flags).GetValue(form);
-                for (var i = 0; i < 300 && (worker.IsBusy || i < 25) && form.ReceivingDoc == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                answer.Stop();
-                Assert.Null(form.ReceivingDoc);
-            }
+            Assert.Null(Receive(order, lines, (965001, 4)));
             var pm = new PersistenceManager(true, string.Empty);
             Assert.Empty(pm.GetEntities<Receiving>(QueryStrategy.DataSourceOnly).Where(r => r.CompanyCode == 9650));
             Assert.Equal(2, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.ProductId == 965001).StoreQuantity);
