@@ -47,6 +47,7 @@ namespace HeadOffice2_5.Technician.TestForms
         private void bgwFetchData_DoWork(object sender, DoWorkEventArgs e)
         {
             var gp = GlobalPM.Instance;
+            _data = new List<RetailOrbitDataViewModel>();
 
             // The range covers the whole selected month. DaysInMonth gives 28, 29, 30 or 31, so a
             // leap-year February ends on the 29th.
@@ -147,8 +148,16 @@ namespace HeadOffice2_5.Technician.TestForms
         {
             // This runs on the UI thread after DoWork finishes, so binding and refreshing the grid
             // here is allowed.
-            bsRetailOrbitData.DataSource = _data;
-            gvDataDump.RefreshData();
+            if (e.Error != null)
+            {
+                LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show(e.Error.Message);
+            }
+            else
+            {
+                bsRetailOrbitData.DataSource = _data;
+                gvDataDump.RefreshData();
+            }
 
             btnDataDump.Enabled = true;
             progressPanel1.Hide();
