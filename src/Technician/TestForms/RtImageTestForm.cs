@@ -105,6 +105,7 @@ namespace HeadOffice2_5.Technician.TestForms
                             // file at C:\pics\logo.png.
                             newImage.ImageName = info?.Name ?? string.Empty;
                             _rtImages.Add(newImage);
+                            this.bsRtImage.ResetBindings(false);
                         }
                     }
                 }
@@ -149,7 +150,8 @@ namespace HeadOffice2_5.Technician.TestForms
 
                                 // Replacement keeps the same entity and Id, so any company setting
                                 // already pointing at this image keeps pointing at it.
-                                _currentImage.LoadImageData(img);
+                                if (img != null)
+                                    _currentImage.LoadImageData(img);
                             }
                         }
                     }
