@@ -343,6 +343,14 @@ namespace HeadOffice2_5.Transfers
             try
             {
                 List<InvStoreQtyViewModel> qtyresults = (List<InvStoreQtyViewModel>)e.Result;
+                if (qtyresults == null)
+                {
+                    progressPanel1.Hide();
+                    btnNext.Enabled = true;
+                    XtraMessageBox.Show("Unable to load the source store quantities.");
+                    _allowPageChange = false;
+                    return;
+                }
                 _sourceQuantitiesFull = qtyresults;
                 //Set the binding for the source products grid
                 bsSourceProducts.DataSource = _sourceQuantitiesFull;
@@ -430,6 +438,15 @@ namespace HeadOffice2_5.Transfers
             {
                 // Filter so that only items that exist in source and destination get included
                 List<AutoTransferDetailViewModel> qtyresults = (List<AutoTransferDetailViewModel>)e.Result;
+                if (qtyresults == null)
+                {
+                    progressPanel1.Hide();
+                    btnNext.Enabled = true;
+                    btnBack.Enabled = true;
+                    XtraMessageBox.Show("Unable to load the destination store quantities.");
+                    _allowPageChange = false;
+                    return;
+                }
                 
                 // Get the products in the source quantities set
                 List<long> productIdList = _sourceQuantities.Select(s => s.ProductId).ToList();
@@ -671,9 +688,9 @@ namespace HeadOffice2_5.Transfers
 
         private void GenerateTransfers()
         {
+            EntityList<Entity> updentities = new EntityList<Entity>();
             try
             {
-                EntityList<Entity> updentities = new EntityList<Entity>();
 
                 // Rows with a quantity of zero or less are left out. Each destination store gets
                 // one Transfer header, and a store whose rows are all zero gets no transfer.
@@ -721,7 +738,10 @@ namespace HeadOffice2_5.Transfers
 
                 // The save happens once for every transfer built in this run.
                 SaveResultWrapper saveResult = GlobalPM.Instance.SaveEntitesSafely(updentities, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                
+                if (saveResult.SaveResult == null || saveResult.SaveResult == SaveResult.Cancelled)
+                {
+                    throw new InvalidOperationException("The transfers could not be saved.");
+                }
 
 
                 if ((saveResult.SaveResult != null) &&
@@ -732,7 +752,9 @@ namespace HeadOffice2_5.Transfers
             }
             catch (Exception ex)
             {
-                LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
+                GlobalPM.Instance.PersistenceManager.RemoveEntities(updentities);
+                LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
         }
 
