@@ -265,11 +265,11 @@ namespace HeadOffice2_5.Transfers
                     _vm.SourceInvGroup.InvGroupId,
                     _vm.DestinationInvGroup.InvGroupId,
                     GlobalPM.Instance.Employee, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                // Freight, order and total cost start at 0 here whatever spinFreight shows. The
-                // bound FreightCost on the view model is not copied to the header.
-                _transfer.FreightCost = 0M;
+                // Freight comes from the bound FreightCost on the view model. Order cost starts at
+                // 0, so the total equals the freight.
+                _transfer.FreightCost = _vm.FreightCost;
                 _transfer.OrderCost = 0M;
-                _transfer.TotalCosts = 0M;
+                _transfer.TotalCosts = _transfer.OrderCost + _transfer.FreightCost;
                 _transfer.TransferDateTime = dateTransfer.DateTime;
                 // Falls back to type 1 when the Transfer order type (Id 3) was not found among
                 // active order types.
@@ -319,6 +319,7 @@ namespace HeadOffice2_5.Transfers
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
 
             msgTiming += string.Format("{0}Total Milliseconds: {1}", Environment.NewLine, DateTime.Now.Subtract(allStart).TotalMilliseconds);
@@ -554,8 +555,12 @@ namespace HeadOffice2_5.Transfers
                         // row already exists there. No destination row is created here.
                         if (destQty != null && !destQty.IsNullEntity)
                         {
-                            // Inbound in-transit is raised by the integer TransferQuantity only.
-                            destQty.InboundTransitQty += _detail.TransferQuantity;
+                            // UOM lines raise the UOM inbound in-transit, other lines the
+                            // integer one.
+                            if (isUOM)
+                                destQty.UOMInboundTransitQty += _detail.UOMTransferQty;
+                            else
+                                destQty.InboundTransitQty += _detail.TransferQuantity;
                             if (!_eList.Contains(destQty))
                             {
                                 _eList.Add(destQty);
@@ -961,7 +966,17 @@ namespace HeadOffice2_5.Transfers
                 // A false return here means the on-hand check, the connection check or the source
                 // quantity lookup stopped the ship. _quickShipFailed then keeps the serial-number
                 // prompt from running after the save.
-                if (!QuickShipTransfer())
+                bool shipped;
+                try
+                {
+                    shipped = QuickShipTransfer();
+                }
+                catch
+                {
+                    GlobalPM.Instance.RollbackCheckpoint();
+                    throw;
+                }
+                if (!shipped)
                 {
                     _quickShipFailed = true;
                     GlobalPM.Instance.RollbackCheckpoint();
@@ -973,11 +988,19 @@ namespace HeadOffice2_5.Transfers
         {
             try
             {
+                if (e.Error != null)
+                {
+                    GlobalPM.Instance.PersistenceManager.RemoveEntities(_eList.Where(x => !(x is Comment)));
+                    LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                    XtraMessageBox.Show(e.Error.Message);
+                    return;
+                }
+
                 // The same _eList is saved for both Save and Save-and-Ship. After a quick-ship
                 // rollback it still holds the header and details.
                 var saveResult = GlobalPM.Instance.SaveEntitesSafely(_eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
-                if (saveResult.SaveResult != null && (saveResult.SaveResult != IdeaBlade.Persistence.SaveResult.NoOperation || saveResult.SaveResult != IdeaBlade.Persistence.SaveResult.Cancelled))
+                if (saveResult.SaveResult != null && (saveResult.SaveResult != IdeaBlade.Persistence.SaveResult.NoOperation && saveResult.SaveResult != IdeaBlade.Persistence.SaveResult.Cancelled))
                 {
                     if (_quickShip && !_quickShipFailed)
                     {
