@@ -316,12 +316,14 @@ namespace HeadOffice2_5.Transfers
                                             _eList.Add(_webQtyPushRequest);
                                         }
                                     }
-                                    // Destination inbound transit always uses TransferQuantity,
-                                    // which is only assigned on the non-UOM path; for UOM lines it
-                                    // keeps whatever value the detail already had.
+                                    // Destination inbound transit uses the UOM fields for UOM
+                                    // lines and the integer fields otherwise.
                                     if (storeQty1 != null && !storeQty1.IsNullEntity)
                                     {
-                                        storeQty1.InboundTransitQty += _detail.TransferQuantity;
+                                        if (isUOM)
+                                            storeQty1.UOMInboundTransitQty += _detail.UOMTransferQty;
+                                        else
+                                            storeQty1.InboundTransitQty += _detail.TransferQuantity;
                                         _eList.Add(storeQty1);
                                     }
                                 }
