@@ -52,8 +52,7 @@ namespace HeadOffice2_5.Transfers
                 using (InvStoreQtyService isqs = new InvStoreQtyService())
                 {
                     if (!GlobalPM.Instance.IsConnected) { return false; }
-                    // Destination stock rows; these are used only to collect product ids for the
-                    // SKU and UOM lookups below.
+                    // Destination stock rows for the products on this transfer.
                     iList = isqs.getByIdListAndInvGroupId(GlobalPM.Instance.PersistenceManager, _transfer.TransferDetails.Select(x => x.ProductId).ToList(), _transfer.DestinationInvGroupId, LoggingService.Instance, QueryStrategy.DataSourceThenCache, GlobalPM.Instance.LoggingLevel);
                 };
                 // uom-skuextended
@@ -61,7 +60,7 @@ namespace HeadOffice2_5.Transfers
                 var dictIsUOM = new Dictionary<long, bool>();
                 using (viewProductListLiteService skus = new viewProductListLiteService())
                 {
-                    var pList = iList.Select(s => s.ProductId).ToList();
+                    var pList = _transfer.TransferDetails.Select(x => x.ProductId).ToList();
                     var skList = skus.GetByIdList(GlobalPM.Instance.PersistenceManager, pList, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                     // The lookup can return more than one row for the same id, so rows are grouped
                     // first, where a plain ToDictionary would throw on a duplicate key.
@@ -295,10 +294,12 @@ namespace HeadOffice2_5.Transfers
                                     // update outbound transit in source inv group
                                     if (sourceStoreQty != null && !sourceStoreQty.IsNullEntity)
                                     {
-                                        // Transfer quantity is used here even for UOM lines, so
-                                        // UOM transfers reduce the unit outbound transit and not a
-                                        // UOM counterpart.
-                                        sourceStoreQty.OutboundTransitQty -= _detail.TransferQuantity;
+                                        // UOM lines reduce the UOM outbound transit, other lines
+                                        // the unit outbound transit.
+                                        if (isUOM)
+                                            sourceStoreQty.UOMOutboundTransitQty -= _detail.UOMTransferQty;
+                                        else
+                                            sourceStoreQty.OutboundTransitQty -= _detail.TransferQuantity;
                                         _eList.Add(sourceStoreQty);
                                     }
                                 }
