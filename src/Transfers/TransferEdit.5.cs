@@ -265,11 +265,14 @@ namespace HeadOffice2_5.Transfers
 
                                 }
 
-                                // The destination inbound transit is always reduced by the integer
-                                // TransferQuantity, even when the product is UOM.
+                                // The destination inbound transit is reduced by the UOM quantity for
+                                // UOM products and by the integer TransferQuantity otherwise.
                                 if (dstQty != null && !dstQty.IsNullEntity)
                                 {
-                                    dstQty.InboundTransitQty -= _detail.TransferQuantity;
+                                    if (isUOM)
+                                        dstQty.UOMInboundTransitQty -= _detail.UOMTransferQty;
+                                    else
+                                        dstQty.InboundTransitQty -= _detail.TransferQuantity;
                                     _eList.Add(dstQty);
                                 }
                             }
@@ -377,8 +380,7 @@ namespace HeadOffice2_5.Transfers
             _createSub = false;
             var itemsToSave = true;
             // The checkpoint lets the persistence manager be rolled back when no serial-number
-            // entities are produced. The cancel path of the verify dialog returns without rolling
-            // it back.
+            // entities are produced or the verify dialog is cancelled.
             GlobalPM.Instance.PersistenceManager.BeginCheckpoint();
             if (dialogResult == DialogResult.Yes)
             {
@@ -416,6 +418,7 @@ namespace HeadOffice2_5.Transfers
                         }
                         else
                         {
+                            GlobalPM.Instance.RollbackCheckpoint();
                             return;
                         }
                     }
