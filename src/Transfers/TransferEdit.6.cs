@@ -107,6 +107,8 @@ namespace HeadOffice2_5.Transfers
                         }
                         else
                         {
+                            GlobalPM.Instance.RollbackCheckpoint();
+                            _createSub = false;
                             return;
                         }
                     }
@@ -189,7 +191,7 @@ namespace HeadOffice2_5.Transfers
                     // received quantity truncated to an int. For example, 12 requested and 7.5
                     // received gives 12 - 7 = 5.
                     var missingQty = td.QuantityRequested - (int)td.Quantity;
-                    var umsingQty = td.UOMQuantityRequested - td.Quantity;
+                    var umsingQty = td.UOMQuantityRequested - td.UOMQty;
 
                     transferDetail.TransferQuantity = missingQty;
                     transferDetail.QtyRequested = missingQty;
@@ -392,7 +394,7 @@ namespace HeadOffice2_5.Transfers
             // are printed after it.
             if (_createSub) CreateSubTransferEntities_Requested(_deficitList);
             TransferShip();
-            PrintLabels();
+            Invoke((MethodInvoker)PrintLabels);
         }
 
         private void bgwShipEntities_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
@@ -419,7 +421,7 @@ namespace HeadOffice2_5.Transfers
             {
                 CreateSubTransferEntities_Shipped(_deficitList);
             }
-            PrintLabels();
+            Invoke((MethodInvoker)PrintLabels);
             TransferReceive();
         }
 
