@@ -305,15 +305,15 @@ namespace HeadOffice2_5.Transfers
             CreateNewEntities();
             SaveChangesAndCloseForm("Updated", true);
         }
-        private void CreateNewEntities()
+        private bool CreateNewEntities()
         {
             if (_eList == null)
             {
                 _eList = new EntityList<Entity>();
             }
 
-            // Failures are only logged. The save that follows then runs on whatever entities were
-            // queued before the error.
+            // Failures are logged and the queued entities are discarded, so the save that follows
+            // does nothing; false tells the caller.
             try
             {
                 using (var service = new TransferService())
@@ -339,7 +339,7 @@ namespace HeadOffice2_5.Transfers
                             var detailEntity = transferDetails.Find(x => x.Id == detail.TransferDetailId);
                             // A line whose stored row is no longer found is recreated as a new
                             // detail rather than skipped.
-                            if (!detailEntity.IsNullEntity)
+                            if (detailEntity != null && !detailEntity.IsNullEntity)
                             {
                                 // Measured products keep their amount in the UOM fields and zero
                                 // the unit fields. Unit products do the reverse, so only one pair
@@ -377,11 +377,14 @@ namespace HeadOffice2_5.Transfers
                     // notifications and prints read stored values instead of the grid's edits.
                     _transfer = new TransferViewModel(entity, _printerLayout, true);
                 }
-
+                return true;
             }
             catch (Exception ex)
             {
                 EntityServices.Services.LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                GlobalPM.Instance.PersistenceManager.RemoveEntities(_eList);
+                _eList = new EntityList<Entity>();
+                return false;
             }
         }
         private void CreateNewTransferDetail(Transfer transfer, TransferDetailBaseViewModel detail)
@@ -414,9 +417,9 @@ namespace HeadOffice2_5.Transfers
             {
                 var result = GlobalPM.Instance.SaveEntitesSafely(_eList, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
-                // Any non-null save result enters this branch, because every value differs from at
-                // least one of NoOperation and Cancelled.
-                if (result.SaveResult != null && (result.SaveResult != SaveResult.NoOperation || result.SaveResult != SaveResult.Cancelled))
+                // Only a non-null save result that is neither NoOperation nor Cancelled enters this
+                // branch.
+                if (result.SaveResult != null && (result.SaveResult != SaveResult.NoOperation && result.SaveResult != SaveResult.Cancelled))
                 {
                     // Shipped transfers notify the destination store, while requests notify the
                     // source store, which has to supply the stock.
