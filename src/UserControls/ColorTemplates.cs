@@ -146,6 +146,7 @@ namespace HeadOffice2_5.UserControls
             if (_selectedColorTemplate == null) return;
 
             var col = _colorTemplateEntities?.Find(i => i.Id.Equals(_selectedColorTemplate.Id));
+            if (col == null) return;
 
             // The items are copied to a separate list first, because deleting an item can change
             // the relation collection while it is being walked.
