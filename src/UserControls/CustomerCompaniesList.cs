@@ -26,7 +26,7 @@ namespace HeadOffice2_5.UserControls
         public CustomerCompaniesList()
         {
             this.InitializeComponent();
-            // The view model is created before the worker starts, because DoWork fills its lists.
+            // The view model is created before the worker starts, because RunWorkerCompleted fills its lists.
             _vm = new EntityServices.ViewModels.CustomerCompaniesListViewModel();
             this.progressPanel1.Show();
             this.bgwLoadCustomerCompanies.RunWorkerAsync();
@@ -35,7 +35,7 @@ namespace HeadOffice2_5.UserControls
 
 
             // Binding happens right after the load has started. The grid shows the same
-            // collections that the worker fills, and they are displayed once RunWorkerCompleted
+            // collections that the load fills, and they are displayed once RunWorkerCompleted
             // refreshes the views.
             this.bsCustomerCompanies.DataSource = _vm.CustomerCompanies;
             this.gcCustomerCompanies.DataSource = bsCustomerCompanies;
@@ -92,8 +92,8 @@ namespace HeadOffice2_5.UserControls
         }
 
         /// <summary>
-        /// This runs on a BackgroundWorker thread and fills the shared view model. The grids are
-        /// only refreshed later in RunWorkerCompleted, back on the UI thread.
+        /// This runs on a BackgroundWorker thread and returns the loaded companies in e.Result. The
+        /// shared view model is filled and the grids refreshed later in RunWorkerCompleted, back on the UI thread.
         /// </summary>
         private void bgwLoadCustomerCompanies_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -126,11 +126,6 @@ namespace HeadOffice2_5.UserControls
                         IdeaBlade.Persistence.EntityQueryOp.GT,
                         cachedLastModifiedDate);
                 }
-                // Both lists are emptied on the worker thread while the grid is still bound to
-                // them. They have to be cleared together so that the view models and entities stay
-                // paired by Id.
-                _vm.CustomerCompanies.Clear();
-                _vm.CustomerCompanyEntities.Clear();
                 var CompanyList = service.ToEntityList(GlobalPM.Instance.PersistenceManager,
                                                         LoggingService.Instance,
                                                         query,
@@ -140,13 +135,7 @@ namespace HeadOffice2_5.UserControls
                 // the older cached rows and the ones just fetched. This makes the grid show the
                 // whole set rather than only the changed records.
                 CompanyList.ReplaceRange(GlobalPM.Instance.PersistenceManager.GetEntities<RT2_5.Models.CustomerCompany>(IdeaBlade.Persistence.QueryStrategy.CacheOnly));
-                foreach (var company in CompanyList != null ? CompanyList.ToList() : null)
-                {
-                    // Each view model is added next to its entity. Selection depends on this,
-                    // because it finds the entity by matching the view model's Id.
-                    _vm.CustomerCompanies.Add(new CustomerCompanyViewModel(company));
-                    _vm.CustomerCompanyEntities.Add(company);
-                }
+                e.Result = CompanyList != null ? CompanyList.ToList() : null;
             }
         }
 
@@ -160,6 +149,23 @@ namespace HeadOffice2_5.UserControls
             // This runs on the UI thread after DoWork, so it is the place where the grid views are
             // redrawn with the reloaded lists.
             this.progressPanel1.Hide();
+            if (e.Error != null)
+            {
+                LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo, false, nameof(bgwLoadCustomerCompanies_RunWorkerCompleted));
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
+            // Both lists are emptied together on the UI thread so that the view models and
+            // entities stay paired by Id.
+            _vm.CustomerCompanies.Clear();
+            _vm.CustomerCompanyEntities.Clear();
+            foreach (var company in (IEnumerable<RT2_5.Models.CustomerCompany>)e.Result)
+            {
+                // Each view model is added next to its entity. Selection depends on this,
+                // because it finds the entity by matching the view model's Id.
+                _vm.CustomerCompanies.Add(new CustomerCompanyViewModel(company));
+                _vm.CustomerCompanyEntities.Add(company);
+            }
             this.gvCustomerCompanies.RefreshData();
             this.gvReps.RefreshData();
             this.gvCompanyAddresses.RefreshData();
