@@ -196,8 +196,14 @@ namespace HeadOffice2_5.UserControls
                     // assumes the control sits exactly two levels below that window, and a change
                     // in nesting would hide or show the wrong container or throw on a null parent.
                     this.Parent.Parent.Hide();
-                    frm.ShowDialog();
-                    this.Parent.Parent.Show();
+                    try
+                    {
+                        frm.ShowDialog();
+                    }
+                    finally
+                    {
+                        this.Parent.Parent.Show();
+                    }
                 }
 
             }
