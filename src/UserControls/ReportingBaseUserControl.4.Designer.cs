@@ -13,6 +13,7 @@ namespace HeadOffice2_5.UserControls
             DevExpress.XtraEditors.TileItemElement tileItemElement397 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement398 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement399 = new DevExpress.XtraEditors.TileItemElement();
+            DevExpress.XtraEditors.TileItemElement tileItemElement400 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement402 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement403 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement404 = new DevExpress.XtraEditors.TileItemElement();
@@ -579,7 +580,23 @@ namespace HeadOffice2_5.UserControls
             // 
             // tileSalesCompStore
             // 
-            this.tileSalesCompStore.Elements.Add(tileItemElement394);
+            tileItemElement400.Appearance.Hovered.Font = new System.Drawing.Font("Segoe UI", 14F);
+            tileItemElement400.Appearance.Hovered.Options.UseFont = true;
+            tileItemElement400.Appearance.Hovered.Options.UseTextOptions = true;
+            tileItemElement400.Appearance.Hovered.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisCharacter;
+            tileItemElement400.Appearance.Hovered.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            tileItemElement400.Appearance.Normal.Font = new System.Drawing.Font("Segoe UI", 14F);
+            tileItemElement400.Appearance.Normal.Options.UseFont = true;
+            tileItemElement400.Appearance.Normal.Options.UseTextOptions = true;
+            tileItemElement400.Appearance.Normal.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisCharacter;
+            tileItemElement400.Appearance.Normal.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            tileItemElement400.Appearance.Pressed.Font = new System.Drawing.Font("Segoe UI", 14F);
+            tileItemElement400.Appearance.Pressed.Options.UseFont = true;
+            tileItemElement400.Appearance.Pressed.Options.UseTextOptions = true;
+            tileItemElement400.Appearance.Pressed.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisCharacter;
+            tileItemElement400.Appearance.Pressed.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            tileItemElement400.Text = "Compare By Store";
+            this.tileSalesCompStore.Elements.Add(tileItemElement400);
             this.tileSalesCompStore.Id = 56;
             this.tileSalesCompStore.ItemSize = DevExpress.XtraEditors.TileItemSize.Wide;
             this.tileSalesCompStore.Name = "tileSalesCompStore";
