@@ -165,12 +165,11 @@ namespace HeadOffice2_5.UserControls
                 var pm = GlobalPM.Instance;
 
                 // The date range spans the whole chosen month: the 1st at midnight to the last day
-                // at 23:59:59, e.g. February 2024 gives 2/1 to 2/29. Parsing "M/d/yyyy" text
-                // depends on the current culture's date order.
+                // at 23:59:59, e.g. February 2024 gives 2/1 to 2/29.
                 var date = new DateTime(_snapshotYear, _snapshotMonth, 1);
                 var daysInMonth = DateTime.DaysInMonth(_snapshotYear, _snapshotMonth);
-                var startDate = DateTime.Parse($"{_snapshotMonth}/1/{_snapshotYear} 00:00:00 AM");
-                var endDate = DateTime.Parse($"{_snapshotMonth}/{daysInMonth}/{_snapshotYear} 11:59:59 PM");
+                var startDate = date;
+                var endDate = new DateTime(_snapshotYear, _snapshotMonth, daysInMonth, 23, 59, 59);
                 var exCoreInfo = GlobalPM.Instance.ExCoreInfo;
 
                 var existing = new EntityList<procRetailOrbitData>();
@@ -208,9 +207,8 @@ namespace HeadOffice2_5.UserControls
                     data.MarkdownAmount = entry.TotalDiscounts;
                     data.OnOrderCost = entry.OnOrderCost;
                     data.OnOrderRetail = entry.OnOrderPrice;
-                    // YearMonth comes from the clock at run time, not from the chosen month: a
-                    // March snapshot built in April is stored with April's "yyMM".
-                    data.YearMonth = now.ToString("yyMM");
+                    // YearMonth is the chosen month as "yyMM".
+                    data.YearMonth = date.ToString("yyMM");
                     data.VendorReturnRetail = entry.VendorReturnRetail;
                     data.VendorReturnCost = entry.VendorReturnCost;
                     data.TransferredIn = entry.TransferIn;
