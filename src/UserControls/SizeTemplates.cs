@@ -89,8 +89,11 @@ namespace HeadOffice2_5.UserControls
                         // The view model is replaced rather than updated, so the edited template
                         // moves to the end of the list.
                         _sizeTemplates.Remove(template);
-                        _sizeTemplates.Add(new SizeTemplateViewModel(sizeTemplate));
+                        var updated = new SizeTemplateViewModel(sizeTemplate);
+                        _sizeTemplates.Add(updated);
+                        _selectedSizeTemplate = updated;
                         bsSizeTemplates.DataSource = _sizeTemplates;
+                        gvSizeTemplates.RefreshData();
                         gvSizeTemplateItems.RefreshData();
                     }
                 }
@@ -204,6 +207,11 @@ namespace HeadOffice2_5.UserControls
             if (_selectedSizeTemplate == null) return;
 
             var model = _sizeTemplateEntities?.Find(i => i.Id.Equals(_selectedSizeTemplate.Id));
+            if (model == null)
+            {
+                XtraMessageBox.Show("The selected template could not be found!");
+                return;
+            }
 
             // Template items were loaded with the template through the span in the load handler,
             // so this list holds the sizes on screen.
