@@ -39,6 +39,12 @@ namespace HeadOffice2_5.UserControls
         {
             // RunWorkerCompleted runs on the UI thread, so the binding source and pivot can be
             // touched here.
+            if (e.Error != null)
+            {
+                progressPanel1.Hide();
+                MessageBox.Show(e.Error.Message, "In Transit Quantities", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             bsViewInTransitQuantities.DataSource = _vm.InTransitQuantities;
             pivotInTransit.BestFitColumnArea();
             pivotInTransit.BestFitRowArea();
