@@ -310,6 +310,10 @@ namespace HeadOffice2_5.UserControls
                             List<Entity> subEntities = entityList.Skip(i).Take(500).ToList();
                             SaveResultWrapper result = GlobalPM.Instance.SaveEntitesSafely(new EntityList<Entity>(subEntities), LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             debugLog += $"{Environment.NewLine} Batch of {subEntities.Count} save Result: {result.SaveResult?.SaveOperation}";
+                            if (!(result.SaveResult?.Ok ?? false))
+                            {
+                                _inactiveEditResultMessage = "There was an error when saving changes. Please try again.";
+                            }
                         }
                         debugLog += $"{Environment.NewLine} Batch Save Complete";
                     }
@@ -461,6 +465,7 @@ namespace HeadOffice2_5.UserControls
             btnSaveInactiveEdits.Hide();
             btnCancelInactiveEdits.Hide();
             btnMarkInactive_Show();
+            if (chkRefreshAutomatically.Checked) syncInterval.Start();
         }
         #endregion
 
