@@ -168,6 +168,8 @@ namespace HeadOffice2_5.UserControls
                             // SaveResult may be null, in which case the log shows an empty
                             // operation for that batch.
                             logLine += $"{Environment.NewLine} Batch of {batch.Count} save Result: {dr.SaveResult?.SaveOperation}";
+                            if (!(dr.SaveResult?.Ok ?? false))
+                                throw new InvalidOperationException($"Batch of {batch.Count} vendor cost edits was not saved");
                         }
                         
                         logLine += $"{Environment.NewLine} Batch Save Complete";
@@ -176,9 +178,10 @@ namespace HeadOffice2_5.UserControls
             }
             catch (Exception ex)
             {
-                // Exceptions are logged and swallowed, so RunWorkerCompleted still runs and clears
-                // the edits even when the save failed.
+                // Exceptions are logged and rethrown, so RunWorkerCompleted sees the error and keeps
+                // the pending edits.
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
+                throw;
             }
             finally
             {
@@ -189,10 +192,19 @@ namespace HeadOffice2_5.UserControls
         }
 
         /// <summary>
-        /// Runs after DoWork whatever its outcome, resetting the grid to its non-editing state.
+        /// Runs after DoWork, resetting the grid to its non-editing state when the save did not fail.
         /// </summary>
         private void bgwSaveVendorCosts_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                progressPanelSaveEdits.Hide();
+                colVendorCost.OptionsColumn.AllowEdit = true;
+                btnSaveVendorCostEdits_Show();
+                XtraMessageBox.Show("There was an error when saving changes. Please try again.");
+                return;
+            }
+
             //reset the orig values so the cell can be updated for next edit
             var changedvendorCostEdits = _productVMs
                 .Where(i => i.VendorCostHasChanged)
