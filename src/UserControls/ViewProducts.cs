@@ -145,22 +145,22 @@ namespace HeadOffice2_5.UserControls
                                 product.WholesalePrice = pvm.WholesalePrice;
                             }
 
-                            // The cost audit is created after AverageCost is assigned, so the
-                            // product value passed here is already the new cost.
+                            // The cost audit is created before AverageCost is assigned, so the
+                            // product value passed here is still the old cost.
                             if (product.AverageCost != pvm.AverageCost)
                             {
                                 logString +=
                                     $"{Environment.NewLine} AverageCost Changed from: {product.AverageCost} -> {pvm.AverageCost}";
-                                product.AverageCost = pvm.AverageCost;
                                 var priceChangeAudit = ProductCostChangeAudit.Create(
                                     GlobalPM.Instance.PersistenceManager,
                                     GlobalPM.Instance.CompanyCode, 
                                     pvm.AverageCost,
                                     product.AverageCost,
-                                    product.AverageCost,
+                                    pvm.AverageCost,
                                     GlobalPM.Instance.Employee.EmployeeId,
                                     "Manual AverageCost Change",
                                     product.Id, product.PrimaryVendorId ?? 0);
+                                product.AverageCost = pvm.AverageCost;
                                 entitiesToSave.Add(priceChangeAudit);
                             }
 
@@ -178,8 +178,8 @@ namespace HeadOffice2_5.UserControls
                             $"{Environment.NewLine} Saving: {entitiesToSave.Count} Entities Including Products and associated PriceChangeAudits";
                         // The save goes out in batches of 500 entities, e.g. 1,234 entities become
                         // saves of 500, 500 and 234. A batch may hold only part of a product's
-                        // related entities, and each batch result is only logged, so a failed
-                        // batch does not stop the later ones.
+                        // related entities, and a failed batch sets the error message but does
+                        // not stop the later ones.
                         for (int i = 0; i < (entitiesToSave.Count); i += 500)
                         {
                             List<Entity> entitesToSave2 = entitiesToSave.Skip(i).Take(500).ToList();
@@ -188,6 +188,8 @@ namespace HeadOffice2_5.UserControls
                                     LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             logString +=
                                 $"{Environment.NewLine} Batch of {entitesToSave2.Count} save Result: {saveResultWrapper.SaveResult?.SaveOperation}";
+                            if (!(saveResultWrapper.SaveResult?.Ok ?? false))
+                                _priceEditResultMessage = "There was an error when saving changes. Please try again.";
                         }
                         logString += $"{Environment.NewLine} Batch Save Complete";
                     }
