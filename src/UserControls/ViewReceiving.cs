@@ -130,6 +130,10 @@ namespace HeadOffice2_5.UserControls
             // collection; unlocking here pairs with the LockUI in btnApplyFilters_Click.
             progressPanel1.Hide();
             gcReviewReceiving.BeginUpdate();
+            if (_tempData != null)
+            {
+                _receivingDocs = new ObservableCollection<ReceivingViewModel>(_tempData);
+            }
             bsReceivng.DataSource = _receivingDocs;
             gvReceiving.RefreshData();
             UnLockUI();
@@ -256,10 +260,10 @@ namespace HeadOffice2_5.UserControls
                     printerLayoutRef = results.FirstOrDefault();
                 }
 
-                // The list is cleared and refilled on the worker thread while it may still be
-                // bound to the grid; the grid is only refreshed in RunWorkerCompleted, inside
+                // The documents are built into a separate list on the worker thread; the bound
+                // collection is replaced on the UI thread in RunWorkerCompleted, inside
                 // BeginUpdate and EndUpdate.
-                _receivingDocs.Clear();
+                _tempData.Clear();
 
                 foreach (var item in items)
                 {
@@ -268,7 +272,7 @@ namespace HeadOffice2_5.UserControls
                     var vm = new ViewModels.ReceivingViewModel(r, details, isVisible, GlobalPM.Instance.CostFormatString, printerLayoutRef);
                     if (vm != null)
                     {
-                        _receivingDocs.Add(vm);
+                        _tempData.Add(vm);
                     }
                 }
             }
