@@ -25,6 +25,7 @@ namespace HeadOffice2_5.UserControls.Widgets
         /// </summary>
         public void LoadTaxes(string stateCode, string zipCode, string taxRegionName)
         {
+            _taxRate = null;
             using (TaxRateService svc = new TaxRateService())
             {
                 TaxRateSearchDTO searchCriteria = new TaxRateSearchDTO(stateCode, zipCode);
@@ -48,8 +49,10 @@ namespace HeadOffice2_5.UserControls.Widgets
 
             if (_taxRateVM is not null)
             {
-                // Bindings are added on every call, so calling LoadTaxes twice on one instance
-                // adds a second binding to each editor for the same property.
+                // Bindings from an earlier call are cleared first, so each editor holds only the
+                // binding to the current view model.
+                foreach (System.Windows.Forms.Control editor in new System.Windows.Forms.Control[] { this.txtStateRate, this.txtEstCityRate, this.txtCountyRate, this.txtEstSpecialRate, this.txtCombinedRate, this.txtFoodTax, this.txtTobaccoTax, this.spinSupplementalTax, this.spinWholesaleTaxRate, this.spinAltTaxRate })
+                    editor.DataBindings.Clear();
                 this.txtStateRate.DataBindings.Add(EntityTools.NewDataBinding<TaxRateViewModel, decimal>("EditValue", _taxRateVM, c => c.StateRate));
                 this.txtEstCityRate.DataBindings.Add(EntityTools.NewDataBinding<TaxRateViewModel, decimal>("EditValue", _taxRateVM, c => c.EstimatedCityRate));
                 this.txtCountyRate.DataBindings.Add(EntityTools.NewDataBinding<TaxRateViewModel, decimal>("EditValue", _taxRateVM, c => c.EstimatedCountyRate));
