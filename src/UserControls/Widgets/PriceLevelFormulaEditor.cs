@@ -375,9 +375,13 @@ namespace HeadOffice2_5.UserControls.Widgets
         private void txtPercent_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // The text is parsed before the edit is committed. A value that does not parse as a
-            // decimal throws here.
-            _vm.Percent = decimal.Parse(e.NewValue?.ToString() ?? "0");
-            Recalculate();
+            // decimal leaves Percent as it was.
+            decimal p;
+            if (decimal.TryParse(e.NewValue?.ToString() ?? "0", out p))
+            {
+                _vm.Percent = p;
+                Recalculate();
+            }
         }
 
         private void txtPercent_EditValueChanged(object sender, EventArgs e)
