@@ -206,9 +206,10 @@ namespace HeadOffice2_5.VendorManagement
             }
             catch (Exception ex)
             {
-                // Errors are logged and not rethrown. RunWorkerCompleted still runs and saves
-                // whatever _eList held when the error happened.
+                // Errors are logged and rethrown, so RunWorkerCompleted sees the error and does
+                // not save a partially built _eList.
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
+                throw;
             }
         }
 
@@ -236,6 +237,12 @@ namespace HeadOffice2_5.VendorManagement
             try
             {
                 this.progressPanel1.Hide();
+
+                if (e.Error != null)
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Save Failed");
+                    return;
+                }
 
                 // The save runs here, on the UI thread, only after DoWork has finished building
                 // _eList. Every entity gathered by the worker goes out in one call, and only an Ok
