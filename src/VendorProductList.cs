@@ -275,9 +275,10 @@ namespace HeadOffice2_5
 
                 Dictionary<long, decimal> quantitySoldInRange = new Dictionary<long, decimal>();
 
-                // The collection is refilled on the worker thread. It is only rebound to the grid
+                // A new collection is filled on the worker thread. It only replaces the bound one
                 // in RunWorkerCompleted, which runs on the UI thread.
-                _internalProductSelection.Clear();
+                var fetchedSelection = new ObservableCollection<VendorProductOrderViewModel>();
+                e.Result = fetchedSelection;
                 var processStartCount = 0;
                 foreach (var item in _viewProductVendorsResults?.ToList())
                 {
@@ -303,7 +304,7 @@ namespace HeadOffice2_5
                             newVendorProduct.TotalSoldInRange = ((decimal)productSaleData.QuantitySold.GetValueOrDefault()) +
                                 productSaleData.UOMQtySold.GetValueOrDefault();
 
-                        _internalProductSelection.Add(newVendorProduct);
+                        fetchedSelection.Add(newVendorProduct);
                     }
                     else
                     {
@@ -314,14 +315,14 @@ namespace HeadOffice2_5
                             newVendorProduct.TotalSoldInRange = ((decimal)productSaleData.QuantitySold.GetValueOrDefault()) +
                                 productSaleData.UOMQtySold.GetValueOrDefault();
 
-                        _internalProductSelection.Add(newVendorProduct);
+                        fetchedSelection.Add(newVendorProduct);
                     }
                 }
 
                 message += $"{Environment.NewLine}Process Start Count: {processStartCount}";
                 message += $"{Environment.NewLine}saleData Count: {saleData.Count}";
                 message += $"{Environment.NewLine}invStoreQuantities Count: {invStoreQuantities.Count}";
-                message += $"{Environment.NewLine}_internalProductSelection Count: {_internalProductSelection.Count}";
+                message += $"{Environment.NewLine}_internalProductSelection Count: {fetchedSelection.Count}";
                 LoggingService.Instance.LogTrace(message, GlobalPM.Instance.LoggingLevel);
 
             }
@@ -335,8 +336,9 @@ namespace HeadOffice2_5
         {
             progressPanel1.Hide();
             Stopwatch sw = Stopwatch.StartNew();
-            // Binding is redone after every fetch because the collection was cleared and refilled
-            // by the worker.
+            // Binding is redone after every fetch because the worker builds a new collection.
+            if (e.Result != null)
+                _internalProductSelection = (ObservableCollection<VendorProductOrderViewModel>)e.Result;
             bsProductsByVendor.DataSource = _internalProductSelection;
             txtTotalProducts.Text = _internalProductSelection.Count.ToString();
             LoggingService.Instance.LogTrace(LogLineUtil.Timing(nameof(bgwFetchData_RunWorkerCompleted), ref sw), GlobalPM.Instance.LoggingLevel);
@@ -402,9 +404,6 @@ namespace HeadOffice2_5
                 if (Convert.ToInt32(e.Value) < 0)
                     _selectedProductVendorItem.Quantity = 0;
                 Console.WriteLine($"Quantity Changed to:{e.Value}");
-                //calculate total order quantity
-                this.txtItemsToAdd.Text = _internalProductSelection.Sum(i => i.Quantity).ToString();
-                this.txtOrderCost.Text = _internalProductSelection.Sum(i => (i.Quantity * i.Cost)).ToString();
 
                 if (e.Column == colQuantity || e.Column == colCurrentCost)
                 {
@@ -455,6 +454,7 @@ namespace HeadOffice2_5
                         }
                     }
 
+                    UpdateOrderTotals();
                     // Quantity and cost edits stop here, so the case and pallet-price branches
                     // below never run for them.
                     return;
@@ -505,12 +505,21 @@ namespace HeadOffice2_5
                         }
                     }
                 }
+
+                UpdateOrderTotals();
             }
             catch (Exception ex)
             {
                 XtraMessageBox.Show(ex.Message);
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
             }
+        }
+
+        private void UpdateOrderTotals()
+        {
+            //calculate total order quantity
+            this.txtItemsToAdd.Text = _internalProductSelection.Sum(i => i.Quantity).ToString();
+            this.txtOrderCost.Text = _internalProductSelection.Sum(i => (i.Quantity * i.Cost)).ToString();
         }
 
         private void btnApplyFilter_Click(object sender, EventArgs e)
@@ -607,6 +616,8 @@ namespace HeadOffice2_5
             //ByPallet with Quantity per pallet value in order or nearest respectively
             var vendorOrderViewModel = (VendorProductOrderViewModel)gvProductsByVendor.GetFocusedRow();
             var spin = gvProductsByVendor.ActiveEditor as SpinEdit;
+            if (vendorOrderViewModel == null)
+                return;
             if (gvProductsByVendor.FocusedColumn == colQuantity)
             {
                 if (vendorOrderViewModel.ByPalletOnly)
@@ -636,7 +647,7 @@ namespace HeadOffice2_5
             var vendorOrderViewModel = (VendorProductOrderViewModel)gvProductsByVendor.GetFocusedRow();
             // Case quantity can be edited only on pallet-only rows. Edits on any other row are
             // rejected before they reach the model.
-            e.Cancel = !vendorOrderViewModel.ByPalletOnly;
+            e.Cancel = vendorOrderViewModel != null && !vendorOrderViewModel.ByPalletOnly;
         }
 
         private void ReviewProductsForCaseRequirments()
