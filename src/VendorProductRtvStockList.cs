@@ -266,7 +266,7 @@ namespace HeadOffice2_5
         {
             try
             {
-                var result = DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you want to reset all selections to 0?");
+                var result = DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you want to reset all selections to 0?", this.Text, MessageBoxButtons.OKCancel);
                 if (result == DialogResult.OK)
                 {
                     gcProductsByVendor.BeginUpdate();
@@ -312,9 +312,9 @@ namespace HeadOffice2_5
             // before the worker starts.
             var productSalesByVendorInvGroupAndDate =
                 EntityTools.GetInvStoreQtySalesData(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, this._invGroupId, this._vendor.VendorId, _startDate, _endDate, GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
-            // This runs on the worker thread while the list may still be bound from an earlier
-            // fetch. Clearing it here drops any quantities the user had entered.
-            _internalProductSelection.Clear();
+            // The rows are built in a new list on the worker thread, and the bound list is replaced
+            // in RunWorkerCompleted, which drops any quantities the user had entered.
+            var newSelection = new System.Collections.ObjectModel.ObservableCollection<VendorProductOrderViewModel>();
             // Every catalog row gets exactly one view-model row. Rows with no inventory record are
             // kept with a store quantity, min and max of 0, so the catalog count stays complete.
             foreach (var item in _viewProductVendorsResults?.ToList())
@@ -337,7 +337,7 @@ namespace HeadOffice2_5
                         newRow.TotalSoldInRange = foundSales.QuantitySold.GetValueOrDefault() + foundSales.UOMQtySold.GetValueOrDefault();
                     }
 
-                    _internalProductSelection.Add(newRow);
+                    newSelection.Add(newRow);
                 }
                 else
                 {
@@ -348,15 +348,24 @@ namespace HeadOffice2_5
                         newRow.TotalSoldInRange = foundSales.QuantitySold.GetValueOrDefault() + foundSales.UOMQtySold.GetValueOrDefault();
                     }
 
-                    _internalProductSelection.Add(newRow);
+                    newSelection.Add(newRow);
                 }
             }
+            e.Result = newSelection;
 
         }
 
         private void bgwFetchData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.progressPanel1.Hide();
+            if (e.Error != null)
+            {
+                LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message);
+                this.btnApplyFilter.Enabled = true;
+                return;
+            }
+            _internalProductSelection = (System.Collections.ObjectModel.ObservableCollection<VendorProductOrderViewModel>)e.Result;
             Stopwatch timer = Stopwatch.StartNew();
             // The list is bound only after the worker finishes, so the grid never reads it while
             // it is being filled on the background thread.
