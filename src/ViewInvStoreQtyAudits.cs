@@ -87,8 +87,8 @@ namespace HeadOffice2_5
         }
 
         /// <summary>
-        /// Any failure is logged and an empty list is returned, so the screen cannot tell a failed
-        /// search from a range with no changes.
+        /// Any failure is logged and rethrown, so the screen can tell a failed search from a range
+        /// with no changes.
         /// </summary>
         private List<InvStoreQtyAuditViewModel> GetInvStoreQuantitiesByDateRange_background(DateTime startDate, DateTime endDate, ObservableCollection<InvGroupViewModel> invGroups)
         {
@@ -120,6 +120,7 @@ namespace HeadOffice2_5
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
 
             return vms;
@@ -228,10 +229,9 @@ namespace HeadOffice2_5
         private void bgwLoadDataset_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressPanel1.Hide();
-            var vms = (List<InvStoreQtyAuditViewModel>)e.Result;
-            // An empty result leaves the rows already in the grid in place; the collection is
-            // cleared only when new rows arrived.
-            if (vms.Count > 0)
+            var vms = e.Result as List<InvStoreQtyAuditViewModel> ?? new List<InvStoreQtyAuditViewModel>();
+            // The collection is cleared on every load, so an empty or failed result empties the
+            // grid.
             {
                 _auditViewModels.Clear();
                 foreach (var row in vms)
