@@ -481,7 +481,7 @@ namespace HeadOffice2_5.ViewModels
 
         /// <summary>
         /// LoadCoreDataObjects runs first. When Sku is set, Styles is then replaced with fresh rows
-        /// built from a second fetch, without the IsNew and Selected flags set in GetSkuGroup.
+        /// built from a second fetch, with the same IsNew and Selected flags set in GetSkuGroup.
         /// </summary>
         internal void LoadData()
         {
@@ -496,7 +496,7 @@ namespace HeadOffice2_5.ViewModels
                 for (int i = 0; i < _cachedProducts.Count; i++)
                 {
                     var product = _cachedProducts[i];
-                    Styles.Add(new StyleMatrixItemViewModel(product));
+                    Styles.Add(new StyleMatrixItemViewModel(product) { IsNew = false, Selected = true });
                 }
 
             }
