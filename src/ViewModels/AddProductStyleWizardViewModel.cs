@@ -873,6 +873,10 @@ namespace HeadOffice2_5.ViewModels
                 npcvm.NonInventoryItem = IsNonInventory;
 
                 npcvm.IsVariablePrice = IsVariablePrice;
+                npcvm.VariableMinPrice = VariableMinPrice;
+                npcvm.VariableMaxPrice = VariableMaxPrice;
+                npcvm.AllowPriceChange = AllowPriceChange;
+                npcvm.ApplyRestockingFee = ApplyRestockingFee;
                 npcvm.IsUOM = IsUOM;
                 npcvm.Weight = Weight;
 
