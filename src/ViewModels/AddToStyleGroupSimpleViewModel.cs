@@ -143,10 +143,10 @@ namespace HeadOffice2_5.ViewModels
                             {
                                 for (int y = 0; y < colors.Count; y++)
                                 {
-                                    // The null-conditional comparisons mean rows with a null
-                                    // Size1, Size2 or Color never match, so such a cell is added
-                                    // as missing.
-                                    if (OptionsList.FirstOrDefault(o => o.Size1?.Equals(size1List[i]) == true && o.Size2?.Equals(size2List[x]) == true && o.Color?.Equals(colors[y]) == true) == null)
+                                    // The comparisons treat null values as equal, so a cell that
+                                    // matches an existing row with a null Size1, Size2 or Color
+                                    // is not added as missing.
+                                    if (OptionsList.FirstOrDefault(o => string.Equals(o.Size1, size1List[i]) && string.Equals(o.Size2, size2List[x]) && string.Equals(o.Color, colors[y])) == null)
                                     {
                                         OptionsList.Add(new StyleSize1Size2Color(size1List[i], size2List[x], colors[y], string.Empty, 0,0, false, false));
                                     }
@@ -203,7 +203,7 @@ namespace HeadOffice2_5.ViewModels
             // A combination entered manually is added only if the exact Size1, Size2 and Color
             // triple is not already present. New entries start selected and not existing, so
             // GenerateReviewList will create them.
-            if (OptionsList.FirstOrDefault(i => i.Size1.Equals(text1) && i.Size2.Equals(text2) && i.Color.Equals(editValue)) == null)
+            if (OptionsList.FirstOrDefault(i => string.Equals(i.Size1, text1) && string.Equals(i.Size2, text2) && string.Equals(i.Color, editValue)) == null)
             {
                 OptionsList.Add(new StyleSize1Size2Color(text1, text2, editValue, string.Empty,0, 0, true, true));
             }
