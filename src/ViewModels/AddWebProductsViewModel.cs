@@ -50,7 +50,7 @@ namespace HeadOffice2_5.ViewModels
             var query = new RdbQuery(typeof(viewProductCatalog));
             query.AddClause(viewProductCatalog.CompanyCodeEntityColumn, EntityQueryOp.EQ, GlobalPM.Instance.CompanyCode);
             //  Try to use the cached data first to determine has modifydate.
-            var x = GlobalPM.Instance.PersistenceManager.GetEntities<viewProductCatalog>(QueryStrategy.CacheOnly);
+            var x = GlobalPM.Instance.PersistenceManager.GetEntities<viewProductCatalog>(query, QueryStrategy.CacheOnly);
             // Newest cached ModifyDate, or null when nothing is cached, which makes the paged
             // fetch load the full company catalogue.
             DateTime? hasModifyDate = x == null ? null : x.OrderByDescending(i => i.ModifyDate).FirstOrDefault()?.ModifyDate;
