@@ -155,6 +155,10 @@ namespace HeadOffice2_5.ViewModels
                         PopulatePO(eList, item, po);
                         SaveOperation += $"{Environment.NewLine}Auto-PO populated.";
                     }
+                    if (_result != null && !_result.ContinueOn)
+                    {
+                        OK = false;
+                    }
                     SaveOperation += $"{Environment.NewLine}Beginning Save";
                     // Skips the save when PopulatePO added nothing, for example after it stopped
                     // early on a null argument or a failed quantity lookup.
@@ -300,7 +304,7 @@ namespace HeadOffice2_5.ViewModels
                             var qty = pod.OrderQuantity;
                             if (pod.IsUOM)
                             {
-                                decimal newOrderQty = poDetail.UOMOrderQuantity + qty;
+                                decimal newOrderQty = poDetail.UOMOrderQuantity + pod.UOMOrderQty;
                                 poDetail.UOMOrderQuantity = newOrderQty;
                             }
                             else
@@ -309,6 +313,7 @@ namespace HeadOffice2_5.ViewModels
                                 poDetail.OrderQuantity = newOrderQty;
                             }
                             poDetail.ModifiedBy = GlobalPM.Instance.Employee.EmployeeId;
+                            poDetail.TotalLineCost = poDetail.UnitCost * (pod.IsUOM ? poDetail.UOMOrderQuantity : poDetail.OrderQuantity);
                             if (!eList.Contains(poDetail))
                             {
                                 eList.Add(poDetail);
@@ -371,7 +376,7 @@ namespace HeadOffice2_5.ViewModels
                                     DocType = "Purchase Order",
                                     AverageCost = pod.AverageCost,
                                     CatalogPrice = product != null ? product.Price : 0M,
-                                    UOM_Quantity = pod.IsUOM ? pod.OrderQuantity : 0,
+                                    UOM_Quantity = pod.IsUOM ? pod.UOMOrderQty : 0,
                                     UOM_PreviousQty = pod.IsUOM ? invStoreQty.UOMOnOrderQty : 0
                                 };
                                 var auditEntity = InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager, auditParams, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
@@ -411,9 +416,11 @@ namespace HeadOffice2_5.ViewModels
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
-                // On an exception, all pending manager changes are rolled back, but eList still
-                // holds whatever was added before the failure.
+                // On an exception, all pending manager changes are rolled back and eList is
+                // emptied.
                 GlobalPM.Instance.PersistenceManager.RejectChanges();
+                eList.Clear();
+                _result.ContinueOn = false;
             }
         }
 
