@@ -120,7 +120,7 @@ namespace HeadOffice2_5.ViewModels
                 using (var svc = new CategoryService())
                 {
                     var query = new RdbQuery(typeof(Category));
-                    query.AddClause(DepartmentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, GlobalPM.Instance.CompanyCode);
+                    query.AddClause(CategoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, GlobalPM.Instance.CompanyCode);
 
                     // Failures are logged and leave Categories empty or partly filled.
                     var entities = svc.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
