@@ -234,8 +234,8 @@ namespace HeadOffice2_5.ViewModels
                 // The clause keeps only vendor lookup rows whose Inactive flag is false.
                 RdbQuery query = new RdbQuery(typeof(viewVendorLookup));
                 query.AddClause(viewVendorLookup.InactiveEntityColumn, EntityQueryOp.EQ, false);
-                EntityList<Vendor> vendors = GlobalPM.Instance.GetEntities<Vendor>(query);
-                foreach (Vendor vendor in vendors?.ToList())
+                EntityList<viewVendorLookup> vendors = GlobalPM.Instance.GetEntities<viewVendorLookup>(query);
+                foreach (viewVendorLookup vendor in vendors?.ToList())
                 {
                     Vendors.Add(new GeneralLookupViewModel(vendor.VendorId, vendor.Name, false));
                 }
