@@ -727,7 +727,9 @@ namespace HeadOffice2_5.ViewModels
                     // Separate exact-match clauses cover the SKU as typed, upper-cased and
                     // lower-cased, so those case forms of an existing SKU report as taken.
                     sq.AddClause(ProductDataRow.SkuEntityColumn, EntityQueryOp.EQ, sku.ToUpper());
+                    sq.AddOperator(EntityBooleanOp.Or);
                     sq.AddClause(ProductDataRow.SkuEntityColumn, EntityQueryOp.EQ, sku.ToLower());
+                    sq.AddOperator(EntityBooleanOp.Or);
                     // SkuExtended is matched only against the lower-cased SKU. This lets a SKU
                     // that equals another product's extended SKU report as taken.
                     sq.AddClause(ProductDataRow.SkuExtendedEntityColumn, EntityQueryOp.EQ, sku.ToLower());
