@@ -68,6 +68,7 @@ namespace HeadOffice2_5.ViewModels
         /// </summary>
         public CreateTransferViewModel()
         {
+            _logger = (ILoggingService)LoggingService.Instance;
             TransferId = 0;
             InvGroupId = GlobalPM.Instance.InvGroupId;
             WorkstationId = GlobalPM.Instance.Workstation.WorkstationId;
