@@ -538,8 +538,8 @@ namespace HeadOffice2_5.ViewModels
 
         /// <summary>
         /// Copies every stored original back onto the base properties through their setters, so any
-        /// change handling in those setters runs for each field. Fields without an original here,
-        /// such as ProductTypeId, PrimaryVendor and IsWebItem, keep their current values.
+        /// change handling in those setters runs for each field, including ProductTypeId,
+        /// PrimaryVendor and IsWebItem.
         /// </summary>
         internal void ResetToOrigData()
         {
@@ -612,6 +612,11 @@ namespace HeadOffice2_5.ViewModels
                 base.ItemDimensions = OrigItemDimensions;
                 base.VariableMinPrice = OrigVariableMinPrice;
                 base.VariableMaxPrice = OrigVariableMaxPrice;
+                base.IsVariablePrice = OrigIsVarPrice;
+                base.IsWebItem = OrigIsWebItem;
+                base.PrimaryVendor = OrigPrimaryVendor;
+                base.PrimaryVendorId = OrigPrimaryVendor_Id;
+                base.ProductTypeId = OrigProductTypeId;
             }
             catch (Exception ex)
             {
