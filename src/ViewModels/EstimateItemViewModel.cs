@@ -93,6 +93,7 @@ namespace HeadOffice2_5.ViewModels
 
 			this.IsReturnItem = true;
 			this.Price = decimal.Zero - Math.Abs(this.Price);
+			this.DiscountAmount = decimal.Zero - Math.Abs(this.DiscountAmount);
 			this.Tax = decimal.Zero - Math.Abs(this.Tax);
 			this.ReturnReason = returnReason;
 			this.ReturnTypeId = returnType;
@@ -161,7 +162,7 @@ namespace HeadOffice2_5.ViewModels
 			this.CategoryCode = productCatalog.CategoryCode;
 			this.IsTobacco = productCatalog.IsTobacco;
 
-			this.Price = td0.UnitPrice;
+			this.Price = td0.UnitPrice + td0.DiscountAmount;
 			this.Notes = td0.Notes;
 			this.Orig_CatalogPrice = td0.OrigPrice;
 
@@ -585,10 +586,10 @@ namespace HeadOffice2_5.ViewModels
 		public decimal UnitTaxCalc => ((GlobalPM.Instance.InvGroup.TaxAfterDiscount ? this.PriceAfterDiscount : this.Price) * AppliedTaxRate).Truncate(2);
 
 		/// <summary>
-		/// This multiplies by the signed Quantity, unlike PriceExt, which uses the absolute
-		/// quantity.
+		/// This multiplies by the absolute quantity, like PriceExt, so the sign comes only from
+		/// the unit tax.
 		/// </summary>
-		public decimal TotalTaxCalc => (UnitTaxCalc * this.Quantity).Truncate(2);
+		public decimal TotalTaxCalc => (UnitTaxCalc * Math.Abs(this.Quantity)).Truncate(2);
 
 		public string CapturedDLNumber { get; internal set; }
 		public string CapturedDOB { get; internal set; }
