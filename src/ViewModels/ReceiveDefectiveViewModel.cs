@@ -148,7 +148,7 @@ namespace HeadOffice2_5.ViewModels
                 {
                    // Rows are matched on the current store's group as well as the product, because
                    // only this store's counts are raised.
-                   var qty = storeQtys.FirstOrDefault(x=>x.ProductId.Equals(item.ProductId) && x.InvGroupId.Equals(GlobalPM.Instance.InvGroupId));
+                   var qty = qtys.FirstOrDefault(x => x.ProductId.Equals(item.ProductId)) ?? storeQtys.FirstOrDefault(x=>x.ProductId.Equals(item.ProductId) && x.InvGroupId.Equals(GlobalPM.Instance.InvGroupId));
 
                     if(qty == null || qty.IsNullEntity)
                     {
