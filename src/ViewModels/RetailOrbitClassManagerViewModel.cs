@@ -54,8 +54,8 @@ namespace HeadOffice2_5.ViewModels
 
         #region Methods
         /// <summary>
-        /// Appends to RetailOrbitData and DistinctListOfClassNames without clearing them, so a
-        /// second call adds every row and every class a second time.
+        /// Clears RetailOrbitData and DistinctListOfClassNames before filling them, so a second
+        /// call replaces the rows and classes instead of adding them again.
         /// </summary>
         internal void LoadRetailOrbitData()
         {
@@ -65,6 +65,8 @@ namespace HeadOffice2_5.ViewModels
             // An empty or null result returns before grouping, which leaves both collections as
             // they were.
             if (retailOrbitClassMappingDataList == null || retailOrbitClassMappingDataList.Count == 0) return;
+            RetailOrbitData.Clear();
+            DistinctListOfClassNames.Clear();
             foreach (viewRetailOrbitClassMapping item in retailOrbitClassMappingDataList?.ToList())
             {
                 RetailOrbitData.Add(new RetailOrbitClassMappingViewModel(item));
