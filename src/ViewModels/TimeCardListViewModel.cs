@@ -34,11 +34,11 @@ namespace HeadOffice2_5.ViewModels
             try
             {
 
-                // Both collections are replaced by assigning the fields, so no change notification
-                // is raised; bound views keep showing the old instances.
-                _timecardEntities = new EntityList<Timecard>();
+                // Both collections are replaced through their properties, so change notification
+                // is raised; bound views pick up the new instances.
+                TimecardEntities = new EntityList<Timecard>();
                 
-                _timecards = new ObservableCollection<RT_CoreUi.ViewModels.TimecardViewModel>();
+                Timecards = new ObservableCollection<RT_CoreUi.ViewModels.TimecardViewModel>();
 
                 using (var svc = new TimecardService())
                 {
@@ -64,9 +64,9 @@ namespace HeadOffice2_5.ViewModels
         /// </summary>
         internal void GetTimecardsFiltered(List<Int64>? invGroups, DateTime startDate, DateTime endDate)
         {
-            _timecardEntities = new EntityList<Timecard>();
+            TimecardEntities = new EntityList<Timecard>();
 
-            _timecards = new ObservableCollection<RT_CoreUi.ViewModels.TimecardViewModel>();
+            Timecards = new ObservableCollection<RT_CoreUi.ViewModels.TimecardViewModel>();
 
             using (var svc = new TimecardService())
             {
