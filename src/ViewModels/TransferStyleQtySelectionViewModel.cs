@@ -41,11 +41,11 @@ public class TransferStyleQtySelectionViewModel : BaseViewModel
     public string Color { get => _color; set { _color = value; NotifyPropertyChanged(nameof(Color)); } }
     public Int32 StoreQty { get => _storeQty; set { _storeQty = value; NotifyPropertyChanged(nameof(StoreQty)); } }
     public Int32 DestinationStoreQty { get => _destinationStoreQty; set { _destinationStoreQty = value; NotifyPropertyChanged(nameof(DestinationStoreQty)); } }
-    public Int32 SelectedQty { get => _selectedQty; set { _selectedQty = value; NotifyPropertyChanged(nameof(SelectedQty)); } }
+    public Int32 SelectedQty { get => _selectedQty; set { _selectedQty = value; NotifyPropertyChanged(nameof(SelectedQty)); NotifyPropertyChanged(nameof(SurplusQty)); } }
     /// <summary>
     /// Stock left at the sending store after the selection, for example 10 in store and 4 selected
     /// gives 6. It is negative when the selection exceeds stock, and no change notification is
-    /// raised for it when StoreQty or SelectedQty changes.
+    /// raised for it when StoreQty changes.
     /// </summary>
     public Int32 SurplusQty { get => StoreQty - SelectedQty; }
 }
