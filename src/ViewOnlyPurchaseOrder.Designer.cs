@@ -254,7 +254,7 @@ namespace HeadOffice2_5
             this.tablePanel1.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
             new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 54.49F),
             new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 40.41F),
-            new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 15.1F)});
+            new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 15.1F)});
             this.tablePanel1.Controls.Add(this.flowLayoutPanel2);
             this.tablePanel1.Controls.Add(this.stackPanelRight);
             this.tablePanel1.Controls.Add(this.groupNotes);
@@ -283,7 +283,7 @@ namespace HeadOffice2_5
             this.flowLayoutPanel2.Location = new System.Drawing.Point(3, 675);
             this.flowLayoutPanel2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
-            this.tablePanel1.SetRow(this.flowLayoutPanel2, 3);
+            this.tablePanel1.SetRow(this.flowLayoutPanel2, 2);
             this.flowLayoutPanel2.Size = new System.Drawing.Size(1282, 32);
             this.flowLayoutPanel2.TabIndex = 5;
             // 
