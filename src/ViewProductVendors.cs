@@ -216,6 +216,11 @@ namespace HeadOffice2_5
                             }
 
                             SaveResultWrapper result1 = GlobalPM.Instance.SaveEntitesSafely(saveList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                            if (result1?.SaveResult?.Ok != true)
+                            {
+                                XtraMessageBox.Show("The primary vendor changes could not be saved.");
+                                return;
+                            }
                         }
                         // The row is built with the current inventory group from GlobalPM, not
                         // from the view query used at load time.
@@ -333,6 +338,10 @@ namespace HeadOffice2_5
                             // Cleared flags and the product's primary fields are sent in a single
                             // save call.
                             SaveResultWrapper result1 = GlobalPM.Instance.SaveEntitesSafely(saveList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                            if (result1?.SaveResult?.Ok != true)
+                            {
+                                XtraMessageBox.Show("The primary vendor changes could not be saved.");
+                            }
                         }
                         _productVendors.Add(new ProductVendorViewModel(npv, GlobalPM.Instance.InvGroupId, GlobalPM.Instance.InvGroup.DisplayName));
 
