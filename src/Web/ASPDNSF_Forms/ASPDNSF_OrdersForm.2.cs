@@ -182,12 +182,12 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
 
                                     var qByInvGroup = storeQtys.GroupBy(x => x.InvGroupId);
 
-                                    // A store qualifies only when every one of its product rows
-                                    // has enough on hand; qualifying stores are ordered by total
+                                    // A store qualifies only when it has enough on hand of every
+                                    // ordered product; qualifying stores are ordered by total
                                     // surplus, so the first key is the store with the most excess
                                     // stock.
                                     Dictionary<long, string> storeValsWithStock = qByInvGroup
-                                            .Where(o => o.Count(y => y.EnoughQtyOnHand == true) >= o.Count())
+                                            .Where(o => o.Count(y => y.EnoughQtyOnHand == true) >= skus.Count)
                                             .OrderByDescending(o => o.Sum(p => p.QtySurplus))
                                             .ToDictionary(a => a.Key, b => b.FirstOrDefault().InvGroupName);
 
@@ -333,9 +333,8 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                     GlobalPM.Instance.LoggingLevel);
 
                                                 // With no tax rate for the store's state and zip,
-                                                // taxRate stays null and the line loop below reads
-                                                // taxRate.Id, which throws; the catch at the end
-                                                // then logs the error and nothing is saved.
+                                                // taxRate stays null and the line loop below leaves
+                                                // the detail lines without a tax rate.
                                                 if (taxResult.Count > 0)
                                                 {
                                                     taxRate = taxResult.FirstOrDefault();
@@ -371,7 +370,10 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                     // becomes product 0 here.
                                                     tranDetail.ProductId = orderItem.ProductId.GetValueOrDefault();
                                                     tranDetail.Quantity = 1;
-                                                    tranDetail.TaxRateId = taxRate.Id;
+                                                    if (taxRate != null)
+                                                    {
+                                                        tranDetail.TaxRateId = taxRate.Id;
+                                                    }
                                                     tranDetail.OrigPrice = orderItem.OrderedProductPrice.GetValueOrDefault();
                                                     tranDetail.UnitPrice = orderItem.OrderedProductPrice.GetValueOrDefault();
                                                     tranDetail.TotalLineItemPrice = orderItem.OrderedProductPrice.GetValueOrDefault();
