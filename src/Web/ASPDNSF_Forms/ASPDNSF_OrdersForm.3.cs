@@ -76,6 +76,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                 }
 
                 EntityList<Entity> newEntities = new EntityList<Entity>();
+                Dictionary<string, long> createdLinkIds = new Dictionary<string, long>();
 
                 _departmentNames = new List<DepartmentViewModel>();
                 // Department and vendor lists are kept in fields so that departments and vendors
@@ -155,6 +156,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                 // two catalog rows for the SKU, the new one is generated with
                                 // sequence 3.
                                 EntityList<Entity> newProduct = CreateNewProduct_ExistingGroup(item, baseProduct, count);
+                                products.Add(new ProductViewModel(baseProduct));
                                 // Only an entity whose runtime type is exactly Product is picked.
                                 // The returned list can also hold a vendor and other related
                                 // entities.
@@ -187,7 +189,11 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                         // A web product link is created only when the line has none and a product
                         // id was found or created. Its id is taken right after Create, before
                         // saving, so the variant below can point to it.
-                        if (item.AspdnsfProductId == 0 && productId != 0)
+                        if (item.AspdnsfProductId == 0 && productId != 0 && createdLinkIds.ContainsKey(item.WebProductId.ToString()))
+                        {
+                            aspdnsfProductId = createdLinkIds[item.WebProductId.ToString()];
+                        }
+                        else if (item.AspdnsfProductId == 0 && productId != 0)
                         {
                             ASPDNSF_Product aspdotProduct = ASPDNSF_Product.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             aspdotProduct.WebProductId = item.WebProductId.ToString();
@@ -195,6 +201,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                             aspdotProduct.WebName = item.OrderedProductName;
                             newEntities.Add(aspdotProduct);
                             aspdnsfProductId = aspdotProduct.Id;
+                            createdLinkIds[item.WebProductId.ToString()] = aspdnsfProductId;
                         }
                         else
                         {
