@@ -44,6 +44,8 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
 
         private List<ASPDNSF_ManufacturerViewModel> _manufacturer;
 
+        private const string StorefrontFailed = "The storefront did not answer, so the push did not finish. See the log for details.";
+
         #endregion
 
         #region Constructor
@@ -383,6 +385,8 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                     // The SKU lookup returns summary entries. Only their ProductID values are
                     // used, to request full product details below.
                     var outerResultsGet = wsi.FindProductsBySkuList(_provider, skusToImport, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                    // A failed storefront call answers null; it stops the push so the user is told.
+                    if (outerResultsGet == null) throw new InvalidOperationException(StorefrontFailed);
                     if (outerResultsGet != null && outerResultsGet.Get != null)
                     {
                         foreach (AspDotNetStorefrontImportResultGet item in outerResultsGet.Get)
@@ -439,6 +443,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
         }
 
@@ -448,6 +453,12 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
         /// </summary>
         private void _bgwPushProducts_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
+
             try
             {
                 EntityList<Entity> _entityToBeSaved = new EntityList<Entity>();
@@ -598,8 +609,9 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
         {
             using (WsiProcessor wsi = new WsiProcessor())
             {
-                // A null or empty response adds nothing to _wsiProducts.
+                // An empty response adds nothing to _wsiProducts.
                 var outerResultsGet = wsi.FindProducts(_provider, webProductIds, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                if (outerResultsGet == null) throw new InvalidOperationException(StorefrontFailed);
                 if (outerResultsGet != null && outerResultsGet.GetProduct != null && outerResultsGet.GetProduct.Length > 0)
                 {
                     foreach (AspDotNetStorefrontImportResultGetProduct getProduct in outerResultsGet.GetProduct)
@@ -792,6 +804,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                 List<AspDotNetStorefrontImportResultTransactionItem> result = new List<AspDotNetStorefrontImportResultTransactionItem>();
 
                 var resultvalues = wsi.SendProductUpdate(_provider, _productVMs, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                if (resultvalues == null) throw new InvalidOperationException(StorefrontFailed);
                 if (resultvalues != null)
                 {
                     if (resultvalues.Transaction != null && resultvalues.Transaction.Length > 0)
@@ -917,12 +930,11 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                         string primaryVendorAlt = primaryVendor.Replace("&", "&amp;");
                         ASPDNSF_Manufacturer matchedManufacturer = _mfg.Find(x => ((x.Name.ToLower().Equals(primaryVendor)) || (x.Name.ToLower().Equals(primaryVendorAlt))));
 
-                        // A match counts only when the group already has a web product ID. A
-                        // vendor whose group has no ID goes to the not-found list, even when a
-                        // manufacturer of that name exists.
-                        if (matchedManufacturer != null && !matchedManufacturer.IsNullEntity && !String.IsNullOrWhiteSpace(parentVM.WebProductId))
+                        // A match updates a product only when the group already has a web product
+                        // ID. A group with no ID is counted as not matched.
+                        if (matchedManufacturer != null && !matchedManufacturer.IsNullEntity)
                         {
-                            ASPDNSF_Product web = _product.Find(x => x.WebProductId == parentVM.WebProductId);
+                            ASPDNSF_Product web = String.IsNullOrWhiteSpace(parentVM.WebProductId) ? null : _product.Find(x => x.WebProductId == parentVM.WebProductId);
 
                             if (web != null && !web.IsNullEntity)
                             {
