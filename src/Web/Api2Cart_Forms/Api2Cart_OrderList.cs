@@ -202,14 +202,15 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                     var grpStores = neededStoreQty.GroupBy(x => x.InvGroupId);
 
                     // The ordering puts the group with the largest total QtySurplus first, and the
-                    // Where keeps only groups where every row has EnoughQtyOnHand: the count of
-                    // rows with enough stock must equal the row count. ToDictionary keeps that
+                    // Where keeps only groups where every mapped product has a row with
+                    // EnoughQtyOnHand: the count of rows with enough stock must reach the number
+                    // of mapped products. ToDictionary keeps that
                     // order in insertion order, so the first entry read below is meant to be the
                     // fully stocked store with the most surplus. For example, a group with surplus
                     // 5 and 2 comes before a group with 4 and 1.
                     var fullStores = grpStores
                                         .OrderByDescending(o => o.Sum(p => p.QtySurplus))
-                                        .Where(x => x.Count(y => y.EnoughQtyOnHand) >= x.Count())
+                                        .Where(x => x.Count(y => y.EnoughQtyOnHand) >= productIds.Count)
                                         .ToDictionary(a => a.Key, b => b.FirstOrDefault()?.InvGroupName ?? string.Empty);
 
                     if (fullStores.Count > 0)
@@ -357,7 +358,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                                     transactionDetail.WorkstationId = transaction.WorkstationId;
                                     transactionDetail.ProductId = item.ProductId.GetValueOrDefault();
                                     transactionDetail.Quantity = 1;
-                                    transactionDetail.TaxRateId = salesTR.Id;
+                                    if (salesTR != null) transactionDetail.TaxRateId = salesTR.Id;
                                     transactionDetail.OrigPrice = item.Price;
                                     transactionDetail.UnitPrice = item.Price;
                                     transactionDetail.TotalLineItemPrice = item.Price;
@@ -660,6 +661,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
             }
             catch (Exception ex)
             {
+                GlobalPM.Instance.PersistenceManager.RollbackCheckpoint();
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
             }
         }
