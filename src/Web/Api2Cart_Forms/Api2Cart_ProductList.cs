@@ -237,7 +237,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                             // import. Later rows with the same key reuse the cached view model.
                             if (!importViewModels.ContainsKey(prodCode))
                             {
-                                string? a2cProdId = item.Id.Trim();
+                                string? a2cProdId = item.Id?.Trim();
                                 Product? prod = null;
                                 // When the file gives no store id, the store is searched by SKU. A
                                 // hit is accepted only when exactly one product comes back.
@@ -260,7 +260,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                                             else if (prod != null && prod.product_variants?.Length > 0 && prod.product_variants[0]?.product_variant?.Length > 0)
                                             {
                                                 var variants = prod.product_variants[0]?.product_variant.Where(w => BoolCompare.IsEqual(w.u_sku, prodCodeFound));
-                                                if (variants != null)
+                                                if (variants != null && variants.Any())
                                                 {
                                                     a2cProdId = prod.id;
                                                     newImport = false;
@@ -272,7 +272,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                                     // search is repeated with all of them stripped. Example:
                                     // "00123" is searched as "123". The result is still compared
                                     // against the untrimmed SKU.
-                                    if (newImport && item.WebSku.StartsWith("0"))
+                                    if (newImport && !string.IsNullOrEmpty(item.WebSku) && item.WebSku.StartsWith("0"))
                                     {
                                         string zeroTrimSKU = item.WebSku;
                                         while (zeroTrimSKU.StartsWith("0")) { zeroTrimSKU = zeroTrimSKU.Remove(0, 1); }
@@ -308,7 +308,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                                             {
                                                 foreach (var pVar in prod.product_variants)
                                                 {
-                                                    viewModel.VariantList.AddRange(pVar.product_variant);
+                                                    if (pVar?.product_variant != null) { viewModel.VariantList.AddRange(pVar.product_variant); }
                                                 }
                                             }
                                             // The key is checked again before adding, so a
@@ -469,9 +469,13 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
             progressImport.Hide();
             bool proceed = (bool)e.Result;
             if (!proceed) { XtraMessageBox.Show("There was a problem saving the imported items. Please check the log file for details."); }
-            // The list is reloaded after every import, whether it succeeded or not.
-            progressPanel1.Show();
-            bgwGetProducts.RunWorkerAsync();
+            // The list is reloaded after every import, whether it succeeded or not, unless a
+            // load is already running.
+            if (!bgwGetProducts.IsBusy)
+            {
+                progressPanel1.Show();
+                bgwGetProducts.RunWorkerAsync();
+            }
         }
 
         private void btnImportProducts_Click(object sender, EventArgs e)
