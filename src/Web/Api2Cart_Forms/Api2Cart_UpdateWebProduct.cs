@@ -295,7 +295,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                     bool addNew = true;
                     // A store variant whose u_sku already equals this GUID is linked instead of
                     // added.
-                    var v = vars.Find(x => x.u_sku.ToLower().Trim().Equals(variant.WebVariantGUID.ToLower().Trim()));
+                    var v = vars?.Find(x => x.u_sku.ToLower().Trim().Equals(variant.WebVariantGUID.ToLower().Trim()));
 
                     if (v != null)
                     {
@@ -390,7 +390,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
 
             // An image is uploaded only when the store product has none, so existing store images
             // are never replaced.
-            var numberOfImages = productVariants.images?.FirstOrDefault().item?.Count() ?? 0;
+            var numberOfImages = productVariants.images?.FirstOrDefault()?.item?.Count() ?? 0;
 
             if (numberOfImages == 0)
             {
