@@ -85,7 +85,16 @@ namespace HeadOffice2_5.Web.Octopus_Forms
             // run.
             btnMarkAsWebItems.Enabled = false;
             progressPanelSave.Show();
-            var result = await SetProductsAsWebItems();
+            bool result;
+            try
+            {
+                result = await SetProductsAsWebItems();
+            }
+            catch (Exception exception)
+            {
+                LoggingService.Instance.LogException(exception, GlobalPM.Instance.ExCoreInfo,false);
+                result = false;
+            }
             try
             {
                 // This is the same folder DownloadImage writes to. It is emptied after every push,
@@ -148,6 +157,12 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                 {
                     // The provider's MerchantId and AccessId are used for every API call below.
                     provider = webStoreProviders?.FirstOrDefault();
+                    if (provider == null)
+                    {
+                        result = result + Environment.NewLine + "No web store provider found";
+                        LoggingService.Instance.LogInfo(result, GlobalPM.Instance.LoggingLevel);
+                        return false;
+                    }
 
                     var customCollection = TwentyFourSevenApiUtility.GetAllCustomCollections(provider.MerchantId, provider.AccessId);
                     //Get all products on api
@@ -218,7 +233,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                             tfsProduct.SubDescription1 = xProd.Description2;
                             tfsProduct.SubDescription2 = xProd.Description3;
                             tfsProduct.SubDescription3 = xProd.Description4;
-                            tfsProduct.Vendor = vendor.Name.ToString();
+                            tfsProduct.Vendor = vendor?.Name?.ToString();
                             tfsProduct.Tags = "";
                             //Create Product Options via linq
                             tfsProduct.Options = new List<Option>();
