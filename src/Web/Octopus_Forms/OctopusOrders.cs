@@ -63,6 +63,13 @@ namespace HeadOffice2_5.Web.Octopus_Forms
             // This flag is set before the data is bound. Once it is true, later date changes
             // trigger their own reloads; the date set in the constructor does not.
             _firstLoadDone = true;
+            if (e.Error != null)
+            {
+                LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo);
+                progressPanel1.Hide();
+                intervalTimer.Start();
+                return;
+            }
             // This filter runs on the UI thread against the date picker's current value, so
             // changing the date re-filters whatever the last load fetched. Orders with no ClosedAt
             // are always kept, whatever date is chosen. For example, with a filter date of 1
