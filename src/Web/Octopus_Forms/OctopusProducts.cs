@@ -61,7 +61,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
         private void btnUpdateWebProduct_Click(object sender, EventArgs e)
         {
             var selectedRow = gvWebProducts.FocusedRowHandle;
-            if (selectedRow < -1)
+            if (selectedRow < 0)
                 return;
 
             // The focused row handle is mapped back to the list index, so sorting or filtering in
@@ -101,6 +101,8 @@ namespace HeadOffice2_5.Web.Octopus_Forms
 
         private void btnMapAllWebItems_Click(object sender, EventArgs e)
         {
+            if (bgwMapWebItems.IsBusy)
+                return;
             progressPanel2.Show();
             bgwMapWebItems.RunWorkerAsync();
         }
@@ -112,7 +114,12 @@ namespace HeadOffice2_5.Web.Octopus_Forms
         /// variant is created on its own. Local OctopusProduct and OctopusVariant rows are
         /// collected in eList and saved together at the end.
         /// </summary>
-        private async void bgwMapWebItems_DoWork(object sender, DoWorkEventArgs e)
+        private void bgwMapWebItems_DoWork(object sender, DoWorkEventArgs e)
+        {
+            MapWebItemsAsync().GetAwaiter().GetResult();
+        }
+
+        private async System.Threading.Tasks.Task MapWebItemsAsync()
         {
             EntityList<Entity> eList = new EntityList<Entity>();
             var result = string.Empty;
@@ -389,6 +396,11 @@ namespace HeadOffice2_5.Web.Octopus_Forms
         private void bgwMapWebItems_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressPanel2.Hide();
+            if (e.Error != null)
+            {
+                EntityServices.Services.LoggingService.Instance.LogException(e.Error, GlobalPM.Instance.ExCoreInfo, false);
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message);
+            }
         }
 
         /// <summary>
