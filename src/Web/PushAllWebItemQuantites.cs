@@ -194,9 +194,10 @@ namespace HeadOffice2_5.Web
             }
             catch (Exception exception)
             {
-                // Exceptions are logged but not rethrown, so the completed handler runs as if the
-                // work succeeded and shows whatever log was built.
+                // Exceptions are logged and rethrown, so the completed handler receives the error
+                // instead of treating the work as a success.
                 LoggingService.Instance.LogException(exception, GlobalPM.Instance.ExCoreInfo, false);
+                throw;
             }
             finally
             {
@@ -206,6 +207,12 @@ namespace HeadOffice2_5.Web
 
         private void bgwPushWebQuantities_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                memoEdit1.Text = Log;
+                XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
             // Returns before hiding the panel and before the Finish state, so the user has to
             // close with the kill button.
             if (_quantitySaveFailed)
