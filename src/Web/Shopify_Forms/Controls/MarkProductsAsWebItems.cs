@@ -208,7 +208,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms.Controls
                 {
                     var visRowHandle = gvProducts.GetVisibleRowHandle(i);
 
-                    if (rowCount > -1)
+                    if (visRowHandle > -1)
                     {
                         var product = _productVMs[gvProducts.GetDataSourceRowIndex(visRowHandle)];
                         if (product is not null)
