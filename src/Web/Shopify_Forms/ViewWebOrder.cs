@@ -39,9 +39,8 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             
             // Financials
             lblDiscount.Text = string.Format("{0}", order.CurrentTotalDiscounts);
-            // Tax Collected shows 0 unless the order has TaxesIncluded set; otherwise
-            // CurrentTotalTax is not shown.
-            lblTaxCollected.Text = string.Format("{0}", order.TaxesIncluded ? order.CurrentTotalTax : 0);
+            // Tax Collected shows CurrentTotalTax whether or not taxes are included in prices.
+            lblTaxCollected.Text = string.Format("{0}", order.CurrentTotalTax);
             lblTotal.Text = string.Format("{0}", order.CurrentTotalPrice);
             lblSubtotal.Text = string.Format("{0}", order.SubtotalPrice);
         }
@@ -67,9 +66,9 @@ namespace HeadOffice2_5.Web.Shopify_Forms
 
             // Financials
                  lblDiscount.Text = string.Format("{0}", order.TotalDiscountSet?.FirstOrDefault()?.Amount);
-            // As in the other constructor, tax shows only when TaxesIncluded; a missing
+            // As in the other constructor, tax shows whether or not TaxesIncluded; a missing
             // TotalTaxSet entry formats as an empty string, not 0.
-            lblTaxCollected.Text = string.Format("{0}", order.TaxesIncluded ? order.TotalTaxSet?.FirstOrDefault()?.Amount : 0);
+            lblTaxCollected.Text = string.Format("{0}", order.TotalTaxSet?.FirstOrDefault()?.Amount);
                    lblTotal.Text = string.Format("{0}", order.TotalPriceSet?.FirstOrDefault()?.Amount);
                 lblSubtotal.Text = string.Format("{0}", order.SubtotalPriceSet?.FirstOrDefault()?.Amount);
         }
