@@ -204,6 +204,7 @@ namespace HeadOffice2_5.Wizards
 
                     btnBack.Enabled = false;
                     btnFinish.Enabled = false;
+                    btnNext.Enabled = false;
                 }
             }
             else if (tabControl.SelectedTabPage == tabPagePreviewCombinations)
@@ -211,13 +212,15 @@ namespace HeadOffice2_5.Wizards
                 // The review grid stays disabled until the preview products are built.
                 tabControl.SelectedTabPage = tabPageReview;
                 gcReviewProducts.Enabled = false;
+                btnNext.Enabled = false;
                 bgwCreateProductsTemp.RunWorkerAsync();
             }
             else if (tabControl.SelectedTabPage == tabPageReview)
             {
                 // Real products are created in the background while the wizard moves on. Apply
-                // reads CreatedProducts, so using it before the worker finishes sees what exists
-                // so far.
+                // reads CreatedProducts, so Next and Apply stay off until the worker finishes.
+                btnNext.Enabled = false;
+                btnApply.Enabled = false;
                 bgwCreateRealEntities.RunWorkerAsync();
                 tabControl.SelectedTabPage = tabPageSelectStores;
             }
@@ -468,7 +471,11 @@ namespace HeadOffice2_5.Wizards
             // play.
             if (_vm.SingleColor != null)
             {
-                _vm.SelectedColors.Add(_vm.SingleColor);
+                Invoke((Action)(() =>
+                {
+                    _vm.SelectedColors.Clear();
+                    _vm.SelectedColors.Add(_vm.SingleColor);
+                }));
             }
 
             // Runs on the worker thread. Bound controls are refreshed only in the completed
@@ -485,6 +492,7 @@ namespace HeadOffice2_5.Wizards
             bsCombinations.DataSource = _vm.NestedSize1Size2ColorCombinations?.ToList();
             pivotCombinations.Enabled = true;
             btnBack.Enabled = true;
+            btnNext.Enabled = true;
         }
 
         private void lookupProductStatus_CloseUp(object sender, CloseUpEventArgs e)
@@ -613,6 +621,7 @@ namespace HeadOffice2_5.Wizards
         {
             bsReviewProducts.DataSource = _vm.ProductsToCreate;
             gcReviewProducts.Enabled = true;
+            btnNext.Enabled = true;
         }
 
         /// <summary>
@@ -677,6 +686,8 @@ namespace HeadOffice2_5.Wizards
         {
             // Back is hidden only after a successful save; after a failure the user can still go
             // back.
+            btnNext.Enabled = true;
+            btnApply.Enabled = true;
             if (_successfulCreation)
             {
                 XtraMessageBox.Show("Products Created successfully!");
