@@ -537,7 +537,6 @@ namespace HeadOffice2_5.Wizards
             this.colPrimaryVendorItemNum.AppearanceHeader.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold);
             this.colPrimaryVendorItemNum.AppearanceHeader.Options.UseFont = true;
             this.colPrimaryVendorItemNum.Caption = "Vendor Item #";
-            this.colPrimaryVendorItemNum.ColumnEdit = this.repoVendorCost;
             this.colPrimaryVendorItemNum.FieldName = "PrimaryVendorItemNum";
             this.colPrimaryVendorItemNum.MaxWidth = 140;
             this.colPrimaryVendorItemNum.MinWidth = 120;
