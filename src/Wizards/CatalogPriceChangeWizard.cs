@@ -380,13 +380,18 @@ namespace HeadOffice2_5.Wizards
                         break;
                     }
                     var rpcResult = ProductRPC.ProcessPriceChangesRPC(GlobalPM.Instance.PersistenceManager, batch);
-                    // A failed batch that carries no exception is neither counted nor reported,
-                    // and the loop moves on to the next batch.
+                    // A failed batch is reported, with or without an exception from the call,
+                    // and no further batches are sent.
                     if (!rpcResult.Succeeded)
                     {
                         if (rpcResult.RPCException != null)
                         {
                             bgwProcessPriceChanges.ReportProgress(-1, rpcResult.RPCException);
+                            break;
+                        }
+                        else
+                        {
+                            bgwProcessPriceChanges.ReportProgress(-1, new Exception("Price changes could not be saved."));
                             break;
                         }
                     }
