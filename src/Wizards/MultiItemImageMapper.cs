@@ -91,12 +91,22 @@ namespace HeadOffice2_5.Wizards
                                 pi.Inactive = false;
                                 pi.Name = _sku + " Display Image";
                                 pi.S3Key = s3Key;
-                                // Setting PrimaryImage on the view model lets the grid show the
-                                // new URL after RefreshData without reloading from the database.
-                                item.PrimaryImage = pi.ImageUrl;
                                 eList.Add(pi);
                             }
                             var srw = GlobalPM.Instance.SaveEntitesSafely(eList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                            if (srw.SaveResult != null && srw.SaveResult.SaveOperation.Equals(SaveOperation.Add))
+                            {
+                                // Setting PrimaryImage on the view model lets the grid show the
+                                // new URL after RefreshData without reloading from the database.
+                                foreach (ProductViewModel item in products)
+                                {
+                                    item.PrimaryImage = imageUrl;
+                                }
+                            }
+                            else
+                            {
+                                XtraMessageBox.Show("No Image was added!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
                             gvProducts.RefreshData();
                         }
                         catch (Exception ex)
