@@ -168,9 +168,9 @@ public partial class ProductDetailChangeWizard : XtraForm
 						// model constructor.
 						_vm.SelectedCategory = new CategoryViewModel(_vm.CategoryEntities.FirstOrDefault(i => i.CategoryCode.Equals(_vm.ProductGroupEdit.CategoryCode)));
 
-						// Subcategory entities are matched to the category through their Id. The
-						// subcategory lookup below also matches on Id.
-						var subcats = _vm.SubCategoryEntities.Where(i => i.Id.Equals(_vm.SelectedCategory
+						// Subcategory entities are matched to the category through their category
+						// code. The subcategory lookup below matches on Id.
+						var subcats = _vm.SubCategoryEntities.Where(i => i.CategoryCode.Equals(_vm.SelectedCategory
 							.CategoryCode))?.ToList();
 						_vm.SubCategories.Clear();
 						foreach (var subcat in subcats)
