@@ -287,13 +287,14 @@ namespace HeadOffice2_5.Wizards
 
 						_vm.ProductGroupEdit.Department = _vm.SelectedDepartment?.Description;
 						_vm.ProductGroupEdit.DepartmentCode = _vm.SelectedDepartment?.DepartmentCode;
-						// At this point the category and subcategory still hold values from the
-						// previous department; they are cleared further down but not copied into
-						// ProductGroupEdit again, so these fields can keep stale entries.
-						_vm.ProductGroupEdit.Category = _vm.SelectedCategory?.Description;
-						_vm.ProductGroupEdit.CategoryCode = _vm.SelectedCategory?.CategoryCode;
-						_vm.ProductGroupEdit.SubCategory = _vm.SelectedSubCategory?.Description;
-						_vm.ProductGroupEdit.SubCategoryCode = _vm.SelectedSubCategory?.Id;
+						// The category and subcategory belong to the previous department, so
+						// they are cleared from ProductGroupEdit here.
+						_vm.ProductGroupEdit.UseCategory = false;
+						_vm.ProductGroupEdit.UseSubCategory = false;
+						_vm.ProductGroupEdit.Category = string.Empty;
+						_vm.ProductGroupEdit.CategoryCode = null;
+						_vm.ProductGroupEdit.SubCategory = string.Empty;
+						_vm.ProductGroupEdit.SubCategoryCode = null;
 					}
 				}
 				else
@@ -385,16 +386,14 @@ namespace HeadOffice2_5.Wizards
 
 						_vm.ProductGroupEdit.Category = _vm.SelectedCategory?.Description;
 						_vm.ProductGroupEdit.CategoryCode = _vm.SelectedCategory?.CategoryCode;
-						// SelectedSubCategory is copied before it is reset below, so
-						// ProductGroupEdit can briefly hold a subcategory from the previous
-						// category.
-						_vm.ProductGroupEdit.SubCategory = _vm.SelectedSubCategory?.Description;
-						_vm.ProductGroupEdit.SubCategoryCode = _vm.SelectedSubCategory?.Id;
+						// The subcategory belongs to the previous category, so it is cleared
+						// from ProductGroupEdit here.
+						_vm.ProductGroupEdit.SubCategory = string.Empty;
+						_vm.ProductGroupEdit.SubCategoryCode = null;
 
 						_vm.ProductGroupEdit.UseCategory = true;
-						// UseSubCategory is set with the category, even though no subcategory may
-						// have been picked yet.
-						_vm.ProductGroupEdit.UseSubCategory = true;
+						// UseSubCategory stays off until a subcategory is picked.
+						_vm.ProductGroupEdit.UseSubCategory = false;
 					}
 					else
 					{
