@@ -125,6 +125,8 @@ namespace HeadOffice2_5.Wizards
                         bsReviewChanges.DataSource = _vm.ReviewChanges;
                         tabControl.SelectedTabPage = tabReviewChanges;
                         gvReviewChanges.RefreshData();
+                        btnNext.Hide();
+                        btnFinish.Show();
                     }
                     else
                     {
@@ -134,7 +136,7 @@ namespace HeadOffice2_5.Wizards
             }
             else if (tabControl.SelectedTabPage == tabPageVendorProducts)
             {
-                if (radioGroup1.SelectedIndex.Equals(1))
+                if (radioGroup1.SelectedIndex.Equals(1) || !_fileSelected)
                 {
                     // MANUAL UPDATE
                     _vm.ReviewChanges.Clear();
