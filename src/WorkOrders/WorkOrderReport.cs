@@ -284,6 +284,7 @@ namespace HeadOffice2_5.WorkOrders
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
 
         }
@@ -293,6 +294,10 @@ namespace HeadOffice2_5.WorkOrders
             // The grid is refreshed once after the worker finishes, because the rows were added
             // off the UI thread.
             gvHO_WorkOrderReport.RefreshData();
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message);
+            }
         }
 
         private void btnRefreshData_Click(object sender, EventArgs e)
