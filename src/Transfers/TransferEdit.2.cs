@@ -201,7 +201,7 @@ namespace HeadOffice2_5.Transfers
             {
                 // New entities are saved first so the detail rows queried below already exist in
                 // the data source.
-                CreateNewEntities();
+                if (!CreateNewEntities()) return false;
                 GlobalPM.Instance.SaveChanges(3);
 
                 _eList = new EntityList<Entity>();
