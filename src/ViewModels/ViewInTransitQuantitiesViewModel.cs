@@ -113,8 +113,10 @@ namespace HeadOffice2_5.ViewModels
       }
       catch (Exception ex)
       {
-        // This catch passes false where the other fetch passes true to LogException.
+        // This catch passes false where the other fetch passes true to LogException, and
+        // rethrows so the screen's worker reports the error.
         this._logger.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
+        throw;
       }
 
     }
