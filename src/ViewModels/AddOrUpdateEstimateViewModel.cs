@@ -220,9 +220,9 @@ namespace HeadOffice2_5.ViewModels
 
         public decimal TotalDiscounts
         {
-            // Discount and tax are stored per unit, so they are multiplied by Quantity. PriceExt
-            // is already an extended amount and is summed as is.
-            get { return EstimateItems?.Sum(i => i.DiscountAmount * i.Quantity) ?? 0; }
+            // Discount and tax are stored per unit, so they are multiplied by the unit count
+            // (Math.Abs(Quantity)). PriceExt is already an extended amount and is summed as is.
+            get { return EstimateItems?.Sum(i => i.DiscountAmount * Math.Abs(i.Quantity)) ?? 0; }
         }
 
         public decimal SubTotal
@@ -232,7 +232,7 @@ namespace HeadOffice2_5.ViewModels
 
         public decimal Tax
         {
-            get { return EstimateItems?.Sum(i => i.Tax * i.Quantity) ?? 0; }
+            get { return EstimateItems?.Sum(i => i.Tax * Math.Abs(i.Quantity)) ?? 0; }
         }
 
         /// <summary>
