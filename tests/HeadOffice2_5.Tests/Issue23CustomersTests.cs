@@ -299,6 +299,35 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal((1.80m, 31.80m), (vm.Tax, vm.Total));
             }
         }
+        // Estimate: a 20 line discounted by 2 and saved; reopened, it is 20 less 2 = 18, not discounted a second time.
+        [Fact]
+        public void DiscountedEstimateLineIsReopenedAtItsPrice()
+        {
+            var g = Behind(9371, "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"IsTaxExempt\") VALUES (9371, 'Dee', 'Price', false);" +
+                                 "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Price\", \"IsTaxable\", \"IsUOM\") VALUES (93711, 9371, 'VISE', 'VISE', 'Vise', 20, false, false);");
+            var customer = g.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 9371);
+            using (var screen = new Estimates.AddOrUpdateEstimate(customer, g.InvGroup, 9371))
+            {
+                screen.Show();
+                typeof(Estimates.AddOrUpdateEstimate).GetMethod("lookupProduct_CloseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, new CloseUpEventArgs(93711L, true) });
+                Run(() => typeof(Estimates.AddOrUpdateEstimate).GetMethod("OpenDiscountOptions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null), f =>
+                {
+                    Field<SpinEdit>(f, "spinAmount").Value = 2;
+                    Field<SimpleButton>(f, "btnOk").PerformClick();
+                });
+                typeof(Estimates.AddOrUpdateEstimate).GetMethod("navSave_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null });
+                Until(() => !Field<System.ComponentModel.BackgroundWorker>(screen, "bgwSaveEstimate").IsBusy);
+            }
+            var estimate = new PersistenceManager(true, string.Empty).GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Single(t => t.CompanyCode == 9371);
+            using (var reopened = new Estimates.AddOrUpdateEstimate(estimate))
+            {
+                reopened.Show();
+                Until(() => !Field<System.ComponentModel.BackgroundWorker>(reopened, "bgwLoadTransaction").IsBusy);
+                Application.DoEvents();
+                var vm = Field<ViewModels.AddOrUpdateEstimateViewModel>(reopened, "_vm");
+                Assert.Equal((2m, 18m, 18m), (vm.EstimateItems.Single().DiscountAmount, vm.EstimateItems.Single().PriceAfterDiscount, vm.Total));
+            }
+        }
         // Speed menus → Add: a named menu, a page named in the page-name dialog, two product tiles, saved with the page and items.
         [Fact]
         public void SpeedMenuIsSavedWithItsPageAndTwoItems()
