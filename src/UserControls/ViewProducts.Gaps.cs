@@ -40,6 +40,9 @@ namespace HeadOffice2_5.UserControls
 
         private List<ProductViewModel> _productVMs = new List<ProductViewModel>();
         private List<ProductViewModel> _priceEditVMs = new List<ProductViewModel>();
+        // Average cost and MSRP of each row when price editing began, so that Save picks the rows whose costs changed
+        // and Cancel puts them back.
+        private Dictionary<ProductViewModel, (decimal AverageCost, decimal MSRP)> _costsAtEdit = new Dictionary<ProductViewModel, (decimal AverageCost, decimal MSRP)>();
         private List<ProductViewModel> _inactiveEditVMs = new List<ProductViewModel>();
         private List<ProductViewModel> _vendorCostEdits = new List<ProductViewModel>();
         private string _priceEditResultMessage = string.Empty;
@@ -200,6 +203,7 @@ namespace HeadOffice2_5.UserControls
         private void btnEditPrices_Click(object sender, EventArgs e)
         {
             syncInterval.Stop();
+            _costsAtEdit = _productVMs.ToDictionary(p => p, p => (p.AverageCost, p.MSRP));
             foreach (var column in new[] { colCatalogPrice, colAverageCost, colMSRP })
             {
                 column.OptionsColumn.AllowEdit = true;
@@ -215,7 +219,8 @@ namespace HeadOffice2_5.UserControls
             gvProducts.PostEditor();
             gvProducts.UpdateCurrentRow();
             if (bgwSavePriceEdits.IsBusy) return;
-            _priceEditVMs = _productVMs.Where(p => p.Orig_CatalogPrice != p.CalculatedPrice || p.IsVariablePrice && p.VariableMinPrice != p.CalculatedPrice).ToList();
+            _priceEditVMs = _productVMs.Where(p => p.Orig_CatalogPrice != p.CalculatedPrice || p.IsVariablePrice && p.VariableMinPrice != p.CalculatedPrice
+                || _costsAtEdit.TryGetValue(p, out var costs) && costs != (p.AverageCost, p.MSRP)).ToList();
             progressPanelSaveEdits.Show();
             bgwSavePriceEdits.RunWorkerAsync();
         }
@@ -225,6 +230,10 @@ namespace HeadOffice2_5.UserControls
             foreach (var pvm in _productVMs.Where(p => p.Orig_CatalogPrice != p.CalculatedPrice))
             {
                 pvm.CalculatedPrice = pvm.Orig_CatalogPrice;
+            }
+            foreach (var edit in _costsAtEdit)
+            {
+                (edit.Key.AverageCost, edit.Key.MSRP) = edit.Value;
             }
             foreach (var column in new[] { colCatalogPrice, colAverageCost, colMSRP })
             {

@@ -23,8 +23,8 @@ namespace HeadOffice2_5.Tests
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        // Product Catalog → Edit Prices: W1 (price 10, average cost 4) given price 12 and average cost 5, saved: the cost
-        // audit holds 4 as the previous and 5 as the new average cost.
+        // Product Catalog → Edit Prices: W1 (price 10, average cost 4) given average cost 5 alone, saved: the cost is
+        // saved, and its audit holds 4 as the previous and 5 as the new average cost.
         [Fact]
         public void CatalogAverageCostEditIsAuditedFromTheOldCost()
         {
@@ -38,13 +38,13 @@ namespace HeadOffice2_5.Tests
                 Issue30SavesTests.Until(() => Field<List<ProductViewModel>>(catalog, "_productVMs").Count > 0);
                 Field<SimpleButton>(catalog, "btnEditPrices").PerformClick();
                 var row = Field<List<ProductViewModel>>(catalog, "_productVMs").Single();
-                row.CalculatedPrice = 12m;
                 row.AverageCost = 5m;
                 Field<SimpleButton>(catalog, "btnSaveEdits").PerformClick();
                 Issue30SavesTests.Until(() => !Field<System.ComponentModel.BackgroundWorker>(catalog, "bgwSavePriceEdits").IsBusy && Field<SimpleButton>(catalog, "btnEditPrices").Visible);
             }
-            var audit = new PersistenceManager(true, string.Empty).GetEntities<ProductCostChangeAudit>(QueryStrategy.DataSourceOnly).Single(a => a.ProductId == 93411);
-            Assert.Equal((4m, 5m), (audit.PreviousAverageCost, audit.NewAverageCost));
+            var pm = new PersistenceManager(true, string.Empty);
+            var audit = pm.GetEntities<ProductCostChangeAudit>(QueryStrategy.DataSourceOnly).Single(a => a.ProductId == 93411);
+            Assert.Equal((4m, 5m, 5m), (audit.PreviousAverageCost, audit.NewAverageCost, pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.Id == 93411).AverageCost));
         }
 
         // Colour Templates with one template "Basics" → Remove (Yes), then Remove again: the template is gone and the
