@@ -453,13 +453,15 @@ namespace HeadOffice2_5.Wizards
 
 				if (long.TryParse(lookupSubCategory.EditValue?.ToString(), out long selectedId))
 				{
-					// A repeat of the current subcategory leaves everything untouched; a new one
-					// is looked up only in the current category's SubCategories.
+					// A repeat of the current subcategory keeps it; a new one is looked up only in
+					// the current category's SubCategories. Either is written into ProductGroupEdit.
 					if (_vm.SelectedSubCategory is null || selectedId != _vm.SelectedSubCategory.Id)
 					{
 						_vm.SelectedSubCategory = _vm.SubCategories?.FirstOrDefault(i => i.Id.Equals(selectedId));
 						_vm.ProductGroupEdit.UseSubCategory = true;
 					}
+					_vm.ProductGroupEdit.SubCategory = _vm.SelectedSubCategory?.Description;
+					_vm.ProductGroupEdit.SubCategoryCode = _vm.SelectedSubCategory?.Id;
 				}
 				else
 				{

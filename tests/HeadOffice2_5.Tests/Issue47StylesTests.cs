@@ -18,13 +18,13 @@ namespace HeadOffice2_5.Tests
         public Issue47StylesTests(TestDatabase db) { _db = db; }
 
         // Company c (ids c*10+n): store c1, vendor Acme, department 5 "Shoes", categories 7 "Boots" and 8 "Sandals"
-        // (both Shoes), subcategory "Trail" of Boots, colour Green, and style RUNc in Red and Blue (Shoes/Boots).
+        // (both Shoes), subcategories "Trail" of Boots and "Flip" of Sandals, colour Green, and style RUNc in Red and Blue (Shoes/Boots).
         static void LogIn(TestDatabase db, long c)
         {
             new Issue30SavesTests(db).Behind(c, $"INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\", \"DisplayName\") VALUES ({c}1, {c}, 'Acme', 'Acme');" +
                        $"INSERT INTO \"Department\" (\"CompanyCode\", \"Description\", \"DepartmentCode\") VALUES ({c}, 'Shoes', 5);" +
                        $"INSERT INTO \"Category\" (\"CompanyCode\", \"Description\", \"CategoryCode\", \"DepartmentCode\") VALUES ({c}, 'Boots', 7, 5), ({c}, 'Sandals', 8, 5);" +
-                       $"INSERT INTO \"SubCategory\" (\"Id\", \"CompanyCode\", \"Description\", \"CategoryCode\") VALUES ({c}1, {c}, 'Trail', 7);" +
+                       $"INSERT INTO \"SubCategory\" (\"Id\", \"CompanyCode\", \"Description\", \"CategoryCode\") VALUES ({c}1, {c}, 'Trail', 7), ({c}2, {c}, 'Flip', 8);" +
                        $"INSERT INTO \"Color\" (\"Id\", \"Name\", \"ShortName\") VALUES ({c}1, 'Green', 'GR');" +
                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Color\", \"Price\", \"AverageCost\", \"Msrp\", \"MinAdvertisedPrice\", " +
                        "\"DepartmentCode\", \"CategoryCode\", \"PrimaryVendorId\", \"PrimaryVendor\", \"Inactive\") VALUES " +
@@ -115,7 +115,7 @@ namespace HeadOffice2_5.Tests
         }
 
         // Product detail change on RUN9352: Shoes, Boots and its subcategory Trail picked, then the category changed to Sandals and
-        // saved: the products get Shoes and Sandals, and not Boots' Trail.
+        // its subcategory Flip picked, and saved: the products get Shoes, Sandals and Flip, and not Boots' Trail.
         [Fact]
         public void DetailChangeDropsTheSubcategoryWithItsCategory()
         {
@@ -129,7 +129,7 @@ namespace HeadOffice2_5.Tests
                 next.PerformClick();
                 foreach (var product in Field<BindingSource>(wizard, "bsProducts").List.Cast<ProductViewModel>().Where(p => p.Sku == "RUN9352")) product.Selected = true;
                 next.PerformClick();
-                foreach (var (editor, value) in new[] { ("Department", 5L), ("Category", 7L), ("SubCategory", 93521L), ("Category", 8L) })
+                foreach (var (editor, value) in new[] { ("Department", 5L), ("Category", 7L), ("SubCategory", 93521L), ("Category", 8L), ("SubCategory", 93522L) })
                 {
                     Field<LookUpEdit>(wizard, "lookup" + editor).EditValue = value;
                     Call(wizard, $"lookup{editor}_Leave", null);
@@ -138,7 +138,7 @@ namespace HeadOffice2_5.Tests
                 next.PerformClick();
                 Assert.Equal("tabFinished", Field<DevExpress.XtraTab.XtraTabControl>(wizard, "tabControl").SelectedTabPage.Name);
             }
-            Assert.Equal(new[] { "RUN9352-BLU:5:8:", "RUN9352-RED:5:8:" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
+            Assert.Equal(new[] { "RUN9352-BLU:5:8:93522", "RUN9352-RED:5:8:93522" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
                 .Where(p => p.CompanyCode == 9352).OrderBy(p => p.SkuExtended).Select(p => $"{p.SkuExtended}:{p.DepartmentCode}:{p.CategoryCode}:{p.SubCategoryCode}"));
         }
     }
