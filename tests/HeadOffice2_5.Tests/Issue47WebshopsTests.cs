@@ -26,7 +26,7 @@ namespace HeadOffice2_5.Tests
         static void Call(object o, string method) => o.GetType().GetMethod(method, Any).Invoke(o, new object[] { null, EventArgs.Empty });
 
         // ASPDNSF orders → order 7001 (2 × WSHIRT at 10.00) → Match Items, Yes to Main Street, whose state and zip have
-        // no tax rate: the order is assigned to a sale of two lines at 10.00.
+        // no tax rate: the order is assigned to the sale it makes, of two lines at 10.00.
         [Fact]
         public void OrderIsAssignedToAStoreWithNoTaxRate()
         {
@@ -45,8 +45,8 @@ namespace HeadOffice2_5.Tests
                 Issue30SavesTests.Answering(() => Call(form, "btnMatchItems_Click"), f => { });
             }
             var pm = new PersistenceManager(true, string.Empty);
-            Assert.NotNull(pm.GetEntities<ASPDNSF_Order>(QueryStrategy.DataSourceOnly).Single(o => o.Id == 93201).TransactionId);
             var sale = pm.GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Single(t => t.CompanyCode == 9320);
+            Assert.Equal(sale.Id, pm.GetEntities<ASPDNSF_Order>(QueryStrategy.DataSourceOnly).Single(o => o.Id == 93201).TransactionId);
             Assert.Equal(new[] { 10m, 10m }, pm.GetEntities<TransactionDetail>(QueryStrategy.DataSourceOnly).Where(d => d.TransactionId == sale.Id).Select(d => d.UnitPrice));
         }
 

@@ -80,6 +80,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation TaxRate_TransactionDetail = new EntityRelation("TaxRate_TransactionDetail", TaxRateDataRow.IdEntityColumn, TransactionDetailDataRow.TaxRateIdEntityColumn);
         public static readonly EntityRelation TransactionDetail_TransactionCommission = new EntityRelation("TransactionDetail_TransactionCommission", TransactionDetailDataRow.IdEntityColumn, TransactionCommissionDataRow.TransactionDetailIdEntityColumn);
         public static readonly EntityRelation Transaction_Api2Cart_Order = new EntityRelation("Transaction_Api2Cart_Order", TransactionDataRow.IdEntityColumn, Api2Cart_OrderDataRow.TransactionIdEntityColumn);
+        public static readonly EntityRelation Transaction_ASPDNSF_Order = new EntityRelation("Transaction_ASPDNSF_Order", TransactionDataRow.IdEntityColumn, ASPDNSF_OrderDataRow.TransactionIdEntityColumn);
         public static readonly EntityRelation Transaction_ReceiptTender = new EntityRelation("Transaction_ReceiptTender", TransactionDataRow.IdEntityColumn, ReceiptTenderDataRow.TransactionIdEntityColumn);
         public static readonly EntityRelation Transaction_TransactionDetail = new EntityRelation("Transaction_TransactionDetail", TransactionDataRow.IdEntityColumn, TransactionDetailDataRow.TransactionIdEntityColumn);
         public static readonly EntityRelation Transaction_TransactionShippingDetail = new EntityRelation("Transaction_TransactionShippingDetail", TransactionDataRow.IdEntityColumn, TransactionShippingDetailDataRow.TransactionIdEntityColumn);
