@@ -37,8 +37,8 @@ namespace HeadOffice2_5.UserControls
                 int focusedRowindex = gvProducts.GetFocusedDataSourceRowIndex();
                 if (focusedRowindex > -1)
                 {
-                    ProductViewModel bvm = _productVMs[focusedRowindex];
-                    if (bvm is not null)
+                    ProductViewModel srcPvm = _productVMs[focusedRowindex];
+                    if (srcPvm is not null)
                     {
                         // Visible row handles run from 0 to RowCount - 1; GetDataSourceRowIndex
                         // maps each to its list index and gives a negative value for group rows,
@@ -53,7 +53,7 @@ namespace HeadOffice2_5.UserControls
                                 ProductViewModel pvm = _productVMs[index];
                                 if (pvm is not null)
                                 {
-                                    pvm.MSRP = bvm.MSRP;
+                                    pvm.MSRP = srcPvm.MSRP;
 									gvProducts.RefreshRow(i);
                                 }
                             }
@@ -111,8 +111,8 @@ namespace HeadOffice2_5.UserControls
                 int focusedRowindex = gvProducts.GetFocusedDataSourceRowIndex();
                 if (focusedRowindex > -1)
                 {
-                    ProductViewModel bvm = _productVMs[focusedRowindex];
-                    if (bvm is not null)
+                    ProductViewModel srcPvm = _productVMs[focusedRowindex];
+                    if (srcPvm is not null)
                     {
                         int maxRows = gvProducts.RowCount;
                         List<ProductViewModel> changedViewModels = new List<ProductViewModel>();
@@ -124,7 +124,7 @@ namespace HeadOffice2_5.UserControls
                                 ProductViewModel pvm = _productVMs[index];
                                 if (pvm is not null)
                                 {
-                                    pvm.AverageCost = bvm.AverageCost;
+                                    pvm.AverageCost = srcPvm.AverageCost;
 									gvProducts.RefreshRow(i);
                                 }
                             }
@@ -214,9 +214,9 @@ namespace HeadOffice2_5.UserControls
                 IEnumerable<ProductViewModel> changedProductVms = _productVMs.Where(o => !o.Inactive.Equals(o.OrigInactiveStatus));
                 // Products now Inactive are counted as set inactive, the rest as set active; the
                 // message wording follows that split.
-                int activeCount = changedProductVms.Count(p => p.Inactive);
-                int deactiveCount = changedProductVms.Count(p => !p.Inactive);
-                if (activeCount + deactiveCount == 0)
+                int setInactiveCount = changedProductVms.Count(p => p.Inactive);
+                int setActiveCount = changedProductVms.Count(p => !p.Inactive);
+                if (setInactiveCount + setActiveCount == 0)
                 {
                     return;
                 }
@@ -224,8 +224,8 @@ namespace HeadOffice2_5.UserControls
                 string message = string.Format("You are about to update:\r\n{0} products Inactive Status." +
                         "\r\nInactive Count:{1}\r\nSet Active Count:{2}\r\nClick 'Yes' to Save Changes.\r\n{3}",
                         changedProductVms.Count(),
-                        activeCount,
-                        deactiveCount,
+                        setInactiveCount,
+                        setActiveCount,
                         changedProductVms.Count() > 200 ? "This may take a second to process" : "");
 
                 if (XtraMessageBox.Show(message,
@@ -371,8 +371,8 @@ namespace HeadOffice2_5.UserControls
                 int focusedRowindex = gvProducts.GetFocusedDataSourceRowIndex();
                 if (focusedRowindex > -1)
                 {
-                    ProductViewModel bvm = _productVMs[focusedRowindex];
-                    if (bvm is not null)
+                    ProductViewModel srcPvm = _productVMs[focusedRowindex];
+                    if (srcPvm is not null)
                     {
                         int maxRows = gvProducts.RowCount;
                         List<ProductViewModel> changedViewModels = new List<ProductViewModel>();
@@ -385,8 +385,8 @@ namespace HeadOffice2_5.UserControls
                                 if (pvm is not null)
                                 {
                                     pvm.Inactive = true;
-                                    int index2 = _productVMs.IndexOf(pvm);
-                                    int rowHandle = gvProducts.GetRowHandle(index2);
+                                    int listIndex = _productVMs.IndexOf(pvm);
+                                    int rowHandle = gvProducts.GetRowHandle(listIndex);
 									gvProducts.RefreshRow(rowHandle);
                                 }
                             }
@@ -417,10 +417,10 @@ namespace HeadOffice2_5.UserControls
                         List<ProductViewModel> matchedSkus = _productVMs.Where(w => w.Sku.Equals(pvm.Sku)).ToList();
                         if (matchedSkus?.Count > 0)
                         {
-                            foreach (ProductViewModel pvm2 in matchedSkus)
+                            foreach (ProductViewModel matchedPvm in matchedSkus)
                             {
-                                pvm2.Inactive = true;
-                                int index = _productVMs.IndexOf(pvm2);
+                                matchedPvm.Inactive = true;
+                                int index = _productVMs.IndexOf(matchedPvm);
                                 int rowHandle = gvProducts.GetRowHandle(index);
 								gvProducts.RefreshRow(rowHandle);
                             }
@@ -483,16 +483,16 @@ namespace HeadOffice2_5.UserControls
                 ProductViewModel pvm = _productVMs[focusedRowindex];
                 if(pvm is not null)
                 {
-                    using (UpdatePriceAndCostForm uPandC = new UpdatePriceAndCostForm(GlobalPM.Instance.PersistenceManager,
+                    using (UpdatePriceAndCostForm priceAndCostForm = new UpdatePriceAndCostForm(GlobalPM.Instance.PersistenceManager,
                                                                                         pvm.ProductId,
                                                                                         GlobalPM.Instance.ExCoreInfo,
                                                                                         GlobalPM.Instance.GetQueryStrategy(),
                                                                                         LoggingService.Instance,
                                                                                         EntityServices.Utilities.ImageUtils.Instance.ProgramIcon))
                     {
-                        if (uPandC.ShowDialog(this).Equals(DialogResult.OK))
+                        if (priceAndCostForm.ShowDialog(this).Equals(DialogResult.OK))
                         {
-                            Product updatedProduct = uPandC.GetProduct();
+                            Product updatedProduct = priceAndCostForm.GetProduct();
                             pvm.CatalogPrice = updatedProduct.Price;
                             pvm.VendorCost = updatedProduct.PrimaryVendorCost ?? 0;
                             gvProducts.RefreshData();

@@ -41,10 +41,10 @@ namespace HeadOffice2_5.UserControls
         private void bgwSaveVendorCosts_DoWork(object sender, DoWorkEventArgs e)
         {
             var timer = Stopwatch.StartNew();
-            var pm = GlobalPM.Instance;
+            var globalPm = GlobalPM.Instance;
             var logger = LoggingService.Instance;
-            var exCoreInfo = pm.ExCoreInfo;
-            var persistenceManager = pm.PersistenceManager;
+            var exCoreInfo = globalPm.ExCoreInfo;
+            var persistenceManager = globalPm.PersistenceManager;
             var logLine = "Save Vendor Cost Edits";
             try
             {
@@ -164,11 +164,11 @@ namespace HeadOffice2_5.UserControls
 
                         foreach (var batch in batches)
                         {
-                            var dr = GlobalPM.Instance.SaveEntitesSafely(new EntityList<Entity>(batch), LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                            var saveResultWrapper = GlobalPM.Instance.SaveEntitesSafely(new EntityList<Entity>(batch), LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             // SaveResult may be null, in which case the log shows an empty
                             // operation for that batch.
-                            logLine += $"{Environment.NewLine} Batch of {batch.Count} save Result: {dr.SaveResult?.SaveOperation}";
-                            if (!(dr.SaveResult?.Ok ?? false))
+                            logLine += $"{Environment.NewLine} Batch of {batch.Count} save Result: {saveResultWrapper.SaveResult?.SaveOperation}";
+                            if (!(saveResultWrapper.SaveResult?.Ok ?? false))
                                 throw new InvalidOperationException($"Batch of {batch.Count} vendor cost edits was not saved");
                         }
                         

@@ -182,12 +182,12 @@ namespace HeadOffice2_5.UserControls
                         // not stop the later ones.
                         for (int i = 0; i < (entitiesToSave.Count); i += 500)
                         {
-                            List<Entity> entitesToSave2 = entitiesToSave.Skip(i).Take(500).ToList();
+                            List<Entity> batch = entitiesToSave.Skip(i).Take(500).ToList();
                             var saveResultWrapper =
-                                GlobalPM.Instance.SaveEntitesSafely(new EntityList<Entity>(entitesToSave2),
+                                GlobalPM.Instance.SaveEntitesSafely(new EntityList<Entity>(batch),
                                     LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             logString +=
-                                $"{Environment.NewLine} Batch of {entitesToSave2.Count} save Result: {saveResultWrapper.SaveResult?.SaveOperation}";
+                                $"{Environment.NewLine} Batch of {batch.Count} save Result: {saveResultWrapper.SaveResult?.SaveOperation}";
                             if (!(saveResultWrapper.SaveResult?.Ok ?? false))
                                 _priceEditResultMessage = "There was an error when saving changes. Please try again.";
                         }
