@@ -47,9 +47,9 @@ namespace HeadOffice2_5.UserControls
         {
             try
             {
-                DevExpress.XtraEditors.TileItem tileCommissionHistory = sender as DevExpress.XtraEditors.TileItem;
+                DevExpress.XtraEditors.TileItem tile = sender as DevExpress.XtraEditors.TileItem;
 
-                this.SetReportType_CommissionHistoryReport(tileCommissionHistory?.Tag?.ToString());
+                this.SetReportType_CommissionHistoryReport(tile?.Tag?.ToString());
             }
             catch (Exception ex)
             {
@@ -75,9 +75,9 @@ namespace HeadOffice2_5.UserControls
         {
             try
             {
-                DevExpress.XtraEditors.TileItem tileStockSalesComparison = sender as DevExpress.XtraEditors.TileItem;
+                DevExpress.XtraEditors.TileItem tile = sender as DevExpress.XtraEditors.TileItem;
 
-                this.SetReportType_StockSalesComparisonReport(tileStockSalesComparison?.Tag?.ToString());
+                this.SetReportType_StockSalesComparisonReport(tile?.Tag?.ToString());
             }
             catch (Exception ex)
             {
@@ -259,9 +259,9 @@ namespace HeadOffice2_5.UserControls
         {
             try
             {
-                DevExpress.XtraEditors.TileItem tileProductSalesComp = sender as DevExpress.XtraEditors.TileItem;
+                DevExpress.XtraEditors.TileItem tile = sender as DevExpress.XtraEditors.TileItem;
 
-                this.SetReportType_ProductSalesComp(tileProductSalesComp?.Tag?.ToString());
+                this.SetReportType_ProductSalesComp(tile?.Tag?.ToString());
             }
             catch (Exception ex)
             {
