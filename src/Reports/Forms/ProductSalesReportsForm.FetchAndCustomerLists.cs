@@ -358,10 +358,10 @@ namespace HeadOffice2_5.Reports.Forms
                             object soldQty = row["SoldQty"];
                             decimal parsedExtOrigPrice;
                             decimal.TryParse(extOrigPrice.ToString(), out parsedExtOrigPrice);
-                            decimal pparsedSoldQty;
-                            decimal.TryParse(soldQty.ToString(), out pparsedSoldQty);
+                            decimal parsedSoldQty;
+                            decimal.TryParse(soldQty.ToString(), out parsedSoldQty);
                             totalExtOrigPrice += parsedExtOrigPrice;
-                            totalSoldQty += pparsedSoldQty;
+                            totalSoldQty += parsedSoldQty;
                         }
                         // Average original price is extended original price over quantity sold.
                         // Example: 50 and 30 over quantities 2 and 2 give 80 / 4 = 20; zero
@@ -388,10 +388,10 @@ namespace HeadOffice2_5.Reports.Forms
                             object soldQty = row["SoldQty"];
                             decimal parsedExtUnitPrice;
                             decimal.TryParse(extUnitPrice.ToString(), out parsedExtUnitPrice);
-                            decimal pparsedSoldQty;
-                            decimal.TryParse(soldQty.ToString(), out pparsedSoldQty);
+                            decimal parsedSoldQty;
+                            decimal.TryParse(soldQty.ToString(), out parsedSoldQty);
                             totalExtUnitPrice += parsedExtUnitPrice;
-                            totalSoldQty += pparsedSoldQty;
+                            totalSoldQty += parsedSoldQty;
                         }
                         // Average unit price is weighted by quantity the same way, so a large line
                         // counts more than a small one.
