@@ -455,7 +455,7 @@ namespace HeadOffice2_5.Reports.Forms
 
                 // Only the first label row for the company is used. With no row, or a blank label,
                 // each UDF field falls back to a generic "Product UdfN" caption.
-                EntityList<CompanyLabel> labels = (EntityList<CompanyLabel>)pm.PersistenceManager.GetEntities<CompanyLabel>(q, pm.GetQueryStrategy());
+                EntityList<CompanyLabel> labels = pm.PersistenceManager.GetEntities<CompanyLabel>(q, pm.GetQueryStrategy());
                 CompanyLabel label = labels != null ? labels.FirstOrDefault() : null;
 
                 fieldProductUdf1.Caption = !string.IsNullOrWhiteSpace(label?.UDF1Label) ? label.UDF1Label : "Product Udf1";
