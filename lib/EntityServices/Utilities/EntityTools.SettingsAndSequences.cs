@@ -98,7 +98,7 @@ namespace EntityServices.Utilities
                 .FirstOrDefault(l => !l.PrinterLayout.IsNullEntity && l.PrinterLayout.PrinterTypeId == printerTypeId);
 
         public static WorkstationPrinterLayout GetMyWorkstationPrinterLayout(PersistenceManager pm, Workstation workstation, PrinterLayout.PrintoutType printout, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
-            GetMyWorkstationPrinterLayout(pm, workstation, 102, strategy, log, info);
+            GetMyWorkstationPrinterLayout(pm, workstation, (long)HeadOfficeLayoutTypeEnum.Receiving, strategy, log, info);
 
         public static WorkstationPrinterLayout GetMyWorkstationPrinterLayout(PersistenceManager pm, Workstation workstation, HeadOfficeLayoutTypeEnum layoutType, QueryStrategy strategy, ILoggingService log, ExCoreInfo info) =>
             GetMyWorkstationPrinterLayout(pm, workstation, (long)layoutType, strategy, log, info);
