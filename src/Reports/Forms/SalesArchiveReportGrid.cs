@@ -109,7 +109,7 @@ namespace HeadOffice2_5.Reports.Forms
             {
                 // If the lookup throws, the error is logged and the filter stays cleared from the
                 // search start.
-                _filterCustomer = EntityTools.GetCustomerByCustomerCode(GlobalPM.Instance.PersistenceManager, (long)customerCode, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                _filterCustomer = EntityTools.GetCustomerByCustomerCode(GlobalPM.Instance.PersistenceManager, customerCode, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
                 this.lblCustomerFiler.Text = _filterCustomer.FullName;
                 this.lblCustomerId.Text = _filterCustomer.CustomerId;
