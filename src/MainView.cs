@@ -617,14 +617,14 @@ namespace HeadOffice2_5
 
         private ShopifyAdminAccount GetAdminAccount()
         {
-            var z = GlobalPM.Instance.GetRtCoreFormParams();
-            z.Logo = this.IconOptions.Icon;
+            var formParams = GlobalPM.Instance.GetRtCoreFormParams();
+            formParams.Logo = this.IconOptions.Icon;
 
-            using (var x = new SelectShopifyAdminAccount(GlobalPM.Instance.PersistenceManager, z))
+            using (var form = new SelectShopifyAdminAccount(GlobalPM.Instance.PersistenceManager, formParams))
             {
-                if (x.ShowDialog() == DialogResult.OK)
+                if (form.ShowDialog() == DialogResult.OK)
                 {
-                    return EntityTools.GetShopifyAdminAccountById(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), x.AdminId, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                    return EntityTools.GetShopifyAdminAccountById(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), form.AdminId, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
                 }
                 else
                 {
@@ -671,14 +671,14 @@ namespace HeadOffice2_5
             List<ShopifyStoreViewModel> list = GetShopifyStores(admin);
             if (list.Count() > 1)
             {
-                var z = GlobalPM.Instance.GetRtCoreFormParams();
-                z.Logo = this.IconOptions.Icon;
+                var formParams = GlobalPM.Instance.GetRtCoreFormParams();
+                formParams.Logo = this.IconOptions.Icon;
 
-                using (var x = new SelectShopifyStore(z, list))
+                using (var form = new SelectShopifyStore(formParams, list))
                 {
-                    if (x.ShowDialog() == DialogResult.OK)
+                    if (form.ShowDialog() == DialogResult.OK)
                     {
-                        return x.ResultingShopifyStore;
+                        return form.ResultingShopifyStore;
                     }
                     return null;
                 }
