@@ -2192,7 +2192,7 @@ namespace HeadOffice2_5
                 {
                     if (f.ShowDialog() == DialogResult.OK)
                     {
-                        invGroupId = (long)f.InvGroupId;
+                        invGroupId = f.InvGroupId;
                         storeName = f.StoreName;
                     }
                 }
