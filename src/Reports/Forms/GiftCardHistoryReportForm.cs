@@ -445,8 +445,7 @@ namespace HeadOffice2_5.Reports.Forms
 
         private DateTime GetStartDate()
         {
-            var d = dateStart.DateTime;
-            return d;
+            return dateStart.DateTime;
         }
 
         /// <summary>
