@@ -75,8 +75,7 @@ namespace HeadOffice2_5.Services
 		internal string FormatUrl(string text)
 		{
 			// Same formatting as QueryAsync; keep the two in step.
-			string rr = string.Format(this._textSearchUrl, Uri.EscapeDataString(text.Trim()).Replace("%20", this._space), this._apiKey).ToString();
-			return rr;
+			return string.Format(this._textSearchUrl, Uri.EscapeDataString(text.Trim()).Replace("%20", this._space), this._apiKey);
 		}
 	}
 }
