@@ -910,10 +910,10 @@ namespace HeadOffice2_5
             {
                 _barcodesCreated = 0;
                 var barcodes = GetExistingNumericBarcodes();
-                // This is the seed for the search. After each barcode is used, num is set to it,
-                // so the next search starts from the last number taken. The list of existing
+                // This is the seed for the search. After each barcode is used, currentBarcode is set
+                // to it, so the next search starts from the last number taken. The list of existing
                 // barcodes is read only once, before the loop.
-                var num = 9;
+                var currentBarcode = 9;
                 var productIds = _products.Where(o => o.Selected).Select(o => o.Id).ToList();
                 using (var svc = new viewProductBarcodeService())
                 {
@@ -931,7 +931,7 @@ namespace HeadOffice2_5
                         var shortBarcodes = barcodesForProduct.Where(o => o.Barcode.Length <= 7);
                         if (shortBarcodes.Count() == 0)
                         {
-                            var next = BarcodeHelper.GetNextAvailableBarcode(num, barcodes);
+                            var next = BarcodeHelper.GetNextAvailableBarcode(currentBarcode, barcodes);
                             // When no number is left, the product is skipped and the message is
                             // kept, but the loop goes on, so later products are also left without
                             // one.
@@ -941,9 +941,9 @@ namespace HeadOffice2_5
                             }
                             else
                             {
-                                num = next ?? 0;
+                                currentBarcode = next ?? 0;
                                 //Use the Number
-                                var barcode = ProductBarcode.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, item, num.ToString(), LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                var barcode = ProductBarcode.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, item, currentBarcode.ToString(), LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                                 if (barcode is { IsNullEntity: false })
                                 {
                                     saveItems.Add(barcode);
