@@ -769,7 +769,7 @@ namespace HeadOffice2_5.ViewModels
         /// </summary>
         public void CreateProductsPreview()
         {
-            int num = 1;
+            int suffixNumber = 1;
             foreach (var variant in NestedSize1Size2ColorCombinations?.Where(i => i.Selected)?.ToList())
             {
                 NewProductToCreateViewModel npcvm = new NewProductToCreateViewModel();
@@ -801,8 +801,8 @@ namespace HeadOffice2_5.ViewModels
                     // in order as a three-digit suffix: the first is "ABC-001", the tenth
                     // "ABC-010". Past 999 the format just widens to "ABC-1000". The counter only
                     // advances in this branch.
-                    skuExtended = Sku + "-" + num.ToString("D3");
-                    num++;
+                    skuExtended = Sku + "-" + suffixNumber.ToString("D3");
+                    suffixNumber++;
                 }
 
                 // A variant whose extended SKU already exists in ProductSkuGroup is marked as a
