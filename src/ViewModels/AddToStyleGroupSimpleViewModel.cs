@@ -198,14 +198,14 @@ namespace HeadOffice2_5.ViewModels
             }
         }
 
-        internal void AddToOptions(string text1, string text2, string editValue)
+        internal void AddToOptions(string size1, string size2, string color)
         {
             // A combination entered manually is added only if the exact Size1, Size2 and Color
             // triple is not already present. New entries start selected and not existing, so
             // GenerateReviewList will create them.
-            if (OptionsList.FirstOrDefault(i => string.Equals(i.Size1, text1) && string.Equals(i.Size2, text2) && string.Equals(i.Color, editValue)) == null)
+            if (OptionsList.FirstOrDefault(i => string.Equals(i.Size1, size1) && string.Equals(i.Size2, size2) && string.Equals(i.Color, color)) == null)
             {
-                OptionsList.Add(new StyleSize1Size2Color(text1, text2, editValue, string.Empty,0, 0, true, true));
+                OptionsList.Add(new StyleSize1Size2Color(size1, size2, color, string.Empty,0, 0, true, true));
             }
         }
         public static EntityList<Product> SearchSkuandSkuExt(string manuallyEnteredSku)
@@ -409,10 +409,10 @@ namespace HeadOffice2_5.ViewModels
                         var p = (Product)obj;
                         // Each new product gets two barcodes: an internal one built from its id,
                         // for example "P-5821", and one equal to its extended SKU.
-                        var thisBarcode = ProductBarcode.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, p.Id, $"P-{p.Id}", LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                        granularSaveList.Add(thisBarcode);
-                        var thisBarcode2 = ProductBarcode.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, p.Id, p.SkuExtended, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                        granularSaveList.Add(thisBarcode2);
+                        var idBarcode = ProductBarcode.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, p.Id, $"P-{p.Id}", LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                        granularSaveList.Add(idBarcode);
+                        var skuExtendedBarcode = ProductBarcode.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, p.Id, p.SkuExtended, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                        granularSaveList.Add(skuExtendedBarcode);
                         // The vendor link uses the primary vendor cost, falling back to the last
                         // cost, and its style group is set to the SKU this screen was opened with.
                         var thisPvAdd = ProductVendor.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, p.Id, SelectedVendor.Id, string.Empty, p.PrimaryVendorCost ?? p.LastCost, true, false, 0, 0, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
