@@ -57,13 +57,13 @@ namespace HeadOffice2_5.ViewModels
 
 
                 //Now all the details
-                RdbQuery q1 = new RdbQuery(typeof(DefectiveItem));
-                q1.AddClause(DefectiveItemDataRow.ProcessedEntityColumn, EntityQueryOp.EQ, false);   // Only ones still open
-                q1.AddClause(DefectiveItemDataRow.InvGroupIdEntityColumn, EntityQueryOp.EQ, invGroupId);
+                RdbQuery detailsQuery = new RdbQuery(typeof(DefectiveItem));
+                detailsQuery.AddClause(DefectiveItemDataRow.ProcessedEntityColumn, EntityQueryOp.EQ, false);   // Only ones still open
+                detailsQuery.AddClause(DefectiveItemDataRow.InvGroupIdEntityColumn, EntityQueryOp.EQ, invGroupId);
                 // The span loads each item's Product in the same round trip, so the detail view
                 // models need no extra query per row.
-                q1.AddSpan(EntityRelations.Product_DefectiveItem);
-                var dfItemsList = GlobalPM.Instance.GetEntities<DefectiveItem>(q1);
+                detailsQuery.AddSpan(EntityRelations.Product_DefectiveItem);
+                var dfItemsList = GlobalPM.Instance.GetEntities<DefectiveItem>(detailsQuery);
 
                 foreach (var item in infoList?.ToList())
                 {
