@@ -128,11 +128,11 @@ namespace HeadOffice2_5.UserControls
                         // Keeps the entity list in step with the view models so Update and Remove
                         // can find the new template by Id.
                         _sizeTemplateEntities.Add(template);
-                        var temp = new SizeTemplateViewModel(form.ResultingSizeTemplate);
+                        var templateViewModel = new SizeTemplateViewModel(form.ResultingSizeTemplate);
                         // The new template becomes the selection without a focus change, so Remove
                         // acts on it next.
-                        _selectedSizeTemplate = temp;
-                        _sizeTemplates.Add(temp);
+                        _selectedSizeTemplate = templateViewModel;
+                        _sizeTemplates.Add(templateViewModel);
                         bsSizeTemplates.DataSource = _sizeTemplates;
                         gvSizeTemplates.RefreshData();
                         gvSizeTemplateItems.RefreshData();
