@@ -1009,7 +1009,7 @@ namespace HeadOffice2_5.ViewModels
                             var proposedSeqNum = item.ItemArray?.Any() == true ? item.ItemArray.FirstOrDefault() : null;
                             if (proposedSeqNum != null)
                             {
-                                if (long.TryParse(proposedSeqNum.ToString(), out long result2)) nextSeqNum = result2;
+                                if (long.TryParse(proposedSeqNum.ToString(), out long parsedSeqNum)) nextSeqNum = parsedSeqNum;
                             }
                         }
                     }
@@ -1047,7 +1047,7 @@ namespace HeadOffice2_5.ViewModels
                             var proposedSeqNum = item.ItemArray?.Any() == true ? item.ItemArray.FirstOrDefault() : null;
                             if (proposedSeqNum != null)
                             {
-                                if (long.TryParse(proposedSeqNum.ToString(), out long result2)) nextSeqNum = result2;
+                                if (long.TryParse(proposedSeqNum.ToString(), out long parsedSeqNum)) nextSeqNum = parsedSeqNum;
                             }
                         }
                     }
