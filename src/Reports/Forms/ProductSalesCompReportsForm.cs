@@ -448,9 +448,9 @@ namespace HeadOffice2_5.Reports.Forms
                     dto.EndDate = promotionEndDate;
                     dto.TransactionStatusList = _transactionStatusList;
 
-                    IdeaBlade.Persistence.EntityList<viewProductSales> salesList2 = service.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                    IdeaBlade.Persistence.EntityList<viewProductSales> comparisonSalesList = service.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
-                    foreach (viewProductSales sales in salesList2)
+                    foreach (viewProductSales sales in comparisonSalesList)
                     {
                         _tempData.Add(new EntityServices.ViewModels.viewProductSalesViewModel(sales));
                     }
