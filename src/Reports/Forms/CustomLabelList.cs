@@ -58,10 +58,10 @@ namespace HeadOffice2_5.Reports.Forms
             // placed ahead of the stored ones.
             _reportVMs = new List<ReportDefinitionViewModel>();
 
-            var report1 = new LabelReport1By1_25();
-            AddFactoryLabelToList(report1, "Label 1 x 1.25");
-            var report3 = new LabelAvery5160Products();
-            AddFactoryLabelToList(report3, "Avery 5160 Product Labels");
+            var oneByOneQuarterReport = new LabelReport1By1_25();
+            AddFactoryLabelToList(oneByOneQuarterReport, "Label 1 x 1.25");
+            var avery5160Report = new LabelAvery5160Products();
+            AddFactoryLabelToList(avery5160Report, "Avery 5160 Product Labels");
 
             using (var manager = new ReportDefinitionService())
             {
@@ -79,12 +79,12 @@ namespace HeadOffice2_5.Reports.Forms
             bsReports.DataSource = _reportVMs;
         }
 
-        private void AddFactoryLabelToList(XtraReport report1, string reportName)
+        private void AddFactoryLabelToList(XtraReport report, string reportName)
         {
             // The built-in layout is serialized to XML text so that it is held in the same form as
             // the stored layouts loaded below.
             var stream = new MemoryStream();
-            report1.SaveLayoutToXml(stream);
+            report.SaveLayoutToXml(stream);
             stream.Seek(0, SeekOrigin.Begin);
             var sr = new StreamReader(stream);
             var s = sr.ReadToEnd();
