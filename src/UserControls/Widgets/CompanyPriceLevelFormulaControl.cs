@@ -88,10 +88,10 @@ namespace HeadOffice2_5.UserControls.Widgets
                 // Convert.ToInt32 turns a null EditValue into 0, so an empty base field saves as
                 // Catalog Price and an empty operator saves as 0, which is not in the operator
                 // list.
-                var tmpBase = Convert.ToInt32(lookupBaseField.EditValue);
-                var tmpOp = Convert.ToInt32(lookupOperator.EditValue);
-                _defaultPriceLevel.BaseFieldEnum = tmpBase;
-                _defaultPriceLevel.OperatorEnum = tmpOp;
+                var baseField = Convert.ToInt32(lookupBaseField.EditValue);
+                var operatorValue = Convert.ToInt32(lookupOperator.EditValue);
+                _defaultPriceLevel.BaseFieldEnum = baseField;
+                _defaultPriceLevel.OperatorEnum = operatorValue;
                 // Only new or changed rows are sent to the save call; an unchanged formula causes
                 // no write.
                 if (_defaultPriceLevel.RowState == System.Data.DataRowState.Added ||
