@@ -60,7 +60,7 @@ namespace HeadOffice2_5.ProductCreation
                             // with its flag off still gets its caption but stays hidden.
                             if (inv != null)
                             {
-                                (colFirstStoreQty as DevExpress.XtraGrid.Columns.GridColumn).Caption = abbr ? inv.AbbreviatedName : inv.Name;
+                                colFirstStoreQty.Caption = abbr ? inv.AbbreviatedName : inv.Name;
                                 colFirstStoreQty.Visible = _belrelioSettings.ShowCol1;
                             }
                             break;
@@ -68,7 +68,7 @@ namespace HeadOffice2_5.ProductCreation
                             inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col2InvGroupId));
                             if (inv != null)
                             {
-                                (colSecondStoreQty as DevExpress.XtraGrid.Columns.GridColumn).Caption = abbr ? inv.AbbreviatedName : inv.Name;
+                                colSecondStoreQty.Caption = abbr ? inv.AbbreviatedName : inv.Name;
                                 colSecondStoreQty.Visible = _belrelioSettings.ShowCol2;
                             }
                             break;
@@ -76,7 +76,7 @@ namespace HeadOffice2_5.ProductCreation
                             inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col3InvGroupId));
                             if (inv != null)
                             {
-                                (colThirdStoreQty as DevExpress.XtraGrid.Columns.GridColumn).Caption = abbr ? inv.AbbreviatedName : inv.Name;
+                                colThirdStoreQty.Caption = abbr ? inv.AbbreviatedName : inv.Name;
                                 colThirdStoreQty.Visible = _belrelioSettings.ShowCol3;
                             }
                             break;
@@ -84,7 +84,7 @@ namespace HeadOffice2_5.ProductCreation
                             inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col4InvGroupId));
                             if (inv != null)
                             {
-                                (colFourthStoreQty as DevExpress.XtraGrid.Columns.GridColumn).Caption = abbr ? inv.AbbreviatedName : inv.Name;
+                                colFourthStoreQty.Caption = abbr ? inv.AbbreviatedName : inv.Name;
                                 colFourthStoreQty.Visible = _belrelioSettings.ShowCol4;
                             }
                             break;
@@ -92,7 +92,7 @@ namespace HeadOffice2_5.ProductCreation
                             inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col5InvGroupId));
                             if (inv != null)
                             {
-                                (colFifthStoreQty as DevExpress.XtraGrid.Columns.GridColumn).Caption = abbr ? inv.AbbreviatedName : inv.Name;
+                                colFifthStoreQty.Caption = abbr ? inv.AbbreviatedName : inv.Name;
                                 colFifthStoreQty.Visible = _belrelioSettings.ShowCol5;
                             }
                             break;
@@ -100,7 +100,7 @@ namespace HeadOffice2_5.ProductCreation
                             inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col6InvGroupId));
                             if (inv != null)
                             {
-                                (colSixthStoreQty as DevExpress.XtraGrid.Columns.GridColumn).Caption = abbr ? inv.AbbreviatedName : inv.Name;
+                                colSixthStoreQty.Caption = abbr ? inv.AbbreviatedName : inv.Name;
                                 colSixthStoreQty.Visible = _belrelioSettings.ShowCol6;
                             }
                             break;
@@ -108,7 +108,7 @@ namespace HeadOffice2_5.ProductCreation
                             inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col7InvGroupId));
                             if (inv != null)
                             {
-                                (colSeventhStoreQty as DevExpress.XtraGrid.Columns.GridColumn).Caption = abbr ? inv.AbbreviatedName : inv.Name;
+                                colSeventhStoreQty.Caption = abbr ? inv.AbbreviatedName : inv.Name;
                                 colSeventhStoreQty.Visible = _belrelioSettings.ShowCol7;
                             }
                             break;
@@ -116,7 +116,7 @@ namespace HeadOffice2_5.ProductCreation
                             inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col8InvGroupId));
                             if (inv != null)
                             {
-                                (colEighthStoreQty as DevExpress.XtraGrid.Columns.GridColumn).Caption = abbr ? inv.AbbreviatedName : inv.Name;
+                                colEighthStoreQty.Caption = abbr ? inv.AbbreviatedName : inv.Name;
                                 colEighthStoreQty.Visible = _belrelioSettings.ShowCol8;
                             }
                             break;
@@ -124,7 +124,7 @@ namespace HeadOffice2_5.ProductCreation
                             inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col9InvGroupId));
                             if (inv != null)
                             {
-                                (colNinethStoreQty as DevExpress.XtraGrid.Columns.GridColumn).Caption = abbr ? inv.AbbreviatedName : inv.Name;
+                                colNinethStoreQty.Caption = abbr ? inv.AbbreviatedName : inv.Name;
                                 colNinethStoreQty.Visible = _belrelioSettings.ShowCol9;
                             }
                             break;
@@ -132,7 +132,7 @@ namespace HeadOffice2_5.ProductCreation
                             inv = _vm.InvGroups.FirstOrDefault(o => o.InvGroupId.Equals(_belrelioSettings.Col10InvGroupId));
                             if (inv != null)
                             {
-                                (colTenthStoreQty as DevExpress.XtraGrid.Columns.GridColumn).Caption = abbr ? inv.AbbreviatedName : inv.Name;
+                                colTenthStoreQty.Caption = abbr ? inv.AbbreviatedName : inv.Name;
                                 colTenthStoreQty.Visible = _belrelioSettings.ShowCol10;
                             }
                             break;
