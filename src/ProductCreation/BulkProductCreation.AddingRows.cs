@@ -357,7 +357,7 @@ namespace HeadOffice2_5.ProductCreation
 
                     // The suffix is padded to three digits, so it grows longer once the counter
                     // passes 999.
-                    string temp = newItem.Sku + "-" + (++counter).ToString().PadLeft(3, '0');
+                    string candidate = newItem.Sku + "-" + (++counter).ToString().PadLeft(3, '0');
 
                     bool tryAgain = true;
                     bool valid = false;
@@ -368,10 +368,10 @@ namespace HeadOffice2_5.ProductCreation
                     {
                         try
                         {
-                            var find = _vm.BulkProducts.FirstOrDefault(i => i.SkuExtended?.Equals(temp) ?? false);
+                            var find = _vm.BulkProducts.FirstOrDefault(i => i.SkuExtended?.Equals(candidate) ?? false);
                             if (find != null)
                             {
-                                temp = newItem.Sku + "-" + (++counter).ToString().PadLeft(3, '0');
+                                candidate = newItem.Sku + "-" + (++counter).ToString().PadLeft(3, '0');
                             }
                             else
                             {

@@ -137,13 +137,13 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                int dataSource = gvNewItems.GetFocusedDataSourceRowIndex();
-                if (dataSource < 0)
+                int rowIndex = gvNewItems.GetFocusedDataSourceRowIndex();
+                if (rowIndex < 0)
                 {
                     // the row no displayed so no need to check.
                     return;
                 }
-                TenStoreWrapperViewModel tenStore = _vm.BulkProducts[dataSource];
+                TenStoreWrapperViewModel tenStore = _vm.BulkProducts[rowIndex];
                 if (tenStore.IsNew)
                 {
                     var difference = tenStore.CatalogPrice - tenStore.AverageCost;
@@ -238,8 +238,8 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                int dataSource = gvNewItems.GetFocusedDataSourceRowIndex();
-                if (dataSource < 0)
+                int rowIndex = gvNewItems.GetFocusedDataSourceRowIndex();
+                if (rowIndex < 0)
                 {
                     // the row is not displayed so cancel the edit.
                     e.Cancel = true;
@@ -247,10 +247,10 @@ namespace HeadOffice2_5.ProductCreation
                 }
                 // The focused data-source index is used directly as a position in BulkProducts, so
                 // the grid must be bound to that list in the same order.
-                TenStoreWrapperViewModel tenStore = _vm.BulkProducts[dataSource];
+                TenStoreWrapperViewModel tenStore = _vm.BulkProducts[rowIndex];
                 // A null row counts as not new, so its edit is cancelled.
-                bool aNew = tenStore?.IsNew ?? false;
-                if (aNew)
+                bool isNew = tenStore?.IsNew ?? false;
+                if (isNew)
                 {
                     // Is a new item and everything is cool
                     return 1;
@@ -258,7 +258,7 @@ namespace HeadOffice2_5.ProductCreation
                 else
                 {
                     // Is not a new item and is blocked from edits.
-                    e.Cancel = !aNew;
+                    e.Cancel = !isNew;
                 }
             }
             catch (Exception ex)

@@ -40,11 +40,11 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                var rowHandle = gvNewItems.GetFocusedDataSourceRowIndex();
+                var rowIndex = gvNewItems.GetFocusedDataSourceRowIndex();
 
-                if (rowHandle < 0) { return; }
+                if (rowIndex < 0) { return; }
 
-                var product = _vm.BulkProducts[rowHandle];
+                var product = _vm.BulkProducts[rowIndex];
 
                 if (product != null)
                 {
@@ -136,11 +136,11 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                var rowHandle = gvNewItems.GetFocusedDataSourceRowIndex();
+                var rowIndex = gvNewItems.GetFocusedDataSourceRowIndex();
 
-                if (rowHandle < 0) { return; }
+                if (rowIndex < 0) { return; }
 
-                var product = _vm.BulkProducts[rowHandle];
+                var product = _vm.BulkProducts[rowIndex];
 
                 gvExistingSkus.RefreshData();
 
@@ -189,16 +189,16 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                var rowHandle = gvNewItems.GetFocusedDataSourceRowIndex();
+                var rowIndex = gvNewItems.GetFocusedDataSourceRowIndex();
 
-                if (rowHandle < 0) { return; }
+                if (rowIndex < 0) { return; }
 
-                var product = _vm.BulkProducts[rowHandle];
+                var product = _vm.BulkProducts[rowIndex];
                 if (product == null) return;
 
                 if (product.IsNew)
                 {
-                    _vm.BulkProducts[rowHandle].ConflictSku = _vm.ExistingSKUs.Count(i => i.SkuExtended.IsEqual(_currentSkuExt)) > 0;
+                    _vm.BulkProducts[rowIndex].ConflictSku = _vm.ExistingSKUs.Count(i => i.SkuExtended.IsEqual(_currentSkuExt)) > 0;
 
                     gvNewItems.RefreshData();
                 }
@@ -295,11 +295,11 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                var rowHandle = gvNewItems.GetFocusedDataSourceRowIndex();
+                var rowIndex = gvNewItems.GetFocusedDataSourceRowIndex();
 
-                if (rowHandle < 0) { return; }
+                if (rowIndex < 0) { return; }
 
-                var product = _vm.BulkProducts[rowHandle];
+                var product = _vm.BulkProducts[rowIndex];
                 var id = product.ProductId;
 
                 if (product == null) return;
@@ -342,11 +342,11 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                var rowHandle = gvNewItems.GetFocusedDataSourceRowIndex();
+                var rowIndex = gvNewItems.GetFocusedDataSourceRowIndex();
 
-                if (rowHandle < 0) { return; }
+                if (rowIndex < 0) { return; }
 
-                var product = _vm.BulkProducts[rowHandle];
+                var product = _vm.BulkProducts[rowIndex];
                 var sku = product.Sku;
 
                 if (product == null || string.IsNullOrWhiteSpace(sku)) return;
@@ -378,14 +378,14 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                var rowHandle = gvNewItems.GetFocusedDataSourceRowIndex();
+                var rowIndex = gvNewItems.GetFocusedDataSourceRowIndex();
 
-                if (rowHandle < 0)
+                if (rowIndex < 0)
                 {
                     XtraMessageBox.Show("No Row Selected");
                     return;
                 }
-                var product = _vm.BulkProducts[rowHandle];
+                var product = _vm.BulkProducts[rowIndex];
 
                 if (product == null)
                 {
@@ -395,9 +395,9 @@ namespace HeadOffice2_5.ProductCreation
 
                 // Adding a category needs the row's department; rows with no department chosen
                 // quietly do nothing.
-                var did = product.DepartmentCode ?? 0;
+                var departmentCode = product.DepartmentCode ?? 0;
 
-                if (did == 0) return;
+                if (departmentCode == 0) return;
 
                 if (product == null)
                 {
@@ -405,7 +405,7 @@ namespace HeadOffice2_5.ProductCreation
                     return;
                 }
 
-                var dept = EntityTools.GetDepartmentById(GlobalPM.Instance.PersistenceManager, did, GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                var dept = EntityTools.GetDepartmentById(GlobalPM.Instance.PersistenceManager, departmentCode, GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                 if (dept == null || dept.IsNullEntity) return;
 
                 if (product == null)
@@ -418,11 +418,11 @@ namespace HeadOffice2_5.ProductCreation
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
-                        Category newDept = frm.ResultingCategory;
+                        Category newCategory = frm.ResultingCategory;
                         // The new category joins the in-memory lookup list so it can be chosen
                         // without reloading the form.
-                        if (newDept != null)
-                            _vm.Categories.Add(new CategoryViewModel(newDept));
+                        if (newCategory != null)
+                            _vm.Categories.Add(new CategoryViewModel(newCategory));
                     }
                 }
 
@@ -437,15 +437,15 @@ namespace HeadOffice2_5.ProductCreation
 
         private void gvNewItems_ShowingEditor(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            var rowHandle = gvNewItems.GetFocusedDataSourceRowIndex();
+            var rowIndex = gvNewItems.GetFocusedDataSourceRowIndex();
 
-            if (rowHandle < 0) { return; }
+            if (rowIndex < 0) { return; }
 
             var grid = (GridView)sender;
 
             try
             {
-                var baseProduct = _vm.BulkProducts[rowHandle];
+                var baseProduct = _vm.BulkProducts[rowIndex];
                 // Records the SkuExtended value from before this edit starts, so later handlers
                 // can tell whether the value actually changed.
                 baseProduct.LastSkuExtended = baseProduct.SkuExtended;
@@ -504,11 +504,11 @@ namespace HeadOffice2_5.ProductCreation
                         if (bgwLoadProductsFromVendor.IsBusy) return;
                         _vm.BulkProducts.Clear();
                         var ci = GlobalPM.Instance.CompanyInfo;
-                        var v = frm.SelectedVendor;
+                        var vendor = frm.SelectedVendor;
 
-                        if (v != null && v.VendorId != 0)
+                        if (vendor != null && vendor.VendorId != 0)
                         {
-                            _selectedVendorId = v.VendorId;
+                            _selectedVendorId = vendor.VendorId;
 
                             // Skips the load when a previous load is still running, since a
                             // BackgroundWorker cannot start again while busy.
@@ -549,57 +549,57 @@ namespace HeadOffice2_5.ProductCreation
                 // past the tenth is ignored by the default case.
                 for (int j = 0; j < _vm.InvGroups.Count(); j++)
                 {
-                    var s = _vm.InvGroups[j];
+                    var invGroup = _vm.InvGroups[j];
                     switch (j)
                     {
                         case 0:
-                            whvm.FirstInvGroupId = s.InvGroupId;
-                            whvm.FirstStoreName = s.Name;
+                            whvm.FirstInvGroupId = invGroup.InvGroupId;
+                            whvm.FirstStoreName = invGroup.Name;
                             break;
 
                         case 1:
-                            whvm.SecondInvGroupId = s.InvGroupId;
-                            whvm.SecondStoreName = s.Name;
+                            whvm.SecondInvGroupId = invGroup.InvGroupId;
+                            whvm.SecondStoreName = invGroup.Name;
                             break;
 
                         case 2:
-                            whvm.ThirdInvGroupId = s.InvGroupId;
-                            whvm.ThirdStoreName = s.Name;
+                            whvm.ThirdInvGroupId = invGroup.InvGroupId;
+                            whvm.ThirdStoreName = invGroup.Name;
                             break;
 
                         case 3:
-                            whvm.FourthInvGroupId = s.InvGroupId;
-                            whvm.FourthStoreName = s.Name;
+                            whvm.FourthInvGroupId = invGroup.InvGroupId;
+                            whvm.FourthStoreName = invGroup.Name;
                             break;
 
                         case 4:
-                            whvm.FifthInvGroupId = s.InvGroupId;
-                            whvm.FifthStoreName = s.Name;
+                            whvm.FifthInvGroupId = invGroup.InvGroupId;
+                            whvm.FifthStoreName = invGroup.Name;
                             break;
 
                         case 5:
-                            whvm.SixthInvGroupId = s.InvGroupId;
-                            whvm.SixthStoreName = s.Name;
+                            whvm.SixthInvGroupId = invGroup.InvGroupId;
+                            whvm.SixthStoreName = invGroup.Name;
                             break;
 
                         case 6:
-                            whvm.SeventhInvGroupId = s.InvGroupId;
-                            whvm.SeventhStoreName = s.Name;
+                            whvm.SeventhInvGroupId = invGroup.InvGroupId;
+                            whvm.SeventhStoreName = invGroup.Name;
                             break;
 
                         case 7:
-                            whvm.EighthInvGroupId = s.InvGroupId;
-                            whvm.EighthStoreName = s.Name;
+                            whvm.EighthInvGroupId = invGroup.InvGroupId;
+                            whvm.EighthStoreName = invGroup.Name;
                             break;
 
                         case 8:
-                            whvm.NinethInvGroupId = s.InvGroupId;
-                            whvm.NinethStoreName = s.Name;
+                            whvm.NinethInvGroupId = invGroup.InvGroupId;
+                            whvm.NinethStoreName = invGroup.Name;
                             break;
 
                         case 9:
-                            whvm.TenthInvGroupId = s.InvGroupId;
-                            whvm.TenthStoreName = s.Name;
+                            whvm.TenthInvGroupId = invGroup.InvGroupId;
+                            whvm.TenthStoreName = invGroup.Name;
                             break;
 
                         default:
@@ -647,11 +647,11 @@ namespace HeadOffice2_5.ProductCreation
         private void gvNewItems_RowStyle(object sender, RowStyleEventArgs e)
         {
             GridView view = sender as GridView;
-            var rowHandle = view.GetFocusedDataSourceRowIndex();
+            var rowIndex = view.GetFocusedDataSourceRowIndex();
 
-            if (rowHandle > -1)
+            if (rowIndex > -1)
             {
-                var prod = _vm.BulkProducts[rowHandle];
+                var prod = _vm.BulkProducts[rowIndex];
                 if (view.IsRowSelected(e.RowHandle))
                 {
                     if (!prod.IsNew)
@@ -699,10 +699,10 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                var rowHandle = gvNewItems.GetFocusedDataSourceRowIndex();
-                if (rowHandle >= 0)
+                var rowIndex = gvNewItems.GetFocusedDataSourceRowIndex();
+                if (rowIndex >= 0)
                 {
-                    var prod = _vm.BulkProducts[rowHandle];
+                    var prod = _vm.BulkProducts[rowIndex];
                     // Uppercasing only applies to new rows and only when the AllTextToUpper
                     // setting is on.
                     if(prod?.IsNew == true && _belrelioSettings?.AllTextToUpper==true)

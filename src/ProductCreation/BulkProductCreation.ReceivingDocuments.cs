@@ -233,9 +233,9 @@ namespace HeadOffice2_5.ProductCreation
         /// </summary>
         private int SubtractBFromAMinZero(int A, int B)
         {
-            int e = 0;
-            e = A - B;
-            return e < 0 ? 0 : e;
+            int difference = 0;
+            difference = A - B;
+            return difference < 0 ? 0 : difference;
         }
 
         private string GetNextReceivingNum(string destinationName, long invGroupId)

@@ -221,11 +221,11 @@ namespace HeadOffice2_5.ProductCreation
 
                     }
 
-                    var businessRulesResult =
+                    var barcodeSaveResult =
                         GlobalPM.Instance.SaveEntitesSafely(eListToSave, LoggingService.Instance,
                             GlobalPM.Instance.LoggingLevel);
                     var saveEstring =
-                        $"{Environment.NewLine}Save Result for {eListToSave.Count} ProductBarcodes: {businessRulesResult?.SaveResult?.SaveOperation}";
+                        $"{Environment.NewLine}Save Result for {eListToSave.Count} ProductBarcodes: {barcodeSaveResult?.SaveResult?.SaveOperation}";
                     bgwSaveChanges.ReportProgress(0, saveEstring);
 
                     remapLog += saveEstring;
