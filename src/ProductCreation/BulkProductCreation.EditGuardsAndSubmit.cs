@@ -124,7 +124,7 @@ namespace HeadOffice2_5.ProductCreation
         private void repositorySpinPrice_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
 
@@ -185,49 +185,49 @@ namespace HeadOffice2_5.ProductCreation
         private void repositoryItemDescription_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
         
         private void repositoryItemSize1_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemSize2_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemColor_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemDescription2_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemDescription3_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemDescription4_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemUDF1_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
         /// <summary>
         /// This is the shared guard behind every editor's EditValueChanging handler. It returns -1
@@ -276,61 +276,61 @@ namespace HeadOffice2_5.ProductCreation
         private void repositoryItemUDF2_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemUDF3_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemUDF4_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemUDF5_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemUDF6_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemMSRP_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemNotes_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemMfgPartNum_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemDefaultMin_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         private void repositoryItemDefaultMax_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Check if this is a new record and let edits transpire
-            int dataSource = CheckIfNew(e);
+            CheckIfNew(e);
         }
 
         /// <summary>

@@ -149,10 +149,10 @@ namespace HeadOffice2_5.ProductCreation
             return rData;
         }
 
-        private static ReceivingData SetDetails(TenStoreWrapperViewModel orderItem, long invGropupId, int qty)
+        private static ReceivingData SetDetails(TenStoreWrapperViewModel orderItem, long invGroupId, int qty)
         {
             // A missing primary vendor id becomes 0 here rather than failing.
-            ReceivingData rData = new ReceivingData(invGropupId, orderItem.PrimaryVendorId.GetValueOrDefault(), orderItem.PrimaryVendor, qty)
+            return new ReceivingData(invGroupId, orderItem.PrimaryVendorId.GetValueOrDefault(), orderItem.PrimaryVendor, qty)
             {
                 ProductId = orderItem.ProductId,
                 SkuExtended = orderItem.SkuExtended,
@@ -160,7 +160,6 @@ namespace HeadOffice2_5.ProductCreation
                 Cost = orderItem.AverageCost,
                 VendorStyleGroup = orderItem.PrimaryVendorItemNum,
             };
-            return rData;
         }
     }
 }
