@@ -59,22 +59,22 @@ namespace HeadOffice2_5.ProductCreation
                 using (var srv = new InvStoreQtyService())
                 {
                     var productIds = receivingDataList.Where(r => r.Quantity > 0).Select(s => s.ProductId).Distinct().ToList();
-                    var invg = receivingDataList.Where(r => r.Quantity > 0).Select(s => s.InvGroupId).Distinct().ToList();
+                    var invGroupIds = receivingDataList.Where(r => r.Quantity > 0).Select(s => s.InvGroupId).Distinct().ToList();
                     // Loads current store quantities once for every product and group involved, so
                     // the loop below updates these cached rows instead of querying per line. Rows
                     // created later in the loop are added to this list.
-                    storeQuantites = srv.GetByProductIdList(GlobalPM.Instance.PersistenceManager, productIds.ToList(), invg.ToList(), LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), logLevel);
+                    storeQuantites = srv.GetByProductIdList(GlobalPM.Instance.PersistenceManager, productIds.ToList(), invGroupIds.ToList(), LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), logLevel);
                 }
                 foreach (var invgroupReceiving in receivingGroupedByInvGroup)
                 {
                     // Each group holds at least one item, since it came from GroupBy, so this is
                     // the first line for the store. Its InvGroupId is used as the store for every
                     // detail and new quantity row in the group.
-                    var invg = invgroupReceiving.Value?.FirstOrDefault();
+                    var firstLine = invgroupReceiving.Value?.FirstOrDefault();
                     // destinationStore is dereferenced without a check, so every InvGroupId in the
                     // input must exist in _vm.InvGroups.
-                    var destinationStore = _vm.InvGroups?.FirstOrDefault(i => i.InvGroupId.Equals(invg.InvGroupId));
-                    bgwSaveChanges.ReportProgress(0, $"Creating Receiving For Store: {destinationStore.Name} From Vendor:{invg.VendorName}");
+                    var destinationStore = _vm.InvGroups?.FirstOrDefault(i => i.InvGroupId.Equals(firstLine.InvGroupId));
+                    bgwSaveChanges.ReportProgress(0, $"Creating Receiving For Store: {destinationStore.Name} From Vendor:{firstLine.VendorName}");
                     var receivingsByVendor = invgroupReceiving.Value?.ToList()
                          .GroupBy(ot => ot.VendorCode)
                          .ToDictionary(ott => ott.Key, ott => ott.ToList());
@@ -118,7 +118,7 @@ namespace HeadOffice2_5.ProductCreation
                                 }
 
                                 //Create receiving details. 
-                                var newReceivingDetail = ReceivingDetail.Create(instance.PersistenceManager, cc, invg.InvGroupId, destinationWsId, newReceiving.Id, productVendor.Id, Convert.ToInt32(prod.Quantity), 0, prod.Cost, prod.Comment, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                var newReceivingDetail = ReceivingDetail.Create(instance.PersistenceManager, cc, firstLine.InvGroupId, destinationWsId, newReceiving.Id, productVendor.Id, Convert.ToInt32(prod.Quantity), 0, prod.Cost, prod.Comment, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
                                 // Quantity, audit and stock changes happen only when the detail
                                 // was created. A line whose detail fails is skipped, but it still
@@ -136,7 +136,7 @@ namespace HeadOffice2_5.ProductCreation
                                     if (invStoreQty == null || invStoreQty.IsNullEntity)
                                     {
                                         //create one
-                                        invStoreQty = InvStoreQtyUtil.CreateStoreQuantity(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, invg.InvGroupId, prod.ProductId, prod.SkuExtended, 0, 0, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                                        invStoreQty = InvStoreQtyUtil.CreateStoreQuantity(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, firstLine.InvGroupId, prod.ProductId, prod.SkuExtended, 0, 0, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
                                         if (invStoreQty != null && !invStoreQty.IsNullEntity)
                                         {
                                             storeQuantites.Add(invStoreQty);

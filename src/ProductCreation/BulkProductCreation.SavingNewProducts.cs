@@ -84,10 +84,10 @@ namespace HeadOffice2_5.ProductCreation
                         // With no default status, the status named exactly "CORE" is used.
                         if (productstatus == null || productstatus.IsNullEntity==true)
                         {
-                          var lst =  EntityTools.GetProductStatuses(GlobalPM.Instance.PersistenceManager, cInfo.CompanyCode,
+                          var statuses =  EntityTools.GetProductStatuses(GlobalPM.Instance.PersistenceManager, cInfo.CompanyCode,
                                 GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
 
-                            productstatus = lst?.FirstOrDefault(i => i.Name.Equals("CORE"));
+                            productstatus = statuses?.FirstOrDefault(i => i.Name.Equals("CORE"));
                             bgwSaveChanges.ReportProgress(0,$"Default Product Status was null {productstatus?.Description} was used instead"); 
                         }
 
@@ -224,11 +224,11 @@ namespace HeadOffice2_5.ProductCreation
                     var barcodeSaveResult =
                         GlobalPM.Instance.SaveEntitesSafely(eListToSave, LoggingService.Instance,
                             GlobalPM.Instance.LoggingLevel);
-                    var saveEstring =
+                    var barcodeSaveMessage =
                         $"{Environment.NewLine}Save Result for {eListToSave.Count} ProductBarcodes: {barcodeSaveResult?.SaveResult?.SaveOperation}";
-                    bgwSaveChanges.ReportProgress(0, saveEstring);
+                    bgwSaveChanges.ReportProgress(0, barcodeSaveMessage);
 
-                    remapLog += saveEstring;
+                    remapLog += barcodeSaveMessage;
                     // Row copies that got a ProductId are passed on here. This runs even if the
                     // barcode save did not succeed, since its result is only reported.
                     UpdateExisting(pendingListItemsMap);
