@@ -417,7 +417,7 @@ namespace HeadOffice2_5.ProductCreation
         /// </summary>
         private void pivotSizeColorCombo_CustomSummary(object sender, PivotGridCustomSummaryEventArgs e)
         {
-            string _fieldName = e.DataField.FieldName;
+            string fieldName = e.DataField.FieldName;
             if (e.DataField.SummaryType == DevExpress.Data.PivotGrid.PivotSummaryType.Custom)
             {
                 if (e.DataField == fieldSelected)
@@ -429,7 +429,7 @@ namespace HeadOffice2_5.ProductCreation
                         try
                         {
                             var dataRow = filteredList[i] as PivotDrillDownDataRow;
-                            var value = dataRow[_fieldName]; // Retrieve cell value
+                            var value = dataRow[fieldName]; // Retrieve cell value
                             bool cValue = Convert.ToBoolean(value);
                             retVal = cValue;
                         }

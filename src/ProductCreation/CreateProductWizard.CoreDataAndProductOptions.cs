@@ -216,7 +216,7 @@ namespace HeadOffice2_5.ProductCreation
         /// </summary>
         private void bgwLoadCoreData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            DateTime theadEnd = DateTime.Now;
+            DateTime bindingStart = DateTime.Now;
             try
             {
                 bsInvGroups.DataSource = _vm.InvGroups;
@@ -258,7 +258,7 @@ namespace HeadOffice2_5.ProductCreation
 
             // Timed from the start of this handler, so this figure is the binding time only; the
             // whole timing log is written once at the end.
-            _logStringLoadData += string.Format("{0}RunWorkerCompleted Total Milliseconds: {1}", Environment.NewLine, DateTime.Now.Subtract(theadEnd).TotalMilliseconds);
+            _logStringLoadData += string.Format("{0}RunWorkerCompleted Total Milliseconds: {1}", Environment.NewLine, DateTime.Now.Subtract(bindingStart).TotalMilliseconds);
             LoggingService.Instance.LogTrace(_logStringLoadData, GlobalPM.Instance.LoggingLevel);
         }
 
@@ -568,8 +568,8 @@ namespace HeadOffice2_5.ProductCreation
                 int row = gvBarcodes.GetFocusedDataSourceRowIndex();
 
                 //Remove from viewmodels
-                GeneralLookupViewModel g = _barcodes[row];
-                _barcodes.Remove(g);
+                GeneralLookupViewModel barcode = _barcodes[row];
+                _barcodes.Remove(barcode);
 
                 gvBarcodes.RefreshData();
 
@@ -644,12 +644,12 @@ namespace HeadOffice2_5.ProductCreation
         /// Sets the SKU on the given inventory item and returns the raw JSON response unparsed; the
         /// caller must check it for errors. Exceptions from the call are not caught here.
         /// </summary>
-        private async Task<string> SetSku(string sku, string invi_id)
+        private async Task<string> SetSku(string sku, string inventoryItemId)
         {
 
             // The anonymous object is serialized so its property names become the mutation
             // variable names, id and input.sku.
-            var variables = new { id = invi_id, input = new { sku = sku } };
+            var variables = new { id = inventoryItemId, input = new { sku = sku } };
         var inventoryItemUpdateRequest = new RT_Shopify_Integration.GraphQL.Models.GraphQLRequest
         {
             Query = RT_Shopify_Integration.GraphQL.Mutations.inventoryItemUpdateMutation,

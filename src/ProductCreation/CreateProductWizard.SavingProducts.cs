@@ -59,20 +59,20 @@ namespace HeadOffice2_5.ProductCreation
           // Files missing from disk are skipped silently, and no log entry is written for them.
           if (!File.Exists(i.FilePath)) continue;
 
-          var blogId = string.Join("_", GlobalPM.Instance.CompanyCode, fileName);
+          var s3Key = string.Join("_", GlobalPM.Instance.CompanyCode, fileName);
 
           var awsSettings = GlobalPM.Instance.BuildS3Settings();
           try
           {
-            var s3Response2 = await AWSImageTools.UploadImageOnly(i.FilePath,
-              blogId,
+            var imageUrl = await AWSImageTools.UploadImageOnly(i.FilePath,
+              s3Key,
               AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
               awsSettings.S3BucketName,
               LoggingService.Instance,
               GlobalPM.Instance.ExCoreInfo);
             // Dictionary.Add throws on a duplicate key. That exception is caught below and the
             // image is dropped, with the run continuing.
-            s3Results.Add(blogId, s3Response2);
+            s3Results.Add(s3Key, imageUrl);
           }
           catch (Exception e)
           {

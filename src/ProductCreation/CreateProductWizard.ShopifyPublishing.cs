@@ -468,9 +468,9 @@ namespace HeadOffice2_5.ProductCreation
                                     AddLog?.Invoke($"Variant Built: {v.barcode}");
                                     // Duplicate barcodes are dropped, since two variants with the
                                     // same barcode could not be matched back to one item.
-                                    var isUnique = variantInputList.Any(o=>o.barcode == v.barcode);
+                                    var alreadyListed = variantInputList.Any(o=>o.barcode == v.barcode);
                                     AddLog?.Invoke($"Checking to be sure it is unique..");
-                                    if (!isUnique)
+                                    if (!alreadyListed)
                                     {
                                         variantInputList.Add(v);
                                     }
@@ -484,10 +484,10 @@ namespace HeadOffice2_5.ProductCreation
                                 // product is created with the option names and values that the
                                 // variants will use.
                                 var options = BuildOptionsFromVariants(variantInputList);
-                                var mutation2 = BuildProductWithVariables(first, options);
+                                var createProductRequest = BuildProductWithVariables(first, options);
 
                                 var response =
-                                    await DataService.RunGQLMutationAsync(mutation2, shopifyClient);
+                                    await DataService.RunGQLMutationAsync(createProductRequest, shopifyClient);
                                 var createResponse =
                                     Newtonsoft.Json.JsonConvert.DeserializeObject<GraphQLResponse<ProductCreateResponse>>(
                                         response);
@@ -513,7 +513,7 @@ namespace HeadOffice2_5.ProductCreation
                                 AddLog?.Invoke("Product created on Shopify with ID: " + defaultProductId);
                                 // The new product is read back with its options and variants, and
                                 // the reply is only logged.
-                                var mutation3 = new GraphQLRequest
+                                var productWithOptionsQuery = new GraphQLRequest
                                 {
                                     Query = Queries.getProductWithOptions,
                                     Variables = new { id = defaultProductId }
@@ -522,13 +522,13 @@ namespace HeadOffice2_5.ProductCreation
                                 // is created only when it does.
                                 var productParentId = 0L;
                                 var objectResponse =
-                                    await DataService.RunGQLMutationAsync(mutation3, shopifyClient);
-                                var response2 =
+                                    await DataService.RunGQLMutationAsync(productWithOptionsQuery, shopifyClient);
+                                var productResponse =
                                     Newtonsoft.Json.JsonConvert.DeserializeObject<ProductResponse>(
                                         objectResponse);
-                                if (response2 != null && response2.Data != null && response2.Data.Product != null)
+                                if (productResponse != null && productResponse.Data != null && productResponse.Data.Product != null)
                                 {
-                                    var product = response2.Data.Product;
+                                    var product = productResponse.Data.Product;
                                     // The numeric product id is taken from the last segment of the
                                     // global id.
                                     if (long.TryParse((defaultProductId.Split('/')?.LastOrDefault() ?? "0"),
@@ -594,10 +594,10 @@ namespace HeadOffice2_5.ProductCreation
                                         strategy = "REMOVE_STANDALONE_VARIANT"
                                     }
                                 };
-                                var response2b =
+                                var variantsResponse =
                                     await DataService.RunGQLMutationAsync(mutation, shopifyClient);
-                                AddLog?.Invoke(response2b ?? "");
-                                var output = Newtonsoft.Json.JsonConvert.DeserializeObject<ProductVariantsBulkCreateResponse>(response2b);
+                                AddLog?.Invoke(variantsResponse ?? "");
+                                var output = Newtonsoft.Json.JsonConvert.DeserializeObject<ProductVariantsBulkCreateResponse>(variantsResponse);
                                 // A failed variant create stops the run; the product already
                                 // created online has no local row saved.
                                 if (output != null && output.Data != null && output.Data.ProductVariantsBulkCreate != null)
