@@ -430,8 +430,7 @@ namespace HeadOffice2_5.ProductCreation
                         {
                             var dataRow = filteredList[i] as PivotDrillDownDataRow;
                             var value = dataRow[fieldName]; // Retrieve cell value
-                            bool cValue = Convert.ToBoolean(value);
-                            retVal = cValue;
+                            retVal = Convert.ToBoolean(value);
                         }
                         catch
                         {

@@ -656,8 +656,7 @@ namespace HeadOffice2_5.ProductCreation
             Variables = variables
         };
 
-        var inventoryItemUpdateResponse = await RT_Shopify_Integration.GraphQL.DataService.RunGQLMutationAsync(inventoryItemUpdateRequest,shopifyClient);
-            return inventoryItemUpdateResponse;
+        return await RT_Shopify_Integration.GraphQL.DataService.RunGQLMutationAsync(inventoryItemUpdateRequest,shopifyClient);
 
         }
         #endregion

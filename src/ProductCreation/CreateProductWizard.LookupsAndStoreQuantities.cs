@@ -36,8 +36,7 @@ namespace HeadOffice2_5.ProductCreation
             try
             {
                 long result = 0;
-                bool isNumber = Int64.TryParse(e.NewValue?.ToString(), out result);
-                if (isNumber)
+                if (Int64.TryParse(e.NewValue?.ToString(), out result))
                 {
                     // If no brand matches, SelectedBrand becomes null, and BrandId and Brand
                     // follow it to null through the null-conditional operators.
@@ -437,8 +436,7 @@ namespace HeadOffice2_5.ProductCreation
                             // the empty catch, so it never makes the summary false; it just does
                             // not count towards true.
                             object value = row[fieldName];
-                            bool tempValue = Convert.ToBoolean(value);
-                            if (tempValue) isOrderable = true;
+                            if (Convert.ToBoolean(value)) isOrderable = true;
                             
                         }
                         catch { }

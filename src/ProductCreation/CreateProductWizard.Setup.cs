@@ -345,8 +345,7 @@ namespace HeadOffice2_5.ProductCreation
         /// </summary>
         private void SetCompanyLabels()
         {
-            var g = GlobalPM.Instance;
-            var cl = g.CompanyLabel;
+            var cl = GlobalPM.Instance.CompanyLabel;
 
             if (cl != null && !cl.IsNullEntity)
             {
@@ -450,8 +449,7 @@ namespace HeadOffice2_5.ProductCreation
                     if (productTypeFrm.ShowDialog() == DialogResult.OK)
                     {
                         // new type created
-                        var ct = productTypeFrm.ResultingProductType;
-                        var newPt = new ProductTypeViewModel(ct);
+                        var newPt = new ProductTypeViewModel(productTypeFrm.ResultingProductType);
                         _vm.ProductTypes?.Add(newPt);
                         _vm.SelectedProductType = newPt;
                         lookupProductType.EditValue = _vm.SelectedProductType.Id;
