@@ -292,15 +292,15 @@ namespace HeadOffice2_5.Imports
             var list = new List<string>();
             // SelectedItem is null when nothing is selected, which throws here and is caught by
             // MapFile's handler.
-            var istr = cmbColumn1.SelectedItem.ToString();
-            if (!string.IsNullOrWhiteSpace(istr))
+            var column1 = cmbColumn1.SelectedItem.ToString();
+            if (!string.IsNullOrWhiteSpace(column1))
             {
-                list.Add(istr);
+                list.Add(column1);
             }
-            var istr1 = cmbColumn2.SelectedItem.ToString();
-            if(!string.IsNullOrWhiteSpace(istr1))
+            var column2 = cmbColumn2.SelectedItem.ToString();
+            if(!string.IsNullOrWhiteSpace(column2))
             {
-                list.Add(istr1);
+                list.Add(column2);
             }
             
             return string.Join(",", list);

@@ -356,16 +356,16 @@ namespace HeadOffice2_5.Imports
                     {
                         if (defaultDept == null)
                         {
-                            Department temp = RT2_5.Models.Department.Create(GlobalPM.Instance.PersistenceManager,
+                            Department newDefaultDept = RT2_5.Models.Department.Create(GlobalPM.Instance.PersistenceManager,
                                 "[DEFAULT]",
                                 string.Empty, GlobalPM.Instance.CompanyCode, LoggingService.Instance,
                                 GlobalPM.Instance.LoggingLevel);
 
-                            eList.Add(temp);
+                            eList.Add(newDefaultDept);
                         
-                            department = temp.Description;
+                            department = newDefaultDept.Description;
                         
-                            _departments.Add(temp);                    
+                            _departments.Add(newDefaultDept);                    
                         }
                     }
                     else

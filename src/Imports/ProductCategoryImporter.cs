@@ -195,7 +195,7 @@ namespace HeadOffice2_5.Imports
         {
             // This opening text is the log marker that the completion message tells the user to
             // search for, so both strings must change together.
-            var t1 = "Starting 1.3 Category Import";
+            var importLog = "Starting 1.3 Category Import";
             var entitiesList = new EntityList<Entity>();
                 var batchLimit = 10000;
                 var saveBatchLimit = false;
@@ -222,7 +222,7 @@ namespace HeadOffice2_5.Imports
                     productEntities.AddRange(productService.ToEntityListPaged(
                        GlobalPM.Instance.PersistenceManager, LoggingService.Instance,
                        csvReport, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel));
-                    t1 += $"{Environment.NewLine}Existing Product Count: {productEntities.Count}";
+                    importLog += $"{Environment.NewLine}Existing Product Count: {productEntities.Count}";
                 }
 
                 bgwImport.ReportProgress(0, ("Loading Existing Categories"));
@@ -238,7 +238,7 @@ namespace HeadOffice2_5.Imports
                             
                         existingLocations.Add(new CategoryViewModel(existingEntity));
                     }
-                    t1 += $"{Environment.NewLine}Existing Categories Count: {existingLocations.Count}";
+                    importLog += $"{Environment.NewLine}Existing Categories Count: {existingLocations.Count}";
                 }
 
                 bgwImport.ReportProgress(0, ("Loading Existing Departments"));
@@ -253,7 +253,7 @@ namespace HeadOffice2_5.Imports
                     // kept.
                     departmentsDict = existingEntities.GroupBy(g => g.Description.Trim().ToLower())
                         .ToDictionary(x => x.Key, y => y.FirstOrDefault().DepartmentCode);
-                    t1 += $"{Environment.NewLine}Existing Departments Count: {departmentsDict.Count}";
+                    importLog += $"{Environment.NewLine}Existing Departments Count: {departmentsDict.Count}";
                 }
 
                 var totalCreateCount = 0;
@@ -345,8 +345,8 @@ namespace HeadOffice2_5.Imports
                     // Only Added or Modified entities count toward the batch limit. The save runs
                     // once that count goes above 10000, so the first save happens on 10001 pending
                     // changes.
-                    var batchCount2 = entitiesList.Count(x => x.RowState == DataRowState.Added || x.RowState == DataRowState.Modified);
-                    if (batchCount2 > batchLimit)
+                    var pendingChangeCount = entitiesList.Count(x => x.RowState == DataRowState.Added || x.RowState == DataRowState.Modified);
+                    if (pendingChangeCount > batchLimit)
                     {
                         // The same entitiesList is passed to every save and is never cleared here,
                         // so the final save after the loop receives every entity gathered during
@@ -356,11 +356,11 @@ namespace HeadOffice2_5.Imports
                         {
                             if (saveResultWrapper.SaveResult.Ok)
                             {
-                                t1 += Environment.NewLine + "Batch Save Successful";
+                                importLog += Environment.NewLine + "Batch Save Successful";
                             }
                             else
                             {
-                                t1 += Environment.NewLine + "Batch Save Failed. Exception: " + (saveResultWrapper.SaveResult.Exception?.Message ?? string.Empty);
+                                importLog += Environment.NewLine + "Batch Save Failed. Exception: " + (saveResultWrapper.SaveResult.Exception?.Message ?? string.Empty);
                                 saveBatchLimit = true;
                                 // A failed batch save stops the loop, and the code after the loop
                                 // skips both the final save and the found and not-found counts,
@@ -370,7 +370,7 @@ namespace HeadOffice2_5.Imports
                 }
                         else
                         {
-                            t1 += Environment.NewLine + "Batch Save Failed. Cannot retrieve error.";
+                            importLog += Environment.NewLine + "Batch Save Failed. Cannot retrieve error.";
                             saveBatchLimit = true;
                             break;
                         }
@@ -380,21 +380,21 @@ namespace HeadOffice2_5.Imports
 
                 if (!saveBatchLimit)
                 {
-                    t1 += $"{Environment.NewLine}Product Found Count: {foundCount}";
-                    t1 += $"{Environment.NewLine}Product Not Found Count: {notFoundCount}";
+                    importLog += $"{Environment.NewLine}Product Found Count: {foundCount}";
+                    importLog += $"{Environment.NewLine}Product Not Found Count: {notFoundCount}";
 
                     if (entitiesList.Count > 0)
                     {
                         var types = entitiesList.GroupBy(g => g.GetType())
                             .ToDictionary(x => x.Key.ToString(), y => y.Count());
 
-                        t1 += $"{Environment.NewLine}Count Created: {totalCreateCount}";
-                        t1 += $"{Environment.NewLine}Count Updated: {totalUpateCount}";
+                        importLog += $"{Environment.NewLine}Count Created: {totalCreateCount}";
+                        importLog += $"{Environment.NewLine}Count Updated: {totalUpateCount}";
 
-                        t1 += Environment.NewLine + "Entity Type Counts:";
+                        importLog += Environment.NewLine + "Entity Type Counts:";
                         foreach (var kvp in types)
                         {
-                            t1 += $"{Environment.NewLine}     {kvp.Key} - {kvp.Value}";
+                            importLog += $"{Environment.NewLine}     {kvp.Key} - {kvp.Value}";
                         }
 
                         var batchResult = GlobalPM.Instance.SaveEntitesSafely(entitiesList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
@@ -402,23 +402,23 @@ namespace HeadOffice2_5.Imports
                         {
                             if (batchResult.SaveResult.Ok)
                             {
-                                t1 += Environment.NewLine + "Save Successful";
+                                importLog += Environment.NewLine + "Save Successful";
                             }
                             else
                             {
-                                t1 += Environment.NewLine + "Save Failed. Exception: " + (batchResult.SaveResult.Exception?.Message ?? string.Empty);
+                                importLog += Environment.NewLine + "Save Failed. Exception: " + (batchResult.SaveResult.Exception?.Message ?? string.Empty);
                                 saveBatchLimit = true;
                             }
                         }
                         else
                         {
-                            t1 += Environment.NewLine + "Save Error. Cannot retrieve error.";
+                            importLog += Environment.NewLine + "Save Error. Cannot retrieve error.";
                             saveBatchLimit = true;
                         }
                     }
                     else
                     {
-                        t1 += Environment.NewLine + "No Updated or Added Entities To Save";
+                        importLog += Environment.NewLine + "No Updated or Added Entities To Save";
                     }
                 }
 
@@ -426,12 +426,12 @@ namespace HeadOffice2_5.Imports
         catch (Exception ex)
         {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
-                t1 += Environment.NewLine + "Exception Message: " + ex.Message;
+                importLog += Environment.NewLine + "Exception Message: " + ex.Message;
                 saveBatchLimit = true;
         }
 
             // The summary is logged once, whatever the outcome, including after an exception.
-            LoggingService.Instance.LogTrace(t1, GlobalPM.Instance.LoggingLevel);
+            LoggingService.Instance.LogTrace(importLog, GlobalPM.Instance.LoggingLevel);
 
             if (saveBatchLimit)
             {

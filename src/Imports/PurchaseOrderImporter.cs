@@ -280,7 +280,7 @@ namespace HeadOffice2_5.Imports
                 long ci = GlobalPM.Instance.CompanyCode;
                 long ig = GlobalPM.Instance.InvGroupId;
                 long wi = GlobalPM.Instance.Workstation.WorkstationId;
-                Employee e0 = GlobalPM.Instance.Employee;
+                Employee employee = GlobalPM.Instance.Employee;
 
                 _result = new MethodResult<InvStoreQty>();
 
@@ -386,7 +386,7 @@ namespace HeadOffice2_5.Imports
                             // Only PO numbers not already in the database create a new order. Any
                             // PO number that is found goes through the update branch instead.
                             if (!poDict.ContainsKey(poNum)) {
-                                var po = RT2_5.Models.PurchaseOrder.Create(GlobalPM.Instance.PersistenceManager, ci, ig, _invGroupId, e0, vendorId, poNum, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                var po = RT2_5.Models.PurchaseOrder.Create(GlobalPM.Instance.PersistenceManager, ci, ig, _invGroupId, employee, vendorId, poNum, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                                 po.CreatingWorkstationId = wi;
                                 po.BillToInvGroupId = _invGroupId;
                                 po.OrderDate = firstLine.OrderDate;
@@ -420,7 +420,7 @@ namespace HeadOffice2_5.Imports
                                         // also added to on-order stock.
                                         var q = fg.Quantity - fg.QtyFulfilled;
 
-                                        var t = PurchaseOrderDetail.Create(GlobalPM.Instance.PersistenceManager, ci, wi, e0.EmployeeId, po.Id, pvfd.ProductVendorVendorItemNum, d, q, c,
+                                        var t = PurchaseOrderDetail.Create(GlobalPM.Instance.PersistenceManager, ci, wi, employee.EmployeeId, po.Id, pvfd.ProductVendorVendorItemNum, d, q, c,
                                             pvfd.ProductVendorId, skuExtended, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                                         t.PONumber = poNum;
 

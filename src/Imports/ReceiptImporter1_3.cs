@@ -786,10 +786,10 @@ namespace HeadOffice2_5.Imports
                                         // Products created with a temporary negative id are
                                         // updated to their saved id, so that later detail lines
                                         // point to the real product.
-                                        var temp = productList.FirstOrDefault(f => f.ProductId < 0 && f.SkuExtended.Equals(product.SkuExtended));
-                                        if (temp != null)
+                                        var unsavedProduct = productList.FirstOrDefault(f => f.ProductId < 0 && f.SkuExtended.Equals(product.SkuExtended));
+                                        if (unsavedProduct != null)
                                         {
-                                            temp.ProductId = product.Id;
+                                            unsavedProduct.ProductId = product.Id;
                                         }
                                     }
                                 }
@@ -966,9 +966,9 @@ namespace HeadOffice2_5.Imports
                 entityType = EntityServices.Utilities.EntityTools.CreateType(entityType, spName, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
 
 
-                var passThruQuery1 = new IdeaBlade.Persistence.Rdb.PassthruRdbQuery(entityType, sql);
+                var passThruQuery = new IdeaBlade.Persistence.Rdb.PassthruRdbQuery(entityType, sql);
 
-                var records = GlobalPM.Instance.PersistenceManager.GetEntities<IdeaBlade.Persistence.DynamicEntity>(passThruQuery1);
+                var records = GlobalPM.Instance.PersistenceManager.GetEntities<IdeaBlade.Persistence.DynamicEntity>(passThruQuery);
 
                 if (records != null)
                 {

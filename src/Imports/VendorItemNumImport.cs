@@ -219,8 +219,8 @@ namespace HeadOffice2_5.Imports
                 bgwUpdateProductVendors.ReportProgress(0, "Loading Product Vendors");
                 using (var productVendorService = new ProductVendorService())
                 {
-                    var query2 = new RdbQuery(typeof(ProductVendor));
-                    var pq2 = new PagedRdbQuery(query2)
+                    var vendorQuery = new RdbQuery(typeof(ProductVendor));
+                    var pagedVendorQuery = new PagedRdbQuery(vendorQuery)
                     {
                         PageSize = 5000,
                         PagesShouldOverlap = true
@@ -232,7 +232,7 @@ namespace HeadOffice2_5.Imports
                     productVendors = productVendorService.ToEntityListPaged(
                         GlobalPM.Instance.PersistenceManager,
                         LoggingService.Instance,
-                        pq2,
+                        pagedVendorQuery,
                         QueryStrategy.CacheOnly,
                         GlobalPM.Instance.LoggingLevel);
                 }
