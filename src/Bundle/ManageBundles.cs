@@ -123,9 +123,9 @@ namespace HeadOffice2_5.Bundle
                     
                     // Items are marked deleted before their bundle. A single SaveChanges then
                     // commits the items and the bundle together.
-                    for (int row1 = 0; row1 < bundleEntity.BundleItems.Count; row1++)
+                    for (int itemIndex = 0; itemIndex < bundleEntity.BundleItems.Count; itemIndex++)
                     {
-                        var bundleItem = bundleEntity.BundleItems[row1];
+                        var bundleItem = bundleEntity.BundleItems[itemIndex];
                         bundleItem.Delete();
                     }
 
