@@ -397,7 +397,7 @@ namespace HeadOffice2_5.Coupons
 
                         try
                         {
-                            string s3Obj = await AWSImageTools.UploadImageOnly(
+                            string imageUrl = await AWSImageTools.UploadImageOnly(
                                 imagePath: imagePath,
                                 s3Key: s3Key,
                                 s3Client: AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
@@ -407,7 +407,7 @@ namespace HeadOffice2_5.Coupons
 
                             // pictureCoupon.ImageLocation is bound to CouponImageUrl, so this
                             // assignment also shows the uploaded image.
-                            _vm.CouponImageUrl = s3Obj;
+                            _vm.CouponImageUrl = imageUrl;
                         }
                         catch (Exception ex)
                         {
@@ -453,8 +453,7 @@ namespace HeadOffice2_5.Coupons
                 {
                     if (form.ShowDialog() == DialogResult.OK)
                     {
-                        string url = form.ImageUrl;
-                        this._vm.CouponImageUrl = url;
+                        this._vm.CouponImageUrl = form.ImageUrl;
                     }
                 }
             }
