@@ -14,6 +14,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using static RT2_5.Models.CoreConstants;
 
 namespace HeadOffice2_5.Wizards
 {
@@ -111,7 +112,7 @@ namespace HeadOffice2_5.Wizards
                     var fieldModifier = _vm.SelectedModifier?.Display;
                     var formulaOperator = _vm.SelectedOperator?.Display;
 
-                    bool isPercent = rgDollarOrPercent.SelectedIndex == 1;
+                    bool isPercent = rgDollarOrPercent.SelectedIndex == (int)DollarOrPercentEnum.PERCENT;
                     decimal roundTo = 0;
 
                     // A percent entry is turned into a fraction here, so 10 in the spin box
@@ -284,7 +285,7 @@ namespace HeadOffice2_5.Wizards
                             {
                                 switch (rgRoundingDirection.SelectedIndex)
                                 {
-                                    case 0:  //round up                                                                       
+                                    case (int)RoundingDirectionEnum.UP:  //round up                                                                       
 
                                         // Rounding up keeps the whole-dollar part and puts the
                                         // chosen ending on it. With 12.34 and an amount of 0.99
