@@ -292,8 +292,7 @@ namespace HeadOffice2_5.Wizards
                                         // the result is 12 + 0.99 = 12.99. The ending always
                                         // replaces the cents, even when the cents were already
                                         // higher than the ending.
-                                        decimal roundedNumber = Math.Truncate(newPrice) + amount;
-                                        newPrice = roundedNumber;
+                                        newPrice = Math.Truncate(newPrice) + amount;
                                         break;
                                     case 1:  //round down                                                                                
 
@@ -301,8 +300,7 @@ namespace HeadOffice2_5.Wizards
                                         // 12.34 and an amount of 0.99 the result is 12 - (1.00 -
                                         // 0.99) = 11.99. The spin box keeps the amount at 0.01 or
                                         // more, so a one-cent ending gives 11.01.
-                                        decimal roundedDown = Math.Truncate(newPrice) - ((decimal)1.00 - amount);
-                                        newPrice = roundedDown;
+                                        newPrice = Math.Truncate(newPrice) - ((decimal)1.00 - amount);
                                         break;
                                     default:
                                         break;
