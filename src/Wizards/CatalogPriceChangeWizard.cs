@@ -134,9 +134,9 @@ namespace HeadOffice2_5.Wizards
             var rowcount = gvProductsToModify.RowCount;
             for (int i = 0; i < rowcount; i++)
             {
-                var rel = gvProductsToModify.GetVisibleRowHandle(i);
-                var rdi = gvProductsToModify.GetDataSourceRowIndex(rel);
-                retList.Add(_vm.Products[rdi]);
+                var rowHandle = gvProductsToModify.GetVisibleRowHandle(i);
+                var dataIndex = gvProductsToModify.GetDataSourceRowIndex(rowHandle);
+                retList.Add(_vm.Products[dataIndex]);
             }
 
             return retList;
