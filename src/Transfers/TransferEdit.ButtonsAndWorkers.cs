@@ -125,17 +125,17 @@ namespace HeadOffice2_5.Transfers
                 {
                     SerialNumberEntryOptions snOptions = new SerialNumberEntryOptions(IconOptions.Icon){PromptToEnter = true, AllowSkipEntry = true};
 
-                    MethodResult<IdeaBlade.Persistence.Entity> result1 = SerialNumberUtility.ProcessTransferReceiveSN(_transfer.TransferDetails.ToList(),
+                    MethodResult<IdeaBlade.Persistence.Entity> serialNumberResult = SerialNumberUtility.ProcessTransferReceiveSN(_transfer.TransferDetails.ToList(),
                         _transfer.DestinationInvGroupId, snOptions);
 
-                    if (result1.ResultList?.Count > 0)
+                    if (serialNumberResult.ResultList?.Count > 0)
                     {
-                        _eList.AddRange(result1.ResultList);
+                        _eList.AddRange(serialNumberResult.ResultList);
                     }
 
                     // If ContinueOn is false, the serial number step was not completed and
                     // receiving stops here.
-                    serialNumberStepSuccess = result1.ContinueOn;
+                    serialNumberStepSuccess = serialNumberResult.ContinueOn;
                 }
 
                 if (serialNumberStepSuccess)
@@ -191,11 +191,11 @@ namespace HeadOffice2_5.Transfers
                     // received quantity truncated to an int. For example, 12 requested and 7.5
                     // received gives 12 - 7 = 5.
                     var missingQty = td.QuantityRequested - (int)td.Quantity;
-                    var umsingQty = td.UOMQuantityRequested - td.UOMQty;
+                    var uomMissingQty = td.UOMQuantityRequested - td.UOMQty;
 
                     transferDetail.TransferQuantity = missingQty;
                     transferDetail.QtyRequested = missingQty;
-                    transferDetail.UOMQtyRequested = umsingQty;
+                    transferDetail.UOMQtyRequested = uomMissingQty;
 
                     _eList.Add(transferDetail);
                 }
@@ -244,7 +244,7 @@ namespace HeadOffice2_5.Transfers
                     // shipped and 7 received gives 3. The UOM figure is taken separately from
                     // UOMQuantityShipped - UOMQty.
                     var missingQty = td.QuantityShipped - (int)td.Quantity;
-                    var umsingQty = td.UOMQuantityShipped - td.UOMQty;
+                    var uomMissingQty = td.UOMQuantityShipped - td.UOMQty;
 
                     // A UOM line carries the missing amount only in the UOM fields, with the unit
                     // fields zeroed. A non-UOM line is the reverse.
@@ -253,9 +253,9 @@ namespace HeadOffice2_5.Transfers
                         transferDetail.TransferQuantity = 0;
                         transferDetail.QtyRequested = 0;
                         transferDetail.QtyShipped = 0;
-                        transferDetail.UOMTransferQty = umsingQty;
-                        transferDetail.UOMQtyRequested = umsingQty;
-                        transferDetail.UOMQtyShipped = umsingQty;
+                        transferDetail.UOMTransferQty = uomMissingQty;
+                        transferDetail.UOMQtyRequested = uomMissingQty;
+                        transferDetail.UOMQtyShipped = uomMissingQty;
                     }
                     else
                     {

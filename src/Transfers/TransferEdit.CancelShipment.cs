@@ -63,8 +63,8 @@ namespace HeadOffice2_5.Transfers
                 //
                 // Load the Product Views
                 //
-                var ids = new Dictionary<long, string>();
-                var isUom = new Dictionary<long, bool>();
+                var dictSkuExtended = new Dictionary<long, string>();
+                var dictIsUOM = new Dictionary<long, bool>();
                 using (var vSrv = new EntityServices.Services.viewProductListLiteService())
                 {
                     var pIdList = storeQties.Select(s => s.ProductId).ToList();
@@ -74,10 +74,10 @@ namespace HeadOffice2_5.Transfers
                     // Several view rows can share one product id, so they are grouped and only the
                     // first row's values are kept. Products with no view row fall back to an empty
                     // SKU and non-UOM handling further down.
-                    ids = products
+                    dictSkuExtended = products
                         .GroupBy(g => g.Id)
                         .ToDictionary(x => x.Key, y => y.FirstOrDefault().SkuExtended);
-                    isUom = products
+                    dictIsUOM = products
                         .GroupBy(g => g.Id)
                         .ToDictionary(x => x.Key, y => y.FirstOrDefault().IsUOM);
                 }
@@ -180,8 +180,8 @@ namespace HeadOffice2_5.Transfers
                                 // Missing view data is tolerated: the SKU becomes empty and the
                                 // product is treated as non-UOM, which sends it down the integer
                                 // StoreQuantity path.
-                                var sku = ids.ContainsKey(_detail.ProductId) ? ids[_detail.ProductId] : string.Empty;
-                                var isUOM = isUom.ContainsKey(_detail.ProductId) ? isUom[_detail.ProductId] : false;
+                                var sku = dictSkuExtended.ContainsKey(_detail.ProductId) ? dictSkuExtended[_detail.ProductId] : string.Empty;
+                                var isUOM = dictIsUOM.ContainsKey(_detail.ProductId) ? dictIsUOM[_detail.ProductId] : false;
                                 // UOM products keep decimal quantities in the UOM_* fields, so the
                                 // decimal CreateAuditRecord overload is chosen here by the
                                 // argument types. The else branch uses the int overload and the

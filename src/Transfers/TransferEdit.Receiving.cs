@@ -105,8 +105,8 @@ namespace HeadOffice2_5.Transfers
                             var dto = new WebQtyPushRequestSearchDTO(GlobalPM.Instance.CompanyCode);
                             dto.InvGroupId = GlobalPM.Instance.InvGroupId;
                             dto.IsProcessed = false;
-                            var x = wService.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
-                            foreach (var qpr in x) { _webQueryPushRequests.Add(new WebQtyPushRequestViewModel(qpr)); }
+                            var pushRequests = wService.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                            foreach (var qpr in pushRequests) { _webQueryPushRequests.Add(new WebQtyPushRequestViewModel(qpr)); }
                         }
                     }
                     var _tDetails = new EntityList<TransferDetail>();

@@ -147,7 +147,7 @@ namespace HeadOffice2_5.Transfers
 
 
                 startTime = DateTime.Now;
-                var invStoreQty1 = new EntityList<InvStoreQty>();
+                var destinationStoreQtys = new EntityList<InvStoreQty>();
                 using (InvStoreQtyService _invStoreQtyService = new InvStoreQtyService())
                 {
                     if (!GlobalPM.Instance.IsConnected)
@@ -158,7 +158,7 @@ namespace HeadOffice2_5.Transfers
 
                     // Destination stock is read only to add inbound transit; a missing destination
                     // row is tolerated further down.
-                    invStoreQty1 = _invStoreQtyService.getByIdListAndInvGroupId(GlobalPM.Instance.PersistenceManager,
+                    destinationStoreQtys = _invStoreQtyService.getByIdListAndInvGroupId(GlobalPM.Instance.PersistenceManager,
                                                                     _transfer.TransferDetails.Select(x => x.ProductId).ToList(),
                                                                     _transfer.DestinationInvGroupId,
                                                                     LoggingService.Instance,
@@ -217,7 +217,7 @@ namespace HeadOffice2_5.Transfers
                                 if (!_detail.IsNullEntity)
                                 {
                                     var storeQty = invStoreQty.Find(x => x.ProductId == _detail.ProductId);
-                                    var storeQty1 = invStoreQty1.Find(x => x.ProductId == _detail.ProductId);
+                                    var destinationStoreQty = destinationStoreQtys.Find(x => x.ProductId == _detail.ProductId);
                                     // Without a source stock row there is nothing to decrement, so
                                     // the whole shipment stops. After the on-hand check this can
                                     // only happen when the debug switch is on.
@@ -318,13 +318,13 @@ namespace HeadOffice2_5.Transfers
                                     }
                                     // Destination inbound transit uses the UOM fields for UOM
                                     // lines and the integer fields otherwise.
-                                    if (storeQty1 != null && !storeQty1.IsNullEntity)
+                                    if (destinationStoreQty != null && !destinationStoreQty.IsNullEntity)
                                     {
                                         if (isUOM)
-                                            storeQty1.UOMInboundTransitQty += _detail.UOMTransferQty;
+                                            destinationStoreQty.UOMInboundTransitQty += _detail.UOMTransferQty;
                                         else
-                                            storeQty1.InboundTransitQty += _detail.TransferQuantity;
-                                        _eList.Add(storeQty1);
+                                            destinationStoreQty.InboundTransitQty += _detail.TransferQuantity;
+                                        _eList.Add(destinationStoreQty);
                                     }
                                 }
                                 
