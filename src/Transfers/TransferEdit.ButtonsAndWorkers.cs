@@ -568,7 +568,7 @@ namespace HeadOffice2_5.Transfers
                 // finished. Rows whose SKU did not resolve to a product are skipped.
                 foreach (var item in _importItems.ToList())
                 {
-                    viewInvStoreQty storeQty = (viewInvStoreQty)_productList.Find(x => x.SkuExtended == item.SkuExtended);
+                    viewInvStoreQty storeQty = _productList.Find(x => x.SkuExtended == item.SkuExtended);
                     if (storeQty != null && !storeQty.IsNullEntity)
                     {
                         TransferDetailBaseViewModel td = _transfer.TransferDetails.FirstOrDefault(f => f.ProductId == storeQty.ProductId);

@@ -308,12 +308,11 @@ namespace HeadOffice2_5.Transfers
             {
                 // In this overload the integer quantities go to the plain Quantity and PreviousQty
                 // audit fields.
-                var audit = InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager, companyCode,
+                return InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager, companyCode,
                     invGroupId, GlobalPM.Instance.Workstation.WorkstationId, productId, null,
                     invStoreQtyId, quantity, previousQty, increment, (long)qtyType, GlobalPM.Instance.Employee.EmployeeId,
                     (long)reason, "Transfer", averageCost, catalogPrice, EntityServices.Services.LoggingService.Instance,
                     GlobalPM.Instance.LoggingLevel);
-                return audit;
             }
             catch (Exception exception)
             {
@@ -350,9 +349,8 @@ namespace HeadOffice2_5.Transfers
                     UOM_Quantity = quantity,
                     UOM_PreviousQty = previousQty
                 };
-                var audit = InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager, p, EntityServices.Services.LoggingService.Instance,
+                return InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager, p, EntityServices.Services.LoggingService.Instance,
                     GlobalPM.Instance.LoggingLevel);
-                return audit;
             }
             catch (Exception exception)
             {

@@ -142,9 +142,7 @@ namespace HeadOffice2_5.Transfers
                         }
                     }
 
-                    var qty = el.FirstOrDefault();
-
-                    return qty;
+                    return el.FirstOrDefault();
                 }
             }
             catch (Exception exception)
