@@ -331,8 +331,8 @@ namespace HeadOffice2_5.Transfers
             }
             catch (System.Exception ex)
             {
-                // Any failure is logged and reported as false. Stock rows saved earlier at line
-                // 115 stay saved.
+                // Any failure is logged and reported as false. New stock rows already saved from
+                // saveList stay saved.
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
                 return false;
             }
