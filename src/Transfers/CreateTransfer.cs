@@ -755,8 +755,8 @@ namespace HeadOffice2_5.Transfers
         private void btnSelectProducts_Click(object sender, EventArgs e)
         {
             var gpInstance = GlobalPM.Instance;
-            var _queryStrategy = gpInstance.GetQueryStrategy();
-            var _exCoreInfo = gpInstance.ExCoreInfo;
+            var queryStrategy = gpInstance.GetQueryStrategy();
+            var exCoreInfo = gpInstance.ExCoreInfo;
 
             try
             {
@@ -785,9 +785,9 @@ namespace HeadOffice2_5.Transfers
                             EntityList<viewProductsForTransfer> products = new EntityList<viewProductsForTransfer>();
                             using (var s = new viewProductsForTransferService())
                             {
-                                products = s.GetByIdList(GlobalPM.Instance.PersistenceManager, pIds, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), _exCoreInfo);
+                                products = s.GetByIdList(GlobalPM.Instance.PersistenceManager, pIds, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), exCoreInfo);
                             }
-                            var storeQtys = EntityServices.Utilities.EntityTools.GetViewInvStoreQtyByProductIds(gpInstance.PersistenceManager, _queryStrategy, pIds, _vm.SourceInvGroup.InvGroupId, EntityServices.Services.LoggingService.Instance, _exCoreInfo.LoggingLevel);
+                            var storeQtys = EntityServices.Utilities.EntityTools.GetViewInvStoreQtyByProductIds(gpInstance.PersistenceManager, queryStrategy, pIds, _vm.SourceInvGroup.InvGroupId, EntityServices.Services.LoggingService.Instance, exCoreInfo.LoggingLevel);
 
                             foreach (var keyValuePair in selectForm.SelectedItems)
                             {
@@ -1073,13 +1073,13 @@ namespace HeadOffice2_5.Transfers
                     if (form.ShowDialog() == DialogResult.OK)
                     {
                         var addedOrUpdatedEntities = form.GetAddedOrUpdatedEntities();
-                        foreach (var e2 in addedOrUpdatedEntities)
+                        foreach (var entity in addedOrUpdatedEntities)
                         {
                             // The exact type is compared, so subclasses of Comment returned by the
                             // dialog are not added.
-                            if (e2.GetType() == typeof(Comment))
+                            if (entity.GetType() == typeof(Comment))
                             {
-                                Comment c = e2 as Comment;
+                                Comment c = entity as Comment;
                                 _commentsList.Add(c);
                             }
                         }
@@ -1104,8 +1104,8 @@ namespace HeadOffice2_5.Transfers
         private void btnProductsByStyle_Click(object sender, EventArgs e)
         {
             var gpInstance = GlobalPM.Instance;
-            var _queryStrategy = gpInstance.GetQueryStrategy();
-            var _exCoreInfo = gpInstance.ExCoreInfo;
+            var queryStrategy = gpInstance.GetQueryStrategy();
+            var exCoreInfo = gpInstance.ExCoreInfo;
 
             using (var selectForm = new TransferStyleItems(_vm.SourceInvGroup.InvGroupId, _vm.DestinationInvGroup.InvGroupId))
             {
@@ -1119,10 +1119,10 @@ namespace HeadOffice2_5.Transfers
 
                         using (var s = new viewProductsForTransferService())
                         {
-                            products = s.GetByIdList(GlobalPM.Instance.PersistenceManager, pIds, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), _exCoreInfo);
+                            products = s.GetByIdList(GlobalPM.Instance.PersistenceManager, pIds, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), exCoreInfo);
                         }
 
-                        var storeQtys = EntityServices.Utilities.EntityTools.GetViewInvStoreQtyByProductIds(gpInstance.PersistenceManager, _queryStrategy, pIds, _vm.SourceInvGroup.InvGroupId, EntityServices.Services.LoggingService.Instance, _exCoreInfo.LoggingLevel);
+                        var storeQtys = EntityServices.Utilities.EntityTools.GetViewInvStoreQtyByProductIds(gpInstance.PersistenceManager, queryStrategy, pIds, _vm.SourceInvGroup.InvGroupId, EntityServices.Services.LoggingService.Instance, exCoreInfo.LoggingLevel);
                         
                         foreach (var keyValuePair in selectForm.SelectedStyleItems)
                         {
