@@ -433,7 +433,7 @@ namespace HeadOffice2_5.Transfers
                 // Pending push requests are loaded only for the logged-in store's InvGroupId.
                 // Later, a new request is created only when none is pending for the same
                 // store-quantity row.
-                if (GlobalPM.Instance.CompanyInfo.WebOrderAllowed) // RT-174 Web Site Integration
+                if (GlobalPM.Instance.CompanyInfo.WebOrderAllowed) // Web Site Integration
                 {
                     using (var s = new WebQtyPushRequestService())
                     {
@@ -535,7 +535,7 @@ namespace HeadOffice2_5.Transfers
                             }
                         }
 
-                        if (GlobalPM.Instance.CompanyInfo.WebOrderAllowed) // RT-174 Web Site Integration
+                        if (GlobalPM.Instance.CompanyInfo.WebOrderAllowed) // Web Site Integration
                         {
                             // Matching uses product, store and stock row together. A pending
                             // request for the same product at another store does not suppress a
