@@ -590,7 +590,7 @@ namespace HeadOffice2_5.Transfers
         {
             try
             {
-                var auditRecord = RT2_5.Models.InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager,
+                return RT2_5.Models.InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager,
                     companyCode,
                     invGroupId,
                     GlobalPM.Instance.Workstation.WorkstationId,
@@ -606,7 +606,6 @@ namespace HeadOffice2_5.Transfers
                     "Transfer",
                     averageCost,
                     catalogPrice, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                return auditRecord;
             }
             catch (Exception ex)
             {
@@ -643,8 +642,7 @@ namespace HeadOffice2_5.Transfers
                     UOM_Quantity = quantity,
                     UOM_PreviousQty = previousQty
                 };
-                var auditRecord = RT2_5.Models.InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager, newItem, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                return auditRecord;
+                return RT2_5.Models.InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager, newItem, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
             }
             catch (Exception ex)
             {
@@ -685,8 +683,7 @@ namespace HeadOffice2_5.Transfers
                     {
                         try
                         {
-                            var iStoreQty = RT2_5.Models.InvStoreQty.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, invGroupId, productId, skuExtended, 0, 0, 0, 0, 0, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                            return iStoreQty;
+                            return RT2_5.Models.InvStoreQty.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, invGroupId, productId, skuExtended, 0, 0, 0, 0, 0, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                         }
                         catch (Exception ex)
                         {
@@ -696,8 +693,7 @@ namespace HeadOffice2_5.Transfers
                     }
                     else
                     {
-                        var iStoreQty = lstStoreItems.FirstOrDefault();
-                        return iStoreQty;
+                        return lstStoreItems.FirstOrDefault();
                     }
                 }
             }
