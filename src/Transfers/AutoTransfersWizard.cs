@@ -556,21 +556,21 @@ namespace HeadOffice2_5.Transfers
 
                             foreach (InvStoreQtyViewModel deststorefill in lstsort)
                             {
-                                AutoTransferDetailViewModel transfeitem = new AutoTransferDetailViewModel(deststorefill);
-                                transfeitem.MaxAvailableQty = allowTransferMax;
+                                AutoTransferDetailViewModel transferItem = new AutoTransferDetailViewModel(deststorefill);
+                                transferItem.MaxAvailableQty = allowTransferMax;
 
                                 // Total fill will be used to balance transfer quantities per store
-                                transfeitem.TotalFillQty = maxreqneeded;
-                                transfeitem.FillLevel = _fillLevel;
-                                transfeitem.SourceStoreName = sourceQty.InvGroupName;
-                                transfeitem.SourceInvGroupId = sourceQty.InvGroupId;
-                                transfeitem.DestinationInvGroupId = deststorefill.InvGroupId;
-                                transfeitem.DestinationStoreName = deststorefill.InvGroupName;
-                                transfeitem.QtyToTransfer = transfeitem.Quotient_Lower;
+                                transferItem.TotalFillQty = maxreqneeded;
+                                transferItem.FillLevel = _fillLevel;
+                                transferItem.SourceStoreName = sourceQty.InvGroupName;
+                                transferItem.SourceInvGroupId = sourceQty.InvGroupId;
+                                transferItem.DestinationInvGroupId = deststorefill.InvGroupId;
+                                transferItem.DestinationStoreName = deststorefill.InvGroupName;
+                                transferItem.QtyToTransfer = transferItem.Quotient_Lower;
                                 // Collect the detail item.
-                                transferlist.Add(transfeitem);
+                                transferlist.Add(transferItem);
 
-                                autoTransferItem.DetailList.Add(transfeitem);
+                                autoTransferItem.DetailList.Add(transferItem);
 
 
                             }
@@ -784,7 +784,7 @@ namespace HeadOffice2_5.Transfers
             // 1001 is returned when the query fails, returns no rows, or returns a value that
             // cannot be read as a long. If there are several rows, the last value that parses
             // wins.
-            long filename = 1001;
+            long sequenceNumber = 1001;
             try
             {
                 // The sequence key is "TRANSFER" for the current company. The SQL text comes from
@@ -794,18 +794,18 @@ namespace HeadOffice2_5.Transfers
                 // The dynamic entity type is made only once. Later calls reuse the type already
                 // registered under this key.
                 Type tp = CreateType(typeof(int), "CompanyWideSequenceNumType");
-                IEntityQuery sqlquery1 = new PassthruRdbQuery(tp, sql);
-                IList<DynamicEntity> id = GlobalPM.Instance.PersistenceManager.GetEntities<DynamicEntity>(sqlquery1);
-                if (id != null && id.Count > 0)
+                IEntityQuery sqlQuery = new PassthruRdbQuery(tp, sql);
+                IList<DynamicEntity> rows = GlobalPM.Instance.PersistenceManager.GetEntities<DynamicEntity>(sqlQuery);
+                if (rows != null && rows.Count > 0)
                 {
-                    foreach (DynamicEntity ed in id)
+                    foreach (DynamicEntity ed in rows)
                     {
                         bool isdata = ed.ItemArray != null && ed.ItemArray.Any();
                         object seq = isdata  ? ed.ItemArray.FirstOrDefault() : null;
                         
                         if (seq != null)
                         {
-                            if(long.TryParse(seq.ToString(), out long parsresult)) filename = parsresult;
+                            if(long.TryParse(seq.ToString(), out long parsresult)) sequenceNumber = parsresult;
                         }
                     }
 
@@ -816,7 +816,7 @@ namespace HeadOffice2_5.Transfers
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
             }
-            return filename;
+            return sequenceNumber;
         }
 
         private void btnComplete_Click(object sender, EventArgs e)
