@@ -87,17 +87,17 @@ namespace HeadOffice2_5.CustomerForms
 		{
 			try
 			{
-				long num = 0L;
+				long workstationId = 0L;
 				using (SelectWorkstationPrompt selectWorkstationPrompt = new SelectWorkstationPrompt())
 				{
 					if (selectWorkstationPrompt.ShowDialog() == DialogResult.OK)
 					{
 						WorkstationDataRow selectedWorkstation = selectWorkstationPrompt.SelectedWorkstation;
 						// A missing workstation gives id 0, and no estimate is created for it.
-						num = ((selectedWorkstation != null) ? selectedWorkstation.WorkstationId : 0L);
-						if (num > 0L)
+						workstationId = ((selectedWorkstation != null) ? selectedWorkstation.WorkstationId : 0L);
+						if (workstationId > 0L)
 						{
-							using (AddOrUpdateEstimate addOrUpdateEstimate = new AddOrUpdateEstimate(this._customer, selectWorkstationPrompt.SelectedWorkstation.InvGroup, num))
+							using (AddOrUpdateEstimate addOrUpdateEstimate = new AddOrUpdateEstimate(this._customer, selectWorkstationPrompt.SelectedWorkstation.InvGroup, workstationId))
 							{
 								if (addOrUpdateEstimate.ShowDialog() == DialogResult.OK)
 								{
@@ -129,15 +129,15 @@ namespace HeadOffice2_5.CustomerForms
 			{
 				List<PriceBookEntryViewModel> entries = new List<PriceBookEntryViewModel>();
 				e.Result = entries;
-				RdbQuery rdbQuery = new RdbQuery(typeof(viewCustomerPriceBook));
-				rdbQuery.AddClause(viewCustomerPriceBookDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, this._customer.CustomerCode);
-				EntityList<viewCustomerPriceBook> entityList = GlobalPM.Instance.GetEntities<viewCustomerPriceBook>(rdbQuery);
-				RdbQuery rdbQuery2 = new RdbQuery(typeof(viewProductListLite));
+				RdbQuery priceBookQuery = new RdbQuery(typeof(viewCustomerPriceBook));
+				priceBookQuery.AddClause(viewCustomerPriceBookDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, this._customer.CustomerCode);
+				EntityList<viewCustomerPriceBook> entityList = GlobalPM.Instance.GetEntities<viewCustomerPriceBook>(priceBookQuery);
+				RdbQuery productQuery = new RdbQuery(typeof(viewProductListLite));
 				// Catalog prices are fetched in one query for every product in the price book
 				// rather than one query per entry.
-				rdbQuery2.AddClause(viewProductListLiteDataRow.IdEntityColumn, EntityQueryOp.In, (from i in entityList
+				productQuery.AddClause(viewProductListLiteDataRow.IdEntityColumn, EntityQueryOp.In, (from i in entityList
 				select i.ProductId).ToList<long>());
-				EntityList<viewProductListLite> viewProductListLitePaged = EntityTools.GetViewProductListLitePaged(GlobalPM.Instance.PersistenceManager, rdbQuery2, GlobalPM.Instance.GetQueryStrategy(), 5000, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+				EntityList<viewProductListLite> viewProductListLitePaged = EntityTools.GetViewProductListLitePaged(GlobalPM.Instance.PersistenceManager, productQuery, GlobalPM.Instance.GetQueryStrategy(), 5000, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 				// This throws if the price book query returns null; the catch below logs it and
 				// leaves the list empty.
 				using (List<viewCustomerPriceBook>.Enumerator enumerator = ((entityList != null) ? entityList.ToList<viewCustomerPriceBook>() : null).GetEnumerator())
@@ -182,18 +182,18 @@ namespace HeadOffice2_5.CustomerForms
 				{
 					if (searchProductCatalog.ShowDialog() == DialogResult.OK)
 					{
-						IEnumerable<long> enumerable = from o in searchProductCatalog.SelectedProducts
+						IEnumerable<long> selectedIds = from o in searchProductCatalog.SelectedProducts
 						select o.ProductId;
-						List<long> list;
-						if (enumerable == null)
+						List<long> productIds;
+						if (selectedIds == null)
 						{
-							list = null;
+							productIds = null;
 						}
 						else
 						{
-							list = enumerable.ToList<long>();
+							productIds = selectedIds.ToList<long>();
 						}
-						this.AddProductsByIds(list);
+						this.AddProductsByIds(productIds);
 					}
 				}
 			}
@@ -353,22 +353,22 @@ namespace HeadOffice2_5.CustomerForms
 					}
 					else
 					{
-						decimal num;
+						decimal percentOff;
 						// A value that does not parse leaves the entry's prices unchanged, but the
 						// grid is still refreshed.
-						if (decimal.TryParse((e.NewValue != null) ? e.NewValue.ToString() : null, out num))
+						if (decimal.TryParse((e.NewValue != null) ? e.NewValue.ToString() : null, out percentOff))
 						{
 							// Values above 1 are read as whole percentages and those of 1 or less
 							// as fractions. For example, 15 becomes 0.15, while 0.15 stays 0.15,
 							// and both give 85.00 from a catalog price of 100.00. An entry of
 							// exactly 1 means 100 percent off.
-							if (num > 1m)
+							if (percentOff > 1m)
 							{
-								num /= 100m;
+								percentOff /= 100m;
 							}
-							priceBookEntryViewModel.CalculatedPrice = priceBookEntryViewModel.CatalogPrice - priceBookEntryViewModel.CatalogPrice * num;
+							priceBookEntryViewModel.CalculatedPrice = priceBookEntryViewModel.CatalogPrice - priceBookEntryViewModel.CatalogPrice * percentOff;
 							priceBookEntryViewModel.CustomerPrice = priceBookEntryViewModel.CalculatedPrice;
-							priceBookEntryViewModel.PercentOffCatalog = num;
+							priceBookEntryViewModel.PercentOffCatalog = percentOff;
 						}
 						this.gvPriceBook.RefreshData();
 					}
@@ -432,13 +432,13 @@ namespace HeadOffice2_5.CustomerForms
 					{
 						if (priceOrPercentPrompt.ShowDialog() == DialogResult.OK)
 						{
-							foreach (int num in selectedRows)
+							foreach (int rowHandle in selectedRows)
 							{
 								// Negative handles are group rows, which carry no price book
 								// entry.
-								if (num >= 0)
+								if (rowHandle >= 0)
 								{
-									object row = this.gvPriceBook.GetRow(num);
+									object row = this.gvPriceBook.GetRow(rowHandle);
 									if (row is PriceBookEntryViewModel)
 									{
 										PriceBookEntryViewModel priceBookEntryViewModel = row as PriceBookEntryViewModel;
@@ -531,17 +531,17 @@ namespace HeadOffice2_5.CustomerForms
 					{
 						// Rows come back one per line item, so they are grouped by work order; the
 						// first row of each group supplies the header fields shared by every line.
-						foreach (IGrouping<long, viewWODMinimal> grouping in from g in entityList
+						foreach (IGrouping<long, viewWODMinimal> workOrderRows in from g in entityList
 						group g by g.WorkOrderId)
 						{
-							viewWODMinimal viewWODMinimal = Enumerable.FirstOrDefault<viewWODMinimal>(grouping);
-							WorkOrderHistoryViewModel workOrderHistoryViewModel = new WorkOrderHistoryViewModel(viewWODMinimal);
-							List<viewWODMinimal> list = grouping.ToList<viewWODMinimal>();
+							viewWODMinimal headerRow = Enumerable.FirstOrDefault<viewWODMinimal>(workOrderRows);
+							WorkOrderHistoryViewModel workOrderHistoryViewModel = new WorkOrderHistoryViewModel(headerRow);
+							List<viewWODMinimal> rows = workOrderRows.ToList<viewWODMinimal>();
 							// Lines with the same extended SKU, notes, line-item customer and
 							// price collapse into one detail row whose quantity is the sum of the
 							// group. For example, two rows of quantity 2 and 3 become one row of
 							// 5.
-							foreach (var grouping2 in from g in list
+							foreach (var lineRows in from g in rows
 							group g by new
 							{
 								g.SkuExtended,
@@ -550,39 +550,39 @@ namespace HeadOffice2_5.CustomerForms
 								g.Price
 							})
 							{
-								viewWODMinimal viewWODMinimal2 = grouping2.ToList<viewWODMinimal>().FirstOrDefault<viewWODMinimal>();
+								viewWODMinimal line = lineRows.ToList<viewWODMinimal>().FirstOrDefault<viewWODMinimal>();
 								WorkOrderMinimalViewModel workOrderMinimalViewModel = new WorkOrderMinimalViewModel
 								{
-									WorkOrderId = viewWODMinimal2.WorkOrderId,
-									WorkOrderNumber = viewWODMinimal2.WorkOrderNum,
-									WorkOrderStatus = viewWODMinimal2.WorkOrderStatus,
-									WO_CustomerName = viewWODMinimal2.WOCustomerName,
-									WO_CustomerPhone = viewWODMinimal2.WOCustomerPhone,
-									WO_CustomerEmail = viewWODMinimal2.WOCustomerEmail,
-									WO_CustomerCompany = viewWODMinimal2.WOCustomerCompany,
-									WO_StartDate = viewWODMinimal2.WOStartDate,
-									WO_DueDate = viewWODMinimal2.WODueDate,
-									WO_Notes = viewWODMinimal2.WONotes,
-									Sku = viewWODMinimal2.Sku,
-									SkuExtended = viewWODMinimal2.SkuExtended,
-									Description = viewWODMinimal2.Description,
-									Size1 = viewWODMinimal2.Size1,
-									Size2 = viewWODMinimal2.Size2,
-									Color = viewWODMinimal2.Color,
-									Department = viewWODMinimal2.Department,
-									PrimaryVendor = viewWODMinimal2.PrimaryVendor,
-									Quantity = grouping2.Sum((viewWODMinimal o) => o.Quantity.GetValueOrDefault()),
-									UnitPrice = viewWODMinimal2.UnitPrice,
-									WOD_CreateDate = viewWODMinimal2.WODCreateDate,
-									WOD_ModifyDate = viewWODMinimal2.WODModifyDate,
-									WOD_Notes = viewWODMinimal2.Notes,
-									Price = viewWODMinimal2.Price.GetValueOrDefault(),
-									DiscountAmount = viewWODMinimal2.DiscountAmount,
-									WOD_Status = viewWODMinimal2.WODStatus,
-									Technician = viewWODMinimal2.Technician,
-									LineItemCustomerName = viewWODMinimal2.LineItemCustomer,
-									LineItemCustomerPhone = viewWODMinimal2.LineItemCustomerPhone,
-									LineItemCustomerEmail = viewWODMinimal2.LineItemCustomerEmail
+									WorkOrderId = line.WorkOrderId,
+									WorkOrderNumber = line.WorkOrderNum,
+									WorkOrderStatus = line.WorkOrderStatus,
+									WO_CustomerName = line.WOCustomerName,
+									WO_CustomerPhone = line.WOCustomerPhone,
+									WO_CustomerEmail = line.WOCustomerEmail,
+									WO_CustomerCompany = line.WOCustomerCompany,
+									WO_StartDate = line.WOStartDate,
+									WO_DueDate = line.WODueDate,
+									WO_Notes = line.WONotes,
+									Sku = line.Sku,
+									SkuExtended = line.SkuExtended,
+									Description = line.Description,
+									Size1 = line.Size1,
+									Size2 = line.Size2,
+									Color = line.Color,
+									Department = line.Department,
+									PrimaryVendor = line.PrimaryVendor,
+									Quantity = lineRows.Sum((viewWODMinimal o) => o.Quantity.GetValueOrDefault()),
+									UnitPrice = line.UnitPrice,
+									WOD_CreateDate = line.WODCreateDate,
+									WOD_ModifyDate = line.WODModifyDate,
+									WOD_Notes = line.Notes,
+									Price = line.Price.GetValueOrDefault(),
+									DiscountAmount = line.DiscountAmount,
+									WOD_Status = line.WODStatus,
+									Technician = line.Technician,
+									LineItemCustomerName = line.LineItemCustomer,
+									LineItemCustomerPhone = line.LineItemCustomerPhone,
+									LineItemCustomerEmail = line.LineItemCustomerEmail
 								};
 								// Line total is summed quantity times unit price, and the subtotal
 								// below adds these totals. For example, 5 at 4.00 gives 20.00.
