@@ -21,6 +21,7 @@ using EntityServices.Services;
 using HeadOffice2_5.Estimates;
 using Newtonsoft.Json.Linq;
 using RT2_5.Models.Interfaces;
+using RT2_5.Models.Enums;
 
 namespace HeadOffice2_5.CustomerForms
 {
@@ -296,7 +297,7 @@ namespace HeadOffice2_5.CustomerForms
 						Transaction transactionById = EntityTools.GetTransactionById(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), transactionViewModel.Id, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
 						// Only transactions of type 7 are voided; the confirmation still appears
 						// for other types, but nothing happens after it.
-						if (transactionById.TransactionTypeId == 7L)
+						if (transactionById.TransactionTypeId == (long)TranactionTypes.Estimate)
 						{
 							transactionById.VoidedBy = new long?(GlobalPM.Instance.Employee.EmployeeId);
 							transactionById.VoidedDate = new DateTime?(DateTime.Now);
