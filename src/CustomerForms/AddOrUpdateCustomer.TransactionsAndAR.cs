@@ -174,7 +174,7 @@ namespace HeadOffice2_5.CustomerForms
 
                         rpt.DataSource = transactions;
                         var shipDetailList = new List<TransactionShippingDetailViewModel>();
-                        #region SH Phase 5
+                        #region get shipping details
                         using (TransactionShippingDetailService dcs = new TransactionShippingDetailService())
                         {
                             var dto = new TransactionShippingDetailSearchDTO();
