@@ -373,14 +373,14 @@ namespace HeadOffice2_5.CustomerForms {
                             using (viewArAuditService serviceAudit = new viewArAuditService()) {
                                 var dtoBy = new viewArAuditSearchDTO() { CompanyCode = GlobalPM.Instance.CompanyCode, CreateDate_start = start, CreateDate_end = rangeComplete };
                                 var audits = serviceAudit.SearchBy(GlobalPM.Instance.PersistenceManager, dtoBy, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo.LoggingLevel);
-                                // d_ dictionary with the customer's audits as Value
-                                Dictionary<long, List<viewArAudit>> d_ = audits.GroupBy(g => g.CustomerCode).ToDictionary(x => x.Key, y => y.ToList());
+                                // auditsByCustomer: dictionary with the customer's audits as Value
+                                Dictionary<long, List<viewArAudit>> auditsByCustomer = audits.GroupBy(g => g.CustomerCode).ToDictionary(x => x.Key, y => y.ToList());
 
                                 // load up view models with dictionary...
                                 foreach (CustomerArStatementViewModel cvm in vm) {
-                                    if (d_.TryGetValue(cvm.CustomerCode, out var tmp)) {
+                                    if (auditsByCustomer.TryGetValue(cvm.CustomerCode, out var customerAudits)) {
                                         // build view models for these aswell
-                                        foreach (viewArAudit audit in tmp) {
+                                        foreach (viewArAudit audit in customerAudits) {
                                             cvm.ArAudits.Add(new ArAuditViewModel(audit));
                                         }
                                     } else {
