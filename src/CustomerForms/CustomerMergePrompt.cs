@@ -293,8 +293,8 @@ namespace HeadOffice2_5.CustomerForms
             // The selection is taken before confirming, so zero selected still prompts and runs.
             // In that case only the trace is written.
             _selectedCustomers = _customers.Where(w => w.Selected).ToList();
-			string s1 = $"Do you want to merge the selected {_selectedCustomers?.Count ?? 0} customers into the Main Customer {this._customerVM.CustomerId} {this._customerVM.FullName}? This CANNOT be undone.";
-            var dlgSaveChanges =  XtraMessageBox.Show(s1, "Confirm", MessageBoxButtons.YesNo);
+			string message = $"Do you want to merge the selected {_selectedCustomers?.Count ?? 0} customers into the Main Customer {this._customerVM.CustomerId} {this._customerVM.FullName}? This CANNOT be undone.";
+            var dlgSaveChanges =  XtraMessageBox.Show(message, "Confirm", MessageBoxButtons.YesNo);
             if (dlgSaveChanges == DialogResult.Yes)
             {
                 // The UI is locked before the worker starts, so a second click can't call
