@@ -120,12 +120,12 @@ namespace HeadOffice2_5.Estimates
             Type dynEntType = EntityTools.CreateType(typeof(Int32), "ProductSearchResultsPassThru", LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
             IEntityQuery passthruQuery = new PassthruRdbQuery(dynEntType, command);
-            var locEmployees = GlobalPM.Instance.PersistenceManager.GetEntities<DynamicEntity>(passthruQuery);
+            var searchRows = GlobalPM.Instance.PersistenceManager.GetEntities<DynamicEntity>(passthruQuery);
 
-            if (locEmployees != null)
-                if (locEmployees.Count > 0)
+            if (searchRows != null)
+                if (searchRows.Count > 0)
                 {
-                    foreach (var prodSearchRes in locEmployees)
+                    foreach (var prodSearchRes in searchRows)
                     {
                         if (prodSearchRes.ItemArray.Any())
                         {
