@@ -201,10 +201,10 @@ namespace HeadOffice2_5.SerialNumbers
             // The focused data-source row index is used directly as an index into
             // _vm.SerialNumbers, so this relies on the grid being bound to that same list; a
             // negative value means no row is focused.
-            int qhi = gvSerialNumbers.GetFocusedDataSourceRowIndex();
-            if (qhi < 0) return;	//no rows
+            int rowIndex = gvSerialNumbers.GetFocusedDataSourceRowIndex();
+            if (rowIndex < 0) return;	//no rows
 
-            var snvm = _vm.SerialNumbers[qhi];
+            var snvm = _vm.SerialNumbers[rowIndex];
 
             using (var frm = new SerialNumberReportsForm("rpt_SerialNumberAudits", 1))
             {
@@ -227,11 +227,11 @@ namespace HeadOffice2_5.SerialNumbers
             try
             {
                 var pm = GlobalPM.Instance;
-                int qhi = gvSerialNumbers.GetFocusedDataSourceRowIndex();
+                int rowIndex = gvSerialNumbers.GetFocusedDataSourceRowIndex();
                 // A negative index means no focused row.
-                if (qhi <= -1) return;	//no rows
+                if (rowIndex <= -1) return;	//no rows
                 //current view
-                var snvm = _vm.SerialNumbers[qhi];
+                var snvm = _vm.SerialNumbers[rowIndex];
                 if (snvm == null) return;
                 using (var service = new SerialNumberService())
                 {
