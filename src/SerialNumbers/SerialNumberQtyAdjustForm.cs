@@ -286,7 +286,7 @@ namespace HeadOffice2_5.SerialNumbers
                                         Quantity = hasSns,
                                         PreviousQty = invGroupQty.StoreQuantity,
                                         Increment = false,
-                                        QtyType = 1,
+                                        QtyType = (long)QuantityTypeEnums.StoreQty,
                                         CreatedBy = GlobalPM.Instance.Employee.EmployeeId,
                                         ReasonId = 31, //31	Report Lost
                                         DocType = "Purchase Order",
