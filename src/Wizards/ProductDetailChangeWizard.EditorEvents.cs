@@ -168,7 +168,6 @@ namespace HeadOffice2_5.Wizards
 		{
 			try
 			{
-				string mappedInputFileName = string.Empty;
 				string rawFileName = string.Empty;
 
 				using (OpenFileDialog dlg = new OpenFileDialog())
@@ -213,17 +212,17 @@ namespace HeadOffice2_5.Wizards
 		/// Returns an empty list rather than throwing when the file does not exist or cannot be
 		/// parsed; parse errors are only logged.
 		/// </summary>
-		List<PriceImportRecord> ParseFile(string mappedOutputFileName)
+		List<PriceImportRecord> ParseFile(string fileName)
 		{
 			List<PriceImportRecord> list = new List<PriceImportRecord>();
-			if (!File.Exists(mappedOutputFileName))
+			if (!File.Exists(fileName))
 				return list;
 
 			try
 			{
 				try
 				{
-					list = FileUtilities.ParseFile<PriceImportRecord>(mappedOutputFileName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo, "");
+					list = FileUtilities.ParseFile<PriceImportRecord>(fileName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo, "");
 				}
 				catch (Exception exception)
 				{
