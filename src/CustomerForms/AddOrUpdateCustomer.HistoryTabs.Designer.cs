@@ -108,7 +108,7 @@ namespace HeadOffice2_5.CustomerForms
             ((System.Windows.Forms.Control)this.stackPanel4).Controls.Add((System.Windows.Forms.Control)this.btnReprintFromProducts);
             ((System.Windows.Forms.Control)this.stackPanel4).Controls.Add((System.Windows.Forms.Control)this.progressProducts);
             ((System.Windows.Forms.Control)this.stackPanel4).Dock = DockStyle.Fill;
-            ((DevExpress.Utils.Layout.StackPanel)this.stackPanel4).LayoutDirection = (DevExpress.Utils.Layout.StackPanelLayoutDirection)2;
+            this.stackPanel4.LayoutDirection = DevExpress.Utils.Layout.StackPanelLayoutDirection.TopDown;
             ((System.Windows.Forms.Control)this.stackPanel4).Location = new System.Drawing.Point(746, 2);
             ((System.Windows.Forms.Control)this.stackPanel4).Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             ((System.Windows.Forms.Control)this.stackPanel4).Name = "stackPanel4";
@@ -256,7 +256,7 @@ namespace HeadOffice2_5.CustomerForms
             ((System.Windows.Forms.Control)this.stackPanel5).Controls.Add((System.Windows.Forms.Control)this.btnUpdateEstimate);
             ((System.Windows.Forms.Control)this.stackPanel5).Controls.Add((System.Windows.Forms.Control)this.btnVoid);
             ((System.Windows.Forms.Control)this.stackPanel5).Dock = DockStyle.Fill;
-            ((DevExpress.Utils.Layout.StackPanel)this.stackPanel5).LayoutDirection = (DevExpress.Utils.Layout.StackPanelLayoutDirection)2;
+            this.stackPanel5.LayoutDirection = DevExpress.Utils.Layout.StackPanelLayoutDirection.TopDown;
             ((System.Windows.Forms.Control)this.stackPanel5).Location = new System.Drawing.Point(957, 2);
             ((System.Windows.Forms.Control)this.stackPanel5).Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             ((System.Windows.Forms.Control)this.stackPanel5).Name = "stackPanel5";
@@ -464,7 +464,7 @@ namespace HeadOffice2_5.CustomerForms
             this.colLastCostMargin.AppearanceHeader.TextOptions.HAlignment = (DevExpress.Utils.HorzAlignment)2;
             this.colLastCostMargin.Caption = "Margin (Last Cost)";
             this.colLastCostMargin.DisplayFormat.FormatString = "C";
-            this.colLastCostMargin.DisplayFormat.FormatType = (DevExpress.Utils.FormatType)1;
+            this.colLastCostMargin.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colLastCostMargin.FieldName = "LastCostMargin";
             this.colLastCostMargin.MinWidth = 17;
             this.colLastCostMargin.Name = "colLastCostMargin";
@@ -476,7 +476,7 @@ namespace HeadOffice2_5.CustomerForms
             this.colAverageCostMargin.AppearanceHeader.TextOptions.HAlignment = (DevExpress.Utils.HorzAlignment)2;
             this.colAverageCostMargin.Caption = "Margin (Avg. Cost)";
             this.colAverageCostMargin.DisplayFormat.FormatString = "C";
-            this.colAverageCostMargin.DisplayFormat.FormatType = (DevExpress.Utils.FormatType)1;
+            this.colAverageCostMargin.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colAverageCostMargin.FieldName = "AverageCostMargin";
             this.colAverageCostMargin.MinWidth = 17;
             this.colAverageCostMargin.Name = "colAverageCostMargin";
@@ -489,7 +489,7 @@ namespace HeadOffice2_5.CustomerForms
             this.colLastCost.AppearanceHeader.Options.UseTextOptions = true;
             this.colLastCost.AppearanceHeader.TextOptions.HAlignment = (DevExpress.Utils.HorzAlignment)2;
             this.colLastCost.DisplayFormat.FormatString = "C";
-            this.colLastCost.DisplayFormat.FormatType = (DevExpress.Utils.FormatType)1;
+            this.colLastCost.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colLastCost.FieldName = "LastCost";
             this.colLastCost.MinWidth = 17;
             this.colLastCost.Name = "colLastCost";
@@ -500,7 +500,7 @@ namespace HeadOffice2_5.CustomerForms
             this.colAverageCost.AppearanceHeader.Options.UseTextOptions = true;
             this.colAverageCost.AppearanceHeader.TextOptions.HAlignment = (DevExpress.Utils.HorzAlignment)2;
             this.colAverageCost.DisplayFormat.FormatString = "C";
-            this.colAverageCost.DisplayFormat.FormatType = (DevExpress.Utils.FormatType)1;
+            this.colAverageCost.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colAverageCost.FieldName = "AverageCost";
             this.colAverageCost.MinWidth = 17;
             this.colAverageCost.Name = "colAverageCost";
@@ -508,7 +508,7 @@ namespace HeadOffice2_5.CustomerForms
             this.colAverageCost.Width = 51;
             this.colAverageCostMarginPerc.Caption = "Margin % (Avg. Cost)";
             this.colAverageCostMarginPerc.DisplayFormat.FormatString = "P0";
-            this.colAverageCostMarginPerc.DisplayFormat.FormatType = (DevExpress.Utils.FormatType)1;
+            this.colAverageCostMarginPerc.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colAverageCostMarginPerc.FieldName = "AverageCostMarginPerc";
             this.colAverageCostMarginPerc.MinWidth = 17;
             this.colAverageCostMarginPerc.Name = "colAverageCostMarginPerc";
@@ -518,7 +518,7 @@ namespace HeadOffice2_5.CustomerForms
             this.colAverageCostMarginPerc.Width = 64;
             this.colAverageCostMarkupPerc.Caption = "Markup % (Avg. Cost)";
             this.colAverageCostMarkupPerc.DisplayFormat.FormatString = "P0";
-            this.colAverageCostMarkupPerc.DisplayFormat.FormatType = (DevExpress.Utils.FormatType)1;
+            this.colAverageCostMarkupPerc.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colAverageCostMarkupPerc.FieldName = "AverageCostMarkupPerc";
             this.colAverageCostMarkupPerc.MinWidth = 17;
             this.colAverageCostMarkupPerc.Name = "colAverageCostMarkupPerc";
@@ -535,7 +535,7 @@ namespace HeadOffice2_5.CustomerForms
             this.colCatalogPrice.Width = 74;
             this.colLastCostMarginPerc.Caption = "Margin % (Last Cost)";
             this.colLastCostMarginPerc.DisplayFormat.FormatString = "P0";
-            this.colLastCostMarginPerc.DisplayFormat.FormatType = (DevExpress.Utils.FormatType)1;
+            this.colLastCostMarginPerc.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colLastCostMarginPerc.FieldName = "LastCostMarginPerc";
             this.colLastCostMarginPerc.MinWidth = 17;
             this.colLastCostMarginPerc.Name = "colLastCostMarginPerc";
@@ -543,7 +543,7 @@ namespace HeadOffice2_5.CustomerForms
             this.colLastCostMarginPerc.Width = 37;
             this.colLastCostMarkupPerc.Caption = "Markup % (Last Cost)";
             this.colLastCostMarkupPerc.DisplayFormat.FormatString = "P0";
-            this.colLastCostMarkupPerc.DisplayFormat.FormatType = (DevExpress.Utils.FormatType)1;
+            this.colLastCostMarkupPerc.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colLastCostMarkupPerc.FieldName = "LastCostMarkupPerc";
             this.colLastCostMarkupPerc.MinWidth = 17;
             this.colLastCostMarkupPerc.Name = "colLastCostMarkupPerc";
@@ -627,7 +627,7 @@ namespace HeadOffice2_5.CustomerForms
             ((System.Windows.Forms.Control)this.stackPanel6).Controls.Add((System.Windows.Forms.Control)this.barcodeScan1);
             ((System.Windows.Forms.Control)this.stackPanel6).Controls.Add((System.Windows.Forms.Control)this.labelControl13);
             ((System.Windows.Forms.Control)this.stackPanel6).Dock = DockStyle.Fill;
-            ((DevExpress.Utils.Layout.StackPanel)this.stackPanel6).LayoutDirection = (DevExpress.Utils.Layout.StackPanelLayoutDirection)2;
+            this.stackPanel6.LayoutDirection = DevExpress.Utils.Layout.StackPanelLayoutDirection.TopDown;
             ((System.Windows.Forms.Control)this.stackPanel6).Location = new System.Drawing.Point(957, 2);
             ((System.Windows.Forms.Control)this.stackPanel6).Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             ((System.Windows.Forms.Control)this.stackPanel6).Name = "stackPanel6";
@@ -688,7 +688,7 @@ namespace HeadOffice2_5.CustomerForms
             ((System.Windows.Forms.Control)this.stackPanel7).Controls.Add((System.Windows.Forms.Control)this.simpleButton_Question2);
             ((System.Windows.Forms.Control)this.stackPanel7).Controls.Add((System.Windows.Forms.Control)this.progressWOHistory);
             ((System.Windows.Forms.Control)this.stackPanel7).Dock = DockStyle.Fill;
-            ((DevExpress.Utils.Layout.StackPanel)this.stackPanel7).LayoutDirection = (DevExpress.Utils.Layout.StackPanelLayoutDirection)2;
+            this.stackPanel7.LayoutDirection = DevExpress.Utils.Layout.StackPanelLayoutDirection.TopDown;
             ((System.Windows.Forms.Control)this.stackPanel7).Location = new System.Drawing.Point(957, 2);
             ((System.Windows.Forms.Control)this.stackPanel7).Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             ((System.Windows.Forms.Control)this.stackPanel7).Name = "stackPanel7";
