@@ -21,7 +21,7 @@ namespace DevExpress.Utils.Base
 
 namespace DevExpress.Utils.Layout
 {
-    public enum TablePanelEntityStyle { Absolute, Relative, AutoSize, Auto }
+    public enum TablePanelEntityStyle { Absolute, AutoSize, Relative, Auto }
     public enum StackPanelLayoutDirection { LeftToRight, RightToLeft, TopDown, BottomUp }
 
     public abstract class TablePanelEntity
