@@ -154,7 +154,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 // from indexing past _syncHistory.
                 if (iFocusedRow > -1 && iFocusedRow < _syncHistory.Count)
                 {
-                    vm_History_Item = (EntityServices.ViewModels.QB_SyncHistoryViewModel)_syncHistory[iFocusedRow];
+                    vm_History_Item = _syncHistory[iFocusedRow];
                     // The string match is exact and case-sensitive. Any Type other than these four
                     // falls through to the "Not configured" branch.
                     if (vm_History_Item.Type.Equals("JournalEntry"))
@@ -272,7 +272,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 {
                     // The row is cast directly to QB_SyncHistoryViewModel. A null entry is handled
                     // below, but an entry of another type would throw and be logged.
-                    EntityServices.ViewModels.QB_SyncHistoryViewModel vm_History_Item = (EntityServices.ViewModels.QB_SyncHistoryViewModel)_syncHistory[iFocusedRow];
+                    EntityServices.ViewModels.QB_SyncHistoryViewModel vm_History_Item = _syncHistory[iFocusedRow];
                     if (vm_History_Item != null)
                     {
                         // Rechecked here because the focused row may have changed since the click
@@ -396,7 +396,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 // from whatever row is focused now.
                 if (iFocusedRow > -1 && iFocusedRow < _syncHistory.Count)
                 {
-                    EntityServices.ViewModels.QB_SyncHistoryViewModel vm_History_Item = (EntityServices.ViewModels.QB_SyncHistoryViewModel)_syncHistory[iFocusedRow];
+                    EntityServices.ViewModels.QB_SyncHistoryViewModel vm_History_Item = _syncHistory[iFocusedRow];
                     if (vm_History_Item != null)
                     {
                         if (vm_History_Item.Type == "Payment")
@@ -507,7 +507,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 // worker runs.
                 if (iFocusedRow > -1 && iFocusedRow < _syncHistory.Count)
                 {
-                    EntityServices.ViewModels.QB_SyncHistoryViewModel vm_History_Item = (EntityServices.ViewModels.QB_SyncHistoryViewModel)_syncHistory[iFocusedRow];
+                    EntityServices.ViewModels.QB_SyncHistoryViewModel vm_History_Item = _syncHistory[iFocusedRow];
                     if (vm_History_Item != null)
                     {
                         if (vm_History_Item.Type == "Invoice")
