@@ -50,9 +50,9 @@ namespace HeadOffice2_5.QB_ApiClasses
                 {
                     QB_TaxCodeSearchDTO searchQBItemTaxCode = new QB_TaxCodeSearchDTO(GlobalPM.Instance.CompanyCode);
                     var results = service.SearchBy(GlobalPM.Instance.PersistenceManager, searchQBItemTaxCode, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
-                    foreach (var vItemFixedAssetLog in results)
+                    foreach (var storedTaxCode in results)
                     {
-                        lstTaxCodeVm.Add(new QB_TaxCodeViewModel(vItemFixedAssetLog));
+                        lstTaxCodeVm.Add(new QB_TaxCodeViewModel(storedTaxCode));
                     }
                 }
 
@@ -120,9 +120,9 @@ namespace HeadOffice2_5.QB_ApiClasses
                 {
                     QB_ClassMasterSearchDTO searchClassMaster = new QB_ClassMasterSearchDTO(GlobalPM.Instance.CompanyCode);
                     var results = service.SearchBy(GlobalPM.Instance.PersistenceManager, searchClassMaster, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
-                    foreach (var vItemFixedAssetLog in results)
+                    foreach (var storedClass in results)
                     {
-                        lstClassMasterVm.Add(new QB_ClassMasterViewModel(vItemFixedAssetLog));
+                        lstClassMasterVm.Add(new QB_ClassMasterViewModel(storedClass));
                     }
                 }
 

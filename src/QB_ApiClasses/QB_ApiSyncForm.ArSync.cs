@@ -424,18 +424,18 @@ namespace HeadOffice2_5.QB_ApiClasses
             bool Result = false;
             try          
             {
-                decimal intAmt;
-                intAmt = 0;
+                decimal amount;
+                amount = 0;
                 string strDesc = "NON";
 
                 if (dr.ArCharges != null && dr.ArCharges != 0)
                 {
-                    intAmt = dr.ArCharges.GetValueOrDefault();
+                    amount = dr.ArCharges.GetValueOrDefault();
                 }
 
                 // The quantity is always 1, and the sign is dropped, so the document type carries
                 // the direction.
-                ItemInfos.Append(_qbItemId + "==1=" + intAmt.ToString("N2", System.Globalization.CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "") + "=" + strDesc);
+                ItemInfos.Append(_qbItemId + "==1=" + amount.ToString("N2", System.Globalization.CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "") + "=" + strDesc);
                 Result = true;
             }
             catch (Exception ex)

@@ -48,11 +48,11 @@ namespace HeadOffice2_5.QB_ApiClasses
                 // null the method records nothing and returns an empty string.
                 if (_resyncItem != null)
                 {
-                    var krg = new QB_ApiCustomerInfo(dr);
+                    var customerInfo = new QB_ApiCustomerInfo(dr);
                     // CheckCustomer writes the resolved customer id into the shared CustomerID
                     // field. That value is what the update sends as CustomerRefID below, so the
                     // check must run first.
-                    var bCustomerFound = CheckCustomer(krg, ref CustomerID, true);
+                    var bCustomerFound = CheckCustomer(customerInfo, ref CustomerID, true);
 
                     if (!bCustomerFound)
                     {
@@ -184,10 +184,10 @@ namespace HeadOffice2_5.QB_ApiClasses
             {
                 if (_resyncItem != null)
                 {
-                    var krg = new QB_ApiCustomerInfo(dr);
+                    var customerInfo = new QB_ApiCustomerInfo(dr);
                     // CheckCustomer fills the shared CustomerID field that the update sends as
                     // CustomerRefID, so it must run before the update.
-                    var bCustomerFound = CheckCustomer(krg, ref CustomerID, true);
+                    var bCustomerFound = CheckCustomer(customerInfo, ref CustomerID, true);
 
                     if (!bCustomerFound)
                     {
@@ -300,8 +300,8 @@ namespace HeadOffice2_5.QB_ApiClasses
             {
                 if (_resyncItem != null)
                 {
-                    var krg = new QB_ApiCustomerInfo(dr);
-                    var bCustomerFound = CheckCustomer(krg, ref CustomerID, true);
+                    var customerInfo = new QB_ApiCustomerInfo(dr);
+                    var bCustomerFound = CheckCustomer(customerInfo, ref CustomerID, true);
 
                     if (!bCustomerFound)
                     {
@@ -478,7 +478,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 // AR view rows.
                 var ids = _resyncList.Select(s => s.PkId).ToList();
 
-                var viewDate = new List<viewQuickBooksCustomerArViewModel>();
+                var arItems = new List<viewQuickBooksCustomerArViewModel>();
 
                 // Documents are loaded from both the AR view and the sales-order AR view and
                 // merged into one list. The total shown in the progress text is the combined
@@ -489,7 +489,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                         LoggingService.Instance, gpm.GetQueryStrategy(), gpm.ExCoreInfo);
                     foreach (var item in invoices)
                     {
-                        viewDate.Add(new viewQuickBooksCustomerArViewModel(item));
+                        arItems.Add(new viewQuickBooksCustomerArViewModel(item));
                     }
                 }
 
@@ -499,13 +499,13 @@ namespace HeadOffice2_5.QB_ApiClasses
                         LoggingService.Instance, gpm.GetQueryStrategy(), gpm.ExCoreInfo);
                     foreach (var item in invoices)
                     {
-                        viewDate.Add(new viewQuickBooksCustomerArViewModel(item));
+                        arItems.Add(new viewQuickBooksCustomerArViewModel(item));
                     }
                 }
 
                 var count = 0;
-                var totalCount = viewDate.Count;
-                foreach (var syncitem in viewDate)
+                var totalCount = arItems.Count;
+                foreach (var syncitem in arItems)
                 {
                     count++;
                     _bgwSyncArInvoiceBatch.ReportProgress(0, string.Format("Resync {0} of {1}", count, totalCount));

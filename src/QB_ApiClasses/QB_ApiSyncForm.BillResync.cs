@@ -33,21 +33,21 @@ namespace HeadOffice2_5.QB_ApiClasses
                 GlobalPM qbPM = GlobalPM.Instance;
                 // The same id list is run against both the AR view and the AR sales-order view.
                 // Matches from each are merged into one list.
-                List<string> refundIdList = _resyncList.Select(s => s.PkId).ToList();
+                List<string> resyncIds = _resyncList.Select(s => s.PkId).ToList();
 
                 List<viewQuickBooksCustomerArViewModel> syncList = new List<viewQuickBooksCustomerArViewModel>();
                 using (viewQuickBooksCustomerArService qbService = new viewQuickBooksCustomerArService())
                 {
-                    EntityList<viewQuickBooksCustomerAr> remibItems = qbService.GetByIdList(qbPM.PersistenceManager, refundIdList.ToList(), LoggingService.Instance, qbPM.GetQueryStrategy(), qbPM.ExCoreInfo);
-                    foreach (viewQuickBooksCustomerAr item in remibItems)
+                    EntityList<viewQuickBooksCustomerAr> arItems = qbService.GetByIdList(qbPM.PersistenceManager, resyncIds.ToList(), LoggingService.Instance, qbPM.GetQueryStrategy(), qbPM.ExCoreInfo);
+                    foreach (viewQuickBooksCustomerAr item in arItems)
                     {
                         syncList.Add(new viewQuickBooksCustomerArViewModel(item));
                     }
                 }
                 using (viewQuickBooksCustomerArSalesOrderService qbService = new viewQuickBooksCustomerArSalesOrderService())
                 {
-                    EntityList<viewQuickBooksCustomerArSalesOrder> remibItems = qbService.GetByIdList(qbPM.PersistenceManager, refundIdList.ToList(), LoggingService.Instance, qbPM.GetQueryStrategy(), qbPM.ExCoreInfo);
-                    foreach (viewQuickBooksCustomerArSalesOrder item in remibItems)
+                    EntityList<viewQuickBooksCustomerArSalesOrder> arItems = qbService.GetByIdList(qbPM.PersistenceManager, resyncIds.ToList(), LoggingService.Instance, qbPM.GetQueryStrategy(), qbPM.ExCoreInfo);
+                    foreach (viewQuickBooksCustomerArSalesOrder item in arItems)
                     {
                         syncList.Add(new viewQuickBooksCustomerArViewModel(item));
                     }
@@ -430,10 +430,10 @@ namespace HeadOffice2_5.QB_ApiClasses
                     EntityList<QB_SyncHistory> qbItems = qbSSservice.ToEntityList(pm, LoggingService.Instance, qryQbSS, strategy, loggingLevel);
                     // As with bills, the last history row for this receiving supplies the TxnID
                     // used for the vendor-credit lookup.
-                    QB_SyncHistory qbSyncItem2 = qbItems?.LastOrDefault();
-                    if (qbSyncItem2 != null && !qbSyncItem2.IsNullEntity)
+                    QB_SyncHistory lastSyncHistory = qbItems?.LastOrDefault();
+                    if (lastSyncHistory != null && !lastSyncHistory.IsNullEntity)
                     {
-                        qbSyncItem = new QB_SyncHistoryViewModel(qbSyncItem2);
+                        qbSyncItem = new QB_SyncHistoryViewModel(lastSyncHistory);
                     }
                 }
 

@@ -205,7 +205,7 @@ namespace HeadOffice2_5.QB_ApiClasses
 
                 // This test asks for journal entries from the past month. The reply is requested
                 // as XML because the range query accepts only an XML or CSV response.
-                Dictionary<string, XmlNode> _invoiceTaxLines = QBJournalEntry.Query_Range(vm, DateTime.Today.AddMonths(-1), "application/xml"); //Xml Only since the API Query_Range only excepts an Xml or Csv Response
+                Dictionary<string, XmlNode> journalEntries = QBJournalEntry.Query_Range(vm, DateTime.Today.AddMonths(-1), "application/xml"); //Xml Only since the API Query_Range only excepts an Xml or Csv Response
             }
             catch (Exception ex)
             {

@@ -58,17 +58,17 @@ namespace HeadOffice2_5.QB_ApiClasses
                 _rawQbCustomers = cachedCustomers?.ToList() ?? new List<Customer>();
                 var qbCustomerViewModels = new List<QB_CustomerMasterViewModel>();
 
-                var qbCustomers2 = new EntityList<QB_CustomerMaster>();
+                var storedCustomers = new EntityList<QB_CustomerMaster>();
                 using (var svc = new QB_CustomerMasterService())
                 {
                     // get all customers in DB;
                     var search = new QB_CustomerMasterSearchDTO(GlobalPM.Instance.CompanyCode);
                     // Loads every mapping row for the company once. Lookups inside the loop then
                     // run in memory and avoid one query per customer.
-                    qbCustomers2 = svc.SearchBy(GlobalPM.Instance.PersistenceManager, search, LoggingService.Instance,
+                    storedCustomers = svc.SearchBy(GlobalPM.Instance.PersistenceManager, search, LoggingService.Instance,
                         GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
-                    foreach (var item in qbCustomers2)
+                    foreach (var item in storedCustomers)
                     {
                         qbCustomerViewModels.Add(new QB_CustomerMasterViewModel(item));
                     }
@@ -163,7 +163,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                         {
                             // update
                             var dbModel =
-                                qbCustomers2.FirstOrDefault(f => f.QuickBookId.Equals(quickbookId));
+                                storedCustomers.FirstOrDefault(f => f.QuickBookId.Equals(quickbookId));
                             if (dbModel != null && !dbModel.IsNullEntity)
                             {
                                 // An existing link is never overwritten. Auto-matching only fills
@@ -317,16 +317,16 @@ namespace HeadOffice2_5.QB_ApiClasses
 
                 List<Vendor> qbVendors = QBCls.QBVendor.GetVendors(vendorFilter, qbCredentialVM);
 
-                var qbVendors2 = new EntityList<QB_VendorMaster>();
+                var storedVendors = new EntityList<QB_VendorMaster>();
                 var qbVendorViewModels = new List<QB_VendorMasterViewModel>();
                 using (var svc = new QB_VendorMasterService())
                 {
                     // get all vendors in DB;
                     var search = new QB_VendorMasterSearchDTO(GlobalPM.Instance.CompanyCode);
-                    qbVendors2 = svc.SearchBy(GlobalPM.Instance.PersistenceManager, search, LoggingService.Instance,
+                    storedVendors = svc.SearchBy(GlobalPM.Instance.PersistenceManager, search, LoggingService.Instance,
                         GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
-                    foreach (var item in qbVendors2)
+                    foreach (var item in storedVendors)
                     {
                         qbVendorViewModels.Add(new QB_VendorMasterViewModel(item));
                     }
@@ -368,7 +368,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                         }
                         else
                         {
-                            var dbVendor = qbVendors2.FirstOrDefault(f => f.QuickBookId.Equals(quickbookId));
+                            var dbVendor = storedVendors.FirstOrDefault(f => f.QuickBookId.Equals(quickbookId));
                             if (dbVendor != null && !dbVendor.IsNullEntity)
                             {
                                 dbVendor.Title = item.Title;
@@ -474,10 +474,10 @@ namespace HeadOffice2_5.QB_ApiClasses
                 {
                     // get all items in DB;
                     var search = new QB_ItemMasterSearchDTO(GlobalPM.Instance.CompanyCode);
-                    var qbItems2 = svc.SearchBy(GlobalPM.Instance.PersistenceManager, search, LoggingService.Instance,
+                    var storedItems = svc.SearchBy(GlobalPM.Instance.PersistenceManager, search, LoggingService.Instance,
                         GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
-                    foreach (var item in qbItems2)
+                    foreach (var item in storedItems)
                     {
                         qbItemViewModels.Add(new QB_ItemMasterViewModel(item));
                     }

@@ -72,7 +72,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                             var currentBusinessDateTenders = tenderService.SearchBy(GlobalPM.Instance.PersistenceManager, searchDto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                             // Tenders without a timestamp, or from another store, are excluded
                             // before grouping, so they count in neither the per-tender totals nor
-                            // dvCollected.
+                            // tendersCollected.
                             var list = from x in currentBusinessDateTenders
                                        where x.TenderTimeStamp != null && x.StoreName == syncItem.StoreName
                                        group x by new { StoreName = x.StoreName, TimeStamp = x.TenderTimeStamp.Value.Date } into g
@@ -83,9 +83,9 @@ namespace HeadOffice2_5.QB_ApiClasses
                             // last group's totals are sent.
                             foreach (var storeGroup in list)
                             {
-                                var timeStamp = storeGroup.Min(m => m.StoreName);
+                                var storeName = storeGroup.Min(m => m.StoreName);
                                 var storeBusinessDate = storeGroup.Max(m => m.TenderTimeStamp.Value.Date);
-                                var dvCollected = storeGroup.Sum(s => s.Amount.GetValueOrDefault());
+                                var tendersCollected = storeGroup.Sum(s => s.Amount.GetValueOrDefault());
                                 // Tender types are matched by exact, case-sensitive string
                                 // equality. A type spelled differently from the listed ones falls
                                 // into the "Custom" remainder.
@@ -132,10 +132,10 @@ namespace HeadOffice2_5.QB_ApiClasses
                                     DebitAccountName = accountList.FirstOrDefault(f => f.QuickBookId.Equals(QbIdToInt(_qbCredential.ArChargeDebitAccountId)))?.Name ?? string.Empty,
                                 };
                                 // "Custom" is the remainder left after the six named tender types,
-                                // so the breakdown always adds up to dvCollected. For example,
+                                // so the breakdown always adds up to tendersCollected. For example,
                                 // with 500 collected, 300 cash and 150 card, the remainder is 50,
                                 // and that 50 also includes any unlisted tender types.
-                                var otherBreakdownAmountDecimal = dvCollected - cashBreakdown.Amount - epsBreakdown.Amount - checkBreakdown.Amount - storeCreditBreakdown.Amount - giftCardBreakdown.Amount - custAcctCreditBreakdown.Amount;
+                                var otherBreakdownAmountDecimal = tendersCollected - cashBreakdown.Amount - epsBreakdown.Amount - checkBreakdown.Amount - storeCreditBreakdown.Amount - giftCardBreakdown.Amount - custAcctCreditBreakdown.Amount;
                                 var otherBreakdownTender = new TenderTotalsViewModel("Custom", otherBreakdownAmountDecimal)
                                 {
                                     CreditAccountId = _qbCredential.CustomTenderCreditAccountId,
@@ -155,7 +155,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                                     custAcctCreditBreakdown,
                                     otherBreakdownTender,
                                 };
-                                syncItem.TendersCollected = dvCollected;
+                                syncItem.TendersCollected = tendersCollected;
                                 syncItem.TendersBreakdown = tenderBreakdowns;
                             }
                         }

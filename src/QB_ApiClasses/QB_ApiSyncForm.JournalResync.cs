@@ -59,12 +59,12 @@ namespace HeadOffice2_5.QB_ApiClasses
                     ResyncedOrder = srv.GetById(pm, lngPkId, _logger, strategy, _loggingLevel);
                 }
                 checkpoint = "Pulled SyncData";
-                string d = QBCls.QBJournalEntry.Query_Only(_resyncItem, ResyncedOrder, ref SyncToken, qBCredentialViewModel);
+                string queryResponse = QBCls.QBJournalEntry.Query_Only(_resyncItem, ResyncedOrder, ref SyncToken, qBCredentialViewModel);
                 checkpoint = "Ran Find Query";
 
-                if (d?.StartsWith("OK_") ?? false)
+                if (queryResponse?.StartsWith("OK_") ?? false)
                 {
-                    string rawXmlResponse = d.Replace("OK_", "");
+                    string rawXmlResponse = queryResponse.Replace("OK_", "");
                     checkpoint = "Pulled XML Text";
                     XmlDocument vsDoc = new XmlDocument();
                     checkpoint = "Initialized XML Doc";
@@ -75,7 +75,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                     // The namespaced XPath results are not read below; Id and SyncToken come from
                     // the hand walk of the tree that follows, which matches on element names only.
                     checkpoint = "Selected XML JournalEntry Nodes";
-                    XmlNodeList gigantipolis = vsDoc.SelectNodes("/IntuitResponse");
+                    XmlNodeList intuitResponseNodes = vsDoc.SelectNodes("/IntuitResponse");
                     checkpoint = "Selected XML IntuitResponse Nodes";
                     string Id = string.Empty;
                     string FoundSyncToken = string.Empty;
@@ -243,9 +243,9 @@ namespace HeadOffice2_5.QB_ApiClasses
                 // the invariant culture.
                 if (ItemInfos.ToString() == "") ItemInfos.Append(cogsType + "=" + qbCredential.CogsAccountId + "=" + dr.StoreName + "=" + cogsAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + cogsType + "=" + qbCredential.CogsAccountId + "=" + dr.StoreName + "=" + cogsAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
 
-                var cogsAmt2 = Math.Abs(dr.CostOfGoodsSold.GetValueOrDefault());
-                var cogsType2 = dr.CostOfGoodsSold < 0 ? debVal : credVal;
-                if (ItemInfos.ToString() == "") ItemInfos.Append(cogsType2 + "=" + qbCredential.InventoryAssetAccountId + "=" + dr.StoreName + "=" + cogsAmt2.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + cogsType2 + "=" + qbCredential.InventoryAssetAccountId + "=" + dr.StoreName + "=" + cogsAmt2.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
+                var inventoryAssetAmt = Math.Abs(dr.CostOfGoodsSold.GetValueOrDefault());
+                var inventoryAssetType = dr.CostOfGoodsSold < 0 ? debVal : credVal;
+                if (ItemInfos.ToString() == "") ItemInfos.Append(inventoryAssetType + "=" + qbCredential.InventoryAssetAccountId + "=" + dr.StoreName + "=" + inventoryAssetAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", "")); else ItemInfos.Append("^" + inventoryAssetType + "=" + qbCredential.InventoryAssetAccountId + "=" + dr.StoreName + "=" + inventoryAssetAmt.ToString("N2", CultureInfo.InvariantCulture).Replace(",", "").Replace("-", ""));
 
                 // Sales subtotal and tax are credits when positive. A null value posts as 0.00 on
                 // the credit side, because a null compared with < 0 is false.

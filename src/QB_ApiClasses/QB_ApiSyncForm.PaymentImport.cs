@@ -230,26 +230,26 @@ namespace HeadOffice2_5.QB_ApiClasses
                             #region -- Create New QB Payment
                             payment = QB_Payment.Create(GlobalPM.Instance.PersistenceManager, _qbCredential.CompanyCode, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
-                            decimal decOut;
-                            decimal.TryParse(qbpayment.Balance, out decOut);
-                            payment.Balance = decOut;
+                            decimal balance;
+                            decimal.TryParse(qbpayment.Balance, out balance);
+                            payment.Balance = balance;
                             payment.CreateTime = qbpayment.MetaData.CreateTime;
                             payment.Customer = qbpayment.CustomerRef?.name ?? string.Empty;
-                            int intOut;
-                            Int32.TryParse(qbpayment.CustomerID, out intOut);
-                            payment.CustomerId = intOut;
+                            int customerId;
+                            Int32.TryParse(qbpayment.CustomerID, out customerId);
+                            payment.CustomerId = customerId;
                             payment.DocNumber = qbpayment.DocNumber;
                             payment.DueDate = qbpayment.DueDate ?? string.Empty;
                             // When the service gives no update time, the local time is stored.
                             // Later pulls then compare against that time.
                             payment.LastUpdatedTime = qbpayment.MetaData.LastUpdatedTime ?? DateTime.Now;
                             payment.QuickBooksId = quickbookId;
-                            int intOut1;
-                            Int32.TryParse(qbpayment.SyncToken, out intOut1);
-                            payment.SyncToken = intOut1;
-                            decimal decOut1;
-                            decimal.TryParse(qbpayment.TotalAmt, out decOut1);
-                            payment.TotalAmt = decOut1;
+                            int syncToken;
+                            Int32.TryParse(qbpayment.SyncToken, out syncToken);
+                            payment.SyncToken = syncToken;
+                            decimal totalAmt;
+                            decimal.TryParse(qbpayment.TotalAmt, out totalAmt);
+                            payment.TotalAmt = totalAmt;
                             payment.TxnDate = qbpayment.TxnDate;
                             payment.Memo = qbpayment.Memo;
                             // New payments always start unprocessed, so the balance step below can
@@ -270,23 +270,23 @@ namespace HeadOffice2_5.QB_ApiClasses
                             if (payment.LastUpdatedTime < qbpayment.MetaData.LastUpdatedTime)
                             {
                                 // if the payment cache item has updated since we last looked at it...lets UPDATE that sucker!
-                                decimal decOut;
-                                decimal.TryParse(qbpayment.Balance, out decOut);
-                                payment.Balance = decOut;
+                                decimal balance;
+                                decimal.TryParse(qbpayment.Balance, out balance);
+                                payment.Balance = balance;
                                 payment.CreateTime = qbpayment.MetaData.CreateTime;
                                 payment.Customer = qbpayment.CustomerRef?.name ?? string.Empty;
-                                int intOut;
-                                Int32.TryParse(qbpayment.CustomerID, out intOut);
-                                payment.CustomerId = intOut;
+                                int customerId;
+                                Int32.TryParse(qbpayment.CustomerID, out customerId);
+                                payment.CustomerId = customerId;
                                 payment.DocNumber = qbpayment.DocNumber;
                                 payment.DueDate = qbpayment.DueDate ?? string.Empty;
                                 payment.LastUpdatedTime = qbpayment.MetaData.LastUpdatedTime ?? DateTime.Now;
-                                int intOut1;
-                                Int32.TryParse(qbpayment.SyncToken, out intOut1);
-                                payment.SyncToken = intOut1;
-                                decimal decOut1;
-                                decimal.TryParse(qbpayment.TotalAmt, out decOut1);
-                                payment.TotalAmt = decOut1;
+                                int syncToken;
+                                Int32.TryParse(qbpayment.SyncToken, out syncToken);
+                                payment.SyncToken = syncToken;
+                                decimal totalAmt;
+                                decimal.TryParse(qbpayment.TotalAmt, out totalAmt);
+                                payment.TotalAmt = totalAmt;
                                 payment.TxnDate = qbpayment.TxnDate;
                                 payment.Memo = qbpayment.Memo;
                                 entities.Add(payment);
