@@ -161,14 +161,14 @@ namespace HeadOffice2_5.QB_ApiClasses
                     searchParametersDTO.PkId = pkId;
 
                     // Now we are ready to search!
-                    var objResultQBEvents = objService.SearchBy(GlobalPM.Instance.PersistenceManager,
+                    var existingSyncs = objService.SearchBy(GlobalPM.Instance.PersistenceManager,
                      searchParametersDTO, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
 
                     // Any existing history row of this type for this transaction number skips the
                     // record. Only successful syncs write history, so failed records are retried
                     // on the next run, but a record that synced once is never resent.
-                    if (objResultQBEvents != null && objResultQBEvents.Any())
+                    if (existingSyncs != null && existingSyncs.Any())
                     {
                         logMsg += Environment.NewLine + "Already Synced";
                         res = "Already Synced";
@@ -247,13 +247,13 @@ namespace HeadOffice2_5.QB_ApiClasses
                         retData.Add("Memo", clsCommon.RemoveSpecialCharacters(dr.TransactionNumber, "Memo"));
 
                         var convertedCreds = new QBCredentialViewModel(_qbCredential);
-                        var xInvoice = QBCls.QBInvoice.Create_Invoice(retData, ref TxnID, ref SyncToken,
+                        var syncResult = QBCls.QBInvoice.Create_Invoice(retData, ref TxnID, ref SyncToken,
                             convertedCreds);
                         // Success needs both the "Done" reply and a non-empty TxnID. TxnID and
                         // SyncToken are instance fields that are not reset per record, so a stale
                         // TxnID from an earlier record could satisfy this test if the call fails
                         // to overwrite it.
-                        if (xInvoice == "Done" && TxnID != "")
+                        if (syncResult == "Done" && TxnID != "")
                         {
                             QB_SyncHistory histEntity = RT2_5.Models.QB_SyncHistory.Create(
                                 GlobalPM.Instance.PersistenceManager,
@@ -285,7 +285,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                             {
                                 ErrorLogEnity.PkId = pkId;
                                 ErrorLogEnity.Operation = typeData;
-                                ErrorLogEnity.SetError("Sync Error: " + xInvoice);
+                                ErrorLogEnity.SetError("Sync Error: " + syncResult);
                                 ErrorLogEnity.Date = DateTime.Now;
                                 ErrorLogEnity.StoreName = dr.StoreName;
                                 ErrorLogEnity.CustomerName = dr.CustomerFullName;
@@ -394,9 +394,9 @@ namespace HeadOffice2_5.QB_ApiClasses
                     searchParametersDTO.PkId = pkId;
 
                     // Now we are ready to search!
-                    var objResultQBEvents = objService.SearchBy(GlobalPM.Instance.PersistenceManager,
+                    var existingSyncs = objService.SearchBy(GlobalPM.Instance.PersistenceManager,
                      searchParametersDTO, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
-                    if (objResultQBEvents != null && objResultQBEvents.Any())
+                    if (existingSyncs != null && existingSyncs.Any())
                     {
                         res = "Already Synced";
                         goto End;
@@ -473,8 +473,8 @@ namespace HeadOffice2_5.QB_ApiClasses
                         }
                         var credentials = new QBCredentialViewModel(_qbCredential);
 
-                        var xInvoice = QBCls.QBPayment.Create_Payment(retData, ref TxnID, ref SyncToken, credentials);
-                        if (xInvoice == "Done" && TxnID != "")
+                        var syncResult = QBCls.QBPayment.Create_Payment(retData, ref TxnID, ref SyncToken, credentials);
+                        if (syncResult == "Done" && TxnID != "")
                         {
                             QB_SyncHistory histEntity = RT2_5.Models.QB_SyncHistory.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             {
@@ -502,7 +502,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                             {
                                 ErrorLogEnity.PkId = dr.TransactionNumber;
                                 ErrorLogEnity.Operation = typeData;
-                                ErrorLogEnity.SetError("Sync Error: " + xInvoice);
+                                ErrorLogEnity.SetError("Sync Error: " + syncResult);
                                 ErrorLogEnity.Date = DateTime.Now;
                                 ErrorLogEnity.StoreName = dr.StoreName;
                                 ErrorLogEnity.CustomerName = dr.CustomerFullName;
@@ -511,7 +511,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                                 saveEntities.Add(ErrorLogEnity);
 
                             }
-                            res = "Sync Failed: " + xInvoice;
+                            res = "Sync Failed: " + syncResult;
                         }
 
                     }
@@ -565,9 +565,9 @@ namespace HeadOffice2_5.QB_ApiClasses
                     searchParametersDTO.PkId = pkId;
 
                     // Now we are ready to search!
-                    var objResultQBEvents = objService.SearchBy(GlobalPM.Instance.PersistenceManager,
+                    var existingSyncs = objService.SearchBy(GlobalPM.Instance.PersistenceManager,
                      searchParametersDTO, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
-                    if (objResultQBEvents != null && objResultQBEvents.Any())
+                    if (existingSyncs != null && existingSyncs.Any())
                     {
                         res = "Already Synced";
                         goto End;
@@ -616,8 +616,8 @@ namespace HeadOffice2_5.QB_ApiClasses
                     }
                     var credentials = new QBCredentialViewModel(_qbCredential);
 
-                    var xInvoice = QBCls.QBPayment.Create_Payment(retData, ref TxnID, ref SyncToken, credentials);
-                    if (xInvoice == "Done" && TxnID != "")
+                    var syncResult = QBCls.QBPayment.Create_Payment(retData, ref TxnID, ref SyncToken, credentials);
+                    if (syncResult == "Done" && TxnID != "")
                     {
                         // Unlike the invoice and return paths, this history row records no amount,
                         // store, customer, document number or sync date.
@@ -641,11 +641,11 @@ namespace HeadOffice2_5.QB_ApiClasses
                         {
                             ErrorLogEnity.PkId = pkId;
                             ErrorLogEnity.Operation = typeData;
-                            ErrorLogEnity.SetError("Sync Error: " + xInvoice);
+                            ErrorLogEnity.SetError("Sync Error: " + syncResult);
                             saveEntities.Add(ErrorLogEnity);
 
                         }
-                        res = "Sync Failed: " + xInvoice;
+                        res = "Sync Failed: " + syncResult;
                     }
 
                 }
@@ -700,13 +700,13 @@ namespace HeadOffice2_5.QB_ApiClasses
                     searchParametersDTO.DisplayName = customerInfo.CustomerDisplayName;
 
                     // Now we are ready to search!
-                    var objResultQBEvents = objService.SearchBy(GlobalPM.Instance.PersistenceManager,
+                    var matchingCustomers = objService.SearchBy(GlobalPM.Instance.PersistenceManager,
                      searchParametersDTO, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
-                    if (objResultQBEvents != null && objResultQBEvents.Count > 0)
+                    if (matchingCustomers != null && matchingCustomers.Count > 0)
                     {
                         // The first local match is used; duplicate display names are not told
                         // apart.
-                        CusID = objResultQBEvents.FirstOrDefault().QuickBookId.ToString();
+                        CusID = matchingCustomers.FirstOrDefault().QuickBookId.ToString();
                         result.ContinueOn = true;
                         // _updateCustomers is always false in this class, so the update branches
                         // never run. ContinueOn is already true before the update, so a failed
@@ -760,13 +760,13 @@ namespace HeadOffice2_5.QB_ApiClasses
                 }
 
                 // ----------  Try to add customer
-                string res1 = QBCls.QBCustomer.Check_Customer(customerName, ref CusID, credentials);
+                string response = QBCls.QBCustomer.Check_Customer(customerName, ref CusID, credentials);
                 // The remote reply is kept as the warning message so callers can log why no
                 // customer was resolved.
-                result.WarningMessage = res1;
+                result.WarningMessage = response;
                 // The literal "Find Customer" is the success reply for search, update and create
                 // alike.
-                if (res1 == "Find Customer" && CusID != "")
+                if (response == "Find Customer" && CusID != "")
                 {
                     LoggingService.Instance.LogInfo(
                         "Customer is found in QB;Customer: " +
@@ -793,8 +793,8 @@ namespace HeadOffice2_5.QB_ApiClasses
 
                         retData.Add("sparse", "true");
 
-                        res1 = QBCls.QBCustomer.Update_Customer(retData, ref CusID, credentials);
-                        if (res1 == "Find Customer" && CusID != "")
+                        response = QBCls.QBCustomer.Update_Customer(retData, ref CusID, credentials);
+                        if (response == "Find Customer" && CusID != "")
                         {
                             LoggingService.Instance.LogInfo(
                                 "Customer updated successfully in QB;Customer:" +
@@ -850,11 +850,11 @@ namespace HeadOffice2_5.QB_ApiClasses
                         retData.Add("Balance", customerInfo.CustomerBalance.ToString() ?? "0");
                     }
 
-                    res1 = QBCls.QBCustomer.Create_Customer(retData, ref CusID, credentials);
+                    response = QBCls.QBCustomer.Create_Customer(retData, ref CusID, credentials);
 
-                    result.WarningMessage = res1;
+                    result.WarningMessage = response;
 
-                    if (res1 == "Find Customer" && CusID != "")
+                    if (response == "Find Customer" && CusID != "")
                     {
                         LoggingService.Instance.LogInfo(
                             "Customer create successfully in QB;Customer:" +
