@@ -364,16 +364,16 @@ namespace HeadOffice2_5.QBDesktopClasses
 
                     if (sr?.Ok ?? false)//save success
                     {
-                        string n = "Save Success.";
-                        LoggingService.Instance.LogWarning("QBCustomerMapping", n, GlobalPM.Instance.LoggingLevel);
-                        XtraMessageBox.Show(n);
+                        string message = "Save Success.";
+                        LoggingService.Instance.LogWarning("QBCustomerMapping", message, GlobalPM.Instance.LoggingLevel);
+                        XtraMessageBox.Show(message);
                         this.DialogResult = DialogResult.OK;
                     }
                     else // save failed
                     {
-                        string n = "Save Failed. Reverting Changes.";
-                        LoggingService.Instance.LogWarning("QBCustomerMapping", n, GlobalPM.Instance.LoggingLevel);
-                        XtraMessageBox.Show(n);
+                        string message = "Save Failed. Reverting Changes.";
+                        LoggingService.Instance.LogWarning("QBCustomerMapping", message, GlobalPM.Instance.LoggingLevel);
+                        XtraMessageBox.Show(message);
                         // On failure the pending changes are rolled back before the form closes
                         // with Cancel.
                         globalPM.RollbackCheckpoint();
@@ -384,8 +384,8 @@ namespace HeadOffice2_5.QBDesktopClasses
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
-                string n = "Save Failed. Reverting Changes.";
-                XtraMessageBox.Show(n);
+                string message = "Save Failed. Reverting Changes.";
+                XtraMessageBox.Show(message);
                 globalPM.RollbackCheckpoint();
                 this.DialogResult = DialogResult.Cancel;
             }

@@ -299,7 +299,7 @@ namespace HeadOffice2_5.QBDesktopClasses
                 {
                     SetMessage("Start Process GetAccount", QBDMessageModeEnum.Done);
                     Account _objAccount = new Account();
-                    BALQBAccount objBOLAccount = new BALQBAccount();
+                    BALQBAccount objBALAccount = new BALQBAccount();
 
                     retData.Clear();
                     // The account count is read from HelpClass.dtAccount, not from the returned
