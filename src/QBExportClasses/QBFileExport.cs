@@ -231,9 +231,9 @@ namespace HeadOffice2_5.QBExportClasses
                                                                                GlobalPM.Instance.LoggingLevel);
 
                 // Limit to the specific investment groups ...
-                List<viewQuickBooksReceiving> storeDailySummaries = dataList.Where(x => storeNames.Contains(x.StoreName)).ToList();
+                List<viewQuickBooksReceiving> storeReceivings = dataList.Where(x => storeNames.Contains(x.StoreName)).ToList();
 
-                foreach (viewQuickBooksReceiving receivingItem in storeDailySummaries)
+                foreach (viewQuickBooksReceiving receivingItem in storeReceivings)
                 {
                     _receivingData.Add(new viewQuickBooksReceivingViewModel(receivingItem));
                 }
