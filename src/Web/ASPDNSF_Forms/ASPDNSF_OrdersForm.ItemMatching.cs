@@ -143,9 +143,9 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                 // quantity for the product, the same sum used for
                                                 // the stock rows above, so the store can still
                                                 // appear in the assign form.
-                                                var thisId = orderItems.Where(x => x.ProductId == sQty.ProductId).Sum(i => i.Quantity);
+                                                var neededQty = orderItems.Where(x => x.ProductId == sQty.ProductId).Sum(i => i.Quantity);
 
-                                                storeQtys.Add(new NeededStoreQtyViewModel(sQty, thisId));
+                                                storeQtys.Add(new NeededStoreQtyViewModel(sQty, neededQty));
                                             }
                                         }
                                     }
@@ -156,16 +156,16 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                 // elsewhere.
                                 if (entitiesToSave.Count > 0)
                                 {
-                                    SaveResultWrapper swResult1 = GlobalPM.Instance.SaveEntitesSafely(entitiesToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                    SaveResultWrapper saveResult = GlobalPM.Instance.SaveEntitesSafely(entitiesToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
                                     // The message shows when the wrapper or its result is missing,
                                     // when the save is not Ok, or when it saved nothing; the list
                                     // is cleared only on a real save, so unsaved entities stay in
                                     // it and go out again with the next save.
-                                    if (!(swResult1 != null
-                                         && swResult1.SaveResult != null
-                                         && swResult1.SaveResult.Ok)
-                                         || swResult1.SaveResult.SaveOperation == SaveOperation.None)
+                                    if (!(saveResult != null
+                                         && saveResult.SaveResult != null
+                                         && saveResult.SaveResult.Ok)
+                                         || saveResult.SaveResult.SaveOperation == SaveOperation.None)
                                     {
                                         XtraMessageBox.Show("Problem Saving New Products.");
                                     }
@@ -288,16 +288,16 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                                         ws.WorkstationName,
                                                                         refNo);
 
-                                            decimal ot = 0;
+                                            decimal orderSubtotal = 0;
 
                                             // OrderSubtotal is a string; if it does not parse,
                                             // TryParse sets the subtotal to 0 and no error is
                                             // raised.
-                                            decimal.TryParse(order.OrderSubtotal, out ot);
+                                            decimal.TryParse(order.OrderSubtotal, out orderSubtotal);
 
-                                            decimal td = order.OrderTax;
+                                            decimal orderTax = order.OrderTax;
 
-                                            decimal gt = order.OrderTotal.GetValueOrDefault();
+                                            decimal orderTotal = order.OrderTotal.GetValueOrDefault();
 
                                             transaction = Transaction.Create(
                                                                     GlobalPM.Instance.PersistenceManager,
@@ -309,10 +309,10 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                                     "Held",
                                                                     4,
                                                                     refInternalNum,
-                                                                    ot,
+                                                                    orderSubtotal,
                                                                     0,
-                                                                    gt,
-                                                                    td,
+                                                                    orderTotal,
+                                                                    orderTax,
                                                                     EntityServices.Services.LoggingService.Instance,
                                                                     GlobalPM.Instance.LoggingLevel);
                                             // A customer code of zero or less is stored as null,
@@ -343,7 +343,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
 
                                             // Exemption follows the order's tax amount only: any
                                             // order with zero tax is marked tax exempt.
-                                            transaction.IsTaxExempt = td == 0;
+                                            transaction.IsTaxExempt = orderTax == 0;
                                             foreach (viewASPDNSF_OrderItemMapping orderItem in orderItems)
                                             {
                                                 // Each unit becomes its own detail line of quantity
@@ -392,7 +392,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                                     transaction.Id,
                                                                     _tenderType.Id,
                                                                     _tenderType.TenderType,
-                                                                    gt,
+                                                                    orderTotal,
                                                                     EntityServices.Services.LoggingService.Instance,
                                                                     GlobalPM.Instance.ExCoreInfo);
 
@@ -404,13 +404,13 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                 // the new transaction; once saved, TransactionId has
                                                 // a value, so pressing the button again shows the
                                                 // already-assigned message.
-                                                var employee = aspService.GetById(GlobalPM.Instance.PersistenceManager,
+                                                var storedOrder = aspService.GetById(GlobalPM.Instance.PersistenceManager,
                                                     order.Id,
                                                     EntityServices.Services.LoggingService.Instance,
                                                     GlobalPM.Instance.GetQueryStrategy(),
                                                     GlobalPM.Instance.LoggingLevel);
-                                                employee.TransactionId = transaction.Id;
-                                                entitiesToSave.Add(employee);
+                                                storedOrder.TransactionId = transaction.Id;
+                                                entitiesToSave.Add(storedOrder);
                                             }
 
                                             // Billing and shipping addresses are added only when
@@ -464,15 +464,15 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                 // if none is found a new one named "Web Shipment" is
                                                 // created and saved with the transaction.
                                                 searchDTO.DisplayName = "Web Shipment";
-                                                EntityList<ShippingMethod> productTypeList = service.SearchBy(GlobalPM.Instance.PersistenceManager,
+                                                EntityList<ShippingMethod> shippingMethods = service.SearchBy(GlobalPM.Instance.PersistenceManager,
                                                     searchDTO,
                                                     EntityServices.Services.LoggingService.Instance,
                                                     GlobalPM.Instance.GetQueryStrategy(),
                                                     GlobalPM.Instance.LoggingLevel);
 
-                                                if (productTypeList.Count > 0)
+                                                if (shippingMethods.Count > 0)
                                                 {
-                                                    shipMethod = productTypeList.FirstOrDefault();
+                                                    shipMethod = shippingMethods.FirstOrDefault();
                                                 }
 
                                             }
@@ -493,7 +493,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
 
                                             // A missing shipping cost is recorded as a zero
                                             // charge.
-                                            decimal ss = order.OrderShippingCosts.GetValueOrDefault();
+                                            decimal shippingCharge = order.OrderShippingCosts.GetValueOrDefault();
 
                                             TransactionShippingDetail tsd = TransactionShippingDetail.Create(
                                                                 GlobalPM.Instance.PersistenceManager,
@@ -502,7 +502,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                                 GlobalPM.Instance.Employee.EmployeeId,
                                                                 EntityServices.Services.LoggingService.Instance,
                                                                 GlobalPM.Instance.LoggingLevel);
-                                            tsd.ShippingCharge = ss;
+                                            tsd.ShippingCharge = shippingCharge;
                                             tsd.ShippingMethodId = shipMethod.Id;
                                             tsd.TimeStamp = DateTime.Now;
                                             entitiesToSave.Add(tsd);
@@ -535,12 +535,12 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                 // saved.
                                 if (entitiesToSave.Count > 0)
                                 {
-                                    SaveResultWrapper swResult1 = GlobalPM.Instance.SaveEntitesSafely(entitiesToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                    SaveResultWrapper saveResult = GlobalPM.Instance.SaveEntitesSafely(entitiesToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
-                                    if (!(swResult1 != null
-                                         && swResult1.SaveResult != null
-                                         && swResult1.SaveResult.Ok)
-                                         || swResult1.SaveResult.SaveOperation == SaveOperation.None)
+                                    if (!(saveResult != null
+                                         && saveResult.SaveResult != null
+                                         && saveResult.SaveResult.Ok)
+                                         || saveResult.SaveResult.SaveOperation == SaveOperation.None)
                                     {
                                         XtraMessageBox.Show("Problem Saving New Transaction.");
                                     }
@@ -588,12 +588,12 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
 
                                     if (entitiesToSave.Count > 0)
                                     {
-                                        SaveResultWrapper swResult1 = GlobalPM.Instance.SaveEntitesSafely(entitiesToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                        SaveResultWrapper saveResult = GlobalPM.Instance.SaveEntitesSafely(entitiesToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
-                                        if (!(swResult1 != null
-                                             && swResult1.SaveResult != null
-                                             && swResult1.SaveResult.Ok)
-                                             || swResult1.SaveResult.SaveOperation == SaveOperation.None)
+                                        if (!(saveResult != null
+                                             && saveResult.SaveResult != null
+                                             && saveResult.SaveResult.Ok)
+                                             || saveResult.SaveResult.SaveOperation == SaveOperation.None)
                                         {
                                             XtraMessageBox.Show("Problem Saving Fill Requests.");
                                         }

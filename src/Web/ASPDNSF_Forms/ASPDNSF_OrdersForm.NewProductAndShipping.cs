@@ -243,7 +243,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                     }
                 }
 
-                var aList = new EntityList<ASPDNSF_ShippingMethod>();
+                var aspShippingMethods = new EntityList<ASPDNSF_ShippingMethod>();
 
                 using (var service = new ASPDNSF_ShippingMethodService())
                 {
@@ -251,7 +251,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
 
                     query.AddClause(ASPDNSF_ShippingMethod.CompanyCodeEntityColumn, EntityQueryOp.EQ, GlobalPM.Instance.CompanyCode);
 
-                    aList = service.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                    aspShippingMethods = service.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                 }
 
                 var entityList = new EntityList<Entity>();
@@ -267,11 +267,11 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                     decimal.TryParse(wsiItem.FixedRate.ToString(), out FixedRate);
 
                     // Whether an item is new is decided against _shippingMethods, but the rate
-                    // update below looks the item up in aList. An item found only in
+                    // update below looks the item up in aspShippingMethods. An item found only in
                     // _shippingMethods gets no update.
-                    var orderVM = _shippingMethods.Find(x => x.ShippingMethodGUID == wsiItem.ShippingMethodGUID);
+                    var existingMethod = _shippingMethods.Find(x => x.ShippingMethodGUID == wsiItem.ShippingMethodGUID);
 
-                    if (orderVM == null)
+                    if (existingMethod == null)
                     {
                         var newItem = ASPDNSF_ShippingMethod.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
@@ -298,13 +298,13 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
 
                         entityList.Add(newItem);
 
-                        // New items go into aList too, so the local-method pass below also covers
+                        // New items go into aspShippingMethods too, so the local-method pass below also covers
                         // methods first seen in this import.
-                        aList.Add(newItem);
+                        aspShippingMethods.Add(newItem);
                     }
                     else
                     {
-                        var wsiListItem = aList.Find(x => x.ShippingMethodGUID == wsiItem.ShippingMethodGUID);
+                        var wsiListItem = aspShippingMethods.Find(x => x.ShippingMethodGUID == wsiItem.ShippingMethodGUID);
 
                         if (wsiListItem != null && !wsiListItem.IsNullEntity)
                         {
@@ -315,20 +315,20 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                     }
                 }
 
-                var eList = new EntityList<ShippingMethod>();
+                var shippingMethods = new EntityList<ShippingMethod>();
 
                 using (var service = new ShippingMethodService())
                 {
                     var dto = new EntityServices.DTO.ShippingMethodSearchDTO { CompanyCode = GlobalPM.Instance.CompanyCode };
 
-                    eList = service.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                    shippingMethods = service.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                 }
 
                 // Every storefront method, old and new, needs a local ShippingMethod with the same
                 // name. Matching is exact, case-sensitive string equality.
-                foreach (var item in aList)
+                foreach (var item in aspShippingMethods)
                 {
-                    var m = eList.Find(x => x.Name == item.Name);
+                    var m = shippingMethods.Find(x => x.Name == item.Name);
 
                     if (m == null || m.IsNullEntity)
                     {
