@@ -307,7 +307,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                                                     GlobalPM.Instance.Employee,
                                                                     GlobalPM.Instance.Employee,
                                                                     "Held",
-                                                                    4,
+                                                                    (long)TransactionTypeEnum.InternetSale,
                                                                     refInternalNum,
                                                                     orderSubtotal,
                                                                     0,

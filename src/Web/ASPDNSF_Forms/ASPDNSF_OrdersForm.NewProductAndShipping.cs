@@ -348,7 +348,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
 
                     // A zero SaveOperation is treated like a failed save. The list is cleared only
                     // on success, so failed entities stay in memory.
-                    if (result == null || result.SaveResult == null || !result.SaveResult.Ok || result.SaveResult.SaveOperation == 0)
+                    if (result == null || result.SaveResult == null || !result.SaveResult.Ok || result.SaveResult.SaveOperation == SaveOperation.None)
                     {
                         XtraMessageBox.Show("Problem Saving New Shipping Methods.");
                     }
