@@ -353,10 +353,10 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                                         ShopifyVariant sv = ShopifyVariant.Create(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
                                         sv.Title = variant.Title;
                                         sv.RTShopifyStoreFKId = _storeId;
-                                        // The casts to long throw if ProductId or RTPKId is null.
+                                        // The cast to long throws if ProductId is null.
                                         sv.RTProductFKId = (long)web.ProductId;
-                                        sv.ShopifyProductId = (long)productId;
-                                        sv.RTShopifyProductFKId = (long)rtShopifyProduct.RTPKId;
+                                        sv.ShopifyProductId = productId;
+                                        sv.RTShopifyProductFKId = rtShopifyProduct.RTPKId;
                                         sv.RTShopifyInventoryItemFKId = (long?)0; //AT PLACE HOLDER THE INVENTORY ITEM WILL NEED TO BE MANUALLY LINKED TUNED ON...
 
                                         if (long.TryParse(variant.Id.Split('/').LastOrDefault() ?? "0", out long _shopifyVariantId))
@@ -571,7 +571,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                                         // product, not the productId from the outer scope, which
                                         // is zero here.
                                         sv.ShopifyProductId = fetchDefValue;
-                                        sv.RTShopifyProductFKId = (long)sp.RTPKId;
+                                        sv.RTShopifyProductFKId = sp.RTPKId;
                                         sv.RTShopifyInventoryItemFKId = (long?)0; //AT PLACE HOLDER THE INVENTORY ITEM WILL NEED TO BE MANUALLY LINKED TUNED ON...
 
                                         if (long.TryParse(variant.Id.Split('/').LastOrDefault() ?? "0", out long _shopifyVariantId))

@@ -418,7 +418,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                 if (rowValue != null)
                 {
                    
-                    var strLastUpdate = rowValue.ToString() as string;
+                    var strLastUpdate = rowValue.ToString();
                     if (uvt.Count() > 0)
                     {
                         // If parsing fails, dataDateTime is DateTime.MinValue, so a configured
