@@ -42,7 +42,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                 this.btnMapSelected.Enabled = false;
                 // One change list is shared by every SKU group. Entities pile up here until a save
                 // point submits them.
-                var log = new EntityList<Entity>();
+                var entitiesToSave = new EntityList<Entity>();
                 // Nothing happens, and no message is shown, when no rows are selected.
                 var skuGroupsEnumerable = GetRTSelected();
 
@@ -254,16 +254,16 @@ namespace HeadOffice2_5.Web.Shopify_Forms
 
                                             // The local records are still queued when the id parse
                                             // fails or the SKU update reports an error.
-                                            log.Add(sv);
-                                            log.Add(sii);
+                                            entitiesToSave.Add(sv);
+                                            entitiesToSave.Add(sii);
 
                                             // Saves after each existing variant, then clears the
                                             // list so the next save doesn't submit these entities
                                             // again.
-                                            if (log.Any())//if there are any changes then submit them
+                                            if (entitiesToSave.Any())//if there are any changes then submit them
                                             {
-                                                var saveResponse = GlobalPM.Instance.SaveEntitesSafely(log, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                                                log.Clear();
+                                                var saveResponse = GlobalPM.Instance.SaveEntitesSafely(entitiesToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                                entitiesToSave.Clear();
                                             }
                                         }
                                         catch (Exception ex)
@@ -380,15 +380,15 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                                             await InventoryItemToggleActivation(inventoryItem.InventoryItem.Id, location.Id, true);
                                         }
 
-                                        log.Add(sv);
+                                        entitiesToSave.Add(sv);
                                     }
                                     AddLog?.Invoke("ShopifyVariant Created in RTPOS");
                                 }
 
                                 // The shared list is not cleared after this save.
-                                if (log.Any())//if there are any changes then submit them
+                                if (entitiesToSave.Any())//if there are any changes then submit them
                                 {
-                                    var saveResponse = GlobalPM.Instance.SaveEntitesSafely(log, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                    var saveResponse = GlobalPM.Instance.SaveEntitesSafely(entitiesToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                                 }
                             }
                             else
@@ -488,7 +488,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
 
                                     AddLog?.Invoke($"Product created on Shopify with ID: {productId_GQL}");
                                     AddLog?.Invoke($"ShopifyProduct created in Realtime with RTPKId: {sp.RTPKId}");
-                                    log.Add(sp);
+                                    entitiesToSave.Add(sp);
                                 }
 
                                 // The fetched options and variants are written to the log for
@@ -602,16 +602,16 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                                             }
                                         }
 
-                                        log.Add(sv);
+                                        entitiesToSave.Add(sv);
                                     }
                                     AddLog?.Invoke("ShopifyVariant Created in RTPOS");
                                 }
 
                                 // sp and the variant records are submitted in one save, so the
                                 // product row and its variants are saved together.
-                                if (log.Any())//if there are any changes then submit them
+                                if (entitiesToSave.Any())//if there are any changes then submit them
                                 {
-                                    var saveResponse = GlobalPM.Instance.SaveEntitesSafely(log, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                    var saveResponse = GlobalPM.Instance.SaveEntitesSafely(entitiesToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                                 }
 
                                 //REFRESH SKU GROUP ELIGABILITY BASED ON MAPPING

@@ -270,7 +270,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                 var selectedVariants = new List<ProductVariant>();
                 var eList = new EntityList<Entity>();
 
-                var xList = new List<RT_Shopify_QuantityLink>();
+                var quantityLinks = new List<RT_Shopify_QuantityLink>();
 
                 // I need to get the location
                 var location = (await FetchLocationsFromShopifyAsync(shopifyClient))?.FirstOrDefault();
@@ -303,7 +303,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                                     if (qty != variant.InventoryQuantity)
                                     {
                                         AddLogVariantLogging?.Invoke($"Quantity Update Required, Adding To Update List");
-                                        xList.Add(new RT_Shopify_QuantityLink()
+                                        quantityLinks.Add(new RT_Shopify_QuantityLink()
                                         {
                                             ProductId = rt_shopifyVariant.RTProductFKId.GetValueOrDefault(),
                                             Quantity = qty,
@@ -322,14 +322,14 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                 }
 
                 // Nothing differs, or nothing was mapped, so no request is sent.
-                if (xList.Count == 0)
+                if (quantityLinks.Count == 0)
                 {
                     AddLogVariantLogging?.Invoke($"No mappings available to push. If you just created new items try loadind data again.");
                     return;
                 }
                 // Links with no inventory item id (0) are dropped here, so the request can hold
-                // fewer entries than xList.
-                var quantities = xList.Where(o=> o.ShopifyInventoryItemId > 0).Select(item => new InventoryQuantityInput
+                // fewer entries than quantityLinks.
+                var quantities = quantityLinks.Where(o=> o.ShopifyInventoryItemId > 0).Select(item => new InventoryQuantityInput
                 {
                     InventoryItemId = $"gid://shopify/InventoryItem/{item.ShopifyInventoryItemId}",
                     LocationId = location.Id,
@@ -409,17 +409,17 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             string sqlStatement = $"Select MAX(UpdatedAt) as LastUpdate from ShopifyOrders";
             IEntityQuery rq = new PassthruRdbQuery(_shopifyOrderLastUpdateDynamicType, sqlStatement);
 
-            IList<DynamicEntity> uvt = pm.GetEntities<DynamicEntity>(rq);
+            IList<DynamicEntity> lastUpdateRows = pm.GetEntities<DynamicEntity>(rq);
 
-            if (uvt?.Count > 0)
+            if (lastUpdateRows?.Count > 0)
             {
-                var createdAt = uvt.FirstOrDefault();
-                var rowValue = createdAt.ItemArray?.Any() == true ? createdAt.ItemArray?.FirstOrDefault() : null;
+                var lastUpdateRow = lastUpdateRows.FirstOrDefault();
+                var rowValue = lastUpdateRow.ItemArray?.Any() == true ? lastUpdateRow.ItemArray?.FirstOrDefault() : null;
                 if (rowValue != null)
                 {
                    
                     var strLastUpdate = rowValue.ToString();
-                    if (uvt.Count() > 0)
+                    if (lastUpdateRows.Count() > 0)
                     {
                         // If parsing fails, dataDateTime is DateTime.MinValue, so a configured
                         // minimum date wins. If no minimum is set, the comparison is false and the

@@ -48,10 +48,10 @@ namespace HeadOffice2_5.Web.Shopify_Forms
 
                     using (var srv = new viewProductMinimalService())
                     {
-                        var etmpVPMQuery = new RdbQuery(typeof(viewProductMinimal));
-                        etmpVPMQuery.AddClause(viewProductMinimalDataRow.SkuEntityColumn, EntityQueryOp.EQ, variantSku);
+                        var skuQuery = new RdbQuery(typeof(viewProductMinimal));
+                        skuQuery.AddClause(viewProductMinimalDataRow.SkuEntityColumn, EntityQueryOp.EQ, variantSku);
 
-                        listViewProductMinimalBySku.AddRange(PmUtilities.GetEntities<viewProductMinimal>(GlobalPM.Instance.PersistenceManager, etmpVPMQuery, GlobalPM.Instance.GetQueryStrategy(), 1));
+                        listViewProductMinimalBySku.AddRange(PmUtilities.GetEntities<viewProductMinimal>(GlobalPM.Instance.PersistenceManager, skuQuery, GlobalPM.Instance.GetQueryStrategy(), 1));
 
                         // An ambiguous SKU ends the whole resolution with no product, rather than
                         // trying the remaining candidates.
@@ -62,11 +62,11 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                         }
                         else
                         {
-                            var vppmLIx = listViewProductMinimalBySku.FirstOrDefault();
+                            var productBySku = listViewProductMinimalBySku.FirstOrDefault();
                             // No row falls through to the next candidate.
-                            if (vppmLIx != null)
+                            if (productBySku != null)
                             {
-                                result.Product = vppmLIx;
+                                result.Product = productBySku;
                                 result.MatchedCandidate = c;
                                 return result;
                             }

@@ -142,8 +142,8 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             // before the tab is opened. The service is disposed once loading finishes.
             using (var service = new EntityServices.Services.viewInvGroupDetailsService())
             {
-                var qry2 = new RdbQuery(typeof(viewInvGroupDetails));
-                var all = service.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, qry2, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                var invGroupQuery = new RdbQuery(typeof(viewInvGroupDetails));
+                var all = service.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, invGroupQuery, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                 foreach (var entity in all)
                 {
                     _invGroups.Add(new InvGroupViewModel(entity));
@@ -168,7 +168,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
 
                 // Each log list has its own lock object, so one task's logging never blocks
                 // another's.
-                lock (_lockObject5)
+                lock (_orderLogLock)
                 {
                     try
                     {
@@ -197,7 +197,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
         {
             if (!string.IsNullOrWhiteSpace(entry))
             {
-                lock (_lockObject4)
+                lock (_variantLogLock)
                 {
                     try
                     {
@@ -223,7 +223,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                     return;
                 }
 
-                lock (_lockObject3)
+                lock (_rtWebItemsLogLock)
                 {
                     try
                     {
@@ -254,7 +254,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                         return;
                     }
 
-                    lock (_lockObject2)
+                    lock (_mapFromShopifyLogLock)
                     {
                         try
                         {
@@ -284,7 +284,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                     return;
                 }
 
-                lock (_lockObject)
+                lock (_mapItemsLogLock)
                 {
                     try
                     {
@@ -303,11 +303,11 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             }
         }
 
-        private readonly object _lockObject5 = new object();
-        private readonly object _lockObject4 = new object();
-        private readonly object _lockObject3 = new object();
-        private readonly object _lockObject2 = new object();
-        private readonly object _lockObject = new object();
+        private readonly object _orderLogLock = new object();
+        private readonly object _variantLogLock = new object();
+        private readonly object _rtWebItemsLogLock = new object();
+        private readonly object _mapFromShopifyLogLock = new object();
+        private readonly object _mapItemsLogLock = new object();
         private Type _shopifyOrderLastUpdateDynamicType;
 
         /// <summary>
