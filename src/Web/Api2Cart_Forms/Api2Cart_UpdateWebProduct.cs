@@ -502,8 +502,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                 s3Image.s3ImageKey = image1.S3Key;
                 s3Image.imagePublicUrl = image1.ImageUrl;
 
-                var imageResultTask = DownloadImage(s3Image, GetAwss3Settings());
-                var imageDownload = await imageResultTask;
+                var imageDownload = await DownloadImage(s3Image, GetAwss3Settings());
 
                 // An empty path means the download gave nothing, and the upload is skipped.
                 if (!string.IsNullOrEmpty(imageDownload))
@@ -524,8 +523,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
             query.AddClause(AWSS3DataRow.IsDefaultEntityColumn, EntityQueryOp.EQ, true);
             var result = GlobalPM.Instance.PersistenceManager.GetEntities<AWSS3>(query, GlobalPM.Instance.GetQueryStrategy());
             // Only the row flagged as the default S3 setting is used. With none, null is returned.
-            var awss3 = result?.FirstOrDefault();
-            return awss3;
+            return result?.FirstOrDefault();
         }
 
         async Task<string> DownloadImage(RT_CoreUi.AWS.S3Image s3Image, AWSS3 awss3)
@@ -543,9 +541,7 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
 
             // The client goes to S3ServiceUrl, else the US East 1 region, so the bucket must be there.
             var amazonS3 = RT_CoreUi.AWS.AWSImageTools.NewClient(s3Settings.AccessKey, s3Settings.SecretAccessKey);
-            var downloadItem = await RT_CoreUi.AWS.AWSImageTools.DownloadItem(s3Image, destination, amazonS3, bucket);
-
-            return downloadItem;
+            return await RT_CoreUi.AWS.AWSImageTools.DownloadItem(s3Image, destination, amazonS3, bucket);
         }
 
         string GetBase64StringFromFile(string downloadImage)

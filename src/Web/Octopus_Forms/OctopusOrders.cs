@@ -132,9 +132,8 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                 if (selectedRow > -1)
                 {
                     OctopusOrderViewModel model = (OctopusOrderViewModel)gvOctopusOrders.GetRow(selectedRow);
-                    var wsorder = model;
                     //Getting data
-                    var orderLineItems = EntityTools.GetOctopusOrderLineItemsByOrderId(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), wsorder.Id);
+                    var orderLineItems = EntityTools.GetOctopusOrderLineItemsByOrderId(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), model.Id);
                     var neededStoreQtys = new List<NeededStoreQtyViewModel>();
                     // One NeededStoreQtyViewModel is built for every store row of every line item.
                     // The assign form therefore receives several rows per store when the order has

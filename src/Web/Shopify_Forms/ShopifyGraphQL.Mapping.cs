@@ -50,8 +50,7 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                 {
                     // Only the first location the store returns is used. Every inventory item
                     // activated below is switched on at that one location.
-                    var shopifyLocationsTask = FetchLocationsFromShopifyAsync(this.shopifyClient);
-                    var locations = await shopifyLocationsTask;
+                    var locations = await FetchLocationsFromShopifyAsync(this.shopifyClient);
                     var location = locations?.FirstOrDefault();
 
                     // Stops the whole run before any remote or local change is made.
