@@ -142,11 +142,11 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                     }
                 }
 
-                using (var ws = new CustomerService())
+                using (var customerService = new CustomerService())
                 {
                     var csDTO = new CustomerSearchDTO() { CompanyCode = GlobalPM.Instance.CompanyCode, Email = order.CustomerEmail };
 
-                    var customers = ws.SearchBy(GlobalPM.Instance.PersistenceManager, csDTO, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                    var customers = customerService.SearchBy(GlobalPM.Instance.PersistenceManager, csDTO, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
                     if (customers.Count > 0)
                     {
@@ -314,9 +314,9 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
 
                             using (var ts = new TaxRateService())
                             {
-                                var testSDTO = new TaxRateSearchDTO(workstation.InvGroup.State, workstation.InvGroup.Zip);
+                                var taxRateSearch = new TaxRateSearchDTO(workstation.InvGroup.State, workstation.InvGroup.Zip);
 
-                                var tax = ts.SearchBy(GlobalPM.Instance.PersistenceManager, testSDTO, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                                var tax = ts.SearchBy(GlobalPM.Instance.PersistenceManager, taxRateSearch, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
                                 if (tax.Count > 0)
                                 {

@@ -553,8 +553,8 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                             if (prod.product_variants != null)
                             {
                                 List<Product_Variant> prodVarList = new List<Product_Variant>();
-                                List<Product_Variants> variantList2 = prod.product_variants.ToList();
-                                foreach (var variant in variantList2)
+                                List<Product_Variants> productVariantGroups = prod.product_variants.ToList();
+                                foreach (var variant in productVariantGroups)
                                 {
                                     if (variant.product_variant != null) { prodVarList.AddRange(variant.product_variant.ToList()); }
                                 }

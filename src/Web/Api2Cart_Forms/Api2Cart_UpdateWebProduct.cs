@@ -487,20 +487,20 @@ namespace HeadOffice2_5.Web.Api2Cart_Forms
                 // auto populate the image for the website.
             }
 
-            var image1 = images.FirstOrDefault();
+            var mainImage = images.FirstOrDefault();
 
-            if (image1 != null)
+            if (mainImage != null)
             {
                 a2cImageData imageData = new a2cImageData();
                 imageData.product_id = _product.WebProductId;
-                imageData.image_name = image1.S3Key;
+                imageData.image_name = mainImage.S3Key;
                 // The image is sent as "base", which the store uses as the product's main image.
                 imageData.type = "base";
-                imageData.url = image1.ImageUrl;
+                imageData.url = mainImage.ImageUrl;
 
                 RT_CoreUi.AWS.S3Image s3Image = new RT_CoreUi.AWS.S3Image();
-                s3Image.s3ImageKey = image1.S3Key;
-                s3Image.imagePublicUrl = image1.ImageUrl;
+                s3Image.s3ImageKey = mainImage.S3Key;
+                s3Image.imagePublicUrl = mainImage.ImageUrl;
 
                 var imageDownload = await DownloadImage(s3Image, GetAwss3Settings());
 

@@ -245,22 +245,22 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                             if (!string.IsNullOrWhiteSpace(xProd.Size1) && !string.IsNullOrWhiteSpace(xProd.Size2) &&
                                 !string.IsNullOrWhiteSpace(xProd.Color))
                             {
-                                var o1 = new Option
+                                var size1Option = new Option
                                 {
                                     Position = 1,
                                     Name = string.IsNullOrWhiteSpace(xProd.Size1Description) ? "Size1" : xProd.Size1Description,
                                 };
                                 // Distinct keeps the first occurrence in order, so the values stay
                                 // sorted. For example, sizes L, M, L, S become L, M, S.
-                                o1.Values = item.OrderBy(i => i.Size1).Select(i => i.Size1).Distinct().ToList();
-                                tfsProduct.Options.Add(o1);
-                                var o2 = new Option
+                                size1Option.Values = item.OrderBy(i => i.Size1).Select(i => i.Size1).Distinct().ToList();
+                                tfsProduct.Options.Add(size1Option);
+                                var size2Option = new Option
                                 {
                                     Position = 2,
                                     Name = string.IsNullOrWhiteSpace(xProd.Size2Description) ? "Size2" : xProd.Size2Description,
                                 };
-                                o2.Values = item.OrderBy(i => i.Size2).Select(i => i.Size2).Distinct().ToList();
-                                tfsProduct.Options.Add(o2);
+                                size2Option.Values = item.OrderBy(i => i.Size2).Select(i => i.Size2).Distinct().ToList();
+                                tfsProduct.Options.Add(size2Option);
                                 tfsProduct.Options.Add(new Option
                                 {
                                     Position = 3,

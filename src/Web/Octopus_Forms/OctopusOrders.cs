@@ -172,16 +172,16 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                         if (assigner.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         {
                             //success path
-                            var isl = assigner.SelectedInvGroupId;
+                            var selectedInvGroupId = assigner.SelectedInvGroupId;
                             // This result is not used any further below.
-                            var assignedstoreQtys = neededStoreQtys.Where(x => x.InvGroupId == isl).ToList();
+                            var assignedstoreQtys = neededStoreQtys.Where(x => x.InvGroupId == selectedInvGroupId).ToList();
                             // The order is fetched again by number so that the saved entity comes
                             // from the persistence manager, not from the grid's view model.
                             var order = EntityTools.GetOctopusOrderByOrderNumber(GlobalPM.Instance.PersistenceManager,
                                                                                  GlobalPM.Instance.GetQueryStrategy(),
                                                                                        model.OrderNumber);
 
-                            order.AssignedInvGroupId = isl;
+                            order.AssignedInvGroupId = selectedInvGroupId;
                             var result = GlobalPM.Instance.SaveEntitesSafely(new EntityList<Entity>()
                             {
                                 order
@@ -192,7 +192,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                             {
                                 //Remove the cached store quantities, all of them.
                                 GlobalPM.Instance.RemoveQuantitiesFromCache();
-                                var invgroup = EntityTools.GetInvGroupById(GlobalPM.Instance.PersistenceManager, isl, GlobalPM.Instance.GetQueryStrategy(),
+                                var invgroup = EntityTools.GetInvGroupById(GlobalPM.Instance.PersistenceManager, selectedInvGroupId, GlobalPM.Instance.GetQueryStrategy(),
                                                                                    LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                                 XtraMessageBox.Show("Order has been asigned to Store:" + invgroup.DisplayName);
                             }

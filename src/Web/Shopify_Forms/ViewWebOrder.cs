@@ -28,11 +28,11 @@ namespace HeadOffice2_5.Web.Shopify_Forms
             lblEmail.Text = order.Email;
             lblPhone.Text = order.Phone;
 
-            var shippingTax = order.ShippingAddress?.FirstOrDefault();
+            var shippingAddress = order.ShippingAddress?.FirstOrDefault();
             lblShipping.Text = "";
             // With no shipping address every ?. yields null, so the label reads as four spaces
             // rather than "--".
-            lblShippingAddress.Text = shippingTax?.Address1 + " " + shippingTax?.Address2 + " " + shippingTax?.City + " " + shippingTax?.Province + " " + shippingTax?.Zip;
+            lblShippingAddress.Text = shippingAddress?.Address1 + " " + shippingAddress?.Address2 + " " + shippingAddress?.City + " " + shippingAddress?.Province + " " + shippingAddress?.Zip;
             
             var billingAddress = order.BillingAddress?.FirstOrDefault();
             lblBillingAddress.Text = billingAddress?.BillingAddress1 + " " + billingAddress?.BillingAddress2 + " " + billingAddress?.City + " " + billingAddress?.Province + " " + billingAddress?.Zip;
