@@ -152,7 +152,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                 //<string, tfsp>
                 var tfspList = new Dictionary<string, TwentyFourSevenModels.Product>();
                 //<string,long
-                var pnv = new Dictionary<string, long>();
+                var skuVendorIds = new Dictionary<string, long>();
                 if (webStoreProviders != null)
                 {
                     // The provider's MerchantId and AccessId are used for every API call below.
@@ -208,7 +208,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                         {
                             // Each SKU key appears once after grouping, so Add cannot hit a
                             // duplicate key here.
-                            pnv.Add(xProd.Sku, vendor.VendorId);
+                            skuVendorIds.Add(xProd.Sku, vendor.VendorId);
                         }
                      
                     
@@ -462,7 +462,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                                 op.Published = true;
                                 long vendorId;
                                 // item.Key is the group's SKU, which is the same as xProd.Sku.
-                                if (pnv.TryGetValue(item.Key, out vendorId))
+                                if (skuVendorIds.TryGetValue(item.Key, out vendorId))
                                 {
                                     op.VendorId = vendorId;
                                 }
@@ -680,7 +680,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                         op.WebProductId = value.Id;
                         op.Published = true;
                         long vendorId;
-                        if (pnv.TryGetValue(item.Key, out vendorId))
+                        if (skuVendorIds.TryGetValue(item.Key, out vendorId))
                         {
                             op.VendorId = vendorId;
                         }

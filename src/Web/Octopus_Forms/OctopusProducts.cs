@@ -141,7 +141,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                     var list = vpcs.ToEntityList(GlobalPM.Instance.PersistenceManager, EntityServices.Services.LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(),
                                                 GlobalPM.Instance.LoggingLevel);
                     Dictionary<string, EntityServices.TwentyFourSevenModels.Product> tfspList = new Dictionary<string, EntityServices.TwentyFourSevenModels.Product>();
-                    Dictionary<string, long> pnv = new Dictionary<string, long>();
+                    Dictionary<string, long> skuVendorIds = new Dictionary<string, long>();
                     var customCollection = EntityServices.Utilities.TwentyFourSevenApiUtility.GetAllCustomCollections(provider.MerchantId, provider.AccessId);
                     // Rows sharing a Sku become one store product. The first row of the group
                     // (xProd) supplies the product-level title, descriptions, vendor and option
@@ -173,7 +173,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                                 // The vendor is recorded only for products created on the store in
                                 // this run. Dictionary.Add throws on a duplicate key, but grouping
                                 // by Sku means each Sku is added at most once.
-                                pnv.Add(xProd.Sku, vendor.VendorId);
+                                skuVendorIds.Add(xProd.Sku, vendor.VendorId);
                                 apiProd.Vendor = vendor?.Name?.ToString();
                             }
 
@@ -225,9 +225,9 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                             op.WebDescription = string.Empty;
                             op.WebProductId = apiProd.Id;
                             op.Published = true;
-                            // pnv holds an entry only if the vendor was set while building a new
+                            // skuVendorIds holds an entry only if the vendor was set while building a new
                             // store product above.
-                            if (pnv.TryGetValue(xProd.Sku, out long vendorId))
+                            if (skuVendorIds.TryGetValue(xProd.Sku, out long vendorId))
                             {
                                 op.VendorId = vendorId;
                             }
@@ -422,14 +422,14 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                 {
                     // Cleared at the start so the count shown at the end covers this run only.
                     _vm.FailedToResync.Clear();
-                    EntityList<OctopusInvGroupToLocationMap> xList = new EntityList<OctopusInvGroupToLocationMap>();
+                    EntityList<OctopusInvGroupToLocationMap> locationMaps = new EntityList<OctopusInvGroupToLocationMap>();
                     using (var oilms = new OctopusInvGroupToLocationMapService())
                     {
                         RdbQuery query = new RdbQuery(typeof(OctopusInvGroupToLocationMap));
                         // Loads the inventory-group-to-store-location map for the company's own
                         // groups. It is used below to turn a group id into a store location id.
                         query.AddClause(OctopusInvGroupToLocationMapDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, GlobalPM.Instance.CompanyInfo.InvGroups?.Select(i => i.InvGroupId).ToList());
-                        xList.ReplaceRange(oilms.ToEntityList(GlobalPM.Instance.PersistenceManager, EntityServices.Services.LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(),
+                        locationMaps.ReplaceRange(oilms.ToEntityList(GlobalPM.Instance.PersistenceManager, EntityServices.Services.LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(),
                                                     GlobalPM.Instance.LoggingLevel));
                     }
 
@@ -464,7 +464,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                                         {
                                             // Groups with no mapped store location are also
                                             // skipped without being counted.
-                                            var location = xList.FirstOrDefault(i => i.InvGroupId.Equals(invsq.InvGroupId));
+                                            var location = locationMaps.FirstOrDefault(i => i.InvGroupId.Equals(invsq.InvGroupId));
                                             if (location != null && !location.IsNullEntity)
                                             {
                                                 var ov = EntityTools.GetOctopusVariantByProductId(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), invsq.ProductId);
