@@ -22,6 +22,7 @@ using RT_Shopify_Integration;
 using RT_FTP;
 using EntityServices;
 using EntityServices.DTO;
+using EntityServices.Enums;
 using EntityServices.Interfaces;
 using EntityServices.Services;
 using EntityServices.ViewModels;
@@ -329,7 +330,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
 
 
             //Create New Product
-            short skuXType = 0;
+            short skuXType = (short)SkuGenerationTypeEnum.Simple;
             // Sequence 1 and generation type 0 are used because no catalog row exists for this
             // SKU.
             string newSKUX = GenerateSkuExtedned(skuXType, 1, item.OrderedProductSKU, item.ChosenSize, string.Empty, item.ChosenColor);

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
+using EntityServices.Enums;
 using EntityServices.Services;
 using EntityServices.Utilities;
 using EntityServices.ViewModels;
@@ -181,11 +182,11 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
             {
                 // D3 pads to at least three digits but never truncates. Sku "AB" with count 7
                 // gives "AB007", and with count 1234 gives "AB1234".
-                case 0:  //Base sku used with a three digit Count
+                case (short)SkuGenerationTypeEnum.Simple:  //Base sku used with a three digit Count
                     skuExtended = sku + existingCount.ToString("D3");
                     break;
 
-                case 1:  //BaseSku plus size plus size two plus color
+                case (short)SkuGenerationTypeEnum.Full:  //BaseSku plus size plus size two plus color
                     // Spaces and characters that can upset paths, markup or quoting are stripped.
                     // Sku "AB", size1 "10 1/2", size2 "W", color "Red & Blue" gives
                     // "AB1012WRedBlue".
@@ -198,7 +199,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                         .Replace("'", String.Empty);
                     break;
 
-                case 2:  //BaseSku plus size plus Size Two
+                case (short)SkuGenerationTypeEnum.ThreeSegment:  //BaseSku plus size plus Size Two
                     skuExtended = (sku + size1 + size2)
                         .Replace(" ", String.Empty)
                         .Replace("&", String.Empty)
