@@ -310,12 +310,12 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                     // Negative handles are group rows and have no data item.
                     if (rowHandle > -1)
                     {
-                        int viewItem = gvProductGroups.GetDataSourceRowIndex(rowHandle);
+                        int dataIndex = gvProductGroups.GetDataSourceRowIndex(rowHandle);
                         // The data-source index is bounds-checked against _productGroups before it
                         // is used.
-                        if (viewItem > -1 && viewItem < _productGroups.Count)
+                        if (dataIndex > -1 && dataIndex < _productGroups.Count)
                         {
-                            _productGroups[viewItem].Selected = status;
+                            _productGroups[dataIndex].Selected = status;
                         }
                     }
                 }
@@ -842,11 +842,11 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                 // Nothing happens when no row has focus.
                 if (rowHandle > -1)
                 {
-                    int viewItem = gvProductGroups.GetDataSourceRowIndex(rowHandle);
+                    int dataIndex = gvProductGroups.GetDataSourceRowIndex(rowHandle);
 
-                    if (viewItem > -1 && viewItem < _productGroups.Count)
+                    if (dataIndex > -1 && dataIndex < _productGroups.Count)
                     {
-                        var item = _productGroups[viewItem];
+                        var item = _productGroups[dataIndex];
 
                         Product product = null;
                         using (ProductService service = new ProductService())

@@ -304,10 +304,10 @@ namespace HeadOffice2_5.Web.Shopify_Forms.Controls
         {
             // This is an index into _productVMs, not a grid row handle. It is negative when no row
             // is focused.
-            var rowHandle = gvProducts.GetFocusedDataSourceRowIndex();
-            if (rowHandle < 0) return;
+            var dataIndex = gvProducts.GetFocusedDataSourceRowIndex();
+            if (dataIndex < 0) return;
 
-            var product = _productVMs[rowHandle];
+            var product = _productVMs[dataIndex];
 
             // Each product is recorded once. A repeat toggle swaps the entry in place so its
             // position in _changedProducts does not move.
