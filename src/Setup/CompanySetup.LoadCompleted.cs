@@ -332,52 +332,50 @@ namespace HeadOffice2_5.Setup
                 // so this reads the checkbox after it has been bound.
                 chkUseNaturalSortForSku.Visible = chkUseNaturalSort.Checked;
                 chkUseNaturalSortForSkuExt.Visible = chkUseNaturalSort.Checked;
-                // The values below are one-time copies into the controls, not bindings. If
-                // CompanySettings is not a CompanySettingsDataRow, the cast throws, and every
-                // later control keeps its designer value.
-                chkUseSpecialOrders.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).SpecialOrdersEnabled;
-                chkUsePagedCustomerList.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).UseCustomerListPaged;
-                chkUseProductCatalogPaged.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).UseProductCatalogPaged;
-                chkShowAdvCustTrans.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).ShowAdvCustTrans;
-                lookupDiscountUIs.EditValue = (long?) ((CompanySettingsDataRow) _vm.CompanySettings).DiscountUI;
-                lookupSubtractAddRemoveLocation.EditValue =(long?)((CompanySettingsDataRow)_vm.CompanySettings).SubractAddRemoveLocation;
-                txtUserDefinedDetails.Text = ((CompanySettingsDataRow)_vm.CompanySettings).WOUserDefinedDetails;
+                // The values below are one-time copies into the controls, not bindings.
+                chkUseSpecialOrders.Checked = _vm.CompanySettings.SpecialOrdersEnabled;
+                chkUsePagedCustomerList.Checked = _vm.CompanySettings.UseCustomerListPaged;
+                chkUseProductCatalogPaged.Checked = _vm.CompanySettings.UseProductCatalogPaged;
+                chkShowAdvCustTrans.Checked = _vm.CompanySettings.ShowAdvCustTrans;
+                lookupDiscountUIs.EditValue = (long?) _vm.CompanySettings.DiscountUI;
+                lookupSubtractAddRemoveLocation.EditValue =(long?)_vm.CompanySettings.SubractAddRemoveLocation;
+                txtUserDefinedDetails.Text = _vm.CompanySettings.WOUserDefinedDetails;
                 // SelectedIndex is the numeric value of TransactionAuditOption, so the radio group
                 // items must stay in the same order as that enum's values. For example, an option
                 // whose value is 2 selects the third item.
-                rgTransactionAudits.SelectedIndex = (short)((CompanySettingsDataRow)_vm.CompanySettings).TransactionAuditOption;
+                rgTransactionAudits.SelectedIndex = (short)_vm.CompanySettings.TransactionAuditOption;
                 // A stored page size below 1 falls back to a default. For example, 0 or -5 shows
                 // 50, while 25 shows 25. The product list and customer list use 100 instead.
-                spinProductLookup.EditValue = ((CompanySettingsDataRow)_vm.CompanySettings).PageSizePOSProductLookup < 1 ? 50 : ((CompanySettingsDataRow)_vm.CompanySettings).PageSizePOSProductLookup;
-                spinProductList.EditValue = ((CompanySettingsDataRow)_vm.CompanySettings).PageSizePOSProductList < 1 ? 100 : ((CompanySettingsDataRow)_vm.CompanySettings).PageSizePOSProductList;
+                spinProductLookup.EditValue = _vm.CompanySettings.PageSizePOSProductLookup < 1 ? 50 : _vm.CompanySettings.PageSizePOSProductLookup;
+                spinProductList.EditValue = _vm.CompanySettings.PageSizePOSProductList < 1 ? 100 : _vm.CompanySettings.PageSizePOSProductList;
                 // This repeats the product lookup assignment two lines up with the same result.
-                spinProductLookup.EditValue = ((CompanySettingsDataRow)_vm.CompanySettings).PageSizePOSProductLookup < 1 ? 50 : ((CompanySettingsDataRow)_vm.CompanySettings).PageSizePOSProductLookup;
-                spinCustomerList.EditValue = ((CompanySettingsDataRow)_vm.CompanySettings).PageSizePOSCustomerList < 1 ? 100 : ((CompanySettingsDataRow)_vm.CompanySettings).PageSizePOSCustomerList;
+                spinProductLookup.EditValue = _vm.CompanySettings.PageSizePOSProductLookup < 1 ? 50 : _vm.CompanySettings.PageSizePOSProductLookup;
+                spinCustomerList.EditValue = _vm.CompanySettings.PageSizePOSCustomerList < 1 ? 100 : _vm.CompanySettings.PageSizePOSCustomerList;
                 // A stored maximum below 1 shows 50.
-                spinSearchProdMaxResult.EditValue = ((CompanySettingsDataRow)_vm.CompanySettings).SearchProductsMaxResults < 1 ? 50 : ((CompanySettingsDataRow)_vm.CompanySettings).SearchProductsMaxResults;
-                chkEnableCommissions.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).EnableCommissions;
-                chkEnableSpiffs.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).EnableSpiffs;
-                chkEnablePromotions.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).EnablePromotions;
-                chkEnableStorePrice.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).EnableStorePrice;
-                chkEnablePriceLevels.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).EnablePriceLevels;
-                chkEnableNotifications.Checked=((CompanySettingsDataRow)_vm.CompanySettings).EnableNotifications;
-                chkEnableTaxCatgExemptions.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).EnableTaxCatgExemptions;
-                chkEnableSoShipping.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).EnableSoShipping;
-                chkEnableUnitOfMeasure.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).EnableUnitOfMeasure;
-                chkUseGoogleAPIKey.Checked= ((CompanySettingsDataRow)_vm.CompanySettings).UseGoogleAddressAPI;
-                txtGoogleAPIKey.Text=((CompanySettingsDataRow)_vm.CompanySettings).GoogleAPIKey;
-                chkHideLoyaltyOnReceipt.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).HideLoyaltyOnReceipt;
-                chkHideStoreCredit.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).HideStoreCreditOnReceipt;
-                chkConsolidateWOPrintout.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).ConsolidateWOPrintout;
-                chkModernSoShowAllOpen.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).ModernSORecallAllOpen;
-                chkSoRequireShipTo.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).SORequireShipTo;
-                chkNewCustomerAREnabled.Checked = ((CompanySettingsDataRow)_vm.CompanySettings).NewCustomerArEnabled;
-                spinNewCustomerARLimit.EditValue = ((CompanySettingsDataRow)_vm.CompanySettings).NewCustomerArLimit;
-                spinMinLengthCustomerSearch.EditValue = ((CompanySettingsDataRow)_vm.CompanySettings).CustomerSearchMinChar;
+                spinSearchProdMaxResult.EditValue = _vm.CompanySettings.SearchProductsMaxResults < 1 ? 50 : _vm.CompanySettings.SearchProductsMaxResults;
+                chkEnableCommissions.Checked = _vm.CompanySettings.EnableCommissions;
+                chkEnableSpiffs.Checked = _vm.CompanySettings.EnableSpiffs;
+                chkEnablePromotions.Checked = _vm.CompanySettings.EnablePromotions;
+                chkEnableStorePrice.Checked = _vm.CompanySettings.EnableStorePrice;
+                chkEnablePriceLevels.Checked = _vm.CompanySettings.EnablePriceLevels;
+                chkEnableNotifications.Checked=_vm.CompanySettings.EnableNotifications;
+                chkEnableTaxCatgExemptions.Checked = _vm.CompanySettings.EnableTaxCatgExemptions;
+                chkEnableSoShipping.Checked = _vm.CompanySettings.EnableSoShipping;
+                chkEnableUnitOfMeasure.Checked = _vm.CompanySettings.EnableUnitOfMeasure;
+                chkUseGoogleAPIKey.Checked= _vm.CompanySettings.UseGoogleAddressAPI;
+                txtGoogleAPIKey.Text=_vm.CompanySettings.GoogleAPIKey;
+                chkHideLoyaltyOnReceipt.Checked = _vm.CompanySettings.HideLoyaltyOnReceipt;
+                chkHideStoreCredit.Checked = _vm.CompanySettings.HideStoreCreditOnReceipt;
+                chkConsolidateWOPrintout.Checked = _vm.CompanySettings.ConsolidateWOPrintout;
+                chkModernSoShowAllOpen.Checked = _vm.CompanySettings.ModernSORecallAllOpen;
+                chkSoRequireShipTo.Checked = _vm.CompanySettings.SORequireShipTo;
+                chkNewCustomerAREnabled.Checked = _vm.CompanySettings.NewCustomerArEnabled;
+                spinNewCustomerARLimit.EditValue = _vm.CompanySettings.NewCustomerArLimit;
+                spinMinLengthCustomerSearch.EditValue = _vm.CompanySettings.CustomerSearchMinChar;
                 // This overwrites the value set from _vm.SO_WithDepositPref in the special order
                 // block. The control ends up showing CompanySettings.SOWithDepositPref, so
                 // reordering these two lines changes which source wins.
-                lookupSOWithDepositPref.EditValue = (long)((CompanySettingsDataRow)_vm.CompanySettings).SOWithDepositPref;
+                lookupSOWithDepositPref.EditValue = (long)_vm.CompanySettings.SOWithDepositPref;
 
                 // The loading page is hidden only when every step above succeeded.
                 tabPageLoading.PageVisible = false;

@@ -672,7 +672,7 @@ namespace HeadOffice2_5.SpeedMenu
                 var menus = svc.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                 if (menus.Count() > 0)
                 {
-                    var menu = menus.FirstOrDefault(i => ((SpeedMenuDataRow)i).DisplayName.ToLower().Equals(name.ToLower()));
+                    var menu = menus.FirstOrDefault(i => i.DisplayName.ToLower().Equals(name.ToLower()));
                     return menu != null;
                 }
                 return false;
@@ -694,7 +694,7 @@ namespace HeadOffice2_5.SpeedMenu
                 var menus = svc.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                 if (menus.Count() > 0)
                 {
-                    var menu = menus.FirstOrDefault(i => ((SpeedMenuDataRow)i).DisplayName.ToLower().Equals(name.ToLower()));
+                    var menu = menus.FirstOrDefault(i => i.DisplayName.ToLower().Equals(name.ToLower()));
                     return menu != null;
                 }
                 return false;
@@ -781,7 +781,7 @@ namespace HeadOffice2_5.SpeedMenu
                                 }
                                 else if (pageItem.Id != 0)
                                 {
-                                    var dbItem = dbPageItems.FirstOrDefault(o => ((SpeedMenuPageItemDataRow)o).Id == pageItem.Id);
+                                    var dbItem = dbPageItems.FirstOrDefault(o => o.Id == pageItem.Id);
                                     if (dbItem != null)
                                     {
                                         if (pageItem.MarkedForDeletion)

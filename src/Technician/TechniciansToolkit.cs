@@ -128,8 +128,8 @@ namespace HeadOffice2_5.Technician
 
             // These two tiles are shown only to the employee whose user name is exactly "rtadmin".
             // The comparison is case-sensitive.
-            tileRtAdminPassword.Visible = ((RT2_5.Models.EmployeeDataRow)GlobalPM.Instance.Employee).UserName.Equals("rtadmin");
-            tileTechMaintainTransactions.Visible = ((RT2_5.Models.EmployeeDataRow)GlobalPM.Instance.Employee).UserName.Equals("rtadmin");
+            tileRtAdminPassword.Visible = GlobalPM.Instance.Employee.UserName.Equals("rtadmin");
+            tileTechMaintainTransactions.Visible = GlobalPM.Instance.Employee.UserName.Equals("rtadmin");
         }
         #endregion
         #region Events
@@ -543,7 +543,7 @@ namespace HeadOffice2_5.Technician
                     
                     foreach (var ud in updatedEntities?.ToList() ?? null)
                     {
-                        ud.WorkstationId = ((RT2_5.Models.TransactionDataRow)ud.Transaction).WorkstationId;
+                        ud.WorkstationId = ud.Transaction.WorkstationId;
 
                         // Only lines that the assignment left in the Modified state are queued, so
                         // lines that did not change are not sent to the database.
