@@ -46,7 +46,7 @@ namespace HeadOffice2_5.Setup
                 // "Set n" entry covers only that block.
                 DateTime lastStart = DateTime.Now;
                 DateTime tempStart = DateTime.Now;
-                var st = GlobalPM.Instance;
+                var gpm = GlobalPM.Instance;
 
                 // Configure Completion Ids
 
@@ -200,7 +200,7 @@ namespace HeadOffice2_5.Setup
                 dateScheduleWorkingHoursStart.EditValue = _vm.SchedulerWorkingHoursStart;
                 dateScheduleWorkingHoursEnd.EditValue = _vm.SchedulerWorkingHoursEnd;
                 // Scheduling is turned on or off from CompanyInfo, not from _vm.
-                SetScheduling(st.CompanyInfo.EnableScheduling);
+                SetScheduling(gpm.CompanyInfo.EnableScheduling);
 
                 // Enum-backed lookups receive a long. A boxed enum or int never compares equal to
                 // a boxed long, so the cast is what lets the stored value match a list entry.
@@ -211,14 +211,14 @@ namespace HeadOffice2_5.Setup
 
                 // Company Wide Settings
 
-                if (!string.IsNullOrEmpty(st.CompanyInfo.CompanyLogoImageUrl))
+                if (!string.IsNullOrEmpty(gpm.CompanyInfo.CompanyLogoImageUrl))
                 {
-                    pictureBoxLogo.ImageLocation = st.CompanyInfo.CompanyLogoImageUrl;
+                    pictureBoxLogo.ImageLocation = gpm.CompanyInfo.CompanyLogoImageUrl;
                 }
-                else if (st.CompanyInfo.LogoFile != null)
+                else if (gpm.CompanyInfo.LogoFile != null)
                 {
                     // Load logo image
-                    using (var logoStream = new MemoryStream(st.CompanyInfo.LogoFile))
+                    using (var logoStream = new MemoryStream(gpm.CompanyInfo.LogoFile))
                         pictureBoxLogo.Image = Image.FromStream(logoStream);
                 }
                 else
@@ -232,7 +232,7 @@ namespace HeadOffice2_5.Setup
 
                 // The receipt logo path is assigned as stored, without the empty check used for
                 // the main logo.
-                picReceiptLogo.ImageLocation = st.CompanyInfo.CompanyReceiptLogoUrl;
+                picReceiptLogo.ImageLocation = gpm.CompanyInfo.CompanyReceiptLogoUrl;
                 picReceiptLogo.BackColor = Color.Transparent;
 
                 _loadLogString += $"{Environment.NewLine}---Load EditValues Set 5 Total Milliseconds: {DateTime.Now.Subtract(tempStart).TotalMilliseconds}";
@@ -273,12 +273,12 @@ namespace HeadOffice2_5.Setup
 
                 // A stored value of 0 or below falls back to a 3-second interval. If the value is
                 // null, Convert.ToDecimal turns it into 0, so null also becomes 3.
-                var lineStyle = Convert.ToDecimal(st.CompanyInfo.PoleDisplayImageInterval);
-                if (lineStyle <= 0)
+                var imageInterval = Convert.ToDecimal(gpm.CompanyInfo.PoleDisplayImageInterval);
+                if (imageInterval <= 0)
                 {
-                    lineStyle = 3;
+                    imageInterval = 3;
                 }
-                spinChangeImageInterval.Value = lineStyle;
+                spinChangeImageInterval.Value = imageInterval;
 
                 bsSpeedMenus.DataSource = _vm.SpeedMenus;
                 bsPoCoverLetters.DataSource = _vm.PoCoverLetters;
