@@ -43,25 +43,25 @@ namespace HeadOffice2_5.Setup
             _vm.CompanySettings.ShowAdvCustTrans = chkShowAdvCustTrans.Checked;
             _vm.CompanySettings.WOUserDefinedDetails = txtUserDefinedDetails.Text;
             _vm.CompanySettings.TransactionAuditOption = rgTransactionAudits.SelectedIndex;
-            var spinPred = (int)spinProductLookup.Value;
+            var productLookupPageSize = (int)spinProductLookup.Value;
             // A spin value of 1 or less is replaced by 1000. For example, 0 becomes 1000, 1
             // becomes 1000 and 2 stays 2. The three page sizes below follow the same rule.
-            _vm.CompanySettings.PageSizePOSProductLookup = spinPred > 1 ? spinPred : 1000;
-            var spinPred2 = (int)spinProductList.Value;
-            _vm.CompanySettings.PageSizePOSProductList = spinPred2 > 1 ? spinPred2 : 1000;
-            var spinPred3 = (int)spinProductcatalog.Value;
-            _vm.CompanySettings.PageSizePOSProductCatalog = spinPred3 > 1 ? spinPred3 : 1000;
-            var spinPred4 = (int)spinCustomerList.Value;
-            _vm.CompanySettings.PageSizePOSCustomerList = spinPred4 > 1 ? spinPred4 : 1000;
+            _vm.CompanySettings.PageSizePOSProductLookup = productLookupPageSize > 1 ? productLookupPageSize : 1000;
+            var productListPageSize = (int)spinProductList.Value;
+            _vm.CompanySettings.PageSizePOSProductList = productListPageSize > 1 ? productListPageSize : 1000;
+            var productCatalogPageSize = (int)spinProductcatalog.Value;
+            _vm.CompanySettings.PageSizePOSProductCatalog = productCatalogPageSize > 1 ? productCatalogPageSize : 1000;
+            var customerListPageSize = (int)spinCustomerList.Value;
+            _vm.CompanySettings.PageSizePOSCustomerList = customerListPageSize > 1 ? customerListPageSize : 1000;
             _vm.CompanySettings.UseGoogleAddressAPI = chkUseGoogleAPIKey.Checked;
             _vm.CompanySettings.GoogleAPIKey = txtGoogleAPIKey.Text;
             _vm.CompanySettings.HideLoyaltyOnReceipt = chkHideLoyaltyOnReceipt.Checked;
             _vm.CompanySettings.HideStoreCreditOnReceipt = chkHideStoreCredit.Checked;
             _vm.CompanySettings.ConsolidateWOPrintout = chkConsolidateWOPrintout.Checked;
             _vm.CompanySettings.ModernSORecallAllOpen = chkModernSoShowAllOpen.Checked;
-            var spinSearchProdMaxResult = (int)this.spinSearchProdMaxResult.Value;
+            var searchProductsMaxResults = (int)spinSearchProdMaxResult.Value;
             // A value of 10 or less becomes 100. For example, 10 becomes 100 and 11 stays 11.
-            _vm.CompanySettings.SearchProductsMaxResults = spinSearchProdMaxResult > 10 ? spinSearchProdMaxResult : 100;
+            _vm.CompanySettings.SearchProductsMaxResults = searchProductsMaxResults > 10 ? searchProductsMaxResults : 100;
             _vm.CompanySettings.NewCustomerArEnabled = chkNewCustomerAREnabled.Checked;
             _vm.CompanySettings.NewCustomerArLimit = spinNewCustomerARLimit.Value;
             // The cast truncates the decimal spin value toward zero.
@@ -123,8 +123,7 @@ namespace HeadOffice2_5.Setup
         {
             try
             {
-                var test = txtNextCustomerSequence.EditValue;
-                bool NextSeqOk = long.TryParse(test?.ToString(), out long newSeq);
+                bool NextSeqOk = long.TryParse(txtNextCustomerSequence.EditValue?.ToString(), out long newSeq);
 
                 if (NextSeqOk)
                 {
@@ -211,7 +210,7 @@ namespace HeadOffice2_5.Setup
                 {
                     string imagePath = dialog.FileName;
 
-                    string key2 = string.Join("_", new object[] { GlobalPM.Instance.CompanyCode, "LogoImage", Path.GetExtension(imagePath) });
+                    string s3Key = string.Join("_", new object[] { GlobalPM.Instance.CompanyCode, "LogoImage", Path.GetExtension(imagePath) });
                     if (System.IO.File.Exists(imagePath))
                     {
                         Image img = Image.FromFile(imagePath);
@@ -221,7 +220,7 @@ namespace HeadOffice2_5.Setup
 
 
                             var imageUrl = await AWSImageTools.UploadLogo(GlobalPM.Instance.PersistenceManager,
-                                GlobalPM.Instance.CompanyCode, imagePath: imagePath, key: key2,
+                                GlobalPM.Instance.CompanyCode, imagePath: imagePath, key: s3Key,
                                 AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
                                 awsSettings.S3BucketName, LoggingService.Instance,
                                 GlobalPM.Instance.LoggingLevel);
@@ -293,7 +292,7 @@ namespace HeadOffice2_5.Setup
 
                     // The ReceiptLogoImage part keeps this key apart from the company logo key, so
                     // the two uploads never share a key.
-                    string key2 = string.Join("_", new object[] { GlobalPM.Instance.CompanyCode, "ReceiptLogoImage", Path.GetExtension(imagePath) });
+                    string s3Key = string.Join("_", new object[] { GlobalPM.Instance.CompanyCode, "ReceiptLogoImage", Path.GetExtension(imagePath) });
                     if (System.IO.File.Exists(imagePath))
                     {
                         Image img = Image.FromFile(imagePath);
@@ -303,7 +302,7 @@ namespace HeadOffice2_5.Setup
 
 
                             var imageUrl = await AWSImageTools.UploadLogo(GlobalPM.Instance.PersistenceManager,
-                                GlobalPM.Instance.CompanyCode, imagePath: imagePath, key: key2,
+                                GlobalPM.Instance.CompanyCode, imagePath: imagePath, key: s3Key,
                                 AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey),
                                 awsSettings.S3BucketName, LoggingService.Instance,
                                 GlobalPM.Instance.LoggingLevel);
@@ -381,8 +380,8 @@ namespace HeadOffice2_5.Setup
                 // The focused row's data source index picks the entry in _vm.SpeedMenus.
                 // Any failure while picking the row or running the dialog is
                 // logged and shown.
-                var rowVisibleIndex = gvSpeedMenus.GetFocusedDataSourceRowIndex();
-                var sm = _vm.SpeedMenus[rowVisibleIndex];
+                var dataSourceRowIndex = gvSpeedMenus.GetFocusedDataSourceRowIndex();
+                var sm = _vm.SpeedMenus[dataSourceRowIndex];
                 using (var dlg = new AddOrUpdateSpeedMenuV2(sm))
                 {
                     if (dlg.ShowDialog() == DialogResult.OK)
@@ -404,8 +403,8 @@ namespace HeadOffice2_5.Setup
         {
             try
             {
-                var rowVisibleIndex = gvSpeedMenus.GetFocusedDataSourceRowIndex();
-                var sm = _vm.SpeedMenus[rowVisibleIndex];
+                var dataSourceRowIndex = gvSpeedMenus.GetFocusedDataSourceRowIndex();
+                var sm = _vm.SpeedMenus[dataSourceRowIndex];
                 // Reloads the menu by Id through the persistence manager. The deletes therefore
                 // act on that entity and its pages and items, not on the grid's copy.
                 var db = EntityTools.GetSpeedMenuById(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(),sm.Id );
