@@ -182,8 +182,8 @@ namespace HeadOffice2_5.Setup
                 // pairing depends on that order alone, so reordering the line editors in the
                 // layout changes which editor gets cleared. A sender at index 0 would look up
                 // index -1.
-                LookUpEdit edit2 = (LookUpEdit)(((LookUpEdit)sender).Parent.Controls[((LookUpEdit)sender).Parent.Controls.GetChildIndex(((LookUpEdit)sender)) - 1]);
-                edit2.EditValue = null;
+                LookUpEdit precedingEdit = (LookUpEdit)edit.Parent.Controls[edit.Parent.Controls.GetChildIndex(edit) - 1];
+                precedingEdit.EditValue = null;
             }
         }
 
