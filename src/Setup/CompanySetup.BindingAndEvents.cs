@@ -284,7 +284,7 @@ namespace HeadOffice2_5.Setup
             }
         }
 
-        private void UpdateTextMagicConfig()
+        private void UpdateSmsConfig()
         {
             try
             {
@@ -512,20 +512,20 @@ namespace HeadOffice2_5.Setup
         {
             try
             {
-                int st;
-                int.TryParse(dateScheduleWorkingHoursStart.EditValue?.ToString() ?? "0", out st);
-                int en;
-                int.TryParse(dateScheduleWorkingHoursEnd.EditValue?.ToString() ?? "23", out en);
+                int startHour;
+                int.TryParse(dateScheduleWorkingHoursStart.EditValue?.ToString() ?? "0", out startHour);
+                int endHour;
+                int.TryParse(dateScheduleWorkingHoursEnd.EditValue?.ToString() ?? "23", out endHour);
 
                 // Start must be strictly earlier than End. A null editor value counts as 0 for
                 // Start and 23 for End, and text that does not parse counts as 0.
-                if (!(en > st))
+                if (!(endHour > startHour))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Working Hour Start cannot be after End");
                     // Start is set to one hour before End, for example End 9 gives Start 8.
                     // Setting EditValue raises this handler again, and that second pass then
                     // passes the check.
-                    this.dateScheduleWorkingHoursStart.EditValue = en - 1;
+                    this.dateScheduleWorkingHoursStart.EditValue = endHour - 1;
 
                 }
             }
@@ -539,18 +539,18 @@ namespace HeadOffice2_5.Setup
         {
             try
             {
-                int st;
-                int.TryParse(dateScheduleWorkingHoursStart.EditValue?.ToString() ?? "0", out st);
-                int en;
-                int.TryParse(dateScheduleWorkingHoursEnd.EditValue?.ToString() ?? "23", out en);
+                int startHour;
+                int.TryParse(dateScheduleWorkingHoursStart.EditValue?.ToString() ?? "0", out startHour);
+                int endHour;
+                int.TryParse(dateScheduleWorkingHoursEnd.EditValue?.ToString() ?? "23", out endHour);
 
-                if (!(en > st))
+                if (!(endHour > startHour))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Working Hour End cannot be before Start");
                     // End is set to one hour after Start, for example Start 17 gives End 18.
                     // Setting EditValue raises this handler again, and that second pass then
                     // passes the check.
-                    this.dateScheduleWorkingHoursEnd.EditValue = st + 1;
+                    this.dateScheduleWorkingHoursEnd.EditValue = startHour + 1;
 
                 }
             }

@@ -179,10 +179,10 @@ namespace HeadOffice2_5.Setup
                 // Convert.ToInt32 on the spin value rounds halves to even, so 2.5 becomes 2. Any
                 // result of 2 or less is not written, and the interval already stored on the
                 // company stays as it was.
-                var pi = Convert.ToInt32(spinChangeImageInterval.Value);
-                if (pi > 2)
+                var imageInterval = Convert.ToInt32(spinChangeImageInterval.Value);
+                if (imageInterval > 2)
                 {
-                    c.PoleDisplayImageInterval = pi;
+                    c.PoleDisplayImageInterval = imageInterval;
                 }
 
                 eList.Add(c);
@@ -225,7 +225,7 @@ namespace HeadOffice2_5.Setup
                 }
 
                 // The same order applies here: stage the SMS values first, then test RowState.
-                UpdateTextMagicConfig(); // stage SMS settings
+                UpdateSmsConfig(); // stage SMS settings
 
                 if (_vm.SmsConfig.RowState == DataRowState.Modified || _vm.SmsConfig.RowState == DataRowState.Added)
                 {
