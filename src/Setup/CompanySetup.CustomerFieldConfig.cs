@@ -225,13 +225,13 @@ namespace HeadOffice2_5.Setup
         #endregion
 
         /// <summary>
-        /// If the parse fails, selectEnJ keeps the enum's zero value, and the switch acts on that
-        /// value.
+        /// If the parse fails, selectedProvider keeps the enum's zero value, and the switch acts on
+        /// that value.
         /// </summary>
         private void lookupSmsProvider_EditValueChanged(object sender, EventArgs e)
         {
-            Enum.TryParse(lookupSmsProvider.EditValue?.ToString(), out SmsProviderEnum selectEnJ);
-            switch (selectEnJ)
+            Enum.TryParse(lookupSmsProvider.EditValue?.ToString(), out SmsProviderEnum selectedProvider);
+            switch (selectedProvider)
             {
                 // Twilio uses the SID, auth token and sending number. The client id and secret are
                 // disabled.
