@@ -41,7 +41,7 @@ namespace HeadOffice2_5.Technician
     {
         void bgwVerifyOnOrder_DoWork(object sender, DoWorkEventArgs e)
         {
-            string testizdMessage = "On Order Quantities Changed";
+            string traceMessage = "On Order Quantities Changed";
             // Every edit below stays in the persistence manager until the save succeeds. If the
             // save fails, nothing changes, or an exception is thrown, the checkpoint is rolled
             // back so the cache does not keep the half-updated quantities.
@@ -120,7 +120,7 @@ namespace HeadOffice2_5.Technician
                                     : invstoreitem.OnOrderQty != Math.Truncate(newPOQty))
                             {
                                 //this record needs to be updated
-                                testizdMessage += $"{Environment.NewLine}ProductId: {invstoreitem.ProductId}, InvGroupId: {invstoreitem.InvGroupId}, OldValue: {invstoreitem.OnOrderQty}, NewValue: {newPOQty}";
+                                traceMessage += $"{Environment.NewLine}ProductId: {invstoreitem.ProductId}, InvGroupId: {invstoreitem.InvGroupId}, OldValue: {invstoreitem.OnOrderQty}, NewValue: {newPOQty}";
                                 // UOM products keep the decimal total in UOMOnOrderQty, and the
                                 // comparison above reads that same field for them.
                                 if (invstoreitem.Product.IsUOM)
@@ -156,7 +156,7 @@ namespace HeadOffice2_5.Technician
                         // The saved rows change on-order quantities, so cached quantity data is
                         // dropped and later reads go back to the data source.
                         GlobalPM.Instance.RemoveQuantitiesFromCache();
-                        testizdMessage += $"{Environment.NewLine}Saved Changes. Quantities Updated: {invstoreEntities.Count}";
+                        traceMessage += $"{Environment.NewLine}Saved Changes. Quantities Updated: {invstoreEntities.Count}";
                         revertChanges = false;
                         // This message box is shown from the worker thread, not the UI thread.
                         XtraMessageBox.Show($"Saved Changes. Quantities Updated: {invstoreEntities.Count}");
@@ -169,7 +169,7 @@ namespace HeadOffice2_5.Technician
             }
             // The trace lists every changed row with its old and new value. It is written whether
             // the save succeeded, failed or threw.
-            LoggingService.Instance.LogTrace(testizdMessage, GlobalPM.Instance.LoggingLevel);
+            LoggingService.Instance.LogTrace(traceMessage, GlobalPM.Instance.LoggingLevel);
             if (revertChanges) { GlobalPM.Instance.RollbackCheckpoint(); }
 
         }
@@ -246,7 +246,7 @@ namespace HeadOffice2_5.Technician
 
         private void CheckSkuExtendedBarcode()
         {
-            string testizdMessage = "Checking Sku Barcodes Exist";
+            string traceMessage = "Checking Sku Barcodes Exist";
             try
             {
                 bgwCheckSkuExtendedBarcode.ReportProgress(0, "Checking Sku Barcodes Exist");
@@ -352,7 +352,7 @@ namespace HeadOffice2_5.Technician
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
             }
-            LoggingService.Instance.LogTrace(testizdMessage, GlobalPM.Instance.LoggingLevel);
+            LoggingService.Instance.LogTrace(traceMessage, GlobalPM.Instance.LoggingLevel);
 
         }
         private void tileCheckSkuExtendedBarcode_ItemClick(object sender, TileItemEventArgs e)

@@ -101,7 +101,7 @@ namespace HeadOffice2_5.Technician
         private void bgwVerifyCurrentSoAvailableQtys_DoWork(object sender, DoWorkEventArgs e)
         {
             var stopwatch = Stopwatch.StartNew();
-            string mc = @"List Load Timing DoWork:";
+            string traceMessage = @"List Load Timing DoWork:";
 
             try
             {
@@ -114,12 +114,12 @@ namespace HeadOffice2_5.Technician
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
             }
 
-            LoggingService.Instance.LogTrace(@"GlobaPM CustomerList", mc, GlobalPM.Instance.LoggingLevel);
+            LoggingService.Instance.LogTrace(@"GlobaPM CustomerList", traceMessage, GlobalPM.Instance.LoggingLevel);
         }
 
         private void bgwVerifyCurrentSoAvailableQtys_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            string mc = @"List Load Timing RunWorkerCompleted:";
+            string traceMessage = @"List Load Timing RunWorkerCompleted:";
             // Handlers are detached before Dispose and the field is set to null; the null field is
             // what lets VerifyCurrentSoAvailableQtys start the next run.
             bgwVerifyCurrentSoAvailableQtys.RunWorkerCompleted -= bgwVerifyCurrentSoAvailableQtys_RunWorkerCompleted;
@@ -128,7 +128,7 @@ namespace HeadOffice2_5.Technician
             bgwVerifyCurrentSoAvailableQtys = null;
 
             progressPanel1.Hide();
-            LoggingService.Instance.LogTrace(@"GlobaPM CustomerList", mc, GlobalPM.Instance.LoggingLevel);
+            LoggingService.Instance.LogTrace(@"GlobaPM CustomerList", traceMessage, GlobalPM.Instance.LoggingLevel);
         }
 
         #endregion
@@ -175,7 +175,7 @@ namespace HeadOffice2_5.Technician
 
         private void tileSakariTest_ItemClick(object sender, TileItemEventArgs e)
         {
-            string mc = @"Sakari Test";
+            string traceMessage = @"Sakari Test";
 
             try
             {
@@ -202,7 +202,7 @@ namespace HeadOffice2_5.Technician
                 if (string.IsNullOrWhiteSpace(HeadOffice2_5.Properties.Settings.Default.SakariAccessToken) ||
                     DateTime.Now.Subtract(HeadOffice2_5.Properties.Settings.Default.SakariAccessTokenIssueTime).TotalHours > 3.5)
                 {
-                    mc += Environment.NewLine + "Getting New Auth Token";
+                    traceMessage += Environment.NewLine + "Getting New Auth Token";
                     // If no SMS configuration row was found, smsConfig is still null here and
                     // reading ClientId throws; the catch below then writes the message into the
                     // trace.
@@ -217,7 +217,7 @@ namespace HeadOffice2_5.Technician
                     // below still goes ahead with that old or empty token.
                     if (authResult.IsValid)
                     {
-                        mc += Environment.NewLine + "Get Auth Token Success";
+                        traceMessage += Environment.NewLine + "Get Auth Token Success";
                         HeadOffice2_5.Properties.Settings.Default.SakariAccessToken = authResult.access_token;
                         HeadOffice2_5.Properties.Settings.Default.SakariAccessTokenIssueTime = DateTime.Now;
                         // The token and its issue time are persisted to user settings, so the
@@ -226,14 +226,14 @@ namespace HeadOffice2_5.Technician
                     }
                     else
                     {
-                        mc += Environment.NewLine + "Get Auth Token Failed";
+                        traceMessage += Environment.NewLine + "Get Auth Token Failed";
                     }
                 }
 
 
                 // This trace text names an email address, but the message itself goes to the fixed
                 // mobile number set just below.
-                mc += Environment.NewLine + "Sending Test Message To tester@example.com";
+                traceMessage += Environment.NewLine + "Sending Test Message To tester@example.com";
                 var customer = new Sakari_contact();
                 customer.mobile = new Sakari_mobile()
                 {
@@ -253,25 +253,25 @@ namespace HeadOffice2_5.Technician
                 postData.MessageRequest.template = "This is a test message through Sakari.";
                 postData.MessageRequest.type = "SMS";
                 var rawContent = SakariApiBase.ProcessPost(postData);
-                mc += Environment.NewLine + "Raw Response Received";
+                traceMessage += Environment.NewLine + "Raw Response Received";
                 // A null jsonObject, for example from an empty response body, is logged as an
                 // empty success value rather than treated as an error.
                 var jsonObject = JsonConvert.DeserializeObject<SakariResponseJson>(rawContent);
-                mc += Environment.NewLine + "Response Deserialization Success";
-                mc += Environment.NewLine + "Response success Field Value: " + (jsonObject?.success ?? string.Empty);
+                traceMessage += Environment.NewLine + "Response Deserialization Success";
+                traceMessage += Environment.NewLine + "Response success Field Value: " + (jsonObject?.success ?? string.Empty);
 
 
             }
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
-                mc += Environment.NewLine + "Exception Message: " + ex.Message;
-                mc += Environment.NewLine + "Exception StackTrace: " + ex.StackTrace;
+                traceMessage += Environment.NewLine + "Exception Message: " + ex.Message;
+                traceMessage += Environment.NewLine + "Exception StackTrace: " + ex.StackTrace;
             }
 
             // The trace is written on both success and failure, so the log shows how far the test
             // got before any exception.
-            LoggingService.Instance.LogTrace(@"TechToolkit", mc, GlobalPM.Instance.LoggingLevel);
+            LoggingService.Instance.LogTrace(@"TechToolkit", traceMessage, GlobalPM.Instance.LoggingLevel);
         }
 
         private void tileServicedItemTest_ItemClick(object sender, TileItemEventArgs e)
@@ -350,7 +350,7 @@ namespace HeadOffice2_5.Technician
         private void VerifyWorkstationPrinterLayouts()
         {
             var stopwatch = Stopwatch.StartNew();
-            string mc = @"VerifyWorkstationPrinterLayouts Logging:";
+            string traceMessage = @"VerifyWorkstationPrinterLayouts Logging:";
             int wsUpdates = 0;
             int wsPrinterLayoutsCreated = 0;
 
@@ -477,14 +477,14 @@ namespace HeadOffice2_5.Technician
 
             // The summary is built and shown even after an exception, so a failed save can still
             // report nonzero created counts.
-            mc += string.Format(@"{0}Created {1} Workstation Printer Layouts", Environment.NewLine, wsPrinterLayoutsCreated);
-            mc += string.Format(@"{0}across {1} Workstations", Environment.NewLine, wsUpdates);
+            traceMessage += string.Format(@"{0}Created {1} Workstation Printer Layouts", Environment.NewLine, wsPrinterLayoutsCreated);
+            traceMessage += string.Format(@"{0}across {1} Workstations", Environment.NewLine, wsUpdates);
 
             stopwatch.Stop();
-            mc += string.Format(@"{0}Total Time: {1} seconds", Environment.NewLine, stopwatch.Elapsed.TotalSeconds);
-            LoggingService.Instance.LogTrace(@"TechToolkit", mc, GlobalPM.Instance.LoggingLevel);
+            traceMessage += string.Format(@"{0}Total Time: {1} seconds", Environment.NewLine, stopwatch.Elapsed.TotalSeconds);
+            LoggingService.Instance.LogTrace(@"TechToolkit", traceMessage, GlobalPM.Instance.LoggingLevel);
 
-            XtraMessageBox.Show(mc);
+            XtraMessageBox.Show(traceMessage);
 
         }
 
@@ -524,10 +524,10 @@ namespace HeadOffice2_5.Technician
                     updateCount += result?.FirstOrDefault()?.UpdateRowCount ?? 0;
                 }
 
-                string mc = $@"Updated Record Count: {updateCount}";
+                string traceMessage = $@"Updated Record Count: {updateCount}";
 
-                LoggingService.Instance.LogTrace(@"TechToolkit OnOrderQtyFix", mc, GlobalPM.Instance.LoggingLevel);
-                XtraMessageBox.Show(mc);
+                LoggingService.Instance.LogTrace(@"TechToolkit OnOrderQtyFix", traceMessage, GlobalPM.Instance.LoggingLevel);
+                XtraMessageBox.Show(traceMessage);
             }
             catch (Exception ex)
             {
