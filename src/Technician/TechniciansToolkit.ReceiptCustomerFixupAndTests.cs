@@ -95,19 +95,19 @@ namespace HeadOffice2_5.Technician
 
         /// <summary>
         /// This is a timing test. It builds 100 unsaved details on an existing voided transaction
-        /// and logs how long each step takes. sw2 is passed by ref, so each step is timed on its
-        /// own, while sw covers the whole process.
+        /// and logs how long each step takes. stepStopwatch is passed by ref, so each step is timed
+        /// on its own, while sw covers the whole process.
         /// </summary>
         private void TransactionDetailDeleteTest()
         {
             var result = "TransactionDetailDeleteTest Logging:";
 
             Stopwatch sw = Stopwatch.StartNew();
-            Stopwatch sw2 = Stopwatch.StartNew();
+            Stopwatch stepStopwatch = Stopwatch.StartNew();
 
             try
             {
-                var col1 = new EntityList<TransactionDetail>();
+                var testDetails = new EntityList<TransactionDetail>();
                 var tranDetails = new EntityList<IdeaBlade.Persistence.Entity>();
 
                 //Get a voided transaction
@@ -129,7 +129,7 @@ namespace HeadOffice2_5.Technician
                                                                             GlobalPM.Instance.GetQueryStrategy(),
                                                                             GlobalPM.Instance.LoggingLevel)?.FirstOrDefault();
                 }
-                result += LogLineUtil.Timing(Environment.NewLine + "Retrieve Voided Transaction", ref sw2, true);
+                result += LogLineUtil.Timing(Environment.NewLine + "Retrieve Voided Transaction", ref stepStopwatch, true);
 
 
                 //Get a Product
@@ -149,7 +149,7 @@ namespace HeadOffice2_5.Technician
                                                                     GlobalPM.Instance.GetQueryStrategy(),
                                                                     GlobalPM.Instance.LoggingLevel)?.FirstOrDefault();
                 }
-                result += LogLineUtil.Timing(Environment.NewLine + "Retrieve Product", ref sw2, true);
+                result += LogLineUtil.Timing(Environment.NewLine + "Retrieve Product", ref stepStopwatch, true);
 
                 //Create some transaction details
                 if (tran != null && !tran.IsNullEntity && prod != null && !prod.IsNullEntity)
@@ -169,13 +169,13 @@ namespace HeadOffice2_5.Technician
                         td.Quantity = 1;
                         td.TotalLineItemPrice = prod.Price;
 
-                        col1.AddSafe(td);
+                        testDetails.AddSafe(td);
                     }
                 }
-                result += LogLineUtil.Timing(Environment.NewLine + "Create Test Details", ref sw2, true);
+                result += LogLineUtil.Timing(Environment.NewLine + "Create Test Details", ref stepStopwatch, true);
 
                 //Query for Transaction Commissions
-                var tdIds = col1.Select(s => s.Id)?.ToList();
+                var tdIds = testDetails.Select(s => s.Id)?.ToList();
 
                 // Queries only the cache, so commission rows stored only in the database are never
                 // loaded here. tranComms is never enumerated, so the LINQ Where filter is never
@@ -184,10 +184,10 @@ namespace HeadOffice2_5.Technician
                     ?.Where(w => tdIds.Contains(w.TransactionDetailId));
 
 
-                result += LogLineUtil.Timing(Environment.NewLine + "Pull nonexistent commissions", ref sw2, true);
+                result += LogLineUtil.Timing(Environment.NewLine + "Pull nonexistent commissions", ref stepStopwatch, true);
 
                 //Pull each one's commission child
-                foreach (var td in col1)
+                foreach (var td in testDetails)
                 {
                     // These details are new, so their commission collections are expected to be
                     // empty. This step measures the cost of walking the relation, not of loading
@@ -196,12 +196,12 @@ namespace HeadOffice2_5.Technician
                 }
 
 
-                result += LogLineUtil.Timing(Environment.NewLine + "Pull nonexistent commissions foreach", ref sw2, true);
+                result += LogLineUtil.Timing(Environment.NewLine + "Pull nonexistent commissions foreach", ref stepStopwatch, true);
 
                 //Remove the details directly through the PersistenceManager
-                GlobalPM.Instance.PersistenceManager.RemoveEntities(col1);
+                GlobalPM.Instance.PersistenceManager.RemoveEntities(testDetails);
 
-                result += LogLineUtil.Timing(Environment.NewLine + "PM.RemoveEntities() Test", ref sw2, true);
+                result += LogLineUtil.Timing(Environment.NewLine + "PM.RemoveEntities() Test", ref stepStopwatch, true);
             }
             catch (Exception ex)
             {
@@ -211,7 +211,7 @@ namespace HeadOffice2_5.Technician
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false);
             }
 
-            sw2.Stop();
+            stepStopwatch.Stop();
             result += LogLineUtil.Timing(Environment.NewLine + "Full Process", ref sw, false);
 
             LoggingService.Instance.LogTrace("TechToolkit", result, GlobalPM.Instance.LoggingLevel);
@@ -466,9 +466,7 @@ namespace HeadOffice2_5.Technician
                 {
                     result += Environment.NewLine + "First 20 Returned:";
 
-                    var list = extSkuList.Take(20).ToList();
-
-                    foreach (var item in list)
+                    foreach (var item in extSkuList.Take(20).ToList())
                     {
                         result += string.Format("{0}{1}", Environment.NewLine, item.NextSku);
                     }

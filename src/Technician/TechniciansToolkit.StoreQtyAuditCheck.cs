@@ -62,7 +62,7 @@ namespace HeadOffice2_5.Technician
           .ToDictionary(x => x.Key, y => y.FirstOrDefault().IsUOM);
         var i = 0;
         var total = dicGroupedInvStoreQtyAudits.Count;
-        List<string> lstMissingSkus = new List<string>();
+        List<string> lstChangedSkus = new List<string>();
         foreach (var invStoreQtyAudit in dicGroupedInvStoreQtyAudits)
         {
           i++;
@@ -176,12 +176,11 @@ namespace HeadOffice2_5.Technician
                       isqa.UOMResultingQTY = isqa.ResultingQty;
                       isqa.ResultingQty = 0;
                     }
-                    var initialQty = isqa.UOMInitialQty;
                     // When the stored initial differs from the running total, the initial is
                     // replaced and the resulting quantity is rebuilt from it. Example: running 10,
                     // changed 3, increment gives 13; a decrement gives 7. When they match, the
                     // audit's own resulting quantity is trusted and carried forward as is.
-                    if (initialQty != checkInitialUOMQty)
+                    if (isqa.UOMInitialQty != checkInitialUOMQty)
                     {
                       isqa.UOMInitialQty = checkInitialUOMQty;
 
@@ -211,8 +210,7 @@ namespace HeadOffice2_5.Technician
                       isqa.ResultingQty = (int)Math.Truncate(isqa.UOMResultingQTY);
                       isqa.UOMResultingQTY = 0;
                     }
-                    var initialQty = isqa.InitialQty;
-                    if (initialQty != checkInitialQty)
+                    if (isqa.InitialQty != checkInitialQty)
                     {
                       isqa.InitialQty = checkInitialQty;
 
@@ -265,9 +263,9 @@ namespace HeadOffice2_5.Technician
               // lower than the number of entities saved when only audits changed.
               if (invStoreQty.RowState.Equals(System.Data.DataRowState.Modified))
               {
-                var Qty = isUom ? invStoreQty.UOMStoreQty : invStoreQty.StoreQuantity;
-                lstMissingSkus.Add(string.Format("SkuExtended: {0}, Old Qty: {1}, New Qty: {2}",
-                  invStoreQty.SkuExtended, before, Qty));
+                var after = isUom ? invStoreQty.UOMStoreQty : invStoreQty.StoreQuantity;
+                lstChangedSkus.Add(string.Format("SkuExtended: {0}, Old Qty: {1}, New Qty: {2}",
+                  invStoreQty.SkuExtended, before, after));
                 if (!lstEntity.Contains(invStoreQty))
                 {
                   lstEntity.Add(invStoreQty);
@@ -283,19 +281,19 @@ namespace HeadOffice2_5.Technician
           // name.
           var logDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\RealtimePOS", @"HeadOffice2_5");
           var statFileName = "Qty Audit Verify - " + _storeName + " - " + DateTime.Today.ToString("yyyy-MM-dd") + ".txt";
-          StringBuilder sb = new StringBuilder(string.Format("Product Store Qty Records Updated: {0}{1}SkuExtendeds:", lstMissingSkus.Count, Environment.NewLine));
+          StringBuilder sb = new StringBuilder(string.Format("Product Store Qty Records Updated: {0}{1}SkuExtendeds:", lstChangedSkus.Count, Environment.NewLine));
 
           // The true flag is passed only for the header line and false for each SKU line.
-          EntityServices.Services.LoggingService.Instance.RecordStatToFile(logDir, statFileName, string.Format("Product Store Qty Records Updated: {0}", lstMissingSkus.Count), true);
+          EntityServices.Services.LoggingService.Instance.RecordStatToFile(logDir, statFileName, string.Format("Product Store Qty Records Updated: {0}", lstChangedSkus.Count), true);
 
-          foreach (var sku in lstMissingSkus)
+          foreach (var sku in lstChangedSkus)
           {
             sb.Append(Environment.NewLine + sku);
             EntityServices.Services.LoggingService.Instance.RecordStatToFile(logDir, statFileName, sku, false);
           }
           EntityServices.Services.LoggingService.Instance.LogTrace(sb.ToString(), GlobalPM.Instance.LoggingLevel);
 
-          var msg = string.Format("{0} Quantity Records Updated. Save Changes?", lstMissingSkus.Count);
+          var msg = string.Format("{0} Quantity Records Updated. Save Changes?", lstChangedSkus.Count);
           if (XtraMessageBox.Show(msg, "Save?", MessageBoxButtons.YesNo) == DialogResult.Yes)
           {
             var saveResult = gpm.SaveEntitesSafely(lstEntity, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
