@@ -329,8 +329,8 @@ namespace HeadOffice2_5.Technician
                             if (qtyRecord.RowState == DataRowState.Modified)
                             {
                                 //Get change log content.
-                                decimal changedQue = isUom ? qtyRecord.UOMAllocatedForSOQty : qtyRecord.AllocatedSalesOrderQty;
-                                changes.Add(string.Format("SkuExtended: {0}, Old Qty: {1}, New Qty: {2}", qtyRecord.SkuExtended, oldQuantity, changedQue));
+                                decimal newQuantity = isUom ? qtyRecord.UOMAllocatedForSOQty : qtyRecord.AllocatedSalesOrderQty;
+                                changes.Add(string.Format("SkuExtended: {0}, Old Qty: {1}, New Qty: {2}", qtyRecord.SkuExtended, oldQuantity, newQuantity));
 
                                 //add it to the collection.
                                 if (!updateEntities.Contains(qtyRecord))
@@ -374,14 +374,14 @@ namespace HeadOffice2_5.Technician
                         // A failed or throwing save is reported to the user but not rolled back
                         // here. The checkpoint is rolled back only on "No" or when an exception is
                         // caught.
-                        SaveResultWrapper frm = gpm.SaveEntitesSafely(updateEntities, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                        if (frm?.SaveResult?.Ok == true)
+                        SaveResultWrapper saveResult = gpm.SaveEntitesSafely(updateEntities, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                        if (saveResult?.SaveResult?.Ok == true)
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("Save Successful");
                         }
-                        else if (frm?.SaveResult?.Exception != null)
+                        else if (saveResult?.SaveResult?.Exception != null)
                         {
-                            DevExpress.XtraEditors.XtraMessageBox.Show("Save Exception: " + frm.SaveResult.Exception.Message);
+                            DevExpress.XtraEditors.XtraMessageBox.Show("Save Exception: " + saveResult.SaveResult.Exception.Message);
                         }
                         else
                         {
@@ -475,7 +475,7 @@ namespace HeadOffice2_5.Technician
 
                 if (values != null && values.Count > 0)
                 {
-                    List<string> catchedSkus = new List<string>();
+                    List<string> updatedSkus = new List<string>();
                     string msg = "The following Items were updated:";
                     foreach (DynamicEntity dynamicEntity in values)
                     {
@@ -486,13 +486,13 @@ namespace HeadOffice2_5.Technician
 
                         if (!string.IsNullOrWhiteSpace(sku))
                         {
-                            catchedSkus.Add(sku);
+                            updatedSkus.Add(sku);
                         }
                     }
 
-                    if (catchedSkus.Count > 0)
+                    if (updatedSkus.Count > 0)
                     {
-                        XtraMessageBox.Show(string.Format("{0} Products Updated.", catchedSkus.Count));
+                        XtraMessageBox.Show(string.Format("{0} Products Updated.", updatedSkus.Count));
                     }
                     else
                     {

@@ -72,14 +72,14 @@ namespace HeadOffice2_5.Technician
                         // has several primary vendors, list order decides which cost applies. A
                         // product with no primary vendor keeps its zero average cost and is never
                         // added to entList.
-                        var xx = prodVendorList.Find(f => f.ProductId.Equals(prod.Id));
-                        if (xx != null)
+                        var primaryVendor = prodVendorList.Find(f => f.ProductId.Equals(prod.Id));
+                        if (primaryVendor != null)
                         {
                             // Both average cost and last cost take the primary vendor cost, so a
                             // vendor cost of zero leaves the product still matching the
                             // zero-average-cost filter on the next run.
-                            prod.AverageCost = xx.Cost;
-                            prod.LastCost = xx.Cost;
+                            prod.AverageCost = primaryVendor.Cost;
+                            prod.LastCost = primaryVendor.Cost;
                             // A product is queued once even if it is touched again, so the final
                             // save sees each entity a single time.
                             if (!entList.Contains(prod))

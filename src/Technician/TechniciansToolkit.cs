@@ -609,21 +609,21 @@ namespace HeadOffice2_5.Technician
         {
             try
             {
-                long skuExtSequence = 0;
+                long invGroupId = 0;
                 using (HeadOffice2_5.Prompts.InvGroupSelection screen = new HeadOffice2_5.Prompts.InvGroupSelection())
                 {
                     if (screen.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         // The selected inventory group id is what gets passed to QuantityImporter.
-                        skuExtSequence = screen.InvGroupId;
+                        invGroupId = screen.InvGroupId;
                     }
                 }
 
                 // Zero means the selection prompt was cancelled or gave no group, so the quantity
                 // importer is not opened.
-                if(skuExtSequence != 0)
+                if(invGroupId != 0)
                 {
-                    using (HeadOffice2_5.Imports.QuantityImporter importer = new HeadOffice2_5.Imports.QuantityImporter(skuExtSequence))
+                    using (HeadOffice2_5.Imports.QuantityImporter importer = new HeadOffice2_5.Imports.QuantityImporter(invGroupId))
                     {
                         if (importer.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         {
