@@ -255,7 +255,7 @@ namespace HeadOffice2_5.Technician
                     // Only sales-order transactions, type 3, in these statuses are considered, and
                     // only their allocated lines are grouped, giving one list per product.
                     List<string> tStatuses = new List<string>() { "Held", "Recalled", "Complete" };
-                    List<long> tTypes = new List<long>() { 3 };
+                    List<long> tTypes = new List<long>() { (long)RT2_5.Models.Enums.TranactionTypes.SalesOrder };
 
                     EntityServices.DTO.viewTransactionFullDetailSearchDTO searchFilter = new EntityServices.DTO.viewTransactionFullDetailSearchDTO(gpm.CompanyCode)
                     {
