@@ -106,8 +106,7 @@ private void bgwLoadData_DoWork(object sender, DoWorkEventArgs e)
 			// null and the view model is built from the stored record alone.
 			viewProductOnOrderQty poo = onOrders.FirstOrDefault(o => o.InvGroupId.Equals(invsq.InvGroupId) && o.ProductId.Equals(invsq.ProductId));
 
-			var y = new OnOrderComparisonViewModel(invsq, poo);
-			data.Add(y);
+			data.Add(new OnOrderComparisonViewModel(invsq, poo));
 		}
 		e.Result = data;
 	}
