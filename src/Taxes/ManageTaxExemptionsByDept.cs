@@ -43,12 +43,12 @@ namespace HeadOffice2_5.Taxes
             {
                 if (e.CloseMode == PopupCloseMode.Normal)
                 {
-                    long l = 0;
+                    long departmentId = 0;
                     // Only a value that parses as a long counts as a department pick; anything
                     // else leaves the last selection in place.
-                    if (long.TryParse($"{e.Value}", out l))
+                    if (long.TryParse($"{e.Value}", out departmentId))
                     {
-                        _selectedDepartment = l;
+                        _selectedDepartment = departmentId;
                         // A second pick while categories are still loading is dropped, so the list
                         // can show the earlier department's categories.
                         if (!bgwLoadCategories.IsBusy) bgwLoadCategories.RunWorkerAsync();
