@@ -143,12 +143,12 @@ namespace HeadOffice2_5.Setup
                 using (SmsConfigService service = new SmsConfigService())
                 {
                     SmsConfigSearchDTO searchDTO = new SmsConfigSearchDTO(GlobalPM.Instance.CompanyCode);
-                    var _smsConfigLst = service.SearchBy(GlobalPM.Instance.PersistenceManager,
+                    var smsConfigs = service.SearchBy(GlobalPM.Instance.PersistenceManager,
                         searchDTO,
                         LoggingService.Instance,
                         GlobalPM.Instance.GetQueryStrategy(),
                         GlobalPM.Instance.LoggingLevel);
-                    var smsConfig = _smsConfigLst?.FirstOrDefault();
+                    var smsConfig = smsConfigs?.FirstOrDefault();
 
                     // Without a stored SMS record, _smsConfig stays null and the model keeps its
                     // own SMS defaults.
@@ -600,7 +600,7 @@ namespace HeadOffice2_5.Setup
                     // The S3 key is built from company code, image name and extension. For
                     // example, "ABC", "Logo" and ".png" give "ABC_Logo_.png", because the
                     // extension keeps its dot.
-                    var key2 = String.Join("_", GlobalPM.Instance.CompanyCode, imageName, Path.GetExtension(imagePath));
+                    var s3Key = String.Join("_", GlobalPM.Instance.CompanyCode, imageName, Path.GetExtension(imagePath));
                     if (File.Exists(imagePath))
                     {
                         Image img = Image.FromFile(imagePath);
@@ -608,7 +608,7 @@ namespace HeadOffice2_5.Setup
                         try
                         {
                             var imageUrl = await AWSImageTools.UploadLogo(GlobalPM.Instance.PersistenceManager, 
-                                GlobalPM.Instance.CompanyCode, imagePath, key2, AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey), 
+                                GlobalPM.Instance.CompanyCode, imagePath, s3Key, AWSImageTools.NewClient(awsSettings.AccessKey, awsSettings.SecretAccessKey), 
                                 awsSettings.S3BucketName,
                                 LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             // A blank URL from the upload leaves the result as an empty string.
