@@ -87,10 +87,10 @@ namespace HeadOffice2_5.SpeedMenu
             string[] fArgbValues = speedMenuPageItemViewModel.FontColorARGB?.Split(',');
             if (fArgbValues != null && fArgbValues.Length == 4)
             {
-                int r2 = Convert.ToInt32(fArgbValues[1]);
-                int g2 = Convert.ToInt32(fArgbValues[2]);
-                int b2 = Convert.ToInt32(fArgbValues[3]);
-                foreColorPicker.Color = Color.FromArgb(r2, g2, b2);
+                int r = Convert.ToInt32(fArgbValues[1]);
+                int g = Convert.ToInt32(fArgbValues[2]);
+                int b = Convert.ToInt32(fArgbValues[3]);
+                foreColorPicker.Color = Color.FromArgb(r, g, b);
             }
             else
             {
