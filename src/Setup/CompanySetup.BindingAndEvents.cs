@@ -479,12 +479,12 @@ namespace HeadOffice2_5.Setup
 
         private void txtNextCustomerSequence_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            int num;
+            int newSequence;
             // Parsing as int rejects text that is not an integer, including an empty value and
             // numbers beyond the int range, before Leave parses it as long.
-            bool val = int.TryParse(e.NewValue?.ToString(), out num);
+            bool isInteger = int.TryParse(e.NewValue?.ToString(), out newSequence);
 
-            e.Cancel = !val;
+            e.Cancel = !isInteger;
         }
 
         private void txtNextCustomerSequence_EditValueChanged(object sender, EventArgs e)
@@ -493,13 +493,13 @@ namespace HeadOffice2_5.Setup
 
         private void txtNextCustomerSequence_Leave(object sender, EventArgs e)
         {
-            long num;
-            if (long.TryParse(this.txtNextCustomerSequence.Text, out num))
+            long newSequence;
+            if (long.TryParse(this.txtNextCustomerSequence.Text, out newSequence))
             {
                 // If the original sequence is null, this comparison is false and any value is
                 // accepted. Otherwise the sequence may only be raised: with an original of 1000,
                 // typing 999 restores 1000.
-                if (_customerIdSequenceOrig?.CustomerIdSequence > num)
+                if (_customerIdSequenceOrig?.CustomerIdSequence > newSequence)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show($"Cannot set CustomerId any lower, only higher than {_customerIdSequenceOrig?.CustomerIdSequence}");
                     txtNextCustomerSequence.EditValue = _customerIdSequenceOrig.CustomerIdSequence;
