@@ -189,12 +189,12 @@ namespace HeadOffice2_5.SecurityGroupScreens {
 
         private void btnRemoveSelected_Click(object sender, EventArgs e) {
             try {
-                var selectedRow = gvSecurityGroupPermissions.GetFocusedDataSourceRowIndex();
+                var selectedIndex = gvSecurityGroupPermissions.GetFocusedDataSourceRowIndex();
 
                 // GetFocusedDataSourceRowIndex is negative when no row is focused. The upper bound
                 // guards against the grid and the list being out of step.
-                if (selectedRow > -1 && selectedRow < _vm.SecurityGroupPermissions.Count) {
-                    var permission = _vm.SecurityGroupPermissions[selectedRow];
+                if (selectedIndex > -1 && selectedIndex < _vm.SecurityGroupPermissions.Count) {
+                    var permission = _vm.SecurityGroupPermissions[selectedIndex];
                     var entity = _vm.SecurityGroupPermissionEntities.FirstOrDefault(i => i.Id.Equals(permission.Id));
 
                     // Delete marks the entity for removal. Dropping it from both lists keeps the

@@ -237,12 +237,12 @@ namespace HeadOffice2_5.SecurityGroupScreens
 			if (_loadDone && e.Column == colSelected)
 			{
 				SecurityGroupPermissionViewModel record = null;
-				int rowhandle = gvSecurityGroupPermissions.GetFocusedDataSourceRowIndex();
-				if (rowhandle > -1)
+				int dataSourceIndex = gvSecurityGroupPermissions.GetFocusedDataSourceRowIndex();
+				if (dataSourceIndex > -1)
 				{
 					// The data source row index, not the visible row handle, maps to this list, so
 					// the right record is found even when the find panel filters the grid.
-					record = _securityGroupPermissions[rowhandle];
+					record = _securityGroupPermissions[dataSourceIndex];
 					if (record != null)
 					{
 						// Parse the value of the Selected property value to a boolean

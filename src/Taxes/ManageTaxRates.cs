@@ -55,9 +55,9 @@ namespace HeadOffice2_5.Taxes
             // The view sorts by zip code, so a row handle is not a list position;
             // GetDataSourceRowIndex maps it back to an index into _taxRates, which is the
             // BindingSource's data source.
-            var focusedRowHandle = gvTaxRates.GetDataSourceRowIndex(e.FocusedRowHandle);
+            var dataSourceIndex = gvTaxRates.GetDataSourceRowIndex(e.FocusedRowHandle);
 
-            _selectedTaxRate = _taxRates[focusedRowHandle];
+            _selectedTaxRate = _taxRates[dataSourceIndex];
         }
 
         private void btnAddTaxRate_Click(object sender, EventArgs e)
