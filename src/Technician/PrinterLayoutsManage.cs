@@ -159,10 +159,10 @@ namespace HeadOffice2_5.Technician
         /// </summary>
         private bool AllowMultipleDescriptions(PrinterLayoutViewModel selected)
         {
-            var tsop = _printerTypes.FirstOrDefault(f => f.TypeName.Equals("Receiving Document Printer"));
-            var ticket = _printerTypes.FirstOrDefault(f => f.TypeName.Equals("Purchase Order Printer"));
+            var receivingDocumentPrinter = _printerTypes.FirstOrDefault(f => f.TypeName.Equals("Receiving Document Printer"));
+            var purchaseOrderPrinter = _printerTypes.FirstOrDefault(f => f.TypeName.Equals("Purchase Order Printer"));
 
-            return selected.PrinterTypeId.Equals(tsop?.Id ?? 0) || selected.PrinterTypeId.Equals(ticket?.Id ?? 0);
+            return selected.PrinterTypeId.Equals(receivingDocumentPrinter?.Id ?? 0) || selected.PrinterTypeId.Equals(purchaseOrderPrinter?.Id ?? 0);
         }
 
         private void repositoryItemCheckEdit1_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
