@@ -59,7 +59,7 @@ namespace HeadOffice2_5.Technician
 
                 bool cancelled = false;
                 // Batch size for product loading; with 1,200 ids the batches are 500, 500 and 200.
-                int RecIndex = 500;
+                int loadBatchSize = 500;
 
                 bgwGetProducts.ReportProgress(0, "Fetching Products with a Primary Vendor");
 
@@ -81,12 +81,12 @@ namespace HeadOffice2_5.Technician
                             return;
                         }
 
-                        var batchItemIdList = productIds.Take(RecIndex)?.ToList();
+                        var batchItemIdList = productIds.Take(loadBatchSize)?.ToList();
 
                         //If we have less or equal than our loading limit send them all to the buffer
-                        if (!(productIds.Count < RecIndex))
+                        if (!(productIds.Count < loadBatchSize))
                         {
-                            productIds.RemoveRange(0, RecIndex);
+                            productIds.RemoveRange(0, loadBatchSize);
 
                         }
                         else
@@ -114,7 +114,7 @@ namespace HeadOffice2_5.Technician
 
                 //Changed entities, saved in batches
                 EntityList<Entity> ChangedEntites = new EntityList<Entity>();
-                var SaveIndex = 5000;
+                var saveBatchSize = 5000;
                 var ResultsSaved = 0;
 
                 int i = 0;
@@ -155,7 +155,7 @@ namespace HeadOffice2_5.Technician
 
                     // Saves trigger when the buffer exceeds 5000, so each batch holds 5001
                     // entities.
-                    if (ChangedEntites.Count > SaveIndex)
+                    if (ChangedEntites.Count > saveBatchSize)
                     {
                         //Log our save operation
                         int batchItemCount = ChangedEntites.Count();
