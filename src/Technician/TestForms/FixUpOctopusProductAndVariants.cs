@@ -151,8 +151,8 @@ namespace HeadOffice2_5.Technician.TestForms
             {
                 // All new and changed records go out in one save. Success is reported only when
                 // the result's operation is Save.
-                SaveResultWrapper cr = GlobalPM.Instance.SaveEntitesSafely(missingEntities, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                if (cr.SaveResult != null && cr.SaveResult.SaveOperation.Equals(SaveOperation.Save))
+                SaveResultWrapper saveResult = GlobalPM.Instance.SaveEntitesSafely(missingEntities, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                if (saveResult.SaveResult != null && saveResult.SaveResult.SaveOperation.Equals(SaveOperation.Save))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Octopus Products and Variants Created");
                     // OK tells the opening form that records were written.

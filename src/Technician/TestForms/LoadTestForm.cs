@@ -216,8 +216,8 @@ namespace HeadOffice2_5.Technician.TestForms
                             WorkstationId = _workstationIds[wsIdx].WorkstationId
                         };
 
-                        string passThru1;
-                        passThru1 = "DECLARE	@return_value int "
+                        string passThruSql;
+                        passThruSql = "DECLARE	@return_value int "
                            + "EXEC	@return_value = [dbo].[procCheckNewNotifications] "
                            + @"@userId = " + $"{searchDTO.UserId}" + ", "
                            + @"@invGroupId = " + $"{searchDTO.InvGroupId}" + ", "
@@ -230,8 +230,8 @@ namespace HeadOffice2_5.Technician.TestForms
                             _getNotificationDynamicType = EntityTools.CreateType(typeof(int), "procCheckNewNotificationsPassThru", EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                         }
 
-                        IEntityQuery eq1 = new PassthruRdbQuery(_getNotificationDynamicType, passThru1);
-                        var lst1 = GlobalPM.Instance.PersistenceManager.GetEntities<DynamicEntity>(eq1);
+                        IEntityQuery query = new PassthruRdbQuery(_getNotificationDynamicType, passThruSql);
+                        var notifications = GlobalPM.Instance.PersistenceManager.GetEntities<DynamicEntity>(query);
                     }
                     catch (Exception exc)
                     {
@@ -434,8 +434,8 @@ namespace HeadOffice2_5.Technician.TestForms
                     _getInvStoreQtyProducts = EntityTools.CreateType(typeof(int), "getInvStoreQtyProducts", EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                 }
 
-                IEntityQuery eq1 = new PassthruRdbQuery(_getInvStoreQtyProducts, passThruSQL);
-                var dynamicModels = GlobalPM.Instance.PersistenceManager.GetEntities<DynamicEntity>(eq1);
+                IEntityQuery query = new PassthruRdbQuery(_getInvStoreQtyProducts, passThruSQL);
+                var dynamicModels = GlobalPM.Instance.PersistenceManager.GetEntities<DynamicEntity>(query);
 
                 // If nothing comes back, prodIds stays empty. Every cycle then records an index
                 // error instead of running a query.
