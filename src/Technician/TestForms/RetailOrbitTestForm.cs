@@ -67,15 +67,15 @@ namespace HeadOffice2_5.Technician.TestForms
             var invQtys = new EntityList<procInvQtyAuditsByDept>();
             using (var invQtyAuditService = new procInvQtyAuditsByDeptService())
             {
-                var dto2 = new procInvQtyAuditsByDeptSearchDTO(GlobalPM.Instance.CompanyCode, startDate, endDate, true, invGroupIdList, "1");
-                invQtys = invQtyAuditService.SearchBy(GlobalPM.Instance.PersistenceManager, dto2, LoggingService.Instance, gp.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo.LoggingLevel);
+                var auditDto = new procInvQtyAuditsByDeptSearchDTO(GlobalPM.Instance.CompanyCode, startDate, endDate, true, invGroupIdList, "1");
+                invQtys = invQtyAuditService.SearchBy(GlobalPM.Instance.PersistenceManager, auditDto, LoggingService.Instance, gp.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo.LoggingLevel);
             }
 
             var salesByInvGroupId = new EntityList<procRetailOrbitSalesByDateRange>();
-            using (var search3 = new procRetailOrbitSalesByDateRangeService())
+            using (var salesSearch = new procRetailOrbitSalesByDateRangeService())
             {
                 var dto = new procTransDiscGrpByStoreDeptSearchDTO(GlobalPM.Instance.CompanyCode, "Sales", "Complete", startDate, endDate);
-                salesByInvGroupId = search3.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, gp.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo.LoggingLevel);
+                salesByInvGroupId = salesSearch.SearchBy(GlobalPM.Instance.PersistenceManager, dto, LoggingService.Instance, gp.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo.LoggingLevel);
             }
 
             // Rows are grouped by InvGroupId so that the audit and sales lookups below only look
@@ -109,8 +109,7 @@ namespace HeadOffice2_5.Technician.TestForms
                     var date = DateTime.Now;
                     // There is one view model per result row. It is an OnOrder record when
                     // OnOrderPrice is above zero, and a SummaryData record otherwise.
-                    var rod = new RetailOrbitDataViewModel(_settings.ClientCode, GlobalPM.Instance.CompanyCode, invsq, invsq.OnOrderPrice > 0 ? (int)RecordCodes.OnOrder : (int)RecordCodes.SummaryData);
-                    _data.Add(rod);
+                    _data.Add(new RetailOrbitDataViewModel(_settings.ClientCode, GlobalPM.Instance.CompanyCode, invsq, invsq.OnOrderPrice > 0 ? (int)RecordCodes.OnOrder : (int)RecordCodes.SummaryData));
                 }
             }
         }
