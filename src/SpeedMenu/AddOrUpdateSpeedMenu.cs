@@ -57,19 +57,19 @@ namespace HeadOffice2_5.SpeedMenu
 				{
 					if (pg.ShowDialog() == DialogResult.OK)
 					{
-						var menu = pg.ResultingViewModel;
-						var existing = _vm.Pages?.FirstOrDefault(i => i.PageName.Equals(menu.PageName));
+						var pageViewModel = pg.ResultingViewModel;
+						var existing = _vm.Pages?.FirstOrDefault(i => i.PageName.Equals(pageViewModel.PageName));
 						if (existing == null)
-							_vm.Pages.Add(menu);
+							_vm.Pages.Add(pageViewModel);
 						else
 						{
-							existing.PageName = menu.PageName;
-							existing.Cols = menu.Cols;
-							existing.Rows = menu.Rows;
+							existing.PageName = pageViewModel.PageName;
+							existing.Cols = pageViewModel.Cols;
+							existing.Rows = pageViewModel.Rows;
 							// The constructor copies the list, so later additions to or removals
 							// from the dialog's collection do not reach this page. The item
 							// objects themselves are shared.
-							existing.PageItems = new System.Collections.ObjectModel.ObservableCollection<SpeedMenuPageItemViewModel>(menu.PageItems?.ToList());
+							existing.PageItems = new System.Collections.ObjectModel.ObservableCollection<SpeedMenuPageItemViewModel>(pageViewModel.PageItems?.ToList());
 						}
 						var page = new XtraTabPage();
 						TileControl tileControl1 = new TileControl();
@@ -78,7 +78,7 @@ namespace HeadOffice2_5.SpeedMenu
                         tileControl1.Orientation = Orientation.Horizontal;
 
                         // Tiles are laid out in ascending Index.
-                        var itemz = menu.PageItems?.OrderBy(i => i.Index).ToList();
+                        var itemz = pageViewModel.PageItems?.OrderBy(i => i.Index).ToList();
                         foreach (var item in itemz)
 						{
 							TileItem tileItemTender = new TileItem();
@@ -194,8 +194,8 @@ namespace HeadOffice2_5.SpeedMenu
 						var p = speedMenuTabControl.TabPages?.Count + 1;
 						var i = p++;
 						tileControl1.Name = String.Format("tileControl{0}", i);
-						page.Text = menu.PageName;
-						page.Name = menu.PageName;
+						page.Text = pageViewModel.PageName;
+						page.Name = pageViewModel.PageName;
 						tileControl1.Dock = DockStyle.Fill;
 						page.Controls.Add(tileControl1);
 						speedMenuTabControl.TabPages.Add(page);
@@ -359,9 +359,9 @@ namespace HeadOffice2_5.SpeedMenu
 			var page = speedMenuTabControl.SelectedTabPage;
 			if (page == null) return;
 			// The tab's Text is the page name, so the first page with that name is the one edited.
-			var menu = _vm.Pages.FirstOrDefault((i => i.PageName.Equals(page.Text)));
-			if (menu == null) return;
-			using (var pg = new AddOrUpdateSpeedMenuPage(menu))
+			var pageViewModel = _vm.Pages.FirstOrDefault((i => i.PageName.Equals(page.Text)));
+			if (pageViewModel == null) return;
+			using (var pg = new AddOrUpdateSpeedMenuPage(pageViewModel))
 			{
 				if (pg.ShowDialog() == DialogResult.OK)
 				{
@@ -558,16 +558,16 @@ namespace HeadOffice2_5.SpeedMenu
 				var page = speedMenuTabControl.SelectedTabPage;
 				// The tab's Name is also set to the page name, so this finds the first page with
 				// that name.
-				var menu = _vm.Pages.FirstOrDefault(i => i.PageName.Equals(page.Name));
-				if (menu == null) return;
-				if (XtraMessageBox.Show("Are you sure you want to delete SpeedMenu " + _vm.DisplayName + " Page " + menu.PageName + "?", "Confirm Deletion", MessageBoxButtons.YesNo) == DialogResult.Yes)
+				var pageViewModel = _vm.Pages.FirstOrDefault(i => i.PageName.Equals(page.Name));
+				if (pageViewModel == null) return;
+				if (XtraMessageBox.Show("Are you sure you want to delete SpeedMenu " + _vm.DisplayName + " Page " + pageViewModel.PageName + "?", "Confirm Deletion", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
 					var existingPage = EntityTools.GetSpeedMenuPageById(GlobalPM.Instance.PersistenceManager,
-						GlobalPM.Instance.GetQueryStrategy(), menu.Id);
+						GlobalPM.Instance.GetQueryStrategy(), pageViewModel.Id);
 					// The page is only flagged here. For a saved page the database delete happens
 					// at save time. For a page not yet saved, the flag keeps it out of the create
 					// loops.
-					menu.MarkedForDeletion = true;
+					pageViewModel.MarkedForDeletion = true;
 					ReloadPages();
 				}
 			}
