@@ -38,9 +38,9 @@ namespace HeadOffice2_5.Technician
             using (PrinterTypeService _printerTypeService = new PrinterTypeService())
             {
                 var query = new RdbQuery(typeof(PrinterType));
-                var entityList = _printerTypeService.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                var printerTypeEntities = _printerTypeService.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, query, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                 _printerTypes.Clear();
-                foreach (var Entity in entityList)
+                foreach (var Entity in printerTypeEntities)
                 {
                     _printerTypes.Add(new PrinterTypeViewModel(Entity));
                 }
