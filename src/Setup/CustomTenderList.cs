@@ -88,10 +88,10 @@ namespace HeadOffice2_5.Setup
                     int listIndex = -1;
                     // The focused handle is negative when no data row is focused, and it follows
                     // the view's sort order, so it is mapped to the source list index before use.
-                    int rowIndex = gvCustomTenders.FocusedRowHandle;
-                    if (rowIndex > -1)
+                    int rowHandle = gvCustomTenders.FocusedRowHandle;
+                    if (rowHandle > -1)
                     {
-                        listIndex = gvCustomTenders.GetDataSourceRowIndex(rowIndex);
+                        listIndex = gvCustomTenders.GetDataSourceRowIndex(rowHandle);
                     }
                     // Guards against an index outside the current list, for example after a
                     // reload.
