@@ -279,11 +279,11 @@ namespace HeadOffice2_5.Technician.TestForms
                 {
                     var sw = System.Diagnostics.Stopwatch.StartNew();
 
-                    var i = RT_CoreUi.AWS.AWSImageTools.GetImageFromUrl(imageUrl);
+                    var image = RT_CoreUi.AWS.AWSImageTools.GetImageFromUrl(imageUrl);
 
                     sw.Stop();
 
-                    if (i != null)
+                    if (image != null)
                     {
                         // An existing image is matched by exact, case-sensitive name, so pressing
                         // a logo button again reloads that image instead of adding a duplicate
@@ -291,16 +291,16 @@ namespace HeadOffice2_5.Technician.TestForms
                         rtImage = _rtImages.FirstOrDefault(f => f.ImageName.Equals(imagename));
                         if (rtImage == null)
                         {
-                            var e = RtImage.Create(GlobalPM.Instance.PersistenceManager,
+                            var entity = RtImage.Create(GlobalPM.Instance.PersistenceManager,
                                 LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                            rtImage = new RtImageViewModel(e);
-                            rtImage.LoadImageData(i);
+                            rtImage = new RtImageViewModel(entity);
+                            rtImage.LoadImageData(image);
                             rtImage.ImageName = imagename;
                             _rtImages.Add(rtImage);
                         }
                         else
                         {
-                            rtImage.LoadImageData(i);
+                            rtImage.LoadImageData(image);
                         }
                     }
                 }
