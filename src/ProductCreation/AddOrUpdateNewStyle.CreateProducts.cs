@@ -223,19 +223,19 @@ namespace HeadOffice2_5.ProductCreation
                             bgwCreateProducts.ReportProgress(0, $"{newItem.SkuExtended} {newItem.Size1} {newItem.Size2} {newItem.Color} and Barcodes Saved!");
 
                             //get all products matching this sku and not part of style then mark them
-                            EntityList<Product> resu = EntityTools.GetProductsBySku(GlobalPM.Instance.PersistenceManager,
+                            EntityList<Product> productsWithSku = EntityTools.GetProductsBySku(GlobalPM.Instance.PersistenceManager,
                                 GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.CompanyCode,
                                 _vm.Sku, LoggingService.Instance, _loggingLevel);
 
                             // These are existing products with the style's Sku that are not yet
                             // flagged. They are marked as style items once a variant has saved.
-                            List<Product> products1 = resu.Where(i => !i.IsStyleItem)?.ToList();
+                            List<Product> unmarkedProducts = productsWithSku.Where(i => !i.IsStyleItem)?.ToList();
 
-                            if (products1.Count() > 0)
+                            if (unmarkedProducts.Count() > 0)
                             {
-                                for (int i = 0; i < products1.Count(); i++)
+                                for (int i = 0; i < unmarkedProducts.Count(); i++)
                                 {
-                                    products1[i].IsStyleItem = true;
+                                    unmarkedProducts[i].IsStyleItem = true;
                                 }
 
                                 GlobalPM.Instance.SaveChanges(3);

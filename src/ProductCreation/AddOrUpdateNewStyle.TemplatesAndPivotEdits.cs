@@ -53,10 +53,10 @@ namespace HeadOffice2_5.ProductCreation
                     var matchCount = _vm.Styles.Where(i => string.IsNullOrWhiteSpace(i.Color)).Count();
                     // This can be zero or negative when there are more blank rows than colors. In
                     // that case the loop below adds nothing, and the extra blank rows stay blank.
-                    var Count = colors.Count() - matchCount;
+                    var itemCount = colors.Count() - matchCount;
 
 
-                    for (int i = 0; i < Count; i++)
+                    for (int i = 0; i < itemCount; i++)
                     {
                         //find color list and insert a row
                         _vm.Styles.Add(GenerateNewItemFromUI());
@@ -66,7 +66,7 @@ namespace HeadOffice2_5.ProductCreation
                     // This re-queries after the adds, so the new rows (which have no color yet)
                     // are picked up together with the blank rows that were already there.
                     var matching = _vm.Styles.Where(i => string.IsNullOrWhiteSpace(i.Color)).ToList();
-                    foreach (var item1 in matching)
+                    foreach (var item in matching)
                     {
                         // There can be more blank rows than template colors. Stop once every color
                         // has been used, and leave the rest blank.
@@ -79,7 +79,7 @@ namespace HeadOffice2_5.ProductCreation
 
                         // Colors are assigned in template order, following the order of the blank
                         // rows in Styles.
-                        item1.Color = colors[counter].Description;
+                        item.Color = colors[counter].Description;
                         counter++;
 
                     }
@@ -165,13 +165,13 @@ namespace HeadOffice2_5.ProductCreation
             {
                 // This is a data source index, not a visible row handle, so it stays valid as an
                 // index into Styles when the grid is sorted.
-                int focusedRowHandle = gvStyles.GetFocusedDataSourceRowIndex();
+                int focusedIndex = gvStyles.GetFocusedDataSourceRowIndex();
 
                 // A value of -1 means no data row is focused, for example a group row or an empty
                 // grid.
-                if (focusedRowHandle > -1)
+                if (focusedIndex > -1)
                 {
-                    StyleMatrixItemViewModel item = _vm.Styles[focusedRowHandle];
+                    StyleMatrixItemViewModel item = _vm.Styles[focusedIndex];
                     if (item != null)
                     {
                         _vm.Styles.Remove(item);
@@ -510,11 +510,11 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                int focusedRowHandle = gvSize1List.GetFocusedDataSourceRowIndex();
+                int focusedIndex = gvSize1List.GetFocusedDataSourceRowIndex();
 
-                if (focusedRowHandle > -1)
+                if (focusedIndex > -1)
                 {
-                    SizeTemplateItemViewModel item = _vm.Size1List[focusedRowHandle];
+                    SizeTemplateItemViewModel item = _vm.Size1List[focusedIndex];
                     if (item != null)
                     {
                         _vm.Size1List.Remove(item);
@@ -533,11 +533,11 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                int focusedRowHandle = gvSize2List.GetFocusedDataSourceRowIndex();
+                int focusedIndex = gvSize2List.GetFocusedDataSourceRowIndex();
 
-                if (focusedRowHandle > -1)
+                if (focusedIndex > -1)
                 {
-                    SizeTemplateItemViewModel item = _vm.Size2List[focusedRowHandle];
+                    SizeTemplateItemViewModel item = _vm.Size2List[focusedIndex];
                     if (item != null)
                     {
                         _vm.Size2List.Remove(item);
@@ -556,11 +556,11 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                int focusedRowHandle = gvAddedColors.GetFocusedDataSourceRowIndex();
+                int focusedIndex = gvAddedColors.GetFocusedDataSourceRowIndex();
 
-                if (focusedRowHandle > -1)
+                if (focusedIndex > -1)
                 {
-                    ColorTemplateItemViewModel item = _vm.AddedColors[focusedRowHandle];
+                    ColorTemplateItemViewModel item = _vm.AddedColors[focusedIndex];
                     if (item != null)
                     {
                         _vm.AddedColors.Remove(item);
