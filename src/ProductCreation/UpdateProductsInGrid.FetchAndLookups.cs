@@ -315,8 +315,8 @@ namespace HeadOffice2_5.ProductCreation
             {
                 // The data source index is used instead of the row handle, so the right product is
                 // edited even when the grid is sorted or filtered.
-                int rowHandle = gvProducts.GetFocusedDataSourceRowIndex();
-                DeltaProductViewModel p = _vm.Products[rowHandle];
+                int dataRowIndex = gvProducts.GetFocusedDataSourceRowIndex();
+                DeltaProductViewModel p = _vm.Products[dataRowIndex];
                 // A null or empty new value formats to an empty string, which fails the parse and
                 // clears the department, category and subcategory.
                 if (long.TryParse($"{e.NewValue}", out long result))
@@ -353,8 +353,8 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                int rowHandle = gvProducts.GetFocusedDataSourceRowIndex();
-                DeltaProductViewModel p = _vm.Products[rowHandle];
+                int dataRowIndex = gvProducts.GetFocusedDataSourceRowIndex();
+                DeltaProductViewModel p = _vm.Products[dataRowIndex];
                 // Choosing a category also sets its owning department. This keeps the hierarchy
                 // consistent even if the row had a different department.
                 if (long.TryParse($"{e.NewValue}", out long catgCode))
@@ -387,8 +387,8 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                int rowHandle = gvProducts.GetFocusedDataSourceRowIndex();
-                DeltaProductViewModel p = _vm.Products[rowHandle];
+                int dataRowIndex = gvProducts.GetFocusedDataSourceRowIndex();
+                DeltaProductViewModel p = _vm.Products[dataRowIndex];
                 // A value that does not parse leaves the row unchanged.
                 if (long.TryParse($"{e.NewValue}", out long result))
                 {
@@ -432,9 +432,9 @@ namespace HeadOffice2_5.ProductCreation
         /// "Color" reads "ColorHasChanged". A null value converts to false, so a column without
         /// such a flag is never highlighted.
         /// </summary>
-        private static void CheckCellChangedStatus(RowCellStyleEventArgs e, GridView currentView, string hasChangedName)
+        private static void CheckCellChangedStatus(RowCellStyleEventArgs e, GridView currentView, string fieldName)
         {
-            bool hasChanged = Convert.ToBoolean(currentView.GetRowCellValue(e.RowHandle, hasChangedName + "HasChanged"));
+            bool hasChanged = Convert.ToBoolean(currentView.GetRowCellValue(e.RowHandle, fieldName + "HasChanged"));
             if (hasChanged) e.Appearance.BackColor = Color.LightBlue;
         }
 

@@ -209,7 +209,7 @@ namespace HeadOffice2_5.ProductCreation
                         // The audit record is created through the shared persistence manager, so
                         // it is written by the same SaveChanges call as the product edits further
                         // down.
-                        var i = PriceChangeAudit.Create(GlobalPM.Instance.PersistenceManager, model, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                        var priceChangeAudit = PriceChangeAudit.Create(GlobalPM.Instance.PersistenceManager, model, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                         // The audited field name and the field that gets the new price both come
                         // from the grid row's IsVariablePrice, so an IsVariablePrice edit in the
                         // same save is already taken into account here.
@@ -360,9 +360,9 @@ namespace HeadOffice2_5.ProductCreation
                     // All changes are saved as one graph. _updateProducts is set only when the
                     // result reports Ok, so a failed save leaves the grid's original values
                     // untouched and the rows can be saved again.
-                    var i = GlobalPM.Instance.SaveChanges();
+                    var saveResult = GlobalPM.Instance.SaveChanges();
 
-                    if (i?.Ok ?? false)
+                    if (saveResult?.Ok ?? false)
                     {
                         _updateProducts = true;
                     }
