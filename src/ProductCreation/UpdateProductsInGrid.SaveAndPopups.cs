@@ -487,8 +487,7 @@ namespace HeadOffice2_5.ProductCreation
             {
                 return _vm.Categories.ToList();
             }
-            var result = _vm.Categories.Where(o => o.DepartmentCode == departmentCode)?.ToList();
-            return result;
+            return _vm.Categories.Where(o => o.DepartmentCode == departmentCode)?.ToList();
         }
 
         /// <summary>
@@ -500,8 +499,7 @@ namespace HeadOffice2_5.ProductCreation
             {
                 return _vm.SubCategories.ToList();
             }
-            var result = _vm.SubCategories.Where(o => o.CategoryCode == categoryCode)?.ToList();
-            return result;
+            return _vm.SubCategories.Where(o => o.CategoryCode == categoryCode)?.ToList();
         }
 
         private void repositoryItemLookUpSubCategory_BeforePopup(object sender, EventArgs e)
