@@ -158,14 +158,14 @@ namespace HeadOffice2_5
                         {
                             if (dr != null)
                             {
-                                using (var svc3 = new InvStoreQtyService())
+                                using (var invStoreQtyService = new InvStoreQtyService())
                                 {
                                     var isDirty = false;
 
                                     // The row is reread from the data source so that price, limits
                                     // and stock are compared against the stored values rather than
                                     // a cached copy.
-                                    InvStoreQty isq = svc3.GetById(GlobalPM.Instance.PersistenceManager, dr.Id, LoggingService.Instance, QueryStrategy.DataSourceThenCache, GlobalPM.Instance.LoggingLevel);
+                                    InvStoreQty isq = invStoreQtyService.GetById(GlobalPM.Instance.PersistenceManager, dr.Id, LoggingService.Instance, QueryStrategy.DataSourceThenCache, GlobalPM.Instance.LoggingLevel);
                                     if (isq != null && !isq.IsNullEntity)
                                     {
                                         if (isq.StorePrice != dr.StorePrice)
@@ -253,9 +253,9 @@ namespace HeadOffice2_5
                         // while 40 and 55 point to 12.
                         var baseProdId = _uomProducts.Min(m => m.ProductId);
 
-                        using (var svc5 = new ProductService())
+                        using (var productService = new ProductService())
                         {
-                            EntityList<Product> productList = svc5.GetByIdList(GlobalPM.Instance.PersistenceManager, selectedIds.ToList(), LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                            EntityList<Product> productList = productService.GetByIdList(GlobalPM.Instance.PersistenceManager, selectedIds.ToList(), LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                                 
                             foreach (var uomVm in _uomProducts)
                             {
@@ -285,10 +285,10 @@ namespace HeadOffice2_5
 
 
 
-                    var ses = persistenceManager.SaveChanges();
+                    var saveResult = persistenceManager.SaveChanges();
                     // The quantity cache is cleared only when the save reports Ok. The dialog
                     // still closes with OK whenever no exception was thrown.
-                    if (ses?.Ok == true)
+                    if (saveResult?.Ok == true)
                     {
                         GlobalPM.Instance.RemoveQuantitiesFromCache();
                     }
@@ -296,14 +296,14 @@ namespace HeadOffice2_5
                 }
 
                 
-            catch (Exception c)
+            catch (Exception ex)
             {
                 // On any failure the exception is logged and all pending changes are rejected
                 // before the message is shown, so the form's entity is back to its stored state.
-                LoggingService.Instance.LogException(c, 
+                LoggingService.Instance.LogException(ex, 
                     GlobalPM.Instance.ExCoreInfo);
                 GlobalPM.Instance.PersistenceManager.RejectChanges();
-                XtraMessageBox.Show(c.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -312,19 +312,19 @@ namespace HeadOffice2_5
             try
             {
                 // An empty selection leaves the department and category list unchanged. A value
-                // with no match leaves temp null, and the resulting exception is shown by the
+                // with no match leaves department null, and the resulting exception is shown by the
                 // catch block.
                 if (string.IsNullOrEmpty(e.Value?.ToString())) return;
                 
-                var temp = _departments.FirstOrDefault(i => i.DepartmentCode.Equals(e.Value));
-                _product.DepartmentCode = temp.DepartmentCode;
+                var department = _departments.FirstOrDefault(i => i.DepartmentCode.Equals(e.Value));
+                _product.DepartmentCode = department.DepartmentCode;
                     
                 // The category list is narrowed to the chosen department.
-                bsCategories.DataSource = _categories.Where(i => i.DepartmentCode.Equals(temp.DepartmentCode));
+                bsCategories.DataSource = _categories.Where(i => i.DepartmentCode.Equals(department.DepartmentCode));
             }
-            catch (Exception i)
+            catch (Exception ex)
             {     
-                XtraMessageBox.Show(i.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -334,16 +334,16 @@ namespace HeadOffice2_5
             {
                 if (string.IsNullOrEmpty(e.Value?.ToString())) return;
 
-                var temp = _categories.FirstOrDefault(i => i.CategoryCode.Equals(e.Value));
-                _product.CategoryCode = temp.CategoryCode;
+                var category = _categories.FirstOrDefault(i => i.CategoryCode.Equals(e.Value));
+                _product.CategoryCode = category.CategoryCode;
 
                 // The subcategory list is narrowed to the chosen category.
                 bsSubCategory.DataSource =
-                        _subCategories.Where(i => i.CategoryCode.Equals(temp.CategoryCode));
+                        _subCategories.Where(i => i.CategoryCode.Equals(category.CategoryCode));
             }
-            catch (Exception i)
+            catch (Exception ex)
             {              
-                XtraMessageBox.Show(i.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -355,13 +355,13 @@ namespace HeadOffice2_5
 
                 // Subcategories are matched on Id, unlike departments and categories, which are
                 // matched on their code.
-                var temp = _subCategories.FirstOrDefault(i => i.Id.Equals(e.Value));
-                _product.SubCategoryCode = temp.Id;                
+                var subCategory = _subCategories.FirstOrDefault(i => i.Id.Equals(e.Value));
+                _product.SubCategoryCode = subCategory.Id;                
                        
             }
-            catch (Exception i)
+            catch (Exception ex)
             {               
-                XtraMessageBox.Show(i.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -376,12 +376,12 @@ namespace HeadOffice2_5
             {
                 if (string.IsNullOrEmpty(e.Value?.ToString())) return;
                 
-                var temp = _brands.FirstOrDefault(i => i.BrandCode.Equals(e.Value));
-                _product.BrandId = temp.BrandCode;                
+                var brand = _brands.FirstOrDefault(i => i.BrandCode.Equals(e.Value));
+                _product.BrandId = brand.BrandCode;                
             }
-            catch (Exception i)
+            catch (Exception ex)
             {             
-                XtraMessageBox.Show(i.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -391,13 +391,13 @@ namespace HeadOffice2_5
             {
                 if (string.IsNullOrEmpty(e.Value?.ToString())) return;
 
-                var temp = _labelLayouts.FirstOrDefault(i => i.Id.Equals(e.Value));
-                _product.LabelLayoutId = temp.Id;
+                var labelLayout = _labelLayouts.FirstOrDefault(i => i.Id.Equals(e.Value));
+                _product.LabelLayoutId = labelLayout.Id;
             }
-            catch (Exception i)
+            catch (Exception ex)
             {
                 // Failures here are only logged, and the user sees no message.
-                LoggingService.Instance.LogException(i, GlobalPM.Instance.ExCoreInfo);
+                LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
             }
         }
 
@@ -419,8 +419,8 @@ namespace HeadOffice2_5
             
             if (Int64.TryParse(e.Value.ToString(), out id))
             {
-                var temp = _productStatuses.FirstOrDefault(i => i.Id.Equals(id));
-                if (temp != null)
+                var statusViewModel = _productStatuses.FirstOrDefault(i => i.Id.Equals(id));
+                if (statusViewModel != null)
                 {
                     // The status is loaded as an entity from the persistence manager before it is
                     // assigned to the product. Its permission flags are then copied onto the
