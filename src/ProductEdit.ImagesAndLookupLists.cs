@@ -282,8 +282,8 @@ namespace HeadOffice2_5
                         new EntityList<Entity> { _priceLevelLabels },
                         EntityServices.Services.LoggingService.Instance,
                                  GlobalPM.Instance.ExCoreInfo.LoggingLevel);
-                    // Adds up the time spent on this save in _saveSpan001.
-                    _saveSpan001 = _saveSpan001.Add(DateTime.Now.Subtract(dstrt));
+                    // Adds up the time spent on this save in _saveSpan.
+                    _saveSpan = _saveSpan.Add(DateTime.Now.Subtract(dstrt));
 
                 }
                 stopwatch.Stop();

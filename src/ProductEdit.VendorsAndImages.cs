@@ -379,13 +379,13 @@ namespace HeadOffice2_5
         {
             try
             {
-                var iu = _product.PrimaryImageUrl;
+                var previousUrl = _product.PrimaryImageUrl;
                 _product.PrimaryImageUrl = url;
                 // Saved only if setting the URL actually changed the row. Picking the URL that is
                 // already primary leaves the row Unchanged, so nothing is logged or saved.
                 if (_product.RowState == DataRowState.Modified)
                 {
-                    LoggingService.Instance.LogInfo("Update Product.PrimaryImageURL From:" + iu + "\r\n" + "To:" + url, GlobalPM.Instance.LoggingLevel);
+                    LoggingService.Instance.LogInfo("Update Product.PrimaryImageURL From:" + previousUrl + "\r\n" + "To:" + url, GlobalPM.Instance.LoggingLevel);
                     var srw = GlobalPM.Instance.SaveEntitesSafely([_product], LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                 }
             }

@@ -373,7 +373,7 @@ namespace HeadOffice2_5
         /// Separate timing logs are kept for the data load and the pricing load.
         /// </summary>
         string _logStringLoadData = String.Empty, _logStringPricing = String.Empty;
-        TimeSpan _saveSpan001 = new TimeSpan();
+        TimeSpan _saveSpan = new TimeSpan();
 
         /// <summary>
         /// Builds the edit form for one product; isReadOnly is stored but not applied to any
