@@ -172,13 +172,13 @@ namespace HeadOffice2_5.ProductCreation
                 GridView source = gvOrder;
                 if (source == null) return;
 
-                var dT = GetFilteredData<InvGroupDisplayOrderViewModel>(gvOrder);
-                List<OrderableInvGroup> OIGs = new List<OrderableInvGroup>();
+                var gridRows = GetFilteredData<InvGroupDisplayOrderViewModel>(gvOrder);
+                List<OrderableInvGroup> orderableGroups = new List<OrderableInvGroup>();
 
                 int n = 1;
-                foreach (var row in dT)
+                foreach (var row in gridRows)
                 {
-                    OIGs.Add(new OrderableInvGroup
+                    orderableGroups.Add(new OrderableInvGroup
                     {
                         StoreName = row.StoreName,
                         Order = n++
@@ -186,11 +186,11 @@ namespace HeadOffice2_5.ProductCreation
                 }
 
                 _invGroups.Clear();
-                for (int i = 0; i < OIGs.Count; i++)
+                for (int i = 0; i < orderableGroups.Count; i++)
                 {
                     // Every rebuilt entry keeps the Selected value of its row. Order becomes the
                     // row position, 1 to n.
-                    _invGroups.Add(new InvGroupDisplayOrderViewModel(OIGs[i].StoreName, i + 1, dT[i].Selected));
+                    _invGroups.Add(new InvGroupDisplayOrderViewModel(orderableGroups[i].StoreName, i + 1, gridRows[i].Selected));
                 }
 
                 RebuildDataTable();
@@ -227,17 +227,17 @@ namespace HeadOffice2_5.ProductCreation
                 
                 _bpsSettings = EntityTools.GetBELRELIOSettings(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
 
-                int x = _invGroupEntities.Count();
+                int groupCount = _invGroupEntities.Count();
 
 
                 // The loop index picks the ColN setting, so slot N is read only when at least N
                 // groups exist. Positions past the tenth have no case and are left to the fallback
                 // below.
-                for (int i = 0; i < x; i++)
+                for (int i = 0; i < groupCount; i++)
                 {
                     var ig = _invGroupEntities[i];
 
-                    InvGroup tmp = null;
+                    InvGroup slotGroup = null;
 
                     switch (i)
                     {
@@ -245,18 +245,18 @@ namespace HeadOffice2_5.ProductCreation
                             // A null or zero id means the slot has no group assigned.
                             if (_bpsSettings.Col1InvGroupId != null && _bpsSettings.Col1InvGroupId > 0)
                             {
-                                tmp = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col1InvGroupId));
-                                if (tmp != null && !tmp.IsNullEntity)
+                                slotGroup = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col1InvGroupId));
+                                if (slotGroup != null && !slotGroup.IsNullEntity)
                                 {
                                     // A group already placed by an earlier slot is not added
                                     // twice. Here break leaves the switch, so a repeated setting
                                     // is simply skipped.
-                                    var tst = _invGroups.FirstOrDefault(r => r.StoreName.Equals(tmp.DisplayName));
-                                    if (tst != null)
+                                    var alreadyListed = _invGroups.FirstOrDefault(r => r.StoreName.Equals(slotGroup.DisplayName));
+                                    if (alreadyListed != null)
                                     {
                                         break;
                                     }
-                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(tmp.DisplayName, 1, _bpsSettings.ShowCol1));
+                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(slotGroup.DisplayName, 1, _bpsSettings.ShowCol1));
                                 }
 
                             }
@@ -264,144 +264,144 @@ namespace HeadOffice2_5.ProductCreation
                         case 1:
                             if (_bpsSettings.Col2InvGroupId != null && _bpsSettings.Col2InvGroupId > 0)
                             {
-                                tmp = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col2InvGroupId));
+                                slotGroup = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col2InvGroupId));
 
-                                if (tmp != null && !tmp.IsNullEntity)
+                                if (slotGroup != null && !slotGroup.IsNullEntity)
                                 {
-                                    var tst = _invGroups.FirstOrDefault(r => r.StoreName.Equals(tmp.DisplayName));
-                                    if (tst != null)
+                                    var alreadyListed = _invGroups.FirstOrDefault(r => r.StoreName.Equals(slotGroup.DisplayName));
+                                    if (alreadyListed != null)
                                     {
                                         break;
                                     }
-                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(tmp.DisplayName, 2, _bpsSettings.ShowCol2));
+                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(slotGroup.DisplayName, 2, _bpsSettings.ShowCol2));
                                 }
                             }
                             break;
                         case 2:
                             if (_bpsSettings.Col3InvGroupId != null && _bpsSettings.Col3InvGroupId > 0)
                             {
-                                tmp = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col3InvGroupId));
+                                slotGroup = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col3InvGroupId));
 
-                                if (tmp != null && !tmp.IsNullEntity)
+                                if (slotGroup != null && !slotGroup.IsNullEntity)
                                 {
-                                    var tst = _invGroups.FirstOrDefault(r => r.StoreName.Equals(tmp.DisplayName));
-                                    if (tst != null)
+                                    var alreadyListed = _invGroups.FirstOrDefault(r => r.StoreName.Equals(slotGroup.DisplayName));
+                                    if (alreadyListed != null)
                                     {
                                         break;
                                     }
-                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(tmp.DisplayName, 3, _bpsSettings.ShowCol3));
+                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(slotGroup.DisplayName, 3, _bpsSettings.ShowCol3));
                                 }
                             }
                             break;
                         case 3:
                             if (_bpsSettings.Col4InvGroupId != null && _bpsSettings.Col4InvGroupId > 0)
                             {
-                                tmp = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col4InvGroupId));
+                                slotGroup = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col4InvGroupId));
 
-                                if (tmp != null && !tmp.IsNullEntity)
+                                if (slotGroup != null && !slotGroup.IsNullEntity)
                                 {
-                                    var tst = _invGroups.FirstOrDefault(r => r.StoreName.Equals(tmp.DisplayName));
-                                    if (tst != null)
+                                    var alreadyListed = _invGroups.FirstOrDefault(r => r.StoreName.Equals(slotGroup.DisplayName));
+                                    if (alreadyListed != null)
                                     {
                                         break;
                                     }
-                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(tmp.DisplayName, 4, _bpsSettings.ShowCol4));
+                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(slotGroup.DisplayName, 4, _bpsSettings.ShowCol4));
                                 }
                             }
                             break;
                         case 4:
                             if (_bpsSettings.Col5InvGroupId != null && _bpsSettings.Col5InvGroupId > 0)
                             {
-                                tmp = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col5InvGroupId));
+                                slotGroup = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col5InvGroupId));
 
-                                if (tmp != null && !tmp.IsNullEntity)
+                                if (slotGroup != null && !slotGroup.IsNullEntity)
                                 {
-                                    var tst = _invGroups.FirstOrDefault(r => r.StoreName.Equals(tmp.DisplayName));
-                                    if (tst != null)
+                                    var alreadyListed = _invGroups.FirstOrDefault(r => r.StoreName.Equals(slotGroup.DisplayName));
+                                    if (alreadyListed != null)
                                     {
                                         break;
                                     }
-                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(tmp.DisplayName, 5, _bpsSettings.ShowCol5));
+                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(slotGroup.DisplayName, 5, _bpsSettings.ShowCol5));
                                 }
                             }
                             break;
                         case 5:
                             if (_bpsSettings.Col6InvGroupId != null && _bpsSettings.Col6InvGroupId > 0)
                             {
-                                tmp = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col6InvGroupId));
+                                slotGroup = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col6InvGroupId));
 
-                                if (tmp != null && !tmp.IsNullEntity)
+                                if (slotGroup != null && !slotGroup.IsNullEntity)
                                 {
-                                    var tst = _invGroups.FirstOrDefault(r => r.StoreName.Equals(tmp.DisplayName));
-                                    if (tst != null)
+                                    var alreadyListed = _invGroups.FirstOrDefault(r => r.StoreName.Equals(slotGroup.DisplayName));
+                                    if (alreadyListed != null)
                                     {
                                         break;
                                     }
-                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(tmp.DisplayName, 6, _bpsSettings.ShowCol6));
+                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(slotGroup.DisplayName, 6, _bpsSettings.ShowCol6));
                                 }
                             }
                             break;
                         case 6:
                             if (_bpsSettings.Col7InvGroupId != null && _bpsSettings.Col7InvGroupId > 0)
                             {
-                                tmp = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col7InvGroupId));
+                                slotGroup = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col7InvGroupId));
 
-                                if (tmp != null && !tmp.IsNullEntity)
+                                if (slotGroup != null && !slotGroup.IsNullEntity)
                                 {
-                                    var tst = _invGroups.FirstOrDefault(r => r.StoreName.Equals(tmp.DisplayName));
-                                    if (tst != null)
+                                    var alreadyListed = _invGroups.FirstOrDefault(r => r.StoreName.Equals(slotGroup.DisplayName));
+                                    if (alreadyListed != null)
                                     {
                                         break;
                                     }
-                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(tmp.DisplayName, 7, _bpsSettings.ShowCol7));
+                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(slotGroup.DisplayName, 7, _bpsSettings.ShowCol7));
                                 }
                             }
                             break;
                         case 7:
                             if (_bpsSettings.Col8InvGroupId != null && _bpsSettings.Col8InvGroupId > 0)
                             {
-                                tmp = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col8InvGroupId));
+                                slotGroup = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col8InvGroupId));
 
-                                if (tmp != null && !tmp.IsNullEntity)
+                                if (slotGroup != null && !slotGroup.IsNullEntity)
                                 {
-                                    var tst = _invGroups.FirstOrDefault(r => r.StoreName.Equals(tmp.DisplayName));
-                                    if (tst != null)
+                                    var alreadyListed = _invGroups.FirstOrDefault(r => r.StoreName.Equals(slotGroup.DisplayName));
+                                    if (alreadyListed != null)
                                     {
                                         break;
                                     }
-                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(tmp.DisplayName, 8, _bpsSettings.ShowCol8));
+                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(slotGroup.DisplayName, 8, _bpsSettings.ShowCol8));
                                 }
                             }
                             break;
                         case 8:
                             if (_bpsSettings.Col9InvGroupId != null && _bpsSettings.Col9InvGroupId > 0)
                             {
-                                tmp = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col9InvGroupId));
+                                slotGroup = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col9InvGroupId));
 
-                                if (tmp != null && !tmp.IsNullEntity)
+                                if (slotGroup != null && !slotGroup.IsNullEntity)
                                 {
-                                    var tst = _invGroups.FirstOrDefault(r => r.StoreName.Equals(tmp.DisplayName));
-                                    if (tst != null)
+                                    var alreadyListed = _invGroups.FirstOrDefault(r => r.StoreName.Equals(slotGroup.DisplayName));
+                                    if (alreadyListed != null)
                                     {
                                         break;
                                     }
-                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(tmp.DisplayName, 9, _bpsSettings.ShowCol9));
+                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(slotGroup.DisplayName, 9, _bpsSettings.ShowCol9));
                                 }
                             }
                         break;
                         case 9:
                             if (_bpsSettings.Col10InvGroupId != null && _bpsSettings.Col10InvGroupId > 0)
                             {
-                                tmp = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col10InvGroupId));
+                                slotGroup = _invGroupEntities.FirstOrDefault(y => y.InvGroupId.Equals(_bpsSettings.Col10InvGroupId));
 
-                                if (tmp != null && !tmp.IsNullEntity)
+                                if (slotGroup != null && !slotGroup.IsNullEntity)
                                 {
-                                    var tst = _invGroups.FirstOrDefault(r => r.StoreName.Equals(tmp.DisplayName));
-                                    if (tst != null)
+                                    var alreadyListed = _invGroups.FirstOrDefault(r => r.StoreName.Equals(slotGroup.DisplayName));
+                                    if (alreadyListed != null)
                                     {
                                         break;
                                     }
-                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(tmp.DisplayName, 10, _bpsSettings.ShowCol10));
+                                    _invGroups.Add(new InvGroupDisplayOrderViewModel(slotGroup.DisplayName, 10, _bpsSettings.ShowCol10));
                                 }
                             }
                             break;
@@ -421,8 +421,8 @@ namespace HeadOffice2_5.ProductCreation
                     {
                         var ig = _invGroupEntities[i];
 
-                        var tst = _invGroups.FirstOrDefault(o => BoolCompare.IsEqual(o.StoreName, ig.DisplayName));
-                        if (tst == null)
+                        var alreadyListed = _invGroups.FirstOrDefault(o => BoolCompare.IsEqual(o.StoreName, ig.DisplayName));
+                        if (alreadyListed == null)
                         {
                             _invGroups.Add(new InvGroupDisplayOrderViewModel(ig.DisplayName, (i + 1), true));
                         }
