@@ -130,33 +130,33 @@ namespace HeadOffice2_5.ProductCreation
             try
             {
                 // A negative handle means no row is focused, including when the grid is empty.
-                int selectedRows = gvProductStatuses.FocusedRowHandle;
+                int focusedRowHandle = gvProductStatuses.FocusedRowHandle;
 
-                if (selectedRows > -1)
+                if (focusedRowHandle > -1)
                 {
                     // Grouping is switched off in the designer, so this normally returns the
                     // focused row handle unchanged.
-                    int handle = gvProductStatuses.GetDataRowHandleByGroupRowHandle(selectedRows);
+                    int handle = gvProductStatuses.GetDataRowHandleByGroupRowHandle(focusedRowHandle);
 
-                    var matClass = gvProductStatuses.GetRow(handle) as ProductStatusViewModel;
+                    var selectedStatus = gvProductStatuses.GetRow(handle) as ProductStatusViewModel;
 
-                    if (matClass != null)
+                    if (selectedStatus != null)
                     {
                         // The entity is fetched again by Id so the dialog edits the persisted
                         // entity, not the view model.
-                        ProductStatus updateProductStatus = EntityTools.GetProductStatusById(GlobalPM.Instance.PersistenceManager, matClass.Id, GlobalPM.Instance.GetQueryStrategy(),
+                        ProductStatus updateProductStatus = EntityTools.GetProductStatusById(GlobalPM.Instance.PersistenceManager, selectedStatus.Id, GlobalPM.Instance.GetQueryStrategy(),
                             LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
-                        using (UpdateProductStatus customerType = new UpdateProductStatus(updateProductStatus))
+                        using (UpdateProductStatus updateForm = new UpdateProductStatus(updateProductStatus))
                         {
-                            DialogResult result = customerType.ShowDialog();
+                            DialogResult result = updateForm.ShowDialog();
                             if (result == DialogResult.OK)
                             {
                                 // The edited row is removed and a new view model added, so the
                                 // updated status moves to the end of the list instead of keeping
                                 // its place.
-                                _productStatuses.Remove(matClass);
-                                _productStatuses.Add(new ProductStatusViewModel(customerType.ResultingProductStatus));
+                                _productStatuses.Remove(selectedStatus);
+                                _productStatuses.Add(new ProductStatusViewModel(updateForm.ResultingProductStatus));
                                 gvProductStatuses.RefreshData();
                             }
                         }
