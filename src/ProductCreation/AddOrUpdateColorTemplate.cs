@@ -237,11 +237,11 @@ namespace HeadOffice2_5.ProductCreation
             {
                 Colors = new ObservableCollection<ColorViewModel>();
 
-                using (var qry = new EntityServices.Services.ColorService())
+                using (var colorService = new EntityServices.Services.ColorService())
                 {
                     var cQuery = new RdbQuery(typeof(Color));
 
-                    ColorEntities.AddRange(qry.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance,
+                    ColorEntities.AddRange(colorService.ToEntityList(GlobalPM.Instance.PersistenceManager, LoggingService.Instance,
                         cQuery, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel));
                 }
                 foreach (var c in ColorEntities?.ToList())
@@ -288,14 +288,14 @@ namespace HeadOffice2_5.ProductCreation
         {
             try
             {
-                var vm = new List<ColorViewModel>();
+                var existingColors = new List<ColorViewModel>();
 
                 foreach (var c in ColorEntities?.ToList())
                 {
-                    vm.Add(new ColorViewModel(c));
+                    existingColors.Add(new ColorViewModel(c));
                 }
 
-                using (var frm = new AddColor(vm))
+                using (var frm = new AddColor(existingColors))
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
