@@ -105,9 +105,9 @@ namespace HeadOffice2_5.ProductCreation
                                             // returned category are deactivated. Each one is
                                             // queued after its parent category.
                                             List<SubCategory> currSubCats = subCategories.Where(o => o.CategoryCode.Equals(cat.CategoryCode))?.ToList();
-                                            for (int candidate = 0; candidate < currSubCats.Count(); candidate++)
+                                            for (int j = 0; j < currSubCats.Count(); j++)
                                             {
-                                                SubCategory subCategory = currSubCats[candidate];
+                                                SubCategory subCategory = currSubCats[j];
                                                 subCategory.Inactive = true;
                                                 entsToSave.Add(subCategory);
                                             }

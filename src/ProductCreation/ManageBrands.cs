@@ -99,10 +99,10 @@ namespace HeadOffice2_5.ProductCreation
                 // This is an index into the data source, not a visual row handle, so it still
                 // indexes _vm.Brands correctly when the find panel filters or re-sorts the grid.
                 // It is negative when no row has focus.
-                int rowHandleId = gvBrands.GetFocusedDataSourceRowIndex();
-                if (rowHandleId < 0) { SetButtonEnabledState(true); return; }
+                int focusedIndex = gvBrands.GetFocusedDataSourceRowIndex();
+                if (focusedIndex < 0) { SetButtonEnabledState(true); return; }
 
-                BrandViewModel selected = _vm.Brands[rowHandleId];
+                BrandViewModel selected = _vm.Brands[focusedIndex];
                 if (selected != null)
                 {
                     Brand brand = _vm.GetEntity(selected);
@@ -149,12 +149,12 @@ namespace HeadOffice2_5.ProductCreation
                 bool saveSuccess = true;
                 string errorMessage = string.Empty;
 
-                int rowHandleId = gvBrands.GetFocusedDataSourceRowIndex();
+                int focusedIndex = gvBrands.GetFocusedDataSourceRowIndex();
                 // The progress panel is already showing at this point, so this early return has to
                 // hide it again.
-                if (rowHandleId < 0) { SetButtonEnabledState(true); progressPanel1.Hide(); return; }
+                if (focusedIndex < 0) { SetButtonEnabledState(true); progressPanel1.Hide(); return; }
 
-                BrandViewModel selected = _vm.Brands[rowHandleId];
+                BrandViewModel selected = _vm.Brands[focusedIndex];
                 if (selected != null)
                 {
                     Brand brand = _vm.GetEntity(selected);
