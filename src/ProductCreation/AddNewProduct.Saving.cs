@@ -319,7 +319,7 @@ namespace HeadOffice2_5.ProductCreation
                 {
                     foreach (KeyValuePair<string, string> keypair in list?.ToList())
                     {
-                        ProductImage productImage = ProductImage.Create(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, GlobalPM.Instance.LoggingLevel) as ProductImage;
+                        ProductImage productImage = ProductImage.Create(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
                         productImage.S3Key = keypair.Key;
                         productImage.ImageUrl = keypair.Value;
@@ -361,7 +361,7 @@ namespace HeadOffice2_5.ProductCreation
                     {
                         long prodId = products[i].Id;
 
-                        PriceLevelFormula plf = PriceLevelFormula.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel) as PriceLevelFormula;
+                        PriceLevelFormula plf = PriceLevelFormula.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
                         plf.PriceLevel = (int)vm.PriceLevelEnum;
                         plf.BaseFieldEnum = (int)vm.BaseField;
                         plf.OperatorEnum = (int)vm.Operator;

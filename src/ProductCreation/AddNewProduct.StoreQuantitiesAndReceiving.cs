@@ -272,7 +272,7 @@ namespace HeadOffice2_5.ProductCreation
                 {
                     foreach (var invg in invGroups?.ToList())
                     {
-                        InvStoreQtyViewModel isq = new InvStoreQtyViewModel((Product)product, invg.InvGroupId, invg.Name);
+                        InvStoreQtyViewModel isq = new InvStoreQtyViewModel(product, invg.InvGroupId, invg.Name);
 
                         _vm.InvStoreQuantitiesToCreate.Add(isq);
                     }
