@@ -450,13 +450,13 @@ namespace HeadOffice2_5.ProductCreation
                     // Availability is checked against stored SKUs only when no other combination
                     // in the grid already uses the new value; a duplicate inside the grid is
                     // treated as not available without a lookup.
-                    var isUsed = targetItem == null ? _vm.IsSkuAvailable(newValue.ToString()) : false;
+                    var isAvailable = targetItem == null ? _vm.IsSkuAvailable(newValue.ToString()) : false;
                     if (oldSkuExtItem != null)
                     {
                         // The result is stored on the combination found by its old extension,
                         // which is the row being edited, so its availability flag follows the
                         // value it is about to receive.
-                        oldSkuExtItem.SkuExtIsAvailable = isUsed;
+                        oldSkuExtItem.SkuExtIsAvailable = isAvailable;
                     }
 
                 }
@@ -536,12 +536,12 @@ namespace HeadOffice2_5.ProductCreation
                     if (e.DataField == fieldCreateCombination)
                     {
                         bool ensCreateCombinationTrackerCheckbox = false;
-                        IList nums = e.CreateDrillDownDataSource();
-                        for (int i = 0; i < nums.Count; i++)
+                        IList drillDownRows = e.CreateDrillDownDataSource();
+                        for (int i = 0; i < drillDownRows.Count; i++)
                         {
                             try
                             {
-                                PivotDrillDownDataRow dataRow = nums[i] as PivotDrillDownDataRow;
+                                PivotDrillDownDataRow dataRow = drillDownRows[i] as PivotDrillDownDataRow;
                                 object val = dataRow[name];
                                 bool currCheckVal = Convert.ToBoolean(val);
                                 // The flag takes the value of the last row in the drill-down, not
@@ -560,15 +560,15 @@ namespace HeadOffice2_5.ProductCreation
 
                         )
                     {
-                        IList nums = e.CreateDrillDownDataSource();
+                        IList drillDownRows = e.CreateDrillDownDataSource();
 
                         List<string> uniqueRowValues = new List<string>();
                         string firstStringVal = "";
-                        for (int i = 0; i < nums.Count; i++)
+                        for (int i = 0; i < drillDownRows.Count; i++)
                         {
                             try
                             {
-                                PivotDrillDownDataRow dataRow = nums[i] as PivotDrillDownDataRow;
+                                PivotDrillDownDataRow dataRow = drillDownRows[i] as PivotDrillDownDataRow;
                                 object val = dataRow[name];
                                 string currVal = Convert.ToString(val);
 

@@ -259,7 +259,7 @@ namespace HeadOffice2_5.ProductCreation
                 AWSS3 awsSettings = BuildS3Settings();
 
                 //S3 key, url.
-                Dictionary<string, string> list = new Dictionary<string, string>();
+                Dictionary<string, string> urlsByS3Key = new Dictionary<string, string>();
 
                 // vms is null when Images is null, and the foreach then throws; the outer catch
                 // logs it and nothing is saved.
@@ -286,7 +286,7 @@ namespace HeadOffice2_5.ProductCreation
 
                                 // Dictionary.Add throws on a repeated key. For a file image, the
                                 // inner catch logs that image and moves on.
-                                list.Add(s3Key, imageUrl);
+                                urlsByS3Key.Add(s3Key, imageUrl);
 
                             }
                             catch (Exception ex)
@@ -310,14 +310,14 @@ namespace HeadOffice2_5.ProductCreation
                         // A clipboard upload has no inner catch, so any failure here ends the
                         // whole method through the outer catch. Images linked so far are then not
                         // saved.
-                        list.Add(s3Key, imageUrl);
+                        urlsByS3Key.Add(s3Key, imageUrl);
                     }
 
                 }
 
                 foreach (Product p in products)
                 {
-                    foreach (KeyValuePair<string, string> keypair in list?.ToList())
+                    foreach (KeyValuePair<string, string> keypair in urlsByS3Key?.ToList())
                     {
                         ProductImage productImage = ProductImage.Create(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 

@@ -676,8 +676,8 @@ namespace HeadOffice2_5.ProductCreation
                 // the product moves to the new one.
                 if(_vm.AutoAssignSku)
                 {
-                    var _sku = GetSku(true);
-                    if (_vm.Sku != _sku) {
+                    var latestSku = GetSku(true);
+                    if (_vm.Sku != latestSku) {
                         _vm.Sku = GetSku(true);
                         // SkuExt follows the new SKU so the product does not keep the old, claimed
                         // value as its extension.

@@ -292,13 +292,13 @@ namespace HeadOffice2_5.ProductCreation
             try
             {
                 string logMessage = $"ReassignSKUExt({sku}) called";
-                System.Collections.Generic.List<HeadOffice2_5.ViewModels.Size1Size2ColorViewModel> viewModel = _vm.NestedSize1Size2ColorCombinations.Where(i => i.Selected)?.ToList();
+                System.Collections.Generic.List<HeadOffice2_5.ViewModels.Size1Size2ColorViewModel> selectedCombinations = _vm.NestedSize1Size2ColorCombinations.Where(i => i.Selected)?.ToList();
 
                 // i is 1-based for the suffix, so the list index is i - 1.
-                for (int i = 1; i <= viewModel.Count(); i++)
+                for (int i = 1; i <= selectedCombinations.Count(); i++)
                 {
                     string skuExt = $"{sku}-{i.ToString().PadLeft(3, '0')}";
-                    viewModel[i - 1].SkuExt = skuExt;
+                    selectedCombinations[i - 1].SkuExt = skuExt;
 
                     logMessage = logMessage + Environment.NewLine + $"New SkuExt: {skuExt}";
                 }
@@ -413,9 +413,9 @@ namespace HeadOffice2_5.ProductCreation
                     _vm.GetProductTypes(prdTypes);
                 }
             }
-            catch (Exception exLCD2)
+            catch (Exception ex)
             {
-                LoggingService.Instance.LogException(exLCD2, GlobalPM.Instance.ExCoreInfo);
+                LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
             }
         }
 
