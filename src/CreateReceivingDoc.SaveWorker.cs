@@ -38,22 +38,22 @@ namespace HeadOffice2_5
                 _eList = new EntityList<Entity>();
                 _eList2 = new EntityList<Entity>();
 
-                ((PurchaseOrderDataRow)_purchaseOrder).ModifiedBy = ((EmployeeDataRow)GlobalPM.Instance.Employee).EmployeeId;
-                ((PurchaseOrderDataRow)_purchaseOrder).ModifyDate = DateTime.Now;
+                _purchaseOrder.ModifiedBy = GlobalPM.Instance.Employee.EmployeeId;
+                _purchaseOrder.ModifyDate = DateTime.Now;
 
                 var webQtyPushParams = new List<WebQtyPushRequestParams>();
 
                 _eList.AddSafe(_purchaseOrder);
                 _receiving = CreateRecevingDoc(_purchaseOrder);
-                ((ReceivingDataRow)_receiving).PrintedNotes = txtPrintedNotes.Text;
-                ((ReceivingDataRow)_receiving).DiscountAmount = DiscountAmount;
-                ((ReceivingDataRow)_receiving).TotalFreight = FreightCost;
-                ((ReceivingDataRow)_receiving).InvoiceNum = _poInvoiceViewModel?.InvoiceNumber ?? string.Empty;
-                ((ReceivingDataRow)_receiving).InvoiceNumModifyDate = new DateTime(2019, 1, 1);
+                _receiving.PrintedNotes = txtPrintedNotes.Text;
+                _receiving.DiscountAmount = DiscountAmount;
+                _receiving.TotalFreight = FreightCost;
+                _receiving.InvoiceNum = _poInvoiceViewModel?.InvoiceNumber ?? string.Empty;
+                _receiving.InvoiceNumModifyDate = new DateTime(2019, 1, 1);
 
                 // The fields set above are written before this check. A failed creation returns
                 // without rolling back the checkpoint.
-                if (_receiving is null || ((Entity)_receiving).IsNullEntity)
+                if (_receiving is null || _receiving.IsNullEntity)
                 {
                     _errorDurringCreation = true;
                     return;
@@ -85,15 +85,15 @@ namespace HeadOffice2_5
 
                     // The invoice is linked to the receiving and the PO only when it could be
                     // created or loaded. It goes into _eList2, not _eList.
-                    if (newInvoice != null && !((Entity)newInvoice).IsNullEntity)
+                    if (newInvoice != null && !newInvoice.IsNullEntity)
                     {
-                        ((POInvoiceDataRow)newInvoice).ReceivingId = ((ReceivingDataRow)_receiving).Id;
-                        ((POInvoiceDataRow)newInvoice).PurchaseOrderId = ((PurchaseOrderDataRow)_purchaseOrder).Id;
+                        newInvoice.ReceivingId = _receiving.Id;
+                        newInvoice.PurchaseOrderId = _purchaseOrder.Id;
                         _eList2.Add(newInvoice);
                     }
                 }
 
-                ((ReceivingDataRow)_receiving).TotalFreight = FreightCost;
+                _receiving.TotalFreight = FreightCost;
 
                 _eList.AddSafe(_receiving);
 
@@ -101,14 +101,14 @@ namespace HeadOffice2_5
 
                 var transfersPendingReceivingList = new List<TransfersPendingReceivingViewModel>();
 
-                if (((PurchaseOrderDataRow)_purchaseOrder).ShipToWarehouse)
+                if (_purchaseOrder.ShipToWarehouse)
                 {
                     using (var tprSvc = new TransfersPendingReceivingService())
                     {
                         var searchDTO = new EntityServices.DTO.TransfersPendingReceivingSearchDTO()
                         {
-                            POId = ((PurchaseOrderDataRow)_purchaseOrder).Id,
-                            ExcludeDestinationInvGroupId = ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId
+                            POId = _purchaseOrder.Id,
+                            ExcludeDestinationInvGroupId = _purchaseOrder.DestinationInvGroupId
                         };
 
                         var tpRList = tprSvc.SearchBy(GlobalPM.Instance.PersistenceManager, searchDTO, EntityServices.Services.LoggingService.Instance,
@@ -135,13 +135,13 @@ namespace HeadOffice2_5
                         EntityServices.Services.LoggingService.Instance,
                         GlobalPM.Instance.LoggingLevel);
 
-                        ((TransferDataRow)transfer).FreightCost = 0M;
-                        ((TransferDataRow)transfer).OrderCost = _receivingDetails.Sum(i => i.QuantityReceived * i.Cost) - DiscountAmount;
-                        ((TransferDataRow)transfer).TotalCosts = ((TransferDataRow)transfer).OrderCost + FreightCost;
-                        ((TransferDataRow)transfer).TransferDateTime = DateTime.Now;
-                        ((TransferDataRow)transfer).POId = ((PurchaseOrderDataRow)_purchaseOrder).Id;
-                        transfer.DestinationInvGroupName = ((InvGroupDataRow)((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroup).DisplayName;
-                        ((TransferDataRow)transfer).TransferTypeId = 1L;
+                        transfer.FreightCost = 0M;
+                        transfer.OrderCost = _receivingDetails.Sum(i => i.QuantityReceived * i.Cost) - DiscountAmount;
+                        transfer.TotalCosts = transfer.OrderCost + FreightCost;
+                        transfer.TransferDateTime = DateTime.Now;
+                        transfer.POId = _purchaseOrder.Id;
+                        transfer.DestinationInvGroupName = _purchaseOrder.DestinationInvGroup.DisplayName;
+                        transfer.TransferTypeId = 1L;
                         tpr.TransferEntity = transfer;
 
                         _eList.AddSafe(transfer);
@@ -179,13 +179,13 @@ namespace HeadOffice2_5
                 }
 
                 // receivedPurchaseOrderIDsList is not read after this line.
-                var receivedPurchaseOrderIDsList = ((PurchaseOrderDataRow)_purchaseOrder).PurchaseOrderDetails.Select(x => ((PurchaseOrderDetailDataRow)x).Id).ToList();
+                var receivedPurchaseOrderIDsList = _purchaseOrder.PurchaseOrderDetails.Select(x => x.Id).ToList();
 
                 List<PurchaseOrderDetail> purchaseOrderDetailLst = new List<PurchaseOrderDetail>();
                 using (PurchaseOrderService purchaseOrderSvc = new PurchaseOrderService())
                 {
                     RdbQuery query = new RdbQuery(typeof(PurchaseOrder));
-                    query.AddClause(PurchaseOrderDataRow.IdEntityColumn, EntityQueryOp.EQ, ((PurchaseOrderDataRow)_purchaseOrder).Id);
+                    query.AddClause(PurchaseOrderDataRow.IdEntityColumn, EntityQueryOp.EQ, _purchaseOrder.Id);
                     query.AddSpan(EntityRelations.PurchaseOrder_PurchaseOrderDetail);
 
                     EntityList<PurchaseOrder> poList = purchaseOrderSvc.ToEntityList(GlobalPM.Instance.PersistenceManager,
@@ -200,12 +200,12 @@ namespace HeadOffice2_5
                 using (EntityServices.Services.InvStoreQtyService invStoreQtySvc = new EntityServices.Services.InvStoreQtyService())
                 {
                     EntityList<InvStoreQty> tempList = invStoreQtySvc.getByIdListAndInvGroupId(
-                    GlobalPM.Instance.PersistenceManager, productIds.ToList(), ((ReceivingDataRow)_receiving).InvGroupId, EntityServices.Services.LoggingService.Instance,
+                    GlobalPM.Instance.PersistenceManager, productIds.ToList(), _receiving.InvGroupId, EntityServices.Services.LoggingService.Instance,
                     GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel, 3);
 
                     // The service may return rows from other groups, so the result is filtered
                     // again to the receiving's group. Only the first row is kept for each product.
-                    destStoreQtys = tempList.Where(w => w.InvGroupId.Equals(((ReceivingDataRow)_receiving).InvGroupId))
+                    destStoreQtys = tempList.Where(w => w.InvGroupId.Equals(_receiving.InvGroupId))
                     .GroupBy(g => g.ProductId).ToDictionary(x => x.Key, y => y.FirstOrDefault());
                 }
 
@@ -229,10 +229,10 @@ namespace HeadOffice2_5
                 var storeQtysList = new List<InvStoreQty>();
                 foreach (var rd in _pocoList?.ToList())
                 {
-                    Product product = productList?.Find(x => ((ProductDataRow)x).Id.Equals(rd.ProductId));
+                    Product product = productList?.Find(x => x.Id.Equals(rd.ProductId));
                     // Resolves to the UOM base product when one is set, so store quantities are
                     // looked up and created for the base product and not for the pack product.
-                    long productId = ((ProductDataRow)product).UomBaseProductId > 0 ? ((ProductDataRow)product).UomBaseProductId ?? 0 : ((ProductDataRow)product).Id;
+                    long productId = product.UomBaseProductId > 0 ? product.UomBaseProductId ?? 0 : product.Id;
 
                     destStoreQtys.TryGetValue(productId, out var destInvStoreQty);
 
@@ -241,8 +241,8 @@ namespace HeadOffice2_5
                     // they have their ids.
                     if (destInvStoreQty is null || destInvStoreQty.IsNullEntity)
                     {
-                        destInvStoreQty = CreateNewInvStoreQty(productId, ((ProductDataRow)product).SkuExtended, ((ReceivingDataRow)_receiving).InvGroupId);
-                        if (destInvStoreQty is null || ((Entity)destInvStoreQty).IsNullEntity)
+                        destInvStoreQty = CreateNewInvStoreQty(productId, product.SkuExtended, _receiving.InvGroupId);
+                        if (destInvStoreQty is null || destInvStoreQty.IsNullEntity)
                         {
                             _quantitySaveFailed = true;
                             GlobalPM.Instance.RollbackCheckpoint();
@@ -275,7 +275,7 @@ namespace HeadOffice2_5
 
                     if (rd.TotalQtyReceived > 0)
                     {
-                        Product product = productList?.Find(x => ((ProductDataRow)x).Id == rd.ProductId);
+                        Product product = productList?.Find(x => x.Id == rd.ProductId);
 
                         // Landed unit cost is vendor cost minus this line's discount share plus
                         // its freight share. For example, 10.00 - 0.40 + 0.25 = 9.85.
@@ -284,14 +284,14 @@ namespace HeadOffice2_5
                         // report. This line reads product before the null check below, so a
                         // product missing from productList fails here and is caught by the outer
                         // catch.
-                        decimal priv = ((ProductDataRow)product).AverageCost;
+                        decimal priv = product.AverageCost;
 
-                        if (product != null && !((Entity)product).IsNullEntity)
+                        if (product != null && !product.IsNullEntity)
                         {
                             InvStoreQty storeQty;
                             DateTime newLastRcvdDate = DateTime.Now;
                             _companyQtyDictionary.TryGetValue(rd.ProductId, out var currentCompanyQty);
-                            decimal oldAverageCost = ((ProductDataRow)product).AverageCost;
+                            decimal oldAverageCost = product.AverageCost;
 
                             // If the company holds no stock, or a negative amount, the landed cost
                             // becomes the average outright. Blending it with a negative quantity
@@ -299,7 +299,7 @@ namespace HeadOffice2_5
                             // 10.00 with 0.50 freight spread gives an average of 10.50.
                             if (currentCompanyQty <= 0)
                             {
-                                ((ProductDataRow)product).AverageCost = newAvgCost;
+                                product.AverageCost = newAvgCost;
                             }
                             else
                             {
@@ -308,7 +308,7 @@ namespace HeadOffice2_5
                                 decimal denominator = currentCompanyQty + rd.TotalQtyReceived;
                                 if (denominator > 0)
                                 {
-                                    ((ProductDataRow)product).AverageCost = MathFunctions.WeightedAverageCost(currentCompanyQty, oldAverageCost,
+                                    product.AverageCost = MathFunctions.WeightedAverageCost(currentCompanyQty, oldAverageCost,
                                         newAvgCost, rd.TotalQtyReceived, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
                                 }
                             }
@@ -322,17 +322,17 @@ namespace HeadOffice2_5
                                 {
                                     SpreadValues spreadValues = new SpreadValues(rd.SkuExtended, currentCompanyQty, priv, rd.Cost, rd.DiscountSpreadAmount,
                                         rd.DiscountSpreadPercent, rd.FreightSpreadAmount, rd.FreightSpreadPercent, rd.QuantityReceived,
-                                        ((ProductDataRow)product).AverageCost);
+                                        product.AverageCost);
                                     _spreadValues.Add(spreadValues);
                                 }
                             }
 
                             // The vendor cost is only changed when this PO's vendor is the
                             // product's primary vendor and the cost differs.
-                            if (((ProductDataRow)product).PrimaryVendorId.Equals(((PurchaseOrderDataRow)_purchaseOrder).VendorId) &&
-                                ((ProductDataRow)product).PrimaryVendorCost != rd.Cost)
+                            if (product.PrimaryVendorId.Equals(_purchaseOrder.VendorId) &&
+                                product.PrimaryVendorCost != rd.Cost)
                             {
-                                ((ProductDataRow)product).PrimaryVendorCost = rd.Cost;
+                                product.PrimaryVendorCost = rd.Cost;
 
                                 ProductVendor productVendor =
                                     EntityServices.Utilities.EntityTools.GetProductVendorById(GlobalPM.Instance.PersistenceManager,
@@ -341,36 +341,36 @@ namespace HeadOffice2_5
                                                                      EntityServices.Services.LoggingService.Instance,
                                                                      GlobalPM.Instance.LoggingLevel);
 
-                                ((ProductVendorDataRow)productVendor).Cost = rd.Cost;
+                                productVendor.Cost = rd.Cost;
                                 _eList.AddSafe(productVendor);
                             }
 
                             // An audit is written only when the average actually changed. Lines
                             // whose cost keeps the average the same leave no audit.
-                            if (((ProductDataRow)product).AverageCost != oldAverageCost)
+                            if (product.AverageCost != oldAverageCost)
                             {
                                 ProductCostChangeAudit audit =
                                         ProductCostChangeAudit.Create(GlobalPM.Instance.PersistenceManager,
                                                                       GlobalPM.Instance.CompanyCode,
                                                                       newAvgCost,
                                                                       oldAverageCost,
-                                                                      ((ProductDataRow)product).AverageCost,
-                                                                      ((EmployeeDataRow)GlobalPM.Instance.Employee).EmployeeId,
+                                                                      product.AverageCost,
+                                                                      GlobalPM.Instance.Employee.EmployeeId,
                                                                       "Receiving PO Cost Update",
                                                                       rd.ProductId,
                                                                       rd.ProductVendorId
                                                                       );
 
-                                ((ProductCostChangeAuditDataRow)audit).ProductVendorId = rd.ProductVendorId;
-                                ((ProductCostChangeAuditDataRow)audit).ReceivingDocId = ((ReceivingDataRow)_receiving).Id;
+                                audit.ProductVendorId = rd.ProductVendorId;
+                                audit.ReceivingDocId = _receiving.Id;
 
                                 _eList.AddSafe(audit);
                             }
 
-                            ((ProductDataRow)product).ModifiedBy = ((EmployeeDataRow)GlobalPM.Instance.Employee).EmployeeId;
-                            ((ProductDataRow)product).ModifyDate = DateTime.Now;
-                            ((ProductDataRow)product).LastCost = rd.Cost;
-                            ((ProductDataRow)product).LastRcvd = DateTime.Now;
+                            product.ModifiedBy = GlobalPM.Instance.Employee.EmployeeId;
+                            product.ModifyDate = DateTime.Now;
+                            product.LastCost = rd.Cost;
+                            product.LastRcvd = DateTime.Now;
                             _eList.AddSafe(product);
 
                             // A variable-price item updates its minimum price, and any other item
@@ -380,28 +380,28 @@ namespace HeadOffice2_5
                             {
                                 if (rd.IsVariablePrice)
                                 {
-                                    ((ProductDataRow)product).VariableMinPrice = rd.NewPrice;
+                                    product.VariableMinPrice = rd.NewPrice;
                                     ProductUtils.CheckPriceFieldForChanges(persistenceManager, ref _eList, product, "Price", "Catalog Price", "Manual Override", logger, exCoreInfo);
                                 }
                                 else
                                 {
-                                    ((ProductDataRow)product).Price = rd.NewPrice;
+                                    product.Price = rd.NewPrice;
                                     ProductUtils.CheckPriceFieldForChanges(persistenceManager, ref _eList, product, "Price", "Catalog Price", "Manual Override", logger, exCoreInfo);
                                 }
                             }
 
-                            PurchaseOrderDetail purchaseOrderDetail = ((PurchaseOrderDataRow)_purchaseOrder).PurchaseOrderDetails.FirstOrDefault(o => ((PurchaseOrderDetailDataRow)o).Id.Equals(rd.PurchaseOrderDetailId));
+                            PurchaseOrderDetail purchaseOrderDetail = _purchaseOrder.PurchaseOrderDetails.FirstOrDefault(o => o.Id.Equals(rd.PurchaseOrderDetailId));
 
                             // This is the quantity already received on the PO detail before this
                             // receiving adds to it.
-                            decimal poDetRecdQty = ((PurchaseOrderDetailDataRow)purchaseOrderDetail).QuantityReceived + ((PurchaseOrderDetailDataRow)purchaseOrderDetail).UOMQtyReceived;
+                            decimal poDetRecdQty = purchaseOrderDetail.QuantityReceived + purchaseOrderDetail.UOMQtyReceived;
                             decimal totalRcvd = rd.TotalQtyReceived;
 
                             var receivingDetail = ReceivingDetail.Create(GlobalPM.Instance.PersistenceManager,
                                                                          GlobalPM.Instance.CompanyCode,
-                                                                         ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId,
-                                                                         ((WorkstationDataRow)GlobalPM.Instance.Workstation).WorkstationId,
-                                                                         ((ReceivingDataRow)_receiving).Id,
+                                                                         _purchaseOrder.DestinationInvGroupId,
+                                                                         GlobalPM.Instance.Workstation.WorkstationId,
+                                                                         _receiving.Id,
                                                                          rd.QuantityReceived,
                                                                          rd.ProductVendorId,
                                                                          purchaseOrderDetail,
@@ -409,109 +409,109 @@ namespace HeadOffice2_5
                                                                          EntityServices.Services.LoggingService.Instance,
                                                                          GlobalPM.Instance.LoggingLevel);
 
-                            ((ReceivingDetailDataRow)receivingDetail).Description = ((ProductDataRow)product).Description;
-                            ((ReceivingDetailDataRow)receivingDetail).Notes = rd.Notes;
-                            ((ReceivingDetailDataRow)receivingDetail).ModifyDate = DateTime.Now;
-                            ((ReceivingDetailDataRow)receivingDetail).Cost = rd.Cost;
-                            ((ReceivingDetailDataRow)receivingDetail).FreightSpreadAmount = rd.FreightSpreadAmount;
-                            ((ReceivingDetailDataRow)receivingDetail).FreightSpreadPercent = rd.FreightSpreadPercent;
-                            ((ReceivingDetailDataRow)receivingDetail).DiscountSpreadPercent = rd.DiscountSpreadPercent;
-                            ((ReceivingDetailDataRow)receivingDetail).DiscountSpreadAmount = rd.DiscountSpreadAmount;
-                            ((ReceivingDetailDataRow)receivingDetail).UOMQuantity = rd.UOMQuantityReceived;
+                            receivingDetail.Description = product.Description;
+                            receivingDetail.Notes = rd.Notes;
+                            receivingDetail.ModifyDate = DateTime.Now;
+                            receivingDetail.Cost = rd.Cost;
+                            receivingDetail.FreightSpreadAmount = rd.FreightSpreadAmount;
+                            receivingDetail.FreightSpreadPercent = rd.FreightSpreadPercent;
+                            receivingDetail.DiscountSpreadPercent = rd.DiscountSpreadPercent;
+                            receivingDetail.DiscountSpreadAmount = rd.DiscountSpreadAmount;
+                            receivingDetail.UOMQuantity = rd.UOMQuantityReceived;
 
-                            ((PurchaseOrderDetailDataRow)purchaseOrderDetail).QuantityReceived += rd.QuantityReceived;
-                            ((PurchaseOrderDetailDataRow)purchaseOrderDetail).UOMQtyReceived += rd.UOMQuantityReceived;
-                            ((ReceivingDetailDataRow)receivingDetail).Comment = rd.Comment;
+                            purchaseOrderDetail.QuantityReceived += rd.QuantityReceived;
+                            purchaseOrderDetail.UOMQtyReceived += rd.UOMQuantityReceived;
+                            receivingDetail.Comment = rd.Comment;
 
                             _eList.AddSafe(purchaseOrderDetail);
                             _eList.AddSafe(receivingDetail);
 
                             // Stock is kept against the UOM base product when there is one, so a
                             // pack product and its base product share one store quantity row.
-                            long id = ((ProductDataRow)product).UomBaseProductId > 0 ? ((ProductDataRow)product).UomBaseProductId ?? 0 : ((ProductDataRow)product).Id;
+                            long id = product.UomBaseProductId > 0 ? product.UomBaseProductId ?? 0 : product.Id;
 
                             destStoreQtys.TryGetValue(id, out storeQty);
-                            if (storeQty is null || ((Entity)storeQty).IsNullEntity)
+                            if (storeQty is null || storeQty.IsNullEntity)
                             {
                                 _quantitySaveFailed = true;
                                 GlobalPM.Instance.RollbackCheckpoint();
                                 return;
                             }
 
-                            if (((ProductDataRow)product).IsUOM)
+                            if (product.IsUOM)
                             {
                                 // UOM quantities are scaled by the base quantity multiplier. A
                                 // multiplier of zero or less counts as 1. For example, receiving 3
                                 // packs with a multiplier of 12 adds 36 to UOMStoreQty.
-                                decimal uomQOH = totalRcvd * (((ProductDataRow)product).UomBaseQtyMultiplier > 0 ? ((ProductDataRow)product).UomBaseQtyMultiplier : 1M);
+                                decimal uomQOH = totalRcvd * (product.UomBaseQtyMultiplier > 0 ? product.UomBaseQtyMultiplier : 1M);
                                 // uomQOO is not read again after this line.
-                                decimal uomQOO = poDetRecdQty * (((ProductDataRow)product).UomBaseQtyMultiplier > 0 ? ((ProductDataRow)product).UomBaseQtyMultiplier : 1M);
+                                decimal uomQOO = poDetRecdQty * (product.UomBaseQtyMultiplier > 0 ? product.UomBaseQtyMultiplier : 1M);
                                 decimal uomQtyReceived = uomQOH;
 
-                                ((ReceivingDetailDataRow)receivingDetail).UOMPreviousOnHand = ((InvStoreQtyDataRow)storeQty).UOMStoreQty;
+                                receivingDetail.UOMPreviousOnHand = storeQty.UOMStoreQty;
 
-                                ((ReceivingDetailDataRow)receivingDetail).Notes = rd.Notes;
+                                receivingDetail.Notes = rd.Notes;
 
                                 // The first audit records the on-order side using the UOM quantity
                                 // received from the line. The second audit, below, records the
                                 // store quantity side.
                                 InvStoreQtyAudit transaction1 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
-                                                                        ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId,
-                                                                        ((InvStoreQtyDataRow)storeQty).Id,
+                                                                        _purchaseOrder.DestinationInvGroupId,
+                                                                        storeQty.Id,
                                                                         id,
-                                                                        ((ReceivingDetailDataRow)receivingDetail).ProductVendorId,
+                                                                        receivingDetail.ProductVendorId,
                                                                         rd.SkuExtended,
                                                                         rd.UOMQuantityReceived,
-                                                                        ((InvStoreQtyDataRow)storeQty).UOMOnOrderQty,
+                                                                        storeQty.UOMOnOrderQty,
                                                                         false,
-                                                                        ((ReceivingDetailDataRow)receivingDetail).Cost,
-                                                                        (product != null) ? ((ProductDataRow)product).Price : 0M,
+                                                                        receivingDetail.Cost,
+                                                                        (product != null) ? product.Price : 0M,
                                                                         QuantityTypeEnums.OnOrderQty,
                                                                         QuantityChangedReasonEnums.Receiving);
 
-                                ((InvStoreQtyAuditDataRow)transaction1).ReceivingId = ((ReceivingDataRow)_receiving).Id;
-                                ((InvStoreQtyAuditDataRow)transaction1).POId = ((PurchaseOrderDetailDataRow)((ReceivingDetailDataRow)receivingDetail).PurchaseOrderDetail).PurchaseOrderId;
-                                ((InvStoreQtyAuditDataRow)transaction1).TransactionId = null;
+                                transaction1.ReceivingId = _receiving.Id;
+                                transaction1.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
+                                transaction1.TransactionId = null;
                                 _eList.AddSafe(transaction1);
 
                                 if (uomQtyReceived > 0)
                                 {
                                     // oldAmt is not read again after this line.
-                                    int oldAmt = Convert.ToInt32(Math.Truncate(((InvStoreQtyDataRow)storeQty).UOMStoreQty));
+                                    int oldAmt = Convert.ToInt32(Math.Truncate(storeQty.UOMStoreQty));
                                     InvStoreQtyAudit transaction2 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
-                                                                            ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId,
-                                                                            ((InvStoreQtyDataRow)storeQty).Id,
+                                                                            _purchaseOrder.DestinationInvGroupId,
+                                                                            storeQty.Id,
                                                                             id,
-                                                                            ((ReceivingDetailDataRow)receivingDetail).ProductVendorId,
+                                                                            receivingDetail.ProductVendorId,
                                                                             rd.SkuExtended,
                                                                             uomQtyReceived,
-                                                                            ((InvStoreQtyDataRow)storeQty).UOMStoreQty,
+                                                                            storeQty.UOMStoreQty,
                                                                             true,
-                                                                            ((ReceivingDetailDataRow)receivingDetail).Cost,
-                                                                            (product != null) ? ((ProductDataRow)product).Price : 0M,
+                                                                            receivingDetail.Cost,
+                                                                            (product != null) ? product.Price : 0M,
                                                                             QuantityTypeEnums.StoreQty,
                                                                             QuantityChangedReasonEnums.Receiving);
 
-                                    ((InvStoreQtyAuditDataRow)transaction2).ReceivingId = ((ReceivingDataRow)_receiving).Id;
-                                    ((InvStoreQtyAuditDataRow)transaction2).POId = ((PurchaseOrderDetailDataRow)((ReceivingDetailDataRow)receivingDetail).PurchaseOrderDetail).PurchaseOrderId;
-                                    ((InvStoreQtyAuditDataRow)transaction2).TransactionId = null;
+                                    transaction2.ReceivingId = _receiving.Id;
+                                    transaction2.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
+                                    transaction2.TransactionId = null;
                                     _eList.AddSafe(transaction2);
 
-                                    ((InvStoreQtyDataRow)storeQty).UOMStoreQty += uomQtyReceived;
-                                    ((InvStoreQtyDataRow)storeQty).UOMOnOrderQty -= uomQtyReceived;
-                                    ((InvStoreQtyDataRow)storeQty).LastRcvd = DateTime.Now;
+                                    storeQty.UOMStoreQty += uomQtyReceived;
+                                    storeQty.UOMOnOrderQty -= uomQtyReceived;
+                                    storeQty.LastRcvd = DateTime.Now;
 
-                                    if (!GlobalPM.Instance.IsApi2Cart_v1_1 && ((CompanyInfoDataRow)GlobalPM.Instance.CompanyInfo).WebOrderAllowed)
+                                    if (!GlobalPM.Instance.IsApi2Cart_v1_1 && GlobalPM.Instance.CompanyInfo.WebOrderAllowed)
                                     {
-                                        if (((ProductDataRow)product).IsWebItem)
+                                        if (product.IsWebItem)
                                         {
                                             // At most one web push request is queued for each
                                             // store quantity row, even when several lines or UOM
                                             // products share that row.
-                                            WebQtyPushRequestParams qtyPushRequestParam = webQtyPushParams.Find(x => x.InvStoreQtyId == ((InvStoreQtyDataRow)storeQty).Id);
+                                            WebQtyPushRequestParams qtyPushRequestParam = webQtyPushParams.Find(x => x.InvStoreQtyId == storeQty.Id);
                                             if (qtyPushRequestParam is null)
                                             {
-                                                webQtyPushParams.Add(new WebQtyPushRequestParams(((InvStoreQtyDataRow)storeQty).InvGroupId, ((InvStoreQtyDataRow)storeQty).Id, ((InvStoreQtyDataRow)storeQty).ProductId));
+                                                webQtyPushParams.Add(new WebQtyPushRequestParams(storeQty.InvGroupId, storeQty.Id, storeQty.ProductId));
                                             }
                                         }
 
@@ -527,27 +527,27 @@ namespace HeadOffice2_5
                                 // Convert.ToInt32 throw.
                                 int recd = Convert.ToInt32(Math.Truncate(totalRcvd));  // discard any fractions
 
-                                ((ReceivingDetailDataRow)receivingDetail).PreviousOnHand = ((InvStoreQtyDataRow)storeQty).StoreQuantity;
+                                receivingDetail.PreviousOnHand = storeQty.StoreQuantity;
 
-                                ((ReceivingDetailDataRow)receivingDetail).Notes = rd.Notes;
+                                receivingDetail.Notes = rd.Notes;
 
                                 InvStoreQtyAudit transaction1 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
-                                                                  ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId,
-                                                                  ((InvStoreQtyDataRow)storeQty).Id,
-                                                                  ((ProductDataRow)product).Id,
-                                                                  ((ReceivingDetailDataRow)receivingDetail).ProductVendorId,
+                                                                  _purchaseOrder.DestinationInvGroupId,
+                                                                  storeQty.Id,
+                                                                  product.Id,
+                                                                  receivingDetail.ProductVendorId,
                                                                   rd.SkuExtended,
                                                                   rd.QuantityReceived,
-                                                                  ((InvStoreQtyDataRow)storeQty).OnOrderQty,
+                                                                  storeQty.OnOrderQty,
                                                                   false,
-                                                                  ((ReceivingDetailDataRow)receivingDetail).Cost,
-                                                                  (product != null) ? ((ProductDataRow)product).Price : 0M,
+                                                                  receivingDetail.Cost,
+                                                                  (product != null) ? product.Price : 0M,
                                                                   QuantityTypeEnums.OnOrderQty,
                                                                   QuantityChangedReasonEnums.Receiving);
 
-                                ((InvStoreQtyAuditDataRow)transaction1).ReceivingId = ((ReceivingDataRow)_receiving).Id;
-                                ((InvStoreQtyAuditDataRow)transaction1).POId = ((PurchaseOrderDetailDataRow)((ReceivingDetailDataRow)receivingDetail).PurchaseOrderDetail).PurchaseOrderId;
-                                ((InvStoreQtyAuditDataRow)transaction1).TransactionId = null;
+                                transaction1.ReceivingId = _receiving.Id;
+                                transaction1.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
+                                transaction1.TransactionId = null;
                                 _eList.AddSafe(transaction1);
 
                                 // Store quantity and on-order quantity only change when at least
@@ -556,36 +556,36 @@ namespace HeadOffice2_5
                                 if (recd > 0)
                                 {
                                     InvStoreQtyAudit transaction2 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
-                                                                      ((PurchaseOrderDataRow)_purchaseOrder).DestinationInvGroupId,
-                                                                      ((InvStoreQtyDataRow)storeQty).Id,
-                                                                      ((ProductDataRow)product).Id,
-                                                                      ((ReceivingDetailDataRow)receivingDetail).ProductVendorId,
+                                                                      _purchaseOrder.DestinationInvGroupId,
+                                                                      storeQty.Id,
+                                                                      product.Id,
+                                                                      receivingDetail.ProductVendorId,
                                                                       rd.SkuExtended,
                                                                       recd,
-                                                                      ((InvStoreQtyDataRow)storeQty).StoreQuantity,
+                                                                      storeQty.StoreQuantity,
                                                                       true,
-                                                                      ((ReceivingDetailDataRow)receivingDetail).Cost,
-                                                                      (product != null) ? ((ProductDataRow)product).Price : 0M,
+                                                                      receivingDetail.Cost,
+                                                                      (product != null) ? product.Price : 0M,
                                                                       QuantityTypeEnums.StoreQty,
                                                                       QuantityChangedReasonEnums.Receiving);
 
-                                    ((InvStoreQtyAuditDataRow)transaction2).ReceivingId = ((ReceivingDataRow)_receiving).Id;
-                                    ((InvStoreQtyAuditDataRow)transaction2).POId = ((PurchaseOrderDetailDataRow)((ReceivingDetailDataRow)receivingDetail).PurchaseOrderDetail).PurchaseOrderId;
-                                    ((InvStoreQtyAuditDataRow)transaction2).TransactionId = null;
+                                    transaction2.ReceivingId = _receiving.Id;
+                                    transaction2.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
+                                    transaction2.TransactionId = null;
                                     _eList.AddSafe(transaction2);
 
-                                    ((InvStoreQtyDataRow)storeQty).StoreQuantity += recd;
-                                    ((InvStoreQtyDataRow)storeQty).OnOrderQty -= recd;
-                                    ((InvStoreQtyDataRow)storeQty).LastRcvd = DateTime.Now;
+                                    storeQty.StoreQuantity += recd;
+                                    storeQty.OnOrderQty -= recd;
+                                    storeQty.LastRcvd = DateTime.Now;
 
-                                    if (!GlobalPM.Instance.IsApi2Cart_v1_1 && ((CompanyInfoDataRow)GlobalPM.Instance.CompanyInfo).WebOrderAllowed)
+                                    if (!GlobalPM.Instance.IsApi2Cart_v1_1 && GlobalPM.Instance.CompanyInfo.WebOrderAllowed)
                                     {
-                                        if (((ProductDataRow)product).IsWebItem)
+                                        if (product.IsWebItem)
                                         {
-                                            WebQtyPushRequestParams qtyPushRequestParam = webQtyPushParams.Find(x => x.InvStoreQtyId == ((InvStoreQtyDataRow)storeQty).Id);
+                                            WebQtyPushRequestParams qtyPushRequestParam = webQtyPushParams.Find(x => x.InvStoreQtyId == storeQty.Id);
                                             if (qtyPushRequestParam is null)
                                             {
-                                                webQtyPushParams.Add(new WebQtyPushRequestParams(((InvStoreQtyDataRow)storeQty).InvGroupId, ((InvStoreQtyDataRow)storeQty).Id, ((InvStoreQtyDataRow)storeQty).ProductId));
+                                                webQtyPushParams.Add(new WebQtyPushRequestParams(storeQty.InvGroupId, storeQty.Id, storeQty.ProductId));
                                             }
                                         }
 
