@@ -168,9 +168,9 @@ namespace HeadOffice2_5.OpenToBuy
                 //Delete existing plans first
                 DeletePlansMarkedForDeletion(instance, plan);
                 //Update Plan
-                ((OpenToBuyPlanDataRow)plan).ModifiedBy = employeeId;
-                ((OpenToBuyPlanDataRow)plan).PlanName = _vm.PlanName;
-                ((OpenToBuyPlanDataRow)plan).TotalBudget = _vm.TotalBudget;
+                plan.ModifiedBy = employeeId;
+                plan.PlanName = _vm.PlanName;
+                plan.TotalBudget = _vm.TotalBudget;
 
                 // Shards marked for deletion are excluded. The saved ones were removed by
                 // DeletePlansMarkedForDeletion above.
@@ -185,7 +185,7 @@ namespace HeadOffice2_5.OpenToBuy
                     {
                         shardToUpdate = OpenToBuyPlanShard.Create(
                             instance.PersistenceManager,
-                            ((OpenToBuyPlanDataRow)plan).Id,
+                            plan.Id,
                             employeeId,
                             LoggingService.Instance,
                             ExCoreInfo
@@ -193,18 +193,18 @@ namespace HeadOffice2_5.OpenToBuy
                     }
                     else
                     {
-                        shardToUpdate = ((OpenToBuyPlanDataRow)plan).OpenToBuyPlanShards?.FirstOrDefault(i =>
-                            ((OpenToBuyPlanShardDataRow)i).Id.Equals(shard.Id));
+                        shardToUpdate = plan.OpenToBuyPlanShards?.FirstOrDefault(i =>
+                            i.Id.Equals(shard.Id));
                     }
 
-                    ((OpenToBuyPlanShardDataRow)shardToUpdate).Month = shard.Month;
-                    ((OpenToBuyPlanShardDataRow)shardToUpdate).Year = shard.Year;
-                    ((OpenToBuyPlanShardDataRow)shardToUpdate).PlannedSales = shard.PlannedSales;
-                    ((OpenToBuyPlanShardDataRow)shardToUpdate).PlannedMarkdowns = shard.PlannedMarkdowns;
-                    ((OpenToBuyPlanShardDataRow)shardToUpdate).PlannedBegInv = shard.PlannedBegInv;
-                    ((OpenToBuyPlanShardDataRow)shardToUpdate).PlannedEndInv = shard.PlannedEndInv;
-                    ((OpenToBuyPlanShardDataRow)shardToUpdate).OTBDollars = shard.OTBDollars;
-                    ((OpenToBuyPlanShardDataRow)shardToUpdate).ModifiedBy = employeeId;
+                    shardToUpdate.Month = shard.Month;
+                    shardToUpdate.Year = shard.Year;
+                    shardToUpdate.PlannedSales = shard.PlannedSales;
+                    shardToUpdate.PlannedMarkdowns = shard.PlannedMarkdowns;
+                    shardToUpdate.PlannedBegInv = shard.PlannedBegInv;
+                    shardToUpdate.PlannedEndInv = shard.PlannedEndInv;
+                    shardToUpdate.OTBDollars = shard.OTBDollars;
+                    shardToUpdate.ModifiedBy = employeeId;
                     // Allotments marked for deletion are deleted from the store only if they were
                     // saved before. New ones have no stored row and are just dropped from the view
                     // model.
@@ -239,7 +239,7 @@ namespace HeadOffice2_5.OpenToBuy
                         {
                             departmentAllotmentToUpdate =
                                 OTBPSDeptAllotment.Create(instance.PersistenceManager,
-                                    ((OpenToBuyPlanShardDataRow)shardToUpdate).Id,
+                                    shardToUpdate.Id,
                                     instance.Employee.EmployeeId,
                                     da.DepartmentCode,
                                     da.BudgetAmount,
@@ -257,9 +257,9 @@ namespace HeadOffice2_5.OpenToBuy
                                     ExCoreInfo);
                         }
 
-                        ((OTBPSDeptAllotmentDataRow)departmentAllotmentToUpdate).BudgetAmount = da.BudgetAmount;
-                        ((OTBPSDeptAllotmentDataRow)departmentAllotmentToUpdate).PercentOfPlanShard = da.PercentOfPlanShard;
-                        ((OTBPSDeptAllotmentDataRow)departmentAllotmentToUpdate).DepartmentCode = da.DepartmentCode;
+                        departmentAllotmentToUpdate.BudgetAmount = da.BudgetAmount;
+                        departmentAllotmentToUpdate.PercentOfPlanShard = da.PercentOfPlanShard;
+                        departmentAllotmentToUpdate.DepartmentCode = da.DepartmentCode;
 
                     }
                 }
@@ -295,12 +295,12 @@ namespace HeadOffice2_5.OpenToBuy
                 var copyList = _vm.OpenToBuyPlanShards.Where(i => i.MarkedForDeletion)?.ToList();
                 for (int i = 0; i < copyList.Count; i++)
                 {
-                    var shardToDelete = ((OpenToBuyPlanDataRow)plan).OpenToBuyPlanShards?.FirstOrDefault(y => ((OpenToBuyPlanShardDataRow)y).Id.Equals(copyList[i].Id));
+                    var shardToDelete = plan.OpenToBuyPlanShards?.FirstOrDefault(y => y.Id.Equals(copyList[i].Id));
                     if (shardToDelete != null && !shardToDelete.IsNullEntity)
                     {
-                        for (int j = ((OpenToBuyPlanShardDataRow)shardToDelete).OTBPSDeptAllotments.Count - 1; j >= 0; j--)
+                        for (int j = shardToDelete.OTBPSDeptAllotments.Count - 1; j >= 0; j--)
                         {
-                            OTBPSDeptAllotment allotmentToDelete = ((OpenToBuyPlanShardDataRow)shardToDelete).OTBPSDeptAllotments[j];
+                            OTBPSDeptAllotment allotmentToDelete = shardToDelete.OTBPSDeptAllotments[j];
                             allotmentToDelete.Delete();
                         }
                         shardToDelete.Delete();
@@ -327,28 +327,28 @@ namespace HeadOffice2_5.OpenToBuy
                 // are saved in one call.
                 EntityList<Entity> plansToSave = new EntityList<Entity>();
                 OpenToBuyPlan plan = OpenToBuyPlan.Create(GlobalPM.Instance.PersistenceManager, _vm.PlanName, employeeId, LoggingService.Instance, value);
-                ((OpenToBuyPlanDataRow)plan).TotalBudget = _vm.TotalBudget;
+                plan.TotalBudget = _vm.TotalBudget;
                 // The total budget is set before this check, so the check only decides whether
                 // shards and allotments get built.
                 if (plan == null || plan.IsNullEntity) return;
-                ((OpenToBuyPlanDataRow)plan).ModifiedBy = employeeId;
+                plan.ModifiedBy = employeeId;
                 plansToSave.Add(plan);
                 // Shards marked for deletion never become entities for a new plan.
                 foreach (OpenToBuyPlanShardViewModel OpenToBuyPlanShardViewModel in _vm.OpenToBuyPlanShards?.Where(i => !i.MarkedForDeletion)?.ToList())
                 {
                     OpenToBuyPlanShard shard = OpenToBuyPlanShard.Create(GlobalPM.Instance.PersistenceManager,
-                                    ((OpenToBuyPlanDataRow)plan).Id,
+                                    plan.Id,
                                     employeeId,
                                     LoggingService.Instance,
                                     value);
-                    ((OpenToBuyPlanShardDataRow)shard).Month = OpenToBuyPlanShardViewModel.Month;
-                    ((OpenToBuyPlanShardDataRow)shard).Year = OpenToBuyPlanShardViewModel.Year;
-                    ((OpenToBuyPlanShardDataRow)shard).PlannedSales = OpenToBuyPlanShardViewModel.PlannedSales;
-                    ((OpenToBuyPlanShardDataRow)shard).PlannedMarkdowns = OpenToBuyPlanShardViewModel.PlannedMarkdowns;
-                    ((OpenToBuyPlanShardDataRow)shard).PlannedBegInv = OpenToBuyPlanShardViewModel.PlannedBegInv;
-                    ((OpenToBuyPlanShardDataRow)shard).PlannedEndInv = OpenToBuyPlanShardViewModel.PlannedEndInv;
-                    ((OpenToBuyPlanShardDataRow)shard).OTBDollars = OpenToBuyPlanShardViewModel.OTBDollars;
-                    ((OpenToBuyPlanShardDataRow)shard).ModifiedBy = employeeId;
+                    shard.Month = OpenToBuyPlanShardViewModel.Month;
+                    shard.Year = OpenToBuyPlanShardViewModel.Year;
+                    shard.PlannedSales = OpenToBuyPlanShardViewModel.PlannedSales;
+                    shard.PlannedMarkdowns = OpenToBuyPlanShardViewModel.PlannedMarkdowns;
+                    shard.PlannedBegInv = OpenToBuyPlanShardViewModel.PlannedBegInv;
+                    shard.PlannedEndInv = OpenToBuyPlanShardViewModel.PlannedEndInv;
+                    shard.OTBDollars = OpenToBuyPlanShardViewModel.OTBDollars;
+                    shard.ModifiedBy = employeeId;
                     plansToSave.Add(shard);
                     // Allotments marked for deletion are not created for a new plan.
                     var connectedAllotments = OpenToBuyPlanShardViewModel.DepartmentAllotments?
@@ -356,7 +356,7 @@ namespace HeadOffice2_5.OpenToBuy
                     foreach (OTBPSDeptAllotmentViewModel item in connectedAllotments)
                     {
                         OTBPSDeptAllotment allotment = OTBPSDeptAllotment.Create(GlobalPM.Instance.PersistenceManager,
-                                                ((OpenToBuyPlanShardDataRow)shard).Id,
+                                                shard.Id,
                                                 GlobalPM.Instance.Employee.EmployeeId,
                                                 item.DepartmentCode,
                                                 item.BudgetAmount,
