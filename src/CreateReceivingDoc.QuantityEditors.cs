@@ -216,7 +216,7 @@ namespace HeadOffice2_5
                 // received. That can be more than the amount still outstanding, and the check
                 // below then clamps it back.
                 this._selectedReceivingDetail.QuantityReceived =
-                    (decimal)System.Math.Truncate(palletQty * this._selectedReceivingDetail.QtyOnPallet);
+                    System.Math.Truncate(palletQty * this._selectedReceivingDetail.QtyOnPallet);
             }
 
 

@@ -156,7 +156,7 @@ namespace HeadOffice2_5
                 }
                 else
                 {
-                    if (((EmployeeDataRow)GlobalPM.Instance.Employee).SecurityGroup.SecurityGroupPermissions.Where(i => ((SecurityGroupPermissionDataRow)i).AppPermission.Display.Equals("MODIFY_LOCKED_PURCHASE_ORDER")).FirstOrDefault() != null)
+                    if (GlobalPM.Instance.Employee.SecurityGroup.SecurityGroupPermissions.Where(i => i.AppPermission.Display.Equals("MODIFY_LOCKED_PURCHASE_ORDER")).FirstOrDefault() != null)
                     {
                         DateTime waitTime = DateTime.Now;
                         DevExpress.XtraEditors.XtraMessageBox.Show("This Purchase order is in " + _vm.OrderStatus.StatusName + " status and any modifications need to be done carefully", "WARNING", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);

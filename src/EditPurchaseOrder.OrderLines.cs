@@ -99,7 +99,7 @@ namespace HeadOffice2_5
                     {
                         if (vend.ByPalletOnly)
                         {
-                            var qUnits = (decimal)quantity;
+                            var qUnits = quantity;
                             // When QtyOnPallet is zero or negative the divisor falls back to 1, so
                             // each scanned unit counts as one pallet instead of dividing by zero.
                             var qPallets = qUnits / (vend.QtyOnPallet > 0 ? vend.QtyOnPallet : 1);

@@ -155,7 +155,7 @@ namespace HeadOffice2_5
                                 PurchaseOrderDetail poDetail = _purchaseOrder.PurchaseOrderDetails.FirstOrDefault(i => i.Id.Equals(productToReceive.PurchaseOrderDetailId));
                                 poDetail.SkuExtended = productToReceive.SkuExtended;
                                 poDetail.Description = productToReceive.Description;
-                                poDetail.OrderQuantity = (int)productToReceive.Quantity_Int;
+                                poDetail.OrderQuantity = productToReceive.Quantity_Int;
                                 poDetail.UOMOrderQuantity = productToReceive.UOMQuantity;
                                 poDetail.TotalLineCost = productToReceive.Cost * productToReceive.Quantity;
                                 poDetail.UnitCost = productToReceive.Cost;
@@ -174,7 +174,7 @@ namespace HeadOffice2_5
                                     long Id = productToReceive.UomBaseProductId > 0L ? productToReceive.UomBaseProductId.Value : productToReceive.ProductId;
                                     // The lookup uses the line's own ProductId, not the base
                                     // product id, to match how the dictionary was keyed.
-                                    dictionary.TryGetValue((long)productToReceive.ProductId, out InvStoreQty qtyDataRow);
+                                    dictionary.TryGetValue(productToReceive.ProductId, out InvStoreQty qtyDataRow);
                                     // With no store row, the pending changes are rejected and
                                     // nothing from this save is kept.
                                     if (qtyDataRow == null)
@@ -287,7 +287,7 @@ namespace HeadOffice2_5
                                 // order status.
                                 long Id = productToReceive.UomBaseProductId > 0L ? productToReceive.UomBaseProductId.Value : productToReceive.ProductId;
                                 
-                                dictionary.TryGetValue((long)productToReceive.ProductId, out InvStoreQty invStoreQty);
+                                dictionary.TryGetValue(productToReceive.ProductId, out InvStoreQty invStoreQty);
                                 if (invStoreQty == null)
                                 {
                                     // With no store row for a new line, the checkpoint is rolled
