@@ -295,13 +295,13 @@ namespace HeadOffice2_5
                     if (foundInvStoreQty != null)
                     {
                         var newVendorProduct = new VendorProductOrderViewModel(item,
-                            (decimal)foundInvStoreQty.StoreQty, foundInvStoreQty.Min, foundInvStoreQty.Max, true)
+                            foundInvStoreQty.StoreQty, foundInvStoreQty.Min, foundInvStoreQty.Max, true)
                         {
                             UOMAvailableQty = foundInvStoreQty.UOMStoreQty,
                             OnOrderQty = foundOnOrderQty?.OnOrderQtyCalc ?? default(decimal)
                         };
                         if (productSaleData != null)
-                            newVendorProduct.TotalSoldInRange = ((decimal)productSaleData.QuantitySold.GetValueOrDefault()) +
+                            newVendorProduct.TotalSoldInRange = productSaleData.QuantitySold.GetValueOrDefault() +
                                 productSaleData.UOMQtySold.GetValueOrDefault();
 
                         fetchedSelection.Add(newVendorProduct);
@@ -312,7 +312,7 @@ namespace HeadOffice2_5
                             0, 0, 0, true);
 
                         if (productSaleData != null)
-                            newVendorProduct.TotalSoldInRange = ((decimal)productSaleData.QuantitySold.GetValueOrDefault()) +
+                            newVendorProduct.TotalSoldInRange = productSaleData.QuantitySold.GetValueOrDefault() +
                                 productSaleData.UOMQtySold.GetValueOrDefault();
 
                         fetchedSelection.Add(newVendorProduct);
@@ -594,7 +594,7 @@ namespace HeadOffice2_5
                     // Negative sold totals, such as from returns, order 0.
                     var qtys = item.TotalSoldInRange <= 0 ? 0 : item.TotalSoldInRange;
 
-                    _internalProductSelection[i].Quantity = (decimal)qtys;
+                    _internalProductSelection[i].Quantity = qtys;
                 }
                 gvProductsByVendor.RefreshData();
             }

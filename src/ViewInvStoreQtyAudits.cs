@@ -47,7 +47,7 @@ namespace HeadOffice2_5
 
             LayoutsManager.LoadCustomLayout(GlobalPM.Instance.PersistenceManager,
                 gvInvStoreQtyAudit, GlobalPM.Instance.EmployeeHasPermission("CAN_SEE_PRODUCT_COST"),
-                GlobalPM.Instance.GetQueryStrategy(), (RT2_5.Models.Interfaces.ILoggingService)LoggingService.Instance,
+                GlobalPM.Instance.GetQueryStrategy(), LoggingService.Instance,
                 GlobalPM.Instance.ExCoreInfo);
         }
 

@@ -189,7 +189,7 @@ namespace HeadOffice2_5.FillRequestForms
                 InvGroup destinationStore = null;
                 using (InvGroupService _invGroupService = new InvGroupService())
                 {
-                    destinationStore = _invGroupService.GetById(GlobalPM.Instance.PersistenceManager, (long)InvGroupId, LoggingService.Instance,
+                    destinationStore = _invGroupService.GetById(GlobalPM.Instance.PersistenceManager, InvGroupId, LoggingService.Instance,
                             GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                 }
 

@@ -297,8 +297,8 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                     var ts_start = DateTime.Now;
                     var companyCode = GlobalPM.Instance.CompanyCode;
                     var invGroupId = _invGroup?.Id ?? 0;
-                    var workStationId = ((WorkstationDataRow)GlobalPM.Instance.Workstation).WorkstationId;
-                    var employeeId = ((EmployeeDataRow)GlobalPM.Instance.Employee).EmployeeId;
+                    var workStationId = GlobalPM.Instance.Workstation.WorkstationId;
+                    var employeeId = GlobalPM.Instance.Employee.EmployeeId;
                     var productIds = products.Select(x => x.Id).ToList();
 
                     EntityList<InvStoreQty> storeQualtities = new EntityList<InvStoreQty>();
@@ -338,7 +338,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                                 InvStoreQtyAuditParams auditParams = new InvStoreQtyAuditParams(companyCode)
                                 {
                                     InvGroupId = invGroupId,
-                                    WorkstationId = ((WorkstationDataRow)GlobalPM.Instance.Workstation).WorkstationId,
+                                    WorkstationId = GlobalPM.Instance.Workstation.WorkstationId,
                                     ProductId = item.Id,
                                     ProductVendorId = null,
                                     InvStoreQtyId = storeQty.Id,
@@ -346,7 +346,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                                     PreviousQty = item.IsUOM ? 0 : Convert.ToInt32(Math.Truncate(original_QtyToUse)),
                                     Increment = increment,//if increment is false, it is a decrement
                                     QtyType = 1,
-                                    CreatedBy = ((EmployeeDataRow)GlobalPM.Instance.Employee).EmployeeId,
+                                    CreatedBy = GlobalPM.Instance.Employee.EmployeeId,
                                     ReasonId = 16,
                                     DocType = "Quantity Adjustment",
                                     AverageCost = item.AverageCost,
@@ -365,7 +365,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                                 storeQty.StoreQuantity = item.IsUOM ? 0 : Convert.ToInt32(updatedQty);
                                 storeQty.UOMStoreQty = item.IsUOM ? updatedQty : 0;
                                 storeQty.ModifyDate = DateTime.Now;
-                                entitiesToSave.Add((Entity)storeQty);
+                                entitiesToSave.Add(storeQty);
                                 if (!GlobalPM.Instance.IsApi2Cart_v1_1 && GlobalPM.Instance.CompanyInfo.WebOrderAllowed && storeQty.Product.IsWebItem)
                                 {
                                     var qtyPush = webQtyPushRequests.Find(x => x.InvStoreQtyId == storeQty.Id);

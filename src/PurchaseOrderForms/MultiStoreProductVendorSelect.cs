@@ -253,10 +253,10 @@ namespace HeadOffice2_5.PurchaseOrderForms
                             // Regular and UOM quantities are added into one figure across all
                             // stores. For example, store A sold 3 + 0 UOM and store B sold 1 + 2
                             // UOM, so soldQty is 6.
-                            soldQty += prodStoreQtys.Sum(i => (decimal)i.QuantitySold + i.UOMQtySold);
+                            soldQty += prodStoreQtys.Sum(i => i.QuantitySold + i.UOMQtySold);
                             // On hand is summed the same way, so OnHandQty is the total stock
                             // across all stores, as the label on the form states.
-                            onHandQty += prodStoreQtys.Sum(i => (decimal)i.StoreQty + i.UOMStoreQty);
+                            onHandQty += prodStoreQtys.Sum(i => i.StoreQty + i.UOMStoreQty);
                         }
                         record.TotalSoldInRange = soldQty;
                         record.OnHandQty = onHandQty;

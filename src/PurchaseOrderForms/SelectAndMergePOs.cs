@@ -480,7 +480,7 @@ namespace HeadOffice2_5.PurchaseOrderForms
                                                                         , new PurchaseOrderDetailParams(GlobalPM.Instance.CompanyCode)
                                                                         {
                                                                             Cost = _productVendor.Cost,
-                                                                            CreatedBy = (long)GlobalPM.Instance.Employee.EmployeeId,
+                                                                            CreatedBy = GlobalPM.Instance.Employee.EmployeeId,
                                                                             Description = _first.Description,
                                                                             Notes1 = _first.Notes1,
                                                                             Notes2 = _first.Notes2,
