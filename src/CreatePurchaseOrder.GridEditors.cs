@@ -165,7 +165,7 @@ namespace HeadOffice2_5
             {
                 // This is decimal division. For example, a pallet price of 600.00 over 100 units
                 // gives a unit cost of 6.00.
-                vm.Cost = vm.PalletPrice / (decimal)vm.QtyOnPallet;
+                vm.Cost = vm.PalletPrice / vm.QtyOnPallet;
             }
 
             RefreshCounts();

@@ -50,7 +50,7 @@ namespace HeadOffice2_5
             // all others log it against Catalog Price.
             PriceChangeAuditPreview priceChangeAuditPreview = new PriceChangeAuditPreview()
             {
-                ChangedBy = ((EmployeeDataRow)GlobalPM.Instance.Employee).EmployeeId,
+                ChangedBy = GlobalPM.Instance.Employee.EmployeeId,
                 CompanyCode = GlobalPM.Instance.CompanyCode, 
                 Rounded = false, 
                 FieldModifier = "Manual Overide", 
