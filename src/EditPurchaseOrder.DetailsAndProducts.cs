@@ -526,10 +526,10 @@ namespace HeadOffice2_5
                                 // show cost only when _canSeeCost allows it.
                                 vpos.Add(new VendorProductOrderViewModel(pvfD, _vm.DestinationInvGroupId, _vm.DestinationInvGroupName, _canSeeCost) { Quantity = 1 });
                             }
-                            var pids2 = vpos.Select((s => s.ProductId)).ToList();
+                            var vendorProductIds = vpos.Select((s => s.ProductId)).ToList();
                             // Selected products that have no vendor link to this order's vendor
                             // are offered for linking in the next dialog.
-                            var emptyVendorSelectionViewModels = selectedProducts.Where(w => !pids2.Contains(w.ProductId)).ToList();
+                            var emptyVendorSelectionViewModels = selectedProducts.Where(w => !vendorProductIds.Contains(w.ProductId)).ToList();
 
                             if (emptyVendorSelectionViewModels?.Count > 0)
                             {

@@ -246,13 +246,13 @@ namespace HeadOffice2_5
                                         // difference. For example, a load count of 10 and a new
                                         // count of 14 add 4. Truncate drops any fraction from the
                                         // decimal difference.
-                                        decimal num1 = (decimal)poDetail.OrderQuantity - origQuanity;
-                                        decimal num2 = receivedNewUomQty -  origUomQty;
-                                        iparams.Quantity = productToReceive.IsUOM ? 0 : (int)Math.Truncate(num1);
-                                        iparams.UOM_Quantity = productToReceive.IsUOM ? num2 : Decimal.Zero;
+                                        decimal quantityIncrease = (decimal)poDetail.OrderQuantity - origQuanity;
+                                        decimal uomQuantityIncrease = receivedNewUomQty -  origUomQty;
+                                        iparams.Quantity = productToReceive.IsUOM ? 0 : (int)Math.Truncate(quantityIncrease);
+                                        iparams.UOM_Quantity = productToReceive.IsUOM ? uomQuantityIncrease : Decimal.Zero;
                                         Models.InvStoreQtyAudit invStoreQtyAudit = Models.InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager, iparams, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                                        qtyDataRow.OnOrderQty += productToReceive.IsUOM ? 0 : (int)Math.Truncate(num1);
-                                        qtyDataRow.UOMOnOrderQty += productToReceive.IsUOM ? num2 : Decimal.Zero;
+                                        qtyDataRow.OnOrderQty += productToReceive.IsUOM ? 0 : (int)Math.Truncate(quantityIncrease);
+                                        qtyDataRow.UOMOnOrderQty += productToReceive.IsUOM ? uomQuantityIncrease : Decimal.Zero;
                                         invStoreQtyAudit.POId = new long?(_purchaseOrder.Id);
                                         invStoreQtyAudit.ReceivingId = new long?();
                                         invStoreQtyAudit.TransactionId = new long?();
@@ -264,14 +264,14 @@ namespace HeadOffice2_5
                                         // A lowered quantity removes the difference from on-order.
                                         // Increment is false so the audit records a decrease. For
                                         // example, going from 10 to 6 removes 4.
-                                        decimal num3 = origQuanity - (decimal)poDetail.OrderQuantity;
-                                        decimal num4 = origUomQty - receivedNewUomQty;
-                                        iparams.Quantity = productToReceive.IsUOM ? 0 : (int)Math.Truncate(num3);
-                                        iparams.UOM_Quantity = productToReceive.IsUOM ? num4 : Decimal.Zero;
+                                        decimal quantityDecrease = origQuanity - (decimal)poDetail.OrderQuantity;
+                                        decimal uomQuantityDecrease = origUomQty - receivedNewUomQty;
+                                        iparams.Quantity = productToReceive.IsUOM ? 0 : (int)Math.Truncate(quantityDecrease);
+                                        iparams.UOM_Quantity = productToReceive.IsUOM ? uomQuantityDecrease : Decimal.Zero;
                                         iparams.Increment = false;
                                         Models.InvStoreQtyAudit invStoreQtyAudit = Models.InvStoreQtyAudit.Create(GlobalPM.Instance.PersistenceManager, iparams, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                                        qtyDataRow.OnOrderQty -= productToReceive.IsUOM ? 0 : (int)Math.Truncate(num3);
-                                        qtyDataRow.UOMOnOrderQty -= productToReceive.IsUOM ? num4 : Decimal.Zero;
+                                        qtyDataRow.OnOrderQty -= productToReceive.IsUOM ? 0 : (int)Math.Truncate(quantityDecrease);
+                                        qtyDataRow.UOMOnOrderQty -= productToReceive.IsUOM ? uomQuantityDecrease : Decimal.Zero;
                                         invStoreQtyAudit.POId = new long?(_purchaseOrder.Id);
                                         invStoreQtyAudit.ReceivingId = new long?();
                                         invStoreQtyAudit.TransactionId = new long?();
@@ -359,14 +359,14 @@ namespace HeadOffice2_5
                                     // then be picked up again rather than point to a removed line.
                                     if (poDetail.FillRequestSos.Count > 0)
                                     {
-                                        EntityList<Entity> entityList2 = new EntityList<Entity>();
+                                        EntityList<Entity> fillRequestsToSave = new EntityList<Entity>();
                                         foreach (FillRequestSo fillRequestSo in poDetail.FillRequestSos.ToList())
                                         {
                                             fillRequestSo.PurchaseOrderDetailId = null;
                                             fillRequestSo.IsProcessed = false;
-                                            entityList2.Add(fillRequestSo);
+                                            fillRequestsToSave.Add(fillRequestSo);
                                         }
-                                        GlobalPM.Instance.SaveEntitesSafely(entityList2, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                                        GlobalPM.Instance.SaveEntitesSafely(fillRequestsToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                                     }
                                     poDetail.Delete();
                                     GlobalPM.Instance.PersistenceManager.SaveChanges();
