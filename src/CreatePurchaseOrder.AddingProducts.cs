@@ -57,25 +57,25 @@ namespace HeadOffice2_5
 						// without any message.
 						if (retDict.TryGetValue(s.ProductId, out var productVendor))
 						{
-							VendorProductOrderViewModel pvvm0 = new(productVendor, 0, 0, 0, _canSeeCost);
-							pvvm0.Quantity = s.SelectedQty;
-							pvvm0.Cost = productVendor.ProductVendorCost;
+							VendorProductOrderViewModel orderLine = new(productVendor, 0, 0, 0, _canSeeCost);
+							orderLine.Quantity = s.SelectedQty;
+							orderLine.Cost = productVendor.ProductVendorCost;
 							// The quantity is the sum over every selected entry for this product,
 							// so a product chosen under two styles orders the combined total
 							// rather than the last entry's quantity.
 							int qty = _selectedItems.Where(i => i.ProductId == productVendor.ProductId).Sum(i => i.SelectedQty);
-							if(pvvm0.ByPalletOnly && pvvm0.QtyOnPallet > 0)
+							if(orderLine.ByPalletOnly && orderLine.QtyOnPallet > 0)
 							{
 								// Pallet-only items round the summed quantity up to whole pallets:
 								// 25 units at 12 per pallet gives 25/12 = 2.08, ceiling 3, so 36
 								// are ordered. The QtyOnPallet > 0 check keeps this from dividing
 								// by zero.
-								var dblQty = (decimal)qty / pvvm0.QtyOnPallet;
+								var dblQty = (decimal)qty / orderLine.QtyOnPallet;
 								dblQty = Math.Ceiling(dblQty);
-                                qty = (int)Math.Truncate(dblQty * pvvm0.QtyOnPallet);
+                                qty = (int)Math.Truncate(dblQty * orderLine.QtyOnPallet);
                             }
-							pvvm0.Quantity = qty;
-							AddItemSafely(pvvm0);
+							orderLine.Quantity = qty;
+							AddItemSafely(orderLine);
 						}
 					}
 				}
@@ -380,14 +380,14 @@ namespace HeadOffice2_5
 								theViewModel.Add(add);
 							}
 						}
-						List<long> pids2 = theViewModel.Select(s => s.ProductId).ToList();
+						List<long> vendorProductIds = theViewModel.Select(s => s.ProductId).ToList();
 						// Inventory products the search returned that have no vendor row for this
 						// vendor are offered in the add-to-vendor dialog. Non-inventory products
 						// are left out here because they were already reported above.
-						var QblessList = productMatches.Where(w => !w.IsNonInventory && !pids2.Contains(w.ProductId)).ToList();
-						if (QblessList?.Count > 0)
+						var productsWithoutVendor = productMatches.Where(w => !w.IsNonInventory && !vendorProductIds.Contains(w.ProductId)).ToList();
+						if (productsWithoutVendor?.Count > 0)
 						{
-							using PurchaseOrderForms.AddProductsToVendorForm addForm = new(QblessList, _vm.VendorId,
+							using PurchaseOrderForms.AddProductsToVendorForm addForm = new(productsWithoutVendor, _vm.VendorId,
 								_vm.VendorName, _vm.InvGroupId, _vm.InvGroupName);
 							if (addForm.ShowDialog() == DialogResult.OK)
 							{
