@@ -151,7 +151,7 @@ namespace HeadOffice2_5
                             LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
 					}
 
-					// _eList is saved first and _eList2 only when that save returns Ok. A failed
+					// _eList is saved first and _invoiceEntities only when that save returns Ok. A failed
 					// first save therefore never writes the second list, serial numbers are not
 					// processed, and the form stays open.
 					var saveResult = GlobalPM.Instance.SaveEntitesSafely(_eList, LoggingService.Instance,
@@ -160,7 +160,7 @@ namespace HeadOffice2_5
                     {
                         // A failed second save (the invoice) is reported before the form reports
                         // the saved document and closes.
-                        saveResult = GlobalPM.Instance.SaveEntitesSafely(_eList2, LoggingService.Instance,
+                        saveResult = GlobalPM.Instance.SaveEntitesSafely(_invoiceEntities, LoggingService.Instance,
                             Configuration.DebugSettings.Default.LoggingLevel);
                         if (saveResult.SaveResult == null || !saveResult.SaveResult.Ok)
                         {
@@ -336,20 +336,20 @@ namespace HeadOffice2_5
             try
             {
                 // Get Focused row handle.
-                int r = gvPOItems.FocusedRowHandle;
-                // Validate r
-                if (r > -1)
+                int rowHandle = gvPOItems.FocusedRowHandle;
+                // Validate rowHandle
+                if (rowHandle > -1)
                 {
                     // Get row data source (row index bound to data source
-                    int di = gvPOItems.GetDataSourceRowIndex(r);
+                    int dataSourceIndex = gvPOItems.GetDataSourceRowIndex(rowHandle);
                     // Validate
-                    if (di > -1)
+                    if (dataSourceIndex > -1)
                     {
                         // The data-source index is bounds-checked against _receivingDetails
                         // because the grid's row handle can point past the list.
-                        if (di < _receivingDetails.Count)
+                        if (dataSourceIndex < _receivingDetails.Count)
                         {
-                            long productId = _receivingDetails[di].ProductId;
+                            long productId = _receivingDetails[dataSourceIndex].ProductId;
                             using (ProductCreation.ViewProductBarcodesForm frmView =  new ProductCreation.ViewProductBarcodesForm(productId))
                             {
                                 if (frmView.ShowDialog() == DialogResult.OK)

@@ -36,7 +36,7 @@ namespace HeadOffice2_5
                 POInvoice newInvoice = null;
 
                 _eList = new EntityList<Entity>();
-                _eList2 = new EntityList<Entity>();
+                _invoiceEntities = new EntityList<Entity>();
 
                 _purchaseOrder.ModifiedBy = GlobalPM.Instance.Employee.EmployeeId;
                 _purchaseOrder.ModifyDate = DateTime.Now;
@@ -84,12 +84,12 @@ namespace HeadOffice2_5
                     }
 
                     // The invoice is linked to the receiving and the PO only when it could be
-                    // created or loaded. It goes into _eList2, not _eList.
+                    // created or loaded. It goes into _invoiceEntities, not _eList.
                     if (newInvoice != null && !newInvoice.IsNullEntity)
                     {
                         newInvoice.ReceivingId = _receiving.Id;
                         newInvoice.PurchaseOrderId = _purchaseOrder.Id;
-                        _eList2.Add(newInvoice);
+                        _invoiceEntities.Add(newInvoice);
                     }
                 }
 
@@ -114,10 +114,9 @@ namespace HeadOffice2_5
                         var tpRList = tprSvc.SearchBy(GlobalPM.Instance.PersistenceManager, searchDTO, EntityServices.Services.LoggingService.Instance,
                             GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
-                        foreach (var tPR in tpRList)
+                        foreach (var pendingReceiving in tpRList)
                         {
-                            var tpR = new TransfersPendingReceivingViewModel(tPR);
-                            transfersPendingReceivingList.Add(tpR);
+                            transfersPendingReceivingList.Add(new TransfersPendingReceivingViewModel(pendingReceiving));
                         }
                     }
 
@@ -280,11 +279,11 @@ namespace HeadOffice2_5
                         // Landed unit cost is vendor cost minus this line's discount share plus
                         // its freight share. For example, 10.00 - 0.40 + 0.25 = 9.85.
                         decimal newAvgCost = rd.Cost - rd.DiscountSpreadAmount + rd.FreightSpreadAmount;
-                        // priv holds the average cost from before this receiving, for the spread
+                        // priorAverageCost holds the average cost from before this receiving, for the spread
                         // report. This line reads product before the null check below, so a
                         // product missing from productList fails here and is caught by the outer
                         // catch.
-                        decimal priv = product.AverageCost;
+                        decimal priorAverageCost = product.AverageCost;
 
                         if (product != null && !product.IsNullEntity)
                         {
@@ -320,7 +319,7 @@ namespace HeadOffice2_5
                             {
                                 if (rd.FreightSpreadAmount > 0 || rd.DiscountSpreadAmount > 0)
                                 {
-                                    SpreadValues spreadValues = new SpreadValues(rd.SkuExtended, currentCompanyQty, priv, rd.Cost, rd.DiscountSpreadAmount,
+                                    SpreadValues spreadValues = new SpreadValues(rd.SkuExtended, currentCompanyQty, priorAverageCost, rd.Cost, rd.DiscountSpreadAmount,
                                         rd.DiscountSpreadPercent, rd.FreightSpreadAmount, rd.FreightSpreadPercent, rd.QuantityReceived,
                                         product.AverageCost);
                                     _spreadValues.Add(spreadValues);
@@ -455,7 +454,7 @@ namespace HeadOffice2_5
                                 // The first audit records the on-order side using the UOM quantity
                                 // received from the line. The second audit, below, records the
                                 // store quantity side.
-                                InvStoreQtyAudit transaction1 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
+                                InvStoreQtyAudit onOrderAudit = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
                                                                         _purchaseOrder.DestinationInvGroupId,
                                                                         storeQty.Id,
                                                                         id,
@@ -469,16 +468,16 @@ namespace HeadOffice2_5
                                                                         QuantityTypeEnums.OnOrderQty,
                                                                         QuantityChangedReasonEnums.Receiving);
 
-                                transaction1.ReceivingId = _receiving.Id;
-                                transaction1.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
-                                transaction1.TransactionId = null;
-                                _eList.AddSafe(transaction1);
+                                onOrderAudit.ReceivingId = _receiving.Id;
+                                onOrderAudit.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
+                                onOrderAudit.TransactionId = null;
+                                _eList.AddSafe(onOrderAudit);
 
                                 if (uomQtyReceived > 0)
                                 {
                                     // oldAmt is not read again after this line.
                                     int oldAmt = Convert.ToInt32(Math.Truncate(storeQty.UOMStoreQty));
-                                    InvStoreQtyAudit transaction2 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
+                                    InvStoreQtyAudit storeQtyAudit = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
                                                                             _purchaseOrder.DestinationInvGroupId,
                                                                             storeQty.Id,
                                                                             id,
@@ -492,10 +491,10 @@ namespace HeadOffice2_5
                                                                             QuantityTypeEnums.StoreQty,
                                                                             QuantityChangedReasonEnums.Receiving);
 
-                                    transaction2.ReceivingId = _receiving.Id;
-                                    transaction2.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
-                                    transaction2.TransactionId = null;
-                                    _eList.AddSafe(transaction2);
+                                    storeQtyAudit.ReceivingId = _receiving.Id;
+                                    storeQtyAudit.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
+                                    storeQtyAudit.TransactionId = null;
+                                    _eList.AddSafe(storeQtyAudit);
 
                                     storeQty.UOMStoreQty += uomQtyReceived;
                                     storeQty.UOMOnOrderQty -= uomQtyReceived;
@@ -531,7 +530,7 @@ namespace HeadOffice2_5
 
                                 receivingDetail.Notes = rd.Notes;
 
-                                InvStoreQtyAudit transaction1 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
+                                InvStoreQtyAudit onOrderAudit = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
                                                                   _purchaseOrder.DestinationInvGroupId,
                                                                   storeQty.Id,
                                                                   product.Id,
@@ -545,17 +544,17 @@ namespace HeadOffice2_5
                                                                   QuantityTypeEnums.OnOrderQty,
                                                                   QuantityChangedReasonEnums.Receiving);
 
-                                transaction1.ReceivingId = _receiving.Id;
-                                transaction1.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
-                                transaction1.TransactionId = null;
-                                _eList.AddSafe(transaction1);
+                                onOrderAudit.ReceivingId = _receiving.Id;
+                                onOrderAudit.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
+                                onOrderAudit.TransactionId = null;
+                                _eList.AddSafe(onOrderAudit);
 
                                 // Store quantity and on-order quantity only change when at least
                                 // one whole unit arrived. The on-order audit is written even when
                                 // nothing arrived.
                                 if (recd > 0)
                                 {
-                                    InvStoreQtyAudit transaction2 = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
+                                    InvStoreQtyAudit storeQtyAudit = CreateAuditRecord(GlobalPM.Instance.CompanyCode,
                                                                       _purchaseOrder.DestinationInvGroupId,
                                                                       storeQty.Id,
                                                                       product.Id,
@@ -569,10 +568,10 @@ namespace HeadOffice2_5
                                                                       QuantityTypeEnums.StoreQty,
                                                                       QuantityChangedReasonEnums.Receiving);
 
-                                    transaction2.ReceivingId = _receiving.Id;
-                                    transaction2.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
-                                    transaction2.TransactionId = null;
-                                    _eList.AddSafe(transaction2);
+                                    storeQtyAudit.ReceivingId = _receiving.Id;
+                                    storeQtyAudit.POId = receivingDetail.PurchaseOrderDetail.PurchaseOrderId;
+                                    storeQtyAudit.TransactionId = null;
+                                    _eList.AddSafe(storeQtyAudit);
 
                                     storeQty.StoreQuantity += recd;
                                     storeQty.OnOrderQty -= recd;

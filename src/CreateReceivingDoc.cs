@@ -43,7 +43,7 @@ namespace HeadOffice2_5
         private bool _canSeeCost;
         private Dictionary<string, int> _currentlyReceived;
         private EntityList<Entity> _eList;
-        private EntityList<Entity> _eList2;
+        private EntityList<Entity> _invoiceEntities;
         private Receiving _receiving;
         private bool _errorDurringCreation;
 
