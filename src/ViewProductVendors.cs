@@ -215,8 +215,8 @@ namespace HeadOffice2_5
                                 saveList.Add(product);
                             }
 
-                            SaveResultWrapper result1 = GlobalPM.Instance.SaveEntitesSafely(saveList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                            if (result1?.SaveResult?.Ok != true)
+                            SaveResultWrapper saveResult = GlobalPM.Instance.SaveEntitesSafely(saveList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                            if (saveResult?.SaveResult?.Ok != true)
                             {
                                 XtraMessageBox.Show("The primary vendor changes could not be saved.");
                                 return;
@@ -246,8 +246,8 @@ namespace HeadOffice2_5
             {
                 // The row handle is turned into a source index because sorting and filtering in
                 // the grid change the display order relative to _productVendors.
-                int index1 = gvViewProductVendors.GetDataSourceRowIndex(e.FocusedRowHandle);
-                _selectedProductVendor = _productVendors[index1];
+                int dataSourceIndex = gvViewProductVendors.GetDataSourceRowIndex(e.FocusedRowHandle);
+                _selectedProductVendor = _productVendors[dataSourceIndex];
 
             }
         }
@@ -307,11 +307,11 @@ namespace HeadOffice2_5
                                 // above has it set to false.
                                 if (item.ProductVendorId != npv.Id)
                                 {
-                                    var pv2 = pendingPVs.FirstOrDefault(x => x.Id.Equals(item.ProductVendorId));
-                                    if (pv2 != null)
+                                    var otherProductVendor = pendingPVs.FirstOrDefault(x => x.Id.Equals(item.ProductVendorId));
+                                    if (otherProductVendor != null)
                                     {
-                                        pv2.IsPrimaryVendor = false;
-                                        saveList.Add(pv2);
+                                        otherProductVendor.IsPrimaryVendor = false;
+                                        saveList.Add(otherProductVendor);
                                     }
                                 }
                             }
@@ -337,8 +337,8 @@ namespace HeadOffice2_5
 
                             // Cleared flags and the product's primary fields are sent in a single
                             // save call.
-                            SaveResultWrapper result1 = GlobalPM.Instance.SaveEntitesSafely(saveList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                            if (result1?.SaveResult?.Ok != true)
+                            SaveResultWrapper saveResult = GlobalPM.Instance.SaveEntitesSafely(saveList, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                            if (saveResult?.SaveResult?.Ok != true)
                             {
                                 XtraMessageBox.Show("The primary vendor changes could not be saved.");
                             }

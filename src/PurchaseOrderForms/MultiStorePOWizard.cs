@@ -72,7 +72,7 @@ namespace HeadOffice2_5.PurchaseOrderForms
                     // These product ids match the keys of skuDict.
                     var productIdList = _vm.PurchaseOrderViewModels
                         .SelectMany(s => s.PurchaseOrderDetails
-                                          .Select(s1 => s1.ProductId).ToList()
+                                          .Select(detail => detail.ProductId).ToList()
                         )
                         .Distinct()
                         .ToList();

@@ -242,12 +242,11 @@ namespace HeadOffice2_5.PurchaseOrderForms
                         // Dictionary keys are unique, so this yields at most one entry. A product
                         // with no store rows gets 0 sold and 0 on hand rather than keeping older
                         // figures.
-                        var sss = prodStoreQtysByProduct.Where(i => i.Key.Equals(record.Id)).ToList();
+                        var productStoreQtyEntries = prodStoreQtysByProduct.Where(i => i.Key.Equals(record.Id)).ToList();
 
-                        var pgg = sss.ToList();
                         decimal soldQty = 0;
                         decimal onHandQty = 0;
-                        foreach (var kvp in pgg)
+                        foreach (var kvp in productStoreQtyEntries)
                         {
                             var prodStoreQtys = kvp.Value;
                             // Regular and UOM quantities are added into one figure across all

@@ -102,12 +102,12 @@ namespace HeadOffice2_5.RTV
                     var groupByVenMake = group.Value.ToList()?.GroupBy(i => i.Comment ?? string.Empty).ToDictionary(i => i.Key, i => i.ToList());
                     foreach (var ven in groupByVenMake)
                     {
-                        var item1 = ven.Value.FirstOrDefault();
+                        var firstOfGroup = ven.Value.FirstOrDefault();
                         // The RMA line quantity is the sum over the rows in this product and
                         // comment group. Rows with ReturnQty 3 and 2 give 5, which is also the
                         // audit change and the amount taken off the defective quantity.
                         int totalReturn = ven.Value.Sum(i => i.ReturnQty);
-                        var repList = _vm.Defective.Where(i=>i.ProductId.Equals(item1.ProductId) && BoolCompare.IsEqual(i.Comment, item1.Comment))?.ToList();
+                        var repList = _vm.Defective.Where(i=>i.ProductId.Equals(firstOfGroup.ProductId) && BoolCompare.IsEqual(i.Comment, firstOfGroup.Comment))?.ToList();
 
                         var defList = repList?.SelectMany(i => i.DefectiveItems)?.ToList();
 
@@ -117,11 +117,11 @@ namespace HeadOffice2_5.RTV
                         // The RMA line is created before the store quantity lookup. A product with
                         // no store quantity row still gets an RMA line, but the continue below
                         // skips its audit, quantity change, report line and processed flags.
-                        RMAItem rmaItem = RMAItem.Create(GlobalPM.Instance.PersistenceManager, rma.Id, item1.ProductId, totalReturn, item1.Cost, item1.Comment, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                        RMAItem rmaItem = RMAItem.Create(GlobalPM.Instance.PersistenceManager, rma.Id, firstOfGroup.ProductId, totalReturn, firstOfGroup.Cost, firstOfGroup.Comment, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                         allEntities.Add(rmaItem);
                         #endregion
 
-                        var invStoreItem = invStoreQtyList.FirstOrDefault(x => x.ProductId.Equals(item1.ProductId) && x.InvGroupId.Equals(GlobalPM.Instance.InvGroupId));
+                        var invStoreItem = invStoreQtyList.FirstOrDefault(x => x.ProductId.Equals(firstOfGroup.ProductId) && x.InvGroupId.Equals(GlobalPM.Instance.InvGroupId));
 
                         if (invStoreItem == null || invStoreItem.IsNullEntity)
                             continue;
@@ -139,7 +139,7 @@ namespace HeadOffice2_5.RTV
                                         GlobalPM.Instance.CompanyCode,
                                         GlobalPM.Instance.InvGroupId,
                                         invStoreItem.Id,
-                                        item1.ProductId,
+                                        firstOfGroup.ProductId,
                                         GlobalPM.Instance.Workstation.WorkstationId,
                                         GlobalPM.Instance.Employee.EmployeeId,
                                         null,   // will be document number after processing
@@ -164,7 +164,7 @@ namespace HeadOffice2_5.RTV
                         allEntities.Add(invStoreItem);
                         // The report rows are collected here and only read after the worker
                         // completes, so they match what was queued for saving.
-                        _reportList.Add(new RTVLineItem(string.Empty,string.Empty,string.Empty,_vm.RMASequenceNumber,string.Empty, item1, totalReturn));
+                        _reportList.Add(new RTVLineItem(string.Empty,string.Empty,string.Empty,_vm.RMASequenceNumber,string.Empty, firstOfGroup, totalReturn));
 
                         #region set DefItem Processed
                         // Each defective item is loaded again as an entity by Id so its Processed

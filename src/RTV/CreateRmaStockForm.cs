@@ -287,8 +287,8 @@ namespace HeadOffice2_5.RTV
             {
                 using (var frm = new VendorProductRtvStockList(_vm.Vendor, _vm.InvGroupId))
                 {
-                    var result1 = frm.ShowDialog();
-                    if (result1 == System.Windows.Forms.DialogResult.OK)
+                    var dialogResult = frm.ShowDialog();
+                    if (dialogResult == System.Windows.Forms.DialogResult.OK)
                     {
                         // get list of products selected
                         var productList = frm.Products.ToList();
