@@ -135,10 +135,10 @@ namespace HeadOffice2_5
 
             // The selected value is an order status id. Values that do not parse as a long are
             // ignored and leave the view model unchanged.
-            if (long.TryParse(e.Value?.ToString(), out var adjustmentReasonId))
+            if (long.TryParse(e.Value?.ToString(), out var orderStatusId))
             {
                 // On Order moved to Open. (This means that the amount ON Order was adjusted)
-                if ((adjustmentReasonId == 1 || adjustmentReasonId == 2) && _orderStatusOnLoad.Id == 3)
+                if ((orderStatusId == 1 || orderStatusId == 2) && _orderStatusOnLoad.Id == 3)
                 {
                     XtraMessageBox.Show(
                         "Once an Order has been marked as 'OPEN' it cannot be set back to building. On Order Quantities have already been adjusted.");
@@ -148,7 +148,7 @@ namespace HeadOffice2_5
                 }
                 else
                 {
-                    if (adjustmentReasonId == 6)
+                    if (orderStatusId == 6)
                     {
                         // The cancel dialog saves and closes the form on success. If the user
                         // declines or the save fails, the editor goes back to the held status.
@@ -162,14 +162,14 @@ namespace HeadOffice2_5
 
                     // An order moved to status 3 needs an order date, so a missing or MinValue
                     // date becomes today, both on screen and in the view model.
-                    if (adjustmentReasonId == 3 && (!_vm.OrderDate.HasValue || _vm.OrderDate.Equals(DateTime.MinValue)))
+                    if (orderStatusId == 3 && (!_vm.OrderDate.HasValue || _vm.OrderDate.Equals(DateTime.MinValue)))
                     {
                         dateOrderDate.DateTime = DateTime.Today;
                         _vm.OrderDate = dateOrderDate.DateTime;
                     }
 
                     // If the id is not in the loaded status list, OrderStatus becomes null.
-                    _vm.OrderStatus = _orderStatuses?.FirstOrDefault(i => i.Id == adjustmentReasonId);
+                    _vm.OrderStatus = _orderStatuses?.FirstOrDefault(i => i.Id == orderStatusId);
                 }
             }
         }
