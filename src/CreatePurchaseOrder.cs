@@ -339,7 +339,7 @@ namespace HeadOffice2_5
             // status stay consistent.
             if (_vm.OrderDate > DateTime.Today)
             {
-                _vm.OrderStatus = _orderStatuses.FirstOrDefault(i => i.Id.Equals(2));
+                _vm.OrderStatus = _orderStatuses.FirstOrDefault(i => i.Id.Equals((long)OrderStatus.Value.PLANNED));
                 lookupPOStatus.EditValue = _vm.OrderStatus.Id;
             }
         }

@@ -138,7 +138,7 @@ namespace HeadOffice2_5
                     {
                         if (XtraMessageBox.Show("All Products have been received! Mark Purchase Order as CLOSED?", "Completely Received", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
-                            _purchaseOrder.OrderStatusId = 5;
+                            _purchaseOrder.OrderStatusId = (long)enumPOOrderStatus.CLOSED;
                             PurchaseOrderClosed = true;
                         }
                     }

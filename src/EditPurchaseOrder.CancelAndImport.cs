@@ -138,7 +138,7 @@ namespace HeadOffice2_5
             if (long.TryParse(e.Value?.ToString(), out var orderStatusId))
             {
                 // On Order moved to Open. (This means that the amount ON Order was adjusted)
-                if ((orderStatusId == 1 || orderStatusId == 2) && _orderStatusOnLoad.Id == 3)
+                if ((orderStatusId == 1 || orderStatusId == (long)OrderStatus.Value.PLANNED) && _orderStatusOnLoad.Id == 3)
                 {
                     XtraMessageBox.Show(
                         "Once an Order has been marked as 'OPEN' it cannot be set back to building. On Order Quantities have already been adjusted.");
@@ -229,7 +229,7 @@ namespace HeadOffice2_5
                     {
                         // Only audits of quantity type 3 are reversed. Their on-order change is
                         // subtracted back out of the store quantity.
-                        if (item.QtyTypeId.Equals(3))
+                        if (item.QtyTypeId.Equals((long)QuantityTypeEnums.OnOrder))
                         {
                             InvStoreQtyAudit audit = null;
 

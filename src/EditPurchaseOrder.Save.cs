@@ -62,12 +62,12 @@ namespace HeadOffice2_5
                 }
                 // A Planned order needs an order date after today. A date equal to today is caught
                 // here, so the prompt below only ever appears for a future date.
-                if (_vm.OrderStatus.Id == 2L && _vm.OrderDate is DateTime dateTime1 &&  dateTime1 <= DateTime.Today)
+                if (_vm.OrderStatus.Id == (long)OrderStatus.Value.PLANNED && _vm.OrderDate is DateTime dateTime1 &&  dateTime1 <= DateTime.Today)
                 {
                     XtraMessageBox.Show("An Future Order Date is required to mark this as 'PLANNED'");
                     return;
                 }
-                if (_vm.OrderStatus.Id == 2L && _vm.OrderDate is DateTime dateTime2 && dateTime2 >= DateTime.Today)
+                if (_vm.OrderStatus.Id == (long)OrderStatus.Value.PLANNED && _vm.OrderDate is DateTime dateTime2 && dateTime2 >= DateTime.Today)
                 {
                     if (XtraMessageBox.Show("By saving as 'PLANNED' you are marking this purchase order for a future date. \r\n This will NOT be sent out until you change the status to 'OPEN'. \r\nContinue?", "Just so you know", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
                         return;
@@ -94,7 +94,7 @@ namespace HeadOffice2_5
                 // This stops an order that loaded as Open, Cancelled or status 5 from being saved
                 // back to Building. The message asks the user to cancel first so that the on-order
                 // balances are reversed before the order is rebuilt.
-                if ((_orderStatusOnLoad.Id.Equals(3L) || _orderStatusOnLoad.Id.Equals(6L) || _orderStatusOnLoad.Id.Equals(5L)) && (_vm.OrderStatus.Id == 1L || _orderStatusOnLoad.Id.Equals(2L)))
+                if ((_orderStatusOnLoad.Id.Equals(3L) || _orderStatusOnLoad.Id.Equals(6L) || _orderStatusOnLoad.Id.Equals((long)enumPOOrderStatus.CLOSED)) && (_vm.OrderStatus.Id == 1L || _orderStatusOnLoad.Id.Equals((long)OrderStatus.Value.PLANNED)))
                 {
                     XtraMessageBox.Show("Cannot set a Purchase Order back to Building or Planned once it has been changed to Open. First Mark as 'Cancelled', then save and then mark as 'Building' to fix the OnOrder balances.", "Action Not ALlowed", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -209,7 +209,7 @@ namespace HeadOffice2_5
                                         Quantity = productToReceive.IsUOM ? 0 : productToReceive.Quantity_Int,
                                         PreviousQty = productToReceive.IsUOM ? 0 : qtyDataRow.StoreQuantity,
                                         Increment = true,
-                                        QtyType = 3L,
+                                        QtyType = (long)QuantityTypeEnums.OnOrder,
                                         CreatedBy = GlobalPM.Instance.Employee.EmployeeId,
                                         ReasonId = 1L,
                                         DocType = "Purchase Order",

@@ -891,7 +891,7 @@ namespace HeadOffice2_5
                 progressPanel1.Show();
                 // This existing comment labels the status id; changing the order to a different
                 // status would require changing this value.
-                _purchaseOrder.OrderStatusId = 5; //Closed
+                _purchaseOrder.OrderStatusId = (long)enumPOOrderStatus.CLOSED;
                 ResultingPO = _purchaseOrder;
                 EntityList<Entity> entitiesToSave = new EntityList<Entity>
                 {

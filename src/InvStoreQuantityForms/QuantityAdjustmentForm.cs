@@ -74,7 +74,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                         Quantity = Convert.ToInt32(Math.Truncate(Math.Abs(difference))),
                         PreviousQty = Convert.ToInt32(Math.Truncate(row.StoreQuantity)),
                         Increment = difference > 0,
-                        QtyType = 1,
+                        QtyType = (long)QuantityTypeEnums.StoreQty,
                         CreatedBy = g.Employee.EmployeeId,
                         ReasonId = 16,
                         DocType = "Quantity Adjustment"

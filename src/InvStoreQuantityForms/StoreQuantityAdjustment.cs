@@ -345,7 +345,7 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                                     Quantity = item.IsUOM ? 0 : Convert.ToInt32(Math.Truncate(difference)),
                                     PreviousQty = item.IsUOM ? 0 : Convert.ToInt32(Math.Truncate(original_QtyToUse)),
                                     Increment = increment,//if increment is false, it is a decrement
-                                    QtyType = 1,
+                                    QtyType = (long)QuantityTypeEnums.StoreQty,
                                     CreatedBy = GlobalPM.Instance.Employee.EmployeeId,
                                     ReasonId = 16,
                                     DocType = "Quantity Adjustment",
