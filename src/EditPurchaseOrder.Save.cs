@@ -219,7 +219,7 @@ namespace HeadOffice2_5
                                         UOM_PreviousQty = productToReceive.IsUOM ? qtyDataRow.UOMStoreQty : Decimal.Zero
                                     };
                                     //Add Additional to OnOrder
-                                    if (_orderStatusOnLoad.Id.Equals(1L) || _orderStatusOnLoad.Id.Equals(2L))
+                                    if (_orderStatusOnLoad.Id.Equals(1L) || _orderStatusOnLoad.Id.Equals((long)OrderStatus.Value.PLANNED))
                                     {
                                         // The order loaded as Building or Planned and is now Open.
                                         // Nothing was on order for it before, so the whole line

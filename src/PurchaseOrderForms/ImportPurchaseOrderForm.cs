@@ -82,7 +82,7 @@ namespace HeadOffice2_5.PurchaseOrderForms
                         );
                     // Of the company's active order types, only the one with Id 1 is used for
                     // every imported order.
-                    _orderType = orderTypes.FirstOrDefault(o => o.Id.Equals(1L));
+                    _orderType = orderTypes.FirstOrDefault(o => o.Id.Equals((long)enumPOOrderType.HO));
                 }
                 int index = 0;
                 int count = selectedImportHeaders.Count;
