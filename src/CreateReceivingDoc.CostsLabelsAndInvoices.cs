@@ -107,8 +107,7 @@ namespace HeadOffice2_5
                 // _errorDurringCreation is set and the changes are rejected.
                 PrintLabels();
                 var tempPocoList = _pocoList?.ToList();
-                var tempSpreadValues = _spreadValues;
-                if (tempSpreadValues?.Any() == true)
+                if (_spreadValues?.Any() == true)
                 {
                     if (XtraMessageBox.Show("Freight and/or Discounts have been spread across product cost. View the new Cost Data?", "View Cost Data?", MessageBoxButtons.YesNo,
                             MessageBoxIcon.Question) == DialogResult.Yes)

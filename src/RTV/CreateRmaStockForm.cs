@@ -311,8 +311,7 @@ namespace HeadOffice2_5.RTV
                                     }
                                     else
                                     {
-                                        var newItem = product;
-                                        _vm.Details.Add(newItem);
+                                        _vm.Details.Add(product);
                                     }
                                 }
 
