@@ -158,8 +158,8 @@ namespace HeadOffice2_5.PurchaseOrderForms
                                          .ToDictionary(x => x.Key, y => y.ToList());
                     foreach (KeyValuePair<string, List<RT2_5.Models.viewCombinePOData>> _kvp in _poGroups)
                     {
-                        var _search2 = _kvp.Value.FirstOrDefault();
-                        _purchaseOrders.Add(new CombinePOViewModel(_search2, _kvp.Value.ToList()));
+                        var _firstRow = _kvp.Value.FirstOrDefault();
+                        _purchaseOrders.Add(new CombinePOViewModel(_firstRow, _kvp.Value.ToList()));
                     }
                 }
             }
