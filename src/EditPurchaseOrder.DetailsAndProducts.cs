@@ -280,16 +280,16 @@ namespace HeadOffice2_5
                     {
                         using (EntityServices.Services.ProductVendorService pvService = new EntityServices.Services.ProductVendorService())
                         {
-                            var pvained = pvService.SearchBy(GlobalPM.Instance.PersistenceManager, new ProductVendorSearchDTO() { 
+                            var productVendorLinks = pvService.SearchBy(GlobalPM.Instance.PersistenceManager, new ProductVendorSearchDTO() { 
                                 CompanyCode = GlobalPM.Instance.CompanyCode, ExcludeInactive = true, ProductId = item.ProductId}, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
 
 
                             // A product is added only when it has exactly one active vendor link
                             // for the company. Products with zero or several links are skipped
                             // without any message.
-                            if (pvained.Count == 1)
+                            if (productVendorLinks.Count == 1)
                             {
-                                ProductVendor pv = pvained.FirstOrDefault();
+                                ProductVendor pv = productVendorLinks.FirstOrDefault();
 
 
                                 // The line is attributed to the order's destination group, as in
@@ -537,16 +537,16 @@ namespace HeadOffice2_5
                                 {
                                     if (apVendForm.ShowDialog().Equals(DialogResult.OK))
                                     {
-                                        var pos = apVendForm.ProductVendors.ToList();
+                                        var linkedProducts = apVendForm.ProductVendors.ToList();
 
-                                        foreach (var po in pos)
+                                        foreach (var linkedProduct in linkedProducts)
                                         {
                                             // Contains uses the view model's equality, which
                                             // decides whether a row returned by the linking dialog
                                             // counts as a duplicate.
-                                            if (!vpos.Contains(po))
+                                            if (!vpos.Contains(linkedProduct))
                                             {
-                                                vpos.Add(po);
+                                                vpos.Add(linkedProduct);
                                             }
                                         }
                                     }

@@ -81,8 +81,8 @@ namespace HeadOffice2_5
             try
             {
                 // A null product list counts as no pallet lines, so the case columns are hidden.
-                int noPallets = _vm.ProductsToOrder?.Count(o => o.ByPalletOnly) ?? 0;
-                var showCaseCol = noPallets > 0;
+                int palletOnlyCount = _vm.ProductsToOrder?.Count(o => o.ByPalletOnly) ?? 0;
+                var showCaseCol = palletOnlyCount > 0;
                 colCaseQty.Visible = showCaseCol;
                 colByPalletOnly.Visible = showCaseCol;
                 // The pallet price column is shown only when case columns are shown and the user

@@ -63,10 +63,10 @@ namespace HeadOffice2_5
                         XtraMessageBox.Show(item.Description + " Is Marked as Non Inventory.");
                         return;
                     }
-                    var vend = new VendorProductOrderViewModel(item) { LocationName = _vm.DestinationInvGroupName };
+                    var orderLine = new VendorProductOrderViewModel(item) { LocationName = _vm.DestinationInvGroupName };
                     if (!chkQuickScan.Checked)
                     {
-                        using (var p = new AddProductVendorItemPrompt(vend))
+                        using (var p = new AddProductVendorItemPrompt(orderLine))
                         {
                             if (p.ShowDialog() == DialogResult.OK)
                             {
@@ -74,47 +74,47 @@ namespace HeadOffice2_5
                                 // and its case cost as the price of one pallet. The unit cost is
                                 // that pallet price divided by QtyOnPallet, so a zero QtyOnPallet
                                 // makes this division throw, and the catch below logs it.
-                                if (vend.ByPalletOnly)
+                                if (orderLine.ByPalletOnly)
                                 {
                                     // The cast to int drops any fractional part of the entered
                                     // pallet count.
-                                    vend.CaseQty = (int)p.Quantity;
-                                    vend.Quantity = vend.CaseQty * vend.QtyOnPallet;
-                                    vend.PalletPrice = p.CaseCost;
-                                    vend.Cost = p.CaseCost / vend.QtyOnPallet;
+                                    orderLine.CaseQty = (int)p.Quantity;
+                                    orderLine.Quantity = orderLine.CaseQty * orderLine.QtyOnPallet;
+                                    orderLine.PalletPrice = p.CaseCost;
+                                    orderLine.Cost = p.CaseCost / orderLine.QtyOnPallet;
                                 }
                                 else
                                 {
-                                    vend.Quantity = p.Quantity;
-                                    vend.Cost = p.UnitCost;
+                                    orderLine.Quantity = p.Quantity;
+                                    orderLine.Cost = p.UnitCost;
                                     // Items not sold by the pallet keep a PalletPrice of zero.
-                                    vend.PalletPrice = 0;
+                                    orderLine.PalletPrice = 0;
                                 }
 
-                                AddItemSafely(vend);
+                                AddItemSafely(orderLine);
                             }
                         }
                     }
                     else
                     {
-                        if (vend.ByPalletOnly)
+                        if (orderLine.ByPalletOnly)
                         {
                             var qUnits = quantity;
                             // When QtyOnPallet is zero or negative the divisor falls back to 1, so
                             // each scanned unit counts as one pallet instead of dividing by zero.
-                            var qPallets = qUnits / (vend.QtyOnPallet > 0 ? vend.QtyOnPallet : 1);
+                            var qPallets = qUnits / (orderLine.QtyOnPallet > 0 ? orderLine.QtyOnPallet : 1);
                             // Scanned units are rounded up to whole pallets. For example, 25 units
                             // with 12 per pallet gives 2.083, which becomes 3 pallets.
                             qPallets = Math.Ceiling(qPallets);
                             // The unit quantity is reset to whole pallets times QtyOnPallet, so 3
                             // pallets of 12 gives 36. CaseQty then holds the pallet count.
-                            quantity = (int)Math.Truncate(qPallets * vend.QtyOnPallet);
-                            vend.CaseQty = (int)qPallets;
+                            quantity = (int)Math.Truncate(qPallets * orderLine.QtyOnPallet);
+                            orderLine.CaseQty = (int)qPallets;
                         }
 
-                        vend.Quantity = quantity;
-                        vend.Cost = item.Cost;
-                        AddItemSafely(vend);
+                        orderLine.Quantity = quantity;
+                        orderLine.Cost = item.Cost;
+                        AddItemSafely(orderLine);
                     }
                 }
                 else
@@ -151,8 +151,8 @@ namespace HeadOffice2_5
                         var prods = prodList.Products.ToList();
                         for (int i = 0; i < prods.Count; i++)
                         {
-                            var vend = new VendorProductOrderViewModel(prodList.Products[i]);
-                            AddItemSafely(vend);
+                            var orderLine = new VendorProductOrderViewModel(prodList.Products[i]);
+                            AddItemSafely(orderLine);
                         }
 
                         _vm.OrderTotal = CalculateTotal();
@@ -175,9 +175,9 @@ namespace HeadOffice2_5
         {
             try
             {
-                var vh = gvVendorProductOrderList.FocusedRowHandle;
-                var rh = gvVendorProductOrderList.GetDataSourceRowIndex(vh);
-                var row = _vm.ProductsToOrder[rh];
+                var rowHandle = gvVendorProductOrderList.FocusedRowHandle;
+                var dataSourceIndex = gvVendorProductOrderList.GetDataSourceRowIndex(rowHandle);
+                var row = _vm.ProductsToOrder[dataSourceIndex];
                 row.DeleteMe = true;
             }
             catch (Exception e)

@@ -171,7 +171,7 @@ namespace HeadOffice2_5
                                 {
                                     // The audit is recorded against the UOM base product when
                                     // there is one. Otherwise it uses the line's own product.
-                                    long Id = productToReceive.UomBaseProductId > 0L ? productToReceive.UomBaseProductId.Value : productToReceive.ProductId;
+                                    long baseProductId = productToReceive.UomBaseProductId > 0L ? productToReceive.UomBaseProductId.Value : productToReceive.ProductId;
                                     // The lookup uses the line's own ProductId, not the base
                                     // product id, to match how the dictionary was keyed.
                                     dictionary.TryGetValue(productToReceive.ProductId, out InvStoreQty qtyDataRow);
@@ -203,7 +203,7 @@ namespace HeadOffice2_5
                                     {
                                         InvGroupId = _purchaseOrder.DestinationInvGroup.InvGroupId,
                                         WorkstationId = GlobalPM.Instance.Workstation.WorkstationId,
-                                        ProductId = Id,
+                                        ProductId = baseProductId,
                                         ProductVendorId = new long?(productToReceive.ProductVendorId),
                                         InvStoreQtyId = qtyDataRow.Id,
                                         Quantity = productToReceive.IsUOM ? 0 : productToReceive.Quantity_Int,
@@ -285,7 +285,7 @@ namespace HeadOffice2_5
                                 // A line without a detail id is new. A detail row is created for
                                 // it and its full quantity is added to on-order, whatever the
                                 // order status.
-                                long Id = productToReceive.UomBaseProductId > 0L ? productToReceive.UomBaseProductId.Value : productToReceive.ProductId;
+                                long baseProductId = productToReceive.UomBaseProductId > 0L ? productToReceive.UomBaseProductId.Value : productToReceive.ProductId;
                                 
                                 dictionary.TryGetValue(productToReceive.ProductId, out InvStoreQty invStoreQty);
                                 if (invStoreQty == null)
@@ -324,13 +324,13 @@ namespace HeadOffice2_5
                                 Product product = invStoreQty.Product;
                                 // The audit takes the on-order quantity before the increment
                                 // below, so it must stay above it.
-                                InvStoreQtyAudit o = CreateAuditRecord(GlobalPM.Instance.CompanyCode, _purchaseOrder.DestinationInvGroup.InvGroupId, invStoreQty.Id, Id, new long?(productToReceive.ProductVendorId), purchaseOrderDetail.OrderQuantity, invStoreQty.OnOrderQty, true, productToReceive.AverageCost, product != null ? product.Price : Decimal.Zero, Models.QuantityTypeEnums.OnOrder, Models.QuantityChangedReasonEnums.PO_Item);    //Always On Order
+                                InvStoreQtyAudit onOrderAudit = CreateAuditRecord(GlobalPM.Instance.CompanyCode, _purchaseOrder.DestinationInvGroup.InvGroupId, invStoreQty.Id, baseProductId, new long?(productToReceive.ProductVendorId), purchaseOrderDetail.OrderQuantity, invStoreQty.OnOrderQty, true, productToReceive.AverageCost, product != null ? product.Price : Decimal.Zero, Models.QuantityTypeEnums.OnOrder, Models.QuantityChangedReasonEnums.PO_Item);    //Always On Order
                                 invStoreQty.OnOrderQty += product.IsUOM ? 0 : purchaseOrderDetail.OrderQuantity;
                                 invStoreQty.UOMOnOrderQty += product.IsUOM ? poOrderUomQty : Decimal.Zero;
-                                o.POId = new long?(_purchaseOrder.Id);
-                                o.ReceivingId = new long?();
-                                o.TransactionId = new long?();
-                                entityList.AddSafe(o);
+                                onOrderAudit.POId = new long?(_purchaseOrder.Id);
+                                onOrderAudit.ReceivingId = new long?();
+                                onOrderAudit.TransactionId = new long?();
+                                entityList.AddSafe(onOrderAudit);
                             }
                         }
                     }
