@@ -216,11 +216,11 @@ namespace HeadOffice2_5
         {
             try
             {
-                var getPrintCount =
+                var detailsToPrint =
                     _receivingDetails.Where(x => x.PrintLabels == true && x.QuantityReceived > 0).ToList();
-                if (getPrintCount.Count > 0)
+                if (detailsToPrint.Count > 0)
                 {
-                    var lstProductIds = getPrintCount.Select(x => x.ProductId).ToList();
+                    var lstProductIds = detailsToPrint.Select(x => x.ProductId).ToList();
                     PrintLabelsFromList(lstProductIds);
                 }
             }
@@ -538,12 +538,12 @@ namespace HeadOffice2_5
 
         private void repositoryItemSpinEdit1_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            int temp;
+            int quantity;
             // Quantities must parse as non-negative integers. Decimal or empty input is rejected
             // outright rather than rounded.
-            if (int.TryParse(e.NewValue?.ToString(), out temp))
+            if (int.TryParse(e.NewValue?.ToString(), out quantity))
             {
-                if (temp < 0)
+                if (quantity < 0)
                 {
                     e.Cancel = true;
                 }
