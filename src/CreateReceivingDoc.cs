@@ -213,7 +213,7 @@ namespace HeadOffice2_5
                 _previouslyReceived = new Dictionary<string, int>();
                 _canSeeCost = GlobalPM.Instance.EmployeeHasPermission("CAN_SEE_PRODUCT_COST");
                 var workstationPrinterLayout = EntityServices.Utilities.EntityTools.GetMyWorkstationPrinterLayout(
-                    GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.Workstation, 102, GlobalPM.Instance.GetQueryStrategy(),
+                    GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.Workstation, HeadOfficeLayoutTypeEnum.Receiving, GlobalPM.Instance.GetQueryStrategy(),
                     EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
 
                 using (var purchaseFullDetail = new EntityServices.Services.viewPurchaseOrderFullDetailService())

@@ -153,7 +153,7 @@ namespace HeadOffice2_5
             // A missing workstation layout leaves pl null, and the view models are built with no
             // layout.
             WorkstationPrinterLayout? wpl = EntityTools.GetMyWorkstationPrinterLayout(GlobalPM.Instance.PersistenceManager,
-                GlobalPM.Instance.Workstation, 102,GlobalPM.Instance.GetQueryStrategy(),
+                GlobalPM.Instance.Workstation, HeadOfficeLayoutTypeEnum.Receiving,GlobalPM.Instance.GetQueryStrategy(),
                 (ILoggingService)LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
             PrinterLayout pl = wpl?.PrinterLayout;
             try
