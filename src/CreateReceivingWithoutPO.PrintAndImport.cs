@@ -67,7 +67,7 @@ namespace HeadOffice2_5
             };
 
             PriceChangeAudit priceChangeAudit = PriceChangeAudit.Create(pm, priceChangeAuditPreview,
-                (ILoggingService)LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
             // The audit is only added to the caller's list here. It is persisted only when that
             // list is saved.
@@ -154,7 +154,7 @@ namespace HeadOffice2_5
             // layout.
             WorkstationPrinterLayout? wpl = EntityTools.GetMyWorkstationPrinterLayout(GlobalPM.Instance.PersistenceManager,
                 GlobalPM.Instance.Workstation, HeadOfficeLayoutTypeEnum.Receiving,GlobalPM.Instance.GetQueryStrategy(),
-                (ILoggingService)LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
             PrinterLayout pl = wpl?.PrinterLayout;
             try
             {
@@ -187,7 +187,7 @@ namespace HeadOffice2_5
             {
                 ReceivingPrintout printSpoInventory = new ReceivingPrintout(GlobalPM.Instance.CostFormatString);
                 printSpoInventory.DataSource = receivingViewModels;
-                PrinterTools.ShowPreviewDialog(printSpoInventory, (ILoggingService)LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                PrinterTools.ShowPreviewDialog(printSpoInventory, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
             }
             catch (Exception e)
             {
@@ -256,7 +256,7 @@ namespace HeadOffice2_5
             {
                 // Read the file and split it into lines
                 resultList = FileUtilities.ParseFile<PriceAndQtyChangeRecord>(mappedOutputFileName,
-                   (ILoggingService)LoggingService.Instance, GlobalPM.Instance.ExCoreInfo, ",");
+                   LoggingService.Instance, GlobalPM.Instance.ExCoreInfo, ",");
             }
             catch (Exception e)
             {
@@ -285,7 +285,7 @@ namespace HeadOffice2_5
                         var skuExList = this._importItems.Select(x => x.SkuExtended).Distinct().ToList();
                         this._productList = service.GetBySkuExtendedList(GlobalPM.Instance.PersistenceManager,
                             GlobalPM.Instance.CompanyCode,
-                            this._selectedVendor.VendorId, skuExList, (ILoggingService)LoggingService.Instance,
+                            this._selectedVendor.VendorId, skuExList, LoggingService.Instance,
                             GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                         LoggingService.Instance.LogTrace($"{Environment.NewLine}Get Product Info Total Seconds: {DateTime.Now.Subtract(dtStart).TotalSeconds}"
                             , GlobalPM.Instance.LoggingLevel);
@@ -369,7 +369,7 @@ namespace HeadOffice2_5
 
                         var outRecordList = outRecordService.GetBySkuExtendedList(gpm.PersistenceManager,
                             skuExtendedList,
-                            (ILoggingService)LoggingService.Instance, gpm.GetQueryStrategy(),
+                            LoggingService.Instance, gpm.GetQueryStrategy(),
                             GlobalPM.Instance.ExCoreInfo.LoggingLevel);
 
                         // One vendor link is created per product found by SKU. SKUs with no
@@ -380,7 +380,7 @@ namespace HeadOffice2_5
 
                             var pnc = ProductVendor.Create(gpm.PersistenceManager, gpm.CompanyCode,
                                 qiItems.ProductId, this._vendorVM.Id,
-                                qiItems.SkuExtended, (ILoggingService)LoggingService.Instance,
+                                qiItems.SkuExtended, LoggingService.Instance,
                                 gpm.ExCoreInfo.LoggingLevel);
                             unMatchedPncList.AddSafe(pnc);
 
