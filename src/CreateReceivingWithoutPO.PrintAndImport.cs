@@ -376,13 +376,13 @@ namespace HeadOffice2_5
                         // product record get no link.
                         for (var j = 0; j < outRecordList.Count; j++)
                         {
-                            var qiItems = outRecordList[j];
+                            var foundProduct = outRecordList[j];
 
-                            var pnc = ProductVendor.Create(gpm.PersistenceManager, gpm.CompanyCode,
-                                qiItems.ProductId, this._vendorVM.Id,
-                                qiItems.SkuExtended, LoggingService.Instance,
+                            var newProductVendor = ProductVendor.Create(gpm.PersistenceManager, gpm.CompanyCode,
+                                foundProduct.ProductId, this._vendorVM.Id,
+                                foundProduct.SkuExtended, LoggingService.Instance,
                                 gpm.ExCoreInfo.LoggingLevel);
-                            unMatchedPncList.AddSafe(pnc);
+                            unMatchedPncList.AddSafe(newProductVendor);
 
                             // Links are saved in batches of 1000 added rows. With 2500 unmatched
                             // products, saves happen at 1000 and 2000, and the last 500 are saved

@@ -383,8 +383,8 @@ namespace HeadOffice2_5
                         if (!GlobalPM.Instance.IsApi2Cart_v1_1 && GlobalPM.Instance.CompanyInfo.WebOrderAllowed && product.IsWebItem)
                         {
 
-                            var wbwqp = webQtyPushRequestList.Find(x => x.InvStoreQtyId == storeQty.Id);
-                            if (wbwqp == null)
+                            var queuedPushRequest = webQtyPushRequestList.Find(x => x.InvStoreQtyId == storeQty.Id);
+                            if (queuedPushRequest == null)
                                 webQtyPushRequestList.Add(new WebQtyPushRequestParams(storeQty.InvGroupId, storeQty.Id, storeQty.ProductId));
                         }
                         #endregion
