@@ -66,20 +66,20 @@ namespace HeadOffice2_5.RTV
                 // block rolls the whole unit back with RejectChanges, so a failure part way leaves
                 // nothing half-edited in the cache.
                 GlobalPM.Instance.PersistenceManager.BeginCheckpoint();
-                var el = new EntityList<Entity>();
+                var entitiesToSave = new EntityList<Entity>();
 
                 // The number is built as "RMA-", the workstation name, "-", then the next id. For
                 // example, workstation WS1 with next id 42 gives "RMA-WS1-42".
                 _vm.RMASequenceNumber = "RMA-" + GlobalPM.Instance.Workstation.WorkstationName + "-" + GetRMASequenceNumber();
 
                 var rma = RMA.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, GlobalPM.Instance.InvGroupId, null, "DESTROY", _vm.RMASequenceNumber, string.Empty, GlobalPM.Instance.Employee.EmployeeId, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                el.Add(rma);
+                entitiesToSave.Add(rma);
                 _reportList = new List<Reports.Models.RTVLineItem>(); //we create this here because it used the sequence number from the rma
 
                 // Rows are grouped by product so stock is loaded once per product. Each product
                 // and comment pair then becomes its own RMA item.
-                var distict = _vm.Defective?.GroupBy(g => g.ProductId).ToDictionary(i => i.Key, i => i.ToList());
-                var ids = distict.Select(s => s.Key).ToList();
+                var defectiveByProduct = _vm.Defective?.GroupBy(g => g.ProductId).ToDictionary(i => i.Key, i => i.ToList());
+                var productIds = defectiveByProduct.Select(s => s.Key).ToList();
                 var storeQtys = new EntityList<InvStoreQty>();
 
                 using (var service = new InvStoreQtyService())
@@ -93,75 +93,75 @@ namespace HeadOffice2_5.RTV
                         return;
                     }
 
-                    storeQtys = service.GetByProductIdListStore(GlobalPM.Instance.PersistenceManager, ids, GlobalPM.Instance.InvGroupId, LoggingService.Instance, QueryStrategy.DataSourceThenCache, GlobalPM.Instance.LoggingLevel);
+                    storeQtys = service.GetByProductIdListStore(GlobalPM.Instance.PersistenceManager, productIds, GlobalPM.Instance.InvGroupId, LoggingService.Instance, QueryStrategy.DataSourceThenCache, GlobalPM.Instance.LoggingLevel);
                 }
-                foreach (var item in distict)
+                foreach (var item in defectiveByProduct)
                 {
                     // Within one product, rows are split again by comment, and a null comment is
                     // treated the same as an empty one. For example, rows ("scuffed", 2),
-                    // ("scuffed", 1) and (null, 3) give two RMA items, each with t = 3.
+                    // ("scuffed", 1) and (null, 3) give two RMA items, each with totalReturn = 3.
                     var comments = item.Value.ToList().GroupBy(i => i.Comment ?? string.Empty).ToDictionary(i => i.Key, i => i.ToList());
                     foreach (var comment in comments)
                     {
-                        var f = comment.Value.FirstOrDefault();
-                        var t = comment.Value.Sum(i => i.ReturnQty);
-                        var @in = _vm.Defective.Where(i => i.ProductId.Equals(f.ProductId) && BoolCompare.IsEqual(i.Comment, f.Comment)).ToList();
-                        var items = @in.SelectMany(i => i.DefectiveItems)?.ToList();
-                        var vtm = new SpecifyDefectiveQtyViewModel(items);
+                        var firstOfGroup = comment.Value.FirstOrDefault();
+                        var totalReturn = comment.Value.Sum(i => i.ReturnQty);
+                        var matchingDefectives = _vm.Defective.Where(i => i.ProductId.Equals(firstOfGroup.ProductId) && BoolCompare.IsEqual(i.Comment, firstOfGroup.Comment)).ToList();
+                        var items = matchingDefectives.SelectMany(i => i.DefectiveItems)?.ToList();
+                        var defectiveQty = new SpecifyDefectiveQtyViewModel(items);
 
-                        var rmaItem = RMAItem.Create(GlobalPM.Instance.PersistenceManager, rma.Id, f.ProductId, t, f.Cost, f.Comment, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
-                        el.Add(rmaItem);
+                        var rmaItem = RMAItem.Create(GlobalPM.Instance.PersistenceManager, rma.Id, firstOfGroup.ProductId, totalReturn, firstOfGroup.Cost, firstOfGroup.Comment, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                        entitiesToSave.Add(rmaItem);
 
                         // If no store quantity row matches, only the RMA item is kept for this
                         // group. There is no audit record, no stock decrease, no report line, and
                         // the defective items are not marked processed.
-                        var sq = storeQtys.FirstOrDefault(x => x.ProductId.Equals(f.ProductId) && x.InvGroupId.Equals(GlobalPM.Instance.InvGroupId));
-                        if (sq == null || sq.IsNullEntity)
+                        var storeQty = storeQtys.FirstOrDefault(x => x.ProductId.Equals(firstOfGroup.ProductId) && x.InvGroupId.Equals(GlobalPM.Instance.InvGroupId));
+                        if (storeQty == null || storeQty.IsNullEntity)
                             continue;
 
                         // This captures the defective quantity before it is decreased. The audit
                         // record must be built from this value, so it has to stay above the
                         // subtraction below.
-                        var d = sq.DeffectiveQuantity;
-                        var p = sq.Product;
+                        var beforeQty = storeQty.DeffectiveQuantity;
+                        var product = storeQty.Product;
 
                         var inventoryAudit =
                             EntityTools.CreateQuantityAuditRecord(
                                 GlobalPM.Instance.PersistenceManager,
                                 GlobalPM.Instance.CompanyCode,
                                 GlobalPM.Instance.InvGroupId,
-                                sq.Id,
-                                f.ProductId,
+                                storeQty.Id,
+                                firstOfGroup.ProductId,
                                 GlobalPM.Instance.Workstation.WorkstationId,
                                 GlobalPM.Instance.Employee.EmployeeId,
                                 null,
-                                t,
-                                d,
+                                totalReturn,
+                                beforeQty,
                                 false,
                                 2,
                                 26,
                                 "Create Charity RMA",
-                                vtm.Cost,
-                                p?.Price ?? 0,
+                                defectiveQty.Cost,
+                                product?.Price ?? 0,
                                 LoggingService.Instance,
                                 GlobalPM.Instance.LoggingLevel);
-                        el.Add(inventoryAudit);
-                        // For example, a defective quantity of 10 with t = 3 becomes 7. Nothing in
+                        entitiesToSave.Add(inventoryAudit);
+                        // For example, a defective quantity of 10 with totalReturn = 3 becomes 7. Nothing in
                         // this code stops the result from going negative.
-                        sq.DeffectiveQuantity -= t;
-                        el.Add(sq);
+                        storeQty.DeffectiveQuantity -= totalReturn;
+                        entitiesToSave.Add(storeQty);
 
-                        _reportList.Add(new Reports.Models.RTVLineItem(string.Empty, string.Empty, string.Empty, _vm.RMASequenceNumber, string.Empty, f, t));
+                        _reportList.Add(new Reports.Models.RTVLineItem(string.Empty, string.Empty, string.Empty, _vm.RMASequenceNumber, string.Empty, firstOfGroup, totalReturn));
 
                         foreach (var i in items?.ToList() ?? null)
                         {
-                            var di = EntityTools.GetDefectiveItemById(GlobalPM.Instance.PersistenceManager, i.Id, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo);
+                            var defectiveItem = EntityTools.GetDefectiveItemById(GlobalPM.Instance.PersistenceManager, i.Id, LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.ExCoreInfo);
 
-                            if (di != null && !di.IsNullEntity)
+                            if (defectiveItem != null && !defectiveItem.IsNullEntity)
                             {
                                 //This syncs the defective item to not show back up as a defective item to be transfered or sent back with a vendor
-                                di.Processed = true;
-                                el.Add(di);
+                                defectiveItem.Processed = true;
+                                entitiesToSave.Add(defectiveItem);
                             }
                         }
                     }
@@ -169,7 +169,7 @@ namespace HeadOffice2_5.RTV
 
                 // Header, items, audits, stock rows and processed flags are all saved in this
                 // single call.
-                _srw = GlobalPM.Instance.SaveEntitesSafely(el, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                _srw = GlobalPM.Instance.SaveEntitesSafely(entitiesToSave, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
             }
             catch (Exception ex)
             {
@@ -184,26 +184,26 @@ namespace HeadOffice2_5.RTV
         {
             try
             {
-                var rh = e.RowHandle;
-                if (rh > -1)
+                var rowHandle = e.RowHandle;
+                if (rowHandle > -1)
                 {
-                    var idx = gvDefective.GetDataSourceRowIndex(rh);
+                    var dataSourceIndex = gvDefective.GetDataSourceRowIndex(rowHandle);
 
                     // The data source index can fall outside the list, so it is checked before
                     // indexing.
-                    if (idx > -1 && idx < _vm.Defective.Count)
+                    if (dataSourceIndex > -1 && dataSourceIndex < _vm.Defective.Count)
                     {
-                        var c = _vm.Defective[idx];
+                        var defective = _vm.Defective[dataSourceIndex];
 
                         // The donate quantity is clamped to the quantity on hand. For example,
                         // entering 8 when 5 are available stores 5.
-                        if (c.ReturnQty > c.Quantity_int)
+                        if (defective.ReturnQty > defective.Quantity_int)
                         {
-                            c.ReturnQty = c.Quantity_int;
+                            defective.ReturnQty = defective.Quantity_int;
                         }
                     }
 
-                    gvDefective.RefreshRow(rh);
+                    gvDefective.RefreshRow(rowHandle);
                 }
             }
             catch (Exception ex)
