@@ -90,10 +90,10 @@ namespace HeadOffice2_5.FillRequestForms
                     qry.AddClause(viewInvStoreQtyDataRow.ProductIdEntityColumn, EntityQueryOp.In, productIds);
                     //ignore where source is destination
                     qry.AddClause(viewInvStoreQtyDataRow.InvGroupIdEntityColumn, EntityQueryOp.NE, destinationInvGroupId);
-                    EntityList<viewInvStoreQty> take = svc.ToEntityList(GlobalPM.Instance.PersistenceManager, EntityServices.Services.LoggingService.Instance, qry, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
+                    EntityList<viewInvStoreQty> otherStoreQtys = svc.ToEntityList(GlobalPM.Instance.PersistenceManager, EntityServices.Services.LoggingService.Instance, qry, GlobalPM.Instance.GetQueryStrategy(), GlobalPM.Instance.LoggingLevel);
                     // One row per source store and product pair; a product held by three stores
                     // gives three rows that share one requested quantity.
-                    foreach (viewInvStoreQty item in take)
+                    foreach (viewInvStoreQty item in otherStoreQtys)
                     {
                         var requestmatch = groupedFillRequests.Find(x => x.ProductId == item.ProductId);
 
@@ -130,17 +130,17 @@ namespace HeadOffice2_5.FillRequestForms
         {
             try
             {
-                var take = new EntityList<OrderType>();
+                var orderTypes = new EntityList<OrderType>();
                 using (var svc = new OrderTypeService())
                 {
                     var qry = new RdbQuery(typeof(OrderType));
                     qry.AddClause(OrderTypeDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, GlobalPM.Instance.CompanyCode);
                     qry.AddClause(OrderTypeDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
 
-                    take = svc.ToEntityList(GlobalPM.Instance.PersistenceManager, EntityServices.Services.LoggingService.Instance, qry, QueryStrategy.Normal, GlobalPM.Instance.LoggingLevel);
+                    orderTypes = svc.ToEntityList(GlobalPM.Instance.PersistenceManager, EntityServices.Services.LoggingService.Instance, qry, QueryStrategy.Normal, GlobalPM.Instance.LoggingLevel);
                 }
 
-                return take;
+                return orderTypes;
             }
             catch (Exception ex)
             {

@@ -111,7 +111,7 @@ namespace HeadOffice2_5.FillRequestForms
 
             try
             {
-                EntityList<OrderType> me = new EntityList<OrderType>();
+                EntityList<OrderType> orderTypes = new EntityList<OrderType>();
 
                 using (var vos = new EntityServices.Services.OrderTypeService())
                 {
@@ -120,11 +120,11 @@ namespace HeadOffice2_5.FillRequestForms
                     query.AddClause(OrderTypeDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
 
 
-                    me = vos.ToEntityList(GlobalPM.Instance.PersistenceManager, EntityServices.Services.LoggingService.Instance, query
+                    orderTypes = vos.ToEntityList(GlobalPM.Instance.PersistenceManager, EntityServices.Services.LoggingService.Instance, query
                                                         , QueryStrategy.Normal, GlobalPM.Instance.LoggingLevel);
                 }
 
-                return me;
+                return orderTypes;
 
             }
             catch (Exception ex)
@@ -341,7 +341,7 @@ namespace HeadOffice2_5.FillRequestForms
             bool checkpointBegun = false;
             try
             {
-                var name = "btnCreateTransfer Clicked";
+                var logMessage = "btnCreateTransfer Clicked";
                 GlobalPM globalPM = GlobalPM.Instance;
 
                 // Start Checkpoint
@@ -357,7 +357,7 @@ namespace HeadOffice2_5.FillRequestForms
                 var fillRequests = new List<FillRequestViewModel>();
                 var saveTransferDetails = new EntityList<TransferDetail>();
 
-                name += $"{Environment.NewLine}Stores To Create Transfers From: {transferStores.Count()}";
+                logMessage += $"{Environment.NewLine}Stores To Create Transfers From: {transferStores.Count()}";
 
                 foreach (var store in transferStores)
                 {
@@ -373,7 +373,7 @@ namespace HeadOffice2_5.FillRequestForms
                         // Each source store takes its own sequence number, which is incremented
                         // even when the later save fails and the checkpoint is rolled back.
                         string transferNumString = $"Transfer-{_vm.GetAndIncrementNextTransferSequenceNum()}";
-                        name = $"{name}{Environment.NewLine}Creating Transfer: {transferNumString} from {transferItem.StoreName}";
+                        logMessage = $"{logMessage}{Environment.NewLine}Creating Transfer: {transferNumString} from {transferItem.StoreName}";
                         Transfer transfer = Transfer.Create(globalPM.PersistenceManager, globalPM.CompanyCode,
                                                                                 transferNumString, sourceInvGroup, receiverInvGroupId, globalPM.Employee, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                         transfer.FreightCost = 0;
@@ -424,36 +424,36 @@ namespace HeadOffice2_5.FillRequestForms
                     // requests.
                     var qtyRequestedForTransfer = group.Sum(i => i.QtyRequested + i.UOMQtyRequested);
 
-                    var t = group.FirstOrDefault();
+                    var firstDetail = group.FirstOrDefault();
                     // The first detail decides whether the whole product group is handled as UOM
                     // or as whole units, so later subtraction and splitting use only that kind of
                     // quantity.
-                    var requestIsUOM = t.UOMQtyRequested > 0;
-                    decimal dif = qtyRequestedForTransfer;
+                    var requestIsUOM = firstDetail.UOMQtyRequested > 0;
+                    decimal qtyLeftToFill = qtyRequestedForTransfer;
 
                     foreach (var fr in fillRequestsToProcess)
                     {
-                        if (dif <= 0)
+                        if (qtyLeftToFill <= 0)
                         {
                             break;
                         }
                         var frRequestedQty = fr.UOMQtyRequested + fr.QtyRequested;
 
                         // A request that fits wholly inside the remaining quantity is marked
-                        // processed and its quantity is taken off dif. Requests are used in the
+                        // processed and its quantity is taken off qtyLeftToFill. Requests are used in the
                         // order GetFillRequestsByIds returns them.
-                        if (frRequestedQty <= dif)
+                        if (frRequestedQty <= qtyLeftToFill)
                         {
                             fr.IsProcessed = true;
                             ents.Add(fr);
 
                             if (requestIsUOM)
                             {
-                                dif -= fr.UOMQtyRequested;
+                                qtyLeftToFill -= fr.UOMQtyRequested;
                             }
                             else
                             {
-                                dif -= fr.QtyRequested;
+                                qtyLeftToFill -= fr.QtyRequested;
                             }
 
                         }
@@ -462,23 +462,23 @@ namespace HeadOffice2_5.FillRequestForms
                             // The request is larger than what remains to allot, so it is split:
                             // the original keeps exactly the remaining quantity and is marked
                             // processed, while a new request carries the rest. Example: request
-                            // 10, dif 4 gives the original 4 (processed) and a new request for 6.
-                            // After this, dif is zero and later requests for the product stay
+                            // 10, qtyLeftToFill 4 gives the original 4 (processed) and a new request for 6.
+                            // After this, qtyLeftToFill is zero and later requests for the product stay
                             // untouched.
                             var newFr = FillRequest.Create(GlobalPM.Instance.PersistenceManager, fr.CompanyCode, fr.InvGroupId, fr.WorkstationId, fr.ProductId, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             if (requestIsUOM)
                             {
 
-                                var newQty = fr.UOMQtyRequested - dif;
-                                fr.UOMQtyRequested = dif;
+                                var newQty = fr.UOMQtyRequested - qtyLeftToFill;
+                                fr.UOMQtyRequested = qtyLeftToFill;
                                 newFr.UOMQtyRequested = newQty;
                                 ents.Add(newFr);
 
                             }
                             else
                             {
-                                var newQty = fr.QtyRequested - dif;
-                                fr.QtyRequested = (int)dif;
+                                var newQty = fr.QtyRequested - qtyLeftToFill;
+                                fr.QtyRequested = (int)qtyLeftToFill;
                                 newFr.QtyRequested = (int)newQty;
                                 ents.Add(newFr);
                             }
@@ -486,7 +486,7 @@ namespace HeadOffice2_5.FillRequestForms
                             fr.IsProcessed = true;
 
                             ents.Add(fr);
-                            dif = 0;
+                            qtyLeftToFill = 0;
                         }
                     }
                 }
