@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using RT2_5.Models;
 using Xunit;
-using static HeadOffice2_5.Tests.Issue21HomeTests;
+using static HeadOffice2_5.Tests.HomeAndSettingsScreensTests;
 
 namespace HeadOffice2_5.Tests
 {
