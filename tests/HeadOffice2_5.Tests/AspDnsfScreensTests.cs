@@ -10,7 +10,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 47: web store screens (AspDotNetStorefront and Api2Cart).
+    // The AspDotNetStorefront web store screens: an order's items matched, and a mass push the storefront does not answer.
     [Collection("db")]
     public class AspDnsfScreensTests : IDisposable
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 47: ready-made mends of the product screens.
+    // The product catalog's Edit Prices and the colour templates' Remove.
     [Collection("db")]
     public class CatalogAndColourTemplateTests : IDisposable
     {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 37: customers' addresses and history, the bundle grid and a security group's permissions.
+    // Customers' addresses and history, the bundle grid and a security group's permissions.
     [Collection("db")]
     public class CustomerBundleAndSecurityGroupTests : IDisposable
     {
@@ -167,7 +167,7 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new long?[] { 68051 }, new PersistenceManager(true, string.Empty).GetEntities<SecurityGroupPermission>(QueryStrategy.DataSourceOnly).Where(p => p.SecurityGroupId == 68051).Select(p => p.AppPermissionId));
         }
 
-        // Issue 41: Settings → Security Groups (Admin) → Add "Porters" with CAN_CREATE_CUSTOMER, Save: Porters is listed at once;
+        // Settings → Security Groups (Admin) → Add "Porters" with CAN_CREATE_CUSTOMER, Save: Porters is listed at once;
         // Porters → Edit, renamed Doormen, Save: Doormen is listed in its place.
         [Fact]
         public void AddedAndRenamedGroupsAreListedAtOnce()

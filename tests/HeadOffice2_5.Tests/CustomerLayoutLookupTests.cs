@@ -11,7 +11,7 @@ namespace HeadOffice2_5.Tests
 {
     // The sales-order customer layout dialog: its lookups list the fields handed to it through its binding source,
     // show the chosen field's text and take a typed field name back as its id. The screen is looked up by name, as
-    // it comes into the build only once its view-model type has landed.
+    // it comes into the build only once its view-model type is there.
     public class CustomerLayoutLookupTests
     {
         [Fact]

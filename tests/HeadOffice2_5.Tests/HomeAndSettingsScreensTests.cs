@@ -13,7 +13,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 21: the home, dashboard, notification and settings screens, tried behind the licence check as a
+    // The home, dashboard, notification and settings screens, tried behind the licence check as a
     // new user: one company, two stores, an employee logged in at a workstation.
     [Collection("db")]
     public class HomeAndSettingsScreensTests

@@ -17,7 +17,7 @@ using static HeadOffice2_5.Tests.HomeAndSettingsScreensTests;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 32: the grid and persistence stand-ins under the pole display images, e-mail configuration and
+    // The grid and persistence stand-ins under the pole display images, e-mail configuration and
     // Verify On Order Qty screens, tried behind the licence check.
     [Collection("db")]
     public class PoleDisplayEmailAndOnOrderTests
@@ -146,7 +146,7 @@ namespace HeadOffice2_5.Tests
             using (var timer = new Timer { Interval = 50 })
             using (var toolkit = new Technician.TechniciansToolkit())
             {
-                // The message box shows from the worker thread: its text is read and its button clicked, as Issue 25's test does.
+                // The message box shows from the worker thread: its text is read and its button clicked, as WebAndToolkitTests' toolkit test does.
                 timer.Tick += (o, e) =>
                 {
                     foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm" && !boxes.ContainsKey(f)).ToList())

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 29, the lists behind Products, Customers, Employees, Transfers, Home and Notifications: bound columns show their rows' values.
+    // The lists behind Products, Customers, Employees, Transfers, Home and Notifications: bound columns show their rows' values.
     [Collection("db")]
     public class ProductAndCustomerListColumnsTests
     {

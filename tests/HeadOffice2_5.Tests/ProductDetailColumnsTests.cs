@@ -10,7 +10,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 35: the products' screens show every column of a fully described product, a SKU group submit keeps its UDFs,
+    // The products' screens show every column of a fully described product, a SKU group submit keeps its UDFs,
     // and the company quantities pivot sums.
     [Collection("db")]
     public class ProductDetailColumnsTests : IDisposable

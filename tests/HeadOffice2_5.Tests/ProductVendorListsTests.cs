@@ -10,7 +10,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 42: a product's vendor lists show each vendor's name and the product's own columns.
+    // A product's vendor lists show each vendor's name and the product's own columns.
     [Collection("db")]
     public class ProductVendorListsTests : IDisposable
     {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 29, last bullet, for the screens behind Purchase Orders and Manage Settings: bound columns show their seeded values.
+    // The screens behind Purchase Orders and Manage Settings: bound columns show their seeded values.
     [Collection("db")]
     public class PurchasingAndSettingsListColumnsTests : IDisposable
     {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 36, purchasing and stock: the receiving total with freight, the add-to-vendor picker, a vendor link's item number
+    // Purchasing and stock: the receiving total with freight, the add-to-vendor picker, a vendor link's item number
     // kept through an update, the Markdown Sell Thru quantities.
     [Collection("db")]
     public class PurchasingAndStockTests : IDisposable

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 29, the Reporting and Web Orders screens and the QuickBooks screens: their lists show in each bound column
+    // The Reporting and Web Orders screens and the QuickBooks screens: their lists show in each bound column
     // the value that the seeded row holds.
     [Collection("db")]
     public class ReportingAndWebListColumnsTests : IDisposable

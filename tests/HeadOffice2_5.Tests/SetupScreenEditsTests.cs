@@ -8,7 +8,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 45: set-up screens whose edits are undone or applied to the row the user picked.
+    // Set-up screens whose edits are undone or applied to the row the user picked.
     [Collection("db")]
     public class SetupScreenEditsTests : IDisposable
     {

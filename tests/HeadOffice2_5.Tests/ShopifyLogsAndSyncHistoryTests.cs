@@ -18,7 +18,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 38: the Shopify screen's log grids, web items' SKU and orders' menu; the QuickBooks
+    // The Shopify screen's log grids, web items' SKU and orders' menu; the QuickBooks
     // sync history's create date.
     [Collection("db")]
     public class ShopifyLogsAndSyncHistoryTests

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 29: lists whose rows showed with blank columns.
+    // Lists of receivings, orders, tax rules, stock and transfers: their rows show a value in each column.
     [Collection("db")]
     public class StockAndReceivingListColumnsTests : IDisposable
     {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace HeadOffice2_5.Tests
 {
-    // Issue 47: transfers keep the freight typed in and move UOM stock through the UOM quantities; a defective
+    // Transfers keep the freight typed in and move UOM stock through the UOM quantities; a defective
     // receipt makes one stock row per product.
     [Collection("db")]
     public class TransferStockTests : IDisposable

@@ -17,8 +17,8 @@ namespace HeadOffice2_5.Tests
 
         public TransfersTests(TestDatabase db) { _db = db; }
 
-        // The transfer list opens a transfer in TransferEdit (named, since the settle step brings the
-        // screen into the build): its line shows with its product, and a changed quantity is saved.
+        // The transfer list opens a transfer in TransferEdit (reached by name: the build brings the screen
+        // in once its file compiles): its line shows with its product, and a changed quantity is saved.
         [Fact]
         public void TransferEditShowsTheLinesAndSavesAChangedQuantity()
         {
