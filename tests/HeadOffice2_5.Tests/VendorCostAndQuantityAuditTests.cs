@@ -90,7 +90,7 @@ namespace HeadOffice2_5.Tests
         public void VendorCostCsvImportIsSavedByFinish()
         {
             LogIn(_db, 9360);
-            var csv = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "issue47-9360.csv");
+            var csv = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vendor-costs-9360.csv");
             System.IO.File.WriteAllText(csv, "Sku,Cost\nW1,2.40\n");
             Assert.Equal((2.40m, 2.40m), AdjustAcme(9360, csv, null));
         }
