@@ -258,7 +258,7 @@ namespace HeadOffice2_5.Tests
                 var view = (GridView)Field(screen, "gvOctopusOrders");
                 for (var i = 0; i < 300 && view.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(r => (long)view.GetRowCellValue(r, "OrderNumber") == 870801);
-                OnDialog(picker => { var stores2 = (GridView)Field(picker, "gvStores"); stores = Enumerable.Range(0, stores2.RowCount).Select(r => Row(stores2, r, "InvGroupName", "ItemsInStock")).ToArray(); });
+                OnDialog(picker => { var storesView = (GridView)Field(picker, "gvStores"); stores = Enumerable.Range(0, storesView.RowCount).Select(r => Row(storesView, r, "InvGroupName", "ItemsInStock")).ToArray(); });
                 Call(screen, "btnAssignSelected_Click");
             }
             Assert.Null(failure);
