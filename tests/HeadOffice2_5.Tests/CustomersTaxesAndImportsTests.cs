@@ -513,7 +513,7 @@ namespace HeadOffice2_5.Tests
             var pm = new PersistenceManager(true, string.Empty);
             var rita = pm.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerId == "C2323");
             var receipts = pm.GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Where(t => t.CompanyCode == 2323).OrderBy(t => t.TransactionNumber).ToList();
-            Assert.Equal(new[] { ("R23-1", (long?)rita.CustomerCode, 10m), ("R23-2", null, 5m) }, receipts.Select(t => (t.TransactionNumber, (long?)t.CustomerCode, t.Total)));
+            Assert.Equal(new[] { ("R23-1", (long?)rita.CustomerCode, 10m), ("R23-2", null, 5m) }, receipts.Select(t => (t.TransactionNumber, t.CustomerCode, t.Total)));
             var lines = pm.GetEntities<TransactionDetail>(QueryStrategy.DataSourceOnly).Where(d => d.TransactionId == receipts[0].Id).ToList();
             Assert.Equal(new[] { (23231L, 1m), (23231L, 1m) }, lines.Select(d => (d.ProductId, d.Quantity)));
         }
@@ -605,7 +605,7 @@ namespace HeadOffice2_5.Tests
             var customers = pm.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 2326).OrderBy(c => c.CustomerId).ToList();
             Assert.Equal(new[] { 40m, 25m, 7m }, customers.Select(c => c.RtLoyaltyPointsBalance));
             var audits = pm.GetEntities<LoyaltyAudit>(QueryStrategy.DataSourceOnly).Where(a => a.CustomerCode == customers[0].CustomerCode || a.CustomerCode == customers[1].CustomerCode).OrderBy(a => a.CustomerCode).ToList();
-            Assert.Equal(new[] { ("Loyalty Import", 0m, 40m, 40m), ("Loyalty Import", 10m, 15m, 25m) }, audits.Select(a => (a.AuditType, (decimal)a.PointsBefore, (decimal)a.PointsChanged, (decimal)a.PointsAfter)));
+            Assert.Equal(new[] { ("Loyalty Import", 0m, 40m, 40m), ("Loyalty Import", 10m, 15m, 25m) }, audits.Select(a => (a.AuditType, a.PointsBefore, a.PointsChanged, a.PointsAfter)));
         }
     }
 }
