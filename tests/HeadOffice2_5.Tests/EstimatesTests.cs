@@ -73,6 +73,8 @@ namespace HeadOffice2_5.Tests
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
             g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 312);
+            // The company's own settings (it has none), not those another test left: with none, the exemptions apply.
+            g.CompanySettings = g.CompanyInfo.CompanySettingses.FirstOrDefault();
             g.Workstation = g.PersistenceManager.GetEntities<Workstation>(QueryStrategy.DataSourceOnly).Single(w => w.WorkstationId == 3122);
             g.InvGroup = g.PersistenceManager.GetEntities<InvGroup>(QueryStrategy.DataSourceOnly).Single(i => i.Id == 3121);
             var customer = g.PersistenceManager.GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerCode == 3124);

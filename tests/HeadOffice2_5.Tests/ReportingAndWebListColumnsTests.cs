@@ -220,6 +220,8 @@ namespace HeadOffice2_5.Tests
                 for (var i = 0; i < 300 && view.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 Assert.Equal(new[] { "870602|False|", "870601|True|North" }, Enumerable.Range(0, view.RowCount).Select(r => Row(view, r, "OrderNumber", "Assigned", "AssignedInvGroup")).Where(r => r.StartsWith("8706")).ToArray());
             }
+            // The orders screen lists every company's orders; this company's are taken out again.
+            _db.Execute("DELETE FROM \"OctopusOrder\" WHERE \"CompanyCode\" = 8706;");
         }
 
         // Shopify: the web order's transaction lists each line with its product's SKUs, description, size, colour and
@@ -263,6 +265,8 @@ namespace HeadOffice2_5.Tests
             }
             Assert.Null(failure);
             Assert.Equal(new[] { "North|1 of 1" }, stores);
+            // The orders screen lists every company's orders; this company's are taken out again.
+            _db.Execute("DELETE FROM \"OctopusOrder\" WHERE \"CompanyCode\" = 8708;");
         }
 
         // Shopify, RTWeb Items tab: each web item shows its product's brand, descriptions, department, category and

@@ -172,7 +172,7 @@ namespace HeadOffice2_5.Tests
             {
                 var groups = RunTile(screen, "tileStockSizeReport", "bsGroupData", "btnLoadData").Cast<procStockSizeDataGroupViewModel>().ToList();
                 Assert.Equal(new[] { ("North", "HAT", "Red hat", 2, 6, 0), ("South", "CAP", "Blue cap", 0, 3, 4) },
-                    groups.Where(r => r.StoreName == "North" || r.StoreName == "South").Select(r => (r.StoreName, r.Sku, r.Description, r.QuantitySold, r.StoreQuantity, r.ReceiveQty)).ToArray());
+                    groups.Where(r => r.InvGroupId == 1901 || r.InvGroupId == 1902).Select(r => (r.StoreName, r.Sku, r.Description, r.QuantitySold, r.StoreQuantity, r.ReceiveQty)).ToArray());
             }
         }
 

@@ -139,7 +139,8 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("ann@example.com", Assert.Single(orders).Email);
                 Assert.Equal(new[] { "7501001", "7501002" }, variants.Select(v => v.Barcode).OrderBy(b => b));
                 Assert.All(variants, v => Assert.Equal("TEE", v.Sku));
-                var links = new PersistenceManager(true, string.Empty).GetEntities<ShopifyVariant>(QueryStrategy.DataSourceOnly).OrderBy(v => v.RTProductFKId).ToList();
+                // The links of this company's two items: the table holds the items other tests mapped as well.
+                var links = new PersistenceManager(true, string.Empty).GetEntities<ShopifyVariant>(QueryStrategy.DataSourceOnly).Where(v => v.RTProductFKId == 92501 || v.RTProductFKId == 92502).OrderBy(v => v.RTProductFKId).ToList();
                 Assert.Equal(new long?[] { 92501, 92502 }, links.Select(v => v.RTProductFKId));
                 Assert.Equal(new[] { "7501001", "7501002" }, links.Select(v => v.Barcode));
                 Assert.Equal(variants.OrderBy(v => v.Barcode).Select(v => v.Id), links.Select(v => $"gid://shopify/ProductVariant/{v.ShopifyVariantId}"));
