@@ -27,9 +27,9 @@ namespace HeadOffice2_5.ProductCreation
     {
         #region Methods
         /// <summary>
-        /// Builds one Product per combination inside a checkpoint, and adds a primary ProductVendor
+        /// Builds one Product per selected combination inside a checkpoint, and adds a primary ProductVendor
         /// for each when a vendor is chosen. It returns false after showing a message, and true
-        /// once every combination has been created.
+        /// once every selected combination has been created.
         /// </summary>
         private bool GenerateProductsFromStyle()
         {
@@ -97,9 +97,9 @@ namespace HeadOffice2_5.ProductCreation
 
 
                 EntityList<Entity> productVendors = new EntityList<Entity>();
-                // Every combination in the list gets a product, selected or not. Only the SkuExt
-                // check and ReassignSKUExt look at Selected.
-                foreach (var item in _vm.NestedSize1Size2ColorCombinations?.ToList())
+                // Only the selected combinations get a product, as the SkuExt check above and
+                // ReassignSKUExt consider only those.
+                foreach (var item in _vm.NestedSize1Size2ColorCombinations?.Where(i => i.Selected).ToList())
                 {
                     Product newProduct = Product.Create(instance.PersistenceManager, txtDescription.Text, sku, item.SkuExt, instance.CompanyCode, instance.Employee.EmployeeId, chkIsAgeRestricted.Checked, Convert.ToInt32(spinMinAgeRequirement.Value));
                     newProduct.AllowPriceLevels = chkPriceLevels.Checked;
