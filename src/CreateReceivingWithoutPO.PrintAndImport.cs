@@ -199,7 +199,6 @@ namespace HeadOffice2_5
         {
             //This is meant to be an updated version of imprt that will import updated Qty as well as costs
             ImportCounts();
-            CalculateFreightDiscount();
         }
 
         private void ImportCounts()
@@ -337,6 +336,9 @@ namespace HeadOffice2_5
                 // receipt in this pass.
                 HandleUnmatchedProducts(unmatchedList);
 
+                // Freight and discount are spread once the imported lines and quantities are on
+                // the receipt.
+                CalculateFreightDiscount();
                 ReviewProductsForCaseRequirments();
 
             }
