@@ -606,16 +606,24 @@ namespace HeadOffice2_5.ProductCreation
                         }
                     }
 
-                    // The save result is not checked; the flags below are set and success is
-                    // reported whatever it returns.
                     SaveResultWrapper sr = GlobalPM.Instance.SaveEntitesSafely(lstEntities, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
-                    // From here the wizard cannot step back and the button guard above blocks a
-                    // second set of receivings.
-                    CantGoBack = true;
-                    _receivingCreated = true;
-                    XtraMessageBox.Show("Receiving Documents Created");
-                    this.DialogResult = DialogResult.OK;
+                    // A failed save rolls the checkpoint back and leaves the buttons enabled, so
+                    // the user may retry.
+                    if (sr?.SaveResult?.Ok == true)
+                    {
+                        // From here the wizard cannot step back and the button guard above blocks a
+                        // second set of receivings.
+                        CantGoBack = true;
+                        _receivingCreated = true;
+                        XtraMessageBox.Show("Receiving Documents Created");
+                        this.DialogResult = DialogResult.OK;
+                    }
+                    else
+                    {
+                        GlobalPM.Instance.RollbackCheckpoint();
+                        XtraMessageBox.Show("Issue Creating Receiving Documents");
+                    }
                 }
                 catch (Exception ex)
                 {
