@@ -552,7 +552,7 @@ namespace HeadOffice2_5.ProductCreation
                                                 gpm.Workstation.WorkstationId,
                                                 gpm.Employee.EmployeeId,
                                                 productVendor?.Id,
-                                                qty,
+                                                uomQty,
                                                 stq.UOMStoreQty,
                                                 true,
                                                 1,
