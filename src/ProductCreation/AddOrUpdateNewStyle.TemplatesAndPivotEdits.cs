@@ -327,10 +327,8 @@ namespace HeadOffice2_5.ProductCreation
             int? listRowIndex = drillDown[0]?.ListSourceRowIndex;
             if (listRowIndex == null || listRowIndex < 0) return;
 
-            // The index from the pivot source is used to look up Styles, not
-            // NestedSize1Size2ColorCombinations. This only points to the right row when the pivot
-            // is bound to Styles.
-            var row = _vm.Styles[(int)listRowIndex];
+            // The index is into the pivot's source, NestedSize1Size2ColorCombinations.
+            var row = _vm.NestedSize1Size2ColorCombinations[(int)listRowIndex];
 
             switch (field)
             {
@@ -338,7 +336,7 @@ namespace HeadOffice2_5.ProductCreation
                 // designer stops its edits from being applied.
                 case "fieldSkuExt":
                     // Null or whitespace input is stored as an empty string, never as null.
-                    row.SkuExtended = string.IsNullOrWhiteSpace(value) ? string.Empty : value;
+                    row.SkuExt = string.IsNullOrWhiteSpace(value) ? string.Empty : value;
                     break;
                 case nameof(fieldSize1):
                     row.Size1 = string.IsNullOrWhiteSpace(value) ? string.Empty : value;
@@ -348,12 +346,6 @@ namespace HeadOffice2_5.ProductCreation
                     break;
                 case nameof(fieldColor):
                     row.Color = string.IsNullOrWhiteSpace(value) ? string.Empty : value;
-                    break;
-                case "fieldUPC":
-                    row.UPC = string.IsNullOrWhiteSpace(value) ? string.Empty : value;
-                    break;
-                case "fieldDesc":
-                    row.Description = string.IsNullOrWhiteSpace(value) ? string.Empty : value;
                     break;
                 default:
                     break;
