@@ -51,9 +51,6 @@ namespace HeadOffice2_5.ProductCreation
             // exists at this moment.
             lookUpOperator.EditValue = 1;
 
-
-            SearchCriteria = new ProductSearchCriteria();
-
             generalListSelectDepartments.SetGroupHeader("Select Departments");
 
             generalListSelectCategories.SetGroupHeader("Select Categories");

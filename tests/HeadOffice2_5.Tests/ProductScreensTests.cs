@@ -610,5 +610,19 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { "RUN-BLU:Trail runner:45.00", "RUN-RED:Trail runner:45.00" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
                 .Where(p => p.CompanyCode == 2220 && p.Sku == "RUN").OrderBy(p => p.SkuExtended).Select(p => $"{p.SkuExtended}:{p.Description}:{p.Price:0.00}"));
         }
+
+        // Update products → filter from server, the operator left at its default AND, Search: the criteria carry AND.
+        [Fact]
+        public void ProductFilterSearchKeepsTheDefaultOperator()
+        {
+            new ScreenSavesTests(_db).Behind(9510, "");
+            using (var form = new ProductCreation.UpdateProductsFilter())
+            {
+                form.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadLookups").IsBusy);
+                Field<DevExpress.XtraEditors.SimpleButton>(form, "btnSearch").PerformClick();
+                Assert.Equal((DialogResult.OK, "AND"), (form.DialogResult, form.SearchCriteria.SearchOperator));
+            }
+        }
     }
 }
