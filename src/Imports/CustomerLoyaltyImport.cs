@@ -148,6 +148,7 @@ namespace HeadOffice2_5.Imports {
             }
             catch (Exception fail) {
                 LoggingService.Instance.LogException(fail, GlobalPM.Instance.ExCoreInfo, false);
+                throw;
             }
         }
 
@@ -155,8 +156,8 @@ namespace HeadOffice2_5.Imports {
             _updateCount++;
             
             // Fractional points are dropped toward zero, not rounded: 12.9 becomes 12 and -3.7
-            // becomes -3. A value beyond the int range throws here, and the catch in PerformUpdate
-            // stops every later row.
+            // becomes -3. A value beyond the int range throws here, which stops the import and
+            // nothing is saved.
             var convertedBalance = Convert.ToInt32(Math.Truncate(record.LoyaltyBalance));
             
             // Update Record
@@ -209,6 +210,11 @@ namespace HeadOffice2_5.Imports {
         }
 
         private void bgwImport_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+            if (e.Error != null) {
+                XtraMessageBox.Show("Loyalty balance import did not finish; nothing was saved.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnlockUI();
+                return;
+            }
             // Saving runs on the UI thread after the worker ends, and it saves everything queued
             // by UpdateCustomer in one batch.
             var saveResults = GlobalPM.Instance.SaveEntitesSafely(_eList, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);

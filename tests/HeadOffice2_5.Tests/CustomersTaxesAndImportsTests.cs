@@ -607,5 +607,16 @@ namespace HeadOffice2_5.Tests
             var audits = pm.GetEntities<LoyaltyAudit>(QueryStrategy.DataSourceOnly).Where(a => a.CustomerCode == customers[0].CustomerCode || a.CustomerCode == customers[1].CustomerCode).OrderBy(a => a.CustomerCode).ToList();
             Assert.Equal(new[] { ("Loyalty Import", 0m, 40m, 40m), ("Loyalty Import", 10m, 15m, 25m) }, audits.Select(a => (a.AuditType, a.PointsBefore, a.PointsChanged, a.PointsAfter)));
         }
+
+        // Toolkit → loyalty import, a later row's points beyond the int range: the import says it did not finish, and the
+        // earlier row's points are not saved.
+        [Fact]
+        public void LoyaltyImportStoppedByARowSavesNothingAndSaysSo()
+        {
+            Behind(9521, "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"CustomerId\", \"RtLoyaltyPointsBalance\", \"RtLoyaltyPointsEarned\") VALUES (9521, 'Al', 'One', 'A9521', 0, 0), (9521, 'Bo', 'Two', 'B9521', 10, 10);");
+            var messages = Import(() => new Imports.CustomerLoyaltyImport(), "CustomerId,LoyaltyBalance\nA9521,40\nB9521,3000000000\n", "btnSubmit");
+            Assert.Equal(new[] { "Loyalty balance import did not finish; nothing was saved." }, messages);
+            Assert.Equal(new[] { 0m, 10m }, new PersistenceManager(true, string.Empty).GetEntities<Customer>(QueryStrategy.DataSourceOnly).Where(c => c.CompanyCode == 9521).OrderBy(c => c.CustomerId).Select(c => c.RtLoyaltyPointsBalance));
+        }
     }
 }
