@@ -35,7 +35,7 @@ namespace HeadOffice2_5.ViewModels
             Address2 = customer.Address2;
             City = customer.City;
             State = customer.State;
-            Zip = customer.State;
+            Zip = customer.Zip;
         }
         public CustomerReportViewModel(viewCustomerReportData customer) : base(customer)
         {

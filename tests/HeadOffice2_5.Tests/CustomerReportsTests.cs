@@ -91,5 +91,16 @@ namespace HeadOffice2_5.Tests
                         .Where(c => c.CustomerCode == 93011).Select(c => $"{c.LastName} {c.Suffix}")));
             }
         }
+
+        // A customer's report row built from the primary-detail view carries the primary address's state and zip.
+        [Fact]
+        public void ReportRowFromPrimaryDetailHoldsTheZip()
+        {
+            _db.Execute("INSERT INTO \"Customer\" (\"Id\", \"CompanyCode\", \"CustomerCode\", \"FirstName\", \"LastName\") VALUES (95201, 9520, 95201, 'Ann', 'Lee');" +
+                        "INSERT INTO \"CustomerAddress\" (\"Id\", \"CustomerCode\", \"IsPrimary\", \"State\", \"Zip\") VALUES (95201, 95201, true, 'OR', '97201');");
+            var row = new PersistenceManager(true, string.Empty).GetEntities<viewCustomerPrimaryDetail>(QueryStrategy.DataSourceOnly).Single(c => c.CustomerCode == 95201);
+            var vm = new ViewModels.CustomerReportViewModel(row);
+            Assert.Equal(("OR", "97201"), (vm.State, vm.Zip));
+        }
     }
 }
