@@ -196,8 +196,12 @@ namespace HeadOffice2_5.CustomerForms
                             rpt.LoadShippingDetailReport(shipDetailList);
                         }
                         // The email is sent with the config resolved above and whatever the user
-                        // confirmed in the prompt.
-                        EmailOperations.SendEmail(emConfig, ep.EmailInfo, true, null, true, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                        // confirmed in the prompt, with the receipt attached as a PDF read from
+                        // the start of its stream.
+                        var stream = new MemoryStream();
+                        rpt.ExportToPdf(stream);
+                        stream.Seek(0, SeekOrigin.Begin);
+                        EmailOperations.SendEmail(emConfig, ep.EmailInfo, true, new System.Net.Mail.Attachment(stream, "Receipt " + item.TransactionNumber + ".pdf", "application/pdf"), true, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                     }
                 }
             }
