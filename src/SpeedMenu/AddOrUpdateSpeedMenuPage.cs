@@ -32,11 +32,10 @@ namespace HeadOffice2_5.SpeedMenu
         {
             InitializeComponent();
             txtPageName.EditValue = vm.PageName;
-            _vm = vm;
-            // The items are copied into a new collection, but that collection is put back onto the
-            // caller's view model, which this form then edits in place. A null PageItems list
-            // throws here.
-            _vm.PageItems = new System.Collections.ObjectModel.ObservableCollection<SpeedMenuPageItemViewModel>(vm.PageItems?.ToList());
+            // The form edits a copy of the page and of each of its items, so a cancel leaves the
+            // caller's view model as it was; Save hands the copy back as ResultingViewModel.
+            _vm = new SpeedMenuPageViewModel { Cols = vm.Cols, Id = vm.Id, IsNew = vm.IsNew, MarkedForDeletion = vm.MarkedForDeletion, PageGuid = vm.PageGuid, PageName = vm.PageName, Rows = vm.Rows };
+            _vm.PageItems = new System.Collections.ObjectModel.ObservableCollection<SpeedMenuPageItemViewModel>(vm.PageItems?.Select(i => new SpeedMenuPageItemViewModel(i)).ToList());
             pageTiles.AllowDrag = true;
             pageTiles.AllowDragTilesBetweenGroups = false;
             pageTiles.AllowDrop = true;
@@ -283,7 +282,7 @@ namespace HeadOffice2_5.SpeedMenu
                     XtraMessageBox.Show("Page Name is required");
                     return;
                 }
-                // ResultingViewModel is the same object as _vm, not a copy, so the caller sees
+                // ResultingViewModel is the same object as _vm, not a copy, so the caller gets
                 // every change made while the dialog was open.
                 _vm.PageName = pageName;
                 ResultingViewModel = _vm;

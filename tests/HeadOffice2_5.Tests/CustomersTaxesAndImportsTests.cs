@@ -368,6 +368,30 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(("Cafe", menu.Id, "Drinks"), (menu.DisplayName, page.SpeedMenuId, page.PageName));
             Assert.Equal(new[] { 23071L, 23072L }, pm.GetEntities<SpeedMenuPageItem>(QueryStrategy.DataSourceOnly).Where(i => i.SpeedMenuPageId == page.Id).OrderBy(i => i.ItemIndex).Select(i => i.ProductId));
         }
+        // Speed menu → Update Page: a tile reordered and a page renamed, then cancelled, leave the page as it was; saved, they reach it.
+        [Fact]
+        public void SpeedMenuPageChangesReachTheMenuOnlyWhenSaved()
+        {
+            var page = new EntityServices.ViewModels.SpeedMenuPageViewModel { PageName = "Drinks", IsNew = false };
+            page.PageItems.Add(new EntityServices.ViewModels.SpeedMenuPageItemViewModel(1) { Description = "Tea" });
+            var menu = new EntityServices.ViewModels.SpeedMenuViewModel { DisplayName = "Cafe" };
+            menu.Pages.Add(page);
+            using (var screen = new SpeedMenu.AddOrUpdateSpeedMenu(menu))
+            {
+                screen.Show();
+                void Edit(bool save) => Click(Field<SimpleButton>(screen, "btnUpdatePage"), f =>
+                {
+                    typeof(SpeedMenu.AddOrUpdateSpeedMenuPage).GetMethod("ReOrderTimer_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                    Field<TextEdit>(f, "txtPageName").Text = "Snacks";
+                    if (save) Field<SimpleButton>(f, "btnSave").PerformClick();
+                    else f.Close();
+                });
+                Edit(false);
+                Assert.Equal(("Drinks", 1), (page.PageName, page.PageItems.Single().Index));
+                Edit(true);
+                Assert.Equal(("Snacks", 0), (page.PageName, page.PageItems.Single().Index));
+            }
+        }
         // Settings → Work Order Statuses: two statuses typed and added are saved for the company on OK.
         [Fact]
         public void WorkOrderStatusesAreSavedForTheCompany()

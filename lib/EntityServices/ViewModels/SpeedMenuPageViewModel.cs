@@ -2,12 +2,14 @@ using System.Collections.ObjectModel;
 
 namespace EntityServices.ViewModels
 {
-    // A page of a speed menu and its tiles; a page made here and not saved yet is new.
+    // A page of a speed menu and its tiles; a page made here and not saved yet is new. Each page
+    // gets its own PageGuid, by which the menu screen finds the page that its page dialog returns.
     public class SpeedMenuPageViewModel : BaseViewModel
     {
         public SpeedMenuPageViewModel()
         {
             IsNew = true;
+            PageGuid = System.Guid.NewGuid().ToString();
         }
         public int Cols { get => Get<int>(); set => Set(value); }
         public long Id { get => Get<long>(); set => Set(value); }
