@@ -150,6 +150,7 @@ namespace HeadOffice2_5.Taxes
         private void bgwSave_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             progressPanel1.Hide();
+            btnSave.Enabled = true;
             gvExisting.RefreshData();
             // An exception and a warning can both be shown for one save.
             if (_saveMethodResult?.Exception != null)

@@ -200,6 +200,26 @@ namespace HeadOffice2_5.Tests
             Assert.Equal((2303L, "231", true, false), (rule.InvGroupId, rule.CategoryCode, rule.ExemptState, rule.ExemptLocal));
         }
 
+        // Manage Tax Exemptions: once a save of a department's exemption completes, Save is enabled again.
+        [Fact]
+        public void ManageTaxExemptionsEnablesSaveAgainAfterASave()
+        {
+            Behind(9531, "INSERT INTO \"Department\" (\"CompanyCode\", \"DepartmentCode\", \"Description\", \"Inactive\") VALUES (9531, 9531, 'Food', false);" +
+                         "INSERT INTO \"Category\" (\"CompanyCode\", \"CategoryCode\", \"DepartmentCode\", \"Description\") VALUES (9531, 95311, 9531, 'Bread');");
+            using (var form = new ManageTaxExemptionsByDept())
+            {
+                form.Show();
+                Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy);
+                Field<UserControls.Widgets.MultiSelectInvGroups>(form, "multiSelectInvGroups1").InvGroups.Single().Selected = true;
+                typeof(ManageTaxExemptionsByDept).GetMethod("lookupDepartments_CloseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { null, new CloseUpEventArgs(9531L, true, PopupCloseMode.Normal) });
+                Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadCategories").IsBusy);
+                Field<SimpleButton>(form, "btnSave").PerformClick();
+                Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwSave").IsBusy);
+                Assert.True(Field<SimpleButton>(form, "btnSave").Enabled);
+            }
+        }
+
         // Settings → location/category tax exemption: store, category, state-exempt, Add Pair, Save: the rule is saved with its category.
         [Fact]
         public void LocationCategoryExemptionSavesThePairWithItsCategory()
