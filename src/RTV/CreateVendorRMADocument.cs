@@ -191,11 +191,11 @@ namespace HeadOffice2_5.RTV
                         // comment, e.g. two rows returning 3 and 2 give one RMA item of 5.
                         var availableQty = note.Value.Sum(i => i.ReturnQty);
 
-                        // The defective items under every matching row are collected so they can
-                        // all be linked to this RMA item and their combined cost used in the
-                        // audit.
+                        // The first ReturnQty defective items under every matching row are
+                        // collected so they can be linked to this RMA item and their cost used in
+                        // the audit; the rest stay unprocessed.
                         List<SpecifyDefectiveQtyViewModel> results = _vm.Defective.Where(i => i.ProductId.Equals(item.ProductId) && i.Comment.IsEqual(item.Comment)).ToList();
-                        var defectiveItemViewModels = results?.SelectMany(i => i.DefectiveItems)?.ToList();
+                        var defectiveItemViewModels = results?.SelectMany(i => i.DefectiveItems.Take(i.ReturnQty))?.ToList();
                         var rcvm = new SpecifyDefectiveQtyViewModel(defectiveItemViewModels);
 
                         RMAItem rmaItem

@@ -354,6 +354,44 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(item.Id, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Single(d => d.Id == 260909).RMAItemsId);
         }
 
+        // Vendor RMA to Acme returning 1 of the 2 defective widgets picked: only one of them is marked processed and linked to the RMA item.
+        [Fact]
+        public void VendorRmaLinksOnlyTheDefectiveUnitsItReturns()
+        {
+            SetUp(9532);
+            _db.Execute("UPDATE \"InvStoreQty\" SET \"DeffectiveQuantity\" = 2 WHERE \"Id\" = 953201;" +
+                "INSERT INTO \"DefectiveItem\" (\"Id\", \"ProductId\", \"InvGroupId\", \"Processed\") VALUES (953211, 953201, 95321, false), (953212, 953201, 95321, false);");
+            Answering(DialogResult.OK, () =>
+            {
+                using (var document = new RTV.CreateVendorRMADocument(new VendorWithDefectiveViewModel { VendorId = 95321, VendorName = "Acme" }))
+                    document.ShowDialog();
+            }, dialog =>
+            {
+                if (dialog is RTV.CreateVendorRMADocument document)
+                {
+                    Click(document, "btnSelectFromDefectiveList_Click");
+                    Field<ViewModels.CreateVendorRMADocumentViewModel>(document, "_vm").Defective.Single().ReturnQty = 1;
+                    Click(document, "btnCreateDocument_Click");
+                }
+                else if (dialog is RTV.DefectiveProductDetails list)
+                {
+                    var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvDefective");
+                    grid.SelectRow(0);
+                    grid.SelectRow(1);
+                    Click(list, "btnOk_Click");
+                }
+                else if (dialog is RTV.RMARefNumEntry entry)
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(entry, "txtRefNum").Text = "VR-1";
+                    Click(entry, "btnOk_Click");
+                }
+                else dialog.Close();
+            });
+            var pm = new PersistenceManager(true, string.Empty);
+            var item = pm.GetEntities<RMAItem>(QueryStrategy.DataSourceOnly).Single(i => i.ProductId == 953201);
+            Assert.Equal((1m, 1), (item.Quantity, pm.GetEntities<DefectiveItem>(QueryStrategy.DataSourceOnly).Count(d => d.ProductId == 953201 && d.Processed && d.RMAItemsId == item.Id)));
+        }
+
         // Products > RMA documents lists the company's two RMAs with their numbers, types, references and vendors.
         [Fact]
         public void RmaDocumentsListTheRmas()
