@@ -88,7 +88,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 _qbCredential.CheckCreditAccountId = lookupCheckCreditAccount.EditValue?.ToString() ?? string.Empty;
                 _qbCredential.CheckDebitAccountId = lookupCheckDebitAccount.EditValue?.ToString() ?? string.Empty;
                 _qbCredential.StoreCreditCreditAccountId = lookupStoreCreditCreditAccount.EditValue?.ToString() ?? string.Empty;
-                _qbCredential.StoreCreditDebitAccountId = lookupStoreCreditCreditAccount.EditValue?.ToString() ?? string.Empty;
+                _qbCredential.StoreCreditDebitAccountId = lookupStoreCreditDebitAccount.EditValue?.ToString() ?? string.Empty;
                 _qbCredential.GiftCardCreditAccountId = lookupGiftCardCreditAccount.EditValue?.ToString() ?? string.Empty;
                 _qbCredential.GiftCardDebitAccountId = lookupGiftCardDebitAccount.EditValue?.ToString() ?? string.Empty;
                 _qbCredential.ArChargeCreditAccountId = lookupArChargeCreditAccount.EditValue?.ToString() ?? string.Empty;

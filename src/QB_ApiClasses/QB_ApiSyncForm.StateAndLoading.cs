@@ -141,6 +141,7 @@ namespace HeadOffice2_5.QB_ApiClasses
             lookupCheckCreditAccount.EditValue = _qbCredential.CheckCreditAccountId;
             lookupCheckDebitAccount.EditValue = _qbCredential.CheckDebitAccountId;
             lookupStoreCreditCreditAccount.EditValue = _qbCredential.StoreCreditCreditAccountId;
+            lookupStoreCreditDebitAccount.EditValue = _qbCredential.StoreCreditDebitAccountId;
             lookupGiftCardCreditAccount.EditValue = _qbCredential.GiftCardCreditAccountId;
             lookupGiftCardDebitAccount.EditValue = _qbCredential.GiftCardDebitAccountId;
             lookupArChargeCreditAccount.EditValue = _qbCredential.ArChargeCreditAccountId;

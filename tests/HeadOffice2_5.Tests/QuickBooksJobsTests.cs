@@ -161,6 +161,27 @@ namespace HeadOffice2_5.Tests
             });
         }
 
+        // The form opens on the saved store credit debit account, and Save keeps the one the
+        // user picks, apart from the credit account.
+        [Fact]
+        public void SyncFormSavesTheStoreCreditDebitAccountPicked()
+        {
+            WithServer(port =>
+            {
+                Company(9540, port, "UPDATE \"QBCredential\" SET \"StoreCreditCreditAccountId\" = '31', \"StoreCreditDebitAccountId\" = '32' WHERE \"CompanyCode\" = 9540;");
+                using (var form = SyncForm())
+                {
+                    form.Show();
+                    var debit = (DevExpress.XtraEditors.LookUpEdit)Field(form, "lookupStoreCreditDebitAccount");
+                    Assert.Equal("32", debit.EditValue);
+                    debit.EditValue = "33";
+                    Click(form, "btnSaveCredentials_Click", EventArgs.Empty);
+                }
+                var saved = new PersistenceManager(true, string.Empty).GetEntities<QBCredential>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 9540);
+                Assert.Equal(("31", "33"), (saved.StoreCreditCreditAccountId, saved.StoreCreditDebitAccountId));
+            });
+        }
+
         // Sync Invoices for yesterday sends the store's day as one journal entry: cost of goods,
         // subtotal, tax, sales and tenders of its two sales, each on its account.
         [Fact]
