@@ -17,9 +17,14 @@ namespace QBCls
         public static List<Vendor> GetVendors(Vendor filter, QBCredentialViewModel c) =>
             QBService.Query<Vendor>(filter?.MetaData?.LastUpdatedTime is DateTime d ? "MetaData.LastUpdatedTime > " + QBService.Time(d) : null, c);
 
-        public static string Check_Vendor(string name, string vendorId, QBCredentialViewModel c)
+        public static string Check_Vendor(string name, ref string vendorId, QBCredentialViewModel c)
         {
-            try { return QBService.Query("Vendor", "DisplayName = " + QBService.Quote(name), c).Any() ? "Find Vendor" : "Vendor not found"; }
+            try
+            {
+                var found = QBService.Query("Vendor", "DisplayName = " + QBService.Quote(name), c).FirstOrDefault();
+                vendorId = found?["Id"]?.ToString() ?? "";
+                return found != null ? "Find Vendor" : "Vendor not found";
+            }
             catch (Exception ex) { return ex.Message; }
         }
 

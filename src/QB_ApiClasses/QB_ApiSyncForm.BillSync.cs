@@ -328,7 +328,7 @@ namespace HeadOffice2_5.QB_ApiClasses
                 #endregion
                 #region check record in qb, if exists so add a record to local
                 var qbCredentialVM = new EntityServices.ViewModels.QBCredentialViewModel(_qbCredential);
-                var chkd = QBCls.QBVendor.Check_Vendor(QBConsole.HelperClass.clsCommon.RemoveSpecialCharacters(Vendor,""), CusID, qbCredentialVM);
+                var chkd = QBCls.QBVendor.Check_Vendor(QBConsole.HelperClass.clsCommon.RemoveSpecialCharacters(Vendor,""), ref CusID, qbCredentialVM);
                 // Check_Vendor signals a hit with "Find Vendor" and fills CusID. CusID must also
                 // be non-empty for the hit to count.
                 if (chkd == "Find Vendor" && CusID != "")

@@ -35,14 +35,14 @@ namespace HeadOffice2_5.Tests
                 var cred = new QBCredentialViewModel(null) { ApiUrl = $"http://127.0.0.1:{port}/", RealmId = "4620816365", AccessToken = "t" };
                 var data = new NameValueCollection { { "DisplayName", "ACME SUPPLY" } };
                 string id = "";
-                Assert.Equal("Vendor not found", QBCls.QBVendor.Check_Vendor("ACME SUPPLY", id, cred));
+                Assert.Equal("Vendor not found", QBCls.QBVendor.Check_Vendor("ACME SUPPLY", ref id, cred));
                 Assert.Equal("Find Vendor", QBCls.QBVendor.Create_Vendor(data, ref id, cred));
 
                 var vendors = QBCls.QBVendor.GetVendors(new QBCls.Models.Vendor(), cred);
                 var back = Assert.Single(vendors);
                 Assert.Equal(id, back.Id);
                 Assert.Equal("ACME SUPPLY", back.DisplayName);
-                Assert.Equal("Find Vendor", QBCls.QBVendor.Check_Vendor("ACME SUPPLY", id, cred));
+                Assert.Equal("Find Vendor", QBCls.QBVendor.Check_Vendor("ACME SUPPLY", ref id, cred));
             }
             finally { server.Stop(); }
         }

@@ -302,6 +302,35 @@ namespace HeadOffice2_5.Tests
             });
         }
 
+        // Sync Bills sends the receiving of a vendor that QuickBooks has but the local list
+        // lacks to that QuickBooks vendor, and the local list keeps its id.
+        [Fact]
+        public void SyncBillsSendsTheBillToTheVendorFoundInQuickBooks()
+        {
+            WithServer(port =>
+            {
+                Company(9541, port,
+                    "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (9541, 9541, 'Main');" +
+                    "INSERT INTO \"Vendor\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (9541, 9541, 'Rivet Works');" +
+                    "INSERT INTO \"Receiving\" (\"Id\", \"CompanyCode\", \"InvGroupId\", \"VendorId\", \"ReceivingNum\", \"TotalCost\", \"ReceiveDateTime\") VALUES " +
+                    "(954101, 9541, 9541, 9541, 'R-1', 120, current_date - 1 + time '10:00');" +
+                    "INSERT INTO \"ReceivingDetail\" (\"ReceivingId\", \"Quantity\") VALUES (954101, 3);");
+                Post(port, 9541, "Vendor", new JObject { ["DisplayName"] = "Rivet Works" });
+                var vendor = (string)Assert.Single(Sent(port, 9541, "Vendor"))["Id"];
+                using (var form = SyncForm())
+                {
+                    form.Show();
+                    Call(form, "tileSyncBills_ItemClick", null, null);
+                    Run(() => Field(form, "_bgSyncBill") == null);
+                }
+                Assert.Single(Sent(port, 9541, "Vendor"));
+                var bill = Assert.Single(Sent(port, 9541, "Bill"));
+                Assert.Equal(("R-1", vendor), ((string)bill["DocNumber"], (string)bill["VendorRef"]["value"]));
+                var local = new PersistenceManager(true, string.Empty).GetEntities<QB_VendorMaster>(QueryStrategy.DataSourceOnly).Single(v => v.CompanyCode == 9541);
+                Assert.Equal(("RIVET WORKS", vendor), (local.DisplayName, local.QuickBookId.ToString()));
+            });
+        }
+
         // Auto Match All pairs each QuickBooks customer (neither with a phone) with the local
         // customer of the same e-mail, and Save keeps each pair on its own row.
         [Fact]
