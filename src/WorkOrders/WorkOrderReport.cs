@@ -190,9 +190,9 @@ namespace HeadOffice2_5.WorkOrders
         {
             try
             {
-                // The shared collection is emptied before each load so that rows from the previous
-                // filter never mix with new ones.
-                _workOrders.Clear();
+                // Each load fills a new collection, so that rows from the previous filter never mix
+                // with new ones and the one bound to the grid is not changed off the UI thread.
+                _workOrders = new ObservableCollection<FlattenedWorkOrderViewModel>();
                 #region Get Filter Values
 
                 RdbQuery viewWorkOrders = new RdbQuery(typeof(viewWorkOrderFlattened));
@@ -291,8 +291,9 @@ namespace HeadOffice2_5.WorkOrders
 
         private void bgwLoadData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // The grid is refreshed once after the worker finishes, because the rows were added
-            // off the UI thread.
+            // The rows were added off the UI thread, so their collection is bound to the grid only
+            // once the worker finishes.
+            bsWorkOrderDetails.DataSource = _workOrders;
             gvHO_WorkOrderReport.RefreshData();
             if (e.Error != null)
             {

@@ -76,6 +76,48 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // While a refresh is loading (its query held up here by a lock), the grid still reads
+        // the rows it shows; when the load ends, it shows the open work order's line.
+        [Fact]
+        public void WorkOrderReportGridKeepsItsRowsWhileARefreshLoads()
+        {
+            Behind(_db, 9547);
+            _db.Execute("INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionNumber\", \"TransactionStatus\", \"IsVoided\", \"StartDate\", \"InvGroupId\") VALUES " +
+                        "(954701, 9547, 'WO-9547', 'Held', false, current_date - 5 + time '10:00', 9547);" +
+                        "INSERT INTO \"WorkOrder\" (\"Id\", \"TransactionId\") VALUES (954701, 954701);" +
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"TransactionId\", \"Quantity\", \"TotalLineItemPrice\") VALUES (954701, 954701, 3, 30);");
+            using (var report = new WorkOrders.WorkOrderReport())
+            {
+                report.Show();
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(report, "gvHO_WorkOrderReport");
+                (string, int, decimal)[] Shown() => Enumerable.Range(0, view.RowCount).Where(r => (string)view.GetRowCellValue(r, "WorkOrderNum") == "WO-9547")
+                    .Select(r => ((string)view.GetRowCellValue(r, "WorkOrderNum"), (int)view.GetRowCellValue(r, "Quantity"), (decimal)view.GetRowCellValue(r, "TotalLineItemPrice"))).ToArray();
+                void Refresh(Action whileLoading)
+                {
+                    Field<DevExpress.XtraEditors.SimpleButton>(report, "btnRefreshData").PerformClick();
+                    whileLoading();
+                    for (var i = 0; i < 300 && Field<System.ComponentModel.BackgroundWorker>(report, "bgwLoadData").IsBusy; i++) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    System.Windows.Forms.Application.DoEvents();
+                }
+                Refresh(() => { });
+                Assert.Equal(new[] { ("WO-9547", 3, 30m) }, Shown());
+                using (var c = new Npgsql.NpgsqlConnection(_db.ConnectionString))
+                {
+                    c.Open();
+                    var hold = c.BeginTransaction();
+                    new Npgsql.NpgsqlCommand("LOCK TABLE \"WorkOrder\" IN ACCESS EXCLUSIVE MODE", c, hold).ExecuteNonQuery();
+                    Refresh(() =>
+                    {
+                        System.Threading.Thread.Sleep(500);
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.Equal(new[] { ("WO-9547", 3, 30m) }, Shown());
+                        hold.Rollback();
+                    });
+                }
+                Assert.Equal(new[] { ("WO-9547", 3, 30m) }, Shown());
+            }
+        }
+
         // A row with no column of its own set (a serviced item) is saved with the table's defaults and gets its id.
         [Fact]
         public void RowWithNoColumnSetIsSaved()

@@ -396,21 +396,22 @@ namespace HeadOffice2_5.Tests
                 $"INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionNumber\", \"TransactionStatus\", \"StartDate\", \"CustomerCode\") VALUES (6401, 6400, 'WO-641', 'Held', '{week} 10:00', 501), (6402, 6400, 'WO-642', 'Complete', '{week} 11:00', 501);" +
                 "INSERT INTO \"TransactionDetail\" (\"Id\", \"CompanyCode\", \"TransactionId\", \"FlashDescription\", \"Quantity\", \"UnitPrice\", \"TotalLineItemPrice\") VALUES (6401, 6400, 6401, 'Resole', 1, 30, 30), (6402, 6400, 6402, 'Tune up', 2, 45, 90);" +
                 "INSERT INTO \"WorkOrder\" (\"Id\", \"TransactionId\") VALUES (6401, 6401), (6402, 6402);");
-            (string, string, string, int, decimal)[] open = null;
+            (string, string, string, int, decimal)[] open = null, all = null;
             using (var screen = new ReportingBaseUserControl())
             {
                 (string, string, string, int, decimal)[] Ours(IList rows) => rows.Cast<FlattenedWorkOrderViewModel>().Where(r => r.WorkOrderNum.StartsWith("WO-64"))
                     .OrderBy(r => r.WorkOrderNum).Select(r => (r.WorkOrderNum, r.WorkOrderStatus, r.Description, r.Quantity, r.TotalLineItemPrice)).ToArray();
-                var all = RunTile(screen, "tileWorkOrderSummary", "bsWorkOrderDetails", then: form =>
+                RunTile(screen, "tileWorkOrderSummary", "bsWorkOrderDetails", then: form =>
                 {
                     open = Ours(Field<IList>(form, "_workOrders"));
                     Field<Button>(form, "btnSelectAll").PerformClick();
                     Field<Button>(form, "btnRefreshData").PerformClick();
                     for (var i = 0; i < 300 && Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadData").IsBusy; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                     Application.DoEvents();
+                    all = Ours((IList)Field<BindingSource>(form, "bsWorkOrderDetails").DataSource);
                 });
                 Assert.Equal(new[] { ("WO-641", "OPEN", "Resole", 1, 30m) }, open);
-                Assert.Equal(new[] { ("WO-641", "OPEN", "Resole", 1, 30m), ("WO-642", "COMPLETE", "Tune up", 2, 90m) }, Ours(all));
+                Assert.Equal(new[] { ("WO-641", "OPEN", "Resole", 1, 30m), ("WO-642", "COMPLETE", "Tune up", 2, 90m) }, all);
             }
         }
 
