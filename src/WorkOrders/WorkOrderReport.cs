@@ -307,7 +307,8 @@ namespace HeadOffice2_5.WorkOrders
             // worker thread and reads only these fields, not the controls.
             _filterStatuses = _workOrderStatuses.Where(o => o.Selected).Select(o => o.Display).ToList();
             _startDate = startDateWidget.GetSelectedDate();
-            _endDate = endDateWidget.GetSelectedDate();
+            // The range runs through the whole end date, so work orders created during it are included.
+            _endDate = endDateWidget.GetSelectedDate()?.AddDays(1).AddMilliseconds(-1);
             // Radio index 0 is "Work Order", so the customer is matched on the order's customer.
             // Any other index matches on the line-item customer instead.
             _isWorkOrderCustomer = this.radioGroup1.SelectedIndex == 0;

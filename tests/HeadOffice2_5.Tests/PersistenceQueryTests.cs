@@ -118,6 +118,28 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // Refresh on the report's default range, which ends today, with every status ticked, shows
+        // a work order completed today.
+        [Fact]
+        public void WorkOrderReportRangeRunsThroughItsEndDate()
+        {
+            Behind(_db, 9548);
+            _db.Execute("INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionNumber\", \"TransactionStatus\", \"IsVoided\", \"StartDate\", \"InvGroupId\") VALUES " +
+                        "(954801, 9548, 'WO-9548', 'Complete', false, date_trunc('minute', now()), 9548);" +
+                        "INSERT INTO \"WorkOrder\" (\"Id\", \"TransactionId\") VALUES (954801, 954801);" +
+                        "INSERT INTO \"TransactionDetail\" (\"Id\", \"TransactionId\", \"Quantity\", \"TotalLineItemPrice\") VALUES (954801, 954801, 1, 12);");
+            using (var report = new WorkOrders.WorkOrderReport())
+            {
+                report.Show();
+                Field<DevExpress.XtraEditors.SimpleButton>(report, "btnSelectAll").PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(report, "btnRefreshData").PerformClick();
+                for (var i = 0; i < 300 && Field<System.ComponentModel.BackgroundWorker>(report, "bgwLoadData").IsBusy; i++) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                System.Windows.Forms.Application.DoEvents();
+                var row = Assert.Single(Field<ObservableCollection<FlattenedWorkOrderViewModel>>(report, "_workOrders"), r => r.WorkOrderNum == "WO-9548");
+                Assert.Equal((1, 12m), (row.Quantity, row.TotalLineItemPrice));
+            }
+        }
+
         // A row with no column of its own set (a serviced item) is saved with the table's defaults and gets its id.
         [Fact]
         public void RowWithNoColumnSetIsSaved()
