@@ -50,6 +50,24 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { 10m, 10m }, pm.GetEntities<TransactionDetail>(QueryStrategy.DataSourceOnly).Where(d => d.TransactionId == sale.Id).Select(d => d.UnitPrice));
         }
 
+        // ASPDNSF orders → order 7002 (WNEW in sizes S and M, neither on file) → Match Items: the two new products get
+        // extended SKUs WNEW001 and WNEW002.
+        [Fact]
+        public void TwoNewSizesOfOneSkuGetTheirOwnProducts()
+        {
+            new ScreenSavesTests(_db).Behind(9550, "INSERT INTO \"ASPDNSF_Order\" (\"Id\", \"CompanyCode\", \"OrderGUID\", \"OrderNumber\") VALUES (95501, 9550, 'a3b1c2d4-0000-4000-8000-000000009550', '7002');" +
+                "INSERT INTO \"ASPDNSF_OrderItem\" (\"ASPDNSF_OrderId\", \"OrderedProductSKU\", \"ChosenSize\", \"Quantity\", \"WebProductId\", \"WebVariantId\") VALUES (95501, 'WNEW', 'S', 1, 551, 651), (95501, 'WNEW', 'M', 1, 551, 652);");
+            using (var form = new Web.ASPDNSF_Forms.ASPDNSF_OrdersForm())
+            {
+                form.Show();
+                Field<GridView>(form, "gridView1").FocusedRowHandle = 0;
+                ScreenSavesTests.Answering(() => Call(form, "btnMatchItems_Click"), f => f.Close());
+            }
+            var pm = new PersistenceManager(true, string.Empty);
+            var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 9550).OrderBy(p => p.SkuExtended);
+            Assert.Equal(new[] { "WNEW001:S", "WNEW002:M" }, products.Select(p => p.SkuExtended + ":" + p.Size1));
+        }
+
         // ASPDNSF mass push with the storefront not answering → Select All, Push Selected: the form is not closed as done.
         [Fact]
         public void PushTheStorefrontDoesNotAnswerIsNotReportedDone()

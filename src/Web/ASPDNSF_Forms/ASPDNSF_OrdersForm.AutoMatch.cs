@@ -177,6 +177,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                                 {
                                     Product p = (Product)prd;
                                     productId = p.Id;
+                                    products.Add(new ProductViewModel(p));
                                 }
                                 newEntities.AddRange(newProduct);
                             }

@@ -42,7 +42,7 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
 
             // The extended SKU is the uniqueness key here. A match leaves the existing product
             // untouched, even if the view model holds different values.
-            if (product == null)
+            if (product == null || product.IsNullEntity)
             {
                 var newProduct = Product.Create(
                     GlobalPM.Instance.PersistenceManager,
