@@ -68,6 +68,19 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { "WNEW001:S", "WNEW002:M" }, products.Select(p => p.SkuExtended + ":" + p.Size1));
         }
 
+        // ASPDNSF orders opened with order 7003 already linked to customer 95512 and order 7004, of the same e-mail, linked to
+        // none: 7004 is linked to the customer of that e-mail, 95511, and 7003 keeps 95512.
+        [Fact]
+        public void AnOrderAlreadyLinkedKeepsItsCustomer()
+        {
+            new ScreenSavesTests(_db).Behind(9551, "INSERT INTO \"Customer\" (\"CompanyCode\", \"CustomerCode\", \"Email\") VALUES (9551, 95511, 'ann@example.com'), (9551, 95512, 'bob@example.com');" +
+                "INSERT INTO \"ASPDNSF_Order\" (\"Id\", \"CompanyCode\", \"OrderNumber\", \"Email\", \"CustomerCode\") VALUES (95511, 9551, '7003', 'ann@example.com', 95512), (95512, 9551, '7004', 'ann@example.com', NULL);");
+            using (var form = new Web.ASPDNSF_Forms.ASPDNSF_OrdersForm())
+                form.Show();
+            var orders = new PersistenceManager(true, string.Empty).GetEntities<ASPDNSF_Order>(QueryStrategy.DataSourceOnly).Where(o => o.CompanyCode == 9551).OrderBy(o => o.Id);
+            Assert.Equal(new long?[] { 95512, 95511 }, orders.Select(o => o.CustomerCode));
+        }
+
         // ASPDNSF mass push with the storefront not answering → Select All, Push Selected: the form is not closed as done.
         [Fact]
         public void PushTheStorefrontDoesNotAnswerIsNotReportedDone()

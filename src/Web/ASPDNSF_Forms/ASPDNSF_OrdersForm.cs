@@ -317,10 +317,9 @@ namespace HeadOffice2_5.Web.ASPDNSF_Forms
                         LoggingService.Instance, GlobalPM.Instance.GetQueryStrategy(),
                         GlobalPM.Instance.LoggingLevel);
 
-                    // This pass runs over every loaded order, not only the unassigned ones. An
-                    // order that already has a customer code gets it overwritten when its e-mail
-                    // also appears on an unassigned order.
-                    foreach (ASPDNSF_Order order in _orderEntities)
+                    // This pass runs over the unassigned orders only, so an order that already has
+                    // a customer code keeps it when its e-mail also appears on an unassigned order.
+                    foreach (ASPDNSF_Order order in _orderEntities.Where(x => !x.CustomerCode.HasValue))
                     {
                         // The match is an exact, case-sensitive comparison with the order's
                         // e-mail. If several customers share that e-mail, the first one returned
