@@ -210,6 +210,39 @@ namespace HeadOffice2_5.Tests
             finally { server.Stop(); }
         }
     
+        // 24SevenCommerce Web Products → Map All Web Items twice, with BEANIE001 not yet on the store: the product is created
+        // there once, with one variant, and the local product and variant rows carry its id.
+        [Fact]
+        public void MappingAnItemNotOnTheStoreTwiceLinksItToTheOneCreatedProduct()
+        {
+            var port = FreePort();
+            var server = new TwentyFourSevenServer.Server(port);
+            server.Start();
+            TwentyFourSevenApiUtility.BaseUrl = $"http://127.0.0.1:{port}";
+            try
+            {
+                SignIn(9552);
+                _db.Execute("INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\", \"Selected\", \"MerchantId\", \"AccessId\") VALUES (9552, '24SevenCommerce', true, 9552, 9);" +
+                            "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"Size1\", \"IsWebItem\") VALUES (95521, 9552, 'BEANIE', 'BEANIE001', 'Beanie', 'S', true);");
+                using (var form = new Web.Octopus_Forms.OctopusProducts())
+                {
+                    Pump(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwGetProducts").IsBusy);
+                    for (var run = 0; run < 2; run++)
+                    {
+                        typeof(Web.Octopus_Forms.OctopusProducts).GetMethod("btnMapAllWebItems_Click", Flags).Invoke(form, new object[] { null, EventArgs.Empty });
+                        Pump(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwMapWebItems").IsBusy);
+                    }
+                }
+                var product = Assert.Single(TwentyFourSevenApiUtility.GetAllProducts(9552, 9).Result);
+                Assert.Equal("BEANIE001", Assert.Single(product.Variants).Sku);
+                var id = product.Id;
+                var pm = new PersistenceManager(true, string.Empty);
+                Assert.Equal(id, pm.GetEntities<OctopusProduct>(QueryStrategy.DataSourceOnly).Single(o => o.CompanyCode == 9552).WebProductId);
+                Assert.Equal(id, pm.GetEntities<OctopusVariant>(QueryStrategy.DataSourceOnly).Single(o => o.CompanyCode == 9552).WebProductId);
+            }
+            finally { server.Stop(); }
+        }
+
         // Retail Orbit (nothing in the program opens its screen): the month's snapshot of store 14,
         // written to its file and uploaded under the client's code, arrives at the stand-in row by row.
         [Fact]

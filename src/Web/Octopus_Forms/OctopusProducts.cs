@@ -217,7 +217,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
 
                         // A local mapping row is created only when none exists for this Sku, so a
                         // rerun reuses the existing one.
-                        if (octopusProd == null)
+                        if (octopusProd == null || octopusProd.IsNullEntity)
                         {
                             op = OctopusProduct.Create(GlobalPM.Instance.PersistenceManager, GlobalPM.Instance.CompanyCode, xProd.Sku,
                                             EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
@@ -243,7 +243,7 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                         foreach (var vi in group.ToList())
                         {
                             result += Environment.NewLine + "Searching API for Variant by SkuExtended:" + vi.SkuExtended;
-                            var variant = await EntityServices.Utilities.TwentyFourSevenApiUtility.GetVariantBySkuExtended(provider.MerchantId, provider.AccessId, vi.Id, vi.SkuExtended,
+                            var variant = await EntityServices.Utilities.TwentyFourSevenApiUtility.GetVariantBySkuExtended(provider.MerchantId, provider.AccessId, apiProd.Id, vi.SkuExtended,
                                                         EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                             if (variant == null)
                             {
@@ -367,6 +367,10 @@ namespace HeadOffice2_5.Web.Octopus_Forms
                             }
                             apiProd.Variants = vList;
                             var r = await TwentyFourSevenApiUtility.CreateProduct(provider.MerchantId, provider.AccessId, apiProd, EntityServices.Services.LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
+                            // The local rows made above for this product took its id before the store
+                            // gave it one, so they get the created product's id now.
+                            if (eList.Contains(op)) op.WebProductId = r.Id;
+                            foreach (var ov in eList.OfType<OctopusVariant>().Where(v => v.OctopusProductId == op.Id)) ov.WebProductId = r.Id;
 
                         }
 
