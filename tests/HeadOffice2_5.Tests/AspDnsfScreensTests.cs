@@ -66,6 +66,9 @@ namespace HeadOffice2_5.Tests
             var pm = new PersistenceManager(true, string.Empty);
             var products = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Where(p => p.CompanyCode == 9550).OrderBy(p => p.SkuExtended);
             Assert.Equal(new[] { "WNEW001:S", "WNEW002:M" }, products.Select(p => p.SkuExtended + ":" + p.Size1));
+            var variants = pm.GetEntities<ASPDNSF_Variant>(QueryStrategy.DataSourceOnly).Where(v => v.CompanyCode == 9550).OrderBy(v => v.WebVariantId);
+            Assert.Equal(products.Select(p => p.Id), variants.Select(v => v.ProductId));
+            Assert.All(variants, v => Assert.Contains(pm.GetEntities<ASPDNSF_Product>(QueryStrategy.DataSourceOnly), w => w.Id == v.ASPDNSF_ProductId));
         }
 
         // ASPDNSF orders opened with order 7003 already linked to customer 95512 and order 7004, of the same e-mail, linked to

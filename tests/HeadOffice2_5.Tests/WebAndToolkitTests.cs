@@ -239,6 +239,7 @@ namespace HeadOffice2_5.Tests
                 var pm = new PersistenceManager(true, string.Empty);
                 Assert.Equal(id, pm.GetEntities<OctopusProduct>(QueryStrategy.DataSourceOnly).Single(o => o.CompanyCode == 9552).WebProductId);
                 Assert.Equal(id, pm.GetEntities<OctopusVariant>(QueryStrategy.DataSourceOnly).Single(o => o.CompanyCode == 9552).WebProductId);
+                Assert.Equal(pm.GetEntities<OctopusProduct>(QueryStrategy.DataSourceOnly).Single(o => o.CompanyCode == 9552).Id, pm.GetEntities<OctopusVariant>(QueryStrategy.DataSourceOnly).Single(o => o.CompanyCode == 9552).OctopusProductId);
             }
             finally { server.Stop(); }
         }

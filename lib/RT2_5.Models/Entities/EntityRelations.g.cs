@@ -5,6 +5,7 @@ namespace RT2_5.Models
 {
     public static class EntityRelations
     {
+        public static readonly EntityRelation ASPDNSF_Product_ASPDNSF_Variant = new EntityRelation("ASPDNSF_Product_ASPDNSF_Variant", ASPDNSF_ProductDataRow.IdEntityColumn, ASPDNSF_VariantDataRow.ASPDNSF_ProductIdEntityColumn);
         public static readonly EntityRelation ASPDNSF_Order_ASPDNSF_OrderItems = new EntityRelation("ASPDNSF_Order_ASPDNSF_OrderItems", ASPDNSF_OrderDataRow.IdEntityColumn, ASPDNSF_OrderItemDataRow.ASPDNSF_OrderIdEntityColumn);
         public static readonly EntityRelation AWSS3_CompanyInfo = new EntityRelation("AWSS3_CompanyInfo", AWSS3DataRow.IdEntityColumn, CompanyInfoDataRow.AWSS3IdEntityColumn);
         public static readonly EntityRelation Api2Cart_Product_Api2Cart_Variant = new EntityRelation("Api2Cart_Product_Api2Cart_Variant", Api2Cart_ProductDataRow.IdEntityColumn, Api2Cart_VariantDataRow.A2CProductIdEntityColumn);
@@ -37,6 +38,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation Notification_ReceivingWorkstation = new EntityRelation("Notification_ReceivingWorkstation", WorkstationDataRow.WorkstationIdEntityColumn, NotificationDataRow.ReceivingWorkstationIdEntityColumn);
         public static readonly EntityRelation Notification_SendingEmployee = new EntityRelation("Notification_SendingEmployee", EmployeeDataRow.IdEntityColumn, NotificationDataRow.SendingEmployeeIdEntityColumn);
         public static readonly EntityRelation Notification_SendingWorkstation = new EntityRelation("Notification_SendingWorkstation", WorkstationDataRow.WorkstationIdEntityColumn, NotificationDataRow.SendingWorkstationIdEntityColumn);
+        public static readonly EntityRelation OctopusProduct_OctopusVariant = new EntityRelation("OctopusProduct_OctopusVariant", OctopusProductDataRow.IdEntityColumn, OctopusVariantDataRow.OctopusProductIdEntityColumn);
         public static readonly EntityRelation OpenToBuyPlanShard_OTBPSDeptAllotment = new EntityRelation("OpenToBuyPlanShard_OTBPSDeptAllotment", OpenToBuyPlanShardDataRow.IdEntityColumn, OTBPSDeptAllotmentDataRow.OpenToBuyPlanShardIdEntityColumn);
         public static readonly EntityRelation OpenToBuyPlan_OpenToBuyPlanShard = new EntityRelation("OpenToBuyPlan_OpenToBuyPlanShard", OpenToBuyPlanDataRow.IdEntityColumn, OpenToBuyPlanShardDataRow.OpenToBuyPlanIdEntityColumn);
         public static readonly EntityRelation OrderStatus_PurchaseOrder = new EntityRelation("OrderStatus_PurchaseOrder", OrderStatusDataRow.IdEntityColumn, PurchaseOrderDataRow.OrderStatusIdEntityColumn);
@@ -45,6 +47,7 @@ namespace RT2_5.Models
         public static readonly EntityRelation ProductStatus_Product = new EntityRelation("ProductStatus_Product", ProductStatusDataRow.IdEntityColumn, ProductDataRow.ProductStatusIdEntityColumn);
         public static readonly EntityRelation ProductVendor_PurchaseOrderDetail = new EntityRelation("ProductVendor_PurchaseOrderDetail", ProductVendorDataRow.IdEntityColumn, PurchaseOrderDetailDataRow.ProductVendorIdEntityColumn);
         public static readonly EntityRelation ProductVendor_ReceivingDetail = new EntityRelation("ProductVendor_ReceivingDetail", ProductVendorDataRow.IdEntityColumn, ReceivingDetailDataRow.ProductVendorIdEntityColumn);
+        public static readonly EntityRelation Product_ASPDNSF_Variant = new EntityRelation("Product_ASPDNSF_Variant", ProductDataRow.IdEntityColumn, ASPDNSF_VariantDataRow.ProductIdEntityColumn);
         public static readonly EntityRelation Product_DefectiveItem = new EntityRelation("Product_DefectiveItem", ProductDataRow.IdEntityColumn, DefectiveItemDataRow.ProductIdEntityColumn);
         public static readonly EntityRelation SerialNumber_DefectiveItem = new EntityRelation("SerialNumber_DefectiveItem", SerialNumberDataRow.IdEntityColumn, DefectiveItemDataRow.SerialNumberIdEntityColumn);
         public static readonly EntityRelation Product_InvStoreQty = new EntityRelation("Product_InvStoreQty", ProductDataRow.IdEntityColumn, InvStoreQtyDataRow.ProductIdEntityColumn);
