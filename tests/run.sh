@@ -38,9 +38,11 @@ for try in 1 2 3; do
   rc=$?
   sleep 1
   set -e
-  grep -qE "^Passed! +- Failed: +0," /tmp/headoffice-test.log && exit 0
-  [ "$rc" -eq 0 ] && exit 0
-  grep -q "Test Run Aborted" /tmp/headoffice-test.log || exit "$rc"
+  # An aborted run's summary counts only the tests that ran before the host died.
+  if ! grep -q "Test Run Aborted" /tmp/headoffice-test.log; then
+    grep -qE "^Passed! +- Failed: +0," /tmp/headoffice-test.log && exit 0
+    exit "$rc"
+  fi
   echo "test host aborted; running the tests again ($try)"
 done
 exit "$rc"
