@@ -308,15 +308,10 @@ namespace HeadOffice2_5.Wizards
                             }                            
                         }
 
-                        // The old store price has to be read before the row is overwritten on the
-                        // next line. Without it the review grid and the audit record could not
-                        // show the value before the change.
+                        // The product grid's row keeps the stored price; the new price goes on the
+                        // review row only, so going Back and Next again still shows the price
+                        // before the change in the review grid and the audit record.
                         var originalPrice = row.StorePrice;
-                        // This writes into the same view-model row the product grid is bound to.
-                        // Going Back therefore shows the changed price, and a second pass through
-                        // the formula starts from it.
-                        row.StorePrice = newPrice;
-                        row.UseStorePrice = chkUseStorePrice.Checked;
                         string roundingDirection = chkRound.Checked == true ? (rgRoundingDirection.SelectedIndex == 1 ? "Down" : "Up") : "N/A";
 
                         _vm.StorePriceChangeList.Add(new StorePriceAdjustmentViewModel(
@@ -331,7 +326,7 @@ namespace HeadOffice2_5.Wizards
                             formulaOperator,
                             isPercent
                             )
-                        { Selected = true });
+                        { Selected = true, StorePrice = newPrice, UseStorePrice = chkUseStorePrice.Checked });
                     }
 
                     bsReviewData.DataSource = _vm.StorePriceChangeList;

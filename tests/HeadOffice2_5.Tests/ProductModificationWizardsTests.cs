@@ -90,5 +90,30 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal("S1:50.00:25.00", string.Join(",", vm.StorePriceChangeList.Select(r => $"{r.SkuExtended}:{r.OriginalStorePrice:0.00}:{r.StorePrice:0.00}")));
             }
         }
+
+        // Store Price Change: catalog price 50 less 10 reviewed, then Back and Next again: the review still shows the original 50.
+        [Fact]
+        public void StorePriceChangeReviewedTwiceKeepsTheOriginalPrice()
+        {
+            LogIn(_db, 7202, "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\") VALUES (72021, 7202, 'S1', 'S1', 50);" +
+                             "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\") VALUES (72021, 7202, 72021, 72021, 'S1', 4);");
+            using (var wizard = new Wizards.StorePriceChangeWizard())
+            {
+                wizard.Show();
+                var vm = Field<ViewModels.StorePriceChangeWizardViewModel>(wizard, "_vm");
+                WaitFor(() => vm.Stores.Any());
+                vm.Stores.Single(x => x.InvGroupId == 72021).Selected = true;
+                Action<string> click = name => wizard.GetType().GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(wizard, new object[] { null, EventArgs.Empty });
+                click("btnNext_Click");
+                WaitFor(() => Field<DevExpress.XtraGrid.Views.Grid.GridView>(wizard, "gvProductsToSelect").RowCount > 0);
+                click("btnNext_Click");
+                Field<DevExpress.XtraEditors.CheckEdit>(wizard, "chkUseStorePrice").Checked = true;
+                foreach (var (handler, value) in new[] { ("lookupModifierField_CloseUp", 0L), ("lookupOperator_CloseUp", 1L) })
+                    wizard.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(wizard, new object[] { null, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(value, true) });
+                Field<DevExpress.XtraEditors.SpinEdit>(wizard, "spinValue").EditValue = 10m;
+                foreach (var name in new[] { "btnNext_Click", "btnBack_Click", "btnNext_Click" }) click(name);
+                Assert.Equal("S1:50.00:40.00", string.Join(",", vm.StorePriceChangeList.Select(r => $"{r.SkuExtended}:{r.OriginalStorePrice:0.00}:{r.StorePrice:0.00}")));
+            }
+        }
     }
 }
