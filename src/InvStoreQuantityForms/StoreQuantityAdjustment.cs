@@ -420,12 +420,17 @@ namespace HeadOffice2_5.InvStoreQuantityForms
                             LoggingService.Instance.LogTrace(errStr, GlobalPM.Instance.LoggingLevel);
                             this.DialogResult = DialogResult.OK;
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("Issue Saving Quantities!");
+                        }
                     }
                 }
             }
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 

@@ -262,6 +262,24 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(8, pm.GetEntities<InvStoreQty>(QueryStrategy.DataSourceOnly).Single(q => q.Id == 22072).StoreQuantity);
         }
 
+        // Quick quantity adjustment, Save before a store is chosen: the failure is shown to the user, not only logged.
+        [Fact]
+        public void QuickQuantityAdjustmentSavedWithoutAStoreSaysWhy()
+        {
+            LogIn(_db, 7203);
+            var boxes = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            using (var form = new InvStoreQuantityForms.StoreQuantityAdjustment())
+            {
+                timer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) { boxes.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box)); box.Close(); } };
+                timer.Start();
+                form.Show();
+                WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bgwLoadInvGroups").IsBusy);
+                Field<DevExpress.XtraEditors.SimpleButton>(form, "btnSaveQuantities").PerformClick();
+            }
+            Assert.Equal(new[] { "Object reference not set to an instance of an object" }, boxes);
+        }
+
         // Departments → Add, twice: each new department gets the next code after the company's highest (5, "Shoes").
         [Fact]
         public void AddedDepartmentsGetTheNextCodes()
