@@ -426,15 +426,16 @@ namespace HeadOffice2_5.InvStoreQuantityForms
 		{
 			try
 			{
-				// A cancelled prompt yields 0, which sets every StorePrice to its LastCost.
-				decimal percent = GetPercentPrompt();
+				// A cancelled prompt yields null, and no price is changed.
+				decimal? percent = GetPercentPrompt();
+				if (percent == null) { return; }
 				// This applies to every loaded row, selected or not. The new price is LastCost ×
 				// (1 + percent), so LastCost 10.00 with percent 0.25 gives 12.50.
 				var selectedQuantities = this._vm.InvStoreQuantities?.ToList();
 
 				foreach (var i in selectedQuantities)
 				{
-					var priceIncrease = i.LastCost * percent;
+					var priceIncrease = i.LastCost * percent.Value;
 					var newPrice = i.LastCost + priceIncrease;
 					i.StorePrice = newPrice;
 				}
@@ -448,12 +449,12 @@ namespace HeadOffice2_5.InvStoreQuantityForms
 		}
 
 		/// <summary>
-		/// Returns zero when the dialog is not confirmed, so callers cannot tell a cancel from a
+		/// Returns null when the dialog is not confirmed, so callers can tell a cancel from a
 		/// chosen 0.
 		/// </summary>
-		private decimal GetPercentPrompt()
+		private decimal? GetPercentPrompt()
 		{
-			decimal percent = default(decimal);
+			decimal? percent = null;
 			using (Prompts.PercentPrompt prompt = new Prompts.PercentPrompt())
 			{
 				if (prompt.ShowDialog() == DialogResult.OK)

@@ -76,6 +76,31 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // Products > Store Inv Update, Set Price > Add % to Cost, prompt cancelled: the loaded store price 7 stays, not the last cost 4.
+        [Fact]
+        public void StoreInvUpdateCancelledPercentKeepsTheStorePrice()
+        {
+            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (7204, 'Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (7204);" +
+                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (72041, 7204, 'North');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\", \"LastCost\") VALUES (72041, 7204, 'W1', 'W1', 5, 4);" +
+                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"UseStorePrice\", \"StorePrice\") VALUES (72041, 7204, 72041, 72041, 'W1', 4, true, 7);");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == 7204);
+            using (var form = new InvStoreQuantityForms.BulkInvStoreQuantityModifications())
+            {
+                form.Show();
+                var stores = All(form).OfType<UserControls.Widgets.MultiSelectInvGroups>().Single().InvGroups;
+                for (var until = System.DateTime.Now.AddSeconds(30); !stores.Any() && System.DateTime.Now < until;) Application.DoEvents();
+                foreach (var store in stores) store.Selected = true;
+                form.GetType().GetMethod("btnRefreshData_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(form).OfType<DevExpress.XtraGrid.GridControl>().Single(x => x.Name == "gcInvStoreQuantityRecords").MainView;
+                for (var until = System.DateTime.Now.AddSeconds(30); view.RowCount == 0 && System.DateTime.Now < until;) Application.DoEvents();
+                ScreenSavesTests.Answering(() => form.GetType().GetMethod("costPercentToolStripMenuItem_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, System.EventArgs.Empty }), prompt => prompt.Close());
+                Assert.Equal("W1:7.00", $"{view.GetRowCellValue(0, "SkuExtended")}:{view.GetRowCellValue(0, "StorePrice"):0.00}");
+            }
+        }
+
         // Products > View Company Quantities: the quantities (and min/max) of the signed-in company's products only, by store.
         [Fact]
         public void ViewCompanyQuantitiesShowsTheCompanysStockOnly()
