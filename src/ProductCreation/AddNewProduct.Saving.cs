@@ -388,8 +388,8 @@ namespace HeadOffice2_5.ProductCreation
 
         /// <summary>
         /// Builds two barcodes for each saved product: "P-" plus its Id (Id 42 gives "P-42"), and
-        /// its extended SKU, or an empty string if that is null. The checkpoint is rolled back only
-        /// when an exception occurs.
+        /// its extended SKU, or an empty string if that is null. The checkpoint is rolled back when
+        /// the save fails or an exception occurs.
         /// </summary>
         private RT2_5.Models.Unmapped.MethodResult<Entity> BuildBarcodesForProducts(List<Product> products)
         {
@@ -416,7 +416,9 @@ namespace HeadOffice2_5.ProductCreation
                 {
                     SaveResultWrapper wrapper = GlobalPM.Instance.SaveEntitesSafely(barcodeList, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
 
-                    // ResultList is filled whatever SaveResult the wrapper reports.
+                    // A failed save rolls the checkpoint back, so its unsaved barcodes leave the
+                    // cache. ResultList is filled whatever SaveResult the wrapper reports.
+                    if (wrapper?.SaveResult?.Ok != true) GlobalPM.Instance.RollbackCheckpoint();
                     result.ResultList.AddRange(barcodeList);
                     return result;
                 }

@@ -349,8 +349,9 @@ namespace HeadOffice2_5.ProductCreation
                 }
                 SaveResultWrapper sr = GlobalPM.Instance.SaveEntitesSafely(lstEntities, LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
                 // Returns true only when a save result exists and reports Ok; a null wrapper
-                // counts as failure.
-                return sr?.SaveResult?.Ok == true;
+                // counts as failure and rolls the checkpoint back.
+                if (sr?.SaveResult?.Ok == true) return true;
+                GlobalPM.Instance.RollbackCheckpoint();
             }
             catch (Exception ex)
             {
@@ -358,7 +359,7 @@ namespace HeadOffice2_5.ProductCreation
                 GlobalPM.Instance.RollbackCheckpoint();
             }
 
-            // Reached only after an exception, once the checkpoint has been rolled back.
+            // Reached after a failed save or an exception, once the checkpoint has been rolled back.
             return false;
         }
 
