@@ -316,8 +316,8 @@ namespace HeadOffice2_5.ProductCreation
         #region Events
 
         /// <summary>
-        /// Choosing a template replaces the whole colour list. Cancelling the dialog also clears
-        /// it, because colors is still empty when it is bound.
+        /// Choosing a template replaces the whole colour list. Cancelling the dialog leaves it
+        /// unchanged.
         /// </summary>
         private void btnColorTemplates_Click(object sender, EventArgs e)
         {
@@ -337,6 +337,10 @@ namespace HeadOffice2_5.ProductCreation
                         {
                             colors.Add(new ColorViewModel() { Name = item.Description });
                         }
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
                 _vm.Colors = new ObservableCollection<ColorViewModel>(colors);
