@@ -763,12 +763,13 @@ namespace HeadOffice2_5.ViewModels
         }
 
         /// <summary>
-        /// Builds one NewProductToCreateViewModel per selected combination and appends it to
-        /// ProductsToCreate. The list is not cleared first, so calling this twice adds every
-        /// variant twice and the three-digit counter starts again at 1.
+        /// Builds one NewProductToCreateViewModel per selected combination into ProductsToCreate.
+        /// The list is cleared first, so Back and Next again rebuild it rather than add every
+        /// variant twice.
         /// </summary>
         public void CreateProductsPreview()
         {
+            ProductsToCreate.Clear();
             int suffixNumber = 1;
             foreach (var variant in NestedSize1Size2ColorCombinations?.Where(i => i.Selected)?.ToList())
             {
@@ -783,16 +784,15 @@ namespace HeadOffice2_5.ViewModels
                     // double quotes and single quotes removed. For example, Sku "ABC", size 1 "10
                     // 1/2", size 2 "W" and short name "BLK" give "ABC-101 2WBLK" without its
                     // space, that is "ABC-1012WBLK". Because the parts are joined with no
-                    // separator, different variants can collapse to the same string, and only the
-                    // check against ProductSkuGroup below catches that, not a clash inside this
-                    // batch.
+                    // separator, different variants can collapse to the same string; the check
+                    // below marks every one after the first as a duplicate.
                     skuExtended = (Sku + "-" + variant.Size1 + variant.Size2 + variant.ColorShortName).Replace(" ", String.Empty).Replace("&", String.Empty).Replace("/", String.Empty).Replace("\\", String.Empty).Replace("\"", String.Empty).Replace("'", String.Empty);
                 }
                 else if (SkuExtendedMethodology == "Size1Size2")
                 {
                     // Same as above without the color, so variants that differ only by color get
-                    // the same extended SKU here; with more than one selected color, only the
-                    // ProductSkuGroup check stands between them and a duplicate.
+                    // the same extended SKU here; with more than one selected color, the check
+                    // below keeps only the first of them.
                     skuExtended = (Sku + "-" + variant.Size1 + variant.Size2).Replace(" ", String.Empty).Replace("&", String.Empty).Replace("/", String.Empty).Replace("\\", String.Empty).Replace("\"", String.Empty).Replace("'", String.Empty);
                 }
                 else
@@ -805,11 +805,11 @@ namespace HeadOffice2_5.ViewModels
                     suffixNumber++;
                 }
 
-                // A variant whose extended SKU already exists in ProductSkuGroup is marked as a
-                // duplicate and left unselected; CreateRealProducts skips duplicates whatever
-                // their selection. The match is an exact, case-sensitive string comparison, and an
-                // entry with a null SkuExtended would throw here.
-                if (ProductSkuGroup?.FirstOrDefault(i => i.SkuExtended.Equals(skuExtended)) != null)
+                // A variant whose extended SKU already exists in ProductSkuGroup or earlier in this
+                // batch is marked as a duplicate and left unselected; CreateRealProducts skips
+                // duplicates whatever their selection. The match is an exact, case-sensitive string
+                // comparison, and a group entry with a null SkuExtended would throw here.
+                if (ProductSkuGroup?.FirstOrDefault(i => i.SkuExtended.Equals(skuExtended)) != null || ProductsToCreate.Any(i => i.SkuExtended == skuExtended))
                 {
                     npcvm.IsDuplicate = true;
                 }

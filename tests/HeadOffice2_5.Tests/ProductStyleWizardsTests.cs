@@ -114,6 +114,52 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // Add to product style from the wizard's first page: pick the SKUs in turn, then on the next page size M, the colours
+        // that pick sets, and vendor Acme, and step on to the review.
+        static ViewModels.AddProductStyleWizardViewModel ToReview(Wizards.AddToProductStyleWizard wiz, long c, string[] skus, Action<ViewModels.AddProductStyleWizardViewModel> pick)
+        {
+            wiz.Show();
+            WaitFor(() => !Field<BackgroundWorker>(wiz, "bgwLoadProducts").IsBusy);
+            var vm = Field<ViewModels.AddProductStyleWizardViewModel>(wiz, "_vm");
+            foreach (var product in vm.CurrentProducts.Where(p => p.Sku == null).ToList()) vm.CurrentProducts.Remove(product);
+            foreach (var sku in skus) Call(wiz, "searchProducts_CloseUp", sku);
+            Field<SimpleButton>(wiz, "btnNext").PerformClick();
+            pick(vm);
+            Field<TextEdit>(wiz, "txtSize1").EditValue = "M";
+            Field<SimpleButton>(wiz, "btnAddSize1").PerformClick();
+            Call(wiz, "lookupVendor_CloseUp", c * 10 + 1);
+            Field<SimpleButton>(wiz, "btnNext").PerformClick();
+            WaitFor(() => !Field<BackgroundWorker>(wiz, "bgwProcessRequest").IsBusy);
+            Field<SimpleButton>(wiz, "btnNext").PerformClick();
+            WaitFor(() => !Field<BackgroundWorker>(wiz, "bgwCreateProductsTemp").IsBusy);
+            return vm;
+        }
+
+        // RUN7401 in Green and Black with the extended SKU by sizes only: both rows get RUN7401-M, and the second is left out
+        // as a duplicate, also when Back and Next build the review again.
+        [Fact]
+        public void SizeOnlySkuLeavesOutTheSecondColour()
+        {
+            LogIn(_db, 7401);
+            _db.Execute("INSERT INTO \"Color\" (\"Id\", \"Name\", \"ShortName\") VALUES (74012, 'Black', 'BK');");
+            using (Answer(DialogResult.OK))
+            using (var wiz = new Wizards.AddToProductStyleWizard(""))
+            {
+                var vm = ToReview(wiz, 7401, new[] { "RUN7401" }, model =>
+                {
+                    Call(wiz, "lookupColor_CloseUp", 74011L);
+                    Call(wiz, "lookupColor_CloseUp", 74012L);
+                    model.SkuExtendedMethodology = "Size1Size2";
+                });
+                Field<SimpleButton>(wiz, "btnBack").PerformClick();
+                Field<SimpleButton>(wiz, "btnNext").PerformClick();
+                WaitFor(() => !Field<BackgroundWorker>(wiz, "bgwProcessRequest").IsBusy);
+                Field<SimpleButton>(wiz, "btnNext").PerformClick();
+                WaitFor(() => !Field<BackgroundWorker>(wiz, "bgwCreateProductsTemp").IsBusy);
+                Assert.Equal("RUN7401-M:Green:True:False,RUN7401-M:Black:False:True", string.Join(",", vm.ProductsToCreate.Select(p => $"{p.SkuExtended}:{p.Color}:{p.Selected}:{p.IsDuplicate}")));
+            }
+        }
+
         // Product detail change on RUN9352: Shoes, Boots and its subcategory Trail picked, then the category changed to Sandals and
         // its subcategory Flip picked, and saved: the products get Shoes, Sandals and Flip, and not Boots' Trail.
         [Fact]
