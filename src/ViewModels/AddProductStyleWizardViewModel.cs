@@ -903,10 +903,9 @@ namespace HeadOffice2_5.ViewModels
                     prod.Description3 = item.Description3;
                     prod.Description4 = item.Description4;
                     prod.ProductStatusId = item.ProductStatusId;
-                    // The status name comes from SelectedProductStatus even when the id came from
-                    // the fallback in the preview, so a null selection throws here and ends the
-                    // whole batch in the catch below.
-                    prod.ProductStatusName = SelectedProductStatus.DisplayName;
+                    // The status name is that of the row's status id, which may be the preview's
+                    // fallback when no status is selected.
+                    prod.ProductStatusName = ProductStatuses?.FirstOrDefault(i => i.Id == item.ProductStatusId)?.DisplayName;
                     prod.UDF1 = item.UDF1;
                     prod.UDF2 = item.UDF2;
                     prod.UDF3 = item.UDF3;

@@ -103,10 +103,14 @@ namespace HeadOffice2_5.Wizards
                 spinWholesale.EditValue = _vm.WholeSalePrice;
 
                 lookupProductStatus.EditValue = _vm.FirstProductInGroup.ProductStatusId;
-                // A status id of zero or less leaves the previous SelectedProductStatus in place.
+                // A status id of zero or less clears the previous product's SelectedProductStatus.
                 if (_vm.FirstProductInGroup.ProductStatusId > 0)
                 {
                     _vm.SelectedProductStatus = _vm.ProductStatuses.FirstOrDefault(i => i.Id.Equals(_vm.FirstProductInGroup.ProductStatusId));
+                }
+                else
+                {
+                    _vm.SelectedProductStatus = null;
                 }
 
                 gvExistingProductsInGroup.RefreshData();

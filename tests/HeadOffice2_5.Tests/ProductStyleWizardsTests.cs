@@ -160,6 +160,25 @@ namespace HeadOffice2_5.Tests
             }
         }
 
+        // STA7402 (status Seasonal) picked, then RUN7402 (no status), in Green: the new product takes the fallback status
+        // Core, not Seasonal.
+        [Fact]
+        public void StyleWithoutStatusDropsThePreviousStatus()
+        {
+            LogIn(_db, 7402);
+            _db.Execute("INSERT INTO \"ProductStatus\" (\"Id\", \"CompanyCode\", \"Name\") VALUES (74021, 7402, 'Seasonal'), (74022, 7402, 'Core');" +
+                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Description\", \"ProductStatusId\", \"Inactive\") VALUES (74023, 7402, 'STA7402', 'STA7402-1', 'Sandal', 74021, false);");
+            using (Answer(DialogResult.OK))
+            using (var wiz = new Wizards.AddToProductStyleWizard(""))
+            {
+                ToReview(wiz, 7402, new[] { "STA7402", "RUN7402" }, model => Call(wiz, "lookupSingleColor_CloseUp", 74021L));
+                Field<SimpleButton>(wiz, "btnNext").PerformClick();
+                WaitFor(() => !Field<BackgroundWorker>(wiz, "bgwCreateRealEntities").IsBusy);
+            }
+            Assert.Equal(new[] { "RUN7402-001:74022:Core" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
+                .Where(p => p.CompanyCode == 7402 && p.Color == "Green").Select(p => $"{p.SkuExtended}:{p.ProductStatusId}:{p.ProductStatusName}"));
+        }
+
         // Product detail change on RUN9352: Shoes, Boots and its subcategory Trail picked, then the category changed to Sandals and
         // its subcategory Flip picked, and saved: the products get Shoes, Sandals and Flip, and not Boots' Trail.
         [Fact]
