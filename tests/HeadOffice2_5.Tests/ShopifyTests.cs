@@ -72,5 +72,63 @@ namespace HeadOffice2_5.Tests
             }
             finally { server.Stop(); }
         }
+
+        // A style whose first selected row is new and whose other row is mapped gets the new size on the
+        // mapped product, not a second product.
+        [Fact]
+        public void MapSelectedAddsANewSizeToTheProductOfTheMappedSize()
+        {
+            var product = Assert.Single(Map(7303, "(730301, 7303, 'HIKE', '7303009', '9'), (730302, 7303, 'HIKE', '7303010', '10')", new[] { 1 }, new[] { 0, 1 }));
+            Assert.Equal(new[] { "7303009", "7303010" }, product.Variants.Nodes.Select(v => v.Barcode).OrderBy(b => b));
+        }
+
+        // A new style's row with no extended SKU builds no variant; its other rows are still pushed.
+        [Fact]
+        public void MapSelectedPushesANewStyleLeavingOutARowWithNoExtendedSku()
+        {
+            var product = Assert.Single(Map(7304, "(730401, 7304, 'CAMP', NULL, 'S'), (730402, 7304, 'CAMP', '7304002', 'M')", new[] { 0, 1 }));
+            Assert.Equal("7304002", Assert.Single(product.Variants.Nodes).Barcode);
+        }
+
+        // Map Selected on the RTWeb Items tab, once for each set of grid rows, against a shop of its own; what the shop then lists.
+        System.Collections.Generic.List<ProductNode> Map(long code, string products, params int[][] runs)
+        {
+            _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({code}, 'Web Co');" +
+                        $"INSERT INTO \"WebStoreProvider\" (\"CompanyCode\", \"Name\") VALUES ({code}, 'Shopify');" +
+                        $"INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Size1\") VALUES {products};" +
+                        $"UPDATE \"Product\" SET \"Description\" = 'Boot', \"IsWebItem\" = true WHERE \"CompanyCode\" = {code};");
+            var g = GlobalPM.Instance;
+            g.PersistenceManager = new PersistenceManager(true, string.Empty);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == code);
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            var url = $"http://127.0.0.1:{((IPEndPoint)l.LocalEndpoint).Port}";
+            l.Stop();
+            var server = new ShopifyServer.Server(int.Parse(url.Split(':').Last()));
+            server.Start();
+            try
+            {
+                var client = new ShopifyClient(url, "shpat_test");
+                DataService.RunGQLMutationAsync(new GraphQLRequest { Query = "mutation locationAdd($input: LocationAddInput!) { locationAdd(input: $input) { location { id } } }", Variables = new { input = new { name = "Main" } } }, client).Wait();
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                using (var form = new ShopifyGraphQL(code, url, "shpat_test"))
+                {
+                    T Field<T>(string name) => (T)typeof(ShopifyGraphQL).GetField(name, flags).GetValue(form);
+                    form.Show();
+                    Field<XtraTabControl>("tabControl").SelectedTabPage = Field<XtraTabPage>("tabPageRTWebItems");
+                    foreach (var rows in runs)
+                    {
+                        var grid = Field<GridView>("gvRTShopifyItems");
+                        for (var row = 0; row < grid.RowCount; row++) if (rows.Contains(row)) grid.SelectRow(row); else grid.UnselectRow(row);
+                        var button = Field<SimpleButton>("btnMapSelected");
+                        typeof(ShopifyGraphQL).GetMethod("btnMapSelected_Click", flags).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                        for (var i = 0; i < 500 && !button.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    }
+                }
+                return JsonConvert.DeserializeObject<ShopifyApiResponse>(DataService.RunGQLQueryAsync(
+                    "{ products(first: 250) { nodes { id title variants(first: 100) { nodes { id barcode } } } } }", client, null, null).Result).Data.Products.Nodes;
+            }
+            finally { server.Stop(); }
+        }
     }
 }

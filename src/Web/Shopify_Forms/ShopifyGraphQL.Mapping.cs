@@ -100,10 +100,9 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                         if (mapped > 0 && totalVariants > mapped &&  unmapped > 0)
                         {
                             AddLog.Invoke("It appears that some of the variants in SKU:" + skuGroupKeyValuePair.Key + " exist on shopify already and some do not yet.");
-                            // In a mixed group, the product id is taken from the first row's own
-                            // variant link instead of the cached web item. It falls back to zero
-                            // when that row has no link.
-                            productId = skuGroup.FirstOrDefault()?.RT_Shopify_Variant?.FirstOrDefault()?.ShopifyProductId ?? 0;
+                            // In a mixed group, the product id is taken from the first mapped
+                            // row's own variant link instead of the cached web item.
+                            productId = skuGroup.FirstOrDefault(o => o.Mapped)?.RT_Shopify_Variant?.FirstOrDefault()?.ShopifyProductId ?? 0;
                         }
                         // Scenario 3: None are mapped and no ShopifyProduct exists
                         else if (totalVariants == unmapped && productId == 0)
@@ -410,9 +409,12 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                             // too.
                             foreach (var item in itemsToAddBasedOnCriteria)
                             {
-                                // A null from BuildVariant throws on the next line. There is no
-                                // null check here, unlike the existing-product path.
                                 var v = BuildVariant(item);
+                                if (v == null)
+                                {
+                                    AddLog?.Invoke("Could not build variant for :" + item.SkuExtended + " " + item.Description);
+                                    continue;
+                                }
                                 AddLog?.Invoke("Variant Built: " + v.barcode);
                                 // Only the first variant with a given barcode is kept, so
                                 // duplicate barcodes are not sent twice in the bulk create.
