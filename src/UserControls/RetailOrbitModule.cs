@@ -183,6 +183,7 @@ namespace HeadOffice2_5.UserControls
                 }
 
                 var insertList = new EntityList<IdeaBlade.Persistence.Entity>();
+                var snapshot = new List<RetailOrbitDataViewModel>();
 
                 // When the search returns null, "?? null" still leaves null for foreach, which
                 // throws; the catch below then only logs it.
@@ -195,6 +196,7 @@ namespace HeadOffice2_5.UserControls
                     // _data is the grid's data source but is filled here on the worker thread; the
                     // grid is refreshed only in RunWorkerCompleted.
                     _data.Add(rod);
+                    snapshot.Add(rod);
 
                     var data = RetailOrbitData.Create(GlobalPM.Instance.PersistenceManager, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
                     data.CompanyCode = exCoreInfo.CompanyCode;
@@ -221,10 +223,10 @@ namespace HeadOffice2_5.UserControls
                     pm.SaveEntitesSafely(insertList, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo.LoggingLevel);
                 }
 
-                // The upload list is built from all of _data, so rows loaded earlier or kept from
-                // a previous snapshot are written to the file as well.
+                // The upload list holds only this snapshot's rows, not those loaded earlier or kept
+                // from a previous snapshot.
                 _uploadList = new List<RetailOrbitEntry>();
-                foreach (var entry in _data?.ToList() ?? null)
+                foreach (var entry in snapshot)
                 {
                     var row = new RetailOrbitEntry
                     {

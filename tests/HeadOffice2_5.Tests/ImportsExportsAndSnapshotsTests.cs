@@ -204,5 +204,29 @@ namespace HeadOffice2_5.Tests
             File.Delete(file);
             Assert.Equal(new[] { "2", "RO85", "Downtown", "", DateTime.Today.ToString("yyMM"), "0", "8.0000", "3.0000", "20.0000", "50.0000" }, row.Take(10));
         }
+
+        // Retail Orbit: a snapshot's file holds that snapshot's rows only, not the rows loaded on the screen before it.
+        [Fact]
+        public void RetailOrbitSnapshotFileLeavesOutTheLoadedRows()
+        {
+            Behind(7305, "INSERT INTO \"InvStoreQtyAudit\" (\"CompanyCode\", \"InvGroupId\", \"CreateDate\", \"InitialQty\", \"ResultingQty\", \"AverageCost\") VALUES (7305, 7305, now(), 1, 3, 4);");
+            var file = Path.Combine(Path.GetTempPath(), "ro7305.txt");
+            using (var module = new UserControls.RetailOrbitModule())
+            {
+                typeof(UserControls.RetailOrbitModule).GetField("_snapshotMonth", Flags).SetValue(module, DateTime.Today.Month);
+                typeof(UserControls.RetailOrbitModule).GetField("_snapshotYear", Flags).SetValue(module, DateTime.Today.Year);
+                typeof(UserControls.RetailOrbitModule).GetField("_fileName", Flags).SetValue(module, file);
+                foreach (var name in new[] { "bgwLoadData", "bgwCreateSnapshot" })
+                {
+                    var worker = Field<System.ComponentModel.BackgroundWorker>(module, name);
+                    worker.RunWorkerAsync();
+                    Until(() => !worker.IsBusy);
+                }
+            }
+
+            var lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.Empty(lines);
+        }
     }
 }
