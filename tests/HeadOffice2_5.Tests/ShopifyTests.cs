@@ -73,13 +73,13 @@ namespace HeadOffice2_5.Tests
             finally { server.Stop(); }
         }
 
-        // A style whose first selected row is new and whose other row is mapped gets the new size on the
-        // mapped product, not a second product.
+        // A style with a mapped size gets its new sizes on the mapped product, not a second product: a new
+        // size selected alone, and one selected first with the mapped size.
         [Fact]
-        public void MapSelectedAddsANewSizeToTheProductOfTheMappedSize()
+        public void MapSelectedAddsNewSizesToTheProductOfTheMappedSize()
         {
-            var product = Assert.Single(Map(7303, "(730301, 7303, 'HIKE', '7303009', '9'), (730302, 7303, 'HIKE', '7303010', '10')", new[] { 1 }, new[] { 0, 1 }));
-            Assert.Equal(new[] { "7303009", "7303010" }, product.Variants.Nodes.Select(v => v.Barcode).OrderBy(b => b));
+            var product = Assert.Single(Map(7303, "(730301, 7303, 'HIKE', '7303009', '9'), (730302, 7303, 'HIKE', '7303010', '10'), (730303, 7303, 'HIKE', '7303011', '11')", new[] { 2 }, new[] { 0 }, new[] { 1, 2 }));
+            Assert.Equal(new[] { "7303009", "7303010", "7303011" }, product.Variants.Nodes.Select(v => v.Barcode).OrderBy(b => b));
         }
 
         // A new style's row with no extended SKU builds no variant; its other rows are still pushed.

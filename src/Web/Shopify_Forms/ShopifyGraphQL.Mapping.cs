@@ -80,11 +80,11 @@ namespace HeadOffice2_5.Web.Shopify_Forms
                         // Groups come from GroupBy, so they are never empty, and first is never
                         // null here.
                         var first = skuGroup.FirstOrDefault();
-                        var webItem = _webItems.FirstOrDefault(ii => ii.SkuExtended == first.SkuExtended);
+                        var webItem = _webItems.FirstOrDefault(ii => ii.Sku == first.Sku && ii.Mapped);
                         List<ShopifyWebItemViewModel> itemsToAddBasedOnCriteria = skuGroup.ToList();
-                        // A remote product id comes from the cached web item that matches the
-                        // first row's extended SKU. Zero means no remote product is known, and the
-                        // group then takes the create-product branch below.
+                        // A remote product id comes from the first mapped cached web item of the
+                        // group's style SKU, selected or not. Zero means no remote product is
+                        // known, and the group then takes the create-product branch below.
                         long productId = webItem?.RT_Shopify_Variant?.FirstOrDefault()?.ShopifyProductId ?? 0;
 
                         int totalVariants = skuGroup.Count();
