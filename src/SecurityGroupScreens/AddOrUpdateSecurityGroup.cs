@@ -147,18 +147,19 @@ namespace HeadOffice2_5.SecurityGroupScreens {
                 if (_cacheToSave?.Any() ?? true) {
                     var saveWrapper = GlobalPM.Instance.SaveEntitiesSafely(LoggingService.Instance, GlobalPM.Instance.LoggingLevel);
 
-                    // ResultingSecurityGroup is only set when the save reports this operation.
-                    // Otherwise the caller still gets OK but a null group.
+                    // ResultingSecurityGroup is only set when the save reports this operation. A
+                    // save with nothing to write still closes with OK but a null group.
                     if (saveWrapper.SaveResult != null && saveWrapper.SaveResult.SaveOperation.Equals((SaveOperation)2)) {
                         ResultingSecurityGroup = _securityGroup;
-                        _vm.SelectedGroupPermission.IsNew = false;
+                        if (_vm.SelectedGroupPermission != null) _vm.SelectedGroupPermission.IsNew = false;
                         gvSecurityGroupPermissions.RefreshData();
                     }
 
-                    // This lets FormClosing close without the discard prompt, even when the save
-                    // result did not match above.
+                    // A failed save has already rejected the dialog's changes, so it says so and
+                    // closes with Cancel. FormClosing closes without the discard prompt either way.
+                    if (saveWrapper.SaveResult?.Ok != true) XtraMessageBox.Show("The security group could not be saved.");
                     _forceClose = true;
-                    DialogResult = DialogResult.OK;
+                    DialogResult = saveWrapper.SaveResult?.Ok == true ? DialogResult.OK : DialogResult.Cancel;
                 }
             } catch (Exception ex) {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo, false, nameof(btnSave_Click), "C:\\RT2_5 Dev\\RT2_5-BETA\\HeadOffice2_5\\SecurityGroupScreens\\AddOrUpdateSecurityGroup.cs", 140);

@@ -167,6 +167,38 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new long?[] { 68051 }, new PersistenceManager(true, string.Empty).GetEntities<SecurityGroupPermission>(QueryStrategy.DataSourceOnly).Where(p => p.SecurityGroupId == 68051).Select(p => p.AppPermissionId));
         }
 
+        // Settings → Security Groups → Clerks renamed Cashiers, Save, after another workstation deleted the group: the save
+        // fails, and the dialog does not close as saved.
+        [Fact]
+        public void FailedGroupSaveDoesNotCloseAsSaved()
+        {
+            var g = Behind(7510, "INSERT INTO \"SecurityGroup\" (\"Id\", \"CompanyCode\", \"GroupName\") VALUES (75101, 7510, 'Clerks');");
+            var group = g.PersistenceManager.GetEntities<SecurityGroup>(QueryStrategy.DataSourceOnly).Single(s => s.Id == 75101);
+            _db.Execute("DELETE FROM \"SecurityGroup\" WHERE \"Id\" = 75101;");
+            using (var form = new SecurityGroupScreens.AddOrUpdateSecurityGroup(group))
+            {
+                form.Show();
+                Field<TextEdit>(form, "txtGroupName").EditValue = "Cashiers";
+                Answering(() => Field<SimpleButton>(form, "btnSave").PerformClick(), f => { });
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            }
+        }
+
+        // Settings → Security Groups → Add "Ushers" with no permission, Save: the group is saved and the dialog closes with OK.
+        [Fact]
+        public void GroupWithoutPermissionsSavesAndCloses()
+        {
+            Behind(7511, "");
+            using (var form = new SecurityGroupScreens.AddOrUpdateSecurityGroup())
+            {
+                form.Show();
+                Field<TextEdit>(form, "txtGroupName").EditValue = "Ushers";
+                Answering(() => Field<SimpleButton>(form, "btnSave").PerformClick(), f => { });
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Contains(new PersistenceManager(true, string.Empty).GetEntities<SecurityGroup>(QueryStrategy.DataSourceOnly), s => s.CompanyCode == 7511 && s.GroupName == "Ushers");
+        }
+
         // Settings → Security Groups (Admin) → Add "Porters" with CAN_CREATE_CUSTOMER, Save: Porters is listed at once;
         // Porters → Edit, renamed Doormen, Save: Doormen is listed in its place.
         [Fact]
