@@ -170,8 +170,8 @@ namespace HeadOffice2_5.Imports {
                 TransactionId = null
             };
 
-            // Rows that leave points unchanged are skipped entirely, store credit included, so a
-            // row that only changes store credit has no effect when its points match.
+            // Rows that leave points unchanged get no loyalty audit; their store credit is still
+            // applied.
             if (audit.PointsChanged != 0) {
                 var la = LoyaltyAudit.Create(GlobalPM.Instance.PersistenceManager ,audit);
                 if(!_eList.Contains(la))
@@ -182,22 +182,21 @@ namespace HeadOffice2_5.Imports {
                 // lowers the earned total.
                 customer.RtLoyaltyPointsEarned  += audit.PointsChanged;
                 customer.RtLoyaltyEnabled       = true;
+            }
                 
-                if (record.StoreCredit != null) {
-                    if (chkAddToCurrentBalance.Checked) {
-                        customer.StoreCredit += Convert.ToInt32(Math.Truncate((decimal)record.StoreCredit));
-                    }
-                    else {
-                        customer.StoreCredit = Convert.ToInt32(Math.Truncate((decimal)record.StoreCredit));
-                    }
+            if (record.StoreCredit != null) {
+                if (chkAddToCurrentBalance.Checked) {
+                    customer.StoreCredit = (customer.StoreCredit ?? 0) + record.StoreCredit;
                 }
+                else {
+                    customer.StoreCredit = record.StoreCredit;
+                }
+            }
 
-                // The customer is queued for saving only if an assignment above actually marked
-                // the row as modified.
-                if (customer.RowState == DataRowState.Modified) {
-                    _eList.Add(customer);
-                }
-                
+            // The customer is queued for saving only if an assignment above actually marked
+            // the row as modified.
+            if (customer.RowState == DataRowState.Modified) {
+                _eList.Add(customer);
                 bgwImport.ReportProgress(0, $"Updated: {customer.FullName}'s LoyaltyBalance: {customer.RtLoyaltyPointsBalance}");
             }  else {
                 bgwImport.ReportProgress(0, customer.FullName + " No Update Needed");

@@ -652,6 +652,16 @@ namespace HeadOffice2_5.Tests
             Assert.Equal(new[] { ("Loyalty Import", 0m, 40m, 40m), ("Loyalty Import", 10m, 15m, 25m) }, audits.Select(a => (a.AuditType, a.PointsBefore, a.PointsChanged, a.PointsAfter)));
         }
 
+        // Toolkit → loyalty import, a row whose points match the balance but whose store credit is 12.50: the customer's store
+        // credit becomes 12.50.
+        [Fact]
+        public void LoyaltyImportSetsStoreCreditWhenThePointsMatch()
+        {
+            Behind(7520, "INSERT INTO \"Customer\" (\"CompanyCode\", \"FirstName\", \"LastName\", \"CustomerId\", \"RtLoyaltyPointsBalance\", \"StoreCredit\") VALUES (7520, 'Al', 'One', 'A7520', 40, 0);");
+            Import(() => new Imports.CustomerLoyaltyImport(), "CustomerId,LoyaltyBalance,StoreCredit\nA7520,40,12.50\n", "btnSubmit");
+            Assert.Equal(12.50m, new PersistenceManager(true, string.Empty).GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(c => c.CompanyCode == 7520).StoreCredit);
+        }
+
         // Toolkit → loyalty import, a later row's points beyond the int range: the import says it did not finish, and the
         // earlier row's points are not saved.
         [Fact]
