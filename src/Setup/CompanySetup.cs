@@ -147,29 +147,28 @@ namespace HeadOffice2_5.Setup
         private void lookUpLineFiveValue_EditValueChanged(object sender, EventArgs e)
         {
             LookUpEdit edit = (LookUpEdit)sender;
-            // Every line lookup (two to five) copies its value into line one. Line one's
-            // EditValueChanged handler then runs with line one as the sender, so the clearing in
-            // that handler always works relative to line one's position, not the line the user
-            // changed.
-            lookUpLineOneValue.EditValue = edit.EditValue;
+            // Every line lookup (two to five) runs line one's EditValueChanged handler with itself
+            // as the sender, so the clearing in that handler works relative to the line the user
+            // changed, and line one keeps its own value.
+            lookUpLineOneValue_EditValueChanged(edit, e);
         }
 
         private void lookUpLineFourValue_EditValueChanged(object sender, EventArgs e)
         {
             LookUpEdit edit = (LookUpEdit)sender;
-            lookUpLineOneValue.EditValue = edit.EditValue;
+            lookUpLineOneValue_EditValueChanged(edit, e);
         }
 
         private void lookUpLineThreeValue_EditValueChanged(object sender, EventArgs e)
         {
             LookUpEdit edit = (LookUpEdit)sender;
-            lookUpLineOneValue.EditValue = edit.EditValue;
+            lookUpLineOneValue_EditValueChanged(edit, e);
         }
 
         private void lookUpLineTwoValue_EditValueChanged(object sender, EventArgs e)
         {
             LookUpEdit edit = (LookUpEdit)sender;
-            lookUpLineOneValue.EditValue = edit.EditValue;
+            lookUpLineOneValue_EditValueChanged(edit, e);
         }
 
         private void lookUpLineOneValue_EditValueChanged(object sender, EventArgs e)
