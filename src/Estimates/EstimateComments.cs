@@ -70,7 +70,7 @@ namespace HeadOffice2_5.Estimates
                     if (!string.IsNullOrWhiteSpace(comment))
                     {
                         // The comment is recorded against the current workstation's group and id
-                        // and the logged-in employee.
+                        // and the logged-in employee, and linked to the estimate.
                         var c = Comment.Create(GlobalPM.Instance.PersistenceManager, 
                             GlobalPM.Instance.CompanyCode,
                             _workstation.InvGroupId,
@@ -79,6 +79,7 @@ namespace HeadOffice2_5.Estimates
                             EntityServices.Services.LoggingService.Instance, 
                             GlobalPM.Instance.LoggingLevel);
                         c.Comment = comment;
+                        c.TransactionId = _transactionId;
                         
                         // Saved before being added to the list, so a save that throws leaves the
                         // grid unchanged.

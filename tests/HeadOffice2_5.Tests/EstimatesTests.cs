@@ -84,5 +84,19 @@ namespace HeadOffice2_5.Tests
             vm.RecalculateEstimate();
             Assert.Equal(0.25m, vm.Tax);
         }
+
+        // Estimate → Comments → Add Comment "Call back": the estimate's comments, read again, hold it.
+        [Fact]
+        public void CommentAddedToAnEstimateIsReadBackWithIt()
+        {
+            var g = new ScreenSavesTests(_db).Behind(7120, "INSERT INTO \"Transaction\" (\"Id\", \"CompanyCode\", \"TransactionNumber\", \"TransactionTypeId\") VALUES (71201, 7120, 'E-7120', 7);");
+            using (var panel = new EstimateComments(71201, g.Workstation))
+                ScreenSavesTests.Answering(() => typeof(EstimateComments).GetMethod("btnAddComment_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { null, null }), f =>
+                {
+                    ((DevExpress.XtraEditors.MemoEdit)typeof(CommentsAddForm).GetField("memoComment", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = "Call back";
+                    f.DialogResult = System.Windows.Forms.DialogResult.OK;
+                });
+            Assert.Equal(new[] { "Call back" }, EntityServices.Utilities.EntityTools.GetTransactionComments(new PersistenceManager(true, string.Empty), QueryStrategy.DataSourceOnly, 71201, null, null).Select(c => c.Comment));
+        }
     }
 }
