@@ -681,6 +681,12 @@ namespace HeadOffice2_5.Estimates
                         {
                             Application.DoEvents();
                         }
+
+                        // a failed save leaves the estimate unsaved, so there is nothing to comment on
+                        if (_vm.Estimate.RowState != DataRowState.Unchanged)
+                        {
+                            return;
+                        }
                     }
                 }
 
@@ -726,6 +732,7 @@ namespace HeadOffice2_5.Estimates
             catch (Exception ex)
             {
                 LoggingService.Instance.LogException(ex, GlobalPM.Instance.ExCoreInfo);
+                throw;
             }
         }
 
@@ -734,6 +741,10 @@ namespace HeadOffice2_5.Estimates
             navSave.Caption = @"Save Estimate";
             navSave.Enabled = true;
             _saving = false;
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message);
+            }
         }
 
         private void tablePanel1_Paint(object sender, PaintEventArgs e)

@@ -445,8 +445,12 @@ namespace HeadOffice2_5.ViewModels
             }
             finally
             {
-                GlobalPM.Instance.SaveEntitesSafely(entityList, LoggingService.Instance,
-                    GlobalPM.Instance.LoggingLevel);
+                // A save that fails is reported to the caller, not taken as done.
+                if (GlobalPM.Instance.SaveEntitesSafely(entityList, LoggingService.Instance,
+                    GlobalPM.Instance.LoggingLevel).SaveResult?.Ok != true)
+                {
+                    throw new Exception("The estimate could not be saved.");
+                }
             }
 
             
@@ -644,8 +648,12 @@ namespace HeadOffice2_5.ViewModels
             }
             finally
             {
-                GlobalPM.Instance.SaveEntitesSafely(entityList, LoggingService.Instance,
-                    GlobalPM.Instance.LoggingLevel);
+                // A save that fails is reported to the caller, not taken as done.
+                if (GlobalPM.Instance.SaveEntitesSafely(entityList, LoggingService.Instance,
+                    GlobalPM.Instance.LoggingLevel).SaveResult?.Ok != true)
+                {
+                    throw new Exception("The estimate could not be saved.");
+                }
             }
         }
 
