@@ -614,6 +614,8 @@ namespace HeadOffice2_5.Estimates
                                 td.AltTaxRate = taxCalcResult.AltTaxRate;
                                 td.SpecialTaxRate = taxCalcResult.SpecialTaxRate;                                
                             }
+
+                            RecalculateTotals();
                         }
                     }
                 }

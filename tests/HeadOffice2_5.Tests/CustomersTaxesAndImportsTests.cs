@@ -319,7 +319,7 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal((1.80m, 31.80m), (vm.Tax, vm.Total));
             }
         }
-        // Estimate: a 20 line discounted by 2 and saved; reopened, it is 20 less 2 = 18, not discounted a second time.
+        // Estimate: a 20 line discounted by 2 shows a total of 18 and is saved; reopened, it is 20 less 2 = 18, not discounted a second time.
         [Fact]
         public void DiscountedEstimateLineIsReopenedAtItsPrice()
         {
@@ -335,6 +335,7 @@ namespace HeadOffice2_5.Tests
                     Field<SpinEdit>(f, "spinAmount").Value = 2;
                     Field<SimpleButton>(f, "btnOk").PerformClick();
                 });
+                Assert.Equal($"{18m:C}", Field<LabelControl>(screen, "lblTotal").Text);
                 typeof(Estimates.AddOrUpdateEstimate).GetMethod("navSave_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null });
                 Until(() => !Field<System.ComponentModel.BackgroundWorker>(screen, "bgwSaveEstimate").IsBusy);
             }
