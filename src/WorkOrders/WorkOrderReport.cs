@@ -134,7 +134,7 @@ namespace HeadOffice2_5.WorkOrders
                             + endDateWidget.GetSelectedDate()?.ToShortDateString();
 
                         EntityServices.Utilities.GridControlUtilities.PrintGrid(gcHO_WorkOrderReport, header,
-                            this.LookAndFeel, GlobalPM.Instance.Employee.UserName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                            this.LookAndFeel, GlobalPM.Instance.Employee.UserName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo, _printGridOptions);
                     }
                 }
             }

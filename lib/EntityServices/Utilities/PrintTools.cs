@@ -42,8 +42,9 @@ namespace EntityServices.Utilities
 
     public static class GridControlUtilities
     {
-        // A preview of the grid as shown, the header's lines over it and who printed it when under it.
-        public static void PrintGrid(DevExpress.XtraGrid.GridControl grid, string header, DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel, string userName, ILoggingService log, ExCoreInfo info)
+        // A preview of the grid as shown, the header's lines over it and who printed it when under it, fitted to the pages wide that the options ask.
+        public static void PrintGrid(DevExpress.XtraGrid.GridControl grid, string header, DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel, string userName, ILoggingService log, ExCoreInfo info,
+            EntityServices.Models.PrintGridOptions options = null)
         {
             try
             {
@@ -52,6 +53,7 @@ namespace EntityServices.Utilities
                 headerFooter.Footer.Content.Add($"Printed by {userName} on {DateTime.Now:g}");
                 using (var ps = new PrintingSystem())
                 {
+                    if (options != null) ps.Document.AutoFitToPagesWidth = options.AutoFitToPagesWidth;
                     var link = PrinterTools.BuildDefaultPrintableComponentLink(ps);
                     link.Component = grid;
                     link.PageHeaderFooter = headerFooter;

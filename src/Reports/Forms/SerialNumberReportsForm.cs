@@ -222,7 +222,7 @@ namespace HeadOffice2_5.Reports.Forms
                         // The header is two lines: the layout header, then the start and end dates
                         // in short date form.
                         string header = _defaultHeader + Environment.NewLine + GetStartDate().ToShortDateString() + " to " + GetEndDate().ToShortDateString();
-                        GridControlUtilities.PrintGrid(gridControl1, header, this.LookAndFeel, globalPM.Employee.UserName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo);
+                        GridControlUtilities.PrintGrid(gridControl1, header, this.LookAndFeel, globalPM.Employee.UserName, LoggingService.Instance, GlobalPM.Instance.ExCoreInfo, _printGridOptions);
                     }
                 }
             }
