@@ -571,10 +571,10 @@ namespace HeadOffice2_5.Estimates
                                 discAmount = discPercent * evm.Price;
                             }
 
-                            //calculate the discount percent using the discount amount if the discount percent is zero
+                            //calculate the discount percent (as a fraction, like the dialog's) using the discount amount if the discount percent is zero
                             if (discPercent == 0)
                             {
-                                discPercent = MathFunctions.AIsWhatPercentOfB(discAmount, evm.Price);
+                                discPercent = MathFunctions.AIsWhatPercentOfB(discAmount, evm.Price) / 100;
                             }
 
                             evm.DiscountAmount = discAmount;

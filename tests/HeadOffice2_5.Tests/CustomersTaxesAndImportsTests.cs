@@ -319,7 +319,7 @@ namespace HeadOffice2_5.Tests
                 Assert.Equal((1.80m, 31.80m), (vm.Tax, vm.Total));
             }
         }
-        // Estimate: a 20 line discounted by 2 shows a total of 18 and is saved; reopened, it is 20 less 2 = 18, not discounted a second time.
+        // Estimate: a 20 line discounted by 2 shows a total of 18 and is saved at 10% off; reopened, it is 20 less 2 = 18, not discounted a second time.
         [Fact]
         public void DiscountedEstimateLineIsReopenedAtItsPrice()
         {
@@ -340,6 +340,7 @@ namespace HeadOffice2_5.Tests
                 Until(() => !Field<System.ComponentModel.BackgroundWorker>(screen, "bgwSaveEstimate").IsBusy);
             }
             var estimate = new PersistenceManager(true, string.Empty).GetEntities<Transaction>(QueryStrategy.DataSourceOnly).Single(t => t.CompanyCode == 9371);
+            Assert.Equal(0.10m, estimate.TransactionDetails.Single().DiscPerc);
             using (var reopened = new Estimates.AddOrUpdateEstimate(estimate))
             {
                 reopened.Show();
