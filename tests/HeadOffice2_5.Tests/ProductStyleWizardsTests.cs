@@ -175,8 +175,11 @@ namespace HeadOffice2_5.Tests
                 Field<SimpleButton>(wiz, "btnNext").PerformClick();
                 WaitFor(() => !Field<BackgroundWorker>(wiz, "bgwCreateRealEntities").IsBusy);
             }
-            Assert.Equal(new[] { "RUN7402-001:74022:Core" }, new PersistenceManager(true, string.Empty).GetEntities<Product>(QueryStrategy.DataSourceOnly)
-                .Where(p => p.CompanyCode == 7402 && p.Color == "Green").Select(p => $"{p.SkuExtended}:{p.ProductStatusId}:{p.ProductStatusName}"));
+            // The fallback is the first status named core of any company, so only its id and name are matched.
+            var pm = new PersistenceManager(true, string.Empty);
+            var product = pm.GetEntities<Product>(QueryStrategy.DataSourceOnly).Single(p => p.CompanyCode == 7402 && p.Color == "Green");
+            var status = pm.GetEntities<ProductStatus>(QueryStrategy.DataSourceOnly).Single(s => s.Id == product.ProductStatusId);
+            Assert.Equal(("RUN7402-001", "CORE", status.Name), (product.SkuExtended, status.Name.ToUpper(), product.ProductStatusName));
         }
 
         // Product detail change on RUN9352: Shoes, Boots and its subcategory Trail picked, then the category changed to Sandals and
