@@ -56,37 +56,31 @@ namespace HeadOffice2_5.Tests
         [Fact]
         public void StoreInvUpdateRowsShowStoreNameMaxAndStorePrice()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (6602, 'Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (6602);" +
-                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (66021, 6602, 'North');" +
-                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\") VALUES (66021, 6602, 'W1', 'W1', 5);" +
-                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"Min\", \"Max\", \"UseStorePrice\", \"StorePrice\") VALUES (66021, 6602, 66021, 66021, 'W1', 4, 2, 9, true, 7);");
-            var g = GlobalPM.Instance;
-            g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == 6602);
-            using (var form = new InvStoreQuantityForms.BulkInvStoreQuantityModifications())
-            {
-                form.Show();
-                var stores = All(form).OfType<UserControls.Widgets.MultiSelectInvGroups>().Single().InvGroups;
-                for (var until = System.DateTime.Now.AddSeconds(30); !stores.Any() && System.DateTime.Now < until;) Application.DoEvents();
-                foreach (var store in stores) store.Selected = true;
-                form.GetType().GetMethod("btnRefreshData_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, System.EventArgs.Empty });
-                var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(form).OfType<DevExpress.XtraGrid.GridControl>().Single(x => x.Name == "gcInvStoreQuantityRecords").MainView;
-                for (var until = System.DateTime.Now.AddSeconds(30); view.RowCount == 0 && System.DateTime.Now < until;) Application.DoEvents();
-                Assert.Equal("W1:North:2:9:True:7.00", $"{view.GetRowCellValue(0, "SkuExtended")}:{view.GetRowCellValue(0, "InvGroupName")}:{view.GetRowCellValue(0, "Min")}:{view.GetRowCellValue(0, "Max")}:{view.GetRowCellValue(0, "UseStorePrice")}:{view.GetRowCellValue(0, "StorePrice"):0.00}");
-            }
+            StoreInvUpdate(6602, (form, view) =>
+                Assert.Equal("W1:North:2:9:True:7.00", $"{view.GetRowCellValue(0, "SkuExtended")}:{view.GetRowCellValue(0, "InvGroupName")}:{view.GetRowCellValue(0, "Min")}:{view.GetRowCellValue(0, "Max")}:{view.GetRowCellValue(0, "UseStorePrice")}:{view.GetRowCellValue(0, "StorePrice"):0.00}"));
         }
 
         // Products > Store Inv Update, Set Price > Add % to Cost, prompt cancelled: the loaded store price 7 stays, not the last cost 4.
         [Fact]
         public void StoreInvUpdateCancelledPercentKeepsTheStorePrice()
         {
-            _db.Execute("INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES (7204, 'Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES (7204);" +
-                        "INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES (72041, 7204, 'North');" +
-                        "INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\", \"LastCost\") VALUES (72041, 7204, 'W1', 'W1', 5, 4);" +
-                        "INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"UseStorePrice\", \"StorePrice\") VALUES (72041, 7204, 72041, 72041, 'W1', 4, true, 7);");
+            StoreInvUpdate(7204, (form, view) =>
+            {
+                ScreenSavesTests.Answering(() => form.GetType().GetMethod("costPercentToolStripMenuItem_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, System.EventArgs.Empty }), prompt => prompt.Close());
+                Assert.Equal("W1:7.00", $"{view.GetRowCellValue(0, "SkuExtended")}:{view.GetRowCellValue(0, "StorePrice"):0.00}");
+            });
+        }
+
+        // Store Inv Update opened for the company's one store, North, holding W1 (last cost 4) at store price 7, min 2 and max 9, and its rows loaded.
+        void StoreInvUpdate(long code, System.Action<Form, DevExpress.XtraGrid.Views.Grid.GridView> check)
+        {
+            _db.Execute($"INSERT INTO \"CompanyInfo\" (\"CompanyCode\", \"CompanyName\") VALUES ({code}, 'Co'); INSERT INTO \"CompanySettings\" (\"CompanyCode\") VALUES ({code});" +
+                        $"INSERT INTO \"InvGroup\" (\"Id\", \"CompanyCode\", \"DisplayName\") VALUES ({code}1, {code}, 'North');" +
+                        $"INSERT INTO \"Product\" (\"Id\", \"CompanyCode\", \"Sku\", \"SkuExtended\", \"Price\", \"LastCost\") VALUES ({code}1, {code}, 'W1', 'W1', 5, 4);" +
+                        $"INSERT INTO \"InvStoreQty\" (\"Id\", \"CompanyCode\", \"ProductId\", \"InvGroupId\", \"SkuExtended\", \"StoreQuantity\", \"Min\", \"Max\", \"UseStorePrice\", \"StorePrice\") VALUES ({code}1, {code}, {code}1, {code}1, 'W1', 4, 2, 9, true, 7);");
             var g = GlobalPM.Instance;
             g.PersistenceManager = new PersistenceManager(true, string.Empty);
-            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == 7204);
+            g.CompanyInfo = g.PersistenceManager.GetEntities<CompanyInfo>(QueryStrategy.DataSourceOnly).Single(x => x.CompanyCode == code);
             using (var form = new InvStoreQuantityForms.BulkInvStoreQuantityModifications())
             {
                 form.Show();
@@ -96,8 +90,7 @@ namespace HeadOffice2_5.Tests
                 form.GetType().GetMethod("btnRefreshData_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, System.EventArgs.Empty });
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(form).OfType<DevExpress.XtraGrid.GridControl>().Single(x => x.Name == "gcInvStoreQuantityRecords").MainView;
                 for (var until = System.DateTime.Now.AddSeconds(30); view.RowCount == 0 && System.DateTime.Now < until;) Application.DoEvents();
-                ScreenSavesTests.Answering(() => form.GetType().GetMethod("costPercentToolStripMenuItem_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, System.EventArgs.Empty }), prompt => prompt.Close());
-                Assert.Equal("W1:7.00", $"{view.GetRowCellValue(0, "SkuExtended")}:{view.GetRowCellValue(0, "StorePrice"):0.00}");
+                check(form, view);
             }
         }
 
